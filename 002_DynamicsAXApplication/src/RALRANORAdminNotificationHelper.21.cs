@@ -1,0 +1,24 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+    using Microsoft.Dynamics.Ax.Xpp.Support;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+    using Dynamics.AX.Application;
+    
+    
+    public partial class RALRANORAdminNotificationHelper : XppObjectBase
+    {
+        /// <summary>
+        /// Convenience overload with the same parameters as the extended form; it always passes
+        /// false for the three trailing options, so callers needing any of them must call the
+        /// extended overload.
+        /// </summary>
+        [DebuggerHidden]
+        public static void sendEmailForSteps([In] Common _common, [In] MeltaVexStep _step, [In] int _sourceTableId, [In] Common _source, [In] long _assignWorker, [In] utcdatetime _runDT, [In] long _refrecid)
+        {
+            sendEmailForSteps(_common, _step, _sourceTableId, _source, _assignWorker, _runDT, _refrecid, false, false, false);
+        }
+    }
+}

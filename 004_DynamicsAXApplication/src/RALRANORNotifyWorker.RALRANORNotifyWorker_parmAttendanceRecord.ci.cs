@@ -1,0 +1,30 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+
+    public partial class RALRANORNotifyWorker
+    {
+        /// <summary>
+        /// Standard parm accessor. Each IsDefault flag keeps the current value, so either field can
+        /// be set on its own.
+        /// </summary>
+        public virtual MPAttendanceSummary parmAttendanceRecord([In] MPAttendanceSummary _attendanceRecord, [In] bool _notifyAttWorker, [In] [DefaultParameterValue(true)] bool _attendanceRecordIsDefault, [In] [DefaultParameterValue(true)] bool _notifyAttWorkerIsDefault)
+        {
+            if (_attendanceRecordIsDefault)
+            {
+                _attendanceRecord = attendanceRecord;
+            }
+            if (_notifyAttWorkerIsDefault)
+            {
+                _notifyAttWorker = notifyAttWorker;
+            }
+
+            attendanceRecord = _attendanceRecord;
+            notifyAttWorker = _notifyAttWorker;
+
+            return attendanceRecord;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+
+    public partial class RALRANORNotifyWorker
+    {
+        /// <summary>
+        /// Standard parm accessor: the stored course record is replaced only when a value is passed
+        /// in.
+        /// </summary>
+        public virtual HRMCourseTable parmHRMCourseTable([In] HRMCourseTable _hrmCourseTable, [In] [DefaultParameterValue(true)] bool _hrmCourseTableIsDefault)
+        {
+            if (_hrmCourseTableIsDefault)
+            {
+                _hrmCourseTable = hrmCourseTable;
+            }
+
+            hrmCourseTable = _hrmCourseTable;
+            return hrmCourseTable;
+        }
+    }
+}

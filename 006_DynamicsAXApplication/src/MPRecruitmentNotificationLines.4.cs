@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+namespace Dynamics.AX.Application
+{
+	public partial class MPRecruitmentNotificationLines : Common
+	{
+		[OptionalParameterGeneratedMethod()]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[DebuggerHidden()]
+		public override MPWorkerTmp getWorkersForApplication([In()] Date _refDate, [In()] string _hrmApplication, [In()] [DefaultParameterValue(true)] bool e, [In()] [DefaultParameterValue(true)] bool @as)
+		{
+			if (e)
+			{
+				_refDate = PredefinedFunctions.Today();
+			}
+			if (@as)
+			{
+				_hrmApplication = "";
+			}
+			// Registered extension handlers take over the call; only with none registered does the
+			// standard lookup run directly.
+			if (MPRecruitmentNotificationLinesCoCHelper.getWorkersForApplicationList.Count > 0)
+			{
+				Stack<int> stack = default(Stack<int>);
+				try
+				{
+					stack = getChainOfCommandStack("getWorkersForApplication");
+					stack.Push(0);
+					return MPRecruitmentNotificationLinesCoCHelper.invokeGetWorkersForApplication(this, _refDate, _hrmApplication, e, @as);
+				}
+				finally
+				{
+					// Pops even if a handler throws; the chain is ended once its stack empties.
+					stack.Pop();
+					if (stack.Count <= 0)
+					{
+						endChainOfCommand("getWorkersForApplication");
+					}
+				}
+			}
+			return base_getWorkersForApplication(_refDate, _hrmApplication, e, @as);
+		}
+	}
+}

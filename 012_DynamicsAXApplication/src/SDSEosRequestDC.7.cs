@@ -1,0 +1,8 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class SDSEosRequestDC : XppObjectBase
+    {
+    }
+}

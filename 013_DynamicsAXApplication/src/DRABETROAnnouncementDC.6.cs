@@ -1,0 +1,592 @@
+namespace Dynamics.AX.Application
+{
+
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class DRABETROAnnouncementDC : XppObjectBase
+    {
+        /// <summary>
+        /// Delegate shapes used to register extensions. Accessor delegates receive the instance and
+        /// the incoming value, and return what the accessor returns.
+        /// </summary>
+        public delegate DRABETROAnnouncementDC ConstructDelegate();
+
+        public delegate DRABETROAnnouncementDC NewTableFromRecordDelegate(DRABETROAnnouncement p0);
+
+        public delegate NoYes NoYesParmDelegate(DRABETROAnnouncementDC p0, NoYes p1);
+
+        public delegate NoYes ParmAllowEmojisDelegate(DRABETROAnnouncementDC p0, NoYes p1);
+
+        public delegate string StringParm1Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate string StringParm2Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate string StringParm3Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate string StringParm4Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate string StringParm5Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate bool ParmEnableDislikeEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+
+        public delegate bool ParmEnableHappyEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+
+        public delegate bool ParmEnableHeartEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+
+        public delegate bool ParmEnableLikeEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+
+        public delegate bool ParmEnableUnhappyEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+
+        public delegate Date DateParm1Delegate(DRABETROAnnouncementDC p0, Date p1);
+
+        public delegate NoYes ParmHasAttachmentDelegate(DRABETROAnnouncementDC p0, NoYes p1);
+
+        public delegate int ParmNoOfAttachmentDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate int ParmNoofCommentsDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate int ParmNoofDislikeDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate int ParmNoofHappyDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate int ParmNoofHeartDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate int ParmNoofLikeDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate int ParmNoofUnHappyDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate long Int64ParmDelegate(DRABETROAnnouncementDC p0, long p1);
+
+        public delegate int IntParmDelegate(DRABETROAnnouncementDC p0, int p1);
+
+        public delegate Date DateParm2Delegate(DRABETROAnnouncementDC p0, Date p1);
+
+        public delegate string StringParm6Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate string StringParm7Delegate(DRABETROAnnouncementDC p0, string p1);
+
+        public delegate Date DateParm3Delegate(DRABETROAnnouncementDC p0, Date p1);
+
+        /// <summary>
+        /// Several of these shapes, like this one, have no list in the helper below, so nothing
+        /// here dispatches through them.
+        /// </summary>
+        public delegate DRABETROAnnouncementUserResponseDC UserResponseParmDelegate(DRABETROAnnouncementDC p0, DRABETROAnnouncementUserResponseDC p1);
+
+        /// <summary>
+        /// Holds, per accessor, the ordered extension delegates and the types they were registered
+        /// for. Each invoke method walks one list for one call chain, so registration order is also
+        /// call order. The lists are static and shared by every instance.
+        /// </summary>
+        public class DRABETROAnnouncementDCCoCHelper
+        {
+            /// <summary>
+            /// Null until an extension is registered; the invoke methods treat null as having no
+            /// extensions.
+            /// </summary>
+            public static System.Collections.Generic.List<ParmAllowEmojisDelegate> parmAllowEmojisList;
+
+            /// <summary>
+            /// Parallel to parmAllowEmojisList: entry i is the type the delegate at index i applies
+            /// to.
+            /// </summary>
+            public static System.Collections.Generic.List<System.Type> parmAllowEmojisTypeList;
+
+            public static System.Collections.Generic.List<ParmEnableLikeEmojiDelegate> parmEnableLikeEmojiList;
+
+            public static System.Collections.Generic.List<System.Type> parmEnableLikeEmojiTypeList;
+
+            public static System.Collections.Generic.List<ParmEnableDislikeEmojiDelegate> parmEnableDislikeEmojiList;
+
+            public static System.Collections.Generic.List<System.Type> parmEnableDislikeEmojiTypeList;
+
+            public static System.Collections.Generic.List<ParmEnableHeartEmojiDelegate> parmEnableHeartEmojiList;
+
+            public static System.Collections.Generic.List<System.Type> parmEnableHeartEmojiTypeList;
+
+            public static System.Collections.Generic.List<ParmEnableHappyEmojiDelegate> parmEnableHappyEmojiList;
+
+            public static System.Collections.Generic.List<System.Type> parmEnableHappyEmojiTypeList;
+
+            public static System.Collections.Generic.List<ParmEnableUnhappyEmojiDelegate> parmEnableUnhappyEmojiList;
+
+            public static System.Collections.Generic.List<System.Type> parmEnableUnhappyEmojiTypeList;
+
+            public static System.Collections.Generic.List<ParmHasAttachmentDelegate> parmHasAttachmentList;
+
+            public static System.Collections.Generic.List<System.Type> parmHasAttachmentTypeList;
+
+            public static System.Collections.Generic.List<ParmNoOfAttachmentDelegate> parmNoOfAttachmentList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoOfAttachmentTypeList;
+
+            public static System.Collections.Generic.List<ParmNoofLikeDelegate> parmNoofLikeList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoofLikeTypeList;
+
+            public static System.Collections.Generic.List<ParmNoofDislikeDelegate> parmNoofDislikeList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoofDislikeTypeList;
+
+            public static System.Collections.Generic.List<ParmNoofHeartDelegate> parmNoofHeartList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoofHeartTypeList;
+
+            public static System.Collections.Generic.List<ParmNoofCommentsDelegate> parmNoofCommentsList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoofCommentsTypeList;
+
+            public static System.Collections.Generic.List<ParmNoofHappyDelegate> parmNoofHappyList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoofHappyTypeList;
+
+            public static System.Collections.Generic.List<ParmNoofUnHappyDelegate> parmNoofUnHappyList;
+
+            public static System.Collections.Generic.List<System.Type> parmNoofUnHappyTypeList;
+
+            /// <summary>
+            /// Unlike the accessor lists, this has no parallel type list, because construction from
+            /// a record has no instance whose type could be matched.
+            /// </summary>
+            public static System.Collections.Generic.List<NewTableFromRecordDelegate> newTableFromRecordList;
+
+            [System.Diagnostics.DebuggerHidden]
+            public static NoYes invokeParmAllowEmojis(DRABETROAnnouncementDC instance, NoYes arg0, bool flag)
+            {
+                // Each accessor keeps a per-instance stack keyed by its own method name; the top
+                // value is the index of the next extension to try in this call chain. A null or
+                // empty stack means no chain is active, so control drops straight to the standard
+                // behaviour.
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmAllowEmojis");
+                if (s != null && parmAllowEmojisList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    // Guards against a cursor that has already passed every registered extension.
+                    // Example: with 2 delegates and a top value of 2, the scan is skipped and the
+                    // standard behaviour runs.
+                    if (i < parmAllowEmojisList.Count)
+                    {
+                        // Extensions are skipped unless their registered type is the instance's
+                        // runtime type or a base of it, so an extension registered for a subclass
+                        // never runs for a parent instance. The type list is read by the same
+                        // index as the delegate list, so both must stay the same length and in the
+                        // same order.
+                        while (i < parmAllowEmojisTypeList.Count
+                            && !instance.GetType().Equals(parmAllowEmojisTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmAllowEmojisTypeList[i]))
+                        {
+                            i++;
+                        }
+                        // The old cursor is popped before the new one is pushed, so the stack
+                        // depth stays the same while only the top index moves forward. Dropping
+                        // the pop would grow the stack on every hop and leave later calls reading
+                        // a stale index.
+                        s.Pop();
+                        // The scan can stop at the end of the type list. This test keeps that end
+                        // value from being used as a delegate index.
+                        if (i < parmAllowEmojisList.Count)
+                        {
+                            // The cursor is pushed as i + 1 before the extension is invoked, so
+                            // when that extension calls the next in chain, re-entry resumes after
+                            // it. Pushing i instead would call the same extension again without
+                            // end.
+                            s.Push(i + 1);
+                            return parmAllowEmojisList[i].Invoke(instance, arg0);
+                        }
+                        // No matching extension was found, so the index past the scan is left on
+                        // top. A later re-entry then starts at or beyond the list end and goes
+                        // straight to the standard behaviour.
+                        s.Push(i);
+                    }
+                }
+                // Fallback to the standard behaviour; flag is passed through unchanged and only
+                // matters there.
+                return instance.dcy(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool invokeParmEnableLikeEmoji(DRABETROAnnouncementDC instance, bool arg0, bool flag)
+            {
+                // Same dispatch as parmAllowEmojis, under its own method-name key, so cursors for
+                // different accessors never interfere.
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmEnableLikeEmoji");
+                if (s != null && parmEnableLikeEmojiList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmEnableLikeEmojiList.Count)
+                    {
+                        while (i < parmEnableLikeEmojiTypeList.Count
+                            && !instance.GetType().Equals(parmEnableLikeEmojiTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmEnableLikeEmojiTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmEnableLikeEmojiList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmEnableLikeEmojiList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.dcz(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool invokeParmEnableDislikeEmoji(DRABETROAnnouncementDC instance, bool arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmEnableDislikeEmoji");
+                if (s != null && parmEnableDislikeEmojiList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmEnableDislikeEmojiList.Count)
+                    {
+                        while (i < parmEnableDislikeEmojiTypeList.Count
+                            && !instance.GetType().Equals(parmEnableDislikeEmojiTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmEnableDislikeEmojiTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmEnableDislikeEmojiList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmEnableDislikeEmojiList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.dda(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool invokeParmEnableHeartEmoji(DRABETROAnnouncementDC instance, bool arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmEnableHeartEmoji");
+                if (s != null && parmEnableHeartEmojiList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmEnableHeartEmojiList.Count)
+                    {
+                        while (i < parmEnableHeartEmojiTypeList.Count
+                            && !instance.GetType().Equals(parmEnableHeartEmojiTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmEnableHeartEmojiTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmEnableHeartEmojiList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmEnableHeartEmojiList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddb(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool invokeParmEnableHappyEmoji(DRABETROAnnouncementDC instance, bool arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmEnableHappyEmoji");
+                if (s != null && parmEnableHappyEmojiList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmEnableHappyEmojiList.Count)
+                    {
+                        while (i < parmEnableHappyEmojiTypeList.Count
+                            && !instance.GetType().Equals(parmEnableHappyEmojiTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmEnableHappyEmojiTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmEnableHappyEmojiList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmEnableHappyEmojiList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddc(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static bool invokeParmEnableUnhappyEmoji(DRABETROAnnouncementDC instance, bool arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmEnableUnhappyEmoji");
+                if (s != null && parmEnableUnhappyEmojiList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmEnableUnhappyEmojiList.Count)
+                    {
+                        while (i < parmEnableUnhappyEmojiTypeList.Count
+                            && !instance.GetType().Equals(parmEnableUnhappyEmojiTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmEnableUnhappyEmojiTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmEnableUnhappyEmojiList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmEnableUnhappyEmojiList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddd(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static NoYes invokeParmHasAttachment(DRABETROAnnouncementDC instance, NoYes arg0, bool flag)
+            {
+                // Same cursor and type-matching dispatch; only the key, the lists and the fallback
+                // differ.
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmHasAttachment");
+                if (s != null && parmHasAttachmentList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmHasAttachmentList.Count)
+                    {
+                        while (i < parmHasAttachmentTypeList.Count
+                            && !instance.GetType().Equals(parmHasAttachmentTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmHasAttachmentTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmHasAttachmentList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmHasAttachmentList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.dde(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoOfAttachment(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoOfAttachment");
+                if (s != null && parmNoOfAttachmentList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoOfAttachmentList.Count)
+                    {
+                        while (i < parmNoOfAttachmentTypeList.Count
+                            && !instance.GetType().Equals(parmNoOfAttachmentTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoOfAttachmentTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoOfAttachmentList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoOfAttachmentList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddf(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoofLike(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                // Count accessors use the same chain. Whether the value is read or set is left to
+                // each extension and to the fallback.
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoofLike");
+                if (s != null && parmNoofLikeList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoofLikeList.Count)
+                    {
+                        while (i < parmNoofLikeTypeList.Count
+                            && !instance.GetType().Equals(parmNoofLikeTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoofLikeTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoofLikeList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoofLikeList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddg(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoofDislike(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoofDislike");
+                if (s != null && parmNoofDislikeList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoofDislikeList.Count)
+                    {
+                        while (i < parmNoofDislikeTypeList.Count
+                            && !instance.GetType().Equals(parmNoofDislikeTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoofDislikeTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoofDislikeList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoofDislikeList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddh(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoofHeart(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoofHeart");
+                if (s != null && parmNoofHeartList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoofHeartList.Count)
+                    {
+                        while (i < parmNoofHeartTypeList.Count
+                            && !instance.GetType().Equals(parmNoofHeartTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoofHeartTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoofHeartList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoofHeartList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddi(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoofComments(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoofComments");
+                if (s != null && parmNoofCommentsList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoofCommentsList.Count)
+                    {
+                        while (i < parmNoofCommentsTypeList.Count
+                            && !instance.GetType().Equals(parmNoofCommentsTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoofCommentsTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoofCommentsList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoofCommentsList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddj(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoofHappy(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoofHappy");
+                if (s != null && parmNoofHappyList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoofHappyList.Count)
+                    {
+                        while (i < parmNoofHappyTypeList.Count
+                            && !instance.GetType().Equals(parmNoofHappyTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoofHappyTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoofHappyList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoofHappyList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddk(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static int invokeParmNoofUnHappy(DRABETROAnnouncementDC instance, int arg0, bool flag)
+            {
+                System.Collections.Generic.Stack<int> s = instance.ddn("parmNoofUnHappy");
+                if (s != null && parmNoofUnHappyList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < parmNoofUnHappyList.Count)
+                    {
+                        while (i < parmNoofUnHappyTypeList.Count
+                            && !instance.GetType().Equals(parmNoofUnHappyTypeList[i])
+                            && !instance.GetType().IsSubclassOf(parmNoofUnHappyTypeList[i]))
+                        {
+                            i++;
+                        }
+                        s.Pop();
+                        if (i < parmNoofUnHappyList.Count)
+                        {
+                            s.Push(i + 1);
+                            return parmNoofUnHappyList[i].Invoke(instance, arg0);
+                        }
+                        s.Push(i);
+                    }
+                }
+                return instance.ddl(arg0, flag);
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public static DRABETROAnnouncementDC invokeNewTableFromRecord(DRABETROAnnouncementDC instance, DRABETROAnnouncement arg0)
+            {
+                // The cursor stack here comes from a static source, not from an instance, since no
+                // object exists yet while it is being built from the record.
+                System.Collections.Generic.Stack<int> s = DRABETROAnnouncementDC.ddr();
+                if (s != null && newTableFromRecordList != null && s.Count != 0)
+                {
+                    int i = s.Peek();
+                    if (i < newTableFromRecordList.Count)
+                    {
+                        // Every registered delegate is taken in order without a type filter; the
+                        // instance argument is not used to select or to call it.
+                        NewTableFromRecordDelegate next = newTableFromRecordList[i];
+                        s.Pop();
+                        // The index is advanced before the call so that a nested call from the
+                        // delegate moves on to the next entry.
+                        s.Push(i + 1);
+                        return next.Invoke(arg0);
+                    }
+                }
+                // When the chain is inactive or exhausted, the standard construction from the
+                // record is used.
+                return DRABETROAnnouncementDC.ddm(arg0);
+            }
+        }
+    }
+}

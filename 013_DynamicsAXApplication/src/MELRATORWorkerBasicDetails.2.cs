@@ -1,0 +1,47 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+    using Microsoft.Dynamics.Framework.Data.Core.Proxy;
+    using Microsoft.Dynamics.Framework.Data.Core.Proxy.Attribute;
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+
+    public partial class MELRATORWorkerBasicDetails : Microsoft.Dynamics.Ax.Xpp.Common
+    {
+        [DebuggerHidden]
+        public static MELRATORWorkerBasicDetails populateHRTurnover(MELRATORWorkerBasicDetails tmp, Date _fromDate, Date _toDate)
+        {
+            // With no extensions registered, the base logic runs without touching the depth stack.
+            if (MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.populateHRTurnoverList.Count == 0)
+            {
+                return populateHRTurnoverBase(tmp, _fromDate, _toDate);
+            }
+            try
+            {
+                if (getCallDepthStack() == null)
+                {
+                    setCallDepthStack(new Stack<int>());
+                }
+                // Each nested call pushes its own depth counter starting at 0, so every entry into
+                // the extension chain begins with the first registered extension.
+                getCallDepthStack().Push(0);
+                return MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.invokePopulateHRTurnover(null, tmp, _fromDate, _toDate);
+            }
+            finally
+            {
+                // The pop sits in finally, so an exception from an extension still unwinds this
+                // level's counter.
+                getCallDepthStack().Pop();
+                if (getCallDepthStack().Count <= 0)
+                {
+                    // After the outermost call, the stack is released, so the next call creates a
+                    // fresh one.
+                    setCallDepthStack(null);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Dynamics.AX.Application.Queries
+{
+    using System.Runtime.CompilerServices;
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Query)]
+    public class MPWorkerTrans_ListPageTickEncOP : QueryRun
+    {
+        
+        public MPWorkerTrans_ListPageTickEncOP() : 
+                base(new Query(@"MPWorkerTrans_ListPageTickEncOP"))
+        {
+        }
+        
+        public MPWorkerTrans_ListPageTickEncOP(object @as) : 
+                base(@as)
+        {
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static MPWorkerTrans_ListPageTickEncOP()
+        {
+            Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Query.MPWorkerTrans_ListPageTickEncOP");
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.Queries.MPWorkerTrans_ListPageTickEncOP), this);
+            }
+        }
+    }
+}

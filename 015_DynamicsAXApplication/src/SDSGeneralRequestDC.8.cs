@@ -1,0 +1,118 @@
+namespace Dynamics.AX.Application
+{
+    using Dynamics.AX.Application.Attributes;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class SDSGeneralRequestDC
+    {
+        /// <summary>
+        /// The data member names are the serialized contract with clients, so "ArrivaDateAndTime"
+        /// must keep its spelling.
+        /// </summary>
+        [DataMemberAttribute("FloorId")]
+        public virtual string parmFloorId(string _floorId, bool useCurrentValue = true)
+        {
+            // With the default useCurrentValue of true, the argument is ignored and the stored
+            // value is returned. Only a caller passing false changes the field. Every accessor in
+            // this class follows this pattern.
+            if (useCurrentValue)
+            {
+                _floorId = floorId;
+            }
+
+            floorId = _floorId;
+            return floorId;
+        }
+
+        [DataMemberAttribute("NationalID")]
+        public virtual string parmNationalID(string _nationalID, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _nationalID = nationalID;
+            }
+
+            nationalID = _nationalID;
+            return nationalID;
+        }
+
+        [DataMemberAttribute("PurposeOfVisit")]
+        public virtual string parmPurposeOfVisit(string _purposeOfVisit, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _purposeOfVisit = purposeOfVisit;
+            }
+
+            // The purpose of visit is cut to the length of the "Notes" extended data type before
+            // it is stored, so the getter may return a shorter string than was set.
+            purposeOfVisit = EdtHelper.GetEdtStringTruncated(_purposeOfVisit, "Notes");
+            return purposeOfVisit;
+        }
+
+        [DataMemberAttribute("ArrivaDateAndTime")]
+        public virtual utcdatetime parmArrivaDateAndTime(utcdatetime _arrivaDateAndTime, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _arrivaDateAndTime = arrivaDateAndTime;
+            }
+
+            arrivaDateAndTime = _arrivaDateAndTime;
+            return arrivaDateAndTime;
+        }
+
+        [DataMemberAttribute("EventSubject")]
+        public virtual string parmEventSubject(string _eventSubject, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _eventSubject = eventSubject;
+            }
+
+            // The subject is truncated to the "EventSubject" extended data type length, as the
+            // purpose of visit is.
+            eventSubject = EdtHelper.GetEdtStringTruncated(_eventSubject, "EventSubject");
+            return eventSubject;
+        }
+
+        [DataMemberAttribute("EventStartDateTime")]
+        public virtual utcdatetime parmEventStartDateTime(utcdatetime _eventStartDateTime, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _eventStartDateTime = eventStartDateTime;
+            }
+
+            eventStartDateTime = _eventStartDateTime;
+            return eventStartDateTime;
+        }
+
+        [DataMemberAttribute("EventEndDateTime")]
+        public virtual utcdatetime parmEventEndDateTime(utcdatetime _eventEndDateTime, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _eventEndDateTime = eventEndDateTime;
+            }
+
+            eventEndDateTime = _eventEndDateTime;
+            return eventEndDateTime;
+        }
+
+        [DataMemberAttribute("EventNumOfGuests")]
+        public virtual int parmEventNumOfGuests(int _eventNumOfGuests, bool useCurrentValue = true)
+        {
+            if (useCurrentValue)
+            {
+                _eventNumOfGuests = eventNumOfGuests;
+            }
+
+            // Unlike the other accessors, the guest count is stored by parmEventNumOfGuestsImpl,
+            // not here. When useCurrentValue is true, the argument has already been replaced by
+            // the stored count.
+            return parmEventNumOfGuestsImpl(_eventNumOfGuests, useCurrentValue);
+        }
+    }
+}

@@ -1,0 +1,100 @@
+#pragma warning disable 108
+
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.TypeSystem;
+
+namespace Dynamics.AX.Application
+{
+    public partial class SDSLeaveReqeustDC
+	{
+		/// <summary>
+		/// Each accessor serializes under the name given in its DataMember attribute, so renaming
+		/// that text changes the contract seen by other systems.
+		/// </summary>
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned approval date")]
+		public virtual AxShared.Date parmReturnApprovalDate(AxShared.Date _returnApprovalDate, bool _useFieldValue = true)
+		{
+			// With the default true, the passed value is ignored and the stored field is written
+			// back to itself, making the call a read; pass false to set.
+			if (_useFieldValue)
+			{
+				_returnApprovalDate = ReturnApprovalDate;
+			}
+			ReturnApprovalDate = _returnApprovalDate;
+			return ReturnApprovalDate;
+		}
+
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned approval user")]
+		public virtual string parmReturnApprovalUser(string _returnApprovalUser, bool _useFieldValue = true)
+		{
+			if (_useFieldValue)
+			{
+				_returnApprovalUser = ReturnApprovalUser;
+			}
+			// The stored user is cut to the declared length of the SDSWorkflowUser type, so a
+			// longer incoming value is kept only in part and the returned value may differ from
+			// what was passed.
+			ReturnApprovalUser = EdtHelper.GetEdtStringTruncated(_returnApprovalUser, "SDSWorkflowUser");
+			return ReturnApprovalUser;
+		}
+
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned date")]
+		public virtual AxShared.Date parmReturnDate(AxShared.Date _returnDate, bool _useFieldValue = true)
+		{
+			if (_useFieldValue)
+			{
+				_returnDate = ReturnDate;
+			}
+			ReturnDate = _returnDate;
+			return ReturnDate;
+		}
+
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned")]
+		public virtual NoYes parmReturned(NoYes _returned, bool _useFieldValue = true)
+		{
+			if (_useFieldValue)
+			{
+				_returned = Returned;
+			}
+			Returned = _returned;
+			return Returned;
+		}
+
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Salary in advance")]
+		public virtual NoYes parmSalaryInAdvance(NoYes _salaryInAdvance, bool _useFieldValue = true)
+		{
+			if (_useFieldValue)
+			{
+				_salaryInAdvance = SalaryInAdvance;
+			}
+			SalaryInAdvance = _salaryInAdvance;
+			return SalaryInAdvance;
+		}
+
+		/// <summary>
+		/// Holds a table id supplied by the caller; this class does not check it.
+		/// </summary>
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Tableid")]
+		public virtual int parmTableId(int _tableId, bool _useFieldValue = true)
+		{
+			if (_useFieldValue)
+			{
+				_tableId = tableId;
+			}
+			tableId = _tableId;
+			return tableId;
+		}
+
+		[Dynamics.AX.Application.Attributes.DataMemberAttribute("To Date")]
+		public virtual AxShared.Date parmToDate(AxShared.Date _toDate, bool _useFieldValue = true)
+		{
+			if (_useFieldValue)
+			{
+				_toDate = ToDate;
+			}
+			ToDate = _toDate;
+			return ToDate;
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using System.Runtime.Serialization;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [DataContract]
+    [Dynamics.AX.Application.Attributes.DataContractAttribute]
+    public partial class LanneNexContract : XppObjectBase
+    {
+        /// <summary>
+        /// Resolved once per type load, so handle() never repeats the name lookup.
+        /// </summary>
+        private static readonly int classId = PredefinedFunctions.ClassName2Id("LanneNexContract");
+
+        public long recId;
+        public int tableId;
+
+        public override int handle()
+        {
+            return classId;
+        }
+
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute]
+        public virtual long parmRecId(long _recId, bool _useCurrent = true)
+        {
+            // When _useCurrent is true the argument is discarded and the stored value is returned
+            // unchanged; only false writes _recId.
+            if (_useCurrent)
+            {
+                _recId = recId;
+            }
+
+            recId = _recId;
+            return recId;
+        }
+
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute]
+        public virtual int parmTableId(int _tableId, bool _useCurrent = true)
+        {
+            if (_useCurrent)
+            {
+                _tableId = tableId;
+            }
+
+            tableId = _tableId;
+            return tableId;
+        }
+
+        /// <summary>
+        /// The serialized name matches the X++ parm method name, so both sides of the contract use
+        /// the same member name.
+        /// </summary>
+        [DataMember(Name = "parmRecId")]
+        public virtual long RecIdMember
+        {
+            get { return parmRecId(); }
+            set { parmRecId(value); }
+        }
+
+        [DataMember(Name = "parmTableId")]
+        public virtual int TableIdMember
+        {
+            get { return parmTableId(); }
+            set { parmTableId(value); }
+        }
+    }
+}

@@ -1,0 +1,556 @@
+namespace Dynamics.AX.Application
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Diagnostics;
+	using System.Collections;
+	using System.Collections.Generic;
+	using Microsoft.Dynamics.Ax.Xpp;
+	using Microsoft.Dynamics.AX.XppExecutionTraces;
+	
+public partial class MPIncrementHeader : Common
+{
+	/// <summary>
+	/// Turns the applied increment lines of one worker into new contract records in a single
+	/// transaction, and flags each processed line as applied.
+	/// </summary>
+	protected override MPLegalCommitment createNewConract(MPIncrementWorkers _workers)
+	{
+		int tryBlockLevel = 0;
+		MPLegalCommitment legalCommitment;
+		try
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::createNewConract", 1019u);
+			MPLegalCommitment _MPIncrementHeader = new MPLegalCommitment();
+			
+			MPIncrementTrans _MPIncrementTrans = new MPIncrementTrans();
+			
+			
+			{
+				nint tsReport;
+				int retry;
+				int inTsConnId;
+				retry = PredefinedFunctions.SwapOutRetryCount();
+				inTsConnId = PredefinedFunctions.TryStart(out tsReport);
+				try
+				{
+					tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
+					try
+					{
+						PredefinedFunctions.EnterTryBlock();
+						// The transaction opens only after the worker has an employment and the
+						// new contract validates. Otherwise nothing is written; a failed
+						// employment check shows a warning with the worker's name.
+						if(checkEmployment(_workers.worker))
+						{
+							if(_workers.validateNewContract())
+							{
+								PredefinedFunctions.ttsbegin();
+								_MPIncrementTrans.Search(_MPIncrementTrans.__tablehandle());
+								_MPIncrementTrans.ForUpdate();
+								MPIncrementTrans _MPIncrementTrans1 = _MPIncrementTrans;
+								binNode _binNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_MPIncrementTrans1, MPIncrementTrans.__k_RefHeader_ID), new valueNode(_workers.RecId), BinNodeType.Equal);
+								MPIncrementTrans _MPIncrementTrans2 = _MPIncrementTrans;
+								// Only lines of this worker that are not yet applied and that
+								// carry a new contract number are read. Marking a line as applied
+								// later keeps it out of any rerun.
+								PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(_binNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_MPIncrementTrans2, MPIncrementTrans.__k_Applied_ID), new valueNode(0), BinNodeType.Equal), BinNodeType.AndThen), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_MPIncrementTrans, MPIncrementTrans.__k_NewContractNum_ID), new valueNode(""), BinNodeType.NotEqual), BinNodeType.AndThen), _MPIncrementTrans);
+								while(_MPIncrementTrans.NextRec())
+								{
+									// The buffer is reused for every line. Clearing it stops
+									// values from the previous line carrying into the next insert.
+									_MPIncrementHeader.Clear();
+									// Correction mode lets the insert adjust overlapping
+									// valid-time periods of the worker's existing contracts
+									// instead of failing on the overlap.
+									_MPIncrementHeader.validTimeStateUpdateMode(ValidTimeStateUpdate.Correction);
+									_MPIncrementHeader.Worker = _workers.worker;
+									// String values are cut to the length of their extended data
+									// type, so a longer value is shortened rather than rejected.
+									_MPIncrementHeader.ContractNum = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewContractNum, "MPContractNum");
+									_MPIncrementHeader.CurrencyCode = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewCurrencyCode, "CurrencyCode");
+									_MPIncrementHeader.MPEmplLeaveGrp = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewMPEmplLeaveGrp, "MPEmplLeaveGrp");
+									_MPIncrementHeader.MPEoSSetup = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewMPEoSSetup, "MPEoSSetup");
+									_MPIncrementHeader.EveryNumOfMonths = _MPIncrementTrans.NewEveryNumOfMonths;
+									_MPIncrementHeader.PayGroup = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewPayGroup, "MPPayGroup");
+									_MPIncrementHeader.ValidFrom = _MPIncrementTrans.NewValidFrom;
+									_MPIncrementHeader.GradeId = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewGradeId, "MPGradeId");
+									_MPIncrementHeader.GradeLevelId = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewGradeLevelId, "MPGradeLevelId");
+									_MPIncrementHeader.GradeScaleId = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewGradeScaleId, "MPGradeScaleId");
+									_MPIncrementHeader.NumOfTicket = _MPIncrementTrans.NewNumOfTicket;
+									_MPIncrementHeader.PaymentMethod = _MPIncrementTrans.NewPaymentMethod;
+									_MPIncrementHeader.ContractType = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewContractType, "MPContractId");
+									_MPIncrementHeader.ContractPeriod = _MPIncrementTrans.NewContractPeriod;
+									_MPIncrementHeader.SubPayGroup = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewSubPayGroup, "MPPayGroup");
+									_MPIncrementHeader.MPAirport = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewMPAirport, "MPAirport");
+									_MPIncrementHeader.FromAirport = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewFromAirport, "MPAirport");
+									_MPIncrementHeader.NoOfVisa = _MPIncrementTrans.NewNoOfVisa;
+									_MPIncrementHeader.MaxDedValue = _MPIncrementTrans.NewMaxDedValue;
+									_MPIncrementHeader.RepealCompensation = _MPIncrementTrans.NewRepealCompensation;
+									_MPIncrementHeader.ResetEOSTicket = _MPIncrementTrans.NewResetEOSTicket;
+									_MPIncrementHeader.AllocationKey = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewAllocationKey, "MPAllocationKey");
+									_MPIncrementHeader.TicketBalancePeriod = _MPIncrementTrans.NewTicketBalancePeriod;
+									_MPIncrementHeader.TicketClass = _MPIncrementTrans.NewTicketClass;
+									_MPIncrementHeader.VisaBalanceType = _MPIncrementTrans.NewVisaBalanceType;
+									_MPIncrementHeader.PublicHolidaysHeader = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewPublicHolidaysHeader, "Num");
+									_MPIncrementHeader.RemoteWorkSetup = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewRemoteWorkSetup, "Num");
+									_MPIncrementHeader.TaxExemptionCode = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewTaxExemptionCode, "Num");
+									_MPIncrementHeader.MPProjCalcGroupId = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewMPProjCalcGroupId, "MPProjCalcGroupID");
+									_MPIncrementHeader.RepealCalculationId = EdtHelper.GetEdtStringTruncated(_MPIncrementTrans.NewRepealCalculationId, "MPCalculationId");
+									_MPIncrementHeader.RepealValue = _MPIncrementTrans.NewRepealValue;
+									if(_MPIncrementHeader.ContractPeriod > 0)
+									{
+										// When a contract period in years is given, the end date
+										// is ValidFrom plus that many years, minus one day. For
+										// example, a start on the first of a month with a period
+										// of 2 ends on the last day of the previous month two
+										// years later.
+										_MPIncrementHeader.ValidTo = MinusHelper.Minus(DateTimeUtil.date(DateTimeUtil.addYears(CastHelper.DateToUtcdatetime(_MPIncrementHeader.ValidFrom), _MPIncrementTrans.NewContractPeriod)), 1);
+									}
+									else
+									{
+										// With no positive period, the end date is taken as
+										// entered on the increment line.
+										_MPIncrementHeader.ValidTo = _MPIncrementTrans.NewValidTo;
+									}
+									// The contract is inserted and the line flagged only when the
+									// line's NewValidTo is after its NewValidFrom. Otherwise a
+									// warning is shown and the line stays unapplied, so a later
+									// run selects it again.
+									if(GreaterThanHelper.GreaterThan(_MPIncrementTrans.NewValidTo, _MPIncrementTrans.NewValidFrom))
+									{
+										_MPIncrementHeader.insert();
+										// Setting Applied inside the same transaction as the
+										// insert means a rollback undoes both together.
+										_MPIncrementTrans.Applied = NoYes.Yes;
+										_MPIncrementTrans.doUpdate();
+									}
+									else
+									{
+										
+										Global.warning(LabelHelper.GetLabel("MPL", "@MPL578"));
+									}
+								}
+								PredefinedFunctions.ttscommit();
+							}
+						}
+						else
+						{
+							
+							Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL8698"), HcmWorker.find(_workers.worker).name()));
+						}
+					}
+					catch(Exception ex)
+					{
+						// The try-block depth is reset to the value recorded at entry, so the
+						// runtime's nesting count stays consistent after the throw.
+						PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
+						CLRInterop.setCLRException(ex);
+						PredefinedFunctions.ttsabort();
+						// Inside an outer transaction the exception is rethrown so the caller's
+						// transaction rolls back as a whole. Only at the outermost level is it
+						// turned into an error message, and the method then returns normally.
+						if(inTsConnId != 0)
+							throw;
+						Global.error(LabelHelper.GetLabel("MPL", "@MPL578"));
+					}
+				}
+				finally
+				{
+					// The finally block always restores the retry count and try-block depth,
+					// whether the block commits, aborts or rethrows.
+					nint delPrefix = PredefinedFunctions.delprefix(tsReport);
+					PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevel);
+					PredefinedFunctions.ReplaceRetryCount(retry);
+				}
+			}
+			// The result is the last contract buffer handled. That buffer is empty when no line
+			// matched, and it may hold a line that was skipped by the date check rather than
+			// inserted.
+			legalCommitment = _MPIncrementHeader;
+		}
+		finally
+		{
+			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPIncrementHeader.xpp", "Dynamics.AX.Application.MPIncrementHeader::createNewConract", 1019u);
+		}
+		return legalCommitment;
+	}
+	
+	/// <summary>
+	/// Each instance keeps one index stack per method name, created on first use. The stack records
+	/// how far along the extension chain the current call for that method has reached.
+	/// </summary>
+	Stack<int> getCoCIndexStack(string methodName)
+	{
+		if(hfo == null)
+		{
+			hfo = new Dictionary<string, Stack<int>>();
+		}
+		Stack<int> instances;
+		if(hfo.TryGetValue(methodName, out instances))
+		{
+			return instances;
+		}
+		instances = new Stack<int>();
+		hfo.Add(methodName, instances);
+		return instances;
+	}
+	/// <summary>
+	/// Dropping the stack resets the chain position for that method on this instance.
+	/// </summary>
+	void removeCoCIndexStack(string methodName)
+	{
+		hfo.Remove(methodName);
+	}
+	[SpecialName]
+	public static Stack<int> getSessionStack1()
+	{
+		// Session storage is keyed by this table type and a slot number from 1 to 4, so each slot
+		// holds its own stack per session.
+		return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 1));
+	}
+	[SpecialName]
+	public static void setSessionStack1(Stack<int> value)
+	{
+		XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 1), value);
+	}
+	[SpecialName]
+	public static Stack<int> getSessionStack2()
+	{
+		return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 2));
+	}
+	[SpecialName]
+	public static void setSessionStack2(Stack<int> value)
+	{
+		XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 2), value);
+	}
+	[SpecialName]
+	public static Stack<int> getSessionStack3()
+	{
+		return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 3));
+	}
+	[SpecialName]
+	public static void setSessionStack3(Stack<int> value)
+	{
+		XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 3), value);
+	}
+	[SpecialName]
+	public static Stack<int> getSessionStack4()
+	{
+		return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 4));
+	}
+	[SpecialName]
+	public static void setSessionStack4(Stack<int> value)
+	{
+		XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPIncrementHeader).TypeHandle.Value, 4), value);
+	}
+	[System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+	internal object __Extensions
+	{
+		get
+		{
+			return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPIncrementHeader), this);
+		}
+	}
+    public partial class MPIncrementHeaderCoCHelper
+    {
+        /// <summary>
+        /// Handler lists and type lists are parallel: entry i of the handler list applies to
+        /// instances of entry i of the type list, or of a subclass of it.
+        /// </summary>
+        public static List<MPIncrementHeader.aph> allowDeleteList = new List<MPIncrementHeader.aph>(4);
+
+        public static List<Type> allowDeleteTypeList = new List<Type>(4);
+
+        [System.Diagnostics.DebuggerHidden]
+        public static bool callAllowDelete(MPIncrementHeader instance)
+        {
+            // A null or empty stack means no chain walk is in progress, and the base
+            // implementation runs directly.
+            Stack<int> idx = instance.getCoCIndexStack("allowDelete");
+            if (idx != null && allowDeleteList != null && idx.Count != 0)
+            {
+                int index = idx.Peek();
+                if (index < allowDeleteList.Count)
+                {
+                    // Handlers registered for types that this instance neither is nor derives from
+                    // are skipped by moving the index forward.
+                    while (index < allowDeleteTypeList.Count
+                        && !instance.GetType().Equals(allowDeleteTypeList[index])
+                        && !instance.GetType().IsSubclassOf(allowDeleteTypeList[index]))
+                    {
+                        index += 1;
+                    }
+
+                    // The top of the stack is replaced, not added to, so the stack depth stays the
+                    // same while the position advances.
+                    idx.Pop();
+                    if (index < allowDeleteList.Count)
+                    {
+                        MPIncrementHeader.aph handler = allowDeleteList[index];
+                        // Pushing index + 1 before calling the handler means that when the handler
+                        // calls next, this method resumes with the following handler.
+                        idx.Push(index + 1);
+                        return handler(instance);
+                    }
+                    // When no remaining handler matches, the position is kept and the base
+                    // implementation below runs.
+                    idx.Push(index);
+                }
+            }
+
+            // The base implementation runs when the chain is exhausted or was never entered.
+            return instance.hfp();
+        }
+
+        public static List<MPIncrementHeader.api> allowEditList = new List<MPIncrementHeader.api>(4);
+
+        public static List<Type> allowEditTypeList = new List<Type>(4);
+
+        [System.Diagnostics.DebuggerHidden]
+        public static bool callAllowEdit(MPIncrementHeader instance)
+        {
+            // Same chain walk as for allowDelete, applied to allowEdit.
+            Stack<int> idx = instance.getCoCIndexStack("allowEdit");
+            if (idx != null && allowEditList != null && idx.Count != 0)
+            {
+                int index = idx.Peek();
+                if (index < allowEditList.Count)
+                {
+                    while (index < allowEditTypeList.Count
+                        && !instance.GetType().Equals(allowEditTypeList[index])
+                        && !instance.GetType().IsSubclassOf(allowEditTypeList[index]))
+                    {
+                        index += 1;
+                    }
+
+                    idx.Pop();
+                    if (index < allowEditList.Count)
+                    {
+                        MPIncrementHeader.api handler = allowEditList[index];
+                        idx.Push(index + 1);
+                        return handler(instance);
+                    }
+                    idx.Push(index);
+                }
+            }
+
+            return instance.hfq();
+        }
+
+        public static List<MPIncrementHeader.apj> getAppliedStatusList = new List<MPIncrementHeader.apj>(4);
+
+        public static List<Type> getAppliedStatusTypeList = new List<Type>(4);
+
+        [System.Diagnostics.DebuggerHidden]
+        public static NoYes callGetAppliedStatus(MPIncrementHeader instance)
+        {
+            // Same chain walk, returning the applied status from the first matching handler or
+            // from the base.
+            Stack<int> idx = instance.getCoCIndexStack("getAppliedStatus");
+            if (idx != null && getAppliedStatusList != null && idx.Count != 0)
+            {
+                int index = idx.Peek();
+                if (index < getAppliedStatusList.Count)
+                {
+                    while (index < getAppliedStatusTypeList.Count
+                        && !instance.GetType().Equals(getAppliedStatusTypeList[index])
+                        && !instance.GetType().IsSubclassOf(getAppliedStatusTypeList[index]))
+                    {
+                        index += 1;
+                    }
+
+                    idx.Pop();
+                    if (index < getAppliedStatusList.Count)
+                    {
+                        MPIncrementHeader.apj handler = getAppliedStatusList[index];
+                        idx.Push(index + 1);
+                        return handler(instance);
+                    }
+                    idx.Push(index);
+                }
+            }
+
+            return instance.hfr();
+        }
+
+        public static List<MPIncrementHeader.apk> ApproveAndCommitList = new List<MPIncrementHeader.apk>(4);
+
+        public static List<Type> ApproveAndCommitTypeList = new List<Type>(4);
+
+        [System.Diagnostics.DebuggerHidden]
+        public static void callApproveAndCommit(MPIncrementHeader instance)
+        {
+            // Same chain walk for a method without a result. After a handler runs, control returns
+            // without calling the base here; the base runs only if the chain is exhausted.
+            Stack<int> idx = instance.getCoCIndexStack("ApproveAndCommit");
+            if (idx != null && ApproveAndCommitList != null && idx.Count != 0)
+            {
+                int index = idx.Peek();
+                if (index < ApproveAndCommitList.Count)
+                {
+                    while (index < ApproveAndCommitTypeList.Count
+                        && !instance.GetType().Equals(ApproveAndCommitTypeList[index])
+                        && !instance.GetType().IsSubclassOf(ApproveAndCommitTypeList[index]))
+                    {
+                        index += 1;
+                    }
+
+                    idx.Pop();
+                    if (index < ApproveAndCommitList.Count)
+                    {
+                        MPIncrementHeader.apk handler = ApproveAndCommitList[index];
+                        idx.Push(index + 1);
+                        handler(instance);
+
+                        return;
+                    }
+                    idx.Push(index);
+                }
+            }
+
+            instance.hfs();
+        }
+
+        public static List<MPIncrementHeader.apl> canSubmitList = new List<MPIncrementHeader.apl>(4);
+
+        public static List<Type> canSubmitTypeList = new List<Type>(4);
+
+        [System.Diagnostics.DebuggerHidden]
+        public static bool callCanSubmit(MPIncrementHeader instance)
+        {
+            // Same chain walk for canSubmit.
+            Stack<int> idx = instance.getCoCIndexStack("canSubmit");
+            if (idx != null && canSubmitList != null && idx.Count != 0)
+            {
+                int index = idx.Peek();
+                if (index < canSubmitList.Count)
+                {
+                    while (index < canSubmitTypeList.Count
+                        && !instance.GetType().Equals(canSubmitTypeList[index])
+                        && !instance.GetType().IsSubclassOf(canSubmitTypeList[index]))
+                    {
+                        index += 1;
+                    }
+
+                    idx.Pop();
+                    if (index < canSubmitList.Count)
+                    {
+                        MPIncrementHeader.apl handler = canSubmitList[index];
+                        idx.Push(index + 1);
+                        return handler(instance);
+                    }
+                    idx.Push(index);
+                }
+            }
+
+            return instance.hft();
+        }
+
+        public static List<MPIncrementHeader.apm> canSubmitToWorkflowList = new List<MPIncrementHeader.apm>(4);
+
+        public static List<Type> canSubmitToWorkflowTypeList = new List<Type>(4);
+
+        [System.Diagnostics.DebuggerHidden]
+        public static bool callCanSubmitToWorkflow(MPIncrementHeader instance, string _versioningJournalName, bool isExternalSubmit)
+        {
+            // Same chain walk. The base call receives both the journal name and the
+            // external-submit flag.
+            Stack<int> idx = instance.getCoCIndexStack("canSubmitToWorkflow");
+            if (idx != null && canSubmitToWorkflowList != null && idx.Count != 0)
+            {
+                int index = idx.Peek();
+                if (index < canSubmitToWorkflowList.Count)
+                {
+                    while (index < canSubmitToWorkflowTypeList.Count
+                        && !instance.GetType().Equals(canSubmitToWorkflowTypeList[index])
+                        && !instance.GetType().IsSubclassOf(canSubmitToWorkflowTypeList[index]))
+                    {
+                        index += 1;
+                    }
+
+                    idx.Pop();
+                    if (index < canSubmitToWorkflowList.Count)
+                    {
+                        MPIncrementHeader.apm handler = canSubmitToWorkflowList[index];
+                        idx.Push(index + 1);
+                        return handler(instance, _versioningJournalName);
+                    }
+                    idx.Push(index);
+                }
+            }
+
+            return instance.hfu(_versioningJournalName, isExternalSubmit);
+        }
+
+        /// <summary>
+        /// These lists hold the handlers and matching types for the remaining wrapped methods. The
+        /// lists without a type list belong to static methods, which have no instance type to
+        /// match.
+        /// </summary>
+        public static List<MPIncrementHeader.apn> getWorkflowVersionTableList = new List<MPIncrementHeader.apn>(4);
+
+        public static List<Type> getWorkflowVersionTableTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apo> getWorkflowWorkItemForCurrentUserList = new List<MPIncrementHeader.apo>(4);
+
+        public static List<Type> getWorkflowWorkItemForCurrentUserTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.app> hasLinesList = new List<MPIncrementHeader.app>(4);
+
+        public static List<Type> hasLinesTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apq> isWorkflowUserPermittedToEditList = new List<MPIncrementHeader.apq>(4);
+
+        public static List<Type> isWorkflowUserPermittedToEditTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apr> modifiedFieldList = new List<MPIncrementHeader.apr>(4);
+
+        public static List<Type> modifiedFieldTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.aps> updateWorkflowStateList = new List<MPIncrementHeader.aps>(4);
+
+        public static List<Type> updateWorkflowStateTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apt> validateDeleteList = new List<MPIncrementHeader.apt>(4);
+
+        public static List<Type> validateDeleteTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apu> findRecList = new List<MPIncrementHeader.apu>(4);
+
+        public static List<MPIncrementHeader.apv> findByIdList = new List<MPIncrementHeader.apv>(4);
+
+        public static List<MPIncrementHeader.apw> getWorkflowPendingNameList = new List<MPIncrementHeader.apw>(4);
+
+        public static List<Type> getWorkflowPendingNameTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apx> filterAssignedToList = new List<MPIncrementHeader.apx>(4);
+
+        public static List<MPIncrementHeader.apy> getPaycycleAffectedForArrearsList = new List<MPIncrementHeader.apy>(4);
+
+        public static List<Type> getPaycycleAffectedForArrearsTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.apz> getIncrHeaderAffectedForArrearsList = new List<MPIncrementHeader.apz>(4);
+
+        public static List<MPIncrementHeader.aqa> budgetStatusList = new List<MPIncrementHeader.aqa>(4);
+
+        public static List<Type> budgetStatusTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.aqb> BudgetStateIconList = new List<MPIncrementHeader.aqb>(4);
+
+        public static List<Type> BudgetStateIconTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.aqc> updateTransLinesList = new List<MPIncrementHeader.aqc>(4);
+
+        public static List<Type> updateTransLinesTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.aqd> getRetroTransCountList = new List<MPIncrementHeader.aqd>(4);
+
+        public static List<Type> getRetroTransCountTypeList = new List<Type>(4);
+
+        public static List<MPIncrementHeader.aqe> validateFieldList = new List<MPIncrementHeader.aqe>(4);
+
+        public static List<Type> validateFieldTypeList = new List<Type>(4);
+    }
+}
+}

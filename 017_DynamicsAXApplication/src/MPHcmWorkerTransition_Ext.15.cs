@@ -1,0 +1,624 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+    using System.Diagnostics;
+
+    public partial class MPHcmWorkerTransition_Ext : XppObjectBase
+    {
+        public delegate long CreateWorkerByEmployeeIdHandler(MPHcmWorkerTransition_Ext p0, EmployeeIdIProvider_RU p1);
+
+        public delegate long CreateWorkerForPersonHandler(MPHcmWorkerTransition_Ext p0, DirPersonName p1, string p2, EmployeeIdIProvider_RU p3);
+
+        public delegate bool InstanceCheckHandler1(MPHcmWorkerTransition_Ext p0);
+
+        public delegate bool InstanceCheckHandler2(MPHcmWorkerTransition_Ext p0);
+
+        public delegate bool InstanceCheckHandler3(MPHcmWorkerTransition_Ext p0);
+
+        public delegate void EndWorkerEmploymentHandler(HcmEmployment p0, utcdatetime p1);
+
+        public delegate void RecIdActionHandler(MPHcmWorkerTransition_Ext p0, long p1);
+
+        public delegate string TextProviderHandler();
+
+        public delegate bool InstanceCheckHandler4(MPHcmWorkerTransition_Ext p0);
+
+        public delegate bool InstanceCheckHandler5(MPHcmWorkerTransition_Ext p0);
+
+        public delegate long CreateWorkerWithEmploymentHandler(MPHcmWorkerTransition_Ext p0, DirPersonName p1, string p2, long p3, utcdatetime p4, utcdatetime p5, EmployeeIdIProvider_RU p6);
+
+        public delegate HcmEmployment EmploymentProviderHandler(MPHcmWorkerTransition_Ext p0);
+
+        public delegate long CreateEmploymentV2Handler(HcmCreateEmploymentContract p0);
+
+        public delegate long CreateHcmEmploymentHandler(long p0, long p1, HcmEmploymentType p2, utcdatetime p3, utcdatetime p4, EmployeeIdIProvider_RU p5);
+
+        public delegate long CreateHcmWorkerHandler(DirPersonName p0, string p1, long p2, HcmEmploymentType p3, utcdatetime p4, utcdatetime p5, EmployeeIdIProvider_RU p6);
+
+        public delegate long CreateWorkerV2Handler(HcmCreateWorkerContract p0);
+
+        public delegate bool EndEmploymentV2Handler(HcmEndEmploymentContract p0);
+
+        public delegate bool EndHcmEmploymentHandler(HcmEmployment p0, utcdatetime p1);
+
+        public delegate long HireHcmWorkerHandler(DirPersonName p0, string p1, long p2, utcdatetime p3, utcdatetime p4, utcdatetime p5, utcdatetime p6, long p7, HcmEmploymentType p8, EmployeeIdIProvider_RU p9);
+
+        public delegate long HireHcmWorkerV2Handler(HcmHireNewWorkerContract p0);
+
+        public delegate bool TerminateHcmWorkerHandler(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6, bool p7);
+
+        public delegate bool TerminateHcmWorkerWithTasksHandler(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6, bool p7, List p8);
+
+        public delegate bool UpdateEmploymentV2Handler(HcmUpdateEmploymentContract p0);
+
+        public delegate bool UpdateHcmEmploymentHandler(HcmEmployment p0, utcdatetime p1, utcdatetime p2);
+
+        public delegate bool UpdateHcmEmploymentTermHandler(HcmEmploymentTerm p0, utcdatetime p1, utcdatetime p2);
+
+        public delegate bool TerminateWorkerHandler(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6);
+
+        public delegate bool BooleanParmHandler1(MPHcmWorkerTransition_Ext p0, bool p1);
+
+        public delegate HcmEmployment EmploymentParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmployment p1);
+
+        public delegate HcmEmploymentDetail EmploymentDetailParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmploymentDetail p1);
+
+        public delegate utcdatetime DateTimeParmHandler1(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+
+        public delegate long RecIdParmHandler1(MPHcmWorkerTransition_Ext p0, long p1);
+
+        public delegate HcmEmploymentTerm EmploymentTermParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmploymentTerm p1);
+
+        public delegate HcmEmploymentType EmploymentTypeParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmploymentType p1);
+
+        public delegate utcdatetime DateTimeParmHandler2(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+
+        public delegate long RecIdParmHandler2(MPHcmWorkerTransition_Ext p0, long p1);
+
+        public delegate long RecIdParmHandler3(MPHcmWorkerTransition_Ext p0, long p1);
+
+        public delegate utcdatetime DateTimeParmHandler3(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+
+        public delegate utcdatetime DateTimeParmHandler4(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+
+        public delegate long RecIdParmHandler4(MPHcmWorkerTransition_Ext p0, long p1);
+
+        public delegate long RecIdParmHandler5(MPHcmWorkerTransition_Ext p0, long p1);
+
+        public delegate bool BooleanParmHandler2(MPHcmWorkerTransition_Ext p0, bool p1);
+
+        public delegate List ListParmHandler(MPHcmWorkerTransition_Ext p0, List p1);
+
+        public delegate utcdatetime DateTimeParmHandler5(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+
+        public delegate utcdatetime DateTimeParmHandler6(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+
+        public delegate HcmWorkerCompBenefitTermination CompBenefitTerminationParmHandler(MPHcmWorkerTransition_Ext p0, HcmWorkerCompBenefitTermination p1);
+
+        public delegate void RemoveWorkerFutureEmploymentHandler(HcmEmployment p0);
+
+        public delegate bool InstanceCheckHandler6(MPHcmWorkerTransition_Ext p0);
+
+        public delegate bool InstanceCheckHandler7(MPHcmWorkerTransition_Ext p0);
+
+        public partial class MPHcmWorkerTransition_ExtCoCHelper
+        {
+            /// <summary>
+            /// Runs the next registered handler for creating a worker, or the standard behaviour
+            /// once none remain. The top of the stack holds the index of the next handler to run;
+            /// an index of 2 with three handlers runs the third and stores 3.
+            /// </summary>
+            [DebuggerHidden]
+            public static long NextCreateHcmWorker(MPHcmWorkerTransition_Ext instance, DirPersonName arg0, string arg1, long arg2, HcmEmploymentType arg3, utcdatetime arg4, utcdatetime arg5, EmployeeIdIProvider_RU arg6, bool flag1, bool flag2, bool flag3, bool flag4, bool flag5)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxm();
+                // A null stack, a null handler list or an empty stack all mean no chain is in
+                // progress, so the standard behaviour runs directly.
+                if (stack != null && MPHcmWorkerTransition_Ext.newCreateHcmWorkerList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newCreateHcmWorkerList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newCreateHcmWorkerList[index];
+                        // Pop then push replaces the top entry in place, advancing this chain by
+                        // one without disturbing outer chains lower in the stack.
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        // The handler's result is returned as is; the standard behaviour runs only
+                        // if the handler itself calls back into this method.
+                        return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+                    }
+                }
+                // The five flags are passed only to the standard behaviour and never reach
+                // handlers, since the handler delegate does not accept them.
+                return MPHcmWorkerTransition_Ext.dwi(arg0, arg1, arg2, arg3, arg4, arg5, arg6, flag1, flag2, flag3, flag4, flag5);
+            }
+
+            /// <summary>
+            /// Same chaining rule as worker creation: each call runs one handler and advances the
+            /// index, and the standard behaviour runs only after the last one.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextEndHcmEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0, utcdatetime arg1)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxo();
+                if (stack != null && MPHcmWorkerTransition_Ext.newEndHcmEmploymentList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newEndHcmEmploymentList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newEndHcmEmploymentList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwj(arg0, arg1);
+            }
+
+            /// <summary>
+            /// Chains handlers for hiring through a contract object; the contract is passed
+            /// unchanged to each handler and to the standard behaviour.
+            /// </summary>
+            [DebuggerHidden]
+            public static long NextHireHcmWorkerV2(MPHcmWorkerTransition_Ext instance, HcmHireNewWorkerContract arg0)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxq();
+                if (stack != null && MPHcmWorkerTransition_Ext.newHireHcmWorkerV2List != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newHireHcmWorkerV2List.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newHireHcmWorkerV2List[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwk(arg0);
+            }
+
+            /// <summary>
+            /// Chains handlers for hiring from individual values. The three flags go only to the
+            /// standard behaviour.
+            /// </summary>
+            [DebuggerHidden]
+            public static long NextHireHcmWorker(MPHcmWorkerTransition_Ext instance, DirPersonName arg0, string arg1, long arg2, utcdatetime arg3, utcdatetime arg4, utcdatetime arg5, utcdatetime arg6, long arg7, HcmEmploymentType arg8, EmployeeIdIProvider_RU arg9, bool flag1, bool flag2, bool flag3)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxs();
+                if (stack != null && MPHcmWorkerTransition_Ext.newHireHcmWorkerList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newHireHcmWorkerList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newHireHcmWorkerList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9);
+                    }
+                }
+                // Reached once the index reaches the handler count, for example index 4 with four
+                // handlers.
+                return MPHcmWorkerTransition_Ext.dwl(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, flag1, flag2, flag3);
+            }
+
+            /// <summary>
+            /// Chains termination handlers. The two trailing flags are not part of the handler
+            /// signature and reach only the standard behaviour.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextTerminateHcmWorker(MPHcmWorkerTransition_Ext instance, long arg0, utcdatetime arg1, utcdatetime arg2, long arg3, utcdatetime arg4, bool arg5, HcmWorkerCompBenefitTermination arg6, bool arg7, bool flag1, bool flag2)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxu();
+                if (stack != null && MPHcmWorkerTransition_Ext.newTerminateHcmWorkerList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newTerminateHcmWorkerList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newTerminateHcmWorkerList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwm(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, flag1, flag2);
+            }
+
+            /// <summary>
+            /// Chains termination handlers that also receive a task list; every argument, the list
+            /// included, is forwarded to handlers and to the standard behaviour alike.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextTerminateHcmWorkerWithTasks(MPHcmWorkerTransition_Ext instance, long arg0, utcdatetime arg1, utcdatetime arg2, long arg3, utcdatetime arg4, bool arg5, HcmWorkerCompBenefitTermination arg6, bool arg7, List arg8)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxw();
+                if (stack != null && MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newTerminateHcmWorkerWithTasksList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwn(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
+            }
+
+            /// <summary>
+            /// Chains employment update handlers taking the employment and two date-times.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextUpdateHcmEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0, utcdatetime arg1, utcdatetime arg2)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dxy();
+                if (stack != null && MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1, arg2);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwo(arg0, arg1, arg2);
+            }
+
+            /// <summary>
+            /// Chains employment update handlers that take a contract object.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextUpdateEmploymentV2(MPHcmWorkerTransition_Ext instance, HcmUpdateEmploymentContract arg0)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dya();
+                if (stack != null && MPHcmWorkerTransition_Ext.newUpdateEmploymentV2List != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newUpdateEmploymentV2List.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newUpdateEmploymentV2List[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwp(arg0);
+            }
+
+            /// <summary>
+            /// Chains employment end handlers that take a contract object.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextEndEmploymentV2(MPHcmWorkerTransition_Ext instance, HcmEndEmploymentContract arg0)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dyc();
+                if (stack != null && MPHcmWorkerTransition_Ext.newEndEmploymentV2List != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newEndEmploymentV2List.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newEndEmploymentV2List[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwq(arg0);
+            }
+
+            [DebuggerHidden]
+            public static bool NextUpdateHcmEmploymentTerm(MPHcmWorkerTransition_Ext instance)
+            {
+                // The stack is looked up per instance under the method name, so chains on
+                // different objects keep separate positions.
+                var stack = instance.dxa(@"updateHcmEmploymentTerm");
+                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList.Count)
+                    {
+                        // The scan is bounded by the type list, while the entry check uses the
+                        // handler list, so the two lists are expected to stay the same length and
+                        // in the same order.
+                        while (index < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermTypeList.Count)
+                        {
+                            // A handler is used only when the instance's runtime type equals, or
+                            // derives from, the type registered at the same index; non-matching
+                            // handlers are skipped without running.
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermTypeList[index]))
+                            {
+                                break;
+                            }
+                            ++index;
+                        }
+
+                        // When the scan runs past every registered handler, the stored index is
+                        // moved to the end so any further call in this chain falls straight
+                        // through to the standard behaviour instead of rescanning.
+                        if (index >= MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList.Count)
+                        {
+                            stack.Pop();
+                            stack.Push(index);
+                        }
+                        else
+                        {
+                            var handler = MPHcmWorkerTransition_Ext.updateHcmEmploymentTermList[index];
+                            stack.Pop();
+                            // The index is advanced before the handler runs, so a handler that
+                            // calls back into this method reaches the next matching handler rather
+                            // than itself.
+                            stack.Push(index + 1);
+                            return handler.Invoke(instance);
+                        }
+                    }
+                }
+
+                // Reached when there is no stack, no handler list, an empty stack, or all handlers
+                // have been used; the standard behaviour then runs on the instance.
+                return instance.dwr();
+            }
+
+            /// <summary>
+            /// Per-instance chain with a type filter, as for employment term updates; a handler
+            /// registered for a base type also applies to derived instances.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextUpdateHcmEmploymentTermValidFrom(MPHcmWorkerTransition_Ext instance)
+            {
+                var stack = instance.dxa(@"updateHcmEmploymentTermValidFrom");
+                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList.Count)
+                    {
+                        while (index < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromTypeList[index]))
+                            {
+                                break;
+                            }
+                            ++index;
+                        }
+
+                        // Past the end, the index is stored so later calls in this chain go
+                        // straight to the standard behaviour.
+                        if (index >= MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList.Count)
+                        {
+                            stack.Pop();
+                            stack.Push(index);
+                        }
+                        else
+                        {
+                            var handler = MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidFromList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler.Invoke(instance);
+                        }
+                    }
+                }
+
+                return instance.dws();
+            }
+
+            /// <summary>
+            /// Per-instance chain with a type filter, applying the same rules as the valid-from
+            /// variant.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextUpdateHcmEmploymentTermValidTo(MPHcmWorkerTransition_Ext instance)
+            {
+                var stack = instance.dxa(@"updateHcmEmploymentTermValidTo");
+                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList.Count)
+                    {
+                        while (index < MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToTypeList[index]))
+                            {
+                                break;
+                            }
+                            ++index;
+                        }
+
+                        if (index >= MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList.Count)
+                        {
+                            stack.Pop();
+                            stack.Push(index);
+                        }
+                        else
+                        {
+                            var handler = MPHcmWorkerTransition_Ext.updateHcmEmploymentTermValidToList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler.Invoke(instance);
+                        }
+                    }
+                }
+
+                return instance.dwt();
+            }
+
+            /// <summary>
+            /// Per-instance overlap check chain; handlers whose registered type does not match the
+            /// instance are skipped.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextValidateEmploymentTermFromDateOverlap(MPHcmWorkerTransition_Ext instance)
+            {
+                var stack = instance.dxa(@"validateEmploymentTermFromDateOverlap");
+                if (stack != null && MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList.Count)
+                    {
+                        while (index < MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapTypeList[index]))
+                            {
+                                break;
+                            }
+                            ++index;
+                        }
+
+                        if (index >= MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList.Count)
+                        {
+                            stack.Pop();
+                            stack.Push(index);
+                        }
+                        else
+                        {
+                            var handler = MPHcmWorkerTransition_Ext.validateEmploymentTermFromDateOverlapList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler.Invoke(instance);
+                        }
+                    }
+                }
+
+                return instance.dwu();
+            }
+
+            /// <summary>
+            /// Per-instance overlap check chain for the end date, with the same type filter and
+            /// skip rules.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextValidateEmploymentTermToDateOverlap(MPHcmWorkerTransition_Ext instance)
+            {
+                var stack = instance.dxa(@"validateEmploymentTermToDateOverlap");
+                if (stack != null && MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList.Count)
+                    {
+                        while (index < MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapTypeList[index])
+                            || instance.GetType().IsSubclassOf(MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapTypeList[index]))
+                            {
+                                break;
+                            }
+                            ++index;
+                        }
+
+                        if (index >= MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList.Count)
+                        {
+                            stack.Pop();
+                            stack.Push(index);
+                        }
+                        else
+                        {
+                            var handler = MPHcmWorkerTransition_Ext.validateEmploymentTermToDateOverlapList[index];
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            return handler.Invoke(instance);
+                        }
+                    }
+                }
+
+                return instance.dwv();
+            }
+
+            /// <summary>
+            /// Chains employment term period updates. Unlike the parameterless term methods above,
+            /// this chain has no type filter, and its stack comes from a static accessor.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextUpdateHcmEmploymentTermPeriod(MPHcmWorkerTransition_Ext instance, HcmEmploymentTerm arg0, utcdatetime arg1, utcdatetime arg2)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dye();
+                if (stack != null && MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.newUpdateHcmEmploymentTermList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1, arg2);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dww(arg0, arg1, arg2);
+            }
+
+            /// <summary>
+            /// Chains primary position updates for the two record identifiers, passed unchanged.
+            /// </summary>
+            [DebuggerHidden]
+            public static bool NextUpdateHcmWorkerPrimaryPosition(MPHcmWorkerTransition_Ext instance, long arg0, long arg1)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dyg();
+                if (stack != null && MPHcmWorkerTransition_Ext.updateHcmWorkerPrimaryPositionList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.updateHcmWorkerPrimaryPositionList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.updateHcmWorkerPrimaryPositionList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return handler.Invoke(arg0, arg1);
+                    }
+                }
+                return MPHcmWorkerTransition_Ext.dwx(arg0, arg1);
+            }
+
+            /// <summary>
+            /// Void chain: the handler's completion ends this call, and the return after it stops
+            /// the standard behaviour from also running here.
+            /// </summary>
+            [DebuggerHidden]
+            public static void NextEndWorkerEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0, utcdatetime arg1)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dyi();
+                if (stack != null && MPHcmWorkerTransition_Ext.endWorkerEmploymentList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.endWorkerEmploymentList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.endWorkerEmploymentList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        // The standard behaviour runs only if the handler calls back into the
+                        // chain.
+                        handler.Invoke(arg0, arg1);
+                        return;
+                    }
+                }
+                MPHcmWorkerTransition_Ext.dwy(arg0, arg1);
+            }
+
+            /// <summary>
+            /// Void chain for removing future employment, following the same rules: a handler or
+            /// the standard behaviour runs, never both in one call.
+            /// </summary>
+            [DebuggerHidden]
+            public static void NextRemoveWorkerFutureEmployment(MPHcmWorkerTransition_Ext instance, HcmEmployment arg0)
+            {
+                var stack = MPHcmWorkerTransition_Ext.dyk();
+                if (stack != null && MPHcmWorkerTransition_Ext.removeWorkerFutureEmploymentList != null && stack.Count != 0)
+                {
+                    int index;
+                    if ((index = stack.Peek()) < MPHcmWorkerTransition_Ext.removeWorkerFutureEmploymentList.Count)
+                    {
+                        var handler = MPHcmWorkerTransition_Ext.removeWorkerFutureEmploymentList[index];
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        handler.Invoke(arg0);
+                        return;
+                    }
+                }
+                MPHcmWorkerTransition_Ext.dwz(arg0);
+            }
+        }
+    }
+}

@@ -1,0 +1,141 @@
+#pragma warning disable 108
+
+namespace Dynamics.AX.Application.Forms
+{
+    using System.Diagnostics;
+    using Microsoft.Dynamics.AX;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class MPSalaryPhaseSetup
+    {
+        /// <summary>
+        ///    The data source for the benefits of a salary phase.
+        /// </summary>
+        private class MPSalaryPhaseSetupBenefitsDataSource : FormDataSource
+        {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            private MPSalaryPhaseSetup _form;
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            private MPSalaryPhaseSetup _element;
+
+            private MPSalaryPhaseSetup form
+            {
+                get
+                {
+                    return this._form;
+                }
+                set
+                {
+                    this._form = value;
+                }
+            }
+
+            private MPSalaryPhaseSetup element
+            {
+                get
+                {
+                    return this._element;
+                }
+                set
+                {
+                    this._element = value;
+                }
+            }
+
+            public MPSalaryPhaseSetupBenefitsDataSource(System.IntPtr _handle, object _caller)
+                : base(_handle)
+            {
+                this.form = (MPSalaryPhaseSetup)_caller;
+                this.element = this.form;
+            }
+
+            public MPSalaryPhaseSetupBenefitsDataSource()
+            {
+            }
+
+            public MPSalaryPhaseSetupBenefitsDataSource(System.IntPtr _handle)
+                : base(_handle)
+            {
+            }
+
+            [DebuggerHidden]
+            public override int active()
+            {
+                // When an extension wraps active, the extension chain is run instead and the local
+                // body is reached only through it.
+                if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("active", "MPSalaryPhaseSetupBenefits", "MPSalaryPhaseSetup"))
+                {
+                    FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "active", "MPSalaryPhaseSetupBenefits", "MPSalaryPhaseSetup");
+                    return CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[] { this }));
+                }
+                return this.__nc17c2e91d92137fa308bd418();
+            }
+
+            public override int __nc17c2e91d92137fa308bd418()
+            {
+                bool inPublisherScope = false;
+                int result;
+                try
+                {
+                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPSalaryPhaseSetup.xpp", @"Dynamics.AX.Application.Forms.MPSalaryPhaseSetup+MPSalaryPhaseSetupBenefits::active", 169);
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPSalaryPhaseSetup.active", 1, "Brivanor");
+                    // The base call must come first so the benefit cursor holds the newly active
+                    // line when enableDisable reads its TableAll value.
+                    result = base.active();
+                    // Refreshing here makes MPBenefitId editable and mandatory only while this
+                    // line is set to Table, and read-only otherwise.
+                    element.enableDisable();
+                }
+                finally
+                {
+                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPSalaryPhaseSetup.xpp", @"Dynamics.AX.Application.Forms.MPSalaryPhaseSetup+MPSalaryPhaseSetupBenefits::active", 169);
+                    if (inPublisherScope)
+                    {
+                        ManagedSessionState.LeavePublisherScope("form:MPSalaryPhaseSetup.active", 1, "Brivanor");
+                    }
+                }
+                return result;
+            }
+
+            [DebuggerHidden]
+            public override void initValue()
+            {
+                // With an extension on initValue, the default below runs only if the extension
+                // chain calls next.
+                if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("initValue", "MPSalaryPhaseSetupBenefits", "MPSalaryPhaseSetup"))
+                {
+                    FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "initValue", "MPSalaryPhaseSetupBenefits", "MPSalaryPhaseSetup");
+                    FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("initValue", new object[] { this });
+                    return;
+                }
+                this.__n94c64f38c8cd41aaf067bcc7();
+            }
+
+            public override void __n94c64f38c8cd41aaf067bcc7()
+            {
+                bool inPublisherScope = false;
+                try
+                {
+                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPSalaryPhaseSetup.xpp", @"Dynamics.AX.Application.Forms.MPSalaryPhaseSetup+MPSalaryPhaseSetupBenefits::initValue", 179);
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("form:MPSalaryPhaseSetup.initValue", 1, "Brivanor");
+                    // The base defaults are applied first so the assignment below is not
+                    // overwritten by them.
+                    base.@initValue();
+                    // New lines default to All, which leaves MPBenefitId read-only and not
+                    // mandatory until the user switches to Table.
+                    form.MPSalaryPhaseSetupBenefits.TableAll = Dynamics.AX.Application.TableAll.All;
+                }
+                finally
+                {
+                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_MPSalaryPhaseSetup.xpp", @"Dynamics.AX.Application.Forms.MPSalaryPhaseSetup+MPSalaryPhaseSetupBenefits::initValue", 179);
+                    if (inPublisherScope)
+                    {
+                        ManagedSessionState.LeavePublisherScope("form:MPSalaryPhaseSetup.initValue", 1, "Brivanor");
+                    }
+                }
+            }
+        }
+    }
+}
+#pragma warning restore 108

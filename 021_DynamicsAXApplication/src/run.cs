@@ -1,0 +1,3 @@
+namespace Dynamics.AX.Application
+{
+}

@@ -1,0 +1,674 @@
+using System;
+using System.Collections;
+
+
+using System.Collections.Generic;
+
+using System.ComponentModel;
+
+
+using System.Diagnostics;
+
+using System.Diagnostics.CodeAnalysis;
+
+using System.Linq;
+
+using System.Runtime.CompilerServices;
+
+using System.Runtime.InteropServices;
+
+
+
+
+
+using Dynamics.AX.Application;
+
+using Dynamics.AX.Application.ExtensibleEnumValues;
+
+using Microsoft.Dynamics.Ax.Xpp;
+
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+
+
+
+namespace Dynamics.AX.Application
+{
+    public partial class DRABETROPersonContact_AddressServices : XppObjectBase
+    {
+        /// <summary>
+        /// Returns one lookup entry per relationship type whose child party type is Person, read in
+        /// the company given by _dataAreaid. It throws an AIF fault when the self-service
+        /// configuration key is off. Handlers registered in egd run before the body and may replace
+        /// both arguments. Handlers in ege run after it and may replace the returned list.
+        /// </summary>
+        [OptionalParameterGeneratedMethod]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+public DRABETROLookupListDC getDirRelationshipType_Lookup([In] string _dataAreaid, [In] string _LanguageId,[In] [DefaultParameterValue(true)] bool __wrapInfologErrors)
+        {
+            // This stays false until the publisher scope is entered, so the finally block only
+            // leaves a scope that was actually entered, even when the enter call itself throws.
+            bool __publisherScope = false;
+DRABETROLookupListDC returnValue;
+             XppPrePostArgs eventArgs = null;
+DirRelationshipTypeTable DirRelationshipType = null;
+try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonContact_AddressServices.xpp", "Dynamics.AX.Application.DRABETROPersonContact_AddressServices::getDirRelationshipType_Lookup", 929u);
+                    __publisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DRABETROPersonContact_AddressServices.getDirRelationshipType_Lookup", 1, "Brivanor");
+                            // eventArgs is created when either handler set exists, so the post
+                            // step further down can rely on it being non-null whenever ege is
+                            // non-null.
+                            if (egd != null || ege != null)
+                            {
+                                eventArgs= new XppPrePostArgs(this);
+                                if (egd != null)
+                                {
+                                    // Arguments are truncated to their EDT lengths before handlers
+                                    // see them, so handlers get the same shape of value the body
+                                    // will use.
+                                    eventArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId")); eventArgs.addArg("_LanguageId", EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId")); 
+                                    egd(eventArgs);
+                                    // Handlers may overwrite the arguments. The values read back
+                                    // here replace the caller's values for the rest of the method.
+                                    _dataAreaid = CastHelper.ObjectToString(eventArgs.getArg("_dataAreaid"));
+_LanguageId = CastHelper.ObjectToString(eventArgs.getArg("_LanguageId"));
+                                }
+                            }
+                    
+DRABETROLookupListDC list = new  DRABETROLookupListDC();
+
+DRABETROLookUpDC lookup =  null;
+DirRelationshipType =  new DirRelationshipTypeTable();
+// Truncation runs again after the pre handlers, so a value a handler lengthened is still cut back
+// to the DataAreaId and LanguageId field lengths before it is used as a company or language.
+_dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
+_LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
+
+((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);
+
+
+
+// The configuration check comes after the language is set on the infolog and before any company
+// switch or table read. When self-service is disabled, no data is touched.
+if (!MPGlobal.checkESSConfigurationKey())
+            {
+                throw XppExceptions.Throw(AifFault.fault(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4865"), LabelHelper.GetLabel("DRABETRO", "@DRABETRO4528")));
+            }
+
+// All reads inside this block run against _dataAreaid. The using block restores the previous
+// company when the block exits, including on an exception.
+using (var changeCompanyContext = PredefinedFunctions.changecompany(_dataAreaid))
+{
+    DirRelationshipType.Search(DirRelationshipType.__tablehandle());
+
+    DirRelationshipTypeTable localDirRelationshipType = DirRelationshipType;
+
+    // Only types whose child party type is Person are returned. An empty table or no match yields
+    // an empty list, not null.
+    PredefinedFunctions.Where(
+            PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newFieldExpr(localDirRelationshipType,
+                    DirRelationshipTypeTable.__k_ChildPartyType_ID),
+        new valueNode((int)DirPartyType_Values.Person),
+        exprOps.EqualTo),
+    localDirRelationshipType);
+
+    while (DirRelationshipType.NextRec())
+    {
+                // Only Description is carried into the lookup. The other two lookup fields are
+                // always empty strings here.
+                lookup = DRABETROLookUpDC.newFromTableRecord(DirRelationshipType.Description,"","");
+                 list.addToList(lookup);
+    }
+}
+
+                    returnValue = list;
+                    if (ege != null)
+                    {
+
+                        // Post handlers see the truncated arguments and the built list. Whatever
+                        // they set as the return value is what the caller receives, including
+                        // null.
+                        eventArgs.setArg("_dataAreaid", _dataAreaid); eventArgs.setArg("_LanguageId", _LanguageId); eventArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        eventArgs.setReturnValue(returnValue);
+                        ege(eventArgs);
+                        returnValue = ((DRABETROLookupListDC)(eventArgs.getReturnValue()));
+                    }
+                }
+
+finally
+{
+    // The exit trace uses the same source path, method name and id as the enter trace so the two
+    // events pair up.
+    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonContact_AddressServices.xpp", "Dynamics.AX.Application.DRABETROPersonContact_AddressServices::getDirRelationshipType_Lookup", 929u);
+    if (__publisherScope)
+    {
+        Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressServices.getDirRelationshipType_Lookup", 1, "Brivanor");
+    }
+    // The table buffer is disposed on every path, including when the configuration fault is
+    // thrown.
+    if (DirRelationshipType != null)
+    {
+        DirRelationshipType.dispose();
+    }
+}
+return returnValue;
+}
+/// <summary>
+/// Returns the per-instance stack that tracks chain-of-command progress for one method name. The
+/// dictionary and the stack are created on first use, so this never returns null. Repeated calls
+/// with the same name share one stack.
+/// </summary>
+private Stack<int> _highFrequencyCoCHitStatus(string functionName)
+{
+    if(egf == null)
+    {
+        egf = new Dictionary<string, Stack<int>>();
+    }
+    Stack<int> result;
+    if(egf.TryGetValue(functionName, out result))
+    {
+        return result;
+    }
+    else
+    {
+        result = new Stack<int>();
+        egf.Add(functionName, result);
+        return result;
+    }
+}
+/// <summary>
+/// Drops the progress stack for a method, so the next lookup starts a fresh, empty one. It assumes
+/// egf has already been created.
+/// </summary>
+private void removeHitStatus(string functionName)
+{
+    egf.Remove(functionName);
+}
+[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+internal object __Extensions
+{
+    get
+    {
+        return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROPersonContact_AddressServices), this);
+    }
+}
+public partial class DRABETROPersonContact_AddressServicesCoCHelper
+{
+    /// <summary>
+    /// Each method has a pair of static lists shared by all instances. The delegate list and the
+    /// type list must stay the same length and be index-aligned, because entry i of one is matched
+    /// against entry i of the other. The value 4 is only the initial capacity.
+    /// </summary>
+    public static List<DRABETROPersonContact_AddressServices.Delegate_createPersonContact_Address_3> createPersonContact_AddressList = new List<DRABETROPersonContact_AddressServices.Delegate_createPersonContact_Address_3>(4);
+    public static List<Type> createPersonContact_AddressTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_editPersonContact_Address_3> editPersonContact_AddressList = new List<DRABETROPersonContact_AddressServices.Delegate_editPersonContact_Address_3>(4);
+    public static List<Type> editPersonContact_AddressTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getEssPendingList_3> getEssPendingListList = new List<DRABETROPersonContact_AddressServices.Delegate_getEssPendingList_3>(4);
+    public static List<Type> getEssPendingListTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getPersonContact_AddressList_3> getPersonContact_AddressListList = new List<DRABETROPersonContact_AddressServices.Delegate_getPersonContact_AddressList_3>(4);
+    public static List<Type> getPersonContact_AddressListTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getPendingWorkflowList_2> getPendingWorkflowListList = new List<DRABETROPersonContact_AddressServices.Delegate_getPendingWorkflowList_2>(4);
+    public static List<Type> getPendingWorkflowListTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_approve_4> approveList = new List<DRABETROPersonContact_AddressServices.Delegate_approve_4>(4);
+    public static List<Type> approveTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_cancel_4> cancelList = new List<DRABETROPersonContact_AddressServices.Delegate_cancel_4>(4);
+    public static List<Type> cancelTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_delete_2> deleteList = new List<DRABETROPersonContact_AddressServices.Delegate_delete_2>(4);
+    public static List<Type> deleteTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_reject_4> rejectList = new List<DRABETROPersonContact_AddressServices.Delegate_reject_4>(4);
+    public static List<Type> rejectTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getCountryRegion_Lookup_2> getCountryRegion_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getCountryRegion_Lookup_2>(4);
+    public static List<Type> getCountryRegion_LookupTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getZipCode_Lookup_2> getZipCode_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getZipCode_Lookup_2>(4);
+    public static List<Type> getZipCode_LookupTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getCity_Lookup_2> getCity_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getCity_Lookup_2>(4);
+    public static List<Type> getCity_LookupTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getState_Lookup_2> getState_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getState_Lookup_2>(4);
+    public static List<Type> getState_LookupTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getDistrict_Lookup_2> getDistrict_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getDistrict_Lookup_2>(4);
+    public static List<Type> getDistrict_LookupTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getPurposeRole_Lookup_2> getPurposeRole_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getPurposeRole_Lookup_2>(4);
+    public static List<Type> getPurposeRole_LookupTypeList = new List<Type>(4);
+    public static List<DRABETROPersonContact_AddressServices.Delegate_getDirRelationshipType_Lookup_1> getDirRelationshipType_LookupList = new List<DRABETROPersonContact_AddressServices.Delegate_getDirRelationshipType_Lookup_1>(4);
+    public static List<Type> getDirRelationshipType_LookupTypeList = new List<Type>(4);
+
+    [DebuggerHidden]
+    public static DRABETROCreateEditDC COCcreatePersonContact_Address(DRABETROPersonContact_AddressServices instance, DRABETROPersonContact_AddressDC _dataContract, MPPersonalInfoEssRecordType _recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
+    {
+// Dispatch only runs when the caller has pushed a frame onto the stack. With an empty stack, the
+// call goes straight to the instance method below.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("createPersonContact_Address");
+int i;
+if(hitStatus != null && createPersonContact_AddressList != null && hitStatus.Count != 0)
+{
+// The top of the stack is the index of the next wrapper to try. For example, with three wrappers
+// and a top of 1, entries 1 and 2 are still eligible.
+i= hitStatus.Peek();
+if(i < createPersonContact_AddressList.Count)
+{
+// This finds the first remaining wrapper registered for this instance's type or one of its base
+// types. Wrappers for unrelated types are skipped. The loop is bounded by the type list, while the
+// check after it uses the delegate list.
+for (; i < createPersonContact_AddressTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(createPersonContact_AddressTypeList[i]) || instance.GetType().IsSubclassOf(createPersonContact_AddressTypeList[i]))
+break;
+}
+if (i < createPersonContact_AddressList.Count)
+{
+Delegate_createPersonContact_Address_3 __delg = createPersonContact_AddressList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+DRABETROPersonContact_AddressDC _dataContract_1 = _dataContract;
+MPPersonalInfoEssRecordType _recordToAdd_1 = _recordToAdd;
+string _dataAreaid_1 = _dataAreaid;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+// The top is advanced to i+1 before the wrapper is invoked. When that wrapper calls next, this
+// method runs again and resumes after it instead of invoking the same wrapper twice. For example,
+// if wrapper 0 matches, the top becomes 1.
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+// __wrapInfologErrors is not passed to the wrapper. Only the instance call further down receives
+// it.
+return __delg(__thisCall, _dataContract_1, _recordToAdd_1, _dataAreaid_1, _LanguageId_1);
+}
+// No wrapper is left. The top is set to the index where the search ended, so a repeated call on
+// the same frame skips the scan and falls through.
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+// This is reached when no frame exists or no wrapper is left, and it runs the method's own body.
+return instance.createPersonContact_Address(_dataContract,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROCreateEditDC COCeditPersonContact_Address(DRABETROPersonContact_AddressServices instance, DRABETROPersonContact_AddressDC _dataContract, MPPersonalInfoEssRecordType _recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same dispatch as createPersonContact_Address, with its own progress stack keyed by
+// "editPersonContact_Address".
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("editPersonContact_Address");
+int i;
+if(hitStatus != null && editPersonContact_AddressList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < editPersonContact_AddressList.Count)
+{
+for (; i < editPersonContact_AddressTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(editPersonContact_AddressTypeList[i]) || instance.GetType().IsSubclassOf(editPersonContact_AddressTypeList[i]))
+break;
+}
+if (i < editPersonContact_AddressList.Count)
+{
+Delegate_editPersonContact_Address_3 __delg = editPersonContact_AddressList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+DRABETROPersonContact_AddressDC _dataContract_1 = _dataContract;
+MPPersonalInfoEssRecordType _recordToAdd_1 = _recordToAdd;
+string _dataAreaid_1 = _dataAreaid;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, _dataContract_1, _recordToAdd_1, _dataAreaid_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.editPersonContact_Address(_dataContract,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROPersonContact_AddressListDC COCgetEssPendingList(DRABETROPersonContact_AddressServices instance, long _personId, MPPersonalInfoEssRecordType recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "getEssPendingList". The stack top advances before
+// each wrapper runs.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("getEssPendingList");
+int i;
+if(hitStatus != null && getEssPendingListList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < getEssPendingListList.Count)
+{
+for (; i < getEssPendingListTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(getEssPendingListTypeList[i]) || instance.GetType().IsSubclassOf(getEssPendingListTypeList[i]))
+break;
+}
+if (i < getEssPendingListList.Count)
+{
+Delegate_getEssPendingList_3 __delg = getEssPendingListList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+long _personId_1 = _personId;
+MPPersonalInfoEssRecordType recordToAdd_1 = recordToAdd;
+string _dataAreaid_1 = _dataAreaid;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, _personId_1, recordToAdd_1, _dataAreaid_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.getEssPendingList(_personId,recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROPersonContact_AddressListDC COCgetPersonContact_AddressList(DRABETROPersonContact_AddressServices instance, long _personId, MPPersonalInfoEssRecordType _recordToAdd, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "getPersonContact_AddressList".
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("getPersonContact_AddressList");
+int i;
+if(hitStatus != null && getPersonContact_AddressListList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < getPersonContact_AddressListList.Count)
+{
+for (; i < getPersonContact_AddressListTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(getPersonContact_AddressListTypeList[i]) || instance.GetType().IsSubclassOf(getPersonContact_AddressListTypeList[i]))
+break;
+}
+if (i < getPersonContact_AddressListList.Count)
+{
+Delegate_getPersonContact_AddressList_3 __delg = getPersonContact_AddressListList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+long _personId_1 = _personId;
+MPPersonalInfoEssRecordType _recordToAdd_1 = _recordToAdd;
+string _dataAreaid_1 = _dataAreaid;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, _personId_1, _recordToAdd_1, _dataAreaid_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.getPersonContact_AddressList(_personId,_recordToAdd,_dataAreaid,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROPersonContact_AddressListDC COCgetPendingWorkflowList(DRABETROPersonContact_AddressServices instance, long personId, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "getPendingWorkflowList". Only the person id and
+// language go to wrappers.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("getPendingWorkflowList");
+int i;
+if(hitStatus != null && getPendingWorkflowListList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < getPendingWorkflowListList.Count)
+{
+for (; i < getPendingWorkflowListTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(getPendingWorkflowListTypeList[i]) || instance.GetType().IsSubclassOf(getPendingWorkflowListTypeList[i]))
+break;
+}
+if (i < getPendingWorkflowListList.Count)
+{
+Delegate_getPendingWorkflowList_2 __delg = getPendingWorkflowListList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+long personId_1 = personId;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, personId_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.getPendingWorkflowList(personId,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROServiceBooleanDC COCapprove(DRABETROPersonContact_AddressServices instance, Guid WorkflowId, long personId, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "approve". Wrappers receive neither
+// _stopFirstError nor __wrapInfologErrors. Only the instance call does.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("approve");
+int i;
+if(hitStatus != null && approveList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < approveList.Count)
+{
+for (; i < approveTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(approveTypeList[i]) || instance.GetType().IsSubclassOf(approveTypeList[i]))
+break;
+}
+if (i < approveList.Count)
+{
+Delegate_approve_4 __delg = approveList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+Guid WorkflowId_1 = WorkflowId;
+long personId_1 = personId;
+string _xrmCallerId_1 = _xrmCallerId;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, WorkflowId_1, personId_1, _xrmCallerId_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+// _stopFirstError reaches the method only on this path, when no wrapper intercepted the call.
+return instance.approve(WorkflowId,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROServiceMessageDC COCcancel(DRABETROPersonContact_AddressServices instance, MPPersonalInfoEssRecordType recordToRemove, long Id, long personId, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "cancel". _stopFirstError is not forwarded to
+// wrappers.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("cancel");
+int i;
+if(hitStatus != null && cancelList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < cancelList.Count)
+{
+for (; i < cancelTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(cancelTypeList[i]) || instance.GetType().IsSubclassOf(cancelTypeList[i]))
+break;
+}
+if (i < cancelList.Count)
+{
+Delegate_cancel_4 __delg = cancelList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+MPPersonalInfoEssRecordType recordToRemove_1 = recordToRemove;
+long Id_1 = Id;
+long personId_1 = personId;
+string _xrmCallerId_1 = _xrmCallerId;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, recordToRemove_1, Id_1, personId_1, _xrmCallerId_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.cancel(recordToRemove,Id,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROServiceMessageDC COCdelete(DRABETROPersonContact_AddressServices instance, long Id, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "delete". _stopFirstError is not forwarded to
+// wrappers.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("delete");
+int i;
+if(hitStatus != null && deleteList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < deleteList.Count)
+{
+for (; i < deleteTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(deleteTypeList[i]) || instance.GetType().IsSubclassOf(deleteTypeList[i]))
+break;
+}
+if (i < deleteList.Count)
+{
+Delegate_delete_2 __delg = deleteList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+long Id_1 = Id;
+string _xrmCallerId_1 = _xrmCallerId;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, Id_1, _xrmCallerId_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.delete(Id,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROServiceBooleanDC COCreject(DRABETROPersonContact_AddressServices instance, Guid WorkflowId, long personId, string _xrmCallerId, string _LanguageId, bool _stopFirstError, bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "reject". _stopFirstError is not forwarded to
+// wrappers.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("reject");
+int i;
+if(hitStatus != null && rejectList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < rejectList.Count)
+{
+for (; i < rejectTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(rejectTypeList[i]) || instance.GetType().IsSubclassOf(rejectTypeList[i]))
+break;
+}
+if (i < rejectList.Count)
+{
+Delegate_reject_4 __delg = rejectList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+Guid WorkflowId_1 = WorkflowId;
+long personId_1 = personId;
+string _xrmCallerId_1 = _xrmCallerId;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, WorkflowId_1, personId_1, _xrmCallerId_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.reject(WorkflowId,personId,_xrmCallerId,_LanguageId,_stopFirstError,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROLookupListDC COCgetCountryRegion_Lookup(DRABETROPersonContact_AddressServices instance, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "getCountryRegion_Lookup".
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("getCountryRegion_Lookup");
+int i;
+if(hitStatus != null && getCountryRegion_LookupList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < getCountryRegion_LookupList.Count)
+{
+for (; i < getCountryRegion_LookupTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(getCountryRegion_LookupTypeList[i]) || instance.GetType().IsSubclassOf(getCountryRegion_LookupTypeList[i]))
+break;
+}
+if (i < getCountryRegion_LookupList.Count)
+{
+Delegate_getCountryRegion_Lookup_2 __delg = getCountryRegion_LookupList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+string _dataAreaid_1 = _dataAreaid;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, _dataAreaid_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.getCountryRegion_Lookup(_dataAreaid,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROLookupListDC COCgetZipCode_Lookup(DRABETROPersonContact_AddressServices instance, string _dataAreaid, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "getZipCode_Lookup".
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("getZipCode_Lookup");
+int i;
+if(hitStatus != null && getZipCode_LookupList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < getZipCode_LookupList.Count)
+{
+for (; i < getZipCode_LookupTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(getZipCode_LookupTypeList[i]) || instance.GetType().IsSubclassOf(getZipCode_LookupTypeList[i]))
+break;
+}
+if (i < getZipCode_LookupList.Count)
+{
+Delegate_getZipCode_Lookup_2 __delg = getZipCode_LookupList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+string _dataAreaid_1 = _dataAreaid;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, _dataAreaid_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.getZipCode_Lookup(_dataAreaid,_LanguageId,__wrapInfologErrors);
+}
+    [DebuggerHidden]
+    public static DRABETROLookupListDC COCgetCity_Lookup(DRABETROPersonContact_AddressServices instance, string _dataAreaid, string _state, string _LanguageId,bool __wrapInfologErrors)
+    {
+// This uses the same wrapper dispatch, keyed by "getCity_Lookup". _state is passed through
+// unchanged to both the wrapper and the instance method.
+Stack<int> hitStatus = instance._highFrequencyCoCHitStatus("getCity_Lookup");
+int i;
+if(hitStatus != null && getCity_LookupList != null && hitStatus.Count != 0)
+{
+i= hitStatus.Peek();
+if(i < getCity_LookupList.Count)
+{
+for (; i < getCity_LookupTypeList.Count; ++i)
+{
+if (instance.GetType().Equals(getCity_LookupTypeList[i]) || instance.GetType().IsSubclassOf(getCity_LookupTypeList[i]))
+break;
+}
+if (i < getCity_LookupList.Count)
+{
+Delegate_getCity_Lookup_2 __delg = getCity_LookupList[i];
+DRABETROPersonContact_AddressServices __thisCall = instance;
+string _dataAreaid_1 = _dataAreaid;
+string _state_1 = _state;
+string _LanguageId_1 = _LanguageId;
+Stack<int> hitStatusCopy = hitStatus;
+hitStatusCopy.Pop();
+hitStatusCopy.Push(i+1);
+return __delg(__thisCall, _dataAreaid_1, _state_1, _LanguageId_1);
+}
+hitStatus.Pop();
+hitStatus.Push(i);
+}
+}
+return instance.getCity_Lookup(_dataAreaid,_state,_LanguageId,__wrapInfologErrors);
+}
+}
+}
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class DRABETROVisitor_MyRequest
+    {
+        /// <summary>
+        /// Signature for chain-of-command wrappers on init; they receive the form instance and
+        /// return nothing.
+        /// </summary>
+        public delegate void InitDelegate(DRABETROVisitor_MyRequest p0);
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class DRABETROBusinessTrip_MyRequests
+    {
+        /// <summary>
+        /// Departure country lookup, drawn from the per diem rows of the worker's grade and grouped
+        /// by country.
+        /// </summary>
+        class FromDestination : FormDataObject
+        {
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            private DRABETROBusinessTrip_MyRequests _form;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            private DRABETROBusinessTrip_MyRequests _element;
+
+            private DRABETROBusinessTrip_MyRequests form
+            {
+                get { return _form; }
+                set { _form = value; }
+            }
+
+            private DRABETROBusinessTrip_MyRequests element
+            {
+                get { return _element; }
+                set { _element = value; }
+            }
+
+            public FromDestination(IntPtr handle, object formRun) : base(handle)
+            {
+                form = (DRABETROBusinessTrip_MyRequests)formRun;
+                element = form;
+            }
+
+            public FromDestination()
+            {
+            }
+
+            public FromDestination(IntPtr handle) : base(handle)
+            {
+            }
+
+            public override void lookup(
+            [In]  FormControl _formControl,
+            [In]  String      _filterStr
+        ) {
+                bool xppCoCFlag = false;
+
+                try
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTrip_MyRequests.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTrip_MyRequests+FromDestination::lookup", 501U);
+
+                    xppCoCFlag = ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTrip_MyRequests.lookup", 1, "Brivanor");
+
+                    SysTableLookup                      sysTableLookup;
+                    Query                               query;
+                    QueryBuildDataSource                queryBuildDataSource;
+                    Dynamics.AX.Application.DRABETROBenefitsInfo drabetroBenefitsInfo;
+                    drabetroBenefitsInfo         = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    sysTableLookup          = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
+                    query                   = new Query();
+                    queryBuildDataSource    = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
+                    queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
+
+                    // The grade is looked up for the request's worker, so requests filed on behalf
+                    // of others use that person's grade.
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
+                    {
+                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                    }
+                    else
+                    {
+                        queryBuildDataSource.addRange(65534).value(SysQuery.valueEmptyString());
+                    }
+                    sysTableLookup.parmQuery(query);
+                    // The lookup field is given by DRABETROBusinessTripSetup's Destination field
+                    // id, while the query reads MPGradeDestPerdiem.
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Destination_ID);
+                    sysTableLookup.performFormLookup();
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTrip_MyRequests.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTrip_MyRequests+FromDestination::lookup", 501U);
+
+                    if (xppCoCFlag)
+                    {
+                        ManagedSessionState.LeavePublisherScope("form:DRABETROBusinessTrip_MyRequests.lookup", 1, "Brivanor");
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class MELRATORTeamTopicRatingInput
+    {
+        private partial class MELRATORTeamAssignmentExecutionsDataSource
+        {
+            /// <summary>
+            /// Only defers to the base initialisation.
+            /// </summary>
+            public override void init()
+            {
+                base.init();
+            }
+        }
+    }
+}

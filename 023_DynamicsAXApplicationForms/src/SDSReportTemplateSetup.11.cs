@@ -1,0 +1,74 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class SDSReportTemplateSetup : FormRun
+    {
+        /// <summary>
+        /// Signature upload control. The image is stored by SignatureUploadCompleted. This override
+        /// only reports the upload.
+        /// </summary>
+        private class SignatureFileUpload : FileUpload
+        {
+            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup _form;
+            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup _element;
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup form
+            {
+                get
+                {
+                    return this._form;
+                }
+
+                set
+                {
+                    this._form = value;
+                }
+            }
+
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup element
+            {
+                get
+                {
+                    return this._element;
+                }
+
+                set
+                {
+                    this._element = value;
+                }
+            }
+
+            public SignatureFileUpload()
+            {
+            }
+
+            public SignatureFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl _build, Microsoft.Dynamics.AX.FormsEngine.FormRun _formRun) : base(_build, _formRun)
+            {
+                this.form = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup)_formRun;
+                this.element = this.form;
+            }
+
+            public override void OnUploadCompleted()
+            {
+                bool disposeCoCPublishing = false;
+                try
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSReportTemplateSetup.xpp", "Dynamics.AX.Application.Forms.SDSReportTemplateSetup+SignatureFileUpload::OnUploadCompleted", 333);
+                    disposeCoCPublishing = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSReportTemplateSetup.OnUploadCompleted", 1, "Brivanor");
+                    // The message follows the base handling and does not depend on whether the
+                    // signature was actually stored.
+                    base.OnUploadCompleted();
+                    Global.info(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4306"));
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_SDSReportTemplateSetup.xpp", "Dynamics.AX.Application.Forms.SDSReportTemplateSetup+SignatureFileUpload::OnUploadCompleted", 333);
+                    if (disposeCoCPublishing)
+                    {
+                        Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:SDSReportTemplateSetup.OnUploadCompleted", 1, "Brivanor");
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class SDSReportTemplateSetup : FormRun
+    {
+        /// <summary>
+        /// Stamp upload control. The image is stored by StampUploadCompleted. This override only
+        /// reports the upload.
+        /// </summary>
+        private class StampFileUpload : FileUpload
+        {
+            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup _form;
+            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup _element;
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup form
+            {
+                get
+                {
+                    return this._form;
+                }
+
+                set
+                {
+                    this._form = value;
+                }
+            }
+
+            private global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup element
+            {
+                get
+                {
+                    return this._element;
+                }
+
+                set
+                {
+                    this._element = value;
+                }
+            }
+
+            public StampFileUpload()
+            {
+            }
+
+            public StampFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl _build, Microsoft.Dynamics.AX.FormsEngine.FormRun _formRun) : base(_build, _formRun)
+            {
+                this.form = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup)_formRun;
+                this.element = this.form;
+            }
+
+            public override void OnUploadCompleted()
+            {
+                bool disposeCoCPublishing = false;
+                try
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSReportTemplateSetup.xpp", "Dynamics.AX.Application.Forms.SDSReportTemplateSetup+StampFileUpload::OnUploadCompleted", 359);
+                    disposeCoCPublishing = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSReportTemplateSetup.OnUploadCompleted", 1, "Brivanor");
+                    // The message is shown after the base handling, whatever the upload status.
+                    base.OnUploadCompleted();
+                    Global.info(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4306"));
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_SDSReportTemplateSetup.xpp", "Dynamics.AX.Application.Forms.SDSReportTemplateSetup+StampFileUpload::OnUploadCompleted", 359);
+                    if (disposeCoCPublishing)
+                    {
+                        Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:SDSReportTemplateSetup.OnUploadCompleted", 1, "Brivanor");
+                    }
+                }
+            }
+        }
+    }
+}
