@@ -16,19 +16,10 @@ namespace ZalveDex
         {
             try
             {
-                var json = @"
-                {
-                    ""type"": ""service_account"",
-                    ""project_id"": ""<project-id>"",
-                    ""private_key_id"": ""<private-key-id>"",
-                    ""private_key"": ""<private-key>"",
-                    ""client_email"": ""<client-email>"",
-                    ""client_id"": ""<client-id>"",
-                    ""auth_uri"": ""https://accounts.google.com/o/oauth2/auth"",
-                    ""token_uri"": ""https://oauth2.googleapis.com/token"",
-                    ""auth_provider_x509_cert_url"": ""https://www.googleapis.com/oauth2/v1/certs"",
-                    ""client_x509_cert_url"": ""<client-x509-cert-url>""
-                }";
+                // Settings, as environment variables: ZALVEDEX_SERVICE_ACCOUNT_FILE names the service
+                // account's JSON key file; ZALVEDEX_SEND_URL is the send address,
+                // https://fcm.googleapis.com/v1/projects/<project-id>/messages:send.
+                var json = File.ReadAllText(Environment.GetEnvironmentVariable("ZALVEDEX_SERVICE_ACCOUNT_FILE"));
 
                 GoogleCredential credential = GoogleCredential.FromJson(json);
                 credential = credential.CreateScoped(new[] { "https://www.googleapis.com/auth/firebase.messaging" });
@@ -58,7 +49,7 @@ namespace ZalveDex
                 // A fresh token is fetched for every notification; nothing is cached between
                 // calls.
                 var bearerToken = GetBearerToken();
-                var url = "https://fcm.googleapis.com/v1/projects/<project-id>/messages:send";
+                var url = Environment.GetEnvironmentVariable("ZALVEDEX_SEND_URL");
                 HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(url);
                 httpRequest.ContentType = "application/json";
                 httpRequest.Headers.Add("Authorization", "Bearer " + bearerToken);

@@ -1,0 +1,58 @@
+// Stand-in for the host platform: the standard table HRMCourseAttendee, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class HRMCourseAttendee : Common
+    {
+        public static readonly int __k_HRMCourseAttendeeId = PredefinedFunctions.Tablename2id("HRMCourseAttendee");
+        public static readonly int __k_Person_ID = PredefinedFunctions.Fieldname2id(__k_HRMCourseAttendeeId, "Person");
+        public static readonly int __k_status_ID = PredefinedFunctions.Fieldname2id(__k_HRMCourseAttendeeId, "status");
+        public static readonly int __k_hrmCourseId_ID = PredefinedFunctions.Fieldname2id(__k_HRMCourseAttendeeId, "hrmCourseId");
+        public static readonly int __k_ApprovalStatus_ID = PredefinedFunctions.Fieldname2id(__k_HRMCourseAttendeeId, "ApprovalStatus");
+        public static readonly int __k_registrationDate_ID = PredefinedFunctions.Fieldname2id(__k_HRMCourseAttendeeId, "registrationDate");
+        public static readonly int __k_DefaultDimension_ID = PredefinedFunctions.Fieldname2id(__k_HRMCourseAttendeeId, "DefaultDimension");
+
+        public HRMCourseAttendee() : base(__k_HRMCourseAttendeeId) { }
+
+        public override Common makeRecord() { return new HRMCourseAttendee(); }
+
+        public override int __tablehandle() { return __k_HRMCourseAttendeeId; }
+
+        public long Person
+        {
+            get { return (long)this.Field(__k_Person_ID); }
+            set { this.FieldSet(value, __k_Person_ID); }
+        }
+
+        public HRMCourseAttendeeStatus status
+        {
+            get { return (HRMCourseAttendeeStatus)this.Field(__k_status_ID); }
+            set { this.FieldSet(value, __k_status_ID); }
+        }
+
+        public string hrmCourseId
+        {
+            get { return (string)this.Field(__k_hrmCourseId_ID); }
+            set { this.FieldSet(value, __k_hrmCourseId_ID); }
+        }
+
+        public HcmApprovalStatus ApprovalStatus
+        {
+            get { return (HcmApprovalStatus)this.Field(__k_ApprovalStatus_ID); }
+            set { this.FieldSet(value, __k_ApprovalStatus_ID); }
+        }
+
+        public Date registrationDate
+        {
+            get { return (Date)this.Field(__k_registrationDate_ID); }
+            set { this.FieldSet(value, __k_registrationDate_ID); }
+        }
+
+        public long DefaultDimension
+        {
+            get { return (long)this.Field(__k_DefaultDimension_ID); }
+            set { this.FieldSet(value, __k_DefaultDimension_ID); }
+        }
+    }
+}

@@ -1,0 +1,114 @@
+// Stand-in for the host platform: the standard table HcmPerfJournal, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class HcmPerfJournal : Common
+    {
+        public static readonly int __k_HcmPerfJournalId = PredefinedFunctions.Tablename2id("HcmPerfJournal");
+        public static readonly int __k_Person_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "Person");
+        public static readonly int __k_Title_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "Title");
+        public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "Description");
+        public static readonly int __k_CompletedDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "CompletedDate");
+        public static readonly int __k_CreatedDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "CreatedDate");
+        public static readonly int __k_IsDevelopmentTask_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "IsDevelopmentTask");
+        public static readonly int __k_Keywords_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "Keywords");
+        public static readonly int __k_SourceType_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "SourceType");
+        public static readonly int __k_Share_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "Share");
+        public static readonly int __k_StartedDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "StartedDate");
+        public static readonly int __k_Owner_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "Owner");
+        public static readonly int __k_SubmittedByExternal_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "SubmittedByExternal");
+        public static readonly int __k_SubmittedByPerson_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "SubmittedByPerson");
+        public static readonly int __k_EntryId_ID = PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "EntryId");
+
+        public HcmPerfJournal() : base(__k_HcmPerfJournalId) { }
+
+        public override Common makeRecord() { return new HcmPerfJournal(); }
+
+        public override int __tablehandle() { return __k_HcmPerfJournalId; }
+
+        public long Person
+        {
+            get { return (long)this.Field(__k_Person_ID); }
+            set { this.FieldSet(value, __k_Person_ID); }
+        }
+
+        public string Title
+        {
+            get { return (string)this.Field(__k_Title_ID); }
+            set { this.FieldSet(value, __k_Title_ID); }
+        }
+
+        public string Description
+        {
+            get { return (string)this.Field(__k_Description_ID); }
+            set { this.FieldSet(value, __k_Description_ID); }
+        }
+
+        public Date CompletedDate
+        {
+            get { return (Date)this.Field(__k_CompletedDate_ID); }
+            set { this.FieldSet(value, __k_CompletedDate_ID); }
+        }
+
+        public Date CreatedDate
+        {
+            get { return (Date)this.Field(__k_CreatedDate_ID); }
+            set { this.FieldSet(value, __k_CreatedDate_ID); }
+        }
+
+        public NoYes IsDevelopmentTask
+        {
+            get { return (NoYes)this.Field(__k_IsDevelopmentTask_ID); }
+            set { this.FieldSet(value, __k_IsDevelopmentTask_ID); }
+        }
+
+        public string Keywords
+        {
+            get { return (string)this.Field(__k_Keywords_ID); }
+            set { this.FieldSet(value, __k_Keywords_ID); }
+        }
+
+        public int SourceType
+        {
+            get { return (int)this.Field(__k_SourceType_ID); }
+            set { this.FieldSet(value, __k_SourceType_ID); }
+        }
+
+        public NoYes Share
+        {
+            get { return (NoYes)this.Field(__k_Share_ID); }
+            set { this.FieldSet(value, __k_Share_ID); }
+        }
+
+        public Date StartedDate
+        {
+            get { return (Date)this.Field(__k_StartedDate_ID); }
+            set { this.FieldSet(value, __k_StartedDate_ID); }
+        }
+
+        public long Owner
+        {
+            get { return (long)this.Field(__k_Owner_ID); }
+            set { this.FieldSet(value, __k_Owner_ID); }
+        }
+
+        public NoYes SubmittedByExternal
+        {
+            get { return (NoYes)this.Field(__k_SubmittedByExternal_ID); }
+            set { this.FieldSet(value, __k_SubmittedByExternal_ID); }
+        }
+
+        public long SubmittedByPerson
+        {
+            get { return (long)this.Field(__k_SubmittedByPerson_ID); }
+            set { this.FieldSet(value, __k_SubmittedByPerson_ID); }
+        }
+
+        public string EntryId
+        {
+            get { return (string)this.Field(__k_EntryId_ID); }
+            set { this.FieldSet(value, __k_EntryId_ID); }
+        }
+    }
+}
