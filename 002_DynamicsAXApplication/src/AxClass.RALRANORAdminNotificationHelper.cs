@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 		/// </param>
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public static void workAnniversary(
+		public static void workAnniversaryCore(
 			[In] MeltaVexStep										recruitmentStep, 
 			[In] long													notifiationLineRefRecId, 
 			[In] bool													_prospectEmail, 

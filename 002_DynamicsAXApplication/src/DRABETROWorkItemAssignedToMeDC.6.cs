@@ -18,9 +18,6 @@ namespace Dynamics.AX.Application
 	/// Additional Information: Data contracts, classes decorated with the DataContractAttribute attribute
 	/// https://go.microsoft.com/?linkid=9826429
 	/// </remarks>
-	[DataContractAttribute(Name = @"WorkItemAssignedToMe"), Dynamics.AX.Application.Attributes.DataContractAttribute(@"WorkItemAssignedToMe")]
-	[CompilerTypeAttribute(CompilerElementType.Class)]
-	[InternalUseOnlyAttribute]
 	#pragma warning disable
 	public partial class DRABETROWorkItemAssignedToMeDC : XppObjectBase
 	#pragma warning restore

@@ -11,9 +11,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Class DRABETROWorkItemAssignedToMeDC - data contract class
     /// </summary>
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name = @"WorkItemAssignedToMe")]
-    [Dynamics.AX.Application.Attributes.DataContractAttribute("WorkItemAssignedToMe")]
     public partial class DRABETROWorkItemAssignedToMeDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         

@@ -16,10 +16,6 @@ using Microsoft.Dynamics.Framework.Workflow.Runtime;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "WorkItemAssignedToMe")]
-    [Dynamics.AX.Application.Attributes.DataContractAttribute("WorkItemAssignedToMe")]
     public partial class DRABETROWorkItemAssignedToMeDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         public delegate DRABETROWorkItemAssignedToMeDC GetDefaultCreateInstanceDelegate();

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.View)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(DRABETROWorkerLoanEquipmentsView.DRABETROWorkerLoanEquipmentsViewDebuggerProxy))]
     public class DRABETROWorkerLoanEquipmentsView : Common
     {

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
     using CallStackInfo = Microsoft.Dynamics.Ax.Xpp.CallStackInfo;
     using Dynamics.AX.Application;
     
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Composite)]
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [InternalUseOnlyAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]

@@ -753,6 +753,30 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public delegate DRABETROServiceBooleanDC zu(DRABETROWorkflowService _this, string arg0, System.Guid arg1, long arg2, string arg3, string arg4);
+        public delegate DRABETROWorkflowHistoryListDC zv(DRABETROWorkflowService _this, int arg0, long arg1, string arg2);
+        public delegate DRABETROWorkflowApprovalWorkItemList zw(DRABETROWorkflowService _this, string arg0, string arg1, string arg2, string arg3);
+        public delegate DRABETROServiceBooleanDC zx(DRABETROWorkflowService _this, System.Guid arg0, long arg1, string arg2, string arg3);
+        public delegate DRABETROServiceBooleanDC zy(System.Guid arg0, long arg1, string arg2, string arg3);
+        public delegate DRABETROWorkflowState zz(long arg0, int arg1, string arg2, string arg3);
+        public delegate DRABETROServiceBooleanDC aaa(DRABETROWorkflowService _this, long arg0, int arg1, string arg2, long arg3, string arg4, string arg5);
+        public delegate DRABETROServiceBooleanDC aab(long arg0, int arg1, string arg2, long arg3, string arg4, string arg5, string arg6);
+        public delegate bool aac(string arg0, long arg1, string arg2, Microsoft.Dynamics.Ax.Xpp.NoYes arg3, long arg4, string arg5, bool arg6);
+        public delegate bool aad(System.Guid arg0, long arg1, string arg2, Microsoft.Dynamics.Ax.Xpp.NoYes arg3, long arg4, string arg5, bool arg6);
+        public delegate DRABETROWorkItemAssignedToMeListDC aae(DRABETROWorkflowService _this, long arg0, string arg1, string arg2, bool arg3);
+        public delegate DRABETROWorkItemAssignedToMeListDC aaf(DRABETROWorkflowService _this, long arg0, string arg1, string arg2, bool arg3);
+        public delegate DRABETROUserNameDCList aag(DRABETROWorkflowService _this, string arg0, string arg1);
+        public delegate DRABETROUserNameDCList aah(DRABETROWorkflowService _this, string arg0, string arg1, string arg2);
+        public delegate AxWorkflowOutcome aai(DRABETROWorkflowService _this, string arg0, System.Guid arg1);
+        public delegate DRABETROServiceBooleanDC aaj(DRABETROWorkflowService _this, SDSWFActionType arg0, System.Guid arg1, string arg2, long arg3, string arg4, string arg5);
+        public delegate DRABETROWorkItemDataModelDC aak(DRABETROWorkflowService _this, int arg0, long arg1, string arg2, string arg3);
+        public delegate DRABETROWorkItemDataDimensionDCList aal(DRABETROWorkflowService _this, long arg0, string arg1);
+        public delegate DRABETROServiceBooleanDC aam(DRABETROWorkflowService _this, string arg0, string arg1, System.Guid arg2, long arg3, string arg4, bool arg5, string arg6);
+        public delegate DRABETROServiceBooleanDC aan(DRABETROWorkflowService _this, System.Guid arg0, long arg1, string arg2, string arg3);
+        public delegate object[] aao(WorkflowWorkItemTable arg0, string arg1);
+        public delegate string aap(DRABETROWorkflowService _this, long arg0);
+        public delegate DRABETROServiceBooleanDC aaq(DRABETROWorkflowService _this, long arg0, long arg1, RALRANORReportNature arg2, string arg3, string arg4, string arg5);
+
         /// <summary>
         /// The stack is stored per session under a key built from this type's handle and slot 4.
         /// Separate sessions therefore keep separate chain positions. Each slot number must stay

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
 		/// window or the post window around the run date. When a reminder is due, it records an
 		/// admin notification row if _prospectEmail is set, and otherwise sends the step emails.
 		/// </summary>
-		public static void positionAssignment(MeltaVexStep recruitmentStep, long notifiationLineRefRecId, bool _prospectEmail, Date _runDate, bool _callbase = true)
+		public static void positionAssignmentImpl(MeltaVexStep recruitmentStep, long notifiationLineRefRecId, bool _prospectEmail, Date _runDate, bool _callbase = true)
 		{
 			// These codes are the expression-node operator values used in the query ranges built
 			// below; they must match the kernel's operator numbering.

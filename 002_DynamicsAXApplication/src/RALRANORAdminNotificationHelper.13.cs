@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 	{
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-		public static void lendedItems([System.Runtime.InteropServices.In] Dynamics.AX.Application.MeltaVexStep recruitmentStep, [System.Runtime.InteropServices.In] long notifiationLineRefRecId, [System.Runtime.InteropServices.In] bool _prospectEmail, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _runDate, [System.Runtime.InteropServices.In] bool _isHRAdminNotification = true)
+		public static void gek([System.Runtime.InteropServices.In] Dynamics.AX.Application.MeltaVexStep recruitmentStep, [System.Runtime.InteropServices.In] long notifiationLineRefRecId, [System.Runtime.InteropServices.In] bool _prospectEmail, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _runDate, [System.Runtime.InteropServices.In] bool _isHRAdminNotification = true)
 		{
 			bool xppExecutionTraces = false;
 			__InitStaticFields();

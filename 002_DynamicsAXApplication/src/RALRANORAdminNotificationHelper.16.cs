@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
         /// The flag parameter only selects this overload. Its value is never read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static void questionarreNotification(MeltaVexStep recruitmentStep, Date _runDate, HRMCourseTable _couseTable, [DefaultParameterValue(true)] bool _optionalFlag)
+        public static void geq(MeltaVexStep recruitmentStep, Date _runDate, HRMCourseTable _couseTable, [DefaultParameterValue(true)] bool _optionalFlag)
         {
             XppPrePostArgs prePostArgs = null;
             MeltaVexNotificationLines lines = null;

@@ -6,7 +6,7 @@ using global::System.Collections.Generic;
 
 public partial class RALRANORAdminNotificationHelper : XppObjectBase
 {
-    public static void processAdminNotification(
+    public static void gdy(
         MeltaVexStep recruitmentStep,
         long notifiationLineRefRecId,
         bool _prospectEmail,
@@ -207,7 +207,7 @@ public partial class RALRANORAdminNotificationHelper : XppObjectBase
         }
         else
         {
-            X_contractExpiry(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, e);
+            contractExpiryOriginal(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, e);
         }
     }
 

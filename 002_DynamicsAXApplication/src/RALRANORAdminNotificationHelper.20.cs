@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
             return PredefinedFunctions.newBinNode(left, right, queryOperator);
         }
 
-        public static void missingPunchLimitNotification(MeltaVexStep recruitmentStep, bool _prospectEmail, Date _runDate)
+        public static void missingPunchLimitNotification_Orig(MeltaVexStep recruitmentStep, bool _prospectEmail, Date _runDate)
         {
             MeltaVexNotificationLines  recruitmentNotificationLines = new MeltaVexNotificationLines();
             MeltaVexNotification       recruitmentNotification = new MeltaVexNotification();

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public static List findAllNotificationLines([In] global::Microsoft.Dynamics.Ax.Xpp.Common _common, [In] MeltaVexStep _step, [In] AxShared.Date _refDate, [In][DefaultParameterValue(true)] bool _optionalParametersUsed)
+        public static List gez([In] global::Microsoft.Dynamics.Ax.Xpp.Common _common, [In] MeltaVexStep _step, [In] AxShared.Date _refDate, [In][DefaultParameterValue(true)] bool _optionalParametersUsed)
         {
             XppPrePostArgs prePostArgs = default;
             MeltaVexNotification notification = default;

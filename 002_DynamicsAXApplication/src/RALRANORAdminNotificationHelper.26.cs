@@ -25,7 +25,6 @@ namespace Dynamics.AX.Application
     using Microsoft.WindowsAzure.Storage;
     using Microsoft.WindowsAzure.Storage.Blob;
     
-    [CompilerTypeAttribute(default(CompilerElementType))]
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]

@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                identificationExpiryOriginal(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, useDefaultRunDate);
+                identificationExpiry_Impl(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, useDefaultRunDate);
             }
         }
         [DebuggerHidden]

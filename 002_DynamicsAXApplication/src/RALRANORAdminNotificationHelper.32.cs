@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		/// matches none of the handled branches, nothing is inserted and the returned list is
 		/// empty.
 		/// </summary>
-		public static MPWorkerTmp getWorkers_DependentDtls(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, MeltaVexNotificationLines _lines, MPDependents _dependents, bool _option1 = true, bool _option2 = true, bool _option3 = true)
+		public static MPWorkerTmp AOP_getWorkers_DependentDtls(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, MeltaVexNotificationLines _lines, MPDependents _dependents, bool _option1 = true, bool _option2 = true, bool _option3 = true)
 		{
 			MPWorkerTmp workers                             = new MPWorkerTmp();
 			HcmWorker worker                                = new HcmWorker();

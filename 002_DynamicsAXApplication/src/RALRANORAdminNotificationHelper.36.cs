@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 		/// </returns>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-		public static MPWorkerTmp getWorkers_PersonCertificate(
+		public static MPWorkerTmp getWorkers_PersonCertificateOriginal(
 			[In] AxShared.Date  _refDate
 			,[In] MeltaVexNotificationLines  _lines
 			,[In]  HcmPersonCertificate _certificate

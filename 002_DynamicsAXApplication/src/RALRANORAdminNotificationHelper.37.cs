@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
 using System.Diagnostics;
-using MS = Microsoft.Dynamics.AX.Xpp.AxShared;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
@@ -11,6 +10,7 @@ using System.Linq.Expressions;
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
+	using MS = Microsoft.Dynamics.AX.Xpp.AxShared;
 	public partial class RALRANORAdminNotificationHelper : XppObjectBase
 	{
 		#region Methods

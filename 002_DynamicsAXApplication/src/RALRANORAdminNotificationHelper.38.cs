@@ -6,7 +6,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-   [CompilerTypeAttribute(CompilerElementType.Class)]
    public partial class RALRANORAdminNotificationHelper : XppObjectBase
    {
       [EditorBrowsable(EditorBrowsableState.Never)]

@@ -16,7 +16,6 @@ namespace Dynamics.AX.Application
         private const int OpNotEqual = 19;
         private const int OpGreater = 20;
         private const int OpGreaterOrEqual = 21;
-        private const int AggregateCount = 121;
 
         #region Methods
 

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     {
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Dynamics.AX.Application.MPWorkerTmp getWorkers_Loan(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, Dynamics.AX.Application.MeltaVexNotificationLines _lines, Dynamics.AX.Application.HcmPersonLoan _loan, bool _option1 = true, bool _option2 = true, bool _option3 = true)
+        public static Dynamics.AX.Application.MPWorkerTmp getWorkers_LoanCore(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, Dynamics.AX.Application.MeltaVexNotificationLines _lines, Dynamics.AX.Application.HcmPersonLoan _loan, bool _option1 = true, bool _option2 = true, bool _option3 = true)
         {
             // These codes are passed to newBinNode to choose the comparison or logical operator in
             // each where clause. Changing a value changes the operator of every condition built

@@ -2,7 +2,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>
@@ -12,7 +11,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public static MPWorkerTmp getWorkers_Lending([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.InAttribute] MeltaVexNotificationLines _lines, [System.Runtime.InteropServices.InAttribute] AssetLending _assetLending, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
+        public static MPWorkerTmp getWorkers_Lending_Original([System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.InAttribute] MeltaVexNotificationLines _lines, [System.Runtime.InteropServices.InAttribute] AssetLending _assetLending, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
         [System.Runtime.InteropServices.InAttribute]
         bool _validateAtStart, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]
         [System.Runtime.InteropServices.InAttribute]

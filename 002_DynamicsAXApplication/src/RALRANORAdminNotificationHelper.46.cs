@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>RALRANORAdminNotificationHelper</c> class is used for the notification process.
     /// </summary>
-    [CompilerTypeAttribute(default(CompilerElementType))]
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
         #region Methods (1) 

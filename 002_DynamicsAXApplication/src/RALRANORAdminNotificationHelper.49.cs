@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(CompilerElementType.Class)]
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
         /// <summary>

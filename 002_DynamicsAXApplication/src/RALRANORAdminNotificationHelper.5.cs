@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        static public void bankExpiry(MeltaVexStep recruitmentStep, long notifiationLineRefRecId, bool _prospectEmail, AxShared.Date _runDate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        static public void bankExpiry_Impl(MeltaVexStep recruitmentStep, long notifiationLineRefRecId, bool _prospectEmail, AxShared.Date _runDate, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             bool __callerSetup = false;
             RALRANORAdminNotificationHelper.__InitStaticFields();

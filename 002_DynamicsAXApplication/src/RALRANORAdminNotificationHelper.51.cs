@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public static MPWorkerTmp getWorkers_SecurityCheck(
+        public static MPWorkerTmp gfp(
                     [In()] 
                     Date _refDate, 
                     [In()] 

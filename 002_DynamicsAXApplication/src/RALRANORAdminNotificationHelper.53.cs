@@ -4,12 +4,7 @@ namespace Dynamics.AX.Application
 
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
-        private const int OperatorAnd = 13;
-        private const int OperatorOr = 14;
-        private const int OperatorEqual = 18;
-        private const int OperatorNotEqual = 19;
-
-        public static MPWorkerTmp getWorkers_LeaveBalance(
+        public static MPWorkerTmp getWorkers_LeaveBalanceImpl(
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate,
             MeltaVexNotificationLines _lines,
             HcmWorker _worker,

@@ -17,7 +17,6 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
     public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>

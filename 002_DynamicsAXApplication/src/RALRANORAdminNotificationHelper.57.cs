@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public static MPWorkerTmp getWorkers_MissingPunch(
+        public static MPWorkerTmp getWorkers_MissingPunch_Orig(
             [In] Date _refDate,
             [In] MeltaVexNotificationLines _lines,
             [In] HcmWorker _worker,

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// Person reference, or 0 when the line target matches no known case. Pre and post handlers
         /// may replace the arguments and the result.
         /// </summary>
-        public static object[] getEmail_AdminNotification(RALRANORNotificationGroupLines _line, HcmWorker _worker)
+        public static object[] gfv(RALRANORNotificationGroupLines _line, HcmWorker _worker)
         {
             XppPrePostArgs prePostArgs = null;
             HcmWorker HcmWorker;

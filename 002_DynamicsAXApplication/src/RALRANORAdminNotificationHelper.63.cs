@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         /// Maps one leave placeholder token to its text for a worker transaction header. Only the
         /// four MPLeaveTrans_ tokens below are recognised, and the match is exact.
         /// </summary>
-        public static string resolveTransHeaderPlaceHolderValue(string _placeHolder, MPWorkerTransHeader _transHeader)
+        public static string resolveTransHeaderPlaceHolderValueCore(string _placeHolder, MPWorkerTransHeader _transHeader)
         {
             string                      ret;
             // The worker is looked up once, before the token is matched, so the lookup runs even

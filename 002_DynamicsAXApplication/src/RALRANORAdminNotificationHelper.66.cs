@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static List findAllNotificationLineForMPLegalCommitment([In] MPLegalCommitment _contract, [In] MeltaVexStep _step, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, DefaultParameterValue(true)] bool e)
+        public static List findAllNotificationLineForMPLegalCommitmentImpl([In] MPLegalCommitment _contract, [In] MeltaVexStep _step, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, DefaultParameterValue(true)] bool e)
         {
             // The arguments object is only created when a pre or post handler is registered. With
             // no handlers it stays null, and the body never touches it.

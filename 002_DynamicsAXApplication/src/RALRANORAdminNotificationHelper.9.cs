@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// admin reminders or emails them; notifiationLineRefRecId of 0 processes every line of the
         /// step.
         /// </summary>
-        public static void certificateExpiry([In] MeltaVexStep recruitmentStep, [In] long notifiationLineRefRecId, [In] bool _prospectEmail, [In] Date _runDate, [In] bool runDateDefaulted = true)
+        public static void gef([In] MeltaVexStep recruitmentStep, [In] long notifiationLineRefRecId, [In] bool _prospectEmail, [In] Date _runDate, [In] bool runDateDefaulted = true)
         {
             const int OpAnd = 13;
             const int OpOr = 14;

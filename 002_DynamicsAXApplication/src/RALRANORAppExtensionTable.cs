@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The 'RALRANORAppExtensionTable' class holds table methods.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.AxTable)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxyAttribute(typeof(RALRANORAppExtensionTable.RALRANORAppExtensionTableDebuggerProxy))]
     [Serializable()]
     public class RALRANORAppExtensionTable : Microsoft.Dynamics.Ax.Xpp.Common

@@ -3,7 +3,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataContract)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnly]
     [System.Runtime.Serialization.DataContract(Name = @"ApplicantEducation")]
     [Dynamics.AX.Application.Attributes.DataContract(@"ApplicantEducation")]

@@ -9,9 +9,6 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "ApplicantEducation")]
-    [DataContractAttribute("ApplicantEducation")]
     public partial class RALRANORApplicantEducationDC : XppObjectBase
     {
         public HcmEducationCreditBasis creditBasis;

@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp.DmfDefinition;
 
 namespace Dynamics.AX.Application
 {
-[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassDeclaration)]
+[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
 [System.Runtime.Serialization.DataContractAttribute(Name = "Skill")]
 [DataContractAttribute("Skill")]

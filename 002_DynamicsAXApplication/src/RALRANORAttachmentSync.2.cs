@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// Registered pre and post handlers run around the base dialogPostRun. A pre handler may
         /// replace the dialog, and the base call and the post handler both use the replacement.
         /// </summary>
-        public void dialogPostRun([In()] DialogRunbase dialog)
+        public void wrapperdialogPostRun([In()] DialogRunbase dialog)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs prePostArgs = null;

@@ -14,8 +14,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 public partial class RALRANORAttachmentSync : RunBaseBatch
 {
     private const int CurrentVersion = 1;
-    private const int OperatorEqual = 18;
-    private const int OperatorAnd = 13;
 
     #region Overrides methods
 
@@ -28,7 +26,7 @@ public partial class RALRANORAttachmentSync : RunBaseBatch
     /// <returns>
     /// Mengembalikan true apabila versi container cocok dan nilainya berhasil dibaca.
     /// </returns>
-    public override bool unpack(object[] packedClass)
+    public bool fmf(object[] packedClass)
     {
         // Only the version-1 layout can be read; for any other version false is returned, and the
         // dialog values stay at their defaults.

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
-    [CompilerTypeAttribute(CompilerElementType.ClassDeclaration)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class RALRANORAttendanceSummaryCalcController : SysOperationServiceController
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -20,25 +20,25 @@ public partial class RALRANORAttendanceSummaryEntity : Common
     public static List<RALRANORAttendanceSummaryEntity.awb> dayNameList = new List<RALRANORAttendanceSummaryEntity.awb>(4);
     public static List<RALRANORAttendanceSummaryEntity.awc> getRecIdList = new List<RALRANORAttendanceSummaryEntity.awc>(4);
     public static List<RALRANORAttendanceSummaryEntity.awd> totalhrList = new List<RALRANORAttendanceSummaryEntity.awd>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awe> delayHoursList = new List<RALRANORAttendanceSummaryEntity.awe>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awf> earlyLeaveList = new List<RALRANORAttendanceSummaryEntity.awf>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awg> approvedExcuseHoursList = new List<RALRANORAttendanceSummaryEntity.awg>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awh> workingHoursList = new List<RALRANORAttendanceSummaryEntity.awh>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awi> netWorkingHrsList = new List<RALRANORAttendanceSummaryEntity.awi>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awj> overtimeList = new List<RALRANORAttendanceSummaryEntity.awj>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awk> netOverTimeList = new List<RALRANORAttendanceSummaryEntity.awk>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awl> shiftWorkingHrsList = new List<RALRANORAttendanceSummaryEntity.awl>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awm> adjLogInList = new List<RALRANORAttendanceSummaryEntity.awm>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awn> adjLogOutList = new List<RALRANORAttendanceSummaryEntity.awn>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awo> allowedLatenessList = new List<RALRANORAttendanceSummaryEntity.awo>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awp> approvedDelayHoursList = new List<RALRANORAttendanceSummaryEntity.awp>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awq> netDelayHoursList = new List<RALRANORAttendanceSummaryEntity.awq>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awr> allowedEarlyLeaveList = new List<RALRANORAttendanceSummaryEntity.awr>(4);
-    public static List<RALRANORAttendanceSummaryEntity.aws> approvedEarlyLeaveHoursList = new List<RALRANORAttendanceSummaryEntity.aws>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awt> netEarlyLeaveHoursList = new List<RALRANORAttendanceSummaryEntity.awt>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awu> loginList = new List<RALRANORAttendanceSummaryEntity.awu>(4);
-    public static List<RALRANORAttendanceSummaryEntity.awv> logoutList = new List<RALRANORAttendanceSummaryEntity.awv>(4);
-    public static List<RALRANORAttendanceSummaryEntity.aww> reasonCodeList = new List<RALRANORAttendanceSummaryEntity.aww>(4);
+    public static List<RALRANORAttendanceSummaryEntity.DelayHoursDelegate> delayHoursList = new List<RALRANORAttendanceSummaryEntity.DelayHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.EarlyLeaveDelegate> earlyLeaveList = new List<RALRANORAttendanceSummaryEntity.EarlyLeaveDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.ApprovedExcuseHoursDelegate> approvedExcuseHoursList = new List<RALRANORAttendanceSummaryEntity.ApprovedExcuseHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.WorkingHoursDelegate> workingHoursList = new List<RALRANORAttendanceSummaryEntity.WorkingHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.NetWorkingHoursDelegate> netWorkingHrsList = new List<RALRANORAttendanceSummaryEntity.NetWorkingHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.OvertimeDelegate> overtimeList = new List<RALRANORAttendanceSummaryEntity.OvertimeDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.NetOvertimeDelegate> netOverTimeList = new List<RALRANORAttendanceSummaryEntity.NetOvertimeDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.ShiftWorkingHoursDelegate> shiftWorkingHrsList = new List<RALRANORAttendanceSummaryEntity.ShiftWorkingHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.AdjLoginDelegate> adjLogInList = new List<RALRANORAttendanceSummaryEntity.AdjLoginDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.AdjLogOutDelegate> adjLogOutList = new List<RALRANORAttendanceSummaryEntity.AdjLogOutDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.AllowedLatenessDelegate> allowedLatenessList = new List<RALRANORAttendanceSummaryEntity.AllowedLatenessDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.ApprovedDelayHoursDelegate> approvedDelayHoursList = new List<RALRANORAttendanceSummaryEntity.ApprovedDelayHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.NetDelayHoursDelegate> netDelayHoursList = new List<RALRANORAttendanceSummaryEntity.NetDelayHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.AllowedEarlyLeaveDelegate> allowedEarlyLeaveList = new List<RALRANORAttendanceSummaryEntity.AllowedEarlyLeaveDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.ApprovedEarlyLeaveHoursDelegate> approvedEarlyLeaveHoursList = new List<RALRANORAttendanceSummaryEntity.ApprovedEarlyLeaveHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.NetEarlyLeaveHoursDelegate> netEarlyLeaveHoursList = new List<RALRANORAttendanceSummaryEntity.NetEarlyLeaveHoursDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.LoginDelegate> loginList = new List<RALRANORAttendanceSummaryEntity.LoginDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.LogoutDelegate> logoutList = new List<RALRANORAttendanceSummaryEntity.LogoutDelegate>(4);
+    public static List<RALRANORAttendanceSummaryEntity.ReasonCodeDelegate> reasonCodeList = new List<RALRANORAttendanceSummaryEntity.ReasonCodeDelegate>(4);
 
     /// <summary>
     /// Runs the next wrapper in the dayName chain. The top of the stack is this call's position in
@@ -114,4 +114,8 @@ public partial class RALRANORAttendanceSummaryEntity : Common
       return RALRANORAttendanceSummaryEntity.inf();
     }
   }
+
+  public delegate string awb();
+  public delegate string awc();
+  public delegate string awd();
 }

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return DelayHours();
+                return DelayHoursOriginal();
             }
         }
 
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
         /// FLOOR(5430 / 3600.0) = 1 hour and (5430 % 3600) / 60.0 = 30.5, floored to 30, which
         /// prints as "01:30".
         /// </summary>
-        public static string DelayHours()
+        public static string DelayHoursOriginal()
         {
             XppPrePostArgs args = null;
             bool publisher = false;
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return EarlyLeave();
+                return EarlyLeaveOriginal();
             }
         }
 
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
         /// Early leave is stored in seconds, like delay. For example, 3900 seconds gives 1 hour and
         /// (3900 % 3600) / 60.0 = 5 minutes, which prints as "01:05".
         /// </summary>
-        public static string EarlyLeave()
+        public static string EarlyLeaveOriginal()
         {
             XppPrePostArgs args = null;
             bool publisher = false;
@@ -352,14 +352,14 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return ApprovedExcuseHours();
+                return ApprovedExcuseHoursOriginal();
             }
         }
 
         /// <summary>
         /// Approved excuse is stored as decimal hours. For example, 1.25 gives "01:15".
         /// </summary>
-        public static string ApprovedExcuseHours()
+        public static string ApprovedExcuseHoursOriginal()
         {
             XppPrePostArgs args = null;
             bool publisher = false;
@@ -444,14 +444,14 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return WorkingHours();
+                return WorkingHoursOriginal();
             }
         }
 
         /// <summary>
         /// Working hours are stored as decimal hours. For example, 8.75 gives "08:45".
         /// </summary>
-        public static string WorkingHours()
+        public static string WorkingHoursOriginal()
         {
             XppPrePostArgs args = null;
             bool publisher = false;
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return Overtime();
+                return OvertimeOriginal();
             }
         }
 
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
         /// Overtime is stored as decimal hours. For example, 2.1 gives 0.1 * 60 = 6, which prints
         /// as "02:06".
         /// </summary>
-        public static string Overtime()
+        public static string OvertimeOriginal()
         {
             XppPrePostArgs args = null;
             bool publisher = false;
@@ -779,7 +779,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Same wrapper-chain dispatch as totalhr, using the shift-working list and stack. Without
-        /// wrappers it falls through to ShiftWorkingHrs.
+        /// wrappers it falls through to shiftWorkingHrsImpl.
         /// </summary>
         [DebuggerHiddenAttribute]
         public static string shiftWorkingHrs()
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return ShiftWorkingHrs();
+                return shiftWorkingHrsImpl();
             }
         }
     }

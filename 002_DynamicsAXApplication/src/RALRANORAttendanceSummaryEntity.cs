@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// </para>
     /// </summary>
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(RALRANORAttendanceSummaryEntity.RALRANORAttendanceSummaryEntityDebuggerProxy))]
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.SerializableAttribute()]
     public partial class RALRANORAttendanceSummaryEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
-    [CompilerTypeAttribute(CompilerElementType.ClassDeclaration)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class RALRANORAzureBlobSASDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
     /// The <c>RALRANORBonusParameters</c> class is used to access fields and data on the <c>RALRANORBonusParameters</c> table.
     /// </summary>
 	[DebuggerTypeProxy( typeof(RALRANORBonusParameters.RALRANORBonusParametersDebuggerProxy) )]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.TABLE)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[Serializable()]
 	public class RALRANORBonusParameters : Common
 	{

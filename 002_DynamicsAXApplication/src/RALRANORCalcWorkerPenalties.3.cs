@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		private void calculateDelay(MPPenaltyCodes       penCode, HcmWorker worker)
 		{
-			const int opAnd = 13, opLessOrEqual = 17, opEqual = 18, opGreater = 19, opGreaterOrEqual = 21;
+			const int opAnd = 13, opLessOrEqual = 17, opEqual = 18, opGreater = 20, opGreaterOrEqual = 21;
 			const int aggregateSum = 119, aggregateCount = 121;
 
 			MPAttendanceSummary attSum = new MPAttendanceSummary();

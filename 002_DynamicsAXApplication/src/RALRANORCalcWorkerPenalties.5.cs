@@ -5,11 +5,8 @@ using global::Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute((CompilerElementType)0)]
-    public class RALRANORCalcWorkerPenalties : RunBaseBatch
+    public partial class RALRANORCalcWorkerPenalties : RunBaseBatch
     {
-        public Date transDate;
-        public MPWorkerMonthPenalty workermthPen;
         /// <summary>
         /// Charges one early-leave penalty for one worker against the month header in workermthPen.
         /// It reads workermthPen.CutOffFromDate/CutOffToDate and transDate, so these must be set

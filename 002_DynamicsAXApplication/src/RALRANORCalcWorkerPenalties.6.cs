@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 			const int    opAnd            = 13;
 			const int    opLessOrEqual    = 17;
 			const int    opEqual          = 18;
-			const int    opGreater        = 19;
+			const int    opGreater        = 20;
 			const int    opGreaterOrEqual = 21;
 			const int    aggregateSum     = 119;
 			const int    aggregateCount   = 121;

@@ -821,5 +821,10 @@ namespace Dynamics.AX.Application
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORCalcWorkerPenalties).TypeHandle.Value, 1));
         }
+
+        public static void CoCHelperSetConstructNestedList(Stack<int> _stack)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORCalcWorkerPenalties).TypeHandle.Value, 1), _stack);
+        }
     }
 }

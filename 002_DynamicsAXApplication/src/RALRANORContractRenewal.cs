@@ -67,10 +67,10 @@ namespace Dynamics.AX.Application
 		private Dictionary<string, Stack<int>> wrapperCallStacks;
 
 		private const int AndOperator = 13;
-		private const int LessOrEqualOperator = 16;
-		private const int GreaterOrEqualOperator = 17;
+		private const int LessOrEqualOperator = 17;
+		private const int GreaterOrEqualOperator = 21;
 		private const int EqualOperator = 18;
-		private const int GreaterOperator = 21;
+		private const int GreaterOperator = 20;
 		private const int InnerJoin = 0;
 		private const int NotExistsJoin = 3;
 		private const int AscendingOrder = 0;

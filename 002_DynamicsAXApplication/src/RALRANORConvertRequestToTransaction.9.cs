@@ -1,4 +1,3 @@
-using System = global::System;
 using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 {
   [
     Serializable,
-    CompilerType(CompilerElementType.TABLE), 
+    CompilerType(CompilerElementType.Table), 
     DebuggerTypeProxy(typeof(RALRANORDiscussionTypePermissionControl.RALRANORDiscussionTypePermissionControlDebuggerProxy))
   ]
 	public class RALRANORDiscussionTypePermissionControl : Common

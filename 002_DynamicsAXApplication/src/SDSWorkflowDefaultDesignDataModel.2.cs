@@ -520,10 +520,10 @@ namespace Dynamics.AX.Application
         public virtual SDSWorkItemHeaderDataListDC getPaycyclesDataList()
         {
             // This method is only a chain-of-command dispatcher. Its base body is
-            // getPaycyclesDataList_Origin, and the same push and pop discipline applies.
+            // getPaycyclesDataList_Original, and the same push and pop discipline applies.
             if ((SDSWorkflowDefaultDesignDataModelCoCHelper.getPaycyclesDataListList.Count <= 0))
             {
-                return getPaycyclesDataList_Origin();
+                return getPaycyclesDataList_Original();
             }
             else
             {

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Worker Transactions
         /// </summary>
-        public virtual SDSWorkItemHeaderDataListDC getWorkerTransHeaderDataList()
+        public SDSWorkItemHeaderDataListDC getWorkerTransHeaderDataListImpl()
         {
             SDSWorkItemHeaderDataListDC workItemHeaderDataListDC = SDSWorkItemHeaderDataListDC.construct();
             SDSWorkItemDataDC workerTransHeaderRecord;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSWorkItemAssignedToMeListDC getWorkerPendingList([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In] bool _showAll, [In, DefaultParameterValue(true)] bool default_worker, [In, DefaultParameterValue(true)] bool default_paging)
+        public SDSWorkItemAssignedToMeListDC exu([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In] bool _showAll, [In, DefaultParameterValue(true)] bool default_worker, [In, DefaultParameterValue(true)] bool default_paging)
         {
             XppPrePostArgs args = null;
             WorkflowQueueDocumentCommonFields workflowQueue = null;

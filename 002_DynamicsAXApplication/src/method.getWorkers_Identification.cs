@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// on _lines. _refDate, _activeWorkers, _activeAssignments and _onDate are passed to pre
         /// and post handlers in part or not at all, and none of them filters the queries below.
         /// </summary>
-        public static MPWorkerTmp getWorkers_Identification(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, MeltaVexNotificationLines _lines, HcmPersonIdentificationNumber _identification, bool _activeWorkers = true, bool _activeAssignments = true, bool _onDate = true)
+        public static MPWorkerTmp getWorkers_IdentificationOriginal(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, MeltaVexNotificationLines _lines, HcmPersonIdentificationNumber _identification, bool _activeWorkers = true, bool _activeAssignments = true, bool _onDate = true)
         {
             XppPrePostArgs prePostArgs = null;
             HcmPositionDetail positionDetail = null;

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         private const int BinOpAnd = 13;
         private const int BinOpOr = 14;
         private const int BinOpEqual = 18;
-        private const int BinOpGreater = 19;
-        private const int BinOpNotEqual = 20;
+        private const int BinOpGreater = 20;
+        private const int BinOpNotEqual = 19;
         private const int BinOpGreaterOrEqual = 21;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_step">The recruitment step of the notification.</param>
         /// <returns>A list with the placeholders of the step.</returns>
-        public static List getPlaceHolderList(MeltaVexStep _step)
+        public static List getPlaceHolderListImpl(MeltaVexStep _step)
         {
             // The list holds containers, so what getPlaceHolder returns must be a container to
             // match the list's type. A step that matches no condition gets this list back empty.

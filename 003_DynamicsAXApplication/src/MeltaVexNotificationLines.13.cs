@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_refFiledId">The ref filed id.</param>
         /// <returns>A container with the label and the placeholder.</returns>
-        public static object[] getPlaceHolder(string _refFiledId)
+        public static object[] getPlaceHolderBase(string _refFiledId)
         {
             // Builds the identifier as table name, underscore, field name, e.g. "KMCollection" and
             // "Link" give "KMCollection_Link", and compares it with the input. Callers must build

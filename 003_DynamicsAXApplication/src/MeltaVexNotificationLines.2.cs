@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return MeltaVexNotificationLines.dwm(_refDate, _refPerson, _isStartingPoint, _orCondition);
+            return this.dwm(_refDate, _refPerson, _isStartingPoint, _orCondition);
         }
     }
 }

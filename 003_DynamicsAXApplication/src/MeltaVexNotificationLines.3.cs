@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
         /// branches below, the buffer is empty. Pre-event handlers may replace _refDate and
         /// _refPerson before any query is built.
         /// </summary>
-        public MPWorkerTmp getWorkers(Date _refDate, long _refPerson, bool _recruitmentMethod = true, bool _excludeLocalWorkers = true)
+        public MPWorkerTmp dwm(Date _refDate, long _refPerson, bool _recruitmentMethod = true, bool _excludeLocalWorkers = true)
         {
             XppPrePostArgs args = null;
             HcmPositionDetail hcmPositionDetail = null;

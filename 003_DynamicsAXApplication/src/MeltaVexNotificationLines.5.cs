@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         /// WorkerAssignmentValue. Pre and post handlers can change the arguments and the returned
         /// list.
         /// </summary>
-        public MPWorkerTmp getWorkersForApplication(Date _refDate,
+        public MPWorkerTmp getWorkersForApplicationCore(Date _refDate,
         string _hrmApplication,
         [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _flag1,
         [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _flag2)

@@ -6,9 +6,6 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.MeltaVexNotificationLines.MeltaVexNotificationLinesDebuggerProxy))]
-    [System.Serializable]
     public partial class MeltaVexNotificationLines : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -16,7 +13,7 @@ namespace Dynamics.AX.Application
         /// entity and person. Returns tmpTable, or whatever the post step puts in its place. The
         /// target is cleared first.
         /// </summary>
-        public static Dynamics.AX.Application.MPWorkerTmp populateTempTable([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerTmp tmpTable, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HcmDiscussionTemplate _template, [System.Runtime.InteropServices.InAttribute()] bool _filterForCurrentCompany, [System.Runtime.InteropServices.InAttribute()] string _dataArea, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag4)
+        public static Dynamics.AX.Application.MPWorkerTmp defaultImplPopulateTempTable([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerTmp tmpTable, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HcmDiscussionTemplate _template, [System.Runtime.InteropServices.InAttribute()] bool _filterForCurrentCompany, [System.Runtime.InteropServices.InAttribute()] string _dataArea, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _flag4)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// collection, and each placeholder reads only from the buffer it needs. _refTableId is
         /// never read here; it is only passed to and back from the pre/post handlers.
         /// </summary>
-        public static string resolvePlaceHolderValue(string _placeHolder, HRMApplication _application, int _refTableId, Common _record)
+        public static string dwx(string _placeHolder, HRMApplication _application, int _refTableId, Common _record)
         {
             // Stays null unless a pre or post handler is subscribed. The post block relies on it
             // having been created by the check below.

@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
 
-    [Serializable]
     public partial class MeltaVexNotificationLines : Common
     {
         public static readonly int __k_MeltaVexNotificationLinesId;

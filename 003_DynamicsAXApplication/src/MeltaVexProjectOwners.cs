@@ -6,7 +6,7 @@ using Microsoft.Dynamics.AX.DataAccess.Kernel;
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [CompilerTypeAttribute(CompilerElementType.TableClassBase)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(MeltaVexProjectOwners.MeltaVexProjectOwnersDebuggerProxy))]
     public class MeltaVexProjectOwners : Common
     {

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORRetrieveCurrentWorkforceBudget : RunBaseBatch
     {
-        public static void populateNotInheritedPeriodic(RALRANORPositionForecastLines line)
+        public static void ane(RALRANORPositionForecastLines line)
         {
             XppPrePostArgs prePostArgs = default;
             MPBenefitWorkerAssignment benefitWorkerAssignment = default;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// the current forecast, then always adds expense lines when proceed stays true. If a line
         /// already exists it is reused, and expense lines are still added to it.
         /// </summary>
-        public void addToMPPositionForecastLines(long _workerRecid, long _position, bool _currentPosOrCurrentWork = true)
+        public void addToMPPositionForecastLinesCore(long _workerRecid, long _position, bool _currentPosOrCurrentWork = true)
         {
             XppPrePostArgs prePostArgs = null;
             // prePostArgs is only built when a pre or post handler exists, so the post block below

@@ -11,52 +11,52 @@ namespace Dynamics.AX.Application
     {
 
         // CoC Delegate Types
-        public delegate void nf(RALRANORReviewDC _p0);
+        public delegate void initRatingDistributionGeneralCommentsDCListDelegate(RALRANORReviewDC _p0);
         /// <summary>
         /// This delegate shape matches the static constructor that builds a review from a
         /// discussion record. It takes no instance and returns the new object.
         /// </summary>
-        public delegate RALRANORReviewDC oe(HcmDiscussion _arg0, string _arg1, RALRANORReviewAccessView _arg2);
+        public delegate RALRANORReviewDC newTableFromRecordDelegate(HcmDiscussion _arg0, string _arg1, RALRANORReviewAccessView _arg2);
         /// <summary>
         /// Each instance delegate takes the object and the incoming value and returns the value the
         /// wrapped member should yield. Every other delegate below follows this shape with its own
         /// value type.
         /// </summary>
-        public delegate string nm(RALRANORReviewDC instance, string _arg0);
-        public delegate string nn(RALRANORReviewDC instance, string _arg0);
-        public delegate string nl(RALRANORReviewDC instance, string _arg0);
-        public delegate decimal mw(RALRANORReviewDC instance, decimal _arg0);
-        public delegate string mx(RALRANORReviewDC instance, string _arg0);
-        public delegate Date nr(RALRANORReviewDC instance, Date _arg0);
-        public delegate decimal nc(RALRANORReviewDC instance, decimal _arg0);
-        public delegate string nd(RALRANORReviewDC instance, string _arg0);
-        public delegate string no(RALRANORReviewDC instance, string _arg0);
-        public delegate decimal my(RALRANORReviewDC instance, decimal _arg0);
-        public delegate string mz(RALRANORReviewDC instance, string _arg0);
-        public delegate string mu(RALRANORReviewDC instance, string _arg0);
-        public delegate string nk(RALRANORReviewDC instance, string _arg0);
-        public delegate string ny(RALRANORReviewDC instance, string _arg0);
-        public delegate string nx(RALRANORReviewDC instance, string _arg0);
-        public delegate RALRANORRatingDistributionGeneralCommentsDCList oc(RALRANORReviewDC instance, RALRANORRatingDistributionGeneralCommentsDCList _arg0);
-        public delegate string ni(RALRANORReviewDC instance, string _arg0);
-        public delegate string nw(RALRANORReviewDC instance, string _arg0);
-        public delegate long nv(RALRANORReviewDC instance, long _arg0);
-        public delegate RALRANORReviewAccessView od(RALRANORReviewDC instance, RALRANORReviewAccessView _arg0);
-        public delegate NoYes ng(RALRANORReviewDC instance, NoYes _arg0);
-        public delegate NoYes nh(RALRANORReviewDC instance, NoYes _arg0);
-        public delegate Date nq(RALRANORReviewDC instance, Date _arg0);
-        public delegate int nu(RALRANORReviewDC instance, int _arg0);
-        public delegate decimal na(RALRANORReviewDC instance, decimal _arg0);
-        public delegate string nb(RALRANORReviewDC instance, string _arg0);
-        public delegate Guid ne(RALRANORReviewDC instance, Guid _arg0);
-        public delegate string ns(RALRANORReviewDC instance, string _arg0);
-        public delegate string nt(RALRANORReviewDC instance, string _arg0);
-        public delegate string mv(RALRANORReviewDC instance, string _arg0);
-        public delegate long np(RALRANORReviewDC instance, long _arg0);
-        public delegate NoYes ob(RALRANORReviewDC instance, NoYes _arg0);
-        public delegate HcmDiscussionApproveStatus oa(RALRANORReviewDC instance, HcmDiscussionApproveStatus _arg0);
-        public delegate string nz(RALRANORReviewDC instance, string _arg0);
-        public delegate NoYes nj(RALRANORReviewDC instance, NoYes _arg0);
+        public delegate string descriptionDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string discussionIdDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string discussionTemplateTitleDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate decimal employeeScoreDelegate(RALRANORReviewDC instance, decimal _arg0);
+        public delegate string employeeScoreDescDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate Date endDateDelegate(RALRANORReviewDC instance, Date _arg0);
+        public delegate decimal finalScoreDelegate(RALRANORReviewDC instance, decimal _arg0);
+        public delegate string finalScoreDescDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string goalIdDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate decimal managerScoreDelegate(RALRANORReviewDC instance, decimal _arg0);
+        public delegate string managerScoreDescDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string overviewDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string perfPeriodIdDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string positionTitleDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string positionTypeDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate RALRANORRatingDistributionGeneralCommentsDCList RatingDistributionGeneralCommentsListDelegate(RALRANORReviewDC instance, RALRANORRatingDistributionGeneralCommentsDCList _arg0);
+        public delegate string ratingDistributionIdDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string ratingModelIdDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate long recidDelegate(RALRANORReviewDC instance, long _arg0);
+        public delegate RALRANORReviewAccessView ReviewAccessViewDelegate(RALRANORReviewDC instance, RALRANORReviewAccessView _arg0);
+        public delegate NoYes showBeginReviewButtionDelegate(RALRANORReviewDC instance, NoYes _arg0);
+        public delegate NoYes showWorkflowButtionDelegate(RALRANORReviewDC instance, NoYes _arg0);
+        public delegate Date startDateDelegate(RALRANORReviewDC instance, Date _arg0);
+        public delegate int tableIdDelegate(RALRANORReviewDC instance, int _arg0);
+        public delegate decimal totalScoreDelegate(RALRANORReviewDC instance, decimal _arg0);
+        public delegate string totalScoreDescDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate Guid workItemDelegate(RALRANORReviewDC instance, Guid _arg0);
+        public delegate string workerNameArDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string workerNameEnDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate string workerPersonnelNumberIdDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate long workerRecidDelegate(RALRANORReviewDC instance, long _arg0);
+        public delegate NoYes workflowFlowEnabledDelegate(RALRANORReviewDC instance, NoYes _arg0);
+        public delegate HcmDiscussionApproveStatus workflowStatusDelegate(RALRANORReviewDC instance, HcmDiscussionApproveStatus _arg0);
+        public delegate string jobTitleDelegate(RALRANORReviewDC instance, string _arg0);
+        public delegate NoYes ratingStatusCompletedDelegate(RALRANORReviewDC instance, NoYes _arg0);
 
         public partial class RALRANORReviewDCCoCHelper
         {

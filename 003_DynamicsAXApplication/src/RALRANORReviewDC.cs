@@ -16,9 +16,6 @@ using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
 
 namespace Dynamics.AX.Application
 {
-    [InternalUseOnly]
-    [DataContract(Name = "Review")]
-    [Dynamics.AX.Application.Attributes.DataContract("Review")]
     public partial class RALRANORReviewDC : XppObjectBase
     {
         public string discussionTemplateTitle;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 	public partial class RALRANORReviewServices : XppObjectBase
 	{
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-		public RALRANORWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _discussionId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool initInfolog)
+		public RALRANORWorkflowApprovalWorkItemHistory avg([In] string _discussionId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool initInfolog)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			WorkflowTrackingTable workflowTrackingTable = null;

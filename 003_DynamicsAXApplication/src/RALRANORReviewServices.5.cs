@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         /// <param name="_dataAreaId">Data area Id.</param>
         /// <param name="_languageId">Language Id.</param>
         /// <returns>RALRANORRatingDistributionGeneralCommentsDCList of object</returns>
-        public RALRANORRatingDistributionGeneralCommentsDCList getRatingDistributionGeneralComments(long _discussionRecId, long _currentWorker, string _dataAreaId, string _languageId, bool useDefaults = true)
+        public RALRANORRatingDistributionGeneralCommentsDCList getRatingDistributionGeneralComments_Base(long _discussionRecId, long _currentWorker, string _dataAreaId, string _languageId, bool useDefaults = true)
         {
             XppPrePostArgs eventArgs = null;
             MELRATORReviewComments reviewComments = null;

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Class <c>RALRANORReviewServices</c>
     /// </summary>
-    [CompilerTypeAttribute()]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public partial class RALRANORReviewServices : XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Dynamics.AX.Application.Attributes;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    [CompilerTypeAttribute(CompilerElementType.Source)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class RALRANORShiftAssignmentCreate_FormHandler : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
     /// The <c>RALRANORSponsors</c> class implements the AX <c>table</c> '<i>RALRANORSponsors</i>'.
     /// </summary>
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.TABLE)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(RALRANORSponsors.RALRANORSponsorsDebuggerProxy))]
     public class RALRANORSponsors : Common
     {

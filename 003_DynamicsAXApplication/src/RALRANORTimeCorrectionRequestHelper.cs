@@ -773,7 +773,7 @@ namespace Dynamics.AX.Application
                     {
                         loginCorrectionRequired = true;
                     }
-                    if (LessThanHelper.LessThan(maxLogoutTime - maxLogoutTime, attendanceGroup.MPWorkingHours))
+                    if (LessThanHelper.LessThan(maxLogoutTime - minLoginTime, attendanceGroup.MPWorkingHours))
                     {
                         logoutCorrectionRequired = true;
                     }

@@ -684,32 +684,32 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate RALRANORTransferWorkers zl(RALRANORTransferTrans trans);
+        public delegate RALRANORTransferWorkers RALRANORTransferWorkersDelegate(RALRANORTransferTrans trans);
 
-        public delegate bool zr(RALRANORTransferTrans trans, bool flag);
+        public delegate bool CheckAmtAsPerGradeBenefitDelegate(RALRANORTransferTrans trans, bool flag);
 
-        public delegate bool zq(RALRANORTransferTrans trans);
+        public delegate bool CheckGradeBenefitDelegate(RALRANORTransferTrans trans);
 
-        public delegate bool zs(RALRANORTransferTrans trans, bool flag);
+        public delegate bool CheckTicketAsPerGradeBenefitDelegate(RALRANORTransferTrans trans, bool flag);
 
-        public delegate void zo(RALRANORTransferTrans trans);
+        public delegate void DeleteDelegate(RALRANORTransferTrans trans);
 
-        public delegate void zv(RALRANORTransferWorkers workers, string refHeader);
+        public delegate void GenerateTransDelegate(RALRANORTransferWorkers workers, string refHeader);
 
-        public delegate decimal zx(MPGradeBenefits gradeBenefits, long workerRecId, AxShared.Date validFrom, MPAppRange appRange);
+        public delegate decimal GetValuesFromGradeBenefitDelegate(MPGradeBenefits gradeBenefits, long workerRecId, AxShared.Date validFrom, MPAppRange appRange);
 
-        public delegate bool zu(RALRANORTransferTrans trans, AxShared.Date validFrom, bool flag);
+        public delegate bool IniFromBenefitWorkerHeaderDelegate(RALRANORTransferTrans trans, AxShared.Date validFrom, bool flag);
 
-        public delegate bool zt(RALRANORTransferTrans trans);
+        public delegate bool InitFromLegalContractDelegate(RALRANORTransferTrans trans);
 
-        public delegate void zm(RALRANORTransferTrans trans, int value);
+        public delegate void ModifiedFieldDelegate(RALRANORTransferTrans trans, int value);
 
-        public delegate void zn(RALRANORTransferTrans trans);
+        public delegate void UpdateDelegate(RALRANORTransferTrans trans);
 
-        public delegate void zp(RALRANORTransferTrans trans);
+        public delegate void UpdateEmployeeGradeDelegate(RALRANORTransferTrans trans);
 
-        public delegate void zw(RALRANORTransferWorkers workers);
+        public delegate void UpdateIncrValDelegate(RALRANORTransferWorkers workers);
 
-        public delegate bool zy(RALRANORTransferTrans trans);
+        public delegate bool ValidateDeleteDelegate(RALRANORTransferTrans trans);
     }
 }

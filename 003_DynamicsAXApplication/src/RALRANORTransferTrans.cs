@@ -6,9 +6,6 @@ using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
-    [ Serializable ]
-    [ CompilerType(CompilerElementType.Table) ]
-    [ DebuggerTypeProxy(typeof(RALRANORTransferTrans.RALRANORTransferTransDebuggerProxy)) ]
     public partial class RALRANORTransferTrans: Common
     {
         /// <summary>

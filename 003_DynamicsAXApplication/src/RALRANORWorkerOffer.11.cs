@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 		/// enabled in HRM parameters, one mail each to the department head, VP and hiring manager.
 		/// No recipient is attempted unless both a template and an applicant e-mail exist.
 		/// </summary>
-		public void sendEmail()
+		public void dkh()
 		{
 			#pragma warning disable 612,618
 			bool sm_isExecutionStepInvoked = false;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// placeholder map is shared by every recipient. Each recipient id receives at most one
         /// email per call.
         /// </summary>
-        public static void sendEmailForRecruitingStep
+        public static void sendEmailForRecruitingStepCore
         ([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HRMApplication _application, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MeltaVexStep _step, [System.Runtime.InteropServices.InAttribute()] Int32 _sourceTableId, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _source, [System.Runtime.InteropServices.InAttribute()] Int64 _assignWorker, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean useDefaults)
         {
             XppPrePostArgs de = null;
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                     if (chain_insertEmailQuee.Count <= 0) chain_insertEmailQuee = null;
                 }
             }
-            return INSERTEMAILQUEE(_emailId, _language, _emailAddr, _mappings, _emailStatus, _applicationId, useDefaults);
+            return MPInsertEmailQueue(_emailId, _language, _emailAddr, _mappings, _emailStatus, _applicationId, useDefaults);
         }
 
         [System.Diagnostics.DebuggerHidden]

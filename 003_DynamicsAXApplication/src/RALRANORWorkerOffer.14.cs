@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORWorkerOffer : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public string getEmailPlaceHolderValues([In] string _placeHolder)
+        public string MPGetEmailPlaceHolderValues([In] string _placeHolder)
         {
             XppPrePostArgs __xpp_arg_0 = default(XppPrePostArgs);
             bool __xpp_interceptionHandle = default(bool);

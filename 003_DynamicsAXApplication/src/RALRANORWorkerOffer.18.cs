@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORWorkerOffer : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public static Dynamics.AX.Application.HRMApplication getApplicationRelatedToWorker([In] long _worker)
+        public static Dynamics.AX.Application.HRMApplication getApplicationRelatedToWorkerImpl([In] long _worker)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
             RALRANORWorkerOffer RALRANORWorkerOffer = null;

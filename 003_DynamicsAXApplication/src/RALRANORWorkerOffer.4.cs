@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// salary change. Only the buffer fields are changed here, so the caller must write the
         /// record to persist them.
         /// </summary>
-        public void updateOfferAmounts()
+        public void updateOfferAmounts_Origin()
         {
             System.Boolean firePostEvent = false;
             

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class RALRANORWorkerOffer : Microsoft.Dynamics.Ax.Xpp.Common
 	{
-	    public static void ConvertOfferToCommitment([System.Runtime.InteropServices.In] long ReqRecId, [System.Runtime.InteropServices.In] string _pNo, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+	    public static void ConvertOfferToCommitment_Original([System.Runtime.InteropServices.In] long ReqRecId, [System.Runtime.InteropServices.In] string _pNo, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             bool publisherScopeEntered = default;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default;

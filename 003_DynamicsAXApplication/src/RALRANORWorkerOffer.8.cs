@@ -8,9 +8,6 @@ namespace Dynamics.AX.Application
 {
 	public partial class RALRANORWorkerOffer : Common
 	{
-		private const int OperatorEqual = 18;
-		private const int OperatorAnd = 13;
-
 		/// <summary>
 		/// Refills the offer from its job application and that application's recruitment, then
 		/// replaces the offer's documents with copies of the application's. The record is not saved

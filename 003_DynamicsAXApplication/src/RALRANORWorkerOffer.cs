@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
   using System.Collections.Generic;
   using System.Diagnostics;
 
-  [Serializable]
-  [CompilerType(CompilerElementType.Table)]
-  [DebuggerTypeProxy(typeof(RALRANORWorkerOffer.RALRANORWorkerOfferDebuggerProxy))]
   public partial class RALRANORWorkerOffer : Common
   {
     /// <summary>

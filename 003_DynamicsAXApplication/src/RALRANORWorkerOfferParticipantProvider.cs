@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(CompilerElementType.AXClass)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class RALRANORWorkerOfferParticipantProvider : XppObjectBase, WorkflowParticipantProvider
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -393,13 +393,13 @@ namespace Dynamics.AX.Application
 
         }
 
-        public delegate string wq(long p0, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p1);
-        public delegate void wp(RALRANORWorkerShiftPlannerLinesV2 p0, int p1);
-        public delegate void wm(Microsoft.Dynamics.Ax.Xpp.AxShared.Date p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, int p2, int p3, RALRANORShiftPlannerOptions p4, RALRANORWorkerShiftPlannerLinesV2 p5, bool p6, long p7);
-        public delegate object[] wn(Microsoft.Dynamics.Ax.Xpp.AxShared.Date p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, int p2, int p3, RALRANORShiftPlannerOptions p4, string p5, bool p6, long p7, string p8);
-        public delegate object[] wt(Microsoft.Dynamics.Ax.Xpp.AxShared.Date p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, int p2, int p3, RALRANORShiftPlannerOptions p4, string p5, bool p6, long p7, string p8);
-        public delegate void wo(RALRANORWorkerShiftPlannerLinesV2 p0);
-        public delegate bool wr(RALRANORWorkerShiftPlannerLinesV2 p0, int p1);
-        public delegate bool ws(long p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, bool p2, bool p3);
+        public delegate string getBusinessUnitDelegate(long p0, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p1);
+        public delegate void modifiedFieldDelegate(RALRANORWorkerShiftPlannerLinesV2 p0, int p1);
+        public delegate void populateLinesDelegate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, int p2, int p3, RALRANORShiftPlannerOptions p4, RALRANORWorkerShiftPlannerLinesV2 p5, bool p6, long p7);
+        public delegate object[] populateLinesV2Delegate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, int p2, int p3, RALRANORShiftPlannerOptions p4, string p5, bool p6, long p7, string p8);
+        public delegate object[] populateLinesV3Delegate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, int p2, int p3, RALRANORShiftPlannerOptions p4, string p5, bool p6, long p7, string p8);
+        public delegate void updateDelegate(RALRANORWorkerShiftPlannerLinesV2 p0);
+        public delegate bool validateFieldDelegate(RALRANORWorkerShiftPlannerLinesV2 p0, int p1);
+        public delegate bool validateWeekOffDelegate(long p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, bool p2, bool p3);
     }
 }

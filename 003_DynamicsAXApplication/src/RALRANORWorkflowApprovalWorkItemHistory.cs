@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 {
     [DataContract]
     [Dynamics.AX.Application.Attributes.DataContract]
-    [CompilerType]
+    [CompilerType(CompilerElementType.Class)]
     public partial class RALRANORWorkflowApprovalWorkItemHistory : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     /// Extension class "SysAbout_SDS_Extension" extends Dynamics.AX.Application.Forms.SysAbout.
     /// </remarks>
     [Dynamics.AX.Application.Attributes.ExtensionOf("SysAbout")]
-    [CompilerType]
+    [CompilerType(CompilerElementType.Class)]
     public sealed class SysAbout_SDS_Extension : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

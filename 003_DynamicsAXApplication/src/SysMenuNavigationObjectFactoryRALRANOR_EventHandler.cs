@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(CompilerElementType.AXClass)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public sealed class SysMenuNavigationObjectFactoryRALRANOR_EventHandler : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

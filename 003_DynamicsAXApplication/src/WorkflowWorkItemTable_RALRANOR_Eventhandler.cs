@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Dynamics.AX.Application.Attributes;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    [CompilerTypeAttribute(CompilerElementType.Source)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public sealed class WorkflowWorkItemTable_RALRANOR_Eventhandler : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
 
 						if (num < runsImpersonatedList.Count)
 						{
-							runsImpersonated_Delegate val = runsImpersonatedList[num]; 
+							RunsImpersonatedDelegate val = runsImpersonatedList[num]; 
 							RALRANORRetrieveCurrentWorkforceBudget arg0 = instance;
 							Stack<int> stack2 = stack;
 							// Replacing the top entry with the next index before invoking means
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
 
 						if (num < unpackList.Count)
 						{
-							unpack_Delegate val = unpackList[num];
+							UnpackDelegate val = unpackList[num];
 							RALRANORRetrieveCurrentWorkforceBudget arg0_ = instance;
 							object[] arg0_2 = arg0;
 							Stack<int> stack2 = stack;
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
 
 						if (num < validateList.Count)
 						{
-							validate_Delegate @delegate = validateList[num];
+							ValidateDelegate @delegate = validateList[num];
 							RALRANORRetrieveCurrentWorkforceBudget arg0_ = instance;
 							XppObjectBase arg0_2 = arg0;
 							Stack<int> stack2 = stack;
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
 
 						if (num < validateHeadList.Count)
 						{
-							validateHead_Delegate val = validateHeadList[num];
+							ValidateHeadDelegate val = validateHeadList[num];
 							RALRANORRetrieveCurrentWorkforceBudget arg0 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 
 						if (num < ValidateParmList.Count)
 						{
-							ValidateParm_Delegate val = ValidateParmList[num];
+							ValidateParmDelegate val = ValidateParmList[num];
 							RALRANORRetrieveCurrentWorkforceBudget arg0 = instance;
 							Stack<int> stack2 = stack;
 							stack2.Pop();
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
 					if (stack.Count > 0 && (num = stack.Peek()) < constructList.Count)
 					{
 
-						construct_Delegate @delegate = constructList[num];
+						ConstructDelegate @delegate = constructList[num];
 						Args arg0_ = arg0;
 						Stack<int> stack2 = stack;
 						stack2.Pop();
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 					if (stack.Count > 0 && (num = stack.Peek()) < descriptionList.Count)
 					{
 						
-						description_Delegate @delegate = descriptionList[num];
+						DescriptionDelegate @delegate = descriptionList[num];
 						Stack<int> stack2 = stack;
 						stack2.Pop();
 						stack2.Push(num + 1);
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 					int num;
 					if (stack.Count > 0 && (num = stack.Peek()) < mainList.Count)
 					{
-						main_Delegate @delegate = mainList[num];
+						MainDelegate @delegate = mainList[num];
 						Args arg0_ = arg0;
 						Stack<int> stack2 = stack;
 						stack2.Pop();
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
 					int num;
 					if (stack.Count > 0 && (num = stack.Peek()) < populateDetailsList.Count)
 					{
-						populateDetails_Delegate @delegate = populateDetailsList[num];
+						PopulateDetailsDelegate @delegate = populateDetailsList[num];
 						RALRANORPositionForecastLines arg0_ = arg0;
 						Stack<int> stack2 = stack;
 						stack2.Pop();
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
 					int num;
 					if (stack.Count > 0 && (num = stack.Peek()) < populateNotInheritedPeriodicList.Count)
 					{
-						populateNotInheritedPeriodic_Delegate @delegate = populateNotInheritedPeriodicList[num];
+						PopulateNotInheritedPeriodicDelegate @delegate = populateNotInheritedPeriodicList[num];
 						RALRANORPositionForecastLines arg0_ = arg0;
 						Stack<int> stack2 = stack;
 						stack2.Pop();
@@ -326,57 +326,57 @@ namespace Dynamics.AX.Application
 		/// Each delegate takes the instance as its first parameter for instance methods and omits
 		/// it for static ones, matching the helper signatures above.
 		/// </summary>
-		public delegate bool ValidateParm_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate bool ValidateParmDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate void int64PairMethod_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, long p1, long p2);
+		public delegate void AddToMPPositionForecastLinesDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, long p1, long p2);
 
-		public delegate bool checkBoxModified_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormCheckBoxControl p1);
+		public delegate bool AllDepartmentModifiedDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormCheckBoxControl p1);
 
-		public delegate bool canGoBatch_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate bool CanGoBatchJournalDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate RALRANORRetrieveCurrentWorkforceBudget construct_Delegate(Args p0);
+		public delegate RALRANORRetrieveCurrentWorkforceBudget ConstructDelegate(Args p0);
 
-		public delegate string description_Delegate();
+		public delegate string DescriptionDelegate();
 
-		public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialog_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase DialogDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate void dialogPostRun_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, DialogRunbase p1);
+		public delegate void DialogPostRunDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, DialogRunbase p1);
 
-		public delegate bool comboBoxModified_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormComboBoxControl p1);
+		public delegate bool ForecastModifiedDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormComboBoxControl p1);
 
-		public delegate bool getFromDialog_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate bool GetFromDialogDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate bool init_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate bool InitDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate Microsoft.Dynamics.Ax.Xpp.Common referenceControlMethod1_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormReferenceControl p1);
+		public delegate Microsoft.Dynamics.Ax.Xpp.Common LookupDepartmentReferenceDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormReferenceControl p1);
 
-		public delegate void stringControlMethod2_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormStringControl p1);
+		public delegate void LookupDepartmentStrDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormStringControl p1);
 
-		public delegate void stringControlMethod1_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormStringControl p1);
+		public delegate void LookupForecastExpenseIdDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormStringControl p1);
 
-		public delegate void main_Delegate(Args p0);
+		public delegate void MainDelegate(Args p0);
 
-		public delegate object[] pack_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate object[] PackDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate string stringParmB_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, string p1);
+		public delegate string ParmDepartmentFilterDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, string p1);
 
-		public delegate string stringParmA_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, string p1);
+		public delegate string ParmForecastidDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, string p1);
 
-		public delegate void populateDetails_Delegate(RALRANORPositionForecastLines p0);
+		public delegate void PopulateDetailsDelegate(RALRANORPositionForecastLines p0);
 
-		public delegate void populateNotInheritedPeriodic_Delegate(RALRANORPositionForecastLines p0);
+		public delegate void PopulateNotInheritedPeriodicDelegate(RALRANORPositionForecastLines p0);
 
-		public delegate Microsoft.Dynamics.Ax.Xpp.Common referenceControlMethod2_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormReferenceControl p1);
+		public delegate Microsoft.Dynamics.Ax.Xpp.Common ResolveDepartmentReferenceDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, FormReferenceControl p1);
 
-		public delegate void run_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate void RunDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate bool runsImpersonated_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate bool RunsImpersonatedDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
-		public delegate bool unpack_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, object[] p1);
+		public delegate bool UnpackDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, object[] p1);
 
-		public delegate bool validate_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0, XppObjectBase p1);
+		public delegate bool ValidateDelegate(RALRANORRetrieveCurrentWorkforceBudget p0, XppObjectBase p1);
 
-		public delegate bool validateHead_Delegate(RALRANORRetrieveCurrentWorkforceBudget p0);
+		public delegate bool ValidateHeadDelegate(RALRANORRetrieveCurrentWorkforceBudget p0);
 
 	}
 

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
     /// Returns the line whose RecId equals recId. With a zero recId no query runs, and an empty
     /// buffer is returned, not a null reference.
     /// </summary>
-    public static RALRANORPositionForecastLines findRecId(long recId, bool _forUpdate, bool _internal = true)
+    public static RALRANORPositionForecastLines findRecId_Original(long recId, bool _forUpdate, bool _internal = true)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs=default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
         bool flag=default(bool);

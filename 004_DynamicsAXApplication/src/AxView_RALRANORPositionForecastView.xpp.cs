@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     /// Class for the RALRANORPositionForecastView view.
     /// </remarks>
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.View)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(RALRANORPositionForecastView.RALRANORPositionForecastViewDebuggerProxy))]
     public class RALRANORPositionForecastView : Common
     {

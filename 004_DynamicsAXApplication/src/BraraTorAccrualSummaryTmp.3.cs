@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// Fills the DimValueN columns of the focus table with one raw SQL UPDATE per default
         /// dimension attribute. Rows are matched through their DEFAULTDIMENSION value set.
         /// </summary>
-        public static void populateDefaultDimension(DimensionFocusNameTmp focusTmp)
+        public static void populateDefaultDimensionImpl(DimensionFocusNameTmp focusTmp)
         {
             const int JoinInner = 0;
             const int JoinExists = 1;

@@ -7,7 +7,6 @@ namespace Dynamics.AX.Application
 
     [Serializable]
     [CompilerType(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(BraraTorAccrualSummaryTmp.BraraTorAccrualSummaryTmpDebuggerProxy))]
     public partial class BraraTorAccrualSummaryTmp : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

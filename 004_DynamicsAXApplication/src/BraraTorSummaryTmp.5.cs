@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// summaryTmp holds one row per worker group, and _tmp holds the report rows. The trailing
         /// e, as, by, do and id parameters are never read here.
         /// </summary>
-        public static void populateTempTable_Earning(
+        public static void populateTempTable_Earning_Origin(
             [In] BraraTorSummaryTmp _tmp,
             [In] Date fromDate,
             [In] Date toDate,

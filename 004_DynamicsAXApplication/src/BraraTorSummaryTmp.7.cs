@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 		/// TotalAccruals and the pension fields. Any rows already in _tmp are removed first. The
 		/// trailing reservedN flags are never read in the body.
 		/// </summary>
-		public static void populateTempTable_EarningAndAccruals([In] BraraTorSummaryTmp _tmp, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [DefaultParameterValue(true)] [In] bool reserved1, [DefaultParameterValue(true)] [In] bool reserved2, [DefaultParameterValue(true)] [In] bool reserved3, [DefaultParameterValue(true)] [In] bool reserved4, [DefaultParameterValue(true)] [In] bool reserved5)
+		public static void Mock_populateTempTable_EarningAndAccruals([In] BraraTorSummaryTmp _tmp, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [DefaultParameterValue(true)] [In] bool reserved1, [DefaultParameterValue(true)] [In] bool reserved2, [DefaultParameterValue(true)] [In] bool reserved3, [DefaultParameterValue(true)] [In] bool reserved4, [DefaultParameterValue(true)] [In] bool reserved5)
 		{
 			const int recIdFieldId = 65534;
 			Xpp.XppPrePostArgs prePostArgs = null;

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class BraraTorTotalEarningSummaryTmp : Common
     {
-        public static void populateDefaultDimension([In] DimensionFocusNameTmp focusTmp)
+        public static void populateDefaultDimensionOriginal([In] DimensionFocusNameTmp focusTmp)
         {
             bool publisherScopeEntered = false;
             DimensionAttribute dimensionAttribute = null;

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         /// dimension, and zero groups it by pay group and date. _option1 to _option4 are never
         /// read.
         /// </summary>
-        public static void populateTempTableGrpByDate_TotalEarning(
+        public static void __impl_populateTempTableGrpByDate_TotalEarning(
                 [In] BraraTorTotalEarningSummaryTmp _tmp, 
                 [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate, 
                 [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate, 

@@ -14,7 +14,7 @@ using Table = System.String;
 namespace Dynamics.AX.Application
 {
     [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.EntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(BraraTorsLinesEntity.BraraTorsLinesEntityDebuggerProxy))]
     public class BraraTorsLinesEntity : Common
     {

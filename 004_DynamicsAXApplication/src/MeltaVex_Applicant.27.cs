@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public RALRANORAzureBlobSASDC uploadAzureAccountSaSUrl([In] string _dataAreaId, [In] [DefaultParameterValue(true)] bool e)
+        public RALRANORAzureBlobSASDC evz([In] string _dataAreaId, [In] [DefaultParameterValue(true)] bool e)
         {
             // The trailing bool parameter is never read in this method.
             XppPrePostArgs XppPrePostArgs = null;

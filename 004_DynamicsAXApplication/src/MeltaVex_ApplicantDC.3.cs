@@ -19,10 +19,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         ///     The value of the <c>middleName</c> field.
         /// </returns>
-        [
-            DataMemberAttribute("middleName")
-        ]
-        public virtual string parmMiddleName(string _middleName, bool _useCurrentValue = true)
+        public string atm(string _middleName, bool _useCurrentValue = true)
         {
             // The default is true, so a call that passes only a value returns the stored value and
             // ignores the argument. Callers must pass false to store. Either way, the result is
@@ -207,33 +204,6 @@ namespace Dynamics.AX.Application
             }
             defenderAzureBlob = _defenderAzureBlob;
             return defenderAzureBlob;
-        }
-        /// <summary>
-        /// Gets or sets the value of the <c>iqamaTransfer</c> field.
-        /// </summary>
-        /// <param name = "_iqamaTransfer">
-        ///     The new value of the <c>iqamaTransfer</c> field.
-        /// </param>
-        /// <param name = "_useCurrentValue">
-        ///     <c>True</c> = Return the current value unchanged. <c>False</c> = Store the given value; optional.
-        /// </param>
-        /// <returns>
-        ///     The value of the <c>iqamaTransfer</c> field.
-        /// </returns>
-        [
-            DataMemberAttribute("IqamaTransfer")
-        ]
-        public virtual NoYes parmIqamaTransfer(NoYes _iqamaTransfer, bool _useCurrentValue = true)
-        {
-            // The external member name is "IqamaTransfer", with a capital first letter, unlike the
-            // lower-case names of the other members. Serialization keys must match exactly. The
-            // value is stored exactly as given.
-            if (_useCurrentValue)
-            {
-                _iqamaTransfer = iqamaTransfer;
-            }
-            iqamaTransfer = _iqamaTransfer;
-            return iqamaTransfer;
         }
 
     }

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
 		/// <exclude />
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
+		[Dynamics.AX.Application.Attributes.DataMember(@"IqamaTransfer")]
 		public NoYes @parmIqamaTransfer([In] NoYes _iqamaTransfer, [In] [DefaultParameterValue(true)] bool _assignValue)
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);

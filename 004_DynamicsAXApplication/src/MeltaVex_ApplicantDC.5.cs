@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// _applicant.hrmApplicantId. If a pre handler swaps the row, every later lookup follows
         /// the swapped row.
         /// </summary>
-        public static MeltaVex_ApplicantDC newTableFromRecordV2([System.Runtime.InteropServices.In] HRMApplicationBasket _applicant)
+        public static MeltaVex_ApplicantDC newTableFromRecordV2_Original([System.Runtime.InteropServices.In] HRMApplicationBasket _applicant)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool isExecutionPipelineEnteredByUs = false;

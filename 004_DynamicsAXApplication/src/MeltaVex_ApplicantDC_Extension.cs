@@ -13,20 +13,6 @@ namespace Dynamics.AX.Application
 {
 	public partial class MeltaVex_ApplicantDC
 	{
-		/// <summary>
-		/// These public fields are not marked DataMember; the wire names below come only from the
-		/// __k_ properties, which route through the parm methods rather than reading these fields
-		/// directly.
-		/// </summary>
-		public string password;
-        public long recid;
-        public string aboutMe;
-        public string applicantImage;
-        public string reasonCode;
-        public decimal currentSalary;
-        public string ipAddress;
-        public string identificationNumber;
-
         /// <summary>
         /// The DataMember Name is the JSON key the portal sends and receives; renaming it breaks
         /// the contract even though the C# property name stays the same.

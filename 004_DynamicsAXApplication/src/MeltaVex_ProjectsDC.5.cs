@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// job type and work location. Subscribed pre and post handlers can replace both the input
         /// record and the returned contract.
         /// </summary>
-        public static MeltaVex_ProjectsDC newTableFromRecord(HRMRecruitingTable _recruitingTable)
+        public static MeltaVex_ProjectsDC bnw(HRMRecruitingTable _recruitingTable)
         {
             // Begin Pre event
             XppPrePostArgs xppPrePostArgs = null;

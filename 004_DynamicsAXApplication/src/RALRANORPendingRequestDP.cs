@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute()]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	[Dynamics.AX.Application.Attributes.SrsReportParameterAttribute(@"RALRANORPendingRequestContract")]
 	public class RALRANORPendingRequestDP : SrsReportDataProviderBase
 	{

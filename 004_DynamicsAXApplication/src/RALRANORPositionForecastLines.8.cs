@@ -137,5 +137,31 @@ namespace Dynamics.AX.Application
     public delegate bool amk(RALRANORPositionForecastLines forecastLines);
     public delegate bool amg(RALRANORPositionForecastLines forecastLines);
     public delegate bool amh(RALRANORPositionForecastLines forecastLines);
+    /// <summary>
+    /// The delegate types the CoC helper lists are declared with; signatures as the dispatchers invoke them.
+    /// </summary>
+    public delegate decimal CTCDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate void DeleteDetailsDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate void GenerateDetailsDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate void GenerateFromGradeDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate void InitFromForecastHeadDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate MPTransactionTypeWorker GetTransactionTypeWorkerDelegate(RALRANORPositionForecastLines forecastLines, MPForecastExpenseSourceType sourceType);
+    public delegate void GetExpenseLineDelegate(RALRANORPositionForecastLines forecastLines, long firstRefRecId, long secondRefRecId, string text);
+    public delegate void InitDimensionFromDepartmentDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate bool InitFromWorkerDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate bool UpdateFormToDateFromPositionDelegate(RALRANORPositionForecastLines forecastLines, Date fromDate, Date toDate);
+    public delegate void InitValueDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate string JobNameDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate void ModifiedFieldDelegate(RALRANORPositionForecastLines forecastLines, int number);
+    public delegate RALRANORPositionForecastHead RALRANORPositionForecastHeadDelegate(RALRANORPositionForecastLines forecastLines, bool forUpdate);
+    public delegate decimal OriginalCTCDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate bool SplitRecordDelegate(RALRANORPositionForecastLines forecastLines, Date date);
+    public delegate bool ValidateDatesDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate bool ValidateWorkerDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate bool ValidateWriteDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate RALRANORPositionForecastLines FindRecIdDelegate(long recId, bool forUpdate);
+    public delegate bool ValidateFieldDelegate(RALRANORPositionForecastLines forecastLines, int number);
+    public delegate bool ValidateGradeIncPrcntDelegate(RALRANORPositionForecastLines forecastLines);
+    public delegate bool CheckWorkerCategoryDelegate(RALRANORPositionForecastLines forecastLines);
   }
 }

@@ -7,8 +7,6 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// These are the operator codes passed to newBinNode when building the query ranges below.
         /// </summary>
-        private const int OperatorEqual = 18;
-        private const int OperatorAnd = 13;
         private const int OperatorOr = 14;
 
         private void postLinesDetails()

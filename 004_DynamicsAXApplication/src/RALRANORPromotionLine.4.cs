@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// and returns early, leaving the fields computed so far. _promotedFlag true keeps the
         /// existing IsPromoted instead of deriving it from IsQualified.
         /// </summary>
-        public void initFromWorker(bool _promotedFlag, bool _initializing = true)
+        public void void__initFromWorker(bool _promotedFlag, bool _initializing = true)
         {
             HcmWorkerPrimaryPositionAssignmentView  hcmPrimaryPosAssn;
             HcmPositionDetail                   hcmPosDetail;

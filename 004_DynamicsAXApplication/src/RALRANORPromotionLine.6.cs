@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             const int opAnd = 13;
             const int opLessOrEqual = 17;
             const int opEqual = 18;
-            const int opGreater = 21;
+            const int opGreater = 20;
 
             MPGradeHistory gradeHistory = null;
             Date promotionDate;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     
     
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.cView_Data)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(RALRANORRecruitApplicantNationalityView.RALRANORRecruitApplicantNationalityViewDebuggerProxy))]
     public class RALRANORRecruitApplicantNationalityView : Common
     {

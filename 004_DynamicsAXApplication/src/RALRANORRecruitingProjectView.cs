@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.ViewWithFields)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(RALRANORRecruitingProjectView.RALRANORRecruitingProjectViewDebuggerProxy))]
     public class RALRANORRecruitingProjectView : Common
     {

@@ -10,9 +10,7 @@ namespace Dynamics.AX.Application
 /// <summary>
 ///  <c>RALRANORRecruitingRequest</c> extends <c> Common </c>.
 /// </summary>
-[Serializable]
 [CompilerTypeAttribute(CompilerElementType.Table)]
-[DebuggerTypeProxy(typeof(RALRANORRecruitingRequest.RALRANORRecruitingRequestDebuggerProxy))]
 public partial class RALRANORRecruitingRequest : Common
 {
 
@@ -234,103 +232,6 @@ __k_Recruiter_Idx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexna
 	}
 }
 
-public long AlternateWorkerContact{get;set;}
-
-public ErrorTolerance BudgetSTatus{get;set;}
-
-public NoYes Converted{get;set;}
-
-public long Department{get;set;}
-
-public string description{get;set;}
-
-public Date endDate{get;set;}
-
-public Date EstimatedStartDate{get;set;}
-
-public Date finalDate{get;set;}
-
-public long HiringManager{get;set;}
-
-public string hrmRecruitingId{get;set;}
-
-public long Job{get;set;}
-
-public decimal qty{get;set;}
-
-public long Recruiter{get;set;}
-
-public Date startDate{get;set;}
-
-public HrmRecruitingStatus status{get;set;}
-
-public NoYes webEnabled{get;set;}
-
-public MPWorkflowState WorkflowState{get;set;}
-
-public Date RequestDate{get;set;}
-
-public string MPGradeId{get;set;}
-
-public Date ConvertedDate{get;set;}
-
-public string ReasonCodeId{get;set;}
-
-public int OnBoardWorkers{get;set;}
-
-public int NoOfPositions{get;set;}
-
-public int NoOfVacantPositions{get;set;}
-
-public MeltaVexType MPRecruitmentType{get;set;}
-
-public long PreparedBy{get;set;}
-
-public MPHiringType MPHiringType{get;set;}
-
-public long ReplacedWorker{get;set;}
-
-public MPAttachmentWeb AttachmentWeb{get;set;}
-
-public string AttachmentName{get;set;}
-
-public string PositionIds{get;set;}
-
-public string ProposedTitle{get;set;}
-
-public decimal YearsOfExperience{get;set;}
-
-public string JobTitle{get;set;}
-
-public string JobFamily{get;set;}
-
-public string JobFunction{get;set;}
-
-public string JobType{get;set;}
-
-public NoYes Approved{get;set;}
-
-public long Requester{get;set;}
-
-public long PositionRecId{get;set;}
-
-public string JobDescription{get;set;}
-
-public MeltaVexRequestsStatus RequestStatus{get;set;}
-
-public long SysRowVersionNumber{get;set;}
-
-public string MPApplicantOnBoardingChecklists{get;set;}
-
-public string MPEmployeeOnBoardingChecklists{get;set;}
-
-public string CalendarId{get;set;}
-
-public RALRANORNationalityType RALRANORNationalityType{get;set;}
-
-public string Nationality{get;set;}
-
-public string ProjId{get;set;}
         /// <summary>
         ///  Initializes a <c>RALRANORRecruitingRequest</c> from record
         /// </summary>

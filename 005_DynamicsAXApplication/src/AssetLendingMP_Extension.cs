@@ -13,7 +13,7 @@ using Dynamics.AX.Application.Attributes;
 using Dynamics.AX.Application.Forms;
 namespace Dynamics.AX.Application
 {
-  [CompilerType(CompilerElementType.CoC)]
+  [CompilerType(CompilerElementType.Class)]
   [ExtensionOf("AssetLending")]
   public sealed class AssetLendingMP_Extension : XppObjectBase
   {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((byte)(0)))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [Dynamics.AX.Application.Attributes.ExtensionOf(@"OKButton")]
     public  sealed class EssPersonCourseEntryFormOKButtonMP_Extension : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {

@@ -9,7 +9,7 @@ using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 namespace Dynamics.AX.Application
 {
-    [CompilerType]
+    [CompilerType(CompilerElementType.Class)]
     [ExtensionOf("EssPersonIdentificationNumberHelper")]
     public sealed class EssPersonIdentificationNumberHelperDRABETRO_Extension : XppObjectBase
     {

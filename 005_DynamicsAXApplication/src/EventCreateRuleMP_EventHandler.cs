@@ -10,7 +10,7 @@ using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 namespace Dynamics.AX.Application
 {
-    [CompilerType]
+    [CompilerType(CompilerElementType.Class)]
     public class EventCreateRuleMP_EventHandler : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.Method)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public partial class HcmDiscussionChangeSettingsForm_EventHandler : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

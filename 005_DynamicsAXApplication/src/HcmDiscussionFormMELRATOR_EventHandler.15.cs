@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate MELRATORExternalSatisfactionScore_OnValidatingPostHandler;
 
         /// <summary />
-        public static void MELRATORManagerRangeTmp_OnValidating([In] FormDataObject sender, [In] FormDataFieldEventArgs e)  
+        public static void MELRATORManagerRangeTmp_OnValidatingBody([In] FormDataObject sender, [In] FormDataFieldEventArgs e)  
         {
             // These are passed with each field to AggregationList when the bounds for the error
             // messages are read.

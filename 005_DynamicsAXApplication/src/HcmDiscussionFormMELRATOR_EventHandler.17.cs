@@ -8,7 +8,6 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.CLASS)]
     public partial class HcmDiscussionFormMELRATOR_EventHandler : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
 
@@ -21,7 +20,7 @@ namespace Dynamics.AX.Application
         /// configuration key is enabled, and a model whose score type is neither Ranges nor Levels
         /// passes unchecked.
         /// </summary>
-        public static void MELRATORDiscussionObjSummaryTmp_MELRATORManagerRange_OnValidating(FormControl sender, FormControlEventArgs e)
+        public static void MELRATORManagerRange_OnValidating(FormControl sender, FormControlEventArgs e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             HcmRatingLevel hcmRatingLevel = default(HcmRatingLevel);

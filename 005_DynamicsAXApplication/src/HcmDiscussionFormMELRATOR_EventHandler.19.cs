@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// reports the allowed bounds through checkFailed. The pre hook runs first and the post
         /// hook runs last, around the check.
         /// </summary>
-        public static void MELRATOREmployeeRange_OnValidating([In] FormDataObject sender, [In] FormDataFieldEventArgs e)
+        public static void api([In] FormDataObject sender, [In] FormDataFieldEventArgs e)
         {
             XppPrePostArgs xppPrePostArgs = null;
             HcmRatingLevel hcmRatingLevel = null;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// their ratings, per-parent subtotals and totals. The post handler runs last. goalsSummary
         /// must be a buffer the caller can read afterwards, since rows are written only into it.
         /// </summary>
-        public static void populateDiscussionSummaryTable([In()] MELRATORDiscussionGoalsSummaryTmp goalsSummary, [In()] long discussionRecId, [In()] MELRATORGoalType _goalType)
+        public static void populateDiscussionSummaryTable_Impl([In()] MELRATORDiscussionGoalsSummaryTmp goalsSummary, [In()] long discussionRecId, [In()] MELRATORGoalType _goalType)
         {
             XppPrePostArgs xppPrePostArgs = null;
             HcmTopicRef hcmTopicRef = null;

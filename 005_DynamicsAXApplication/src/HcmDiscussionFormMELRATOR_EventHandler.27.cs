@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         private const int QueryOperatorAnd = 13;
         private const int QueryOperatorLessOrEqual = 17;
         private const int QueryOperatorEqual = 18;
-        private const int QueryOperatorGreater = 21;
+        private const int QueryOperatorGreater = 20;
 
         public static void MELRATOREmployeeRangeSummaryTmp_OnModified_Original(FormDataObject sender, FormDataFieldEventArgs e)
         {

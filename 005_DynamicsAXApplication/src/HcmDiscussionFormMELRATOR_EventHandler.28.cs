@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [FormDataSourceEventHandler("MELRATORCompetencyAssignmentLink",
             FormDataSourceEventType.QueryExecuting)]
-        public static void MELRATORCompetencyAssignmentLink_OnQueryExecuting(FormDataSource sender, FormDataSourceEventArgs e)
+        public static void MELRATORCompetencyAssignmentLink_OnQueryExecuting_Original(FormDataSource sender, FormDataSourceEventArgs e)
         {
             if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("MELRATOR")))
             {

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// configuration key is on and the MELRATOR parameter ShowRatingsOnReviewTab is set; with the
         /// key off, the control keeps whatever visibility the form design gave it.
         /// </summary>
-        public static void showRatingBasedOnDefaultParameter(xFormRun _sender)
+        public static void arq(xFormRun _sender)
         {
             bool flag = false;
             XppPrePostArgs prepost = null;

@@ -6,8 +6,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The HcmDiscussionFormMELRATOR_EventHandler class.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.ClassDeclaration)]
-    public class HcmDiscussionFormMELRATOR_EventHandler : XppObjectBase
+    public partial class HcmDiscussionFormMELRATOR_EventHandler : XppObjectBase
     {
         private void roundScoresBtnClicked(
         FormButtonControl _sender)

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application {
         /// <param name="e">
         /// Event arguments.
         /// </param>
-        public static void HcmTopicRating_OnActivated(FormDataSource sender, FormDataSourceEventArgs e) {
+        public static void aon(FormDataSource sender, FormDataSourceEventArgs e) {
             XppPrePostArgs xppPrePostArgs = null;
             bool            needEndControlCall = false;
 

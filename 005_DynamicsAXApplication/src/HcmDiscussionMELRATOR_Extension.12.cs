@@ -11,11 +11,6 @@ namespace Dynamics.AX.Application
     public sealed partial class HcmDiscussionMELRATOR_Extension : XppObjectBase
     {
         /// <summary>
-        /// Operator codes passed to newBinNode when the query filters are built.
-        /// </summary>
-        private const int EqualOperator = 18;
-        private const int AndOperator = 13;
-        /// <summary>
         /// Filter values for the tracking context and tracking type fields.
         /// </summary>
         private const int WorkflowStepTrackingContext = 4;

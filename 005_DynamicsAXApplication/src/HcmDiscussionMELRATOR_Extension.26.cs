@@ -8,16 +8,9 @@ namespace Dynamics.AX.Application
     public sealed partial class HcmDiscussionMELRATOR_Extension : XppObjectBase
     {
         /// <summary>
-        /// These codes are passed to newBinNode as the operator of a query expression node.
-        /// </summary>
-        private const int OperatorAnd = 13;
-        private const int OperatorEqual = 18;
-
-        /// <summary>
         /// These are join modes for the Join calls. The not-exists mode returns outer rows that
         /// have no matching inner row.
         /// </summary>
-        private const int InnerJoin = 0;
         private const int OuterJoin = 1;
         private const int NotExistsJoin = 3;
 

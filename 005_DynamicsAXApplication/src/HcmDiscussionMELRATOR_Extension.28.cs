@@ -4,9 +4,7 @@ namespace Dynamics.AX.Application
 {
   public sealed partial class HcmDiscussionMELRATOR_Extension : XppObjectBase
   {
-    private const int AndOperator = 13;
-    private const int GreaterThanOperator = 17;
-    private const int EqualOperator = 18;
+    private const int GreaterThanOperator = 20;
     private const int CountAggregation = 121;
 
     private static binNode fieldComparison(Common _record, int _fieldId, valueNode _value, int _operator)

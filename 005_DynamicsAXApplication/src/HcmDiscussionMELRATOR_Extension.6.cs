@@ -10,8 +10,6 @@ namespace Dynamics.AX.Application
     /// </summary>
     public sealed partial class HcmDiscussionMELRATOR_Extension : XppObjectBase
     {
-        private const int OperatorAnd = 13;
-        private const int OperatorEqual = 18;
         private const int OperatorNotEqual = 19;
         private const int AggregateCount = 121;
         private const int JoinInner = 2;

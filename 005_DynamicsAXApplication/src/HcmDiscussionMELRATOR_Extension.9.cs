@@ -16,8 +16,6 @@ namespace Dynamics.AX.Application
         /// These operator and function codes are passed to the query node and aggregation calls,
         /// and every where-clause and count in this class depends on them.
         /// </summary>
-        private const int OperatorEqual = 18;
-        private const int OperatorAnd = 13;
         private const int FunctionCount = 121;
         
         /// <summary>

@@ -12,7 +12,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
-    [ExtensionOf("HcmDiscussion")]
     public sealed partial class HcmDiscussionMELRATOR_Extension : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

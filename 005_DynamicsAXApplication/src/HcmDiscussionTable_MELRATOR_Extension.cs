@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using Dynamics.AX.Application.Attributes;
     using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    [CompilerType(CompilerElementType.Other)]
+    [CompilerType(CompilerElementType.Class)]
     [ExtensionOf("HcmDiscussion")]
     public sealed class HcmDiscussionTable_MELRATOR_Extension : XppObjectBase
     {

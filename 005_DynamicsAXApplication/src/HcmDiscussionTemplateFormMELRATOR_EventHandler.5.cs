@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// The arguments for the event.
         /// </param>
         [FormDataSourceEventHandlerAttribute("HcmTopic", FormDataSourceEventType.QueryExecuting)]
-        public static void HcmTopic_OnQueryExecuting(FormDataSource sender, FormDataSourceEventArgs e)
+        public static void cqw(FormDataSource sender, FormDataSourceEventArgs e)
         {
             // Every handler checks the MELRATOR configuration key first; with the key off, the standard
             // form behaviour is left unchanged.

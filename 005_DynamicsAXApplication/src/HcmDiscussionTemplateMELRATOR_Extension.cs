@@ -10,9 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [CompilerType((CompilerElementType)0)]
-    [ExtensionOf("HcmDiscussionTemplate")]
-    public sealed class HcmDiscussionTemplateMELRATOR_Extension : XppObjectBase
+    public sealed partial class HcmDiscussionTemplateMELRATOR_Extension : XppObjectBase
     {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute(CompilerElementType.Method),
+	[CompilerTypeAttribute(CompilerElementType.Class),
 	ExtensionOf("BusinessProcessTemplateTask")]
 	public sealed class HcmOnboardTemplateTaskEditorDialogDS_RALRANOR_Extension : XppObjectBase
 	{

@@ -10,7 +10,7 @@ using System.CodeDom.Compiler;
 namespace Dynamics.AX.Application
 {
     [ExtensionOf("HcmPerfJournal")]
-    [CompilerTypeAttribute(CompilerElementType.Extension)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public sealed class HcmPerfJournalMELRATOR_Extension : XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ using Dynamics.AX.Application.Forms;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute(CompilerElementType.Method),
+	[CompilerTypeAttribute(CompilerElementType.Class),
 	ExtensionOf("HcmPersonCourse")]
 	public sealed class HcmPersonCourse_Form_MP_Extension : XppObjectBase
 	{

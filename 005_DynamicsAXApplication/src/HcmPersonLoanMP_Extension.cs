@@ -10,7 +10,7 @@ using Dynamics.AX.Application.Attributes;
 using Dynamics.AX.Application.Forms;
 namespace Dynamics.AX.Application
 {
-    [CompilerType]
+    [CompilerType(CompilerElementType.Class)]
     [ExtensionOf("HcmPersonLoan")]
     public sealed class HcmPersonLoanMP_Extension : XppObjectBase
     {

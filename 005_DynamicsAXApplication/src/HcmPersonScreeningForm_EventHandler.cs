@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((byte)(0)))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public class HcmPersonScreeningForm_EventHandler : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

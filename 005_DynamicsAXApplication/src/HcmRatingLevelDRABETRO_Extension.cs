@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Class <c>HcmRatingLevelDRABETRO_Extension</c>.
     /// </summary>
-    [CompilerType(CompilerElementType.XppClass)]
+    [CompilerType(CompilerElementType.Class)]
     [ExtensionOf("HcmRatingLevel")]
     public sealed class HcmRatingLevelDRABETRO_Extension : XppObjectBase
     {

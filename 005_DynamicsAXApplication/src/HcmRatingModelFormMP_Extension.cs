@@ -10,7 +10,7 @@ using Dynamics.AX.Application.Forms;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute(CompilerElementType.Method),
+	[CompilerTypeAttribute(CompilerElementType.Class),
 	ExtensionOf("HcmRatingModel")]
 	public sealed class HcmRatingModelFormMP_Extension : XppObjectBase
 	{

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
     /// <remarks>
     /// No documentation is available for class HcmSkillFormRALRANOR_EventHandler.
     /// </remarks>
-    [CompilerType(CompilerElementType.XppClass)]
+    [CompilerType(CompilerElementType.Class)]
     public class HcmSkillFormRALRANOR_EventHandler : XppObjectBase
     {
         /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for the host platform: the namespaces its assemblies hold, so that the model's using directives resolve.
-// Each holds only this anchor; the types live in the other files of this project.
+// Each holds only this anchor; the platform's types are in stubs/Platform, which doesn't reference this assembly.
 namespace AX.Application.Attributes { internal static class NamespaceAnchor { } }
 namespace AttributeProvider.XPPAttributes { internal static class NamespaceAnchor { } }
 namespace AxHelperForms { internal static class NamespaceAnchor { } }
@@ -45,7 +45,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues.MPAccrualInqType_Values {
 namespace Dynamics.AX.Application.ExtensibleEnumValuesExtension { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Extension { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.Extensions { internal static class NamespaceAnchor { } }
-namespace Dynamics.AX.Application.Forms.HcmOnboardTemplateTaskEditorDialog { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.GlobalApplicationClasses { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.InternalApplicationClassTableValues { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Application.InternalApplicationExplicitCollectionValues { internal static class NamespaceAnchor { } }
@@ -699,7 +698,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Collection { internal static class Namespace
 namespace Microsoft.Dynamics.Ax.Xpp.Collections { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Collections.Generic { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommandLine { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.Common.SystemDateTime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommonDataModel { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommonDataService { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.CommonServices { internal static class NamespaceAnchor { } }
@@ -786,7 +784,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Diag { internal static class NamespaceAnchor
 namespace Microsoft.Dynamics.Ax.Xpp.Diagnostics { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DictClasses { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DictEDT { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.Dictionary.Attributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DictionaryExtensions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DimensionRuntime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Dimensions { internal static class NamespaceAnchor { } }
@@ -840,8 +837,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.FieldGroupsAgent { internal static class Nam
 namespace Microsoft.Dynamics.Ax.Xpp.FieldIdHelperFunctions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FindAgent { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FmkAlias { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.Form.Controls { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.Form.DataSources { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormActionRuns { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormActivation { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormAdapters { internal static class NamespaceAnchor { } }
