@@ -1870,7 +1870,7 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 				if (element.args().caller() is MPIFilterMatrix)
 				{
 					MPIFilterMatrix FMNHelper = element.args().caller() as MPIFilterMatrix;
-					MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = FMNHelper.getMatrixFilter();
+					global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = FMNHelper.getMatrixFilter();
 					
 					
 					Dynamics.AX.Application.MPWorkerBasicDetails.populateTempTable(form.MPWorkerBasicDetails, true, tmp);
@@ -1935,7 +1935,7 @@ private class MPWorkerBasicDetailsDataSource : FormDataSource
 					}
 					
 
-					MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = TALVOVANParticipantProvider.populateParticipants(courseLMEligibilityRule, TALVOVANFinDim);
+					global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = TALVOVANParticipantProvider.populateParticipants(courseLMEligibilityRule, TALVOVANFinDim);
 					Dynamics.AX.Application.MPWorkerBasicDetails.populateCourseEligibleTemp(form.MPWorkerBasicDetails, tmp);
 				}
 				else

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    public partial class MPAccrPaymAddLines : global::FormRun
+    public partial class MPAccrPaymAddLines : FormRun
     {
         [DebuggerHidden]
         public override bool checkNetPaymentForPhase(

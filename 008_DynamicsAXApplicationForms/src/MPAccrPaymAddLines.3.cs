@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
         /// the worker's net salary. Otherwise it warns and returns false, unless a post handler
         /// overrides the result.
         /// </summary>
-        public System.Boolean checkNetPaymentForPhase([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPAccrPaymHeader _header, [System.Runtime.InteropServices.In] MPPayCycleWorkers _paycycleWorker, [System.Runtime.InteropServices.In] MPSalaryPaymentOption _paymentOption)
+        public System.Boolean callNextCheckNetPaymentForPhase([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPAccrPaymHeader _header, [System.Runtime.InteropServices.In] MPPayCycleWorkers _paycycleWorker, [System.Runtime.InteropServices.In] MPSalaryPaymentOption _paymentOption)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppArgs = null;
             MPPayCycleLinesAccts phaseAccruals = null, phasePayments = null;

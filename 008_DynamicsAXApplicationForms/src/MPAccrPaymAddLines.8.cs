@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
                     if (i < InvertSelectionList.Count) {
                         i = NextMatchingIndex(instance, InvertSelectionTypeList, i);
                         if (i < InvertSelectionList.Count) {
-                            InvertSelection extension = InvertSelectionList[i];
+                            InvertSelectionDelegate extension = InvertSelectionList[i];
                             // Replaces the top with the index after the chosen extension before
                             // calling it, so that when the extension calls back in here the chain
                             // moves on instead of running the same extension again.
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
                     if (i < updateQueryList.Count) {
                         i = NextMatchingIndex(instance, updateQueryTypeList, i);
                         if (i < updateQueryList.Count) {
-                            updateQuery extension = updateQueryList[i];
+                            UpdateQueryDelegate extension = updateQueryList[i];
                             stack.Pop();
                             stack.Push(i + 1);
                             extension(instance);
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
                     if (i < UpdateSelectAllList.Count) {
                         i = NextMatchingIndex(instance, UpdateSelectAllTypeList, i);
                         if (i < UpdateSelectAllList.Count) {
-                            UpdateSelectAll extension = UpdateSelectAllList[i];
+                            UpdateSelectAllDelegate extension = UpdateSelectAllList[i];
                             stack.Pop();
                             stack.Push(i + 1);
                             extension(instance, _Value);
@@ -115,11 +115,11 @@ namespace Dynamics.AX.Application.Forms
         public delegate void checkLineReference(MPAccrPaymAddLines instance);
         public delegate void checkLineReference2(MPAccrPaymAddLines instance);
         public delegate MPTransactionTypeAll populateTransActionCode(MPAccrPaymAddLines instance, MPTransactionTypePaym _MPTransactionTypePaym);
-        public delegate void InvertSelection(MPAccrPaymAddLines instance);
-        public delegate void updateQuery(MPAccrPaymAddLines instance);
+        public delegate void InvertSelectionDelegate(MPAccrPaymAddLines instance);
+        public delegate void UpdateQueryDelegate(MPAccrPaymAddLines instance);
         public delegate bool setAccrFilter(MPAccrPaymAddLines instance, MPAccrPaymHeader _MPAccrPaymHeader, MPPayCycleWorkers _MPPayCycleWorkers, long AccrPaymHeaderRefRecId);
         public delegate void updateQuery2(MPAccrPaymAddLines instance);
-        public delegate void updateDesign(MPAccrPaymAddLines instance);
-        public delegate void UpdateSelectAll(MPAccrPaymAddLines instance, bool _Value);
+        public delegate void UpdateDesignDelegate(MPAccrPaymAddLines instance);
+        public delegate void UpdateSelectAllDelegate(MPAccrPaymAddLines instance, bool _Value);
     }
 }

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application.Forms
 {
-    public class MPAccrPaymAddLines : FormRun
+    public partial class MPAccrPaymAddLines : FormRun
     {
         /// <summary>
         /// These codes are passed unchanged as the operator argument of
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         /// true is payCycle already has line assigned.
         /// </returns>
-        public bool isPaycycleLineIncluded(
+        public bool isPaycycleLineIncludedImplementation(
             MPAccrPaymHeader _header,
             MPPayCycleWorkers _paycycleWorker,
             long _paycycleLineRecId)

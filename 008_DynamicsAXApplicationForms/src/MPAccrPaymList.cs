@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(CompilerElementType.FormRun)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPAccrPaymList : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

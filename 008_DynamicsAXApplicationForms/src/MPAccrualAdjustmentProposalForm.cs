@@ -2,7 +2,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormAxClass)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class MPAccrualAdjustmentProposalForm : FormRun
     {
         public MPAccrualAdjustmentProposalForm()

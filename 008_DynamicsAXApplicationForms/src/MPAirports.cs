@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
     /// in event handlers and other form tree aware methods. Use the <c>form</c>
     /// property to access the form run-time instance.
     /// </remarks>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxForm)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class MPAirports : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

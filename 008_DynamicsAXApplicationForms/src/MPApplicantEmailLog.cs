@@ -6,7 +6,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.form)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPApplicantEmailLog : FormRun
     {
         private const string _entryPointFileName = "xppSource://Source/OBBEVIA\\AxForm_MPApplicantEmailLog.xpp";

@@ -8,7 +8,7 @@ using xppExecutionTracer = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dy
 
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerTypeAttribute(CompilerElementType.ClientForm)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public class MPAttStatusShortCodes : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

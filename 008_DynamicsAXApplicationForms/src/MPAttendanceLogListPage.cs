@@ -8,7 +8,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application.Forms;
 
-[CompilerTypeAttribute(CompilerElementType.Object)]
+[CompilerTypeAttribute(CompilerElementType.Form)]
 public partial class MPAttendanceLogListPage : FormRun
 {
     public delegate void FormEventHandlerDelegate_init(MPAttendanceLogListPage _instance);

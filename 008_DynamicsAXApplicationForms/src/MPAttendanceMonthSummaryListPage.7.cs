@@ -11,10 +11,6 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPAttendanceMonthSummaryListPage : FormRun
     {
         private const int RecIdFieldId = 65534;
-        private const int OperatorEqual = 18;
-        private const int OperatorAnd = 13;
-        private const int OperatorGreaterOrEqual = 21;
-        private const int OperatorLessOrEqual = 17;
         private const int EmploymentJoinKind = 0;
         private const int AttendanceJoinKind = 2;
         private const int GroupByFieldFlag = 1;

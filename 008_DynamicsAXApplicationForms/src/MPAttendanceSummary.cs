@@ -7,7 +7,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.FormClass)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPAttendanceSummary : FormRun
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

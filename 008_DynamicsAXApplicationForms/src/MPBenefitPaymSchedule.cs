@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     /// This class is the written in X++ equivalent of the form MPBenefitPaymSchedule and it is implemented in MPBenefitPaymSchedule.cs
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormX)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class MPBenefitPaymSchedule : FormRun
     {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

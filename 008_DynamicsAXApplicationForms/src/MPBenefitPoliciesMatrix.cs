@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
 
 	#region ILHelper
 
-		public delegate MPBenefitPoliciesMatrixEligibleWorkersTmp MPBenefitPoliciesMatrixCoCHelper_getMatrixFilterBaseDelegate(MPBenefitPoliciesMatrix instance);
+		public delegate global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp MPBenefitPoliciesMatrixCoCHelper_getMatrixFilterBaseDelegate(MPBenefitPoliciesMatrix instance);
 		public delegate void MPBenefitPoliciesMatrixCoCHelper_updateEnumSerializerBaseDelegate(MPBenefitPoliciesMatrix instance);
 		public delegate void MPBenefitPoliciesMatrixCoCHelper_enableDisableCntrlsBaseDelegate(MPBenefitPoliciesMatrix instance);
 		public delegate void MPBenefitPoliciesMatrixCoCHelper_initBaseDelegate(MPBenefitPoliciesMatrix instance);
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public static MPBenefitPoliciesMatrixEligibleWorkersTmp MPBenefitPoliciesMatrixCoCHelper_getMatrixFilter(MPBenefitPoliciesMatrix instance)
+			public static global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp MPBenefitPoliciesMatrixCoCHelper_getMatrixFilter(MPBenefitPoliciesMatrix instance)
 			{
 				int i = nextExtensionIndex(instance, instance.getCoCStack("getMatrixFilter"), getMatrixFilterList, getMatrixFilterTypeList);
 				if (i >= 0)
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public virtual MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+		public virtual global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
 		{
 			if (MPBenefitPoliciesMatrixCoCHelper.getMatrixFilterList.Count <= 0)
 			{
@@ -171,9 +171,9 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilterBase()
+		public global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilterBase()
 		{
-			var result = MPBenefitPoliciesMatrixEligibleWorkersTmp.populateTempTable(
+			var result = global::Dynamics.AX.Application.MPBenefitPoliciesMatrixEligibleWorkersTmp.populateTempTable(
 			   this.MPBenefitPoliciesMatrixRecord.RecId
 			  , PredefinedFunctions.Today()
 			);

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     /// The <c>MPCalcWorkerPenaltiesForm</c> form was automatically generated to help access the form
     /// <c>MPCalcWorkerPenaltiesForm</c> and to help customize the form behavior.
     /// </summary>
-    [CompilerType(CompilerElementType.FORM)]
+    [CompilerType(CompilerElementType.Form)]
     public class MPCalcWorkerPenaltiesForm : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPCalculatedOvertimeForPeriod : FormRun
     {
-        public NumberSeqFormHandler numberSeqFormHandlerx()
+        public NumberSeqFormHandler cot()
         {
             XppPrePostArgs xBoxPre = default(XppPrePostArgs);
             Boolean xBoxCalled = false;

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class so : FormDataSource
         {
-            public override void executeQuery()
+            public void __n995b7d92b48676e535db934e()
             {
                 // findOrCreateRange replaces the earlier worker and date ranges on each requery
                 // instead of piling them up, so changing the worker or period in fcs takes effect.

@@ -17,14 +17,14 @@ namespace Dynamics.AX.Application.Forms
         /// Delegate signatures for extensions; each matches the form method it wraps, with the form
         /// instance first.
         /// </summary>
-        public delegate void sr(MPCalculatedOvertimeForPeriod p0);
-        public delegate void ss(MPCalculatedOvertimeForPeriod p0);
-        public delegate int su(MPCalculatedOvertimeForPeriod p0, bool p1, MPAttStatus p2);
-        public delegate object[] sy(MPCalculatedOvertimeForPeriod p0, Date p1);
-        public delegate object[] sx(MPCalculatedOvertimeForPeriod p0);
-        public delegate string st(MPCalculatedOvertimeForPeriod p0, int p1);
-        public delegate void sw(MPCalculatedOvertimeForPeriod p0);
-        public delegate NumberSeqFormHandler sv(MPCalculatedOvertimeForPeriod p0);
+        public delegate void CloseDelegate(MPCalculatedOvertimeForPeriod p0);
+        public delegate void EnableDisableDelegate(MPCalculatedOvertimeForPeriod p0);
+        public delegate int GetAttendanceSummCountLinesDelegate(MPCalculatedOvertimeForPeriod p0, bool p1, MPAttStatus p2);
+        public delegate object[] GetCutoffDatesDelegate(MPCalculatedOvertimeForPeriod p0, Date p1);
+        public delegate object[] GetFilterDateValuesDelegate(MPCalculatedOvertimeForPeriod p0);
+        public delegate string GetRangeTextDelegate(MPCalculatedOvertimeForPeriod p0, int p1);
+        public delegate void InitDelegate(MPCalculatedOvertimeForPeriod p0);
+        public delegate NumberSeqFormHandler NumberSeqFormHandlerxDelegate(MPCalculatedOvertimeForPeriod p0);
 
         public partial class MPCalculatedOvertimeForPeriodCoCHelper
         {
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
                         while (index < initTypeList.Count && !instance.GetType().Equals(initTypeList[index]) && !instance.GetType().IsSubclassOf(initTypeList[index]))
                             index++;
                         if (index < initList.Count) {
-                            sw extension = initList[index];
+                            InitDelegate extension = initList[index];
                             state.Pop();
                             // Stores the next index before invoking, so when this extension calls
                             // next the chain resumes after it rather than re-running it.
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
                         while (index < getFilterDateValuesTypeList.Count && !instance.GetType().Equals(getFilterDateValuesTypeList[index]) && !instance.GetType().IsSubclassOf(getFilterDateValuesTypeList[index]))
                             index++;
                         if (index < getFilterDateValuesList.Count) {
-                            sx extension = getFilterDateValuesList[index];
+                            GetFilterDateValuesDelegate extension = getFilterDateValuesList[index];
                             state.Pop();
                             state.Push(index + 1);
                             // The extension's result is returned as is; the form body runs only if
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
                         while (index < getCutoffDatesTypeList.Count && !instance.GetType().Equals(getCutoffDatesTypeList[index]) && !instance.GetType().IsSubclassOf(getCutoffDatesTypeList[index]))
                             index++;
                         if (index < getCutoffDatesList.Count) {
-                            sy extension = getCutoffDatesList[index];
+                            GetCutoffDatesDelegate extension = getCutoffDatesList[index];
                             state.Pop();
                             state.Push(index + 1);
                             return extension.Invoke(instance, _fromDate);

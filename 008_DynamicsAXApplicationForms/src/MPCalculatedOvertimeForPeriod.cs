@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application.Forms
     using System.Linq;
     using System.Runtime.InteropServices;
 
-    [CompilerType(CompilerElementType.Form)]
     public partial class MPCalculatedOvertimeForPeriod : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application.Forms {
-    [CompilerType(CompilerElementType.FORM)]
+    [CompilerType(CompilerElementType.Form)]
     public partial class MPCaseMoreInformation_BankCase : FormRun {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private HcmWorkerBankAccount _HcmWorkerBankAccount;

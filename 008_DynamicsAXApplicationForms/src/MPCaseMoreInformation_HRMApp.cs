@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     /// The <c>MPCaseMoreInformation_HRMApp</c> form was automatically generated to help access the form
     /// <c>MPCaseMoreInformation_HRMApp</c> and to help customize the form behavior.
     /// </summary>
-    [CompilerType(CompilerElementType.FORM)]
+    [CompilerType(CompilerElementType.Form)]
     public class MPCaseMoreInformation_HRMApp : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

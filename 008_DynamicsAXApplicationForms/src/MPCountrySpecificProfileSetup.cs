@@ -7,7 +7,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.FormRun)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPCountrySpecificProfileSetup : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

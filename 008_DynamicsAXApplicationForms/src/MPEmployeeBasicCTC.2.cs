@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         /// per-dimension groups or per-worker lines, plus a "-Total-" line, and is returned. The
         /// rows left in _tmp are the per-worker detail, not the returned result.
         /// </summary>
-        public MPEmployeeBasicCTCTmp populateTempTable(MPEmployeeBasicCTCTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _reserved1 = true, bool _reserved2 = true)
+        public MPEmployeeBasicCTCTmp base_populateTempTable(MPEmployeeBasicCTCTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _reserved1 = true, bool _reserved2 = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             MPPayCycleWorkers payCycleWorkers = null;

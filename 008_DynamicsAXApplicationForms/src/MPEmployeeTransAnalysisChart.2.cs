@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         /// Sums the paid worker transaction headers of the selected period per category and
         /// inserts one row per category with the rounded total and the number of entries.
         /// </summary>
-        public void getWorkerTransactionsHeader(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool _useDefaults = true)
+        public void getWorkerTransactionsHeaderInner(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool _useDefaults = true)
         {
             MPWorkerTransHeader workerTransHeader = new MPWorkerTransHeader();
             MPTransactionsSetup transactionsSetup = new MPTransactionsSetup();

@@ -8,7 +8,7 @@ using System;
 namespace Dynamics.AX.Application.Forms {
     public partial class MPEmployeeTransAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm {
 
-        public void getEOSTransactions([In] MPEmployeeTransAnalysisTmp _chartTable, [In] MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, [DefaultParameterValue(true)][In] bool _useDefault)
+        public void getEOSTransactionsImpl([In] MPEmployeeTransAnalysisTmp _chartTable, [In] MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, [DefaultParameterValue(true)][In] bool _useDefault)
         {
             XppPrePostArgs prePostArgs = default;
             MPWorkerTransHeader workerTransHeader = default;

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         /// nationality) ignore the date; position and job groupings use the assignment valid at
         /// toDate. An unrecognised selection yields an empty string, not "NA".
         /// </summary>
-        public string getCategory(
+        public string bbn(
             [In] long _workerRecId,
             [In] long _TransactionDimRecId,
             [In] bool _initCacheSet = true

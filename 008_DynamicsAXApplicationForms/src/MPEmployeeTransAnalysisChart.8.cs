@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         /// <param name="_formControl">
         /// The <c>FormControl</c> object that hosts the lookup.
         /// </param>
-        public void TransactionTypeaMultiSelectLookup([System.Runtime.InteropServices.In] FormControl _formControl)
+        public void __TransactionTypeaMultiSelectLookup([System.Runtime.InteropServices.In] FormControl _formControl)
         {
             bool AxFormExecution_MPEmployeeTransAnalysisChart_TransactionTypeaMultiSelectLookup = false;
 

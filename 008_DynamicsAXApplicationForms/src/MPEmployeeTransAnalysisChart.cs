@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     
-    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPEmployeeTransAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,7 +9,7 @@ using System.Diagnostics;
 namespace Dynamics.AX.Application.Forms
 {
 
-    [CompilerTypeAttribute(CompilerElementType.ThirdPartyCode)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPGrades : FormRun
     {
         private const int EqualOperator = 18;

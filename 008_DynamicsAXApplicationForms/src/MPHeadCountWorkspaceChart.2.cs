@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         /// value. A filter value with no branch here falls through to "-NA-", so any new filter
         /// option needs its own branch or it will be counted under that bucket.
         /// </summary>
-        public string getCategory(HcmWorker _worker)
+        public string buq(HcmWorker _worker)
         {
             string ret;
             HcmPersonPrivateDetails hcmPersonPrivateDetails;

@@ -14,14 +14,14 @@ namespace Dynamics.AX.Application.Forms
         private const int NotExistsJoin = 3;
 
         private const int OperatorAnd = 13;
-        private const int OperatorLess = 17;
+        private const int OperatorLess = 16;
         private const int OperatorEqual = 18;
-        private const int OperatorGreater = 21;
+        private const int OperatorGreater = 20;
 
         private const int ValidTimeStateRange = 2;
         private const int CrossCompanyAll = 1;
 
-        public MPHeadCountWorkspaceChartDataTmp populateData()
+        public MPHeadCountWorkspaceChartDataTmp populateDataOriginal()
         {
             MPParameters mPParameters;
 

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// The MPIncrementHeader data source of the form.
         /// </summary>
-        private class MPIncrementHeaderDataSource : FormDataSource
+        private partial class MPIncrementHeaderDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private MPIncrementTransaction _form;

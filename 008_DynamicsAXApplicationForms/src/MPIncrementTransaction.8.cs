@@ -742,32 +742,5 @@
             public delegate int taskDelegate(MPIncrementTransaction instance, int _taskId);
             
             public delegate void updateCalcNewAmtsDelegate(MPIncrementTransaction instance);
-            
-            private class IncValue : FormDataObject
-            {
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                private MPIncrementTransaction _form;
-
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                private MPIncrementTransaction _element;
-            }
-
-            private class MPAmtPercentage : FormDataObject
-            {
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                private MPIncrementTransaction _form;
-
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                private MPIncrementTransaction _element;
-            }
-            
-            private class MPBenefitId : FormDataObject
-            {
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                private MPIncrementTransaction _form;
-                
-                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                private MPIncrementTransaction _element;
-            }
         }
     }

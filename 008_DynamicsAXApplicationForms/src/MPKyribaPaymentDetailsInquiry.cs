@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     /// The MPKyribaPaymentDetailsInquiry class implements form MPKyribaPaymentDetailsInquiry.
     /// </summary>
-    [CompilerType(CompilerElementType.FormClass)]
+    [CompilerType(CompilerElementType.Form)]
     public class MPKyribaPaymentDetailsInquiry : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPTransHeaderTmp getMPTransHeaderTmp([In]MPTransMissingType _type)
+        public override MPTransHeaderTmp getMPTransHeaderTmp([In]Dynamics.AX.Application.MPTransMissingType _type)
         {
             // Without chain-of-command extensions the body runs directly, skipping the call-stack
             // bookkeeping.
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public MPTransHeaderTmp getMPTransHeaderTmp_Body([In]MPTransMissingType _type)
+        public MPTransHeaderTmp getMPTransHeaderTmp_Body([In]Dynamics.AX.Application.MPTransMissingType _type)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application.Forms
                         cls(prePostArgs);
                         // A pre handler may rewrite _type. The rewritten value, not the caller's,
                         // picks the branch below and is passed back to the post handler.
-                        _type = (MPTransMissingType)CastHelper.ObjectToInt(prePostArgs.getArg("_type"));
+                        _type = (Dynamics.AX.Application.MPTransMissingType)CastHelper.ObjectToInt(prePostArgs.getArg("_type"));
                     }
                 }
                 // Clear the working list first so results from an earlier check type never mix

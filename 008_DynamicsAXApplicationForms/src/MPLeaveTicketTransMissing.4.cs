@@ -14,8 +14,6 @@ namespace Dynamics.AX.Application.Forms
         /// Operator and function codes handed to the query builder; only the codes used by this
         /// method are defined.
         /// </summary>
-        private const int EqualOperator = 18;
-        private const int AndOperator = 13;
         private const int SumFunction = 119;
 
         /// <summary>

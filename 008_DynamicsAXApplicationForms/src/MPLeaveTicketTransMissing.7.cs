@@ -4,13 +4,6 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MPLeaveTicketTransMissing : FormRun
     {
-        /// <summary>
-        /// These are used as the comparison and the conjunction in the query expression trees
-        /// below.
-        /// </summary>
-        private const int EqualOperator = 18;
-
-        private const int AndOperator = 13;
 
         public void createFromEOs(MPWorkerTransHeader workerTransactions)
         {

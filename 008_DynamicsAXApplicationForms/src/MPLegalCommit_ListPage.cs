@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application.Forms
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(1UL)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public class MPLegalCommit_ListPage : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
 
 
 
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(1UL)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public class MPAppraisalCycleAction_ListPage : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 	
 	public partial class MPNationalInsuranceSetup : FormRun
 	{
-	    private partial class HRCCompTmpGridCompanyRates : FormDataSource
+	    private partial class HRCCompTmpGridCompanyRatesDataSource : FormDataSource
 	    {
 	        public override void initValueImplementation()
 	        {

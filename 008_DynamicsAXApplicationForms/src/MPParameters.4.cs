@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	using System.Runtime.InteropServices;
 	
 	[CompilerTypeAttribute(CompilerElementType.Form)]
-	public  class MPParameters : FormRun
+	public  partial class MPParameters : FormRun
 	{
 		/// <summary>
 		/// Binds the extension's data sources on the payroll parameters form and registers their

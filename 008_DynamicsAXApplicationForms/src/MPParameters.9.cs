@@ -72,22 +72,22 @@ namespace Dynamics.AX.Application.Forms
         /// Data source handler for attendance location parameters. active only defers to the base
         /// behaviour.
         /// </summary>
-        private class MPAttendanceLocationParameters : FormDataSource
+        private class MPAttendanceLocationParametersDataSource : FormDataSource
         {
             private MPParameters form { get; set; }
             private MPParameters element { get; set; }
 
-            public MPAttendanceLocationParameters(nint handle, object formRun) : base(handle)
+            public MPAttendanceLocationParametersDataSource(nint handle, object formRun) : base(handle)
             {
                 form = (MPParameters)formRun;
                 element = form;
             }
 
-            public MPAttendanceLocationParameters()
+            public MPAttendanceLocationParametersDataSource()
             {
             }
 
-            public MPAttendanceLocationParameters(nint handle) : base(handle)
+            public MPAttendanceLocationParametersDataSource(nint handle) : base(handle)
             {
             }
 
@@ -101,22 +101,22 @@ namespace Dynamics.AX.Application.Forms
         /// Data source handler that keeps payment file amount adjustments listed in SortOrder
         /// sequence.
         /// </summary>
-        private class MPWPSFileAmountAdjustmentsOrder : FormDataSource
+        private class MPWPSFileAmountAdjustmentsOrderDataSource : FormDataSource
         {
             private MPParameters form { get; set; }
             private MPParameters element { get; set; }
 
-            public MPWPSFileAmountAdjustmentsOrder(nint handle, object formRun) : base(handle)
+            public MPWPSFileAmountAdjustmentsOrderDataSource(nint handle, object formRun) : base(handle)
             {
                 form = (MPParameters)formRun;
                 element = form;
             }
 
-            public MPWPSFileAmountAdjustmentsOrder()
+            public MPWPSFileAmountAdjustmentsOrderDataSource()
             {
             }
 
-            public MPWPSFileAmountAdjustmentsOrder(nint handle) : base(handle)
+            public MPWPSFileAmountAdjustmentsOrderDataSource(nint handle) : base(handle)
             {
             }
 

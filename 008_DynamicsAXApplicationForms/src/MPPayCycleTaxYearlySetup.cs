@@ -11,7 +11,7 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.FormRun)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPPayCycleTaxYearlySetup : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
 
             public delegate void uu(MPPayCycles p0);
 
-            private class RefTransNum : FormDataObject
+            private partial class RefTransNum : FormDataObject
             {
                 [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                 private MPPayCycles _form;

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Checks whether workers or employee groups of the current pay cycle are in processing.
         /// </summary>
-        public bool isPaycycleInBatch()
+        public bool cum()
         {
             XppPrePostArgs prePostArgs = null;
             MPPayCycleWorkers payCycleWorkers = null;

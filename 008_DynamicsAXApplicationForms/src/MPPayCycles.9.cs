@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application.Forms
         /// This is a form field object with no behaviour of its own. It exists so the form can bind
         /// the field at runtime.
         /// </summary>
-        private class RefTransNum : FormDataObject
+        private partial class RefTransNum : FormDataObject
         {
             private MPPayCycles form
             {

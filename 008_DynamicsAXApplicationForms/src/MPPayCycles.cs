@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _PayAdjustments_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _PayAdjustments_qr;
-        public NumberSeqFormHandler numberSeqFormHandler;
+        public NumberSeqFormHandler cti;
         public QueryBuildRange benefitRange;
         public QueryBuildRange BenefitAccr;
         public QueryBuildRange DedRange;

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
         public MPFilterIdTemp tmpCompanyFilter;
         public CostWorkspaceViewModel viewModel;
         public SysFilterChangeEvent changeEvent;
-        public BraraTorTotalEarningSummaryTmp workspaceData;
+        public global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp workspaceData;
         public XppObjectBase milestonePart;
         public XppObjectBase forecastPositionsPart;
         public BudgetPlanningWorkspaceParameters budgetPlanningWorkspaceParameters;
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application.Forms
             companyFilterValue = PredefinedFunctions.GetNullString();
             tmpPayGroupFilter = new MPFilterIdTemp();
             tmpCompanyFilter = new MPFilterIdTemp();
-            workspaceData = new BraraTorTotalEarningSummaryTmp();
+            workspaceData = new global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp();
             budgetPlanningWorkspaceParameters = new BudgetPlanningWorkspaceParameters();
         }
         public override int handle()
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
                     ret = base.modified();
                     form.companyFilterValue = text();
                     element.initTmpCompanyFilter();
-                    BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(form.workspaceData, form.viewModel.getPeriod().parmFromDate(), form.viewModel.getPeriod().parmToDate(), form.payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true,false, form.companyFilterValue, (MPPaycyMangementWorkspaceSource)form.formComboSource.selection());
+                    global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(form.workspaceData, form.viewModel.getPeriod().parmFromDate(), form.viewModel.getPeriod().parmToDate(), form.payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true,false, form.companyFilterValue, (MPPaycyMangementWorkspaceSource)form.formComboSource.selection());
                     element.parmChangeEvent().onFilterControlModified(this, null);
                     return ret;
                 }
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     
                     bool ret = false;
-                    BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(form.workspaceData, form.viewModel.getPeriod().parmFromDate(), form.viewModel.getPeriod().parmToDate(), form.payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true,false, form.companyFilterValue, (MPPaycyMangementWorkspaceSource)form.formComboSource.selection());
+                    global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(form.workspaceData, form.viewModel.getPeriod().parmFromDate(), form.viewModel.getPeriod().parmToDate(), form.payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true,false, form.companyFilterValue, (MPPaycyMangementWorkspaceSource)form.formComboSource.selection());
                     ret = base.modified();
                     return ret;
                 }
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     bool ret = false;
                     form.workspaceSource = (MPPaycyMangementWorkspaceSource)selection();
-                    BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(form.workspaceData, form.viewModel.getPeriod().parmFromDate(), form.viewModel.getPeriod().parmToDate(), form.payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true ,false, form.companyFilterValue, (MPPaycyMangementWorkspaceSource)form.formComboSource.selection());
+                    global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(form.workspaceData, form.viewModel.getPeriod().parmFromDate(), form.viewModel.getPeriod().parmToDate(), form.payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true ,false, form.companyFilterValue, (MPPaycyMangementWorkspaceSource)form.formComboSource.selection());
                     ret = base.modified();
                     element.parmChangeEvent().onFilterControlModified(this, null);
                     return ret;
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        new public BraraTorTotalEarningSummaryTmp getTmpData()
+        new public global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp getTmpData()
         {
         
             if (MPPaycyleManagementWorkspaceCoCHelper.getTmpDataList.Count > 0)
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application.Forms
             return getTmpDataCore();
         }
 
-        public BraraTorTotalEarningSummaryTmp getTmpDataCore()
+        public global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp getTmpDataCore()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool __xppCallWithACOREnabled = false;
@@ -717,21 +717,21 @@ namespace Dynamics.AX.Application.Forms
                         preGetTmpData(xppPrePostArgs);
                     }
                 }
-                BraraTorTotalEarningSummaryTmp result = workspaceData;
+                global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp result = workspaceData;
                 if (postGetTmpData != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postGetTmpData(xppPrePostArgs);
                     object result2 = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
-                    BraraTorTotalEarningSummaryTmp result3;
+                    global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp result3;
                     if (result2 != null && !result2.GetType().Equals(typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)) && result2 is global::Microsoft.Dynamics.Ax.Xpp.Common)
                     {
-                        result3 = (BraraTorTotalEarningSummaryTmp)(result2 as global::Microsoft.Dynamics.Ax.Xpp.Common).GetMapTable();
+                        result3 = (global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp)(result2 as global::Microsoft.Dynamics.Ax.Xpp.Common).GetMapTable();
                     }
                     else
                     {
-                        result3 = new BraraTorTotalEarningSummaryTmp();
+                        result3 = new global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp();
                         result3.SetNullCursor();
                     }
                     result = result3;
@@ -2071,7 +2071,7 @@ namespace Dynamics.AX.Application.Forms
                     viewModel = CostWorkspaceViewModel.newFromParameters(this);
                     viewModel.init();
                     filterStringControl.text(viewModel.getPeriod().asDateInterval());
-                    BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(workspaceData, viewModel.getPeriod().parmFromDate(), viewModel.getPeriod().parmToDate(), payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true,false, companyFilterValue, (MPPaycyMangementWorkspaceSource)formComboSource.selection());
+                    global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(workspaceData, viewModel.getPeriod().parmFromDate(), viewModel.getPeriod().parmToDate(), payGroupFilterValue, true, 0L, Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker, true,false, companyFilterValue, (MPPaycyMangementWorkspaceSource)formComboSource.selection());
                     changeEvent = SysFilterChangeEvent.newFromFormControl(filterStringControl);
                     if (postInit != null)
                     {
@@ -2152,10 +2152,10 @@ namespace Dynamics.AX.Application.Forms
                     {
                         this.workspaceData.InsertPrepare();
                         FieldList fieldListSurplus = new FieldList();
-                        fieldListSurplus.Add(BraraTorTotalEarningSummaryTmp.__k_Worker_ID, 0);
-                        fieldListSurplus.Add(BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, 0);
-                        fieldListSurplus.Add(BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, 0);
-                        fieldListSurplus.Add(BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, 0);
+                        fieldListSurplus.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, 0);
+                        fieldListSurplus.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, 0);
+                        fieldListSurplus.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, 0);
+                        fieldListSurplus.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, 0);
                         workerTransHeader.Find(workerTransHeader.__tablehandle());
                         FieldList fieldList = new FieldList();
                         fieldList.Add(MPWorkerTransHeader.__k_Worker_ID, 0);
@@ -2292,7 +2292,7 @@ namespace Dynamics.AX.Application.Forms
 
         public delegate void InitTmpPayGroupFilterDelegate(MPPaycyleManagementWorkspace _instance);
         public delegate void InitTmpCompanyFilterDelegate(MPPaycyleManagementWorkspace _instance);
-        public delegate BraraTorTotalEarningSummaryTmp GetTmpDataDelegate(MPPaycyleManagementWorkspace _instance);
+        public delegate global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp GetTmpDataDelegate(MPPaycyleManagementWorkspace _instance);
         public delegate MPFilterIdTemp GetTmpPayGroupFilterDelegate(MPPaycyleManagementWorkspace _instance);
         public delegate string GetCompanyFilterDelegate(MPPaycyleManagementWorkspace _instance);
         public delegate MPPaycyMangementWorkspaceSource GetWorkspaceSourceDelegate(MPPaycyleManagementWorkspace _instance);
@@ -2423,7 +2423,7 @@ public class MPPaycyleManagementWorkspaceCoCHelper
   instance.initTmpCompanyFilterCore();
  }
  [DebuggerHidden()]
- public static BraraTorTotalEarningSummaryTmp nextGetTmpData(MPPaycyleManagementWorkspace instance)
+ public static global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp nextGetTmpData(MPPaycyleManagementWorkspace instance)
  {
   Stack<int> stackCall = instance.getCallStack("getTmpData");
   Stack<int> stack = stackCall;

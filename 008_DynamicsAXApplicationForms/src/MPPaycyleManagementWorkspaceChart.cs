@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// A temporary table used to pass all summary values required for plotting the chart.
         /// </summary>
-        public BraraTorTotalEarningSummaryTmp tmpBuffer = new BraraTorTotalEarningSummaryTmp();
+        public global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp tmpBuffer = new global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp();
 
         /// <summary>
         /// A selected category filter.
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
                     // date range (null date to max date), so the date filter read in
                     // onFilterChangedCore does not narrow it here, and the pay group is set to
                     // "-".
-                    BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(tmpBuffer, Global.dateNull(), Global.dateMax());
+                    global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning(tmpBuffer, Global.dateNull(), Global.dateMax());
                     payGroup = EdtHelper.GetEdtStringTruncated("-", "MPPayGroup");
                 }
                 List _YAxes = Chart.YAxes();
@@ -944,34 +944,34 @@ namespace Dynamics.AX.Application.Forms
                 Map categoryVsIntValue = new Map(Types.String, Types.Integer);
                 ((Common)tmpBuffer).Search(tmpBuffer.__tablehandle());
                 FieldList _fieldList = new FieldList();
-                int k_Worker_ID = BraraTorTotalEarningSummaryTmp.__k_Worker_ID;
+                int k_Worker_ID = global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID;
                 _fieldList.Add(k_Worker_ID, 0);
                 int _id = PredefinedFunctions.Fieldname2id(tmpBuffer.__tablehandle(), "RecId");
                 _fieldList.Add(_id, 121);
-                int k_TotalEarnings_ID = BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID;
+                int k_TotalEarnings_ID = global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID;
                 _fieldList.Add(k_TotalEarnings_ID, 119);
-                int k_TotalDeductions_ID = BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID;
+                int k_TotalDeductions_ID = global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID;
                 _fieldList.Add(k_TotalDeductions_ID, 119);
-                int k_NetSalary_ID = BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID;
+                int k_NetSalary_ID = global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID;
                 _fieldList.Add(k_NetSalary_ID, 119);
-                int k_MPCTC_ID = BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID;
+                int k_MPCTC_ID = global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID;
                 _fieldList.Add(k_MPCTC_ID, 119);
-                int k_TotalAccruals_ID = BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID;
+                int k_TotalAccruals_ID = global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID;
                 _fieldList.Add(k_TotalAccruals_ID, 119);
                 ((Common)tmpBuffer).AggregationList(_fieldList);
-                BraraTorTotalEarningSummaryTmp _tmpBuffer = tmpBuffer;
+                global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp _tmpBuffer = tmpBuffer;
                 // Only detail lines are read; lines flagged as summary lines are left out so their
                 // totals are not counted twice.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tmpBuffer, BraraTorTotalEarningSummaryTmp.__k_IsSummaryLine_ID), new valueNode(0), 18), tmpBuffer);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tmpBuffer, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_IsSummaryLine_ID), new valueNode(0), 18), tmpBuffer);
                 ((Common)tmpPayGroupFilter).Join(2, tmpBuffer, tmpPayGroupFilter.__tablehandle());
-                BraraTorTotalEarningSummaryTmp _tmpBuffer2 = tmpBuffer;
-                fieldExpr _fieldNameExpression = PredefinedFunctions.newFieldExpr(_tmpBuffer2, BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID);
+                global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp _tmpBuffer2 = tmpBuffer;
+                fieldExpr _fieldNameExpression = PredefinedFunctions.newFieldExpr(_tmpBuffer2, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID);
                 MPFilterIdTemp _tmpPayGroupFilter = tmpPayGroupFilter;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_fieldNameExpression, PredefinedFunctions.newFieldExpr(_tmpPayGroupFilter, MPFilterIdTemp.__k_FilterId_ID), 18), tmpPayGroupFilter);
                 FieldList _fieldList2 = new FieldList();
                 // Grouping by Worker gives one aggregated row per worker, which is why getCategory
                 // is called once per worker and not once per pay line.
-                _fieldList2.Add(BraraTorTotalEarningSummaryTmp.__k_Worker_ID, 1);
+                _fieldList2.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, 1);
                 ((Common)tmpBuffer).Group(_fieldList2);
                 while (((Common)tmpBuffer).NextRec())
                 {

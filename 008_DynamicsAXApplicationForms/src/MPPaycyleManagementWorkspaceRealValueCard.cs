@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         private const int FilterJoinType = 2;
         private const int AndOperator = 13;
         private const int EqualOperator = 18;
-        private const int NotEqualOperator = 20;
+        private const int NotEqualOperator = 19;
         private const int CardBackgroundColor = 234;
 
         public FormWindowControl StatusImage;
@@ -135,15 +135,15 @@ namespace Dynamics.AX.Application.Forms
             // The caller is expected to supply the earnings rows and the selected pay groups. The
             // card computes its figure from the caller's data each time.
             MPIGetEarningSummaryTmp earningSummarySource = this.args().caller() as MPIGetEarningSummaryTmp;
-            BraraTorTotalEarningSummaryTmp summary = null;
+            global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp summary = null;
 
             try
             {
                 MPFilterIdTemp payGroupFilter = earningSummarySource.getTmpPayGroupFilter();
-                BraraTorTotalEarningSummaryTmp tmpData = earningSummarySource.getTmpData();
+                global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp tmpData = earningSummarySource.getTmpData();
                 // A fresh buffer is created on every filter change, so totals from an earlier
                 // selection are never carried over.
-                summary = new BraraTorTotalEarningSummaryTmp();
+                summary = new global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp();
 
                 this.insertWorkerTotals(summary, tmpData, payGroupFilter);
                 // The order matters. insertWorkerTotals must fill the summary buffer before
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
             return Xpp.EqualHelper.Equal(this.args().parm(), cardType);
         }
 
-        private void insertWorkerTotals(BraraTorTotalEarningSummaryTmp summary, BraraTorTotalEarningSummaryTmp tmpData, MPFilterIdTemp payGroupFilter)
+        private void insertWorkerTotals(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp summary, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp tmpData, MPFilterIdTemp payGroupFilter)
         {
             Xpp.Common summaryBuffer = summary;
             Xpp.Common tmpDataBuffer = tmpData;
@@ -212,26 +212,26 @@ namespace Dynamics.AX.Application.Forms
             summaryBuffer.InsertPrepare();
 
             Xpp.FieldList targetFields = new Xpp.FieldList();
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_Worker_ID, NoAggregate);
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID, NoAggregate);
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID, NoAggregate);
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, NoAggregate);
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, NoAggregate);
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID, NoAggregate);
-            targetFields.Add(BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID, NoAggregate);
+            targetFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, NoAggregate);
 
             tmpDataBuffer.Find(tmpData.__tablehandle());
 
             // The source list must stay in the same field order as targetFields, because
             // InsertInto pairs the two lists by position.
             Xpp.FieldList sourceFields = new Xpp.FieldList();
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_Worker_ID, NoAggregate);
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID, SumAggregate);
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID, SumAggregate);
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, SumAggregate);
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, SumAggregate);
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID, SumAggregate);
-            sourceFields.Add(BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, PayGroupAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, NoAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID, SumAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID, SumAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, SumAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, SumAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID, SumAggregate);
+            sourceFields.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, PayGroupAggregate);
             tmpDataBuffer.AggregationList(sourceFields);
 
             // Only detail lines that belong to a worker are summed. Summary lines and rows with a
@@ -239,8 +239,8 @@ namespace Dynamics.AX.Application.Forms
             // lines.
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(
-                    compareField(tmpData, BraraTorTotalEarningSummaryTmp.__k_IsSummaryLine_ID, new Xpp.valueNode(0), EqualOperator),
-                    compareField(tmpData, BraraTorTotalEarningSummaryTmp.__k_Worker_ID, new Xpp.valueNode(0), NotEqualOperator),
+                    compareField(tmpData, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_IsSummaryLine_ID, new Xpp.valueNode(0), EqualOperator),
+                    compareField(tmpData, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, new Xpp.valueNode(0), NotEqualOperator),
                     AndOperator),
                 tmpDataBuffer);
 
@@ -249,13 +249,13 @@ namespace Dynamics.AX.Application.Forms
             // comes out as zero.
             filterBuffer.Join(FilterJoinType, tmpDataBuffer, payGroupFilter.__tablehandle());
             Xpp.PredefinedFunctions.Where(
-                compareField(tmpData, BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, Xpp.PredefinedFunctions.newFieldExpr(payGroupFilter, MPFilterIdTemp.__k_FilterId_ID), EqualOperator),
+                compareField(tmpData, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, Xpp.PredefinedFunctions.newFieldExpr(payGroupFilter, MPFilterIdTemp.__k_FilterId_ID), EqualOperator),
                 filterBuffer);
 
             // Grouping by worker collapses each worker's lines into one row with summed amounts.
             // For example, two lines of 1000 and 500 for one worker become a single row of 1500.
             Dictionary<Xpp.Common, Xpp.FieldList> groupByFields = Xpp.PredefinedFunctions.GetFieldQCollection();
-            Xpp.PredefinedFunctions.AddFieldQ(groupByFields, tmpDataBuffer, tmpData.__tablehandle(), BraraTorTotalEarningSummaryTmp.__k_Worker_ID, 1, 0);
+            Xpp.PredefinedFunctions.AddFieldQ(groupByFields, tmpDataBuffer, tmpData.__tablehandle(), global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, 1, 0);
             Xpp.PredefinedFunctions.GroupQ(groupByFields);
 
             // This is a set-based insert, so the target field order must match the source field
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
             summaryBuffer.InsertInto(targetFields, tmpDataBuffer);
         }
 
-        private void selectTotals(BraraTorTotalEarningSummaryTmp summary, MPFilterIdTemp payGroupFilter)
+        private void selectTotals(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp summary, MPFilterIdTemp payGroupFilter)
         {
             Xpp.Common summaryBuffer = summary;
             Xpp.Common filterBuffer = payGroupFilter;
@@ -273,11 +273,11 @@ namespace Dynamics.AX.Application.Forms
             Xpp.FieldList totals = new Xpp.FieldList();
             // The RecId count is read back as the worker total in onFilterChanged.
             totals.Add(Xpp.PredefinedFunctions.Fieldname2id(summary.__tablehandle(), "RecId"), CountAggregate);
-            totals.Add(BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID, SumAggregate);
-            totals.Add(BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID, SumAggregate);
-            totals.Add(BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, SumAggregate);
-            totals.Add(BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, SumAggregate);
-            totals.Add(BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID, SumAggregate);
+            totals.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalDeductions_ID, SumAggregate);
+            totals.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_NetSalary_ID, SumAggregate);
+            totals.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalEarnings_ID, SumAggregate);
+            totals.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_MPCTC_ID, SumAggregate);
+            totals.Add(global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_TotalAccruals_ID, SumAggregate);
             summaryBuffer.AggregationList(totals);
 
             // The second pass filters again by the selected pay groups and non-zero worker. That
@@ -285,8 +285,8 @@ namespace Dynamics.AX.Application.Forms
             filterBuffer.Join(FilterJoinType, summaryBuffer, payGroupFilter.__tablehandle());
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(
-                    compareField(summary, BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, Xpp.PredefinedFunctions.newFieldExpr(payGroupFilter, MPFilterIdTemp.__k_FilterId_ID), EqualOperator),
-                    compareField(summary, BraraTorTotalEarningSummaryTmp.__k_Worker_ID, new Xpp.valueNode(0), NotEqualOperator),
+                    compareField(summary, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_PayGroup_ID, Xpp.PredefinedFunctions.newFieldExpr(payGroupFilter, MPFilterIdTemp.__k_FilterId_ID), EqualOperator),
+                    compareField(summary, global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_Worker_ID, new Xpp.valueNode(0), NotEqualOperator),
                     AndOperator),
                 filterBuffer);
 

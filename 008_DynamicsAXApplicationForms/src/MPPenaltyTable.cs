@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate postHandler7;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
-        public NumberSeqFormHandler numberSeqFormHandler;
+        public NumberSeqFormHandler cbg;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.MPPenaltyTable _MPPenaltyTable;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -175,8 +175,8 @@ namespace Dynamics.AX.Application.Forms
                     if (!ReferenceEquals(MPPenaltyTable.preClose, null))
                         MPPenaltyTable.preClose(prePostArgs);
                 }
-                if (TrueFalseHelper.TrueFalse((XppObjectBase)this.numberSeqFormHandler))
-                    this.numberSeqFormHandler.formMethodClose();
+                if (TrueFalseHelper.TrueFalse((XppObjectBase)this.cbg))
+                    this.cbg.formMethodClose();
                 base.close();
                 if (ReferenceEquals(MPPenaltyTable.postClose, null))
                     return;

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
         /// Parameter of type <see cref="bool"/>; default value: true.</param>
         /// <returns>
         /// A value of type <see cref="MPPenaltyTableSummaryTmp"/>.</returns>
-        public MPPenaltyTableSummaryTmp populateTempTable_local(
+        public MPPenaltyTableSummaryTmp bxw(
             [In]
             MPPenaltyTableSummaryTmp _tmp,
             [In]

@@ -610,7 +610,7 @@ private class MonthBaseCalc : FormDataObject
     }
 }
 
-private class NumberSequenceTable : FormDataObject
+private class NumberSequenceTableDataSource : FormDataObject
 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private MPParameters _form;
@@ -644,18 +644,18 @@ private class NumberSequenceTable : FormDataObject
         }
     }
 
-    public NumberSequenceTable(nint handle, object owner)
+    public NumberSequenceTableDataSource(nint handle, object owner)
         : base(handle)
     {
         form = (MPParameters)owner;
         element = form;
     }
 
-    public NumberSequenceTable()
+    public NumberSequenceTableDataSource()
     {
     }
 
-    public NumberSequenceTable(nint handle)
+    public NumberSequenceTableDataSource(nint handle)
         : base(handle)
     {
     }

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 	/// Table MPAttGrpDynamicShiftLines.
 	/// </summary>
 	[System.Serializable]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ProjectStandardTable)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[System.Diagnostics.DebuggerTypeProxy(typeof(MPAttGrpDynamicShiftLines.MPAttGrpDynamicShiftLinesDebuggerProxy))]
 	public class MPAttGrpDynamicShiftLines : Microsoft.Dynamics.Ax.Xpp.Common
 	{

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// The <c>MPBenefitPoliciesMatrixLines</c> class is a data class.
     /// </summary>
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Axtable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPBenefitPoliciesMatrixLines.MPBenefitPoliciesMatrixLinesDebuggerProxy))]
     public class MPBenefitPoliciesMatrixLines : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -13,9 +13,9 @@ public partial class MPBenefitWorkerAssignment : Common
     /// must match what the query runtime expects.
     /// </summary>
     private const int LogicalAndOperator = 13;
-    private const int LessOperator = 17;
+    private const int LessOperator = 16;
     private const int EqualOperator = 18;
-    private const int GreaterThanEqualOperator = 20;
+    private const int GreaterThanEqualOperator = 21;
 
     public bool hasAttachmentImpl()
     {   

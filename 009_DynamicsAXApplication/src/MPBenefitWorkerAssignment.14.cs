@@ -536,5 +536,57 @@ namespace Dynamics.AX.Application
                 return instance.gmb(_benExecStartDate, _benExecEndDate, _payCurrency, _applyToCurrency, _ifArrears);
             }
         }
+
+        public delegate decimal amd(MPBenefitWorkerAssignment _this);
+        public delegate bool ame(MPBenefitWorkerAssignment _this);
+        public delegate bool amf(MPBenefitWorkerAssignment _this);
+        public delegate bool amg(MPBenefitWorkerAssignment _this);
+        public delegate decimal amh(MPBenefitWorkerAssignment _this);
+        public delegate decimal ami(MPBenefitWorkerAssignment _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1);
+        public delegate decimal amj(MPBenefitWorkerAssignment _this);
+        public delegate decimal amk(MPBenefitWorkerAssignment _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, decimal arg2, Microsoft.Dynamics.Ax.Xpp.Map arg3);
+        public delegate decimal aml(MPBenefitWorkerAssignment _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, long arg2, long arg3);
+        public delegate MPGosiRanges amm(MPBenefitWorkerAssignment _this, long arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, MPBenefits arg3);
+        public delegate decimal amn(MPBenefitWorkerAssignment _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, decimal arg2, Microsoft.Dynamics.Ax.Xpp.Map arg3);
+        public delegate decimal amo(MPBenefitWorkerAssignment _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, long arg2, decimal arg3, Microsoft.Dynamics.Ax.Xpp.Map arg4, long arg5);
+        public delegate void amp(MPBenefitWorkerAssignment _this);
+        public delegate void amq(MPBenefitWorkerAssignment _this, MPBenefitWorkerAssignment arg0);
+        public delegate bool amr(MPBenefitWorkerAssignment _this, MPGradeBenefits arg0, bool arg1, decimal arg2, MPAppRange arg3, long arg4, long arg5);
+        public delegate void ams(MPBenefitWorkerAssignment _this, RALRANOROfferDetails arg0, long arg1);
+        public delegate void amu(MPBenefitWorkerAssignment _this, RALRANOROfferDetails arg0);
+        public delegate void amv(MPBenefitWorkerAssignment _this);
+        public delegate void amw(MPBenefitWorkerAssignment _this);
+        public delegate bool amx(MPBenefitWorkerAssignment _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+        public delegate void amy(MPBenefitWorkerAssignment _this, int arg0);
+        public delegate decimal amz(MPBenefitWorkerAssignment _this, long arg0, long arg1);
+        public delegate MPBenefits ana(MPBenefitWorkerAssignment _this);
+        public delegate string anb(MPBenefitWorkerAssignment _this);
+        public delegate bool anc(MPBenefitWorkerAssignment _this, bool arg0, int arg1, string arg2);
+        public delegate PaymSched ane(MPBenefitWorkerAssignment _this);
+        public delegate void anf(MPBenefitWorkerAssignment _this);
+        public delegate void ang(MPBenefitWorkerAssignment _this);
+        public delegate bool anh(MPBenefitWorkerAssignment _this, int arg0);
+        public delegate bool ani(MPBenefitWorkerAssignment _this, MPGradeBenefits arg0, long arg1, decimal arg2, long arg3);
+        public delegate MPBenefitWorkerAssignment anj(long arg0, string arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3, bool arg4);
+        public delegate bool ank(MPBenefitWorkerAssignment _this);
+        public delegate bool anl(MPBenefitWorkerAssignment _this);
+        public delegate bool anm(MPBenefitWorkerAssignment _this);
+        public delegate MPBenefitWorkerAssignment ann(long arg0, bool arg1);
+        public delegate MPBenefitWorkerAssignment ano(long arg0, string arg1, bool arg2);
+        public delegate MPBenefitWorkerAssignment anp(long arg0, string arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, bool arg3);
+        public delegate MPBenefitWorkerAssignment anq(long arg0, MPBenefitNature arg1, bool arg2);
+        public delegate bool anr(MPBenefitWorkerAssignment _this);
+        public delegate bool ans(MPBenefitWorkerAssignment _this);
+        public delegate void ant(MPBenefitWorkerAssignment _this);
+        public delegate void anu(MPBenefitWorkerAssignment _this);
+        public delegate decimal anv(MPBenefitWorkerAssignment _this);
+        public delegate string anw(MPBenefitWorkerAssignment _this);
+        public delegate bool anx(MPBenefitWorkerAssignment _this);
+        public delegate int any(MPBenefitWorkerAssignment _this);
+        public delegate string anz(MPBenefitWorkerAssignment _this);
+        public delegate string aoa(MPBenefitWorkerAssignment _this);
+        public delegate string aob(MPBenefitWorkerAssignment _this);
+        public delegate bool aoc(long arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2);
+        public delegate void aod(MPBenefitWorkerAssignment _this);
     }
 }

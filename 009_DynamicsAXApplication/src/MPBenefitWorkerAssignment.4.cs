@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
         /// checked in order: pension reduction, calculation, increment reference, transfer
         /// reference. With none of them, the result stays zero.
         /// </summary>
-        public decimal GetIncrementedBenefitAmountPerMonth([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] long _refIncWorkerRecId, [In] long _refTfTransRecId, [In] bool callPreProcessingFlag = true)
+        public decimal gmb([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] long _refIncWorkerRecId, [In] long _refTfTransRecId, [In] bool callPreProcessingFlag = true)
         {
             XppPrePostArgs _event = null;
             MPIncrementTrans mPIncrementTrans = null;

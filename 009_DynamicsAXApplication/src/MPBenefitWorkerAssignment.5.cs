@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBenefitWorkerAssignment: Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public decimal GetWorkerPension(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate,
+        public decimal GetWorkerPension_Origin(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate,
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate,
             long _refIncWorkerRecId,
             decimal _addBasic,

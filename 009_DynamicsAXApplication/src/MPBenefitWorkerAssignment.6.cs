@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPBenefitWorkerAssignment : Microsoft.Dynamics.Ax.Xpp.Common
     {
-		public void initFromOfferDetails(RALRANOROfferDetails offDet)
+		public void gmj(RALRANOROfferDetails offDet)
 		{
 			XppPrePostArgs xppA = null;
 			bool xppF = false;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// Pre handlers may replace transDate, and post handlers may replace the result. The return
         /// value is whatever the last post handler sets.
         /// </summary>
-        public bool isEligibleForPayment(Date transDate)
+        public bool isEligibleForPayment_Base(Date transDate)
         {
             XppPrePostArgs prePostArgs = null;
             if (gjg != null || gjh != null)

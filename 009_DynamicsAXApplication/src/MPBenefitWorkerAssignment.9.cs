@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Operator codes passed to newBinNode when building the where clauses below.
         /// </summary>
-        private const int EqualOperator = 18;
         private const int AndOperator = 13;
         /// <summary>
         /// Time-state mode passed to ValidTimeState together with the date range.

@@ -72,18 +72,18 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmDevPrivilegeTypeList = new System.Collections.Generic.List<System.Type>(4);
             public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.yv> parmSelfPasswordList = new System.Collections.Generic.List<yv>(4);
             public static System.Collections.Generic.List<System.Type> parmSelfPasswordTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.yw> parmEmployeeFlowRoleListList = new System.Collections.Generic.List<yw>(4);
+            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.ParmEmployeeFlowRoleListDelegate> parmEmployeeFlowRoleListList = new System.Collections.Generic.List<ParmEmployeeFlowRoleListDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEmployeeFlowRoleListTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.yx> parmEmployeeAreaListList = new System.Collections.Generic.List<yx>(4);
+            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.ParmEmployeeAreaListDelegate> parmEmployeeAreaListList = new System.Collections.Generic.List<ParmEmployeeAreaListDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEmployeeAreaListTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.yy> parmAppStatusList = new System.Collections.Generic.List<yy>(4);
+            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.ParmAppStatusDelegate> parmAppStatusList = new System.Collections.Generic.List<ParmAppStatusDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmAppStatusTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.yz> parmAppRoleList = new System.Collections.Generic.List<yz>(4);
+            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.ParmAppRoleDelegate> parmAppRoleList = new System.Collections.Generic.List<ParmAppRoleDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmAppRoleTypeList = new System.Collections.Generic.List<System.Type>(4);
             /// <summary>
             /// This list is declared here like the others, but no method shown reads it.
             /// </summary>
-            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.za> constructList = new System.Collections.Generic.List<za>(4);
+            public static System.Collections.Generic.List<MPBiotimeEmployeeDeactivateResponseDC.ConstructDelegate> constructList = new System.Collections.Generic.List<ConstructDelegate>(4);
             /// <summary>
             /// Runs the parmEmpCode handler chain before reaching the class's own body. Every
             /// dispatcher below follows the same steps, differing only in the key, the lists and

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     public partial class MPBusTripCalculate : RunBaseBatch
     {
         #region Methods
-        public bool canGoBatchJournal()
+        public bool originalcanGoBatchJournal()
         {
             bool result;
             bool inPublisherScope = false;

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
     /// Please note, use this class for Database IO only. For User Interface IO use the form data source.
     /// </summary>
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.TABLE)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesDebuggerProxy))]
     public partial class MPBusinessTripReqExpenseLines : Common
     {
@@ -738,7 +738,6 @@ namespace Dynamics.AX.Application
                 // Call the main body of the original method
                 bool _ret = false;
                 _ret = base.Validatewrite();
-                _ret = _ret ? checkExpenseAmount() : false;
                 _ret = _ret ? checkExpenseAmount() : false;
                 _ret = _ret ? allowedVariance() : false;
                 _result = _ret;

@@ -14,32 +14,8 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Chain of command helper class for <see cref="MPCalcWorkerPenaltiesPeriod"/>
         /// </summary>
-        public class MPCalcWorkerPenaltiesPeriodCoCHelper
+        public partial class MPCalcWorkerPenaltiesPeriodCoCHelper
         {
-            /// <summary>
-            /// Each delegate list is paired by index with the type list after it: entry i runs only
-            /// for instances of type i or its subclasses. The lists are static and shared by every
-            /// instance. constructList and mainList have no type list because their delegates take
-            /// no instance to test.
-            /// </summary>
-            public static List<MPCalcWorkerPenaltiesPeriod.oy> initParmDefaultList;
-            public static List<Type> initParmDefaultTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.oz> initQueryList;
-            public static List<Type> initQueryTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pa> packList;
-            public static List<Type> packTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pb> queryrunList;
-            public static List<Type> queryrunTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pc> runList;
-            public static List<Type> runTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pd> runsImpersonatedList;
-            public static List<Type> runsImpersonatedTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pe> showQueryValuesList;
-            public static List<Type> showQueryValuesTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pf> unpackList;
-            public static List<Type> unpackTypeList;
-            public static List<MPCalcWorkerPenaltiesPeriod.pg> constructList;
-            public static List<MPCalcWorkerPenaltiesPeriod.ph> mainList;
             /// <summary>
             /// Chain of command helper method for <see cref="MPCalcWorkerPenaltiesPeriod.initParmDefault"/>
             /// </summary>
@@ -424,39 +400,39 @@ namespace Dynamics.AX.Application
         /// Each delegate has the signature of the step it wraps, with the instance first where the
         /// step has one, so an entry can stand in for the standard call.
         /// </summary>
-        public delegate void oy(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate void InitParmDefaultDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate void oz(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate void InitQueryDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate void ph(Args _args);
+        public delegate void MainDelegate(Args _args);
 
-        public delegate object[] pa(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate object[] PackDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate bool ov(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate bool CanGoBatchDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate bool ox(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate bool GetFromDialogxxDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate NoYes oq(MPCalcWorkerPenaltiesPeriod instance, NoYes _applySickLeaveIncident);
+        public delegate NoYes ParmOverWriteDelegate(MPCalcWorkerPenaltiesPeriod instance, NoYes _applySickLeaveIncident);
 
-        public delegate MPPenaltyTable ot(MPCalcWorkerPenaltiesPeriod instance, MPPenaltyTable _penaltyTable);
+        public delegate MPPenaltyTable ParmPenaltyTableDelegate(MPCalcWorkerPenaltiesPeriod instance, MPPenaltyTable _penaltyTable);
 
-        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ou(MPCalcWorkerPenaltiesPeriod instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ParmTransDateDelegate(MPCalcWorkerPenaltiesPeriod instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate);
 
-        public delegate MPWorkerMonthPenalty os(MPCalcWorkerPenaltiesPeriod instance, MPWorkerMonthPenalty _workerMonthPenalty);
+        public delegate MPWorkerMonthPenalty ParmWorkerMonthPenaltyDelegate(MPCalcWorkerPenaltiesPeriod instance, MPWorkerMonthPenalty _workerMonthPenalty);
 
-        public delegate MPCalcWorkerPenaltiesPeriod pg();
+        public delegate MPCalcWorkerPenaltiesPeriod ConstructDelegate();
 
-        public delegate XppObjectBase ow(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate XppObjectBase DialogxxDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate QueryRun pb(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate QueryRun QueryRunDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate void pc(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate void RunDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate bool pd(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate bool RunsImpersonatedDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate bool pe(MPCalcWorkerPenaltiesPeriod instance);
+        public delegate bool ShowQueryValuesDelegate(MPCalcWorkerPenaltiesPeriod instance);
 
-        public delegate bool pf(MPCalcWorkerPenaltiesPeriod instance, object[] packedClass);
+        public delegate bool UnpackDelegate(MPCalcWorkerPenaltiesPeriod instance, object[] packedClass);
 
         #endregion
     }

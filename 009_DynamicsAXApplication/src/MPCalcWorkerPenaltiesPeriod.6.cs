@@ -269,16 +269,6 @@ namespace Dynamics.AX.Application
             transaction.AggregationList(aggregation);
         }
 
-        private static exprNode compareField(Common buffer, int fieldId, exprNode value, int operatorId)
-        {
-            return PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(buffer, fieldId), value, operatorId);
-        }
-
-        private static exprNode andNode(exprNode left, exprNode right)
-        {
-            return PredefinedFunctions.newBinNode(left, right, DisciplineOperatorAnd);
-        }
-
         /// <summary>
         /// Dates are inclusive at both ends.
         /// </summary>

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
 		/// Returns false when any penalty transaction for the worker is linked to an attendance
 		/// summary line dated fromDate..toDate, and true otherwise.
 		/// </summary>
-		public bool isLinkedWithPenaltyTable([In] HcmWorker _worker)
+		public bool isLinkedWithPenaltyTable_INTERNAL([In] HcmWorker _worker)
 		{
 			XppPrePostArgs prePostArgs = null;
 			MPPenaltyAttendanceRelation mpPenaltyAttendanceRelation = null;

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         public AxShared.utcdatetime fromDateTime;
         public AxShared.utcdatetime ToDateTime;
         public MPAttendanceSummary notifyDaySum;
-        public QueryRun queryRun;
+        public QueryRun cgt;
         public decimal totalHoursPlaceHolder;
         public decimal netHoursPlaceHolder;
         public decimal shortagePlaceholder;

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPCalculateDetails : RunBaseBatch
 	{
-		public bool canGoBatchJournal()
+		public bool canGoBatchJournal_body()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool publisherScopeEntered = false;

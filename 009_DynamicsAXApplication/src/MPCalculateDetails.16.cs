@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public long parmLinkedPaycycleWorker(
+        public long cao(
         [In] long _linkedPaycyleWorker,
         [In, DefaultParameterValue(true)] bool _linkedPaycyleWorkerSupplied)
         {

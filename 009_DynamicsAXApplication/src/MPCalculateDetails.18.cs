@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
    public partial class MPCalculateDetails : RunBaseBatch
    {
       [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-      public bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _showFailureDialog)
+      public bool validateInternal([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _showFailureDialog)
       {   
          XppPrePostArgs XppMethodArguments = default;
          bool XppPublisher = false;
@@ -425,60 +425,60 @@ namespace Dynamics.AX.Application
          /// hold entries are routed through the wrapper chain. construct, description and main have
          /// no matching type list.
          /// </summary>
-         public static List<MPCalculateDetails.hh> calcEoSCompensationList = new List<MPCalculateDetails.hh>(4);
+         public static List<MPCalculateDetails.AmountDelegate> calcEoSCompensationList = new List<MPCalculateDetails.AmountDelegate>(4);
          public static List<Type> calcEoSCompensationTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hi> getCutOffDurationOfPeriodicBenefitList = new List<MPCalculateDetails.hi>(4);
-         public static List<MPCalculateDetails.hj> calculatePeriodicBenefitsList = new List<MPCalculateDetails.hj>(4);
+         public static List<MPCalculateDetails.BenefitContainerDelegate> getCutOffDurationOfPeriodicBenefitList = new List<MPCalculateDetails.BenefitContainerDelegate>(4);
+         public static List<MPCalculateDetails.ActionDelegate> calculatePeriodicBenefitsList = new List<MPCalculateDetails.ActionDelegate>(4);
          public static List<Type> calculatePeriodicBenefitsTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hk> summarizeBenefitList = new List<MPCalculateDetails.hk>(4);
+         public static List<MPCalculateDetails.StringActionDelegate> summarizeBenefitList = new List<MPCalculateDetails.StringActionDelegate>(4);
          public static List<Type> summarizeBenefitTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hl> findAlreadyReferredPayLineList = new List<MPCalculateDetails.hl>(4);
+         public static List<MPCalculateDetails.PayCycleLineDelegate> findAlreadyReferredPayLineList = new List<MPCalculateDetails.PayCycleLineDelegate>(4);
          public static List<Type> findAlreadyReferredPayLineTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hm> CalculateTransactionsList = new List<MPCalculateDetails.hm>(4);
+         public static List<MPCalculateDetails.FlagActionDelegate> CalculateTransactionsList = new List<MPCalculateDetails.FlagActionDelegate>(4);
          public static List<Type> CalculateTransactionsTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hn> canGoBatchJournalList = new List<MPCalculateDetails.hn>(4);
+         public static List<MPCalculateDetails.CheckDelegate> canGoBatchJournalList = new List<MPCalculateDetails.CheckDelegate>(4);
          public static List<Type> canGoBatchJournalTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ho> convertWorkerTransToPaycycleTransList = new List<MPCalculateDetails.ho>(4);
+         public static List<MPCalculateDetails.TransactionTypeDelegate> convertWorkerTransToPaycycleTransList = new List<MPCalculateDetails.TransactionTypeDelegate>(4);
          public static List<Type> convertWorkerTransToPaycycleTransTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hp> dialogList = new List<MPCalculateDetails.hp>(4);
+         public static List<MPCalculateDetails.ObjectDelegate> dialogList = new List<MPCalculateDetails.ObjectDelegate>(4);
          public static List<Type> dialogTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hq> dialogPostRunList = new List<MPCalculateDetails.hq>(4);
+         public static List<MPCalculateDetails.DialogActionDelegate> dialogPostRunList = new List<MPCalculateDetails.DialogActionDelegate>(4);
          public static List<Type> dialogPostRunTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hr> CalculateRoundOffList = new List<MPCalculateDetails.hr>(4);
+         public static List<MPCalculateDetails.SecondActionDelegate> CalculateRoundOffList = new List<MPCalculateDetails.SecondActionDelegate>(4);
          public static List<Type> CalculateRoundOffTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hs> GetBenefitNumberOfWorkingDaysList = new List<MPCalculateDetails.hs>(4);
+         public static List<MPCalculateDetails.PeriodCountDelegate> GetBenefitNumberOfWorkingDaysList = new List<MPCalculateDetails.PeriodCountDelegate>(4);
          public static List<Type> GetBenefitNumberOfWorkingDaysTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ht> getFromDialogList = new List<MPCalculateDetails.ht>(4);
+         public static List<MPCalculateDetails.SecondCheckDelegate> getFromDialogList = new List<MPCalculateDetails.SecondCheckDelegate>(4);
          public static List<Type> getFromDialogTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hu> GetNumberOfDeductDaysList = new List<MPCalculateDetails.hu>(4);
+         public static List<MPCalculateDetails.PeriodCountWithTextDelegate> GetNumberOfDeductDaysList = new List<MPCalculateDetails.PeriodCountWithTextDelegate>(4);
          public static List<Type> GetNumberOfDeductDaysTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hv> parmLinkedPaycycleWorkerList = new List<MPCalculateDetails.hv>(4);
+         public static List<MPCalculateDetails.RecIdDelegate> parmLinkedPaycycleWorkerList = new List<MPCalculateDetails.RecIdDelegate>(4);
          public static List<Type> parmLinkedPaycycleWorkerTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hw> initList = new List<MPCalculateDetails.hw>(4);
+         public static List<MPCalculateDetails.ThirdCheckDelegate> initList = new List<MPCalculateDetails.ThirdCheckDelegate>(4);
          public static List<Type> initTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hx> reviseToDateForDimChangeList = new List<MPCalculateDetails.hx>(4);
+         public static List<MPCalculateDetails.DateDelegate> reviseToDateForDimChangeList = new List<MPCalculateDetails.DateDelegate>(4);
          public static List<Type> reviseToDateForDimChangeTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hy> initDatesList = new List<MPCalculateDetails.hy>(4);
+         public static List<MPCalculateDetails.ThirdActionDelegate> initDatesList = new List<MPCalculateDetails.ThirdActionDelegate>(4);
          public static List<Type> initDatesTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.hz> initWorkerDimensionList = new List<MPCalculateDetails.hz>(4);
+         public static List<MPCalculateDetails.DateTimeRangeActionDelegate> initWorkerDimensionList = new List<MPCalculateDetails.DateTimeRangeActionDelegate>(4);
          public static List<Type> initWorkerDimensionTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ia> packList = new List<MPCalculateDetails.ia>(4);
+         public static List<MPCalculateDetails.ContainerDelegate> packList = new List<MPCalculateDetails.ContainerDelegate>(4);
          public static List<Type> packTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ib> parmpayCycleWorkerList = new List<MPCalculateDetails.ib>(4);
+         public static List<MPCalculateDetails.PayCycleWorkerDelegate> parmpayCycleWorkerList = new List<MPCalculateDetails.PayCycleWorkerDelegate>(4);
          public static List<Type> parmpayCycleWorkerTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ic> parmDontCalculateCompanyBearableAmountList = new List<MPCalculateDetails.ic>(4);
+         public static List<MPCalculateDetails.ParmDontCalculateCompanyBearableAmountDelegate> parmDontCalculateCompanyBearableAmountList = new List<MPCalculateDetails.ParmDontCalculateCompanyBearableAmountDelegate>(4);
          public static List<Type> parmDontCalculateCompanyBearableAmountTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ie> runList = new List<MPCalculateDetails.ie>(4);
+         public static List<MPCalculateDetails.RunDelegate> runList = new List<MPCalculateDetails.RunDelegate>(4);
          public static List<Type> runTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ig> runsImpersonatedList = new List<MPCalculateDetails.ig>(4);
+         public static List<MPCalculateDetails.RunsImpersonatedDelegate> runsImpersonatedList = new List<MPCalculateDetails.RunsImpersonatedDelegate>(4);
          public static List<Type> runsImpersonatedTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ih> unpackList = new List<MPCalculateDetails.ih>(4);
+         public static List<MPCalculateDetails.UnpackDelegate> unpackList = new List<MPCalculateDetails.UnpackDelegate>(4);
          public static List<Type> unpackTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ii> validateList = new List<MPCalculateDetails.ii>(4);
+         public static List<MPCalculateDetails.ValidateDelegate> validateList = new List<MPCalculateDetails.ValidateDelegate>(4);
          public static List<Type> validateTypeList = new List<Type>(4);
-         public static List<MPCalculateDetails.ij> constructList = new List<MPCalculateDetails.ij>(4);
-         public static List<MPCalculateDetails.ik> descriptionList = new List<MPCalculateDetails.ik>(4);
-         public static List<MPCalculateDetails.il> mainList = new List<MPCalculateDetails.il>(4);
+         public static List<MPCalculateDetails.ConstructDelegate> constructList = new List<MPCalculateDetails.ConstructDelegate>(4);
+         public static List<MPCalculateDetails.DescriptionDelegate> descriptionList = new List<MPCalculateDetails.DescriptionDelegate>(4);
+         public static List<MPCalculateDetails.MainDelegate> mainList = new List<MPCalculateDetails.MainDelegate>(4);
       }
    }
 }

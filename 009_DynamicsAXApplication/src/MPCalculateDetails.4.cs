@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static object[] getCutOffDurationOfPeriodicBenefit(
+        public static object[] getCutOffDurationOfPeriodicBenefitOriginal(
             [In] MPBenefits _benefits,  // idx 0
             [In] long _worker,  // idx 1
             [In] Date _benefitStDate,  // idx 2

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// anything except transaction. A benefit that hits an error is logged and skipped, and the
         /// loop goes on to the next one.
         /// </summary>
-        public void calculatePeriodicBenefits()
+        public void calculatePeriodicBenefits_org()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
 
     [CompilerType(default(CompilerElementType))]
-    public class MPCalculateDetails : RunBaseBatch
+    public partial class MPCalculateDetails : RunBaseBatch
     {
         public MPPayCycleWorkers paycycleWorker;
 

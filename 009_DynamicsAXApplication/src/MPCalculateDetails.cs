@@ -12,7 +12,6 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_MPCalculateDetailsId;
         public MPPayCycles payCycle;
-        public MPPayCycleWorkers paycycleWorker;
         public decimal dummy;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date cycleFromDate;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date cutoffFromDate;

@@ -965,7 +965,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the calculateRepealValue.
         /// </summary>
-        public static System.Collections.Generic.List<calculateRepealValueDelegate> calculateRepealValueList = new System.Collections.Generic.List<calculateRepealValueDelegate>(4);
+        public static System.Collections.Generic.List<__d_calculateRepealValue_Dynamics_AX_Application_MPCalculateEoSTrans_calculateRepealValue> calculateRepealValueList = new System.Collections.Generic.List<__d_calculateRepealValue_Dynamics_AX_Application_MPCalculateEoSTrans_calculateRepealValue>(4);
 
         /// <summary>
         /// The CoC handlers for the calculateRepealValue types.
@@ -975,7 +975,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the run.
         /// </summary>
-        public static System.Collections.Generic.List<runDelegate> runList = new System.Collections.Generic.List<runDelegate>(4);
+        public static System.Collections.Generic.List<__d_run_Dynamics_AX_Application_MPCalculateEoSTrans_run> runList = new System.Collections.Generic.List<__d_run_Dynamics_AX_Application_MPCalculateEoSTrans_run>(4);
 
         /// <summary>
         /// The CoC handlers for the run types.
@@ -985,7 +985,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the runsImpersonated.
         /// </summary>
-        public static System.Collections.Generic.List<runsImpersonatedDelegate> runsImpersonatedList = new System.Collections.Generic.List<runsImpersonatedDelegate>(4);
+        public static System.Collections.Generic.List<__d_runsImpersonated_Dynamics_AX_Application_MPCalculateEoSTrans_runsImpersonated> runsImpersonatedList = new System.Collections.Generic.List<__d_runsImpersonated_Dynamics_AX_Application_MPCalculateEoSTrans_runsImpersonated>(4);
 
         /// <summary>
         /// The CoC handlers for the runsImpersonated types.
@@ -995,7 +995,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the setDates.
         /// </summary>
-        public static System.Collections.Generic.List<setDatesDelegate> setDatesList = new System.Collections.Generic.List<setDatesDelegate>(4);
+        public static System.Collections.Generic.List<__d_setDates_Dynamics_AX_Application_MPCalculateEoSTrans_setDates> setDatesList = new System.Collections.Generic.List<__d_setDates_Dynamics_AX_Application_MPCalculateEoSTrans_setDates>(4);
 
         /// <summary>
         /// The CoC handlers for the setDates types.
@@ -1005,7 +1005,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the unpack.
         /// </summary>
-        public static System.Collections.Generic.List<unpackDelegate> unpackList = new System.Collections.Generic.List<unpackDelegate>(4);
+        public static System.Collections.Generic.List<__d_unpack_Dynamics_AX_Application_MPCalculateEoSTrans_unpack> unpackList = new System.Collections.Generic.List<__d_unpack_Dynamics_AX_Application_MPCalculateEoSTrans_unpack>(4);
 
         /// <summary>
         /// The CoC handlers for the unpack types.
@@ -1015,7 +1015,7 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the validate.
         /// </summary>
-        public static System.Collections.Generic.List<validateDelegate> validateList = new System.Collections.Generic.List<validateDelegate>(4);
+        public static System.Collections.Generic.List<__d_validate_Dynamics_AX_Application_MPCalculateEoSTrans_validate> validateList = new System.Collections.Generic.List<__d_validate_Dynamics_AX_Application_MPCalculateEoSTrans_validate>(4);
 
         /// <summary>
         /// The CoC handlers for the validate types.
@@ -1025,29 +1025,80 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         /// <summary>
         /// The CoC handlers for the construct.
         /// </summary>
-        public static System.Collections.Generic.List<constructDelegate> constructList = new System.Collections.Generic.List<constructDelegate>(4);
+        public static System.Collections.Generic.List<__d_construct_Dynamics_AX_Application_MPCalculateEoSTrans_construct> constructList = new System.Collections.Generic.List<__d_construct_Dynamics_AX_Application_MPCalculateEoSTrans_construct>(4);
 
         /// <summary>
         /// The CoC handlers for the description.
         /// </summary>
-        public static System.Collections.Generic.List<descriptionDelegate> descriptionList = new System.Collections.Generic.List<descriptionDelegate>(4);
+        public static System.Collections.Generic.List<__d_description_Dynamics_AX_Application_MPCalculateEoSTrans_description> descriptionList = new System.Collections.Generic.List<__d_description_Dynamics_AX_Application_MPCalculateEoSTrans_description>(4);
 
         /// <summary>
         /// The CoC handlers for the main.
         /// </summary>
-        public static System.Collections.Generic.List<mainDelegate> mainList = new System.Collections.Generic.List<mainDelegate>(4);
+        public static System.Collections.Generic.List<__d_main_Dynamics_AX_Application_MPCalculateEoSTrans_main> mainList = new System.Collections.Generic.List<__d_main_Dynamics_AX_Application_MPCalculateEoSTrans_main>(4);
 
         /// <summary>
         /// The CoC handlers for the newFromValues.
         /// </summary>
-        public static System.Collections.Generic.List<newFromValuesDelegate> newFromValuesList = new System.Collections.Generic.List<newFromValuesDelegate>(4);
+        public static System.Collections.Generic.List<__d_newFromValues_Dynamics_AX_Application_MPCalculateEoSTrans_newFromValues> newFromValuesList = new System.Collections.Generic.List<__d_newFromValues_Dynamics_AX_Application_MPCalculateEoSTrans_newFromValues>(4);
 
         /// <summary>
         /// The CoC handlers for the newFromWorkerTrans.
         /// </summary>
-        public static System.Collections.Generic.List<newFromWorkerTransDelegate> newFromWorkerTransList = new System.Collections.Generic.List<newFromWorkerTransDelegate>(4);
+        public static System.Collections.Generic.List<__d_newFromWorkerTrans_Dynamics_AX_Application_MPCalculateEoSTrans_newFromWorkerTrans> newFromWorkerTransList = new System.Collections.Generic.List<__d_newFromWorkerTrans_Dynamics_AX_Application_MPCalculateEoSTrans_newFromWorkerTrans>(4);
         #endregion
     }
+
+    public delegate void CalcLastMonthLeaveAccrDelegate(MPCalculateEoSTrans _this);
+    public delegate decimal parmAdditionalLeaveAccrAmountDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmAdditionalTicketAccrualAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmAdditionalLeaveDaysDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmRepealAmountDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmAdditionalTicketsDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmPendingLeaveDaysDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmPendingLeaveAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmPendingTicketAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmPendingNumOfTicketsDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate void calcPendingTransactionsDelegate(MPCalculateEoSTrans _this);
+    public delegate MPPayCycleLines findAlreadyReferredPayLineDelegate(MPCalculateEoSTrans _this, long arg0, MPTransactionTypeAll arg1, long arg2, bool arg3);
+    public delegate void calculateCompensationDelegate(MPCalculateEoSTrans _this);
+    public delegate MPLegalCommitment parmLegalCommitmentDelegate(MPCalculateEoSTrans _this, MPLegalCommitment arg0);
+    public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCycleFromDateDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+    public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCycleToDateDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+    public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmResetEoSTicketDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.NoYes arg0);
+    public delegate void calculateLeavesDelegate(MPCalculateEoSTrans _this);
+    public delegate bool canGoBatchJournalDelegate(MPCalculateEoSTrans _this);
+    public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialogDelegate(MPCalculateEoSTrans _this);
+    public delegate void dialogPostRunDelegate(MPCalculateEoSTrans _this, DialogRunbase arg0);
+    public delegate int GetBenefitNumberOfWorkingDaysDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, Microsoft.Dynamics.Ax.Xpp.NoYes arg2, Microsoft.Dynamics.Ax.Xpp.NoYes arg3);
+    public delegate bool getFromDialogDelegate(MPCalculateEoSTrans _this);
+    public delegate int GetNumberOfDeductDaysDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, Microsoft.Dynamics.Ax.Xpp.NoYes arg2, string arg3);
+    public delegate bool initDelegate(MPCalculateEoSTrans _this);
+    public delegate object[] packDelegate(MPCalculateEoSTrans _this);
+    public delegate decimal parmCompensationAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmAdvanceEoSAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmEoSSalaryDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate bool parmCreateTransLinesDelegate(MPCalculateEoSTrans _this, bool arg0);
+    public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEosCleranceDateDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+    public delegate int parmDaysDelegate(MPCalculateEoSTrans _this, int arg0);
+    public delegate MPEoSTypes parmEosTypeDelegate(MPCalculateEoSTrans _this, MPEoSTypes arg0);
+    public delegate MPRepealSource parmRepealSourceDelegate(MPCalculateEoSTrans _this, MPRepealSource arg0);
+    public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmlastWorkingDateDelegate(MPCalculateEoSTrans _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+    public delegate decimal parmLeaveAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmLeaveCarryFwdAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmLeaveCarryFwdUnitsDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmTicketCarryFwdUnitsDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmLoansAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate int parmMonthsDelegate(MPCalculateEoSTrans _this, int arg0);
+    public delegate decimal parmPendingAmtsDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate long parmRefRecDelegate(MPCalculateEoSTrans _this, long arg0);
+    public delegate object[] parmReturnValuesDelegate(MPCalculateEoSTrans _this);
+    public delegate decimal parmTicketAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmTicketCarryFwdAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate decimal parmWorkAmtDelegate(MPCalculateEoSTrans _this, decimal arg0);
+    public delegate long parmWorkerDelegate(MPCalculateEoSTrans _this, long arg0);
+    public delegate int parmYearsDelegate(MPCalculateEoSTrans _this, int arg0);
+    public delegate MPLegalCommitment parmMPLegalCommitmentDelegate(MPCalculateEoSTrans _this, MPLegalCommitment arg0);
 }
 }
 #pragma warning restore 1591

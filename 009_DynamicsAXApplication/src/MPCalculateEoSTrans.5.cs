@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// leaveCarryFwdAmt and, when createTransLines is set, inserts one EOSAdjustment line per
         /// non-zero amount.
         /// </summary>
-        public void calculateLeaves()
+        public void cqp()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             int min = 0;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// fields listed below go into it; the compensation, advance and salary amounts and the
         /// clearance date are not packed and are not restored from it.
         /// </summary>
-        public object[] pack()
+        public object[] packCore()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScopeEntered = false;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPCalculateOvertimePeriod : RunBaseBatch
     {
-        public void updateHeaderInRange([In] Date _fromDate, [In] Date _toDate)
+        public void updateHeaderInRangeBeforeCoC([In] Date _fromDate, [In] Date _toDate)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs xppEventArgs = null;

@@ -557,5 +557,33 @@ namespace Dynamics.AX.Application
                         this);
             }
         }
+
+        public delegate bool gg(MPCalculateOvertimePeriod _this);
+        public delegate XppObjectBase gh(MPCalculateOvertimePeriod _this);
+        public delegate NoYes gi(MPCalculateOvertimePeriod _this, NoYes arg0);
+        public delegate Date gj(MPCalculateOvertimePeriod _this, Date arg0);
+        public delegate Date gk(MPCalculateOvertimePeriod _this, Date arg0);
+        public delegate long gl(MPCalculateOvertimePeriod _this, long arg0);
+        public delegate bool gm(MPCalculateOvertimePeriod _this, FormCheckBoxControl arg0);
+        public delegate bool gn(MPCalculateOvertimePeriod _this, FormStringControl arg0);
+        public delegate void go(MPCalculateOvertimePeriod _this, DialogRunbase arg0);
+        public delegate bool gp(MPCalculateOvertimePeriod _this);
+        public delegate bool gq(MPCalculateOvertimePeriod _this);
+        public delegate void gr(MPCalculateOvertimePeriod _this);
+        public delegate void gs(MPCalculateOvertimePeriod _this);
+        public delegate void gt(MPCalculateOvertimePeriod _this, long arg0, MPOvertimeGroup arg1, Date arg2, Date arg3);
+        public delegate void gu(MPCalculateOvertimePeriod _this, Date arg0, Date arg1);
+        public delegate bool gv(MPCalculateOvertimePeriod _this);
+        public delegate bool gw(MPCalculateOvertimePeriod _this, XppObjectBase arg0);
+        public delegate MPCalculateOvertimePeriod gx();
+        public delegate string gy();
+        public delegate void gz(Args arg0);
+        public delegate bool ha(MPCalculateOvertimePeriod _this);
+        public delegate QueryRun hb(MPCalculateOvertimePeriod _this);
+        public delegate object[] hc(MPCalculateOvertimePeriod _this);
+        public delegate bool hd(MPCalculateOvertimePeriod _this, object[] arg0);
+        public delegate bool he(MPCalculateOvertimePeriod _this);
+        public delegate MPAttStatus hf(Date arg0, long arg1, bool arg2);
+        public delegate void hg(MPCalculateOvertimePeriod _this);
     }
 }

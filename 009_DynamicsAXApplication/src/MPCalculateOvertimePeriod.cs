@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         public long hcmWorkerRecId;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime fromDateTime;
         public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime ToDateTime;
-        public QueryRun queryRun;
+        public QueryRun bud;
         public DialogField dlgdateCode;
         public DialogField dlgOverrideApprovedRecords;
         public DialogField dlgOverrideAdjustedLines;

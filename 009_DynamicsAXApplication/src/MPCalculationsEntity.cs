@@ -6,7 +6,7 @@ using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.TableTree)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPCalculationsEntity.MPCalculationsEntityDebuggerProxy))]
     public partial class MPCalculationsEntity : Common
     {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// class MPCreatePaymentJournals extends XppObjectBase
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.CLASS)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class MPCreatePaymentJournals : XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 		/// (zero means no grouping), 4 is the as-of date, 5 is the exchange rate, 6 is the id of
 		/// the caller's temp DB table, and 7 is a worker RecId (zero or empty means all workers).
 		/// </summary>
-		public static object[] populateTempTable([In] object[] conTmp)
+		public static object[] bfr([In] object[] conTmp)
 		{
 			object[] retValue;
 			XppPrePostArgs xppEventContext = null;

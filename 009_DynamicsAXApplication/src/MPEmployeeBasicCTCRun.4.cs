@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// calculation date, 5 is the exchange rate, 6 is the caller's temp table name that lists
         /// the workers, and 7 is the active/inactive filter.
         /// </summary>
-        public static object[] populateTempTableForWorkerDistributionsStats(object[] conTmp)
+        public static object[] populateTempTableForWorkerDistributionsStatsBase(object[] conTmp)
         {
             const int innerJoin = 0, outerJoin = 1, existsJoin = 2;
             const int opAnd = 13, opOr = 14, opLessOrEqual = 17, opEqual = 18, opGreaterOrEqual = 21, opPlus = 23, opMinus = 24;

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 	using System.Diagnostics;
 	using Microsoft.Dynamics.AX.Framework.Tools.MetaModel.Core;
 
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Classes)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPEosAdjustmentLinesTmp.MPEosAdjustmentLinesTmpDebuggerProxy))]
 	public partial class MPEosAdjustmentLinesTmp : Microsoft.Dynamics.Ax.Xpp.Common

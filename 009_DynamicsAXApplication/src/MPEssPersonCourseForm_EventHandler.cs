@@ -8,7 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.ClassDeclaration)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class MPEssPersonCourseForm_EventHandler : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

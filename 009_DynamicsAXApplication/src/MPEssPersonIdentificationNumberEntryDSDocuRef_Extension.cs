@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     #pragma warning disable 1591
 
-        [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassDeclaration)]
+        [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
         [Dynamics.AX.Application.Attributes.ExtensionOf(@"DocuRef")]
         public sealed class MPEssPersonIdentificationNumberEntryDSDocuRef_Extension : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         {
