@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application
 {
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public partial class MPPaycycleSummaryListPage : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
 
@@ -12,7 +11,7 @@ namespace Dynamics.AX.Application
         /// display dimension values. Any rows already in _tmp are deleted first, so the buffer
         /// always holds only this call's result.
         /// </summary>
-        public static void populateTempTable_Accrual(
+        public static void populateTempTable_AccrualBase(
 
             [ System.Runtime.InteropServices.In ]
             Dynamics.AX.Application.BraraTorAccrualSummaryTmp _tmp,

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     /// <summary><see cref="AxView_MPPayCycleWorkersLines.xpp_MPPayCycleWorkersLines"></see>.</summary>
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPPayCycleWorkersLines.MPPayCycleWorkersLinesDebuggerProxy))]
     [SerializableAttribute()]
     public class MPPayCycleWorkersLines : Common

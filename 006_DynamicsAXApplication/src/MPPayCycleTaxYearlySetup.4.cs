@@ -2,8 +2,6 @@ namespace Dynamics.AX.Application
 {
 	using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
-	[System.Serializable]
-	[System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.MPPayCycleTaxYearlySetup.MPPayCycleTaxYearlySetupDebuggerProxy))]
 	public partial class MPPayCycleTaxYearlySetup : Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		/// <summary>
@@ -11,7 +9,7 @@ namespace Dynamics.AX.Application
 		/// total]. The base total is the first-pass total only, before any exemption, allowance or
 		/// excluded line.
 		/// </summary>
-		public object[] getTaxableAmount(
+		public object[] getTaxableAmountActual(
 			[System.Runtime.InteropServices.In()]
 			long _worker,
 			[System.Runtime.InteropServices.In()]

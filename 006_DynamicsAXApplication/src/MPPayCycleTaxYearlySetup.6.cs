@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPPayCycleTaxYearlySetup : Common
     {
-        public object[] getTaxableAmountForPaycycleWorkerRecord([In]System.Int64 _paycycleWorker, [In]Date _refDate)
+        public object[] getTaxableAmountForPaycycleWorkerRecordCore([In]System.Int64 _paycycleWorker, [In]Date _refDate)
         {
             XppPrePostArgs _event = null;
             MPPayCycleLines paycycleWorkerLines = null;

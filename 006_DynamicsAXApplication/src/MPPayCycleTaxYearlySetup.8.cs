@@ -14,14 +14,14 @@ namespace Dynamics.AX.Application
         /// Hook signature only; nothing in this partial class invokes it, so parameter meaning
         /// rests on the subscriber.
         /// </summary>
-        public delegate decimal aox(string p0, long p1, AxShared.Date p2, AxShared.Date p3);
-        public delegate decimal apb(long p0, decimal p1, decimal p2, decimal p3);
-        public delegate MPPayCycleTaxYearlySetup aov(string p0, bool p1);
-        public delegate MPPayCycleTaxYearlySetup aow(long p0, bool p1);
+        public delegate decimal CalculateTaxableAmountForWorkerDelegate(string p0, long p1, AxShared.Date p2, AxShared.Date p3);
+        public delegate decimal CalculateYearlyTaxAmountDelegate(long p0, decimal p1, decimal p2, decimal p3);
+        public delegate MPPayCycleTaxYearlySetup FindDelegate(string p0, bool p1);
+        public delegate MPPayCycleTaxYearlySetup FindByRecIdDelegate(long p0, bool p1);
         /// <summary>
         /// Returns an untyped object array, so callers must agree on element order and types.
         /// </summary>
-        public delegate object[] apc(MPPayCycleTaxYearlySetup p0, long p1, AxShared.Date p2, AxShared.Date p3);
-        public delegate object[] apd(MPPayCycleTaxYearlySetup p0, long p1, AxShared.Date p2);
+        public delegate object[] GetTaxableAmountDelegate(MPPayCycleTaxYearlySetup p0, long p1, AxShared.Date p2, AxShared.Date p3);
+        public delegate object[] GetTaxableAmountForPaycycleWorkerRecordDelegate(MPPayCycleTaxYearlySetup p0, long p1, AxShared.Date p2);
     }
 }

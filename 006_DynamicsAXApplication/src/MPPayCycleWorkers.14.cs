@@ -5,9 +5,6 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(MPPayCycleWorkers.MPPayCycleWorkersDebuggerProxy))]
     public partial class MPPayCycleWorkers : Common
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// worker's currency are summed as they are. Lines in other currencies are converted at
         /// _exchDate and added.
         /// </summary>
-        public static decimal totalEarningCur(
+        public static decimal fpe(
                              [InAttribute()] long _recid,
                              [InAttribute()] string _payCycleID,
                              [InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _exchDate,

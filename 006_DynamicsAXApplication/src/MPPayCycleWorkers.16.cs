@@ -9,9 +9,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [Serializable()]
-    [CompilerType(CompilerElementType.Class)]
-    [DebuggerTypeProxy(typeof(MPPayCycleWorkersDebuggerProxy))]
     public partial class MPPayCycleWorkers : Common
     {
         [EditorBrowsable(EditorBrowsableState.Never)]

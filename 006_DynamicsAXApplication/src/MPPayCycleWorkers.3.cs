@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 		/// transaction date, or two null dates when none can be used; when _logError is true every
 		/// failure is shown and written to the pay cycle error log as an attendance case.
 		/// </summary>
-		public static System.Object[] GetPenaltyCutOffDates([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [In] System.Boolean _logError, [In] System.String _payCycleId, [In] System.Int64 _worker, [In] System.Int64 _paycycleWorker, [In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean defaultFlag1, [In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean defaultFlag2, [In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean defaultFlag3)
+		public static System.Object[] GetPenaltyCutOffDates_IMPL([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [In] System.Boolean _logError, [In] System.String _payCycleId, [In] System.Int64 _worker, [In] System.Int64 _paycycleWorker, [In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean defaultFlag1, [In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean defaultFlag2, [In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean defaultFlag3)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
 			MPPenaltyPayPeriod penaltyPayPeriod = null;

@@ -31,7 +31,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
     /// <returns>
     /// The pay cycle worker record for the reference date.
     /// </returns>
-    public MPPayCycleWorkers getRefDatePaycycleWorkerRecord([In] Date _refDate)
+    public MPPayCycleWorkers getRefDatePaycycleWorkerRecord_orig([In] Date _refDate)
     {
         MPPayCycleWorkers paycycle;
         MPPayCycles paycycles = null;

@@ -262,18 +262,6 @@ public static readonly int __k_ExecutionProcessStatusIdx_Idx_ID;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> fnp;
-
-        public decimal RoundingOff 
-        { 
-            get
-            {
-                return (decimal)(this.Field(MPPayCycleWorkers.__k_RoundingOff_ID));
-            }
-            set
-            {
-                this.FieldSet(value, MPPayCycleWorkers.__k_RoundingOff_ID);
-            }
-        }
 	
 		public MPPayCycleWorkers() : base(MPPayCycleWorkers.__k_MPPayCycleWorkersId)
 {

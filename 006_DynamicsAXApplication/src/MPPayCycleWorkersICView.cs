@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
 
     [DebuggerTypeProxy(typeof(MPPayCycleWorkersICView.MPPayCycleWorkersICViewDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.TABLE)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [Serializable]
     public class MPPayCycleWorkersICView : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                         {
                             // The matching delegate is taken by the same index that matched its
                             // type entry.
-                            MPPayCycles.checkEoSAccraulCalculation method = checkEoSAccraulCalculationList[i];
+                            anq method = checkEoSAccraulCalculationList[i];
                             MPPayCycles _param1 = instance;
                             bool _param2 = _exitingOnPosted_;
                             Stack<int> s = myIndex;
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
         public delegate PayrollPayPeriod findPeriodFromPaygroup(MPPayCycles _mpPayCycles, bool _cutOff);
         public delegate ErrorTolerance runErrorToleranceCheck(MPPayCycles _mpPayCycles);
         public delegate bool validateField(MPPayCycles _mpPayCycles);
-        public delegate bool validateWrite(MPPayCycles _mpPayCycles);
+        public delegate bool validateWriteDelegate(MPPayCycles _mpPayCycles);
         public delegate bool doPayrollHelperCalculation(MPPayCycles _mpPayCycles);
         public delegate bool checkMarketDataType(MPPayCycles _mpPayCycles, string _payrollCountry);
 
@@ -478,14 +478,14 @@ namespace Dynamics.AX.Application
         /// The chain helper above invokes extensions through this signature, with the record first
         /// and then the posted flag.
         /// </summary>
-        public delegate bool checkEoSAccraulCalculation(MPPayCycles _mpPayCycles, bool _exitingOnPosted);
+        public delegate bool checkEoSAccraulCalculationDelegate(MPPayCycles _mpPayCycles, bool _exitingOnPosted);
         /// <summary>
         /// Unlike most here, these take a record id or key instead of the record itself, so the
         /// call does not need a loaded pay cycle.
         /// </summary>
         public delegate bool doValidationCheck(long _payCycleRecId, Date _validationDate, bool _rollBackMidmonthPayroll);
 
-        public delegate void find(MPPayCycles _mpPayCycles);
+        public delegate void findDelegate(MPPayCycles _mpPayCycles);
         /// <summary>
         /// The find variants take a forUpdate flag, which selects whether the returned record is
         /// read for update.

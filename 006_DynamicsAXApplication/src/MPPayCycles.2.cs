@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 {
   public partial class MPPayCycles : Common
   {
-    public object[] BudgetStateIcon()
+    public object[] gqz()
     {
       object[] result;
       XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Method <c>delete</c>
         /// </summary>
-        public void delete()
+        public void delete_orig()
         {
             XppPrePostArgs args = null;
             SourceDocumentHeader SDH = null;

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPPayCycles : Common
     {
-        public NoYes fullyPaid()
+        public NoYes fullyPaid_Original()
         {
             const int OperatorAnd = 13;
             const int OperatorLessOrEqual = 17;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     private const int AndOperator = 13;
     private const string PayCycleWorkflowType = "MPPayCycleWF";
 
-    public static MPPayCycles findSourceDocumentHeader(long _sourceDocumentHeader, bool _forUpdate = false)
+    public static MPPayCycles grw(long _sourceDocumentHeader, bool _forUpdate = false, bool _getOriginalTable = true)
     {
       MPPayCycles payCycles = new MPPayCycles();
       payCycles.selectForUpdate(_forUpdate);

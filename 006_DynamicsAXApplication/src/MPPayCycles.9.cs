@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// from cycles whose end date is on or after _refDate. It returns a container holding the
         /// sum and the string form of the list of matching pay-cycle IDs.
         /// </summary>
-        public static object[] getUnpostedPayCycleAmount(
+        public static object[] getUnpostedPayCycleAmountCore(
             [System.Runtime.InteropServices.InAttribute()]
             System.Int64 _worker, 
             [System.Runtime.InteropServices.InAttribute()]

@@ -26,6 +26,7 @@ namespace Dynamics.AX.Application
             public static List<Type> checkBudgetTypeList = new List<Type>(4);
             public static List<amh> deleteList = new List<amh>(4);
             public static List<Type> deleteTypeList = new List<Type>(4);
+            public static List<ami> getAnyPaidLineList;
             public static List<Type> getAnyPaidLineTypeList = new List<Type>(4);
             public static List<amj> fullyPaidList = new List<amj>(4);
             public static List<Type> fullyPaidTypeList = new List<Type>(4);
@@ -599,5 +600,45 @@ namespace Dynamics.AX.Application
                 instance.BasemodifiedField(_fieldId);
             }
         }
+
+        public delegate object[] amc(MPPayCycles _this);
+        public delegate ErrorTolerance amd(MPPayCycles _this);
+        public delegate bool ame(MPPayCycles _this);
+        public delegate bool amf(MPPayCycles _this);
+        public delegate void amg(MPPayCycles _this);
+        public delegate void amh(MPPayCycles _this);
+        public delegate MPPayCycleLines ami(MPPayCycles _this);
+        public delegate NoYes amj(MPPayCycles _this);
+        public delegate decimal amk(MPPayCycles _this);
+        public delegate decimal aml(MPPayCycles _this);
+        public delegate decimal amm(MPPayCycles _this);
+        public delegate decimal amn(MPPayCycles _this);
+        public delegate void amo(MPPayCycles _this);
+        public delegate void amp(MPPayCycles _this, int arg0);
+        public delegate decimal amq(MPPayCycles _this);
+        public delegate decimal amr(MPPayCycles _this);
+        public delegate int ams(MPPayCycles _this);
+        public delegate string amu(MPPayCycles _this);
+        public delegate Dynamics.AX.Application.PayrollPayPeriod amv(MPPayCycles _this, bool arg0);
+        public delegate void amw(MPPayCycles _this);
+        public delegate bool amx(MPPayCycles _this);
+        public delegate NoYes amy(MPPayCycles _this, bool arg0, NoYes arg1);
+        public delegate MPPayCycles amz(string arg0, bool arg1);
+        public delegate MPPayCycles ana(long arg0, bool arg1);
+        public delegate bool anb(MPPayCycles _this);
+        public delegate bool anc(MPPayCycles _this);
+        public delegate bool ane(MPPayCycles _this, string arg0);
+        public delegate Dynamics.AX.Application.WorkflowWorkItemTable anf(MPPayCycles _this);
+        public delegate bool ang(MPPayCycles _this);
+        public delegate MPPayCycles anh(long arg0, bool arg1);
+        public delegate void ani(MPPayCycles _this, Dynamics.AX.Application.MPWorkflowState arg0);
+        public delegate int anj(MPPayCycles _this);
+        public delegate int ank(MPPayCycles _this);
+        public delegate bool anl(MPPayCycles _this);
+        public delegate decimal anm(string arg0, long arg1, Dynamics.AX.Application.MPTransactionTypeAll arg2, bool arg3);
+        public delegate bool ann(long arg0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg1, bool arg2);
+        public delegate object[] ano(long arg0, Dynamics.AX.Application.MPTransactionTypeAll arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, bool arg3);
+        public delegate bool anp(MPPayCycles _this);
+        public delegate bool anq(MPPayCycles _this, bool arg0);
     }
 }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
 
     [DebuggerTypeProxy(typeof(MPPayCyclesWithWorkers.MPPayCyclesWithWorkersDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.TABLE)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [Serializable]
     public class MPPayCyclesWithWorkers : Microsoft.Dynamics.Ax.Xpp.Common
     {

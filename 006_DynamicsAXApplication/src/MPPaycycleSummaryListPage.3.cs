@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     
-    [CompilerTypeAttribute(CompilerElementType.Class)]
     public partial class MPPaycycleSummaryListPage : XppObjectBase
     {
         /// <summary>
@@ -11,7 +10,7 @@ namespace Dynamics.AX.Application
         /// dimension values. Any rows already in _tmp are deleted first, so the call replaces its
         /// content rather than adding to it.
         /// </summary>
-        public static void populateTempTable_Earning([System.Runtime.InteropServices.In] BraraTorSummaryTmp _tmp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate)
+        public static void populateTempTable_Earning_Body([System.Runtime.InteropServices.In] BraraTorSummaryTmp _tmp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate)
         {
             XppPrePostArgs __prePostArgs = null;
             MPPayCycleWorkers mPPayCycleWorkers = null;

@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
 {
     
     #region MPPenaltyPayPeriod
-    [System.Diagnostics.DebuggerTypeProxy(typeof(MPPenaltyPayPeriod.MPPenaltyPayPeriodDebuggerProxy))]
-    [CompilerType(CompilerElementType.Table)]
-    [Serializable]
     public partial class MPPenaltyPayPeriod : Common
     {
         public partial class MPPenaltyPayPeriodDebuggerProxy

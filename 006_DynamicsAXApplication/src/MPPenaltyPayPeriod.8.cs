@@ -174,62 +174,62 @@ namespace Dynamics.AX.Application
         /// Delegate signatures take the record id first and the rest of the arguments in order.
         /// Handlers must keep that order to subscribe.
         /// </summary>
-        public delegate bool RecIdCheckDelegate( long recId );
+        public delegate bool checkExistDelegate( long recId );
         
-        public delegate bool RecIdDateCheckDelegate( long recId , Date date );
+        public delegate bool checkExistbyPayCycleAndStartDateDelegate( long recId , Date date );
         
-        public delegate Date RecIdDateDelegate( long recId );
+        public delegate Date companyTimeZonePayPeriodDateDelegate( long recId );
         
-        public delegate utcdatetime RecIdDateTimeDelegate( long recId );
+        public delegate utcdatetime companyTimeZonePeriodEndDateTimeDelegate( long recId );
         
-        public delegate bool RecIdSecondCheckDelegate( long recId );
+        public delegate bool existDelegate( long recId );
         
-        public delegate bool RecIdDateSecondCheckDelegate( long recId , Date date );
+        public delegate bool existByPayCycleAndStartDateDelegate( long recId , Date date );
         
         /// <summary>
         /// The forUpdate and concurrencyModel parameters are passed through to the pay period
         /// lookup. This lets a subscriber choose whether to select for update and which locking to
         /// use.
         /// </summary>
-        public delegate RenroVelPayPeriod FindPayPeriodDelegate( long recId , bool forUpdate , ConcurrencyModel concurrencyModel );
+        public delegate RenroVelPayPeriod findDelegate( long recId , bool forUpdate , ConcurrencyModel concurrencyModel );
         
-        public delegate RenroVelPayPeriod FindPayPeriodByDateDelegate( long recId , Date date , bool forUpdate , ConcurrencyModel concurrencyModel );
+        public delegate RenroVelPayPeriod findByPayCycleAndDateRangeDelegate( long recId , Date date , bool forUpdate , ConcurrencyModel concurrencyModel );
         
-        public delegate RenroVelPayPeriod FindPayPeriodByDateSecondDelegate( long recId , Date date , bool forUpdate , ConcurrencyModel concurrencyModel );
+        public delegate RenroVelPayPeriod findByPayCycleAndStartDateDelegate( long recId , Date date , bool forUpdate , ConcurrencyModel concurrencyModel );
         
-        public delegate RenroVelPayPeriod FindPayPeriodSecondDelegate( long recId , bool forUpdate , ConcurrencyModel concurrencyModel );
+        public delegate RenroVelPayPeriod findOpenPeriodByPayCycleDelegate( long recId , bool forUpdate , ConcurrencyModel concurrencyModel );
         
-        public delegate int RecIdCountDelegate( long recId );
+        public delegate int getPayPeriodNumberDelegate( long recId );
         
-        public delegate bool RecordCheckDelegate( MPPenaltyPayPeriod record );
+        public delegate bool hasPriorAdjacentPeriodDelegate( MPPenaltyPayPeriod record );
         
-        public delegate bool DateRecIdCheckDelegate( Date date , long recId );
+        public delegate bool isDateInOpenPeriodDelegate( Date date , long recId );
         
-        public delegate bool DateRecIdSecondCheckDelegate( Date date , long recId );
+        public delegate bool isDateInPeriodDelegate( Date date , long recId );
         
-        public delegate bool RecordSecondCheckDelegate( MPPenaltyPayPeriod record );
+        public delegate bool isPayPeriodSurroundedDelegate( MPPenaltyPayPeriod record );
         
-        public delegate Common ReferenceLookupDelegate( FormReferenceControl referenceControl , string text );
+        public delegate Common lookupPayPeriodByPayCycleDelegate( FormReferenceControl referenceControl , string text );
         
-        public delegate Date DateShiftDelegate( Date date , long recId );
+        public delegate Date periodEndDateDelegate( Date date , long recId );
         
-        public delegate Date DateShiftSecondDelegate( Date date , long recId );
+        public delegate Date periodStartDateDelegate( Date date , long recId );
         
-        public delegate Common ReferenceResolveDelegate( FormReferenceControl referenceControl , string text );
+        public delegate Common resolveReferencePayPeriodByPayCycleDelegate( FormReferenceControl referenceControl , string text );
         
-        public delegate string TextDelegate( );
+        public delegate string txtNotExistDelegate( );
         
-        public delegate bool RecordThirdCheckDelegate( MPPenaltyPayPeriod record );
+        public delegate bool validateDeleteDelegate( MPPenaltyPayPeriod record );
         
         /// <summary>
         /// Checks a penalty period against a pay cycle on a given date. The record comes first,
         /// then the cycle, then the date.
         /// </summary>
-        public delegate bool RecordPayCycleDateCheckDelegate( MPPenaltyPayPeriod record , RenroVelPayCycle payCycle , Date date );
+        public delegate bool validateNonSemiMonthlyPeriodDatesDelegate( MPPenaltyPayPeriod record , RenroVelPayCycle payCycle , Date date );
         
-        public delegate bool RecordFourthCheckDelegate( MPPenaltyPayPeriod record );
+        public delegate bool validateSemiMonthlyPeriodDatesDelegate( MPPenaltyPayPeriod record );
                
-        public delegate bool RecordFifthCheckDelegate( MPPenaltyPayPeriod record );
+        public delegate bool validateWriteDelegate( MPPenaltyPayPeriod record );
         #endregion
     }
 }

@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// C# wrapper for micosoft dynamics AX 2012 Table MPPeriodicPaymentHeader
     ///</summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPPeriodicPaymentHeaderDebuggerProxy))]
     public partial class MPPeriodicPaymentHeader : Common
     {
         /// <summary>
@@ -230,45 +227,45 @@ namespace Dynamics.AX.Application
 		/// Each delegate fixes an exact parameter order and types. A method bound to it must match
 		/// exactly, so reordering or retyping a parameter breaks every existing binding.
 		/// </summary>
-		public delegate decimal adh(MPPeriodicPaymentHeader p0, MPPayCycleWorkers p1, string p2, Date p3);
+		public delegate decimal differenceInCostedAmountDelegate(MPPeriodicPaymentHeader p0, MPPayCycleWorkers p1, string p2, Date p3);
         
-        public delegate MPPeriodicPaymentHeader acx(MPBenefits p0, long p1, Date p2);
+        public delegate MPPeriodicPaymentHeader getAccrualPaymentForDateDelegate(MPBenefits p0, long p1, Date p2);
         
-        public delegate object[] adm(MPPeriodicPaymentHeader p0, long p1, MPPayCycleWorkers p2, string p3);
+        public delegate object[] getAmountToAdjustDelegate(MPPeriodicPaymentHeader p0, long p1, MPPayCycleWorkers p2, string p3);
         
-        public delegate decimal adg(MPPeriodicPaymentHeader p0, Date p1);
+        public delegate decimal getClosedAllocationsAmountDelegate(MPPeriodicPaymentHeader p0, Date p1);
         
-        public delegate string acz(MPPeriodicPaymentHeader p0);
+        public delegate string getCurrPaymentIdRefDelegate(MPPeriodicPaymentHeader p0);
         
-        public delegate object[] adl(long p0, string p1, string p2, Date p3);
+        public delegate object[] getFirstPendingAdjustmentDelegate(long p0, string p1, string p2, Date p3);
         
-        public delegate MPPeriodicPaymentHeader acy(MPBenefits p0, long p1, Date p2);
+        public delegate MPPeriodicPaymentHeader getLastPaymentForBenefitDelegate(MPBenefits p0, long p1, Date p2);
         
-        public delegate string adj(MPPeriodicPaymentHeader p0);
+        public delegate string getPaycycleIdDelegate(MPPeriodicPaymentHeader p0);
         
-        public delegate MPPeriodicPaymentHeader acw(MPBenefits p0, long p1, Date p2);
+        public delegate MPPeriodicPaymentHeader getPaymentForDateDelegate(MPBenefits p0, long p1, Date p2);
         
-        public delegate object[] ada(long p0, MPBenefits p1, MPPayCycleWorkers p2, long p3, Date p4);
+        public delegate object[] getPendingAccrualsOfDateDelegate(long p0, MPBenefits p1, MPPayCycleWorkers p2, long p3, Date p4);
         
-        public delegate decimal adn(MPPeriodicPaymentHeader p0, Date p1, MPPayCycleWorkers p2, string p3);
+        public delegate decimal getTotalAdjustmentAmountDelegate(MPPeriodicPaymentHeader p0, Date p1, MPPayCycleWorkers p2, string p3);
         
         /// <summary>
         /// Eleven parameters in a fixed order; arguments of the same type, such as the two dates or
         /// the two decimals, are told apart only by position.
         /// </summary>
-        public delegate long adc(long p0, string p1, long p2, long p3, Date p4, Date p5, decimal p6, decimal p7, MPPeriodicPaymentPostingType p8, int p9, NoYes p10);
+        public delegate long insertRecordDelegate(long p0, string p1, long p2, long p3, Date p4, Date p5, decimal p6, decimal p7, MPPeriodicPaymentPostingType p8, int p9, NoYes p10);
         
-        public delegate NoYes ade(MPPeriodicPaymentHeader p0);
+        public delegate NoYes isPaidDelegate(MPPeriodicPaymentHeader p0);
         
-        public delegate string adb(long p0, MPBenefits p1, MPPayCycleWorkers p2, string p3, long p4, Date p5, Date p6, bool p7, bool p8);
+        public delegate string isPendingPaymentforPeriodDelegate(long p0, MPBenefits p1, MPPayCycleWorkers p2, string p3, long p4, Date p5, Date p6, bool p7, bool p8);
         
-        public delegate bool adk(MPBenefits p0, long p1, Date p2);
+        public delegate bool isTransactionAwaitedDelegate(MPBenefits p0, long p1, Date p2);
         
-        public delegate int adi(MPPeriodicPaymentHeader p0, Date p1);
+        public delegate int noOfAllocationRemainingDelegate(MPPeriodicPaymentHeader p0, Date p1);
         
-        public delegate int adf(MPPeriodicPaymentHeader p0, Date p1);
+        public delegate int noOfClosedAllocationsDelegate(MPPeriodicPaymentHeader p0, Date p1);
         
-        public delegate decimal ado(MPPeriodicPaymentHeader p0);
+        public delegate decimal perMonthAmtCurDelegate(MPPeriodicPaymentHeader p0);
 		#endregion
     }
 }

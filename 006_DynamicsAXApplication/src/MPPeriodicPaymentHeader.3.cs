@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// item blocks processing it returns only two elements instead: 0 at index 0 and the
         /// message at index 1. Callers must tell the two shapes apart.
         /// </summary>
-        public static object[] getPendingAccrualsOfDate([In]long _worker, [In]MPBenefits _benefit, [In]MPPayCycleWorkers _payWorker, [In]long _bwa, [In]Date _date)
+        public static object[] fbv([In]long _worker, [In]MPBenefits _benefit, [In]MPPayCycleWorkers _payWorker, [In]long _bwa, [In]Date _date)
         {
             const int innerJoin = 0;
             const int validTimeStateMode = 2;

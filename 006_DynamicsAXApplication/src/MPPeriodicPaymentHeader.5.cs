@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         #region Methods
 
         #region isPendingPaymentforPeriod
-        public static string isPendingPaymentforPeriod(long _worker,
+        public static string isPendingPaymentforPeriodBase(long _worker,
                                                        MPBenefits _benefit,
                                                        MPPayCycleWorkers _payWorker,
                                                        string _transId,

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A <c>container</c> value. 
         /// </returns>
-        public static object[] getFirstPendingAdjustment(
+        public static object[] getFirstPendingAdjustmentImpl(
             [In] long _worker,
             [In] string _benefit,
             [In] string _transId,

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Generate all details for each position in forecast head.
         /// </summary>
-        public void generateDetails()
+        public void fjh()
         {
             int numConst = 100;
             decimal decTmp = 0;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         //
         // Returns:
         //     True if records are not found; otherwise, false.
-        public bool validateWorker()
+        public bool fjt()
         {
             XppPrePostArgs args = default;
             MPPositionForecastHead positionForecastHead = default;

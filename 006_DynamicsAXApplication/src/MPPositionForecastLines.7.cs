@@ -916,5 +916,26 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public delegate decimal aem(MPPositionForecastLines _this);
+        public delegate void aen(MPPositionForecastLines _this);
+        public delegate void aeo(MPPositionForecastLines _this);
+        public delegate void aep(MPPositionForecastLines _this);
+        public delegate void aeq(MPPositionForecastLines _this);
+        public delegate void aer(MPPositionForecastLines _this);
+        public delegate void aes(MPPositionForecastLines _this);
+        public delegate void aet(MPPositionForecastLines _this);
+        public delegate string aeu(MPPositionForecastLines _this);
+        public delegate void aev(MPPositionForecastLines _this, int arg0);
+        public delegate Dynamics.AX.Application.MPPositionForecastHead aew(MPPositionForecastLines _this, bool arg0);
+        public delegate decimal aex(MPPositionForecastLines _this);
+        public delegate bool aey(MPPositionForecastLines _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+        public delegate bool aez(MPPositionForecastLines _this);
+        public delegate bool afa(MPPositionForecastLines _this);
+        public delegate bool afb(MPPositionForecastLines _this);
+        public delegate MPPositionForecastLines afc(long arg0, bool arg1);
+        public delegate bool afd(MPPositionForecastLines _this, int arg0);
+        public delegate bool afe(MPPositionForecastLines _this);
+        public delegate bool aff(MPPositionForecastLines _this);
+
     }
 }

@@ -10,7 +10,6 @@ namespace Dynamics.AX.Application
     /// </summary>
     [System.Serializable]
     [CompilerTypeAttribute(CompilerElementType.Table)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPPositionForecastLines.MPPositionForecastLinesDebuggerProxy))]
     public partial class MPPositionForecastLines : Common
     {
 

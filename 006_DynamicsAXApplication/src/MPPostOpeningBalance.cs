@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
-    [CompilerType(CompilerElementType.CLASS)]
+    [CompilerType(CompilerElementType.Class)]
     public partial class MPPostOpeningBalance : MPPostTransaction
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application;
 
 [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
-[Dynamics.AX.Application.Attributes.SysObsoleteAttribute("This class is deprecated and will be removed in future releases. Please use the RALRANORPostPaycycleService class instead that uses new SysOperation framework", false, 639140544000000000L)]
 public partial class MPPostPaycycle : MPPostTransaction
 {
     /// <summary>

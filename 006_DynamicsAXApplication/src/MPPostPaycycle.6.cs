@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPPostPaycycle : MPPostTransaction
     {
-        public bool unpack([In] object[] packedClass)
+        public bool unpackImpl([In] object[] packedClass)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool managedStackAdded_3 = default(bool);

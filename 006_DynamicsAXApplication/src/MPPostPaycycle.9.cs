@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPPostPaycycle : MPPostTransaction
     {
-        public static string description()
+        public static string dwb()
         {
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
             bool _publisherScopeEntered = false;

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassDeclaration)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	public partial class MPPostToLedger : Dynamics.AX.Application.RunBaseBatch
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

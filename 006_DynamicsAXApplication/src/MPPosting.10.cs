@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// This method is used to fetch ledger dimension for accrual and payment posting.  
         /// </summary>
-        public static long accrualPaymentLedgerDimension(
+        public static long glj(
             [In] long worker,
             [In] string payCode,
             [In] MPAccrualPaymentTypes transType,

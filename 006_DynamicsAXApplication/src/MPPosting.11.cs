@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPPosting : Common
     {
-        public static MPPosting getAccralPaymentPostingProfile(long worker, string payCode, MPAccrualPaymentTypes transType, Date trDate, string emplGroup)
+        public static MPPosting getAccralPaymentPostingProfile_Base(long worker, string payCode, MPAccrualPaymentTypes transType, Date trDate, string emplGroup)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool result = false;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPPosting : Common
     {
-        public bool isPayCodeRequired()
+        public bool isPayCodeRequiredImplementation()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool result;

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPPosting
     {
-        public static long accountWorkerLedgerDimensionWithBussTripExpCode(
+        public static long accountWorkerLedgerDimensionWithBussTripExpCodeImpl(
             long worker,
             string payCode,
             MPTransactionTypeAll transType,

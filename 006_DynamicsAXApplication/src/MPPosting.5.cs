@@ -6,16 +6,9 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Class MPPosting
     /// </summary>
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPPosting.MPPostingDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    [System.Serializable]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     public partial class MPPosting : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public MPTransactionTypeAll MPTransactionTypeAll
-        {
-            get;
-            set;
-        }
         /// <summary>
         /// Runs the registered extensions for this lookup when any exist, and otherwise calls the
         /// standard implementation directly with the same arguments.

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// lookups from most to least specific. If none match, the result is the LedgerDimension of
         /// an empty buffer. The trDate parameter is never used in any lookup.
         /// </summary>
-        public static long accountWorkerLedgerDimensionWithTravelExpCode([In] long worker, [In] string payCode, [In] MPTransactionTypeAll transType, [In] Date trDate, [In] string emplGroup, [In] string travelExpCode)
+        public static long accountWorkerLedgerDimensionWithTravelExpCodeImpl([In] long worker, [In] string payCode, [In] MPTransactionTypeAll transType, [In] Date trDate, [In] string emplGroup, [In] string travelExpCode)
         {
             long result;
             MPPosting ds = null;

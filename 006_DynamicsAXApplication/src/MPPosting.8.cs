@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// worker, employee group and general settings with the given pay code, then the same three
         /// with an empty pay code. If none matches, the result is the empty buffer, with RecId 0.
         /// </summary>
-        public static MPPosting getPostingProfile([InAttribute] long worker , [InAttribute] string payCode , [InAttribute] MPTransactionTypeAll transType, [InAttribute] Date trDate , [InAttribute] string emplGroup , [InAttribute] MPBTPostingType _btPostingType , [InAttribute] Boolean _flag = true)
+        public static MPPosting glg([InAttribute] long worker , [InAttribute] string payCode , [InAttribute] MPTransactionTypeAll transType, [InAttribute] Date trDate , [InAttribute] string emplGroup , [InAttribute] MPBTPostingType _btPostingType , [InAttribute] Boolean _flag = true)
         {
             XppPrePostArgs localArgs = default(XppPrePostArgs);
             Boolean callTablePrePost = false;

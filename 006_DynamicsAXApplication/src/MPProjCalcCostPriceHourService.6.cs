@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// Returns the monthly accrual for one pay code; zero when the pay code matches none of the
         /// four accrual names or when no setup row is found.
         /// </summary>
-        public decimal getAccrualsValue(
+        public decimal ccl(
         [In]MPProjCalcSource _source,
         [In]long _workerRecId,
         [In]string _payCode,

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     
     public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public void initFromWorker([System.Runtime.InteropServices.InAttribute()] bool _promotedFlag, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [System.Runtime.InteropServices.InAttribute()] bool _refresh)
+        public void __initFromWorker([System.Runtime.InteropServices.InAttribute()] bool _promotedFlag, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [System.Runtime.InteropServices.InAttribute()] bool _refresh)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
             Dynamics.AX.Application.RALRANORAnnualRatingCeilingLine _RALRANORAnnualRatingCeilingLine;

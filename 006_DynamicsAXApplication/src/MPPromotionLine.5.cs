@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// worker, or from an imported date when that is later. Each field starts at the
         /// placeholder X, so the placeholder stays when nothing is found.
         /// </summary>
-        public void  updateLastChangeHistory()
+        public void  gnu()
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs eventArgs = default(XppPrePostArgs);

@@ -794,5 +794,17 @@ namespace Dynamics.AX.Application
                 return _instance.validateField_Extension(arg0);
             }
         }
+
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhDDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0);
+        public delegate void initFromWorkerDelegate(MPPromotionLine _this, bool arg0, bool arg1);
+        public delegate decimal getTotalExperienceDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0, Dynamics.AX.Application.HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2);
+        public delegate decimal timeSinceLastPromotionDelegate(MPPromotionLine _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+        public delegate decimal getDefaultQsScoreDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0);
+        public delegate object[] getRatingDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3);
+        public delegate object[] showDocHandIconDelegate(MPPromotionLine _this);
+        public delegate void modifiedFieldDelegate(MPPromotionLine _this, int arg0);
+        public delegate void deleteDelegate(MPPromotionLine _this);
+        public delegate void updateLastChangeHistoryDelegate(MPPromotionLine _this);
+        public delegate bool validateFieldDelegate(MPPromotionLine _this, int arg0);
     }
 }

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         private const int OpOr = 14;
         private const int OpLessOrEqual = 17;
         private const int OpEqual = 18;
-        private const int OpGreater = 19;
+        private const int OpGreater = 20;
         private const int OpGreaterOrEqual = 21;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

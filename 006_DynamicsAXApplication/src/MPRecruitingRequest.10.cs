@@ -8,122 +8,122 @@ namespace Dynamics.AX.Application
         /// The delegates below have the same parameters as the table's methods and let extensions
         /// hook them; the instance ones take the record itself as the first argument.
         /// </summary>
-        public delegate bool avbValidateWrite(MPRecruitingRequest _this);
+        public delegate bool avb(MPRecruitingRequest _this);
 
-        public delegate bool auzValidateDelete(MPRecruitingRequest _this);
+        public delegate bool auz(MPRecruitingRequest _this);
 
-        public delegate bool avaValidateUpdate(MPRecruitingRequest _this);
+        public delegate bool ava(MPRecruitingRequest _this);
 
-        public delegate bool atrValidateTable(MPRecruitingRequest _this);
+        public delegate bool atr(MPRecruitingRequest _this);
 
-        public delegate bool atvValidateField(MPRecruitingRequest _this);
+        public delegate bool atv(MPRecruitingRequest _this);
 
         /// <summary>
         /// Unlike the other validation hooks, this one also gets the name of the field being
         /// checked, so a handler can decide field by field.
         /// </summary>
-        public delegate bool atwValidateFieldValue(MPRecruitingRequest _this, string _fieldName);
+        public delegate bool atw(MPRecruitingRequest _this, string _fieldName);
 
-        public delegate bool atsValidateInsert(MPRecruitingRequest _this);
+        public delegate bool ats(MPRecruitingRequest _this);
 
-        public delegate bool atxValidateTimeStateFields(MPRecruitingRequest _this);
+        public delegate bool atx(MPRecruitingRequest _this);
 
-        public delegate bool aulExist(MPRecruitingRequest _this);
+        public delegate bool aul(MPRecruitingRequest _this);
 
         /// <summary>
         /// Static hook with no record argument: it is given only the id and a flag saying whether
         /// to clear just the local record id.
         /// </summary>
-        public delegate void aumClearIdFromTmp(long _id, bool _localRecIdOnly);
+        public delegate void aum(long _id, bool _localRecIdOnly);
 
-        public delegate void atyModifiedField(MPRecruitingRequest _this);
+        public delegate void aty(MPRecruitingRequest _this);
 
-        public delegate string avdGetArtTitle(MPRecruitingRequest _this);
+        public delegate string avd(MPRecruitingRequest _this);
 
-        public delegate string aveGetAttachmentFile(MPRecruitingRequest _this);
+        public delegate string ave(MPRecruitingRequest _this);
 
-        public delegate string atzGetEmailAddress(MPRecruitingRequest _this);
+        public delegate string atz(MPRecruitingRequest _this);
 
-        public delegate string auaGetMobileNumber(MPRecruitingRequest _this);
+        public delegate string aua(MPRecruitingRequest _this);
 
-        public delegate string aubGetPersonNotification(MPRecruitingRequest _this);
+        public delegate string aub(MPRecruitingRequest _this);
 
-        public delegate string aucGetPreparedBy(MPRecruitingRequest _this);
+        public delegate string auc(MPRecruitingRequest _this);
 
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes auvGetSelected(MPRecruitingRequest _this);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes auv(MPRecruitingRequest _this);
 
         /// <summary>
         /// Static hooks that take only a key and no record, so handlers cannot read fields of an
         /// existing buffer here.
         /// </summary>
-        public delegate bool aunHasBeenAttached(string _id);
+        public delegate bool aun(string _id);
 
         /// <summary>
         /// Find hooks return the record; the boolean asks for the buffer to be selected for update.
         /// </summary>
-        public delegate MPRecruitingRequest auoFind(string _id, bool _forupdate);
+        public delegate MPRecruitingRequest auo(string _id, bool _forupdate);
 
-        public delegate MPRecruitingRequest aupFindRecId(long _recId, bool _forupdate);
+        public delegate MPRecruitingRequest aup(long _recId, bool _forupdate);
 
-        public delegate string attGetWorkflowRequesterEmailAddress(MPRecruitingRequest _this);
+        public delegate string att(MPRecruitingRequest _this);
 
-        public delegate void audInitFinishedWorkflowCategory(MPRecruitingRequest _this);
+        public delegate void aud(MPRecruitingRequest _this);
 
-        public delegate WorkflowWorkItemTable aueQueryWorkItem(MPRecruitingRequest _this);
+        public delegate WorkflowWorkItemTable aue(MPRecruitingRequest _this);
 
-        public delegate bool avfValidateForMPJobAdvertisementCreation(MPRecruitingRequest _this);
+        public delegate bool avf(MPRecruitingRequest _this);
 
-        public delegate void auqLookup(MPRecruitingRequest _this);
+        public delegate void auq(MPRecruitingRequest _this);
 
-        public delegate void avcSetTimeStates(MPRecruitingRequest _this);
+        public delegate void avc(MPRecruitingRequest _this);
 
-        public delegate bool atuValidateForRalranorIntegrationExportModule(MPRecruitingRequest _this);
+        public delegate bool atu(MPRecruitingRequest _this);
 
-        public delegate bool aufIsApplicationInReview(MPRecruitingRequest _this);
+        public delegate bool auf(MPRecruitingRequest _this);
 
         /// <summary>
         /// Takes a retry count, so a handler can stop after a set number of attempts instead of
         /// calling itself again forever.
         /// </summary>
-        public delegate void auyRevertMPRecruitingRequestAssignment(MPRecruitingRequest _this, int _numberOfRetry);
+        public delegate void auy(MPRecruitingRequest _this, int _numberOfRetry);
 
         /// <summary>
         /// Returns untyped arguments; a handler must keep their order and number in line with the
         /// count returned by the parameter count hook below.
         /// </summary>
-        public delegate object[] auwGetExecuteParameters(MPRecruitingRequest _this);
+        public delegate object[] auw(MPRecruitingRequest _this);
 
         /// <summary>
         /// This count must match the length of the array returned by the execute parameters hook.
         /// </summary>
-        public delegate int avgExecuteParameterCount(MPRecruitingRequest _this);
+        public delegate int avg(MPRecruitingRequest _this);
 
-        public delegate int aurAssignTask(MPRecruitingRequest _this);
+        public delegate int aur(MPRecruitingRequest _this);
 
-        public delegate int auuActionExecute(MPRecruitingRequest _this);
+        public delegate int auu(MPRecruitingRequest _this);
 
-        public delegate int ausRejectTask(MPRecruitingRequest _this);
+        public delegate int aus(MPRecruitingRequest _this);
 
-        public delegate string augGetDefaultWorkflowEmailSubject(MPRecruitingRequest _this);
+        public delegate string aug(MPRecruitingRequest _this);
 
-        public delegate int autFallbackStatusFromCanceled(MPRecruitingRequest _this);
+        public delegate int aut(MPRecruitingRequest _this);
 
-        public delegate object[] auhGetTaskCreationParameters(MPRecruitingRequest _this);
+        public delegate object[] auh(MPRecruitingRequest _this);
 
-        public delegate void auxPrepareParametersBeforeDocumentUpdate(MPRecruitingRequest _this);
+        public delegate void aux(MPRecruitingRequest _this);
 
         /// <summary>
         /// Receives the target workflow state as well as the record, so the new status comes from
         /// the caller and is not read from the record.
         /// </summary>
-        public delegate void auiModifyRecruitingRequestStatus(MPRecruitingRequest _this, MPWorkflowState _mpWorkflowState);
+        public delegate void aui(MPRecruitingRequest _this, MPWorkflowState _mpWorkflowState);
 
         /// <summary>
         /// The visit count is passed in so a handler can limit how often a workflow is run again.
         /// </summary>
-        public delegate bool aujReRunWorkflow(MPRecruitingRequest _this, int _countofVisit);
+        public delegate bool auj(MPRecruitingRequest _this, int _countofVisit);
 
-        public delegate bool aukIsWorkflowInProgress(MPRecruitingRequest _this);
+        public delegate bool auk(MPRecruitingRequest _this);
 
         public partial class MPRecruitingRequestDebuggerProxy
         {

@@ -6,10 +6,6 @@ namespace Dynamics.AX.Application
     
     public partial class MPRecruitingRequest : Common
     {
-        
-        private const int EqualOperator = 18;
-        
-        private const int AndOperator = 13;
 
         /// <summary>
         /// Returns the pending work item assigned to the current user for this request. If no such

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// reads HRMRecruitingTable, not the MPRecruitingRequest table. A null or empty id returns
         /// false without a query.
         /// </summary>
-        public static bool exist(string _hrmRecruitingId)
+        public static bool existBody(string _hrmRecruitingId)
         {
             XppPrePostArgs e = null;
             bool __publisher_scope_set = false;

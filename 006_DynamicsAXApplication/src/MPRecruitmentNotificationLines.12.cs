@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
         /// (Questionnaire)" and "%Questionnaire_Id%". Unknown keys fall through to a pair of empty
         /// strings rather than failing, so callers must treat an empty label as "no such field".
         /// </summary>
-        public static object[] getPlaceHolder([In] string _refFiledId)
+        public static object[] getPlaceHolderBase([In] string _refFiledId)
         {
             // This is a linear scan over the whole table on every call, and the key string is
             // rebuilt for each row. Rows are tested in declaration order, so if two rows share a

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         private const int ExprOperatorAnd = 13;
         private const int ExprOperatorEqual = 18;
 
-        public static Object[] getEmail(
+        public static Object[] getEmailBase(
               [In]MPNotificationGroupLines _line,
               [In]HRMApplication _application,
               [In]long _assignee)

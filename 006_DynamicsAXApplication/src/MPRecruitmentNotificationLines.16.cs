@@ -152,13 +152,13 @@ namespace Dynamics.AX.Application
             /// static, so every record and session in the process shares the same registered
             /// handlers; only the run positions are per session or per record.
             /// </summary>
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.aqw> findNotificationLineForPersonList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.aqw>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.findByStepType> findNotificationLineForPersonList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.findByStepType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.aqx> findAllNotificationLineForPersonList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.aqx>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.findByRecordType> findAllNotificationLineForPersonList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.findByRecordType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.aqy> findAllNotificationLineForApplicationList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.aqy>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.findByPlaceHolderType> findAllNotificationLineForApplicationList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.findByPlaceHolderType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.aqz> getWorkersList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.aqz>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getWorkersByRecordType> getWorkersList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getWorkersByRecordType>(4);
 
             /// <summary>
             /// Instance hooks keep a parallel type list; entry i names the type that handler i
@@ -166,61 +166,61 @@ namespace Dynamics.AX.Application
             /// </summary>
             public static System.Collections.Generic.List<global::System.Type> getWorkersTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.ara> getWorkersForApplicationList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.ara>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getWorkersByValueType> getWorkersForApplicationList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getWorkersByValueType>(4);
 
             public static System.Collections.Generic.List<global::System.Type> getWorkersForApplicationTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arb> attachEmailDocumentsList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arb>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.processRecordStepsType> attachEmailDocumentsList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.processRecordStepsType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arc> attachStaticEmailDocumentsList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arc>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.processAttachmentType> attachStaticEmailDocumentsList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.processAttachmentType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.ard> attachDynamicEmailDocumentsList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.ard>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.processAttachmentForStepType> attachDynamicEmailDocumentsList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.processAttachmentForStepType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.are> populateTempTableList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.are>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.filterWorkersType> populateTempTableList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.filterWorkersType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arf> isDateValidForStageList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arf>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailListInProgressType> isDateValidForStageList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailListInProgressType>(4);
 
             public static System.Collections.Generic.List<global::System.Type> isDateValidForStageTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arg> getCompletedGoalPercentList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arg>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.isLocalTargetType> getCompletedGoalPercentList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.isLocalTargetType>(4);
 
             public static System.Collections.Generic.List<global::System.Type> getCompletedGoalPercentTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arh> isRatingStageInValidForNotificationList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arh>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getDiscussionRecipientsType> isRatingStageInValidForNotificationList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getDiscussionRecipientsType>(4);
 
             public static System.Collections.Generic.List<global::System.Type> isRatingStageInValidForNotificationTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.ari> findByRecIdList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.ari>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.findType> findByRecIdList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.findType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arj> generateRecordUrlList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arj>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.generateRecordUrlType> generateRecordUrlList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.generateRecordUrlType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.ark> resolvePlaceHolderValueList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.ark>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.resolvePlaceHolderValueType> resolvePlaceHolderValueList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.resolvePlaceHolderValueType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arl> getPlaceHolderListList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arl>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getPlaceHolderListType> getPlaceHolderListList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getPlaceHolderListType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arm> getPlaceHolderList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arm>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getPlaceHolderType> getPlaceHolderList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getPlaceHolderType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arn> getDepartmentList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arn>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getDepartmentType> getDepartmentList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getDepartmentType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.aro> getEmailListList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.aro>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailListType> getEmailListList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailListType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arp> getEmailList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arp>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailType> getEmailList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arq> getApplicationForApplicantList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arq>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getApplicationForApplicantType> getApplicationForApplicantList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getApplicationForApplicantType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arr> getRecruitingTableForApplicantList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arr>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getRecruitingTableForApplicantType> getRecruitingTableForApplicantList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getRecruitingTableForApplicantType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.ars> getEmailPersonxList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.ars>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailPersonxType> getEmailPersonxList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getEmailPersonxType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.art> initValueList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.art>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.initValueType> initValueList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.initValueType>(4);
 
             public static System.Collections.Generic.List<global::System.Type> initValueTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.aru> getLocalLabelList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.aru>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getLocalLabelType> getLocalLabelList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getLocalLabelType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arv> getExpatLabelList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arv>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.getExpatLabelType> getExpatLabelList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.getExpatLabelType>(4);
 
-            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.arw> modifiedFieldList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.arw>(4);
+            public static System.Collections.Generic.List<MPRecruitmentNotificationLines.modifiedFieldType> modifiedFieldList = new System.Collections.Generic.List<MPRecruitmentNotificationLines.modifiedFieldType>(4);
 
             public static System.Collections.Generic.List<global::System.Type> modifiedFieldTypeList = new System.Collections.Generic.List<global::System.Type>(4);
 
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                     // has had its turn.
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findNotificationLineForPersonList.Count)
                     {
-                        MPRecruitmentNotificationLines.aqw preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findNotificationLineForPersonList[num];
+                        MPRecruitmentNotificationLines.findByStepType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findNotificationLineForPersonList[num];
                         // The arguments are copied to locals before the stack is touched, so the
                         // handler receives the values as they stood on entry.
                         long arg0_1 = arg0;
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForPersonList.Count)
                     {
-                        MPRecruitmentNotificationLines.aqx preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForPersonList[num];
+                        MPRecruitmentNotificationLines.findByRecordType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForPersonList[num];
                         long arg0_1 = arg0;
                         MeltaVexStep arg1_1 = arg1;
                         Date arg2_1 = arg2;
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForApplicationList.Count)
                     {
-                        MPRecruitmentNotificationLines.aqy preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForApplicationList[num];
+                        MPRecruitmentNotificationLines.findByPlaceHolderType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findAllNotificationLineForApplicationList[num];
                         string arg0_1 = arg0;
                         MeltaVexStep arg1_1 = arg1;
                         Date arg2_1 = arg2;
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                         // instead.
                         if (num < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getWorkersList.Count)
                         {
-                            MPRecruitmentNotificationLines.aqz preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getWorkersList[num];
+                            MPRecruitmentNotificationLines.getWorkersByRecordType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getWorkersList[num];
                             // The handler for an instance method receives the record first,
                             // followed by the method's own arguments.
                             MPRecruitmentNotificationLines arg1_1 = instance;
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                             ++num;
                         if (num < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getWorkersForApplicationList.Count)
                         {
-                            MPRecruitmentNotificationLines.ara preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getWorkersForApplicationList[num];
+                            MPRecruitmentNotificationLines.getWorkersByValueType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getWorkersForApplicationList[num];
                             MPRecruitmentNotificationLines arg1_1 = instance;
                             Date arg0_2 = arg0;
                             string arg1_2 = arg1;
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachEmailDocumentsList.Count)
                     {
-                        MPRecruitmentNotificationLines.arb preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachEmailDocumentsList[num];
+                        MPRecruitmentNotificationLines.processRecordStepsType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachEmailDocumentsList[num];
                         long arg0_1 = arg0;
                         long arg1_1 = arg1;
                         long arg2_1 = arg2;
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachStaticEmailDocumentsList.Count)
                     {
-                        MPRecruitmentNotificationLines.arc preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachStaticEmailDocumentsList[num];
+                        MPRecruitmentNotificationLines.processAttachmentType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachStaticEmailDocumentsList[num];
                         long arg0_1 = arg0;
                         MPRecruitmentNotificationLinesAttachments arg1_1 = arg1;
                         Stack<int> stack = preHandlerIndexStack;
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachDynamicEmailDocumentsList.Count)
                     {
-                        MPRecruitmentNotificationLines.ard preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachDynamicEmailDocumentsList[num];
+                        MPRecruitmentNotificationLines.processAttachmentForStepType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.attachDynamicEmailDocumentsList[num];
                         long arg0_1 = arg0;
                         MPRecruitmentNotificationLinesAttachments arg1_1 = arg1;
                         long arg2_1 = arg2;
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                     int num;
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.populateTempTableList.Count)
                     {
-                        MPRecruitmentNotificationLines.are preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.populateTempTableList[num];
+                        MPRecruitmentNotificationLines.filterWorkersType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.populateTempTableList[num];
                         MPWorkerTmp arg0_1 = arg0;
                         HcmDiscussionTemplate arg1_1 = arg1;
                         bool arg2_1 = arg2;
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                             ++num;
                         if (num < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isDateValidForStageList.Count)
                         {
-                            MPRecruitmentNotificationLines.arf preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isDateValidForStageList[num];
+                            MPRecruitmentNotificationLines.getEmailListInProgressType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isDateValidForStageList[num];
                             MPRecruitmentNotificationLines arg1_1 = instance;
                             Date arg0_2 = arg0;
                             bool arg1_2 = arg1;
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
                             ++num;
                         if (num < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getCompletedGoalPercentList.Count)
                         {
-                            MPRecruitmentNotificationLines.arg preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getCompletedGoalPercentList[num];
+                            MPRecruitmentNotificationLines.isLocalTargetType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getCompletedGoalPercentList[num];
                             MPRecruitmentNotificationLines arg1 = instance;
                             HcmDiscussion arg0_2 = arg0;
                             Stack<int> stack1 = preHandlerIndexStack;
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
                             ++num;
                         if (num < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isRatingStageInValidForNotificationList.Count)
                         {
-                            MPRecruitmentNotificationLines.arh preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isRatingStageInValidForNotificationList[num];
+                            MPRecruitmentNotificationLines.getDiscussionRecipientsType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isRatingStageInValidForNotificationList[num];
                             MPRecruitmentNotificationLines arg1_1 = instance;
                             long arg0_2 = arg0;
                             HcmDiscussion arg1_2 = arg1;
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
                     // record id.
                     if ((num = preHandlerIndexStack.Peek()) < MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findByRecIdList.Count)
                     {
-                        MPRecruitmentNotificationLines.ari preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findByRecIdList[num];
+                        MPRecruitmentNotificationLines.findType preHandler = MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.findByRecIdList[num];
                         long arg0_1 = arg0;
                         Stack<int> stack = preHandlerIndexStack;
                         stack.Pop();

@@ -3,9 +3,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Provides methods to manage the <c>MPRecruitmentNotificationLines</c> table.
     /// </summary>
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
-    [System.SerializableAttribute()]
     public partial class MPRecruitmentNotificationLines : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -14,7 +11,7 @@ namespace Dynamics.AX.Application
         /// means no narrowing to a single person. Pre and post event handlers can change the
         /// arguments and replace the result.
         /// </summary>
-        public MPWorkerTmp getWorkers(
+        public MPWorkerTmp hjq(
             [
             System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate,
             [

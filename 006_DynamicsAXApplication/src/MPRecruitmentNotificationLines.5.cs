@@ -12,9 +12,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.Support;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesDebuggerProxy))]
-    [SerializableAttribute()]
     public partial class MPRecruitmentNotificationLines : Microsoft.Dynamics.Ax.Xpp.Common
     {
 
@@ -25,7 +22,7 @@ namespace Dynamics.AX.Application
         /// passed, it goes through the same empty-value test in every branch, so the
         /// single-application filter behaves the same way whatever the assignment type.
         /// </summary>
-        public MPWorkerTmp getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate,
+        public MPWorkerTmp base_getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate,
                                                string _hrmApplication,
                                                bool _flag1 = true,
                                                bool _flag2 = true)

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// An instance of type MPWorkerTmp.
         /// </returns>
-        public static MPWorkerTmp populateTempTable(MPWorkerTmp tmpTable, HcmDiscussionTemplate _template, bool _filterForCurrentCompany, string _dataArea, Date _fromDate, Date _toDate, bool _selectContactPerson = true, bool _selectHiringManager = true, bool _selectAll = true, bool selectClosedVacancies = true)
+        public static MPWorkerTmp _populateTempTable_original_Dynamics_AX_Application_MPRecruitmentNotificationLines(MPWorkerTmp tmpTable, HcmDiscussionTemplate _template, bool _filterForCurrentCompany, string _dataArea, Date _fromDate, Date _toDate, bool _selectContactPerson = true, bool _selectHiringManager = true, bool _selectAll = true, bool selectClosedVacancies = true)
         {
             // Buffers are declared here so the finally block can dispose each one even if an
             // exception is thrown before it is created; the ones never joined below are still

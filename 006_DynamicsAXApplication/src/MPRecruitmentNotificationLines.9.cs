@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// unknown placeholder yields an empty string rather than an error, so templates with
         /// unrecognised tokens still render.
         /// </summary>
-        public static string resolvePlaceHolderValue(string _placeHolder, HRMApplication _application, int _refTableId, global::Microsoft.Dynamics.Ax.Xpp.Common _record)
+        public static string original_resolvePlaceHolderValue(string _placeHolder, HRMApplication _application, int _refTableId, global::Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
             XppPrePostArgs eventHandlerArgs = default(XppPrePostArgs);
             bool publisherScopeSet = false;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// recruitment or employee-lifecycle step. Optional pre handlers can change the step, and
         /// optional post handlers can replace the list.
         /// </summary>
-        public static List getPlaceHolderList([In] MeltaVexStep _step)
+        public static List getPlaceHolderListOriginal([In] MeltaVexStep _step)
         {
             XppPrePostArgs ppa = null;
             bool publisherScopeEntered = false;

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 	using System;
 	using Microsoft.Dynamics.AX.DataAccess.Kernel;
 	[System.Serializable]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ECT_TABLE)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.MPReportTemplate_TMPTable.MPReportTemplate_TMPTableDebuggerProxy))]
 	public class MPReportTemplate_TMPTable : Microsoft.Dynamics.Ax.Xpp.Common
 	{

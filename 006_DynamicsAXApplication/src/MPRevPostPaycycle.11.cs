@@ -10,37 +10,37 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPRevPostPaycycle : Dynamics.AX.Application.MPPostTransaction
 	{
-		public delegate string ct(MPRevPostPaycycle _this, string _documentNum, string _paycycleID);
+		public delegate string addEmpNumberHandler(MPRevPostPaycycle _this, string _documentNum, string _paycycleID);
 
-		public delegate bool cn(MPRevPostPaycycle _this);
+		public delegate bool canGoBatchJournalHandler(MPRevPostPaycycle _this);
 
-		public delegate void cv(MPRevPostPaycycle _this);
+		public delegate void commitPostSubLedgerHandler(MPRevPostPaycycle _this);
 
-		public delegate MPPostPaycycle da(Args _args);
+		public delegate MPPostPaycycle constructHandler(Args _args);
 
-		public delegate string db();
+		public delegate string descriptionHandler();
 
-		public delegate XppObjectBase co(MPRevPostPaycycle _this);
+		public delegate XppObjectBase dialogHandler(MPRevPostPaycycle _this);
 
-		public delegate void cp(MPRevPostPaycycle _this, DialogRunbase _dialog);
+		public delegate void dialogPostRunHandler(MPRevPostPaycycle _this, DialogRunbase _dialog);
 
-		public delegate bool cq(MPRevPostPaycycle _this);
+		public delegate bool getFromDialogHandler(MPRevPostPaycycle _this);
 
-		public delegate bool cr(MPRevPostPaycycle _this);
+		public delegate bool initHandler(MPRevPostPaycycle _this);
 
-		public delegate void dc(Args _args);
+		public delegate void mainHandler(Args _args);
 
-		public delegate object[] cs(MPRevPostPaycycle _this);
+		public delegate object[] packHandler(MPRevPostPaycycle _this);
 
-		public delegate void cu(MPRevPostPaycycle _this, decimal _baseAmountCur, decimal _exchRate, string _ledgerDimension, long _worker, string _personnelNumber, MPTransactionTypeAll _transType, string _debitCredit, long _ledgerVoucher, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, string _accountType, string _ledgerAccount, long _dimension, string _legalEntity, decimal _balance01, decimal _adjustment01, NoYes _isPersonalPostingTransaction);
+		public delegate void postSubLedgerHandler(MPRevPostPaycycle _this, decimal _baseAmountCur, decimal _exchRate, string _ledgerDimension, long _worker, string _personnelNumber, MPTransactionTypeAll _transType, string _debitCredit, long _ledgerVoucher, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, string _accountType, string _ledgerAccount, long _dimension, string _legalEntity, decimal _balance01, decimal _adjustment01, NoYes _isPersonalPostingTransaction);
 
-		public delegate void cw(MPRevPostPaycycle _this);
+		public delegate void runHandler(MPRevPostPaycycle _this);
 
-		public delegate bool cx(MPRevPostPaycycle _this);
+		public delegate bool runsImpersonatedHandler(MPRevPostPaycycle _this);
 
-		public delegate bool cy(MPRevPostPaycycle _this, object[] _params);
+		public delegate bool unpackHandler(MPRevPostPaycycle _this, object[] _params);
 
-		public delegate bool cz(MPRevPostPaycycle _this, XppObjectBase _caller);
+		public delegate bool validateHandler(MPRevPostPaycycle _this, XppObjectBase _caller);
 		
 		/* chain-of-command helper class */
 		public partial class MPRevPostPaycycleCoCHelper
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
 
 						if (index < unpackList.Count)
 						{
-							MPRevPostPaycycle.cy next = unpackList[index];
+							MPRevPostPaycycle.unpackHandler next = unpackList[index];
 							stack.Push(index + 1);
 
 							return next(instance, _params);
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 
 						if (index < validateList.Count)
 						{
-							MPRevPostPaycycle.cz next = validateList[index];
+							MPRevPostPaycycle.validateHandler next = validateList[index];
 							stack.Push(index + 1);
 
 							return next(instance, _caller);
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
 
 					if (index < constructList.Count)
 					{
-						MPRevPostPaycycle.da next = constructList[index];
+						MPRevPostPaycycle.constructHandler next = constructList[index];
 						stack.Pop();
 						stack.Push(index + 1);
 
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
 
 					if (index < descriptionList.Count)
 					{
-						MPRevPostPaycycle.db next = descriptionList[index];
+						MPRevPostPaycycle.descriptionHandler next = descriptionList[index];
 						stack.Pop();
 						stack.Push(index + 1);
 
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
 
 					if (index < mainList.Count)
 					{
-						MPRevPostPaycycle.dc next = mainList[index];
+						MPRevPostPaycycle.mainHandler next = mainList[index];
 						stack.Pop();
 						stack.Push(index + 1);
 						next(_args);

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     public partial class MPRevPostPaycycle : Dynamics.AX.Application.MPPostTransaction
     {
         
-        public  System.String  addEmpNumber(System.String _desc, System.String _pNo)
+        public  System.String  bjr(System.String _desc, System.String _pNo)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs handlerArgs = null;
             System.String result;

@@ -6,7 +6,6 @@ namespace Dynamics.AX.Application
 	[
 	System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Microsoft.Dynamics.Ax.Xpp.TypeSystem.TypeAccessToken", "P1200:AvoidInternalAndPublicInAxClassDeclarations")
 	]
-	[SysObsolete("This class is deprecated and will be removed in future releases. Please use the MPRevPostPaycycleService class instead that uses new SysOperation framework.", false, 638950464000000000L)]
 	public partial class MPRevPostPaycycle : MPPostTransaction
 	{
 		private void postSubLedgerLeaveLineDetail(MPPayCycleFlatView paycycleDetails, string _voucher)

@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
             const int innerJoin = 0;
             const int opAnd = 13;
             const int opEqual = 18;
-            const int opGreater = 19;
+            const int opGreater = 20;
 
             MPPayCycleLines         payCycleLines = null;
             MPPayCycleWorkers       payCycleWorkers = null;

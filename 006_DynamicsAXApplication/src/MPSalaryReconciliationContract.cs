@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
 
-    [CompilerType(CompilerElementType.ClassDeclaration), System.Runtime.Serialization.DataContract, Dynamics.AX.Application.Attributes.DataContract, SysOperationGroup("Current Month", "Current Month", "1"), SysOperationGroup("Previous Month", "Previuos Month", "2"), SysOperationGroup("Pay group", "Pay group", "3")]
+    [CompilerType(CompilerElementType.Class), System.Runtime.Serialization.DataContract, Dynamics.AX.Application.Attributes.DataContract, SysOperationGroup("Current Month", "Current Month", "1"), SysOperationGroup("Previous Month", "Previuos Month", "2"), SysOperationGroup("Pay group", "Pay group", "3")]
     public class MPSalaryReconciliationContract : XppObjectBase, SysOperationInitializable, SysOperationValidatable
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

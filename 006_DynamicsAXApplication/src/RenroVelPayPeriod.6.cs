@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 		/// starts. Pre and post handlers run around the query, and the post handler can change the
 		/// answer.
 		/// </summary>
-		public bool hasPriorAdjacentPeriod()
+		public bool hcz()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			RenroVelPayPeriod priorPeriod = default(RenroVelPayPeriod);
