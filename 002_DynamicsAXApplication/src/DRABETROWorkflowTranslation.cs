@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                     {
                         xppEventArgs.setArg("_workflowName", _workflowName);
                         xppEventArgs.setArg("_forUpdate", _forUpdate);
-                        xppEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.post);
+                        xppEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         xppEventArgs.setReturnValue(tmp_retvalue);
                         coc_findByNamePost(xppEventArgs);
                         Microsoft.Dynamics.Ax.Xpp.Common tmp_tmpCommon = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppEventArgs.getReturnValue());
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                 if (coc_modifiedFieldPost != null)
                 {
                     xppEventArgs.setArg("_fieldId", _fieldId);
-                    xppEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.post);
+                    xppEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     coc_modifiedFieldPost(xppEventArgs);
                 }
             }

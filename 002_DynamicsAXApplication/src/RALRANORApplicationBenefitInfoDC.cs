@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                 if (Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmProbationPeriodSetter != null)
                 {
                     @CoCVar.setArg("_probationPeriod", @_probationPeriod);
-                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @CoCVar.setReturnValue(@resultCoC);
                     Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmProbationPeriodSetter(@CoCVar);
                     @resultCoC = (Dynamics.AX.Application.MPProbationPeriod)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(@CoCVar.getReturnValue()));
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                 if (Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmMedicalInsuranceIDSetter != null)
                 {
                     @CoCVar.setArg("_medicalInsuranceID", @_medicalInsuranceID);
-                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @CoCVar.setReturnValue(@resultCoC);
                     Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmMedicalInsuranceIDSetter(@CoCVar);
                     @resultCoC = (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(@CoCVar.getReturnValue()));
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                 if (Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmContractPeriodSetter != null)
                 {
                     @CoCVar.setArg("_contractPeriod", @_contractPeriod);
-                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @CoCVar.setReturnValue(@resultCoC);
                     Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmContractPeriodSetter(@CoCVar);
                     @resultCoC = (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(@CoCVar.getReturnValue()));
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                 if (Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmVactionDaysSetter != null)
                 {
                     @CoCVar.setArg("_vactionDays", @_vactionDays);
-                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @CoCVar.setReturnValue(@resultCoC);
                     Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.__wcfMethod_parmVactionDaysSetter(@CoCVar);
                     @resultCoC = (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(@CoCVar.getReturnValue()));
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                 @resultCoC = new Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC();
                 if (Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.@__wcfMethod_constructSetter != null)
                 {
-                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @CoCVar.setReturnValue(@resultCoC);
                     Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.@__wcfMethod_constructSetter(@CoCVar);
                     @resultCoC = ((Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC)@CoCVar.getReturnValue());
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
                 if (Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.@__wcfMethod_newTableFromRecordSetter != null)
                 {
                     @CoCVar.setArg("_workerOffer", @_workerOffer);
-                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    @CoCVar.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     @CoCVar.setReturnValue(@resultCoC);
                     Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC.@__wcfMethod_newTableFromRecordSetter(@CoCVar);
                     @resultCoC = ((Dynamics.AX.Application.RALRANORApplicationBenefitInfoDC)@CoCVar.getReturnValue());

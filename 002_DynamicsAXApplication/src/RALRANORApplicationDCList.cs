@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                 if(_after_addApplicationList_ != null)
                 {
                     __prePostArgs__.setArg("_applicationDC", _applicationDC);
-                    __prePostArgs__.setCalledWhen(XppEventHandlerCalledWhen.OnExit);
+                    __prePostArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _after_addApplicationList_(__prePostArgs__);
                 }
             }
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                 if(_after_parmApplicationList_ != null)
                 {
                     __prePostArgs__.setArg("_applicationList", _applicationList);
-                    __prePostArgs__.setCalledWhen(XppEventHandlerCalledWhen.OnExit);
+                    __prePostArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __prePostArgs__.setReturnValue(__funcReturn);
                     _after_parmApplicationList_(__prePostArgs__);
                     __funcReturn = ((List)(__prePostArgs__
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 __funcReturn = new RALRANORApplicationDCList();
                 if(_after_construct_ != null)
                 {
-                    __prePostArgs__.setCalledWhen(XppEventHandlerCalledWhen.OnExit);
+                    __prePostArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __prePostArgs__.setReturnValue(__funcReturn);
                     _after_construct_(__prePostArgs__);
                     __funcReturn = ((RALRANORApplicationDCList)(__prePostArgs__.getReturnValue()));

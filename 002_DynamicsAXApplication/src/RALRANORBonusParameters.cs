@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
 				    returnValue = !(EqualHelper.Equal(_ralranorBonusParameters.RecId,0));
 				if(_RALRANORBonusParameters_exist_eh_2_ != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue  );
 					_RALRANORBonusParameters_exist_eh_2_(xppPrePostArgs);
 					returnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
 				if(_RALRANORBonusParameters_find_eh_2_ != null)
 				{
 					xppPrePostArgs.setArg("_forupdate", _forupdate);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue  );
 					_RALRANORBonusParameters_find_eh_2_(xppPrePostArgs);
 					Common returnedRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue()) as Common;

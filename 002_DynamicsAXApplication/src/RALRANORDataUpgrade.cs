@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_recId", _recId);
                     args.setArg("_forUpdate", _forUpdate);
                     args.setArg("_concurrencyModel", _concurrencyModel);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledOnExit);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
                     RALRANORDataUpgrade.findRecIdPostHandler(args);
                     Microsoft.Dynamics.Ax.Xpp.Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;

@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
           __pre_post_args.setArg("_task", _task);
           __pre_post_args.setArg("_role", _role);
           __pre_post_args.setArg("_ratingStage", _ratingStage);
-          __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+          __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
           __pre_post_args.setReturnValue(_result);
           
           getRelevantPermissionControlPostDelegate(__pre_post_args);

@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                 if (addWorkItemHeaderDataListPostHandler != null)
                 {
                     xppPrePostArg.setArg("_workItemDataDC", _workItemDataDC);
-                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     addWorkItemHeaderDataListPostHandler(xppPrePostArg);
                 }
             }
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                 if (parmWorkItemHeaderDataListPostHandler != null)
                 {
                     xppPrePostArg.setArg("_workItemHeaderDataList", _workItemHeaderDataList);
-                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArg.setReturnValue(list);
                     parmWorkItemHeaderDataListPostHandler(xppPrePostArg);
                     list = (List)xppPrePostArg.getReturnValue();
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 sDSWorkItemHeaderDataListDC = new SDSWorkItemHeaderDataListDC();
                 if (constructPostHandler != null)
                 {
-                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArg.setReturnValue(sDSWorkItemHeaderDataListDC);
                     constructPostHandler(xppPrePostArg);
                     sDSWorkItemHeaderDataListDC = (SDSWorkItemHeaderDataListDC)xppPrePostArg.getReturnValue();

@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                     args.setArg(@"_projId", _projId);
                     args.setArg(@"_recruitmentOwner", _recruitmentOwner);
                     args.setArg(@"_forUpdate", _forUpdate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_returnValue);
                     findPostHandler(args);
                     Common postReturnValue = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 bool _runsImpersonated = true;
                 if (null != alk)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_runsImpersonated);
                     alk(args);
                     _runsImpersonated = CastHelper.ToBoolean(args.getReturnValue());
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 if (null != alm)
                 {
                     args.setArg("packedClass", packedClass);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_unpack);
                     alm(args);
                     _unpack = CastHelper.ToBoolean(args.getReturnValue());
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 {
                     // The post handler receives the caller reference as the pre handler left it.
                     args.setArg("_calledFrom", _calledFrom);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_validate);
                     alo(args);
                     _validate = CastHelper.ToBoolean(args.getReturnValue());
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
                 }
                 if (null != alq)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_validateHead);
                     alq(args);
                     _validateHead = CastHelper.ToBoolean(args.getReturnValue());
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                 // A post handler can overturn either parameter failure.
                 if (null != als)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_ValidateParm);
                     als(args);
                     _ValidateParm = CastHelper.ToBoolean(args.getReturnValue());
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
                 if (null != alu)
                 {
                     prePostArgs.setArg("args", args);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // A post handler may substitute its own instance or null, and that value is
                     // what construct returns.
                     prePostArgs.setReturnValue(result);
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
                 string _description = LabelHelper.GetLabel("MPL", "@MPL693");
                 if (null != alw)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_description);
                     alw(args);
                     _description = CastHelper.ObjectToString(args.getReturnValue());

@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
     			base.Initvalue();
     			if (initValuePostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				initValuePostHandler.Invoke(_event__xppPrePostArgsStruct);
     			}
     		}
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
     			((Common) accDistLocal).DeleteAll();
     			if (deletePostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				deletePostHandler.Invoke(_event__xppPrePostArgsStruct);
     			}
     		}
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
     			returnValue = _transHistTable;
     			if (RALRANORTransferTransPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				RALRANORTransferTransPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				Common returnCommon = CastHelper.ObjectToCommon(_event__xppPrePostArgsStruct.getReturnValue()) as Common;
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewGradeLevelId;
     			if (dispNewGradeLevelPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewGradeLevelPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewGradeId;
     			if (dispNewGradeIdPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewGradeIdPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewGradeScaleId;
     			if (dispNewGradeScaleIdPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewGradeScaleIdPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -881,7 +881,7 @@ namespace Dynamics.AX.Application
     			returnValue = PredefinedFunctions.Enum2Str(this.RALRANORTransferTrans().NewPaymentMethod);
     			if (dispNewPaymentMethodPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewPaymentMethodPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -945,7 +945,7 @@ namespace Dynamics.AX.Application
     			returnValue = CastHelper.RealToInt(this.RALRANORTransferTrans().NewNumOfTicket);
     			if (dispNewNumTicketsPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewNumTicketsPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToInt(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1009,7 +1009,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewMPEmplLeaveGrp;
     			if (dispLeaveGrpPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispLeaveGrpPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1073,7 +1073,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewMPEoSSetup;
     			if (dispEosSetupPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispEosSetupPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1137,7 +1137,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewContractPeriod;
     			if (dispContractPeriodPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispContractPeriodPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToInt(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1201,7 +1201,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewContractType;
     			if (dispContractTypePostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispContractTypePostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1265,7 +1265,7 @@ namespace Dynamics.AX.Application
     			returnValue = HcmPosition.find(this.RALRANORTransferTrans().TargetPosition).PositionId;
     			if (dispPositionIDPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispPositionIDPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1329,7 +1329,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewPayGroup;
     			if (dispPaygroupPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispPaygroupPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1393,7 +1393,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewSubPayGroup;
     			if (dispSubPaygroupPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispSubPaygroupPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1457,7 +1457,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewCurrencyCode;
     			if (dispNewCurrencyCodePostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewCurrencyCodePostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1521,7 +1521,7 @@ namespace Dynamics.AX.Application
     			returnValue = this.RALRANORTransferTrans().NewSponsorId;
     			if (dispNewSponsorIdPostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				_event__xppPrePostArgsStruct.setReturnValue(returnValue);
     				dispNewSponsorIdPostHandler.Invoke(_event__xppPrePostArgsStruct);
     				returnValue = CastHelper.ObjectToString(_event__xppPrePostArgsStruct.getReturnValue());
@@ -1592,7 +1592,7 @@ namespace Dynamics.AX.Application
     			if (modifiedFieldPostHandler != null)
     			{
     				_event__xppPrePostArgsStruct.setArg("_fieldId", _fieldId);
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				modifiedFieldPostHandler.Invoke(_event__xppPrePostArgsStruct);
     			}
     		}
@@ -1667,7 +1667,7 @@ namespace Dynamics.AX.Application
     			this.updateAccDistribution();
     			if (updatePostHandler != null)
     			{
-    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+    				_event__xppPrePostArgsStruct.setCalledWhen(XppEventHandlerCalledWhen.Post);
     				updatePostHandler.Invoke(_event__xppPrePostArgsStruct);
     			}
     		}

@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
 
                 if (___canGoBatchPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___canGoBatchPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 
                 if (___dialogPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___dialogPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(XppPrePostInternal_Args.getReturnValue());
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 
                 if (___getFromDialogPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___getFromDialogPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 
                 if (___initPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___initPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
 
                 if (___packPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___packPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ObjectToContainer(XppPrePostInternal_Args.getReturnValue());
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
 
                 if (___runsImpersonatedPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___runsImpersonatedPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                 if (___unpackPost != null)
                 {
                     XppPrePostInternal_Args.setArg("packedClass", packedClass);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___unpackPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application
                 if (___validatePost != null)
                 {
                     XppPrePostInternal_Args.setArg("_calledFrom", _calledFrom);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___validatePost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());
@@ -764,7 +764,7 @@ namespace Dynamics.AX.Application
 
                 if (___constructPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___constructPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = (global::Dynamics.AX.Application.RALRANORTransferWorkerImportExcel)(XppPrePostInternal_Args.getReturnValue());
@@ -831,7 +831,7 @@ namespace Dynamics.AX.Application
 
                 if (___descriptionPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___descriptionPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ObjectToString(XppPrePostInternal_Args.getReturnValue());
@@ -908,7 +908,7 @@ namespace Dynamics.AX.Application
                 if (___parmTransferWorkerPost != null)
                 {
                     XppPrePostInternal_Args.setArg("_transferWorkers", _transferWorkers);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___parmTransferWorkerPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = asTable<RALRANORTransferWorkers>(XppPrePostInternal_Args.getReturnValue());
@@ -985,7 +985,7 @@ namespace Dynamics.AX.Application
                 if (___parmTransferHeaderPost != null)
                 {
                     XppPrePostInternal_Args.setArg("_transferHeader", _transferHeader);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___parmTransferHeaderPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = asTable<RALRANORTransferHeader>(XppPrePostInternal_Args.getReturnValue());
@@ -1082,7 +1082,7 @@ namespace Dynamics.AX.Application
                 if (___mainPost != null)
                 {
                     XppPrePostInternal_Args.setArg("args", args);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___mainPost(XppPrePostInternal_Args);
                 }
             }
@@ -1174,7 +1174,7 @@ namespace Dynamics.AX.Application
                 if (___generateTemplate_clickedPost != null)
                 {
                     XppPrePostInternal_Args.setArg("_fromButtonControl", _fromButtonControl);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___generateTemplate_clickedPost(XppPrePostInternal_Args);
                 }
             }
@@ -1336,7 +1336,7 @@ namespace Dynamics.AX.Application
 
                 if (___importWorkersPost != null)
                 {
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___importWorkersPost(XppPrePostInternal_Args);
                 }
             }
@@ -1400,7 +1400,7 @@ namespace Dynamics.AX.Application
                 if (___checkWorkerValidPost != null)
                 {
                     XppPrePostInternal_Args.setArg("_worker", _worker);
-                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    XppPrePostInternal_Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostInternal_Args.setReturnValue(XppPrePostInternal_RetValue);
                     ___checkWorkerValidPost(XppPrePostInternal_Args);
                     XppPrePostInternal_RetValue = CastHelper.ToBoolean(XppPrePostInternal_Args.getReturnValue());

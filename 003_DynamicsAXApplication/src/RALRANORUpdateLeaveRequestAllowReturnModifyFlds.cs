@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                 }
                 bool flag2 = true;
                 if (canGoBatchJournalPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(flag2);
                     canGoBatchJournalPost(args);
                     flag2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 }
                 Microsoft.Dynamics.Ax.Xpp.XppObjectBase result = (DialogRunbase)base.dialog();
                 if (dialogPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     dialogPost(args);
                     result = (XppObjectBase)args.getReturnValue();
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                 base.dialogPostRun(dialog);
                 if (dialogPostRunPost != null) {
                     args.setArg("dialog", dialog);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     dialogPostRunPost(args);
                 }
             }
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                 }
                 bool flag2 = base.getFromDialog();
                 if (getFromDialogPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(flag2);
                     getFromDialogPost(args);
                     flag2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                 }
                 bool flag2 = true;
                 if (initPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(flag2);
                     initPost(args);
                     flag2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                 }
                 bool flag2 = true;
                 if (runsImpersonatedPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(flag2);
                     runsImpersonatedPost(args);
                     flag2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
                 bool result = base.validate(_calledFrom);
                 if (validatePost != null) {
                     args.setArg("_calledFrom", _calledFrom);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     validatePost(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                 }
                 RALRANORUpdateLeaveRequestAllowReturnModifyFlds result = new RALRANORUpdateLeaveRequestAllowReturnModifyFlds();
                 if (constructPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     constructPost(args);
                     result = (RALRANORUpdateLeaveRequestAllowReturnModifyFlds)args.getReturnValue();
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
                 }
                 string result = LabelHelper.GetLabel("SDS", "@SDS7179");
                 if (descriptionPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     descriptionPost(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
                 }
                 if (mainPost != null) {
                     args2.setArg("args", args);
-                    args2.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args2.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     mainPost(args2);
                 }
             }
@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application
                 }
                 QueryRun result = leaveQueryRun;
                 if (queryRunPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     queryRunPost(args);
                     result = (QueryRun)args.getReturnValue();
@@ -771,7 +771,7 @@ namespace Dynamics.AX.Application
                 object[] packedClass = new object[3] { version, currentTestValue, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack(lastQuery) };
                 object[] result = packedClass;
                 if (packPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     packPost(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(args.getReturnValue());
@@ -845,7 +845,7 @@ namespace Dynamics.AX.Application
                 }
                 if (unpackPost != null) {
                     args.setArg("packedClass", packedClass);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     unpackPost(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application
                 }
                 bool result = true;
                 if (showQueryValuesPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     showQueryValuesPost(args);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -985,7 +985,7 @@ namespace Dynamics.AX.Application
                 this.leaveQueryRun = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj("", new Args(null, leaveQuery));
                 base.initParmDefault();
                 if (initParmDefaultPost != null) {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     initParmDefaultPost(args);
                 }
             }

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                 ret_180 = workflowTrackingTable_1.Name;
                 if (dib != null)
                 {
-                    xPrePostArgs_316.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xPrePostArgs_316.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xPrePostArgs_316.setReturnValue(ret_180);
                     dib(xPrePostArgs_316);
                     // The post hook may replace the result, so the value it leaves in the args is
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                 }
                 if (did != null)
                 {
-                    xPrePostArgs_325.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xPrePostArgs_325.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xPrePostArgs_325.setReturnValue(ret_181);
                     did(xPrePostArgs_325);
                     // As above, the post hook's returned value overrides the computed name.
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                 ret_182 = groups_7.elements() > 0;
                 if (dif != null)
                 {
-                    xPrePostArgs_341.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xPrePostArgs_341.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xPrePostArgs_341.setReturnValue(ret_182);
                     dif(xPrePostArgs_341);
                     // The post hook's value replaces the computed flag.

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
             {
             args.setArg("sender", sender);
             args.setArg("e", e);
-            args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+            args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 SysTableBrowser_OnInitialized_Post(args);
             }
             }

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
             {
             // The post handler sees the table id actually passed to the base run.
             args.setArg("_tableid", _tableid);
-                args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     run_Post(args);
             }
             }

@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
             
             if (getSupportedDataType_Post != null)
             {
-            args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+            args.setCalledWhen(XppEventHandlerCalledWhen.Post);
             args.setReturnValue(ret);
             getSupportedDataType_Post(args);
             // A post handler may return a different set, and that set is what callers receive.

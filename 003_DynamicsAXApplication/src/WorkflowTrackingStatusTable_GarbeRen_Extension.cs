@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
             {
             // Args is non-null here because it is created whenever a pre or post handler is
             // attached.
-            args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+            args.setCalledWhen(XppEventHandlerCalledWhen.Post);
             args.setReturnValue(ret);
             allowPrint_Post(args);
             ret = CastHelper.ToBoolean(args.getReturnValue());

@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
 
                 if (null != grossSalaryPostEventHandler)
                 {
-                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The computed value is handed to post handlers, and whatever they leave as
                     // the return value replaces it.
                     _xppPrePostArgs.setReturnValue((object)returnValue);

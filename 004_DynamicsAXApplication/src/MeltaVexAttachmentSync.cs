@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
 
                 if (canGoBatchJournalPostHandler != null)
                 {
-                    xppPrePostArgs0.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs0.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs0.setReturnValue(retVal);
                     canGoBatchJournalPostHandler.Invoke(xppPrePostArgs0);
                     retVal = CastHelper.ToBoolean(xppPrePostArgs0.getReturnValue());
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
 
                 if (dialogPostHandler != null)
                 {
-                    xppPrePostArgs1.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs1.setReturnValue(retVal);
                     dialogPostHandler.Invoke(xppPrePostArgs1);
                     retVal = (XppObjectBase)(xppPrePostArgs1.getReturnValue());
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                 if (dialogPostRunPostHandler != null)
                 {
                     xppPrePostArgs2.setArg("dialog", dialog);
-                    xppPrePostArgs2.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs2.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     dialogPostRunPostHandler.Invoke(xppPrePostArgs2);
                 }
             }
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
 
                 if (getFromDialogPostHandler != null)
                 {
-                    xppPrePostArgs3.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs3.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs3.setReturnValue(retVal);
                     getFromDialogPostHandler.Invoke(xppPrePostArgs3);
                     retVal = CastHelper.ToBoolean(xppPrePostArgs3.getReturnValue());
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
 
                 if (initPostHandler != null)
                 {
-                    xppPrePostArgs4.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs4.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs4.setReturnValue(retVal);
                     initPostHandler.Invoke(xppPrePostArgs4);
                     retVal = CastHelper.ToBoolean(xppPrePostArgs4.getReturnValue());
@@ -1115,7 +1115,7 @@ namespace Dynamics.AX.Application
                 retVal = packedList;
                 if (packPostHandler != null)
                 {
-                    xppPrePostArgs5.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs5.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs5.setReturnValue(retVal);
                     packPostHandler.Invoke(xppPrePostArgs5);
                     retVal = CastHelper.ObjectToContainer(xppPrePostArgs5.getReturnValue());
@@ -1187,7 +1187,7 @@ namespace Dynamics.AX.Application
                 this.getApplicationInboxCVAttachment();
                 if (runPostHandler != null)
                 {
-                    xppPrePostArgs6.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs6.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     runPostHandler.Invoke(xppPrePostArgs6);
                 }
             }
@@ -1243,7 +1243,7 @@ namespace Dynamics.AX.Application
 
                 if (runsImpersonatedPostHandler != null)
                 {
-                    xppPrePostArgs7.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs7.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs7.setReturnValue(retVal);
                     runsImpersonatedPostHandler.Invoke(xppPrePostArgs7);
                     retVal = CastHelper.ToBoolean(xppPrePostArgs7.getReturnValue());
@@ -1330,7 +1330,7 @@ namespace Dynamics.AX.Application
                 if (unpackPostHandler != null)
                 {
                     xppPrePostArgs8.setArg("packedClass", packedClass);
-                    xppPrePostArgs8.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs8.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs8.setReturnValue(retVal);
                     unpackPostHandler.Invoke(xppPrePostArgs8);
                     retVal = CastHelper.ToBoolean(xppPrePostArgs8.getReturnValue());
@@ -1402,7 +1402,7 @@ namespace Dynamics.AX.Application
                 if (validatePostHandler != null)
                 {
                     xppPrePostArgs9.setArg("_calledFrom", _calledFrom);
-                    xppPrePostArgs9.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs9.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs9.setReturnValue(retVal);
                     validatePostHandler.Invoke(xppPrePostArgs9);
                     retVal = CastHelper.ToBoolean(xppPrePostArgs9.getReturnValue());
@@ -1461,7 +1461,7 @@ namespace Dynamics.AX.Application
 
                 if (constructPostHandler != null)
                 {
-                    xppPrePostArgs10.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs10.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs10.setReturnValue(retVal);
                     constructPostHandler.Invoke(xppPrePostArgs10);
                     retVal = (MeltaVexAttachmentSync)(xppPrePostArgs10.getReturnValue());
@@ -1519,7 +1519,7 @@ namespace Dynamics.AX.Application
                 retVal = "Attachment sync from recruitment portal to Ax";
                 if (descriptionPostHandler != null)
                 {
-                    xppPrePostArgs11.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs11.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs11.setReturnValue(retVal);
                     descriptionPostHandler.Invoke(xppPrePostArgs11);
                     retVal = CastHelper.ObjectToString(xppPrePostArgs11.getReturnValue());
@@ -1585,7 +1585,7 @@ namespace Dynamics.AX.Application
                 if (mainPostHandler != null)
                 {
                     xppPrePostArgs12.setArg("args", args);
-                    xppPrePostArgs12.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs12.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     mainPostHandler.Invoke(xppPrePostArgs12);
                 }
             }

@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                 if (( RALRANORPromotionFinancialImpactinsertDefaultLinesPostProcessHandler != null))
                 {
                     originalArgs.setArg("_refRecId", _refRecId);
-                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.PostProcess);
+                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     RALRANORPromotionFinancialImpactinsertDefaultLinesPostProcessHandler(originalArgs);
                 }
             }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 {
                     originalArgs.setArg("_refRecId", _refRecId);
                     originalArgs.setArg("_rating", _rating);
-                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.PostProcess);
+                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     originalArgs.setReturnValue(__result);
                     RALRANORPromotionFinancialImpactfindByRatingPostProcessHandler(originalArgs);
                     object retVal = CastHelper.ObjectToCommon(originalArgs.getReturnValue());
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
                     originalArgs.setArg("_worker", _worker);
                     originalArgs.setArg("_amountCur", _amountCur);
                     originalArgs.setArg("_refDate", _refDate);
-                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.PostProcess);
+                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     originalArgs.setReturnValue(__result);
                     RALRANORPromotionFinancialImpactgetGradeImpactPostProcessHandler(originalArgs);
                     // The post-handler can replace the whole container. Callers then get whatever
@@ -796,7 +796,7 @@ namespace Dynamics.AX.Application
                     originalArgs.setArg("_header", _header);
                     originalArgs.setArg("_rating", _rating);
                     originalArgs.setArg("_level", _level);
-                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.PostProcess);
+                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     originalArgs.setReturnValue(__result);
                     RALRANORPromotionFinancialImpactgetPercentIncForImpactPostProcessHandler(originalArgs);
                     // The post-handler's return value overrides the looked-up increase.
@@ -922,7 +922,7 @@ namespace Dynamics.AX.Application
                 if (( RALRANORPromotionFinancialImpactupdateWorkersCountPostProcessHandler != null))
                 {
                     originalArgs.setArg("_refRecId", _refRecId);
-                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.PostProcess);
+                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     RALRANORPromotionFinancialImpactupdateWorkersCountPostProcessHandler(originalArgs);
                 }
             }
@@ -1099,7 +1099,7 @@ namespace Dynamics.AX.Application
                 {
                     originalArgs.setArg("_refRecId", _refRecId);
                     originalArgs.setArg("_fieldId", _fieldId);
-                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.PostProcess);
+                    originalArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     originalArgs.setReturnValue(__result);
                     RALRANORPromotionFinancialImpactgetGradeImpactTotalPostProcessHandler(originalArgs);
                     object retVal = CastHelper.ObjectToCommon(originalArgs.getReturnValue());

@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                 if ((RALRANORPromotionFinancialImpactTmp.insertDefaultLinesPostHandler != null))
                 {
                     xppEventHandlerArgs_.setArg("_refRecId", _refRecId);
-                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.XppPost);
+                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     RALRANORPromotionFinancialImpactTmp.insertDefaultLinesPostHandler(xppEventHandlerArgs_);
                 }
             }
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                 {
                     xppEventHandlerArgs_.setArg("_refRecId", _refRecId);
                     xppEventHandlerArgs_.setArg("_rating", _rating);
-                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.XppPost);
+                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventHandlerArgs_.setReturnValue(retVal_);
                     RALRANORPromotionFinancialImpactTmp.findByRatingPostHandler(xppEventHandlerArgs_);
                     object returnedValue = CastHelper.ObjectToCommon(xppEventHandlerArgs_.getReturnValue());
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
                     xppEventHandlerArgs_.setArg("_worker", _worker);
                     xppEventHandlerArgs_.setArg("_amountCur", _amountCur);
                     xppEventHandlerArgs_.setArg("_refDate", _refDate);
-                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.XppPost);
+                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventHandlerArgs_.setReturnValue(retVal_);
                     RALRANORPromotionFinancialImpactTmp.getGradeImpactPostHandler(xppEventHandlerArgs_);
                     retVal_ = CastHelper.ObjectToContainer(xppEventHandlerArgs_.getReturnValue());
@@ -911,7 +911,7 @@ namespace Dynamics.AX.Application
                     xppEventHandlerArgs_.setArg("_header", _header);
                     xppEventHandlerArgs_.setArg("_rating", _rating);
                     xppEventHandlerArgs_.setArg("_level", _level);
-                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.XppPost);
+                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventHandlerArgs_.setReturnValue(retVal_);
                     RALRANORPromotionFinancialImpactTmp.getPercentIncForImpactPostHandler(xppEventHandlerArgs_);
                     retVal_ = CastHelper.ObjectToReal(xppEventHandlerArgs_.getReturnValue());
@@ -1074,7 +1074,7 @@ namespace Dynamics.AX.Application
                 if ((RALRANORPromotionFinancialImpactTmp.updateWorkersCountPostHandler != null))
                 {
                     xppEventHandlerArgs_.setArg("_refRecId", _refRecId);
-                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.XppPost);
+                    xppEventHandlerArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     RALRANORPromotionFinancialImpactTmp.updateWorkersCountPostHandler(xppEventHandlerArgs_);
                 }
             }

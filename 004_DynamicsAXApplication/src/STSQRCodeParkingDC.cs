@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                 if (parmExpiryDateTimePost != null)
                 {
                     args.setArg("_dateTimeExpiry", _dateTimeExpiry);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(datetime);
                     parmExpiryDateTimePost(args);
                     datetime = CastHelper.ObjectToDateTime(args.getReturnValue());
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                 if (parmStatusPost != null)
                 {
                     args.setArg("_status", _status);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     parmStatusPost(args);
                     result = CastHelper.ToBoolean(args.getReturnValue());
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                 if (parmMessagePost != null)
                 {
                     args.setArg("_message", _message);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(str);
                     parmMessagePost(args);
                     str = CastHelper.ObjectToString(args.getReturnValue());
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_expiryDateTime", _expiryDateTime);
                     args.setArg("_status", _status);
                     args.setArg("_message", _message);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(dc);
                     newTableFromRecordPost(args);
                     dc = (STSQRCodeParkingDC)args.getReturnValue();

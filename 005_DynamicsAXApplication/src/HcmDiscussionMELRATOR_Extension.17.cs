@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                     // The possibly replaced and truncated name is passed to the after handler, not
                     // the caller's original value.
                     args.setArg("_elementName", _elementName);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     vo.Invoke(args);
                     // The after handler can override the computed answer.
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 {
                     // When this branch runs, args is not null, because it is created whenever
                     // either of the two is set.
-                    args.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     vq.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 }
                 if (vs != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     vs.Invoke(args);
                     // The after handler can replace the percentage.
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 }
                 if (vu != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     vu.Invoke(args);
                     result = CastHelper.ObjectToReal(args.getReturnValue());

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 {
                     e.setArg("_ctrl", _ctrl);
                     e.setArg("_setValue", _setValue);
-                    e.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     coz(e);
                 }
             }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("sender", sender);
                     args.setArg("e", e);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cpb(args);
                 }
             }
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("dataObj", dataObj);
                     args.setArg("e", e);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cpd(args);
                 }
             }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("dataObj", dataObj);
                     args.setArg("e", e);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cpf(args);
                 }
             }
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("sender", sender);
                     args.setArg("e", e);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cph(args);
                 }
             }
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("sender", sender);
                     args.setArg("e", e);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     cpj(args);
                 }
             }

@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("_taxSetup", _taxSetup);
                     args.setArg("_forUpdate", _forUpdate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(local1);
                     gxq(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;

@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setArg("_recid", _recid);
                     prePostArgs.setArg("_payCycleID", _payCycleID);
                     prePostArgs.setArg("_exchDate", _exchDate);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPost);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(totalEarningCur);
                     fne(prePostArgs);
                     // A post-handler can override the returned total. The value it sets is what

@@ -87,7 +87,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
             if (flm != null)
             {
                 args.setArg("_refDate", _refDate);
-                args.setCalledWhen(XppEventHandlerCalledWhen.PostOnly);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(paycycle);
                 flm(args);
                 object __retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
@@ -216,7 +216,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
 
             if (flo != null)
             {
-                args.setCalledWhen(XppEventHandlerCalledWhen.PostOnly);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(netSalary);
                 flo(args);
                 netSalary = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(args.getReturnValue());
@@ -340,7 +340,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
             if (flq != null)
             {
                 args.setArg("_fieldIdToCheck", _fieldIdToCheck);
-                args.setCalledWhen(XppEventHandlerCalledWhen.PostOnly);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(ret);
                 flq(args);
                 ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -445,7 +445,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
             {
                 args.setArg("_fieldName", _fieldName);
                 args.setArg("_arrayIndex", _arrayIndex);
-                args.setCalledWhen(XppEventHandlerCalledWhen.PostOnly);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(ret);
                 fls(args);
                 ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());

@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                 {
                     // A post handler may replace the result. Whatever it leaves in args becomes
                     // the return value.
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     gpf(args);
                     returnValue = CastHelper.ObjectToInt(args.getReturnValue());
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 returnValue = MPPayGroups.find(this.PayGroup).Description;
                 if (gph != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     gph(args);
                     returnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                 if (gpj != null)
                 {
                     args.setArg(@"_forUpdate", _forUpdate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     gpj(args);
                     // A post handler may replace the returned record. A null result or a bare
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                 // nothing.
                 if (gpl != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     gpl(args);
                 }
             }
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                 returnValue = ret;
                 if (gpn != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     gpn(args);
                     // A post handler can overrule the validation result in either direction.
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                     // select.
                     args.setArg(@"_payCycleId", _payCycleId);
                     args.setArg(@"_forUpdate", _forUpdate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     gpr(args);
                     // A null or bare Common result from the post handler becomes an empty

@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
 
                 if ((getTranslatedTextPostHandler != null))
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.xPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(strReturn);
                     getTranslatedTextPostHandler(args);
                     strReturn = CastHelper.ObjectToString(args.getReturnValue());
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_enum", _enum);
                     args.setArg("_code", _code);
                     args.setArg("_arabic", _arabic);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.xPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     insertPayCodePostHandler(args);
                 }
             }
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                 if ((findPayCodeByEnumPostHandler != null))
                 {
                     args.setArg("_enum", _enum);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.xPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(strReturn);
                     findPayCodeByEnumPostHandler(args);
                     strReturn = CastHelper.ObjectToString(args.getReturnValue());
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 
                 if ((insertDefaultLinesPostHandler != null))
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.xPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     insertDefaultLinesPostHandler(args);
                 }
             }

@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application {
                 }
                 ret = periodStartDate;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hen != null)) {
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hen(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(args.getReturnValue());
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application {
                 }
                 ret = cutoffPeriodDate;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hep != null)) {
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hep(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(args.getReturnValue());
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application {
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.her != null)) {
                     args.setArg("_startDate", _startDate);
                     args.setArg("_firstPaymentDate", _firstPaymentDate);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.her(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application {
                     args.setArg("_startDate", _startDate);
                     args.setArg("_firstPaymentDate", _firstPaymentDate);
                     args.setArg("_firstCutoff", _firstCutoff);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     Dynamics.AX.Application.MPPenaltyPayCycle.het(args);
                 }
             } finally {
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application {
                 ret = result;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hev != null)) {
                     args.setArg("_payPeriod", _payPeriod);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hev(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application {
                 ret = (hasPreviousPeriod && hasNextPeriod);
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hex != null)) {
                     args.setArg("_payPeriod", _payPeriod);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hex(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application {
                 ret = l_futures;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hez != null)) {
                     args.setArg("_startDate", _startDate);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hez(args);
                     ret = ((Futures)args.getReturnValue());
@@ -862,7 +862,7 @@ namespace Dynamics.AX.Application {
                 ret = result;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hfb != null)) {
                     args.setArg("_recId", _recId);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfb(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -922,7 +922,7 @@ namespace Dynamics.AX.Application {
                 ret = result;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hfd != null)) {
                     args.setArg("_payCycleId", _payCycleId);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfd(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application {
                 ret = result;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hff != null)) {
                     args.setArg("_recId", _recId);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hff(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -1051,7 +1051,7 @@ namespace Dynamics.AX.Application {
                 ret = !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(l_payCycle.RecId, 0);
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hfh != null)) {
                     args.setArg("_payCycleId", _payCycleId);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfh(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
@@ -1143,7 +1143,7 @@ namespace Dynamics.AX.Application {
                     args.setArg("_recId", _recId);
                     args.setArg("_forUpdate", _forUpdate);
                     args.setArg("_concurrencyModel", _concurrencyModel);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfj(args);
                     Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
@@ -1243,7 +1243,7 @@ namespace Dynamics.AX.Application {
                     args.setArg("_payCycleId", _payCycleId);
                     args.setArg("_forUpdate", _forUpdate);
                     args.setArg("_concurrencyModel", _concurrencyModel);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfl(args);
                     Microsoft.Dynamics.Ax.Xpp.Common returnRecord = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue());
@@ -1318,7 +1318,7 @@ namespace Dynamics.AX.Application {
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hfn != null)) {
                     args.setArg("_payCycleID", _payCycleID);
                     args.setArg("_caller", _caller);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfn(args);
                 }
             } finally {
@@ -1377,7 +1377,7 @@ namespace Dynamics.AX.Application {
                 l_sysTableLookup.performFormLookup();
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hfp != null)) {
                     args.setArg("_control", _control);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfp(args);
                 }
             } finally {
@@ -1423,7 +1423,7 @@ namespace Dynamics.AX.Application {
                 }
                 ret = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS329226");
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hfr != null)) {
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hfr(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
@@ -1492,7 +1492,7 @@ namespace Dynamics.AX.Application {
                 ret = MPPenaltyPayPeriod.PeriodStartDate;
                 if ((Dynamics.AX.Application.MPPenaltyPayCycle.hft != null)) {
                     args.setArg("_payCycleRecId", _payCycleRecId);
-                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.kPost);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     Dynamics.AX.Application.MPPenaltyPayCycle.hft(args);
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(args.getReturnValue());

@@ -122,7 +122,7 @@ Args _args)
 				if(Dynamics.AX.Application.MPPersonalInfoEssWFApprovalResubmitActionMgr.__Post0 != null)
 				{
 					__xppPrePostArgs.setArg("_args", _args);
-					__xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppCalledPost);
+					__xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					Dynamics.AX.Application.MPPersonalInfoEssWFApprovalResubmitActionMgr.__Post0(__xppPrePostArgs);
 				}
 			}

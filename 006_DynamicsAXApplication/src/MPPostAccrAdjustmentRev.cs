@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 				returnValue = true;
 				if (canGoBatchJournalPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					canGoBatchJournalPostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
 				returnValue = dialog;
 				if (dialogPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					dialogPostHandler(args);
 					returnValue = (XppObjectBase)args.getReturnValue();
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 				if (dialogPostRunPostHandler != null)
 				{
 					args.setArg("dialog", dialog);
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					dialogPostRunPostHandler(args);
 				}
 			}
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 				returnValue = base.getFromDialog();
 				if (getFromDialogPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					getFromDialogPostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
 				returnValue = true;
 				if (initPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					initPostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
 				PredefinedFunctions.AddToContainer(_transDate, 2, returnValue);
 				if (packPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					packPostHandler(args);
 					returnValue = CastHelper.ObjectToContainer(args.getReturnValue());
@@ -874,7 +874,7 @@ namespace Dynamics.AX.Application
 				returnValue = true;
 				if (runsImpersonatedPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					runsImpersonatedPostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -950,7 +950,7 @@ namespace Dynamics.AX.Application
 				if (unpackPostHandler != null)
 				{
 					args.setArg("packedClass", packedClass);
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					unpackPostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -1059,7 +1059,7 @@ namespace Dynamics.AX.Application
 				if (validatePostHandler != null)
 				{
 					args.setArg("_calledFrom", _calledFrom);
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					validatePostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -1128,7 +1128,7 @@ namespace Dynamics.AX.Application
 				}
 				if (validateTransPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					validateTransPostHandler(args);
 					returnValue = CastHelper.ToBoolean(args.getReturnValue());
@@ -1193,7 +1193,7 @@ namespace Dynamics.AX.Application
 				if (constructPostHandler != null)
 				{
 					args2.setArg("args", args);
-					args2.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args2.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args2.setReturnValue(returnValue);
 					constructPostHandler(args2);
 					returnValue = (MPPostPaycycle)args2.getReturnValue();
@@ -1255,7 +1255,7 @@ namespace Dynamics.AX.Application
 				returnValue = LabelHelper.GetLabel("MPL", "@MPL98");
 				if (descriptionPostHandler != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(returnValue);
 					descriptionPostHandler(args);
 					returnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -1323,7 +1323,7 @@ namespace Dynamics.AX.Application
 				if (mainPostHandler != null)
 				{
 					args2.setArg("args", args);
-					args2.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					args2.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					mainPostHandler(args2);
 				}
 			}

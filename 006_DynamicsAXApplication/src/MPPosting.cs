@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 				base.Delete();
 				if (deletePostHandler != null)
 				{
-					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.ePost);
+					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					deletePostHandler(iXppPrePostArgs);
 				}
 			}
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
 				this.ActType = ExtensibleEnumValues.LedgerJournalACType_Values.Ledger;
 				if (initValuePostHandler != null)
 				{
-					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.ePost);
+					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					initValuePostHandler(iXppPrePostArgs);
 				}
 			}
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
 				base.Insert();
 				if (insertPostHandler != null)
 				{
-					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.ePost);
+					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					insertPostHandler(iXppPrePostArgs);
 				}
 			}
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
 				retVal = iInterception;
 				if (isOffsetMandatoryPostHandler != null)
 				{
-					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.ePost);
+					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					iXppPrePostArgs.setReturnValue(retVal);
 					isOffsetMandatoryPostHandler(iXppPrePostArgs);
 					retVal = CastHelper.ToBoolean(iXppPrePostArgs.getReturnValue());
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
 				retVal = iInterception;
 				if (isOffsetRequiredPostHandler != null)
 				{
-					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.ePost);
+					iXppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					iXppPrePostArgs.setReturnValue(retVal);
 					isOffsetRequiredPostHandler(iXppPrePostArgs);
 					retVal = CastHelper.ToBoolean(iXppPrePostArgs.getReturnValue());

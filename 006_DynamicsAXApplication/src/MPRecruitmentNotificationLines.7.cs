@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_dataArea", _dataArea);
                     xppPrePostArgs.setArg("_fromDate", _fromDate);
                     xppPrePostArgs.setArg("_toDate", _toDate);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.xppEventHandlerCalledPost);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
                     hib.Invoke(xppPrePostArgs);
                     // hib may replace the return value. Anything that is not a concrete table

@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (null != initPostHandler)
                     {
-                        xppArguments.@setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppPost);
+                        xppArguments.@setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         initPostHandler(xppArguments);
                     }
                 }
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (null != updateDescPostHandler)
                 {
-                    xppArguments.@setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppPost);
+                    xppArguments.@setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     updateDescPostHandler(xppArguments);
                 }
             }

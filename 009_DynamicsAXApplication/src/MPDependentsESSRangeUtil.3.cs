@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
 
                 if (armed != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.eventCalledPost);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler sees the computed answer and may replace it; whatever it
                     // leaves is returned.
                     xppPrePostArgs.setReturnValue(returnValue);

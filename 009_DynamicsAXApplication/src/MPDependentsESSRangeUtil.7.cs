@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
 
                 if (armed != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.eventCalledPost);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler gets the computed answer first and can override it.
                     xppPrePostArgs.setReturnValue(returnValue);
                     armed(xppPrePostArgs);

@@ -10,147 +10,73 @@ namespace Dynamics.AX.Application
         /// Delegate shapes used to register extensions. Accessor delegates receive the instance and
         /// the incoming value, and return what the accessor returns.
         /// </summary>
-        public delegate DRABETROAnnouncementDC ConstructDelegate();
+        public delegate DRABETROAnnouncementDC constructDelegate();
 
-        public delegate DRABETROAnnouncementDC NewTableFromRecordDelegate(DRABETROAnnouncement p0);
+        public delegate DRABETROAnnouncementDC newTableFromRecordDelegate(DRABETROAnnouncement p0);
 
-        public delegate NoYes NoYesParmDelegate(DRABETROAnnouncementDC p0, NoYes p1);
+        public delegate NoYes parmAllowCommentsDelegate(DRABETROAnnouncementDC p0, NoYes p1);
 
-        public delegate NoYes ParmAllowEmojisDelegate(DRABETROAnnouncementDC p0, NoYes p1);
+        public delegate NoYes parmAllowEmojisDelegate(DRABETROAnnouncementDC p0, NoYes p1);
 
-        public delegate string StringParm1Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmAnnouncementNatureDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate string StringParm2Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmAnnouncementNoDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate string StringParm3Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmAnnouncementTypeDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate string StringParm4Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmDetailsArDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate string StringParm5Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmDetailsDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate bool ParmEnableDislikeEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+        public delegate bool parmEnableDislikeEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
 
-        public delegate bool ParmEnableHappyEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+        public delegate bool parmEnableHappyEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
 
-        public delegate bool ParmEnableHeartEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+        public delegate bool parmEnableHeartEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
 
-        public delegate bool ParmEnableLikeEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+        public delegate bool parmEnableLikeEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
 
-        public delegate bool ParmEnableUnhappyEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
+        public delegate bool parmEnableUnhappyEmojiDelegate(DRABETROAnnouncementDC p0, bool p1);
 
-        public delegate Date DateParm1Delegate(DRABETROAnnouncementDC p0, Date p1);
+        public delegate Date parmFromDateDelegate(DRABETROAnnouncementDC p0, Date p1);
 
-        public delegate NoYes ParmHasAttachmentDelegate(DRABETROAnnouncementDC p0, NoYes p1);
+        public delegate NoYes parmHasAttachmentDelegate(DRABETROAnnouncementDC p0, NoYes p1);
 
-        public delegate int ParmNoOfAttachmentDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoOfAttachmentDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate int ParmNoofCommentsDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoofCommentsDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate int ParmNoofDislikeDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoofDislikeDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate int ParmNoofHappyDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoofHappyDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate int ParmNoofHeartDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoofHeartDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate int ParmNoofLikeDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoofLikeDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate int ParmNoofUnHappyDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmNoofUnHappyDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate long Int64ParmDelegate(DRABETROAnnouncementDC p0, long p1);
+        public delegate long parmRecIdDelegate(DRABETROAnnouncementDC p0, long p1);
 
-        public delegate int IntParmDelegate(DRABETROAnnouncementDC p0, int p1);
+        public delegate int parmRefTableIdDelegate(DRABETROAnnouncementDC p0, int p1);
 
-        public delegate Date DateParm2Delegate(DRABETROAnnouncementDC p0, Date p1);
+        public delegate Date parmRequestDateDelegate(DRABETROAnnouncementDC p0, Date p1);
 
-        public delegate string StringParm6Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmTitleArDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate string StringParm7Delegate(DRABETROAnnouncementDC p0, string p1);
+        public delegate string parmTitleDelegate(DRABETROAnnouncementDC p0, string p1);
 
-        public delegate Date DateParm3Delegate(DRABETROAnnouncementDC p0, Date p1);
+        public delegate Date parmToDateDelegate(DRABETROAnnouncementDC p0, Date p1);
 
-        /// <summary>
-        /// Several of these shapes, like this one, have no list in the helper below, so nothing
-        /// here dispatches through them.
-        /// </summary>
-        public delegate DRABETROAnnouncementUserResponseDC UserResponseParmDelegate(DRABETROAnnouncementDC p0, DRABETROAnnouncementUserResponseDC p1);
+        public delegate DRABETROAnnouncementUserResponseDC parmUserResponseDelegate(DRABETROAnnouncementDC p0, DRABETROAnnouncementUserResponseDC p1);
 
         /// <summary>
         /// Holds, per accessor, the ordered extension delegates and the types they were registered
         /// for. Each invoke method walks one list for one call chain, so registration order is also
         /// call order. The lists are static and shared by every instance.
         /// </summary>
-        public class DRABETROAnnouncementDCCoCHelper
+        public partial class DRABETROAnnouncementDCCoCHelper
         {
-            /// <summary>
-            /// Null until an extension is registered; the invoke methods treat null as having no
-            /// extensions.
-            /// </summary>
-            public static System.Collections.Generic.List<ParmAllowEmojisDelegate> parmAllowEmojisList;
-
-            /// <summary>
-            /// Parallel to parmAllowEmojisList: entry i is the type the delegate at index i applies
-            /// to.
-            /// </summary>
-            public static System.Collections.Generic.List<System.Type> parmAllowEmojisTypeList;
-
-            public static System.Collections.Generic.List<ParmEnableLikeEmojiDelegate> parmEnableLikeEmojiList;
-
-            public static System.Collections.Generic.List<System.Type> parmEnableLikeEmojiTypeList;
-
-            public static System.Collections.Generic.List<ParmEnableDislikeEmojiDelegate> parmEnableDislikeEmojiList;
-
-            public static System.Collections.Generic.List<System.Type> parmEnableDislikeEmojiTypeList;
-
-            public static System.Collections.Generic.List<ParmEnableHeartEmojiDelegate> parmEnableHeartEmojiList;
-
-            public static System.Collections.Generic.List<System.Type> parmEnableHeartEmojiTypeList;
-
-            public static System.Collections.Generic.List<ParmEnableHappyEmojiDelegate> parmEnableHappyEmojiList;
-
-            public static System.Collections.Generic.List<System.Type> parmEnableHappyEmojiTypeList;
-
-            public static System.Collections.Generic.List<ParmEnableUnhappyEmojiDelegate> parmEnableUnhappyEmojiList;
-
-            public static System.Collections.Generic.List<System.Type> parmEnableUnhappyEmojiTypeList;
-
-            public static System.Collections.Generic.List<ParmHasAttachmentDelegate> parmHasAttachmentList;
-
-            public static System.Collections.Generic.List<System.Type> parmHasAttachmentTypeList;
-
-            public static System.Collections.Generic.List<ParmNoOfAttachmentDelegate> parmNoOfAttachmentList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoOfAttachmentTypeList;
-
-            public static System.Collections.Generic.List<ParmNoofLikeDelegate> parmNoofLikeList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoofLikeTypeList;
-
-            public static System.Collections.Generic.List<ParmNoofDislikeDelegate> parmNoofDislikeList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoofDislikeTypeList;
-
-            public static System.Collections.Generic.List<ParmNoofHeartDelegate> parmNoofHeartList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoofHeartTypeList;
-
-            public static System.Collections.Generic.List<ParmNoofCommentsDelegate> parmNoofCommentsList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoofCommentsTypeList;
-
-            public static System.Collections.Generic.List<ParmNoofHappyDelegate> parmNoofHappyList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoofHappyTypeList;
-
-            public static System.Collections.Generic.List<ParmNoofUnHappyDelegate> parmNoofUnHappyList;
-
-            public static System.Collections.Generic.List<System.Type> parmNoofUnHappyTypeList;
-
-            /// <summary>
-            /// Unlike the accessor lists, this has no parallel type list, because construction from
-            /// a record has no instance whose type could be matched.
-            /// </summary>
-            public static System.Collections.Generic.List<NewTableFromRecordDelegate> newTableFromRecordList;
-
             [System.Diagnostics.DebuggerHidden]
             public static NoYes invokeParmAllowEmojis(DRABETROAnnouncementDC instance, NoYes arg0, bool flag)
             {
@@ -575,7 +501,7 @@ namespace Dynamics.AX.Application
                     {
                         // Every registered delegate is taken in order without a type filter; the
                         // instance argument is not used to select or to call it.
-                        NewTableFromRecordDelegate next = newTableFromRecordList[i];
+                        newTableFromRecordDelegate next = newTableFromRecordList[i];
                         s.Pop();
                         // The index is advanced before the call so that a nested call from the
                         // delegate moves on to the next entry.

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         /// It creates one node per child and labels it as filled or open, with the team count. If
         /// no hierarchy row matches, no nodes are added.
         /// </summary>
-        protected void loadPositions([System.Runtime.InteropServices.In] HcmPositionNode _parentNode, [System.Runtime.InteropServices.In] int _loadDepth)
+        protected void loadPositionsMELRATORBellCurveHierarchyViewController([System.Runtime.InteropServices.In] HcmPositionNode _parentNode, [System.Runtime.InteropServices.In] int _loadDepth)
         {
             HcmPosition local_position = new HcmPosition();
             HcmPositionHierarchy local_positionHierarchy = new HcmPositionHierarchy();

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         /// hierarchy type but has no hierarchy row of that type itself. The list is only added to,
         /// never cleared, so callers that want just this result must pass an empty list.
         /// </summary>
-        protected void FindPositionWithSubordinatesAndNotInHierarchy( RecordSortedList _recordSortedList)
+        protected void FindPositionWithSubordinatesAndNotInHierarchyImpl( RecordSortedList _recordSortedList)
         {
             bool inPublisherScope = false;
             HcmPosition hcmPosition;

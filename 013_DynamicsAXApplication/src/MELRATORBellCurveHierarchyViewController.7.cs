@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public HcmPositionHierarchyViewUIInterface parmUI(
+        public HcmPositionHierarchyViewUIInterface parmUIImpl(
                                        [In()] HcmPositionHierarchyViewUIInterface _ui,
 [In(), DefaultParameterValueAttribute(true)] bool _set)
         {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
 
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassElementType )]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class )]
     public class MELRATORCompetencyReviewWorkflowParticipantProvider : XppObjectBase, WorkflowParticipantProvider
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)] public static readonly int __k_MELRATORCompetencyReviewWorkflowParticipantProviderId;

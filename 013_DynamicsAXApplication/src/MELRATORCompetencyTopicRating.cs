@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// Represents an instance of the MELRATORCompetencyTopicRating record from the database.
     /// </summary>
     [System.Serializable]
-    [CompilerType(CompilerElementType.TABLE)]
+    [CompilerType(CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MELRATORCompetencyTopicRating.MELRATORCompetencyTopicRatingDebuggerProxy))]
     public partial class MELRATORCompetencyTopicRating : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -9,7 +9,7 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.ClassDeclaration)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class MELRATOREmployeeEvaluationController : SrsReportRunController
     {
         [CompilerGeneratedAttribute]

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     {
         // Methods and properties
 
-        public static void addNewLink(long _jobRecId, string _jobId, 
+        public static void are(long _jobRecId, string _jobId, 
                 int _tableId, long _refRecId)
         {
             // Set only after the publisher scope is entered, so the finally block leaves that

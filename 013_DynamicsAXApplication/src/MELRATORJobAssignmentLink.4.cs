@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         /// <param name="_ttsbegin">
         /// The <c>/_ttsbegin</c> argument.
         /// </param>
-        public static void removeLink(
+        public static void arh(
             [In] System.String _jobId, 
             [In] System.Int32 _tableId, 
             [In] System.Int64 _refRecId, 

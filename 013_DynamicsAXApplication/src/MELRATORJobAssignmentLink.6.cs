@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// applies. Pre and post handlers may observe the value, and the post handler may replace
         /// it.
         /// </summary>
-        public int dispExcludedPositions()
+        public int ark()
         {
             // Operator codes passed to the query expression builder. The same codes are used for
             // field-to-field and field-to-value comparisons.

@@ -10,7 +10,6 @@ namespace Dynamics.AX.Application
 	/// Unified methods to work with Job Assignments.
     /// Holds an internal reference between two entities
 	/// </summary>
-    [Serializable]
     public partial class MELRATORJobAssignmentLink : Common
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 	using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 	[Serializable]
-	[CompilerTypeAttribute(CompilerElementType.@Table)]
+	[CompilerTypeAttribute(CompilerElementType.Table)]
 	[DebuggerTypeProxy(typeof(MELRATORReviewRatingActionLevel.MELRATORReviewRatingActionLevelDebuggerProxy))]
 	public class MELRATORReviewRatingActionLevel : Common
 	{

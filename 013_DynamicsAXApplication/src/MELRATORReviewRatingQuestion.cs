@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
 
-    [CompilerType(CompilerElementType.@class), System.Runtime.Serialization.DataContract, Dynamics.AX.Application.Attributes.DataContract]
+    [CompilerType(CompilerElementType.Class), System.Runtime.Serialization.DataContract, Dynamics.AX.Application.Attributes.DataContract]
     public class MELRATORReviewRatingQuestion : FormDataContract
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

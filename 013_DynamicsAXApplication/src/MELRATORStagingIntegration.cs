@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 {
     #region Infrastructure
     
-    [CompilerType(CompilerElementType.AxClass)]
+    [CompilerType(CompilerElementType.Class)]
     public class MELRATORStagingIntegration : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

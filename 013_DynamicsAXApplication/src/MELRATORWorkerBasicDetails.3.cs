@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
   public partial class MELRATORWorkerBasicDetails : Common
   {
-    public static MELRATORWorkerBasicDetails populateHRTurnover(MELRATORWorkerBasicDetails tmp, Date _fromDate, Date _toDate)
+    public static MELRATORWorkerBasicDetails populateHRTurnoverBase(MELRATORWorkerBasicDetails tmp, Date _fromDate, Date _toDate)
     {
       // args stays null unless a pre or post handler is registered. The post block relies on this,
       // since it runs only when args was created.

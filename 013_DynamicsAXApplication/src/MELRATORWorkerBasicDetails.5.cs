@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 
     public partial class MELRATORWorkerBasicDetails : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public static MELRATORWorkerBasicDetails populateTempTable([In] MELRATORWorkerBasicDetails tmp, [In] bool _useFilterTable, [In] MELRATORWorkerTmp _workerTmp, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as)
+        public static MELRATORWorkerBasicDetails populateTempTableOriginal([In] MELRATORWorkerBasicDetails tmp, [In] bool _useFilterTable, [In] MELRATORWorkerTmp _workerTmp, [In] [DefaultParameterValue(true)] bool e, [In] [DefaultParameterValue(true)] bool @as)
         {
             const int joinInner = 0;
             const int joinOuter = 1;

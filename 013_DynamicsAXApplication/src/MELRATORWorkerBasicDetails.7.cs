@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 		/// and writes their old and new position and department; the table is cleared first, so
 		/// each call replaces earlier rows.
 		/// </summary>
-		public static MELRATORWorkerBasicDetails populateStatusChangeReport(MELRATORWorkerBasicDetails tmp, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+		public static MELRATORWorkerBasicDetails gfq(MELRATORWorkerBasicDetails tmp, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
 		{
 			XppPrePostArgs arguments = null;
 			// The arguments object is built only when a pre or post handler exists; the post

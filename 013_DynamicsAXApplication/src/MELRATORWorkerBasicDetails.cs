@@ -6,7 +6,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.AxTable)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsDebuggerProxy))]
     public partial class MELRATORWorkerBasicDetails : Common
     {

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [CompilerType(CompilerElementType.MainClass)]
+    [CompilerType(CompilerElementType.Class)]
     public class MPWorkerTransMassController : SysOperationServiceController
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

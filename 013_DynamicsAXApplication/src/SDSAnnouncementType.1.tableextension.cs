@@ -2,7 +2,7 @@ using System;
 
 namespace Dynamics.AX.Application
 {
-  [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.tableExtension)][System.Serializable]
+  [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)][System.Serializable]
   [System.Diagnostics.DebuggerTypeProxy(typeof(SDSAnnouncementType.SDSAnnouncementTypeDebuggerProxy))]
 public class SDSAnnouncementType : Microsoft.Dynamics.Ax.Xpp.Common
 

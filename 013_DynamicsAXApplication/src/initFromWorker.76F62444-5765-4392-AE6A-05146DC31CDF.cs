@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.TableOrView)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPWPSData.MPWPSDataDebuggerProxy))]
     public class MPWPSData : Microsoft.Dynamics.Ax.Xpp.Common
     {

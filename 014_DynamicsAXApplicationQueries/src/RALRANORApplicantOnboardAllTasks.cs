@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Queries
     
                 if (xppSourceQueryInitPostEventHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppSourceQueryInitPostEventHandler(xppPrePostArgs);
                 }
     

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Queries
                 }
                 // The work item table must be a data source in the query definition, or the calls
                 // below have nothing to act on.
-                Microsoft.Dynamics.Ax.Xpp.AxShared.Query query = this.query();
+                Query query = this.query();
                 QueryBuildDataSource workflowWorkItemTable = null;
                 QueryBuildRange range = null;
                 QueryBuildRange range1 = null;

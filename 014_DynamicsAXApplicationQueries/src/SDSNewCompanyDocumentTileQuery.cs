@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Queries
                 }
 
                 // Defining query
-                Microsoft.Dynamics.Ax.Xpp.AxShared.Query query = this.query();
+                Query query = this.query();
                 QueryBuildDataSource dSAnnouncement = null;
                 QueryBuildDataSource dSUsrResponse = null;
                 QueryBuildRange range = null;

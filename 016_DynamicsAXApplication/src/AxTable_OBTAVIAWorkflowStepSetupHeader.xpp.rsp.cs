@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application {
 				{
 					xPrePostArgs.setArg(@"_workflowSetupId", _workflowSetupId);
 					xPrePostArgs.setArg("_forupdate", _forupdate);
-					xPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.CalledAfter);
+					xPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xPrePostArgs.setReturnValue(returnValue);
 					findPostHandler(xPrePostArgs);
 					object returnObject = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xPrePostArgs.getReturnValue());
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application {
 				if(isSystemWorkflowsetupPostHandler != null) 
 				{
 					xPrePostArgs.setArg(@"_workflowSetupId", _workflowSetupId);
-					xPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.CalledAfter);
+					xPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xPrePostArgs.setReturnValue(returnValue);
 					isSystemWorkflowsetupPostHandler(xPrePostArgs);
 					returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xPrePostArgs.getReturnValue());
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application {
 				#region Post methods ...
 				if(validateDeletePostHandler != null) 
 				{
-					xPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.CalledAfter);
+					xPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xPrePostArgs.setReturnValue(returnValue);
 					validateDeletePostHandler(xPrePostArgs);
 					returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xPrePostArgs.getReturnValue());

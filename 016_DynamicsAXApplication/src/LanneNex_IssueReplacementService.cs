@@ -124,7 +124,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
             // whenever either handler is set.
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.apiurlPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue(ret);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.apiurlPostHandler(xppPrePostArgs);
                 // A post handler may rewrite the url; its value is what callers receive.
@@ -203,7 +203,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
 
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.httpMethodPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue(ret);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.httpMethodPostHandler(xppPrePostArgs);
                 // A post handler may replace the method; its value is returned.
@@ -274,7 +274,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
             // any response handling must come from a handler or chain entry.
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.deserializationPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.deserializationPostHandler(xppPrePostArgs);
             }
         }
@@ -340,7 +340,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
             // produced by setBodyContent.
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.serializationPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.serializationPostHandler(xppPrePostArgs);
             }
         }
@@ -439,7 +439,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
                 // The post handler sees the contract that was actually passed to the base,
                 // including any pre handler replacement.
                 xppPrePostArgs.setArg("_contract", _contract);
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.processPostHandler(xppPrePostArgs);
             }
         }
@@ -521,7 +521,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
 
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.setBodyContentPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 xppPrePostArgs.setReturnValue(ret);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.setBodyContentPostHandler(xppPrePostArgs);
                 // A post handler may replace the return value; the replacement is read back, so
@@ -605,7 +605,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
                 // The post handler is given the values that were actually stored.
                 xppPrePostArgs.setArg("_iqamaNumber", _iqamaNumber);
                 xppPrePostArgs.setArg("_iqamaDuration", _iqamaDuration);
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.setRequestBodyValuePostHandler(xppPrePostArgs);
             }
         }
@@ -690,7 +690,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
 
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.initValuesPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.initValuesPostHandler(xppPrePostArgs);
             }
         }
@@ -758,7 +758,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
 
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.msgPostHandler != null)
             {
-                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledAfter);
+                xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 Dynamics.AX.Application.LanneNex_IssueReplacementService.msgPostHandler(xppPrePostArgs);
             }
         }

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 if (startedPostHandler != null)
                 {
                     xppPrePostArgs_Pre.setArg("_workflowEventArgs", _workflowEventArgs);
-                    xppPrePostArgs_Pre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs_Pre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     startedPostHandler(xppPrePostArgs_Pre);
                 }
             }
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                 if (canceledPostHandler != null)
                 {
                     xppPrePostArgs_Pre.setArg("_workflowEventArgs", _workflowEventArgs);
-                    xppPrePostArgs_Pre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs_Pre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     canceledPostHandler(xppPrePostArgs_Pre);
                 }
             }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 if (completedPostHandler != null)
                 {
                     xppPrePostArgs_Pre.setArg("_workflowEventArgs", _workflowEventArgs);
-                    xppPrePostArgs_Pre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+                    xppPrePostArgs_Pre.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     completedPostHandler(xppPrePostArgs_Pre);
                 }
             }

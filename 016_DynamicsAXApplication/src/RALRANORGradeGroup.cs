@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
 				if (Dynamics.AX.Application.RALRANORGradeGroup.postFindDelegate != null)
 				{
 					prePostArgs.setArg("_gradeGroupId", (object)_gradeGroupId);
-					prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.AfterMethod);
+					prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue((object)retValue);
 					Dynamics.AX.Application.RALRANORGradeGroup.postFindDelegate(prePostArgs);
 					Common postProcessedReturnValue = CastHelper.ObjectToCommon(prePostArgs.getReturnValue()) as Common;

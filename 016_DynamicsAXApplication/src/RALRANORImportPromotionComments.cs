@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
                 
                 if (canGoBatchPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     canGoBatchPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application
                 
                 if (canGoBatchJournalPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     canGoBatchJournalPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -909,7 +909,7 @@ namespace Dynamics.AX.Application
                 
                 if (dialogPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     dialogPostHandler(___xppPrePostArgs);
                     __result = (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(___xppPrePostArgs.getReturnValue());
@@ -983,7 +983,7 @@ namespace Dynamics.AX.Application
                 
                 if (getFromDialogPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     getFromDialogPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -1057,7 +1057,7 @@ namespace Dynamics.AX.Application
                 
                 if (initPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     initPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -1159,7 +1159,7 @@ namespace Dynamics.AX.Application
                 
                 if (packPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     packPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ObjectToContainer(___xppPrePostArgs.getReturnValue());
@@ -1265,7 +1265,7 @@ namespace Dynamics.AX.Application
                 
                 if (runsImpersonatedPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     runsImpersonatedPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -1356,7 +1356,7 @@ namespace Dynamics.AX.Application
                 if (unpackPostHandler != null)
                 {
                     ___xppPrePostArgs.setArg("packedClass", packedClass);
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     unpackPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -1445,7 +1445,7 @@ namespace Dynamics.AX.Application
                 if (validatePostHandler != null)
                 {
                     ___xppPrePostArgs.setArg("_calledFrom", _calledFrom);
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     validatePostHandler(___xppPrePostArgs);
                     __result = CastHelper.ToBoolean(___xppPrePostArgs.getReturnValue());
@@ -1523,7 +1523,7 @@ namespace Dynamics.AX.Application
                 
                 if (constructPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     constructPostHandler(___xppPrePostArgs);
                     __result = (RALRANORImportPromotionComments)(___xppPrePostArgs.getReturnValue());
@@ -1601,7 +1601,7 @@ namespace Dynamics.AX.Application
                 
                 if (descriptionPostHandler != null)
                 {
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     descriptionPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ObjectToString(___xppPrePostArgs.getReturnValue());
@@ -1709,7 +1709,7 @@ namespace Dynamics.AX.Application
                 if (mainPostHandler != null)
                 {
                     ___xppPrePostArgs.setArg("args", args);
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     mainPostHandler(___xppPrePostArgs);
                 }
             }
@@ -1795,7 +1795,7 @@ namespace Dynamics.AX.Application
                 if (parmPromotionRefRecIdPostHandler != null)
                 {
                     ___xppPrePostArgs.setArg("_recId", _recId);
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     ___xppPrePostArgs.setReturnValue( __result);
                     parmPromotionRefRecIdPostHandler(___xppPrePostArgs);
                     __result = CastHelper.ObjectToInt64(___xppPrePostArgs.getReturnValue());
@@ -2052,7 +2052,7 @@ namespace Dynamics.AX.Application
                 if (generateTemplate_clickedPostHandler != null)
                 {
                     ___xppPrePostArgs.setArg("_fromButtonControl", _fromButtonControl);
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     generateTemplate_clickedPostHandler(___xppPrePostArgs);
                 }
             }
@@ -2127,7 +2127,7 @@ namespace Dynamics.AX.Application
                 if (downloadTemplate_clickedPostHandler != null)
                 {
                     ___xppPrePostArgs.setArg("_fromButtonControl", _fromButtonControl);
-                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    ___xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     downloadTemplate_clickedPostHandler(___xppPrePostArgs);
                 }
             }

@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
 
                 if (getRALRANORLeaveTransReportTmp_Post_Handler_0 != null)
                 {
-                    XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.xppPost);
+                    XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostArgs.setReturnValue(ret);
                     getRALRANORLeaveTransReportTmp_Post_Handler_0(XppPrePostArgs);
                     object returnValue = CastHelper.ObjectToCommon(XppPrePostArgs.getReturnValue());
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                 insertData();
                 if (processReport_Post_Handler_0 != null)
                 {
-                    XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.xppPost);
+                    XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     processReport_Post_Handler_0(XppPrePostArgs);
                 }
             }

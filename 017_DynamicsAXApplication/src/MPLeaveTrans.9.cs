@@ -235,7 +235,7 @@ public partial class MPLeaveTrans : Common
 				xppPrePostArgs.setArg("tdate", tdate);
 				xppPrePostArgs.setArg("_benefit", _benefit);
 				xppPrePostArgs.setArg("_checkExistingPayLine", _checkExistingPayLine);
-				xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppCalledAfterExistingCode);
+				xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 				xppPrePostArgs.setReturnValue(result);
 				LeavesConsumedInPeriodwithoutUnPaid_post.Invoke(xppPrePostArgs);
 				result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());

@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
                    }
                    if (initPostHandler != null)
                    {
-                       pre_args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                       pre_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                        initPostHandler(pre_args);
                    }
                }
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
                XppObjectBase.MakeReflectionCallOnObjectType(callerObject, "refreshLinesData", noArguments);
                if (closeOkPostHandler != null)
                {
-                   post_args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                   post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                    closeOkPostHandler(post_args);
                }
            }

@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
                 this.MPWorkerAttendanceSetup_ds.@object(Dynamics.AX.Application.MPWorkerAttendanceSetup.__k_MPAttAprGrp_ID).allowEdit(isAttendance);
                 if (postEnableDisableHandler != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppPostEventHandlerCalled);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postEnableDisableHandler(args);
                 }
             }

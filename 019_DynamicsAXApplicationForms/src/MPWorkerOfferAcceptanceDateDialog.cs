@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
                 // Invoke the delegate subscribers.
                 if (closeOkPost != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     closeOkPost(xppPrePostArgs);
                 }
             }

@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (numberSeqFormHandlerPost != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
                     numberSeqFormHandlerPost(args);
                     retVal = (NumberSeqFormHandler)args.getReturnValue();

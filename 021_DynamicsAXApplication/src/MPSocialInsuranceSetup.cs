@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 
                 if (deg != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
 
                     deg(args);
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 if (dei != null)
                 {
                     args.setArg("_citizenship", _citizenship);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
 
                     dei(args);
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("_citizen", _citizen);
                     args.setArg("_si", _si);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
 
                     dek(args);

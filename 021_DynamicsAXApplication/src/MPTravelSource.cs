@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
 				if (modifiedFieldPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_fieldId", _fieldId);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					modifiedFieldPostHandler(xppPrePostArgs);
 				}
 			}
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 				result = LogisticsAddressCountryRegionTranslation.find(CountryID, @"Ar").ShortName;
 				if (countryDescriptionArPostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 					countryDescriptionArPostHandler(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 				result = LogisticsAddressCountryRegionTranslation.find(CountryID).ShortName;
 				if (countryDescriptionEnPostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 					countryDescriptionEnPostHandler(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
 				{
 					xppPrePostArgs.setArg(@"_formControl", _formControl);
 					xppPrePostArgs.setArg(@"_countryRegionId", _countryRegionId);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					cityIdLookupPostHandler(xppPrePostArgs);
 				}
 			}

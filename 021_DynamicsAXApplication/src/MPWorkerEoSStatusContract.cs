@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     if (XppDelegatePOST_parmAsOfDate != null)
                     {
                         xppPrePostArgs.setArg("_asOfDate", _asOfDate);
-                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(result);
                         XppDelegatePOST_parmAsOfDate(xppPrePostArgs);
                         result = CastHelper.ObjectToDate(xppPrePostArgs.getReturnValue());
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                     if (XppDelegatePOST_parmEoSType != null)
                     {
                         xppPrePostArgs.setArg("_eoSType", _eoSType);
-                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(result);
                         XppDelegatePOST_parmEoSType(xppPrePostArgs);
                         result = (MPEoSTypes)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     if (XppDelegatePOST_parmshowZeros != null)
                     {
                         xppPrePostArgs.setArg("_showZeros", _showZeros);
-                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(result);
                         XppDelegatePOST_parmshowZeros(xppPrePostArgs);
                         result = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 {
                     if (XppDelegatePOST_validate != null)
                     {
-                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         xppPrePostArgs.setReturnValue(result);
                         XppDelegatePOST_validate(xppPrePostArgs);
                         result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());

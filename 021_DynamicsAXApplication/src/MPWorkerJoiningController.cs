@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                 if (postMainDelegate != null)
                 {
                     xppPrePostArgs.setArg("args", args);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postMainDelegate(xppPrePostArgs);
                 }
             }

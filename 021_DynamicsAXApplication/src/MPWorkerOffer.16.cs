@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 				// is converted back to a string and becomes the result.
 				if ((null != Dynamics.AX.Application.MPWorkerOffer.eeu))
 				{
-					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					local_args.setReturnValue(result);
 					Dynamics.AX.Application.MPWorkerOffer.eeu(local_args);
 					result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(local_args.getReturnValue());
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
 				// a date.
 				if ((null != Dynamics.AX.Application.MPWorkerOffer.eew))
 				{
-					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					local_args.setReturnValue(result);
 					Dynamics.AX.Application.MPWorkerOffer.eew(local_args);
 					result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(local_args.getReturnValue());
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
 				result = this.LastOfferDate;
 				if ((null != Dynamics.AX.Application.MPWorkerOffer.eey))
 				{
-					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					local_args.setReturnValue(result);
 					Dynamics.AX.Application.MPWorkerOffer.eey(local_args);
 					result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(local_args.getReturnValue());
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
 				// may still be rejected, or the other way round.
 				if ((null != Dynamics.AX.Application.MPWorkerOffer.efa))
 				{
-					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					local_args.setReturnValue(result);
 					Dynamics.AX.Application.MPWorkerOffer.efa(local_args);
 					result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(local_args.getReturnValue());
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
 				// A post handler can replace this result, so the state rule above is not final.
 				if ((null != Dynamics.AX.Application.MPWorkerOffer.efc))
 				{
-					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.POST);
+					local_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					local_args.setReturnValue(result);
 					Dynamics.AX.Application.MPWorkerOffer.efc(local_args);
 					result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(local_args.getReturnValue());

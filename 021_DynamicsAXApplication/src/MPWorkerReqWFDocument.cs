@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                 text = "MPWorkerReq_ListPage";
                 if (postGetQueryNameDelegate != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(text);
                     postGetQueryNameDelegate(xppPrePostArgs);
                     text = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                 // rely on the value returned here and not on the messages that were written.
                 if ((djl != null))
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(ret);
                     djl(prePostArgs);
                     ret = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                 ret = canEdit;
                 if ((djn != null))
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(ret);
                     djn(prePostArgs);
                     ret = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                 ret = canRequest;
                 if ((djp != null))
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(ret);
                     djp(prePostArgs);
                     ret = CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                 if ((djr != null))
                 {
                     prePostArgs.setArg("ReqRecId", ReqRecId);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     djr(prePostArgs);
                 }
             }
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                 {
                     prePostArgs.setArg("_TransId", _TransId);
                     prePostArgs.setArg("_forUpdate", _forUpdate);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(ret);
                     djt(prePostArgs);
                     MPWorkerRequest handlerResult;

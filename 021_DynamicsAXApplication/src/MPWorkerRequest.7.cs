@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                 {
                     xppDelegateParams.setArg(@"_recId", _recId);
                     xppDelegateParams.setArg(@"_forUpdate", _forUpdate);
-                    xppDelegateParams.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppDelegateParams.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler sees the found record and may replace it through the return
                     // value.
                     xppDelegateParams.setReturnValue(findRecId_result);
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                     // Post handlers are given the truncated id that was actually used to open the
                     // form.
                     xppDelegateParams.setArg(@"leaveTypeId", leaveTypeId);
-                    xppDelegateParams.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppDelegateParams.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     djx.Invoke(xppDelegateParams);
                 }
             }

@@ -129,7 +129,7 @@ using (var changeCompanyContext = PredefinedFunctions.changecompany(_dataAreaid)
                         // Post handlers see the truncated arguments and the built list. Whatever
                         // they set as the return value is what the caller receives, including
                         // null.
-                        eventArgs.setArg("_dataAreaid", _dataAreaid); eventArgs.setArg("_LanguageId", _LanguageId); eventArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                        eventArgs.setArg("_dataAreaid", _dataAreaid); eventArgs.setArg("_LanguageId", _LanguageId); eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         eventArgs.setReturnValue(returnValue);
                         ege(eventArgs);
                         returnValue = ((DRABETROLookupListDC)(eventArgs.getReturnValue()));

@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                                 hln.setArg("_contract", _contract);
                                 hln.setArg("_dataAreaid", _dataAreaid);
                                 hln.setArg("_LanguageId", _LanguageId);
-                                hln.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                                hln.setCalledWhen(XppEventHandlerCalledWhen.Post);
                                 hln.setReturnValue(_returnValues);
                                 hlp(hln);
                                 _returnValues = (DRABETROCreateEditDC)hln.getReturnValue();
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                                 _args.setArg("_workerRecid", _workerRecid);
                                 _args.setArg("_dataAreaid", _dataAreaid);
                                 _args.setArg("_LanguageId", _LanguageId);
-                                _args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                                _args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                                 _args.setReturnValue(_returnValues);
                                 hlr(_args);
                                 _returnValues = (DRABETROPersonEducationListDC)_args.getReturnValue();

@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
                 if ((bnu != null))
                 {
                     xppEvtArgs.setArg("_adminSelfServicesCategoryTmp", _adminSelfServicesCategoryTmp);
-                    xppEvtArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    xppEvtArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     bnu(xppEvtArgs);
                 }
             }

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
                     this.overtimeMSCtrl.set(ContainerHelper.connull);
                 if (refreshWeekendLookupPostHandler != null)
                 {
-                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.POSTFIX);
+                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     refreshWeekendLookupPostHandler(xppPrePostArgs_);
                 }
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
                     returnValue = ContainerHelper.connull;
                 if (getOTPeriodsFromRecordPostHandler != null)
                 {
-                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.POSTFIX);
+                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_.setReturnValue(returnValue);
                     getOTPeriodsFromRecordPostHandler(xppPrePostArgs_);
                     returnValue = CastHelper.ObjectToContainer(xppPrePostArgs_.getReturnValue());
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
                 returnValue = canSubmit;
                 if (canSubmitToWorkflowPostHandler != null)
                 {
-                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.POSTFIX);
+                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_.setReturnValue(returnValue);
                     canSubmitToWorkflowPostHandler(xppPrePostArgs_);
                     returnValue = CastHelper.ToBoolean(xppPrePostArgs_.getReturnValue());
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
                 base.close();
                 if (closePostHandler != null)
                 {
-                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.POSTFIX);
+                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     closePostHandler(xppPrePostArgs_);
                 }
             }
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application.Forms
                 returnValue = this.numberSeqHandler;
                 if (numberSeqFormHandlerPostHandler != null)
                 {
-                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.POSTFIX);
+                    xppPrePostArgs_.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs_.setReturnValue(returnValue);
                     numberSeqFormHandlerPostHandler(xppPrePostArgs_);
                     returnValue = (NumberSeqFormHandler)xppPrePostArgs_.getReturnValue();

@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
 				if (dpk != null)
 				{
 					args.setArg("_selectedWorker", _selectedWorker);
-					args.setCalledWhen(XppEventHandlerCalledWhen.eXppPost);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					// The post-handler receives the computed answer and its return value becomes
 					// the final answer.
 					args.setReturnValue(found);
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application.Forms
 					parameter = SDSParameters.find();
 					if (dpm != null)
 					{
-						args.setCalledWhen(XppEventHandlerCalledWhen.eXppPost);
+						args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 						dpm(args);
 					}
 				}
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
 				if (dpo != null)
 				{
 					args.setArg("_ctrl", _ctrl);
-					args.setCalledWhen(XppEventHandlerCalledWhen.eXppPost);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					dpo(args);
 				}
 			}
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (dpq != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.eXppPost);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					dpq(args);
 				}
 			}

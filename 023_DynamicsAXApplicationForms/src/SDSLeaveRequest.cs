@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
 				SDSUnpostedLeaveRequest_ds.executeQuery();
 				if (SDSLeaveRequest.cjx != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					SDSLeaveRequest.cjx(xppPrePostArgs);
 				}
 			}

@@ -2,6 +2,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     public partial class HRMCourseAttendee : Common
     {
@@ -25,9 +26,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Person_ID); }
         }
 
-        public HRMCourseAttendeeStatus status
+        public HrmCourseAttendeeStatus status
         {
-            get { return (HRMCourseAttendeeStatus)this.Field(__k_status_ID); }
+            get { return (HrmCourseAttendeeStatus)this.Field(__k_status_ID); }
             set { this.FieldSet(value, __k_status_ID); }
         }
 

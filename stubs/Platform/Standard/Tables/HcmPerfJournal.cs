@@ -2,6 +2,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     public partial class HcmPerfJournal : Common
     {

@@ -1,0 +1,21 @@
+// Stand-in for the host platform: a node of the expression tree a select's where clause is built from.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class exprNode
+    {
+        public exprNode()
+        {
+        }
+
+        // The node's value, read from the buffers as they stand when it is evaluated.
+        internal virtual object Evaluate()
+        {
+            return null;
+        }
+
+        // The buffers the node reads from.
+        internal virtual void CollectBuffers(System.Collections.Generic.ICollection<Common> buffers)
+        {
+        }
+    }
+}

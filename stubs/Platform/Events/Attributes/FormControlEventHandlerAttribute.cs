@@ -1,0 +1,20 @@
+// Stand-in for the host platform: marks a method as a handler of a form control event (007 subscribes it through the form event managers; the mark itself does nothing).
+using System;
+
+namespace Dynamics.AX.Application.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class FormControlEventHandlerAttribute : Attribute
+    {
+        // The event is one of the form event type enums, taken as it is written.
+        public FormControlEventHandlerAttribute(string elementName, object eventType)
+        {
+            this.ElementName = elementName;
+            this.EventType = eventType;
+        }
+
+        public string ElementName { get; }
+
+        public object EventType { get; }
+    }
+}

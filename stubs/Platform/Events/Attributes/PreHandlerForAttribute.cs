@@ -1,0 +1,19 @@
+// Stand-in for the host platform: marks a method as a pre-event handler of a class method (007 registers it; the mark itself does nothing).
+using System;
+
+namespace Dynamics.AX.Application.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class PreHandlerForAttribute : Attribute
+    {
+        public PreHandlerForAttribute(string elementName, string methodName)
+        {
+            this.ElementName = elementName;
+            this.MethodName = methodName;
+        }
+
+        public string ElementName { get; }
+
+        public string MethodName { get; }
+    }
+}

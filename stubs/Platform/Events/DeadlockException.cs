@@ -1,0 +1,16 @@
+// Stand-in for the host platform: the exception X++ code throws and catches for Exception::Deadlock.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class DeadlockException : System.Exception
+    {
+        public DeadlockException()
+            : base("Deadlock")
+        {
+        }
+
+        public DeadlockException(string message)
+            : base(message)
+        {
+        }
+    }
+}

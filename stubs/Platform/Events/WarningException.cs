@@ -1,0 +1,16 @@
+// Stand-in for the host platform: the exception X++ code throws for Exception::Warning.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class WarningException : System.Exception
+    {
+        public WarningException()
+            : base("Warning")
+        {
+        }
+
+        public WarningException(string message)
+            : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Stand-in for the host platform: the runtime state of one data source of a data entity while it is written (its buffer, operation, company, whether it was saved); the code writing the entity makes one per data source.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class DataEntityDataSourceRuntimeContext : XppObjectBase
+    {
+        private readonly int dsId;
+        private readonly string dsName;
+        private Common buffer;
+        private DataEntityDatabaseOperation operation;
+        private string company;
+        private bool saved;
+
+        public DataEntityDataSourceRuntimeContext(int _id, string _name, Common _buffer, string _company)
+        {
+            dsId = _id;
+            dsName = _name;
+            buffer = _buffer;
+            company = _company;
+        }
+
+        public virtual int id() { return dsId; }
+        public virtual string name() { return dsName; }
+        public virtual Common getBuffer() { return buffer; }
+        public virtual string getCompany() { return company; }
+        public virtual DataEntityDatabaseOperation getDatabaseOperation() { return operation; }
+        public virtual void setDatabaseOperation(DataEntityDatabaseOperation _operation) { operation = _operation; }
+        public virtual void setDataSaved(bool _saved) { saved = _saved; }
+
+        internal bool DataSaved
+        {
+            get { return saved; }
+        }
+    }
+}

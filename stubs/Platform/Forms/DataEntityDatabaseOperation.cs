@@ -1,0 +1,13 @@
+// Stand-in for the host platform: the database operation a data entity is doing.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public enum DataEntityDatabaseOperation
+    {
+        None,
+        Insert,
+        Update,
+        Delete,
+        Create,
+        Unknown
+    }
+}

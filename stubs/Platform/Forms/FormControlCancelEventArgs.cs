@@ -1,0 +1,19 @@
+// Stand-in for the host platform: the arguments of a form control event a subscriber can cancel (validating).
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class FormControlCancelEventArgs : FormControlEventArgs
+    {
+        private bool cancelled;
+
+        public virtual bool cancel(bool _cancel)
+        {
+            cancelled = _cancel;
+            return cancelled;
+        }
+
+        public virtual bool cancel()
+        {
+            return cancelled;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the host platform: a form part hosted by the form; headless the part is not run.
+using System;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class FormPartControl : FormControl
+    {
+        public FormPartControl()
+        {
+        }
+
+        public FormPartControl(IntPtr handle) : base(handle)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the host platform: a reference control (a reference group's inner control).
+using System;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class FormReferenceControl : FormReferenceGroupControl
+    {
+        public FormReferenceControl()
+        {
+        }
+
+        public FormReferenceControl(IntPtr handle) : base(handle)
+        {
+        }
+
+        public virtual long filterValue(long _value)
+        {
+            return Set("filterValue", _value);
+        }
+
+        public virtual void performFormLookup(FormRun _formRun)
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the host platform: a control drawn by a template (an extensible control); its properties are kept by name.
+using System;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class FormTemplateControl : FormControl
+    {
+        public FormTemplateControl()
+        {
+        }
+
+        public FormTemplateControl(IntPtr handle) : base(handle)
+        {
+        }
+
+        public virtual void setTemplateId(string _templateId)
+        {
+            Set("templateId", _templateId);
+        }
+
+        public virtual void setResourceBundleName(string _name)
+        {
+            Set("resourceBundleName", _name);
+        }
+
+        public virtual FormProperty addProperty(string _name, int _type)
+        {
+            FormProperty property = new FormProperty();
+            Set("property:" + _name, property);
+            return property;
+        }
+    }
+}

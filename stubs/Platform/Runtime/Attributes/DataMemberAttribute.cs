@@ -1,0 +1,17 @@
+// Stand-in for the host platform: the attribute DataMemberAttribute (marks a data member of a data contract); it carries no behaviour here.
+namespace Dynamics.AX.Application.Attributes
+{
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public sealed class DataMemberAttribute : System.Attribute
+    {
+        public DataMemberAttribute()
+        {
+        }
+
+        public DataMemberAttribute(string name)
+        {
+        }
+
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the host platform: the attribute SrsReportParameterAttribute (the contract class of a report data provider); it carries no behaviour here.
+namespace Dynamics.AX.Application.Attributes
+{
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public sealed class SrsReportParameterAttribute : System.Attribute
+    {
+        public SrsReportParameterAttribute(string contractClass)
+        {
+        }
+    }
+}

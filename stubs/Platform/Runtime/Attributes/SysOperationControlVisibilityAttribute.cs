@@ -1,0 +1,11 @@
+// Stand-in for the host platform: the attribute SysOperationControlVisibilityAttribute (whether a SysOperation parameter shows in the dialog); it carries no behaviour here.
+namespace Dynamics.AX.Application.Attributes
+{
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public sealed class SysOperationControlVisibilityAttribute : System.Attribute
+    {
+        public SysOperationControlVisibilityAttribute(bool visible)
+        {
+        }
+    }
+}

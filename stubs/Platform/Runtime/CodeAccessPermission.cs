@@ -1,0 +1,14 @@
+// Stand-in for the host platform: X++ code access permissions; the stand-in checks none, so assert and revertAssert do nothing.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public class CodeAccessPermission : XppObjectBase
+    {
+        public void assert()
+        {
+        }
+
+        public static void revertAssert()
+        {
+        }
+    }
+}

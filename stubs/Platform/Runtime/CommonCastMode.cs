@@ -1,0 +1,16 @@
+// Stand-in for the host platform: how CastHelper.CastCommon casts a record buffer (mode and context).
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public enum CommonCastMode
+    {
+        Implicit = 0,
+        Explicit = 1,
+        HardCast = 2,
+    }
+
+    public enum CommonCastContext
+    {
+        None = 0,
+        Normal = 1,
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the host platform: the arguments a table event handler receives (the base of the validate and modify-field arguments).
+namespace Dynamics.AX.Application
+{
+    public class DataEventArgs
+    {
+        public DataEventArgs()
+        {
+        }
+    }
+}

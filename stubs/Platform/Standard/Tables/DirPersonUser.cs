@@ -1,0 +1,31 @@
+// Stand-in for the host platform: the standard table DirPersonUser, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class DirPersonUser : Common
+    {
+        public static readonly int __k_DirPersonUserId = PredefinedFunctions.Tablename2id("DirPersonUser");
+        public static readonly int __k_User_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonUserId, "User");
+        public static readonly int __k_PersonParty_ID = PredefinedFunctions.Fieldname2id(__k_DirPersonUserId, "PersonParty");
+
+        public DirPersonUser() : base(__k_DirPersonUserId) { }
+
+        public override Common makeRecord() { return new DirPersonUser(); }
+
+        public override int __tablehandle() { return __k_DirPersonUserId; }
+
+        public string User
+        {
+            get { return (string)this.Field(__k_User_ID); }
+            set { this.FieldSet(value, __k_User_ID); }
+        }
+
+        public long PersonParty
+        {
+            get { return (long)this.Field(__k_PersonParty_ID); }
+            set { this.FieldSet(value, __k_PersonParty_ID); }
+        }
+    }
+}

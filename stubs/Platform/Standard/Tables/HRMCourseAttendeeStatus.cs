@@ -1,7 +1,0 @@
-// Stand-in for the host platform: the standard enum HRMCourseAttendeeStatus, with the values the model uses.
-namespace Dynamics.AX.Application
-{
-    public enum HRMCourseAttendeeStatus
-    {
-    }
-}

@@ -1,0 +1,40 @@
+// Stand-in for the host platform: the kernel's access to users: find a user's record, check a user's security role.
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class xUserInfo : XppObjectBase
+    {
+        // The user's UserInfo record. The session user always exists: when the table holds no
+        // record for them, a buffer (not stored) carries their id as id, name and network alias.
+        public static UserInfo find(bool _forUpdate = false, string _id = null)
+        {
+            string id = _id ?? PredefinedFunctions.curusrid();
+            UserInfo userInfo = new UserInfo();
+            if (_forUpdate)
+            {
+                userInfo.selectForUpdate(_forUpdate);
+            }
+            userInfo.Find(userInfo.__tablehandle());
+            userInfo.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userInfo, UserInfo.__k_id_ID), new valueNode(id), 18), userInfo);
+            userInfo.EndFind();
+            if (userInfo.RecId == 0 && string.Equals(id, PredefinedFunctions.curusrid(), System.StringComparison.OrdinalIgnoreCase))
+            {
+                userInfo.id = id;
+                userInfo.name = id;
+                userInfo.networkAlias = id;
+                userInfo.enable = 1;
+            }
+            return userInfo;
+        }
+
+        // Whether the user holds the security role. The stand-in keeps no role assignments; the
+        // administrator ("Admin") holds every role, other users none.
+        public static bool checkUserRole(string _roleName, string _userId = null)
+        {
+            string userId = _userId ?? PredefinedFunctions.curusrid();
+            return string.Equals(userId, "Admin", System.StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}
