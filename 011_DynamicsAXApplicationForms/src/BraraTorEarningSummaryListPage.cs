@@ -9,7 +9,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application.Forms;
 
-[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormType)]
+[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 public partial class BraraTorEarningSummaryListPage : FormRun
 {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __CoCSubscriberCallCounters;         public MPPaycycleTotalEarningsParam earningsParameters;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private BraraTorTotalEarningSummaryTmp _BraraTorTotalEarningSummaryTmp;
+        private global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp _BraraTorTotalEarningSummaryTmp;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _BraraTorTotalEarningSummaryTmp_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -569,9 +569,9 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
            if (!earningsParameters.parmDoFilterByCompany())
-            Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning( this.BraraTorTotalEarningSummaryTmp, earningsParameters.getStartDate(), earningsParameters.getEndDate(), earningsParameters.parmPayGroup(), ckh.@checked(), ckg.value(), (MPInquiryWithDetailsGroupBy)ckf.selection(), cke.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryReportingCurrency_Values.ContractCurrency, cki.@checked());
+            Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning( this.BraraTorTotalEarningSummaryTmpBuffer, earningsParameters.getStartDate(), earningsParameters.getEndDate(), earningsParameters.parmPayGroup(), ckh.@checked(), ckg.value(), (MPInquiryWithDetailsGroupBy)ckf.selection(), cke.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryReportingCurrency_Values.ContractCurrency, cki.@checked());
             else
-            Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning( this.BraraTorTotalEarningSummaryTmp, earningsParameters.getStartDate(), earningsParameters.getEndDate(), earningsParameters.parmPayGroup(), ckh.@checked(), ckg.value(), (MPInquiryWithDetailsGroupBy)ckf.selection(), cke.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryReportingCurrency_Values.ContractCurrency, cki.@checked(), earningsParameters.parmCompanyFilter(), earningsParameters.parmWorkspaceSource());
+            Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.populateTempTable_TotalEarning( this.BraraTorTotalEarningSummaryTmpBuffer, earningsParameters.getStartDate(), earningsParameters.getEndDate(), earningsParameters.parmPayGroup(), ckh.@checked(), ckg.value(), (MPInquiryWithDetailsGroupBy)ckf.selection(), cke.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryReportingCurrency_Values.ContractCurrency, cki.@checked(), earningsParameters.parmCompanyFilter(), earningsParameters.parmWorkspaceSource());
                 if (BraraTorTotalEarningSummaryTmp_Post_populateTempTable != null)
                 {
                     __prePostArguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -633,13 +633,13 @@ namespace Dynamics.AX.Application.Forms
             BraraTorTotalEarningSummaryTmp_DimCount.visible(!(((ckf.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MPInquiryWithDetailsGroupBy_Values.Worker))));
             BraraTorTotalEarningSummaryTmp_DimensionValue.label(design().controlName("DimensionAttributeRecId_Name").valueStr());
             BraraTorTotalEarningSummaryTmp_DimensionValueName.label(design().controlName("DimensionAttributeRecId_Name").valueStr()+" name");
-            BraraTorTotalEarningSummaryTmp.Search(BraraTorTotalEarningSummaryTmp.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(BraraTorTotalEarningSummaryTmp, Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_SortIndex_ID), new valueNode(1), NodeType.EQ), BraraTorTotalEarningSummaryTmp);
-            while (BraraTorTotalEarningSummaryTmp.NextRec() != false)
+            BraraTorTotalEarningSummaryTmpBuffer.Search(BraraTorTotalEarningSummaryTmpBuffer.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(BraraTorTotalEarningSummaryTmpBuffer, Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_SortIndex_ID), new valueNode(1), NodeType.EQ), BraraTorTotalEarningSummaryTmpBuffer);
+            while (BraraTorTotalEarningSummaryTmpBuffer.NextRec() != false)
             {
                 for (int i = 1; i <= 39; i++)
                 {
-                    if (EqualHelper.Equal(BraraTorTotalEarningSummaryTmp.LoadField(PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_BraraTorTotalEarningSummaryTmpId,"Value"+Global.strRFix(PredefinedFunctions.ObjectToString(i), 2, "0"))), (object)0))
+                    if (EqualHelper.Equal(BraraTorTotalEarningSummaryTmpBuffer.LoadField(PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_BraraTorTotalEarningSummaryTmpId,"Value"+Global.strRFix(PredefinedFunctions.ObjectToString(i), 2, "0"))), (object)0))
                         BraraTorTotalEarningSummaryTmp_ds.@object(PredefinedFunctions.Fieldname2id(Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp.__k_BraraTorTotalEarningSummaryTmpId,"Value"+Global.strRFix(PredefinedFunctions.ObjectToString(i), 2, "0"))).visible(false);
 
                 }
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application.Forms
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof( BraraTorTotalEarningSummaryTmp),  this);
-        private BraraTorTotalEarningSummaryTmp BraraTorTotalEarningSummaryTmp
+        private global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp BraraTorTotalEarningSummaryTmpBuffer
         {
             get
             {
@@ -794,9 +794,9 @@ namespace Dynamics.AX.Application.Forms
                     var objectSet = this.dataSource(@"BraraTorTotalEarningSummaryTmp");
                     if (objectSet == null)
                     {
-                        return new BraraTorTotalEarningSummaryTmp();
+                        return new global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp();
                     }
-                    _BraraTorTotalEarningSummaryTmp = objectSet.cursor() as BraraTorTotalEarningSummaryTmp;
+                    _BraraTorTotalEarningSummaryTmp = objectSet.cursor() as global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp;
                 }
                 return _BraraTorTotalEarningSummaryTmp;
             }
@@ -1055,12 +1055,12 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_BraraTorTotalEarningSummaryTmp.xpp", @"Dynamics.AX.Application.Forms.BraraTorTotalEarningSummaryTmp+BraraTorTotalEarningSummaryTmp::displayOption", 478);
                     __ETWCallEnded = ManagedSessionState.EnterPublisherScope("form:BraraTorTotalEarningSummaryTmp.displayOption", 1, "Brivanor");
                     base.displayOption(_record, _options);
-                   BraraTorTotalEarningSummaryTmp ste_PayCycleTotalEarningSum = null;
+                   global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp ste_PayCycleTotalEarningSum = null;
                     if (_record.GetType() != typeof(Common))
-                        ste_PayCycleTotalEarningSum = _record.GetMapTable() as BraraTorTotalEarningSummaryTmp;
+                        ste_PayCycleTotalEarningSum = _record.GetMapTable() as global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp;
                     if (ste_PayCycleTotalEarningSum == null)
                     {
-                        ste_PayCycleTotalEarningSum = new BraraTorTotalEarningSummaryTmp();
+                        ste_PayCycleTotalEarningSum = new global::Dynamics.AX.Application.BraraTorTotalEarningSummaryTmp();
                         ste_PayCycleTotalEarningSum.SetNullCursor();
                     }
                     if (ste_PayCycleTotalEarningSum.IsSummaryLine != NoYes.No)

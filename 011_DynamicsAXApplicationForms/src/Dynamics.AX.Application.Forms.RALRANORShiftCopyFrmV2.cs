@@ -8,7 +8,7 @@ using ExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynam
 
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerTypeAttribute(CompilerElementType.form)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class RALRANORShiftCopyFrmV2 : FormRun
 	{
 		private const int RecIdFieldId = 65534;

@@ -11,7 +11,7 @@ using System.Security.Permissions;
 
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerTypeAttribute(CompilerElementType.Class)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public class GaltaVikLog : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

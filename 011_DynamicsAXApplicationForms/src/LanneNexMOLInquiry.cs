@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxForm)]
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class LanneNexMOLInquiry : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

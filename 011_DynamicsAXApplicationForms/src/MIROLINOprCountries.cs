@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.FormRun)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public class MIROLINOprCountries : FormRun
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
 
         private const int QueryAndOperator = 13;
 
-        public void refreshData()
+        public void refreshDataImpl()
         {
             bool managedSessionScopeEntered = false;
             XppPrePostArgs xppEventHandlerDelegateArguments = null;

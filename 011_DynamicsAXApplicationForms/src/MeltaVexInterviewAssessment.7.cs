@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class TeamRating : FormDataObject
+        private partial class TeamRating : FormDataObject
         {
             private MeltaVexInterviewAssessment form { get; set; }
             private MeltaVexInterviewAssessment element { get; set; }

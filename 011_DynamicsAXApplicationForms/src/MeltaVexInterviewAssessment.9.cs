@@ -16,49 +16,6 @@ namespace Dynamics.AX.Application.Forms
         public partial class MeltaVexInterviewAssessmentCoCHelper
         {
             /// <summary>
-            /// Each step has a pair of lists. One holds the add-on delegates in call order, the
-            /// other the form type each delegate was registered for at the same index. The pair
-            /// must be filled together and kept the same length.
-            /// </summary>
-            public static List<MeltaVexInterviewAssessment.defaultTabPageControlFunction> defaultTabPageControlList;
-            /// <summary>
-            /// Types are matched against the form's runtime type or its base types. A null entry
-            /// never matches, so its add-on is always skipped.
-            /// </summary>
-            public static List<Type> defaultTabPageControlTypeList;
-            public static List<MeltaVexInterviewAssessment.addGoalTemplateTabPageControlToTabFunction> addGoalTemplateTabPageControlToTabList;
-            public static List<Type> addGoalTemplateTabPageControlToTabTypeList;
-            public static List<MeltaVexInterviewAssessment.addTopicTabPageControlToTabFunction> addTopicTabPageControlToTabList;
-            public static List<Type> addTopicTabPageControlToTabTypeList;
-            public static List<MeltaVexInterviewAssessment.defaultButtonGroupControlFunction> defaultButtonGroupControlList;
-            public static List<Type> defaultButtonGroupControlTypeList;
-            public static List<MeltaVexInterviewAssessment.defaultActionPainControlFunction> defaultActionPainControlList;
-            public static List<Type> defaultActionPainControlTypeList;
-            public static List<MeltaVexInterviewAssessment.addTopicCommentsActionPaneToTabPageFunction> addTopicCommentsActionPaneToTabPageList;
-            public static List<Type> addTopicCommentsActionPaneToTabPageTypeList;
-            public static List<MeltaVexInterviewAssessment.defaultAddCommentCommandButtonFunction> defaultAddCommentCommandButtonList;
-            public static List<Type> defaultAddCommentCommandButtonTypeList;
-            public static List<MeltaVexInterviewAssessment.addNewTopicCommentControlForCommentFunction> addNewTopicCommentControlForCommentList;
-            public static List<Type> addNewTopicCommentControlForCommentTypeList;
-            public static List<MeltaVexInterviewAssessment.addTopicCommentToTabPageFunction> addTopicCommentToTabPageList;
-            public static List<Type> addTopicCommentToTabPageTypeList;
-            public static List<MeltaVexInterviewAssessment.deleteSelectedTopicCommentsFunction> deleteSelectedTopicCommentsList;
-            public static List<Type> deleteSelectedTopicCommentsTypeList;
-            public static List<MeltaVexInterviewAssessment.defaultRemoveCommentFunctionButtonFunction> defaultRemoveCommentFunctionButtonList;
-            public static List<Type> defaultRemoveCommentFunctionButtonTypeList;
-            public static List<MeltaVexInterviewAssessment.defaultStaticTextControlFunction> defaultStaticTextControlList;
-            public static List<Type> defaultStaticTextControlTypeList;
-            public static List<MeltaVexInterviewAssessment.addStaticTextControlToTabPageFunction> addStaticTextControlToTabPageList;
-            public static List<Type> addStaticTextControlToTabPageTypeList;
-            public static List<MeltaVexInterviewAssessment.getCurrentWorkerExecutionStatusFunction> getCurrentWorkerExecutionStatusList;
-            public static List<Type> getCurrentWorkerExecutionStatusTypeList;
-            /// <summary>
-            /// The start-up chain uses the same pairing. With no list at all, the form's init runs
-            /// directly.
-            /// </summary>
-            public static List<MeltaVexInterviewAssessment.initFunction> initList;
-            public static List<Type> initTypeList;
-            /// <summary>
             /// Each next method below follows one pattern: find the next add-on for this form type,
             /// advance the stored position past it, and invoke it. When none is left, run the
             /// form's own step.
@@ -654,41 +611,47 @@ namespace Dynamics.AX.Application.Forms
         /// Every add-on delegate takes the form instance first, followed by the arguments of the
         /// step it wraps, in the same order.
         /// </summary>
-        public delegate FormTabPageControl defaultTabPageControlFunction(MeltaVexInterviewAssessment instance, FormTabControl _tabControl, string _controlName, string _controlText);
+        public delegate FormTabPageControl DefaultTabPageControlDelegate(MeltaVexInterviewAssessment instance, FormTabControl _tabControl, string _controlName, string _controlText);
 
-        public delegate FormTabPageControl addGoalTemplateTabPageControlToTabFunction(MeltaVexInterviewAssessment instance, FormTabControl _tabControl, int _index, HcmGoalTemplate _goalTemplate, long _reviewSetupId);
+        public delegate FormTabPageControl AddGoalTemplateTabPageControlToTabDelegate(MeltaVexInterviewAssessment instance, FormTabControl _tabControl, int _index, HcmGoalTemplate _goalTemplate, long _reviewSetupId);
 
-        public delegate FormTabPageControl addTopicTabPageControlToTabFunction(MeltaVexInterviewAssessment instance, FormTabControl _tabControl, int _index, HcmTopic _topic, long _reviewSetupId);
+        public delegate FormTabPageControl AddTopicTabPageControlToTabDelegate(MeltaVexInterviewAssessment instance, FormTabControl _tabControl, int _index, HcmTopic _topic, long _reviewSetupId);
 
-        public delegate FormButtonGroupControl defaultButtonGroupControlFunction(MeltaVexInterviewAssessment instance, FormActionPaneControl _actionPaneControl, string _controlName);
+        public delegate FormButtonGroupControl DefaultButtonGroupControlDelegate(MeltaVexInterviewAssessment instance, FormActionPaneControl _actionPaneControl, string _controlName);
 
-        public delegate FormActionPaneControl defaultActionPainControlFunction(MeltaVexInterviewAssessment instance, FormTabPageControl _tabPageControl, string _commentsActionPaneControlName);
+        public delegate FormActionPaneControl DefaultActionPainControlDelegate(MeltaVexInterviewAssessment instance, FormTabPageControl _tabPageControl, string _commentsActionPaneControlName);
 
         /// <summary>
         /// The last argument is a long, passed through unchanged along the chain.
         /// </summary>
-        public delegate void addTopicCommentsActionPaneToTabPageFunction(MeltaVexInterviewAssessment instance, FormTabPageControl _addedTabPageControl, int _commentsActionPaneControlPosi, long _topicRating);
+        public delegate void AddTopicCommentsActionPaneToTabPageDelegate(MeltaVexInterviewAssessment instance, FormTabPageControl _addedTabPageControl, int _commentsActionPaneControlPosi, long _topicRating);
 
-        public delegate FormCommandButtonControl defaultAddCommentCommandButtonFunction(MeltaVexInterviewAssessment instance, FormButtonGroupControl _buttonGroup, string _commandButtonName, string _commandButtonText);
+        public delegate FormCommandButtonControl DefaultAddCommentCommandButtonDelegate(MeltaVexInterviewAssessment instance, FormButtonGroupControl _buttonGroup, string _commandButtonName, string _commandButtonText);
 
-        public delegate void addNewTopicCommentControlForCommentFunction(MeltaVexInterviewAssessment instance, HcmTopicComment _topicComment);
+        public delegate void AddNewTopicCommentControlForCommentDelegate(MeltaVexInterviewAssessment instance, HcmTopicComment _topicComment);
 
-        public delegate void addTopicCommentToTabPageFunction(MeltaVexInterviewAssessment instance, FormTabPageControl _newTabPage, int _posi, HcmTopicComment _topicComment);
+        public delegate void AddTopicCommentToTabPageDelegate(MeltaVexInterviewAssessment instance, FormTabPageControl _newTabPage, int _posi, HcmTopicComment _topicComment);
 
         /// <summary>
         /// Deletion takes an untyped argument array rather than named parameters.
         /// </summary>
-        public delegate void deleteSelectedTopicCommentsFunction(MeltaVexInterviewAssessment instance, object[] args);
+        public delegate void DeleteSelectedTopicCommentsDelegate(MeltaVexInterviewAssessment instance, object[] args);
 
-        public delegate FormFunctionButtonControl defaultRemoveCommentFunctionButtonFunction(MeltaVexInterviewAssessment instance, FormButtonGroupControl _buttonGroup, string _commandButtonName, string _commandButtonText);
+        public delegate FormFunctionButtonControl DefaultRemoveCommentFunctionButtonDelegate(MeltaVexInterviewAssessment instance, FormButtonGroupControl _buttonGroup, string _commandButtonName, string _commandButtonText);
 
-        public delegate FormStaticTextControl defaultStaticTextControlFunction(MeltaVexInterviewAssessment instance, FormTabPageControl _tabControl, string _controlName, string _controlText);
+        public delegate FormStaticTextControl DefaultStaticTextControlDelegate(MeltaVexInterviewAssessment instance, FormTabPageControl _tabControl, string _controlName, string _controlText);
 
-        public delegate FormStaticTextControl addStaticTextControlToTabPageFunction(MeltaVexInterviewAssessment instance, FormTabPageControl _topicTabPage, int _position, string _controlTitle);
+        public delegate FormStaticTextControl AddStaticTextControlToTabPageDelegate(MeltaVexInterviewAssessment instance, FormTabPageControl _topicTabPage, int _position, string _controlTitle);
 
-        public delegate HrmInterviewStatus getCurrentWorkerExecutionStatusFunction(MeltaVexInterviewAssessment instance);
+        public delegate HrmInterviewStatus GetCurrentWorkerExecutionStatusDelegate(MeltaVexInterviewAssessment instance);
 
-        public delegate void initFunction(MeltaVexInterviewAssessment instance);
+        public delegate void InitDelegate(MeltaVexInterviewAssessment instance);
+
+        public delegate void RefreshRatingTabControlDelegate(MeltaVexInterviewAssessment instance, long _topicRefId);
+
+        public delegate void ReviseTitleDelegate(MeltaVexInterviewAssessment instance);
+
+        public delegate void RefreshDataDelegate(MeltaVexInterviewAssessment instance);
 
         /// <summary>
         /// These three delegate types appear in no list or chain method in this class.
@@ -703,7 +666,7 @@ namespace Dynamics.AX.Application.Forms
         /// A form data object that holds private references to the form. Both fields are hidden
         /// from the debugger's variable view.
         /// </summary>
-        private class TeamRating : FormDataObject
+        private partial class TeamRating : FormDataObject
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexInterviewAssessment _form;

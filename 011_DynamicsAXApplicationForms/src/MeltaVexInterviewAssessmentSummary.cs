@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Runtime.InteropServices;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [CompilerType(CompilerElementType.Class)]
+    [CompilerType(CompilerElementType.Form)]
     public partial class MeltaVexInterviewAssessmentSummary : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -16,51 +16,6 @@ namespace Dynamics.AX.Application.Forms
 	/// The <c>MeltaVexNotification</c> form notifies recruitment members of a step in recruitment workflow.    /// </summary>
 	public partial class MeltaVexNotification : FormRun
 	{
-		private class NotificationWorkerAssignment : FormDataObject
-		{
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _form;
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _element;
-		}
-		private class WorkerAssignmentValue : FormDataObject
-		{
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _form;
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _element;
-		}
-		private class AllSelectedLegalEntity : FormDataObject
-		{
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _form;
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _element;
-		}
-		private class NotificationGroupId : FormDataObject
-		{
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _form;
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _element;
-		}
-		private class RecruitmentStep : FormDataObject
-		{
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _form;
-				
-			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private MeltaVexNotification _element;
-		}
 
 		/// <summary>
 		/// This is the signature of the init entries that edv invokes.

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MeltaVexNotification : FormRun
     {
         #region CoC:recruitmentNotificationLinesCommon
-        private partial class MeltaVexNotificationLinesCommon : FormDataSource
+        private partial class MeltaVexNotificationLinesCommonDataSource : FormDataSource
         {
             /// <summary>
             /// Runs whenever the cursor moves to another line in this data source. The base call
@@ -169,9 +169,9 @@ namespace Dynamics.AX.Application.Forms
         /// Data source for the application-stage tab. It follows the same pattern as the common
         /// tab, but with its own set of steps and its own page controls.
         /// </summary>
-        private class MeltaVexNotificationLinesApplication : FormDataSource
+        private class MeltaVexNotificationLinesApplicationDataSource : FormDataSource
         {
-            public MeltaVexNotificationLinesApplication(IntPtr _ptr, object _formRunObject) : base(_ptr)
+            public MeltaVexNotificationLinesApplicationDataSource(IntPtr _ptr, object _formRunObject) : base(_ptr)
             {
                 // form and element refer to the same form object. Both are kept so the code can
                 // call form members and element methods.
@@ -183,8 +183,8 @@ namespace Dynamics.AX.Application.Forms
             /// The constructors without a form object leave form and element unset. Any member that
             /// reads them would then fail.
             /// </summary>
-            public MeltaVexNotificationLinesApplication() : base() { }
-            public MeltaVexNotificationLinesApplication(IntPtr _ptr) : base(_ptr) { }
+            public MeltaVexNotificationLinesApplicationDataSource() : base() { }
+            public MeltaVexNotificationLinesApplicationDataSource(IntPtr _ptr) : base(_ptr) { }
 
             #region CoC:MeltaVexNotificationLinesApplication.active
             public override int active()
@@ -304,16 +304,16 @@ namespace Dynamics.AX.Application.Forms
         /// Data source for the task tab. Unlike the common and application tabs, its active method
         /// does not refresh the email templates or the design.
         /// </summary>
-        private class MeltaVexNotificationLinesTask : FormDataSource
+        private class MeltaVexNotificationLinesTaskDataSource : FormDataSource
         {
-            public MeltaVexNotificationLinesTask(IntPtr _ptr, object _formRunObject) : base(_ptr)
+            public MeltaVexNotificationLinesTaskDataSource(IntPtr _ptr, object _formRunObject) : base(_ptr)
             {
                 form = (MeltaVexNotification)_formRunObject;
                 element = form;
             }
 
-            public MeltaVexNotificationLinesTask() : base() { }
-            public MeltaVexNotificationLinesTask(IntPtr _ptr) : base(_ptr) { }
+            public MeltaVexNotificationLinesTaskDataSource() : base() { }
+            public MeltaVexNotificationLinesTaskDataSource(IntPtr _ptr) : base(_ptr) { }
 
             #region CoC:MeltaVexNotificationLinesTask.active
             public override int active()
@@ -420,16 +420,16 @@ namespace Dynamics.AX.Application.Forms
         /// Data source for the questionnaire tab. Its active method refreshes the design but not
         /// the email templates.
         /// </summary>
-        private class MeltaVexNotificationLinesQuestionnaire : FormDataSource
+        private class MeltaVexNotificationLinesQuestionnaireDataSource : FormDataSource
         {
-            public MeltaVexNotificationLinesQuestionnaire(IntPtr _ptr, object _formRunObject) : base(_ptr)
+            public MeltaVexNotificationLinesQuestionnaireDataSource(IntPtr _ptr, object _formRunObject) : base(_ptr)
             {
                 form = (MeltaVexNotification)_formRunObject;
                 element = form;
             }
 
-            public MeltaVexNotificationLinesQuestionnaire() : base() { }
-            public MeltaVexNotificationLinesQuestionnaire(IntPtr _ptr) : base(_ptr) { }
+            public MeltaVexNotificationLinesQuestionnaireDataSource() : base() { }
+            public MeltaVexNotificationLinesQuestionnaireDataSource(IntPtr _ptr) : base(_ptr) { }
 
             #region CoC:MeltaVexNotificationLinesQuestionnaire.active
             public override int active()
@@ -532,16 +532,16 @@ namespace Dynamics.AX.Application.Forms
         #endregion
 
         #region CoC:recruitmentNotificationLinesPersonnel
-        private partial class MeltaVexNotificationLinesPersonnel : FormDataSource
+        private partial class MeltaVexNotificationLinesPersonnelDataSource : FormDataSource
         {
-            public MeltaVexNotificationLinesPersonnel(IntPtr _ptr, object _formRunObject) : base(_ptr)
+            public MeltaVexNotificationLinesPersonnelDataSource(IntPtr _ptr, object _formRunObject) : base(_ptr)
             {
                 form = (MeltaVexNotification)_formRunObject;
                 element = form;
             }
 
-            public MeltaVexNotificationLinesPersonnel() : base() { }
-            public MeltaVexNotificationLinesPersonnel(IntPtr _ptr) : base(_ptr) { }
+            public MeltaVexNotificationLinesPersonnelDataSource() : base() { }
+            public MeltaVexNotificationLinesPersonnelDataSource(IntPtr _ptr) : base(_ptr) { }
 
             #region CoC:MeltaVexNotificationLinesPersonnel.active
             public override int active()

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MeltaVexNotification : FormRun
     {
-        private partial class MeltaVexNotificationLinesPersonnel : FormDataSource
+        private partial class MeltaVexNotificationLinesPersonnelDataSource : FormDataSource
         {
             public override int __nc17c2e91d92137fa308bd418()
             {
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
         /// This is the administration tab's data source. It follows the same pattern as the
         /// personnel tab, with its own tab control, its own lookup control and its own step list.
         /// </summary>
-        private class MeltaVexNotificationLinesAdministration : FormDataSource
+        private class MeltaVexNotificationLinesAdministrationDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexNotification _form;
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
             /// The object argument is the owning form. form and element both refer to it, and both
             /// are used in active to reach shared controls and the attachment data source.
             /// </summary>
-            public MeltaVexNotificationLinesAdministration(IntPtr _c,
+            public MeltaVexNotificationLinesAdministrationDataSource(IntPtr _c,
             object _i) : base(_c)
             {
                 this.form = (MeltaVexNotification) _i;
@@ -167,11 +167,11 @@ namespace Dynamics.AX.Application.Forms
             /// both, so only an instance built through the two-argument constructor can safely take
             /// part in active handling.
             /// </summary>
-            public MeltaVexNotificationLinesAdministration()
+            public MeltaVexNotificationLinesAdministrationDataSource()
             {
                 return;
             }
-            public MeltaVexNotificationLinesAdministration(IntPtr _c) : base(_c)
+            public MeltaVexNotificationLinesAdministrationDataSource(IntPtr _c) : base(_c)
             {
                 return;
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
         /// This is the payroll transactions tab's data source. It repeats the pattern of the other
         /// tabs and filters on the SYN steps.
         /// </summary>
-        private class MeltaVexNotificationLinesPayrollTransactions : FormDataSource
+        private class MeltaVexNotificationLinesPayrollTransactionsDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexNotification _form;
@@ -297,17 +297,17 @@ namespace Dynamics.AX.Application.Forms
                     this._element = value;
                 }
             }
-            public MeltaVexNotificationLinesPayrollTransactions(IntPtr _c,
+            public MeltaVexNotificationLinesPayrollTransactionsDataSource(IntPtr _c,
             object _i) : base(_c)
             {
                 this.form = (MeltaVexNotification) _i;
                 this.element = this.form;
             }
-            public MeltaVexNotificationLinesPayrollTransactions()
+            public MeltaVexNotificationLinesPayrollTransactionsDataSource()
             {
                 return;
             }
-            public MeltaVexNotificationLinesPayrollTransactions(IntPtr _c) : base(_c)
+            public MeltaVexNotificationLinesPayrollTransactionsDataSource(IntPtr _c) : base(_c)
             {
                 return;
             }
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application.Forms
         /// This is the course tab's data source. It follows the same active and init pattern and
         /// filters on the PA step values.
         /// </summary>
-        private class MeltaVexNotificationLinesCourse : FormDataSource
+        private class MeltaVexNotificationLinesCourseDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexNotification _form;
@@ -426,17 +426,17 @@ namespace Dynamics.AX.Application.Forms
                     this._element = value;
                 }
             }
-            public MeltaVexNotificationLinesCourse(IntPtr _c,
+            public MeltaVexNotificationLinesCourseDataSource(IntPtr _c,
             object _i) : base(_c)
             {
                 this.form = (MeltaVexNotification) _i;
                 this.element = this.form;
             }
-            public MeltaVexNotificationLinesCourse()
+            public MeltaVexNotificationLinesCourseDataSource()
             {
                 return;
             }
-            public MeltaVexNotificationLinesCourse(IntPtr _c) : base(_c)
+            public MeltaVexNotificationLinesCourseDataSource(IntPtr _c) : base(_c)
             {
                 return;
             }
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private partial class MeltaVexNotificationLinesSelfService : FormDataSource
+        private partial class MeltaVexNotificationLinesSelfServiceDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MeltaVexNotification _form;
@@ -557,17 +557,17 @@ namespace Dynamics.AX.Application.Forms
                     this._element = value;
                 }
             }
-            public MeltaVexNotificationLinesSelfService(IntPtr _c,
+            public MeltaVexNotificationLinesSelfServiceDataSource(IntPtr _c,
             object _i) : base(_c)
             {
                 this.form = (MeltaVexNotification) _i;
                 this.element = this.form;
             }
-            public MeltaVexNotificationLinesSelfService()
+            public MeltaVexNotificationLinesSelfServiceDataSource()
             {
                 return;
             }
-            public MeltaVexNotificationLinesSelfService(IntPtr _c) : base(_c)
+            public MeltaVexNotificationLinesSelfServiceDataSource(IntPtr _c) : base(_c)
             {
                 return;
             }

@@ -3,7 +3,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.Class)]
     public partial class MeltaVexNotification : FormRun
     {
         private partial class MPRecruitmentNotificationLinesApplication_RecruitmentStep : FormComboBoxControl

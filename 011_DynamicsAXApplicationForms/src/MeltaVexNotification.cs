@@ -10,7 +10,6 @@ using System.CodeDom.Compiler;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerType(CompilerElementType.Form)]
     public partial class MeltaVexNotification : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

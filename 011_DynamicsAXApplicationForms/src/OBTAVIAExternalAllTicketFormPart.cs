@@ -10,7 +10,7 @@ using Dynamics.AX.Application;
 #pragma warning disable 1591
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormRun)]
+    [CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class OBTAVIAExternalAllTicketFormPart : FormRun
     {
 

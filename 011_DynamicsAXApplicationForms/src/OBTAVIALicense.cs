@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(1)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class OBTAVIALicense : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

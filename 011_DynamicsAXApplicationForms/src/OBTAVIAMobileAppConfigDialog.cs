@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     /// The OBTAVIAMobileAppConfigDialog class includes all methods and properties for the OBTAVIAMobileAppConfigDialog form.
     /// </summary>
-    [CompilerType(CompilerElementType.ClassForm)]
+    [CompilerType(CompilerElementType.Form)]
     public partial class OBTAVIAMobileAppConfigDialog : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

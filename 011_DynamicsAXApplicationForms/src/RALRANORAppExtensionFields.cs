@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerType(CompilerElementType.XppSource)]
+	[CompilerType(CompilerElementType.Form)]
 	public partial class RALRANORAppExtensionFields : FormRun
 	{
 		internal static Form __InitializeExtDesign([In] FormRun formRun)

@@ -1085,7 +1085,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (initPostEventHandler != null)
                     {
-                        prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostProc);
+                        prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         initPostEventHandler.Invoke(prepostargs);
                     }
                 }
@@ -1187,7 +1187,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if (getRequestTypePostEventHandler != null)
                 {
-                    prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostProc);
+                    prepostargs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prepostargs.setReturnValue(ausretval);
                     getRequestTypePostEventHandler.Invoke(prepostargs);
                     ausretval = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(prepostargs.getReturnValue());

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     ///    The form class that defines the RALRANORBonusParameters form.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.FormDesign)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORBonusParameters : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

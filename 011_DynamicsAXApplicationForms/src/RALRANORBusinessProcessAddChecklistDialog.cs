@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
     /// <br/>
     /// 
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.Class)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public class RALRANORBusinessProcessAddChecklistDialog : FormRun, HcmOnboardIChecklistSelector, MPBusinessProcessIChecklistSelector
     {
         #region Methods

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.FormElement)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORCompetenciesMaster : FormRun
     {
         private class CompetenciesMasterDataSource : FormDataSource

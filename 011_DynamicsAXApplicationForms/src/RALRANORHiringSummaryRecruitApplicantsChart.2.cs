@@ -5,7 +5,7 @@ using XppTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX
 
 namespace Dynamics.AX.Application.Forms {
     public partial class RALRANORHiringSummaryRecruitApplicantsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm {
-        public string getCategory([In] string _hrmApplicationId, [In] string _hcmApplicantId, [In] string _citizenship, [In] bool _qualification = true) {
+        public string getCategory0([In] string _hrmApplicationId, [In] string _hcmApplicantId, [In] string _citizenship, [In] bool _qualification = true) {
             Xpp.XppPrePostArgs args = null;
             HcmJob hcmJob = null;
             HRMRecruitingTable hrmRecruitingTable = null;

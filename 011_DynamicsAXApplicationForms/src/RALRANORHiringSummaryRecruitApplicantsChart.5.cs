@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
         /// the form's temporary table instance. When no source branch matches, the table stays
         /// empty and the empty linked buffer is returned.
         /// </summary>
-        public RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
+        public RALRANORHiringSummaryWorkspaceChartDataTmp aum()
         {
             // These codes go straight into the Join, AggregationList and newBinNode calls that
             // build each query tree. Every branch depends on them, so changing a value changes the

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         private const int OperatorNotEqual       = 19;
         private const int OperatorGreaterOrEqual = 21;
 
-        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataOriginal()
         {
             HRMApplication          app;
             HcmPersonPrivateDetails personDetails;

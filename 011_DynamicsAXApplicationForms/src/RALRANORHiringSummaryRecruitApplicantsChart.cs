@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms {
 	///<summary>
 	///The <c>RALRANORHiringSummaryRecruitApplicantsChart</c> class provides the logic for the <c>RALRANORHiringSummaryRecruitApplicantsChart</c> form
 	///</summary>
-	[CompilerTypeAttribute(CompilerElementType.FRM)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class RALRANORHiringSummaryRecruitApplicantsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm {
 		[System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		public static readonly int classId;

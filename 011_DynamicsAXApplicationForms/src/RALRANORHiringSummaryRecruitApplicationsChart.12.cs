@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application.Forms
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
-    public class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
+    public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         /// <summary>
         /// Builds the four dashboard charts on the form design and returns the form. Each chart is

@@ -6,9 +6,9 @@ namespace Dynamics.AX.Application.Forms;
 
 public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
 {
-    public delegate bool abc(RALRANORHiringSummaryRecruitApplicationsChart p0, object?[]? p1);
+    public delegate bool UnpackDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, object?[]? p1);
 
-    public delegate object?[]? abb(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate object?[]? PackDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
     public partial class RALRANORHiringSummaryRecruitApplicationsChartCoCHelper
     {
@@ -51,7 +51,7 @@ public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, Sy
                     }
                     else
                     {
-                        abb abb2 = packList![i]!;
+                        PackDelegate abb2 = packList![i]!;
                         RALRANORHiringSummaryRecruitApplicationsChart ralranorHiringSummaryRecruitApplicationsChart = instance;
                         Stack<int>? stack3 = stack2;
                         // The index is advanced before invoking so that when the extension calls
@@ -100,7 +100,7 @@ public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, Sy
                     }
                     else
                     {
-                        abc abc2 = unpackList![i]!;
+                        UnpackDelegate abc2 = unpackList![i]!;
                         RALRANORHiringSummaryRecruitApplicationsChart ralranorHiringSummaryRecruitApplicationsChart = instance;
                         object?[]? arg2 = arg0;
                         Stack<int>? stack3 = stack2;
@@ -145,7 +145,7 @@ public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, Sy
                     }
                     else
                     {
-                        abd abd2 = closeList![i]!;
+                        CloseDelegate abd2 = closeList![i]!;
                         RALRANORHiringSummaryRecruitApplicationsChart ralranorHiringSummaryRecruitApplicationsChart = instance;
                         Stack<int>? stack3 = stack2;
                         stack3!.Pop();
@@ -190,7 +190,7 @@ public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, Sy
                     }
                     else
                     {
-                        abe abe2 = initList![i]!;
+                        InitDelegate abe2 = initList![i]!;
                         RALRANORHiringSummaryRecruitApplicationsChart ralranorHiringSummaryRecruitApplicationsChart = instance;
                         Stack<int>? stack3 = stack2;
                         stack3!.Pop();
@@ -209,31 +209,31 @@ public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, Sy
     /// The delegate types below give the signatures extensions use for the chart's other methods;
     /// the first parameter is always the form instance.
     /// </summary>
-    public delegate RALRANORHiringSummaryWorkspaceChartDataTmp aax(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate RALRANORHiringSummaryWorkspaceChartDataTmp PopulateDataDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate RALRANORHiringSummaryPrevYearChartDataTmp aay(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate RALRANORHiringSummaryPrevYearChartDataTmp PopulatePrevYearDataDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate void aaw(RALRANORHiringSummaryRecruitApplicationsChart p0, RALRANORHiringSummaryPrevYearChartDataTmp? p1);
+    public delegate void FillPrevYearTmpTableDirectDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, RALRANORHiringSummaryPrevYearChartDataTmp? p1);
 
-    public delegate void aav(RALRANORHiringSummaryRecruitApplicationsChart p0, RALRANORHiringSummaryWorkspaceChartDataTmp? p1);
+    public delegate void FillTmpTableDirectDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, RALRANORHiringSummaryWorkspaceChartDataTmp? p1);
 
-    public delegate void abe(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate void InitDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate void abd(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate void CloseDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate void aba(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate void InitParmDefaultDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate string aaz(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate string LastValueDataAreaIdDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate string aat(RALRANORHiringSummaryRecruitApplicationsChart p0, long p1, string? p2);
+    public delegate string GetCategoryDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, long p1, string? p2);
 
-    public delegate string aas(RALRANORHiringSummaryRecruitApplicationsChart p0, string? p1);
+    public delegate string GetMediaCategoryDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, string? p1);
 
-    public delegate string aar(RALRANORHiringSummaryRecruitApplicationsChart p0, string? p1);
+    public delegate string GetReasonCodeCategoryDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, string? p1);
 
-    public delegate void aaq(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate void RegisterDatasourceOnQueryingEventDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate void aap(RALRANORHiringSummaryRecruitApplicationsChart p0);
+    public delegate void OnFilterChangedDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0);
 
-    public delegate HrmApplicationStatus aau(RALRANORHiringSummaryRecruitApplicationsChart p0, string? p1);
+    public delegate HrmApplicationStatus GetApplicationStatusDelegate(RALRANORHiringSummaryRecruitApplicationsChart p0, string? p1);
 }

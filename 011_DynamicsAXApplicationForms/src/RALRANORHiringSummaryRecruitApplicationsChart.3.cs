@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
 		/// combo box entry; selections outside 10 to 16 return "-NA-". Each branch queries across
 		/// companies and keeps only rows whose company is listed in tmpCompanyFilter.
 		/// </summary>
-		public string getCategory([In] long _ApplicantRecId, [In] string _hrmApplicationId)
+		public string callNextGetCategory([In] long _ApplicantRecId, [In] string _hrmApplicationId)
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORHiringSummaryRecruitApplicationsChart.xpp", "Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitApplicationsChart::getCategory", 243u);
 			bool flag = false;

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
-        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearDataCore()
         {
             XppPrePostArgs ___xppPrePostArgs = null;
             HRMApplication HRMApplication = null;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORHiringSummaryRecruitProjChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
-        public void fillTmpTableDirect([In] RALRANORHiringSummaryWorkspaceChartDataTmp chartTable)
+        public void internalFillTmpTableDirect([In] RALRANORHiringSummaryWorkspaceChartDataTmp chartTable)
         {
             // 65534 is used as the RecId field id in every link and COUNT below, so each join
             // matches on the target table's RecId.

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORHiringSummaryRecruitProjChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
-        public void fillPrevYearTmpTableDirect([System.Runtime.InteropServices.In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
+        public void fillPrevYearTmpTableDirectBase([System.Runtime.InteropServices.In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;

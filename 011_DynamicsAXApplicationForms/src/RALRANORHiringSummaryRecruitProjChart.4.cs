@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORHiringSummaryRecruitProjChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
-        public RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
+        public RALRANORHiringSummaryWorkspaceChartDataTmp bog()
         {
             XppPrePostArgs args = null!;
             Dynamics.AX.Application.RALRANORRecruitingRequest? staffingRequision = default;

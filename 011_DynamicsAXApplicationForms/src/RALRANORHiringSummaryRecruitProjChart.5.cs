@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         /// The hiring summary chart data temp table content - previous year
         /// </returns>
-        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp boh()
         {
             HRMRecruitingTable recruiting = null;
 

@@ -596,6 +596,19 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public delegate void FillPrevYearTmpTableDirectHandler(RALRANORHiringSummaryRecruitProjChart _instance, RALRANORHiringSummaryPrevYearChartDataTmp _tmpTable);
 
+        public delegate void OnFilterChangedHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate void RegisterDatasourceOnQueryingEventHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate string GetCategoryHandler(RALRANORHiringSummaryRecruitProjChart _instance, string _p1);
+        public delegate string GetRecruitmentProjectStatusHandler(RALRANORHiringSummaryRecruitProjChart _instance, string _p1);
+        public delegate void FillTmpTableDirectHandler(RALRANORHiringSummaryRecruitProjChart _instance, RALRANORHiringSummaryWorkspaceChartDataTmp _tmpTable);
+        public delegate RALRANORHiringSummaryWorkspaceChartDataTmp PopulateDataHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate RALRANORHiringSummaryPrevYearChartDataTmp PopulatePrevYearDataHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate string LastValueDataAreaIdHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate void InitParmDefaultHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate object[] PackHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+        public delegate bool UnpackHandler(RALRANORHiringSummaryRecruitProjChart _instance, object[] _packed);
+        public delegate void InitHandler(RALRANORHiringSummaryRecruitProjChart _instance);
+
         /// <summary>
         /// Drop-down for the value being charted. Every change is stored on the form and triggers a
         /// refresh.

@@ -81,10 +81,6 @@ namespace Dynamics.AX.Application.Forms
     public RALRANORHiringSummaryRecruitProjChart element;
     private xArgs xArgs;
     private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
-    private RALRANORHiringSummaryWorkspaceChartDataTmp RALRANORHiringSummaryWorkspaceChartDataTmp { get; set; }
-
-    private RALRANORHiringSummaryPrevYearChartDataTmp RALRANORHiringSummaryPrevYearChartDataTmp { get; set; }
-
     public RALRANORHiringSummaryRecruitProjChart()
     {
       this.__InitFields();

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Method declaration for method fillPrevYearTmpTableDirect
         /// </summary>
-        public void fillPrevYearTmpTableDirect([In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
+        public void btc([In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
         {
             const int RecIdFieldId = 65534;
             XppPrePostArgs args = null;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         /// filter, and shows the matching chart pair. It returns the buffer holding the rows,
         /// unless a post handler replaces it.
         /// </summary>
-        public Dynamics.AX.Application.RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
+        public Dynamics.AX.Application.RALRANORHiringSummaryWorkspaceChartDataTmp populateDataOriginal()
         {
             const string sourcePath = "xppSource://Source/OBBEVIA\\AxForm_RALRANORHiringSummaryRecruitmentReqChart.xpp";
             const string methodName = "Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitmentReqChart::populateData";

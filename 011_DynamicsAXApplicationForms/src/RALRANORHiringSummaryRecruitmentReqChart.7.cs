@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
         /// This is for populating table in previous year
         /// </summary>
         /// <returns>Returns data for Previous Year</returns>
-        public Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public Dynamics.AX.Application.RALRANORHiringSummaryPrevYearChartDataTmp nextPopulatePrevYearData()
         {
             // These are the operator codes passed to newBinNode when building the where clauses
             // below.

@@ -3,23 +3,8 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [CompilerTypeAttribute((CompilerElementType.Form))]
     public partial class RALRANORHiringSummaryRecruitmentReqChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
-        [DebuggerBrowsable((DebuggerBrowsableState.Never))]
-        private Query _RALRANORHiringSummaryPrevYearChartDataTmp_q;
-        [DebuggerBrowsable((DebuggerBrowsableState.Never))]
-        private QueryRun _RALRANORHiringSummaryPrevYearChartDataTmp_qr;
-        public Form form;
-        public RALRANORHiringSummaryRecruitmentReqChart element;
-        private xArgs xArgs;
-
-        private RALRANORHiringSummaryPrevYearChartDataTmp RALRANORHiringSummaryPrevYearChartDataTmp
-        {
-            get;
-            set;
-        }
-
         private Query RALRANORHiringSummaryPrevYearChartDataTmp_q
         {
             get

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
 
                         if (num < closeList.Count)
                         {
-                            RALRANORHiringSummaryRecruitmentReqChart.mo invoker = closeList[num];
+                            RALRANORHiringSummaryRecruitmentReqChart.CloseDelegate invoker = closeList[num];
                             stack.Pop();
                             // The top is set past the chosen handler before it runs, so when that
                             // handler calls back into this method the search resumes with the next
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
 
                         if (num < initList.Count)
                         {
-                            RALRANORHiringSummaryRecruitmentReqChart.mp invoker = initList[num];
+                            RALRANORHiringSummaryRecruitmentReqChart.InitDelegate invoker = initList[num];
                             stack.Pop();
                             stack.Push(num + 1);
                             invoker(instance);
@@ -87,34 +87,34 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public delegate void mo(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate void CloseDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate void mh(RALRANORHiringSummaryRecruitmentReqChart p0, RALRANORHiringSummaryPrevYearChartDataTmp p1);
+        public delegate void FillPrevYearTmpTableDirectDelegate(RALRANORHiringSummaryRecruitmentReqChart p0, RALRANORHiringSummaryPrevYearChartDataTmp p1);
 
-        public delegate void mg(RALRANORHiringSummaryRecruitmentReqChart p0, RALRANORHiringSummaryWorkspaceChartDataTmp p1);
+        public delegate void FillTmpTableDirectDelegate(RALRANORHiringSummaryRecruitmentReqChart p0, RALRANORHiringSummaryWorkspaceChartDataTmp p1);
 
-        public delegate string md(RALRANORHiringSummaryRecruitmentReqChart p0, long p1);
+        public delegate string GetCategoryDelegate(RALRANORHiringSummaryRecruitmentReqChart p0, long p1);
 
-        public delegate string mf(RALRANORHiringSummaryRecruitmentReqChart p0, string p1);
+        public delegate string GetRecruitmentProjectCategoryDelegate(RALRANORHiringSummaryRecruitmentReqChart p0, string p1);
 
-        public delegate string me(RALRANORHiringSummaryRecruitmentReqChart p0, long p1);
+        public delegate string GetRecruitmentReqStatusDelegate(RALRANORHiringSummaryRecruitmentReqChart p0, long p1);
 
-        public delegate void mp(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate void InitDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate void ml(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate void InitParmDefaultDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate string mk(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate string LastValueDataAreaIdDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate void mb(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate void OnFilterChangedDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate object[] mm(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate object[] PackDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate RALRANORHiringSummaryWorkspaceChartDataTmp mi(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate RALRANORHiringSummaryWorkspaceChartDataTmp PopulateDataDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate RALRANORHiringSummaryPrevYearChartDataTmp mj(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate RALRANORHiringSummaryPrevYearChartDataTmp PopulatePrevYearDataDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate void mc(RALRANORHiringSummaryRecruitmentReqChart p0);
+        public delegate void RegisterDatasourceOnQueryingEventDelegate(RALRANORHiringSummaryRecruitmentReqChart p0);
 
-        public delegate bool mn(RALRANORHiringSummaryRecruitmentReqChart p0, object[] p1);
+        public delegate bool UnpackDelegate(RALRANORHiringSummaryRecruitmentReqChart p0, object[] p1);
     }
 }

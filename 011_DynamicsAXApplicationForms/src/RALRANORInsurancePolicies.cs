@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormRun))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form))]
     public partial class RALRANORInsurancePolicies : FormRun
     {
         

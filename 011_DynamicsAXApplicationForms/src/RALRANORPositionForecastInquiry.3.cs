@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         /// handlers but are not read in the body. The returned buffer is _tmp, unless a post
         /// handler supplies a different one.
         /// </summary>
-        public BraraTorAccrualSummaryTmp populateTempTableInline(
+        public BraraTorAccrualSummaryTmp awj(
             BraraTorAccrualSummaryTmp _tmp,
             Xpp.AxShared.Date fromDate,
             Xpp.AxShared.Date toDate,

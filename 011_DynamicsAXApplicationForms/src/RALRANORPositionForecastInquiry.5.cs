@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORPositionForecastInquiry : FormRun
     {
-        private partial class BraraTorAccrualSummaryTmp : FormDataSource
+        private partial class BraraTorAccrualSummaryTmpDataSource : FormDataSource
         {
             public override void init()
             {
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class RALRANORPositionForecastLines : FormDataSource
+        private class RALRANORPositionForecastLinesDataSource : FormDataSource
         {
             /// <summary>
             /// System field id of RecId; the link in init compares against it.
@@ -68,17 +68,17 @@ namespace Dynamics.AX.Application.Forms
             private RALRANORPositionForecastInquiry form { get; set; }
             private RALRANORPositionForecastInquiry element { get; set; }
 
-            public RALRANORPositionForecastLines(nint handle, object formRun) : base(handle)
+            public RALRANORPositionForecastLinesDataSource(nint handle, object formRun) : base(handle)
             {
                 form = (RALRANORPositionForecastInquiry)formRun;
                 element = form;
             }
 
-            public RALRANORPositionForecastLines()
+            public RALRANORPositionForecastLinesDataSource()
             {
             }
 
-            public RALRANORPositionForecastLines(nint handle) : base(handle)
+            public RALRANORPositionForecastLinesDataSource(nint handle) : base(handle)
             {
             }
 

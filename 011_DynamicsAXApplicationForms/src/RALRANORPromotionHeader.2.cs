@@ -184,14 +184,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query RALRANORPromotionHeader_q
+        Query RALRANORPromotionHeader_q
         {
             get
             {
                 if ((null == this._RALRANORPromotionHeader_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionHeader");
-                    this._RALRANORPromotionHeader_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._RALRANORPromotionHeader_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._RALRANORPromotionHeader_q;
@@ -202,14 +202,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun RALRANORPromotionHeader_qr
+        QueryRun RALRANORPromotionHeader_qr
         {
             get
             {
                 if ((null == this._RALRANORPromotionHeader_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionHeader");
-                    this._RALRANORPromotionHeader_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._RALRANORPromotionHeader_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._RALRANORPromotionHeader_qr;
@@ -245,14 +245,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query RALRANORPromotionFinancialImpact_q
+        Query RALRANORPromotionFinancialImpact_q
         {
             get
             {
                 if ((null == this._RALRANORPromotionFinancialImpact_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionFinancialImpact");
-                    this._RALRANORPromotionFinancialImpact_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._RALRANORPromotionFinancialImpact_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._RALRANORPromotionFinancialImpact_q;
@@ -263,14 +263,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun RALRANORPromotionFinancialImpact_qr
+        QueryRun RALRANORPromotionFinancialImpact_qr
         {
             get
             {
                 if ((null == this._RALRANORPromotionFinancialImpact_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionFinancialImpact");
-                    this._RALRANORPromotionFinancialImpact_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._RALRANORPromotionFinancialImpact_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._RALRANORPromotionFinancialImpact_qr;
@@ -306,14 +306,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query RALRANORPromotionLine_q
+        Query RALRANORPromotionLine_q
         {
             get
             {
                 if ((null == this._RALRANORPromotionLine_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionLine");
-                    this._RALRANORPromotionLine_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._RALRANORPromotionLine_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._RALRANORPromotionLine_q;
@@ -324,14 +324,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun RALRANORPromotionLine_qr
+        QueryRun RALRANORPromotionLine_qr
         {
             get
             {
                 if ((null == this._RALRANORPromotionLine_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionLine");
-                    this._RALRANORPromotionLine_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._RALRANORPromotionLine_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._RALRANORPromotionLine_qr;
@@ -367,14 +367,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query RALRANORPromotionLineDefaultQsLink_q
+        Query RALRANORPromotionLineDefaultQsLink_q
         {
             get
             {
                 if ((null == this._RALRANORPromotionLineDefaultQsLink_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionLineDefaultQsLink");
-                    this._RALRANORPromotionLineDefaultQsLink_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._RALRANORPromotionLineDefaultQsLink_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._RALRANORPromotionLineDefaultQsLink_q;
@@ -385,14 +385,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun RALRANORPromotionLineDefaultQsLink_qr
+        QueryRun RALRANORPromotionLineDefaultQsLink_qr
         {
             get
             {
                 if ((null == this._RALRANORPromotionLineDefaultQsLink_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionLineDefaultQsLink");
-                    this._RALRANORPromotionLineDefaultQsLink_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._RALRANORPromotionLineDefaultQsLink_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._RALRANORPromotionLineDefaultQsLink_qr;
@@ -428,14 +428,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query HcmTopicRating_q
+        Query HcmTopicRating_q
         {
             get
             {
                 if ((null == this._HcmTopicRating_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("HcmTopicRating");
-                    this._HcmTopicRating_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._HcmTopicRating_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._HcmTopicRating_q;
@@ -446,14 +446,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun HcmTopicRating_qr
+        QueryRun HcmTopicRating_qr
         {
             get
             {
                 if ((null == this._HcmTopicRating_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("HcmTopicRating");
-                    this._HcmTopicRating_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._HcmTopicRating_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._HcmTopicRating_qr;
@@ -489,14 +489,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query RALRANORPromotionGradeQuartiles_q
+        Query RALRANORPromotionGradeQuartiles_q
         {
             get
             {
                 if ((null == this._RALRANORPromotionGradeQuartiles_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionGradeQuartiles");
-                    this._RALRANORPromotionGradeQuartiles_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._RALRANORPromotionGradeQuartiles_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._RALRANORPromotionGradeQuartiles_q;
@@ -507,14 +507,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun RALRANORPromotionGradeQuartiles_qr
+        QueryRun RALRANORPromotionGradeQuartiles_qr
         {
             get
             {
                 if ((null == this._RALRANORPromotionGradeQuartiles_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionGradeQuartiles");
-                    this._RALRANORPromotionGradeQuartiles_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._RALRANORPromotionGradeQuartiles_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._RALRANORPromotionGradeQuartiles_qr;
@@ -550,14 +550,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query RALRANORPromotionHeaderGradeChangeWF_q
+        Query RALRANORPromotionHeaderGradeChangeWF_q
         {
             get
             {
                 if ((null == this._RALRANORPromotionHeaderGradeChangeWF_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionHeaderGradeChangeWF");
-                    this._RALRANORPromotionHeaderGradeChangeWF_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._RALRANORPromotionHeaderGradeChangeWF_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._RALRANORPromotionHeaderGradeChangeWF_q;
@@ -568,14 +568,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun RALRANORPromotionHeaderGradeChangeWF_qr
+        QueryRun RALRANORPromotionHeaderGradeChangeWF_qr
         {
             get
             {
                 if ((null == this._RALRANORPromotionHeaderGradeChangeWF_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("RALRANORPromotionHeaderGradeChangeWF");
-                    this._RALRANORPromotionHeaderGradeChangeWF_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._RALRANORPromotionHeaderGradeChangeWF_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._RALRANORPromotionHeaderGradeChangeWF_qr;
@@ -611,14 +611,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::Query HcmWorker_q
+        Query HcmWorker_q
         {
             get
             {
                 if ((null == this._HcmWorker_q))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("HcmWorker");
-                    this._HcmWorker_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as global::Query;
+                    this._HcmWorker_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).query() as Query;
                 }
                 
                 return this._HcmWorker_q;
@@ -629,14 +629,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        global::QueryRun HcmWorker_qr
+        QueryRun HcmWorker_qr
         {
             get
             {
                 if ((null == this._HcmWorker_qr))
                 {
                     Microsoft.Dynamics.Ax.Xpp.FormObjectSet formObjectSet = this.dataSource("HcmWorker");
-                    this._HcmWorker_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as global::QueryRun;
+                    this._HcmWorker_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(formObjectSet)).queryRun() as QueryRun;
                 }
                 
                 return this._HcmWorker_qr;

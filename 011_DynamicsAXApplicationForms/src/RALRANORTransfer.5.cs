@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORTransfer : FormRun
     {
-        partial class MPTransferLinesBenefits : FormDataSource
+        partial class MPTransferLinesBenefitsDataSource : FormDataSource
         {
             /// <summary>
             /// Sets up the Benefits line grid. The base init must run first, because the query and
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        class MPTransferLinesAccruals : FormDataSource
+        class MPTransferLinesAccrualsDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private RALRANORTransfer _form;
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public MPTransferLinesAccruals(IntPtr _pointer, object _caller) : 
+            public MPTransferLinesAccrualsDataSource(IntPtr _pointer, object _caller) : 
                     base(_pointer)
             {
 
@@ -86,11 +86,11 @@ namespace Dynamics.AX.Application.Forms
                 this.element = this.form;
             }
 
-            public MPTransferLinesAccruals()
+            public MPTransferLinesAccrualsDataSource()
             {
             }
 
-            public MPTransferLinesAccruals(IntPtr _pointer) : 
+            public MPTransferLinesAccrualsDataSource(IntPtr _pointer) : 
                     base(_pointer)
             {
             }
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        class MPTransferLinesLoan : FormDataSource
+        class MPTransferLinesLoanDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private RALRANORTransfer _form;
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public MPTransferLinesLoan(IntPtr _pointer, object _caller) : 
+            public MPTransferLinesLoanDataSource(IntPtr _pointer, object _caller) : 
                     base(_pointer)
             {
 
@@ -184,11 +184,11 @@ namespace Dynamics.AX.Application.Forms
                 this.element = this.form;
             }
 
-            public MPTransferLinesLoan()
+            public MPTransferLinesLoanDataSource()
             {
             }
 
-            public MPTransferLinesLoan(IntPtr _pointer) : 
+            public MPTransferLinesLoanDataSource(IntPtr _pointer) : 
                     base(_pointer)
             {
             }
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        class MPTransferLinesDimension : FormDataSource
+        class MPTransferLinesDimensionDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private RALRANORTransfer _form;
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public MPTransferLinesDimension(IntPtr _pointer, object _caller) : 
+            public MPTransferLinesDimensionDataSource(IntPtr _pointer, object _caller) : 
                     base(_pointer)
             {
 
@@ -280,11 +280,11 @@ namespace Dynamics.AX.Application.Forms
                 this.element = this.form;
             }
 
-            public MPTransferLinesDimension()
+            public MPTransferLinesDimensionDataSource()
             {
             }
 
-            public MPTransferLinesDimension(IntPtr _pointer) : 
+            public MPTransferLinesDimensionDataSource(IntPtr _pointer) : 
                     base(_pointer)
             {
             }
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        class MPTransferLinesAll : FormDataSource
+        class MPTransferLinesAllDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private RALRANORTransfer _form;
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public MPTransferLinesAll(IntPtr _pointer, object _caller) : 
+            public MPTransferLinesAllDataSource(IntPtr _pointer, object _caller) : 
                     base(_pointer)
             {
 
@@ -430,11 +430,11 @@ namespace Dynamics.AX.Application.Forms
                 this.element = this.form;
             }
 
-            public MPTransferLinesAll()
+            public MPTransferLinesAllDataSource()
             {
             }
 
-            public MPTransferLinesAll(IntPtr _pointer) : 
+            public MPTransferLinesAllDataSource(IntPtr _pointer) : 
                     base(_pointer)
             {
             }

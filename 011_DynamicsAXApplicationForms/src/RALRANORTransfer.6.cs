@@ -5,7 +5,6 @@ using System.Security.Principal;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application.Forms {
-	[CompilerTypeAttribute((CompilerElementType)1)]
 	public partial class RALRANORTransfer : FormRun {
 		private partial class EmploymentHistory : FormFunctionButtonControl {
 			/// <summary>

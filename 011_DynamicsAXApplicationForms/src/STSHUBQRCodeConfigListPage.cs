@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	using System;
 	using System.Runtime.InteropServices;
 
-    [CompilerType(CompilerElementType.Class)]
+    [CompilerType(CompilerElementType.Form)]
     public partial class STSHUBQRCodeConfigListPage : FormRun
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

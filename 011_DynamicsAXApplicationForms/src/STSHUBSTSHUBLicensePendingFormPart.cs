@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerType(CompilerElementType.AxFormPart)]
+    [CompilerType(CompilerElementType.Form)]
     public partial class STSHUBSTSHUBLicensePendingFormPart : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
                     this.forceLegacyGrid();
                     if (postRunEventHandler != null)
                     {
-                        args.setCalledWhen(XppEventHandlerCalledWhen.After);
+                        args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                         postRunEventHandler(args);
                     }
                 }

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormClass)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class STSSLARequestSetup : FormRun
     {
         

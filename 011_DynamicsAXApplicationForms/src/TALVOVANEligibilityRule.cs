@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     /// The class is instantiated when opening a form.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.Class)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class TALVOVANEligibilityRule : FormRun, MPIFilterMatrix, STSLMIFormRefreshable
     {
         public class TALVOVANEligibilityRuleCoCHelper

@@ -7,7 +7,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.Class)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class TALVOVANOpenCourseListPage : FormRun
     {
         /// <summary>

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerTypeAttribute(CompilerElementType.FORM)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public class TALVOVANParameter : FormRun
 	{
 		public static readonly int formRunClassId;

@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                 if (postLatnessDetailListHandler != null)
                 {
                     xppPrePostArgs.setArg("_attedanceLog_LatnessDetailDC", _attedanceLog_LatnessDetailDC);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postLatnessDetailListHandler(xppPrePostArgs);
                 }
             }
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                 if (postParmHandler != null)
                 {
                     xppPrePostArgs.setArg("_attedanceLog_LatnessDetailList", _attedanceLog_LatnessDetailList);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(list);
                     postParmHandler(xppPrePostArgs);
                     list = (List)xppPrePostArgs.getReturnValue();
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                 result = new DRABETROAttedanceLog_LatnessDetailListDC();
                 if (postConstructHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostEvent);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postConstructHandler(xppPrePostArgs);
                     result = (DRABETROAttedanceLog_LatnessDetailListDC)xppPrePostArgs.getReturnValue();

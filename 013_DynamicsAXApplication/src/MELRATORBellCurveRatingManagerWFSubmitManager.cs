@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                    // The post-handler is called only when one is set. The args object already
                    // exists here because it is created whenever either handler is set.
                    ___ExtensionArgs.setArg("args", args);
-                   ___ExtensionArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledPost);
+                   ___ExtensionArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                    postMainHandler.Invoke(___ExtensionArgs);
                 }
             }

@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 if ((postSetRangesHandler != null))
                 {
                    ___ExtensionArgs.setArg("_query", _query);
-                   ___ExtensionArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledPost);
+                   ___ExtensionArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                    postSetRangesHandler.Invoke(___ExtensionArgs);
                 }
             }
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                 if ((postMainHandler != null))
                 {
                    ___ExtensionArgs.setArg("_args", _args);
-                   ___ExtensionArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledPost);
+                   ___ExtensionArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                    postMainHandler.Invoke(___ExtensionArgs);
                 }
             }

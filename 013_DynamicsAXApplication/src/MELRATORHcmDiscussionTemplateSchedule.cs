@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 				{
 					__xppCallArgs.setArg("_discussionTemplate", _discussionTemplate);
 					__xppCallArgs.setArg("_endDate", _endDate);
-					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.NotSkipped);
+					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppCallArgs.setReturnValue(_result);
                     postGetRelevantSchedule(__xppCallArgs);
 					var __xppEventHandlerReturnValue = CastHelper.ObjectToCommon((__xppCallArgs.getReturnValue())) as Common;
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
 				{
 					__xppCallArgs.setArg("_worker", _worker);
 					__xppCallArgs.setArg("_endDate", _endDate);
-					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.NotSkipped);
+					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppCallArgs.setReturnValue(_result);
                     postGetLinkedReviwforValues(__xppCallArgs);
 					var __xppEventHandlerReturnValue = CastHelper.ObjectToCommon((__xppCallArgs.getReturnValue())) as Common;
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application
 				{
 					__xppCallArgs.setArg("_worker", _worker);
 					__xppCallArgs.setArg("_endDate", _endDate);
-					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.NotSkipped);
+					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppCallArgs.setReturnValue(_result);
                     postGetLinkedReviwforSatisfactions(__xppCallArgs);
 					var __xppEventHandlerReturnValue = CastHelper.ObjectToCommon((__xppCallArgs.getReturnValue())) as Common;
@@ -888,7 +888,7 @@ namespace Dynamics.AX.Application
 				if (postFind != null)
 				{
 					__xppCallArgs.setArg("_schedule", _schedule);
-					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.NotSkipped);
+					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppCallArgs.setReturnValue(_result);
                     postFind(__xppCallArgs);
 					var __xppEventHandlerReturnValue = CastHelper.ObjectToCommon((__xppCallArgs.getReturnValue())) as Common;
@@ -992,7 +992,7 @@ namespace Dynamics.AX.Application
 				if (postDispScheduleDesc != null)
 				{
           
-					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.NotSkipped);
+					__xppCallArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppCallArgs.setReturnValue(_result);
                     postDispScheduleDesc(__xppCallArgs);
 					_result = CastHelper.ObjectToString((__xppCallArgs.getReturnValue()));

@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                 {
                     postHandlerArgs.setArg("_position", _position);
                     postHandlerArgs.setArg("_team", _team);
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postHandlerArgs.setReturnValue(returnValue);
                     existsPostHandler(postHandlerArgs);
                     returnValue = CastHelper.ToBoolean(postHandlerArgs.getReturnValue());
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 {
                     postHandlerArgs.setArg("_position", _position);
                     postHandlerArgs.setArg("_team", _team);
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     addNewLinkPostHandler(postHandlerArgs);
                 }
             }
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 {
                     postHandlerArgs.setArg("_position", _position);
                     postHandlerArgs.setArg("_team", _team);
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     removeLinkPostHandler(postHandlerArgs);
                 }
             }
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                 returnValue = hcmPositionDetail.Description;
                 if (!ReferenceEquals(dispPositionDescriptionPostHandler, null))
                 {
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postHandlerArgs.setReturnValue(returnValue);
                     dispPositionDescriptionPostHandler(postHandlerArgs);
                     returnValue = CastHelper.ObjectToString(postHandlerArgs.getReturnValue());
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
                 returnValue = dirPerson.Name;
                 if (!ReferenceEquals(dispPositionWorkerPostHandler, null))
                 {
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postHandlerArgs.setReturnValue(returnValue);
                     dispPositionWorkerPostHandler(postHandlerArgs);
                     returnValue = CastHelper.ObjectToString(postHandlerArgs.getReturnValue());
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
                 if (!ReferenceEquals(getLinkedPositionsCountPostHandler, null))
                 {
                     postHandlerArgs.setArg("_teamAssignment", _teamAssignment);
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postHandlerArgs.setReturnValue(returnValue);
                     getLinkedPositionsCountPostHandler(postHandlerArgs);
                     returnValue = CastHelper.ObjectToInt(postHandlerArgs.getReturnValue());
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
                 {
                     postHandlerArgs.setArg("_refTeamAssignment", _refTeamAssignment);
                     postHandlerArgs.setArg("_worker", _worker);
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postHandlerArgs.setReturnValue(returnValue);
                     getTmpTableForMmeberPositionsPostHandler(postHandlerArgs);
                     MELRATORTeamAssignmentCompetencyPositions returnedPositions;
@@ -914,7 +914,7 @@ namespace Dynamics.AX.Application
                 if (!ReferenceEquals(getTmpTableForSubordinatePositionsPostHandler, null))
                 {
                     postHandlerArgs.setArg("_refWorker", _refWorker);
-                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    postHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postHandlerArgs.setReturnValue(returnValue);
                     getTmpTableForSubordinatePositionsPostHandler(postHandlerArgs);
                     MELRATORTeamAssignmentCompetencyPositions returnedPositions;

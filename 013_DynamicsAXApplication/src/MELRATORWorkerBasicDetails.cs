@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
                 if (MELRATORWorkerBasicDetails.getQuarterDatesPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_val", _val);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     MELRATORWorkerBasicDetails.getQuarterDatesPostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());

@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
 					xppArgs.setArg("_recId", _recId);
 					xppArgs.setArg("_forUpdate", _forUpdate);
 					xppArgs.setArg("_concurrencyModel", _concurrencyModel);
-					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.CalledAfterBaseCall);
+					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppArgs.setReturnValue(sDSAllowanceDeductionInfo);
 					findPostHandler(xppArgs);
 					Common _commonLocal = CastHelper.ObjectToCommon(xppArgs.getReturnValue());
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
 
 				if (((object)importedPostHandler != null))
 				{
-					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.CalledAfterBaseCall);
+					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppArgs.setReturnValue(retVal);
 					importedPostHandler(xppArgs);
 					retVal = CastHelper.ObjectToInt(xppArgs.getReturnValue());
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
 
 				if (((object)hasAttachmentPostHandler != null))
 				{
-					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.CalledAfterBaseCall);
+					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppArgs.setReturnValue(retVal);
 					hasAttachmentPostHandler(xppArgs);
 					retVal = CastHelper.ToBoolean(xppArgs.getReturnValue());
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
 
 				if (((object)noOfAttachmentsPostHandler != null))
 				{
-					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.CalledAfterBaseCall);
+					xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppArgs.setReturnValue(retVal);
 					noOfAttachmentsPostHandler(xppArgs);
 					retVal = CastHelper.ObjectToInt(xppArgs.getReturnValue());

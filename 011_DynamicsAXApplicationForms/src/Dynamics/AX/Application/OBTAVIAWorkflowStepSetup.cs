@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace Forms
 {
-    [CompilerType(CompilerElementType.Class)]
+    [CompilerType(CompilerElementType.Form)]
     public class OBTAVIAWorkflowStepSetup : FormRun
     {    
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -37,7 +37,7 @@ namespace Forms
         public FormActionPaneControl WorkflowStepLineActionPane;
         public FormButtonGroupControl LineDetailsBtnGroup;
         public FormCommandButtonControl DeleteBtnLine;
-        public global::Form form;
+        public Form form;
         public OBTAVIAWorkflowStepSetup element;
 
         private xArgs xArgs;
@@ -286,14 +286,14 @@ namespace Forms
             this.__SetupArgs(args);
         }
 
-        static internal global::Form __InitializeExtDesign([In] FormRun formRun)
+        static internal Form __InitializeExtDesign([In] FormRun formRun)
         {
             bool scopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_OBTAVIAWorkflowStepSetup.xpp", @"Dynamics.AX.Application.Forms.OBTAVIAWorkflowStepSetup::__InitializeExtDesign", 77);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"form:OBTAVIAWorkflowStepSetup.__InitializeExtDesign", 1, @"Brivanor");
-                global::Form form = formRun.form();
+                Form form = formRun.form();
                 FormBuildDesign build = null;
                 FormBuildControl buildControl = null;
                 FormBuildDataSource buildDataSource = null;

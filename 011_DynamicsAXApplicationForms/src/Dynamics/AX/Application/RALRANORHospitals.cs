@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace Forms
 {
-    [CompilerType(CompilerElementType.Class)]
+    [CompilerType(CompilerElementType.Form)]
     public class RALRANORHospitals : FormRun
     {    
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -24,7 +24,7 @@ namespace Forms
         private QueryRun _RALRANORHospitals_qr;
 
         public FormGroupControl GridContainer;
-        public global::Form form;
+        public Form form;
         public RALRANORHospitals element;
 
         private xArgs xArgs;
@@ -209,14 +209,14 @@ namespace Forms
             this.__SetupArgs(args);
         }
 
-        static internal global::Form __InitializeExtDesign([In] FormRun formRun)
+        static internal Form __InitializeExtDesign([In] FormRun formRun)
         {
             bool scopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORHospitals.xpp", @"Dynamics.AX.Application.Forms.RALRANORHospitals::__InitializeExtDesign", 61);
                 scopeEntered = ManagedSessionState.EnterPublisherScope(@"form:RALRANORHospitals.__InitializeExtDesign", 1, @"Brivanor");
-                global::Form form = formRun.form();
+                Form form = formRun.form();
                 FormBuildDesign build = null;
                 FormBuildControl buildControl = null;
                 FormBuildDataSource buildDataSource = null;
