@@ -12,7 +12,6 @@ namespace Dynamics.AX.Application
     /// </summary>
     [Serializable]
     [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxyAttribute(typeof(DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransDebuggerProxy))]
     public partial class DRABETROGeneralRequestTrans : Common
     {
         /// <summary>

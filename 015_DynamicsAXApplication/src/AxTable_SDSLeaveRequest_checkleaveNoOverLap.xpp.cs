@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// _checkLeaveApplication, _checkLeaveExtendDays, _getExtendFromDt and _getExtendToDt are
         /// not read here.
         /// </summary>
-        public System.Boolean checkleaveNoOverLap(
+        public System.Boolean checkleaveNoOverLap_Base(
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendFromDt,
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendToDate,
             [In] System.String _leaveTypeId,

@@ -8,8 +8,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX;
 namespace Dynamics.AX.Application
 {
-    [Serializable]
-    [DebuggerTypeProxy(typeof(DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransDebuggerProxy))]
     public partial class DRABETROGeneralRequestTrans : Common
     {
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]

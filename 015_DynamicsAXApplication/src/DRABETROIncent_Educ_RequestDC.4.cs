@@ -19,6 +19,35 @@ namespace Dynamics.AX.Application
 		
     public partial class DRABETROIncent_Educ_RequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public delegate string ParmRequestId(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate string ParmTransactionId(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate string ParmComments(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate DRABETROSourceRequest ParmSourceType(DRABETROIncent_Educ_RequestDC p0, DRABETROSourceRequest p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ParmRequestDate(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate string ParmReasonCode(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate DRABETROWorkflowState ParmWorkflowState(DRABETROIncent_Educ_RequestDC p0, DRABETROWorkflowState p1);
+        public delegate string ParmPeriodicNature(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate int ParmTotalLine(DRABETROIncent_Educ_RequestDC p0, int p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmConverted(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate string ParmThirdPartyTransId(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate string ParmThirdPartyGroupTransId(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate long ParmThirdPartyTransRefRecId(DRABETROIncent_Educ_RequestDC p0, long p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmThirdPartyIsGrpTrans(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate long ParmWorker(DRABETROIncent_Educ_RequestDC p0, long p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmOnBehalfOf(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate long ParmRequestCreatedBy(DRABETROIncent_Educ_RequestDC p0, long p1);
+        public delegate decimal ParmAmountTotal(DRABETROIncent_Educ_RequestDC p0, decimal p1);
+        public delegate string ParmAssignedTo(DRABETROIncent_Educ_RequestDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmApproved(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate long ParmRecid(DRABETROIncent_Educ_RequestDC p0, long p1);
+        public delegate System.Guid ParmWorkItemInstanceId(DRABETROIncent_Educ_RequestDC p0, System.Guid p1);
+        public delegate int ParmTableId(DRABETROIncent_Educ_RequestDC p0, int p1);
+        public delegate DRABETROIncentiveRequestLineListDC ParmIncentiveRequestLineListDC(DRABETROIncent_Educ_RequestDC p0, DRABETROIncentiveRequestLineListDC p1);
+        public delegate DRABETROEducationRequestLineListDC ParmEducationRequestLineListDC(DRABETROIncent_Educ_RequestDC p0, DRABETROEducationRequestLineListDC p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmHasAttachment(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate int ParmNoOfAttachment(DRABETROIncent_Educ_RequestDC p0, int p1);
+        public delegate DRABETROIncent_Educ_RequestDC NewTableFromRecord(DRABETROIncent_Educ_RequestDC p0, DRABETROPeriodicRequestTrans p1);
+
         public partial class DRABETROIncent_Educ_RequestDCCoCHelper
         {
             /// <summary>

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                 if (global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC.addincentiveRequestListPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_incentiveRequestD", _incentiveRequestD);
-                    xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC.addincentiveRequestListPostHandler(xppPrePostArgs);
                 }
             }
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 if (global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC.parmIncentiveRequestListPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_incentiveRequestList", _incentiveRequestList);
-                    xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_retVal);
                     global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC.parmIncentiveRequestListPostHandler(xppPrePostArgs);
                     _retVal = (Microsoft.Dynamics.Ax.Xpp.List)xppPrePostArgs.getReturnValue();
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 _retVal = new global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC();
                 if (global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC.constructPostHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.post);
+                    xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_retVal);
                     global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC.constructPostHandler(xppPrePostArgs);
                     _retVal = (global::Dynamics.AX.Application.DRABETROIncent_Educ_RequestListDC)xppPrePostArgs.getReturnValue();

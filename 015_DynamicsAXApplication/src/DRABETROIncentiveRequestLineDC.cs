@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
 
-    [CompilerType(CompilerElementType.CLASS), DataContract(Name="IncentiveRequestTransWorkers"), Dynamics.AX.Application.Attributes.DataContractAttribute("IncentiveRequestTransWorkers"), InternalUseOnly]
+    [CompilerType(CompilerElementType.Class), DataContract(Name="IncentiveRequestTransWorkers"), Dynamics.AX.Application.Attributes.DataContractAttribute("IncentiveRequestTransWorkers"), InternalUseOnly]
     public class DRABETROIncentiveRequestLineDC : XppObjectBase
     {
         private const string SourceUri = "xppSource://Source/OBBEVIA\\AxClass_DRABETROIncentiveRequestLineDC.xpp";

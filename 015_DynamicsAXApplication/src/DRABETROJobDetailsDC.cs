@@ -203,7 +203,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (ipw != null)
             {
                 ___pre___condition__args.setArg(@"_jobId", _jobId);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 ipw(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -287,7 +287,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (ipy != null)
             {
                 ___pre___condition__args.setArg(@"_positionId", _positionId);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 ipy(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -371,7 +371,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqa != null)
             {
                 ___pre___condition__args.setArg(@"_postionDescription", _postionDescription);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqa(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -455,7 +455,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqc != null)
             {
                 ___pre___condition__args.setArg(@"_postionDescriptionAr", _postionDescriptionAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqc(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -538,7 +538,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqe != null)
             {
                 ___pre___condition__args.setArg(@"_responsibiltyListDC", _responsibiltyListDC);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqe(___pre___condition__args);
                 retVal = (DRABETROJobDetails_ResponsibiltyListDC)___pre___condition__args.getReturnValue();
@@ -621,7 +621,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqg != null)
             {
                 ___pre___condition__args.setArg(@"_skillsListDC", _skillsListDC);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqg(___pre___condition__args);
                 retVal = (DRABETROJobDetails_SkillsListDC)___pre___condition__args.getReturnValue();
@@ -704,7 +704,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqi != null)
             {
                 ___pre___condition__args.setArg(@"_workTaskListDC", _workTaskListDC);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqi(___pre___condition__args);
                 retVal = (DRABETROJobDetails_WorkTaskListDC)___pre___condition__args.getReturnValue();
@@ -788,7 +788,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqk != null)
             {
                 ___pre___condition__args.setArg(@"_positionTypeAr", _positionTypeAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqk(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -872,7 +872,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqm != null)
             {
                 ___pre___condition__args.setArg(@"_compDescriptionAr", _compDescriptionAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqm(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -956,7 +956,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqo != null)
             {
                 ___pre___condition__args.setArg(@"_positiontitleAr", _positiontitleAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqo(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -1040,7 +1040,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqq != null)
             {
                 ___pre___condition__args.setArg(@"_JobTypeAr", _JobTypeAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqq(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -1124,7 +1124,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqs != null)
             {
                 ___pre___condition__args.setArg(@"_jobFunctionsAr", _jobFunctionsAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqs(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -1208,7 +1208,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqu != null)
             {
                 ___pre___condition__args.setArg(@"_departmentAr", _departmentAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqu(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -1292,7 +1292,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             if (iqw != null)
             {
                 ___pre___condition__args.setArg(@"_jobDescriptionAr", _jobDescriptionAr);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqw(___pre___condition__args);
                 retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getReturnValue());
@@ -1357,7 +1357,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
             retVal = new DRABETROJobDetailsDC();
             if (iqy != null)
             {
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqy(___pre___condition__args);
                 retVal = (DRABETROJobDetailsDC)___pre___condition__args.getReturnValue();
@@ -1451,7 +1451,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                 ___pre___condition__args.setArg(@"_responsibiltyListDC", _responsibiltyListDC);
                 ___pre___condition__args.setArg(@"_skillsListDC", _skillsListDC);
                 ___pre___condition__args.setArg(@"_workTaskListDC", _workTaskListDC);
-                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostCalled);
+                ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 ira(___pre___condition__args);
                 retVal = (DRABETROJobDetailsDC)___pre___condition__args.getReturnValue();

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     /// Table <c>DRABETROJobTaskTmp</c> holds the list of JobTaskId and Its Descriptions
     /// </summary>
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(DRABETROJobTaskTmp.DRABETROJobTaskTmpDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxTable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.SerializableAttribute()]
     public class DRABETROJobTaskTmp : Microsoft.Dynamics.Ax.Xpp.Common
     {

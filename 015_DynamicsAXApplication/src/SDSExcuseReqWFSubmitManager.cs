@@ -9,7 +9,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerType(CompilerElementType.SourceClass)]
+    [CompilerType(CompilerElementType.Class)]
     public class SDSExcuseReqWFSubmitManager : XppObjectBase
     {
         public class SDSExcuseReqWFSubmitManagerCoCHelper

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public SDSLookupListDC getFloor_lookup([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValueAttribute(true)] bool _optionalParameterOverload)
+        public SDSLookupListDC eyd([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValueAttribute(true)] bool _optionalParameterOverload)
         {
             System.IDisposable companyScope;
             bool inPublisherScope = false;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
    {
       [EditorBrowsable(EditorBrowsableState.Never)]
       [OptionalParameterGeneratedMethodAttribute()]
-      public SDSCreateEditDC EditGeneralRequest( [In] SDSGeneralRequestDC _contract , [In] SDSGeneralNature _generalNature , [In] string _dataAreaid , [In] string _LanguageId , [In] bool _useSequence = true)
+      public SDSCreateEditDC EditGeneralRequestImpl( [In] SDSGeneralRequestDC _contract , [In] SDSGeneralNature _generalNature , [In] string _dataAreaid , [In] string _LanguageId , [In] bool _useSequence = true)
       {
          bool interceptorMethodScopeStarted = false;
          SDSCreateEditDC result;

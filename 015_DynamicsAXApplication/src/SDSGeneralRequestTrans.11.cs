@@ -282,7 +282,6 @@ namespace Dynamics.AX.Application
 
 		public partial class SDSGeneralRequestTransDebuggerProxy
 		{
-			private SDSGeneralRequestTrans debuggedObject;
 			public SDSGeneralRequestTransDebuggerProxy(SDSGeneralRequestTrans debuggedObject)
 			{
 				this.debuggedObject = debuggedObject;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// string, so each string must match the table's field name exactly as spelled, including
         /// EmployementRefRecId and ArrivaDateAndTime.
         /// </summary>
-        public class SDSGeneralRequestTransDebuggerProxy
+        public partial class SDSGeneralRequestTransDebuggerProxy
         {
             /// <summary>
             /// Every getter and setter goes through this buffer, so the proxy has nothing to show

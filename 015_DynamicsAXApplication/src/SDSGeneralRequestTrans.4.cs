@@ -14,10 +14,12 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Returns an empty buffer when no record matches.
         /// </summary>
-        public static SDSGeneralRequestTrans find(
+        public static SDSGeneralRequestTrans jlt(
             string _transactionId,
-            bool _forUpdate = false,
-            ConcurrencyModel _concurrencyModel = ConcurrencyModel.Auto)
+            bool _forUpdate,
+            ConcurrencyModel _concurrencyModel,
+            bool _useDefaultForUpdate,
+            bool _useDefaultConcurrencyModel)
         {
             SDSGeneralRequestTrans sDSGeneralRequestTrans = new SDSGeneralRequestTrans();
 

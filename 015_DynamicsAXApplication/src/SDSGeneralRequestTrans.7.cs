@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void createGeneralRequestByNature(long _workerRecId,
+        public static void jms(long _workerRecId,
         SDSGeneralNature _nature,
         string _requestId,
         string _reasonCode,

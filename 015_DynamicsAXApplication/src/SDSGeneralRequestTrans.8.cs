@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSGeneralRequestTrans : Common
     {
-        public static void sendEmailFromVisitor([In] SDSGeneralRequestTrans _generalRequestTrans)
+        public static void jmx([In] SDSGeneralRequestTrans _generalRequestTrans)
         {
             XppPrePostArgs _args = null;
             bool flag2 = false;

@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         /// fits, the stack is unusable, or the list is null, the CoC_ base method on the instance
         /// runs.
         /// </summary>
-        public class SDSGeneralRequestTransCoCHelper
+        public partial class SDSGeneralRequestTransCoCHelper
         {
             /// <summary>
             /// Hidden from the debugger, so stepping moves from the caller into the extension or

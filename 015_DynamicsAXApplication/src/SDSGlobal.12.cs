@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// or the connection string, depending on EnableSaSTokenURL. Returns null when _docuRef is
         /// null, and nothing is uploaded in that case.
         /// </summary>
-        public static ZensaTraBlobDC uploadAttachmentToAzureBlobFromDocuRef(string _directory, string _fileName, DocuRef _docuRef, SDSParameters _parameters)
+        public static ZensaTraBlobDC uploadAttachmentToAzureBlobFromDocuRefCore(string _directory, string _fileName, DocuRef _docuRef, SDSParameters _parameters)
         {
             Stream attachmentBlob;
             string filePath;

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// HcmEmploymentMP_Extension, and a general request of nature 8 already exists for that
         /// employment. Any failed step leaves the result false.
         /// </summary>
-        public static bool showPrintJoiningConfirmation(
+        public static bool flj(
             [In] long _workerRecid,
             [In] string _dataAreaId)
         {

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_filename">File name</param>
         /// <param name = "_filePath">File path</param>
         /// <returns>return false if error occurs, otherwise true</returns>
-        public static bool attachFile(int _tableId, long _refRecId, string _filename, string _filePath)
+        public static bool fjr(int _tableId, long _refRecId, string _filename, string _filePath)
         {
             bool ret;
             

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public bool parmRestrictToDirects([In] bool _restrictToDirects, [In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _table)
+        public bool parmRestrictToDirectsImpl([In] bool _restrictToDirects, [In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _table)
         {
             XppPrePostArgs _Args=default;
             bool scopeEntered = false;
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                 if (hkz != null)
                 {
                     _Args.setArg("_restrictToDirects", _restrictToDirects);
-                    _Args.setCalledWhen(XppEventHandlerCalledWhen.CalledAfter);
+                    _Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _Args.setReturnValue(_retvalue);
                     hkz(_Args);
                     // The post handler's return value is what the caller receives.
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 if (hlb != null)
                 {
                     _Args.setArg("_workers", _workers);
-                    _Args.setCalledWhen(XppEventHandlerCalledWhen.CalledAfter);
+                    _Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     hlb(_Args);
                 }
             }
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                 if (hld != null)
                 {
                     _Args.setArg("_statusRange", _statusRange);
-                    _Args.setCalledWhen(XppEventHandlerCalledWhen.CalledAfter);
+                    _Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     hld(_Args);
                 }
             }
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                 if (hlf != null)
                 {
                     _Args.setArg("_typeRange", _typeRange);
-                    _Args.setCalledWhen(XppEventHandlerCalledWhen.CalledAfter);
+                    _Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     hlf(_Args);
                 }
             }
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                 {
                     _Args.setArg("_workerRecId", _workerRecId);
                     _Args.setArg("_queryToUpdate", _queryToUpdate);
-                    _Args.setCalledWhen(XppEventHandlerCalledWhen.CalledAfter);
+                    _Args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _Args.setReturnValue(_retvalue);
                     hlh(_Args);
                     // The post handler may replace the returned query. Whatever it sets is what

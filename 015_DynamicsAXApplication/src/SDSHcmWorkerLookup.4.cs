@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), 
         System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static SDSHcmWorkerLookup newCustomOptions(
+        public static SDSHcmWorkerLookup newCustomOptionsImpl(
             [In] bool _includeEmployees, 
             [In] bool _includeContractors, 
             [In] bool _includeActive, 

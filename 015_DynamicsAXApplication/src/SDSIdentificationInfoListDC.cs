@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 	[System.Runtime.Serialization.DataContractAttribute]
 	[Dynamics.AX.Application.Attributes.DataContractAttribute]
 	[InternalUseOnly]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute()]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	public partial class SDSIdentificationInfoListDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
 		public static XppPrePostDelegate addIdentificationInfoListPreHandler;

@@ -9,7 +9,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerType(CompilerElementType.SourceClass)]
+    [CompilerType(CompilerElementType.Class)]
     public class SDSJobInfoController : SrsReportRunController
     {
         public class SDSJobInfoControllerCoCHelper

@@ -11,7 +11,7 @@ using Microsoft.Dynamics.AX.DataAccess.Kernel;
 namespace Dynamics.AX.Application
 {
     [System.Diagnostics.DebuggerTypeProxy(typeof(SDSLabelSetup.SDSLabelSetupDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.AxTable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [Serializable]
     public class SDSLabelSetup : Common
     {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLeaveRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        public static decimal getPerioidStartNonAnnualConsumedDays(long worker, MPLeaveTypes leaveTypes, Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfdate, long _parentLeaveRecId, bool _flag1 = true, bool _flag2 = true)
+        public static decimal kiv(long worker, MPLeaveTypes leaveTypes, Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfdate, long _parentLeaveRecId, bool _flag1 = true, bool _flag2 = true)
         {
             const int opAnd = 13;
             const int opOr = 14;

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLeaveRequest : Common
     {
-        public int unpostedLeaves(long worker, string leaveType, Date asOfdate, bool includeAnnualLeavesCurrentYear = true)
+        public int unpostedLeavesNext(long worker, string leaveType, Date asOfdate, bool includeAnnualLeavesCurrentYear = true)
         {
             const int OpAnd = 13;
             const int OpOr = 14;

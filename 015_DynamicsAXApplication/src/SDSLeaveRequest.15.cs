@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class SDSLeaveRequest : Common
 	{
-		public void convertLeaveReqToTransEmail(SDSLeaveRequest _request)
+		public void kjt(SDSLeaveRequest _request)
 		{
 			XppPrePostArgs args = null;
 			SDSRequestTransMailList transMailList = null;

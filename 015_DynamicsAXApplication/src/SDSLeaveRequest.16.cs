@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         /// For a rejected request, returns the rejection comment stored for this record's RecId.
         /// For any other state it returns an empty comment.
         /// </summary>
-        public string getRejectedWorkflowComments()
+        public string getRejectedWorkflowCommentsImpl()
         {
             XppPrePostArgs xppPrePostArgs = default;
             bool calledFrom = default;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// leave it extends. Any other request has its earlier link removed and its reference
         /// cleared.
         /// </summary>
-        public void handleExtension()
+        public void kkw()
         {
             XppPrePostArgs eventArgs = default(XppPrePostArgs);
             Dynamics.AX.Application.RALRANORLeaveExtensionTable extensionTable = default(Dynamics.AX.Application.RALRANORLeaveExtensionTable);

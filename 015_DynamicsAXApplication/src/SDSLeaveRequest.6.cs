@@ -9,11 +9,9 @@ namespace Dynamics.AX.Application
         /// checkNonReturnLeave; they must match the values the X++ runtime expects for and, equal
         /// and not equal.
         /// </summary>
-        private const int QueryOperatorAnd = 13;
-        private const int QueryOperatorEqual = 18;
         private const int QueryOperatorNotEqual = 19;
 
-        public virtual bool checkNationalityReligion()
+        public bool kib()
         {
             SDSLeaveSetup leaveSetup = SDSLeaveSetup.find(this.LeaveTypeId);
             SDSPersonalInfo personalInfo = SDSPersonalInfo.find(this.Worker);

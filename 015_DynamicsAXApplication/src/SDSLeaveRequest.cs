@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
 {
 	using System.Diagnostics;
 
-	[Serializable]
-	[AX::CompilerTypeAttribute(AX::CompilerElementType.Table)]
-	[DebuggerTypeProxy(typeof(SDSLeaveRequest.SDSLeaveRequestDebuggerProxy))]
 	public partial class SDSLeaveRequest : AX::Common
 	{
 		/// <summary>

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application {
     /// <summary>
     /// <c>SDSLeaveRequestListDC</c> class.
     /// </summary>
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute, Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassDeclaration), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute()]
+    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute, Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute()]
     public class SDSLeaveRequestListDC : XppObjectBase {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSLeaveRequestListDCId;

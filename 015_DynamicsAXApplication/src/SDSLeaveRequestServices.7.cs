@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application {
     public partial class SDSLeaveRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
-        public SDSServiceMessageDC ReturnLeaveRequest(
+        public SDSServiceMessageDC fud(
         [
             System.Runtime.InteropServices.InAttribute
         ] string _leaveReqId, 

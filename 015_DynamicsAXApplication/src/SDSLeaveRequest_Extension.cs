@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_fromDate">Parameter _fromDate passed from X++ code</param>
         /// <param name = "_toDate">Parameter _toDate passed from X++ code</param>
         /// <returns>The method return type is System.Boolean</returns>
-        public static System.Boolean checkAllLeaveNoOverLap([System.Runtime.InteropServices.InAttribute] System.String _reqId, [System.Runtime.InteropServices.InAttribute] System.Int64 _worker, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        public static System.Boolean checkAllLeaveNoOverLapCore([System.Runtime.InteropServices.InAttribute] System.String _reqId, [System.Runtime.InteropServices.InAttribute] System.Int64 _worker, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             System.Boolean managedContextEntered = false;

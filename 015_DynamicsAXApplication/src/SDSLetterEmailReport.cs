@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Sends the requested letter report to the worker by e-mail.
     /// </summary>
-    [CompilerType(CompilerElementType.ClassDeclaration)]
+    [CompilerType(CompilerElementType.Class)]
     public partial class SDSLetterEmailReport : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

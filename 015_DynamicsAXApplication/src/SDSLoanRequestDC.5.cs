@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
         /// record, and post handlers may replace the returned object, so callers get whatever the
         /// last post handler set.
         /// </summary>
-        public static SDSLoanRequestDC newTableFromRecord(
+        public static SDSLoanRequestDC bxe(
       [In] SDSLoanRequest _loanRequest)
         {
             XppPrePostArgs args = default;

@@ -9,9 +9,9 @@ namespace Dynamics.AX.Application
         /// Operator codes passed to newBinNode when building the recipient filter.
         /// </summary>
         private const int QueryOperatorEqual = 18;
-        private const int QueryOperatorAnd   = 14;
+        private const int QueryOperatorOr    = 14;
 
-        public void convertLoanReqToTransEmail(SDSLoanRequest _request)
+        public void convertLoanReqToTransEmailCore(SDSLoanRequest _request)
         {
             // One action object is shared by all recipients. Its fields are overwritten before
             // each message is added.
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                             PredefinedFunctions.newFieldExpr(SDSRequestTransMailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID),
                             new valueNode(0),
                             QueryOperatorEqual),
-                        QueryOperatorAnd),
+                        QueryOperatorOr),
                     SDSRequestTransMailList);
 
                 while (SDSRequestTransMailList.NextRec())

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLoanRequestServices : XppObjectBase
     {
-        public bool hasAccessToWorkItem(
+        public bool brf(
             Guid _correlationId)
         {
             XppPrePostArgs XppPrePostHandlerArgs = null;

@@ -8,6 +8,40 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSLoginServices : XppObjectBase
 	{
+		public delegate SDSServiceStatusDC re(SDSLoginServices p0, string p1, string p2, int p3, int p4, string p5);
+		public delegate SDSServiceMessageDC rf(SDSLoginServices p0, long p1, string p2, string p3, string p4, string p5);
+		public delegate SDSServiceMessageDC rg(SDSLoginServices p0, string p1, SDSPasswordResetType p2, int p3, string p4, string p5);
+		public delegate SDSServiceMessageDC rh(SDSLoginServices p0, string p1, SDSPasswordResetType p2, string p3);
+		public delegate SDSServiceMessageDC ri(SDSLoginServices p0, string p1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3, string p4, string p5, string p6);
+		public delegate SDSConfigurationDC rj(SDSLoginServices p0, string p1, string p2);
+		public delegate SDSCompanyPhotoData rk(SDSLoginServices p0);
+		public delegate SDSServiceStatusDC rl(SDSLoginServices p0, long p1, string p2, string p3, SDSDevicePlatform p4, string p5, string p6, string p7, string p8, string p9, string p10, string p11);
+		public delegate long rm(SDSLoginServices p0, string p1, string p2);
+		public delegate SDSPermissionDC rn(SDSLoginServices p0, string p1, string p2);
+		public delegate SDSServiceStatusDC ro(SDSLoginServices p0);
+		public delegate SDSServiceStatusDC rp(SDSLoginServices p0);
+		public delegate SDSPermissionDC rq(SDSLoginServices p0, string p1, string p2, string p3);
+		public delegate SDSServiceMessageDC rr(SDSLoginServices p0, long p1, bool p2, bool p3, SDSLanguage p4, string p5);
+		public delegate SDSServiceStatusDC rs(SDSLoginServices p0, long p1, int p2, string p3);
+		public delegate SDSServiceStatusDC rt(SDSLoginServices p0, string p1, SDSPasswordResetType p2, int p3, string p4);
+		public delegate SDSPermissionDC ru(SDSLoginServices p0, string p1, string p2);
+		public delegate long rv(SDSLoginServices p0, string p1, string p2, SDSPermissionLevel p3);
+		public delegate SDSServiceBooleanDC rw(SDSLoginServices p0, long p1, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p2, string p3);
+		public delegate SDSUserTermsConditionsDC rx(SDSLoginServices p0, long p1, string p2);
+		public delegate SDSServiceMessageDC ry(SDSLoginServices p0, string p1, SDSPasswordResetType p2);
+		public delegate SDSServiceStatusDC rz(SDSLoginServices p0, string p1, string p2, SDSPasswordResetType p3);
+		public delegate SDSPermissionDC sa(SDSLoginServices p0, long p1, string p2, string p3);
+		public delegate SDSUIPermissionListDC sb(SDSLoginServices p0, SDSRequestTableType p1, int p2, string p3);
+		public delegate SDSUIProfileCustomDCList sc(SDSLoginServices p0, SDSProfileType p1, string p2);
+		public delegate SDSUserDeviceDCList sd(SDSLoginServices p0, long p1, string p2, string p3);
+		public delegate SDSPermissionDC se(SDSLoginServices p0, string p1, string p2, string p3, string p4);
+		public delegate SDSServiceMessageDC sf(SDSLoginServices p0, long p1, string p2, string p3);
+		public delegate SDSServiceMessageDC sg(SDSLoginServices p0, string p1);
+		public delegate SDSServiceMessageDC sh(SDSLoginServices p0);
+		public delegate SDSServiceMessageDC si(SDSLoginServices p0, long p1, string p2);
+		public delegate SDSServiceMessageDC sj(SDSLoginServices p0, string p1, int p2, long p3, string p4, int p5, long p6, SDSAppLogType p7);
+		public delegate SDSUIEnquiryCustomDCList sk(SDSLoginServices p0, RALRANORInquiryType p1, string p2);
+
 		public partial class SDSLoginServicesCoCHelper
 		{
 			public static List<SDSLoginServices.re> ascpList;
@@ -46,6 +80,8 @@ namespace Dynamics.AX.Application
 
 			public static List<Type> validateUserTypeList;
 
+			public static List<SDSLoginServices.rn> validateUserAndGetPermissionList;
+
 			public static List<Type> validateUserAndGetPermissionTypeList;
 
 			public static List<SDSLoginServices.ro> hasSMSFeatureList;
@@ -56,6 +92,8 @@ namespace Dynamics.AX.Application
 
 			public static List<Type> isSingleSignOnTypeList;
 			
+			public static List<SDSLoginServices.rq> ValidateUserEncryptedList;
+
 			public static List<Type> ValidateUserEncryptedTypeList;
 
 			public static List<SDSLoginServices.rr> changeLanguageSetupList;
@@ -69,6 +107,8 @@ namespace Dynamics.AX.Application
 			public static List<SDSLoginServices.rt> ValidateResetOTPList;
 
 			public static List<Type> ValidateResetOTPTypeList;
+
+			public static List<SDSLoginServices.ru> validateSingleSignOnList;
 
 			public static List<Type> validateSingleSignOnTypeList;
 
@@ -92,6 +132,8 @@ namespace Dynamics.AX.Application
 
 			public static List<Type> validateMobileEmailDetailsTypeList;
 
+			public static List<SDSLoginServices.sa> getPermission_FullList;
+
 			public static List<Type> getPermission_FullTypeList;
 
 			public static List<SDSLoginServices.sb> getUIPermissionList;
@@ -105,6 +147,8 @@ namespace Dynamics.AX.Application
 			public static List<SDSLoginServices.sd> getUserDeviceListList;
 
 			public static List<Type> getUserDeviceListTypeList;
+
+			public static List<SDSLoginServices.se> validateUserEncryptedV2List;
 
 			public static List<Type> validateUserEncryptedV2TypeList;
 

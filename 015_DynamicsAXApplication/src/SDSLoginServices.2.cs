@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
     public partial class SDSLoginServices : XppObjectBase
     {
 
-        public SDSServiceMessageDC forgetPassword( string _userId, SDSPasswordResetType   _resetType, string _mobileOrEmailId)
+        public SDSServiceMessageDC forgetPasswordCore( string _userId, SDSPasswordResetType   _resetType, string _mobileOrEmailId)
         {
             XppPrePostArgs args = null;
             SDSUserInfo   dbUser = null;

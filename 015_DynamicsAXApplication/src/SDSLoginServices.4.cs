@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         ///    SDSCompanyPhotoData
         /// </returns>
-        public SDSCompanyPhotoData getCompanyLogo()
+        public SDSCompanyPhotoData dzx()
         {
             // The args object is created only when a pre or post handler is attached, so it stays
             // null when neither is set.

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSServiceStatusDC UpdateUserToken (
+        public SDSServiceStatusDC UpdateUserTokenCore (
             [In] long                 _workerRecId,
             [In] string               _deviceId,
             [In] string               _appToken,

@@ -4,9 +4,6 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLoginServices
     {
-        private const int QueryOperatorAnd   = 13;
-        private const int QueryOperatorEqual = 18;
-
         private SDSPermissionDC validateSingleSignOn(string _windowsId, string _LanguageId)
         {
             UserInfo                        user            = new UserInfo();

@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                 if (null != fww)
                 {
                     args.setArg(@"_room", _room);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fww(args);
                     // From here the returned value can differ from the stored Room field if the
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                 if (null != fwy)
                 {
                     args.setArg(@"_toDateTime", _toDateTime);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fwy(args);
                     mcrReturnValue = CastHelper.ObjectToDateTime(args.getReturnValue());
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                 if (null != fxa)
                 {
                     args.setArg(@"_totalLimit", _totalLimit);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fxa(args);
                     mcrReturnValue = CastHelper.ObjectToReal(args.getReturnValue());
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                     // The post handler receives the truncated name. Its returned string is not
                     // truncated, so the method can return more characters than the field holds.
                     args.setArg(@"_workerName", _workerName);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fxc(args);
                     mcrReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                 if (null != fxe)
                 {
                     args.setArg(@"_workerRecid", _workerRecid);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fxe(args);
                     mcrReturnValue = CastHelper.ObjectToInt64(args.getReturnValue());
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
                 if (null != fxg)
                 {
                     args.setArg(@"_selfDep", _selfDep);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fxg(args);
                     // The post handler's return value goes through the same int cast, so the
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                 if (null != fxi)
                 {
                     args.setArg(@"_fromDate", _fromDate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fxi(args);
                     mcrReturnValue = CastHelper.ObjectToDate(args.getReturnValue());
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application
                 if (null != fxk)
                 {
                     args.setArg(@"_todate", _todate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.EventHandlerCalledWhenPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(mcrReturnValue);
                     fxk(args);
                     // The returned date may differ from todate if the post handler replaced it.

@@ -10,9 +10,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>SDSModifyRequest</c> table.
     /// </summary>
-    [System.Serializable]
     [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxyAttribute(typeof(SDSModifyRequest.SDSModifyRequestDebuggerProxy))]
     public partial class SDSModifyRequest : Common
     {
 

@@ -9,7 +9,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.NATIVE)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class SDSkillDetailDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
 
-    [DataContract(Name="Inquiry"), Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class), InternalUseOnly, Dynamics.AX.Application.Attributes.DataContract("Inquiry")]
     public partial class TalteLorDC : XppObjectBase
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]

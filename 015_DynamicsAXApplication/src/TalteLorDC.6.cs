@@ -3,10 +3,6 @@ using System.Collections.Generic;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
-    [System.Runtime.Serialization.DataContractAttribute(Name = @"Inquiry")]
- [Dynamics.AX.Application.Attributes.DataContractAttribute("Inquiry")]
     public partial class TalteLorDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         
@@ -19,7 +15,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public static Dynamics.AX.Application.TalteLorDC newFromTable(
+        public static Dynamics.AX.Application.TalteLorDC fdz(
             [System.Runtime.InteropServices.InAttribute()] long _workerRecid
             , [System.Runtime.InteropServices.InAttribute()] string _personnelNumberId
             , [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate

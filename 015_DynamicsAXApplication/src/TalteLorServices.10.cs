@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     {
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPayslipDetailListDC getPayslipDetailList( [In]long _workerRecid, [In]int _year, [In]string _dataAreaId, [In]string _LanguageId, [In]bool _isSHT = true )
+        public DRABETROPayslipDetailListDC getPayslipDetailListInternal( [In]long _workerRecid, [In]int _year, [In]string _dataAreaId, [In]string _LanguageId, [In]bool _isSHT = true )
         {
             XppPrePostArgs      xppPrePostArgs = null;
             MPPayCycleWorkers   l_MPPayCycleWorkers = null;

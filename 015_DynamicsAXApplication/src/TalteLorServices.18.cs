@@ -6,7 +6,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 namespace Dynamics.AX.Application
 {
-    [CompilerType(default(CompilerElementType))]
     public partial class TalteLorServices : XppObjectBase
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 	public partial class TalteLorServices : XppObjectBase
 	{
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public SDSPosted_TransactionsDC getInquiry_Posted_Transactions([In] long _workerRecid, [In] string _dataAreaId, [In] string _Languageid, [In, DefaultParameterValue(true)] bool _optionalParm)
+		public SDSPosted_TransactionsDC getInquiry_Posted_TransactionsInner([In] long _workerRecid, [In] string _dataAreaId, [In] string _Languageid, [In, DefaultParameterValue(true)] bool _optionalParm)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			bool _transFlagLocal = false;

@@ -9,7 +9,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 namespace Dynamics.AX.Application
 {
 
-	[CompilerTypeAttribute(CompilerElementType.Class)]
 	public partial class TalteLorServices : XppObjectBase
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

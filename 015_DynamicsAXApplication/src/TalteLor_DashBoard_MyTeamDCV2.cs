@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.Utility;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassDeclaration)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [System.Runtime.Serialization.DataContractAttribute(Name="DashBoard MyTeam")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute("DashBoard MyTeam")]
     public partial class TalteLor_DashBoard_MyTeamDCV2 : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
