@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 if (canceled_Post != null)
                 {
                     __pre_post_args.setArg("_workflowEventArgs", _workflowEventArgs);
-                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.PostCalledNotExceptioned);
+                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     canceled_Post(__pre_post_args);
                 }
 
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
                 if (completed_Post != null)
                 {
                     __pre_post_args.setArg("_workflowEventArgs", _workflowEventArgs);
-                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.PostCalledNotExceptioned);
+                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     completed_Post(__pre_post_args);
                 }
 
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                 if (started_Post != null)
                 {
                     __pre_post_args.setArg("_workflowEventArgs", _workflowEventArgs);
-                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.PostCalledNotExceptioned);
+                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     started_Post(__pre_post_args);
                 }
 

@@ -7,6 +7,51 @@ namespace Dynamics.AX.Application
     
     public partial class DRABETROBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        public delegate bool bec(DRABETROBusinessTripRequest p0);
+        public delegate bool bed(DRABETROBusinessTripRequest p0);
+        public delegate bool bee(DRABETROBusinessTripRequest p0);
+        public delegate bool bef(DRABETROBusinessTripRequest p0);
+        public delegate bool beg(DRABETROBusinessTripRequest p0);
+        public delegate bool beh(DRABETROBusinessTripRequest p0);
+        public delegate bool bei(DRABETROBusinessTripRequest p0);
+        public delegate bool bew(DRABETROBusinessTripRequest p0);
+        public delegate bool bex(DRABETROBusinessTripRequest p0, DRABETROBusinessTripType p1);
+        public delegate System.Boolean bdj(DRABETROBusinessTripRequest p0);
+        public delegate void bfe(DRABETROBusinessTripRequest p0, long p1, SDSWorkflowState p2, bool p3);
+        public delegate bool bfg(DRABETROBusinessTripRequest p0);
+        public delegate bool bfi(DRABETROBusinessTripRequest p0);
+        public delegate bool bfk(DRABETROBusinessTripRequest p0);
+        public delegate bool bfl(DRABETROBusinessTripRequest p0);
+        public delegate CompanyInfo bfp(DRABETROBusinessTripRequest p0);
+        public delegate void bfx(DRABETROBusinessTripRequest p0, DRABETROBusinessTripRequest p1);
+        public delegate bool bfz(DRABETROBusinessTripRequest p0);
+        public delegate bool bdk(DRABETROBusinessTripRequest p0);
+        public delegate bool bgf(DRABETROBusinessTripRequest p0);
+        public delegate bool bgh(DRABETROBusinessTripRequest p0);
+        public delegate bool bgi(DRABETROBusinessTripRequest p0);
+        public delegate bool bdl(DRABETROBusinessTripRequest p0);
+        public delegate decimal bgk(DRABETROBusinessTripRequest p0, decimal p1);
+        public delegate bool bgm(DRABETROBusinessTripRequest p0);
+        public delegate bool bgn(DRABETROBusinessTripRequest p0);
+        public delegate bool bgo(DRABETROBusinessTripRequest p0);
+        public delegate string bgq(DRABETROBusinessTripRequest p0);
+        public delegate string bgr(DRABETROBusinessTripRequest p0);
+        public delegate bool bdm(DRABETROBusinessTripRequest p0, string p1);
+        public delegate bool bdn(DRABETROBusinessTripRequest p0);
+        public delegate bool bdo(DRABETROBusinessTripRequest p0);
+        public delegate bool bdp(DRABETROBusinessTripRequest p0);
+        public delegate bool bdq(DRABETROBusinessTripRequest p0);
+        public delegate bool bdr(DRABETROBusinessTripRequest p0);
+        public delegate bool bds(DRABETROBusinessTripRequest p0);
+        public delegate bool bdt(DRABETROBusinessTripRequest p0);
+        public delegate bool bdu(DRABETROBusinessTripRequest p0);
+        public delegate bool bdv(string p0, SDSBTCycleCategory p1, long p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p4);
+        public delegate bool bdw(DRABETROBusinessTripRequest p0);
+        public delegate bool bdx(DRABETROBusinessTripRequest p0);
+        public delegate bool bdy(DRABETROBusinessTripRequest p0);
+        public delegate bool bdz(DRABETROBusinessTripRequest p0);
+        public delegate bool bea(DRABETROBusinessTripRequest p0);
+        public delegate bool beb(DRABETROBusinessTripRequest p0);
         public partial class DRABETROBusinessTripRequestCoCHelper  // chain of command helper class
         {
 

@@ -22,14 +22,14 @@ public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.X
     /// Same shape as the first factory delegate, but it is used for the V2 factory's separate
     /// chain.
     /// </summary>
-    public delegate DRABETROBusinessTripRequestDC newTableFromRecordV2Delegate(DRABETROBusinessTripRequest  _tableBuffer);
+    public delegate DRABETROBusinessTripRequestDC ato(DRABETROBusinessTripRequest  _tableBuffer);
 
     
     /// <summary>
     /// Runs the registered wrappers for each accessor and factory in order and ends with the base
     /// implementation. Each accessor's progress is kept as an index on a per-name stack.
     /// </summary>
-    public class DRABETROBusinessTripRequestDCCoCHelper
+    public partial class DRABETROBusinessTripRequestDCCoCHelper
     {
         [System.Diagnostics.DebuggerHidden]
         public static Microsoft.Dynamics.Ax.Xpp.NoYes parmPickUpFromAirportChain(DRABETROBusinessTripRequestDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _parmPickUpFromAirport, bool _setValue)

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     
     [System.Runtime.Serialization.DataContractAttribute(Name = @"DRABETROBusinessTripType")]
     [InternalUseOnlyAttribute()]
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataContract)]
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [Dynamics.AX.Application.Attributes.DataContractAttribute(@"DRABETROBusinessTripType")]
     public partial class DRABETROBusinessTripTypeDC : XppObjectBase
     {

@@ -15,7 +15,7 @@ using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
 	[CompilerTypeAttribute(CompilerElementType.Class)]
-	public class DRABETRODashboardServices : XppObjectBase
+	public partial class DRABETRODashboardServices : XppObjectBase
 	{
 		[DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int __k_DRABETRODashboardServicesId;

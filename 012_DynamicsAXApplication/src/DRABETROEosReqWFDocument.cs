@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                 Original__getQueryName = "DRABETROEosRequestListPage";
                 if (getQueryName_Post != null)
                 {
-                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.PostCalledNotExceptioned);
+                    __pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __pre_post_args.setReturnValue(Original__getQueryName);
                     getQueryName_Post(__pre_post_args);
                     Original__getQueryName = CastHelper.ObjectToString(__pre_post_args.getReturnValue());

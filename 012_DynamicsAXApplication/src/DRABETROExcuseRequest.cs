@@ -5,7 +5,6 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-	[DebuggerTypeProxy(typeof(DRABETROExcuseRequest.DRABETROExcuseRequestDebuggerProxy))]
 	[CompilerType(CompilerElementType.Table)]
 	[Serializable]
 	public partial class DRABETROExcuseRequest : Common

@@ -13,24 +13,8 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
     /// Holds, per extensible method, a list of extension delegates and a parallel list of the types
     /// that registered them; entry i of one list belongs with entry i of the other.
     /// </summary>
-    public class DRABETROExcuseRequestServicesCoCHelper
+    public partial class DRABETROExcuseRequestServicesCoCHelper
     {
-        /// <summary>
-        /// Ordered in invocation order; the integer on the per-instance chain stack is an index
-        /// into this list.
-        /// </summary>
-        public static List<DRABETROExcuseRequestServices.getShifts_Delegate> getShifts_lookupList;
-
-        public static List<Type> getShifts_lookupTypeList;
-
-        public static List<DRABETROExcuseRequestServices.getOTPeriod_Delegate> getOTPeriod_lookupList;
-
-        public static List<Type> getOTPeriod_lookupTypeList;
-
-        public static List<DRABETROExcuseRequestServices.getOTNumberOfHrs_Delegate> getOTNumberOfHrsList;
-
-        public static List<Type> getOTNumberOfHrsTypeList;
-
         [DebuggerHidden]
         public static DRABETROLookupListDC invokeGetShifts_lookup(DRABETROExcuseRequestServices instance, long _employeeRecId, Date _date, string _lang, DRABETROExcuseNature _excuseNat, string _companyId, string _filterText, bool _preveNext)
         {
@@ -172,45 +156,45 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
     /// The following delegates give the handler signatures for extending the service; each takes
     /// the service instance first, followed by the arguments of the operation it wraps.
     /// </summary>
-    public delegate DRABETROServiceBooleanDC isLeaveExists_Delegate(DRABETROExcuseRequestServices _instance, Guid _itemRefRecId, long _employeeRecId, string _companyId, string _itemId);
+    public delegate DRABETROServiceBooleanDC ApproveDelegate(DRABETROExcuseRequestServices _instance, Guid _itemRefRecId, long _employeeRecId, string _companyId, string _itemId);
 
-    public delegate DRABETROServiceMessageDC createConsumption_Delegate(DRABETROExcuseRequestServices _instance, string _xmlFile, long _employeeRecId, string _companyId, string _itemId);
+    public delegate DRABETROServiceMessageDC CancelDelegate(DRABETROExcuseRequestServices _instance, string _xmlFile, long _employeeRecId, string _companyId, string _itemId);
 
-    public delegate DRABETROServiceBooleanDC DRABETROItemIdExist_Delegate(DRABETROExcuseRequestServices _instance, string _userRequestType, string _itemIdToEdit, string _companyId);
+    public delegate DRABETROServiceBooleanDC DeleteDelegate(DRABETROExcuseRequestServices _instance, string _userRequestType, string _itemIdToEdit, string _companyId);
 
-    public delegate DRABETROServiceBooleanDC reverseActiveWf_Delegate(DRABETROExcuseRequestServices _instance, Guid _wfTrackingRecId, long _employeeRecId, string _companyId, string _itemId);
+    public delegate DRABETROServiceBooleanDC RejectDelegate(DRABETROExcuseRequestServices _instance, Guid _wfTrackingRecId, long _employeeRecId, string _companyId, string _itemId);
 
-    public delegate DRABETROCheckLeaveTimesDC checkActiveLeaveEvents_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _leaveDate, string _timeFrom, string _timeTo, long _excludeEventId);
+    public delegate DRABETROCheckLeaveTimesDC checkLatenessEarlyLeaveTimesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _leaveDate, string _timeFrom, string _timeTo, long _excludeEventId);
 
-    public delegate DRABETROCreateEditDC createEditExcuse_Delegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _userRequestType, string _itemId);
+    public delegate DRABETROCreateEditDC createExcuseRequestDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _userRequestType, string _itemId);
 
-    public delegate DRABETROCreateEditDC createEditExcuseRequest_Delegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, DRABETROExcuseNature _excuseNature, string _userRequestType, string _itemId);
+    public delegate DRABETROCreateEditDC createExcuseRequestByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, DRABETROExcuseNature _excuseNature, string _userRequestType, string _itemId);
 
-    public delegate DRABETROCreateEditDC createExcuseRequest_Delegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, DRABETROExcuseNature _excuseNature, string _companyId, string _refCode);
+    public delegate DRABETROCreateEditDC editExcuseRequestDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, DRABETROExcuseNature _excuseNature, string _companyId, string _refCode);
 
-    public delegate DRABETROCreateEditDC createExcuse_Delegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _companyId, string _itemId);
+    public delegate DRABETROCreateEditDC editExcuseRequest_webDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _companyId, string _itemId);
 
-    public delegate DRABETROExcuseRequestListDC getExcuseAppointments_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _statusId, string _companyId);
+    public delegate DRABETROExcuseRequestListDC getAllExcuseReqeustDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _statusId, string _companyId);
 
-    public delegate DRABETROExcuseRequestListDC getExcuseRequest_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _lang, string _companyId);
+    public delegate DRABETROExcuseRequestListDC getAllExcuseReqeustByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _lang, string _companyId);
 
-    public delegate DRABETROAttendanceLogLookUpList getShiftAttendanceTimes_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _excuseDate, string _shiftId, string _lang);
+    public delegate DRABETROAttendanceLogLookUpList getAttendanceLogListDelegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _excuseDate, string _shiftId, string _lang);
 
-    public delegate DRABETROCompensatoryInfoDC getCompenDates_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _excuseDate, string _compensationType, decimal _workingHours, string _companyId, string _lang);
+    public delegate DRABETROCompensatoryInfoDC getCompensatoryDetailsDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _excuseDate, string _compensationType, decimal _workingHours, string _companyId, string _lang);
 
-    public delegate DRABETROExcuse_CourseLocationListDC getCourseLocation_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
+    public delegate DRABETROExcuse_CourseLocationListDC getExcuseCourseLocationDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
 
-    public delegate DRABETROExcuse_CourseTypeListDC getCourseType_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
+    public delegate DRABETROExcuse_CourseTypeListDC getExcuseCourseTypeIdDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
 
-    public delegate DRABETROExcuseRequestDC getCurrentExcuse_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _lang);
+    public delegate DRABETROExcuseRequestDC getExcuseReqeustDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _lang);
 
-    public delegate DRABETROExcuseSetupDCList getExcuseType_Delegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _comapnyId, string _lang);
+    public delegate DRABETROExcuseSetupDCList getExcuseSetupListDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _comapnyId, string _lang);
 
-    public delegate DRABETROExcuseSetupDCList getExcuseSetups_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId, string _lang);
+    public delegate DRABETROExcuseSetupDCList getExcuseSetupListForWorkerDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId, string _lang);
 
-    public delegate DRABETROExcuseTypeIdIList excuseTypeTimesRules_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _type);
+    public delegate DRABETROExcuseTypeIdIList getExcuseTypeIdDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _type);
 
-    public delegate DRABETROExcuseTypeIdIList excuseTypeRules_Delegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _companyId, string _excusetypeid);
+    public delegate DRABETROExcuseTypeIdIList getExcuseTypeIdByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _companyId, string _excusetypeid);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetOTNumberOfHrs; the trailing bool is not forwarded to
@@ -224,13 +208,13 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
     /// </summary>
     public delegate SDSOTPeriodLookupDCList getOTPeriod_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _companyId, string _lang, string _periodFrom2);
 
-    public delegate DRABETROExcuseRequestListDC getExcuseRequest2_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _lang);
+    public delegate DRABETROExcuseRequestListDC getPendingWorkflowListDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _lang);
 
-    public delegate DRABETROExcuseRequestListDC getExcuseRequest3_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId);
+    public delegate DRABETROExcuseRequestListDC getPendingWorkflowListByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId);
 
-    public delegate DRABETROPolicyDC getExcusePolicy_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _excuseId, string _lang);
+    public delegate DRABETROPolicyDC getPolicyDetailsDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _excuseId, string _lang);
 
-    public delegate DRABETROExcuseRequestReasonCodeList getExcuseReasonCodes_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, DRABETROExcuseNature _excuseNature, string _lang);
+    public delegate DRABETROExcuseRequestReasonCodeList getReasonCodesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, DRABETROExcuseNature _excuseNature, string _lang);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetShifts_lookup; the trailing bool is not forwarded to
@@ -238,18 +222,18 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
     /// </summary>
     public delegate DRABETROLookupListDC getShifts_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _date, string _lang, DRABETROExcuseNature _excuseNat, string _companyId, string _filterText);
 
-    public delegate DRABETROWorkflowApprovalWorkItemHistory getRecord_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
+    public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
 
-    public delegate bool findHistory_Delegate(DRABETROExcuseRequestServices _instance, Guid _wfTrackingRecId);
+    public delegate bool hasAccessToWorkItemDelegate(DRABETROExcuseRequestServices _instance, Guid _wfTrackingRecId);
 
-    public delegate DRABETROServiceStatusDC setRefCodeForGeneratedExcuse_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _refCode);
+    public delegate DRABETROServiceStatusDC hasAttendanceLogLookupDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _refCode);
 
-    public delegate DRABETROServiceMessageDC rejection_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _companyId, string _itemId, string _userReqType);
+    public delegate DRABETROServiceMessageDC isDailyBasis_And_isCompensatoryDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _companyId, string _itemId, string _userReqType);
 
-    public delegate DRABETROServiceStatusDC AddLeaveItemRefRecId_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _itemRefRecId);
+    public delegate DRABETROServiceStatusDC isMandatoryAttachmentDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _itemRefRecId);
 
-    public delegate DRABETROServiceStatusDC removeSubordinateAttachment_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
+    public delegate DRABETROServiceStatusDC showFromLookupDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
 
-    public delegate DRABETROServiceStatusDC removeHrAttachment_Delegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
+    public delegate DRABETROServiceStatusDC showToLookupDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
 }
 }

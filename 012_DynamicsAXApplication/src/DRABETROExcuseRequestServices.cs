@@ -565,11 +565,11 @@ namespace Dynamics.AX.Application
             public static List<System.Type> getExcuseSetupListForWorkerTypeList=new List<System.Type>(4);
             public static List<DRABETROExcuseRequestServices.checkLatenessEarlyLeaveTimesDelegate> checkLatenessEarlyLeaveTimesList=new List<DRABETROExcuseRequestServices.checkLatenessEarlyLeaveTimesDelegate>(4);
             public static List<System.Type> checkLatenessEarlyLeaveTimesTypeList=new List<System.Type>(4);
-            public static List<DRABETROExcuseRequestServices.getShifts_lookupDelegate> getShifts_lookupList=new List<DRABETROExcuseRequestServices.getShifts_lookupDelegate>(4);
+            public static List<DRABETROExcuseRequestServices.getShifts_Delegate> getShifts_lookupList=new List<DRABETROExcuseRequestServices.getShifts_Delegate>(4);
             public static List<System.Type> getShifts_lookupTypeList=new List<System.Type>(4);
-            public static List<DRABETROExcuseRequestServices.getOTPeriod_lookupDelegate> getOTPeriod_lookupList=new List<DRABETROExcuseRequestServices.getOTPeriod_lookupDelegate>(4);
+            public static List<DRABETROExcuseRequestServices.getOTPeriod_Delegate> getOTPeriod_lookupList=new List<DRABETROExcuseRequestServices.getOTPeriod_Delegate>(4);
             public static List<System.Type> getOTPeriod_lookupTypeList=new List<System.Type>(4);
-            public static List<DRABETROExcuseRequestServices.getOTNumberOfHrsDelegate> getOTNumberOfHrsList=new List<DRABETROExcuseRequestServices.getOTNumberOfHrsDelegate>(4);
+            public static List<DRABETROExcuseRequestServices.getOTNumberOfHrs_Delegate> getOTNumberOfHrsList=new List<DRABETROExcuseRequestServices.getOTNumberOfHrs_Delegate>(4);
             public static List<System.Type> getOTNumberOfHrsTypeList=new List<System.Type>(4);
         }
     }

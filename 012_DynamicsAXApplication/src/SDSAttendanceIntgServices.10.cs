@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSAttendanceShiftHistoryListDC getShitHistoryDetailList(
+        public SDSAttendanceShiftHistoryListDC dtx(
                         [In] 
                         long _workerRecid, 
                         [In] 

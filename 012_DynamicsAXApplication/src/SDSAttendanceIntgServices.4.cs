@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// <returns> SDSServiceStatusDC </returns>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSServiceStatusDC validationLocation([In()]long _workerRecid, [In()]decimal _currentLatitude, [In()]decimal _currentLongitude, [In()]
+        public SDSServiceStatusDC dtp([In()]long _workerRecid, [In()]decimal _currentLatitude, [In()]decimal _currentLongitude, [In()]
                 MPLocationType _locationType, [In()]string _locationId, [In()]string _accoutnNum, [In()]string _LanguageId, [In()]
                 [DefaultParameterValueAttribute(true)]bool e)
         {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// The <c>SDSBTRequestTileCountView</c> data view class provides an easy way for user to access data for table <c>SDSBTRequestTileCountView</c>.
     /// </summary>
     [Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.View)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(SDSBTRequestTileCountView.SDSBTRequestTileCountViewDebuggerProxy))]
     public class SDSBTRequestTileCountView : Common
     {

@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                 if (kru != null)
                 {
                     args1.setArg("_fieldId", _fieldId);
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     kru(args1);
                 }
             }
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                 }
                 if (krw != null)
                 {
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     krw(args1);
                 }
             }
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                 request1 = request2;
                 if (kry != null)
                 {
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args1.setReturnValue(request1);
                     kry(args1);
                     Common returnValue = CastHelper.ObjectToCommon(args1.getReturnValue());
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
                 if (ksa != null)
                 {
                     args1.setArg("_reqId", _reqId);
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args1.setReturnValue(flag2);
                     ksa(args1);
                     flag2 = CastHelper.ToBoolean(args1.getReturnValue());

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// and Settlement requests are exempt, and so is any request with a non-zero ReturnPercent.
         /// Otherwise it returns true unless a post handler replaces the result.
         /// </summary>
-        public bool checkPerdiemAmountZero()
+        public bool jtt()
         {
             XppPrePostArgs args = null;
             bool flag = false;

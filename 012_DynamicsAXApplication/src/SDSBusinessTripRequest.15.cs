@@ -3,9 +3,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Serializable]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(SDSBusinessTripRequest.SDSBusinessTripRequestDebuggerProxy))]
     public partial class SDSBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 		/// false with an error when either date is empty; subscribed pre/post handlers may rewrite
 		/// the arguments and the result.
 		/// </summary>
-		public static bool checkAllBussTripNoOverLapForLeave(
+		public static bool checkAllBussTripNoOverLapForLeaveImpl(
 			[In]  string _reqId,
 			[In]  SDSBTCycleCategory _cycleCategory,
 			[In]  long _worker,

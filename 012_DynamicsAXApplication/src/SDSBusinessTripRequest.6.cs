@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 		/// throws, so callers must treat this check as one that can abort the operation. When no
 		/// post handler is attached, the result is always true.
 		/// </summary>
-		public bool checkNoOverLapForLeave()
+		public bool jtm()
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _jmsArgs = default;
 			Dynamics.AX.Application.SDSBusinessTripRequest l_SDSBusinessTripRequest = default;

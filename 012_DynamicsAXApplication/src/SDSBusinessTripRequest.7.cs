@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return base.checkNoOverLap();
+                return this.jtn();
             }
         }
         

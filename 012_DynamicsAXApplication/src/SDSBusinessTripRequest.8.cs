@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 		private const int queryJoinNormal = 0;
 		private const int queryJoinNotExists = 3;
 
-		public bool checkNoOverLap()
+		public bool jtn()
 		{
 			XppPrePostArgs setPublisherDynAXArgs = null;
 			SDSBusinessTripRequest sDSBusinessTripRequest = null;

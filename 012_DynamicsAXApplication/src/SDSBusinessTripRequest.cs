@@ -2,9 +2,6 @@
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(SDSBusinessTripRequest.SDSBusinessTripRequestDebuggerProxy))]
-    [System.SerializableAttribute()]
     public partial class SDSBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

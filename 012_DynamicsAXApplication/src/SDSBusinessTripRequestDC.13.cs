@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// Builds the data object for one request, with optional pre and post event handlers around
         /// the mapping.
         /// </summary>
-        public static SDSBusinessTripRequestDC newTableFromRecord([In] SDSBusinessTripRequest _businessTripRequest)
+        public static SDSBusinessTripRequestDC newTableFromRecordBaseImpl([In] SDSBusinessTripRequest _businessTripRequest)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool managedThisCall = false;

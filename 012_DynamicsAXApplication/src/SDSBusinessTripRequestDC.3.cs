@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                     // The post handler sees the argument as it was after the pre handler, together
                     // with the stored value as the return value.
                     args.setArg("_adjustedPerdeimAmount", _adjustedPerdeimAmount);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num2);
                     hol(args);
                     // A post handler may change what the caller gets back, but it cannot change
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                 if (hon != null)
                 {
                     args.setArg("_adjustedWorkingDays", _adjustedWorkingDays);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num2);
                     hon(args);
                     num2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 if (hop != null)
                 {
                     args.setArg("_adjustment", _adjustment);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num2);
                     hop(args);
                     num2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(args.getReturnValue());
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                 if (hor != null)
                 {
                     args.setArg("_inviteCoverage", _inviteCoverage);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num2);
                     hor(args);
                     num2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(args.getReturnValue());
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                 if (hot != null)
                 {
                     args.setArg("_advancePercent", _advancePercent);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num2);
                     hot(args);
                     num2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                 if (hov != null)
                 {
                     args.setArg("_advanceRefRequest", _advanceRefRequest);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(_returnValue);
                     hov(args);
                     // The post handler's return value is not truncated, so the caller can get a
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                 if (hox != null)
                 {
                     args.setArg("_allowDelete", _allowDelete);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(num2);
                     hox(args);
                     num2 = (NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getReturnValue());

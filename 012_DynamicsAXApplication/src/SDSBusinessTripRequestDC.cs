@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     [CompilerType(CompilerElementType.Class), InternalUseOnly]
     [System.Runtime.Serialization.DataContract(Name = "BusinessTripRequest")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute("BusinessTripRequest")]
-    public class SDSBusinessTripRequestDC : XppObjectBase
+    public partial class SDSBusinessTripRequestDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSBusinessTripRequestDCId;

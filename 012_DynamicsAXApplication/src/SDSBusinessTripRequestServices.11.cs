@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_LanguageId", _LanguageId);
                     // The post handler sees the arguments as used, and may replace the return
                     // value. Whatever it sets is what the method returns.
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(dc);
                     ffo(args);
                     dc = (SDSBusinessTripRequestListDC) args.getReturnValue();
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
                     args.setArg("_trvExpType", _trvExpType);
                     args.setArg("_LanguageId", _LanguageId);
                     // The post handler gets the final arguments and can replace the returned list.
-                    args.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(dc);
                     ffq(args);
                     dc = (SDSBusinessTripRequestListDC) args.getReturnValue();

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSBTPerdiemAmountDC getPerdiemAmount_V2(
+        public SDSBTPerdiemAmountDC fjd(
         [In] long    _workerRecid,
         [In] string    _fromDestination,
         [In] string    _destinationGrpId,

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSServiceBooleanDC Reject([In()] Guid _workItem, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e, [In()] [DefaultParameterValue(true)] bool f)
+        public SDSServiceBooleanDC RejectImpl([In()] Guid _workItem, [In()] long _workerRecid, [In()] string _workflowComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e, [In()] [DefaultParameterValue(true)] bool f)
         {
             // Declared outside the try so the finally block can dispose the tracking buffer even
             // when a fault is thrown before it is created.

@@ -10,6 +10,63 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSBusinessTripRequestServices : XppObjectBase
     {
+        public delegate SDSCreateEditDC yy(SDSBusinessTripRequestServices p0, SDSBusinessTripRequestDC p1, string p2, string p3, bool p4);
+        public delegate string yz(SDSBusinessTripRequestServices p0, SDSBusinessTripRequestDC p1, string p2);
+        public delegate SDSServiceMessageDC za(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, decimal p4, string p5, string p6, bool p7);
+        public delegate SDSLookupListDC zb(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, SDSTrvExpType p3, string p4, string p5, bool p6);
+        public delegate SDSBusinessTripRequestListDC zc(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, bool p4);
+        public delegate SDSBusinessTripTypeListDC zd(SDSBusinessTripRequestServices p0, SDSBusinessNature p1, SDSTrvExpType p2, string p3, string p4, bool p5);
+        public delegate SDSBusinessTripRequestListDC ze(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, SDSTrvExpType p3, string p4, string p5, bool p6);
+        public delegate SDSCountryListDC zf(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, string p4, bool p5);
+        public delegate void zg(SDSBusinessTripRequestServices p0);
+        public delegate void zh(SDSBusinessTripRequestServices p0);
+        public delegate void zi(SDSBusinessTripRequestServices p0);
+        public delegate SDSBusinessTripRequestDC zj(SDSBusinessTripRequestServices p0, string p1, string p2, string p3, bool p4);
+        public delegate SDSBusinessTripRequestDC zk(SDSBusinessTripRequestServices p0, string p1, string p2, string p3, bool p4);
+        public delegate SDSLookupListDC zl(SDSBusinessTripRequestServices p0, SDSBusinessNature p1, SDSTrvExpType p2, string p3, string p4, bool p5);
+        public delegate SDSLookupListDC getCity_LookupDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3, bool p4, string p5);
+        public delegate SDSServiceBooleanDC yq(SDSBusinessTripRequestServices p0, System.Guid p1, System.Int64 p2, string p3, string p4);
+        public delegate SDSCycleCategoryDC getCycleCategoryDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3);
+        public delegate SDSServiceMessageDC getDefaultDestinationDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
+        public delegate SDSDestinationIdIList getDestinationDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
+        public delegate SDSLookupListDC getDestination_LookupDelegate(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, bool p4, string p5);
+        public delegate SDSLookupListDC getDestinationGrpId_lookupDelegate(SDSBusinessTripRequestServices p0, long p1, string p2, string p3);
+        public delegate SDSBusinessTripRequestListDC getPendingWorkflowListDelegate(SDSBusinessTripRequestServices p0, long p1, string p2);
+        public delegate SDSBusinessTripRequestListDC getPendingWorkflowListByNatueDelegate(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, SDSTrvExpType p3, string p4);
+        public delegate SDSServiceRealDC getPerdiemAmountDelegate(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, string p4, string p5, int p6, NoYes p7, NoYes p8, NoYes p9, string p10, string p11);
+        public delegate SDSBTPerdiemAmountDC getPerdiemAmount_V2Delegate(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, string p4, string p5, int p6, NoYes p7, NoYes p8, NoYes p9, string p10, SDSBTCycleCategory p11, SDSPerdieemCover p12, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p13, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p14, string p15, decimal p16, string p17, bool p18, decimal p19, string p20);
+        public delegate SDSLookupListDC getPlanningReferenceReq_LookupDelegate(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, SDSTrvExpType p3, string p4, string p5);
+        public delegate SDSPolicyDC getPolicyDetailsDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3);
+        public delegate SDSBusinessTripRequestReasonCodeList getReasonCodesDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
+        public delegate SDSLookupListDC getReasonCodes_LookupDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
+        public delegate SDSLookupListDC getReferenceReq_LookupDelegate(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, string p3, string p4);
+        public delegate SDSWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3);
+        public delegate bool hasAccessToWorkItemDelegate(SDSBusinessTripRequestServices p0, Guid p1);
+        public delegate Dynamics.AX.Application.SDSNotesDC aad(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3, System.String p4, System.String p5, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p6, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p7, System.String p8, System.String p9);
+        public delegate Dynamics.AX.Application.SDSServiceStatusDC aae(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1, System.String p2, System.String p3);
+        public delegate Dynamics.AX.Application.SDSServiceBooleanDC aaf(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.Guid p1, long p2, System.String p3, System.String p4);
+        public delegate Dynamics.AX.Application.SDSServiceMessageDC aag(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, Dynamics.AX.Application.SDSBusinessTripRequestDC p1, System.String p2, System.String p3);
+        public delegate void aah(SDSBusinessTripRequestServices p0);
+        public delegate Dynamics.AX.Application.SDSServiceMessageDC aai(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1, System.String p2);
+        public delegate Dynamics.AX.Application.SDSLookupListDC aaj(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1);
+        public delegate Dynamics.AX.Application.SDSLookupListDC aak(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, Dynamics.AX.Application.SDSTrvExpType p3, System.String p4);
+        public delegate SDSServiceMessageDC yr(SDSBusinessTripRequestServices p0, string p1, System.Int64 p2, string p3, string p4);
+        public delegate Dynamics.AX.Application.SDSExpenseLineDCList aal(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3);
+        public delegate Dynamics.AX.Application.SDSServiceMessageDC aao(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3);
+        public delegate Dynamics.AX.Application.SDSServiceRealDC aap(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2);
+        public delegate Dynamics.AX.Application.SDSCreateEditDC aaq(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3, System.String p4);
+        public delegate Dynamics.AX.Application.SDSServiceMessageDC aar(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3, System.String p4);
+        public delegate Dynamics.AX.Application.SDSExpenseLineDCList aas(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3);
+        public delegate Dynamics.AX.Application.SDSLookupListDC aat(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1, System.String p2, System.String p3);
+        public delegate Dynamics.AX.Application.SDSServiceRealDC aau(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1, System.String p2);
+        public delegate Dynamics.AX.Application.SDSLookupListDC aav(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1, System.String p2);
+        public delegate Dynamics.AX.Application.RALRANORAppExtensionFIeldsListDC aaw(Dynamics.AX.Application.SDSBusinessTripRequest p0);
+        public delegate SDSCreateEditDC ys(SDSBusinessTripRequestServices p0, SDSBusinessTripRequestDC p1, string p2, string p3);
+        public delegate SDSCreateEditDC yt(SDSBusinessTripRequestServices p0, SDSBusinessTripRequestDC p1, string p2, string p3);
+        public delegate SDSCreateEditDC yu(SDSBusinessTripRequestServices p0, long p1, long p2, string p3, string p4, bool p5);
+        public delegate string yv(SDSBusinessTripRequestServices p0, SDSBusinessTripRequestDC p1, SDSBusinessNature p2, string p3);
+        public delegate SDSServiceBooleanDC yw(SDSBusinessTripRequestServices p0, string p1, string p2, string p3, bool p4);
+        public delegate SDSCreateEditDC yx(SDSBusinessTripRequestServices p0, SDSBusinessTripRequestDC p1, string p2, string p3, bool p4);
         public partial class SDSBusinessTripRequestServicesCoCHelper
         {
             /// <summary>
@@ -181,103 +238,103 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> getBusinessTypeId_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zm> getCity_LookupList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getCity_LookupDelegate> getCity_LookupList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zm>(4);
 
             public static System.Collections.Generic.List<System.Type> getCity_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zn> getCycleCategoryList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getCycleCategoryDelegate> getCycleCategoryList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zn>(4);
 
             public static System.Collections.Generic.List<System.Type> getCycleCategoryTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zo> getDefaultDestinationList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDefaultDestinationDelegate> getDefaultDestinationList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zo>(4);
 
             public static System.Collections.Generic.List<System.Type> getDefaultDestinationTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zp> getDestinationList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestinationDelegate> getDestinationList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zp>(4);
 
             public static System.Collections.Generic.List<System.Type> getDestinationTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zq> getDestination_LookupList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestination_LookupDelegate> getDestination_LookupList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zq>(4);
 
             public static System.Collections.Generic.List<System.Type> getDestination_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zr> getDestinationGrpId_lookupList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getDestinationGrpId_lookupDelegate> getDestinationGrpId_lookupList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zr>(4);
 
             public static System.Collections.Generic.List<System.Type> getDestinationGrpId_lookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zs> getPendingWorkflowListList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPendingWorkflowListDelegate> getPendingWorkflowListList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zs>(4);
 
             public static System.Collections.Generic.List<System.Type> getPendingWorkflowListTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zt> getPendingWorkflowListByNatueList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPendingWorkflowListByNatueDelegate> getPendingWorkflowListByNatueList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zt>(4);
 
             public static System.Collections.Generic.List<System.Type> getPendingWorkflowListByNatueTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zu> getPerdiemAmountList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPerdiemAmountDelegate> getPerdiemAmountList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zu>(4);
 
             public static System.Collections.Generic.List<System.Type> getPerdiemAmountTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zv> getPerdiemAmount_V2List
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPerdiemAmount_V2Delegate> getPerdiemAmount_V2List
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zv>(4);
 
             public static System.Collections.Generic.List<System.Type> getPerdiemAmount_V2TypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zw> getPlanningReferenceReq_LookupList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPlanningReferenceReq_LookupDelegate> getPlanningReferenceReq_LookupList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zw>(4);
 
             public static System.Collections.Generic.List<System.Type> getPlanningReferenceReq_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zx> getPolicyDetailsList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getPolicyDetailsDelegate> getPolicyDetailsList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zx>(4);
 
             public static System.Collections.Generic.List<System.Type> getPolicyDetailsTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zy> getReasonCodesList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getReasonCodesDelegate> getReasonCodesList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zy>(4);
 
             public static System.Collections.Generic.List<System.Type> getReasonCodesTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.zz> getReasonCodes_LookupList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getReasonCodes_LookupDelegate> getReasonCodes_LookupList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.zz>(4);
 
             public static System.Collections.Generic.List<System.Type> getReasonCodes_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.aaa> getReferenceReq_LookupList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getReferenceReq_LookupDelegate> getReferenceReq_LookupList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.aaa>(4);
 
             public static System.Collections.Generic.List<System.Type> getReferenceReq_LookupTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.aab> getWorkflowHistoryList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.getWorkflowHistoryDelegate> getWorkflowHistoryList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.aab>(4);
 
             public static System.Collections.Generic.List<System.Type> getWorkflowHistoryTypeList
                 = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.aac> hasAccessToWorkItemList
+            public static System.Collections.Generic.List<SDSBusinessTripRequestServices.hasAccessToWorkItemDelegate> hasAccessToWorkItemList
                 = new System.Collections.Generic.List<SDSBusinessTripRequestServices.aac>(4);
 
             public static System.Collections.Generic.List<System.Type> hasAccessToWorkItemTypeList

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public SDSCreateEditDC createBusinessTripRequest_Web([System.Runtime.InteropServices.In] SDSBusinessTripRequestDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [Microsoft.Dynamics.Ax.Xpp.OptionalParameter(true)][System.Runtime.InteropServices.In] bool e = true)
+        public SDSCreateEditDC fib([System.Runtime.InteropServices.In] SDSBusinessTripRequestDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [Microsoft.Dynamics.Ax.Xpp.OptionalParameter(true)][System.Runtime.InteropServices.In] bool e = true)
         {
             bool e_Entered_Value;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;

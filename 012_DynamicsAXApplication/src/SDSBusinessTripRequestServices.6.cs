@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSBusinessTripRequestServices : XppObjectBase
     {
-        public SDSCreateEditDC editBusinessTripRequest_web(SDSBusinessTripRequestDC _contract, string _dataAreaid, string _LanguageId, bool _bWithExtension = true)
+        public SDSCreateEditDC fig(SDSBusinessTripRequestDC _contract, string _dataAreaid, string _LanguageId, bool _bWithExtension = true)
         {
             XppPrePostArgs _event_handler_result_args = null;
             if (fdz != null || fea != null)

@@ -6,12 +6,6 @@ namespace Dynamics.AX.Application
     public partial class SDSBusinessTripRequestServices : XppObjectBase
     {
         /// <summary>
-        /// Operator codes passed to newBinNode for building the where clauses below.
-        /// </summary>
-        private const int OperatorAnd = 13;
-        private const int OperatorEqual = 18;
-
-        /// <summary>
         /// Returns an empty list when no record matches. Only one of _destination and
         /// _destinationGrpId is read, depending on isFromCity.
         /// </summary>

@@ -7,7 +7,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerType(CompilerElementType.Class)]
     public partial class SDSBusinessTripRequestServices : XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static readonly int __k_SDSBusinessTripRequestServicesId;

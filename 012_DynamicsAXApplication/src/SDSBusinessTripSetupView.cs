@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// The <c>SDSBusinessTripSetupView</c> data view class provides an easy way for user to access data for table <c>SDSBusinessTripSetupView</c>.
     /// </summary>
     [Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.View)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(SDSBusinessTripSetupView.SDSBusinessTripSetupViewDebuggerProxy))]
     public class SDSBusinessTripSetupView : Common
     {

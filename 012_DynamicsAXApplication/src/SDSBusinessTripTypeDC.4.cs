@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// fields are copied at call time, so later edits to the record are not seen by the
         /// returned object.
         /// </summary>
-        public static SDSBusinessTripTypeDC newTableFromRecord([System.Runtime.InteropServices.In] SDSBusinessTripType _businessTripType)
+        public static SDSBusinessTripTypeDC DAX_Application_SDSBusinessTripTypeDC_newTableFromRecord([System.Runtime.InteropServices.In] SDSBusinessTripType _businessTripType)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrepostArguments = null;
             System.Boolean callSuper = false;

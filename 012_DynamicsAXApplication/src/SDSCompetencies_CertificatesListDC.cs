@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX;
     using Microsoft.Dynamics.Ax.Xpp;
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Runnable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [InternalUseOnlyAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]

@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 if (parmCourseIdPostHandler != null)
                 {
                     prePostArgs.setArg("_courseId", _courseId);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostEvent);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     parmCourseIdPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                 if (parmEndDatePostHandler != null)
                 {
                     prePostArgs.setArg("_endDate", _endDate);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostEvent);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     parmEndDatePostHandler(prePostArgs);
                     result = CastHelper.ObjectToDate(prePostArgs.getReturnValue());
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                 if (parmStartDatePostHandler != null)
                 {
                     prePostArgs.setArg("_startDate", _startDate);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostEvent);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     parmStartDatePostHandler(prePostArgs);
                     result = CastHelper.ObjectToDate(prePostArgs.getReturnValue());
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                 result = new SDSCompetencies_CoursesDC();
                 if (constructPostHandler != null)
                 {
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostEvent);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     constructPostHandler(prePostArgs);
                     result = (SDSCompetencies_CoursesDC)prePostArgs.getReturnValue();
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                 if (newFromTableRecordPostHandler != null)
                 {
                     prePostArgs.setArg("_personCourse", _personCourse);
-                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostEvent);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     newFromTableRecordPostHandler(prePostArgs);
                     result = (SDSCompetencies_CoursesDC)prePostArgs.getReturnValue();

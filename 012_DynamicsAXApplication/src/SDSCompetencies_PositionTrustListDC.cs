@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 				if (dkj != null)
 				{
 					args.setArg("_positionTrustDC", _positionTrustDC);
-					args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					dkj(args);
 				}
 			}
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 				if (dkl != null)
 				{
 					args.setArg("_list", _list);
-					args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(_returnValue);
 					dkl(args);
 					_returnValue = (List)args.getReturnValue();
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 				_returnValue = new SDSCompetencies_PositionTrustListDC();
 				if (dkn != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(_returnValue);
 					dkn(args);
 					_returnValue = (SDSCompetencies_PositionTrustListDC)args.getReturnValue();

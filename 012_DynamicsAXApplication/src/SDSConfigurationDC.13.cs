@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
 					// setArg, not addArg, is used here because the args object may already hold
 					// this argument from the pre step.
 					xppPrePostArgs.setArg("_devReview", _devReview);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.eme(xppPrePostArgs);
 					// The post handler's return value wins over the stored field for this call
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.emg != null)
 				{
 					xppPrePostArgs.setArg("_devQuestionnaire", _devQuestionnaire);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.emg(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.emi != null)
 				{
 					xppPrePostArgs.setArg("_development", _development);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.emi(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.emk != null)
 				{
 					xppPrePostArgs.setArg("_primaryCheckin", _primaryCheckin);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.emk(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.emm != null)
 				{
 					xppPrePostArgs.setArg("_autoCheckIn", _autoCheckIn);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.emm(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.emo != null)
 				{
 					xppPrePostArgs.setArg("_travelTrip", _travelTrip);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.emo(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.emq != null)
 				{
 					xppPrePostArgs.setArg("_travelCalim", _travelCalim);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.emq(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
 				if (SDSConfigurationDC.ems != null)
 				{
 					xppPrePostArgs.setArg("_travelTraining", _travelTraining);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSPermission);
 					SDSConfigurationDC.ems(xppPrePostArgs);
 					sDSPermission2 = (SDSPermission)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());

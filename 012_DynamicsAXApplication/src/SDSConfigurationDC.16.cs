@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// every permission starts at its type's default value until a parm setter assigns it. No
         /// setting is validated or filled in here.
         /// </summary>
-        public static SDSConfigurationDC construct()
+        public static SDSConfigurationDC esl()
         {
             // Nothing is loaded from storage, whatever the local's name says. The caller gets a
             // blank configuration and must set each permission it relies on.

@@ -381,15 +381,15 @@ namespace Dynamics.AX.Application
 
 			public static List<Type> parmTeamPaysilpTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uj> parmTeamIdentificationList = new List<uj>(4);
+			public static List<SDSConfigurationDC.parmTeamIdentificationCoC> parmTeamIdentificationList = new List<parmTeamIdentificationCoC>(4);
 
 			public static List<Type> parmTeamIdentificationTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uk> parmTeamBenefitList = new List<uk>(4);
+			public static List<SDSConfigurationDC.parmTeamBenefitCoC> parmTeamBenefitList = new List<parmTeamBenefitCoC>(4);
 
 			public static List<Type> parmTeamBenefitTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.ul> parmMyTaskList = new List<ul>(4);
+			public static List<SDSConfigurationDC.parmMyTaskCoC> parmMyTaskList = new List<parmMyTaskCoC>(4);
 
 			public static List<Type> parmMyTaskTypeList = new List<Type>(4);
 
@@ -398,47 +398,47 @@ namespace Dynamics.AX.Application
 			/// growable List like the others, and its starting capacity of 4 is unrelated to any
 			/// limit on check-ins.
 			/// </summary>
-			public static List<SDSConfigurationDC.um> parmMaxCheckInList = new List<um>(4);
+			public static List<SDSConfigurationDC.parmMaxCheckInCoC> parmMaxCheckInList = new List<parmMaxCheckInCoC>(4);
 
 			public static List<Type> parmMaxCheckInTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.un> parmDevGoalList = new List<un>(4);
+			public static List<SDSConfigurationDC.parmDevGoalCoC> parmDevGoalList = new List<parmDevGoalCoC>(4);
 
 			public static List<Type> parmDevGoalTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uo> parmWifiValidationList = new List<uo>(4);
+			public static List<SDSConfigurationDC.parmWifiValidationCoC> parmWifiValidationList = new List<parmWifiValidationCoC>(4);
 
 			public static List<Type> parmWifiValidationTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.up> parmDevCourseList = new List<up>(4);
+			public static List<SDSConfigurationDC.parmDevCourseCoC> parmDevCourseList = new List<parmDevCourseCoC>(4);
 
 			public static List<Type> parmDevCourseTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uq> parmDevJournalList = new List<uq>(4);
+			public static List<SDSConfigurationDC.parmDevJournalCoC> parmDevJournalList = new List<parmDevJournalCoC>(4);
 
 			public static List<Type> parmDevJournalTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.ur> parmDevReviewList = new List<ur>(4);
+			public static List<SDSConfigurationDC.parmDevReviewCoC> parmDevReviewList = new List<parmDevReviewCoC>(4);
 
 			public static List<Type> parmDevReviewTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.us> parmDevQuestionnaireList = new List<us>(4);
+			public static List<SDSConfigurationDC.parmDevQuestionnaireCoC> parmDevQuestionnaireList = new List<parmDevQuestionnaireCoC>(4);
 
 			public static List<Type> parmDevQuestionnaireTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.ut> parmDevelopmentList = new List<ut>(4);
+			public static List<SDSConfigurationDC.parmDevelopmentCoC> parmDevelopmentList = new List<parmDevelopmentCoC>(4);
 
 			public static List<Type> parmDevelopmentTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uu> parmPrimaryCheckinList = new List<uu>(4);
+			public static List<SDSConfigurationDC.parmPrimaryCheckinCoC> parmPrimaryCheckinList = new List<parmPrimaryCheckinCoC>(4);
 
 			public static List<Type> parmPrimaryCheckinTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uv> parmAutoCheckInList = new List<uv>(4);
+			public static List<SDSConfigurationDC.parmAutoCheckInCoC> parmAutoCheckInList = new List<parmAutoCheckInCoC>(4);
 
 			public static List<Type> parmAutoCheckInTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uw> parmTravelTripList = new List<uw>(4);
+			public static List<SDSConfigurationDC.parmTravelTripCoC> parmTravelTripList = new List<parmTravelTripCoC>(4);
 
 			public static List<Type> parmTravelTripTypeList = new List<Type>(4);
 
@@ -446,71 +446,71 @@ namespace Dynamics.AX.Application
 			/// This stem is kept exactly as spelled, and its TypeList partner on the next line
 			/// matches it.
 			/// </summary>
-			public static List<SDSConfigurationDC.ux> parmTravelCalimList = new List<ux>(4);
+			public static List<SDSConfigurationDC.parmTravelCalimCoC> parmTravelCalimList = new List<parmTravelCalimCoC>(4);
 
 			public static List<Type> parmTravelCalimTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uy> parmTravelTrainingList = new List<uy>(4);
+			public static List<SDSConfigurationDC.parmTravelTrainingCoC> parmTravelTrainingList = new List<parmTravelTrainingCoC>(4);
 
 			public static List<Type> parmTravelTrainingTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.uz> parmHideImageProfileList = new List<uz>(4);
+			public static List<SDSConfigurationDC.parmHideImageProfileCoC> parmHideImageProfileList = new List<parmHideImageProfileCoC>(4);
 
 			public static List<Type> parmHideImageProfileTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.va> parmHideImageSignatureList = new List<va>(4);
+			public static List<SDSConfigurationDC.parmHideImageSignatureCoC> parmHideImageSignatureList = new List<parmHideImageSignatureCoC>(4);
 
 			public static List<Type> parmHideImageSignatureTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vb> parmJobConfirmationList = new List<vb>(4);
+			public static List<SDSConfigurationDC.parmJobConfirmationCoC> parmJobConfirmationList = new List<parmJobConfirmationCoC>(4);
 
 			public static List<Type> parmJobConfirmationTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vc> parmJoiningConfirmationList = new List<vc>(4);
+			public static List<SDSConfigurationDC.parmJoiningConfirmationCoC> parmJoiningConfirmationList = new List<parmJoiningConfirmationCoC>(4);
 
 			public static List<Type> parmJoiningConfirmationTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vd> parmShiftRequestList = new List<vd>(4);
+			public static List<SDSConfigurationDC.parmShiftRequestCoC> parmShiftRequestList = new List<parmShiftRequestCoC>(4);
 
 			public static List<Type> parmShiftRequestTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.ve> parmProf_WorkflowHistoryList = new List<ve>(4);
+			public static List<SDSConfigurationDC.WorkflowHistoryDelegate> parmProf_WorkflowHistoryList = new List<WorkflowHistoryDelegate>(4);
 
 			public static List<Type> parmProf_WorkflowHistoryTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vf> parmNotificationList = new List<vf>(4);
+			public static List<SDSConfigurationDC.NotificationDelegate> parmNotificationList = new List<NotificationDelegate>(4);
 
 			public static List<Type> parmNotificationTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vg> parmRemoteWorkList = new List<vg>(4);
+			public static List<SDSConfigurationDC.RemoteWorkDelegate> parmRemoteWorkList = new List<RemoteWorkDelegate>(4);
 
 			public static List<Type> parmRemoteWorkTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vh> parmTeamsAttendanceStatusList = new List<vh>(4);
+			public static List<SDSConfigurationDC.TeamsAttendanceStatusDelegate> parmTeamsAttendanceStatusList = new List<TeamsAttendanceStatusDelegate>(4);
 
 			public static List<Type> parmTeamsAttendanceStatusTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vi> parmVisaRequestList = new List<vi>(4);
+			public static List<SDSConfigurationDC.VisaRequestDelegate> parmVisaRequestList = new List<VisaRequestDelegate>(4);
 
 			public static List<Type> parmVisaRequestTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vj> parmGrossSalaryList = new List<vj>(4);
+			public static List<SDSConfigurationDC.GrossSalaryDelegate> parmGrossSalaryList = new List<GrossSalaryDelegate>(4);
 
 			public static List<Type> parmGrossSalaryTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vk> parmEmergencyContactList = new List<vk>(4);
+			public static List<SDSConfigurationDC.EmergencyContactDelegate> parmEmergencyContactList = new List<EmergencyContactDelegate>(4);
 
 			public static List<Type> parmEmergencyContactTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vl> parmVisitorRequestList = new List<vl>(4);
+			public static List<SDSConfigurationDC.VisitorRequestDelegate> parmVisitorRequestList = new List<VisitorRequestDelegate>(4);
 
 			public static List<Type> parmVisitorRequestTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vm> parmEventRequestList = new List<vm>(4);
+			public static List<SDSConfigurationDC.EventRequestDelegate> parmEventRequestList = new List<EventRequestDelegate>(4);
 
 			public static List<Type> parmEventRequestTypeList = new List<Type>(4);
 
-			public static List<SDSConfigurationDC.vn> parmHomeAttachmentList = new List<vn>(4);
+			public static List<SDSConfigurationDC.HomeAttachmentDelegate> parmHomeAttachmentList = new List<HomeAttachmentDelegate>(4);
 
 			public static List<Type> parmHomeAttachmentTypeList = new List<Type>(4);
 
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
 			/// constructList is the only handler list here without a matching List&lt;Type&gt;
 			/// field, so code that walks the lists in pairs has to handle it separately.
 			/// </summary>
-			public static List<SDSConfigurationDC.vo> constructList = new List<vo>(4);
+			public static List<SDSConfigurationDC.constructDelegate> constructList = new List<constructDelegate>(4);
 		}
 	}
 

@@ -437,36 +437,36 @@ namespace Dynamics.AX.Application
         /// resulting value out. Separate delegate types keep each setting's extension list typed to
         /// its own setting, so one setting's extensions cannot be placed in another's list.
         /// </summary>
-        public delegate SDSPermission PermissionDelegate1(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate2(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate3(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate4(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate5(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate6(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate7(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate8(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate9(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate10(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rv(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rw(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rx(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ry(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rz(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sa(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sb(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sc(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sd(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission se(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// This delegate carries an attendance source value instead of a permission. Its extensions
         /// must return SDSAttendanceSource.
         /// </summary>
-        public delegate SDSAttendanceSource AttendanceSourceDelegate(SDSConfigurationDC p0, SDSAttendanceSource p1);
-        public delegate SDSPermission PermissionDelegate11(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate12(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate13(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate14(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate15(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate16(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate17(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate18(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate19(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate20(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate21(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate22(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate23(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate24(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate25(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSAttendanceSource tx(SDSConfigurationDC p0, SDSAttendanceSource p1);
+        public delegate SDSPermission sf(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sg(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sh(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission si(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sj(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sk(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rd(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sl(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sm(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sn(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission so(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sp(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sq(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sr(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ss(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the emergency contact extension list that parmEmergencyContactChain
         /// walks.
@@ -476,72 +476,72 @@ namespace Dynamics.AX.Application
         /// The element type of the event request extension list that parmEventRequestChain walks.
         /// </summary>
         public delegate SDSPermission EventRequestDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate26(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate27(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate28(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate29(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission st(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission su(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sv(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sw(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the gross salary extension list that parmGrossSalaryChain walks.
         /// </summary>
         public delegate SDSPermission GrossSalaryDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate30(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate31(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sx(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sy(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the home attachment extension list that parmHomeAttachmentChain
         /// walks.
         /// </summary>
         public delegate SDSPermission HomeAttachmentDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate32(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate33(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate34(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate35(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate36(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate37(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate38(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate39(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate40(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate41(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate42(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate43(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate44(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate45(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate46(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate47(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate48(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate49(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate50(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate51(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate52(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate53(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate54(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate55(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate56(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate57(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate58(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission sz(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ta(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tb(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tc(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission td(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission te(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tf(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tg(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission th(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ti(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tj(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tk(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tl(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tm(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tn(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission to(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tp(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tq(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tr(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ts(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission re(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tt(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tu(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tv(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tw(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ty(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission tz(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the notification extension list that parmNotificationChain walks.
         /// </summary>
         public delegate SDSPermission NotificationDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate59(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate60(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate61(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate62(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate63(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate64(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate65(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate66(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate67(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate68(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate69(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate70(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate71(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate72(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate73(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate74(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate75(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate76(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate77(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate78(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ua(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ub(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rf(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission uc(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ud(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ue(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission uf(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ug(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission uh(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ui(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmTeamIdentificationCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmTeamBenefitCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmMyTaskCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmMaxCheckInCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmDevGoalCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmWifiValidationCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmDevCourseCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmDevJournalCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmDevReviewCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmDevQuestionnaireCoC(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the workflow history extension list that
         /// parmProf_WorkflowHistoryChain walks.
@@ -551,34 +551,34 @@ namespace Dynamics.AX.Application
         /// The element type of the remote work extension list that parmRemoteWorkChain walks.
         /// </summary>
         public delegate SDSPermission RemoteWorkDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate79(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate80(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate81(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate82(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate83(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate84(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate85(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate86(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate87(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate88(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate89(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate90(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate91(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate92(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmDevelopmentCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rg(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmPrimaryCheckinCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmAutoCheckInCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmTravelTripCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmTravelCalimCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmTravelTrainingCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmHideImageProfileCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmHideImageSignatureCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmJobConfirmationCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmJoiningConfirmationCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rh(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission parmShiftRequestCoC(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ri(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the attendance status extension list that
         /// parmTeamsAttendanceStatusChain walks.
         /// </summary>
         public delegate SDSPermission TeamsAttendanceStatusDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate93(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate94(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate95(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate96(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate97(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate98(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate99(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate100(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate101(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rj(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rk(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rl(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rm(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rn(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ro(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rp(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rq(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rr(SDSConfigurationDC p0, SDSPermission p1);
         /// <summary>
         /// The element type of the visa request extension list that parmVisaRequestChain walks.
         /// </summary>
@@ -588,8 +588,8 @@ namespace Dynamics.AX.Application
         /// walks.
         /// </summary>
         public delegate SDSPermission VisitorRequestDelegate(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate102(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate103(SDSConfigurationDC p0, SDSPermission p1);
-        public delegate SDSPermission PermissionDelegate104(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rs(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission rt(SDSConfigurationDC p0, SDSPermission p1);
+        public delegate SDSPermission ru(SDSConfigurationDC p0, SDSPermission p1);
     }
 }

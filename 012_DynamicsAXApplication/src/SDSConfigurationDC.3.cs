@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmAPR_BusinessTripCompleted != null))
                 {
                     args.setArg("_aPR_BusinessTrip", _aPR_BusinessTrip);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmAPR_BusinessTripCompleted(args);
                     // The post handler may replace the returned value, but the field keeps the
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmAPR_EndOfServiceCompleted != null))
                 {
                     args.setArg("_aPR_EndOfService", _aPR_EndOfService);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmAPR_EndOfServiceCompleted(args);
                     // This overrides only the returned value. The APR_EndOfService field keeps
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmAPR_ExcuseCompleted != null))
                 {
                     args.setArg("_aPR_Excuse", _aPR_Excuse);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmAPR_ExcuseCompleted(args);
                     // The post handler's return override does not reach the APR_Excuse field.
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmAPR_GeneralCompleted != null))
                 {
                     args.setArg("_aPR_General", _aPR_General);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmAPR_GeneralCompleted(args);
                     // Only the returned value changes here. APR_General keeps the pre-handler
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmAPR_LeaveCompleted != null))
                 {
                     args.setArg("_aPR_Leave", _aPR_Leave);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmAPR_LeaveCompleted(args);
                     // A post handler can make this return differ from the stored APR_Leave.
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmAPR_LoanCompleted != null))
                 {
                     args.setArg("_aPR_Loan", _aPR_Loan);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmAPR_LoanCompleted(args);
                     // The return override here leaves the APR_Loan field unchanged.
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmBankCompleted != null))
                 {
                     args.setArg("_bank", _bank);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmBankCompleted(args);
                     // This override affects only what the caller receives, not the Bank field.
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
                 if ((this.onParmBenefitsCompleted != null))
                 {
                     args.setArg("_benefits", _benefits);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.calledPost);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     this.onParmBenefitsCompleted(args);
                     // Only the returned value changes here. The Benefits field keeps the stored

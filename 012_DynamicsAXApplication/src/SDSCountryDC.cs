@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 if (null != brw)
                 {
                     xppPrePostArgs.setArg("_country", _country);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     brw(xppPrePostArgs);
                     // A post handler may replace the return value. The field keeps the value
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                 if (null != bry)
                 {
                     xppPrePostArgs.setArg("_description", _description);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     bry(xppPrePostArgs);
                     __xppWrapped__temp_result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                 if (null != bsa)
                 {
                     xppPrePostArgs.setArg("_destinationGroup", _destinationGroup);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     bsa(xppPrePostArgs);
                     __xppWrapped__temp_result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
                 if (null != bsc)
                 {
                     xppPrePostArgs.setArg("_destinationGroupDesc", _destinationGroupDesc);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     bsc(xppPrePostArgs);
                     __xppWrapped__temp_result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
                 if (null != bse)
                 {
                     xppPrePostArgs.setArg("_retriveMaxTicketValue", _retriveMaxTicketValue);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     bse(xppPrePostArgs);
                     __xppWrapped__temp_result = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
                 if (null != bsg)
                 {
                     xppPrePostArgs.setArg("_maxTicketamount", _maxTicketamount);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     bsg(xppPrePostArgs);
                     __xppWrapped__temp_result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(xppPrePostArgs.getReturnValue());
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_description", _description);
                     xppPrePostArgs.setArg("_destinationGrp", _destinationGrp);
                     xppPrePostArgs.setArg("_destinationGroupDesc", _destinationGroupDesc);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhenPost);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(__xppWrapped__temp_result);
                     bsi(xppPrePostArgs);
                     // A post handler may substitute a different SDSCountryDC instance, or null, as

@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
 				if (SDSCreateEditDC.postParmRecid != null)
 				{
 					xppPrePostArgs.setArg("_recid", _recid);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result2);
 					SDSCreateEditDC.postParmRecid(xppPrePostArgs);
 					result2 = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application
 				if (SDSCreateEditDC.postParmTableId != null)
 				{
 					xppPrePostArgs.setArg("_tableId", _tableId);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result2);
 					SDSCreateEditDC.postParmTableId(xppPrePostArgs);
 					result2 = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
 				if (SDSCreateEditDC.postParmMessage != null)
 				{
 					xppPrePostArgs.setArg("_message", _message);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result2);
 					SDSCreateEditDC.postParmMessage(xppPrePostArgs);
 					result2 = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
 				if (SDSCreateEditDC.postParmId != null)
 				{
 					xppPrePostArgs.setArg("_id", _id);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result2);
 					SDSCreateEditDC.postParmId(xppPrePostArgs);
 					result2 = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application
 				if (SDSCreateEditDC.postParmStatus != null)
 				{
 					xppPrePostArgs.setArg("_status", _status);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result2);
 					SDSCreateEditDC.postParmStatus(xppPrePostArgs);
 					result2 = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setArg("_recid", _recid);
 					xppPrePostArgs.setArg("_message", _message);
 					xppPrePostArgs.setArg("_status", _status);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.PostCall);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(sDSCreateEditDC2);
 					SDSCreateEditDC.postNewTableFromRecord(xppPrePostArgs);
 					sDSCreateEditDC2 = (SDSCreateEditDC)xppPrePostArgs.getReturnValue();

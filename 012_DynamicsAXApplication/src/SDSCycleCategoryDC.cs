@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 	using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
 	using Microsoft.Dynamics.Ax.Xpp;
 
-	[CompilerTypeAttribute(CompilerElementType.DataContract)]
+	[CompilerTypeAttribute(CompilerElementType.Class)]
 	[InternalUseOnly()]
 	[System.Runtime.Serialization.DataContractAttribute(Name = "CycleCategory")]
 	[Dynamics.AX.Application.Attributes.DataContractAttribute("CycleCategory")]

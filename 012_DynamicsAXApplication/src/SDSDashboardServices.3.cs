@@ -3,8 +3,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
-    public class SDSDashboardServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SDSDashboardServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>
         /// Counts workflow work items pending for the user linked to _workerRecid. When the

@@ -601,22 +601,22 @@ namespace Dynamics.AX.Application
 		    public static System.Collections.Generic.List<System.Type> parmVisaRequestTypeList = new System.Collections.Generic.List<System.Type>(4);
 		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.dy> parmAnnouncementStoriesList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.dy>(4);
 		    public static System.Collections.Generic.List<System.Type> parmAnnouncementStoriesTypeList = new System.Collections.Generic.List<System.Type>(4);
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.dz> parmWorkerPresentList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.dz>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmWorkerPresentDelegate> parmWorkerPresentList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmWorkerPresentDelegate>(4);
 		    public static System.Collections.Generic.List<System.Type> parmWorkerPresentTypeList = new System.Collections.Generic.List<System.Type>(4);
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.ea> parmPendingRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.ea>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmPendingRequestDelegate> parmPendingRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmPendingRequestDelegate>(4);
 		    public static System.Collections.Generic.List<System.Type> parmPendingRequestTypeList = new System.Collections.Generic.List<System.Type>(4);
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.eb> parmCompletedRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.eb>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmCompletedRequestDelegate> parmCompletedRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmCompletedRequestDelegate>(4);
 		    public static System.Collections.Generic.List<System.Type> parmCompletedRequestTypeList = new System.Collections.Generic.List<System.Type>(4);
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.ec> parmVisitorRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.ec>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmVisitorRequestDelegate> parmVisitorRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmVisitorRequestDelegate>(4);
 		    public static System.Collections.Generic.List<System.Type> parmVisitorRequestTypeList = new System.Collections.Generic.List<System.Type>(4);
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.ed> parmEventRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.ed>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmEventRequestDelegate> parmEventRequestList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.parmEventRequestDelegate>(4);
 		    public static System.Collections.Generic.List<System.Type> parmEventRequestTypeList = new System.Collections.Generic.List<System.Type>(4);
 		    /// <summary>
 		    /// The construct list and the dashboard list have no matching Type list, so type
 		    /// filtering like the scan in lfe cannot apply to them.
 		    /// </summary>
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.ee> constructList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.ee>(4);
-		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.ef> getEmployeeDashBoardList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.ef>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.constructDelegate> constructList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.constructDelegate>(4);
+		    public static System.Collections.Generic.List<SDSDashboard_EmployeeDC.getEmployeeDashBoardDelegate> getEmployeeDashBoardList = new System.Collections.Generic.List<SDSDashboard_EmployeeDC.getEmployeeDashBoardDelegate>(4);
 
 		    /// <summary>
 		    /// The debugger steps over this method, so breakpoints belong in the wrappers it

@@ -7,8 +7,6 @@ namespace Dynamics.AX.Application;
 /// <summary>
 /// The <c>SDSDashboard_EmployeeDC</c> class.
 /// </summary>
-[InternalUseOnlyAttribute()]
-[DataContractAttribute("Dashboard Employee")]
 public partial class SDSDashboard_EmployeeDC : XppObjectBase
 {
     /// <summary>

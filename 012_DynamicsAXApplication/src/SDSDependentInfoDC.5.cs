@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public NoYes parmSpecialNeedsd(NoYes _specialNeeds, bool _specialNeedsIsSet = true)
+        public NoYes dgt(NoYes _specialNeeds, bool _specialNeedsIsSet = true)
         {
             XppPrePostArgs args = null;
 

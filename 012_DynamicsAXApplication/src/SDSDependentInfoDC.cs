@@ -41,10 +41,6 @@ namespace Dynamics.AX.Application
 		public long recId;
 		public int tableId;
 		public string countryShortName;
-		public SDSAttachmentWeb attachmentWeb;
-		public string attachmentFile;
-		public HcmApprovalStatus approvalStatus;
-		public string assingedTo;
 		public NoYes allowEdit;
 		public NoYes allowDelete;
 		public NoYes allowCancel;

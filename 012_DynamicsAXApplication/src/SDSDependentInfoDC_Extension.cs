@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 namespace Dynamics.AX.Application
 {
-    [DataContractAttribute(Name = "Dependent")]
-    [Dynamics.AX.Application.Attributes.DataContractAttribute("Dependent")]
     public partial class SDSDependentInfoDC : XppObjectBase
     {
         /// <summary>

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrint([In] Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint, [In] [DefaultParameterValue(true)] bool _isSet)
+        public Microsoft.Dynamics.Ax.Xpp.NoYes hdr([In] Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint, [In] [DefaultParameterValue(true)] bool _isSet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using Dynamics.AX.Application;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.ClassDeclaration)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [InternalUseOnlyAttribute()]
     [DataContractAttribute(Name="EosRequest")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute("EosRequest")]

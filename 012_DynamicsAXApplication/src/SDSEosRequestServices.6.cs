@@ -354,6 +354,25 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public delegate SDSServiceBooleanDC awn(SDSEosRequestServices p0, System.Guid p1, long p2, string p3, string p4);
+        public delegate SDSServiceMessageDC awo(SDSEosRequestServices p0, string p1, long p2, string p3, string p4);
+        public delegate SDSCreateEditDC awp(SDSEosRequestServices p0, SDSEosRequestDC p1, string p2, string p3);
+        public delegate SDSCreateEditDC awq(SDSEosRequestServices p0, SDSEosRequestDC p1, string p2, string p3, bool p4);
+        public delegate SDSServiceBooleanDC awr(SDSEosRequestServices p0, string p1, string p2, string p3, bool p4);
+        public delegate SDSCreateEditDC aws(SDSEosRequestServices p0, SDSEosRequestDC p1, string p2, string p3, bool p4);
+        public delegate SDSCreateEditDC awt(SDSEosRequestServices p0, SDSEosRequestDC p1, string p2, string p3, bool p4);
+        public delegate SDSEosRequestListDC awu(SDSEosRequestServices p0, long p1, string p2, string p3, bool p4);
+        public delegate SDSEosRequestDC awv(SDSEosRequestServices p0, string p1, string p2, string p3, bool p4);
+        public delegate SDSEosRequestIdIList aww(SDSEosRequestServices p0, string p1, string p2, bool p3);
+        public delegate SDSEosRequestListDC awx(SDSEosRequestServices p0, long p1, string p2, bool p3);
+        public delegate void awy(SDSEosRequestServices p0);
+        public delegate void awz(SDSEosRequestServices p0);
+        public delegate void axa(SDSEosRequestServices p0);
+        public delegate bool axb(SDSEosRequestServices p0, System.Guid p1);
+        public delegate void axc(SDSEosRequestServices p0);
+        public delegate void axd(SDSEosRequestServices p0);
+        public delegate SDSEosRequestTypeDCList axe(SDSEosRequestServices p0, string p1, string p2, bool p3);
+        public delegate SDSServiceDateDC axf(SDSEosRequestServices p0, string p1, long p2, string p3, string p4);
         public partial class SDSEosRequestServicesCoCHelper
         {
             [System.Diagnostics.DebuggerHidden]

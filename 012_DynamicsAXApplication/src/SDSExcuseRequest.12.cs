@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class SDSExcuseRequest : Microsoft.Dynamics.Ax.Xpp.Common
 	{
-		public static SDSExcuseRequest findRecId(long _recId, bool _forUpdate, bool _useDefaultValues = true)
+		public static SDSExcuseRequest knw(long _recId, bool _forUpdate, bool _useDefaultValues = true)
 		{
 			XppPrePostArgs localArgs = null;
 			bool pushed = false;

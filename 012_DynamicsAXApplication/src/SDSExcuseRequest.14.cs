@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSExcuseRequest : Common
     {
-        public int getMaxLogoutTimeFromAttendanceLog_Shift(MPAttendanceShiftLines _shiftLines, bool _flag = true)
+        public int kod(MPAttendanceShiftLines _shiftLines, bool _flag = true)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             MPAttendanceLog attendanceLog = null;

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSExcuseRequest : Common
     {
-        public void getFromAttendanceLog()
+        public void koe()
         {
             // These are the operator codes passed to newBinNode to build the where clauses.
             const int equalOperator = 18;

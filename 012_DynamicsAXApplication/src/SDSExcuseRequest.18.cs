@@ -11,7 +11,7 @@ public partial class SDSExcuseRequest
 	/// Emails each configured recipient once an excuse request has been converted to a payroll
 	/// transaction, if conversion notifications are enabled in SDSParameters.
 	/// </summary>
-	public void convertOverTimeReqToTransEmail(SDSExcuseRequest _request)
+	public void koq(SDSExcuseRequest _request)
 	{
 		SDSRequestTransMailList mailList = null;
 		try

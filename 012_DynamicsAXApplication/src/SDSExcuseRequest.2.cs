@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 
     public partial class SDSExcuseRequest : Common
     {
-        public bool checkMandatoryComment()
+        public bool kmq()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered = false;

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// RecId. Over the limit it throws when _notificationType is Error and otherwise only posts
         /// an info message. The return value is true unless a post handler changes it.
         /// </summary>
-        public bool checkMaxCasePerMonth([In] decimal _maxCasePerMonth, [In] Dynamics.AX.Application.SDSNotificationType _notificationType)
+        public bool checkMaxCasePerMonth_Base([In] decimal _maxCasePerMonth, [In] Dynamics.AX.Application.SDSNotificationType _notificationType)
         {
             const int opAnd            = 13;
             const int opLessOrEqual    = 17;

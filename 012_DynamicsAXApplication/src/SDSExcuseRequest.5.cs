@@ -8,12 +8,6 @@ namespace Dynamics.AX.Application
         /// These codes are passed directly to the query expression builder, so they have to keep
         /// the values it expects.
         /// </summary>
-        private const int OperatorAnd = 13;
-        private const int OperatorOr = 14;
-        private const int OperatorGreaterOrEqual = 17;
-        private const int OperatorEqual = 18;
-        private const int OperatorNotEqual = 19;
-        private const int OperatorLessOrEqual = 21;
         private const int AggregateSum = 119;
 
         private static exprNode compareField(Common _record, int _fieldId, exprNode _value, int _operator)

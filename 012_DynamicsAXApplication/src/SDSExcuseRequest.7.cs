@@ -36,10 +36,10 @@ namespace Dynamics.AX.Application
     {
         const int OpAnd = 13;
         const int OpOr = 14;
-        const int OpLess = 17;
+        const int OpLess = 16;
         const int OpEqual = 18;
         const int OpNotEqual = 19;
-        const int OpGreater = 21;
+        const int OpGreater = 20;
 
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
         SDSExcuseRequest _sDSExcuseRequest = null;

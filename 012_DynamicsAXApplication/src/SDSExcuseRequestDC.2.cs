@@ -43,10 +43,8 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The excuse type.
         /// </returns>
-        public virtual string parmExcusetype(string _excusetype = null, bool _keepValue = true)
+        public string gnx(string _excusetype = null, bool _keepValue = true)
         {
-            // parmExcusetype carries no DataMemberAttribute, unlike the other members, so it does
-            // not appear under a data-member name in the contract.
             if (_keepValue)
             {
                 _excusetype = Excusetype;

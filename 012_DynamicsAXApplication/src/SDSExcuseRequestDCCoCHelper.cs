@@ -2,8 +2,6 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {
-	[System.Runtime.Serialization.DataContractAttribute(Name = "ExcuseRequest")]
-	[Dynamics.AX.Application.Attributes.DataContractAttribute("ExcuseRequest")]
 	public partial class SDSExcuseRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

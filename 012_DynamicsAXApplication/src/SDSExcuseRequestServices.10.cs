@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// appears on its workflow tracking, and false otherwise. Both checks compare against
         /// curusrid(), so the answer depends on the session user and not on any parameter.
         /// </summary>
-        public bool hasAccessToWorkItem
+        public bool hasAccessToWorkItem_891f3efe6dd14d9f80367ac44b432bd2
         (
             [In] Guid _correlationId
         )

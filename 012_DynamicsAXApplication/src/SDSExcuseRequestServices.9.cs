@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         ///     SDSWorkflowApprovalWorkItemHistory class of the selected request workflow
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public SDSWorkflowApprovalWorkItemHistory getWorkflowHistory(
+        public SDSWorkflowApprovalWorkItemHistory jbi(
             [In] string                                             _requestId, 
             [In] string                                             _LanguageId, 
             [In] bool                  _SetResultValue = true
