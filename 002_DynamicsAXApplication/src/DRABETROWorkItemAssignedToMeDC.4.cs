@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("showWorkItemActionsList")]
-        public virtual DRABETROShowWorkItemActionsListDC parmShowWorkItemActionsList([In] DRABETROShowWorkItemActionsListDC _showWorkItemActionsList, [In, DefaultParameterValue(true)] bool useFieldValue)
+        public virtual SDSShowWorkItemActionsListDC parmShowWorkItemActionsList([In] SDSShowWorkItemActionsListDC _showWorkItemActionsList, [In, DefaultParameterValue(true)] bool useFieldValue)
         {
             // With useFieldValue true, the passed argument is discarded and the current field
             // value is pushed back through the setter path, so a plain get call also runs the
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 return this.parmShowWorkItemActionsListImpl(_showWorkItemActionsList, useFieldValue);
             }
             Stack<int> stack = null;
-            DRABETROShowWorkItemActionsListDC result;
+            SDSShowWorkItemActionsListDC result;
             try
             {
                 // The stack is fetched by member name so that nested or re-entrant calls to the
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 // declared type; a value of another type from an extension fails here with an
                 // invalid cast.
                 object obj = DRABETROWorkItemAssignedToMeDC.DRABETROWorkItemAssignedToMeDCCoCHelper.kdb(this, _showWorkItemActionsList, useFieldValue);
-                result = (DRABETROShowWorkItemActionsListDC)obj;
+                result = (SDSShowWorkItemActionsListDC)obj;
             }
             finally
             {
@@ -124,11 +124,11 @@ namespace Dynamics.AX.Application
         /// keeps it, and post handlers may swap only the returned object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROShowWorkItemActionsListDC parmShowWorkItemActionsListImpl([In] DRABETROShowWorkItemActionsListDC _showWorkItemActionsList, [In, DefaultParameterValue(true)] bool useFieldValue)
+        public SDSShowWorkItemActionsListDC parmShowWorkItemActionsListImpl([In] SDSShowWorkItemActionsListDC _showWorkItemActionsList, [In, DefaultParameterValue(true)] bool useFieldValue)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool enter = false;
-            DRABETROShowWorkItemActionsListDC result;
+            SDSShowWorkItemActionsListDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkItemAssignedToMeDC.xpp", "Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDC::parmShowWorkItemActionsList", 264);
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                         grx(xppPrePostArgs);
                         // A pre handler that puts an object of another type under this argument
                         // name causes an invalid cast here; null passes through and is stored.
-                        _showWorkItemActionsList = (DRABETROShowWorkItemActionsListDC)xppPrePostArgs.getArg("_showWorkItemActionsList");
+                        _showWorkItemActionsList = (SDSShowWorkItemActionsListDC)xppPrePostArgs.getArg("_showWorkItemActionsList");
                     }
                 }
                 this.showWorkItemActionsList = _showWorkItemActionsList;
@@ -155,9 +155,9 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(variable);
                     gry(xppPrePostArgs);
-                    variable = (DRABETROShowWorkItemActionsListDC)xppPrePostArgs.getReturnValue();
+                    variable = (SDSShowWorkItemActionsListDC)xppPrePostArgs.getReturnValue();
                 }
-                result = (DRABETROShowWorkItemActionsListDC)variable;
+                result = (SDSShowWorkItemActionsListDC)variable;
             }
             finally
             {

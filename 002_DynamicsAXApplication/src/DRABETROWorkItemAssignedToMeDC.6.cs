@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
 		///    A method to get/set the class member value ShowWorkItemActionsList
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public virtual DRABETROShowWorkItemActionsListDC __k_parmShowWorkItemActionsList
+		public virtual SDSShowWorkItemActionsListDC __k_parmShowWorkItemActionsList
 		{
 			get
 			{

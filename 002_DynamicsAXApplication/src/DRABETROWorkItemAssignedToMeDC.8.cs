@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         public delegate long parmDRABETROInstanceIDDelegate(DRABETROWorkItemAssignedToMeDC instance, System.Int64 _DRABETROInstanceID);
         public delegate int parmDRABETRONotificationCountDelegate(DRABETROWorkItemAssignedToMeDC instance, System.Int32 _DRABETRONotificationCount);
         public delegate bool parmDRABETROBtnRedirectsToActualTaskDelegate(DRABETROWorkItemAssignedToMeDC instance, System.Boolean _DRABETROBtnRedirectsToActualTask);
-        public delegate DRABETROShowWorkItemActionsListDC initializeItemActionsPullListDelegate(DRABETROWorkItemAssignedToMeDC instance, DRABETROShowWorkItemActionsListDC itemActionsPullList);
+        public delegate SDSShowWorkItemActionsListDC initializeItemActionsPullListDelegate(DRABETROWorkItemAssignedToMeDC instance, SDSShowWorkItemActionsListDC itemActionsPullList);
         public delegate WorkflowWorkItemStatus preProcessStatusDelegate(DRABETROWorkItemAssignedToMeDC instance, WorkflowWorkItemStatus _status);
         public delegate System.String createCurrentRecordLinkDelegate(DRABETROWorkItemAssignedToMeDC instance, System.String _value);
         public delegate SDSWFTableType parmWorkflowTableTypeDelegate(DRABETROWorkItemAssignedToMeDC instance, SDSWFTableType _workflowTableType);

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application {
         public bool enableApprove;
         public bool enableDelegate;
         public bool showData;
-        public DRABETROShowWorkItemActionsListDC showWorkItemActionsList;
+        public SDSShowWorkItemActionsListDC showWorkItemActionsList;
         public System.Guid workflowCorrelationId;
         public string companyName;
         public SDSWFTableType tableType;

@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public static MPFieldsNameTmp initFieldNameLookup([In()] int _refTableId)
+        public static MPFieldNameTmp initFieldNameLookup([In()] int _refTableId)
         {
             if (DRABETROWorkItemAssignedToMeDataModelTmpCoCHelper.initFieldNameLookupList.Count > 0)
             {
@@ -362,13 +362,13 @@ namespace Dynamics.AX.Application
             return initFieldNameLookupCore(_refTableId);
         }
         
-        static public MPFieldsNameTmp initFieldNameLookupCore([In()] int _refTableId)
+        static public MPFieldNameTmp initFieldNameLookupCore([In()] int _refTableId)
         {
             XppPrePostArgs xppPrePostArgs = null;
             SqlDictionary sqlDictionary = null;
             bool flag = true;
             bool managedSessionStateUsed = false;
-            MPFieldsNameTmp result;
+            MPFieldNameTmp result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROWorkItemAssignedToMeDataModelTmp.xpp", "Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModelTmp::initFieldNameLookup", 101);
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                         _refTableId = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_refTableId"));
                     }
                 }
-                MPFieldsNameTmp MPFieldsNameTmp = new MPFieldsNameTmp();
+                MPFieldNameTmp MPFieldNameTmp = new MPFieldNameTmp();
                 sqlDictionary = new SqlDictionary();
                 sqlDictionary.Search(sqlDictionary.__tablehandle());
                 binNode binNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sqlDictionary, SqlDictionary.__k_tabId_ID), new valueNode(_refTableId), 18);
@@ -394,11 +394,11 @@ namespace Dynamics.AX.Application
                     SysDictField sysDictField = (SysDictField)(new SysDictField(_refTableId, sqlDictionary.fieldId)).VerifyKernelClass();
                     if (!sysDictField.isSystem() && !EqualHelper.Equal(sysDictField, null) && sysDictField.configurationKeyIdDefined() != PredefinedFunctions.ConfigurationKeyNum("SysDeletedObjects60") && sysDictField.visible() && sysDictField.isIndexField() && !sysDictField.isSurrogateForeignKey() && !sysDictField.allowEdit() && sysDictField.mandatory() == flag)
                     {
-                        MPFieldsNameTmp.Name = (string)EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Fieldid2name(_refTableId, sqlDictionary.fieldId, 0), "Name");
-                        MPFieldsNameTmp.Insert();
+                        MPFieldNameTmp.Name = (string)EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Fieldid2name(_refTableId, sqlDictionary.fieldId, 0), "Name");
+                        MPFieldNameTmp.Insert();
                     }
                 }
-                result = MPFieldsNameTmp;
+                result = MPFieldNameTmp;
                 if (DRABETROWorkItemAssignedToMeDataModelTmp.postInitFieldNameLookup != null)
                 {
                     xppPrePostArgs.setArg("_refTableId", _refTableId);
@@ -408,11 +408,11 @@ namespace Dynamics.AX.Application
                     Common returnedRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue()) as Common;
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
                     {
-                        result = (MPFieldsNameTmp)returnedRecord.GetMapTable();
+                        result = (MPFieldNameTmp)returnedRecord.GetMapTable();
                     }
                     else
                     {
-                        result = new MPFieldsNameTmp();
+                        result = new MPFieldNameTmp();
                         result.SetNullCursor();
                     }
                 }
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            static public MPFieldsNameTmp AxTable_initFieldNameLookup(DRABETROWorkItemAssignedToMeDataModelTmp instance, int arg0)
+            static public MPFieldNameTmp AxTable_initFieldNameLookup(DRABETROWorkItemAssignedToMeDataModelTmp instance, int arg0)
             {
                 object obj = DRABETROWorkItemAssignedToMeDataModelTmp.initFieldNameLookup_EventCallCount;
                 Stack<int> stack = obj as Stack<int>;
@@ -605,6 +605,6 @@ namespace Dynamics.AX.Application
         }
         public delegate DRABETROWorkItemAssignedToMeDataModelTmp InitFieldLookupDelegate(int p0);
         public delegate DRABETROWorkItemAssignedToMeDataModelTmp InitFieldTableLookupDelegate();
-        public delegate MPFieldsNameTmp InitFieldNameLookupDelegate(int p0);
+        public delegate MPFieldNameTmp InitFieldNameLookupDelegate(int p0);
     }
 }

@@ -68,9 +68,9 @@ namespace Dynamics.AX.Application
                 }
 
                 Query query = (Query)new Query().VerifyKernelClass();
-                QueryBuildDataSource dataSource = query.addDataSource(MPFieldsNameTmp.__k_MPFieldsNameTmpId);
-                SysTableLookup lookup = SysTableLookup.newParameters(MPFieldsNameTmp.__k_MPFieldsNameTmpId, _control, true);
-                lookup.addLookupfield(MPFieldsNameTmp.__k_Name_ID, true);
+                QueryBuildDataSource dataSource = query.addDataSource(MPFieldNameTmp.__k_MPFieldNameTmpId);
+                SysTableLookup lookup = SysTableLookup.newParameters(MPFieldNameTmp.__k_MPFieldNameTmpId, _control, true);
+                lookup.addLookupfield(MPFieldNameTmp.__k_Name_ID, true);
                 lookup.parmQuery(query);
                 // The lookup lists rows from a temporary buffer filled with the field names of the
                 // table whose id is passed in, not rows read from the database.

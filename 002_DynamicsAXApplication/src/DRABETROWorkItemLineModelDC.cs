@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_DRABETROWorkItemLineModelDCId;
 
-        public DRABETROWorkItemLineDataListDC workItemLineDataListDC;
+        public SDSWorkItemLineDataListDC workItemLineDataListDC;
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fer;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fes;
@@ -87,8 +87,8 @@ namespace Dynamics.AX.Application
         System.Diagnostics.DebuggerHiddenAttribute(),
         Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkItemLineDataList")
         ]
-        public virtual DRABETROWorkItemLineDataListDC parmWorkItemLineDataList(
-            DRABETROWorkItemLineDataListDC _workItemLineDataListDC,
+        public virtual SDSWorkItemLineDataListDC parmWorkItemLineDataList(
+            SDSWorkItemLineDataListDC _workItemLineDataListDC,
             bool _workItemLineDataListDCSet = true)
         {
             if (_workItemLineDataListDCSet)
@@ -125,13 +125,13 @@ namespace Dynamics.AX.Application
         System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public DRABETROWorkItemLineDataListDC Post_parmWorkItemLineDataList(
-            DRABETROWorkItemLineDataListDC _workItemLineDataListDC,
+        public SDSWorkItemLineDataListDC Post_parmWorkItemLineDataList(
+            SDSWorkItemLineDataListDC _workItemLineDataListDC,
             bool _workItemLineDataListDCSet = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs emptyEventArgs = default;
             bool XppEventHandlerEntered = false;
-            DRABETROWorkItemLineDataListDC returnValue;
+            SDSWorkItemLineDataListDC returnValue;
 
             try
             {
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                     {
                         emptyEventArgs.addArg(@"_workItemLineDataListDC", _workItemLineDataListDC);
                         fer(emptyEventArgs);
-                        _workItemLineDataListDC = (Dynamics.AX.Application.DRABETROWorkItemLineDataListDC)emptyEventArgs.getArg(@"_workItemLineDataListDC");
+                        _workItemLineDataListDC = (Dynamics.AX.Application.SDSWorkItemLineDataListDC)emptyEventArgs.getArg(@"_workItemLineDataListDC");
                     }
                 }
 
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
                     emptyEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     emptyEventArgs.setReturnValue(returnValue);
                     fes(emptyEventArgs);
-                    returnValue = (Dynamics.AX.Application.DRABETROWorkItemLineDataListDC)emptyEventArgs.getReturnValue();
+                    returnValue = (Dynamics.AX.Application.SDSWorkItemLineDataListDC)emptyEventArgs.getReturnValue();
                 }
             }
             finally
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public static DRABETROWorkItemLineModelDC newTableFromRecord(
-            DRABETROWorkItemLineDataListDC _workItemLineDataListDC)
+            SDSWorkItemLineDataListDC _workItemLineDataListDC)
         {
             if (DRABETROWorkItemLineModelDCCoCHelper.newTableFromRecordList.Count > 0)
             {
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
         }
 
         public static DRABETROWorkItemLineModelDC post_newTableFromRecord(
-            DRABETROWorkItemLineDataListDC _workItemLineDataListDC)
+            SDSWorkItemLineDataListDC _workItemLineDataListDC)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs emptyEventArgs = default;
             bool XppEventHandlerEntered = false;
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     {
                         emptyEventArgs.addArg(@"_workItemLineDataListDC", _workItemLineDataListDC);
                         fev(emptyEventArgs);
-                        _workItemLineDataListDC = (Dynamics.AX.Application.DRABETROWorkItemLineDataListDC)emptyEventArgs.getArg(@"_workItemLineDataListDC");
+                        _workItemLineDataListDC = (Dynamics.AX.Application.SDSWorkItemLineDataListDC)emptyEventArgs.getArg(@"_workItemLineDataListDC");
                     }
                 }
 
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "WorkItemLineDataList")]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual DRABETROWorkItemLineDataListDC __k_parmWorkItemLineDataList
+        public virtual SDSWorkItemLineDataListDC __k_parmWorkItemLineDataList
         {
             get
             {
@@ -416,9 +416,9 @@ namespace Dynamics.AX.Application
                         new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static DRABETROWorkItemLineDataListDC parmWorkItemLineDataListCoC_Invoker(
+            public static SDSWorkItemLineDataListDC parmWorkItemLineDataListCoC_Invoker(
                 DRABETROWorkItemLineModelDC instance,
-                DRABETROWorkItemLineDataListDC _workItemLineDataListDC,
+                SDSWorkItemLineDataListDC _workItemLineDataListDC,
                 bool _workItemLineDataListDCSet)
             {
                 System.Collections.Generic.Stack<int> chainStack_local = instance.hookChainStack(@"parmWorkItemLineDataList");
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static DRABETROWorkItemLineModelDC newTableFromRecordCoC_Invoker(
                 DRABETROWorkItemLineModelDC instance,
-                DRABETROWorkItemLineDataListDC _workItemLineDataListDC)
+                SDSWorkItemLineDataListDC _workItemLineDataListDC)
             {
                 System.Collections.Generic.Stack<int> chainStack_local = hookChainStack1();
                 var chainStack = chainStack_local;
@@ -515,11 +515,11 @@ namespace Dynamics.AX.Application
 
         public delegate DRABETROWorkItemLineModelDC
             DRABETROWorkItemLineModelDCnewTableFromRecordFilter(
-            DRABETROWorkItemLineDataListDC p0);
+            SDSWorkItemLineDataListDC p0);
 
-        public delegate DRABETROWorkItemLineDataListDC 
+        public delegate SDSWorkItemLineDataListDC 
             DRABETROWorkItemLineModelDCparmWorkItemLineDataListFilter(
             DRABETROWorkItemLineModelDC p0,
-            DRABETROWorkItemLineDataListDC p1);
+            SDSWorkItemLineDataListDC p1);
     }
 }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// number.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getPurchReqLineRecord([In]Common _common, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getPurchReqLineRecord([In]Common _common, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 PurchReqLine purchReqLine = new PurchReqLine();
                 // Field name and language are cut to their EDT lengths first, so the string
                 // comparisons below see the same truncated values the dictionary lookups use.
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
         /// method, which does the work.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGenJrnHeaderRecord([In]LedgerJournalTable _ledgerJournalTable, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getGenJrnHeaderRecord([In]LedgerJournalTable _ledgerJournalTable, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 // The widening to Common lets one details method serve any record, by reading the
                 // field by name.
                 Common commonCast = _ledgerJournalTable;
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
         /// method can check its table id and branch on it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGenJrnLineRecord([In]LedgerJournalTrans _ledgerJournalTrans, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getGenJrnLineRecord([In]LedgerJournalTrans _ledgerJournalTrans, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 Common commonCast = _ledgerJournalTrans;
                 _fieldName = (string)EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName");
                 _languageId = (string)EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
         /// field's value as a string. No field gets a special lookup here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGenJrnHeaderRecordDetails([In]Common _common, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getGenJrnHeaderRecordDetails([In]Common _common, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 SysDictField diField = null;
                 // These start as null strings so that each one is assigned only once the field
                 // metadata has been resolved.
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
         /// account strings, and every other field falls back to its dictionary label and raw value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGenJrnLineRecordDetails([In]Common _common, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getGenJrnLineRecordDetails([In]Common _common, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 LedgerJournalTrans ledgerJournalTrans = new LedgerJournalTrans();
                 _fieldName = (string)EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName");
                 _languageId = (string)EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
         /// then passes them on with the record as Common.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getFreeTextInvHeaderRecord([In]CustInvoiceTable _custInvoiceTable, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getFreeTextInvHeaderRecord([In]CustInvoiceTable _custInvoiceTable, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 Common commonCast = _custInvoiceTable;
                 _fieldName = (string)EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName");
                 _languageId = (string)EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
         /// passes the line number on unchanged after the e check.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getFreeTextInvLineRecord([In]CustInvoiceLine _custInvoiceLine, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
+        private SDSWorkItemDataDC getFreeTextInvLineRecord([In]CustInvoiceLine _custInvoiceLine, [In]string _fieldName, [In]string _languageId, [In]int _orderBy, [In]int _lineNum, [In][DefaultParameterValueAttribute(true)]bool e)
         {
             try
             {
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataDC = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataDC = SDSWorkItemDataDC.construct();
                 // The line is widened to Common here, so the details method can read any requested
                 // field by name.
                 Common commonCast = _custInvoiceLine;

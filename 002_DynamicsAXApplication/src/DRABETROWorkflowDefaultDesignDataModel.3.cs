@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getPaycyclesRecordDetails(
+        private SDSWorkItemDataDC getPaycyclesRecordDetails(
             [In] Common _common,
             [In] string _fieldName,
             [In] string _languageId,
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             [In] int _lineNum,
             [In] bool _useDefaultLineNum = true)
         {
-            DRABETROWorkItemDataDC workItemDataDC;
+            SDSWorkItemDataDC workItemDataDC;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getPaycyclesRecordDetails", 2753);
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataContract = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataContract = SDSWorkItemDataDC.construct();
                 SysDictField sysDictField;
                 string stringTruncated = PredefinedFunctions.GetNullString();
                 string value = PredefinedFunctions.GetNullString();
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getPaycycleWorkersRecordDetails(
+        private SDSWorkItemDataDC getPaycycleWorkersRecordDetails(
             [In] Common _common,
             [In] string _fieldName,
             [In] string _languageId,
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             [In] int _lineNum,
             [In] bool _useDefaultLineNum = true)
         {
-            DRABETROWorkItemDataDC workItemDataDC;
+            SDSWorkItemDataDC workItemDataDC;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getPaycycleWorkersRecordDetails", 2823);
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataContract = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataContract = SDSWorkItemDataDC.construct();
                 // This starts as an empty buffer and is replaced in each computed branch before
                 // use.
                 MPPayCycleWorkers payCycleWorkers = new MPPayCycleWorkers();
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGroupTransHeaderRecord(
+        private SDSWorkItemDataDC getGroupTransHeaderRecord(
             [In] MPWorkerGroupTransaction _workerGroupTransaction,
             [In] string _fieldName,
             [In] string _languageId,
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
             [In] int _lineNum,
             [In] bool _useDefaultLineNum = true)
         {
-            DRABETROWorkItemDataDC workItemDataDC;
+            SDSWorkItemDataDC workItemDataDC;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGroupTransHeaderRecord", 2837);
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataContract = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataContract = SDSWorkItemDataDC.construct();
                 Common _common = (Common)_workerGroupTransaction;
                 // The names are truncated here and again in the details method. Truncating an
                 // already truncated string leaves it unchanged.
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGroupTransLineRecord(
+        private SDSWorkItemDataDC getGroupTransLineRecord(
             [In] MPWorkerTransHeader _workerTransHeader,
             [In] string _fieldName,
             [In] string _languageId,
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
             [In] int _lineNum,
             [In] bool _useDefaultLineNum = true)
         {
-            DRABETROWorkItemDataDC workItemDataDC;
+            SDSWorkItemDataDC workItemDataDC;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGroupTransLineRecord", 2851);
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataContract = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataContract = SDSWorkItemDataDC.construct();
                 Common _workerTransHeader2 = _workerTransHeader;
                 _fieldName = EdtHelper.GetEdtStringTruncated(_fieldName, "FieldName");
                 _languageId = EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        private DRABETROWorkItemDataDC getGroupTransHeaderRecordDetails(
+        private SDSWorkItemDataDC getGroupTransHeaderRecordDetails(
             [In] Common _common,
             [In] string _fieldName,
             [In] string _languageId,
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             [In] int _lineNum,
             [In] bool _useDefaultLineNum = true)
         {
-            DRABETROWorkItemDataDC workItemDataDC;
+            SDSWorkItemDataDC workItemDataDC;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGroupTransHeaderRecordDetails", 2925);
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                     _lineNum = 0;
                 }
 
-                DRABETROWorkItemDataDC workItemDataContract = DRABETROWorkItemDataDC.construct();
+                SDSWorkItemDataDC workItemDataContract = SDSWorkItemDataDC.construct();
                 SysDictField sysDictField;
                 string stringTruncated = PredefinedFunctions.GetNullString();
                 string value = PredefinedFunctions.GetNullString();

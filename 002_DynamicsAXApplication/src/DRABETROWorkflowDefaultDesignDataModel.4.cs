@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             /// classes. When none is found, the base method runs.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getPurchTableHeaderDataList(
+            public static SDSWorkItemHeaderDataListDC getPurchTableHeaderDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 // Each method has its own stack, looked up by name, so the handler chains for
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             /// delegates and types.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getPurchTableLineDataList(
+            public static SDSWorkItemLineDataListDC getPurchTableLineDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getPurchTableLineDataList");
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             /// own pair of aligned lists.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getPurchReqHeaderDataList(
+            public static SDSWorkItemHeaderDataListDC getPurchReqHeaderDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getPurchReqHeaderDataList");
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for purchase requisition lines.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getPurchReqLineDataList(
+            public static SDSWorkItemLineDataListDC getPurchReqLineDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getPurchReqLineDataList");
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for vendor payment headers.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getVendPaymHeaderDataList(
+            public static SDSWorkItemHeaderDataListDC getVendPaymHeaderDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getVendPaymHeaderDataList");
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for vendor payment lines.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getVendPaymLineDataList(
+            public static SDSWorkItemLineDataListDC getVendPaymLineDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getVendPaymLineDataList");
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for general journal headers.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getGenJrnHeaderDataList(
+            public static SDSWorkItemHeaderDataListDC getGenJrnHeaderDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getGenJrnHeaderDataList");
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for general journal lines.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getGenJrnLineDataList(
+            public static SDSWorkItemLineDataListDC getGenJrnLineDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getGenJrnLineDataList");
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for free text invoice headers.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getFreeTextInvHeaderDataList(
+            public static SDSWorkItemHeaderDataListDC getFreeTextInvHeaderDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getFreeTextInvHeaderDataList");
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for free text invoice lines.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getFreeTextInvLineDataList(
+            public static SDSWorkItemLineDataListDC getFreeTextInvLineDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getFreeTextInvLineDataList");
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             /// other header methods.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getSalesTableDataList(
+            public static SDSWorkItemHeaderDataListDC getSalesTableDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getSalesTableDataList");
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for sales order lines.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getSalesLineDataList(
+            public static SDSWorkItemLineDataListDC getSalesLineDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getSalesLineDataList");
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch, for pay cycles. It returns the header data contract type.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC getPaycyclesDataList(
+            public static SDSWorkItemHeaderDataListDC getPaycyclesDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getPaycyclesDataList");
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
             /// type.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC getPaycycleWorkersDataList(
+            public static SDSWorkItemLineDataListDC getPaycycleWorkersDataList(
                 DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> stack = instance.getCocStack("getPaycycleWorkersDataList");

@@ -8,31 +8,31 @@ namespace Dynamics.AX.Application
     public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
     {
         public delegate DRABETROWorkflowDefaultDesignDataModel tz(int p0, long p1, string p2);
-        public delegate DRABETROWorkItemHeaderDataListDC ut(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC uu(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC ui(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC uj(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC ug(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC uh(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC uo(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC up(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC uq(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC ux(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC ut(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC uu(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC ui(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC uj(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC ug(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC uh(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC uo(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC up(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC uq(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC ux(DRABETROWorkflowDefaultDesignDataModel p0);
         public delegate string uy(DRABETROWorkflowDefaultDesignDataModel p0, long p1);
-        public delegate DRABETROWorkItemLineDataListDC un(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC um(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC uc(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC ud(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC ua(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC ub(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC ul(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC uk(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC ur(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC us(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC ue(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemLineDataListDC uf(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC uw(DRABETROWorkflowDefaultDesignDataModel p0);
-        public delegate DRABETROWorkItemHeaderDataListDC uv(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC un(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC um(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC uc(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC ud(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC ua(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC ub(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC ul(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC uk(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC ur(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC us(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC ue(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemLineDataListDC uf(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC uw(DRABETROWorkflowDefaultDesignDataModel p0);
+        public delegate SDSWorkItemHeaderDataListDC uv(DRABETROWorkflowDefaultDesignDataModel p0);
 
         public partial class DRABETROWorkflowDefaultDesignDataModelCoCHelper
         {
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC jlw(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jlw(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 // The per-method stack obtained from eca holds the position of the next registered
                 // extension to try for this call chain. A null or empty stack, or no registered
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC jlx(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jlx(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getGroupTransLinesDataList");
                 if (callStack != null && getGroupTransLinesDataListList != null && callStack.Count != 0)
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC jly(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jly(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getIncrementHeaderDataList");
                 if (callStack != null && getIncrementHeaderDataListList != null && callStack.Count != 0)
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC jlz(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jlz(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getVendInvoiceHeaderDataList");
                 if (callStack != null && getVendInvoiceHeaderDataListList != null && callStack.Count != 0)
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC jma(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jma(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getVendInvoiceLineDataList");
                 if (callStack != null && getVendInvoiceLineDataListList != null && callStack.Count != 0)
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC jmb(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jmb(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getCustInvoiceHeaderDataList");
                 if (callStack != null && getCustInvoiceHeaderDataListList != null && callStack.Count != 0)
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC jmc(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jmc(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getCustInvoiceLineDataList");
                 if (callStack != null && getCustInvoiceLineDataListList != null && callStack.Count != 0)
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC jmd(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jmd(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getWorkerTransHeaderDataList");
                 if (callStack != null && getWorkerTransHeaderDataListList != null && callStack.Count != 0)
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemHeaderDataListDC jme(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemHeaderDataListDC jme(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getWorkerOfferDataList");
                 if (callStack != null && getWorkerOfferDataListList != null && callStack.Count != 0)
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROWorkItemLineDataListDC jmf(DRABETROWorkflowDefaultDesignDataModel instance)
+            public static SDSWorkItemLineDataListDC jmf(DRABETROWorkflowDefaultDesignDataModel instance)
             {
                 Stack<int> callStack = instance.eca("getOfferDetailsDataList");
                 if (callStack != null && getOfferDetailsDataListList != null && callStack.Count != 0)

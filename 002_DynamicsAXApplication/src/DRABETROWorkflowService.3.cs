@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DRABETROUserNameDCList outputDC = DRABETROUserNameDCList.construct();
-                DRABETROUserNameDC   user = null;
+                SDSUserNameDC   user = null;
                 SysUserInfo     userInfo = new SysUserInfo();
                 DirPersonUser   dirPerson = new DirPersonUser();
                 // The arguments are truncated again because pre-event handlers may hand back
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                     // account rows.
                     while (userInfo.NextRec())
                     {
-                        user = DRABETROUserNameDC.newTableFromRecord(userInfo);
+                        user = SDSUserNameDC.newTableFromRecord(userInfo);
                         outputDC.addUserNameList(user);
                     }
                 }
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DRABETROUserNameDCList outputDC = DRABETROUserNameDCList.construct();
-                DRABETROUserNameDC user = null;
+                SDSUserNameDC user = null;
                 SysUserInfo userInfo = new SysUserInfo();
                 DirPersonUser dirPerson = new DirPersonUser();
 
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                             // Berg" matches a search of "berg".
                             if (PredefinedFunctions.StrScan(PredefinedFunctions.Strupr(DRABETROWorkerName), PredefinedFunctions.Strupr(_searchName), 1, PredefinedFunctions.Strlen(_searchName)) > 0)
                             {
-                                user = DRABETROUserNameDC.newTableFromRecord(userInfo);
+                                user = SDSUserNameDC.newTableFromRecord(userInfo);
                                 outputDC.addUserNameList(user);
                             }
                         }

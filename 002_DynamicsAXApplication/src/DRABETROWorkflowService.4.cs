@@ -46,8 +46,8 @@ namespace Dynamics.AX.Application
                 modelCheck = new DRABETROWorkItemAssignedToMeDataModel();
                 DRABETROWorkItemAssignedToMeDataRelation relation = new DRABETROWorkItemAssignedToMeDataRelation();
                 int childTableId = 0;
-                DRABETROWorkItemHeaderDataListDC headerDataList = null;
-                DRABETROWorkItemLineDataListDC lineDataList = DRABETROWorkItemLineDataListDC.construct();
+                SDSWorkItemHeaderDataListDC headerDataList = null;
+                SDSWorkItemLineDataListDC lineDataList = SDSWorkItemLineDataListDC.construct();
                 int lineCount = 0;
                 string documentId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
 
@@ -286,10 +286,10 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        private  DRABETROWorkItemHeaderDataListDC getWorkItemHeaderDataList( [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Common _common ,  [System.Runtime.InteropServices.In()] int _tableId ,  [System.Runtime.InteropServices.In()] string _languageId ,  [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e )
+        private  SDSWorkItemHeaderDataListDC getWorkItemHeaderDataList( [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Common _common ,  [System.Runtime.InteropServices.In()] int _tableId ,  [System.Runtime.InteropServices.In()] string _languageId ,  [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e )
         {
-            DRABETROWorkItemAssignedToMeDataElement dataElement = null;
-            DRABETROWorkItemHeaderDataListDC result;
+            SDSWorkItemAssignedToMeDataElement dataElement = null;
+            SDSWorkItemHeaderDataListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowService.xpp", @"Dynamics.AX.Application.DRABETROWorkflowService::getWorkItemHeaderDataList", 1695);
@@ -298,9 +298,9 @@ namespace Dynamics.AX.Application
                 {
                     _languageId = "En-us";
                 }
-                DRABETROWorkItemHeaderDataListDC headerDataList = DRABETROWorkItemHeaderDataListDC.construct();
-                DRABETROWorkItemDataDC workItemData = null;
-                dataElement = new DRABETROWorkItemAssignedToMeDataElement();
+                SDSWorkItemHeaderDataListDC headerDataList = SDSWorkItemHeaderDataListDC.construct();
+                SDSWorkItemDataDC workItemData = null;
+                dataElement = new SDSWorkItemAssignedToMeDataElement();
                 string labelId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 string label = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 SysDictField dictField = null;
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 // OrderBy, so the consumer has what it needs to sort them.
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dataElement, DRABETROWorkItemAssignedToMeDataElement.__k_TableName_ID),
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dataElement, SDSWorkItemAssignedToMeDataElement.__k_TableName_ID),
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(_tableId)), 18),
                     dataElement);
                 while (dataElement.NextRec())
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                     labelId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(dictField.labelLabel(), "LabelId");
                     label = SysLabel.labelId2String(labelId, _languageId);
 
-                    workItemData = DRABETROWorkItemDataDC.construct();
+                    workItemData = SDSWorkItemDataDC.construct();
                     workItemData.parmColumnName(label);
 
                     int fieldId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_tableId, dataElement.FieldName);
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
         /// Fills a contract with a readable ledger account. The field named by the data element is
         /// read from the child record, and its account type decides the format.
         /// </summary>
-        private  void viewDimensionAccountType( [System.Runtime.InteropServices.In()] DRABETROWorkItemDataDC contract ,  [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Common _common ,  [System.Runtime.InteropServices.In()] int _chidlTableId ,  [System.Runtime.InteropServices.In()] DRABETROWorkItemAssignedToMeDataElement dataElementchild )
+        private  void viewDimensionAccountType( [System.Runtime.InteropServices.In()] SDSWorkItemDataDC contract ,  [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Common _common ,  [System.Runtime.InteropServices.In()] int _chidlTableId ,  [System.Runtime.InteropServices.In()] SDSWorkItemAssignedToMeDataElement dataElementchild )
         {
             try
             {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         : XppObjectBase
     {
         [DebuggerHidden]
-        public virtual DRABETROWorkItemDataDimensionDCList getLedgerDimension(
+        public virtual SDSWorkItemDataDimensionDCList getLedgerDimension(
             [In] long _recid,
             [In] string _dataAreaId)
         {
@@ -40,11 +40,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
-        public DRABETROWorkItemDataDimensionDCList getLedgerDimensionBody(
+        public SDSWorkItemDataDimensionDCList getLedgerDimensionBody(
             [In] long _recid,
             [In] string _dataAreaId)
         {
-            DRABETROWorkItemDataDimensionDCList result = default;
+            SDSWorkItemDataDimensionDCList result = default;
             XppPrePostArgs xppPrePostArgs = default;
             bool __xpp_profiler_call_enabled = false;
             try
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                         _dataAreaId = CastHelper.ObjectToString(xppPrePostArgs.getArg(@"_dataAreaId"));
                     }
                 }
-                DRABETROWorkItemDataDimensionDCList DRABETROWorkItemDataDimensionDCList = DRABETROWorkItemDataDimensionDCList.construct();
+                SDSWorkItemDataDimensionDCList SDSWorkItemDataDimensionDCList = SDSWorkItemDataDimensionDCList.construct();
                 DRABETROWorkItemDataDimensionDC DRABETROWorkItemDataDimensionDC;
                 string dimensionName = PredefinedFunctions.GetNullString();
                 var ledgerDimension = 0L;
@@ -90,10 +90,10 @@ namespace Dynamics.AX.Application
                         DRABETROWorkItemDataDimensionDC.parmColumnName(dimensionName);
                         DRABETROWorkItemDataDimensionDC.parmDimensionId(dimensionCode);
                         DRABETROWorkItemDataDimensionDC.parmDimensionName(dimensionAttributeValue.getName());
-                        DRABETROWorkItemDataDimensionDCList.addWorkItemDataDimensionList(DRABETROWorkItemDataDimensionDC);
+                        SDSWorkItemDataDimensionDCList.addWorkItemDataDimensionList(DRABETROWorkItemDataDimensionDC);
                     }
                 }
-                result = DRABETROWorkItemDataDimensionDCList;
+                result = SDSWorkItemDataDimensionDCList;
                 if (DRABETROWorkflowService.ewx!=null)
                 {
                     xppPrePostArgs.setArg(@"_recid", _recid);
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     DRABETROWorkflowService.ewx(xppPrePostArgs);
-                    result = (DRABETROWorkItemDataDimensionDCList)xppPrePostArgs.getReturnValue();
+                    result = (SDSWorkItemDataDimensionDCList)xppPrePostArgs.getReturnValue();
                 }
             }
             finally

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             /// This is the same chain walk as jre, for getWorkflowHistory, ending in exk.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROWorkflowHistoryListDC jrf(DRABETROWorkflowService _p, int _InstanceId, long _WorkflowCorrelationId, string _Culture, bool xForce)
+            public static SDSWorkflowHistoryListDC jrf(DRABETROWorkflowService _p, int _InstanceId, long _WorkflowCorrelationId, string _Culture, bool xForce)
             {
                 System.Collections.Generic.Stack<int> _MethodArgumentStack = _p.eyg("getWorkflowHistory");
                 System.Collections.Generic.Stack<int> _CoCCounterStack = _MethodArgumentStack;
@@ -754,7 +754,7 @@ namespace Dynamics.AX.Application
         }
 
         public delegate DRABETROServiceBooleanDC zu(DRABETROWorkflowService _this, string arg0, System.Guid arg1, long arg2, string arg3, string arg4);
-        public delegate DRABETROWorkflowHistoryListDC zv(DRABETROWorkflowService _this, int arg0, long arg1, string arg2);
+        public delegate SDSWorkflowHistoryListDC zv(DRABETROWorkflowService _this, int arg0, long arg1, string arg2);
         public delegate DRABETROWorkflowApprovalWorkItemList zw(DRABETROWorkflowService _this, string arg0, string arg1, string arg2, string arg3);
         public delegate DRABETROServiceBooleanDC zx(DRABETROWorkflowService _this, System.Guid arg0, long arg1, string arg2, string arg3);
         public delegate DRABETROServiceBooleanDC zy(System.Guid arg0, long arg1, string arg2, string arg3);
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application
         public delegate AxWorkflowOutcome aai(DRABETROWorkflowService _this, string arg0, System.Guid arg1);
         public delegate DRABETROServiceBooleanDC aaj(DRABETROWorkflowService _this, SDSWFActionType arg0, System.Guid arg1, string arg2, long arg3, string arg4, string arg5);
         public delegate DRABETROWorkItemDataModelDC aak(DRABETROWorkflowService _this, int arg0, long arg1, string arg2, string arg3);
-        public delegate DRABETROWorkItemDataDimensionDCList aal(DRABETROWorkflowService _this, long arg0, string arg1);
+        public delegate SDSWorkItemDataDimensionDCList aal(DRABETROWorkflowService _this, long arg0, string arg1);
         public delegate DRABETROServiceBooleanDC aam(DRABETROWorkflowService _this, string arg0, string arg1, System.Guid arg2, long arg3, string arg4, bool arg5, string arg6);
         public delegate DRABETROServiceBooleanDC aan(DRABETROWorkflowService _this, System.Guid arg0, long arg1, string arg2, string arg3);
         public delegate object[] aao(WorkflowWorkItemTable arg0, string arg1);

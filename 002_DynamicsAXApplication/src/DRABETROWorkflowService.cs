@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROWorkflowHistoryListDC exk([In] int _tableId, [In] long _recid, [In]
+        public SDSWorkflowHistoryListDC exk([In] int _tableId, [In] long _recid, [In]
         string _LanguageId, [In] [DefaultParameterValue(true)] bool e)
         {
             const int opEqual = 18;
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             WorkflowTrackingTable workflowTrackingTable = null;
             DRABETROWorkflowTranslation drabeTroWorkflowTranslation = null;
             bool publisherScopeEntered = false;
-            DRABETROWorkflowHistoryListDC result;
+            SDSWorkflowHistoryListDC result;
 
             try
             {
@@ -48,8 +48,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROWorkflowHistoryListDC workflowHistoryDCList = DRABETROWorkflowHistoryListDC.construct();
-                DRABETROWorkflowHistoryDC histDC = null;
+                SDSWorkflowHistoryListDC workflowHistoryDCList = SDSWorkflowHistoryListDC.construct();
+                SDSWorkflowHistoryDC histDC = null;
                 workflowTrackingStatusTable = new WorkflowTrackingStatusTable();
                 workflowTrackingTable = new WorkflowTrackingTable();
                 WorkflowTrackingCommentTable workflowTrackingCommentTable = new WorkflowTrackingCommentTable();
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     // The time is shifted to the user's preferred time zone, not to any zone tied
                     // to _LanguageId.
                     trackingInfo = PredefinedFunctions.Datetime2Str(DateTimeUtil.applyTimeZoneOffset(((Common)workflowTrackingTable).createdDateTime, DateTimeUtil.getUserPreferredTimeZone()), 1);
-                    histDC = DRABETROWorkflowHistoryDC.newFromTableRecord(title, trackingMessage, comment, trackingInfo, dimension);
+                    histDC = SDSWorkflowHistoryDC.newFromTableRecord(title, trackingMessage, comment, trackingInfo, dimension);
 
                     // Translations are looked up only for languages other than en-us. They are
                     // matched on the workflow's sequence number and the step title, and the first
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                     evr(env);
                     // The post handler may replace the list, and its return value is what the
                     // caller gets.
-                    result = (DRABETROWorkflowHistoryListDC)env.getReturnValue();
+                    result = (SDSWorkflowHistoryListDC)env.getReturnValue();
                 }
             }
             finally

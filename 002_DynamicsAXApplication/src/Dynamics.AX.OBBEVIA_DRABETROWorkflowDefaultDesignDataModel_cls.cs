@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private const int EqualOperator = 18;
 
-        public DRABETROWorkItemHeaderDataListDC getPurchReqHeaderDataListOriginal()
+        public SDSWorkItemHeaderDataListDC getPurchReqHeaderDataListOriginal()
         {
             XppPrePostArgs v1 = null;
             Common common = null;
@@ -31,8 +31,8 @@ namespace Dynamics.AX.Application
                         dzf(v1);
                     }
                 }
-                DRABETROWorkItemHeaderDataListDC retVal = DRABETROWorkItemHeaderDataListDC.construct();
-                DRABETROWorkItemDataDC DRABETROWorkItemData = null;
+                SDSWorkItemHeaderDataListDC retVal = SDSWorkItemHeaderDataListDC.construct();
+                SDSWorkItemDataDC DRABETROWorkItemData = null;
                 PurchReqTable purchReqTable = new PurchReqTable();
                 ListEnumerator varList = null;
                 common = new Common();
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                     v1.setReturnValue(retVal);
                     dzg(v1);
                     // The cast fails if a post handler stores a value of another type.
-                    retVal = (DRABETROWorkItemHeaderDataListDC)v1.getReturnValue();
+                    retVal = (SDSWorkItemHeaderDataListDC)v1.getReturnValue();
                 }
                 return retVal;
             }
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual   DRABETROWorkItemLineDataListDC getPurchReqLineDataList()
+        public virtual   SDSWorkItemLineDataListDC getPurchReqLineDataList()
         {
             // With no chain of command extensions registered, the stack bookkeeping is skipped and
             // the base logic runs directly.
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROWorkItemLineDataListDC getPurchReqLineDataListOriginal()
+        public SDSWorkItemLineDataListDC getPurchReqLineDataListOriginal()
         {
             XppPrePostArgs v1 = null;
             Common common = null;
@@ -160,8 +160,8 @@ namespace Dynamics.AX.Application
                         dzh(v1);
                     }
                 }
-                DRABETROWorkItemLineDataListDC retVal = DRABETROWorkItemLineDataListDC.construct();
-                DRABETROWorkItemDataDC DRABETROWorkItemData = null;
+                SDSWorkItemLineDataListDC retVal = SDSWorkItemLineDataListDC.construct();
+                SDSWorkItemDataDC DRABETROWorkItemData = null;
                 // The header is read once. Only its RecId is used to filter the lines.
                 PurchReqTable purchReqTable = PurchReqTable.find(recId);
                 PurchReqLine purchReqLine = new PurchReqLine();
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                     dzi(v1);
                     // Whatever the post handler leaves as return value is returned instead of the
                     // list built above.
-                    retVal = (DRABETROWorkItemLineDataListDC)v1.getReturnValue();
+                    retVal = (SDSWorkItemLineDataListDC)v1.getReturnValue();
                 }
                 return retVal;
             }
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual   DRABETROWorkItemHeaderDataListDC getVendPaymHeaderDataList()
+        public virtual   SDSWorkItemHeaderDataListDC getVendPaymHeaderDataList()
         {
             // Skips the extension chain entirely when nothing extends this method.
             if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getVendPaymHeaderDataListList.Count <= 0)
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROWorkItemHeaderDataListDC getVendPaymHeaderDataListOriginal()
+        public SDSWorkItemHeaderDataListDC getVendPaymHeaderDataListOriginal()
         {
             XppPrePostArgs v1 = null;
             Common common = null;
@@ -275,8 +275,8 @@ namespace Dynamics.AX.Application
                         dzj(v1);
                     }
                 }
-                DRABETROWorkItemHeaderDataListDC retVal = DRABETROWorkItemHeaderDataListDC.construct();
-                DRABETROWorkItemDataDC DRABETROWorkItemData = null;
+                SDSWorkItemHeaderDataListDC retVal = SDSWorkItemHeaderDataListDC.construct();
+                SDSWorkItemDataDC DRABETROWorkItemData = null;
                 LedgerJournalTable _LedgerJournalTable = new LedgerJournalTable();
                 ListEnumerator varList = null;
                 common = new Common();
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     v1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     v1.setReturnValue(retVal);
                     dzk(v1);
-                    retVal = (DRABETROWorkItemHeaderDataListDC)v1.getReturnValue();
+                    retVal = (SDSWorkItemHeaderDataListDC)v1.getReturnValue();
                 }
                 return retVal;
             }
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual   DRABETROWorkItemLineDataListDC getVendPaymLineDataList()
+        public virtual   SDSWorkItemLineDataListDC getVendPaymLineDataList()
         {
             // Calls the base logic directly when no extensions are registered.
             if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getVendPaymLineDataListList.Count <= 0)
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROWorkItemLineDataListDC getVendPaymLineDataListOriginal()
+        public SDSWorkItemLineDataListDC getVendPaymLineDataListOriginal()
         {
             XppPrePostArgs v1 = null;
             Common common = null;
@@ -384,8 +384,8 @@ namespace Dynamics.AX.Application
                         dzl(v1);
                     }
                 }
-                DRABETROWorkItemLineDataListDC retVal = DRABETROWorkItemLineDataListDC.construct();
-                DRABETROWorkItemDataDC DRABETROWorkItemData = null;
+                SDSWorkItemLineDataListDC retVal = SDSWorkItemLineDataListDC.construct();
+                SDSWorkItemDataDC DRABETROWorkItemData = null;
                 // The journal is looked up by RecId. Its journal number drives the line query
                 // below.
                 LedgerJournalTable ledgerJournalTable = LedgerJournalTable.findRecId(recId);
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     v1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     v1.setReturnValue(retVal);
                     dzm(v1);
-                    retVal = (DRABETROWorkItemLineDataListDC)v1.getReturnValue();
+                    retVal = (SDSWorkItemLineDataListDC)v1.getReturnValue();
                 }
                 return retVal;
             }
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual   DRABETROWorkItemHeaderDataListDC getGenJrnHeaderDataList()
+        public virtual   SDSWorkItemHeaderDataListDC getGenJrnHeaderDataList()
         {
             // Calls the base logic directly when no extensions are registered.
             if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getGenJrnHeaderDataListList.Count <= 0)
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROWorkItemHeaderDataListDC getGenJrnHeaderDataListOriginal()
+        public SDSWorkItemHeaderDataListDC getGenJrnHeaderDataListOriginal()
         {
             XppPrePostArgs v1 = null;
             Common common = null;
@@ -493,8 +493,8 @@ namespace Dynamics.AX.Application
                         dzn(v1);
                     }
                 }
-                DRABETROWorkItemHeaderDataListDC retVal = DRABETROWorkItemHeaderDataListDC.construct();
-                DRABETROWorkItemDataDC DRABETROWorkItemData = null;
+                SDSWorkItemHeaderDataListDC retVal = SDSWorkItemHeaderDataListDC.construct();
+                SDSWorkItemDataDC DRABETROWorkItemData = null;
                 LedgerJournalTable _LedgerJournalTable = new LedgerJournalTable();
                 ListEnumerator varList = null;
                 common = new Common();
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
                     v1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     v1.setReturnValue(retVal);
                     dzo(v1);
-                    retVal = (DRABETROWorkItemHeaderDataListDC)v1.getReturnValue();
+                    retVal = (SDSWorkItemHeaderDataListDC)v1.getReturnValue();
                 }
                 return retVal;
             }
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual   DRABETROWorkItemLineDataListDC getGenJrnLineDataList()
+        public virtual   SDSWorkItemLineDataListDC getGenJrnLineDataList()
         {
             // Calls the base logic directly when no extensions are registered.
             if (DRABETROWorkflowDefaultDesignDataModel.DRABETROWorkflowDefaultDesignDataModelCoCHelper.getGenJrnLineDataListList.Count <= 0)

@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
 
                     sqlStatement = sqlStatement + "FROM MPGRADEBONUSFACTORS ";
                 }
-                else if ( tableId == MPGradeBonusFactorsLine.__k_MPGradeBonusFactorsLineId )
+                else if ( tableId == RALRANORGradeBonusFactorsLine.__k_RALRANORGradeBonusFactorsLineId )
                 {
                     sqlStatement = "INSERT INTO STSGRADEBONUSFACTORSLINE(REFRECID, SELECTEDDATAAREA, ALLSELECTEDLEGALENTITY, DISCUSSIONTYPE, WORKERASSIGNMENT, WORKERASSIGNMENTVALUE, INDIVIDUAL, BUSINESSUNIT, COMPANY, DATAAREAID, PARTITION, RECID, RECVERSION) ";
 
@@ -1253,7 +1253,7 @@ namespace Dynamics.AX.Application
                 string  tableNameMPEmployeeWeightedRatingAndBonus           = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPEmployeeWeightedRatingAndBonus.__k_MPEmployeeWeightedRatingAndBonusId);
                 string  tableNameMPEmployeeWeightedRatingAndBonusLine       = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPEmployeeWeightedRatingAndBonusLine.__k_MPEmployeeWeightedRatingAndBonusLineId);
                 string  tableNameMPGradeBonusFactors                        = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPGradeBonusFactors.__k_MPGradeBonusFactorsId);
-                string  tableNameMPGradeBonusFactorsLine                    = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPGradeBonusFactorsLine.__k_MPGradeBonusFactorsLineId);
+                string  tableNameMPGradeBonusFactorsLine                    = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(RALRANORGradeBonusFactorsLine.__k_RALRANORGradeBonusFactorsLineId);
                 string  tableNameMPGradeBonusFactorsExcludedWorkers         = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPGradeBonusFactorsExcludedWorkers.__k_MPGradeBonusFactorsExcludedWorkersId);
                 string  tableNameMPGradeMaxYearsOfExperience                = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPGradeMaxYearsOfExperience.__k_MPGradeMaxYearsOfExperienceId);
                 string  tableNameMPGradeMaxYearsOfExperienceLines           = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2name(MPGradeMaxYearsOfExperienceLines.__k_MPGradeMaxYearsOfExperienceLinesId);

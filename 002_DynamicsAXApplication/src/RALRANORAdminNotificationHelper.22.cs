@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
 										messageAr = CastHelper.ObjectToString(PredefinedFunctions.qpeek(messages, 2));
 										// The worker is passed both as the target and as the
 										// reference record, with HcmWorker as the reference table.
-										DRABETRONotification.pushNotification(((Microsoft.Dynamics.Ax.Xpp.Common)worker).RecId, pushNotificationSetup.TitleEn, messageEn, PredefinedFunctions.Today(), PredefinedFunctions.Enum2Str((object)notificationGroup.RecruitmentStep), pushNotificationSetup.TitleAr, messageAr, "سير العمل", HcmWorker.__k_HcmWorkerId, ((Microsoft.Dynamics.Ax.Xpp.Common)worker).RecId, "", "", "", true);
+										SDSNotification.pushNotification(((Microsoft.Dynamics.Ax.Xpp.Common)worker).RecId, pushNotificationSetup.TitleEn, messageEn, PredefinedFunctions.Today(), PredefinedFunctions.Enum2Str((object)notificationGroup.RecruitmentStep), pushNotificationSetup.TitleAr, messageAr, "سير العمل", HcmWorker.__k_HcmWorkerId, ((Microsoft.Dynamics.Ax.Xpp.Common)worker).RecId, "", "", "", true);
 										object[] pushTargetArgs = new object[1];
 										pushTargetArgs[0] = groupLines.LineTarget;
 										RALRANORNotificationGroupLines noPushGroupLines = new RALRANORNotificationGroupLines();

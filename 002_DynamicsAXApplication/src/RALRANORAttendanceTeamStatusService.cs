@@ -1130,7 +1130,7 @@ namespace Dynamics.AX.Application
                 resultSet = statement.executeQuery(text);
                 while (resultSet.next())
                 {
-                    SDSAttendanceRemoteWorkDC sDSAttendanceRemoteWorkDC = SDSAttendanceRemoteWorkDC.construct();
+                    DRABETROAttendanceRemoteWorkDC sDSAttendanceRemoteWorkDC = DRABETROAttendanceRemoteWorkDC.construct();
                     sDSAttendanceRemoteWorkDC.parmWorker(resultSet.getInt64(1));
                     sDSAttendanceRemoteWorkDC.parmFromDate(resultSet.getDate(2));
                     sDSAttendanceRemoteWorkDC.parmToDate(resultSet.getDate(3));

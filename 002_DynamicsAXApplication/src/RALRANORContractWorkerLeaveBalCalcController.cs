@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        protected override xppString defaultCaption()
+        public override xppString defaultCaption()
         {
             if (RALRANORContractWorkerLeaveBalCalcControllerCoCHelper.defaultCaptionList.Count > 0)
             {

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
         }
 
         public delegate RALRANORCustomReportDesignTmp __XppCallWithContext_getSSRSReportNamesTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiverDelegate();
-        [System.Diagnostics.DebuggerHidden]public static SDSLetterReportDesignTmp geCustomDesignTmpTable([System.Runtime.InteropServices.InAttribute()] string _reportName)
+        [System.Diagnostics.DebuggerHidden]public static DRABETROLetterReportDesignTmp geCustomDesignTmpTable([System.Runtime.InteropServices.InAttribute()] string _reportName)
         {
             if (RALRANORCustomReportDesignTmpCoCHelper.geCustomDesignTmpTableList.Count > 0)
             {
@@ -207,11 +207,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static SDSLetterReportDesignTmp geCustomDesignTmpTable_definition([System.Runtime.InteropServices.InAttribute()] string _reportName)
+        public static DRABETROLetterReportDesignTmp geCustomDesignTmpTable_definition([System.Runtime.InteropServices.InAttribute()] string _reportName)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
-            SDSLetterReportDesignTmp result;
+            DRABETROLetterReportDesignTmp result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORCustomReportDesignTmp.xpp",
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                         _reportName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_reportName"));
                     }
                 }
-                SDSLetterReportDesignTmp customReportDesignTmp = new SDSLetterReportDesignTmp();
+                DRABETROLetterReportDesignTmp customReportDesignTmp = new DRABETROLetterReportDesignTmp();
                 string reportName = _reportName;
                 if (!System.String.IsNullOrEmpty(reportName))
                 {
@@ -261,11 +261,11 @@ namespace Dynamics.AX.Application
                     {
                         handlerResult = handlerResult as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (handlerResult != null)
-                            result = (SDSLetterReportDesignTmp)((Microsoft.Dynamics.Ax.Xpp.Common)handlerResult).GetMapTable();
+                            result = (DRABETROLetterReportDesignTmp)((Microsoft.Dynamics.Ax.Xpp.Common)handlerResult).GetMapTable();
                     }
                     else
                     {
-                        result = new SDSLetterReportDesignTmp();
+                        result = new DRABETROLetterReportDesignTmp();
                         result.SetNullCursor();
                     }
                 }
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        public delegate SDSLetterReportDesignTmp __XppCallWithContext_geCustomDesignTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiverDelegate(string p0);
+        public delegate DRABETROLetterReportDesignTmp __XppCallWithContext_geCustomDesignTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiverDelegate(string p0);
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> methodPriorityStacks = null;
         private System.Collections.Generic.Stack<int> getOrCreateMethodPriorityStack(string key)
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
 
             public static System.Collections.Generic.List<RALRANORCustomReportDesignTmp.__XppCallWithContext_geCustomDesignTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiverDelegate> geCustomDesignTmpTableList = new System.Collections.Generic.List<RALRANORCustomReportDesignTmp.__XppCallWithContext_geCustomDesignTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiverDelegate>(4);
             [System.Diagnostics.DebuggerHidden]
-            public static SDSLetterReportDesignTmp __XppCallWithContext_geCustomDesignTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiver(RALRANORCustomReportDesignTmp instance, string arg0)
+            public static DRABETROLetterReportDesignTmp __XppCallWithContext_geCustomDesignTmpTableDynamicsAXApplicationRALRANORCustomReportDesignTmpWithReceiver(RALRANORCustomReportDesignTmp instance, string arg0)
             {
                 System.Collections.Generic.Stack<int> methodPriority = RALRANORCustomReportDesignTmp._xpp_is_methodpriority_active_geCustomDesignTmpTable;
                 System.Collections.Generic.Stack<int> __currentStack = methodPriority;

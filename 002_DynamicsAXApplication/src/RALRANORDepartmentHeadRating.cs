@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override RALRANORAnnualBonusTarget getRelevantBonusTarget()
+        public override MPAnnualBonusTarget getRelevantBonusTarget()
         {
             if ((RALRANORDepartmentHeadRating.RALRANORDepartmentHeadRatingCoCHelper.getRelevantBonusTargetList.Count > 0))
             {
@@ -387,11 +387,11 @@ namespace Dynamics.AX.Application
             return (this.getRelevantBonusTargetCore());
         }
         
-        public RALRANORAnnualBonusTarget getRelevantBonusTargetCore()
+        public MPAnnualBonusTarget getRelevantBonusTargetCore()
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            RALRANORAnnualBonusTarget annualBonusTarget;
+            MPAnnualBonusTarget annualBonusTarget;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORDepartmentHeadRating.xpp", "Dynamics.AX.Application.RALRANORDepartmentHeadRating::getRelevantBonusTarget", 37u);
@@ -405,11 +405,11 @@ namespace Dynamics.AX.Application
                         RALRANORDepartmentHeadRating.preGetRelevantBonusTargetHandler(prePostArgs);
                     }
                 }
-                RALRANORAnnualBonusTarget localannualBonusTarget = (new RALRANORAnnualBonusTarget());
+                MPAnnualBonusTarget localannualBonusTarget = (new MPAnnualBonusTarget());
                 localannualBonusTarget.Find(localannualBonusTarget.__tablehandle());
                 localannualBonusTarget.FirstOnly();
-                binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localannualBonusTarget, RALRANORAnnualBonusTarget.__k_FromDate_ID), new valueNode(FromDate), 17);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fromDateNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localannualBonusTarget, RALRANORAnnualBonusTarget.__k_ToDate_ID), new valueNode(FromDate), 21), 13), localannualBonusTarget);
+                binNode fromDateNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localannualBonusTarget, MPAnnualBonusTarget.__k_FromDate_ID), new valueNode(FromDate), 17);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(fromDateNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(localannualBonusTarget, MPAnnualBonusTarget.__k_ToDate_ID), new valueNode(FromDate), 21), 13), localannualBonusTarget);
                 localannualBonusTarget.EndFind();
                 annualBonusTarget = localannualBonusTarget;
                 if ((RALRANORDepartmentHeadRating.postGetRelevantBonusTargetHandler != null))
@@ -420,11 +420,11 @@ namespace Dynamics.AX.Application
                     Common returnedRecord = CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
                     {
-                        annualBonusTarget = (RALRANORAnnualBonusTarget)returnedRecord.GetMapTable();
+                        annualBonusTarget = (MPAnnualBonusTarget)returnedRecord.GetMapTable();
                     }
                     else
                     {
-                        annualBonusTarget = new RALRANORAnnualBonusTarget();
+                        annualBonusTarget = new MPAnnualBonusTarget();
                         annualBonusTarget.SetNullCursor();
                     }
                 }
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public static RALRANORAnnualBonusTarget nextGetRelevantBonusTarget(RALRANORDepartmentHeadRating _instance)
+            public static MPAnnualBonusTarget nextGetRelevantBonusTarget(RALRANORDepartmentHeadRating _instance)
             {
                 System.Collections.Generic.Stack<int> callStack = _instance.getCallStack("getRelevantBonusTarget");
                 if ((callStack != null))
@@ -683,6 +683,6 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_record"></param>
         /// <returns></returns>
-        public delegate RALRANORAnnualBonusTarget GetRelevantBonusTargetDelegate(RALRANORDepartmentHeadRating _record);
+        public delegate MPAnnualBonusTarget GetRelevantBonusTargetDelegate(RALRANORDepartmentHeadRating _record);
     }
 }

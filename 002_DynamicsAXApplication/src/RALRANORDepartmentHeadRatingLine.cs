@@ -912,7 +912,7 @@ namespace Dynamics.AX.Application
                 }
                 else if (_fieldIdToCheck == __k_DepartmentRating_ID)
                 {
-                    RALRANORAnnualBonusTarget bonusTarget = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
+                    MPAnnualBonusTarget bonusTarget = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
                     if(!TrueFalseHelper.TrueFalse(bonusTarget))
                     {
                         object[] _predef_args_1 = new object[0];
@@ -927,7 +927,7 @@ namespace Dynamics.AX.Application
                 }
                 else if (_fieldIdToCheck == __k_CompanyRating_ID)
                 {
-                    RALRANORAnnualBonusTarget bonusTarget = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
+                    MPAnnualBonusTarget bonusTarget = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
                     if(!TrueFalseHelper.TrueFalse(bonusTarget))
                     {
                         object[] _predef_args_ = new object[0];

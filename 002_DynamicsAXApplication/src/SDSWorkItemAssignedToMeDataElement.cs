@@ -1218,7 +1218,7 @@ namespace Dynamics.AX.Application
                         SDSWorkItemAssignedToMeDataElement.showTotalPreHandler(xppPrePostArgs);
                     }
                 }
-                methodResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSWorkItemAssignedToMeDataModel.find(this.TableName).ShowTotal);
+                methodResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROWorkItemAssignedToMeDataModel.find(this.TableName).ShowTotal);
                 if (SDSWorkItemAssignedToMeDataElement.showTotalPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public virtual void addWorkItemDataDimensionList([In()] SDSWorkItemDataDimensionDC _workItemDataDimensionDC)
+        public virtual void addWorkItemDataDimensionList([In()] DRABETROWorkItemDataDimensionDC _workItemDataDimensionDC)
         {
             if (SDSWorkItemDataDimensionDCList.SDSWorkItemDataDimensionDCListCoCHelper.addWorkItemDataDimensionListList.Count > 0)
             {
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void addWorkItemDataDimensionListImpl([In()] SDSWorkItemDataDimensionDC _workItemDataDimensionDC)
+        public void addWorkItemDataDimensionListImpl([In()] DRABETROWorkItemDataDimensionDC _workItemDataDimensionDC)
         {
             bool inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_workItemDataDimensionDC", _workItemDataDimensionDC);
                         preAddWorkItemDataDimensionListHandler(args);
-                        _workItemDataDimensionDC = ((SDSWorkItemDataDimensionDC)(args.getArg("_workItemDataDimensionDC")));
+                        _workItemDataDimensionDC = ((DRABETROWorkItemDataDimensionDC)(args.getArg("_workItemDataDimensionDC")));
                     }
                 }
                 this.workItemDataDimensionList.addEnd(_workItemDataDimensionDC);
@@ -326,15 +326,15 @@ namespace Dynamics.AX.Application
         
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmWorkItemDataDimensionList")]
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        public virtual global::System.Collections.Generic.List<SDSWorkItemDataDimensionDC> __k_parmWorkItemDataDimensionList
+        public virtual global::System.Collections.Generic.List<DRABETROWorkItemDataDimensionDC> __k_parmWorkItemDataDimensionList
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSWorkItemDataDimensionDC>(this.parmWorkItemDataDimensionList(null));
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROWorkItemDataDimensionDC>(this.parmWorkItemDataDimensionList(null));
             }
             set
             {
-                this.parmWorkItemDataDimensionList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<SDSWorkItemDataDimensionDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.parmWorkItemDataDimensionList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<DRABETROWorkItemDataDimensionDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
             }
         }
         
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __xppce_exception);
             }
         }
-        public delegate void AddWorkItemDataDimensionListDelegate(SDSWorkItemDataDimensionDCList p0, SDSWorkItemDataDimensionDC p1);
+        public delegate void AddWorkItemDataDimensionListDelegate(SDSWorkItemDataDimensionDCList p0, DRABETROWorkItemDataDimensionDC p1);
     
         public delegate Microsoft.Dynamics.Ax.Xpp.List ParmWorkItemDataDimensionListDelegate(SDSWorkItemDataDimensionDCList p0, Microsoft.Dynamics.Ax.Xpp.List p1);
     
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmWorkItemDataDimensionListTypeList = new List<Type>(4);
             public static List<SDSWorkItemDataDimensionDCList.ConstructDelegate> constructList = new List<SDSWorkItemDataDimensionDCList.ConstructDelegate>(4);
             [DebuggerHidden()]
-            public static void addWorkItemDataDimensionListNext(SDSWorkItemDataDimensionDCList instance, SDSWorkItemDataDimensionDC arg0)
+            public static void addWorkItemDataDimensionListNext(SDSWorkItemDataDimensionDCList instance, DRABETROWorkItemDataDimensionDC arg0)
             {
                 Stack<int> foundStack = instance.getCallStack("addWorkItemDataDimensionList");
                 Stack<int> callStack = foundStack;
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                         {
                             SDSWorkItemDataDimensionDCList.AddWorkItemDataDimensionListDelegate next = SDSWorkItemDataDimensionDCList.SDSWorkItemDataDimensionDCListCoCHelper.addWorkItemDataDimensionListList[index];
                             SDSWorkItemDataDimensionDCList target = instance;
-                            SDSWorkItemDataDimensionDC dataContract = arg0;
+                            DRABETROWorkItemDataDimensionDC dataContract = arg0;
                             global::System.Collections.Generic.Stack<int> stack = callStack;
                             stack.Pop();
                             stack.Push(index + 1);

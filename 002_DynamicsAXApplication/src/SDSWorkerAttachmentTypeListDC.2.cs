@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 
     public partial class SDSWorkerAttachmentTypeListDC
     {
-        public delegate void AddWorkerAttachmentTypeListDelegate(SDSWorkerAttachmentTypeListDC instance, SDSWorkerAttachmentTypeDC workerAttachmentTypeDC);
+        public delegate void AddWorkerAttachmentTypeListDelegate(SDSWorkerAttachmentTypeListDC instance, DRABETROWorkerAttachmentTypeDC workerAttachmentTypeDC);
 
         public delegate SDSWorkerAttachmentTypeListDC ConstructDelegate();
 
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<Type> addWorkerAttachmentTypeListTypeList = new System.Collections.Generic.List<Type>(4);
 
             [DebuggerHidden]
-            public static void callNextAddWorkerAttachmentTypeList(SDSWorkerAttachmentTypeListDC instance, SDSWorkerAttachmentTypeDC _workerAttachmentTypeDC)
+            public static void callNextAddWorkerAttachmentTypeList(SDSWorkerAttachmentTypeListDC instance, DRABETROWorkerAttachmentTypeDC _workerAttachmentTypeDC)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCallChainStack("addWorkerAttachmentTypeList");
                 // An empty or absent stack means no chain call is in progress for this instance,

@@ -16,15 +16,15 @@ namespace Dynamics.AX.Application
     {
         [System.Runtime.Serialization.DataMember(Name = "parmWorkerAttachmentTypeList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<SDSWorkerAttachmentTypeDC> __k_parmWorkerAttachmentTypeList
+        public virtual System.Collections.Generic.List<DRABETROWorkerAttachmentTypeDC> __k_parmWorkerAttachmentTypeList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSWorkerAttachmentTypeDC>(this.parmWorkerAttachmentTypeList());
+                return List.XppCollectionToDotNetCollection<DRABETROWorkerAttachmentTypeDC>(this.parmWorkerAttachmentTypeList());
             }
             set
             {
-                this.parmWorkerAttachmentTypeList(List.DotNetCollectionToXppCollection<SDSWorkerAttachmentTypeDC>(value, Types.Class));
+                this.parmWorkerAttachmentTypeList(List.DotNetCollectionToXppCollection<DRABETROWorkerAttachmentTypeDC>(value, Types.Class));
             }
         }
 
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addWorkerAttachmentTypeList([In] SDSWorkerAttachmentTypeDC _workerAttachmentTypeDC)
+        public virtual void addWorkerAttachmentTypeList([In] DRABETROWorkerAttachmentTypeDC _workerAttachmentTypeDC)
         {
             if (SDSWorkerAttachmentTypeListDCCoCHelper.addWorkerAttachmentTypeListList.Count <= 0)
             {
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             return;
         }
 
-        public void addWorkerAttachmentTypeListCore([In] SDSWorkerAttachmentTypeDC _workerAttachmentTypeDC)
+        public void addWorkerAttachmentTypeListCore([In] DRABETROWorkerAttachmentTypeDC _workerAttachmentTypeDC)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs args = default;
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_workerAttachmentTypeDC", _workerAttachmentTypeDC);
                         addWorkerAttachmentTypeListPreHandler(args);
-                        _workerAttachmentTypeDC = (SDSWorkerAttachmentTypeDC)args.getArg("_workerAttachmentTypeDC");
+                        _workerAttachmentTypeDC = (DRABETROWorkerAttachmentTypeDC)args.getArg("_workerAttachmentTypeDC");
                     }
                 }
 

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSWorkflowApprovalWorkItemList exl(
+        public DRABETROWorkflowApprovalWorkItemList exl(
             string _templateName,
             string _userNetworkAlias,
             string _userNetworkDomain,
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            SDSWorkflowApprovalWorkItemList result;
+            DRABETROWorkflowApprovalWorkItemList result;
             try {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSWorkflowService.xpp", "Dynamics.AX.Application.SDSWorkflowService::getWorkItems", 463u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSWorkflowService.getWorkItems", 1, "Brivanor");
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSWorkflowApprovalWorkItemList workItemList = new SDSWorkflowApprovalWorkItemList();
+                DRABETROWorkflowApprovalWorkItemList workItemList = new DRABETROWorkflowApprovalWorkItemList();
                 WorkflowWorkItemTable workItemTable = new WorkflowWorkItemTable();
                 UserInfo userInfo = new UserInfo();
                 string userId = PredefinedFunctions.GetNullString();
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     evt.Invoke(prePostArgs);
-                    result = (SDSWorkflowApprovalWorkItemList)prePostArgs.getReturnValue();
+                    result = (DRABETROWorkflowApprovalWorkItemList)prePostArgs.getReturnValue();
                 }
             }
             finally {

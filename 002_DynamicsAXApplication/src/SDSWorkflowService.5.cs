@@ -14,12 +14,12 @@ namespace Dynamics.AX.Application
     {
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public SDSWorkItemAssignedToMeListDC ext([In()] Int64 _workerRecid, [In()] string _dataAreaId, [In()] string _LanguageId, [In()] bool _showAll, [DefaultParameterValueAttribute(true)] [In()] bool e, [DefaultParameterValueAttribute(true)] [In()] bool @as)
+        public DRABETROWorkItemAssignedToMeListDC ext([In()] Int64 _workerRecid, [In()] string _dataAreaId, [In()] string _LanguageId, [In()] bool _showAll, [DefaultParameterValueAttribute(true)] [In()] bool e, [DefaultParameterValueAttribute(true)] [In()] bool @as)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             WorkflowQueueDocumentCommonFields commonFields = default(WorkflowQueueDocumentCommonFields);
             bool inPublisherScope = false;
-            SDSWorkItemAssignedToMeListDC result;
+            DRABETROWorkItemAssignedToMeListDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSWorkflowService.xpp", "Dynamics.AX.Application.SDSWorkflowService::getWorkItemAssignedToMeList", 984U);
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)((Info)XppObjectBase.GetInfologVar())).language(_LanguageId);
-                SDSWorkItemAssignedToMeListDC workItemList = SDSWorkItemAssignedToMeListDC.construct();
+                DRABETROWorkItemAssignedToMeListDC workItemList = DRABETROWorkItemAssignedToMeListDC.construct();
                 SDSWorkItemAssignedToMeDC workItem = null;
                 WorkflowWorkItemTable workItemTable = new WorkflowWorkItemTable();
                 WorkflowTrackingStatusTable trackingStatus = new WorkflowTrackingStatusTable();
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     ewj(prePostArgs);
-                    result = (SDSWorkItemAssignedToMeListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROWorkItemAssignedToMeListDC)prePostArgs.getReturnValue();
                 }
                 return result;
             }
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
-        public virtual SDSWorkItemAssignedToMeListDC getWorkerPendingList([In()] Int64 _workerRecid, [In()] string _dataAreaId, [In()] string _LanguageId, [In()] bool _showAll, [DefaultParameterValueAttribute(true)] [In()] bool e, [DefaultParameterValueAttribute(true)] [In()] bool @as)
+        public virtual DRABETROWorkItemAssignedToMeListDC getWorkerPendingList([In()] Int64 _workerRecid, [In()] string _dataAreaId, [In()] string _LanguageId, [In()] bool _showAll, [DefaultParameterValueAttribute(true)] [In()] bool e, [DefaultParameterValueAttribute(true)] [In()] bool @as)
         {
             // When e is true the language is forced to En-us, whatever the caller passed.
             if (e)

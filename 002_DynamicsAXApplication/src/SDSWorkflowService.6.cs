@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSWorkItemAssignedToMeListDC exu([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In] bool _showAll, [In, DefaultParameterValue(true)] bool default_worker, [In, DefaultParameterValue(true)] bool default_paging)
+        public DRABETROWorkItemAssignedToMeListDC exu([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In] bool _showAll, [In, DefaultParameterValue(true)] bool default_worker, [In, DefaultParameterValue(true)] bool default_paging)
         {
             XppPrePostArgs args = null;
             WorkflowQueueDocumentCommonFields workflowQueue = null;
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)GetInfologVar()).language(_LanguageId);
-                SDSWorkItemAssignedToMeListDC result = SDSWorkItemAssignedToMeListDC.construct();
+                DRABETROWorkItemAssignedToMeListDC result = DRABETROWorkItemAssignedToMeListDC.construct();
                 SDSWorkItemAssignedToMeDC dc = null;
                 var wkfWorkItemTable = new WorkflowWorkItemTable();
                 var wkfTrackingStatusTable = new WorkflowTrackingStatusTable();
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     ewl(args);
-                    result = (SDSWorkItemAssignedToMeListDC)args.getReturnValue();
+                    result = (DRABETROWorkItemAssignedToMeListDC)args.getReturnValue();
                 }
                 return result;
             }

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 
                     args.record(sdsLeaveRequest);
 
-                    reportController = new Dynamics.AX.Application.SDSLeaveRequestController();
+                    reportController = new Dynamics.AX.Application.DRABETROLeaveRequestController();
                     // This report name is a fixed design, unlike the letter, whose design depends
                     // on its template.
                     reportName = "SDSLeaveRequestReport.LeaveDetails";

@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                 decimal monthlyAmount = 0m;
                 benefitWorkerAssignment = new MPBenefitWorkerAssignment();
 
-                RALRANORPosForecastLineDet forecastLine = new RALRANORPosForecastLineDet();
+                MPPosForecastLineDet forecastLine = new MPPosForecastLineDet();
                 int daysToBeUsed = 0, daysInMth = 0;
                 Date monthStartDate = PredefinedFunctions.GetNullDate(), monthDate = PredefinedFunctions.GetNullDate(), Bdate = PredefinedFunctions.GetNullDate(), Edate = PredefinedFunctions.GetNullDate();
                 Date date = PredefinedFunctions.GetNullDate(); Date date2 = PredefinedFunctions.GetNullDate(); Date date3 = PredefinedFunctions.GetNullDate(); Date date4 = PredefinedFunctions.GetNullDate();
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                         // and transaction type. An existing line has the new totals added to its
                         // amounts rather than overwritten, so calling this again for the same line
                         // accumulates.
-                        forecastLine = RALRANORPosForecastLineDet.find(gradeBenefits.BenefitId, line.RecId, MPTransactionTypeAll.ActualBudgetUpdate, true);
+                        forecastLine = MPPosForecastLineDet.find(gradeBenefits.BenefitId, line.RecId, MPTransactionTypeAll.ActualBudgetUpdate, true);
                         if (forecastLine.RecId != 0)
                         {
                             forecastLine.OriginalAmount += totalAmount;

@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
             // Zero or negative amounts produce no row.
             if (GreaterThanHelper.GreaterThan(_amount, 0))
             {
-                var posFrecstLd = new RALRANORPosForecastLineDet();
+                var posFrecstLd = new MPPosForecastLineDet();
                 posFrecstLd.Clear();
                 posFrecstLd.ReferenceLine = _forecastLine.RecId;
                 posFrecstLd.PayCode = EdtHelper.GetEdtStringTruncated(

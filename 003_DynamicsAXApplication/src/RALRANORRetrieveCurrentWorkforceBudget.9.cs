@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 Decimal amountMST = decimal.Zero;
                 MPBenefitWorkerAssignment benefitsWorkerAssignment = new MPBenefitWorkerAssignment();
                 MPBenefitWorkerAssignment benefitsWorkerAssignmentLocal = new MPBenefitWorkerAssignment();
-                RALRANORPosForecastLineDet lineDetail = new RALRANORPosForecastLineDet();
+                MPPosForecastLineDet lineDetail = new MPPosForecastLineDet();
                 Date startDate = PredefinedFunctions.GetNullDate();
                 Date fromDate = PredefinedFunctions.GetNullDate();
                 int num3 = 0;
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                         // type, fetched for update; if one exists, amounts are added to it rather
                         // than replaced, so running twice on the same line doubles the totals
                         // unless it was cleared first.
-                        lineDetail = RALRANORPosForecastLineDet.find(
+                        lineDetail = MPPosForecastLineDet.find(
                             benefitsWorkerAssignment.MPBenefitId, 
                             line.RecId, 
                             benefitsWorkerAssignment.MPBenefits().PaycycleTransType(), 

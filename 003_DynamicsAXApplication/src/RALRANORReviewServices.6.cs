@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                 _dataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _languageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
                 ((Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_languageId);
-                SDSWorkItemAssignedToMeListDC workItemAssignedToMeListDc = SDSWorkItemAssignedToMeListDC.construct();
+                DRABETROWorkItemAssignedToMeListDC workItemAssignedToMeListDc = DRABETROWorkItemAssignedToMeListDC.construct();
                 _workflowWorkItemTable = new WorkflowWorkItemTable();
                 _workflowTrackingStatusTable = new WorkflowTrackingStatusTable();
                 _workflowWorkItemQueue = new WorkflowWorkItemQueue();

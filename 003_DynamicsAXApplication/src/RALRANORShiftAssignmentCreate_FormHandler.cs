@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             HcmWorker hw;
             Date startdate, enddate;
             SDSShiftRequestTable srttone, srtone = default(SDSShiftRequestTable);
-            SDSShiftRequestType sSReqType = default(SDSShiftRequestType);
+            DRABETROShiftRequestType sSReqType = default(DRABETROShiftRequestType);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_RALRANORShiftAssignmentCreate_FormHandler.xpp", "Dynamics.AX.Application.RALRANORShiftAssignmentCreate_FormHandler::OkButton_OnClicked", 62u);
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                 enddate = PredefinedFunctions.GetNullDate();
                 srttone = new SDSShiftRequestTable();
                 srtone = new SDSShiftRequestTable();
-                sSReqType = new SDSShiftRequestType();
+                sSReqType = new DRABETROShiftRequestType();
                 string shiftId_hcmw = PredefinedFunctions.GetNullString();
                 MultiSelectionHelper multiselect = MultiSelectionHelper.construct();
                 FormDateControl sDate = (FormDateControl)frmrun.design().controlName("StartDate");
@@ -136,8 +136,8 @@ namespace Dynamics.AX.Application
                 {
                     sSReqType.Find(sSReqType.__tablehandle());
                     sSReqType.FirstOnly();
-                    SDSShiftRequestType fXX_8__u_4 = sSReqType;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fXX_8__u_4, SDSShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Shift), 18), sSReqType);
+                    DRABETROShiftRequestType fXX_8__u_4 = sSReqType;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fXX_8__u_4, DRABETROShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Shift), 18), sSReqType);
                     sSReqType.EndFind();
                     if (!TrueFalseHelper.TrueFalse(srttone))
                     {

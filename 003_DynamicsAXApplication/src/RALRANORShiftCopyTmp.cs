@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs e = null;
             SDSShiftRequestTable shiftRequestTable = null;
-            SDSShiftRequestType srt = null;
+            DRABETROShiftRequestType srt = null;
             object[] returnValue = default(object[]);
             bool isPublisherScopeEntered = false;
             try
@@ -345,15 +345,15 @@ namespace Dynamics.AX.Application
                 }
                 SDSShiftRequestTable shiftHdr = new SDSShiftRequestTable();
                 shiftRequestTable = new SDSShiftRequestTable();
-                srt = new SDSShiftRequestType();
+                srt = new DRABETROShiftRequestType();
                 long lastReqLineRecId = 0L;
                 SDSShiftRequestLines shiftReqLineSel = new SDSShiftRequestLines();
                 bool isEditable = false;
                 PredefinedFunctions.ttsbegin();
                 srt.Find(srt.__tablehandle());
                 srt.FirstOnly();
-                SDSShiftRequestType type3 = srt;
-                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(type3, SDSShiftRequestType.__k_ShiftNature_ID), (exprNode) new valueNode((int) ExtensibleEnumValues.SDSShiftNature_Values.Shift), BinOp.EqualTo), srt);
+                DRABETROShiftRequestType type3 = srt;
+                PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(type3, DRABETROShiftRequestType.__k_ShiftNature_ID), (exprNode) new valueNode((int) ExtensibleEnumValues.SDSShiftNature_Values.Shift), BinOp.EqualTo), srt);
                 srt.EndFind();
                 if (!TrueFalseHelper.TrueFalse(_shiftHdrReqId))
                 {

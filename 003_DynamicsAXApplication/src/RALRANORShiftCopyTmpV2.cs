@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
             SDSShiftRequestTable table2 = null;
-            SDSShiftRequestType _sDSShiftRequestType = null;
+            DRABETROShiftRequestType _sDSShiftRequestType = null;
             object[] _dynamic_1;
             try
             {
@@ -397,14 +397,14 @@ namespace Dynamics.AX.Application
                 }
                 SDSShiftRequestTable _sDSShiftRequestTable = new SDSShiftRequestTable();
                 table2 = new SDSShiftRequestTable();
-                _sDSShiftRequestType = new SDSShiftRequestType();
+                _sDSShiftRequestType = new DRABETROShiftRequestType();
                 long _sDSShiftReqId = 0L;
                 SDSShiftRequestLines _sDSShiftRequestLines = new SDSShiftRequestLines();
                 bool _appendToExisting = false;
                 PredefinedFunctions.ttsbegin();
                 _sDSShiftRequestType.Find(_sDSShiftRequestType.__tablehandle());
                 _sDSShiftRequestType.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_sDSShiftRequestType, SDSShiftRequestType.__k_ShiftNature_ID), new valueNode((int)SDSShiftNature_Values.Shift), 18), _sDSShiftRequestType);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_sDSShiftRequestType, DRABETROShiftRequestType.__k_ShiftNature_ID), new valueNode((int)SDSShiftNature_Values.Shift), 18), _sDSShiftRequestType);
                 _sDSShiftRequestType.EndFind();
                 if (!TrueFalseHelper.TrueFalse(_shiftHdrReqId))
                 {

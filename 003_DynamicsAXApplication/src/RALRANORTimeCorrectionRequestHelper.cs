@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     }
                     excuseRequest.TransDate = _trDate;
                     excuseRequest.modifiedField(SDSExcuseRequest.__k_TransDate_ID);
-                    excuseRequest.ExcuseNature = SDSExcuseSetup.find(excuseId).ExcuseNature;
+                    excuseRequest.ExcuseNature = DRABETROExcuseSetup.find(excuseId).ExcuseNature;
                     excuseRequest.modifiedField(SDSExcuseRequest.__k_ExcuseNature_ID);
                     excuseRequest.ExcuseId = EdtHelper.GetEdtStringTruncated(excuseId, "SDSExcuseId");
                     excuseRequest.modifiedField(SDSExcuseRequest.__k_ExcuseId_ID);
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
         public static string getExcuseIdFromCategoryCore([In] SDSExcuseCategory _excuseCategory)
         {
             XppPrePostArgs _event = default(XppPrePostArgs);
-            SDSExcuseSetup excuseSetup = default(SDSExcuseSetup);
+            DRABETROExcuseSetup excuseSetup = default(DRABETROExcuseSetup);
             bool _got = false;
             string result;
             try
@@ -304,14 +304,14 @@ namespace Dynamics.AX.Application
                         _excuseCategory = (SDSExcuseCategory)CastHelper.ObjectToInt(_event.getArg("_excuseCategory"));
                     }
                 }
-                excuseSetup = new SDSExcuseSetup();
+                excuseSetup = new DRABETROExcuseSetup();
                 excuseSetup.Find(excuseSetup.__tablehandle());
                 FieldList aggregation = new FieldList();
-                aggregation.Add(SDSExcuseSetup.__k_ExcuseId_ID, 0);
+                aggregation.Add(DRABETROExcuseSetup.__k_ExcuseId_ID, 0);
                 excuseSetup.AggregationList(aggregation);
                 excuseSetup.FirstOnly();
-                binNode criteria = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseCategory_ID), new valueNode((int)_excuseCategory), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(criteria, PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_TimeCorrection_ID), 13), excuseSetup);
+                binNode criteria = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseCategory_ID), new valueNode((int)_excuseCategory), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(criteria, PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_TimeCorrection_ID), 13), excuseSetup);
                 excuseSetup.EndFind();
                 result = excuseSetup.ExcuseId;
                 if (postGetExcuseIdFromCategory != null)
@@ -851,7 +851,7 @@ namespace Dynamics.AX.Application
                 {
                     _shiftRecId = 0L;
                 }
-                SDSExcuseSetup sdsExcuseSetup = SDSExcuseSetup.find(_excuseId);
+                DRABETROExcuseSetup sdsExcuseSetup = DRABETROExcuseSetup.find(_excuseId);
                 SDSExcuseRequest excuseRequest = new SDSExcuseRequest();
                 existingRequest = new SDSExcuseRequest();
                 bool _ret = true;

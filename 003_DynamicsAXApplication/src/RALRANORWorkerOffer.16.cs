@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 string translatedText = PredefinedFunctions.GetNullString();
                 // If no insurance level matches MedicalInsuranceID, this buffer is empty, its
                 // RecId is 0, and the translation lookup below will find nothing.
-                MPMedicalnsuranceLevels mPMedicalnsuranceLevels = MPMedicalnsuranceLevels.find(this.MedicalInsuranceID);
+                RALRANORMedicalnsuranceLevels mPMedicalnsuranceLevels = RALRANORMedicalnsuranceLevels.find(this.MedicalInsuranceID);
                 translator.Find(translator.__tablehandle());
                 translator.FirstOnly();
                 MPTranslator translator2 = translator;
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 // five must match for a row to be returned.
                 binNode node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator2, MPTranslator.__k_RefRecId_ID), new valueNode(mPMedicalnsuranceLevels.RecId), 18);
                 MPTranslator translator3 = translator;
-                node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator3, MPTranslator.__k_RefTableId_ID), new valueNode(MPMedicalnsuranceLevels.__k_MPMedicalnsuranceLevelsId), 18), 13);
+                node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator3, MPTranslator.__k_RefTableId_ID), new valueNode(RALRANORMedicalnsuranceLevels.__k_RALRANORMedicalnsuranceLevelsId), 18), 13);
                 MPTranslator translator4 = translator;
                 node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator4, MPTranslator.__k_LanguageId_ID), new valueNode(((Info)XppObjectBase.GetInfologVar()).language()), 18), 13);
                 MPTranslator translator5 = translator;

@@ -1262,7 +1262,7 @@ namespace Dynamics.AX.Application
             MPAttendanceShiftHeader selectedShiftHeader = null;
             MPAttendanceShiftHeader selectedSwapShiftHeader = null;
             MPAttendanceShiftHeader selectedExistingHeader = null;
-            SDSShiftRequestType shiftRequestType = null;
+            DRABETROShiftRequestType shiftRequestType = null;
             long shiftRequestLinesRecId;
             SDSShiftRequestSwapLines existShiftRequestSwapLines;
             SDSShiftRequestLines existShiftRequestLines;
@@ -1308,7 +1308,7 @@ namespace Dynamics.AX.Application
                 selectedShiftHeader = new  MPAttendanceShiftHeader();
                 selectedSwapShiftHeader = new  MPAttendanceShiftHeader();
                 selectedExistingHeader = new  MPAttendanceShiftHeader();
-                shiftRequestType  = new  SDSShiftRequestType();
+                shiftRequestType  = new  DRABETROShiftRequestType();
                 shiftRequestLinesRecId = 0;
                 existShiftRequestSwapLines  = new  SDSShiftRequestSwapLines();
                 existShiftRequestLines  = new  SDSShiftRequestLines();
@@ -1341,8 +1341,8 @@ namespace Dynamics.AX.Application
                     endDate = sSTTSWSPlanDst.TransDate;
                     shiftRequestType.Find(shiftRequestType.__tablehandle());
                     shiftRequestType.FirstOnly();
-                    condition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, SDSShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Swap), QueryOperatorEqual);
-                    condition = PredefinedFunctions.newBinNode(condition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, SDSShiftRequestType.__k_ShiftSwapNature_ID), new valueNode((int)MPShiftSwapNature.Custom), QueryOperatorEqual), QueryOperatorAnd);
+                    condition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, DRABETROShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Swap), QueryOperatorEqual);
+                    condition = PredefinedFunctions.newBinNode(condition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, DRABETROShiftRequestType.__k_ShiftSwapNature_ID), new valueNode((int)MPShiftSwapNature.Custom), QueryOperatorEqual), QueryOperatorAnd);
                     PredefinedFunctions.Where(condition, shiftRequestType);
                     shiftRequestType.EndFind();
                     if (!TrueFalseHelper.TrueFalse(shiftRequestTable))
@@ -1427,8 +1427,8 @@ namespace Dynamics.AX.Application
                     endDate = sSTTSWSPlanDst.TransDate;
                     shiftRequestType.Find(shiftRequestType.__tablehandle());
                     shiftRequestType.FirstOnly();
-                    condition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, SDSShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Swap), QueryOperatorEqual);
-                    condition = PredefinedFunctions.newBinNode(condition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, SDSShiftRequestType.__k_ShiftSwapNature_ID), new valueNode((int)MPShiftSwapNature.Off), QueryOperatorEqual), QueryOperatorAnd);
+                    condition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, DRABETROShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Swap), QueryOperatorEqual);
+                    condition = PredefinedFunctions.newBinNode(condition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, DRABETROShiftRequestType.__k_ShiftSwapNature_ID), new valueNode((int)MPShiftSwapNature.Off), QueryOperatorEqual), QueryOperatorAnd);
                     PredefinedFunctions.Where(condition, shiftRequestType);
                     shiftRequestType.EndFind();
                     if (!TrueFalseHelper.TrueFalse(shiftRequestTable))
@@ -1498,7 +1498,7 @@ namespace Dynamics.AX.Application
                     endDate = sSTTSWSPlanDst.TransDate;
                     shiftRequestType.Find(shiftRequestType.__tablehandle());
                     shiftRequestType.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, SDSShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Shift), QueryOperatorEqual), shiftRequestType);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestType, DRABETROShiftRequestType.__k_ShiftNature_ID), new valueNode((int)ExtensibleEnumValues.SDSShiftNature_Values.Shift), QueryOperatorEqual), shiftRequestType);
                     shiftRequestType.EndFind();
                     if (!TrueFalseHelper.TrueFalse(shiftRequestTable))
                     {

@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
         public static bool existSDSWorkItemAssignedToMeDataModel([In] WorkflowWorkItemTable @this)
         {
             XppPrePostArgs __handlerArgs = default;
-            SDSWorkItemAssignedToMeDataModel sDSWorkItemAssignedToMeDataModel = null;
+            DRABETROWorkItemAssignedToMeDataModel sDSWorkItemAssignedToMeDataModel = null;
             bool __oldXppPublisherState = false;
             try
             {
@@ -660,11 +660,11 @@ namespace Dynamics.AX.Application
                         existSDSWorkItemAssignedToMeDataModel__Delegate(__handlerArgs);
                 }
                 bool _result = false;
-                sDSWorkItemAssignedToMeDataModel = new SDSWorkItemAssignedToMeDataModel();
+                sDSWorkItemAssignedToMeDataModel = new DRABETROWorkItemAssignedToMeDataModel();
                 sDSWorkItemAssignedToMeDataModel.Find(sDSWorkItemAssignedToMeDataModel.__tablehandle());
                 sDSWorkItemAssignedToMeDataModel.FirstOnly();
-                SDSWorkItemAssignedToMeDataModel _sDSWorkItemAssignedToMeDataModel = sDSWorkItemAssignedToMeDataModel;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_sDSWorkItemAssignedToMeDataModel, SDSWorkItemAssignedToMeDataModel.__k_TableName_ID), new valueNode(PredefinedFunctions.Tableid2name(@this.RefTableId)), BinaryOp.EqualTo), sDSWorkItemAssignedToMeDataModel);
+                DRABETROWorkItemAssignedToMeDataModel _sDSWorkItemAssignedToMeDataModel = sDSWorkItemAssignedToMeDataModel;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_sDSWorkItemAssignedToMeDataModel, DRABETROWorkItemAssignedToMeDataModel.__k_TableName_ID), new valueNode(PredefinedFunctions.Tableid2name(@this.RefTableId)), BinaryOp.EqualTo), sDSWorkItemAssignedToMeDataModel);
                 sDSWorkItemAssignedToMeDataModel.EndFind();
                 if (TrueFalseHelper.TrueFalse(sDSWorkItemAssignedToMeDataModel.RecId))
                 {

@@ -40,28 +40,28 @@ namespace Dynamics.AX.Application
             public static List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>> getReasonCode_LookupList = new List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>>(4);
 
             public static List<Type> getReasonCode_LookupTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORApplicationListDC>> getMyApplicationListList = new List<Func<MeltaVex_Application, string, string, RALRANORApplicationListDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>> getMyApplicationListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>>(4);
 
             public static List<Type> getMyApplicationListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, RALRANORApplicationJobListDC>> MyApplicationJobListList = new List<Func<MeltaVex_Application, string, string, RALRANORApplicationJobListDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDCList>> MyApplicationJobListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDCList>>(4);
 
             public static List<Type> MyApplicationJobListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationView>> getApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationView>>(4);
+            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDetailsDC>> getApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDetailsDC>>(4);
 
             public static List<Type> getApplicationOnBoardingListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingContainerListDC>> get_ApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingContainerListDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDCList>> get_ApplicationOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationOnBoardingDCList>>(4);
 
             public static List<Type> get_ApplicationOnBoardingListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationInterviewerView>> getApplicationInterviewerListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationInterviewerView>>(4);
+            public static List<Func<MeltaVex_Application, string, string, RALRANORApplicantInterviewDCList>> getApplicationInterviewerListList = new List<Func<MeltaVex_Application, string, string, RALRANORApplicantInterviewDCList>>(4);
 
             public static List<Type> getApplicationInterviewerListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingContainerListDC>> getHospitalOnBoardingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingContainerListDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, RALRANORApplicant_HospitalOnBoardingDCList>> getHospitalOnBoardingListList = new List<Func<MeltaVex_Application, string, string, RALRANORApplicant_HospitalOnBoardingDCList>>(4);
 
             public static List<Type> getHospitalOnBoardingListTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingDC>> getApplicationDetailsList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDC>> getApplicationDetailsList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationJobDC>>(4);
 
             public static List<Type> getApplicationDetailsTypeList = new List<Type>(4);
-            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingContainerListDC>> getStartedRecruitingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ViewApplicationOnBoardingContainerListDC>>(4);
+            public static List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>> getStartedRecruitingListList = new List<Func<MeltaVex_Application, string, string, MeltaVex_ApplicationDCList>>(4);
 
             public static List<Type> getStartedRecruitingListTypeList = new List<Type>(4);
             public static List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>> getApplicantion_LookupList = new List<Func<MeltaVex_Application, string, string, RALRANORLookupListDC>>(4);

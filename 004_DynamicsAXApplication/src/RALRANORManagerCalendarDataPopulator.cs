@@ -1331,21 +1331,21 @@ namespace Dynamics.AX.Application
         private void populateET(Dynamics.AX.Application.RALRANORManagerCalendarTmp _tmp, System.Int64 _worker)
         {
             Dynamics.AX.Application.SDSExcuseRequest sdsExcuseRequest = null;
-            Dynamics.AX.Application.SDSExcuseSetup sdsExcuseSetup = null;
+            Dynamics.AX.Application.DRABETROExcuseSetup sdsExcuseSetup = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORManagerCalendarDataPopulator.xpp", @"Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator::populateET", 545);
 
                 sdsExcuseRequest = new Dynamics.AX.Application.SDSExcuseRequest();
 
-                sdsExcuseSetup = new Dynamics.AX.Application.SDSExcuseSetup();
+                sdsExcuseSetup = new Dynamics.AX.Application.DRABETROExcuseSetup();
                 exprNode whereExpr;
                 if(!(showET == Microsoft.Dynamics.Ax.Xpp.NoYes.No && showAll == Microsoft.Dynamics.Ax.Xpp.NoYes.No))
                 {
                     sdsExcuseRequest.Search(sdsExcuseRequest.__tablehandle());
                     sdsExcuseSetup.Join(0, sdsExcuseRequest, sdsExcuseSetup.__tablehandle());
-                    whereExpr = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), PredefinedFunctions.newFieldExpr(sdsExcuseRequest, SDSExcuseRequest.__k_ExcuseId_ID), OpEqual);
-                    whereExpr = PredefinedFunctions.newBinNode(whereExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseSetup, SDSExcuseSetup.__k_ExcuseCategory_ID), new valueNode(4), OpEqual), OpAnd);
+                    whereExpr = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), PredefinedFunctions.newFieldExpr(sdsExcuseRequest, SDSExcuseRequest.__k_ExcuseId_ID), OpEqual);
+                    whereExpr = PredefinedFunctions.newBinNode(whereExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseSetup, DRABETROExcuseSetup.__k_ExcuseCategory_ID), new valueNode(4), OpEqual), OpAnd);
                     whereExpr = PredefinedFunctions.newBinNode(whereExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseRequest, SDSExcuseRequest.__k_Worker_ID), new valueNode(_worker), OpEqual), OpAnd);
                     whereExpr = PredefinedFunctions.newBinNode(whereExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseRequest, SDSExcuseRequest.__k_TransDate_ID), new valueNode(calendarStartDate), OpGreaterOrEqual), OpAnd);
                     whereExpr = PredefinedFunctions.newBinNode(whereExpr, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsExcuseRequest, SDSExcuseRequest.__k_TransDate_ID), new valueNode(calendarEndDate), OpLessOrEqual), OpAnd);

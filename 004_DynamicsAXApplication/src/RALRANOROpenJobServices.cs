@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public SDSServiceNumberDC openJobCount()
+        public DRABETROServiceNumberDC openJobCount()
         {
             if (RALRANOROpenJobServicesCoCHelper.openJobCountList.Count <= 0)
             {
@@ -80,13 +80,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SDSServiceNumberDC openJobCount_Original()
+        public DRABETROServiceNumberDC openJobCount_Original()
         {
             XppPrePostArgs args = null;
             HRMRecruitingTable recruitingTable = null;
             HRMParameters parameters = null;
             bool inPublisherScope = false;
-            SDSServiceNumberDC result;
+            DRABETROServiceNumberDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.RALRANOROpenJobServices::openJobCount", 30u);
@@ -125,14 +125,14 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(unsolicitedId, PredefinedFunctions.newFieldExpr(recruiting, HRMRecruitingTable.__k_hrmRecruitingId_ID), 18), parametersCursor);
                 recruiting.EndFind();
 
-                result = SDSServiceNumberDC.newTableFromRecord(Global.int642int(recruiting.RecId));
+                result = DRABETROServiceNumberDC.newTableFromRecord(Global.int642int(recruiting.RecId));
 
                 if (openJobCountPost != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     openJobCountPost.Invoke(args);
-                    result = (SDSServiceNumberDC)args.getReturnValue();
+                    result = (DRABETROServiceNumberDC)args.getReturnValue();
                 }
             }
             finally
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
             public static List<Type> applyOpenJobsTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static SDSServiceNumberDC openJobCount(RALRANOROpenJobServices instance)
+            public static DRABETROServiceNumberDC openJobCount(RALRANOROpenJobServices instance)
             {
                 Stack<int> stack = instance.SetRecursionDepthForCurrentCoCMethod("openJobCount");
                 if (stack != null && openJobCountList != null && stack.Count != 0)
@@ -698,7 +698,7 @@ namespace Dynamics.AX.Application
 
         public delegate SDSCreateEditDC applyOpenJobsDel(RALRANOROpenJobServices instance, long _workerRecid, string _recruitingId, string _dataAreaId, bool _unsolictedApplication, string _languageId);
 
-        public delegate SDSServiceNumberDC openJobCountDel(RALRANOROpenJobServices instance);
+        public delegate DRABETROServiceNumberDC openJobCountDel(RALRANOROpenJobServices instance);
 
         public delegate RALRANOROpenJobDC openJobDetailDel(RALRANOROpenJobServices instance, string _dataAreaId, long _recid, int _tableid);
 

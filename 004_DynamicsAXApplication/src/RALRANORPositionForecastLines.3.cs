@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
         public decimal ghy()
         {
             XppPrePostArgs CTC_eventArgs = null;
-            RALRANORPosForecastLineDet _RALRANORPosForecastLineDet = null;
+            MPPosForecastLineDet _RALRANORPosForecastLineDet = null;
             bool CTC_enteredPublisherScopeTable = false;
             decimal CTC_return;
             try
@@ -242,16 +242,16 @@ namespace Dynamics.AX.Application
                     }
                 }
                 decimal amountMST = 0;
-                _RALRANORPosForecastLineDet = new RALRANORPosForecastLineDet();
+                _RALRANORPosForecastLineDet = new MPPosForecastLineDet();
                 // This is a single aggregate select that sums AmountMST over every detail row
                 // whose ReferenceLine is this line's RecId. When there are no detail rows, the
                 // buffer's AmountMST stays at its default of zero.
                 _RALRANORPosForecastLineDet.Find(_RALRANORPosForecastLineDet.__tablehandle());
                 FieldList loc_FieldList = new FieldList();
-                int loc_FieldId = RALRANORPosForecastLineDet.__k_AmountMST_ID;
+                int loc_FieldId = MPPosForecastLineDet.__k_AmountMST_ID;
                 loc_FieldList.Add(loc_FieldId, 119);
                 _RALRANORPosForecastLineDet.AggregationList(loc_FieldList);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_RALRANORPosForecastLineDet, RALRANORPosForecastLineDet.__k_ReferenceLine_ID), new valueNode(this.RecId), 18), _RALRANORPosForecastLineDet);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_RALRANORPosForecastLineDet, MPPosForecastLineDet.__k_ReferenceLine_ID), new valueNode(this.RecId), 18), _RALRANORPosForecastLineDet);
                 _RALRANORPosForecastLineDet.EndFind();
                 amountMST = _RALRANORPosForecastLineDet.AmountMST;
                 CTC_return = amountMST;
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
         {
             bool deleteDetails_enteredPublisherScopeTable = false;
             XppPrePostArgs deleteDetails_eventArgs = null;
-            RALRANORPosForecastLineDet _RALRANORPosForecastLineDet = null;
+            MPPosForecastLineDet _RALRANORPosForecastLineDet = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_RALRANORPositionForecastLines.xpp", "Dynamics.AX.Application.RALRANORPositionForecastLines::deleteDetails", 272u);
@@ -324,12 +324,12 @@ namespace Dynamics.AX.Application
                         ggf(deleteDetails_eventArgs);
                     }
                 }
-                _RALRANORPosForecastLineDet = new RALRANORPosForecastLineDet();
+                _RALRANORPosForecastLineDet = new MPPosForecastLineDet();
                 // The delete runs inside its own transaction level. An exception before ttscommit
                 // leaves the level open for the caller's transaction handling to abort.
                 PredefinedFunctions.ttsbegin();
                 _RALRANORPosForecastLineDet.Find(_RALRANORPosForecastLineDet.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_RALRANORPosForecastLineDet, RALRANORPosForecastLineDet.__k_ReferenceLine_ID), new valueNode(this.RecId), 18), _RALRANORPosForecastLineDet);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_RALRANORPosForecastLineDet, MPPosForecastLineDet.__k_ReferenceLine_ID), new valueNode(this.RecId), 18), _RALRANORPosForecastLineDet);
                 // This is a set-based delete of all detail rows pointing to this line. Matching no
                 // rows is not an error.
                 _RALRANORPosForecastLineDet.DeleteAll();

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 }
                 localGradeBenefits = new Dynamics.AX.Application.MPGradeBenefits();
                 decimal workerEoSAccrualAmount = new decimal(0);
-                Dynamics.AX.Application.RALRANORPosForecastLineDet forecastLineDetail = new Dynamics.AX.Application.RALRANORPosForecastLineDet();
+                Dynamics.AX.Application.MPPosForecastLineDet forecastLineDetail = new Dynamics.AX.Application.MPPosForecastLineDet();
                 // Counts days inclusively: 1 Jan to 31 Jan gives 31.
                 int fromToDateDaysCount = ((int)Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(this.ToDate, this.FromDate) + 1);
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date monthStartDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                 decimal totalMonthlyAmount = new decimal(0);
                 decimal totalAmount = new decimal(0);
                 decimal calcAmount = new decimal(0);
-                Dynamics.AX.Application.RALRANORPosForecastLineDet forecastLineDetail = new Dynamics.AX.Application.RALRANORPosForecastLineDet();
+                Dynamics.AX.Application.MPPosForecastLineDet forecastLineDetail = new Dynamics.AX.Application.MPPosForecastLineDet();
                 int fromToDateDaysCount = ((int)Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(this.ToDate, this.FromDate) + 1);
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date monthStartDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date monthEndDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                             // Looks for an existing detail row for this benefit, line and paycycle
                             // transaction type, selected for update. If one exists it is updated
                             // in place instead of being duplicated.
-                            forecastLineDetail = Dynamics.AX.Application.RALRANORPosForecastLineDet.find(gradeBenefits.BenefitId,
+                            forecastLineDetail = Dynamics.AX.Application.MPPosForecastLineDet.find(gradeBenefits.BenefitId,
                             this.RecId,
                             gradeBenefits.MPBenefits().PaycycleTransType(),
                             true);

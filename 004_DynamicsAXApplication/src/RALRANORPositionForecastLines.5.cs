@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 // source.
                 if (GreaterThanHelper.GreaterThan(_amount, 0))
                 {
-                    RALRANORPosForecastLineDet mpPosForecastLineDet = new RALRANORPosForecastLineDet();
+                    MPPosForecastLineDet mpPosForecastLineDet = new MPPosForecastLineDet();
                     mpPosForecastLineDet.Clear();
                     mpPosForecastLineDet.ReferenceLine = this.RecId;
                     mpPosForecastLineDet.PayCode = EdtHelper.GetEdtStringTruncated(_forecastExpenseSetupLine.PayCode, "MPPayCode");

@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = null;
             System.Decimal _result;
-            RALRANORPosForecastLineDet ralranorPosForecastLineDet = null;
+            MPPosForecastLineDet ralranorPosForecastLineDet = null;
 
             bool publisherStarted1 = false;
             try {
@@ -267,13 +267,13 @@ namespace Dynamics.AX.Application
                 }
 
                 var originalAmount = 0m;
-                ralranorPosForecastLineDet = new RALRANORPosForecastLineDet();
+                ralranorPosForecastLineDet = new MPPosForecastLineDet();
                 // The detail buffer is a select over RALRANORPosForecastLineDet, restricted below by
                 // ReferenceLine against this RecId.
                 ralranorPosForecastLineDet.Find(ralranorPosForecastLineDet.__tablehandle());
                 var aggregationList = new FieldList();
                 {
-                    int tmp_id  = global::Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_OriginalAmount_ID;
+                    int tmp_id  = global::Dynamics.AX.Application.MPPosForecastLineDet.__k_OriginalAmount_ID;
                     {
                         // OriginalAmount is registered as the aggregated field. After EndFind the
                         // buffer holds that aggregate, not a single detail row.
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 ralranorPosForecastLineDet.AggregationList(aggregationList);
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ralranorPosForecastLineDet, Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_ReferenceLine_ID),
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(ralranorPosForecastLineDet, Dynamics.AX.Application.MPPosForecastLineDet.__k_ReferenceLine_ID),
                     new Microsoft.Dynamics.Ax.Xpp.valueNode(RecId),
                     18
                     ),

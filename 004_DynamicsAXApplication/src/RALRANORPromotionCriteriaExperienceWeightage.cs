@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         {
             bool ret = true;
 
-            RALRANORPromotionCriteriaDetail crieriaDetails = new RALRANORPromotionCriteriaDetail();
+            MPPromotionCriteriaDetail crieriaDetails = new MPPromotionCriteriaDetail();
 
             try
             {
@@ -151,10 +151,10 @@ namespace Dynamics.AX.Application
                     // with WeightedPercentage alone, not summed with sibling experience lines.
                     crieriaDetails.Find(crieriaDetails.__tablehandle());
                     FieldList groupList = new FieldList();
-                    groupList.Add(RALRANORPromotionCriteriaDetail.__k_Weight_ID, GroupByAggregation);
+                    groupList.Add(MPPromotionCriteriaDetail.__k_Weight_ID, GroupByAggregation);
                     crieriaDetails.AggregationList(groupList);
-                    binNode criteriaMatch = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(crieriaDetails, RALRANORPromotionCriteriaDetail.__k_PromotionCriteria_ID), new valueNode(this.PromotionCriteria), OperatorEqual);
-                    binNode enumMatch = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(crieriaDetails, RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new valueNode((int)RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience), OperatorEqual);
+                    binNode criteriaMatch = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(crieriaDetails, MPPromotionCriteriaDetail.__k_PromotionCriteria_ID), new valueNode(this.PromotionCriteria), OperatorEqual);
+                    binNode enumMatch = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(crieriaDetails, MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new valueNode((int)RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience), OperatorEqual);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(criteriaMatch, enumMatch, OperatorAnd), crieriaDetails);
                     crieriaDetails.EndFind();
 

@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 			global::Dynamics.AX.Application.RALRANORPromotionCriteriaGradeMInWeight  RALRANORPromotionCriteriaGradeMInWeight = null;
-			global::Dynamics.AX.Application.RALRANORPromotionCriteria  RALRANORPromotionCriteria = null;
+			global::Dynamics.AX.Application.MPPromotionCriteria  MPPromotionCriteria = null;
 			global::System.Object[]  reportNames;
 			System.Decimal  minWeight = default(System.Decimal);
 			bool publisherScope = false;
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				RALRANORPromotionCriteriaGradeMInWeight = new global::Dynamics.AX.Application.RALRANORPromotionCriteriaGradeMInWeight();
-				RALRANORPromotionCriteria = new global::Dynamics.AX.Application.RALRANORPromotionCriteria();
+				MPPromotionCriteria = new global::Dynamics.AX.Application.MPPromotionCriteria();
 				reportNames = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
 				_grade = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_grade, "MPGradeId");
 				minWeight = 0;
@@ -299,18 +299,18 @@ namespace Dynamics.AX.Application
 					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(RALRANORPromotionCriteriaGradeMInWeight, RALRANORPromotionCriteriaGradeMInWeight.__k_Grade_ID), 
 					new Microsoft.Dynamics.Ax.Xpp.valueNode(_grade), 18), 13)
 				, RALRANORPromotionCriteriaGradeMInWeight);
-				RALRANORPromotionCriteria.Join(0, RALRANORPromotionCriteriaGradeMInWeight, RALRANORPromotionCriteria.__tablehandle());
+				MPPromotionCriteria.Join(0, RALRANORPromotionCriteriaGradeMInWeight, MPPromotionCriteria.__tablehandle());
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
 					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(RALRANORPromotionCriteria, 
-						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(RALRANORPromotionCriteria.__tablehandle(), @"RecId")
+					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(MPPromotionCriteria, 
+						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(MPPromotionCriteria.__tablehandle(), @"RecId")
 				), 
 					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(RALRANORPromotionCriteriaGradeMInWeight, RALRANORPromotionCriteriaGradeMInWeight.__k_PromotionCriteria_ID), 18)
-					, RALRANORPromotionCriteria);
+					, MPPromotionCriteria);
 				RALRANORPromotionCriteriaGradeMInWeight.EndFind();
 				
 				bool gtret__3 = Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(RALRANORPromotionCriteriaGradeMInWeight.RecId, 0);
-				minWeight = gtret__3?RALRANORPromotionCriteriaGradeMInWeight.MinWeightQualification:RALRANORPromotionCriteria.MinWeightQualification;
+				minWeight = gtret__3?RALRANORPromotionCriteriaGradeMInWeight.MinWeightQualification:MPPromotionCriteria.MinWeightQualification;
 			
 				if((object)getWeight_Post != null)
 				{
@@ -333,8 +333,8 @@ namespace Dynamics.AX.Application
 				}
 				if (RALRANORPromotionCriteriaGradeMInWeight != null)
 				RALRANORPromotionCriteriaGradeMInWeight.dispose();
-				if (RALRANORPromotionCriteria != null)
-				RALRANORPromotionCriteria.dispose();
+				if (MPPromotionCriteria != null)
+				MPPromotionCriteria.dispose();
 			}
 			return minWeight;
 		}

@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name = "_critera">The critera.</param>
         /// <param name = "_criteriaPeriod">The criteria period.</param>
-        public static void submitTopicRatingsForWorker(RALRANORPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
+        public static void submitTopicRatingsForWorker(MPPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
         {
             RALRANORPromotionDefQsRatings defQsTemp = new RALRANORPromotionDefQsRatings();
             HcmDiscussion discussion = new HcmDiscussion();
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name = "_critera">The critera.</param>
         /// <param name = "_criteriaPeriod">The criteria period.</param>
-        public static void insertMissingDefQRatings(RALRANORPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
+        public static void insertMissingDefQRatings(MPPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
         {
             RALRANORPromotionDefQsRatings defQsTemp = new RALRANORPromotionDefQsRatings(), defQsScoresTemp = new RALRANORPromotionDefQsRatings();
             HcmDiscussion discussion = new HcmDiscussion();
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The number of not submited topic ratings for worker.
         /// </returns>
-        public static int getNotSubmitedTopicRatingsForWorker(RALRANORPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
+        public static int getNotSubmitedTopicRatingsForWorker(MPPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
         {
             RALRANORPromotionDefQsRatings defQsTemp = new RALRANORPromotionDefQsRatings();
             HcmDiscussion discussion = new HcmDiscussion();
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The number of no marked un submited topic ratings for worker.
         /// </returns>
-        public static int getNoMarkedUnSubmitedTopicRatingsForWorker(RALRANORPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
+        public static int getNoMarkedUnSubmitedTopicRatingsForWorker(MPPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
         {
             RALRANORPromotionDefQsRatings defQsTemp = new RALRANORPromotionDefQsRatings();
             HcmDiscussion discussion = new HcmDiscussion();
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
             HcmTopicRating _topicRating,
             HcmTopicRef _topicRef,
             HcmDiscussion _discussion,
-            RALRANORPromotionCriteria _critera,
+            MPPromotionCriteria _critera,
             RALRANORPromotionCriteriaPeriods _criteriaPeriod)
         {
             // An exists join filters the rating rows without adding a row per topic rating. This
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
         /// running from 15 March to 15 April is excluded because its end date is after the period
         /// end.
         /// </summary>
-        private static exprNode discussionInPeriod(HcmDiscussion _discussion, RALRANORPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
+        private static exprNode discussionInPeriod(HcmDiscussion _discussion, MPPromotionCriteria _critera, RALRANORPromotionCriteriaPeriods _criteriaPeriod)
         {
             exprNode condition = compare(fieldOf(_discussion, "DiscussionType"), new valueNode(_critera.DiscussionType), OperatorEqual);
             condition = andNode(condition, compare(fieldOf(_discussion, "StartDate"), new valueNode(_criteriaPeriod.FromDate), OperatorGreaterOrEqual));

@@ -304,22 +304,22 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Returns one decimal worked out from this line and the given promotion criteria.
         /// </summary>
-        public delegate decimal akg(RALRANORPromotionLine _instance, RALRANORPromotionCriteria _RALRANORPromotionCriteria);
+        public delegate decimal akg(RALRANORPromotionLine _instance, MPPromotionCriteria _RALRANORPromotionCriteria);
         /// <summary>
         /// Takes an employment reference and a start and end date; returns an untyped object array,
         /// so callers must agree on the order and types of its elements.
         /// </summary>
-        public delegate object[] akh(RALRANORPromotionLine _instance, RALRANORPromotionCriteria _RALRANORPromotionCriteria, long employmentProvider, Date StSpromotionStart, Date RalraNorPromotionEnd);
+        public delegate object[] akh(RALRANORPromotionLine _instance, MPPromotionCriteria _RALRANORPromotionCriteria, long employmentProvider, Date StSpromotionStart, Date RalraNorPromotionEnd);
         /// <summary>
         /// Like akg, but also takes the employment record and a promotion date.
         /// </summary>
-        public delegate decimal ake(RALRANORPromotionLine _instance, RALRANORPromotionCriteria _RALRANORPromotionCriteria, HcmEmployment _HcmEmployment, Date ralraNorPromotionDate);
+        public delegate decimal ake(RALRANORPromotionLine _instance, MPPromotionCriteria _RALRANORPromotionCriteria, HcmEmployment _HcmEmployment, Date ralraNorPromotionDate);
         /// <summary>
         /// The bool flag is passed on to handlers unchanged; its meaning is set by the method that
         /// raises it.
         /// </summary>
         public delegate void akd(RALRANORPromotionLine _instance, bool iAmTheConductor);
-        public delegate NoYes akc(RALRANORPromotionLine _instance, RALRANORPromotionCriteria _RALRANORPromotionCriteria);
+        public delegate NoYes akc(RALRANORPromotionLine _instance, MPPromotionCriteria _RALRANORPromotionCriteria);
         /// <summary>
         /// The int parameter carries a menu-item action value; akm takes the same kind of value and
         /// returns a bool.

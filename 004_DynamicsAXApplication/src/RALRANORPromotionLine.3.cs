@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden()]
         public override global::Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD(
-            [In()] RALRANORPromotionCriteria _criteria)
+            [In()] MPPromotionCriteria _criteria)
         {
             // If any chain-of-command extensions are registered, the call is routed through them
             // and they decide when to reach the base logic. Otherwise the base body runs directly.
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
         /// criteria's semicolon-separated qualification codes against the worker's private details.
         /// </summary>
         public global::Microsoft.Dynamics.Ax.Xpp.NoYes noyes__isWorkerPhD(
-            [In()] RALRANORPromotionCriteria _criteria)
+            [In()] MPPromotionCriteria _criteria)
         {
             // These are operator codes for the query tree built below: 18 compares two fields for
             // equality and 13 joins two conditions with AND.
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
 
             XppPrePostArgs eventArgs = null;
             HcmWorker worker = null;
-            RALRANORPromotionCriteriaPHds criteriaPHds = null;
+            MPPromotionCriteriaPHds criteriaPHds = null;
             HcmPersonPrivateDetails personPrivateDetails = null;
             MPEducationQualification educationQualification = null;
             bool UnitTestSession_traceEnabled = false;
@@ -245,11 +245,11 @@ namespace Dynamics.AX.Application
                         global::Microsoft.Dynamics.Ax.Xpp.Common criteriaArg = CastHelper.ObjectToCommon(eventArgs.getArg("_criteria")) as global::Microsoft.Dynamics.Ax.Xpp.Common;
                         if ((criteriaArg != null) && (criteriaArg.GetType() != typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            _criteria = ((RALRANORPromotionCriteria)(criteriaArg.GetMapTable()));
+                            _criteria = ((MPPromotionCriteria)(criteriaArg.GetMapTable()));
                         }
                         else
                         {
-                            _criteria = new RALRANORPromotionCriteria();
+                            _criteria = new MPPromotionCriteria();
                             _criteria.SetNullCursor();
                         }
                     }
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 
                 HcmPersonEducation personEducation = new HcmPersonEducation();
                 worker = new HcmWorker();
-                criteriaPHds = new RALRANORPromotionCriteriaPHds();
+                criteriaPHds = new MPPromotionCriteriaPHds();
                 personPrivateDetails = new HcmPersonPrivateDetails();
 
                 personEducation.Find(personEducation.__tablehandle());
@@ -270,10 +270,10 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(personEducation, HcmPersonEducation.__k_EducationLevel_ID),
-                            PredefinedFunctions.newFieldExpr(criteriaPHds, RALRANORPromotionCriteriaPHds.__k_EducationLevel_ID),
+                            PredefinedFunctions.newFieldExpr(criteriaPHds, MPPromotionCriteriaPHds.__k_EducationLevel_ID),
                             equalOperator),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(criteriaPHds, RALRANORPromotionCriteriaPHds.__k_RefRecId_ID),
+                            PredefinedFunctions.newFieldExpr(criteriaPHds, MPPromotionCriteriaPHds.__k_RefRecId_ID),
                             new valueNode(_criteria.RecId),
                             equalOperator),
                         andOperator),

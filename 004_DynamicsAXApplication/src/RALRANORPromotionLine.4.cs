@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
             RALRANORPromotionHeader      promoHeader = RALRANORPromotionHeader.findRecId(this.RefRecId);
             // Cleared up front so a rerun does not keep a message from an earlier evaluation.
             this.ErrorMessage = "";
-            RALRANORPromotionCriteria    pc;
+            MPPromotionCriteria    pc;
 
             if (!TrueFalseHelper.TrueFalse(promoHeader))
             {
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
             // Runs before the criteria lookup, so it happens even when the criteria check below
             // returns early.
             this.updateLastChangeHistory();
-            pc = RALRANORPromotionCriteria.findByDate(promoHeader.TransDate);
+            pc = MPPromotionCriteria.findByDate(promoHeader.TransDate);
             if (!TrueFalseHelper.TrueFalse(pc))
             {
                 this.ErrorMessage = PredefinedFunctions.strfmt("Promotion criteria not found for date ! %1", new object[] { promoHeader.TransDate });
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                 this.RevisedFinanceImpactPercentMax = this.RevisedFinanceImpactPercent;
                 this.RevisedFinanceImpactPercentMin = this.RevisedFinanceImpactPercent;
 
-                RALRANORPromotionManagerReviewComments   managerComments = RALRANORPromotionManagerReviewComments.findByDisccusionRecId(this.CurrentDiscussionRecId);
+                MPPromotionManagerReviewComments   managerComments = MPPromotionManagerReviewComments.findByDisccusionRecId(this.CurrentDiscussionRecId);
 
                 if (TrueFalseHelper.TrueFalse(managerComments) && !string.IsNullOrEmpty(managerComments.Comments))
                 {

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getTotalExperience([System.Runtime.InteropServices.In] Dynamics.AX.Application.RALRANORPromotionCriteria _criteria, [System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmEmployment _emp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        public override decimal getTotalExperience([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmEmployment _emp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
         {
             // With chain-of-command extensions registered, the call goes through the helper, and
             // the default logic runs only if the chain reaches it. The stack counts nested calls,
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public decimal doGetTotalExperience([System.Runtime.InteropServices.In] Dynamics.AX.Application.RALRANORPromotionCriteria _criteria, [System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmEmployment _emp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        public decimal doGetTotalExperience([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmEmployment _emp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg(@"_emp", _emp);
                         xppPrePostArgs.addArg(@"_refDate", _refDate);
                         gai(xppPrePostArgs);
-                        _criteria = prePostArgToTable<Dynamics.AX.Application.RALRANORPromotionCriteria>(xppPrePostArgs.getArg(@"_criteria"));
+                        _criteria = prePostArgToTable<Dynamics.AX.Application.MPPromotionCriteria>(xppPrePostArgs.getArg(@"_criteria"));
                         _emp = prePostArgToTable<Dynamics.AX.Application.HcmEmployment>(xppPrePostArgs.getArg(@"_emp"));
                         _refDate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(xppPrePostArgs.getArg(@"_refDate"));
                     }
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getDefaultQsScore([System.Runtime.InteropServices.In] Dynamics.AX.Application.RALRANORPromotionCriteria _criteria)
+        public override decimal getDefaultQsScore([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria)
         {
             // The extension chain is used whenever any extension is registered. The default
             // scoring in doGetDefaultQsScore then runs only if the chain calls it.
@@ -267,11 +267,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public decimal doGetDefaultQsScore([System.Runtime.InteropServices.In] Dynamics.AX.Application.RALRANORPromotionCriteria _criteria)
+        public decimal doGetDefaultQsScore([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 
-            RALRANORPromotionCriteriaDetail criteriaIte = default(RALRANORPromotionCriteriaDetail);
+            MPPromotionCriteriaDetail criteriaIte = default(MPPromotionCriteriaDetail);
 
             HcmTopic hcmTopic = default(HcmTopic);
 
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg(@"_criteria", _criteria);
                         gam(xppPrePostArgs);
-                        _criteria = prePostArgToTable<Dynamics.AX.Application.RALRANORPromotionCriteria>(xppPrePostArgs.getArg(@"_criteria"));
+                        _criteria = prePostArgToTable<Dynamics.AX.Application.MPPromotionCriteria>(xppPrePostArgs.getArg(@"_criteria"));
                     }
                 }
 
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                         linkWithMELRATOR = @"MELRATORFactorVal";
                     }
 
-                    criteriaIte = new RALRANORPromotionCriteriaDetail();
+                    criteriaIte = new MPPromotionCriteriaDetail();
 
                     hcmTopic = new HcmTopic();
 
@@ -364,11 +364,11 @@ namespace Dynamics.AX.Application
 
                     criteriaIte.Search(criteriaIte.__tablehandle());
                     binNode isDefaultQuestion = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(criteriaIte, RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID),
+                        PredefinedFunctions.newFieldExpr(criteriaIte, MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID),
                         new valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions),
                         equalOperator);
                     binNode isCurrentCriteria = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(criteriaIte, RALRANORPromotionCriteriaDetail.__k_PromotionCriteria_ID),
+                        PredefinedFunctions.newFieldExpr(criteriaIte, MPPromotionCriteriaDetail.__k_PromotionCriteria_ID),
                         new valueNode(_criteria.RecId),
                         equalOperator);
                     // Only criteria detail rows of the DefaultQuestions type for this criteria
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getRating([System.Runtime.InteropServices.In] Dynamics.AX.Application.RALRANORPromotionCriteria _target, [System.Runtime.InteropServices.In] long _discussionType, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _to)
+        public override object[] getRating([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _target, [System.Runtime.InteropServices.In] long _discussionType, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _to)
         {
             // getRating follows the same wrapper pattern, and the state for this name is removed
             // only after the last nested call finishes.

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// _discussionType that start on or before _to count. _transDate is passed to event
         /// handlers but not used in the query.
         /// </summary>
-        public object[] gbi([In] RALRANORPromotionCriteria _target, [In] long _discussionType, [In] Date _transDate, [In] Date _to)
+        public object[] gbi([In] MPPromotionCriteria _target, [In] long _discussionType, [In] Date _transDate, [In] Date _to)
         {
             const string sourcePath = "xppSource://Source/OBBEVIA\\AxTable_RALRANORPromotionLine.xpp";
             const string methodName = "Dynamics.AX.Application.RALRANORPromotionLine::getRating";
@@ -55,11 +55,11 @@ namespace Dynamics.AX.Application
                         // later code never works on a null buffer.
                         if (targetRecord != null && targetRecord.GetType() != typeof(Common))
                         {
-                            _target = (RALRANORPromotionCriteria)targetRecord.GetMapTable();
+                            _target = (MPPromotionCriteria)targetRecord.GetMapTable();
                         }
                         else
                         {
-                            _target = new RALRANORPromotionCriteria();
+                            _target = new MPPromotionCriteria();
                             _target.SetNullCursor();
                         }
 

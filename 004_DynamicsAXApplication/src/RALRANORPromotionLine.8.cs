@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
 				RALRANORPromotionLineEmailMessage promotionLineEmailMessage = new RALRANORPromotionLineEmailMessage();
 				
 				existingEmailMessage = new RALRANORPromotionLineEmailMessage();
-				RALRANORPromotionCriteria promotionCriteria = RALRANORPromotionCriteria.findByPromotionHeader(this.RefRecId);
+				MPPromotionCriteria promotionCriteria = MPPromotionCriteria.findByPromotionHeader(this.RefRecId);
 				HcmWorker hcmWorker = HcmWorker.find(this.Worker);
 				// This finds a message for this line that is joined to an outgoing email through
 				// EmailItemId. That is taken to mean the message has already been queued or sent.
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
 			public static System.Collections.Generic.List<System.Type> generateEmailTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static NoYes nextIsWorkerPhD(RALRANORPromotionLine instance, RALRANORPromotionCriteria arg0)
+            public static NoYes nextIsWorkerPhD(RALRANORPromotionLine instance, MPPromotionCriteria arg0)
             {
 				// getCoCStack always returns a stack, so the null check never fails. An empty
 				// stack means no chain call is active and execution goes straight to the base
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             }
             
             [System.Diagnostics.DebuggerHidden]
-            public static decimal nextGetTotalExperience(RALRANORPromotionLine instance, RALRANORPromotionCriteria arg0, HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2)
+            public static decimal nextGetTotalExperience(RALRANORPromotionLine instance, MPPromotionCriteria arg0, HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2)
             {
 				System.Collections.Generic.Stack<int> cnt = instance.getCoCStack("getTotalExperience");
                 System.Collections.Generic.Stack<int> stackCount = cnt;

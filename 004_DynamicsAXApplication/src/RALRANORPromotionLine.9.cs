@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
             /// call lands in the extension or in the base method.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static decimal igt(global::Dynamics.AX.Application.RALRANORPromotionLine instance, global::Dynamics.AX.Application.RALRANORPromotionCriteria arg0)
+            public static decimal igt(global::Dynamics.AX.Application.RALRANORPromotionLine instance, global::Dynamics.AX.Application.MPPromotionCriteria arg0)
             {
                 // The top of this per-method stack holds the index of the next extension to try. A
                 // null stack, a null extension list or an empty stack each send the call straight
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                         {
                             global::Dynamics.AX.Application.RALRANORPromotionLine.GetDefaultQsScoreDelegate methodDelegate = getDefaultQsScoreList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
-                            global::Dynamics.AX.Application.RALRANORPromotionCriteria arg0_ = arg0;
+                            global::Dynamics.AX.Application.MPPromotionCriteria arg0_ = arg0;
                             // Move the saved index past the chosen extension before invoking it.
                             // When that extension calls on to the next layer, this helper then
                             // resumes at the following entry. If this step came after Invoke, the
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
             /// and both dates pass unchanged to the chosen extension or to getRatingBase.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static object[] igu(global::Dynamics.AX.Application.RALRANORPromotionLine instance, global::Dynamics.AX.Application.RALRANORPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
+            public static object[] igu(global::Dynamics.AX.Application.RALRANORPromotionLine instance, global::Dynamics.AX.Application.MPPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
             {
                 System.Collections.Generic.Stack<int> layerNumber = instance.getLayer("getRating");
                 System.Collections.Generic.Stack<int> hasBeenCalled = layerNumber;
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                         {
                             global::Dynamics.AX.Application.RALRANORPromotionLine.GetRatingDelegate methodDelegate = getRatingList[nextLayerIndexNumber];
                             global::Dynamics.AX.Application.RALRANORPromotionLine instance_ = instance;
-                            global::Dynamics.AX.Application.RALRANORPromotionCriteria arg0_ = arg0;
+                            global::Dynamics.AX.Application.MPPromotionCriteria arg0_ = arg0;
                             long arg1_ = arg1;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2_ = arg2;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3_ = arg3;

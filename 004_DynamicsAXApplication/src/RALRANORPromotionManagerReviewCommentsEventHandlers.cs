@@ -257,11 +257,11 @@ namespace Dynamics.AX.Application
                 FormStringControl fsc = fgc.controlNum(StringControlNum) as FormStringControl;
                 fsc.allowEdit(false);
                 long commentId = 0;
-                RALRANORPromotionManagerReviewComments comment;
+                MPPromotionManagerReviewComments comment;
                 if (!string.IsNullOrEmpty(fcbc.parameters()))
                 {
                     commentId = PredefinedFunctions.str2int64(fcbc.parameters());
-                    comment = RALRANORPromotionManagerReviewComments.find(commentId, true);
+                    comment = MPPromotionManagerReviewComments.find(commentId, true);
                     PredefinedFunctions.ttsbegin();
                     comment.Comments = EdtHelper.GetEdtStringTruncated(fsc.text(), "HcmDescriptionMemo");
                     comment.Update();
@@ -348,13 +348,13 @@ namespace Dynamics.AX.Application
                 FormGroupControl topicCommentGroupControl = fgc.parentControl().parentControl() as FormGroupControl;
                 FormStringControl fsc = fgc.controlNum(StringControlNum) as FormStringControl;
                 long commentId = 0;
-                RALRANORPromotionManagerReviewComments newComment = new RALRANORPromotionManagerReviewComments();
+                MPPromotionManagerReviewComments newComment = new MPPromotionManagerReviewComments();
                 if (!string.IsNullOrEmpty(fcbc.parameters()))
                 {
                     commentId = PredefinedFunctions.str2int64(fcbc.parameters());
-                    newComment = RALRANORPromotionManagerReviewComments.find(commentId);
+                    newComment = MPPromotionManagerReviewComments.find(commentId);
                 }
-                RALRANORPromotionManagerReviewComments PromotionManagerComments;
+                MPPromotionManagerReviewComments PromotionManagerComments;
                 FormActionPaneControl fapc;
                 if (Global.strLRTrim(fsc.text()) == "")
                 {
@@ -454,11 +454,11 @@ namespace Dynamics.AX.Application
                 FormGroupControl topicCommentGroupControl = fgc.parentControl().parentControl() as FormGroupControl;
                 FormStringControl fsc = fgc.controlNum(StringControlNum) as FormStringControl;
                 long commentId = 0;
-                RALRANORPromotionManagerReviewComments newComment = new RALRANORPromotionManagerReviewComments();
+                MPPromotionManagerReviewComments newComment = new MPPromotionManagerReviewComments();
                 if (!string.IsNullOrEmpty(fcbc.parameters()))
                 {
                     commentId = PredefinedFunctions.str2int64(fcbc.parameters());
-                    newComment = RALRANORPromotionManagerReviewComments.find(commentId);
+                    newComment = MPPromotionManagerReviewComments.find(commentId);
                 }
                 {
                     XppObjectBase _formHost_ = null;
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     {
                         _sender.formRun().design().removeControl(((FormControl)topicCommentGroupControl).id());
                         newComment.Find(newComment.__tablehandle());
-                        RALRANORPromotionManagerReviewComments PromotionManagerComments = newComment;
+                        MPPromotionManagerReviewComments PromotionManagerComments = newComment;
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(PromotionManagerComments, PredefinedFunctions.Fieldname2id(PromotionManagerComments.__tablehandle(), "RecId")), new valueNode(commentId), 18), newComment);
                         newComment.DeleteAll();
                         _formHost_ = _sender.formRun();
@@ -550,11 +550,11 @@ namespace Dynamics.AX.Application
                 xFormRunExtensionMethods_Extension.setEditMode((xFormRun)xfr, true);
                 FormCommandButtonControl fcbc = _sender as FormCommandButtonControl;
                 long manager;
-                RALRANORPromotionManagerReviewComments newTopicComment;
+                MPPromotionManagerReviewComments newTopicComment;
                 if (!string.IsNullOrEmpty(fcbc.parameters()))
                 {
                     manager = PredefinedFunctions.str2int64(fcbc.parameters());
-                    newTopicComment = new RALRANORPromotionManagerReviewComments();
+                    newTopicComment = new MPPromotionManagerReviewComments();
                     PredefinedFunctions.ttsbegin();
                     newTopicComment.Discussion = manager;
                     newTopicComment.Commenter = DirPersonUser.current().PersonParty;

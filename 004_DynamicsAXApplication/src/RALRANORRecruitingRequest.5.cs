@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
         {
             RALRANORRecruitingRequest    ralranorRecruitingRequest;
             HRMRecruitingTable      recruitingTable;
-            RALRANORRecruitingRequestPositions   recruitingPositionsOrigin;
+            MPRecruitingRequestPositions   recruitingPositionsOrigin;
             MPHRMRecruitingTablePositions   recruitingPositionsCopied;
 
             // Selected for update, because the Converted flag is written back at the end.
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            recruitingPositionsOrigin   = new RALRANORRecruitingRequestPositions();
+            recruitingPositionsOrigin   = new MPRecruitingRequestPositions();
             recruitingPositionsCopied   = new MPHRMRecruitingTablePositions();
 
             HcmPositionDetail       positionDetail = new HcmPositionDetail();
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
 
                     SelectFieldList selectField = new SelectFieldList();
                     selectField.AddValue(recruitingTableRecId);
-                    selectField.AddField(RALRANORRecruitingRequestPositions.__k_HcmPosition_ID, 0);
+                    selectField.AddField(MPRecruitingRequestPositions.__k_HcmPosition_ID, 0);
 
                     // The constant project RecId is selected alongside each source position, so
                     // one set-based insert copies all of the request's positions at once.
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
 
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(recruitingPositionsOrigin, RALRANORRecruitingRequestPositions.__k_RefRecId_ID),
+                            PredefinedFunctions.newFieldExpr(recruitingPositionsOrigin, MPRecruitingRequestPositions.__k_RefRecId_ID),
                             new valueNode(ralranorRecruitingRequest.RecId),
                             OperatorEqual),
                         recruitingPositionsOrigin);

@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
 
                     FormDataSource formDataSource = ((xFormRun)formRun).dataSource(1);
                     HcmDiscussion hcmDiscussion = ((formDataSource.cursor() as HcmDiscussion) ?? new HcmDiscussion());
-                    ((xFormRun)formRun).control(((xFormRun)formRun).controlId("STSRLAddReviewCommentDialogBtn")).text(PredefinedFunctions.strfmt("Manager promotion comments (%1)", RALRANORPromotionManagerReviewComments.countByDisccusionRecId(hcmDiscussion.RecId)));
+                    ((xFormRun)formRun).control(((xFormRun)formRun).controlId("STSRLAddReviewCommentDialogBtn")).text(PredefinedFunctions.strfmt("Manager promotion comments (%1)", MPPromotionManagerReviewComments.countByDisccusionRecId(hcmDiscussion.RecId)));
                     ((xFormRun)formRun).control(((xFormRun)formRun).controlId("OBBEVIAReviewCommentsGrp")).visible(true);
                 }
                 

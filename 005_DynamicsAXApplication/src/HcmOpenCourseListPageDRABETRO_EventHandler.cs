@@ -159,7 +159,7 @@ public class HcmOpenCourseListPageDRABETRO_EventHandler : XppObjectBase
                 
                     // The invitee table is joined under the course table so that the range below
                     // can refer to both of them.
-                    qbdsDRABETROCourseInvitee = qbdsCourseTable.addDataSource(DRABETROCourseInvitee.__k_DRABETROCourseInviteeId);
+                    qbdsDRABETROCourseInvitee = qbdsCourseTable.addDataSource(SDSCourseInvitee.__k_SDSCourseInviteeId);
                     qbdsDRABETROCourseInvitee.joinMode(2);
                     // Builds a query expression range. Courses with restrictAttendeeList = 0
                     // always pass. Courses with restrictAttendeeList = 1 pass only when the

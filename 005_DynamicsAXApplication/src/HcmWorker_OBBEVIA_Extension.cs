@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                SDSTasksSharedParameter sDSTasksSharedParameter = SDSTasksSharedParameter.find();
+                DRABETROTasksSharedParameter sDSTasksSharedParameter = DRABETROTasksSharedParameter.find();
                 global::Dynamics.AX.Application.Forms.HcmOnboardTasksFormPart.HcmOnboardTasksFormPartCoCHelper.init(_this);
                 _this.control(_this.controlId(@"CanceledStatus")).visible(sDSTasksSharedParameter.MandatoryReasonCode == NoYes.No);
                 _this.control(_this.controlId(@"SDSTasksStatusDialog")).visible((CastHelper.ToBoolean((int)sDSTasksSharedParameter.MandatoryReasonCode)));

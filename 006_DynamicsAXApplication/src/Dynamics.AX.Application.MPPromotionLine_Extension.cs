@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 		private const int InnerJoin = 0;
 
 		public override decimal getTotalExperience(
-			RALRANORPromotionCriteria    _criteria,
+			MPPromotionCriteria    _criteria,
 			HcmEmployment           _emp,
 			Date                    _refDate
 		)
@@ -52,11 +52,11 @@ namespace Dynamics.AX.Application
 			
 			return timeSincePromotion;
 		}
-		public override decimal getDefaultQsScore(RALRANORPromotionCriteria _criteria)
+		public override decimal getDefaultQsScore(MPPromotionCriteria _criteria)
 		{
 			decimal sum = 0;
 			int precision = 100;
-			RALRANORPromotionCriteriaDetail      cTarget;
+			MPPromotionCriteriaDetail      cTarget;
             HcmTopic                        topic;
 			HcmTopicRef						topicRef;
     		HcmTopicRating					topicRating;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
 			{
 				field = "MELRATORFactorVal";
 			}
-			cTarget = new RALRANORPromotionCriteriaDetail();
+			cTarget = new MPPromotionCriteriaDetail();
 			topic = new HcmTopic();
 			topicRef = new HcmTopicRef();
 			topicRating = new HcmTopicRating();
@@ -92,11 +92,11 @@ namespace Dynamics.AX.Application
 			PredefinedFunctions.Where(
 				PredefinedFunctions.newBinNode(
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(cTarget, RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID),
+						PredefinedFunctions.newFieldExpr(cTarget, MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID),
 						new valueNode((int)RALRANORPromotionCriteriaEnum_Values.DefaultQuestions),
 						OperatorEqual),
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(cTarget, RALRANORPromotionCriteriaDetail.__k_PromotionCriteria_ID),
+						PredefinedFunctions.newFieldExpr(cTarget, MPPromotionCriteriaDetail.__k_PromotionCriteria_ID),
 						new valueNode(_criteria.RecId),
 						OperatorEqual),
 					OperatorAnd),

@@ -330,6 +330,12 @@ namespace Dynamics.AX.Application
             } // End of thisType
         }
 
+        // The criteria in force on the transaction date of the given promotion header.
+        public static MPPromotionCriteria findByPromotionHeader(long _promotionHeaderRecId)
+        {
+            return MPPromotionCriteria.findByDate(RALRANORPromotionHeader.findRecId(_promotionHeaderRecId).TransDate);
+        }
+
         public static MPPromotionCriteria findByDateImpl(Date _refDate)
         {
             XppPrePostArgs _pre_args = default(XppPrePostArgs);
@@ -445,11 +451,11 @@ namespace Dynamics.AX.Application
                 decimal totalWeight = decimal.Zero;
                 decimal remainder = decimal.Zero;
                 _gradeId = EdtHelper.GetEdtStringTruncated(_gradeId, "MPGradeId");
-                currentRating = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.CurrentRating, _gradeId);
-                lastRating = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.LastRating, _gradeId);
-                experience = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience, _gradeId);
-                yearsInGrade = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.YearsInCurrentGrade, _gradeId);
-                defaultQuestions = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions, _gradeId);
+                currentRating = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.CurrentRating, _gradeId);
+                lastRating = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.LastRating, _gradeId);
+                experience = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience, _gradeId);
+                yearsInGrade = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.YearsInCurrentGrade, _gradeId);
+                defaultQuestions = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions, _gradeId);
                 weightedCount = (weightedCount 
                             + (GreaterThanHelper.GreaterThan(currentRating, 0) ? 1 : 0));
                 weightedCount = (weightedCount 

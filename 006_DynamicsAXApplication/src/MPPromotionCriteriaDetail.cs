@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static RALRANORPromotionCriteriaDetail findByPromotionEnum([In] long _criteria, [In] RALRANORPromotionCriteriaEnum _criteriaEnum)
+        public static MPPromotionCriteriaDetail findByPromotionEnum([In] long _criteria, [In] RALRANORPromotionCriteriaEnum _criteriaEnum)
         {
             if (MPPromotionCriteriaDetailCoCHelper.findByPromotionEnumList.Count <= 0)
             {
@@ -340,11 +340,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static RALRANORPromotionCriteriaDetail findByPromotionEnumImpl([In] long _criteria, [In] RALRANORPromotionCriteriaEnum _criteriaEnum)
+        public static MPPromotionCriteriaDetail findByPromotionEnumImpl([In] long _criteria, [In] RALRANORPromotionCriteriaEnum _criteriaEnum)
         {
             XppPrePostArgs args = null;
             bool flag = false;
-            RALRANORPromotionCriteriaDetail detail;
+            MPPromotionCriteriaDetail detail;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPPromotionCriteriaDetail.xpp", "Dynamics.AX.Application.MPPromotionCriteriaDetail::findByPromotionEnum", 0x29U);
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                         _criteriaEnum = (RALRANORPromotionCriteriaEnum) CastHelper.ObjectToInt(args.getArg("_criteriaEnum"));
                     }
                 }
-                RALRANORPromotionCriteriaDetail detail1 = new RALRANORPromotionCriteriaDetail();
+                MPPromotionCriteriaDetail detail1 = new MPPromotionCriteriaDetail();
                 detail = detail1;
                 if (null != findByPromotionEnumPostHandler)
                 {
@@ -377,16 +377,16 @@ namespace Dynamics.AX.Application
                     {
                         obj1 = (Common) (obj1 as Common);
                         if (null != obj1)
-                            obj1 = (RALRANORPromotionCriteriaDetail) ((Common) obj1).GetMapTable();
+                            obj1 = (MPPromotionCriteriaDetail) ((Common) obj1).GetMapTable();
                         else
                             obj1 = null;
                     }
                     if (obj1 is null)
                     {
-                        obj1 = new RALRANORPromotionCriteriaDetail();
+                        obj1 = new MPPromotionCriteriaDetail();
                         ((Common) obj1).SetNullCursor();
                     }
-                    detail = (RALRANORPromotionCriteriaDetail) obj1;
+                    detail = (MPPromotionCriteriaDetail) obj1;
                 }
             }
             finally
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static RALRANORPromotionCriteriaDetail invokeFindByPromotionEnum(MPPromotionCriteriaDetail instance, long arg0, RALRANORPromotionCriteriaEnum arg1)
+            public static MPPromotionCriteriaDetail invokeFindByPromotionEnum(MPPromotionCriteriaDetail instance, long arg0, RALRANORPromotionCriteriaEnum arg1)
             {
                 Stack<int> stack1 = MPPromotionCriteriaDetail.findByPromotionEnumCallStack();
                 Stack<int> stack2 = stack1;
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate RALRANORPromotionCriteriaDetail FindByPromotionEnumDelegate(long p0, RALRANORPromotionCriteriaEnum p1);
+        public delegate MPPromotionCriteriaDetail FindByPromotionEnumDelegate(long p0, RALRANORPromotionCriteriaEnum p1);
 
         public delegate decimal GetWeightDelegate(long p0, RALRANORPromotionCriteriaEnum p1, string p2);
     }

@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
         public bool validateField_Original([System.Runtime.InteropServices.In] int _fieldIdToCheck)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            RALRANORPromotionCriteriaDetail stspromotioncriteriadetail = default(RALRANORPromotionCriteriaDetail);
+            MPPromotionCriteriaDetail stspromotioncriteriadetail = default(MPPromotionCriteriaDetail);
             bool __callEventScope = false;
             bool checkRet;
 
@@ -370,17 +370,17 @@ namespace Dynamics.AX.Application
 
                 #region Original Logic
 
-                stspromotioncriteriadetail = new RALRANORPromotionCriteriaDetail();
+                stspromotioncriteriadetail = new MPPromotionCriteriaDetail();
 
                 checkRet = base.Validatefield(_fieldIdToCheck);
                 if (_fieldIdToCheck == __k_WeightedPercentage_ID)
                 {
                     stspromotioncriteriadetail.Find(stspromotioncriteriadetail.__tablehandle());
                     Microsoft.Dynamics.Ax.Xpp.FieldList aggregationList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                    aggregationList.Add(RALRANORPromotionCriteriaDetail.__k_Weight_ID, 123);
+                    aggregationList.Add(MPPromotionCriteriaDetail.__k_Weight_ID, 123);
                     stspromotioncriteriadetail.AggregationList(aggregationList);
-                    Microsoft.Dynamics.Ax.Xpp.binNode criteriaNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(stspromotioncriteriadetail, RALRANORPromotionCriteriaDetail.__k_PromotionCriteria_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.PromotionCriteria), 18);
-                    Microsoft.Dynamics.Ax.Xpp.binNode criteriaEnumNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(stspromotioncriteriadetail, RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode criteriaNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(stspromotioncriteriadetail, MPPromotionCriteriaDetail.__k_PromotionCriteria_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.PromotionCriteria), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode criteriaEnumNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(stspromotioncriteriadetail, MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience), 18);
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(criteriaNode, criteriaEnumNode, 13), stspromotioncriteriadetail);
                     stspromotioncriteriadetail.EndFind();
                     if (this.WeightedPercentage > stspromotioncriteriadetail.Weight)

@@ -798,7 +798,7 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
     [
     System.Diagnostics.DebuggerHidden()
     ]
-    public override Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD([In] RALRANORPromotionCriteria _criteria)
+    public override Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD([In] MPPromotionCriteria _criteria)
     {
         {
             // Chain of command: when extensions are registered, the helper runs them and they
@@ -834,11 +834,11 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
     /// under _criteria, either through an education level listed for the criteria or through one of
     /// the ";"-separated education codes in PhDMPEducationId.
     /// </summary>
-    public Microsoft.Dynamics.Ax.Xpp.NoYes __isWorkerPhD([In] RALRANORPromotionCriteria _criteria)
+    public Microsoft.Dynamics.Ax.Xpp.NoYes __isWorkerPhD([In] MPPromotionCriteria _criteria)
     {
         XppPrePostArgs xppPrePostArgs = default;
         HcmWorker hcmWorker = default;
-        RALRANORPromotionCriteriaPHds ralraNorPromotionCriteriaPHds = default;
+        MPPromotionCriteriaPHds ralraNorPromotionCriteriaPHds = default;
         HcmPersonPrivateDetails hcmPersonPrivateDetails = default;
         MPEducationQualification mpEducationQualification = default;
         bool isInEventContext = default;
@@ -866,11 +866,11 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
                         Microsoft.Dynamics.Ax.Xpp.Common criteriaArg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_criteria")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (criteriaArg != null && criteriaArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _criteria = (RALRANORPromotionCriteria)criteriaArg.GetMapTable();
+                            _criteria = (MPPromotionCriteria)criteriaArg.GetMapTable();
                         }
                         else
                         {
-                            _criteria = new RALRANORPromotionCriteria();
+                            _criteria = new MPPromotionCriteria();
                             _criteria.SetNullCursor();
                         }
                     }
@@ -882,12 +882,12 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
             // levels configured for this criteria. Only the first match matters.
             HcmPersonEducation hcmPersonEducation = new HcmPersonEducation();
             hcmWorker = new HcmWorker();
-            ralraNorPromotionCriteriaPHds = new RALRANORPromotionCriteriaPHds();
+            ralraNorPromotionCriteriaPHds = new MPPromotionCriteriaPHds();
             hcmPersonPrivateDetails = new HcmPersonPrivateDetails();
             hcmPersonEducation.Find(hcmPersonEducation.__tablehandle());
             hcmPersonEducation.FirstOnly();
             ralraNorPromotionCriteriaPHds.Join(0,hcmPersonEducation,ralraNorPromotionCriteriaPHds.__tablehandle());
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPersonEducation,HcmPersonEducation.__k_EducationLevel_ID),PredefinedFunctions.newFieldExpr(ralraNorPromotionCriteriaPHds,RALRANORPromotionCriteriaPHds.__k_EducationLevel_ID),18),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorPromotionCriteriaPHds,RALRANORPromotionCriteriaPHds.__k_RefRecId_ID),new valueNode(_criteria.RecId),18),13),ralraNorPromotionCriteriaPHds);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmPersonEducation,HcmPersonEducation.__k_EducationLevel_ID),PredefinedFunctions.newFieldExpr(ralraNorPromotionCriteriaPHds,MPPromotionCriteriaPHds.__k_EducationLevel_ID),18),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ralraNorPromotionCriteriaPHds,MPPromotionCriteriaPHds.__k_RefRecId_ID),new valueNode(_criteria.RecId),18),13),ralraNorPromotionCriteriaPHds);
             hcmWorker.Join(2,ralraNorPromotionCriteriaPHds,hcmWorker.__tablehandle());
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmWorker,HcmWorker.__k_Person_ID),PredefinedFunctions.newFieldExpr(hcmPersonEducation,HcmPersonEducation.__k_Person_ID),18),PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmWorker,PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(),@"RecId")),new valueNode(Worker),18),13),hcmWorker);
             hcmPersonEducation.EndFind();

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             int zero = 0;
             int numOfZeroDecimalPlace = 1;
             Dynamics.AX.Application.RALRANORPromotionHeader ralranorPromotionHeader;
-            Dynamics.AX.Application.RALRANORPromotionCriteria ralranorPromotionCriteria = new Dynamics.AX.Application.RALRANORPromotionCriteria();
+            Dynamics.AX.Application.MPPromotionCriteria ralranorPromotionCriteria = new Dynamics.AX.Application.MPPromotionCriteria();
             Dynamics.AX.Application.MPPromotionGradeLevels gradeImpact = default(Dynamics.AX.Application.MPPromotionGradeLevels);
             decimal basic = 0;
             decimal minBasic = 0;
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                ralranorPromotionCriteria = Dynamics.AX.Application.RALRANORPromotionCriteria.findByDate(ralranorPromotionHeader.TransDate);
+                ralranorPromotionCriteria = Dynamics.AX.Application.MPPromotionCriteria.findByDate(ralranorPromotionHeader.TransDate);
                 if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(ralranorPromotionCriteria))
                 {
                     this.ErrorMessage = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Promotion criteria not found for date ! %1", ralranorPromotionHeader.TransDate), "Description");
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                                         this.NewGrade = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("", "MPGradeId");
                                     }
                                     this.updateLastChangeHistory();
-                                    Dynamics.AX.Application.RALRANORPromotionManagerReviewComments ralranorManagerComments = Dynamics.AX.Application.RALRANORPromotionManagerReviewComments.findByDisccusionRecId(this.CurrentDiscussionRecId);
+                                    Dynamics.AX.Application.MPPromotionManagerReviewComments ralranorManagerComments = Dynamics.AX.Application.MPPromotionManagerReviewComments.findByDisccusionRecId(this.CurrentDiscussionRecId);
                                     // Manager comments are copied only when a non-empty comment
                                     // exists, so a blank comment never overwrites one already on
                                     // the line.

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Technical method.
         /// </summary>
-        public object[] gnq([In] RALRANORPromotionCriteria _target, [In] long _discussionType, [In] Date _transDate, [In] Date _to)
+        public object[] gnq([In] MPPromotionCriteria _target, [In] long _discussionType, [In] Date _transDate, [In] Date _to)
         {
             // The operator codes below pick the comparison for each query node: 13 joins two
             // conditions with AND, 17 is less-or-equal, 18 is equal and 19 is not-equal.
@@ -56,11 +56,11 @@ namespace Dynamics.AX.Application
                         // place. Later code then always works with a typed buffer.
                         if (targetRecord != null && targetRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _target = (RALRANORPromotionCriteria)targetRecord.GetMapTable();
+                            _target = (MPPromotionCriteria)targetRecord.GetMapTable();
                         }
                         else
                         {
-                            _target = new RALRANORPromotionCriteria();
+                            _target = new MPPromotionCriteria();
                             _target.SetNullCursor();
                         }
                         _discussionType = CastHelper.ObjectToInt64(args.getArg("_discussionType"));

@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
             public static List<Type> validateFieldTypeList = new List<Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD(MPPromotionLine _instance, Dynamics.AX.Application.RALRANORPromotionCriteria arg0)
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0)
             {
                 Stack<int> executionStack = _instance.getExecutionStack("isWorkerPhD");
                 // An empty or missing stack means no chain is in progress for this call, so the
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                         {
                             isWorkerPhDDelegate isWorkerPhD = isWorkerPhDList[invocationCount];
                             MPPromotionLine _instance1 = _instance;
-                            Dynamics.AX.Application.RALRANORPromotionCriteria _promotionCriteria = arg0;
+                            Dynamics.AX.Application.MPPromotionCriteria _promotionCriteria = arg0;
 
                             Stack<int> stack = executionStack;
                             // The stack is moved past this extension before it is invoked. If the
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             /// it up the chain.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static decimal getTotalExperience(MPPromotionLine _instance, Dynamics.AX.Application.RALRANORPromotionCriteria arg0, Dynamics.AX.Application.HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2)
+            public static decimal getTotalExperience(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0, Dynamics.AX.Application.HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2)
             {
                 Stack<int> executionStack = _instance.getExecutionStack("getTotalExperience");
                 if (executionStack != null && getTotalExperienceList != null && executionStack.Count != 0)
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         {
                             getTotalExperienceDelegate getTotalExperience = getTotalExperienceList[invocationCount];
                             MPPromotionLine _instance1 = _instance;
-                            Dynamics.AX.Application.RALRANORPromotionCriteria _promotionCriteria = arg0;
+                            Dynamics.AX.Application.MPPromotionCriteria _promotionCriteria = arg0;
                             Dynamics.AX.Application.HcmEmployment _employment = arg1;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _inDate = arg2;
 
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
             /// adjust the score it receives from next.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static decimal getDefaultQsScore(MPPromotionLine _instance, Dynamics.AX.Application.RALRANORPromotionCriteria arg0)
+            public static decimal getDefaultQsScore(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0)
             {
                 Stack<int> executionStack = _instance.getExecutionStack("getDefaultQsScore");
                 if (executionStack != null && getDefaultQsScoreList != null && executionStack.Count != 0)
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
                         {
                             getDefaultQsScoreDelegate getDefaultQsScore = getDefaultQsScoreList[invocationCount];
                             MPPromotionLine _instance1 = _instance;
-                            Dynamics.AX.Application.RALRANORPromotionCriteria _promotionCriteria = arg0;
+                            Dynamics.AX.Application.MPPromotionCriteria _promotionCriteria = arg0;
 
                             // The index is advanced before invoking so the extension's call to
                             // next does not repeat itself.
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             /// and the two dates bound the period being rated.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static object[] getRating(MPPromotionLine _instance, Dynamics.AX.Application.RALRANORPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
+            public static object[] getRating(MPPromotionLine _instance, Dynamics.AX.Application.MPPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
             {
                 Stack<int> executionStack = _instance.getExecutionStack("getRating");
                 if (executionStack != null && getRatingList != null && executionStack.Count != 0)
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                         {
                             getRatingDelegate getRating = getRatingList[invocationCount];
                             MPPromotionLine _instance1 = _instance;
-                            Dynamics.AX.Application.RALRANORPromotionCriteria _promotionCriteria = arg0;
+                            Dynamics.AX.Application.MPPromotionCriteria _promotionCriteria = arg0;
                             long _worker = arg1;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate = arg2;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate = arg3;
@@ -795,12 +795,12 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhDDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhDDelegate(MPPromotionLine _this, Dynamics.AX.Application.MPPromotionCriteria arg0);
         public delegate void initFromWorkerDelegate(MPPromotionLine _this, bool arg0, bool arg1);
-        public delegate decimal getTotalExperienceDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0, Dynamics.AX.Application.HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2);
+        public delegate decimal getTotalExperienceDelegate(MPPromotionLine _this, Dynamics.AX.Application.MPPromotionCriteria arg0, Dynamics.AX.Application.HcmEmployment arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2);
         public delegate decimal timeSinceLastPromotionDelegate(MPPromotionLine _this, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
-        public delegate decimal getDefaultQsScoreDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0);
-        public delegate object[] getRatingDelegate(MPPromotionLine _this, Dynamics.AX.Application.RALRANORPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3);
+        public delegate decimal getDefaultQsScoreDelegate(MPPromotionLine _this, Dynamics.AX.Application.MPPromotionCriteria arg0);
+        public delegate object[] getRatingDelegate(MPPromotionLine _this, Dynamics.AX.Application.MPPromotionCriteria arg0, long arg1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3);
         public delegate object[] showDocHandIconDelegate(MPPromotionLine _this);
         public delegate void modifiedFieldDelegate(MPPromotionLine _this, int arg0);
         public delegate void deleteDelegate(MPPromotionLine _this);

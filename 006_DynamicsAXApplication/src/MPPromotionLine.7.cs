@@ -12,16 +12,16 @@ namespace Dynamics.AX.Application
         /// return types must match the handlers attached to them, so changing a signature breaks
         /// every subscriber.
         /// </summary>
-        public delegate decimal DateRevisedBasic(MPPromotionLine sender, RALRANORPromotionCriteria _promotionCriteria);
+        public delegate decimal DateRevisedBasic(MPPromotionLine sender, MPPromotionCriteria _promotionCriteria);
         /// <summary>
         /// This delegate returns object[] rather than a typed value, so callers read its results by
         /// position. Any handler must keep the same element order and types that the callers
         /// expect.
         /// </summary>
-        public delegate object[] GetRevisedBasicValue(MPPromotionLine sender, RALRANORPromotionCriteria _promotionCriteria, long empGradeRecid, Date _effectiveDate, Date _promotionEffectiveDate);
-        public delegate decimal DateFinanceImpactPercent(MPPromotionLine sender, RALRANORPromotionCriteria _promotionCriteria, HcmEmployment _hcmEmployment, Date _effectiveDate);
+        public delegate object[] GetRevisedBasicValue(MPPromotionLine sender, MPPromotionCriteria _promotionCriteria, long empGradeRecid, Date _effectiveDate, Date _promotionEffectiveDate);
+        public delegate decimal DateFinanceImpactPercent(MPPromotionLine sender, MPPromotionCriteria _promotionCriteria, HcmEmployment _hcmEmployment, Date _effectiveDate);
         public delegate void GetGrossAmt(MPPromotionLine sender, bool _isApproved);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes CheckHierarchyPromotion(MPPromotionLine sender, RALRANORPromotionCriteria _promotionCriteria);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes CheckHierarchyPromotion(MPPromotionLine sender, MPPromotionCriteria _promotionCriteria);
         public delegate void UpdateApprovalLevel(MPPromotionLine sender, int _approvalLevel);
         /// <summary>
         /// Results come back as an untyped object[]. Callers and handlers must agree on the number,

@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application.EventHandler
             DataEventManager.Subscribe(
                 "WorkflowWorkItemTable",
                 DataEventType.Inserted,
-                DRABETRONotification.WorkflowWorkItemTable_onInserted);
+                SDSNotification.WorkflowWorkItemTable_onInserted);
 
             /* Register event handler method named onInserted defined in 
              * RALRANORAuditLogTableEventHandler event handler class to 

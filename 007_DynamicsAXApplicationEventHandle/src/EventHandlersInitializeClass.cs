@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.EventHandler
             // the earlier one changed.
             QueryCountsHelper.onPostGetTileQueryCount += new XppPrePostDelegate(QueryCountsHelperDRABETRO_EventHandler.QueryCountsHelper_Post_GetTileQueryCount);
             NumberSeqGlobal.buildModulesMap += NumberSeqModuleDRABETRO.buildModulesMapSubsciber;
-            MPAttendanceLog_Mobile.onPostValidateWrite += new XppPrePostDelegate(DRABETRO_MPAttendanceLog_Mobile_EventHandler.MPAttendanceLog_Mobile_Post_validateWrite);
+            MPAttendanceLog_Mobile.onPostValidateWrite += new XppPrePostDelegate(SDS_MPAttendanceLog_Mobile_EventHandler.MPAttendanceLog_Mobile_Post_validateWrite);
             NumberSeqGlobal.buildModulesMap += NumberSeqModuleMP.buildModulesMapSubsciber;
             QueryCountsHelper.onPostGetTileQueryCount += new XppPrePostDelegate(QueryCountsHelperMP_EventHandler.QueryCountsHelper_Post_GetTileQueryCount);
             // OKClicked and workerCreated are plain delegates on the form, so the handler

@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = null;
             bool flag = false;
             MPParameters parameters = null;
-            RALRANORRecruitingRequestPositions positions = null;
+            MPRecruitingRequestPositions positions = null;
             MPHRMRecruitingTablePositions positions2 = null;
             try
             {
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                 RALRANORRecruitingRequest request = _ralranorRecruitingRequest;
                 parameters = new MPParameters();
                 HRMRecruitingTable table = new HRMRecruitingTable();
-                positions = new RALRANORRecruitingRequestPositions();
+                positions = new MPRecruitingRequestPositions();
                 positions2 = new MPHRMRecruitingTablePositions();
                 HcmPositionDetail detail = new HcmPositionDetail();
                 long num = 0L;
@@ -243,11 +243,11 @@ namespace Dynamics.AX.Application
                     ((Common) positions).Find(positions.__tablehandle());
                     SelectFieldList _clause = new SelectFieldList();
                     _clause.AddValue(num);
-                    int _field = RALRANORRecruitingRequestPositions.__k_HcmPosition_ID;
+                    int _field = MPRecruitingRequestPositions.__k_HcmPosition_ID;
                     _clause.AddField(_field, 0);
                     ((Common) positions).AggregationFieldVar(_clause);
-                    RALRANORRecruitingRequestPositions positions3 = positions;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) positions3, RALRANORRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(request.RecId), 18), (Common) positions);
+                    MPRecruitingRequestPositions positions3 = positions;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) positions3, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(request.RecId), 18), (Common) positions);
                     ((Common) positions2).InsertInto(fieldList, (Common) positions);
                     ((Common) request).selectForUpdate(true);
                     request.Converted = NoYes.Yes;

@@ -97,7 +97,7 @@ namespace  Dynamics.AX.Application
 
         public override bool unpack(object[] packedClass)
         {
-            int version = RunBase.getVersion(packedClass);
+            int version = Runbase.getVersion(packedClass);
 
             // Any stored version other than CurrentVersion is rejected, and the framework then
             // falls back to defaults.

@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
                 }
                 else if (_fieldIdToCheck == __k_DepartmentRating_ID)
                 {
-                    RALRANORAnnualBonusTarget target = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
+                    MPAnnualBonusTarget target = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
                     if (!TrueFalseHelper.TrueFalse(target))
                     {
                         object[] objArray3 = new object[0];
@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application
                 }
                 else if (_fieldIdToCheck == __k_CompanyRating_ID)
                 {
-                    RALRANORAnnualBonusTarget target = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
+                    MPAnnualBonusTarget target = RALRANORDepartmentHeadRating.findRecId(RefRecId).getRelevantBonusTarget();
                     if (!TrueFalseHelper.TrueFalse(target))
                     {
                         object[] objArray3 = new object[0];

@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application
 			NoOfWorkers = dispNoOfWorkers();
 			TargetAmount = NoOfUnitsInt_local;
 			Variance = NoOfUnitsInt_local;
-			RALRANORAnnualBonusTarget bonusTarget = RALRANORAnnualBonusTarget.findBonusTargetRecord(TransDate);
+			MPAnnualBonusTarget bonusTarget = MPAnnualBonusTarget.findBonusTargetRecord(TransDate);
 			if (TrueFalseHelper.TrueFalse(bonusTarget))
 			{
 				if (TrueFalseHelper.TrueFalse(bonusTarget.TargetAmount))

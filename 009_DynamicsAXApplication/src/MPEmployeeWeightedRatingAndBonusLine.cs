@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
          public delegate decimal dispNoOfSalariesDelegate(MPEmployeeWeightedRatingAndBonusLine _instance);
          public delegate NoYes isDepartmentHeadStatusDelegate(MPEmployeeWeightedRatingAndBonusLine _instance, AxShared.Date _refDate);
          public delegate NoYes getDirectReporteStatusDelegate(MPEmployeeWeightedRatingAndBonusLine _instance, AxShared.Date _refDate, AxShared.utcdatetime _fromDateTime, AxShared.utcdatetime _toDateTime);
-         public delegate decimal getRatingDelegate(MPEmployeeWeightedRatingAndBonusLine _instance, RALRANORAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, AxShared.Date _transDate, AxShared.Date _fr, AxShared.Date _to);
+         public delegate decimal getRatingDelegate(MPEmployeeWeightedRatingAndBonusLine _instance, MPAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, AxShared.Date _transDate, AxShared.Date _fr, AxShared.Date _to);
          public delegate object[] showDocHandIconDelegate(MPEmployeeWeightedRatingAndBonusLine _instance);
          public delegate void modifiedFieldDelegate(MPEmployeeWeightedRatingAndBonusLine _instance, int _fieldId);
          public delegate decimal getPrevYearBonusAmountDelegate(MPEmployeeWeightedRatingAndBonusLine _instance);
@@ -847,7 +847,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<getRatingDelegate> getRatingList = new System.Collections.Generic.List<getRatingDelegate> (4);
             public static System.Collections.Generic.List<System.Type> getRatingTypeList = new System.Collections.Generic.List<System.Type>(4);
              [System.Diagnostics.DebuggerHidden()]
-             public static decimal getRating(MPEmployeeWeightedRatingAndBonusLine _instance, RALRANORAnnualBonusTarget arg0, RALRANORGradeBonusFactorsLine arg1, AxShared.Date arg2, AxShared.Date arg3, AxShared.Date arg4)
+             public static decimal getRating(MPEmployeeWeightedRatingAndBonusLine _instance, MPAnnualBonusTarget arg0, RALRANORGradeBonusFactorsLine arg1, AxShared.Date arg2, AxShared.Date arg3, AxShared.Date arg4)
              {
                  System.Collections.Generic.Stack<int> stack = _instance.Stack("getRating");
                  System.Collections.Generic.Stack<int> stack2 = stack;
@@ -868,7 +868,7 @@ namespace Dynamics.AX.Application
                      {
                          getRatingDelegate del = getRatingList[index];
                          MPEmployeeWeightedRatingAndBonusLine _instance2 = _instance;
-                         RALRANORAnnualBonusTarget arg0_2 = arg0;
+                         MPAnnualBonusTarget arg0_2 = arg0;
                          RALRANORGradeBonusFactorsLine arg1_2 = arg1;
                          AxShared.Date arg2_2 = arg2;
                          AxShared.Date arg3_2 = arg3;
@@ -1555,7 +1555,7 @@ namespace Dynamics.AX.Application
                  do
                  {
                         RALRANOREmployeeWeightedRatingAndBonus ralraNorEmployeeWeightedRatingAndBonus = RALRANOREmployeeWeightedRatingAndBonus.findRecId(RefRecId);
-                        RALRANORAnnualBonusTarget target = RALRANORAnnualBonusTarget.findBonusTargetRecord(
+                        MPAnnualBonusTarget target = MPAnnualBonusTarget.findBonusTargetRecord(
                             ralraNorEmployeeWeightedRatingAndBonus.TransDate
                         );
                         RALRANORGradeBonusFactorsLine ralraNorGradeBonusFactorsLine = new RALRANORGradeBonusFactorsLine();
@@ -2274,7 +2274,7 @@ namespace Dynamics.AX.Application
          }
 
          [System.Diagnostics.DebuggerHidden()]
-         public virtual decimal getRating([System.Runtime.InteropServices.In] RALRANORAnnualBonusTarget _target, [System.Runtime.InteropServices.In] RALRANORGradeBonusFactorsLine _gradeFactorLine, [System.Runtime.InteropServices.In] AxShared.Date _transDate, [System.Runtime.InteropServices.In] AxShared.Date _fr, [System.Runtime.InteropServices.In] AxShared.Date _to)
+         public virtual decimal getRating([System.Runtime.InteropServices.In] MPAnnualBonusTarget _target, [System.Runtime.InteropServices.In] RALRANORGradeBonusFactorsLine _gradeFactorLine, [System.Runtime.InteropServices.In] AxShared.Date _transDate, [System.Runtime.InteropServices.In] AxShared.Date _fr, [System.Runtime.InteropServices.In] AxShared.Date _to)
          {
              if (MPEmployeeWeightedRatingAndBonusLineCoCHelper.getRatingList.Count > 0)
              {
@@ -2299,7 +2299,7 @@ namespace Dynamics.AX.Application
              }
          }
 
-         public decimal getRating_Origin([System.Runtime.InteropServices.In] RALRANORAnnualBonusTarget _target, [System.Runtime.InteropServices.In] RALRANORGradeBonusFactorsLine _gradeFactorLine, [System.Runtime.InteropServices.In] AxShared.Date _transDate, [System.Runtime.InteropServices.In] AxShared.Date _fr, [System.Runtime.InteropServices.In] AxShared.Date _to)
+         public decimal getRating_Origin([System.Runtime.InteropServices.In] MPAnnualBonusTarget _target, [System.Runtime.InteropServices.In] RALRANORGradeBonusFactorsLine _gradeFactorLine, [System.Runtime.InteropServices.In] AxShared.Date _transDate, [System.Runtime.InteropServices.In] AxShared.Date _fr, [System.Runtime.InteropServices.In] AxShared.Date _to)
          {
              XppPrePostArgs prepostargs = null;
              HcmDiscussion hcmDiscussion = null;
@@ -2327,11 +2327,11 @@ namespace Dynamics.AX.Application
                          Common targetRecord = CastHelper.ObjectToCommon(prepostargs.getArg("_target")) as Common;
                          if (targetRecord != null && targetRecord.GetType() != typeof(Common))
                          {
-                             _target = (RALRANORAnnualBonusTarget)targetRecord.GetMapTable();
+                             _target = (MPAnnualBonusTarget)targetRecord.GetMapTable();
                          }
                          else
                          {
-                             _target = new RALRANORAnnualBonusTarget();
+                             _target = new MPAnnualBonusTarget();
                              _target.SetNullCursor();
                          }
 

@@ -39,13 +39,13 @@ namespace Dynamics.AX.Application.Forms {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _RALRANORPositionForecastLines_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private RALRANORPosForecastLineDet _RALRANORPosForecastLineDet;
+        private MPPosForecastLineDet _RALRANORPosForecastLineDet;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _RALRANORPosForecastLineDet_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _RALRANORPosForecastLineDet_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private RALRANORPosForecastLineDet _RALRANORPosForecastLineDetGroup;
+        private MPPosForecastLineDet _RALRANORPosForecastLineDetGroup;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _RALRANORPosForecastLineDetGroup_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -559,22 +559,22 @@ namespace Dynamics.AX.Application.Forms {
                 RALRANORPosForecastLineDet_ds = lineDetDataSource;
                 FormDataObject lineDetField;
                 if (lineDetDataSource != null) {
-                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_MPBenefitId_ID);
+                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_MPBenefitId_ID);
                     if (lineDetField != null) {
                         lineDetField.allowEdit(false);
                     }
 
-                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_PayCode_ID);
+                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_PayCode_ID);
                     if (lineDetField != null) {
                         lineDetField.allowEdit(false);
                     }
 
-                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_ReferenceLine_ID);
+                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_ReferenceLine_ID);
                     if (lineDetField != null) {
                         lineDetField.allowEdit(false);
                     }
 
-                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_TransTypes_ID);
+                    lineDetField = RALRANORPosForecastLineDet_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_TransTypes_ID);
                     if (lineDetField != null) {
                         lineDetField.allowEdit(false);
                     }
@@ -584,22 +584,22 @@ namespace Dynamics.AX.Application.Forms {
                 RALRANORPosForecastLineDetGroup_ds = lineDetGroupDataSource;
                 FormDataObject lineDetGroupField;
                 if (lineDetGroupDataSource != null) {
-                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_MPBenefitId_ID);
+                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_MPBenefitId_ID);
                     if (lineDetGroupField != null) {
                         lineDetGroupField.allowEdit(false);
                     }
 
-                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_PayCode_ID);
+                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_PayCode_ID);
                     if (lineDetGroupField != null) {
                         lineDetGroupField.allowEdit(false);
                     }
 
-                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_ReferenceLine_ID);
+                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_ReferenceLine_ID);
                     if (lineDetGroupField != null) {
                         lineDetGroupField.allowEdit(false);
                     }
 
-                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_TransTypes_ID);
+                    lineDetGroupField = RALRANORPosForecastLineDetGroup_ds.@object(Dynamics.AX.Application.MPPosForecastLineDet.__k_TransTypes_ID);
                     if (lineDetGroupField != null) {
                         lineDetGroupField.allowEdit(false);
                     }
@@ -825,15 +825,15 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
 
-        private RALRANORPosForecastLineDet RALRANORPosForecastLineDet {
+        private MPPosForecastLineDet MPPosForecastLineDet {
             get {
                 if (_RALRANORPosForecastLineDet == null) {
                     FormObjectSet objectSet = dataSource("RALRANORPosForecastLineDet");
                     if (objectSet == null) {
-                        return new RALRANORPosForecastLineDet();
+                        return new MPPosForecastLineDet();
                     }
 
-                    _RALRANORPosForecastLineDet = objectSet.cursor() as RALRANORPosForecastLineDet;
+                    _RALRANORPosForecastLineDet = objectSet.cursor() as MPPosForecastLineDet;
                 }
 
                 return _RALRANORPosForecastLineDet;
@@ -871,15 +871,15 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
 
-        private RALRANORPosForecastLineDet RALRANORPosForecastLineDetGroup {
+        private MPPosForecastLineDet RALRANORPosForecastLineDetGroup {
             get {
                 if (_RALRANORPosForecastLineDetGroup == null) {
                     FormObjectSet objectSet = dataSource("RALRANORPosForecastLineDetGroup");
                     if (objectSet == null) {
-                        return new RALRANORPosForecastLineDet();
+                        return new MPPosForecastLineDet();
                     }
 
-                    _RALRANORPosForecastLineDetGroup = objectSet.cursor() as RALRANORPosForecastLineDet;
+                    _RALRANORPosForecastLineDetGroup = objectSet.cursor() as MPPosForecastLineDet;
                 }
 
                 return _RALRANORPosForecastLineDetGroup;
@@ -2031,7 +2031,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPositionForecast.xpp", "Dynamics.AX.Application.Forms.RALRANORPositionForecast+RALRANORPosForecastLineDet::init", 500u);
                     xppTraceCallerHadPublisherScope1 = ManagedSessionState.EnterPublisherScope("form:RALRANORPositionForecast.init", 1, "Brivanor");
                     base.init();
-                    queryBuildDataSource().addRange(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_ReferenceLine_ID).value(SysQuery.valueNot(0));
+                    queryBuildDataSource().addRange(Dynamics.AX.Application.MPPosForecastLineDet.__k_ReferenceLine_ID).value(SysQuery.valueNot(0));
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_RALRANORPositionForecast.xpp", "Dynamics.AX.Application.Forms.RALRANORPositionForecast+RALRANORPosForecastLineDet::init", 500u);
                     if (xppTraceCallerHadPublisherScope1) {
@@ -2091,9 +2091,9 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPositionForecast.xpp", "Dynamics.AX.Application.Forms.RALRANORPositionForecast+RALRANORPosForecastLineDetGroup::init", 517u);
                     xppTraceCallerHadPublisherScope1 = ManagedSessionState.EnterPublisherScope("form:RALRANORPositionForecast.init", 1, "Brivanor");
                     base.init();
-                    queryBuildDataSource().addGroupByField(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_ForecastExpenseType_ID);
-                    queryBuildDataSource().addSelectionField(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_OriginalAmount_ID, Microsoft.Dynamics.Ax.Xpp.SelectionField.Sum);
-                    queryBuildDataSource().addSelectionField(Dynamics.AX.Application.RALRANORPosForecastLineDet.__k_AmountMST_ID, Microsoft.Dynamics.Ax.Xpp.SelectionField.Sum);
+                    queryBuildDataSource().addGroupByField(Dynamics.AX.Application.MPPosForecastLineDet.__k_ForecastExpenseType_ID);
+                    queryBuildDataSource().addSelectionField(Dynamics.AX.Application.MPPosForecastLineDet.__k_OriginalAmount_ID, Microsoft.Dynamics.Ax.Xpp.SelectionField.Sum);
+                    queryBuildDataSource().addSelectionField(Dynamics.AX.Application.MPPosForecastLineDet.__k_AmountMST_ID, Microsoft.Dynamics.Ax.Xpp.SelectionField.Sum);
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_RALRANORPositionForecast.xpp", "Dynamics.AX.Application.Forms.RALRANORPositionForecast+RALRANORPosForecastLineDetGroup::init", 517u);
                     if (xppTraceCallerHadPublisherScope1) {

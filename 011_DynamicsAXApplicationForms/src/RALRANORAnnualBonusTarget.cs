@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> chainOfCommandStacks;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.RALRANORAnnualBonusTarget _RALRANORAnnualBonusTarget;
+		private Dynamics.AX.Application.MPAnnualBonusTarget _RALRANORAnnualBonusTarget;
 		public FormDataSource RALRANORAnnualBonusTarget_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _RALRANORAnnualBonusTarget_q;
@@ -111,9 +111,9 @@ namespace Dynamics.AX.Application.Forms
 					if (RALRANORAnnualBonusTarget.updateDesignPreHandler != null)
 						RALRANORAnnualBonusTarget.updateDesignPreHandler(_xpp_pp_args);
 				}
-				RALRANORAnnualBonusTarget_ds.@object(Dynamics.AX.Application.RALRANORAnnualBonusTarget.__k_TargetAmount_ID).enabled(!TrueFalseHelper.TrueFalse(bonusTarget.TargetCalcId) && !TrueFalseHelper.TrueFalse(bonusTarget.TargetCalcMultiple));
-				RALRANORAnnualBonusTarget_ds.@object(Dynamics.AX.Application.RALRANORAnnualBonusTarget.__k_TargetCalcId_ID).enabled(EqualHelper.Equal(bonusTarget.TargetAmount, 0));
-				RALRANORAnnualBonusTarget_ds.@object(Dynamics.AX.Application.RALRANORAnnualBonusTarget.__k_TargetCalcMultiple_ID).enabled(EqualHelper.Equal(bonusTarget.TargetAmount, 0));
+				RALRANORAnnualBonusTarget_ds.@object(Dynamics.AX.Application.MPAnnualBonusTarget.__k_TargetAmount_ID).enabled(!TrueFalseHelper.TrueFalse(bonusTarget.TargetCalcId) && !TrueFalseHelper.TrueFalse(bonusTarget.TargetCalcMultiple));
+				RALRANORAnnualBonusTarget_ds.@object(Dynamics.AX.Application.MPAnnualBonusTarget.__k_TargetCalcId_ID).enabled(EqualHelper.Equal(bonusTarget.TargetAmount, 0));
+				RALRANORAnnualBonusTarget_ds.@object(Dynamics.AX.Application.MPAnnualBonusTarget.__k_TargetCalcMultiple_ID).enabled(EqualHelper.Equal(bonusTarget.TargetAmount, 0));
 				if (RALRANORAnnualBonusTarget.updateDesignPostHandler != null)
 				{
 					_xpp_pp_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 		#pragma warning restore 1591
 
-	private Dynamics.AX.Application.RALRANORAnnualBonusTarget bonusTarget
+	private Dynamics.AX.Application.MPAnnualBonusTarget bonusTarget
 	{
 		get
 		{
@@ -358,12 +358,12 @@ namespace Dynamics.AX.Application.Forms
 				FormObjectSet formObjectSet = this.dataSource("RALRANORAnnualBonusTarget");
 				if (formObjectSet == null)
 				{
-					return new Dynamics.AX.Application.RALRANORAnnualBonusTarget();
+					return new Dynamics.AX.Application.MPAnnualBonusTarget();
 				}
 				else
 				{
 					Common common = formObjectSet.cursor();
-					_RALRANORAnnualBonusTarget = common as Dynamics.AX.Application.RALRANORAnnualBonusTarget;
+					_RALRANORAnnualBonusTarget = common as Dynamics.AX.Application.MPAnnualBonusTarget;
 				}
 			}
 			return _RALRANORAnnualBonusTarget;

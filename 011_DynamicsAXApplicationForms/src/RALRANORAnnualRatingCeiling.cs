@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _RALRANORAnnualRatingCeiling_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private RALRANORAnnualRatingCeilingSlabs _RALRANORAnnualRatingCeilingSlabs;
+		private MPAnnualRatingCeilingSlabs _RALRANORAnnualRatingCeilingSlabs;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _RALRANORAnnualRatingCeilingSlabs_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
 			const int Cols = 50;
 			FormDataSource tempDs;
 			HRCCompTmpGrid tempGrid;
-			RALRANORAnnualRatingCeilingSlabs slab = null;
+			MPAnnualRatingCeilingSlabs slab = null;
 			RALRANORAnnualRatingCeilingLine line2 = null;
 			MPGrades mpg = null;
 
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application.Forms
 				XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAnnualRatingCeiling.xpp", "Dynamics.AX.Application.Forms.RALRANORAnnualRatingCeiling::refreshTmpGridRates", 147);
 				tempDs = HRCTmpGridRates_ds;
 				tempGrid = HRCTmpGridRates;
-				slab = new RALRANORAnnualRatingCeilingSlabs();
+				slab = new MPAnnualRatingCeilingSlabs();
 				line2 = new RALRANORAnnualRatingCeilingLine();
 				HRCCompTmpGrid gridRow = new HRCCompTmpGrid();
 				int i = 0, lineNum = 0;
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application.Forms
 				((Common)slab).Search(slab.__tablehandle());
 				PredefinedFunctions.Where(
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(slab, RALRANORAnnualRatingCeilingSlabs.__k_RefRecId_ID),
+						PredefinedFunctions.newFieldExpr(slab, MPAnnualRatingCeilingSlabs.__k_RefRecId_ID),
 						new valueNode(((Common)RALRANORAnnualRatingCeilingBuffer).RecId), OperatorEqual),
 					slab);
 				((Common)line2).Join(1, slab, line2.__tablehandle());
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application.Forms
 					OperatorAnd);
 				PredefinedFunctions.Where(lineCondition, line2);
 				Dictionary<Common, FieldList> slabOrder = PredefinedFunctions.GetFieldQCollection();
-				PredefinedFunctions.AddFieldQ(slabOrder, slab, slab.__tablehandle(), RALRANORAnnualRatingCeilingSlabs.__k_FromRating_ID, 1, 0);
+				PredefinedFunctions.AddFieldQ(slabOrder, slab, slab.__tablehandle(), MPAnnualRatingCeilingSlabs.__k_FromRating_ID, 1, 0);
 				PredefinedFunctions.OrderQ(slabOrder);
 				while (((Common)slab).NextRec())
 				{
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application.Forms
 					((Common)slab).Search(slab.__tablehandle());
 					PredefinedFunctions.Where(
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(slab, RALRANORAnnualRatingCeilingSlabs.__k_RefRecId_ID),
+							PredefinedFunctions.newFieldExpr(slab, MPAnnualRatingCeilingSlabs.__k_RefRecId_ID),
 							new valueNode(((Common)RALRANORAnnualRatingCeilingBuffer).RecId), OperatorEqual),
 						slab);
 					((Common)line2).Join(1, slab, line2.__tablehandle());
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
 						OperatorAnd);
 					PredefinedFunctions.Where(gradeCondition, line2);
 					Dictionary<Common, FieldList> gradeSlabOrder = PredefinedFunctions.GetFieldQCollection();
-					PredefinedFunctions.AddFieldQ(gradeSlabOrder, slab, slab.__tablehandle(), RALRANORAnnualRatingCeilingSlabs.__k_FromRating_ID, 1, 0);
+					PredefinedFunctions.AddFieldQ(gradeSlabOrder, slab, slab.__tablehandle(), MPAnnualRatingCeilingSlabs.__k_FromRating_ID, 1, 0);
 					PredefinedFunctions.OrderQ(gradeSlabOrder);
 					while (((Common)slab).NextRec())
 					{
@@ -455,12 +455,12 @@ namespace Dynamics.AX.Application.Forms
 			const int OperatorEqual = 18;
 			const int OperatorAnd = 13;
 			HRCCompTmpGrid tempGrid;
-			RALRANORAnnualRatingCeilingSlabs slab = null;
+			MPAnnualRatingCeilingSlabs slab = null;
 			try
 			{
 				XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAnnualRatingCeiling.xpp", "Dynamics.AX.Application.Forms.RALRANORAnnualRatingCeiling::saveTmpGridRates", 215);
 				tempGrid = HRCTmpGridRates;
-				slab = new RALRANORAnnualRatingCeilingSlabs();
+				slab = new MPAnnualRatingCeilingSlabs();
 				RALRANORAnnualRatingCeilingLine line2 = new RALRANORAnnualRatingCeilingLine();
 				RALRANORAnnualRatingCeilingLine line = new RALRANORAnnualRatingCeilingLine();
 				int i = 0;
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application.Forms
 					((Common)slab).Search(slab.__tablehandle());
 					PredefinedFunctions.Where(
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(slab, RALRANORAnnualRatingCeilingSlabs.__k_RefRecId_ID),
+							PredefinedFunctions.newFieldExpr(slab, MPAnnualRatingCeilingSlabs.__k_RefRecId_ID),
 							new valueNode(((Common)RALRANORAnnualRatingCeilingBuffer).RecId), OperatorEqual),
 						slab);
 					((Common)line2).Join(1, slab, line2.__tablehandle());
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
 						OperatorAnd);
 					PredefinedFunctions.Where(lineCondition, line2);
 					Dictionary<Common, FieldList> slabOrder = PredefinedFunctions.GetFieldQCollection();
-					PredefinedFunctions.AddFieldQ(slabOrder, slab, slab.__tablehandle(), RALRANORAnnualRatingCeilingSlabs.__k_FromRating_ID, 1, 0);
+					PredefinedFunctions.AddFieldQ(slabOrder, slab, slab.__tablehandle(), MPAnnualRatingCeilingSlabs.__k_FromRating_ID, 1, 0);
 					PredefinedFunctions.OrderQ(slabOrder);
 					while (((Common)slab).NextRec())
 					{
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application.Forms
 				_RALRANORAnnualRatingCeiling_qr = value;
 			}
 		}
-		private RALRANORAnnualRatingCeilingSlabs RALRANORAnnualRatingCeilingSlabs
+		private MPAnnualRatingCeilingSlabs MPAnnualRatingCeilingSlabs
 		{
 			get
 			{
@@ -755,9 +755,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSource = this.dataSource("RALRANORAnnualRatingCeilingSlabs");
 					if (dataSource == null)
 					{
-						return new RALRANORAnnualRatingCeilingSlabs();
+						return new MPAnnualRatingCeilingSlabs();
 					}
-					_RALRANORAnnualRatingCeilingSlabs = dataSource.cursor() as RALRANORAnnualRatingCeilingSlabs;
+					_RALRANORAnnualRatingCeilingSlabs = dataSource.cursor() as MPAnnualRatingCeilingSlabs;
 				}
 				return _RALRANORAnnualRatingCeilingSlabs;
 			}
@@ -1111,7 +1111,7 @@ namespace Dynamics.AX.Application.Forms
 					XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAnnualRatingCeiling.xpp", "Dynamics.AX.Application.Forms.RALRANORAnnualRatingCeiling+RALRANORAnnualRatingCeilingSlabs::init", 276);
 					found = ManagedSessionState.EnterPublisherScope("form:RALRANORAnnualRatingCeiling.init", 1, "Brivanor");
 					base.init();
-					queryBuildDataSource().addSortField(RALRANORAnnualRatingCeilingSlabs.__k_FromRating_ID);
+					queryBuildDataSource().addSortField(MPAnnualRatingCeilingSlabs.__k_FromRating_ID);
 				}
 				finally
 				{

@@ -1790,7 +1790,7 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 bool tableCollectionPublisherScoped = false;
-                Dynamics.AX.Application.RALRANORAnnualBonusTarget _bonusTarget;
+                Dynamics.AX.Application.MPAnnualBonusTarget _bonusTarget;
                 DialogField fTarget;
                 DialogField fPercent;
                 RALRANORDepartmentHeadRatingLine _depHeadRatingLine;

@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORGradeMaxYearsOfExperience", true);
 				this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORGradeMaxYearsOfExperienceLines", true);
-				this.addDisplayMethod("editGradeIds", 4, 16, PredefinedFunctions.Typename2id(@"Description"), RALRANORPromotionCriteriaDetail.__k_RALRANORPromotionCriteriaDetailId, "RALRANORGradeMaxYearsOfExperienceLines", false);
+				this.addDisplayMethod("editGradeIds", 4, 16, PredefinedFunctions.Typename2id(@"Description"), MPPromotionCriteriaDetail.__k_MPPromotionCriteriaDetailId, "RALRANORGradeMaxYearsOfExperienceLines", false);
 				// The extension data method registrar is resolved once per process and then reused
 				// for every instance of this form.
 				if (RALRANORGradeMaxYearsOfExperience.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null) {
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application.Forms
 			[
                 DebuggerHiddenAttribute()
             ]
-			public override string editGradeIds([In] bool _set, [In] RALRANORPromotionCriteriaDetail _criteriaDetails, [In] string _value)
+			public override string editGradeIds([In] bool _set, [In] MPPromotionCriteriaDetail _criteriaDetails, [In] string _value)
 			{
                 // A registered extension of editGradeIds replaces the direct call and receives the
                 // same three arguments.
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 			}
 
-			public override string __n3ed02f25d2ecced16ba95159([In] bool _set, [In] RALRANORPromotionCriteriaDetail _criteriaDetails, [In] string _value)
+			public override string __n3ed02f25d2ecced16ba95159([In] bool _set, [In] MPPromotionCriteriaDetail _criteriaDetails, [In] string _value)
 			{
 				bool returnEventState = false;
 				string result;

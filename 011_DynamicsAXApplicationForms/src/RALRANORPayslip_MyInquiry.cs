@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
         public bool showAllMonth;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private SDSPayCycleInfoView _SDSPayCycleInfoView;
+        private DRABETROPayCycleInfoView _SDSPayCycleInfoView;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _SDSPayCycleInfoView_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSPayCycleInfoView SDSPayCycleInfoView
+        private DRABETROPayCycleInfoView DRABETROPayCycleInfoView
         {
             get
             {
@@ -407,11 +407,11 @@ namespace Dynamics.AX.Application.Forms
                     dbCursor = this.dataSource("SDSPayCycleInfoView");
                     if (dbCursor == null)
                     {
-                        return new SDSPayCycleInfoView();
+                        return new DRABETROPayCycleInfoView();
                     }
                     else
                     {
-                        _SDSPayCycleInfoView = dbCursor.cursor() as SDSPayCycleInfoView;
+                        _SDSPayCycleInfoView = dbCursor.cursor() as DRABETROPayCycleInfoView;
                     }
                 }
                 return _SDSPayCycleInfoView;
@@ -643,24 +643,24 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.List rangeList;
                     Microsoft.Dynamics.Ax.Xpp.ListIterator rangeValIt;
 
-                    workerRange = qbds.findRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID, 1);
+                    workerRange = qbds.findRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID, 1);
 
                     while (!EqualHelper.Equal(workerRange, null))
                     {
-                        qbds.clearRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID, 1);
-                        workerRange = qbds.findRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID, 1);
+                        qbds.clearRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID, 1);
+                        workerRange = qbds.findRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID, 1);
                     }
 
                     rangeList = SDSParameters.getTeamWorkers(SDSTeamWorkersListConsumer_Values.Inquiry, inqueryFrom);
                     rangeValIt = new Microsoft.Dynamics.Ax.Xpp.ListIterator(rangeList);
 
-                    qbr = qbds.addRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID);
                     qbr.value(Global.queryValue(0));
                     qbr.status((int)RangeStatus.Hidden);
 
                     while (rangeValIt.More())
                     {
-                        qbr = qbds.addRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID);
+                        qbr = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID);
                         qbr.value(Global.queryValue(rangeValIt.Value()));
                         qbr.status((int)RangeStatus.Hidden);
                         rangeValIt.Next();
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange qbr3;
                     HcmWorker worker = new HcmWorker();
 
-                    qbds = this.query().dataSourceTable(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_SDSPayCycleInfoViewId);
+                    qbds = this.query().dataSourceTable(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_DRABETROPayCycleInfoViewId);
                     qbds.clearRanges();
 
                     if (EqualHelper.Equal(element.args().menuItemName(), "JalroVikSlipInquiry")
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application.Forms
                             worker = new HcmWorker();
                             worker.SetNullCursor();
                         }
-                        qbr3 = qbds.addRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID);
+                        qbr3 = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID);
                         qbr3.value(Global.queryValue(worker.RecId));
                     }
                     else
@@ -730,10 +730,10 @@ namespace Dynamics.AX.Application.Forms
                         this.updateRanges(this.queryBuildDataSource(), (TalteLorFor)form.inquiryForWhomControl.selection());
                     }
 
-                    qbr = qbds.addRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Year_ID);
+                    qbr = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Year_ID);
                     qbr.value(Global.queryRange(form.selectedYear, form.selectedYear));
 
-                    qbr2 = qbds.addRange(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Months_ID);
+                    qbr2 = qbds.addRange(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Months_ID);
                     if (!form.showAllMonth)
                     {
                         qbr2.value(Global.queryRange(form.selectedMonth, form.selectedMonth));
@@ -852,7 +852,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPayslip_MyInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORPayslip_MyInquiry+HcmWorker::init", 144u);
                     performPublishCalled = ManagedSessionState.EnterPublisherScope("form:RALRANORPayslip_MyInquiry.init", 1, "Brivanor");
                     base.init();
-                    this.queryBuildDataSource().addLink(global::Dynamics.AX.Application.SDSPayCycleInfoView.__k_Worker_ID, RecIdFieldId);
+                    this.queryBuildDataSource().addLink(global::Dynamics.AX.Application.DRABETROPayCycleInfoView.__k_Worker_ID, RecIdFieldId);
                     this.queryBuildDataSource().fetchMode(0);
                 }
                 finally
@@ -928,8 +928,8 @@ namespace Dynamics.AX.Application.Forms
 
                     batchJob.parmReportName(MPPaySlip365StaticDP.getReportDesign("MPPaySlip365Static.PrecisionDesign1"));
                     batchJob.parmArgs(args);
-                    rdpContract.parmpayCycle(form.SDSPayCycleInfoView.MPPayCycleID);
-                    rdpContract.parmworker(form.SDSPayCycleInfoView.Worker);
+                    rdpContract.parmpayCycle(form.DRABETROPayCycleInfoView.MPPayCycleID);
+                    rdpContract.parmworker(form.DRABETROPayCycleInfoView.Worker);
                     batchJob.parmShowReportViewerParameters(false);
 
                     batchJob.parmShowDialog(false);

@@ -32,23 +32,23 @@ namespace Dynamics.AX.Application.Forms
                 // type, transaction type, benefit and pay code, so each result row becomes one
                 // amount column; ordering by the same four fields keeps the column sequence stable
                 // between openings.
-                _qbdsDetails = _query.addDataSource(RALRANORPosForecastLineDet.__k_RALRANORPosForecastLineDetId);
-                _qbdsDetails.addSelectionField(RALRANORPosForecastLineDet.__k_OriginalAmount_ID, SelectionField.Sum);
-                _qbdsDetails.addSelectionField(RALRANORPosForecastLineDet.__k_AmountMST_ID, SelectionField.Sum);
-                _qbdsDetails.addOrderByField(RALRANORPosForecastLineDet.__k_ForecastExpenseType_ID);
-                _qbdsDetails.addOrderByField(RALRANORPosForecastLineDet.__k_TransTypes_ID);
-                _qbdsDetails.addOrderByField(RALRANORPosForecastLineDet.__k_MPBenefitId_ID);
-                _qbdsDetails.addOrderByField(RALRANORPosForecastLineDet.__k_PayCode_ID);
-                _qbdsDetails.addGroupByField(RALRANORPosForecastLineDet.__k_ForecastExpenseType_ID);
-                _qbdsDetails.addGroupByField(RALRANORPosForecastLineDet.__k_TransTypes_ID);
-                _qbdsDetails.addGroupByField(RALRANORPosForecastLineDet.__k_MPBenefitId_ID);
-                _qbdsDetails.addGroupByField(RALRANORPosForecastLineDet.__k_PayCode_ID);
+                _qbdsDetails = _query.addDataSource(MPPosForecastLineDet.__k_MPPosForecastLineDetId);
+                _qbdsDetails.addSelectionField(MPPosForecastLineDet.__k_OriginalAmount_ID, SelectionField.Sum);
+                _qbdsDetails.addSelectionField(MPPosForecastLineDet.__k_AmountMST_ID, SelectionField.Sum);
+                _qbdsDetails.addOrderByField(MPPosForecastLineDet.__k_ForecastExpenseType_ID);
+                _qbdsDetails.addOrderByField(MPPosForecastLineDet.__k_TransTypes_ID);
+                _qbdsDetails.addOrderByField(MPPosForecastLineDet.__k_MPBenefitId_ID);
+                _qbdsDetails.addOrderByField(MPPosForecastLineDet.__k_PayCode_ID);
+                _qbdsDetails.addGroupByField(MPPosForecastLineDet.__k_ForecastExpenseType_ID);
+                _qbdsDetails.addGroupByField(MPPosForecastLineDet.__k_TransTypes_ID);
+                _qbdsDetails.addGroupByField(MPPosForecastLineDet.__k_MPBenefitId_ID);
+                _qbdsDetails.addGroupByField(MPPosForecastLineDet.__k_PayCode_ID);
                 _qbdsLines = _qbdsDetails.addDataSource(Dynamics.AX.Application.RALRANORPositionForecastLines.__k_RALRANORPositionForecastLinesId);
                 // Only the record id is selected from the forecast lines because that source
                 // exists to join on it and to restrict details to the forecast shown in
                 // MPPosForecastId.
                 _qbdsLines.addSelectionField(65534);
-                _qbdsLines.addLink(RALRANORPosForecastLineDet.__k_ReferenceLine_ID, 65534);
+                _qbdsLines.addLink(MPPosForecastLineDet.__k_ReferenceLine_ID, 65534);
                 // queryValue escapes the typed forecast id so characters in it are taken literally
                 // rather than as query range syntax; an empty id yields no restriction from this
                 // range beyond what queryValue produces.
@@ -104,18 +104,18 @@ namespace Dynamics.AX.Application.Forms
                 _queryRun = new QueryRun(_query);
                 while (_queryRun.next())
                 {
-                    Microsoft.Dynamics.Ax.Xpp.Common record = _queryRun.get(RALRANORPosForecastLineDet.__k_RALRANORPosForecastLineDetId);
-                    RALRANORPosForecastLineDet ralranorDets;
+                    Microsoft.Dynamics.Ax.Xpp.Common record = _queryRun.get(MPPosForecastLineDet.__k_MPPosForecastLineDetId);
+                    MPPosForecastLineDet ralranorDets;
                     // A row whose buffer is missing or untyped is replaced by an empty,
                     // null-cursor record so the field reads below still return defaults instead of
                     // failing.
                     if (record != null && record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        ralranorDets = (RALRANORPosForecastLineDet)record.GetMapTable();
+                        ralranorDets = (MPPosForecastLineDet)record.GetMapTable();
                     }
                     else
                     {
-                        ralranorDets = new RALRANORPosForecastLineDet();
+                        ralranorDets = new MPPosForecastLineDet();
                         ralranorDets.SetNullCursor();
                     }
                     // Every branch increments the counter, so each grouped row consumes exactly

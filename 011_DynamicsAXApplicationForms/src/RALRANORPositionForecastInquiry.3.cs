@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application.Forms
             _tmp.Find(_tmp.__tablehandle());
             _tmp.DeleteAll();
 
-            RALRANORPosForecastLineDet positionForecastLineDet;
+            MPPosForecastLineDet positionForecastLineDet;
 
             // First bulk insert: one working row per forecast line of the selected forecast,
             // joined to its worker. The six target fields are filled by position from the select
@@ -248,25 +248,25 @@ namespace Dynamics.AX.Application.Forms
             // One result row per distinct combination of expense type, transaction type, benefit
             // and pay code across the lines of this forecast. Each combination is assigned one
             // numbered Value column below.
-            lineDetDataSource = query.addDataSource(RALRANORPosForecastLineDet.__k_RALRANORPosForecastLineDetId);
-            lineDetDataSource.addSelectionField(RALRANORPosForecastLineDet.__k_OriginalAmount_ID, Xpp.SelectionField.Sum);
-            lineDetDataSource.addSelectionField(RALRANORPosForecastLineDet.__k_AmountMST_ID, Xpp.SelectionField.Sum);
+            lineDetDataSource = query.addDataSource(MPPosForecastLineDet.__k_MPPosForecastLineDetId);
+            lineDetDataSource.addSelectionField(MPPosForecastLineDet.__k_OriginalAmount_ID, Xpp.SelectionField.Sum);
+            lineDetDataSource.addSelectionField(MPPosForecastLineDet.__k_AmountMST_ID, Xpp.SelectionField.Sum);
             // The order-by fields fix the order in which combinations arrive. The column a
             // combination lands in depends only on that position, so changing the ordering moves
             // amounts between columns.
-            lineDetDataSource.addOrderByField(RALRANORPosForecastLineDet.__k_ForecastExpenseType_ID);
-            lineDetDataSource.addOrderByField(RALRANORPosForecastLineDet.__k_TransTypes_ID);
-            lineDetDataSource.addOrderByField(RALRANORPosForecastLineDet.__k_MPBenefitId_ID);
-            lineDetDataSource.addOrderByField(RALRANORPosForecastLineDet.__k_PayCode_ID);
-            lineDetDataSource.addGroupByField(RALRANORPosForecastLineDet.__k_ForecastExpenseType_ID);
-            lineDetDataSource.addGroupByField(RALRANORPosForecastLineDet.__k_TransTypes_ID);
-            lineDetDataSource.addGroupByField(RALRANORPosForecastLineDet.__k_MPBenefitId_ID);
-            lineDetDataSource.addGroupByField(RALRANORPosForecastLineDet.__k_PayCode_ID);
+            lineDetDataSource.addOrderByField(MPPosForecastLineDet.__k_ForecastExpenseType_ID);
+            lineDetDataSource.addOrderByField(MPPosForecastLineDet.__k_TransTypes_ID);
+            lineDetDataSource.addOrderByField(MPPosForecastLineDet.__k_MPBenefitId_ID);
+            lineDetDataSource.addOrderByField(MPPosForecastLineDet.__k_PayCode_ID);
+            lineDetDataSource.addGroupByField(MPPosForecastLineDet.__k_ForecastExpenseType_ID);
+            lineDetDataSource.addGroupByField(MPPosForecastLineDet.__k_TransTypes_ID);
+            lineDetDataSource.addGroupByField(MPPosForecastLineDet.__k_MPBenefitId_ID);
+            lineDetDataSource.addGroupByField(MPPosForecastLineDet.__k_PayCode_ID);
             forecastLinesDataSource = lineDetDataSource.addDataSource(ForecastLinesTable.__k_RALRANORPositionForecastLinesId);
             // Field 65534 is used both as the selected field and as the link target from
             // ReferenceLine, so detail rows join to their forecast line by that field.
             forecastLinesDataSource.addSelectionField(65534);
-            forecastLinesDataSource.addLink(RALRANORPosForecastLineDet.__k_ReferenceLine_ID, 65534);
+            forecastLinesDataSource.addLink(MPPosForecastLineDet.__k_ReferenceLine_ID, 65534);
             // Limits the summed details to lines of the forecast shown in the form control. The
             // same control value filters the working rows built above.
             forecastLinesDataSource.addRange(ForecastLinesTable.__k_MPPosForecastId_ID).value(Global.queryValue(((FormControl)_positionForecastData).valueStr()));
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application.Forms
 
             while (queryRun.next())
             {
-                Xpp.Common lineDetRecord = queryRun.@get(RALRANORPosForecastLineDet.__k_RALRANORPosForecastLineDetId);
+                Xpp.Common lineDetRecord = queryRun.@get(MPPosForecastLineDet.__k_MPPosForecastLineDetId);
                 // A missing record is turned into a null-cursor buffer, so the field reads below
                 // return empty values instead of failing.
                 if (lineDetRecord == null)
@@ -287,11 +287,11 @@ namespace Dynamics.AX.Application.Forms
                 }
                 if (lineDetRecord.GetType() != typeof(Xpp.Common))
                 {
-                    positionForecastLineDet = (RALRANORPosForecastLineDet)lineDetRecord.GetMapTable();
+                    positionForecastLineDet = (MPPosForecastLineDet)lineDetRecord.GetMapTable();
                 }
                 else
                 {
-                    positionForecastLineDet = new RALRANORPosForecastLineDet();
+                    positionForecastLineDet = new MPPosForecastLineDet();
                     positionForecastLineDet.SetNullCursor();
                 }
 

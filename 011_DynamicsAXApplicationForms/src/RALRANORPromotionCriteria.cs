@@ -42,10 +42,10 @@ namespace Dynamics.AX.Application.Forms
         public QueryRun queryRun;
         public QueryRun phdQueryRun;
         public QueryRun phdMPQueryRun;
-        Dynamics.AX.Application.RALRANORPromotionCriteria _RALRANORPromotionCriteria;
+        Dynamics.AX.Application.MPPromotionCriteria _RALRANORPromotionCriteria;
         Query _RALRANORPromotionCriteria_q;
         QueryRun _RALRANORPromotionCriteria_qr;
-        RALRANORPromotionCriteriaDetail _RALRANORPromotionCriteriaDetail;
+        MPPromotionCriteriaDetail _RALRANORPromotionCriteriaDetail;
         Query _RALRANORPromotionCriteriaDetail_q;
         QueryRun _RALRANORPromotionCriteriaDetail_qr;
         RALRANORPromotionCriteriaRatingScoreMapping _RALRANORPromotionCriteriaRatingScoreMapping;
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPromotionCriteria.xpp", "Dynamics.AX.Application.Forms.RALRANORPromotionCriteria::enableDisable", 15u);
-                RALRANORPromotionCriteriaDetail_ds.@object(Dynamics.AX.Application.RALRANORPromotionCriteriaDetail.__k_DefaultQuestionId_ID).allowEdit(this.RALRANORPromotionCriteriaDetail.PromotionCriteriaEnum == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions);
+                RALRANORPromotionCriteriaDetail_ds.@object(Dynamics.AX.Application.MPPromotionCriteriaDetail.__k_DefaultQuestionId_ID).allowEdit(this.RALRANORPromotionCriteriaDetail.PromotionCriteriaEnum == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions);
                 GradeIds.allowEdit(this.RALRANORPromotionCriteriaDetail.GradeAllSpecificEnum == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORAllSpecificEnum_Values.Specific);
             }
             finally
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
         public object[] getPhdsFromRecordCore([System.Runtime.InteropServices.InAttribute] long _criteria)
         {
             XppPrePostArgs _prePost = default(XppPrePostArgs);
-            RALRANORPromotionCriteriaPHds v_msrecords = default(RALRANORPromotionCriteriaPHds);
+            MPPromotionCriteriaPHds v_msrecords = default(MPPromotionCriteriaPHds);
             HcmEducationLevel v_educationAttainmentLevel = default(HcmEducationLevel);
             bool publisherScope_22 = false;
             object[] returnValue;
@@ -483,19 +483,19 @@ namespace Dynamics.AX.Application.Forms
                         _criteria = CastHelper.ObjectToInt64(_prePost.getArg("_criteria"));
                     }
                 }
-                v_msrecords = new RALRANORPromotionCriteriaPHds();
+                v_msrecords = new MPPromotionCriteriaPHds();
                 v_educationAttainmentLevel = new HcmEducationLevel();
                 object[] v_phdids = ContainerHelper.connull;
                 object[] v_phdnames = ContainerHelper.connull;
                 object[] v_edulevelcodes = ContainerHelper.connull;
                 string v_HcmEducationLevelId = PredefinedFunctions.GetNullString();
                 v_msrecords.Search(v_msrecords.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(v_msrecords, Dynamics.AX.Application.RALRANORPromotionCriteriaPHds.__k_RefRecId_ID), new valueNode(_criteria), 18), v_msrecords);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(v_msrecords, Dynamics.AX.Application.MPPromotionCriteriaPHds.__k_RefRecId_ID), new valueNode(_criteria), 18), v_msrecords);
                 v_educationAttainmentLevel.Join(0, v_msrecords, v_educationAttainmentLevel.__tablehandle());
                 HcmEducationLevel __EducationAttainmentLevel = v_educationAttainmentLevel;
                 fieldExpr __expr = PredefinedFunctions.newFieldExpr(__EducationAttainmentLevel, PredefinedFunctions.Fieldname2id(__EducationAttainmentLevel.__tablehandle(), "RecId"));
-                RALRANORPromotionCriteriaPHds __msrecords = v_msrecords;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(__expr, PredefinedFunctions.newFieldExpr(__msrecords, RALRANORPromotionCriteriaPHds.__k_EducationLevel_ID), 18), v_educationAttainmentLevel);
+                MPPromotionCriteriaPHds __msrecords = v_msrecords;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(__expr, PredefinedFunctions.newFieldExpr(__msrecords, MPPromotionCriteriaPHds.__k_EducationLevel_ID), 18), v_educationAttainmentLevel);
                 while (v_msrecords.NextRec())
                 {
                     v_phdids = PlusHelper.Plus(v_phdids, v_educationAttainmentLevel.RecId);
@@ -892,9 +892,9 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPromotionCriteria.xpp", "Dynamics.AX.Application.Forms.RALRANORPromotionCriteria::__InitDataMethods", 0u);
                 publisherScope_28 = ManagedSessionState.EnterPublisherScope("form:RALRANORPromotionCriteria.__InitDataMethods", 1, "Brivanor");
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORPromotionCriteria", true);
-                addDisplayMethod("editPhdssDescription", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.RALRANORPromotionCriteria.__k_RALRANORPromotionCriteriaId, "RALRANORPromotionCriteria", false);
+                addDisplayMethod("editPhdssDescription", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.MPPromotionCriteria.__k_MPPromotionCriteriaId, "RALRANORPromotionCriteria", false);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORPromotionCriteriaDetail", true);
-                addDisplayMethod("editGradeIds", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.RALRANORPromotionCriteriaDetail.__k_RALRANORPromotionCriteriaDetailId, "RALRANORPromotionCriteriaDetail", false);
+                addDisplayMethod("editGradeIds", 4, 16, PredefinedFunctions.Typename2id("Description"), Dynamics.AX.Application.MPPromotionCriteriaDetail.__k_MPPromotionCriteriaDetailId, "RALRANORPromotionCriteriaDetail", false);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORPromotionCriteriaRatingScoreMapping", true);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORPromotionCriteriaExperienceWeightage", true);
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "RALRANORPromotionCriteriaGradeMinWeight", true);
@@ -937,7 +937,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANORPromotionCriteria), this); } }
         
-        Dynamics.AX.Application.RALRANORPromotionCriteria promotionCriteria
+        Dynamics.AX.Application.MPPromotionCriteria promotionCriteria
         {
             get
             {
@@ -946,9 +946,9 @@ namespace Dynamics.AX.Application.Forms
                     var formDataSource = (FormObjectSet)dataSource("RALRANORPromotionCriteria");
                     if (formDataSource == null)
                     {
-                        return new Dynamics.AX.Application.RALRANORPromotionCriteria();
+                        return new Dynamics.AX.Application.MPPromotionCriteria();
                     }
-                    this._RALRANORPromotionCriteria = formDataSource.cursor() as Dynamics.AX.Application.RALRANORPromotionCriteria;
+                    this._RALRANORPromotionCriteria = formDataSource.cursor() as Dynamics.AX.Application.MPPromotionCriteria;
                 }
                 return this._RALRANORPromotionCriteria;
             }
@@ -992,7 +992,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        RALRANORPromotionCriteriaDetail RALRANORPromotionCriteriaDetail
+        MPPromotionCriteriaDetail MPPromotionCriteriaDetail
         {
             get
             {
@@ -1001,9 +1001,9 @@ namespace Dynamics.AX.Application.Forms
                     var formDataSource = (FormObjectSet)dataSource("RALRANORPromotionCriteriaDetail");
                     if (formDataSource == null)
                     {
-                        return new RALRANORPromotionCriteriaDetail();
+                        return new MPPromotionCriteriaDetail();
                     }
-                    this._RALRANORPromotionCriteriaDetail = formDataSource.cursor() as RALRANORPromotionCriteriaDetail;
+                    this._RALRANORPromotionCriteriaDetail = formDataSource.cursor() as MPPromotionCriteriaDetail;
                 }
                 return this._RALRANORPromotionCriteriaDetail;
             }
@@ -1762,7 +1762,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override System.String editPhdssDescription([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.RALRANORPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
+            public override System.String editPhdssDescription([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editPhdssDescription", "RALRANORPromotionCriteria", "RALRANORPromotionCriteria"))
                 {
@@ -1774,7 +1774,7 @@ namespace Dynamics.AX.Application.Forms
                     return this.__nc0bf158b2f389c2fe3d09b4b(_set, _criteria, _multiIds);
                 }
             }
-            public override System.String __nc0bf158b2f389c2fe3d09b4b([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.RALRANORPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
+            public override System.String __nc0bf158b2f389c2fe3d09b4b([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
             {
                 bool publisherScope_2 = false;
                 System.String returnValue;
@@ -1783,7 +1783,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPromotionCriteria.xpp", "Dynamics.AX.Application.Forms.RALRANORPromotionCriteria+RALRANORPromotionCriteria::editPhdssDescription", 228u);
                     publisherScope_2 = ManagedSessionState.EnterPublisherScope("form:RALRANORPromotionCriteria.editPhdssDescription", 1, "Brivanor");
                     _multiIds = EdtHelper.GetEdtStringTruncated(_multiIds, "Description");
-                    returnValue = Dynamics.AX.Application.RALRANORPromotionCriteriaPHds.getPhdsStrFromRecordId(_criteria.RecId);
+                    returnValue = Dynamics.AX.Application.MPPromotionCriteriaPHds.getPhdsStrFromRecordId(_criteria.RecId);
                 }
                 finally
                 {
@@ -1839,7 +1839,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [DebuggerHidden]
-            public override System.String editGradeIds([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] RALRANORPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
+            public override System.String editGradeIds([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] MPPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editGradeIds", "RALRANORPromotionCriteriaDetail", "RALRANORPromotionCriteria"))
                 {
@@ -1851,7 +1851,7 @@ namespace Dynamics.AX.Application.Forms
                     return this.__n3ed02f25d2ecced16ba95159(_set, _criteriaDetails, _value);
                 }
             }
-            public override System.String __n3ed02f25d2ecced16ba95159([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] RALRANORPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
+            public override System.String __n3ed02f25d2ecced16ba95159([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] MPPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
             {
                 bool publisherScope_3 = false;
                 System.String returnValue;
@@ -1931,7 +1931,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPromotionCriteria.xpp", "Dynamics.AX.Application.Forms.RALRANORPromotionCriteria+RALRANORPromotionCriteriaDetail::init", 273u);
                     publisherScope_5 = ManagedSessionState.EnterPublisherScope("form:RALRANORPromotionCriteria.init", 1, "Brivanor");
                     base.init();
-                    this.queryBuildDataSource().addSortField(Dynamics.AX.Application.RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID);
+                    this.queryBuildDataSource().addSortField(Dynamics.AX.Application.MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID);
                 }
                 finally
                 {
@@ -2639,7 +2639,7 @@ namespace Dynamics.AX.Application.Forms
             }
             public override System.Boolean modified()
             {
-                Dynamics.AX.Application.RALRANORPromotionCriteriaPHds v_msrecords = default(Dynamics.AX.Application.RALRANORPromotionCriteriaPHds);
+                Dynamics.AX.Application.MPPromotionCriteriaPHds v_msrecords = default(Dynamics.AX.Application.MPPromotionCriteriaPHds);
                 bool publisherScope_16 = false;
                 System.Boolean returnValue;
                 try
@@ -2651,14 +2651,14 @@ namespace Dynamics.AX.Application.Forms
                     if (xSfretrunValuex)
                     {
                         object[] v_selectedPhds = this.form.phdMultiCtrl.get();
-                        v_msrecords = new Dynamics.AX.Application.RALRANORPromotionCriteriaPHds();
+                        v_msrecords = new Dynamics.AX.Application.MPPromotionCriteriaPHds();
                         v_msrecords.Find(v_msrecords.__tablehandle());
-                        Dynamics.AX.Application.RALRANORPromotionCriteriaPHds __msrecords = v_msrecords;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__msrecords, Dynamics.AX.Application.RALRANORPromotionCriteriaPHds.__k_RefRecId_ID), new valueNode(this.form.promotionCriteria.RecId), 18), v_msrecords);
+                        Dynamics.AX.Application.MPPromotionCriteriaPHds __msrecords = v_msrecords;
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__msrecords, Dynamics.AX.Application.MPPromotionCriteriaPHds.__k_RefRecId_ID), new valueNode(this.form.promotionCriteria.RecId), 18), v_msrecords);
                         v_msrecords.DeleteAll();
                         for (int v_i = 1; v_i <= PredefinedFunctions.qlen(v_selectedPhds); ++v_i)
                         {
-                            Dynamics.AX.Application.RALRANORPromotionCriteriaPHds.insertRecord(this.form.promotionCriteria.RecId, CastHelper.ObjectToInt64(PredefinedFunctions.qpeek(v_selectedPhds, v_i)));
+                            Dynamics.AX.Application.MPPromotionCriteriaPHds.insertRecord(this.form.promotionCriteria.RecId, CastHelper.ObjectToInt64(PredefinedFunctions.qpeek(v_selectedPhds, v_i)));
                         }
                     }
                     returnValue = xSfretrunValuex;

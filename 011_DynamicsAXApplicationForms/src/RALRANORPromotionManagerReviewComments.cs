@@ -245,11 +245,11 @@ public class RALRANORPromotionManagerReviewComments : FormRun
                 {
                     throw XppExceptions.Throw((int)Global.error("Form has been wrongly called"));
                 }
-                Dynamics.AX.Application.RALRANORPromotionManagerReviewComments reviewComment = new Dynamics.AX.Application.RALRANORPromotionManagerReviewComments();
+                Dynamics.AX.Application.MPPromotionManagerReviewComments reviewComment = new Dynamics.AX.Application.MPPromotionManagerReviewComments();
                 ((Common)reviewComment).Search(reviewComment.__tablehandle());
                 // Selects every stored comment whose Discussion_ID equals the discussion's RecId,
                 // so each comment of this discussion gets its own control group on the tab page.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reviewComment, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments.__k_Discussion_ID), new valueNode(((Common)argRecord).RecId), 18), reviewComment);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reviewComment, Dynamics.AX.Application.MPPromotionManagerReviewComments.__k_Discussion_ID), new valueNode(((Common)argRecord).RecId), 18), reviewComment);
                 while (((Common)reviewComment).NextRec())
                 {
                     // Each comment's own SequenceNumber is passed on, and together with its
@@ -317,7 +317,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     {
         bool flag = false;
         XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-        Dynamics.AX.Application.RALRANORPromotionManagerReviewComments reviewComment = default(Dynamics.AX.Application.RALRANORPromotionManagerReviewComments);
+        Dynamics.AX.Application.MPPromotionManagerReviewComments reviewComment = default(Dynamics.AX.Application.MPPromotionManagerReviewComments);
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORPromotionManagerReviewComments.xpp", "Dynamics.AX.Application.Forms.RALRANORPromotionManagerReviewComments::showOrAddManagerComments", 48u);
@@ -330,14 +330,14 @@ public class RALRANORPromotionManagerReviewComments : FormRun
                     showOrAddManagerCommentsPreHandler(xppPrePostArgs);
                 }
             }
-            reviewComment = new Dynamics.AX.Application.RALRANORPromotionManagerReviewComments();
+            reviewComment = new Dynamics.AX.Application.MPPromotionManagerReviewComments();
             ((Common)reviewComment).Find(reviewComment.__tablehandle());
             FieldList fieldList = new FieldList();
             int fieldId = PredefinedFunctions.Fieldname2id(reviewComment.__tablehandle(), "RecId");
             fieldList.Add(fieldId, 0);
             ((Common)reviewComment).AggregationList(fieldList);
             ((Common)reviewComment).FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reviewComment, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments.__k_Discussion_ID), new valueNode(((Common)argRecord).RecId), 18), reviewComment);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reviewComment, Dynamics.AX.Application.MPPromotionManagerReviewComments.__k_Discussion_ID), new valueNode(((Common)argRecord).RecId), 18), reviewComment);
             ((Common)reviewComment).EndFind();
             // A buffer that found no record evaluates to false, so the action pane is added only
             // for a discussion with zero comments. The sequence number 0 names the pane, and the
@@ -374,7 +374,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     // Remarks:
     //     Adds the control for the comment to the comments tab page, using the comment's
     //     sequence number.
-    public override void addNewTopicCommentControlForComment(Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment)
+    public override void addNewTopicCommentControlForComment(Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addNewTopicCommentControlForCommentList.Count > 0)
         {
@@ -403,7 +403,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Body of addNewTopicCommentControlForComment. A pre handler may replace _comment, and the
     /// replaced value is what gets rendered and passed to the post handler.
     /// </summary>
-    public void doAddNewTopicCommentControlForComment(Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment)
+    public void doAddNewTopicCommentControlForComment(Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
     {
         XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
         bool flag = false;
@@ -419,16 +419,16 @@ public class RALRANORPromotionManagerReviewComments : FormRun
                     xppPrePostArgs.addArg("_comment", _comment);
                     addNewTopicCommentControlForCommentPreHandler(xppPrePostArgs);
                     object commentArg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_comment"));
-                    Dynamics.AX.Application.RALRANORPromotionManagerReviewComments comment;
+                    Dynamics.AX.Application.MPPromotionManagerReviewComments comment;
                     // A value that is not a typed table buffer, including null, becomes an empty
                     // comment with a null cursor rather than failing the cast.
                     if (commentArg != null && commentArg.GetType() != typeof(Common) && commentArg is Common common)
                     {
-                        comment = (Dynamics.AX.Application.RALRANORPromotionManagerReviewComments)common.GetMapTable();
+                        comment = (Dynamics.AX.Application.MPPromotionManagerReviewComments)common.GetMapTable();
                     }
                     else
                     {
-                        comment = new Dynamics.AX.Application.RALRANORPromotionManagerReviewComments();
+                        comment = new Dynamics.AX.Application.MPPromotionManagerReviewComments();
                         ((Common)comment).SetNullCursor();
                     }
                     _comment = comment;
@@ -468,7 +468,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     //
     //   _comment:
     //     The topic's comment object
-    protected override void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment)
+    protected override void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addTopicCommentToTabPageList.Count > 0)
         {
@@ -493,7 +493,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
         }
     }
 
-    protected void doAddTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment)
+    protected void doAddTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
     {
         bool flag = false;
         try
@@ -774,7 +774,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable entry point that builds the full control group for one comment and returns its
     /// outer group. The dispatch follows the same rules as init.
     /// </summary>
-    public override FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
+    public override FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addImagedCommentGroupList.Count > 0)
         {
@@ -801,7 +801,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// stack holding the name, date, text and action buttons. Each control name combines the topic
     /// sequence number and the CommentId, so every comment on the page gets its own set.
     /// </summary>
-    public FormGroupControl doAddImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
+    public FormGroupControl doAddImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
     {
         XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
         bool flag = false;
@@ -825,16 +825,16 @@ public class RALRANORPromotionManagerReviewComments : FormRun
                     tabPageControl = (FormTabPageControl)xppPrePostArgs.getArg("tabPageControl");
                     topicSequenceNumber = CastHelper.ObjectToInt(xppPrePostArgs.getArg("topicSequenceNumber"));
                     object commentArg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_comment"));
-                    Dynamics.AX.Application.RALRANORPromotionManagerReviewComments comment;
+                    Dynamics.AX.Application.MPPromotionManagerReviewComments comment;
                     // An unusable comment value from a handler becomes an empty null-cursor
                     // comment, so the controls are still built, with default values.
                     if (commentArg != null && commentArg.GetType() != typeof(Common) && commentArg is Common common)
                     {
-                        comment = (Dynamics.AX.Application.RALRANORPromotionManagerReviewComments)common.GetMapTable();
+                        comment = (Dynamics.AX.Application.MPPromotionManagerReviewComments)common.GetMapTable();
                     }
                     else
                     {
-                        comment = new Dynamics.AX.Application.RALRANORPromotionManagerReviewComments();
+                        comment = new Dynamics.AX.Application.MPPromotionManagerReviewComments();
                         ((Common)comment).SetNullCursor();
                     }
                     _comment = comment;
@@ -918,7 +918,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
         return result;
     }
 
-    private void addCommentActionButtonsToCommentGroup(FormGroupControl _groupControl, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments reviewComment)
+    private void addCommentActionButtonsToCommentGroup(FormGroupControl _groupControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments reviewComment)
     {
         try
         {
@@ -934,7 +934,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
         }
     }
 
-    private void addTopicCommentActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments reviewComment)
+    private void addTopicCommentActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments reviewComment)
     {
         try
         {
@@ -964,7 +964,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
         }
     }
 
-    private void addTopicCommentViewActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments reviewComment, bool _isVisible)
+    private void addTopicCommentViewActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments reviewComment, bool _isVisible)
     {
         try
         {
@@ -991,7 +991,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
         }
     }
 
-    private void addTopicCommentEditActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments reviewComment, bool _isVisible)
+    private void addTopicCommentEditActionButtonGroup(FormActionPaneControl _topicActionPane, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments reviewComment, bool _isVisible)
     {
         try
         {
@@ -1320,7 +1320,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
             }
         }
 
-        public static void nextAddNewTopicCommentControlForComment(RALRANORPromotionManagerReviewComments _instance, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment)
+        public static void nextAddNewTopicCommentControlForComment(RALRANORPromotionManagerReviewComments _instance, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
         {
             int index = nextIndex(_instance, _instance.getCallStack("addNewTopicCommentControlForComment"), addNewTopicCommentControlForCommentList, addNewTopicCommentControlForCommentTypeList);
             if (index >= 0)
@@ -1333,7 +1333,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
             }
         }
 
-        public static void nextAddTopicCommentToTabPage(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment)
+        public static void nextAddTopicCommentToTabPage(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
         {
             int index = nextIndex(_instance, _instance.getCallStack("addTopicCommentToTabPage"), addTopicCommentToTabPageList, addTopicCommentToTabPageTypeList);
             if (index >= 0)
@@ -1399,7 +1399,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
             return _instance.doDefaultButtonGroupControl(_actionPane, _buttonGroupControlName);
         }
 
-        public static FormGroupControl nextAddImagedCommentGroup(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
+        public static FormGroupControl nextAddImagedCommentGroup(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
         {
             int index = nextIndex(_instance, _instance.getCallStack("addImagedCommentGroup"), addImagedCommentGroupList, addImagedCommentGroupTypeList);
             if (index >= 0)
@@ -1410,11 +1410,11 @@ public class RALRANORPromotionManagerReviewComments : FormRun
         }
     }
 
-    public delegate FormGroupControl AddImagedCommentGroupDelegate(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter);
+    public delegate FormGroupControl AddImagedCommentGroupDelegate(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter);
 
-    public delegate void AddNewTopicCommentControlForCommentDelegate(RALRANORPromotionManagerReviewComments _instance, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment);
+    public delegate void AddNewTopicCommentControlForCommentDelegate(RALRANORPromotionManagerReviewComments _instance, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment);
 
-    public delegate void AddTopicCommentToTabPageDelegate(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.RALRANORPromotionManagerReviewComments _comment);
+    public delegate void AddTopicCommentToTabPageDelegate(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment);
 
     public delegate void AddTopicCommentsActionPaneToTabPageDelegate(RALRANORPromotionManagerReviewComments _instance, FormTabPageControl _tabPage, int _sequenceNumber, long _review);
 

@@ -140,9 +140,9 @@ public partial class RALRANORRecruitingRequest : FormRun
 			addDisplayMethod("dispPositionDescAr", DataMethodScope.Unspecified, DataMethodType.String, PredefinedFunctions.Typename2id("HrmDescription"), 0, "RALRANORRecruitingRequest", true);
 			addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", DataMethodScope.Unspecified, DataMethodType.Unspecified, 0, 0, "RALRANORRecruitingRequest", true);
 			addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", DataMethodScope.Unspecified, DataMethodType.Unspecified, 0, 0, "RALRANORRecruitingRequestPositions", true);
-			addDisplayMethod("dispPositionDesc", DataMethodScope.Table, DataMethodType.String, PredefinedFunctions.Typename2id("HrmDescription"), Dynamics.AX.Application.RALRANORRecruitingRequestPositions.__k_RALRANORRecruitingRequestPositionsId, "RALRANORRecruitingRequestPositions", false);
-			addDisplayMethod("dispPositionDescAr", DataMethodScope.Table, DataMethodType.String, PredefinedFunctions.Typename2id("HrmDescription"), Dynamics.AX.Application.RALRANORRecruitingRequestPositions.__k_RALRANORRecruitingRequestPositionsId, "RALRANORRecruitingRequestPositions", false);
-			addDisplayMethod("dispPositionDepartment", DataMethodScope.Table, DataMethodType.String, PredefinedFunctions.Typename2id("OMDepartmentName"), Dynamics.AX.Application.RALRANORRecruitingRequestPositions.__k_RALRANORRecruitingRequestPositionsId, "RALRANORRecruitingRequestPositions", false);
+			addDisplayMethod("dispPositionDesc", DataMethodScope.Table, DataMethodType.String, PredefinedFunctions.Typename2id("HrmDescription"), Dynamics.AX.Application.MPRecruitingRequestPositions.__k_MPRecruitingRequestPositionsId, "RALRANORRecruitingRequestPositions", false);
+			addDisplayMethod("dispPositionDescAr", DataMethodScope.Table, DataMethodType.String, PredefinedFunctions.Typename2id("HrmDescription"), Dynamics.AX.Application.MPRecruitingRequestPositions.__k_MPRecruitingRequestPositionsId, "RALRANORRecruitingRequestPositions", false);
+			addDisplayMethod("dispPositionDepartment", DataMethodScope.Table, DataMethodType.String, PredefinedFunctions.Typename2id("OMDepartmentName"), Dynamics.AX.Application.MPRecruitingRequestPositions.__k_MPRecruitingRequestPositionsId, "RALRANORRecruitingRequestPositions", false);
 			addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", DataMethodScope.Unspecified, DataMethodType.Unspecified, 0, 0, "MPWFPendingNameTmp", true);
 			if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
 			{
@@ -243,7 +243,7 @@ private QueryRun RALRANORRecruitingRequest_qr
 					this._RALRANORRecruitingRequest_qr = value;
 			}
 }
-private RALRANORRecruitingRequestPositions RALRANORRecruitingRequestPositions
+private MPRecruitingRequestPositions MPRecruitingRequestPositions
 {
 	get {
 		if (this._RALRANORRecruitingRequestPositions == null) 
@@ -251,9 +251,9 @@ private RALRANORRecruitingRequestPositions RALRANORRecruitingRequestPositions
             FormObjectSet fos = dataSource("RALRANORRecruitingRequestPositions");
             if (fos == null)
             {
-                return new RALRANORRecruitingRequestPositions();
+                return new MPRecruitingRequestPositions();
             }
-			this._RALRANORRecruitingRequestPositions = fos.cursor() as RALRANORRecruitingRequestPositions;
+			this._RALRANORRecruitingRequestPositions = fos.cursor() as MPRecruitingRequestPositions;
 		}     
 		return 					this._RALRANORRecruitingRequestPositions;
 	}

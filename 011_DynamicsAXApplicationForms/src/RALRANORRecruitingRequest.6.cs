@@ -16,25 +16,25 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             public override void modified()
             {
-                RALRANORRecruitingRequestPositions _positions = null;
-                RALRANORRecruitingRequestPositions positions2 = null;
+                MPRecruitingRequestPositions _positions = null;
+                MPRecruitingRequestPositions positions2 = null;
                 bool flag = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORRecruitingRequest.xpp", "Dynamics.AX.Application.Forms.RALRANORRecruitingRequest+MPHiringType::modified", 0x2f5);
                     flag = ManagedSessionState.EnterPublisherScope("form:RALRANORRecruitingRequest.modified", 1, "Brivanor");
-                    _positions = new RALRANORRecruitingRequestPositions();
-                    positions2 = new RALRANORRecruitingRequestPositions();
+                    _positions = new MPRecruitingRequestPositions();
+                    positions2 = new MPRecruitingRequestPositions();
                     _positions.Find(_positions.__tablehandle());
                     FieldList list = new FieldList();
                     int field = PredefinedFunctions.Fieldname2id(_positions.__tablehandle(), "RecId");
                     list.Add(field, 0x79);
                     _positions.AggregationList(list);
-                    RALRANORRecruitingRequestPositions positions = _positions;
+                    MPRecruitingRequestPositions positions = _positions;
                     // Restricts the aggregate to position rows whose RefRecId equals the current
                     // request's RecId. Combined with the aggregation set up above, the buffer's
                     // RecId afterwards holds an aggregate value rather than a row id, and that
                     // value is what the prompt shows as the number of positions.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions, RALRANORRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.ehf.RecId), 18), _positions);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.ehf.RecId), 18), _positions);
                     _positions.EndFind();
                     // A result of zero means no positions are linked to this request, so no prompt
                     // is shown and the change goes straight through.
@@ -47,8 +47,8 @@ namespace Dynamics.AX.Application.Forms
                             // above is left untouched; the same RefRecId filter is applied so that
                             // only this request's positions are removed.
                             positions2.Find(positions2.__tablehandle());
-                            RALRANORRecruitingRequestPositions positions3 = positions2;
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions3, RALRANORRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.ehf.RecId), 18), positions2);
+                            MPRecruitingRequestPositions positions3 = positions2;
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(positions3, MPRecruitingRequestPositions.__k_RefRecId_ID), new valueNode(this.form.ehf.RecId), 18), positions2);
                             // DeleteAll removes every matching row in one set-based operation. The
                             // position grid is re-queried right after so that it no longer shows
                             // the deleted rows.
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDesc([In] RALRANORRecruitingRequestPositions _reqPositions)
+            public override string dispPositionDesc([In] MPRecruitingRequestPositions _reqPositions)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDesc", "RALRANORRecruitingRequestPositions", "RALRANORRecruitingRequest"))
                 {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n71207ccb065bcf526ab9409e(_reqPositions);
             }
 
-            public override string __n71207ccb065bcf526ab9409e([In] RALRANORRecruitingRequestPositions _reqPositions)
+            public override string __n71207ccb065bcf526ab9409e([In] MPRecruitingRequestPositions _reqPositions)
             {
                 bool flag = false;
                 string str;
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDescAr([In] RALRANORRecruitingRequestPositions _reqPositions)
+            public override string dispPositionDescAr([In] MPRecruitingRequestPositions _reqPositions)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDescAr", "RALRANORRecruitingRequestPositions", "RALRANORRecruitingRequest"))
                 {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc8d0062d81054b75487cccbe(_reqPositions);
             }
 
-            public override string __nc8d0062d81054b75487cccbe([In] RALRANORRecruitingRequestPositions _reqPositions)
+            public override string __nc8d0062d81054b75487cccbe([In] MPRecruitingRequestPositions _reqPositions)
             {
                 bool flag = false;
                 string str;
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDepartment([In] RALRANORRecruitingRequestPositions _reqPositions)
+            public override string dispPositionDepartment([In] MPRecruitingRequestPositions _reqPositions)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDepartment", "RALRANORRecruitingRequestPositions", "RALRANORRecruitingRequest"))
                 {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbca5b4b92af59da63b393d93(_reqPositions);
             }
 
-            public override string __nbca5b4b92af59da63b393d93([In] RALRANORRecruitingRequestPositions _reqPositions)
+            public override string __nbca5b4b92af59da63b393d93([In] MPRecruitingRequestPositions _reqPositions)
             {
                 bool flag = false;
                 string str;

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _RALRANORRecruitingRequest_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RALRANORRecruitingRequestPositions _RALRANORRecruitingRequestPositions;
+        private MPRecruitingRequestPositions _RALRANORRecruitingRequestPositions;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _RALRANORRecruitingRequestPositions_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

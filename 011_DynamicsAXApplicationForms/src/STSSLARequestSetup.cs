@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application.Forms
                     if ((form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.Excuse) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.EmergencyExcuse) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.HRExcuse) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.LaterArrivalExcuse) || (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.PersonalExcuse))
                     {
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                        SysTableLookup sysTableLookup_lookup = SysTableLookup.newParameters(SDSExcuseSetup.__k_SDSExcuseSetupId, _formControl);
+                        SysTableLookup sysTableLookup_lookup = SysTableLookup.newParameters(DRABETROExcuseSetup.__k_DRABETROExcuseSetupId, _formControl);
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                         Query query_lookup = new Query();
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
@@ -433,9 +433,9 @@ namespace Dynamics.AX.Application.Forms
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                         QueryBuildRange qbr_lookup = null;
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                        qbds_QBDS1_lookup = query_lookup.addDataSource(SDSExcuseSetup.__k_SDSExcuseSetupId);
+                        qbds_QBDS1_lookup = query_lookup.addDataSource(DRABETROExcuseSetup.__k_DRABETROExcuseSetupId);
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                        qbr_lookup = qbds_QBDS1_lookup.addRange(SDSExcuseSetup.__k_ExcuseNature_ID);
+                        qbr_lookup = qbds_QBDS1_lookup.addRange(DRABETROExcuseSetup.__k_ExcuseNature_ID);
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                         if (form.currentRequestSetup.RequestsNature == Dynamics.AX.Application.RALRANORRequestsNature.EmergencyExcuse)
                         {
@@ -448,9 +448,9 @@ namespace Dynamics.AX.Application.Forms
                             qbr_lookup.value(Global.queryValue(form.currentRequestSetup.RequestsNature));
                         }
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                        sysTableLookup_lookup.addLookupfield(SDSExcuseSetup.__k_ExcuseId_ID);
+                        sysTableLookup_lookup.addLookupfield(DRABETROExcuseSetup.__k_ExcuseId_ID);
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
-                        sysTableLookup_lookup.addLookupfield(SDSExcuseSetup.__k_Description_ID);
+                        sysTableLookup_lookup.addLookupfield(DRABETROExcuseSetup.__k_Description_ID);
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"
                         sysTableLookup_lookup.parmQuery(query_lookup);
                         #line 1 "AxTableField,RequestType,STSSLARequestSetup,XML"

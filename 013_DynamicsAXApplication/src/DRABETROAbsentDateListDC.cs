@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate constructPostHandler;
 
         [DebuggerHidden]
-        public virtual void absentDateList([In] DRABETROAbsentDateDC _absentDateDC)
+        public virtual void absentDateList([In] SDSAbsentDateDC _absentDateDC)
         {
             if (DRABETROAbsentDateListDCCoCHelper.absentDateListList.Count <= 0)
             {
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void absentDateListImpl([In] DRABETROAbsentDateDC _absentDateDC)
+        public void absentDateListImpl([In] SDSAbsentDateDC _absentDateDC)
         {
             bool oldMgdScope = false;
             XppPrePostArgs eventArgs = null;
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                     {
                         eventArgs.addArg("_absentDateDC", _absentDateDC);
                         absentDateListPreHandler(eventArgs);
-                        _absentDateDC = (DRABETROAbsentDateDC) eventArgs.getArg("_absentDateDC");
+                        _absentDateDC = (SDSAbsentDateDC) eventArgs.getArg("_absentDateDC");
                     }
                 }
 
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static void absentDateListChain(DRABETROAbsentDateListDC instance, DRABETROAbsentDateDC arg0)
+            public static void absentDateListChain(DRABETROAbsentDateListDC instance, SDSAbsentDateDC arg0)
             {
                 Stack<Int32> xppCocHookCallSeq = instance.getCallSequence("absentDateList");
                 Int32 xppCallSeqTmp;
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AbsentDateListDelegate(DRABETROAbsentDateListDC _instance, DRABETROAbsentDateDC _absentDateDC);
+        public delegate void AbsentDateListDelegate(DRABETROAbsentDateListDC _instance, SDSAbsentDateDC _absentDateDC);
 
         public delegate DRABETROAbsentDateListDC ConstructDelegate();
 
@@ -450,16 +450,16 @@ namespace Dynamics.AX.Application
 #pragma warning restore 109
 
         [System.Runtime.Serialization.DataMember(Name = "parmAbsentDateList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<DRABETROAbsentDateDC> __k_parmAbsentDateList
+        public virtual System.Collections.Generic.List<SDSAbsentDateDC> __k_parmAbsentDateList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<DRABETROAbsentDateDC>(this.parmAbsentDateList());
+                return List.XppCollectionToDotNetCollection<SDSAbsentDateDC>(this.parmAbsentDateList());
             }
 
             set
             {
-                this.parmAbsentDateList(List.DotNetCollectionToXppCollection<DRABETROAbsentDateDC>(value, Types.Class));
+                this.parmAbsentDateList(List.DotNetCollectionToXppCollection<SDSAbsentDateDC>(value, Types.Class));
             }
         }
 

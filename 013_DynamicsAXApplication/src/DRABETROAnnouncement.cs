@@ -650,21 +650,21 @@ namespace Dynamics.AX.Application
         public virtual bool isValidForWorker(long _recId)
         {
             DRABETROAnnouncementTypeUsers drabetroAnnouncementTypeUsers;
-            DRABETROAnnouncementTypeMatrix drabetroAnnouncementTypeMatrix;
-            DRABETROAnnouncementType drabetroAnnouncementType;
+            SDSAnnouncementTypeMatrix drabetroAnnouncementTypeMatrix;
+            SDSAnnouncementType drabetroAnnouncementType;
             MPBenefitPoliciesMatrix benefitPolicyTypeMatrix;
             bool validResult;
             bool ret;
             drabetroAnnouncementTypeUsers = new DRABETROAnnouncementTypeUsers();
-            drabetroAnnouncementTypeMatrix = new DRABETROAnnouncementTypeMatrix();
-            drabetroAnnouncementType = new DRABETROAnnouncementType();
+            drabetroAnnouncementTypeMatrix = new SDSAnnouncementTypeMatrix();
+            drabetroAnnouncementType = new SDSAnnouncementType();
             benefitPolicyTypeMatrix = new MPBenefitPoliciesMatrix();
             drabetroAnnouncementType.Find(drabetroAnnouncementType.__tablehandle());
             drabetroAnnouncementType.FirstOnly();
             // Only the first type row whose AnnouncementType matches is read. If none matches, the
             // buffer stays empty, AllCompany reads as No, and the lookups below use its RecId of
             // 0.
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementType, DRABETROAnnouncementType.__k_AnnouncementType_ID), new valueNode(this .AnnouncementType), 18), drabetroAnnouncementType);
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementType, SDSAnnouncementType.__k_AnnouncementType_ID), new valueNode(this .AnnouncementType), 18), drabetroAnnouncementType);
             drabetroAnnouncementType .EndFind();
             // The all-company flag short-circuits every per-user and matrix check, so no further
             // query runs for such types.
@@ -696,7 +696,7 @@ namespace Dynamics.AX.Application
                     // Each matrix row of the type is paired with the benefit policy matrix whose
                     // MatrixId equals its TargetMember, and eligibility is then asked of that
                     // policy matrix.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, DRABETROAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(drabetroAnnouncementType .RecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, DRABETROAnnouncementTypeMatrix.__k_TargetMember_ID), PredefinedFunctions.newFieldExpr(benefitPolicyTypeMatrix, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), benefitPolicyTypeMatrix);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, SDSAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(drabetroAnnouncementType .RecId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabetroAnnouncementTypeMatrix, SDSAnnouncementTypeMatrix.__k_TargetMember_ID), PredefinedFunctions.newFieldExpr(benefitPolicyTypeMatrix, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), benefitPolicyTypeMatrix);
                     // Starts as false, so a type with no matrix rows, or with rows that admit
                     // nobody, leaves the worker outside the audience.
                     validResult = false;

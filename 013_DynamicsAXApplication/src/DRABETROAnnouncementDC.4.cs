@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [DataMemberAttribute(Name="User Response")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROAnnouncementUserResponseDC __k_parmUserResponse
+        public virtual SDSAnnouncementUserResponseDC __k_parmUserResponse
         {
             get
             {

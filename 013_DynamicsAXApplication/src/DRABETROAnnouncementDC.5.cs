@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
 			public static System.Collections.Generic.List<DRABETROAnnouncementDC.parmUserResponseDelegate> parmUserResponseList = new System.Collections.Generic.List<DRABETROAnnouncementDC.parmUserResponseDelegate>(4);
 			public static System.Collections.Generic.List<System.Type> parmUserResponseTypeList = new System.Collections.Generic.List<System.Type>(4);
 			[System.Diagnostics.DebuggerHidden()]
-			public static DRABETROAnnouncementUserResponseDC parmUserResponse(DRABETROAnnouncementDC instance, DRABETROAnnouncementUserResponseDC _userResponse, bool set)
+			public static SDSAnnouncementUserResponseDC parmUserResponse(DRABETROAnnouncementDC instance, SDSAnnouncementUserResponseDC _userResponse, bool set)
 			{
 				// Each accessor has its own stack, looked up by method name on this instance, so
 				// chain positions for different fields and different objects do not interfere. The
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
 						DRABETROAnnouncementDC.parmUserResponseDelegate coCMethod = parmUserResponseList[reentrancyCounter_parmUserResponse];
 						DRABETROAnnouncementDC @object;
 						DRABETROAnnouncementDC __xppThis = @object = instance;
-						DRABETROAnnouncementUserResponseDC _userResponse2 = _userResponse;
+						SDSAnnouncementUserResponseDC _userResponse2 = _userResponse;
 						Stack<int> stack4;
 						Stack<int> stack3 = stack4 = reentrancyStack_parmUserResponse;
 						stack4.Pop();

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 
         public delegate Date parmToDateDelegate(DRABETROAnnouncementDC p0, Date p1);
 
-        public delegate DRABETROAnnouncementUserResponseDC parmUserResponseDelegate(DRABETROAnnouncementDC p0, DRABETROAnnouncementUserResponseDC p1);
+        public delegate SDSAnnouncementUserResponseDC parmUserResponseDelegate(DRABETROAnnouncementDC p0, SDSAnnouncementUserResponseDC p1);
 
         /// <summary>
         /// Holds, per accessor, the ordered extension delegates and the types they were registered

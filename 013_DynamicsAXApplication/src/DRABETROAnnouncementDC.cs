@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
         public NoYes allowEmojis;
         public long recId;
         public int refTableId;
-        public DRABETROAnnouncementUserResponseDC userResponse;
+        public SDSAnnouncementUserResponseDC userResponse;
         public bool enableLikeEmoji;
         public bool enableDislikeEmoji;
         public bool enableHeartEmoji;
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("User Response")]
-        public virtual DRABETROAnnouncementUserResponseDC parmUserResponse([In] DRABETROAnnouncementUserResponseDC _userReponse, [In, DefaultParameterValue(true)] bool useDefault)
+        public virtual SDSAnnouncementUserResponseDC parmUserResponse([In] SDSAnnouncementUserResponseDC _userReponse, [In, DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -279,11 +279,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROAnnouncementUserResponseDC parmUserResponseImpl([In] DRABETROAnnouncementUserResponseDC _userReponse, [In, DefaultParameterValue(true)] bool useDefault)
+        public SDSAnnouncementUserResponseDC parmUserResponseImpl([In] SDSAnnouncementUserResponseDC _userReponse, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
-            DRABETROAnnouncementUserResponseDC result;
+            SDSAnnouncementUserResponseDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAnnouncementDC.xpp", "Dynamics.AX.Application.DRABETROAnnouncementDC::parmUserResponse", 44);
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_userReponse", (object)_userReponse);
                         parmUserResponsePreHandler(xppPrePostArgs);
-                        _userReponse = (DRABETROAnnouncementUserResponseDC)xppPrePostArgs.getArg("_userReponse");
+                        _userReponse = (SDSAnnouncementUserResponseDC)xppPrePostArgs.getArg("_userReponse");
                     }
                 }
                 this.userResponse = _userReponse;
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((object)result);
                     parmUserResponsePostHandler(xppPrePostArgs);
-                    result = (DRABETROAnnouncementUserResponseDC)xppPrePostArgs.getReturnValue();
+                    result = (SDSAnnouncementUserResponseDC)xppPrePostArgs.getReturnValue();
                 }
             }
             finally

@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
             return new Dynamics.AX.Application.DRABETROAnnouncementTypeUsers();
         }
 
-        new public long DRABETROAnnouncementType
+        new public long SDSAnnouncementType
         {
             get
             {
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 this.debuggedObject = debuggedObject;
             }
 
-            public object DRABETROAnnouncementType
+            public object SDSAnnouncementType
             {
                 get
                 {

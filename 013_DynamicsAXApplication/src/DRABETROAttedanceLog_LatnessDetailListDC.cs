@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void attedanceLog_LatnessDetailList([In] DRABETROAttedanceLog_LatnessDetailDC _attedanceLog_LatnessDetailDC)
+        public virtual void attedanceLog_LatnessDetailList([In] SDSAttedanceLog_LatnessDetailDC _attedanceLog_LatnessDetailDC)
         {
             if (DRABETROAttedanceLog_LatnessDetailListDCCoCHelper.attedanceLog_LatnessDetailListList.Count > 0)
             {
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
             else attedanceLog_LatnessDetailListCore(_attedanceLog_LatnessDetailDC);
         }
 
-        public void attedanceLog_LatnessDetailListCore([In] DRABETROAttedanceLog_LatnessDetailDC _attedanceLog_LatnessDetailDC)
+        public void attedanceLog_LatnessDetailListCore([In] SDSAttedanceLog_LatnessDetailDC _attedanceLog_LatnessDetailDC)
         {
             var num = false;
             XppPrePostArgs xppPrePostArgs = default;
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_attedanceLog_LatnessDetailDC", _attedanceLog_LatnessDetailDC);
                         preLatnessDetailListHandler(xppPrePostArgs);
-                        _attedanceLog_LatnessDetailDC = (DRABETROAttedanceLog_LatnessDetailDC)xppPrePostArgs.getArg("_attedanceLog_LatnessDetailDC");
+                        _attedanceLog_LatnessDetailDC = (SDSAttedanceLog_LatnessDetailDC)xppPrePostArgs.getArg("_attedanceLog_LatnessDetailDC");
                     }
                 }
                 latnessDetailList.addEnd(_attedanceLog_LatnessDetailDC);
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
             public static List<ConstructHandler> constructList = new List<ConstructHandler>(4);
 
             [DebuggerHidden]
-            public static void attedanceLog_LatnessDetailList(DRABETROAttedanceLog_LatnessDetailListDC instance, DRABETROAttedanceLog_LatnessDetailDC arg0)
+            public static void attedanceLog_LatnessDetailList(DRABETROAttedanceLog_LatnessDetailListDC instance, SDSAttedanceLog_LatnessDetailDC arg0)
             {
                 var callOrderTracker = instance.getCallOrderTracker("attedanceLog_LatnessDetailList");
                 var value = callOrderTracker;
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AttedanceLog_LatnessDetailListHandler(DRABETROAttedanceLog_LatnessDetailListDC p0, DRABETROAttedanceLog_LatnessDetailDC p1);
+        public delegate void AttedanceLog_LatnessDetailListHandler(DRABETROAttedanceLog_LatnessDetailListDC p0, SDSAttedanceLog_LatnessDetailDC p1);
 
         public delegate DRABETROAttedanceLog_LatnessDetailListDC ConstructHandler();
 
@@ -389,6 +389,6 @@ namespace Dynamics.AX.Application
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMember(Name = "parmAttedanceLog_LatnessDetailList")]
-        public virtual List<DRABETROAttedanceLog_LatnessDetailDC> __k_parmAttedanceLog_LatnessDetailList { get => List.XppCollectionToDotNetCollection<DRABETROAttedanceLog_LatnessDetailDC>(parmAttedanceLog_LatnessDetailList()); set => parmAttedanceLog_LatnessDetailList(List.DotNetCollectionToXppCollection<DRABETROAttedanceLog_LatnessDetailDC>(value, Types.Class)); }
+        public virtual List<SDSAttedanceLog_LatnessDetailDC> __k_parmAttedanceLog_LatnessDetailList { get => List.XppCollectionToDotNetCollection<SDSAttedanceLog_LatnessDetailDC>(parmAttedanceLog_LatnessDetailList()); set => parmAttedanceLog_LatnessDetailList(List.DotNetCollectionToXppCollection<SDSAttedanceLog_LatnessDetailDC>(value, Types.Class)); }
     }
 }

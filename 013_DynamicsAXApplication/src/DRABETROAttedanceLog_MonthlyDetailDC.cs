@@ -16,12 +16,12 @@ namespace Dynamics.AX.Application
 [Dynamics.AX.Application.Attributes.DataContractAttribute(@"AttedanceLog_MonthlyDetail")]
 public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 {
-    public DRABETROAttedanceLogAbsenceDetailDC attedanceLogAbsenceDetailDC;
-    public DRABETROAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail;
-    public DRABETROAttedanceLogLatnessDetailDC attedanceLogLatnessDetailDC;
-    public DRABETROAttedanceLogMissingPunchDetailDC attedanceLogMissingPunchDetailDC;
-    public DRABETROAttedanceLogOvertimeDetailDC attedanceLogOvertimeDetail;
-    public DRABETROAttedanceLogPresentDetailDC attedanceLogPresentDetailDC;
+    public DRABETROAttedanceLog_AbsenceDetailDC attedanceLogAbsenceDetailDC;
+    public DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail;
+    public SDSAttedanceLogLatnessDetailDC attedanceLogLatnessDetailDC;
+    public SDSAttedanceLogMissingPunchDetailDC attedanceLogMissingPunchDetailDC;
+    public SDSAttedanceLogOvertimeDetailDC attedanceLogOvertimeDetail;
+    public DRABETROAttedanceLog_PresentDetailDC attedanceLogPresentDetailDC;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     static public readonly int __k_DRABETROAttedanceLog_MonthlyDetailDCId;
@@ -135,7 +135,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLogAbsenceDetailDC nextParmAttedanceLogAbsenceDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogAbsenceDetailDC arg0, bool e)
+        public static DRABETROAttedanceLog_AbsenceDetailDC nextParmAttedanceLogAbsenceDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_AbsenceDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogAbsenceDetailDC");
             Stack<int> stack = chainStack;
@@ -157,7 +157,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogAbsenceDetailDC_Delegate delegate2 = parmAttedanceLogAbsenceDetailDCList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLogAbsenceDetailDC locVar = arg0;
+                        DRABETROAttedanceLog_AbsenceDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -169,7 +169,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLogEarlyLeaveDetailDC nextParmAttedanceLogEarlyLeaveDetail(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogEarlyLeaveDetailDC arg0, bool e)
+        public static DRABETROAttedanceLog_EarlyLeaveDetailDC nextParmAttedanceLogEarlyLeaveDetail(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_EarlyLeaveDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogEarlyLeaveDetail");
             Stack<int> stack = chainStack;
@@ -191,7 +191,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogEarlyLeaveDetail_Delegate delegate2 = parmAttedanceLogEarlyLeaveDetailList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLogEarlyLeaveDetailDC locVar = arg0;
+                        DRABETROAttedanceLog_EarlyLeaveDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -203,7 +203,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLogLatnessDetailDC nextParmAttedanceLogLatnessDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogLatnessDetailDC arg0, bool e)
+        public static SDSAttedanceLogLatnessDetailDC nextParmAttedanceLogLatnessDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogLatnessDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogLatnessDetailDC");
             Stack<int> stack = chainStack;
@@ -225,7 +225,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogLatnessDetailDC_Delegate delegate2 = parmAttedanceLogLatnessDetailDCList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLogLatnessDetailDC locVar = arg0;
+                        SDSAttedanceLogLatnessDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -237,7 +237,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLogMissingPunchDetailDC nextParmAttedanceLogMissingPunchDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogMissingPunchDetailDC arg0, bool e)
+        public static SDSAttedanceLogMissingPunchDetailDC nextParmAttedanceLogMissingPunchDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogMissingPunchDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogMissingPunchDetailDC");
             Stack<int> stack = chainStack;
@@ -259,7 +259,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogMissingPunchDetailDC_Delegate delegate2 = parmAttedanceLogMissingPunchDetailDCList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLogMissingPunchDetailDC locVar = arg0;
+                        SDSAttedanceLogMissingPunchDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -271,7 +271,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLogOvertimeDetailDC nextParmAttedanceLogOvertimeDetail(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogOvertimeDetailDC arg0, bool e)
+        public static SDSAttedanceLogOvertimeDetailDC nextParmAttedanceLogOvertimeDetail(DRABETROAttedanceLog_MonthlyDetailDC instance, SDSAttedanceLogOvertimeDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogOvertimeDetail");
             Stack<int> stack = chainStack;
@@ -293,7 +293,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogOvertimeDetail_Delegate delegate2 = parmAttedanceLogOvertimeDetailList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLogOvertimeDetailDC locVar = arg0;
+                        SDSAttedanceLogOvertimeDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -305,7 +305,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLogPresentDetailDC nextParmAttedanceLogPresentDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogPresentDetailDC arg0, bool e)
+        public static DRABETROAttedanceLog_PresentDetailDC nextParmAttedanceLogPresentDetailDC(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_PresentDetailDC arg0, bool e)
         {
             Stack<int> chainStack = ((DRABETROAttedanceLog_MonthlyDetailDC)(instance)).getChainStack("parmAttedanceLogPresentDetailDC");
             Stack<int> stack = chainStack;
@@ -327,7 +327,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     {
                         parmAttedanceLogPresentDetailDC_Delegate delegate2 = parmAttedanceLogPresentDetailDCList[num];
                         DRABETROAttedanceLog_MonthlyDetailDC obj = instance;
-                        DRABETROAttedanceLogPresentDetailDC locVar = arg0;
+                        DRABETROAttedanceLog_PresentDetailDC locVar = arg0;
                         Stack<int> stack2 = stack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -359,7 +359,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static DRABETROAttedanceLog_MonthlyDetailDC nextGetAttedanceLog_Monthly(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLogEarlyLeaveDetailDC arg0, DRABETROAttedanceLogAbsenceDetailDC arg1, DRABETROAttedanceLogLatnessDetailDC arg2, DRABETROAttedanceLogMissingPunchDetailDC arg3, DRABETROAttedanceLogOvertimeDetailDC arg4, DRABETROAttedanceLogPresentDetailDC arg5)
+        public static DRABETROAttedanceLog_MonthlyDetailDC nextGetAttedanceLog_Monthly(DRABETROAttedanceLog_MonthlyDetailDC instance, DRABETROAttedanceLog_EarlyLeaveDetailDC arg0, DRABETROAttedanceLog_AbsenceDetailDC arg1, SDSAttedanceLogLatnessDetailDC arg2, SDSAttedanceLogMissingPunchDetailDC arg3, SDSAttedanceLogOvertimeDetailDC arg4, DRABETROAttedanceLog_PresentDetailDC arg5)
         {
             Stack<int> chainStack = DRABETROAttedanceLog_MonthlyDetailDC.getMonthlyStack();
             Stack<int> stack = chainStack;
@@ -369,12 +369,12 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 if ((num = stack.Peek()) < getAttedanceLog_MonthlyList.Count)
                 {
                     getAttedanceLog_Monthly_Delegate delegate2 = getAttedanceLog_MonthlyList[num];
-                    DRABETROAttedanceLogEarlyLeaveDetailDC locVar = arg0;
-                    DRABETROAttedanceLogAbsenceDetailDC locVar2 = arg1;
-                    DRABETROAttedanceLogLatnessDetailDC locVar3 = arg2;
-                    DRABETROAttedanceLogMissingPunchDetailDC locVar4 = arg3;
-                    DRABETROAttedanceLogOvertimeDetailDC locVar5 = arg4;
-                    DRABETROAttedanceLogPresentDetailDC locVar6 = arg5;
+                    DRABETROAttedanceLog_EarlyLeaveDetailDC locVar = arg0;
+                    DRABETROAttedanceLog_AbsenceDetailDC locVar2 = arg1;
+                    SDSAttedanceLogLatnessDetailDC locVar3 = arg2;
+                    SDSAttedanceLogMissingPunchDetailDC locVar4 = arg3;
+                    SDSAttedanceLogOvertimeDetailDC locVar5 = arg4;
+                    DRABETROAttedanceLog_PresentDetailDC locVar6 = arg5;
                     Stack<int> stack2 = stack;
                     stack2.Pop();
                     stack2.Push(num + 1);
@@ -387,25 +387,25 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     public delegate DRABETROAttedanceLog_MonthlyDetailDC construct_Delegate();
 
-    public delegate DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_Monthly_Delegate(DRABETROAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, DRABETROAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, DRABETROAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, DRABETROAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, DRABETROAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, DRABETROAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC);
+    public delegate DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_Monthly_Delegate(DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC);
 
-    public delegate DRABETROAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC);
+    public delegate DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC);
 
-    public delegate DRABETROAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLogEarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail);
+    public delegate DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLog_EarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail);
 
-    public delegate DRABETROAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC);
+    public delegate SDSAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC);
 
-    public delegate DRABETROAttedanceLogMissingPunchDetailDC parmAttedanceLogMissingPunchDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC);
+    public delegate SDSAttedanceLogMissingPunchDetailDC parmAttedanceLogMissingPunchDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC);
 
-    public delegate DRABETROAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail);
+    public delegate SDSAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetail_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail);
 
-    public delegate DRABETROAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC);
+    public delegate DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDC_Delegate(DRABETROAttedanceLog_MonthlyDetailDC _this, DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogAbsenceList")]
-    public virtual DRABETROAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDC([In] DRABETROAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public virtual DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDC([In] DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -434,11 +434,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLogAbsenceDetailDC parmAttedanceLogAbsenceDetailDCImpl([In] DRABETROAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public DRABETROAttedanceLog_AbsenceDetailDC parmAttedanceLogAbsenceDetailDCImpl([In] DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLogAbsenceDetailDC result = null;
+        DRABETROAttedanceLog_AbsenceDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogAbsenceDetailDC", 30u);
@@ -450,7 +450,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogAbsenceDetailDC", _attedanceLogAbsenceDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogAbsenceDetailDCPre(args);
-                    _attedanceLogAbsenceDetailDC = (DRABETROAttedanceLogAbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
+                    _attedanceLogAbsenceDetailDC = (DRABETROAttedanceLog_AbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
                 }
             }
             attedanceLogAbsenceDetailDC = _attedanceLogAbsenceDetailDC;
@@ -461,7 +461,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogAbsenceDetailDCPost(args);
-                result = (DRABETROAttedanceLogAbsenceDetailDC)args.getReturnValue();
+                result = (DRABETROAttedanceLog_AbsenceDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -477,7 +477,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogEarlyLeaveList")]
-    public virtual DRABETROAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail([In] DRABETROAttedanceLogEarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
+    public virtual DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetail([In] DRABETROAttedanceLog_EarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -506,11 +506,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLogEarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetailImpl([In] DRABETROAttedanceLogEarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
+    public DRABETROAttedanceLog_EarlyLeaveDetailDC parmAttedanceLogEarlyLeaveDetailImpl([In] DRABETROAttedanceLog_EarlyLeaveDetailDC _attedanceLogEarlyLeaveDetail, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLogEarlyLeaveDetailDC result = null;
+        DRABETROAttedanceLog_EarlyLeaveDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogEarlyLeaveDetail", 38u);
@@ -522,7 +522,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogEarlyLeaveDetail", _attedanceLogEarlyLeaveDetail);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogEarlyLeaveDetailPre(args);
-                    _attedanceLogEarlyLeaveDetail = (DRABETROAttedanceLogEarlyLeaveDetailDC)args.getArg("_attedanceLogEarlyLeaveDetail");
+                    _attedanceLogEarlyLeaveDetail = (DRABETROAttedanceLog_EarlyLeaveDetailDC)args.getArg("_attedanceLogEarlyLeaveDetail");
                 }
             }
             attedanceLogEarlyLeaveDetail = _attedanceLogEarlyLeaveDetail;
@@ -533,7 +533,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogEarlyLeaveDetailPost(args);
-                result = (DRABETROAttedanceLogEarlyLeaveDetailDC)args.getReturnValue();
+                result = (DRABETROAttedanceLog_EarlyLeaveDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -549,7 +549,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogLatnessDetailList")]
-    public virtual DRABETROAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDC([In] DRABETROAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public virtual SDSAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDC([In] SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -578,11 +578,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDCImpl([In] DRABETROAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public SDSAttedanceLogLatnessDetailDC parmAttedanceLogLatnessDetailDCImpl([In] SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLogLatnessDetailDC result = null;
+        SDSAttedanceLogLatnessDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogLatnessDetailDC", 46u);
@@ -594,7 +594,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogLatnessDetailDC", _attedanceLogLatnessDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogLatnessDetailDCPre(args);
-                    _attedanceLogLatnessDetailDC = (DRABETROAttedanceLogLatnessDetailDC)args.getArg("_attedanceLogLatnessDetailDC");
+                    _attedanceLogLatnessDetailDC = (SDSAttedanceLogLatnessDetailDC)args.getArg("_attedanceLogLatnessDetailDC");
                 }
             }
             attedanceLogLatnessDetailDC = _attedanceLogLatnessDetailDC;
@@ -605,7 +605,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogLatnessDetailDCPost(args);
-                result = (DRABETROAttedanceLogLatnessDetailDC)args.getReturnValue();
+                result = (SDSAttedanceLogLatnessDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -621,7 +621,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogMissingPunchDetailList")]
-    public virtual DRABETROAttedanceLogMissingPunchDetailDC parmAttedanceLogMissingPunchDetailDC([In] DRABETROAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public virtual SDSAttedanceLogMissingPunchDetailDC parmAttedanceLogMissingPunchDetailDC([In] SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -650,11 +650,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLogMissingPunchDetailDC parmAttedanceLogMissingPunchDetailDCImpl([In] DRABETROAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public SDSAttedanceLogMissingPunchDetailDC parmAttedanceLogMissingPunchDetailDCImpl([In] SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLogMissingPunchDetailDC result = null;
+        SDSAttedanceLogMissingPunchDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogMissingPunchDetailDC", 54u);
@@ -666,7 +666,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogMissingPunchDetailDC", _attedanceLogMissingPunchDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogMissingPunchDetailDCPre(args);
-                    _attedanceLogMissingPunchDetailDC = (DRABETROAttedanceLogMissingPunchDetailDC)args.getArg("_attedanceLogMissingPunchDetailDC");
+                    _attedanceLogMissingPunchDetailDC = (SDSAttedanceLogMissingPunchDetailDC)args.getArg("_attedanceLogMissingPunchDetailDC");
                 }
             }
             attedanceLogMissingPunchDetailDC = _attedanceLogMissingPunchDetailDC;
@@ -677,7 +677,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogMissingPunchDetailDCPost(args);
-                result = (DRABETROAttedanceLogMissingPunchDetailDC)args.getReturnValue();
+                result = (SDSAttedanceLogMissingPunchDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -693,7 +693,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogOvertimeDetailList")]
-    public virtual DRABETROAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetail([In] DRABETROAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In][DefaultParameterValue((true))] bool e)
+    public virtual SDSAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetail([In] SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -722,11 +722,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetailImpl([In] DRABETROAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In][DefaultParameterValue((true))] bool e)
+    public SDSAttedanceLogOvertimeDetailDC parmAttedanceLogOvertimeDetailImpl([In] SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLogOvertimeDetailDC result = null;
+        SDSAttedanceLogOvertimeDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogOvertimeDetail", 62u);
@@ -738,7 +738,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogOvertimeDetail", _attedanceLogOvertimeDetail);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogOvertimeDetailPre(args);
-                    _attedanceLogOvertimeDetail = (DRABETROAttedanceLogOvertimeDetailDC)args.getArg("_attedanceLogOvertimeDetail");
+                    _attedanceLogOvertimeDetail = (SDSAttedanceLogOvertimeDetailDC)args.getArg("_attedanceLogOvertimeDetail");
                 }
             }
             attedanceLogOvertimeDetail = _attedanceLogOvertimeDetail;
@@ -749,7 +749,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogOvertimeDetailPost(args);
-                result = (DRABETROAttedanceLogOvertimeDetailDC)args.getReturnValue();
+                result = (SDSAttedanceLogOvertimeDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -765,7 +765,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AttedanceLogPresentDetailList")]
-    public virtual DRABETROAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDC([In] DRABETROAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public virtual DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDC([In] DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         if (e)
         {
@@ -794,11 +794,11 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROAttedanceLogPresentDetailDC parmAttedanceLogPresentDetailDCImpl([In] DRABETROAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
+    public DRABETROAttedanceLog_PresentDetailDC parmAttedanceLogPresentDetailDCImpl([In] DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC, [In][DefaultParameterValue((true))] bool e)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
-        DRABETROAttedanceLogPresentDetailDC result = null;
+        DRABETROAttedanceLog_PresentDetailDC result = null;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttedanceLog_MonthlyDetailDC.xpp", "Dynamics.AX.Application.DRABETROAttedanceLog_MonthlyDetailDC::parmAttedanceLogPresentDetailDC", 70u);
@@ -810,7 +810,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 {
                     args.addArg("_attedanceLogPresentDetailDC", _attedanceLogPresentDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogPresentDetailDCPre(args);
-                    _attedanceLogPresentDetailDC = (DRABETROAttedanceLogPresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
+                    _attedanceLogPresentDetailDC = (DRABETROAttedanceLog_PresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
                 }
             }
             attedanceLogPresentDetailDC = _attedanceLogPresentDetailDC;
@@ -821,7 +821,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(result);
                 DRABETROAttedanceLog_MonthlyDetailDC.parmAttedanceLogPresentDetailDCPost(args);
-                result = (DRABETROAttedanceLogPresentDetailDC)args.getReturnValue();
+                result = (DRABETROAttedanceLog_PresentDetailDC)args.getReturnValue();
             }
         }
         finally
@@ -904,12 +904,12 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
     /// The new initialized instance of this class
     /// </returns>
     public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_Monthly(
-        [In] DRABETROAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, 
-        [In] DRABETROAttedanceLogAbsenceDetailDC         _attedanceLogAbsenceDetailDC, 
-        [In] DRABETROAttedanceLogLatnessDetailDC         _attedanceLogLatnessDetailDC, 
-        [In] DRABETROAttedanceLogMissingPunchDetailDC    _attedanceLogMissingPunchDetailDC, 
-        [In] DRABETROAttedanceLogOvertimeDetailDC        _attedanceLogOvertimeDetail, 
-        [In] DRABETROAttedanceLogPresentDetailDC         _attedanceLogPresentDetailDC)
+        [In] DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, 
+        [In] DRABETROAttedanceLog_AbsenceDetailDC         _attedanceLogAbsenceDetailDC, 
+        [In] SDSAttedanceLogLatnessDetailDC         _attedanceLogLatnessDetailDC, 
+        [In] SDSAttedanceLogMissingPunchDetailDC    _attedanceLogMissingPunchDetailDC, 
+        [In] SDSAttedanceLogOvertimeDetailDC        _attedanceLogOvertimeDetail, 
+        [In] DRABETROAttedanceLog_PresentDetailDC         _attedanceLogPresentDetailDC)
     {
         if (DRABETROAttedanceLog_MonthlyDetailDC.DRABETROAttedanceLog_MonthlyDetailDCCoCHelper.getAttedanceLog_MonthlyList.Count <= 0)
         {
@@ -930,7 +930,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
         }
     }
 
-    public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyImpl([In] DRABETROAttedanceLogEarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, [In] DRABETROAttedanceLogAbsenceDetailDC _attedanceLogAbsenceDetailDC, [In] DRABETROAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In] DRABETROAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In] DRABETROAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In] DRABETROAttedanceLogPresentDetailDC _attedanceLogPresentDetailDC)
+    public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyImpl([In] DRABETROAttedanceLog_EarlyLeaveDetailDC attedanceLogEarlyLeaveDetail, [In] DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetailDC, [In] SDSAttedanceLogLatnessDetailDC _attedanceLogLatnessDetailDC, [In] SDSAttedanceLogMissingPunchDetailDC _attedanceLogMissingPunchDetailDC, [In] SDSAttedanceLogOvertimeDetailDC _attedanceLogOvertimeDetail, [In] DRABETROAttedanceLog_PresentDetailDC _attedanceLogPresentDetailDC)
     {
         XppPrePostArgs args = default(XppPrePostArgs);
         bool optionalCallContext = false;
@@ -951,12 +951,12 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
                     args.addArg("_attedanceLogOvertimeDetail", _attedanceLogOvertimeDetail);
                     args.addArg("_attedanceLogPresentDetailDC", _attedanceLogPresentDetailDC);
                     DRABETROAttedanceLog_MonthlyDetailDC.getAttedanceLog_MonthlyPre(args);
-                    attedanceLogEarlyLeaveDetail = (DRABETROAttedanceLogEarlyLeaveDetailDC)args.getArg("attedanceLogEarlyLeaveDetail");
-                    _attedanceLogAbsenceDetailDC = (DRABETROAttedanceLogAbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
-                    _attedanceLogLatnessDetailDC = (DRABETROAttedanceLogLatnessDetailDC)args.getArg("_attedanceLogLatnessDetailDC");
-                    _attedanceLogMissingPunchDetailDC = (DRABETROAttedanceLogMissingPunchDetailDC)args.getArg("_attedanceLogMissingPunchDetailDC");
-                    _attedanceLogOvertimeDetail = (DRABETROAttedanceLogOvertimeDetailDC)args.getArg("_attedanceLogOvertimeDetail");
-                    _attedanceLogPresentDetailDC = (DRABETROAttedanceLogPresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
+                    attedanceLogEarlyLeaveDetail = (DRABETROAttedanceLog_EarlyLeaveDetailDC)args.getArg("attedanceLogEarlyLeaveDetail");
+                    _attedanceLogAbsenceDetailDC = (DRABETROAttedanceLog_AbsenceDetailDC)args.getArg("_attedanceLogAbsenceDetailDC");
+                    _attedanceLogLatnessDetailDC = (SDSAttedanceLogLatnessDetailDC)args.getArg("_attedanceLogLatnessDetailDC");
+                    _attedanceLogMissingPunchDetailDC = (SDSAttedanceLogMissingPunchDetailDC)args.getArg("_attedanceLogMissingPunchDetailDC");
+                    _attedanceLogOvertimeDetail = (SDSAttedanceLogOvertimeDetailDC)args.getArg("_attedanceLogOvertimeDetail");
+                    _attedanceLogPresentDetailDC = (DRABETROAttedanceLog_PresentDetailDC)args.getArg("_attedanceLogPresentDetailDC");
                 }
             }
             DRABETROAttedanceLog_MonthlyDetailDC attedanceLog_MonthlyDetailDC;
@@ -1049,7 +1049,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogAbsenceList")]
-    public virtual DRABETROAttedanceLogAbsenceDetailDC __k_parmAttedanceLogAbsenceDetailDC
+    public virtual DRABETROAttedanceLog_AbsenceDetailDC __k_parmAttedanceLogAbsenceDetailDC
     {
         get
         {
@@ -1063,7 +1063,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogEarlyLeaveList")]
-    public virtual DRABETROAttedanceLogEarlyLeaveDetailDC __k_parmAttedanceLogEarlyLeaveDetail
+    public virtual DRABETROAttedanceLog_EarlyLeaveDetailDC __k_parmAttedanceLogEarlyLeaveDetail
     {
         get
         {
@@ -1077,7 +1077,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogLatnessDetailList")]
-    public virtual DRABETROAttedanceLogLatnessDetailDC __k_parmAttedanceLogLatnessDetailDC
+    public virtual SDSAttedanceLogLatnessDetailDC __k_parmAttedanceLogLatnessDetailDC
     {
         get
         {
@@ -1091,7 +1091,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogMissingPunchDetailList")]
-    public virtual DRABETROAttedanceLogMissingPunchDetailDC __k_parmAttedanceLogMissingPunchDetailDC
+    public virtual SDSAttedanceLogMissingPunchDetailDC __k_parmAttedanceLogMissingPunchDetailDC
     {
         get
         {
@@ -1105,7 +1105,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogOvertimeDetailList")]
-    public virtual DRABETROAttedanceLogOvertimeDetailDC __k_parmAttedanceLogOvertimeDetail
+    public virtual SDSAttedanceLogOvertimeDetailDC __k_parmAttedanceLogOvertimeDetail
     {
         get
         {
@@ -1119,7 +1119,7 @@ public partial class DRABETROAttedanceLog_MonthlyDetailDC : XppObjectBase
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [System.Runtime.Serialization.DataMember(Name = "AttedanceLogPresentDetailList")]
-    public virtual DRABETROAttedanceLogPresentDetailDC __k_parmAttedanceLogPresentDetailDC
+    public virtual DRABETROAttedanceLog_PresentDetailDC __k_parmAttedanceLogPresentDetailDC
     {
         get
         {

@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 
                     // The unread count for the current worker replaces position 1. It is cast to
                     // decimal because the count slot is carried as a real.
-                    sourceRecId = (decimal)SDSAnnouncement.getUnReadAnnouncementCountForWorker(HcmWorkerLookup.currentWorker(), ExtensibleEnumValues.SDSAnnouncementNature_Values.Announcement);
+                    sourceRecId = (decimal)DRABETROAnnouncement.getUnReadAnnouncementCountForWorker(HcmWorkerLookup.currentWorker(), ExtensibleEnumValues.SDSAnnouncementNature_Values.Announcement);
 
                     // AddToContainer indexes are 0-based. Index 0..3 here correspond to qpeek
                     // positions 1..4 above, so the order of the four slots is kept.
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
 
                         // This is the same announcement count as the announcement tile, filtered
                         // to the CompanyDocument nature.
-                        sourceRecId = (decimal)SDSAnnouncement.getUnReadAnnouncementCountForWorker(HcmWorkerLookup.currentWorker(), ExtensibleEnumValues.SDSAnnouncementNature_Values.CompanyDocument);
+                        sourceRecId = (decimal)DRABETROAnnouncement.getUnReadAnnouncementCountForWorker(HcmWorkerLookup.currentWorker(), ExtensibleEnumValues.SDSAnnouncementNature_Values.CompanyDocument);
 
                         object[] returnValues = new object[4];
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(sourceTileRefresh, 3, returnValues);

@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden]
         public virtual void addActivitiesList(
-          [In] SDSActivitiesDC _activitiesDC)
+          [In] DRABETROActivitiesDC _activitiesDC)
         {
             if (SDSActivitiesDCList.SDSActivitiesDCListCoCHelper.addActivitiesListList.Count > 0)
             {
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                 this.addActivitiesListInner(_activitiesDC);
         }
 
-        public void addActivitiesListInner([In] SDSActivitiesDC _activitiesDC)
+        public void addActivitiesListInner([In] DRABETROActivitiesDC _activitiesDC)
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_activitiesDC", (object)_activitiesDC);
                         SDSActivitiesDCList.addActivitiesListPreHandler(args);
-                        _activitiesDC = (SDSActivitiesDC)args.getArg("_activitiesDC");
+                        _activitiesDC = (DRABETROActivitiesDC)args.getArg("_activitiesDC");
                     }
                 }
                 this.activitiesList.addEnd((object)_activitiesDC);
@@ -307,19 +307,19 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = "parmActivitiesList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSActivitiesDC> __k_parmActivitiesList
+        public virtual List<DRABETROActivitiesDC> __k_parmActivitiesList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSActivitiesDC>(this.parmActivitiesList());
+                return List.XppCollectionToDotNetCollection<DRABETROActivitiesDC>(this.parmActivitiesList());
             }
             set
             {
-                this.parmActivitiesList(List.DotNetCollectionToXppCollection<SDSActivitiesDC>(value, Types.Class));
+                this.parmActivitiesList(List.DotNetCollectionToXppCollection<DRABETROActivitiesDC>(value, Types.Class));
             }
         }
 
-        public delegate void AddActivitiesListHandler(SDSActivitiesDCList p0, SDSActivitiesDC p1);
+        public delegate void AddActivitiesListHandler(SDSActivitiesDCList p0, DRABETROActivitiesDC p1);
 
         public delegate List ParmActivitiesListHandler(SDSActivitiesDCList p0, List p1);
 
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void nextAddActivitiesList(
               SDSActivitiesDCList instance,
-              SDSActivitiesDC arg0)
+              DRABETROActivitiesDC arg0)
             {
                 Stack<int> stack = instance.getCoCStack("addActivitiesList");
                 if (stack != null && SDSActivitiesDCList.SDSActivitiesDCListCoCHelper.addActivitiesListList != null && stack.Count != 0)

@@ -1026,7 +1026,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public static SDSAnnouncementUserResponseDC newTableFromRecord([In] SDSAnnouncementUserResponse _announcementResponse)
+        public static SDSAnnouncementUserResponseDC newTableFromRecord([In] DRABETROAnnouncementUserResponse _announcementResponse)
         {
             if (SDSAnnouncementUserResponseDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -1051,7 +1051,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static SDSAnnouncementUserResponseDC newTableFromRecordOriginal([In] SDSAnnouncementUserResponse _announcementResponse)
+        public static SDSAnnouncementUserResponseDC newTableFromRecordOriginal([In] DRABETROAnnouncementUserResponse _announcementResponse)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool inPublisherScope = false;
@@ -1069,14 +1069,14 @@ namespace Dynamics.AX.Application
                         newTableFromRecordPreHandler.Invoke(prePostArgs);
                         object handlerRecord = CastHelper.ObjectToCommon(prePostArgs.getArg("_announcementResponse"));
                         Microsoft.Dynamics.Ax.Xpp.Common handlerCommon = handlerRecord as Microsoft.Dynamics.Ax.Xpp.Common;
-                        SDSAnnouncementUserResponse mappedRecord;
+                        DRABETROAnnouncementUserResponse mappedRecord;
                         if (handlerCommon != null && handlerCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            mappedRecord = (SDSAnnouncementUserResponse)(object)handlerCommon.GetMapTable();
+                            mappedRecord = (DRABETROAnnouncementUserResponse)(object)handlerCommon.GetMapTable();
                         }
                         else
                         {
-                            mappedRecord = new SDSAnnouncementUserResponse();
+                            mappedRecord = new DRABETROAnnouncementUserResponse();
                             mappedRecord.SetNullCursor();
                         }
                         _announcementResponse = mappedRecord;
@@ -1090,7 +1090,7 @@ namespace Dynamics.AX.Application
                 contract.parmComments(_announcementResponse.Comments);
                 contract.parmResponseDateTime(_announcementResponse.ResponseDateTime);
                 contract.parmWorkerPhoto(SDSGlobal.getPhoto(_announcementResponse.Worker));
-                contract.parmAnnouncement(_announcementResponse.SDSAnnouncement);
+                contract.parmAnnouncement(_announcementResponse.DRABETROAnnouncement);
                 contract.parmWorker(_announcementResponse.Worker);
                 contract.parmWorkerPersonnelNumber(hcmWorker.PersonnelNumber);
                 contract.parmWorkerName(hcmWorker.name());
@@ -1244,7 +1244,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-         public delegate SDSAnnouncementUserResponseDC NewTableFromRecordDelegate(SDSAnnouncementUserResponse announcementResponse);
+         public delegate SDSAnnouncementUserResponseDC NewTableFromRecordDelegate(DRABETROAnnouncementUserResponse announcementResponse);
         
          public delegate long ParmAnnouncementDelegate(SDSAnnouncementUserResponseDC instance, long value);
         
@@ -1701,7 +1701,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static SDSAnnouncementUserResponseDC nextNewTableFromRecord(SDSAnnouncementUserResponseDC instance, SDSAnnouncementUserResponse arg0)
+            public static SDSAnnouncementUserResponseDC nextNewTableFromRecord(SDSAnnouncementUserResponseDC instance, DRABETROAnnouncementUserResponse arg0)
             {
                 Stack<int> callStack = getNewTableFromRecordCallStack();
                 if (callStack != null && newTableFromRecordList != null && callStack.Count != 0)

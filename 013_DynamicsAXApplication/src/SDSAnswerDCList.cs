@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addAnswerList([In] SDSAnswerDC _answerDC)
+        public virtual void addAnswerList([In] DRABETROAnswerDC _answerDC)
         {
             if (SDSAnswerDCList.SDSAnswerDCListCoCHelper.addAnswerListList.Count > 0)
             {
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
             addAnswerListNotReplaceable(_answerDC);
         }
 
-        public void addAnswerListNotReplaceable([In] SDSAnswerDC _answerDC)
+        public void addAnswerListNotReplaceable([In] DRABETROAnswerDC _answerDC)
         {
             bool _sessionIsSkipped = false;
             XppPrePostArgs _xppPrePostArgs = null;
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     {
                         _xppPrePostArgs.addArg("_answerDC", _answerDC);
                         SDSAnswerDCList.addAnswerListNotReplacedPreDelegate(_xppPrePostArgs);
-                        _answerDC = (SDSAnswerDC)_xppPrePostArgs.getArg("_answerDC");
+                        _answerDC = (DRABETROAnswerDC)_xppPrePostArgs.getArg("_answerDC");
                     }
                 }
 
@@ -346,15 +346,15 @@ namespace Dynamics.AX.Application
 
         [DataMember(Name = "parmAnswerList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSAnswerDC> __k_parmAnswerList
+        public virtual List<DRABETROAnswerDC> __k_parmAnswerList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSAnswerDC>(this.parmAnswerList());
+                return List.XppCollectionToDotNetCollection<DRABETROAnswerDC>(this.parmAnswerList());
             }
             set
             {
-                this.parmAnswerList(List.DotNetCollectionToXppCollection<SDSAnswerDC>(value, Types.Class));
+                this.parmAnswerList(List.DotNetCollectionToXppCollection<DRABETROAnswerDC>(value, Types.Class));
             }
         }
 
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             public static List<SDSAnswerDCList.constructBrowsableDelegate> constructList = new List<SDSAnswerDCList.constructBrowsableDelegate>(4);
 
             [DebuggerHidden]
-            public static void addAnswerListDispatcher(SDSAnswerDCList instance, SDSAnswerDC arg0)
+            public static void addAnswerListDispatcher(SDSAnswerDCList instance, DRABETROAnswerDC arg0)
             {
                 Stack<int> __callStack = instance.__Stack("addAnswerList");
                 Stack<int> _stack = __callStack;
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                             {
                                 SDSAnswerDCList.addAnswerListBrowsableDelegate _dlg = addAnswerListList[topStackVal];
                                 SDSAnswerDCList _obj = instance;
-                                SDSAnswerDC _arg0 = arg0;
+                                DRABETROAnswerDC _arg0 = arg0;
                                 Stack<int> stackToPop = _stack;
                                 stackToPop.Pop();
                                 stackToPop.Push(topStackVal + 1);
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void addAnswerListBrowsableDelegate(SDSAnswerDCList p0, SDSAnswerDC p1);
+        public delegate void addAnswerListBrowsableDelegate(SDSAnswerDCList p0, DRABETROAnswerDC p1);
 
         public delegate SDSAnswerDCList constructBrowsableDelegate();
 

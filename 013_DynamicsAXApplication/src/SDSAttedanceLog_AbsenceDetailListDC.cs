@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void attedanceLog_AbsenceDetailList(SDSAttedanceLog_AbsenceDetailDC _attedanceLog_AbsenceDetail)
+        public virtual void attedanceLog_AbsenceDetailList(DRABETROAttedanceLog_AbsenceDetailDC _attedanceLog_AbsenceDetail)
         {
             if (SDSAttedanceLog_AbsenceDetailListDCCoCHelper.attedanceLog_AbsenceDetailListList.Count > 0)
             {
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void attedanceLog_AbsenceDetailListImpl(SDSAttedanceLog_AbsenceDetailDC _attedanceLog_AbsenceDetail)
+        public void attedanceLog_AbsenceDetailListImpl(DRABETROAttedanceLog_AbsenceDetailDC _attedanceLog_AbsenceDetail)
         {
             bool publisherScopeEntered = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_attedanceLog_AbsenceDetail", _attedanceLog_AbsenceDetail);
                         preAttedanceLog_AbsenceDetailList(args);
-                        _attedanceLog_AbsenceDetail = (SDSAttedanceLog_AbsenceDetailDC)args.getArg("_attedanceLog_AbsenceDetail");
+                        _attedanceLog_AbsenceDetail = (DRABETROAttedanceLog_AbsenceDetailDC)args.getArg("_attedanceLog_AbsenceDetail");
                     }
                 }
                 
@@ -344,20 +344,20 @@ namespace Dynamics.AX.Application
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name = "parmAttedanceLog_AbsenceDetailList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSAttedanceLog_AbsenceDetailDC> __k_parmAttedanceLog_AbsenceDetailList
+        public virtual List<DRABETROAttedanceLog_AbsenceDetailDC> __k_parmAttedanceLog_AbsenceDetailList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSAttedanceLog_AbsenceDetailDC>(this.parmAttedanceLog_AbsenceDetailList(null, true));
+                return List.XppCollectionToDotNetCollection<DRABETROAttedanceLog_AbsenceDetailDC>(this.parmAttedanceLog_AbsenceDetailList(null, true));
             }
 
             set
             {
-                this.parmAttedanceLog_AbsenceDetailList(List.DotNetCollectionToXppCollection<SDSAttedanceLog_AbsenceDetailDC>(value, global::Microsoft.Dynamics.Ax.Xpp.Types.Class), false);
+                this.parmAttedanceLog_AbsenceDetailList(List.DotNetCollectionToXppCollection<DRABETROAttedanceLog_AbsenceDetailDC>(value, global::Microsoft.Dynamics.Ax.Xpp.Types.Class), false);
             }
         }
 
-        public delegate void AttedanceLog_AbsenceDetailListDelegate(SDSAttedanceLog_AbsenceDetailListDC p0, SDSAttedanceLog_AbsenceDetailDC p1);
+        public delegate void AttedanceLog_AbsenceDetailListDelegate(SDSAttedanceLog_AbsenceDetailListDC p0, DRABETROAttedanceLog_AbsenceDetailDC p1);
         public delegate SDSAttedanceLog_AbsenceDetailListDC ConstructDelegate();
 
         public delegate global::Microsoft.Dynamics.Ax.Xpp.List ParmAttedanceLog_AbsenceDetailListDelegate(SDSAttedanceLog_AbsenceDetailListDC p0, global::Microsoft.Dynamics.Ax.Xpp.List p1);
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
             public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
         
             [DebuggerHidden]
-            public static void callAttedanceLog_AbsenceDetailList(SDSAttedanceLog_AbsenceDetailListDC instance, SDSAttedanceLog_AbsenceDetailDC arg0)
+            public static void callAttedanceLog_AbsenceDetailList(SDSAttedanceLog_AbsenceDetailListDC instance, DRABETROAttedanceLog_AbsenceDetailDC arg0)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCocStack("attedanceLog_AbsenceDetailList");
                 System.Collections.Generic.Stack<int> positions = stack;

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSAttedanceLog_MissingPunchDetailListDC), this);
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSAttedanceLog_MissingPunchDetailListDCId;
-        public delegate void me(SDSAttedanceLog_MissingPunchDetailListDC p0, SDSAttedanceLog_MissingPunchDetailDC p1);
+        public delegate void me(SDSAttedanceLog_MissingPunchDetailListDC p0, SDSAttedanceLogMissingPunchDetailDC p1);
         /// <summary>
         /// Public, so code can replace or null the list without going through the pre and post
         /// handlers.
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
             return e == typeof(SDSAttedanceLog_MissingPunchDetailListDC);
         }
 
-        public virtual void attedanceLog_MissingPunchDetailList(SDSAttedanceLog_MissingPunchDetailDC _attedanceLog_MissingPunchDetailDC)
+        public virtual void attedanceLog_MissingPunchDetailList(SDSAttedanceLogMissingPunchDetailDC _attedanceLog_MissingPunchDetailDC)
         {
             // With no registered extensions the stack bookkeeping is skipped entirely and the base
             // body runs directly.
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void cpd(SDSAttedanceLog_MissingPunchDetailDC _attedanceLog_MissingPunchDetailDC)
+        public void cpd(SDSAttedanceLogMissingPunchDetailDC _attedanceLog_MissingPunchDetailDC)
         {
             XppPrePostArgs prePostPropertyArgs = default(XppPrePostArgs);
             bool isPublisherScopeMethod = false;
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                         SDSAttedanceLog_MissingPunchDetailListDC.cow(prePostPropertyArgs);
                         // A pre handler may swap the detail record that gets appended, and the
                         // replacement is what ends up in the list.
-                        _attedanceLog_MissingPunchDetailDC = (SDSAttedanceLog_MissingPunchDetailDC)(prePostPropertyArgs.getArg("_attedanceLog_MissingPunchDetailDC"));
+                        _attedanceLog_MissingPunchDetailDC = (SDSAttedanceLogMissingPunchDetailDC)(prePostPropertyArgs.getArg("_attedanceLog_MissingPunchDetailDC"));
                     }
                 }
                 // Throws when cov is null, for example when @new did not run or the list was set
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 isPublisherScopeMethod = ManagedSessionState.EnterPublisherScope("class:SDSAttedanceLog_MissingPunchDetailListDC.new", 1, "Brivanor");
                 // The list is typed to hold class objects, and every entry added through
                 // attedanceLog_MissingPunchDetailList must be a
-                // SDSAttedanceLog_MissingPunchDetailDC. Until this runs, cov is null.
+                // SDSAttedanceLogMissingPunchDetailDC. Until this runs, cov is null.
                 this.cov = new List(Types.Class);
             }
             finally
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             /// are skipped. With the index already past the end, the call falls through to the base
             /// body cpd.
             /// </summary>
-            public static void hkn(SDSAttedanceLog_MissingPunchDetailListDC instance, SDSAttedanceLog_MissingPunchDetailDC arg0)
+            public static void hkn(SDSAttedanceLog_MissingPunchDetailListDC instance, SDSAttedanceLogMissingPunchDetailDC arg0)
             {
                 Stack<int> _stack = instance.cpg("attedanceLog_MissingPunchDetailList");
                 Stack<int> locStack = _stack;
@@ -468,19 +468,19 @@ namespace Dynamics.AX.Application
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMember(Name = "parmAttedanceLog_MissingPunchDetailList")]
-        public virtual List<SDSAttedanceLog_MissingPunchDetailDC> __k_parmAttedanceLog_MissingPunchDetailList
+        public virtual List<SDSAttedanceLogMissingPunchDetailDC> __k_parmAttedanceLog_MissingPunchDetailList
         {
             get
             {
                 // Passing null with the default flag left true means the argument is ignored and
                 // the current list is read, so the getter never replaces the stored list.
-                return List.XppCollectionToDotNetCollection<SDSAttedanceLog_MissingPunchDetailDC>(this.parmAttedanceLog_MissingPunchDetailList(null));
+                return List.XppCollectionToDotNetCollection<SDSAttedanceLogMissingPunchDetailDC>(this.parmAttedanceLog_MissingPunchDetailList(null));
             }
             set
             {
                 // Passing false makes the deserialized list be stored as given, including null
                 // when the incoming value converts to null.
-                this.parmAttedanceLog_MissingPunchDetailList(List.DotNetCollectionToXppCollection<SDSAttedanceLog_MissingPunchDetailDC>(value, Types.Class), false);
+                this.parmAttedanceLog_MissingPunchDetailList(List.DotNetCollectionToXppCollection<SDSAttedanceLogMissingPunchDetailDC>(value, Types.Class), false);
             }
         }
     }

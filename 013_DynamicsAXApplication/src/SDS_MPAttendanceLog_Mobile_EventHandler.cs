@@ -106,7 +106,7 @@ public sealed class SDS_MPAttendanceLog_Mobile_EventHandler : XppObjectBase
             bool flag2 = CastHelper.ToBoolean(args.getReturnValue());
             if (!string.IsNullOrEmpty(mPAttendanceLog_Mobile.DeviceId) && MPAttendanceLocationParameters.find().RestrictMultiDeviceCheckin == NoYes.Yes)
             {
-                bool flag3 = SDSUserDevice.attDeviceRegisteredwithOtherWorker(mPAttendanceLog_Mobile.DeviceId, mPAttendanceLog_Mobile.Worker);
+                bool flag3 = DRABETROUserDevice.attDeviceRegisteredwithOtherWorker(mPAttendanceLog_Mobile.DeviceId, mPAttendanceLog_Mobile.Worker);
                 if (flag3)
                 {
                     flag2 = flag2 && Global.checkFailed("This device is already registered with other user, you are not allowed to Checkin/Checkout with this device");

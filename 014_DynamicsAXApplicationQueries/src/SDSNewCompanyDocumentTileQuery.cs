@@ -55,32 +55,32 @@ namespace Dynamics.AX.Application.Queries
                 QueryBuildRange range3 = null;
 
                 // Initializing data source variables
-                dSAnnouncement = query.dataSourceTable(SDSAnnouncement.__k_SDSAnnouncementId);
-                dSUsrResponse = query.dataSourceTable(SDSAnnouncementUserResponse.__k_SDSAnnouncementUserResponseId);
+                dSAnnouncement = query.dataSourceTable(DRABETROAnnouncement.__k_DRABETROAnnouncementId);
+                dSUsrResponse = query.dataSourceTable(DRABETROAnnouncementUserResponse.__k_DRABETROAnnouncementUserResponseId);
 
                 // Calling Base Init method
                 base.init();
 
                 // Setting date range filters for announcements
-                range = dSAnnouncement.addRange(SDSAnnouncement.__k_FromDate_ID);
+                range = dSAnnouncement.addRange(DRABETROAnnouncement.__k_FromDate_ID);
                 // From date on or before today. Together with the next range, a record dated from
                 // 1 to 31 of a month shows only while today lies in that span.
                 range.value(SysQueryRangeUtil.dateRange(Global.dateNull(), PredefinedFunctions.Today()));
                 range.status(RangeStatus.Locked);
-                range1 = dSAnnouncement.addRange(SDSAnnouncement.__k_ToDate_ID);
+                range1 = dSAnnouncement.addRange(DRABETROAnnouncement.__k_ToDate_ID);
                 // To date on or after today. The ranges are locked so a user on the page cannot
                 // widen the window.
                 range1.value(SysQueryRangeUtil.dateRange(PredefinedFunctions.Today(), Global.dateMax()));
                 range1.status(RangeStatus.Locked);
 
                 // Filtering announcements based on nature of announcement
-                range3 = dSAnnouncement.addRange(SDSAnnouncement.__k_AnnouncementNature_ID);
+                range3 = dSAnnouncement.addRange(DRABETROAnnouncement.__k_AnnouncementNature_ID);
                 // Only company-document announcements count toward this tile.
                 range3.value(Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.CompanyDocument));
                 range3.status(RangeStatus.Locked);
 
                 // Restricting user responses to the logged in worker
-                range2 = dSUsrResponse.addRange(SDSAnnouncementUserResponse.__k_Worker_ID);
+                range2 = dSUsrResponse.addRange(DRABETROAnnouncementUserResponse.__k_Worker_ID);
                 // Responses are limited to the current worker. A user with no worker record gets
                 // whatever value currentWorker returns, so the filter may match nothing.
                 range2.value(Global.queryValue(HcmWorkerLookup.currentWorker()));

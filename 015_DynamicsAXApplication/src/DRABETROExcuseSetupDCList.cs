@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addExcuseSetupList(DRABETROExcuseSetupDC _excuseSetupDC)
+        public virtual void addExcuseSetupList(SDSExcuseSetupDC _excuseSetupDC)
         {
             if (DRABETROExcuseSetupDCListCoCHelper.addExcuseSetupListList.Count > 0)
             {
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void addExcuseSetupListInternal(DRABETROExcuseSetupDC _excuseSetupDC)
+        public void addExcuseSetupListInternal(SDSExcuseSetupDC _excuseSetupDC)
         {
             var endpointEntered = false;
             XppPrePostArgs prePostArgs = null;
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     {
                         prePostArgs.addArg("_excuseSetupDC", _excuseSetupDC);
                         DRABETROExcuseSetupDCList.PreHandler_addExcuseSetupList(prePostArgs);
-                        _excuseSetupDC = (DRABETROExcuseSetupDC)prePostArgs.getArg("_excuseSetupDC");
+                        _excuseSetupDC = (SDSExcuseSetupDC)prePostArgs.getArg("_excuseSetupDC");
                     }
                 }
                 this.excuseSetupList.addEnd(_excuseSetupDC);
@@ -347,9 +347,9 @@ namespace Dynamics.AX.Application
         }
 
         [DataMember(Name = "parmExcuseSetupList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<DRABETROExcuseSetupDC> __k_parmExcuseSetupList
+        public virtual System.Collections.Generic.List<SDSExcuseSetupDC> __k_parmExcuseSetupList
         {
-            get { return List.XppCollectionToDotNetCollection<DRABETROExcuseSetupDC>(this.parmExcuseSetupList());}
+            get { return List.XppCollectionToDotNetCollection<SDSExcuseSetupDC>(this.parmExcuseSetupList());}
             set { this.parmExcuseSetupList(List.DotNetCollectionToXppCollection(value, Types.Class));}
         }
 
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
         {
 
             [DebuggerHidden]
-            public static void addExcuseSetupList(DRABETROExcuseSetupDCList instance, DRABETROExcuseSetupDC _excuseSetupDC)
+            public static void addExcuseSetupList(DRABETROExcuseSetupDCList instance, SDSExcuseSetupDC _excuseSetupDC)
             {
                 Stack<int> directCallSequence_addExcuseSetupList = instance.getDirectCallSequenceForId(@"addExcuseSetupList");
                 if (directCallSequence_addExcuseSetupList != null && DRABETROExcuseSetupDCListCoCHelper.addExcuseSetupListList != null && directCallSequence_addExcuseSetupList.Count != 0)
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
             public static List<DRABETROExcuseSetupDCList_Delegate_0_2> constructList = new List<DRABETROExcuseSetupDCList_Delegate_0_2>(4);
         }
 
-        public delegate void DRABETROExcuseSetupDCList_Delegate_2_0(DRABETROExcuseSetupDCList _instance, DRABETROExcuseSetupDC _excuseSetupDC);
+        public delegate void DRABETROExcuseSetupDCList_Delegate_2_0(DRABETROExcuseSetupDCList _instance, SDSExcuseSetupDC _excuseSetupDC);
 
         public delegate List DRABETROExcuseSetupDCList_Delegate_2_1(DRABETROExcuseSetupDCList _instance, List _excuseSetupList);
 

@@ -1395,7 +1395,7 @@ namespace Dynamics.AX.Application
         /// there is no instance, progress is kept in a session-scoped stack, not in typeCoCData.
         /// </summary>
         [DebuggerHidden]
-        public static DRABETROExpenseLineDC newTableFromRecord([In] DRABETROBusinessTripReqExpenseLines _businessTripReqExpenseLines)
+        public static DRABETROExpenseLineDC newTableFromRecord([In] SDSBusinessTripReqExpenseLines _businessTripReqExpenseLines)
         {
             if (DRABETROExpenseLineDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -1428,7 +1428,7 @@ namespace Dynamics.AX.Application
         /// Builds a contract from a business trip expense line. Every expense field is set through
         /// its parm method, so each field's own wrappers and handlers run during construction.
         /// </summary>
-        public static DRABETROExpenseLineDC newTableFromRecord_Internal ( [In] DRABETROBusinessTripReqExpenseLines _businessTripReqExpenseLines )
+        public static DRABETROExpenseLineDC newTableFromRecord_Internal ( [In] SDSBusinessTripReqExpenseLines _businessTripReqExpenseLines )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppEventHandlerArgs = null;
             bool scopeEntered = false;
@@ -1443,7 +1443,7 @@ namespace Dynamics.AX.Application
                         xppEventHandlerArgs.addArg("_businessTripReqExpenseLines",_businessTripReqExpenseLines);newTableFromRecordPreListing(xppEventHandlerArgs);
                         object argValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppEventHandlerArgs.getArg("_businessTripReqExpenseLines"));
                         Microsoft.Dynamics.Ax.Xpp.Common argRecord = argValue as Microsoft.Dynamics.Ax.Xpp.Common;
-                        DRABETROBusinessTripReqExpenseLines coc__businessTripReqExpenseLines;
+                        SDSBusinessTripReqExpenseLines coc__businessTripReqExpenseLines;
                         // A pre handler may swap the record. Only a concrete table buffer is
                         // accepted. Anything else, including null or a bare Common, is replaced
                         // with an empty buffer that has a null cursor, so the field reads below do
@@ -1452,11 +1452,11 @@ namespace Dynamics.AX.Application
                         {
                             // GetMapTable returns the underlying table buffer, so the cast gets
                             // the concrete record the handler supplied.
-                            coc__businessTripReqExpenseLines = (DRABETROBusinessTripReqExpenseLines)argRecord.GetMapTable();
+                            coc__businessTripReqExpenseLines = (SDSBusinessTripReqExpenseLines)argRecord.GetMapTable();
                         }
                         else
                         {
-                            coc__businessTripReqExpenseLines = new DRABETROBusinessTripReqExpenseLines();
+                            coc__businessTripReqExpenseLines = new SDSBusinessTripReqExpenseLines();
                             coc__businessTripReqExpenseLines.SetNullCursor();
                         }
                         _businessTripReqExpenseLines = coc__businessTripReqExpenseLines;
@@ -1472,7 +1472,7 @@ namespace Dynamics.AX.Application
                 expenseLine.parmRecid(_businessTripReqExpenseLines.RecId);
                 // Stores the source table's id, not the record's runtime TableId. It stays correct
                 // even when the buffer is a null-cursor replacement.
-                expenseLine.parmTableid(DRABETROBusinessTripReqExpenseLines.__k_DRABETROBusinessTripReqExpenseLinesId);
+                expenseLine.parmTableid(SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId);
                 expenseLine.parmBusinessReqid(_businessTripReqExpenseLines.BusinessReqid);
                 expenseLine.parmExpenseCalcType(_businessTripReqExpenseLines.ExpenseCalcType);
                 expenseLine.parmBusinessRefRecid(businessTripRequest.RecId);
@@ -1510,7 +1510,7 @@ namespace Dynamics.AX.Application
         /// chains.
         /// </summary>
         [DebuggerHidden]
-        public static DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLine([In] DRABETROBusinessTripProjectAllocation _projAllocation)
+        public static DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLine([In] SDSBusinessTripProjectAllocation _projAllocation)
         {
             if (DRABETROExpenseLineDCCoCHelper.newTableFromRecord_ProjAllocationLineList.Count <= 0)
             {
@@ -1540,7 +1540,7 @@ namespace Dynamics.AX.Application
         /// and the rest keep their initial values, so clients must use tableid to tell which fields
         /// are meaningful.
         /// </summary>
-        public static DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLine_Internal ( [In] DRABETROBusinessTripProjectAllocation _projAllocation )
+        public static DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLine_Internal ( [In] SDSBusinessTripProjectAllocation _projAllocation )
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppEventHandlerArgs = null;
             bool scopeEntered = false;
@@ -1555,16 +1555,16 @@ namespace Dynamics.AX.Application
                         xppEventHandlerArgs.addArg("_projAllocation",_projAllocation);newTableFromRecord_ProjAllocationLinePreListing(xppEventHandlerArgs);
                         object argValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppEventHandlerArgs.getArg("_projAllocation"));
                         Microsoft.Dynamics.Ax.Xpp.Common argRecord = argValue as Microsoft.Dynamics.Ax.Xpp.Common;
-                        DRABETROBusinessTripProjectAllocation coc__projAllocation;
+                        SDSBusinessTripProjectAllocation coc__projAllocation;
                         // Same record substitution rule as newTableFromRecord_Internal: anything
                         // but a concrete table buffer becomes an empty buffer with a null cursor.
                         if (argValue != null && argValue.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) && argRecord != null)
                         {
-                            coc__projAllocation = (DRABETROBusinessTripProjectAllocation)argRecord.GetMapTable();
+                            coc__projAllocation = (SDSBusinessTripProjectAllocation)argRecord.GetMapTable();
                         }
                         else
                         {
-                            coc__projAllocation = new DRABETROBusinessTripProjectAllocation();
+                            coc__projAllocation = new SDSBusinessTripProjectAllocation();
                             coc__projAllocation.SetNullCursor();
                         }
                         _projAllocation = coc__projAllocation;
@@ -1574,7 +1574,7 @@ namespace Dynamics.AX.Application
                 expenseLine.parmRecid(_projAllocation.RecId);
                 // Tags the contract with the allocation table's id. Consumers use this, not the
                 // field contents, to tell it apart from an expense line.
-                expenseLine.parmTableid(DRABETROBusinessTripProjectAllocation.__k_DRABETROBusinessTripProjectAllocationId);
+                expenseLine.parmTableid(SDSBusinessTripProjectAllocation.__k_SDSBusinessTripProjectAllocationId);
                 expenseLine.parmBusinessReqid(_projAllocation.BusinessReqid);
                 expenseLine.parmProjId(_projAllocation.ProjId);
                 xppEventHandlerCalleeExecutionResult = expenseLine;
@@ -2539,7 +2539,7 @@ namespace Dynamics.AX.Application
             /// always null and is ignored.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROExpenseLineDC newTableFromRecord(DRABETROExpenseLineDC instance, DRABETROBusinessTripReqExpenseLines _businessTripReqExpenseLines)
+            public static DRABETROExpenseLineDC newTableFromRecord(DRABETROExpenseLineDC instance, SDSBusinessTripReqExpenseLines _businessTripReqExpenseLines)
             {
                 System.Collections.Generic.Stack < int > coc_current = DRABETROExpenseLineDC.newTableFromRecordStack;
                 if (coc_current != null && newTableFromRecordList != null && coc_current.Count != 0)
@@ -2562,7 +2562,7 @@ namespace Dynamics.AX.Application
             /// Same as newTableFromRecord, using the session stack for allocation lines.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLine(DRABETROExpenseLineDC instance, DRABETROBusinessTripProjectAllocation _projAllocation)
+            public static DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLine(DRABETROExpenseLineDC instance, SDSBusinessTripProjectAllocation _projAllocation)
             {
                 System.Collections.Generic.Stack < int > coc_current = DRABETROExpenseLineDC.newTableFromRecord_ProjAllocationLineStack;
                 if (coc_current != null && newTableFromRecord_ProjAllocationLineList != null && coc_current.Count != 0)
@@ -2584,8 +2584,8 @@ namespace Dynamics.AX.Application
         /// Wrapper signatures. The static factory wrappers take only the record. Instance wrappers
         /// take the instance and the value, without useDefault.
         /// </summary>
-        public delegate DRABETROExpenseLineDC newTableFromRecordDelegate(DRABETROBusinessTripReqExpenseLines _businessTripReqExpenseLines);
-        public delegate DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLineDelegate(DRABETROBusinessTripProjectAllocation _projAllocation);
+        public delegate DRABETROExpenseLineDC newTableFromRecordDelegate(SDSBusinessTripReqExpenseLines _businessTripReqExpenseLines);
+        public delegate DRABETROExpenseLineDC newTableFromRecord_ProjAllocationLineDelegate(SDSBusinessTripProjectAllocation _projAllocation);
         public delegate decimal parmAmountDelegate(DRABETROExpenseLineDC instance, decimal _amount);
         public delegate decimal parmAmountMSTDelegate(DRABETROExpenseLineDC instance, decimal _amountMST);
         public delegate DRABETROAttachmentWeb parmAttachmentWebDelegate(DRABETROExpenseLineDC instance, DRABETROAttachmentWeb _attachmentWeb);

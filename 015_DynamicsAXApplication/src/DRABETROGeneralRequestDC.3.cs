@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [DataMember(Name = "Medical Dependent List")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETRODependentInfoListDC __k_parmMedicalDependentList
+        public virtual SDSDependentInfoListDC __k_parmMedicalDependentList
         {
             get { return this.parmMedicalDependentList(); }
             set { this.parmMedicalDependentList(value); }

@@ -290,9 +290,9 @@ namespace Dynamics.AX.Application
             XppPrePostArgs prePostArgs = null;
             DRABETROLookupListDC lookupList;
             DRABETROLookUpDC lookUpdc;
-            DRABETROGeneralRequest drabeTroGeneralRequest = null;
-            DRABETROReportTemplateSetup drabeTroReportTemplateSetup = null;
-            DRABETROReportSendTo drabeTroReportSendTo = null;
+            SDSGeneralRequest drabeTroGeneralRequest = null;
+            MPReportTemplateSetup drabeTroReportTemplateSetup = null;
+            SDSReportSendTo drabeTroReportSendTo = null;
             try
             {
                 // The argument object is built whenever either the pre or the post handler exists.
@@ -316,9 +316,9 @@ namespace Dynamics.AX.Application
 
                 lookupList = new DRABETROLookupListDC();
                 lookUpdc = null;
-                drabeTroGeneralRequest = new DRABETROGeneralRequest();
-                drabeTroReportTemplateSetup = new DRABETROReportTemplateSetup();
-                drabeTroReportSendTo = new DRABETROReportSendTo();
+                drabeTroGeneralRequest = new SDSGeneralRequest();
+                drabeTroReportTemplateSetup = new MPReportTemplateSetup();
+                drabeTroReportSendTo = new SDSReportSendTo();
 
                 // Truncate again after the pre handler, since it may have returned values longer
                 // than the field lengths.
@@ -342,11 +342,11 @@ namespace Dynamics.AX.Application
                     drabeTroReportTemplateSetup.FirstOnly();
                     drabeTroGeneralRequest.Join(0, drabeTroReportTemplateSetup, drabeTroGeneralRequest.__tablehandle());
                     binNode reportMatch = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(drabeTroGeneralRequest, DRABETROGeneralRequest.__k_ReportID_ID),
-                        PredefinedFunctions.newFieldExpr(drabeTroReportTemplateSetup, DRABETROReportTemplateSetup.__k_ReportID_ID),
+                        PredefinedFunctions.newFieldExpr(drabeTroGeneralRequest, SDSGeneralRequest.__k_ReportID_ID),
+                        PredefinedFunctions.newFieldExpr(drabeTroReportTemplateSetup, MPReportTemplateSetup.__k_ReportID_ID),
                         QueryOperatorEqual);
                     binNode requestMatch = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(drabeTroGeneralRequest, DRABETROGeneralRequest.__k_RequestId_ID),
+                        PredefinedFunctions.newFieldExpr(drabeTroGeneralRequest, SDSGeneralRequest.__k_RequestId_ID),
                         new valueNode(_requestId),
                         QueryOperatorEqual);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reportMatch, requestMatch, QueryOperatorAnd), drabeTroGeneralRequest);
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                             drabeTroReportSendTo.Search(drabeTroReportSendTo.__tablehandle());
                             PredefinedFunctions.Where(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(drabeTroReportSendTo, DRABETROReportSendTo.__k_Type_ID),
+                                    PredefinedFunctions.newFieldExpr(drabeTroReportSendTo, SDSReportSendTo.__k_Type_ID),
                                     new valueNode(2),
                                     QueryOperatorEqual),
                                 drabeTroReportSendTo);
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                             drabeTroReportSendTo.Search(drabeTroReportSendTo.__tablehandle());
                             PredefinedFunctions.Where(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(drabeTroReportSendTo, DRABETROReportSendTo.__k_Type_ID),
+                                    PredefinedFunctions.newFieldExpr(drabeTroReportSendTo, SDSReportSendTo.__k_Type_ID),
                                     new valueNode(1),
                                     QueryOperatorEqual),
                                 drabeTroReportSendTo);
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                             drabeTroReportSendTo.Search(drabeTroReportSendTo.__tablehandle());
                             PredefinedFunctions.Where(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(drabeTroReportSendTo, DRABETROReportSendTo.__k_Type_ID),
+                                    PredefinedFunctions.newFieldExpr(drabeTroReportSendTo, SDSReportSendTo.__k_Type_ID),
                                     new valueNode((int)drabeTroReportTemplateSetup.SendToType),
                                     QueryOperatorEqual),
                                 drabeTroReportSendTo);

@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROGeneralRequest drabetroGeneralRequest = new DRABETROGeneralRequest();
+                SDSGeneralRequest drabetroGeneralRequest = new SDSGeneralRequest();
                 DRABETROServiceStatusDC serviceStatusDC = null;
                 bool isMandatoryAttachment = false;
                 _requestTypeId = EdtHelper.GetEdtStringTruncated(_requestTypeId, "DRABETROGeneralRequestId");
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 
                 using (IDisposable companyScope = PredefinedFunctions.changecompany(_dataAreaId))
                 {
-                    drabetroGeneralRequest = DRABETROGeneralRequest.find(_requestTypeId);
+                    drabetroGeneralRequest = SDSGeneralRequest.find(_requestTypeId);
                     isMandatoryAttachment = CastHelper.ToBoolean((int)drabetroGeneralRequest.MandatoryAttachment);
                     serviceStatusDC = DRABETROServiceStatusDC.newTableFromRecord(isMandatoryAttachment);
                     ret = serviceStatusDC;

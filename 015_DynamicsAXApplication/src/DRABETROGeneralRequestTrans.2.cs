@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                 // TransWF, this line has been saved (nonzero RecId) and its state is Draft or
                 // ChangeRequested. Any other state, including one already in approval, yields
                 // false.
-                if (!string.IsNullOrEmpty(DRABETROGeneralRequest.find(this.RequestId).TransWF) && TrueFalseHelper.TrueFalse(this.RecId) && ((this.WorkflowState == DRABETROWorkflowState.Draft) || this.WorkflowState == DRABETROWorkflowState.ChangeRequested))
+                if (!string.IsNullOrEmpty(SDSGeneralRequest.find(this.RequestId).TransWF) && TrueFalseHelper.TrueFalse(this.RecId) && ((this.WorkflowState == DRABETROWorkflowState.Draft) || this.WorkflowState == DRABETROWorkflowState.ChangeRequested))
                 {
                     canSubmit = true;
                 }
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                 }
                 bool isValid = true;
                 DRABETROParameters parameters = DRABETROParameters.find();
-                DRABETROGeneralRequest generalRequest = DRABETROGeneralRequest.find(this.RequestId);
+                SDSGeneralRequest generalRequest = SDSGeneralRequest.find(this.RequestId);
                 DRABETROIdentificationInfo passportInfo = new DRABETROIdentificationInfo();
                 DRABETROIdentificationInfo iqamaInfo = new DRABETROIdentificationInfo();
                 DRABETROIdentificationInfo nationalIdInfo = new DRABETROIdentificationInfo();
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool isValid = true;
-                DRABETROGeneralRequest generalRequest = DRABETROGeneralRequest.find(this.RequestId);
+                SDSGeneralRequest generalRequest = SDSGeneralRequest.find(this.RequestId);
                 HcmWorker worker = HcmWorker.find(this.Worker);
                 personLoan = new HcmPersonLoan();
                 if (generalRequest.LoanedItemValidity != NoYes.No)
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool isValid = true;
-                DRABETROGeneralRequest generalRequest = DRABETROGeneralRequest.find(this.RequestId);
+                SDSGeneralRequest generalRequest = SDSGeneralRequest.find(this.RequestId);
                 HcmWorker worker = HcmWorker.find(this.Worker);
                 // Attachments are looked up by company, this table's id and RecId. An unsaved line
                 // has RecId 0, so it never finds an attachment.
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                 bool isValid = true;
                 HcmWorker worker = HcmWorker.find(this.Worker);
                 HcmPersonImage personImage = HcmPersonImage.findByPerson(worker.Person);
-                DRABETROGeneralRequest generalRequest = DRABETROGeneralRequest.find(this.RequestId);
+                SDSGeneralRequest generalRequest = SDSGeneralRequest.find(this.RequestId);
                 // The signature is treated as missing when the worker's stored SignatureImage is
                 // an empty container. The check applies only when MandatorySignature is exactly
                 // Yes.

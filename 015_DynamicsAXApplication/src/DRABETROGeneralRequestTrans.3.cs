@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 // The version is found through the parent request's TransWF sequence number. If
                 // RequestId matches no parent, this depends on what find returns for a missing
                 // row.
-                result = WorkflowVersionTable.findSequenceNumber(DRABETROGeneralRequest.find(this.RequestId).TransWF);
+                result = WorkflowVersionTable.findSequenceNumber(SDSGeneralRequest.find(this.RequestId).TransWF);
 
                 if ((object) jit != null)
                 {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
 
                 // This reads the action stored on the parent request, not on this line. Compare
                 // jmb, which returns this line's own TransferWorkerAction field.
-                result = DRABETROGeneralRequest.find(this.RequestId).TransferWorkerAction;
+                result = SDSGeneralRequest.find(this.RequestId).TransferWorkerAction;
 
                 if ((object) jiz != null)
                 {
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 // with a blank key.
                 if (!global::System.String.IsNullOrEmpty(this.RequestId))
                 {
-                    result = DRABETROGeneralRequest.find(this.RequestId).MedicalCoveringType;
+                    result = SDSGeneralRequest.find(this.RequestId).MedicalCoveringType;
                 }
                 else
                 {
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
 
                 if (!global::System.String.IsNullOrEmpty(this.RequestId))
                 {
-                    result = DRABETROGeneralRequest.find(this.RequestId).MedicalPledgeArabic;
+                    result = SDSGeneralRequest.find(this.RequestId).MedicalPledgeArabic;
                 }
                 else
                 {
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
 
                 if (!global::System.String.IsNullOrEmpty(this.RequestId))
                 {
-                    result = DRABETROGeneralRequest.find(this.RequestId).MedicalPledgeEnglish;
+                    result = SDSGeneralRequest.find(this.RequestId).MedicalPledgeEnglish;
                 }
                 else
                 {
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
 
                 // If RequestId finds no parent, the parent's ReasonCode flag is not Yes on that
                 // result and the check passes.
-                DRABETROGeneralRequest generalRequest = DRABETROGeneralRequest.find(this.RequestId);
+                SDSGeneralRequest generalRequest = SDSGeneralRequest.find(this.RequestId);
                 bool isValid = true;
                 if (generalRequest.ReasonCode == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes)
                 {

@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
         {
             {
                 HcmWorker hcmWorker = default(HcmWorker);
-                DRABETROGeneralRequest Request = default(DRABETROGeneralRequest);
+                SDSGeneralRequest Request = default(SDSGeneralRequest);
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_DRABETROGeneralRequestTrans.xpp", @"Dynamics.AX.Application.DRABETROGeneralRequestTrans::checkMRNNumber", 1701);
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                     hcmWorker = new HcmWorker();
                     bool ret = true;
                     string MRNNumber = PredefinedFunctions.GetNullString();
-                    Request = new DRABETROGeneralRequest();
+                    Request = new SDSGeneralRequest();
 
                     DRABETROParameters DRABETROParameters = DRABETROParameters.find();
                     Request.Find(Request.__tablehandle());
@@ -213,8 +213,8 @@ namespace Dynamics.AX.Application
                     // the MRN check below is skipped.
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(Request, DRABETROGeneralRequest.__k_RequestId_ID), new valueNode(RequestId), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(Request, DRABETROGeneralRequest.__k_GeneralNature_ID), new valueNode(5), 18), 13), Request);
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(Request, SDSGeneralRequest.__k_RequestId_ID), new valueNode(RequestId), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(Request, SDSGeneralRequest.__k_GeneralNature_ID), new valueNode(5), 18), 13), Request);
                     Request.EndFind();
 
                     // The MRN number is required only when all three hold: the line has a worker,
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                         // && short-circuits. If no request matches RequestId, find gives an empty
                         // buffer whose PayrollAction reads as its default, so the result is false.
                         if (Restrictions
-                            && DRABETROGeneralRequest.find(RequestId).PayrollAction == NoYes.Yes)
+                            && SDSGeneralRequest.find(RequestId).PayrollAction == NoYes.Yes)
                         {
                             enabled = true;
                         }
@@ -489,8 +489,8 @@ namespace Dynamics.AX.Application
                 XppPrePostArgs @event = default(XppPrePostArgs);
                 bool isInPublishingScope = false;
                 DRABETROGeneralRequestTrans lDRABETROTrans = default(DRABETROGeneralRequestTrans);
-                DRABETROGeneralRequestMedicalDependent lDependent_DRABETROTrans = default(DRABETROGeneralRequestMedicalDependent);
-                DRABETROGeneralRequestMedicalDependent lDependent = default(DRABETROGeneralRequestMedicalDependent);
+                SDSGeneralRequestMedicalDependent lDependent_DRABETROTrans = default(SDSGeneralRequestMedicalDependent);
+                SDSGeneralRequestMedicalDependent lDependent = default(SDSGeneralRequestMedicalDependent);
 
                 try
                 {
@@ -509,8 +509,8 @@ namespace Dynamics.AX.Application
                     }
 
                     lDRABETROTrans = new DRABETROGeneralRequestTrans();
-                    lDependent_DRABETROTrans = new DRABETROGeneralRequestMedicalDependent();
-                    lDependent = new DRABETROGeneralRequestMedicalDependent();
+                    lDependent_DRABETROTrans = new SDSGeneralRequestMedicalDependent();
+                    lDependent = new SDSGeneralRequestMedicalDependent();
 
                     lDependent_DRABETROTrans.Find(lDependent_DRABETROTrans.__tablehandle());
                     FieldList fieldList = new FieldList();
@@ -522,14 +522,14 @@ namespace Dynamics.AX.Application
                     // Outer query: dependent rows that belong to this request line. Only RecId is
                     // fetched, and FirstOnly keeps it to one row, so the check stops at the first
                     // hit.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDependent_DRABETROTrans, DRABETROGeneralRequestMedicalDependent.__k_DRABETROGeneralRequestTrans_ID), new valueNode(RecId), 18), lDependent_DRABETROTrans);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDependent_DRABETROTrans, SDSGeneralRequestMedicalDependent.__k_DRABETROGeneralRequestTrans_ID), new valueNode(RecId), 18), lDependent_DRABETROTrans);
 
                     // Join type 2 makes this an exists join. It filters the outer rows and fetches
                     // no dependent data, and it matches other dependent rows that point at the
                     // same MPDependents record as a dependent on this line.
                     lDependent.Join(2, lDependent_DRABETROTrans, lDependent.__tablehandle());
 
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDependent, DRABETROGeneralRequestMedicalDependent.__k_MPDependents_ID), PredefinedFunctions.newFieldExpr(lDependent_DRABETROTrans, DRABETROGeneralRequestMedicalDependent.__k_MPDependents_ID), 18), lDependent);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDependent, SDSGeneralRequestMedicalDependent.__k_MPDependents_ID), PredefinedFunctions.newFieldExpr(lDependent_DRABETROTrans, SDSGeneralRequestMedicalDependent.__k_MPDependents_ID), 18), lDependent);
 
                     lDRABETROTrans.Join(0, lDependent, lDRABETROTrans.__tablehandle());
 
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDRABETROTrans, PredefinedFunctions.Fieldname2id(lDRABETROTrans.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(lDependent, DRABETROGeneralRequestMedicalDependent.__k_DRABETROGeneralRequestTrans_ID), 18),
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDRABETROTrans, PredefinedFunctions.Fieldname2id(lDRABETROTrans.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(lDependent, SDSGeneralRequestMedicalDependent.__k_DRABETROGeneralRequestTrans_ID), 18),
                                     PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDRABETROTrans, __k_GeneralNature_ID), new valueNode(5), 18), 13),
                                 PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDRABETROTrans, __k_WorkflowState_ID), new valueNode(2), 18), 13),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(lDRABETROTrans, PredefinedFunctions.Fieldname2id(lDRABETROTrans.__tablehandle(), "RecId")), new valueNode(RecId), 19), 13),
@@ -626,11 +626,11 @@ namespace Dynamics.AX.Application
 
                         lHcmWorker = new HcmWorker();
                         bool ret = true;
-                        DRABETROVisaBookingType lTMVisaBookingType = new DRABETROVisaBookingType();
+                        SDSVisaBookingType lTMVisaBookingType = new SDSVisaBookingType();
 
                         if (GeneralNature == DRABETROGeneralNature.TravelMission)
                         {
-                            lTMVisaBookingType = DRABETROVisaBookingType.find(VisaBookingID);
+                            lTMVisaBookingType = SDSVisaBookingType.find(VisaBookingID);
 
                             // The comparison is strict: asking for exactly NoOfVisa visas passes.
                             // If VisaBookingID finds no record, Balance reads as its default and

@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [X3.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
-        public static Dynamics.AX.Application.DRABETROAlternateWorkerList getAlternateWorkerLookupForService([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId,
+        public static Dynamics.AX.Application.SDSAlternateWorkerList getAlternateWorkerLookupForService([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId,
             [In] [DefaultParameterValue(true)] bool _languageIdIsDefault)
         {
             // The language defaults to "en-us" only when the caller left it out; an explicitly
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static Dynamics.AX.Application.DRABETROAlternateWorkerList
+        public static Dynamics.AX.Application.SDSAlternateWorkerList
             getAlternateWorkerLookupForService([In] long _workerRecid, [In] string _dataAreaid)
         {
             // This overload passes no language and sets the default flag, so the main overload
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static Dynamics.AX.Application.DRABETROAlternateWorkerList
+        public static Dynamics.AX.Application.SDSAlternateWorkerList
             getAlternateWorkerLookupForService([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId)
         {
             // This overload marks the language as given, so the passed value is used unchanged

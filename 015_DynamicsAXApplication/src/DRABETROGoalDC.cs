@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DRABETROGoalDCId;
 
         public int goalCount;
-        public DRABETROGoalActivitiesDCList goalActivitiesDCList;
+        public SDSGoalActivitiesDCList goalActivitiesDCList;
 
         #region CoC handlers
         public static XppPrePostDelegate parmGoalCountPreHandlers, parmGoalCountPostHandlers, parmGoalActivitiesDCListPreHandlers, parmGoalActivitiesDCListPostHandlers, newTableFromRecordPreHandlers, newTableFromRecordPostHandlers;
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"GoalList")]
-        public virtual DRABETROGoalActivitiesDCList parmGoalActivitiesDCList(DRABETROGoalActivitiesDCList _goalActivitiesDCList, bool _goalActivitiesDCListIsDefault = true)
+        public virtual SDSGoalActivitiesDCList parmGoalActivitiesDCList(SDSGoalActivitiesDCList _goalActivitiesDCList, bool _goalActivitiesDCListIsDefault = true)
         {
             if (_goalActivitiesDCListIsDefault)
             {
@@ -189,11 +189,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROGoalActivitiesDCList parmGoalActivitiesDCListCore(DRABETROGoalActivitiesDCList _goalActivitiesDCList, bool _goalActivitiesDCListIsDefault = true)
+        public SDSGoalActivitiesDCList parmGoalActivitiesDCListCore(SDSGoalActivitiesDCList _goalActivitiesDCList, bool _goalActivitiesDCListIsDefault = true)
         {
             XppPrePostArgs __pre_args = null;
             bool __mScopeEntered = false;
-            DRABETROGoalActivitiesDCList ____result;
+            SDSGoalActivitiesDCList ____result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROGoalDC.xpp", @"Dynamics.AX.Application.DRABETROGoalDC::parmGoalActivitiesDCList", 28u);
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                     {
                         __pre_args.addArg(@"_goalActivitiesDCList", _goalActivitiesDCList);
                         parmGoalActivitiesDCListPreHandlers(__pre_args);
-                        _goalActivitiesDCList = (DRABETROGoalActivitiesDCList)__pre_args.getArg(@"_goalActivitiesDCList");
+                        _goalActivitiesDCList = (SDSGoalActivitiesDCList)__pre_args.getArg(@"_goalActivitiesDCList");
                     }
                 }
                 goalActivitiesDCList = _goalActivitiesDCList;
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                     __pre_args.setReturnValue(____result);
                     parmGoalActivitiesDCListPostHandlers(__pre_args);
                     // override the method return value if the Post handler has called setReturnValue
-                    ____result = (DRABETROGoalActivitiesDCList)__pre_args.getReturnValue();
+                    ____result = (SDSGoalActivitiesDCList)__pre_args.getReturnValue();
                 }
             }
             finally
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static DRABETROGoalDC newTableFromRecord(int _goalCount, DRABETROGoalActivitiesDCList _goalActivitiesDCList)
+        public static DRABETROGoalDC newTableFromRecord(int _goalCount, SDSGoalActivitiesDCList _goalActivitiesDCList)
         {
             if (DRABETROGoalDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static DRABETROGoalDC newTableFromRecordCore(int _goalCount, DRABETROGoalActivitiesDCList _goalActivitiesDCList)
+        public static DRABETROGoalDC newTableFromRecordCore(int _goalCount, SDSGoalActivitiesDCList _goalActivitiesDCList)
         {
             XppPrePostArgs __pre_args = null;
             bool __mScopeEntered = false;
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                         __pre_args.addArg(@"_goalActivitiesDCList", _goalActivitiesDCList);
                         newTableFromRecordPreHandlers(__pre_args);
                         _goalCount = CastHelper.ObjectToInt(__pre_args.getArg(@"_goalCount"));
-                        _goalActivitiesDCList = (DRABETROGoalActivitiesDCList)__pre_args.getArg(@"_goalActivitiesDCList");
+                        _goalActivitiesDCList = (SDSGoalActivitiesDCList)__pre_args.getArg(@"_goalActivitiesDCList");
                     }
                 }
                 DRABETROGoalDC inst = construct();
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = @"GoalList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROGoalActivitiesDCList __k_parmGoalActivitiesDCList
+        public virtual SDSGoalActivitiesDCList __k_parmGoalActivitiesDCList
         {
             get
             {
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROGoalActivitiesDCList parmGoalActivitiesDCList(DRABETROGoalDC instance, DRABETROGoalActivitiesDCList arg0, bool bBase)
+            public static SDSGoalActivitiesDCList parmGoalActivitiesDCList(DRABETROGoalDC instance, SDSGoalActivitiesDCList arg0, bool bBase)
             {
                 Stack<int> stkIndexes = instance.__GetCounterStack("parmGoalActivitiesDCList");
                 Stack<int> indexes = stkIndexes;
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
 
                         DRABETROGoalDC.DRABETROGoalDCParm_parmGoalActivitiesDCList__StaticProxy caller = parmGoalActivitiesDCListList[i];
                         DRABETROGoalDC arg0Instance = instance;
-                        DRABETROGoalActivitiesDCList arg0Arg0 = arg0;
+                        SDSGoalActivitiesDCList arg0Arg0 = arg0;
                         Stack<int> stackIndexes = indexes;
                         stackIndexes.Pop();
                         stackIndexes.Push(i + 1);
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROGoalDC newTableFromRecord(DRABETROGoalDC instance, int arg0, DRABETROGoalActivitiesDCList arg1)
+            public static DRABETROGoalDC newTableFromRecord(DRABETROGoalDC instance, int arg0, SDSGoalActivitiesDCList arg1)
             {
                 Stack<int> stkIndexes = DRABETROGoalDC.__StaticCounterStack;
                 Stack<int> indexes = stkIndexes;
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
                     {
                         DRABETROGoalDC.DRABETROGoalDCnewTableFromRecord_newTableFromRecord__StaticProxy caller = newTableFromRecordList[i];
                         int arg0Arg0 = arg0;
-                        DRABETROGoalActivitiesDCList arg1Arg0 = arg1;
+                        SDSGoalActivitiesDCList arg1Arg0 = arg1;
                         Stack<int> stackIndexes = indexes;
                         stackIndexes.Pop();
                         stackIndexes.Push(i + 1);
@@ -500,8 +500,8 @@ namespace Dynamics.AX.Application
             #endregion
         }
 
-        public delegate DRABETROGoalDC DRABETROGoalDCnewTableFromRecord_newTableFromRecord__StaticProxy(int p0, DRABETROGoalActivitiesDCList p1);
-        public delegate DRABETROGoalActivitiesDCList DRABETROGoalDCParm_parmGoalActivitiesDCList__StaticProxy(DRABETROGoalDC p0, DRABETROGoalActivitiesDCList p1);
+        public delegate DRABETROGoalDC DRABETROGoalDCnewTableFromRecord_newTableFromRecord__StaticProxy(int p0, SDSGoalActivitiesDCList p1);
+        public delegate SDSGoalActivitiesDCList DRABETROGoalDCParm_parmGoalActivitiesDCList__StaticProxy(DRABETROGoalDC p0, SDSGoalActivitiesDCList p1);
         public delegate int DRABETROGoalDCParm_parmGoalCount__StaticProxy(DRABETROGoalDC p0, int p1);
     }
 }

@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public static DRABETROGroupRequestIdDC newTableFromRecord([In] DRABETROGeneralRequest _generalRequest)
+        public static DRABETROGroupRequestIdDC newTableFromRecord([In] SDSGeneralRequest _generalRequest)
         {
             if (DRABETROGroupRequestIdDC.DRABETROGroupRequestIdDCCoCHelper.newTableFromRecordList.Count > 0)
             {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
         }
 
 
-        public static DRABETROGroupRequestIdDC newTableFromRecordBase([In] DRABETROGeneralRequest _generalRequest)
+        public static DRABETROGroupRequestIdDC newTableFromRecordBase([In] SDSGeneralRequest _generalRequest)
         {
             // Arguments for external execution triggering
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -218,11 +218,11 @@ namespace Dynamics.AX.Application
                         Common generalRequestCommon = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_generalRequest")) as Common;
                         if (generalRequestCommon != null && generalRequestCommon.GetType() != typeof(Common))
                         {
-                            _generalRequest = (DRABETROGeneralRequest)generalRequestCommon.GetMapTable();
+                            _generalRequest = (SDSGeneralRequest)generalRequestCommon.GetMapTable();
                         }
                         else
                         {
-                            _generalRequest = new DRABETROGeneralRequest();
+                            _generalRequest = new SDSGeneralRequest();
                             _generalRequest.SetNullCursor();
                         }
                     }
@@ -2288,7 +2288,7 @@ namespace Dynamics.AX.Application
 
 
             [DebuggerHidden]
-            public static DRABETROGroupRequestIdDC newTableFromRecordCoC(DRABETROGroupRequestIdDC instance, DRABETROGeneralRequest _generalRequest)
+            public static DRABETROGroupRequestIdDC newTableFromRecordCoC(DRABETROGroupRequestIdDC instance, SDSGeneralRequest _generalRequest)
             {
                 Stack<int> evaluationList = DRABETROGroupRequestIdDC.__EvaluationList();
                 if (evaluationList != null && newTableFromRecordList != null && evaluationList.Count != 0)
@@ -2954,7 +2954,7 @@ namespace Dynamics.AX.Application
         }
 
 
-        public delegate DRABETROGroupRequestIdDC newTableFromRecordDelC(DRABETROGeneralRequest _generalRequest);
+        public delegate DRABETROGroupRequestIdDC newTableFromRecordDelC(SDSGeneralRequest _generalRequest);
         public delegate NoYes parmShowMRNDelC(DRABETROGroupRequestIdDC _instance, NoYes _showMRN);
         public delegate string parmRequestIdDelC(DRABETROGroupRequestIdDC _instance, string _requestId);
         public delegate string parmDescriptionDelC(DRABETROGroupRequestIdDC _instance, string _description);

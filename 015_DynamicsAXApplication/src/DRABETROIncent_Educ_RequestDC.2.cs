@@ -553,8 +553,8 @@ namespace Dynamics.AX.Application
         [DataMemberAttribute(@"DRABETROEducationRequestLineListDC")]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual DRABETROEducationRequestLineListDC parmEducationRequestLineListDC(
-            [In] DRABETROEducationRequestLineListDC _educationRequestLineListDC,
+        public virtual SDSEducationRequestLineListDC parmEducationRequestLineListDC(
+            [In] SDSEducationRequestLineListDC _educationRequestLineListDC,
             [In] [DefaultParameterValue(true)] bool e
         )
         {
@@ -588,15 +588,15 @@ namespace Dynamics.AX.Application
         /// </summary>
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROEducationRequestLineListDC cqp(
-            [In] DRABETROEducationRequestLineListDC _educationRequestLineListDC,
+        public SDSEducationRequestLineListDC cqp(
+            [In] SDSEducationRequestLineListDC _educationRequestLineListDC,
             [In] [DefaultParameterValue(true)] bool e
         )
         {
             XppPrePostArgs args = default;
             bool inPublisherScope = false;
 
-            DRABETROEducationRequestLineListDC result;
+            SDSEducationRequestLineListDC result;
 
             try
             {
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
 
                         // As with the incentive lines, a pre handler may substitute or null out
                         // the education list before it is stored.
-                        _educationRequestLineListDC = (DRABETROEducationRequestLineListDC)args.getArg("_educationRequestLineListDC");
+                        _educationRequestLineListDC = (SDSEducationRequestLineListDC)args.getArg("_educationRequestLineListDC");
                     }
                 }
 
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
 
                     // The caller receives whatever list object the post handler puts in as the
                     // return value.
-                    result = (DRABETROEducationRequestLineListDC)args.getReturnValue();
+                    result = (SDSEducationRequestLineListDC)args.getReturnValue();
                 }
             }
             finally

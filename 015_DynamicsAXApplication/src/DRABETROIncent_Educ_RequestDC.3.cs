@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
         }
 
         [DataMember(Name="DRABETROEducationRequestLineListDC"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROEducationRequestLineListDC __k_parmEducationRequestLineListDC
+        public virtual SDSEducationRequestLineListDC __k_parmEducationRequestLineListDC
         {
             get
             {

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
         public delegate System.Guid ParmWorkItemInstanceId(DRABETROIncent_Educ_RequestDC p0, System.Guid p1);
         public delegate int ParmTableId(DRABETROIncent_Educ_RequestDC p0, int p1);
         public delegate DRABETROIncentiveRequestLineListDC ParmIncentiveRequestLineListDC(DRABETROIncent_Educ_RequestDC p0, DRABETROIncentiveRequestLineListDC p1);
-        public delegate DRABETROEducationRequestLineListDC ParmEducationRequestLineListDC(DRABETROIncent_Educ_RequestDC p0, DRABETROEducationRequestLineListDC p1);
+        public delegate SDSEducationRequestLineListDC ParmEducationRequestLineListDC(DRABETROIncent_Educ_RequestDC p0, SDSEducationRequestLineListDC p1);
         public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmHasAttachment(DRABETROIncent_Educ_RequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
         public delegate int ParmNoOfAttachment(DRABETROIncent_Educ_RequestDC p0, int p1);
         public delegate DRABETROIncent_Educ_RequestDC NewTableFromRecord(DRABETROIncent_Educ_RequestDC p0, DRABETROPeriodicRequestTrans p1);

@@ -1273,7 +1273,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static DRABETROIncentiveRequestLineDC newFormTableRecord(DRABETROPeriodicRequestTransWorkers _periodicRequestTransWorkers)
+        public static DRABETROIncentiveRequestLineDC newFormTableRecord(SDSPeriodicRequestTransWorkers _periodicRequestTransWorkers)
         {
             if (DRABETROIncentiveRequestLineDCCoCHelper.newFormTableRecordList.Count <= 0)
             {
@@ -1299,7 +1299,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static DRABETROIncentiveRequestLineDC newFormTableRecordImpl(DRABETROPeriodicRequestTransWorkers _periodicRequestTransWorkers)
+        public static DRABETROIncentiveRequestLineDC newFormTableRecordImpl(SDSPeriodicRequestTransWorkers _periodicRequestTransWorkers)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -1323,11 +1323,11 @@ namespace Dynamics.AX.Application
                         }
                         if (common != null)
                         {
-                            _periodicRequestTransWorkers = (DRABETROPeriodicRequestTransWorkers)(object)common.GetMapTable();
+                            _periodicRequestTransWorkers = (SDSPeriodicRequestTransWorkers)(object)common.GetMapTable();
                         }
                         else
                         {
-                            _periodicRequestTransWorkers = new DRABETROPeriodicRequestTransWorkers();
+                            _periodicRequestTransWorkers = new SDSPeriodicRequestTransWorkers();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)_periodicRequestTransWorkers).SetNullCursor();
                         }
                     }
@@ -1351,7 +1351,7 @@ namespace Dynamics.AX.Application
                 }
                 incentiveRequestLine.parmAttachmentWeb(_periodicRequestTransWorkers.AttachmentWeb, false);
                 incentiveRequestLine.parmAttachmentfile(_periodicRequestTransWorkers.AttachmentName, false);
-                incentiveRequestLine.parmTableid(DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTransWorkersId, false);
+                incentiveRequestLine.parmTableid(SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTransWorkersId, false);
                 incentiveRequestLine.parmRecid(_periodicRequestTransWorkers.RecId, false);
                 incentiveRequestLine.parmHasAttachment(_periodicRequestTransWorkers.hasAttachment(), false);
                 incentiveRequestLine.parmNoOfAttachment(_periodicRequestTransWorkers.noOfAttachments(), false);
@@ -2133,7 +2133,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROIncentiveRequestLineDC callNewFormTableRecord(DRABETROIncentiveRequestLineDC instance, DRABETROPeriodicRequestTransWorkers arg0)
+            public static DRABETROIncentiveRequestLineDC callNewFormTableRecord(DRABETROIncentiveRequestLineDC instance, SDSPeriodicRequestTransWorkers arg0)
             {
                 Stack<int> stack1 = DRABETROIncentiveRequestLineDC.getNewFormTableRecordStack();
                 Stack<int> items = stack1;
@@ -2143,7 +2143,7 @@ namespace Dynamics.AX.Application
                     if ((i = items.Peek()) < newFormTableRecordList.Count)
                     {
                         NewFormTableRecordDelegate _delegate = newFormTableRecordList[i];
-                        DRABETROPeriodicRequestTransWorkers _arg0 = arg0;
+                        SDSPeriodicRequestTransWorkers _arg0 = arg0;
                         Stack<int> local3 = items;
                         local3.Pop();
                         local3.Push(i + 1);
@@ -2154,7 +2154,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate DRABETROIncentiveRequestLineDC NewFormTableRecordDelegate(DRABETROPeriodicRequestTransWorkers p0);
+        public delegate DRABETROIncentiveRequestLineDC NewFormTableRecordDelegate(SDSPeriodicRequestTransWorkers p0);
 
         public delegate decimal ParmAmountMSTDelegate(DRABETROIncentiveRequestLineDC p0, decimal p1);
 

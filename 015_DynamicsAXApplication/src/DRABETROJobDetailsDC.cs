@@ -28,8 +28,8 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
     public string jobFunctionsAr;
     public string jobTypeAr;
     public string jobDescriptionAr;
-    public DRABETROJobDetails_ResponsibiltyListDC responsibiltyListDC;
-    public DRABETROJobDetails_SkillsListDC skillsListDC;
+    public SDSJobDetails_ResponsibiltyListDC responsibiltyListDC;
+    public SDSJobDetails_SkillsListDC skillsListDC;
     public DRABETROJobDetails_WorkTaskListDC workTaskListDC;
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ipv;
@@ -475,7 +475,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden()]
     [DataMemberAttribute(@"Area of Respobsibilty List")]
-    public virtual DRABETROJobDetails_ResponsibiltyListDC parmResponsibiltyListDC(DRABETROJobDetails_ResponsibiltyListDC _responsibiltyListDC, [DefaultParameterValue(true)] bool isDefault)
+    public virtual SDSJobDetails_ResponsibiltyListDC parmResponsibiltyListDC(SDSJobDetails_ResponsibiltyListDC _responsibiltyListDC, [DefaultParameterValue(true)] bool isDefault)
     {
         #region NAXPPGenerated
         System.Collections.Generic.Stack<int> stackcount;
@@ -512,11 +512,11 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-    public DRABETROJobDetails_ResponsibiltyListDC DRABETROJobDetailsDCCoCHelper_Int_parmResponsibiltyListDC(DRABETROJobDetails_ResponsibiltyListDC _responsibiltyListDC, [DefaultParameterValue(true)] bool isDefault)
+    public SDSJobDetails_ResponsibiltyListDC DRABETROJobDetailsDCCoCHelper_Int_parmResponsibiltyListDC(SDSJobDetails_ResponsibiltyListDC _responsibiltyListDC, [DefaultParameterValue(true)] bool isDefault)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs ___pre___condition__args = null;
         bool error___XPP___OCC___Framework___Use___ = false;
-        DRABETROJobDetails_ResponsibiltyListDC retVal;
+        SDSJobDetails_ResponsibiltyListDC retVal;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROJobDetailsDC.xpp", "Dynamics.AX.Application.DRABETROJobDetailsDC::parmResponsibiltyListDC", (uint)60);
@@ -529,7 +529,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                 {
                     ___pre___condition__args.addArg(@"_responsibiltyListDC", _responsibiltyListDC);
                     iqd(___pre___condition__args);
-                    _responsibiltyListDC = (DRABETROJobDetails_ResponsibiltyListDC)___pre___condition__args.getArg(@"_responsibiltyListDC");
+                    _responsibiltyListDC = (SDSJobDetails_ResponsibiltyListDC)___pre___condition__args.getArg(@"_responsibiltyListDC");
                 }
             }
             
@@ -541,7 +541,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                 ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqe(___pre___condition__args);
-                retVal = (DRABETROJobDetails_ResponsibiltyListDC)___pre___condition__args.getReturnValue();
+                retVal = (SDSJobDetails_ResponsibiltyListDC)___pre___condition__args.getReturnValue();
             }
         }
         finally
@@ -558,7 +558,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden()]
     [DataMemberAttribute(@"Skill List")]
-    public virtual DRABETROJobDetails_SkillsListDC parmSkillsListDC(DRABETROJobDetails_SkillsListDC _skillsListDC, [DefaultParameterValue(true)] bool isDefault)
+    public virtual SDSJobDetails_SkillsListDC parmSkillsListDC(SDSJobDetails_SkillsListDC _skillsListDC, [DefaultParameterValue(true)] bool isDefault)
     {
         #region NAXPPGenerated
         System.Collections.Generic.Stack<int> stackcount;
@@ -595,11 +595,11 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-    public DRABETROJobDetails_SkillsListDC DRABETROJobDetailsDCCoCHelper_Int_parmSkillsListDC(DRABETROJobDetails_SkillsListDC _skillsListDC, [DefaultParameterValue(true)] bool isDefault)
+    public SDSJobDetails_SkillsListDC DRABETROJobDetailsDCCoCHelper_Int_parmSkillsListDC(SDSJobDetails_SkillsListDC _skillsListDC, [DefaultParameterValue(true)] bool isDefault)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs ___pre___condition__args = null;
         bool error___XPP___OCC___Framework___Use___ = false;
-        DRABETROJobDetails_SkillsListDC retVal;
+        SDSJobDetails_SkillsListDC retVal;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROJobDetailsDC.xpp", "Dynamics.AX.Application.DRABETROJobDetailsDC::parmSkillsListDC", (uint)68);
@@ -612,7 +612,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                 {
                     ___pre___condition__args.addArg(@"_skillsListDC", _skillsListDC);
                     iqf(___pre___condition__args);
-                    _skillsListDC = (DRABETROJobDetails_SkillsListDC)___pre___condition__args.getArg(@"_skillsListDC");
+                    _skillsListDC = (SDSJobDetails_SkillsListDC)___pre___condition__args.getArg(@"_skillsListDC");
                 }
             }
             
@@ -624,7 +624,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                 ___pre___condition__args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 ___pre___condition__args.setReturnValue(retVal);
                 iqg(___pre___condition__args);
-                retVal = (DRABETROJobDetails_SkillsListDC)___pre___condition__args.getReturnValue();
+                retVal = (SDSJobDetails_SkillsListDC)___pre___condition__args.getReturnValue();
             }
         }
         finally
@@ -1374,7 +1374,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
     }
 
     [DebuggerHidden()]
-    public static DRABETROJobDetailsDC newFromTableRecord(string _jobId, string _positionId, string _positionDesc, DRABETROJobDetails_ResponsibiltyListDC _responsibiltyListDC, DRABETROJobDetails_SkillsListDC _skillsListDC, DRABETROJobDetails_WorkTaskListDC _workTaskListDC)
+    public static DRABETROJobDetailsDC newFromTableRecord(string _jobId, string _positionId, string _positionDesc, SDSJobDetails_ResponsibiltyListDC _responsibiltyListDC, SDSJobDetails_SkillsListDC _skillsListDC, DRABETROJobDetails_WorkTaskListDC _workTaskListDC)
     {
         if ((DRABETROJobDetailsDCCoCHelper.newFromTableRecordList == null) || (DRABETROJobDetailsDCCoCHelper.newFromTableRecordList.Count <= 0))
         {
@@ -1400,7 +1400,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
     }
 
-    public static DRABETROJobDetailsDC DRABETROJobDetailsDC_Int_newFromTableRecord(string _jobId, string _positionId, string _positionDesc, DRABETROJobDetails_ResponsibiltyListDC _responsibiltyListDC, DRABETROJobDetails_SkillsListDC _skillsListDC, DRABETROJobDetails_WorkTaskListDC _workTaskListDC)
+    public static DRABETROJobDetailsDC DRABETROJobDetailsDC_Int_newFromTableRecord(string _jobId, string _positionId, string _positionDesc, SDSJobDetails_ResponsibiltyListDC _responsibiltyListDC, SDSJobDetails_SkillsListDC _skillsListDC, DRABETROJobDetails_WorkTaskListDC _workTaskListDC)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs ___pre___condition__args = null;
         HcmPosition _position = null;
@@ -1426,8 +1426,8 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                     _jobId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getArg(@"_jobId"));
                     _positionId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getArg(@"_positionId"));
                     _positionDesc = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(___pre___condition__args.getArg(@"_positionDesc"));
-                    _responsibiltyListDC = (DRABETROJobDetails_ResponsibiltyListDC)___pre___condition__args.getArg(@"_responsibiltyListDC");
-                    _skillsListDC = (DRABETROJobDetails_SkillsListDC)___pre___condition__args.getArg(@"_skillsListDC");
+                    _responsibiltyListDC = (SDSJobDetails_ResponsibiltyListDC)___pre___condition__args.getArg(@"_responsibiltyListDC");
+                    _skillsListDC = (SDSJobDetails_SkillsListDC)___pre___condition__args.getArg(@"_skillsListDC");
                     _workTaskListDC = (DRABETROJobDetails_WorkTaskListDC)___pre___condition__args.getArg(@"_workTaskListDC");
                 }
             }
@@ -1562,7 +1562,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
 
     [System.Runtime.Serialization.DataMemberAttribute(Name = "Area of Respobsibilty List")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public virtual DRABETROJobDetails_ResponsibiltyListDC __k_parmResponsibiltyListDC
+    public virtual SDSJobDetails_ResponsibiltyListDC __k_parmResponsibiltyListDC
     {
         get { return parmResponsibiltyListDC(); }
         set { parmResponsibiltyListDC(value); }
@@ -1570,7 +1570,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
 
     [System.Runtime.Serialization.DataMemberAttribute(Name = "Skill List")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public virtual DRABETROJobDetails_SkillsListDC __k_parmSkillsListDC
+    public virtual SDSJobDetails_SkillsListDC __k_parmSkillsListDC
     {
         get { return parmSkillsListDC(); }
         set { parmSkillsListDC(value); }
@@ -1915,7 +1915,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #region mrs
 
         [DebuggerHidden()]
-        public static DRABETROJobDetails_ResponsibiltyListDC mrs(DRABETROJobDetailsDC instance, DRABETROJobDetails_ResponsibiltyListDC arg0, bool isDefault)
+        public static SDSJobDetails_ResponsibiltyListDC mrs(DRABETROJobDetailsDC instance, SDSJobDetails_ResponsibiltyListDC arg0, bool isDefault)
         {
             System.Collections.Generic.Stack<int> callstack =
                 instance.__GetXppImplementationStack("parmResponsibiltyListDC");
@@ -1943,7 +1943,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                         stackcount.Push(counter);
                         axn invoker = parmResponsibiltyListDCList[counter];
                         DRABETROJobDetailsDC invokingInstance = instance;
-                        DRABETROJobDetails_ResponsibiltyListDC argument0 = arg0;
+                        SDSJobDetails_ResponsibiltyListDC argument0 = arg0;
                         System.Collections.Generic.Stack<int> tempvar0 = stackcount;
                         tempvar0.Pop();
                         tempvar0.Push(counter + 1);
@@ -1959,7 +1959,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #region mrt
 
         [DebuggerHidden()]
-        public static DRABETROJobDetails_SkillsListDC mrt(DRABETROJobDetailsDC instance, DRABETROJobDetails_SkillsListDC arg0, bool isDefault)
+        public static SDSJobDetails_SkillsListDC mrt(DRABETROJobDetailsDC instance, SDSJobDetails_SkillsListDC arg0, bool isDefault)
         {
             System.Collections.Generic.Stack<int> callstack =
                 instance.__GetXppImplementationStack("parmSkillsListDC");
@@ -1987,7 +1987,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                         stackcount.Push(counter);
                         axo invoker = parmSkillsListDCList[counter];
                         DRABETROJobDetailsDC invokingInstance = instance;
-                        DRABETROJobDetails_SkillsListDC argument0 = arg0;
+                        SDSJobDetails_SkillsListDC argument0 = arg0;
                         System.Collections.Generic.Stack<int> tempvar0 = stackcount;
                         tempvar0.Pop();
                         tempvar0.Push(counter + 1);
@@ -2379,7 +2379,7 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
 
         [DebuggerHidden()]
         public static DRABETROJobDetailsDC msd(DRABETROJobDetailsDC instance, string arg0, string arg1, string arg2,
-            DRABETROJobDetails_ResponsibiltyListDC arg3, DRABETROJobDetails_SkillsListDC arg4,
+            SDSJobDetails_ResponsibiltyListDC arg3, SDSJobDetails_SkillsListDC arg4,
             DRABETROJobDetails_WorkTaskListDC arg5)
         {
             System.Collections.Generic.Stack<int> callstack =
@@ -2395,8 +2395,8 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
                     string argument0 = arg0;
                     string argument1 = arg1;
                     string argument2 = arg2;
-                    DRABETROJobDetails_ResponsibiltyListDC argument3 = arg3;
-                    DRABETROJobDetails_SkillsListDC argument4 = arg4;
+                    SDSJobDetails_ResponsibiltyListDC argument3 = arg3;
+                    SDSJobDetails_SkillsListDC argument4 = arg4;
                     DRABETROJobDetails_WorkTaskListDC argument5 = arg5;
                     System.Collections.Generic.Stack<int> tempvar0 = stackcount;
                     tempvar0.Pop();
@@ -2413,8 +2413,8 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
     #endregion
     public delegate DRABETROJobDetailsDC axx();
 
-    public delegate DRABETROJobDetailsDC axy(string p0, string p1, string p2, DRABETROJobDetails_ResponsibiltyListDC p3,
-        DRABETROJobDetails_SkillsListDC p4, DRABETROJobDetails_WorkTaskListDC p5);
+    public delegate DRABETROJobDetailsDC axy(string p0, string p1, string p2, SDSJobDetails_ResponsibiltyListDC p3,
+        SDSJobDetails_SkillsListDC p4, DRABETROJobDetails_WorkTaskListDC p5);
 
     #region event handler delegates
 
@@ -2440,9 +2440,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
 
     public delegate string axm(DRABETROJobDetailsDC p0, string p1);
 
-    public delegate DRABETROJobDetails_ResponsibiltyListDC axn(DRABETROJobDetailsDC p0, DRABETROJobDetails_ResponsibiltyListDC p1);
+    public delegate SDSJobDetails_ResponsibiltyListDC axn(DRABETROJobDetailsDC p0, SDSJobDetails_ResponsibiltyListDC p1);
 
-    public delegate DRABETROJobDetails_SkillsListDC axo(DRABETROJobDetailsDC p0, DRABETROJobDetails_SkillsListDC p1);
+    public delegate SDSJobDetails_SkillsListDC axo(DRABETROJobDetailsDC p0, SDSJobDetails_SkillsListDC p1);
 
     public delegate DRABETROJobDetails_WorkTaskListDC axp(DRABETROJobDetailsDC p0, DRABETROJobDetails_WorkTaskListDC p1);
 

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden]
 
-        public virtual void addJournalLinkList([In] DRABETROJournalLinkDC _journalLinkDC)
+        public virtual void addJournalLinkList([In] SDSJournalLinkDC _journalLinkDC)
         {
             if (DRABETROJournalLinkDCListCoCHelper.addJournalLinkListList.Count > 0)
             {
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void addJournalLinkListInner([In] DRABETROJournalLinkDC _journalLinkDC)
+        public void addJournalLinkListInner([In] SDSJournalLinkDC _journalLinkDC)
         {
             XppPrePostArgs xppPrePostArgs20f47afd8bc542f7833030fe2c999b24 = default(XppPrePostArgs);
             bool skipScopeSessionGuardf48be49573f045b28fa26b51c18ce81e = false;
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs20f47afd8bc542f7833030fe2c999b24.addArg("_journalLinkDC", (object)_journalLinkDC);
                         preAddJournalLinkListHandler.Invoke(xppPrePostArgs20f47afd8bc542f7833030fe2c999b24);
-                        _journalLinkDC = (DRABETROJournalLinkDC)xppPrePostArgs20f47afd8bc542f7833030fe2c999b24.getArg("_journalLinkDC");
+                        _journalLinkDC = (SDSJournalLinkDC)xppPrePostArgs20f47afd8bc542f7833030fe2c999b24.getArg("_journalLinkDC");
                     }
                 }
 #pragma warning disable 618
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmjournalLinkList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<Dynamics.AX.Application.DRABETROJournalLinkDC> __k_parmjournalLinkList { get { return List.XppCollectionToDotNetCollection<Dynamics.AX.Application.DRABETROJournalLinkDC>(this.parmjournalLinkList());} set {this.parmjournalLinkList(List.DotNetCollectionToXppCollection<Dynamics.AX.Application.DRABETROJournalLinkDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));}}
+        public virtual System.Collections.Generic.List<Dynamics.AX.Application.SDSJournalLinkDC> __k_parmjournalLinkList { get { return List.XppCollectionToDotNetCollection<Dynamics.AX.Application.SDSJournalLinkDC>(this.parmjournalLinkList());} set {this.parmjournalLinkList(List.DotNetCollectionToXppCollection<Dynamics.AX.Application.SDSJournalLinkDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));}}
         public class DRABETROJournalLinkDCListCoCHelper
         {
             public static List<addJournalLinkListDelegate> addJournalLinkListList = new List<addJournalLinkListDelegate>(4);
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             public static List<constructDelegate> constructList = new List<constructDelegate>(4);
 
             [DebuggerHidden]
-            public static void nextAddJournalLinkList(DRABETROJournalLinkDCList instance, DRABETROJournalLinkDC arg0)
+            public static void nextAddJournalLinkList(DRABETROJournalLinkDCList instance, SDSJournalLinkDC arg0)
             {
                 Stack<int> funcStack726b9d15a7514d64b542f29785de8fa8 = instance.getChainIndexStack("addJournalLinkList");
 
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
             }
             }
 
-        public delegate void addJournalLinkListDelegate(DRABETROJournalLinkDCList arg0, DRABETROJournalLinkDC arg1);
+        public delegate void addJournalLinkListDelegate(DRABETROJournalLinkDCList arg0, SDSJournalLinkDC arg1);
         public delegate DRABETROJournalLinkDCList constructDelegate();
                 public delegate List parmjournalLinkListDelegate(DRABETROJournalLinkDCList arg0, List arg1);
         [DebuggerHidden]

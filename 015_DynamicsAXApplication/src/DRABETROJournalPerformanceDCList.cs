@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden()]
-    public virtual void addJournalPerformanceList([In] DRABETROJournalPerformanceDC _performanceDC)
+    public virtual void addJournalPerformanceList([In] SDSJournalPerformanceDC _performanceDC)
     {
       if (DRABETROJournalPerformanceDCListCoCHelper.addJournalPerformanceListList.Count > 0)
       {
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
       }
     }
 
-    public void addJournalPerformanceListInner([In] DRABETROJournalPerformanceDC _performanceDC)
+    public void addJournalPerformanceListInner([In] SDSJournalPerformanceDC _performanceDC)
     {
       bool scopeEntered = false;
       
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
           {
             prePostArgs.addArg("_performanceDC", _performanceDC);
             preAddJournalPerformanceList(prePostArgs);
-            _performanceDC = (DRABETROJournalPerformanceDC) prePostArgs.getArg("_performanceDC");
+            _performanceDC = (SDSJournalPerformanceDC) prePostArgs.getArg("_performanceDC");
           }
         }
 
@@ -371,11 +371,11 @@ namespace Dynamics.AX.Application
     }
 
     [System.Runtime.Serialization.DataMember(Name="parmJournalPerformanceList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public virtual List<DRABETROJournalPerformanceDC> __k_parmJournalPerformanceList
+    public virtual List<SDSJournalPerformanceDC> __k_parmJournalPerformanceList
     {
       get
       {
-        return List.XppCollectionToDotNetCollection<DRABETROJournalPerformanceDC>(parmJournalPerformanceList());
+        return List.XppCollectionToDotNetCollection<SDSJournalPerformanceDC>(parmJournalPerformanceList());
       }
 
       set
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
       public static List<Type> addJournalPerformanceListTypeList=new List<Type>(4);
 
       [DebuggerHidden()]
-      public static void addJournalPerformanceListNext(DRABETROJournalPerformanceDCList instance, DRABETROJournalPerformanceDC arg0)
+      public static void addJournalPerformanceListNext(DRABETROJournalPerformanceDCList instance, SDSJournalPerformanceDC arg0)
       {
         var stack = instance.getChainStack("addJournalPerformanceList");
         var chain = stack;
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
       }
     }
 
-    public delegate void AddJournalPerformanceListDelegate(DRABETROJournalPerformanceDCList p0, DRABETROJournalPerformanceDC p1);
+    public delegate void AddJournalPerformanceListDelegate(DRABETROJournalPerformanceDCList p0, SDSJournalPerformanceDC p1);
 
     public delegate DRABETROJournalPerformanceDCList ConstructDelegate();
 

@@ -265,9 +265,9 @@ namespace Dynamics.AX.Application
         public bool showEnableModifyRequestCore(long _worker)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            DRABETROConfigParameters config = default(DRABETROConfigParameters);
+            SDSConfigParameters config = default(SDSConfigParameters);
             DRABETROUserInfo userInfo = default(DRABETROUserInfo);
-            DRABETROUserGroupInfo userGroupInfo = default(DRABETROUserGroupInfo);
+            SDSUserGroupInfo userGroupInfo = default(SDSUserGroupInfo);
             DRABETROUserGroupList userGroupList = default(DRABETROUserGroupList);
             bool ret = default(bool);
             bool publisherScopeEntered = false;
@@ -290,14 +290,14 @@ namespace Dynamics.AX.Application
                 // matching group is found.
                 ret = false;
                 // check modify request is enabled or not
-                config = DRABETROConfigParameters.find();
+                config = SDSConfigParameters.find();
                 // A worker with no user info gives an empty AppUserId. The join below then matches
                 // only groups listing an empty user id.
                 userInfo = DRABETROUserInfo.findByWorker(_worker);
 
                 // A null cursor keeps RecId at 0 when the configuration check skips the query. The
                 // test at the end then leaves the result false.
-                userGroupInfo = new DRABETROUserGroupInfo();
+                userGroupInfo = new SDSUserGroupInfo();
                 userGroupInfo.SetNullCursor();
                 userGroupList = new DRABETROUserGroupList();
                 if (config.ModifyRequest == DRABETROPermission.Enable)
@@ -306,11 +306,11 @@ namespace Dynamics.AX.Application
                     userGroupInfo.FirstOnly();
                     // The query filters group info on its ModifyRequest flag and joins group lists
                     // by group id and the worker's AppUserId. One hit is enough.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_ModifyRequest_ID), new valueNode(1), 18), userGroupInfo);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_ModifyRequest_ID), new valueNode(1), 18), userGroupInfo);
                     userGroupList.Join(2, userGroupInfo, userGroupList.__tablehandle());
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_UserGroupId_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(userInfo.AppUserId), 18),
                             13),
                         userGroupList);
@@ -384,9 +384,9 @@ namespace Dynamics.AX.Application
         public bool showEnableLeaveReturnCore(long _worker)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            DRABETROConfigParameters config = default(DRABETROConfigParameters);
+            SDSConfigParameters config = default(SDSConfigParameters);
             DRABETROUserInfo userInfo = default(DRABETROUserInfo);
-            DRABETROUserGroupInfo userGroupInfo = default(DRABETROUserGroupInfo);
+            SDSUserGroupInfo userGroupInfo = default(SDSUserGroupInfo);
             DRABETROUserGroupList userGroupList = default(DRABETROUserGroupList);
             bool ret = default(bool);
             bool publisherScopeEntered = false;
@@ -407,10 +407,10 @@ namespace Dynamics.AX.Application
 
                 ret = false;
                 // check leave return is enabled or not
-                config = DRABETROConfigParameters.find();
+                config = SDSConfigParameters.find();
                 userInfo = DRABETROUserInfo.findByWorker(_worker);
 
-                userGroupInfo = new DRABETROUserGroupInfo();
+                userGroupInfo = new SDSUserGroupInfo();
                 userGroupInfo.SetNullCursor();
                 userGroupList = new DRABETROUserGroupList();
                 // When leave return is disabled in the configuration, the group query is skipped
@@ -421,11 +421,11 @@ namespace Dynamics.AX.Application
                     userGroupInfo.FirstOnly();
                     // The query filters group info on its LeaveReturn flag and joins the worker's
                     // group membership by group id and AppUserId.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_LeaveReturn_ID), new valueNode(1), 18), userGroupInfo);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_LeaveReturn_ID), new valueNode(1), 18), userGroupInfo);
                     userGroupList.Join(2, userGroupInfo, userGroupList.__tablehandle());
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_UserGroupId_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(userInfo.AppUserId), 18),
                             13),
                         userGroupList);

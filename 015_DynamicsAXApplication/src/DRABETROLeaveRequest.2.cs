@@ -23,13 +23,13 @@ namespace Dynamics.AX.Application
 
 		public override void calcNumberOfDays()
 		{
-			DRABETROLeaveDaysCalculate leaveDaysCalculate;
+			SDSLeaveDaysCalculate leaveDaysCalculate;
 
 			if (LeaveReqNature == DRABETROLeaveReqNature.LeaveEncashment)
 			{
 				if (Worker != 0 && !string.IsNullOrEmpty(LeaveTypeId))
 				{
-					leaveDaysCalculate = DRABETROLeaveDaysCalculate.createNewCalculation(Worker, TransDate, TransDate, LeaveTypeId);
+					leaveDaysCalculate = SDSLeaveDaysCalculate.createNewCalculation(Worker, TransDate, TransDate, LeaveTypeId);
 					leaveDaysCalculate.run();
 					NoOfCalendarDays = NoOfDaysLeaveEnc;
 					NoOfLeaveDays = NoOfDaysLeaveEnc;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
 			}
 			else if (TrueFalseHelper.TrueFalse(FromDate) && TrueFalseHelper.TrueFalse(ToDate) && Worker != 0 && !string.IsNullOrEmpty(LeaveTypeId))
 			{
-				leaveDaysCalculate = DRABETROLeaveDaysCalculate.createNewCalculation(Worker, FromDate, ToDate, LeaveTypeId);
+				leaveDaysCalculate = SDSLeaveDaysCalculate.createNewCalculation(Worker, FromDate, ToDate, LeaveTypeId);
 				leaveDaysCalculate.run();
 				NoOfCalendarDays = leaveDaysCalculate.parmCalDays();
 				NoOfLeaveDays = leaveDaysCalculate.parmLeaveDays();

@@ -88,8 +88,8 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROLeaveRequestController.xpp", "Dynamics.AX.Application.DRABETROLeaveRequestController::preRunModifyContract", 27u);
                 handlePostInvocation = ManagedSessionState.EnterPublisherScope("class:DRABETROLeaveRequestController.preRunModifyContract",1, "Brivanor");
                 string reportName = PredefinedFunctions.GetNullString();
-                DRABETROLeaveRequestContract parameterContract_c = null as DRABETROLeaveRequestContract;
-                parameterContract_c = (parmReportContract().parmRdpContract() as DRABETROLeaveRequestContract);
+                SDSLeaveRequestContract parameterContract_c = null as SDSLeaveRequestContract;
+                parameterContract_c = (parmReportContract().parmRdpContract() as SDSLeaveRequestContract);
                 Common callerRecord = ((SysOperationController)this).parmArgs().@record();
                 DRABETROLeaveRequest leaveRequest;
                 if (callerRecord.GetType() != typeof(Common))

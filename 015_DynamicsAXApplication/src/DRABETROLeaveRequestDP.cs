@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         private const WorkflowTrackingType RequesterTrackingType = (WorkflowTrackingType)23;
 
         public DRABETROLeaveReqReportTmp leaveReqTmp = new DRABETROLeaveReqReportTmp();
-        public DRABETROLeaveRequestWFTmp leaveReqWFTmp = new DRABETROLeaveRequestWFTmp();
+        public SDSLeaveRequestWFTmp leaveReqWFTmp = new SDSLeaveRequestWFTmp();
 
         [SrsReportDataSetAttribute("DRABETROLeaveReqReportTmp")]
         public virtual DRABETROLeaveReqReportTmp getLeaveReqTmp()
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
         }
 
         [SrsReportDataSetAttribute("DRABETROLeaveRequestWFTmp")]
-        public virtual DRABETROLeaveRequestWFTmp getLeaveWFTmp()
+        public virtual SDSLeaveRequestWFTmp getLeaveWFTmp()
         {
             // Returns every history row written by insertWFHistory, read back through the same
             // buffer.
@@ -163,13 +163,13 @@ namespace Dynamics.AX.Application
 
         public override void processReport()
         {
-            DRABETROLeaveRequestContract         drabetroLeaveRequestContract = null;
+            SDSLeaveRequestContract         drabetroLeaveRequestContract = null;
             long                            recId = 0L;
             DRABETROLeaveRequest                 drabetroLeaveRequest = new DRABETROLeaveRequest();
             HcmWorker                       hcmWorker = new HcmWorker();
             DRABETROAlternateWorkers             drabetroAlternateWorkers = new DRABETROAlternateWorkers();
 
-            drabetroLeaveRequestContract = this.parmDataContract() as DRABETROLeaveRequestContract;
+            drabetroLeaveRequestContract = this.parmDataContract() as SDSLeaveRequestContract;
             recId = drabetroLeaveRequestContract.parmRecid();
 
             // Reads the request chosen in the contract joined to its worker; if either is missing,

@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             return dc_2;
         }
 
-        public virtual DRABETROLeaveTypeIdList getLeaveTypeId(string _dataAreaid, string _LanguageId, bool e = true)
+        public virtual SDSLeaveTypeIdList getLeaveTypeId(string _dataAreaid, string _LanguageId, bool e = true)
         {
             // When e is true, any caller-supplied language is replaced with en-us before dispatch,
             // so both the body and the extensions see en-us.
@@ -126,12 +126,12 @@ namespace Dynamics.AX.Application
         /// leave setup in the company. Index i in each list describes the same record. If no setup
         /// is active, the lists come back empty, not null.
         /// </summary>
-        public DRABETROLeaveTypeIdList getLeaveTypeId_1_Body(string _dataAreaid, string _LanguageId, bool e = true)
+        public SDSLeaveTypeIdList getLeaveTypeId_1_Body(string _dataAreaid, string _LanguageId, bool e = true)
         {
             bool inPublisherScope = false;
-            DRABETROLeaveTypeIdList leaveTypeIdList_1;
+            SDSLeaveTypeIdList leaveTypeIdList_1;
             XppPrePostArgs args = null;
-            DRABETROLeaveTypeIdList leaveTypeIdList;
+            SDSLeaveTypeIdList leaveTypeIdList;
             DRABETROLeaveSetup leaveSetup = null;
 
             try
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(args.getArg(@"_LanguageId"));
                     }
                 }
-                leaveTypeIdList = new DRABETROLeaveTypeIdList();
+                leaveTypeIdList = new SDSLeaveTypeIdList();
                 leaveSetup = new DRABETROLeaveSetup();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(leaveTypeIdList_1);
                     frt(args);
-                    leaveTypeIdList_1 = (DRABETROLeaveTypeIdList)args.getReturnValue();
+                    leaveTypeIdList_1 = (SDSLeaveTypeIdList)args.getReturnValue();
                 }
             }
             finally
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             return leaveTypeIdList_1;
         }
 
-        public virtual DRABETROLeaveTypeIdList getLeaveTypeId_2(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
+        public virtual SDSLeaveTypeIdList getLeaveTypeId_2(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
         {
             if (e)
             {
@@ -246,14 +246,14 @@ namespace Dynamics.AX.Application
         /// has a matching MPWorkerAllowedLeaves row. Results come sorted by leave category, in four
         /// parallel lists that include translated text.
         /// </summary>
-        public DRABETROLeaveTypeIdList getLeaveTypeId_2_Body(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
+        public SDSLeaveTypeIdList getLeaveTypeId_2_Body(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
         {
             bool inPublisherScope = false;
-            DRABETROLeaveTypeIdList leaveTypeIdList_2;
+            SDSLeaveTypeIdList leaveTypeIdList_2;
             XppPrePostArgs args = null;
-            DRABETROLeaveTypeIdList leaveTypeIdList;
+            SDSLeaveTypeIdList leaveTypeIdList;
             DRABETROLeaveSetup leaveSetup;
-            DRABETROBenefitsInfo _benifitsinfo;
+            SDSBenefitsInfo _benifitsinfo;
             MPWorkerAllowedLeaves _workerAllowedLeaves = null;
 
             try
@@ -274,9 +274,9 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(args.getArg(@"_LanguageId"));
                     }
                 }
-                leaveTypeIdList = new DRABETROLeaveTypeIdList();
+                leaveTypeIdList = new SDSLeaveTypeIdList();
                 leaveSetup = new DRABETROLeaveSetup();
-                _benifitsinfo = new DRABETROBenefitsInfo();
+                _benifitsinfo = new SDSBenefitsInfo();
                 _workerAllowedLeaves = new MPWorkerAllowedLeaves();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                 {
                     // The benefits record is looked up here but nothing later in this method reads
                     // it.
-                    _benifitsinfo = DRABETROBenefitsInfo.find(_workerRecid);
+                    _benifitsinfo = SDSBenefitsInfo.find(_workerRecid);
                     leaveTypeIdList.parmleaveTypeIdList(new List(Types.String));
                     leaveTypeIdList.parmdescriptionList(new List(Types.String));
                     leaveTypeIdList.parmleaveCategoryList(new List(Types.String));
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(leaveTypeIdList_2);
                     frv(args);
-                    leaveTypeIdList_2 = (DRABETROLeaveTypeIdList)args.getReturnValue();
+                    leaveTypeIdList_2 = (SDSLeaveTypeIdList)args.getReturnValue();
                 }
             }
             finally

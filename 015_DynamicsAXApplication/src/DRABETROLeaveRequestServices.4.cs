@@ -104,9 +104,9 @@ namespace Dynamics.AX.Application
           }
         }
         DRABETROLeaveSetupDCList leaveSetupDcList = DRABETROLeaveSetupDCList.construct();
-        DRABETROLeaveSetupDC setupDc = null;
+        SDSLeaveSetupDC setupDc = null;
         DRABETROLeaveSetup setup = new DRABETROLeaveSetup();
-        DRABETROBenefitsInfo DRABETROBenefitsInfo = new DRABETROBenefitsInfo();
+        SDSBenefitsInfo SDSBenefitsInfo = new SDSBenefitsInfo();
         index = new MPWorkerAllowedLeaves();
         // Truncation is repeated because values from the pre handler can exceed the field length.
         _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
         // is restored when the block exits, including on an exception.
         using (PredefinedFunctions.changecompany(_dataAreaid))
         {
-          DRABETROBenefitsInfo = DRABETROBenefitsInfo.find(_workerRecid);
+          SDSBenefitsInfo = SDSBenefitsInfo.find(_workerRecid);
           // The gender, nationality and religion filters below compare against this
           // private-details record of the worker's person.
           HcmPersonPrivateDetails byPerson = HcmPersonPrivateDetails.findByPerson(HcmWorker.find(_workerRecid).Person);
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
           // When no setup matches, an empty list is returned, not null.
           while (setup.NextRec())
           {
-            setupDc = DRABETROLeaveSetupDC.newTableFromRecord(setup);
+            setupDc = SDSLeaveSetupDC.newTableFromRecord(setup);
             leaveSetupDcList.addLeaveSetupList(setupDc);
           }
           leaveSetupDcList1 = leaveSetupDcList;
@@ -189,13 +189,13 @@ namespace Dynamics.AX.Application
     /// <param name="_leaveNature">
     /// The nature of the leave requests to return</param>
     /// <returns>
-    /// DRABETROLeaveRequestListDC to return the pending WF by sending back the work item id and leave
+    /// SDSLeaveRequestListDC to return the pending WF by sending back the work item id and leave
     ///  request details
     /// </returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
-    public virtual DRABETROLeaveRequestListDC getPendingWorkflowByNatureList(
+    public virtual SDSLeaveRequestListDC getPendingWorkflowByNatureList(
       [In] long _workerRecid,
       [In] int _leaveNature,
       [In] string _LanguageId,
@@ -237,12 +237,12 @@ namespace Dynamics.AX.Application
     /// <param name="_leaveNature">
     /// The nature of the leave requests to return</param>
     /// <returns>
-    /// DRABETROLeaveRequestListDC to return the pending WF by sending back the work item id and leave
+    /// SDSLeaveRequestListDC to return the pending WF by sending back the work item id and leave
     ///  request details
     /// </returns>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public DRABETROLeaveRequestListDC getPendingWorkflowByNatureListInner(
+    public SDSLeaveRequestListDC getPendingWorkflowByNatureListInner(
       [In] long _workerRecid,
       [In] int _leaveNature,
       [In] string _LanguageId,
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
     {
       XppPrePostArgs _p = null;
       bool flag = false;
-      DRABETROLeaveRequestListDC leaveRequestListDc1;
+      SDSLeaveRequestListDC leaveRequestListDc1;
       try
       {
         flag = ManagedSessionState.EnterPublisherScope("class:DRABETROLeaveRequestServices.getPendingWorkflowByNatureList", 1, "Brivanor");
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
         {
           throw XppExceptions.Throw((int) AifFault.fault(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4865"), LabelHelper.GetLabel("DRABETRO", "@DRABETRO4528")));
         }
-        DRABETROLeaveRequestListDC leaveRequestListDc = DRABETROLeaveRequestListDC.construct();
+        SDSLeaveRequestListDC leaveRequestListDc = SDSLeaveRequestListDC.construct();
         DRABETROLeaveReqeustDC leaveReqeustDc = null;
         DRABETROLeaveRequest drabetroLeaveRequest = new DRABETROLeaveRequest();
         WorkflowWorkItemTable workflowWorkItemTable = new WorkflowWorkItemTable();
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
           _p.setCalledWhen((XppEventHandlerCalledWhen) 1);
           _p.setReturnValue((object) leaveRequestListDc1);
           DRABETROLeaveRequestServices.frz(_p);
-          leaveRequestListDc1 = (DRABETROLeaveRequestListDC) _p.getReturnValue();
+          leaveRequestListDc1 = (SDSLeaveRequestListDC) _p.getReturnValue();
         }
       }
       finally

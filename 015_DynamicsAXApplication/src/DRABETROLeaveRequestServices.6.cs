@@ -40,9 +40,9 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROLeaveSetupDCList leaveSetupDCList = DRABETROLeaveSetupDCList.construct();
-                DRABETROLeaveSetupDC leaveSetupDC = null;
+                SDSLeaveSetupDC leaveSetupDC = null;
                 DRABETROLeaveSetup leaveSetup = new DRABETROLeaveSetup();
-                DRABETROBenefitsInfo benefitsInfo = new DRABETROBenefitsInfo();
+                SDSBenefitsInfo benefitsInfo = new SDSBenefitsInfo();
                 MPWorkerAllowedLeaves allowedLeaves = new MPWorkerAllowedLeaves();
                 DRABETROParameters DRABETROParameters = new DRABETROParameters();
 
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                 // the caller's company is in effect again.
                 using (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaid))
                 {
-                    benefitsInfo = DRABETROBenefitsInfo.find(_workerRecid);
+                    benefitsInfo = SDSBenefitsInfo.find(_workerRecid);
                     DRABETROParameters = DRABETROParameters.find(); 
 
                     // If the worker has no private details record, this buffer is empty. The
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                         // requested nature, not from leaveSetup. The join fills both buffers, so
                         // this reads the worker's allowance row that matched the current setup
                         // row.
-                        leaveSetupDC = DRABETROLeaveSetupDC.newTableFromPayrollRecord(allowedLeaves, _nature);
+                        leaveSetupDC = SDSLeaveSetupDC.newTableFromPayrollRecord(allowedLeaves, _nature);
                         // The MRN flag is shown only when the company parameter enables it and the
                         // current setup is a sick-leave category. With the parameter off, it stays
                         // false for every category.

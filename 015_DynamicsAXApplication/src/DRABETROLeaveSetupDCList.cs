@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public virtual void addLeaveSetupList([In] DRABETROLeaveSetupDC _leaveSetupDC)
+		public virtual void addLeaveSetupList([In] SDSLeaveSetupDC _leaveSetupDC)
 		{
             if (DRABETROLeaveSetupDCListCoCHelper.addLeaveSetupListList.Count > 0)
             {
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 			this.__addLeaveSetupList(_leaveSetupDC);
 		}
 
-		public void __addLeaveSetupList([In] DRABETROLeaveSetupDC _leaveSetupDC)
+		public void __addLeaveSetupList([In] SDSLeaveSetupDC _leaveSetupDC)
 		{
 			bool flag = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
 					{
 						xppPrePostArgs.addArg("_leaveSetupDC", _leaveSetupDC);
 						DRABETROLeaveSetupDCList.__EventHandlers_addLeaveSetupListBefore(xppPrePostArgs);
-						_leaveSetupDC = (DRABETROLeaveSetupDC)xppPrePostArgs.getArg("_leaveSetupDC");
+						_leaveSetupDC = (SDSLeaveSetupDC)xppPrePostArgs.getArg("_leaveSetupDC");
 					}
 				}
 				this.leaveSetupList.addEnd(_leaveSetupDC);
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 
 			#region CoC Helpers for addLeaveSetupList
 			[DebuggerHidden]
-			public static void __addLeaveSetupList(DRABETROLeaveSetupDCList instance, DRABETROLeaveSetupDC arg0)
+			public static void __addLeaveSetupList(DRABETROLeaveSetupDCList instance, SDSLeaveSetupDC arg0)
 			{
 				Stack<int> cocStack = instance.__GetLocalStack("addLeaveSetupList");
 				Stack<int> cocStack2 = cocStack;
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 				}
 				__d_addLeaveSetupList cocInvokeClassLevel = addLeaveSetupListList[cocTargetElement];
 				DRABETROLeaveSetupDCList cocInvokeInstance = instance;
-				DRABETROLeaveSetupDC cocInvokeArg = arg0;
+				SDSLeaveSetupDC cocInvokeArg = arg0;
 				Stack<int> cocNextStack = cocStack2;
 				cocNextStack.Pop();
 				cocNextStack.Push(cocTargetElement + 1);
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 			#endregion
 		}
 
-		public delegate void __d_addLeaveSetupList(DRABETROLeaveSetupDCList _instance, DRABETROLeaveSetupDC _leaveSetupDC);
+		public delegate void __d_addLeaveSetupList(DRABETROLeaveSetupDCList _instance, SDSLeaveSetupDC _leaveSetupDC);
 
 		public delegate DRABETROLeaveSetupDCList __d_construct();
 
@@ -457,15 +457,15 @@ namespace Dynamics.AX.Application
 
 		[System.Runtime.Serialization.DataMember(Name = "parmLeaveSetupList")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public virtual List<DRABETROLeaveSetupDC> __k_parmLeaveSetupList
+		public virtual List<SDSLeaveSetupDC> __k_parmLeaveSetupList
 		{
 			get
 			{
-				return List.XppCollectionToDotNetCollection<DRABETROLeaveSetupDC>(this.parmLeaveSetupList());
+				return List.XppCollectionToDotNetCollection<SDSLeaveSetupDC>(this.parmLeaveSetupList());
 			}
 			set
 			{
-				this.parmLeaveSetupList(List.DotNetCollectionToXppCollection<DRABETROLeaveSetupDC>(value, Types.Class));
+				this.parmLeaveSetupList(List.DotNetCollectionToXppCollection<SDSLeaveSetupDC>(value, Types.Class));
 			}
 		}
 

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 		/// Temp table buffer that insertDRABETROLetterReportTmp fills and the data set method hands
 		/// back to the report.
 		/// </summary>
-		public DRABETROLetterReportTmp drabetroLetterReportTmp = new DRABETROLetterReportTmp();
+		public SDSLetterReportTmp drabetroLetterReportTmp = new SDSLetterReportTmp();
 
 		public static XppPrePostDelegate getDRABETROLetterReportTmp__Pre;
 		public static XppPrePostDelegate getDRABETROLetterReportTmp__Post;
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
 		private Dictionary<string, Stack<int>> chainStacks;
 
 		[SrsReportDataSetAttribute("DRABETROLetterReportTmp")]
-		public virtual DRABETROLetterReportTmp getDRABETROLetterReportTmp()
+		public virtual SDSLetterReportTmp getDRABETROLetterReportTmp()
 		{
 			// With no chain handlers registered, the base body runs directly and no chain stack is
 			// created.
@@ -73,11 +73,11 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public DRABETROLetterReportTmp getDRABETROLetterReportTmp_Base()
+		public SDSLetterReportTmp getDRABETROLetterReportTmp_Base()
 		{
 			XppPrePostArgs DRABETROLetterReportDPPrePostArgs = null;
 			bool setSessionPublisherName = false;
-			DRABETROLetterReportTmp __Result;
+			SDSLetterReportTmp __Result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROLetterReportDP.xpp", "Dynamics.AX.Application.DRABETROLetterReportDP::getDRABETROLetterReportTmp", 14);
@@ -111,11 +111,11 @@ namespace Dynamics.AX.Application
 					Common returnedBuffer = CastHelper.ObjectToCommon(DRABETROLetterReportDPPrePostArgs.getReturnValue()) as Common;
 					if (returnedBuffer != null && returnedBuffer.GetType() != typeof(Common))
 					{
-						__Result = (DRABETROLetterReportTmp)returnedBuffer.GetMapTable();
+						__Result = (SDSLetterReportTmp)returnedBuffer.GetMapTable();
 					}
 					else
 					{
-						__Result = new DRABETROLetterReportTmp();
+						__Result = new SDSLetterReportTmp();
 						__Result.SetNullCursor();
 					}
 				}
@@ -171,13 +171,13 @@ namespace Dynamics.AX.Application
 						processReport__Pre.Invoke(DRABETROLetterReportDPPrePostArgs);
 					}
 				}
-				DRABETROLetterReportContract vendAppContract = null;
+				SDSLetterReportContract vendAppContract = null;
 				long reqId = 0;
 				DRABETROGeneralRequestTrans drabetroGeneralRequestTrans = new DRABETROGeneralRequestTrans();
 
 				// The contract comes from the report dialog. Its RefRecid is the RecId of the
 				// chosen general request line.
-				vendAppContract = this.parmDataContract() as DRABETROLetterReportContract;
+				vendAppContract = this.parmDataContract() as SDSLetterReportContract;
 
 				reqId = vendAppContract.parmRefRecid();
 				// If no request has this RecId, the buffer is passed on empty and the insert step
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
 		/// Static chain-of-command wrapper. It has no instance, so the chain index lives in a
 		/// session-scoped stack instead of chainStacks, and handlers are not filtered by type.
 		/// </summary>
-		public static string getReportDesign(DRABETROReportTemplateSetup _reportTemplateSetup, string _reportDesign)
+		public static string getReportDesign(MPReportTemplateSetup _reportTemplateSetup, string _reportDesign)
 		{
 			if (DRABETROLetterReportDPCoCHelper.getReportDesignList.Count <= 0)
 			{
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static string getReportDesign_Base(DRABETROReportTemplateSetup _reportTemplateSetup, string _reportDesign)
+		public static string getReportDesign_Base(MPReportTemplateSetup _reportTemplateSetup, string _reportDesign)
 		{
 			XppPrePostArgs DRABETROLetterReportDPPrePostArgs = null;
 			bool setSessionPublisherName = false;
@@ -651,11 +651,11 @@ namespace Dynamics.AX.Application
 						Common templateSetupBuffer = CastHelper.ObjectToCommon(DRABETROLetterReportDPPrePostArgs.getArg(@"_reportTemplateSetup")) as Common;
 						if (templateSetupBuffer != null && templateSetupBuffer.GetType() != typeof(Common))
 						{
-							_reportTemplateSetup = (DRABETROReportTemplateSetup)templateSetupBuffer.GetMapTable();
+							_reportTemplateSetup = (MPReportTemplateSetup)templateSetupBuffer.GetMapTable();
 						}
 						else
 						{
-							_reportTemplateSetup = new DRABETROReportTemplateSetup();
+							_reportTemplateSetup = new MPReportTemplateSetup();
 							_reportTemplateSetup.SetNullCursor();
 						}
 						_reportDesign = CastHelper.ObjectToString(DRABETROLetterReportDPPrePostArgs.getArg(@"_reportDesign"));
@@ -990,7 +990,7 @@ namespace Dynamics.AX.Application
 				return -1;
 			}
 
-			public static DRABETROLetterReportTmp callNextGetDRABETROLetterReportTmp(DRABETROLetterReportDP instance)
+			public static SDSLetterReportTmp callNextGetDRABETROLetterReportTmp(DRABETROLetterReportDP instance)
 			{
 				int index = nextHandlerIndex(instance, instance.getChainStack("getDRABETROLetterReportTmp"), getDRABETROLetterReportTmpList, getDRABETROLetterReportTmpTypeList);
 				if (index >= 0)
@@ -1062,7 +1062,7 @@ namespace Dynamics.AX.Application
 				return instance.date2Hijri_Year_Base(transDate);
 			}
 
-			public static string callNextGetReportDesign(DRABETROLetterReportDP instance, DRABETROReportTemplateSetup reportTemplateSetup, string reportDesign)
+			public static string callNextGetReportDesign(DRABETROLetterReportDP instance, MPReportTemplateSetup reportTemplateSetup, string reportDesign)
 			{
 				// Static chains walk the handlers in list order with no type check. Once the index
 				// passes the last handler, the base method runs.
@@ -1108,8 +1108,8 @@ namespace Dynamics.AX.Application
 		/// beginOfMonth and setBasic, which the wrapper has already applied.
 		/// </summary>
 		public delegate decimal GetCostAllowancesHandler(long workerrec, Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate, decimal addBasic);
-		public delegate string GetReportDesignHandler(DRABETROReportTemplateSetup reportTemplateSetup, string reportDesign);
-		public delegate DRABETROLetterReportTmp GetDRABETROLetterReportTmpHandler(DRABETROLetterReportDP instance);
+		public delegate string GetReportDesignHandler(MPReportTemplateSetup reportTemplateSetup, string reportDesign);
+		public delegate SDSLetterReportTmp GetDRABETROLetterReportTmpHandler(DRABETROLetterReportDP instance);
 		public delegate void InsertDRABETROLetterReportTmpHandler(DRABETROLetterReportDP instance, DRABETROGeneralRequestTrans trans);
 		public delegate void ProcessReportHandler(DRABETROLetterReportDP instance);
 	}

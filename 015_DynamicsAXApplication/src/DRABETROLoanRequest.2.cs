@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch as myh, for checkLoanValue, with jtd as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static bool myn(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetup)
+            public static bool myn(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 Stack<int> __Extensions_CoCStackForMethod = instance.jul("checkLoanValue");
                 Stack<int> mExtensions_CoCStackForMethod = __Extensions_CoCStackForMethod;
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch as myh, for checkNoInstallment, with jth as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static bool myr(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetup)
+            public static bool myr(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 Stack<int> __Extensions_CoCStackForMethod = instance.jul("checkNoInstallment");
                 Stack<int> mExtensions_CoCStackForMethod = __Extensions_CoCStackForMethod;
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch as myh, for checkSettlementValue, with jti as the fallback.
             /// </summary>
             [DebuggerHidden]
-            public static bool mys(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetup)
+            public static bool mys(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 Stack<int> __Extensions_CoCStackForMethod = instance.jul("checkSettlementValue");
                 Stack<int> mExtensions_CoCStackForMethod = __Extensions_CoCStackForMethod;

@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             #region checkMandatoryAttachment_Mobile() Wrapper
 
             [DebuggerHiddenAttribute()]
-            public static bool checkMandatoryAttachment_Mobile(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetup)
+            public static bool checkMandatoryAttachment_Mobile(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 // Call our listeners
                 Stack<int> stack = instance.ChainOfCommand("checkMandatoryAttachment_Mobile");
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
             #region checkSameLoanType() Wrapper
 
             [DebuggerHiddenAttribute()]
-            public static bool checkSameLoanType(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetUp)
+            public static bool checkSameLoanType(DRABETROLoanRequest instance, SDSLoanSetup _loanSetUp)
             {
                 // Call our listeners
                 Stack<int> stack = instance.ChainOfCommand("checkSameLoanType");
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
             #region checkOtherUnPaidLoan() Wrapper
 
             [DebuggerHiddenAttribute()]
-            public static bool checkOtherUnPaidLoan(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetup)
+            public static bool checkOtherUnPaidLoan(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 // Call our listeners
                 Stack<int> stack = instance.ChainOfCommand("checkOtherUnPaidLoan");
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
             #region checkMonthlyInstallments() Wrapper
 
             [DebuggerHiddenAttribute()]
-            public static bool checkMonthlyInstallments(DRABETROLoanRequest instance, DRABETROLoanSetup _loanSetup)
+            public static bool checkMonthlyInstallments(DRABETROLoanRequest instance, SDSLoanSetup _loanSetup)
             {
                 // Call our listeners
                 Stack<int> stack = instance.ChainOfCommand("checkMonthlyInstallments");

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 
         public delegate bool beh(DRABETROLoanRequest p0);
 
-        public delegate bool bei(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool bei(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
         public delegate bool bej(DRABETROLoanRequest p0);
 
@@ -246,9 +246,9 @@ namespace Dynamics.AX.Application
 
         public delegate bool bel(DRABETROLoanRequest p0);
 
-        public delegate bool bem(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool bem(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
-        public delegate bool ben(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool ben(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
         public delegate void beo(DRABETROLoanRequest p0);
 
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 
         public delegate bool bes(DRABETROLoanRequest p0, int p1);
 
-        public delegate bool bet(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool bet(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
         public delegate bool beu(DRABETROLoanRequest p0, bool p1);
 
@@ -284,11 +284,11 @@ namespace Dynamics.AX.Application
 
         public delegate bool bfc(DRABETROLoanRequest p0);
 
-        public delegate bool bfd(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool bfd(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
-        public delegate bool bfe(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool bfe(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
-        public delegate bool bff(DRABETROLoanRequest p0, DRABETROLoanSetup p1);
+        public delegate bool bff(DRABETROLoanRequest p0, SDSLoanSetup p1);
 
         public delegate decimal bfg(DRABETROLoanRequest p0, long p1, long p2);
 

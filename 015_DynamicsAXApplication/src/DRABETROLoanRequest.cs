@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 
             // The setup is looked up by LoanType. If none is found, LoanedItemValidity is not Yes
             // and the loaned-item check is skipped.
-            DRABETROLoanSetup loan = DRABETROLoanSetup.find(this.LoanType);
+            SDSLoanSetup loan = SDSLoanSetup.find(this.LoanType);
             
             HcmWorker workerRec = HcmWorker.find(this.Worker);
 
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
             /// <remarks>
             /// PU28 Return loan deductibility status
             /// </remarks>
-        public bool checkLoanValue(DRABETROLoanSetup _loanSetup)
+        public bool checkLoanValue(SDSLoanSetup _loanSetup)
         {
             bool ret = true;
             
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         {
 
             bool ret = true;
-            DRABETROLoanSetup loan = DRABETROLoanSetup.find(this.LoanType);
+            SDSLoanSetup loan = SDSLoanSetup.find(this.LoanType);
             
             if (loan.MandatoryAttachment == NoYes.Yes)
             {
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
         public bool checkMandatoryComment()
         {
             bool ret = true;
-            DRABETROLoanSetup loan = DRABETROLoanSetup.find(this.LoanType);
+            SDSLoanSetup loan = SDSLoanSetup.find(this.LoanType);
             
             // A blank Comments string counts as missing.
             if (loan.MandatoryComment == NoYes.Yes && !TrueFalseHelper.TrueFalse(this.Comments))
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             /// <remarks>
             /// PU28 Return the number of installments as per the policy
             /// </remarks>
-        public bool checkNoInstallment(DRABETROLoanSetup _loanSetup)
+        public bool checkNoInstallment(SDSLoanSetup _loanSetup)
         {
             bool ret = true;
             MPTransactionsSetup MPTransactionsSetup;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             /// Checks the SettlementValue
             /// </summary>
             /// <returns>True if the SettlementValue is valid; otherwise, false.</returns>
-        public bool checkSettlementValue(DRABETROLoanSetup _loanSetup)
+        public bool checkSettlementValue(SDSLoanSetup _loanSetup)
         {
             bool ret = true;
             

@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
         /// Extension delegates for the static method take only the record. Those for the instance
         /// methods take the instance first and the value second.
         /// </summary>
-        public delegate DRABETROLoanSetupDC newTableFromRecordDelegate(DRABETROLoanSetup _loanSetup);
+        public delegate DRABETROLoanSetupDC newTableFromRecordDelegate(SDSLoanSetup _loanSetup);
 
         public delegate string parmConfirmationArabicDelegate(DRABETROLoanSetupDC _this, string _confirmationArabic);
 
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmShowReportPrintTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
-            public static DRABETROLoanSetupDC newTableFromRecordNext(DRABETROLoanSetupDC _instance, DRABETROLoanSetup _loanSetup)
+            public static DRABETROLoanSetupDC newTableFromRecordNext(DRABETROLoanSetupDC _instance, SDSLoanSetup _loanSetup)
             {
                 // The frame pushed by newTableFromRecord is read here. A missing stack, an empty
                 // stack or an index past the list makes the call fall through to the
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
                     if ((_xppCorIndex = _xppCorStack.Peek()) < newTableFromRecordList.Count)
                     {
                         newTableFromRecordDelegate _xppCorNext = newTableFromRecordList[_xppCorIndex];
-                        DRABETROLoanSetup __loanSetup = _loanSetup;
+                        SDSLoanSetup __loanSetup = _loanSetup;
                         Stack<int> _xppCorStackDest = _xppCorStack;
                         // The top frame is advanced before invoking the extension. When that
                         // extension calls next, it reaches the following entry instead of itself,
@@ -1299,7 +1299,7 @@ namespace Dynamics.AX.Application
         /// A new <c>DRABETROLoanSetupDC</c> instance filled from the record.
         /// </returns>
         [DebuggerHidden()]
-        public static DRABETROLoanSetupDC newTableFromRecord(DRABETROLoanSetup _loanSetup)
+        public static DRABETROLoanSetupDC newTableFromRecord(SDSLoanSetup _loanSetup)
         {
             // Extensions are entered only when at least one is registered. With none, the call
             // goes straight to the implementation and session state is left untouched.
@@ -1340,7 +1340,7 @@ namespace Dynamics.AX.Application
             return DRABETROLoanSetupDC.newTableFromRecordImpl(_loanSetup);
         }
 
-        public static DRABETROLoanSetupDC newTableFromRecordImpl(DRABETROLoanSetup _loanSetup)
+        public static DRABETROLoanSetupDC newTableFromRecordImpl(SDSLoanSetup _loanSetup)
         {
             XppPrePostArgs xppPreEventHandlerArgs = null;
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROLoanSetupDC.xpp", "Dynamics.AX.Application.DRABETROLoanSetupDC::newTableFromRecord", 57U);
@@ -1358,7 +1358,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPreEventHandlerArgs.addArg("_loanSetup", _loanSetup);
                         DRABETROLoanSetupDC.newTableFromRecordPreHandler(xppPreEventHandlerArgs);
-                        DRABETROLoanSetup __loanSetupTemporaryCast;
+                        SDSLoanSetup __loanSetupTemporaryCast;
                         Common _loanSetupTemporaryCast = CastHelper.ObjectToCommon(xppPreEventHandlerArgs.getArg("_loanSetup"));
                         // A pre handler may replace _loanSetup. If it hands back null or a bare
                         // Common, the method carries on with an empty buffer that has a null
@@ -1367,11 +1367,11 @@ namespace Dynamics.AX.Application
                         {
                             // A typed Common is unwrapped through GetMapTable, so a handler may
                             // pass a map-backed buffer as well as the table itself.
-                            __loanSetupTemporaryCast = (DRABETROLoanSetup)_loanSetupTemporaryCast.GetMapTable();
+                            __loanSetupTemporaryCast = (SDSLoanSetup)_loanSetupTemporaryCast.GetMapTable();
                         }
                         else
                         {
-                            __loanSetupTemporaryCast = new DRABETROLoanSetup();
+                            __loanSetupTemporaryCast = new SDSLoanSetup();
                             __loanSetupTemporaryCast.SetNullCursor();
                         }
 

@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             /// is keyed by "getCompanyLogo".
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static DRABETROCompanyPhotoData getCompanyLogo(DRABETROLoginServices instance)
+            public static SDSCompanyPhotoData getCompanyLogo(DRABETROLoginServices instance)
             {
                 System.Collections.Generic.Stack<int> currentChain = instance.XppInstanceStack("getCompanyLogo");
                 System.Collections.Generic.Stack<int> stack = currentChain;

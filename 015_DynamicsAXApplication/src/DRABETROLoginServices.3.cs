@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 
             public long _workerRecid;
             public string _dataArea;
-            public DRABETROConfigParameters parameters;
+            public SDSConfigParameters parameters;
             public DRABETROUserInfo sdsuserInfo;
             public DRABETROLoginServices loginServices;
             public UserGroupQueryContext(DRABETROLoginServices _loginServices)
@@ -327,9 +327,9 @@ namespace Dynamics.AX.Application
             /// the permission stored in field _fieldId. If no branch runs or nothing matches, the
             /// result is the null cursor set below.
             /// </summary>
-            public DRABETROUserGroupInfo findUserGroupInfo([System.Runtime.InteropServices.In] int _fieldId, [System.Runtime.InteropServices.In] long _worker)
+            public SDSUserGroupInfo findUserGroupInfo([System.Runtime.InteropServices.In] int _fieldId, [System.Runtime.InteropServices.In] long _worker)
             {
-                DRABETROUserGroupInfo userGroupInfo = new DRABETROUserGroupInfo();
+                SDSUserGroupInfo userGroupInfo = new SDSUserGroupInfo();
                 // Starting from a null cursor means that when no branch queries, the caller gets
                 // an empty record rather than stale data.
                 userGroupInfo.SetNullCursor();
@@ -338,8 +338,8 @@ namespace Dynamics.AX.Application
                 // The group field id is turned into its name, then looked up by the same name in
                 // the configuration parameters. This only resolves when both tables share that
                 // field name.
-                string fieldName = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Fieldid2name(DRABETROUserGroupInfo.__k_DRABETROUserGroupInfoId, _fieldId, 0), "FieldName");
-                int parameterFieldId = PredefinedFunctions.Fieldname2id(DRABETROConfigParameters.__k_DRABETROConfigParametersId, fieldName);
+                string fieldName = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.Fieldid2name(SDSUserGroupInfo.__k_SDSUserGroupInfoId, _fieldId, 0), "FieldName");
+                int parameterFieldId = PredefinedFunctions.Fieldname2id(SDSConfigParameters.__k_SDSConfigParametersId, fieldName);
                 // Home check-in always requires the group's own field to be Allow, whatever the
                 // global parameter says.
                 if (EqualHelper.Equal(fieldName, "HomeCheckInGroup"))
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID),
-                                PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_UserGroupId_ID), EqualOperator),
+                                PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), EqualOperator),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID),
                                 new valueNode(sdsuserInfo.AppUserId), EqualOperator),
                             AndOperator),
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID),
-                                PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_UserGroupId_ID), EqualOperator),
+                                PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), EqualOperator),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID),
                                 new valueNode(sdsuserInfo.AppUserId), EqualOperator),
                             AndOperator),
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID),
-                                PredefinedFunctions.newFieldExpr(userGroupInfo, DRABETROUserGroupInfo.__k_UserGroupId_ID), EqualOperator),
+                                PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), EqualOperator),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID),
                                 new valueNode(sdsuserInfo.AppUserId), EqualOperator),
                             AndOperator),
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
         public delegate DRABETROServiceMessageDC DeleteUserDeviceHandler(DRABETROLoginServices p0, long p1, string p2, string p3);
         public delegate DRABETROServiceMessageDC PasswordResetMessageHandler(DRABETROLoginServices p0, string p1, DRABETROPasswordResetType p2, string p3);
         public delegate DRABETROConfigurationDC ConfigurationHandler(DRABETROLoginServices p0, string p1, string p2);
-        public delegate DRABETROCompanyPhotoData CompanyPhotoHandler(DRABETROLoginServices p0);
+        public delegate SDSCompanyPhotoData CompanyPhotoHandler(DRABETROLoginServices p0);
         public delegate SDSUIEnquiryCustomDCList GetEnquiryUIPermissionHandler(DRABETROLoginServices p0, RALRANORInquiryType p1, string p2);
         public delegate DRABETROServiceMessageDC PasswordResetRequestHandler(DRABETROLoginServices p0, string p1, DRABETROPasswordResetType p2);
         public delegate SDSUIProfileCustomDCList GetProfileUIPermissionHandler(DRABETROLoginServices p0, DRABETROProfileType p1, string p2);

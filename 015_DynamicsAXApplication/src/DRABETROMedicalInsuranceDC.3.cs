@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
             /// handler, and instance is never read.
             /// </summary>
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static Dynamics.AX.Application.DRABETROMedicalInsuranceDC lzg(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Dynamics.AX.Application.DRABETROMedicalInsurance _insuranceRecord)
+            public static Dynamics.AX.Application.DRABETROMedicalInsuranceDC lzg(Dynamics.AX.Application.DRABETROMedicalInsuranceDC instance, Dynamics.AX.Application.SDSMedicalInsurance _insuranceRecord)
             {
                 System.Collections.Generic.Stack<int> methodCocHandlerStack;
                 Dynamics.AX.Application.DRABETROMedicalInsuranceDC.aez cocHandler;
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
         /// value, and they never receive the _set flag.
         /// </summary>
         public delegate Dynamics.AX.Application.DRABETROMedicalInsuranceDC afa(Dynamics.AX.Application.MPInsuranceCards p0);
-        public delegate Dynamics.AX.Application.DRABETROMedicalInsuranceDC aez(Dynamics.AX.Application.DRABETROMedicalInsurance p0);
+        public delegate Dynamics.AX.Application.DRABETROMedicalInsuranceDC aez(Dynamics.AX.Application.SDSMedicalInsurance p0);
         public delegate Dynamics.AX.Application.MPSelfDep aep(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, Dynamics.AX.Application.MPSelfDep p1);
         public delegate decimal ady(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, decimal p1);
         public delegate long adz(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, long p1);

@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
         /// Static entry point that builds a contract from a medical insurance table record.
         /// </summary>
         [DebuggerHidden]
-        public static DRABETROMedicalInsuranceDC newFromTableRecord([In] DRABETROMedicalInsurance _medicalInsurance)
+        public static DRABETROMedicalInsuranceDC newFromTableRecord([In] SDSMedicalInsurance _medicalInsurance)
         {
             // Without registered extensions, the unwrapped static body runs directly.
             if (DRABETROMedicalInsuranceDCCoCHelper.newFromTableRecordList.Count <= 0)

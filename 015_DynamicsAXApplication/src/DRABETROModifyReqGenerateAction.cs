@@ -1285,15 +1285,15 @@ namespace Dynamics.AX.Application
                 refTransRecid = leaeRequest.ThirdPartyTransRefRecId;
                 string refTransId;
                 refTransId = EdtHelper.GetEdtStringTruncated(leaeRequest.ThirdPartyTransId, @"MPWorkerTransID");
-                DRABETROModifyRequestLine modifyReqLine;
-                modifyReqLine = new DRABETROModifyRequestLine();
+                SDSModifyRequestLine modifyReqLine;
+                modifyReqLine = new SDSModifyRequestLine();
                 transHeader = MPWorkerTransHeader.findRecId(refTransRecid);
                 if (TrueFalseHelper.TrueFalse(leaeRequest.RecId) && leaeRequest.Approved == NoYes.Yes && leaeRequest.WorkflowState == DRABETROWorkflowState.Completed)
                 {
                     if (leaeRequest.Converted == NoYes.No)
                     {
                         modifyReqLine.Find(modifyReqLine.__tablehandle());
-                        PredefinedFunctions.Where(__fieldEquals(modifyReqLine, DRABETROModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId)), modifyReqLine);
+                        PredefinedFunctions.Where(__fieldEquals(modifyReqLine, SDSModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId)), modifyReqLine);
                         modifyReqLine.DeleteAll();
                         modifyReqLine.ModifyReqId = EdtHelper.GetEdtStringTruncated(drabetroModifyRequest.ModifyReqId, @"DRABETROModifyReqId");
                         modifyReqLine.RecordType = DRABETROModifyRecordType.MasterRecord;
@@ -1334,15 +1334,15 @@ namespace Dynamics.AX.Application
                 refTransRecid = btRequest.ThirdPartyTransRefRecId;
                 string refTransId;
                 refTransId = EdtHelper.GetEdtStringTruncated(btRequest.ThirdPartyTransId, @"MPWorkerTransID");
-                DRABETROModifyRequestLine modifyReqLine;
-                modifyReqLine = new DRABETROModifyRequestLine();
+                SDSModifyRequestLine modifyReqLine;
+                modifyReqLine = new SDSModifyRequestLine();
                 transHeader = MPWorkerTransHeader.findRecId(refTransRecid);
                 if (TrueFalseHelper.TrueFalse(btRequest.RecId) && btRequest.Approved == NoYes.Yes && btRequest.WorkflowState == DRABETROWorkflowState.Completed)
                 {
                     if (btRequest.Converted == NoYes.No)
                     {
                         modifyReqLine.Find(modifyReqLine.__tablehandle());
-                        PredefinedFunctions.Where(__fieldEquals(modifyReqLine, DRABETROModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId)), modifyReqLine);
+                        PredefinedFunctions.Where(__fieldEquals(modifyReqLine, SDSModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId)), modifyReqLine);
                         modifyReqLine.DeleteAll();
                         modifyReqLine.ModifyReqId = EdtHelper.GetEdtStringTruncated(drabetroModifyRequest.ModifyReqId, @"DRABETROModifyReqId");
                         modifyReqLine.RecordType = DRABETROModifyRecordType.MasterRecord;
@@ -1385,18 +1385,18 @@ namespace Dynamics.AX.Application
                 retValue = 0;
                 MPPayCycles payCycle;
                 payCycle = new MPPayCycles();
-                DRABETROModifyRequestLine modifyReqLinePay;
-                modifyReqLinePay = new DRABETROModifyRequestLine();
+                SDSModifyRequestLine modifyReqLinePay;
+                modifyReqLinePay = new SDSModifyRequestLine();
                 _transId = EdtHelper.GetEdtStringTruncated(_transId, @"MPWorkerTransID");
                 payCycleLine = MPPayCycleLines.findByRefTrans(transHeader);
                 payCycle = payCycleLine.Paycycle();
 
                 modifyReqLinePay.Find(modifyReqLinePay.__tablehandle());
                 modifyReqLinePay.ForUpdate();
-                binNode modifyReqIdReq = __fieldEquals(modifyReqLinePay, DRABETROModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId));
-                binNode recordTypeRange = __and(modifyReqIdReq, __fieldEquals(modifyReqLinePay, DRABETROModifyRequestLine.__k_RecordType_ID, new valueNode((int)DRABETROModifyRecordType.ChildRecord)));
-                binNode refTableIdReq = __and(recordTypeRange, __fieldEquals(modifyReqLinePay, DRABETROModifyRequestLine.__k_RefTableId_ID, new valueNode(MPPayCycleLines.__k_MPPayCycleLinesId)));
-                PredefinedFunctions.Where(__and(refTableIdReq, __fieldEquals(modifyReqLinePay, DRABETROModifyRequestLine.__k_RefId_ID, new valueNode(payCycle.MPPayCycleID))), modifyReqLinePay);
+                binNode modifyReqIdReq = __fieldEquals(modifyReqLinePay, SDSModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId));
+                binNode recordTypeRange = __and(modifyReqIdReq, __fieldEquals(modifyReqLinePay, SDSModifyRequestLine.__k_RecordType_ID, new valueNode((int)DRABETROModifyRecordType.ChildRecord)));
+                binNode refTableIdReq = __and(recordTypeRange, __fieldEquals(modifyReqLinePay, SDSModifyRequestLine.__k_RefTableId_ID, new valueNode(MPPayCycleLines.__k_MPPayCycleLinesId)));
+                PredefinedFunctions.Where(__and(refTableIdReq, __fieldEquals(modifyReqLinePay, SDSModifyRequestLine.__k_RefId_ID, new valueNode(payCycle.MPPayCycleID))), modifyReqLinePay);
                 modifyReqLinePay.EndFind();
 
                 if (EqualHelper.Equal(transHeader.WorkerTransID, _transId) && transHeader.Worker == _workerRecId)
@@ -1513,7 +1513,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden]
         public virtual void reverseJournalEntryForPaidCase(
-            DRABETROModifyRequestLine modifyReqLineTransPaid)
+            SDSModifyRequestLine modifyReqLineTransPaid)
         {
             if (DRABETROModifyReqGenerateActionCoCHelper.reverseJournalEntryForPaidCaseList.Count > 0)
             {
@@ -1622,32 +1622,32 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROModifyReqGenerateAction.xpp", @"Dynamics.AX.Application.DRABETROModifyReqGenerateAction::transaction_del", 1411);
                 int retValue;
                 retValue = 0;
-                DRABETROModifyRequestLine modifyReqLineTrans;
-                modifyReqLineTrans = new DRABETROModifyRequestLine();
-                DRABETROModifyRequestLine modifyReqLineTransPaid;
-                modifyReqLineTransPaid = new DRABETROModifyRequestLine();
-                DRABETROModifyRequestLine modifyReqLineTransPaid2;
-                modifyReqLineTransPaid2 = new DRABETROModifyRequestLine();
+                SDSModifyRequestLine modifyReqLineTrans;
+                modifyReqLineTrans = new SDSModifyRequestLine();
+                SDSModifyRequestLine modifyReqLineTransPaid;
+                modifyReqLineTransPaid = new SDSModifyRequestLine();
+                SDSModifyRequestLine modifyReqLineTransPaid2;
+                modifyReqLineTransPaid2 = new SDSModifyRequestLine();
                 _transId = EdtHelper.GetEdtStringTruncated(_transId, @"MPWorkerTransID");
 
                 modifyReqLineTrans.Find(modifyReqLineTrans.__tablehandle());
                 modifyReqLineTrans.ForUpdate();
-                binNode modifyReqIdReqTrans = __fieldEquals(modifyReqLineTrans, DRABETROModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId));
-                binNode recordTypeRangeTrans = __and(modifyReqIdReqTrans, __fieldEquals(modifyReqLineTrans, DRABETROModifyRequestLine.__k_RecordType_ID, new valueNode((int)DRABETROModifyRecordType.TransactionRecord)));
-                binNode refRecIdReqTrans = __and(recordTypeRangeTrans, __fieldEquals(modifyReqLineTrans, DRABETROModifyRequestLine.__k_RefRecId_ID, new valueNode(_refTransRecid)));
-                binNode refTableIdReqTrans = __and(refRecIdReqTrans, __fieldEquals(modifyReqLineTrans, DRABETROModifyRequestLine.__k_RefTableId_ID, new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)));
-                binNode refIdReqTrans = __and(refTableIdReqTrans, __fieldEquals(modifyReqLineTrans, DRABETROModifyRequestLine.__k_RefId_ID, new valueNode(_transId)));
-                PredefinedFunctions.Where(__and(refIdReqTrans, __fieldEquals(modifyReqLineTrans, DRABETROModifyRequestLine.__k_Action_ID, new valueNode((int)DRABETROModifyReqAction.Reversal))), modifyReqLineTrans);
+                binNode modifyReqIdReqTrans = __fieldEquals(modifyReqLineTrans, SDSModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId));
+                binNode recordTypeRangeTrans = __and(modifyReqIdReqTrans, __fieldEquals(modifyReqLineTrans, SDSModifyRequestLine.__k_RecordType_ID, new valueNode((int)DRABETROModifyRecordType.TransactionRecord)));
+                binNode refRecIdReqTrans = __and(recordTypeRangeTrans, __fieldEquals(modifyReqLineTrans, SDSModifyRequestLine.__k_RefRecId_ID, new valueNode(_refTransRecid)));
+                binNode refTableIdReqTrans = __and(refRecIdReqTrans, __fieldEquals(modifyReqLineTrans, SDSModifyRequestLine.__k_RefTableId_ID, new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)));
+                binNode refIdReqTrans = __and(refTableIdReqTrans, __fieldEquals(modifyReqLineTrans, SDSModifyRequestLine.__k_RefId_ID, new valueNode(_transId)));
+                PredefinedFunctions.Where(__and(refIdReqTrans, __fieldEquals(modifyReqLineTrans, SDSModifyRequestLine.__k_Action_ID, new valueNode((int)DRABETROModifyReqAction.Reversal))), modifyReqLineTrans);
                 modifyReqLineTrans.EndFind();
 
                 modifyReqLineTransPaid.Find(modifyReqLineTransPaid.__tablehandle());
                 modifyReqLineTransPaid.ForUpdate();
-                binNode modifyReqIdReqPaid = __fieldEquals(modifyReqLineTransPaid, DRABETROModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId));
-                binNode recordTypeRangePaid = __and(modifyReqIdReqPaid, __fieldEquals(modifyReqLineTransPaid, DRABETROModifyRequestLine.__k_RecordType_ID, new valueNode((int)DRABETROModifyRecordType.TransactionRecord)));
-                binNode refRecIdReqPaid = __and(recordTypeRangePaid, __fieldEquals(modifyReqLineTransPaid, DRABETROModifyRequestLine.__k_RefRecId_ID, new valueNode(_refTransRecid)));
-                binNode refTableIdReqPaid = __and(refRecIdReqPaid, __fieldEquals(modifyReqLineTransPaid, DRABETROModifyRequestLine.__k_RefTableId_ID, new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)));
-                binNode refIdReqPaid = __and(refTableIdReqPaid, __fieldEquals(modifyReqLineTransPaid, DRABETROModifyRequestLine.__k_RefId_ID, new valueNode(_transId)));
-                PredefinedFunctions.Where(__and(refIdReqPaid, __fieldEquals(modifyReqLineTransPaid, DRABETROModifyRequestLine.__k_Action_ID, new valueNode((int)DRABETROModifyReqAction.TransactionDeletion))), modifyReqLineTransPaid);
+                binNode modifyReqIdReqPaid = __fieldEquals(modifyReqLineTransPaid, SDSModifyRequestLine.__k_ModifyReqId_ID, new valueNode(drabetroModifyRequest.ModifyReqId));
+                binNode recordTypeRangePaid = __and(modifyReqIdReqPaid, __fieldEquals(modifyReqLineTransPaid, SDSModifyRequestLine.__k_RecordType_ID, new valueNode((int)DRABETROModifyRecordType.TransactionRecord)));
+                binNode refRecIdReqPaid = __and(recordTypeRangePaid, __fieldEquals(modifyReqLineTransPaid, SDSModifyRequestLine.__k_RefRecId_ID, new valueNode(_refTransRecid)));
+                binNode refTableIdReqPaid = __and(refRecIdReqPaid, __fieldEquals(modifyReqLineTransPaid, SDSModifyRequestLine.__k_RefTableId_ID, new valueNode(MPWorkerTransHeader.__k_MPWorkerTransHeaderId)));
+                binNode refIdReqPaid = __and(refTableIdReqPaid, __fieldEquals(modifyReqLineTransPaid, SDSModifyRequestLine.__k_RefId_ID, new valueNode(_transId)));
+                PredefinedFunctions.Where(__and(refIdReqPaid, __fieldEquals(modifyReqLineTransPaid, SDSModifyRequestLine.__k_Action_ID, new valueNode((int)DRABETROModifyReqAction.TransactionDeletion))), modifyReqLineTransPaid);
                 modifyReqLineTransPaid.EndFind();
 
                 if (EqualHelper.Equal(transHeader.WorkerTransID, _transId) && transHeader.Worker == _workerRecId && TrueFalseHelper.TrueFalse(transHeader.RecId))
@@ -2352,7 +2352,7 @@ namespace Dynamics.AX.Application
 
             [System.Diagnostics.DebuggerHidden]
             public static void reverseJournalEntryForPaidCase(
-                DRABETROModifyReqGenerateAction __this, DRABETROModifyRequestLine arg0)
+                DRABETROModifyReqGenerateAction __this, SDSModifyRequestLine arg0)
             {
                 Stack<int> __currentList = __this.__publishedMethods("reverseJournalEntryForPaidCase");
                 if (__currentList != null && DRABETROModifyReqGenerateAction.DRABETROModifyReqGenerateActionCoCHelper.reverseJournalEntryForPaidCaseList != null && __currentList.Count != 0)
@@ -2373,7 +2373,7 @@ namespace Dynamics.AX.Application
                         {
                             ReverseJournalEntryForPaidCaseDelegate method = DRABETROModifyReqGenerateAction.DRABETROModifyReqGenerateActionCoCHelper.reverseJournalEntryForPaidCaseList[__runIndex];
                             DRABETROModifyReqGenerateAction __d_this = __this;
-                            DRABETROModifyRequestLine __d_arg0 = arg0;
+                            SDSModifyRequestLine __d_arg0 = arg0;
                             Stack<int> __d_currentList = __currentList;
                             __d_currentList.Pop();
                             __d_currentList.Push(__runIndex + 1);
@@ -2399,7 +2399,7 @@ namespace Dynamics.AX.Application
         public delegate bool InitDelegate(DRABETROModifyReqGenerateAction _instance);
         public delegate void MainDelegate(Args _args);
         public delegate DRABETROModifyRequest ParmDRABETROModifyRequestDelegate(DRABETROModifyReqGenerateAction _instance, DRABETROModifyRequest _drabetroModifyRequest);
-        public delegate void ReverseJournalEntryForPaidCaseDelegate(DRABETROModifyReqGenerateAction _instance, DRABETROModifyRequestLine _modifyReqLineTransPaid);
+        public delegate void ReverseJournalEntryForPaidCaseDelegate(DRABETROModifyReqGenerateAction _instance, SDSModifyRequestLine _modifyReqLineTransPaid);
         public delegate void RunDelegate(DRABETROModifyReqGenerateAction _instance);
         public delegate bool RunsImpersonatedDelegate(DRABETROModifyReqGenerateAction _instance);
         public delegate void UpdateRedyToApproveDelegate(DRABETROModifyReqGenerateAction _instance);

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         /// ticket lookup fails, the leave reversal has already been inserted, so the caller's
         /// transaction must roll it back.
         /// </summary>
-        private static void MPleaveAndTicketTrans([In] DRABETROModifyRequest _request, [In] DRABETROModifyRequestLine reqeustLine, [In] bool isLeave, [In] bool isTicket)
+        private static void MPleaveAndTicketTrans([In] DRABETROModifyRequest _request, [In] SDSModifyRequestLine reqeustLine, [In] bool isLeave, [In] bool isTicket)
         {
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::MPleaveAndTicketTrans", 394u);
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override DRABETROModifyRequestLine lineHasPaid()
+        public override SDSModifyRequestLine lineHasPaid()
         {
             if(DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.lineHasPaidList.Count <= 0) {
                 return ksp();
@@ -299,11 +299,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROModifyRequestLine ksp()
+        public SDSModifyRequestLine ksp()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool inPublisherScope = false;
-            DRABETROModifyRequestLine result;
+            SDSModifyRequestLine result;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROModifyRequest.xpp", "Dynamics.AX.Application.DRABETROModifyRequest::lineHasPaid", 770u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"table:DRABETROModifyRequest.lineHasPaid", 1, "Brivanor");
@@ -316,13 +316,13 @@ namespace Dynamics.AX.Application
                 // Returns the first line of this change request whose Paid flag is set. When there
                 // is no such line, the returned buffer has RecId 0. A post handler may replace the
                 // result, and a null replacement becomes an empty cursor rather than null.
-                DRABETROModifyRequestLine paidLine = new DRABETROModifyRequestLine();
+                SDSModifyRequestLine paidLine = new SDSModifyRequestLine();
                 paidLine.Find(paidLine.__tablehandle());
                 paidLine.FirstOnly();
-                DRABETROModifyRequestLine reqIdLine = paidLine;
-                binNode reqIdMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqIdLine, DRABETROModifyRequestLine.__k_ModifyReqId_ID), new valueNode(ModifyReqId), binaryOp.Equal);
-                DRABETROModifyRequestLine paidFlagLine = paidLine;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reqIdMatch, PredefinedFunctions.newFieldExpr(paidFlagLine, DRABETROModifyRequestLine.__k_Paid_ID), binaryOp.AndLogical), paidLine);
+                SDSModifyRequestLine reqIdLine = paidLine;
+                binNode reqIdMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqIdLine, SDSModifyRequestLine.__k_ModifyReqId_ID), new valueNode(ModifyReqId), binaryOp.Equal);
+                SDSModifyRequestLine paidFlagLine = paidLine;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reqIdMatch, PredefinedFunctions.newFieldExpr(paidFlagLine, SDSModifyRequestLine.__k_Paid_ID), binaryOp.AndLogical), paidLine);
                 paidLine.EndFind();
                 result = paidLine;
                 if((object)krh != null) {
@@ -336,11 +336,11 @@ namespace Dynamics.AX.Application
                     if(returnValue != null && returnValue.GetType() != typeof(Common)) {
                         returnedCommon = returnValue as Common;
                     }
-                    DRABETROModifyRequestLine returnedLine;
+                    SDSModifyRequestLine returnedLine;
                     if(returnedCommon != null) {
-                        returnedLine = (DRABETROModifyRequestLine)returnedCommon.GetMapTable();
+                        returnedLine = (SDSModifyRequestLine)returnedCommon.GetMapTable();
                     } else {
-                        returnedLine = new DRABETROModifyRequestLine();
+                        returnedLine = new SDSModifyRequestLine();
                         returnedLine.SetNullCursor();
                     }
                     result = returnedLine;
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
         public bool ksq()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            DRABETROModifyRequestLine modLine = default(DRABETROModifyRequestLine);
+            SDSModifyRequestLine modLine = default(SDSModifyRequestLine);
             bool inPublisherScope = false;
             bool result;
             try {
@@ -393,16 +393,16 @@ namespace Dynamics.AX.Application
                         kri(xppPrePostArgs);
                     }
                 }
-                modLine = new DRABETROModifyRequestLine();
+                modLine = new SDSModifyRequestLine();
                 bool ready = false;
                 modLine.Find(modLine.__tablehandle());
                 modLine.FirstOnly();
-                DRABETROModifyRequestLine reqIdLine = modLine;
-                binNode reqIdMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqIdLine, DRABETROModifyRequestLine.__k_ModifyReqId_ID), new valueNode(ModifyReqId), binaryOp.Equal);
-                DRABETROModifyRequestLine statusLine = modLine;
+                SDSModifyRequestLine reqIdLine = modLine;
+                binNode reqIdMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(reqIdLine, SDSModifyRequestLine.__k_ModifyReqId_ID), new valueNode(ModifyReqId), binaryOp.Equal);
+                SDSModifyRequestLine statusLine = modLine;
                 // Lookup for a line of this request whose status is not Error. Finding one such
                 // line is enough to block approval.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reqIdMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(statusLine, DRABETROModifyRequestLine.__k_Status_ID), new valueNode(DRABETROSourceReqProcessStatus.Error), binaryOp.NotEqual), binaryOp.AndLogical), modLine);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(reqIdMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(statusLine, SDSModifyRequestLine.__k_Status_ID), new valueNode(DRABETROSourceReqProcessStatus.Error), binaryOp.NotEqual), binaryOp.AndLogical), modLine);
                 modLine.EndFind();
                 if(TrueFalseHelper.TrueFalse(modLine.RecId)) {
                     ready = false;
@@ -412,8 +412,8 @@ namespace Dynamics.AX.Application
                     // the first of these yields true.
                     modLine.Find(modLine.__tablehandle());
                     modLine.FirstOnly();
-                    DRABETROModifyRequestLine anyLine = modLine;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(anyLine, DRABETROModifyRequestLine.__k_ModifyReqId_ID), new valueNode(ModifyReqId), binaryOp.Equal), modLine);
+                    SDSModifyRequestLine anyLine = modLine;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(anyLine, SDSModifyRequestLine.__k_ModifyReqId_ID), new valueNode(ModifyReqId), binaryOp.Equal), modLine);
                     modLine.EndFind();
                     if(TrueFalseHelper.TrueFalse(modLine.RecId)) {
                         ready = true;

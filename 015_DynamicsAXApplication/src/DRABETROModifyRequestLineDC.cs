@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
         
         [GeneratedCode("xppc", "7.0.0.0")]
         [System.Diagnostics.DebuggerHidden]
-        public static DRABETROModifyRequestLineDC newTableFromRecord([In] DRABETROModifyRequestLine _requestLine)
+        public static DRABETROModifyRequestLineDC newTableFromRecord([In] SDSModifyRequestLine _requestLine)
         {
             if (DRABETROModifyRequestLineDCCoCHelper.newTableFromRecordList.Count > 0)
             {
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
-        public static DRABETROModifyRequestLineDC gtf([In] DRABETROModifyRequestLine _requestLine)
+        public static DRABETROModifyRequestLineDC gtf([In] SDSModifyRequestLine _requestLine)
         {
             XppPrePostArgs _pre_post_args = default;
             bool pushedManagedStackFrame = false;
@@ -543,11 +543,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common requestLineArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(_pre_post_args.getArg(@"_requestLine")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (requestLineArg != null && requestLineArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _requestLine = (DRABETROModifyRequestLine)requestLineArg.GetMapTable();
+                            _requestLine = (SDSModifyRequestLine)requestLineArg.GetMapTable();
                         }
                         else
                         {
-                            _requestLine = new DRABETROModifyRequestLine();
+                            _requestLine = new SDSModifyRequestLine();
                             _requestLine.SetNullCursor();
                         }
                     }
@@ -902,7 +902,7 @@ namespace Dynamics.AX.Application
             }
             
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROModifyRequestLineDC meo(DRABETROModifyRequestLineDC instance, DRABETROModifyRequestLine arg0)
+            public static DRABETROModifyRequestLineDC meo(DRABETROModifyRequestLineDC instance, SDSModifyRequestLine arg0)
             {
                 System.Collections.Generic.Stack<int> stack = DRABETROModifyRequestLineDC.gtk();
                 if (stack != null)
@@ -927,7 +927,7 @@ namespace Dynamics.AX.Application
         }
 
         public delegate DRABETROModifyRequestLineDC akg();
-        public delegate DRABETROModifyRequestLineDC akh(DRABETROModifyRequestLine p0);
+        public delegate DRABETROModifyRequestLineDC akh(SDSModifyRequestLine p0);
         public delegate DRABETROModifyRecordType akc(DRABETROModifyRequestLineDC p0, DRABETROModifyRecordType p1);
         public delegate DRABETROModifyReqAction ake(DRABETROModifyRequestLineDC p0, DRABETROModifyReqAction p1);
         public delegate string akd(DRABETROModifyRequestLineDC p0, string p1);

@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application
     public class DRABETROMyTeamAttedanceDC
     {
         public int totalEmployees;
-        public DRABETROAttendancePresentListDC attendancePresentList;
-        public DRABETROAttendanceAbsentListDC attendanceAbsentList;
+        public SDSAttendancePresentListDC attendancePresentList;
+        public SDSAttendanceAbsentListDC attendanceAbsentList;
 
         /// <summary>
         /// Protected so instances come from construct or newFromTableRecord rather than direct
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
         }
 
         [DataMemberAttribute("AttendancePresentList")]
-        public virtual DRABETROAttendancePresentListDC parmAttendancePresentList(DRABETROAttendancePresentListDC _attendancePresentList = null, bool _useCurrentValue = true)
+        public virtual SDSAttendancePresentListDC parmAttendancePresentList(SDSAttendancePresentListDC _attendancePresentList = null, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
         }
 
         [DataMemberAttribute("AttendanceAbsentList")]
-        public virtual DRABETROAttendanceAbsentListDC parmAttendanceAbsentList(DRABETROAttendanceAbsentListDC _attendanceAbsentList = null, bool _useCurrentValue = true)
+        public virtual SDSAttendanceAbsentListDC parmAttendanceAbsentList(SDSAttendanceAbsentListDC _attendanceAbsentList = null, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
             {
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
             return new DRABETROMyTeamAttedanceDC();
         }
 
-        public static DRABETROMyTeamAttedanceDC newFromTableRecord(DRABETROAttendancePresentListDC _attendancePresentList, DRABETROAttendanceAbsentListDC _attendanceAbsentList)
+        public static DRABETROMyTeamAttedanceDC newFromTableRecord(SDSAttendancePresentListDC _attendancePresentList, SDSAttendanceAbsentListDC _attendanceAbsentList)
         {
             // Only the two lists are set here; the total is left at zero, so callers must set
             // parmTotalCount themselves or it serialises as zero.

@@ -55,10 +55,10 @@ namespace Dynamics.AX.Application
 
         #region Methods
 
-        /// <summary>Adds the specified <c>DRABETROMyTeamDCV2</c> into the list.</summary>
-        /// <param name="_myTeamDCV2">The <c>DRABETROMyTeamDCV2</c> to add into the list.</param>
+        /// <summary>Adds the specified <c>SDSMyTeamDCV2</c> into the list.</summary>
+        /// <param name="_myTeamDCV2">The <c>SDSMyTeamDCV2</c> to add into the list.</param>
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void addTeamToList([System.Runtime.InteropServices.In] DRABETROMyTeamDCV2 _myTeamDCV2)
+        public virtual void addTeamToList([System.Runtime.InteropServices.In] SDSMyTeamDCV2 _myTeamDCV2)
         {
             if (DRABETROMyTeamListDCV2CoCHelper.addTeamToListList.Count > 0)
             {
@@ -85,12 +85,12 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Adds the specified <c>DRABETROMyTeamDCV2</c> into the list.
+        /// Adds the specified <c>SDSMyTeamDCV2</c> into the list.
         /// </summary>
         /// <param name="_myTeamDCV2">
-        /// The <c>DRABETROMyTeamDCV2</c> to add into the list.
+        /// The <c>SDSMyTeamDCV2</c> to add into the list.
         /// </param>
-        public void teamList_addTeamToList([System.Runtime.InteropServices.In] DRABETROMyTeamDCV2 _myTeamDCV2)
+        public void teamList_addTeamToList([System.Runtime.InteropServices.In] SDSMyTeamDCV2 _myTeamDCV2)
         {
             bool exceptionThrown = false;
 
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
                     {
                         __xpp_arguments_addTeamToList.addArg("_myTeamDCV2", _myTeamDCV2);
                         addTeamToListPre(__xpp_arguments_addTeamToList);
-                        _myTeamDCV2 = (DRABETROMyTeamDCV2)__xpp_arguments_addTeamToList.getArg("_myTeamDCV2");
+                        _myTeamDCV2 = (SDSMyTeamDCV2)__xpp_arguments_addTeamToList.getArg("_myTeamDCV2");
                     }
                 }
 
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
             #region CoC
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void invokeAddTeamToList(DRABETROMyTeamListDCV2 instance, DRABETROMyTeamDCV2 arg0)
+            public static void invokeAddTeamToList(DRABETROMyTeamListDCV2 instance, SDSMyTeamDCV2 arg0)
             {
                 System.Collections.Generic.Stack<int> newStack0 = instance.__PushPreEventLocalStackForMethod("addTeamToList");
                 System.Collections.Generic.Stack<int> localStackPushForLoopHeader0 = newStack0;
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
                         {
                             DRABETROMyTeamListDCV2.AddTeamToListHandler handler0 = addTeamToListList[peekFromStack];
                             DRABETROMyTeamListDCV2 tmpInstance0 = instance;
-                            DRABETROMyTeamDCV2 tmpArg0 = arg0;
+                            SDSMyTeamDCV2 tmpArg0 = arg0;
                             System.Collections.Generic.Stack<int> tmpStackForLoopHeader0 = localStackPushForLoopHeader0;
                             tmpStackForLoopHeader0.Pop();
                             tmpStackForLoopHeader0.Push(peekFromStack + 1);
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Event handler delegate for method addTeamToList.
         /// </summary>
-        public delegate void AddTeamToListHandler(DRABETROMyTeamListDCV2 instance, DRABETROMyTeamDCV2 arg0);
+        public delegate void AddTeamToListHandler(DRABETROMyTeamListDCV2 instance, SDSMyTeamDCV2 arg0);
 
         /// <summary>
         /// Event handler delegate for method parmTeamList.
@@ -525,15 +525,15 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmTeamList"), System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<DRABETROMyTeamDCV2> __k_parmTeamList
+        public virtual System.Collections.Generic.List<SDSMyTeamDCV2> __k_parmTeamList
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROMyTeamDCV2>(parmTeamList());
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSMyTeamDCV2>(parmTeamList());
             }
             set
             {
-                parmTeamList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<DRABETROMyTeamDCV2>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                parmTeamList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<SDSMyTeamDCV2>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
             }
         }
 

@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public static SDSExcuseSetupDC newTableFromRecord([In] SDSExcuseSetup _excuseSetup)
+        public static SDSExcuseSetupDC newTableFromRecord([In] DRABETROExcuseSetup _excuseSetup)
         {
             if (SDSExcuseSetupDC.SDSExcuseSetupDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static SDSExcuseSetupDC newTableFromRecordInner([In] SDSExcuseSetup _excuseSetup)
+        public static SDSExcuseSetupDC newTableFromRecordInner([In] DRABETROExcuseSetup _excuseSetup)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -189,14 +189,14 @@ namespace Dynamics.AX.Application
                         SDSExcuseSetupDC.newTableFromRecordPre(args);
                         object common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getArg("_excuseSetup"));
                         Microsoft.Dynamics.Ax.Xpp.Common commonRecord = common as Microsoft.Dynamics.Ax.Xpp.Common;
-                        SDSExcuseSetup setup;
+                        DRABETROExcuseSetup setup;
                         if ((commonRecord != null) && (commonRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            setup = (SDSExcuseSetup) commonRecord.GetMapTable();
+                            setup = (DRABETROExcuseSetup) commonRecord.GetMapTable();
                         }
                         else
                         {
-                            setup = new SDSExcuseSetup();
+                            setup = new DRABETROExcuseSetup();
                             setup.SetNullCursor();
                         }
                         _excuseSetup = setup;
@@ -1828,7 +1828,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmDisableMissingPunchValidationTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static SDSExcuseSetupDC newTableFromRecordNext(SDSExcuseSetupDC _instance, SDSExcuseSetup _excuseSetup)
+            public static SDSExcuseSetupDC newTableFromRecordNext(SDSExcuseSetupDC _instance, DRABETROExcuseSetup _excuseSetup)
             {
                 System.Collections.Generic.Stack<int> stack = SDSExcuseSetupDC.getNewTableFromRecordStack();
                 if ((stack != null) && (newTableFromRecordList != null) && (stack.Count != 0))
@@ -2404,7 +2404,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSExcuseSetupDC NewTableFromRecordDelegate(SDSExcuseSetup _excuseSetup);
+        public delegate SDSExcuseSetupDC NewTableFromRecordDelegate(DRABETROExcuseSetup _excuseSetup);
 
         public delegate string ParmConfirmationArabicDelegate(SDSExcuseSetupDC _instance, string _value);
 

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         public List expenseLineList;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callContexts;
-        public delegate void cy(SDSExpenseLineDCList _instance, SDSExpenseLineDC _expenseLineDC);
+        public delegate void cy(SDSExpenseLineDCList _instance, DRABETROExpenseLineDC _expenseLineDC);
         public delegate List cz(SDSExpenseLineDCList _instance, List _expenseLineList);
         public delegate SDSExpenseLineDCList da();
 
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addexpenseLineList([In] SDSExpenseLineDC _expenseLineDC)
+        public virtual void addexpenseLineList([In] DRABETROExpenseLineDC _expenseLineDC)
         {
             if (SDSExpenseLineDCList.SDSExpenseLineDCListCoCHelper.addexpenseLineListList.Count > 0)
             {
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void cap([In] SDSExpenseLineDC _expenseLineDC)
+        public void cap([In] DRABETROExpenseLineDC _expenseLineDC)
         {
             bool flag = false;
             XppPrePostArgs args = null;
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_expenseLineDC", _expenseLineDC);
                         cai(args);
-                        _expenseLineDC = (SDSExpenseLineDC)args.getArg("_expenseLineDC");
+                        _expenseLineDC = (DRABETROExpenseLineDC)args.getArg("_expenseLineDC");
                     }
                 }
                 this.expenseLineList.addEnd(_expenseLineDC);
@@ -331,15 +331,15 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never), System.Runtime.Serialization.DataMember(Name="parmExpenseLineList")]
-        public virtual List<SDSExpenseLineDC> __k_parmExpenseLineList
+        public virtual List<DRABETROExpenseLineDC> __k_parmExpenseLineList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSExpenseLineDC>(this.parmExpenseLineList());
+                return List.XppCollectionToDotNetCollection<DRABETROExpenseLineDC>(this.parmExpenseLineList());
             }
             set
             {
-                this.parmExpenseLineList(List.DotNetCollectionToXppCollection<SDSExpenseLineDC>(value, Types.Class), false);
+                this.parmExpenseLineList(List.DotNetCollectionToXppCollection<DRABETROExpenseLineDC>(value, Types.Class), false);
             }
         }
 
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             public static List<SDSExpenseLineDCList.da> constructList = new List<SDSExpenseLineDCList.da>(4);
 
             [DebuggerHidden]
-            public static void kxm(SDSExpenseLineDCList instance, SDSExpenseLineDC arg0)
+            public static void kxm(SDSExpenseLineDCList instance, DRABETROExpenseLineDC arg0)
             {
                 Stack<int> stack = instance.callContext("addexpenseLineList");
                 Stack<int> stack2 = stack;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                         {
                             SDSExpenseLineDCList.cy cy = SDSExpenseLineDCList.SDSExpenseLineDCListCoCHelper.addexpenseLineListList[index];
                             SDSExpenseLineDCList _instance = instance;
-                            SDSExpenseLineDC _expenseLineDC = arg0;
+                            DRABETROExpenseLineDC _expenseLineDC = arg0;
                             Stack<int> stack4 = stack2;
                             stack4.Pop();
                             stack4.Push(index + 1);

@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSNotesDC getPledgeText([System.Runtime.InteropServices.InAttribute()] string _requestId, [System.Runtime.InteropServices.InAttribute()] string _dataAreaId, [System.Runtime.InteropServices.InAttribute()] string _LanguageId, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public virtual DRABETRONotesDC getPledgeText([System.Runtime.InteropServices.InAttribute()] string _requestId, [System.Runtime.InteropServices.InAttribute()] string _dataAreaId, [System.Runtime.InteropServices.InAttribute()] string _LanguageId, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             // COC extension execution block(s)
             if (e)
@@ -441,11 +441,11 @@ namespace Dynamics.AX.Application
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public SDSNotesDC ext_Dynamics45_getPledgeText([System.Runtime.InteropServices.InAttribute()] string _requestId, [System.Runtime.InteropServices.InAttribute()] string _dataAreaId, [System.Runtime.InteropServices.InAttribute()] string _LanguageId, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public DRABETRONotesDC ext_Dynamics45_getPledgeText([System.Runtime.InteropServices.InAttribute()] string _requestId, [System.Runtime.InteropServices.InAttribute()] string _dataAreaId, [System.Runtime.InteropServices.InAttribute()] string _LanguageId, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             bool _scopeExited = false;
 
-            SDSNotesDC medicalPledgeText;
+            DRABETRONotesDC medicalPledgeText;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppParams = null;
 
             try
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                 SDSGeneralRequest tb_SDSGeneralRequest = new SDSGeneralRequest();
                 string pledgeAr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 string pledgeEn = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
-                SDSNotesDC SDSNotes = null;
+                DRABETRONotesDC SDSNotes = null;
 
                 // Values are truncated again after the pre handler, before the request lookup.
                 _requestId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_requestId, @"SDSGeneralRequestId");
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                         {
                             // The last two note fields are always empty strings here; only the
                             // Arabic and English pledge texts are filled in.
-                            SDSNotes = SDSNotesDC.newFromTable(pledgeAr, pledgeEn, "", "");
+                            SDSNotes = DRABETRONotesDC.newFromTable(pledgeAr, pledgeEn, "", "");
                         }
                     }
 
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
                     xppParams.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppParams.setReturnValue(medicalPledgeText);
                     ewb(xppParams);
-                    medicalPledgeText = (SDSNotesDC)xppParams.getReturnValue();
+                    medicalPledgeText = (DRABETRONotesDC)xppParams.getReturnValue();
                 }
 
                 return medicalPledgeText;

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Base body of reportName. It maps the setup's report type to a report design name through
-        /// SDSLetterReportDP.getReportDesign and runs pre and post event handlers around that.
+        /// DRABETROLetterReportDP.getReportDesign and runs pre and post event handlers around that.
         /// </summary>
         public string exw(SDSReportTemplateSetup reportTempletSetup)
         {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 // existing value would overwrite the earlier result.
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.EmployeCertificate)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.EmployeeCertificate");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.EmployeeCertificate");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.SalaryConfirmation)
@@ -301,89 +301,89 @@ namespace Dynamics.AX.Application
                     // only an explicit No keeps the fixed one.
                     if (SDSParameters.find().ShowDynamicSalaryLetter != NoYes.No)
                     {
-                        ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationDynamic");
+                        ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationDynamic");
                     }
                     else
                     {
-                        ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmation");
+                        ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmation");
                     }
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.CertificateTotalSalary)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalary");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalary");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.CertificateWithoutSalary)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalary");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalary");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.Bank)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Bank");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Bank");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.Hospital)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Hospital");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Hospital");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.BankConfirmation)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmation");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmation");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.CertificateWithoutSalaryV2)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV2");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV2");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.CertificateTotalSalaryV2)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV2");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV2");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.SalaryConfirmationV2)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV2");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV2");
                 }
 
                 // ConfidentialityCommitment has a design here but no branch in fileName, so that
                 // type gets a design while its file name stays the null string.
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.ConfidentialityCommitment)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.ConfidentialityCommitment");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.ConfidentialityCommitment");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.SalaryConfirmationV3)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV3");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV3");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.CertificateWithoutSalaryV3)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV3");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV3");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.CertificateTotalSalaryV3)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV3");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV3");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.BankConfirmationWithoutSalary)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalary");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalary");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.BankConfirmationWithoutSalaryV1)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalaryV1");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalaryV1");
                 }
 
                 if (reportTempletSetup.SDSReportTypes == SDSReportTypes_Values.SalaryDomiciliation)
                 {
-                    ret = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryDomiciliation");
+                    ret = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryDomiciliation");
                 }
 
                 result = ret;

@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                                 // The file server upload takes the PDF as a Base64 string. For
                                 // example, 3 bytes become 4 characters.
                                 string base64ByteArr = System.Convert.ToBase64String(ms.ToArray());
-                                ar = SDSAttachFile.uploadFileToFileServer(filename, datatype, filepath, base64ByteArr);
+                                ar = DRABETROAttachFile.uploadFileToFileServer(filename, datatype, filepath, base64ByteArr);
                             }
                         }
                     }

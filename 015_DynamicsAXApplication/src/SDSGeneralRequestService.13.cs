@@ -205,7 +205,7 @@ public virtual SDSLookupListDC getVisaPeriodID_lookup([In]string     _VisaBookin
 			lookupList=new SDSLookupListDC();
 			lookupDC=null;
 			visaBookingType=new SDSVisaBookingType();
-			SDSVisaPeriods visaPeriods=new SDSVisaPeriods();
+			DRABETROVisaPeriods visaPeriods=new DRABETROVisaPeriods();
 			_VisaBookingId=EdtHelper.GetEdtStringTruncated(_VisaBookingId,@"SDSVisaBookingID");
 			_dataAreaid=EdtHelper.GetEdtStringTruncated(_dataAreaid,@"DataAreaId");
 			_LanguageId=EdtHelper.GetEdtStringTruncated(_LanguageId,@"LanguageId");
@@ -229,15 +229,15 @@ public virtual SDSLookupListDC getVisaPeriodID_lookup([In]string     _VisaBookin
 					QueryBuildDataSource queryDataSource=null;
 					QueryBuildRange      queryRange=null;
 					QueryRun      queryRun=null;
-					queryDataSource=query.addDataSource(SDSVisaPeriods.__k_SDSVisaPeriodsId);
-					queryRange=queryDataSource.addRange(SDSVisaPeriods.__k_BookingType_ID);
+					queryDataSource=query.addDataSource(DRABETROVisaPeriods.__k_DRABETROVisaPeriodsId);
+					queryRange=queryDataSource.addRange(DRABETROVisaPeriods.__k_BookingType_ID);
 					// Periods are matched by a wildcard on the booking type's Description, the
 					// same way as the exit-type lookup.
 					queryRange.value(PredefinedFunctions.strfmt(@"*%1*",visaBookingType.Description));
 					queryRun=(QueryRun)ReflectionCallHelper.MakeNewQueryRunObj(@"",new Args(null,query));
 					while(queryRun.next()!= false)
 					{
-						Common      common=queryRun.get(SDSVisaPeriods.__k_SDSVisaPeriodsId);
+						Common      common=queryRun.get(DRABETROVisaPeriods.__k_DRABETROVisaPeriodsId);
 						// A null buffer becomes a null cursor, so an empty or odd row still yields
 						// a lookup entry and does not fail.
 						if(common== null)
@@ -245,14 +245,14 @@ public virtual SDSLookupListDC getVisaPeriodID_lookup([In]string     _VisaBookin
 							common=new Common();
 							common.SetNullCursor();
 						}
-						SDSVisaPeriods      visaPeriodsRecord;
+						DRABETROVisaPeriods      visaPeriodsRecord;
 						if(common.GetType()!= typeof(Common))
 						{
-							visaPeriodsRecord=(SDSVisaPeriods)common.GetMapTable();
+							visaPeriodsRecord=(DRABETROVisaPeriods)common.GetMapTable();
 						}
 						else
 						{
-							visaPeriodsRecord=new SDSVisaPeriods();
+							visaPeriodsRecord=new DRABETROVisaPeriods();
 							visaPeriodsRecord.SetNullCursor();
 						}
 						visaPeriods=visaPeriodsRecord;

@@ -452,9 +452,9 @@ namespace Dynamics.AX.Application
         public delegate SDSMyTeamListDC yc(SDSGeneralRequestService _instance, long _number, string _category);
         public delegate SDSGeneralRequestListDC xj(SDSGeneralRequestService _instance, long _personnelNumber, string _subGroupCode);
         public delegate SDSGeneralRequestListDC xk(SDSGeneralRequestService _instance, long _personnelNumber, SDSGeneralNature _natureOfGeneralRequest, string _subGroupCode);
-        public delegate SDSNotesDC xz(SDSGeneralRequestService _instance, string _generalRequestRefId, string _category, string _userGroup);
+        public delegate DRABETRONotesDC xz(SDSGeneralRequestService _instance, string _generalRequestRefId, string _category, string _userGroup);
         public delegate SDSPolicyDC xl(SDSGeneralRequestService _instance, string _inputPolicyId, string _personnelNumber, string _condition);
-        public delegate SDSGeneralRequestReasonCodeInfoList xm(SDSGeneralRequestService _instance, SDSGeneralNature _natureOfGeneralRequest, string _pPositionID, string _userGroup);
+        public delegate DRABETROGeneralRequestReasonCodeInfoList xm(SDSGeneralRequestService _instance, SDSGeneralNature _natureOfGeneralRequest, string _pPositionID, string _userGroup);
         public delegate SDSGeneralGroupDCList xp(SDSGeneralRequestService _instance, SDSGeneralNature _natureOfGeneralRequest, string _gender, string _pMaritalStatus);
         public delegate SDSGeneralRequestIdInfoList xn(SDSGeneralRequestService _instance, string _category, string _subGroupCode);
         public delegate SDSGeneralRequestIdInfoList xo(SDSGeneralRequestService _instance, SDSGeneralNature _natureOfGeneralRequest, string _category, string _subGroupCode);
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
         public delegate SDSLookupListDC yd(SDSGeneralRequestService _instance, string category, string subgroupCode);
         public delegate SDSLookupListDC ye(SDSGeneralRequestService _instance, string category, string subgroupCode, string visaType);
         public delegate SDSLookupListDC yf(SDSGeneralRequestService _instance, string category, string subgroupCode, string visaType);
-        public delegate SDSWorkflowApprovalWorkItemHistory xq(SDSGeneralRequestService _instance, string _workItemId, string _workList);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory xq(SDSGeneralRequestService _instance, string _workItemId, string _workList);
         public delegate bool xr(SDSGeneralRequestService _instance, Guid _receiveLeaveRequestLine);
         public delegate SDSServiceStatusDC xs(SDSGeneralRequestService _instance, string _action, string _sourceRefId, string _userConsent);
         public delegate SDSServiceStatusDC xy(SDSGeneralRequestService _instance, string _action, string _sourceRefId, string _userConsent);

@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                      if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("SDSGeneralReqWF").DefaultConfiguration != NoYes.No)
                      {
                         currWFState = generalRequestTrans.WorkflowState;
-                        SDSWorkflowResultDC webMethodResult = SDSWorkflowService.reSubmitWF(generalRequestTrans.RecId, SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId, generalRequestTrans.Comments, generalRequestTrans.Worker, _dataAreaid, _LanguageId, generalRequestTrans.RequestId);
+                        SDSServiceBooleanDC webMethodResult = SDSWorkflowService.reSubmitWF(generalRequestTrans.RecId, SDSGeneralRequestTrans.__k_SDSGeneralRequestTransId, generalRequestTrans.Comments, generalRequestTrans.Worker, _dataAreaid, _LanguageId, generalRequestTrans.RequestId);
                         if (webMethodResult.parmStatus())
                         {
                            reSubmitted = true;

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 		public SDSPolicyDC ___getPolicyDetails( [In] string _policyCode, [In] string _dataAreaid,  [In] string _LanguageId, [In] bool _setDefaultLanguage = true)
 		{
 			SDSPolicyDC policyDC = SDSPolicyDC.construct();
-			SDSPolicies sdsPolicies = new SDSPolicies();
+			DRABETROPolicies sdsPolicies = new DRABETROPolicies();
 			
 			// Inputs are cut to their field lengths before they are used in queries or the company
 			// switch, so over-long values match on their truncated prefix instead of failing.
@@ -44,8 +44,8 @@ namespace Dynamics.AX.Application
 				((Common)sdsPolicies).FirstOnly();
 				// The lookup needs both the policy nature value 5 and the code to match. With
 				// FirstOnly, at most one record is read.
-				binNode natureCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsPolicies, SDSPolicies.__k_PolicyNature_ID), new valueNode(5), QueryOperatorEqual);
-				binNode codeCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsPolicies, SDSPolicies.__k_PolicyCode_ID), new valueNode(_policyCode), QueryOperatorEqual);
+				binNode natureCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsPolicies, DRABETROPolicies.__k_PolicyNature_ID), new valueNode(5), QueryOperatorEqual);
+				binNode codeCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsPolicies, DRABETROPolicies.__k_PolicyCode_ID), new valueNode(_policyCode), QueryOperatorEqual);
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(natureCondition, codeCondition, QueryOperatorAnd), sdsPolicies);
 				((Common)sdsPolicies).EndFind();
 				// If no policy matches, the buffer stays empty, so the contract is returned with
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable( EditorBrowsableState.Never )]
 		[DebuggerHidden]
-		public virtual SDSGeneralRequestReasonCodeInfoList getReasonCodes ([In] SDSGeneralNature _nature, [In] string _dataAreaid, [In] string _LanguageId, [In] bool _setDefaultLanguage = true)
+		public virtual DRABETROGeneralRequestReasonCodeInfoList getReasonCodes ([In] SDSGeneralNature _nature, [In] string _dataAreaid, [In] string _LanguageId, [In] bool _setDefaultLanguage = true)
 		{
 			if (_setDefaultLanguage)
 			{
@@ -96,9 +96,9 @@ namespace Dynamics.AX.Application
 		}
 
 		[EditorBrowsable( EditorBrowsableState.Never )]
-		public SDSGeneralRequestReasonCodeInfoList ___getReasonCodes([In] SDSGeneralNature _nature, [In] string _dataAreaid,  [In] string _LanguageId,  [In] bool _setDefaultLanguage = true)
+		public DRABETROGeneralRequestReasonCodeInfoList ___getReasonCodes([In] SDSGeneralNature _nature, [In] string _dataAreaid,  [In] string _LanguageId,  [In] bool _setDefaultLanguage = true)
 		{
-			SDSGeneralRequestReasonCodeInfoList reasonCodeList = new SDSGeneralRequestReasonCodeInfoList();
+			DRABETROGeneralRequestReasonCodeInfoList reasonCodeList = new DRABETROGeneralRequestReasonCodeInfoList();
 			HcmReasonCode hcmReasonCode = new HcmReasonCode();
 			
 			_dataAreaid = GetEdtStringTruncated(_dataAreaid, "DataAreaId");

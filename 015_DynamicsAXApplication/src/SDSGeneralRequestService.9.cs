@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                     _LanguageId = "en-us";
                 }
                 SDSGroupRequestIdList requestIdList = SDSGroupRequestIdList.construct();
-                SDSGroupRequestIdDC requestIdDC = null;
+                DRABETROGroupRequestIdDC requestIdDC = null;
                 SDSGeneralRequest generalRequest = new SDSGeneralRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -300,8 +300,8 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(groupFilter, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inactiveRequest, SDSGeneralRequest.__k_InActive_ID), new valueNode(0), 0x12), 13), generalRequest);
                     while (generalRequest.NextRec())
                     {
-                        requestIdDC = SDSGroupRequestIdDC.newTableFromRecord(generalRequest);
-                        SDSGroupRequestIdDC currentDC = requestIdDC;
+                        requestIdDC = DRABETROGroupRequestIdDC.newTableFromRecord(generalRequest);
+                        DRABETROGroupRequestIdDC currentDC = requestIdDC;
                         bool isMrnRequest;
                         // The MRN is shown only when all three hold: the nature is
                         // ServiceJobMoreOptions, the request has ShowMRNNumber set, and the
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
         /// and the core body exm runs directly when no extensions are registered.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]
-        public virtual SDSWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             if (e)
             {

@@ -34,13 +34,13 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Xpp.OptionalParameterGeneratedMethodAttribute]
-        public SDSWorkflowApprovalWorkItemHistory exm(string _requestId, string _LanguageId, bool _useDefaults = true)
+        public DRABETROWorkflowApprovalWorkItemHistory exm(string _requestId, string _LanguageId, bool _useDefaults = true)
         {
             Xpp.XppPrePostArgs args = null;
             WorkflowTrackingTable trackingTable = null;
             WorkflowTrackingStatusTable trackingStatusTable = null;
             WorkflowTrackingStatusTable firstStatusTable = null;
-            SDSWorkflowApprovalWorkItemHistory history;
+            DRABETROWorkflowApprovalWorkItemHistory history;
 
             try
             {
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 
                     while (trackingBuffer.NextRec())
                     {
-                        SDSWorkflowApprovalWorkItemComment workItemComment = new SDSWorkflowApprovalWorkItemComment();
+                        DRABETROWorkflowApprovalWorkItemComment workItemComment = new DRABETROWorkflowApprovalWorkItemComment();
                         workItemComment.parmComment(commentTable.Comment);
                         workItemComment.parmUserId(trackingTable.User);
                         workItemComment.parmDateTime(((Xpp.Common)commentTable).createdDateTime);
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                         comments.addEnd(workItemComment);
                     }
 
-                    history = new SDSWorkflowApprovalWorkItemHistory();
+                    history = new DRABETROWorkflowApprovalWorkItemHistory();
                     history.parmCorrelationId(correlationId);
                     history.parmComments(comments);
                 }
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(history);
                     evj.Invoke(args);
-                    history = (SDSWorkflowApprovalWorkItemHistory)args.getReturnValue();
+                    history = (DRABETROWorkflowApprovalWorkItemHistory)args.getReturnValue();
                 }
             }
             finally

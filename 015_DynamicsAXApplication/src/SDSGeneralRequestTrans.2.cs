@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
                 // has only one value, at most one of them assigns the name.
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.EmployeCertificate)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.EmployeeCertificate");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.EmployeeCertificate");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.SalaryConfirmation)
                 {
@@ -535,68 +535,68 @@ namespace Dynamics.AX.Application
                     // it, and the fixed design otherwise.
                     if (SDSParameters.find().ShowDynamicSalaryLetter != NoYes.No)
                     {
-                        reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationDynamic");
+                        reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationDynamic");
                     }
                     else
                     {
-                        reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmation");
+                        reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmation");
                     }
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.CertificateTotalSalary)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalary");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalary");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.CertificateWithoutSalary)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalary");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalary");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.Bank)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Bank");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Bank");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.Hospital)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Hospital");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.Hospital");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.BankConfirmation)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmation");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmation");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.CertificateWithoutSalaryV2)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV2");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV2");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.CertificateTotalSalaryV2)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV2");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV2");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.SalaryConfirmationV2)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV2");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV2");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.SalaryConfirmationV3)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV3");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryConfirmationV3");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.CertificateTotalSalaryV3)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV3");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateTotalSalaryV3");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.CertificateWithoutSalaryV3)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV3");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.CertificateWithoutSalaryV3");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.BankConfirmationWithoutSalary)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalary");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalary");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.BankConfirmationWithoutSalaryV1)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalaryV1");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.BankConfirmationWithoutSalaryV1");
                 }
                 if (reportTempletSetup.SDSReportTypes == ExtensibleEnumValues.SDSReportTypes_Values.SalaryDomiciliation)
                 {
-                    reportDesigName = SDSLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryDomiciliation");
+                    reportDesigName = DRABETROLetterReportDP.getReportDesign(reportTempletSetup, "SDSLetterReport.SalaryDomiciliation");
                 }
                 returnVar = reportDesigName;
             }

@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         flag1 = base.Validatewrite();
         // Each check runs only while all earlier ones passed, so the order fixes which error the
         // user sees first, and later checks can assume that earlier ones hold.
-        flag1 = flag1 ? SDSValidations.checkContrat(this.Worker, this.TransDate) : false;
+        flag1 = flag1 ? DRABETROValidations.checkContrat(this.Worker, this.TransDate) : false;
         flag1 = flag1 ? this.checkDocumnets() : false;
         flag1 = flag1 ? this.checkLoanedEquipment() : false;
         flag1 = flag1 ? this.checkOnBehalfOf() : false;

@@ -95,8 +95,8 @@ namespace Dynamics.AX.Application
             Date endDate = DateTimeUtil.date(this.TransferNewPositionEndDate);
             Date finalDate = PredefinedFunctions.GetNullDate();
 
-            RALRANORPosForecastLineDet detailTo = new RALRANORPosForecastLineDet();
-            RALRANORPosForecastLineDet detailCopy = new RALRANORPosForecastLineDet();
+            MPPosForecastLineDet detailTo = new MPPosForecastLineDet();
+            MPPosForecastLineDet detailCopy = new MPPosForecastLineDet();
             bool updated = false;
 
             // All inserts, the request update and the header update commit together or not at all.
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     detailTo.Search(detailTo.__tablehandle());
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(detailTo, RALRANORPosForecastLineDet.__k_ReferenceLine_ID),
+                            PredefinedFunctions.newFieldExpr(detailTo, MPPosForecastLineDet.__k_ReferenceLine_ID),
                             new valueNode(linesTo.RecId),
                             QueryOperatorEqual),
                         detailTo);

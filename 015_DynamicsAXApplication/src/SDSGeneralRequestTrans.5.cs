@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
     {
       bool flag = false;
       XppPrePostArgs xppPrePostArgs = null;
-      SDSRequestTransMailList sdsRequestTransMailList = null;
+      DRABETRORequestTransMailList sdsRequestTransMailList = null;
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSGeneralRequestTrans.xpp", "Dynamics.AX.Application.SDSGeneralRequestTrans::convertDisciplinaryReqToTransEmail", 1613);
@@ -229,13 +229,13 @@ namespace Dynamics.AX.Application
         string          bodyText = PredefinedFunctions.GetNullString();
         bool            sentOk = false;
         SDSUserInfo     sdsUserInfo = new SDSUserInfo();
-        sdsRequestTransMailList = new SDSRequestTransMailList();
+        sdsRequestTransMailList = new DRABETRORequestTransMailList();
         fromMail = EdtHelper.GetEdtStringTruncated(SysEmailParameters.find().SMTPUserName, "Email");
         sdsUserInfo = SDSUserInfo.findByWorker(_request.Worker);
         sdsRequestTransMailList.Search(sdsRequestTransMailList.__tablehandle());
         // Mail list rows whose conversion setting is 6 or 0 are selected.
-        binNode conversionNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsRequestTransMailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(6), 18);
-        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(conversionNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsRequestTransMailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), sdsRequestTransMailList);
+        binNode conversionNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsRequestTransMailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(6), 18);
+        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(conversionNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sdsRequestTransMailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), sdsRequestTransMailList);
         while (sdsRequestTransMailList.NextRec())
         {
           // The recipient is a position, so the worker is resolved through that position's worker
@@ -333,13 +333,13 @@ namespace Dynamics.AX.Application
                 Global.info(PredefinedFunctions.strfmt(nodeValue, objArray));
                 // Each successful send is logged in the mail history with the request id and a
                 // Done status.
-                SDSRequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.TransactionId, "Email sent", 0L, "Done", "Disciplinary Request");
+                DRABETRORequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.TransactionId, "Email sent", 0L, "Done", "Disciplinary Request");
               }
               else
               {
                 // The failure is logged before the error is thrown, so the history row records the
                 // attempt even though processing stops at the first failed send.
-                SDSRequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.TransactionId, "UnSend", 0L, "Failed", "Disciplinary Request");
+                DRABETRORequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.TransactionId, "UnSend", 0L, "Failed", "Disciplinary Request");
                 // Recipients after this one are not mailed once a send fails.
                 throw XppExceptions.Throw((int) Global.error(LabelHelper.GetLabel("SDS", "@SDS4422")));
               }

@@ -148,9 +148,9 @@ namespace Dynamics.AX.Application
         private static string getExcuseReportDesign(SDSExcuseRequest _excuseRequest)
         {
             string ret = PredefinedFunctions.GetNullString();
-            SDSExcuseSetup excuseSetup = new SDSExcuseSetup();
+            DRABETROExcuseSetup excuseSetup = new DRABETROExcuseSetup();
 
-            excuseSetup = SDSExcuseSetup.find(_excuseRequest.ExcuseId);
+            excuseSetup = DRABETROExcuseSetup.find(_excuseRequest.ExcuseId);
 
             if (excuseSetup.AllowThirdPartyReport != NoYes.No)
             {
@@ -240,9 +240,9 @@ namespace Dynamics.AX.Application
         private static string getShiftReportDesign(SDSShiftRequestTable _shiftRequestTable)
         {
             string ret = PredefinedFunctions.GetNullString();
-            SDSShiftRequestType shiftRequestType = new SDSShiftRequestType();
+            DRABETROShiftRequestType shiftRequestType = new DRABETROShiftRequestType();
 
-            shiftRequestType = SDSShiftRequestType.find(_shiftRequestTable.ShiftRequestTypeId);
+            shiftRequestType = DRABETROShiftRequestType.find(_shiftRequestTable.ShiftRequestTypeId);
 
             if (shiftRequestType.AllowThirdPartyReport != NoYes.No)
             {

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs pppArguments = null;
             SDSGeneralRequestTrans transaction = null;
             SDSUserGroupInfo userGroup = null;
-            SDSUserGroupList userGroupList = null;
+            DRABETROUserGroupList userGroupList = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSGlobal.xpp", "Dynamics.AX.Application.SDSGlobal::checkJoiningConfirmation", 2433U);
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                         if (TrueFalseHelper.TrueFalse(info.RecId))
                         {
                             userGroup = new SDSUserGroupInfo();
-                            userGroupList = new SDSUserGroupList();
+                            userGroupList = new DRABETROUserGroupList();
                             userGroup.Find(userGroup.__tablehandle());
                             userGroup.FirstOnly();
                             // Only groups whose JoiningConfirmation field equals 1 are considered.
@@ -64,9 +64,9 @@ namespace Dynamics.AX.Application
                             // worker's AppUserId (13 ANDs the two conditions). Any single match is
                             // enough, because only the first row is fetched.
                             userGroupList.Join(2, userGroup, userGroupList.__tablehandle());
-                            fieldExpr groupIdField = PredefinedFunctions.newFieldExpr(userGroupList, SDSUserGroupList.__k_UserGroupId_ID);
+                            fieldExpr groupIdField = PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID);
                             binNode groupCondition = PredefinedFunctions.newBinNode(groupIdField, PredefinedFunctions.newFieldExpr(userGroup, SDSUserGroupInfo.__k_UserGroupId_ID), 18);
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(groupCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, SDSUserGroupList.__k_AppUserId_ID), new valueNode(info.AppUserId), 18), 13), userGroupList);
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(groupCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(info.AppUserId), 18), 13), userGroupList);
                             userGroup.EndFind();
                             // A RecId of 0 after EndFind means no permitted group contains this
                             // user.
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs pppArguments = null;
             SDSGeneralRequestTrans transaction = null;
             SDSUserGroupInfo userGroup = null;
-            SDSUserGroupList userGroupList = null;
+            DRABETROUserGroupList userGroupList = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSGlobal.xpp", "Dynamics.AX.Application.SDSGlobal::checkJobConfirmation", 2488U);
@@ -206,16 +206,16 @@ namespace Dynamics.AX.Application
                         if (TrueFalseHelper.TrueFalse(info.RecId))
                         {
                             userGroup = new SDSUserGroupInfo();
-                            userGroupList = new SDSUserGroupList();
+                            userGroupList = new DRABETROUserGroupList();
                             userGroup.Find(userGroup.__tablehandle());
                             userGroup.FirstOnly();
                             // Permission here comes from the group's JobConfirmation field, not
                             // from JoiningConfirmation.
                             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, SDSUserGroupInfo.__k_JobConfirmation_ID), new valueNode(1), 18), userGroup);
                             userGroupList.Join(2, userGroup, userGroupList.__tablehandle());
-                            fieldExpr groupIdField = PredefinedFunctions.newFieldExpr(userGroupList, SDSUserGroupList.__k_UserGroupId_ID);
+                            fieldExpr groupIdField = PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID);
                             binNode groupCondition = PredefinedFunctions.newBinNode(groupIdField, PredefinedFunctions.newFieldExpr(userGroup, SDSUserGroupInfo.__k_UserGroupId_ID), 18);
-                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(groupCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, SDSUserGroupList.__k_AppUserId_ID), new valueNode(info.AppUserId), 18), 13), userGroupList);
+                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(groupCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(info.AppUserId), 18), 13), userGroupList);
                             userGroup.EndFind();
                             if (!EqualHelper.Equal(userGroup.RecId, 0L))
                             {

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs prepostargs = default;
             SDSGeneralRequestTrans sDSGeneralRequestTrans = default;
             SDSUserGroupInfo sdsUserGroupInfo = default;
-            SDSUserGroupList sdsUserGroupList = default;
+            DRABETROUserGroupList sdsUserGroupList = default;
             bool _publish = false;
             bool ret;
 
@@ -70,9 +70,9 @@ namespace Dynamics.AX.Application
                         if (global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(userInfo.RecId))
                         {
                             sdsUserGroupInfo = new SDSUserGroupInfo();
-                            sdsUserGroupList = new SDSUserGroupList();
+                            sdsUserGroupList = new DRABETROUserGroupList();
                             // This select returns only the first user group flagged for joining
-                            // confirmation that has a matching SDSUserGroupList row for this user.
+                            // confirmation that has a matching DRABETROUserGroupList row for this user.
                             // One match is enough, and the order among several matches does not
                             // change the result.
                             sdsUserGroupInfo.Find(sdsUserGroupInfo.__tablehandle());
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                             sdsUserGroupList.Join(2
                                 , sdsUserGroupInfo
                                 , sdsUserGroupList.__tablehandle());
-                            global::Microsoft.Dynamics.Ax.Xpp.fieldExpr userGroupIdField = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((global::Microsoft.Dynamics.Ax.Xpp.Common)sdsUserGroupList, SDSUserGroupList.__k_UserGroupId_ID);
+                            global::Microsoft.Dynamics.Ax.Xpp.fieldExpr userGroupIdField = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((global::Microsoft.Dynamics.Ax.Xpp.Common)sdsUserGroupList, DRABETROUserGroupList.__k_UserGroupId_ID);
                             global::Microsoft.Dynamics.Ax.Xpp.binNode userGroupIdJoin = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                 (global::Microsoft.Dynamics.Ax.Xpp.exprNode)userGroupIdField,
                                 (global::Microsoft.Dynamics.Ax.Xpp.exprNode)global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((global::Microsoft.Dynamics.Ax.Xpp.Common)sdsUserGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID),
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                             global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((global::Microsoft.Dynamics.Ax.Xpp.exprNode)global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                                 (global::Microsoft.Dynamics.Ax.Xpp.exprNode)userGroupIdJoin,
                                 (global::Microsoft.Dynamics.Ax.Xpp.exprNode)global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                                    (global::Microsoft.Dynamics.Ax.Xpp.exprNode)global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((global::Microsoft.Dynamics.Ax.Xpp.Common)sdsUserGroupList, SDSUserGroupList.__k_AppUserId_ID),
+                                    (global::Microsoft.Dynamics.Ax.Xpp.exprNode)global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((global::Microsoft.Dynamics.Ax.Xpp.Common)sdsUserGroupList, DRABETROUserGroupList.__k_AppUserId_ID),
                                     (global::Microsoft.Dynamics.Ax.Xpp.exprNode)new global::Microsoft.Dynamics.Ax.Xpp.valueNode(userInfo.AppUserId),
                                     18),
                                 13),

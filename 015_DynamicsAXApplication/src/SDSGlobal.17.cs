@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static string getStoriesPhotoChain(SDSGlobal instance, SDSAnnouncementUserResponse ReceiverEmplid)
+            public static string getStoriesPhotoChain(SDSGlobal instance, DRABETROAnnouncementUserResponse ReceiverEmplid)
             {
                 Stack<int> stack = SDSGlobal.getStoriesPhotoStack();
                 Stack<int> stack2 = stack;
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                     if (num < getStoriesPhotoList.Count)
                     {
                         getStoriesPhotoDelegate storiesPhotoDelegate = getStoriesPhotoList[num];
-                        SDSAnnouncementUserResponse ReceiverEmplid2 = ReceiverEmplid;
+                        DRABETROAnnouncementUserResponse ReceiverEmplid2 = ReceiverEmplid;
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
                         stack3.Push(num + 1);

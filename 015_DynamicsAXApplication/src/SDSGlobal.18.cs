@@ -281,7 +281,7 @@ public partial class SDSGlobal : XppObjectBase
 		/// to extensions. They affect only the standard lookup.
 		/// </summary>
 		[DebuggerHidden]
-		public static SDSShiftRequestWorkerList lvl(SDSGlobal instance, long _employeeRecId, string _inputWorker, string _companyId = "", bool _showShiftInSameGroup = false, bool _allowSwapToSameWorkerShift = false, bool validateAssignmentOverride = true)
+		public static DRABETROShiftRequestWorkerList lvl(SDSGlobal instance, long _employeeRecId, string _inputWorker, string _companyId = "", bool _showShiftInSameGroup = false, bool _allowSwapToSameWorkerShift = false, bool validateAssignmentOverride = true)
 		{
 			var stackLocal = getShiftRequesterWorkerLookupForServiceRecursion();
 			Stack<int> recursion = stackLocal;

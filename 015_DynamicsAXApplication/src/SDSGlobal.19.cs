@@ -148,13 +148,13 @@ public partial class SDSGlobal : XppObjectBase
 
     public delegate string GetUsefulInfoBySourceInfoIdDelegate(int _tableId, long _recId);
 
-    public delegate SDSShiftRequestWorkerList GetWorkerInfoVarConfigDelegate(long _recId, string _value1, string _value2);
+    public delegate DRABETROShiftRequestWorkerList GetWorkerInfoVarConfigDelegate(long _recId, string _value1, string _value2);
 
     public delegate SDSSourceRequest SetShiftRequestFieldListDelegate(SDSSourceRequest _sourceRequest);
 
     public delegate SDSPaySlipSourceType GetPaySlipSourceTypeDelegate(MPTransactionTypeAll _transactionType);
 
-    public delegate string TranslateResponseCategoryDelegate(SDSAnnouncementUserResponse _response);
+    public delegate string TranslateResponseCategoryDelegate(DRABETROAnnouncementUserResponse _response);
 
     public delegate object[] GetExtendableOptionLeaveTypeDelegate();
 

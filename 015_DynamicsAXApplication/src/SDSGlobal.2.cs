@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public static string getStoriesPhoto([In] SDSAnnouncementUserResponse _announcementUserResponse)
+		public static string getStoriesPhoto([In] DRABETROAnnouncementUserResponse _announcementUserResponse)
 		{
 			if (SDSGlobalCoCHelper.getStoriesPhotoList.Count > 0)
 			{
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Returns the response image as Base64 text, or an empty string when no image is stored.
 		/// </summary>
-		public static string fjj([In] SDSAnnouncementUserResponse _announcementUserResponse)
+		public static string fjj([In] DRABETROAnnouncementUserResponse _announcementUserResponse)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			bool publisherScopeEntered = false;
@@ -442,11 +442,11 @@ namespace Dynamics.AX.Application
 						// "".
 						if (common != null && common.GetType() != typeof(Common))
 						{
-							_announcementUserResponse = (SDSAnnouncementUserResponse)common.GetMapTable();
+							_announcementUserResponse = (DRABETROAnnouncementUserResponse)common.GetMapTable();
 						}
 						else
 						{
-							_announcementUserResponse = new SDSAnnouncementUserResponse();
+							_announcementUserResponse = new DRABETROAnnouncementUserResponse();
 							_announcementUserResponse.SetNullCursor();
 						}
 					}
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
 		public static string fjk()
 		{
 			XppPrePostArgs xppPrePostArgs = null;
-			SDSUserTermsCondition sDSUserTermsCondition = null;
+			DRABETROUserTermsCondition sDSUserTermsCondition = null;
 			bool publisherScopeEntered = false;
 			string result;
 			try
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
 						SDSGlobal.fev(xppPrePostArgs);
 					}
 				}
-				sDSUserTermsCondition = new SDSUserTermsCondition();
+				sDSUserTermsCondition = new DRABETROUserTermsCondition();
 				string imageData = PredefinedFunctions.GetNullString();
 				BinData binData = null;
 				sDSUserTermsCondition.Find(sDSUserTermsCondition.__tablehandle());

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 			// Returns an empty string when no image is set, while the logo and QR helpers return
 			// "N/A". Callers that test for a missing image must handle the two cases differently.
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-			SDSUserTermsCondition userTermsCondition = default(SDSUserTermsCondition);
+			DRABETROUserTermsCondition userTermsCondition = default(DRABETROUserTermsCondition);
 			bool inPublisherScope = false;
 			string result;
 			try
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 				}
 				// Only the first terms-and-conditions record is read (FirstOnly). If the table
 				// holds several rows, which one is returned is not fixed by this query.
-				userTermsCondition = new SDSUserTermsCondition();
+				userTermsCondition = new DRABETROUserTermsCondition();
 				string imageString = PredefinedFunctions.GetNullString();
 				BinData binData = null;
 				((Common)userTermsCondition).Find(userTermsCondition.__tablehandle());

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
         {
             bool ret;
             
-            SDSAttachFile sdsAttachFile = new SDSAttachFile();
+            DRABETROAttachFile sdsAttachFile = new DRABETROAttachFile();
             SDSParameters sdsparameters = SDSParameters.find();
             // Both values are cut to the length of the Filename type before storing.
             _filename = EdtHelper.GetEdtStringTruncated(_filename, "Filename");

@@ -179,10 +179,10 @@ namespace Dynamics.AX.Application
         ///  Function that returns list of "to.be" workers and current worker for shift request
         /// </summary>
         /// <returns>
-        ///  A <c>SDSShiftRequestWorkerList</c> value.
+        ///  A <c>DRABETROShiftRequestWorkerList</c> value.
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public static SDSShiftRequestWorkerList getShiftRequesterWorkerLookupForService([In] long _hcmWorkerRecId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultWorkerRecId, [In, DefaultParameterValue(true)] bool useDefaultDataAreaId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
+        public static DRABETROShiftRequestWorkerList getShiftRequesterWorkerLookupForService([In] long _hcmWorkerRecId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultWorkerRecId, [In, DefaultParameterValue(true)] bool useDefaultDataAreaId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             // The default worker RecId is 0, which later makes the team lookup use its own default
             // worker.
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSShiftRequestWorkerList getShiftRequesterWorkerLookupForService()
+        public static DRABETROShiftRequestWorkerList getShiftRequesterWorkerLookupForService()
         {
             long hcmWorkerRecId = default(long);
             string dataAreaId = default(string), languageId = default(string);
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSShiftRequestWorkerList getShiftRequesterWorkerLookupForService(
+        public static DRABETROShiftRequestWorkerList getShiftRequesterWorkerLookupForService(
             [In] long _hcmWorkerRecId
         )
         {
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSShiftRequestWorkerList getShiftRequesterWorkerLookupForService(
+        public static DRABETROShiftRequestWorkerList getShiftRequesterWorkerLookupForService(
             [In] long _hcmWorkerRecId,
             [In] string _dataAreaid
         )
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSShiftRequestWorkerList getShiftRequesterWorkerLookupForService(
+        public static DRABETROShiftRequestWorkerList getShiftRequesterWorkerLookupForService(
             [In] long _hcmWorkerRecId,
             [In] string _dataAreaid,
             [In] string _LanguageId
@@ -271,13 +271,13 @@ namespace Dynamics.AX.Application
         ///  Function that returns list of "to.be" workers and current worker for shift request
         /// </summary>
         /// <returns>
-        ///  A <c>SDSShiftRequestWorkerList</c> value.
+        ///  A <c>DRABETROShiftRequestWorkerList</c> value.
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public static SDSShiftRequestWorkerList fkj([In] long _hcmWorkerRecId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultWorkerRecId, [In, DefaultParameterValue(true)] bool useDefaultDataAreaId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
+        public static DRABETROShiftRequestWorkerList fkj([In] long _hcmWorkerRecId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultWorkerRecId, [In, DefaultParameterValue(true)] bool useDefaultDataAreaId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             bool publisherScopeEntered = false;
-            SDSShiftRequestWorkerList result;
+            DRABETROShiftRequestWorkerList result;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             try
             {
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSShiftRequestWorkerList workerList = new SDSShiftRequestWorkerList();
+                DRABETROShiftRequestWorkerList workerList = new DRABETROShiftRequestWorkerList();
                 HcmWorker hcmWorker = new HcmWorker();
                 Query query = (Query)new Query().VerifyKernelClass();
                 QueryRun queryRun = null;
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     fgu(prePostArgs);
-                    result = (SDSShiftRequestWorkerList)prePostArgs.getReturnValue();
+                    result = (DRABETROShiftRequestWorkerList)prePostArgs.getReturnValue();
                 }
             }
             finally

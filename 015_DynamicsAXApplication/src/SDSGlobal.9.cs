@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
                             MakeReflectionCallOnObjectType(reportClass, "parmArgs", new object[] { args });
 
                             SDSEmployeeInformationContract empReportContract;
-                            SDSJobInfoDetailContract jobInfoReportContract;
+                            DRABETROJobInfoDetailContract jobInfoReportContract;
                             SDSLetterReportContract reportContract;
 
                             // These branches must match the controller choice above, since each
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                             }
                             else if (transOverview.PledgeNature == RALRANORPledgeNature_Values.JobConfirmation)
                             {
-                                jobInfoReportContract = MakeReflectionCallOnObjectType(MakeReflectionCallOnObjectType(reportClass, "parmReportContract", new object[] { }), "parmRdpContract", new object[] { }) as SDSJobInfoDetailContract;
+                                jobInfoReportContract = MakeReflectionCallOnObjectType(MakeReflectionCallOnObjectType(reportClass, "parmReportContract", new object[] { }), "parmRdpContract", new object[] { }) as DRABETROJobInfoDetailContract;
                                 jobInfoReportContract.parmWorkerRecid(_trans.Worker);
                             }
                             else

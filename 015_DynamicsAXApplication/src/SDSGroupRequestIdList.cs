@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addGroupRequestIdList(SDSGroupRequestIdDC _groupRequestIdDC)
+        public virtual void addGroupRequestIdList(DRABETROGroupRequestIdDC _groupRequestIdDC)
         {
             if (SDSGroupRequestIdListCoCHelper.addGroupRequestIdListList.Count <= 0)
             {
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void addGroupRequestIdListImpl(SDSGroupRequestIdDC _groupRequestIdDC)
+        public void addGroupRequestIdListImpl(DRABETROGroupRequestIdDC _groupRequestIdDC)
         {
             bool shouldSupportCurrentTransaction = false;
             XppPrePostArgs args = null;
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_groupRequestIdDC", _groupRequestIdDC);
                         addGroupRequestIdListPreHandler(args);
-                        _groupRequestIdDC = (SDSGroupRequestIdDC)args.getArg("_groupRequestIdDC");
+                        _groupRequestIdDC = (DRABETROGroupRequestIdDC)args.getArg("_groupRequestIdDC");
                     }
                 }
                 this.groupRequestIdList.addEnd(_groupRequestIdDC);
@@ -354,15 +354,15 @@ namespace Dynamics.AX.Application
 
         [DataMember(Name = "parmGroupRequestIdList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSGroupRequestIdDC> __k_parmGroupRequestIdList
+        public virtual List<DRABETROGroupRequestIdDC> __k_parmGroupRequestIdList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSGroupRequestIdDC>(this.parmGroupRequestIdList());
+                return List.XppCollectionToDotNetCollection<DRABETROGroupRequestIdDC>(this.parmGroupRequestIdList());
             }
             set
             {
-                this.parmGroupRequestIdList(List.DotNetCollectionToXppCollection<SDSGroupRequestIdDC>(value, Types.Class));
+                this.parmGroupRequestIdList(List.DotNetCollectionToXppCollection<DRABETROGroupRequestIdDC>(value, Types.Class));
             }
         }
 
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
             public static List<SDSGroupRequestIdList.ConstructDelegate> constructList = new List<SDSGroupRequestIdList.ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static void nextAddGroupRequestIdList(SDSGroupRequestIdList instance, SDSGroupRequestIdDC arg0)
+            public static void nextAddGroupRequestIdList(SDSGroupRequestIdList instance, DRABETROGroupRequestIdDC arg0)
             {
                 Stack<int> recursionStack = instance.trackRecursion("addGroupRequestIdList");
 
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddGroupRequestIdListDelegate(SDSGroupRequestIdList _instance, SDSGroupRequestIdDC _groupRequestIdDC);
+        public delegate void AddGroupRequestIdListDelegate(SDSGroupRequestIdList _instance, DRABETROGroupRequestIdDC _groupRequestIdDC);
 
         public delegate SDSGroupRequestIdList ConstructDelegate();
 

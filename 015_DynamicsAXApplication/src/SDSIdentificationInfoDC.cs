@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         public string           classification = PredefinedFunctions.GetNullString();
         /// <summary>
         /// recId and tableId together identify the source record. tableId tells you whether recId
-        /// belongs to SDSIdentificationInfo or to HcmPersonIdentificationNumber, so the two must
+        /// belongs to DRABETROIdentificationInfo or to HcmPersonIdentificationNumber, so the two must
         /// always be set as a pair.
         /// </summary>
         public long             recId;
@@ -688,16 +688,16 @@ namespace Dynamics.AX.Application
 
 
         /// <summary>
-        ///     Creates class instance from an <c>SDSIdentificationInfo</c> record.
+        ///     Creates class instance from an <c>DRABETROIdentificationInfo</c> record.
         /// </summary>
         /// <param name="_identificationInfo">
-        /// The <c>SDSIdentificationInfo</c> record to create an instance from.
+        /// The <c>DRABETROIdentificationInfo</c> record to create an instance from.
         /// </param>
         /// <returns>
         ///    An instance of <c>SDSIdentificationInfoDC</c> class.
         /// </returns>
 
-        public static SDSIdentificationInfoDC newFromTableRecord(SDSIdentificationInfo _identificationInfo)
+        public static SDSIdentificationInfoDC newFromTableRecord(DRABETROIdentificationInfo _identificationInfo)
         {
             // This factory fills only the core identity, date, place, agency and attachment
             // members. Hijri dates, description, isPrimary, classification, approval status,
@@ -715,9 +715,9 @@ namespace Dynamics.AX.Application
             // not read from stored fields.
             sdsIdentificationInfoDC.parmNoOfAttachment(_identificationInfo.noOfAttachments());
             sdsIdentificationInfoDC.parmHasAttachment(_identificationInfo.hasAttachment());
-            // The table ID is fixed to SDSIdentificationInfo so that a consumer can resolve recId
+            // The table ID is fixed to DRABETROIdentificationInfo so that a consumer can resolve recId
             // against the right table.
-            sdsIdentificationInfoDC.parmTableId(SDSIdentificationInfo.__k_SDSIdentificationInfoId);
+            sdsIdentificationInfoDC.parmTableId(DRABETROIdentificationInfo.__k_DRABETROIdentificationInfoId);
             sdsIdentificationInfoDC.parmRecId(_identificationInfo.RecId);
 
             return sdsIdentificationInfoDC;
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application
             SDSIdentificationInfoDC.parmisPrimary(_identificationNumber.IsPrimary);
             SDSIdentificationInfoDC.parmClassification(_identificationNumber.Classification);
             // The table ID is fixed to HcmPersonIdentificationNumber, which marks this contract as
-            // coming from the HR record rather than from SDSIdentificationInfo.
+            // coming from the HR record rather than from DRABETROIdentificationInfo.
             SDSIdentificationInfoDC.parmTableId(HcmPersonIdentificationNumber.__k_HcmPersonIdentificationNumberId);
             SDSIdentificationInfoDC.parmRecId(_identificationNumber.RecId);
             SDSIdentificationInfoDC.parmIssueAgency(issuingAgency.IssuingAgencyId);

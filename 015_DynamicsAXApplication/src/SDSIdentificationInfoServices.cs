@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
         /// Returns the identification info built from the given identification record.
         /// </summary>
         [DebuggerHidden]
-        public virtual SDSIdentificationInfoDC getIdentificationInfo(SDSIdentificationInfo _identificationInfo)
+        public virtual SDSIdentificationInfoDC getIdentificationInfo(DRABETROIdentificationInfo _identificationInfo)
         {
             #region System-generated code:
             if (SDSIdentificationInfoServicesCoCHelper.getIdentificationInfoList.Count <= 0)
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 /// <summary>
         /// Returns the identification info built from the given identification record.
         /// </summary>
-        public SDSIdentificationInfoDC getIdentificationInfo_Original(SDSIdentificationInfo _identificationInfo)
+        public SDSIdentificationInfoDC getIdentificationInfo_Original(DRABETROIdentificationInfo _identificationInfo)
         {
             bool enterDelegate = false;
             SDSIdentificationInfoDC ret;
@@ -204,11 +204,11 @@ namespace Dynamics.AX.Application
                         Common identificationInfoBuffer = CastHelper.ObjectToCommon(args.getArg("_identificationInfo"));
                         if (identificationInfoBuffer != null && identificationInfoBuffer.GetType() != typeof(Common))
                         {
-                            _identificationInfo = (SDSIdentificationInfo)identificationInfoBuffer.GetMapTable();
+                            _identificationInfo = (DRABETROIdentificationInfo)identificationInfoBuffer.GetMapTable();
                         }
                         else
                         {
-                            _identificationInfo = new SDSIdentificationInfo();
+                            _identificationInfo = new DRABETROIdentificationInfo();
                             _identificationInfo.SetNullCursor();
                         }
                     }
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public delegate SDSIdentificationInfoDC getIdentificationInfo_Delegate(SDSIdentificationInfoServices  _instance, SDSIdentificationInfo  _identificationInfo);
+        public delegate SDSIdentificationInfoDC getIdentificationInfo_Delegate(SDSIdentificationInfoServices  _instance, DRABETROIdentificationInfo  _identificationInfo);
 
 		public class SDSIdentificationInfoServicesCoCHelper
 		{
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[global::System.Diagnostics.DebuggerHiddenAttribute()]
-			public static SDSIdentificationInfoDC getIdentificationInfoNext(SDSIdentificationInfoServices instance, SDSIdentificationInfo arg0)
+			public static SDSIdentificationInfoDC getIdentificationInfoNext(SDSIdentificationInfoServices instance, DRABETROIdentificationInfo arg0)
 			{
 				System.Collections.Generic.Stack<int> queue = instance.getLocalStack("getIdentificationInfo");
 				if (queue != null && getIdentificationInfoList != null && queue.Count != 0)
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 						{
 							getIdentificationInfo_Delegate action = getIdentificationInfoList[index];
 							SDSIdentificationInfoServices p0 = instance;
-							SDSIdentificationInfo p1 = arg0;
+							DRABETROIdentificationInfo p1 = arg0;
 							System.Collections.Generic.Stack<int> localQueue = queue;
 							
 							localQueue.Pop();

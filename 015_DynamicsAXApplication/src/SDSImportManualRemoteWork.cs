@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
         {
             bool ret;
 
-            int version = RunBase.getVersion(packedClass);
+            int version = Runbase.getVersion(packedClass);
             switch (version)
             {
                 case CurrentVersion:

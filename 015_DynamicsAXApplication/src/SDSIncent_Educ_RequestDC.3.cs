@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSIncentiveRequestLineListDC nextParmIncentiveRequestLineListDC(SDSIncent_Educ_RequestDC instance, SDSIncentiveRequestLineListDC value, bool isStandard)
+            public static DRABETROIncentiveRequestLineListDC nextParmIncentiveRequestLineListDC(SDSIncent_Educ_RequestDC instance, DRABETROIncentiveRequestLineListDC value, bool isStandard)
             {
                 Stack<int> positions = instance.cqt("parmIncentiveRequestLineListDC");
                 if (positions != null && parmIncentiveRequestLineListDCList != null && positions.Count != 0)
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
         public delegate NoYes NoYesInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
         public delegate SDSEducationRequestLineListDC ParmEducationRequestLineListDCInvoker(SDSIncent_Educ_RequestDC instance, SDSEducationRequestLineListDC value);
         public delegate NoYes ParmHasAttachmentInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
-        public delegate SDSIncentiveRequestLineListDC ParmIncentiveRequestLineListDCInvoker(SDSIncent_Educ_RequestDC instance, SDSIncentiveRequestLineListDC value);
+        public delegate DRABETROIncentiveRequestLineListDC ParmIncentiveRequestLineListDCInvoker(SDSIncent_Educ_RequestDC instance, DRABETROIncentiveRequestLineListDC value);
         public delegate int ParmNoOfAttachmentInvoker(SDSIncent_Educ_RequestDC instance, int value);
         public delegate NoYes ParmOnBehalfOfInvoker(SDSIncent_Educ_RequestDC instance, NoYes value);
         public delegate string StringInvoker2(SDSIncent_Educ_RequestDC instance, string value);

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
         public long recid;
         public int tableId;
         public Guid workItemInstanceId;
-        public SDSIncentiveRequestLineListDC incentiveRequestLineListDC;
+        public DRABETROIncentiveRequestLineListDC incentiveRequestLineListDC;
         public SDSEducationRequestLineListDC educationRequestLineListDC;
         public NoYes hasAttachment;
         public int noOfAttachment;

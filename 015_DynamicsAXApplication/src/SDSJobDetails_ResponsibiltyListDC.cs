@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addToList([In] SDSJobDetails_ResponsibilityDC _responsDC)
+        public virtual void addToList([In] DRABETROJobDetails_ResponsibilityDC _responsDC)
         {
             // With no wrappers registered, the call goes straight to the implementation without
             // any stack bookkeeping.
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void addToListImpl([In] SDSJobDetails_ResponsibilityDC _responsDC)
+        public void addToListImpl([In] DRABETROJobDetails_ResponsibilityDC _responsDC)
         {
             bool inPublisherScope = false;
             XppPrePostArgs args = null;
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                         addToListPreHandler.Invoke(args);
                         // A pre handler may replace the argument, so the value is read back before
                         // it is added.
-                        _responsDC = (SDSJobDetails_ResponsibilityDC)args.getArg("_responsDC");
+                        _responsDC = (DRABETROJobDetails_ResponsibilityDC)args.getArg("_responsDC");
                     }
                 }
 
@@ -398,20 +398,20 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSJobDetails_ResponsibilityDC> __k_parmList
+        public virtual List<DRABETROJobDetails_ResponsibilityDC> __k_parmList
         {
             get
             {
                 // Serialization reads through parmList(), so registered wrappers and pre/post
                 // handlers also run whenever the contract is serialized.
-                return List.XppCollectionToDotNetCollection<SDSJobDetails_ResponsibilityDC>(this.parmList());
+                return List.XppCollectionToDotNetCollection<DRABETROJobDetails_ResponsibilityDC>(this.parmList());
             }
             set
             {
                 // The setter passes false so the deserialized collection really replaces the list;
                 // with the default true the incoming value would be discarded and the old list
                 // kept.
-                this.parmList(List.DotNetCollectionToXppCollection<SDSJobDetails_ResponsibilityDC>(value, Types.Class), false);
+                this.parmList(List.DotNetCollectionToXppCollection<DRABETROJobDetails_ResponsibilityDC>(value, Types.Class), false);
             }
         }
 
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
             public static List<SDSJobDetails_ResponsibiltyListDC.ConstructDelegate> constructList = new List<SDSJobDetails_ResponsibiltyListDC.ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static void callNextAddToList(SDSJobDetails_ResponsibiltyListDC instance, SDSJobDetails_ResponsibilityDC arg0)
+            public static void callNextAddToList(SDSJobDetails_ResponsibiltyListDC instance, DRABETROJobDetails_ResponsibilityDC arg0)
             {
                 Stack<int> stack = instance.getCocStack("addToList");
                 if (stack != null && addToListList != null && stack.Count != 0)
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddToListDelegate(SDSJobDetails_ResponsibiltyListDC _instance, SDSJobDetails_ResponsibilityDC _responsDC);
+        public delegate void AddToListDelegate(SDSJobDetails_ResponsibiltyListDC _instance, DRABETROJobDetails_ResponsibilityDC _responsDC);
         public delegate SDSJobDetails_ResponsibiltyListDC ConstructDelegate();
         public delegate List ParmListDelegate(SDSJobDetails_ResponsibiltyListDC _instance, List _list);
     }

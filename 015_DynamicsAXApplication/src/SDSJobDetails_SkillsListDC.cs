@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             this.@new();
         }
 
-        public virtual void addToList(SDSJobDetails_SkillsDC _skillsDC)
+        public virtual void addToList(DRABETROJobDetails_SkillsDC _skillsDC)
         {
             list.addEnd(_skillsDC);
         }
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
         protected void @new()
         {
             // Types.Class matches the AifCollectionType attributes, so the list holds
-            // SDSJobDetails_SkillsDC objects.
+            // DRABETROJobDetails_SkillsDC objects.
             list = new List(Types.Class);
         }
 

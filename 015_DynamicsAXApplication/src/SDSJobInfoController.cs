@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                 SrsPrintDestinationSettings printSettings = parmReportContract().parmPrintSettings();
                 printSettings.printMediumType(ExtensibleEnumValues.SRSPrintMediumType_Values.File);
                 printSettings.fileFormat(SRSReportFileFormat.PDF);
-                var genRequestDetailContract = parmReportContract().parmRdpContract() as SDSJobInfoDetailContract;
+                var genRequestDetailContract = parmReportContract().parmRdpContract() as DRABETROJobInfoDetailContract;
                 Common callerRecord = ((SysOperationController)this).parmArgs().record();
                 SDSGeneralRequestTrans requestTrans;
                 if (callerRecord.GetType() != typeof(Common))

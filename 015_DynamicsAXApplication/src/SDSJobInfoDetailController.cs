@@ -72,13 +72,13 @@ namespace Dynamics.AX.Application
                 // Starts as the null string. With no worker it stays so, and that value is written
                 // over the report name set in main.
                 string reportName = PredefinedFunctions.GetNullString();
-                SDSJobInfoDetailContract contract = null;
+                DRABETROJobInfoDetailContract contract = null;
                 // Print settings are changed in place on the contract, so the medium and format
                 // set here apply whatever the user's defaults were.
                 SrsPrintDestinationSettings printDestinationSettings = base.parmReportContract().parmPrintSettings();
                 printDestinationSettings.printMediumType(Dynamics.AX.Application.ExtensibleEnumValues.SRSPrintMediumType_Values.File);
                 printDestinationSettings.fileFormat(SRSReportFileFormat.PDF);
-                contract = base.parmReportContract().parmRdpContract() as SDSJobInfoDetailContract; 
+                contract = base.parmReportContract().parmRdpContract() as DRABETROJobInfoDetailContract; 
                 Common record = ((SysOperationController)this).parmArgs().record();
                 // A plain Common means the caller passed no table record. A null cursor is used
                 // instead, so Worker reads as zero and the report is not configured.

@@ -35,12 +35,12 @@ namespace Dynamics.AX.Application
 		public OMOperatingUnit omOperatingUnit;
 		public HcmPositionWorkerAssignment hcmPositionWorkerAssignment;
 		public HcmWorker hcmWorker;
-		public SDSJobInfoDetailTmp jobInfoDetailTmp;
-		public SDSSkillsTmp skillsTmp;
-		public SDSCertificateTmp certificateTmp;
-		public SDSEducationTmp educationTmp;
-		public SDSJobTaskTmp jobTasktmp;
-		public SDSJobResponsibilityTmp jobResponsibilityTmp;
+		public DRABETROJobInfoDetailTmp jobInfoDetailTmp;
+		public DRABETROSkillsTmp skillsTmp;
+		public DRABETROCertificateTmp certificateTmp;
+		public DRABETROEducationTmp educationTmp;
+		public DRABETROJobTaskTmp jobTasktmp;
+		public DRABETROJobResponsibilityTmp jobResponsibilityTmp;
 		[DebuggerHidden]
 		public SDSJobInfoDetailDP()
 		{
@@ -87,12 +87,12 @@ namespace Dynamics.AX.Application
 			this.omOperatingUnit = new OMOperatingUnit();
 			this.hcmPositionWorkerAssignment = new HcmPositionWorkerAssignment();
 			this.hcmWorker = new HcmWorker();
-			this.jobInfoDetailTmp = new SDSJobInfoDetailTmp();
-			this.skillsTmp = new SDSSkillsTmp();
-			this.certificateTmp = new SDSCertificateTmp();
-			this.educationTmp = new SDSEducationTmp();
-			this.jobTasktmp = new SDSJobTaskTmp();
-			this.jobResponsibilityTmp = new SDSJobResponsibilityTmp();
+			this.jobInfoDetailTmp = new DRABETROJobInfoDetailTmp();
+			this.skillsTmp = new DRABETROSkillsTmp();
+			this.certificateTmp = new DRABETROCertificateTmp();
+			this.educationTmp = new DRABETROEducationTmp();
+			this.jobTasktmp = new DRABETROJobTaskTmp();
+			this.jobResponsibilityTmp = new DRABETROJobResponsibilityTmp();
 		}
 		public override int handle()
 		{
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 			public static List<ProcessReportDelegate> processReportList = new List<ProcessReportDelegate>(4);
 			public static List<Type> processReportTypeList = new List<Type>(4);
 			[DebuggerHidden]
-			public static SDSJobInfoDetailTmp nextGetjobInfoDetailTmp(SDSJobInfoDetailDP instance)
+			public static DRABETROJobInfoDetailTmp nextGetjobInfoDetailTmp(SDSJobInfoDetailDP instance)
 			{
 				Stack<int> currentCallList = instance.getCallStack("getjobInfoDetailTmp"); Stack<int> cloneStack = currentCallList;
 				if (currentCallList != null && getjobInfoDetailTmpList != null && cloneStack.Count != 0)
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
 				return instance.getjobInfoDetailTmpCore();
 			}
 			[DebuggerHidden]
-			public static SDSSkillsTmp nextGetSDSSkillsTmp(SDSJobInfoDetailDP instance)
+			public static DRABETROSkillsTmp nextGetSDSSkillsTmp(SDSJobInfoDetailDP instance)
 			{
 				Stack<int> currentCallList = instance.getCallStack("getSDSSkillsTmp"); Stack<int> cloneStack = currentCallList;
 				if (currentCallList != null && getSDSSkillsTmpList != null && cloneStack.Count != 0)
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
 				return instance.getSDSSkillsTmpCore();
 			}
 			[DebuggerHidden]
-			public static SDSCertificateTmp nextGetSDSCertificateTmp(SDSJobInfoDetailDP instance)
+			public static DRABETROCertificateTmp nextGetSDSCertificateTmp(SDSJobInfoDetailDP instance)
 			{
 				Stack<int> currentCallList = instance.getCallStack("getSDSCertificateTmp"); Stack<int> cloneStack = currentCallList;
 				if (currentCallList != null && getSDSCertificateTmpList != null && cloneStack.Count != 0)
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
 				return instance.getSDSCertificateTmpCore();
 			}
 			[DebuggerHidden]
-			public static SDSEducationTmp nextGetSDSEducationTmp(SDSJobInfoDetailDP instance)
+			public static DRABETROEducationTmp nextGetSDSEducationTmp(SDSJobInfoDetailDP instance)
 			{
 				Stack<int> currentCallList = instance.getCallStack("getSDSEducationTmp"); Stack<int> cloneStack = currentCallList;
 				if (currentCallList != null && getSDSEducationTmpList != null && cloneStack.Count != 0)
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
 				return instance.getSDSEducationTmpCore();
 			}
 			[DebuggerHidden]
-			public static SDSJobTaskTmp nextGetSDSJobTaskTmp(SDSJobInfoDetailDP instance)
+			public static DRABETROJobTaskTmp nextGetSDSJobTaskTmp(SDSJobInfoDetailDP instance)
 			{
 				Stack<int> currentCallList = instance.getCallStack("getSDSJobTaskTmp"); Stack<int> cloneStack = currentCallList;
 				if (currentCallList != null && getSDSJobTaskTmpList != null && cloneStack.Count != 0)
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
 				return instance.getSDSJobTaskTmpCore();
 			}
 			[DebuggerHidden]
-			public static SDSJobResponsibilityTmp nextGetSDSJobResponsibilityTmp(SDSJobInfoDetailDP instance)
+			public static DRABETROJobResponsibilityTmp nextGetSDSJobResponsibilityTmp(SDSJobInfoDetailDP instance)
 			{
 				Stack<int> currentCallList = instance.getCallStack("getSDSJobResponsibilityTmp"); Stack<int> cloneStack = currentCallList;
 				if (currentCallList != null && getSDSJobResponsibilityTmpList != null && cloneStack.Count != 0)
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
 		}
 		[DebuggerHidden]
 		[SrsReportDataSet("SDSJobInfoDetailTmp")]
-		public virtual SDSJobInfoDetailTmp getjobInfoDetailTmp()
+		public virtual DRABETROJobInfoDetailTmp getjobInfoDetailTmp()
 		{
 			if (SDSJobInfoDetailDP.SDSJobInfoDetailDPCoCHelper.getjobInfoDetailTmpList.Count <= 0)
 			{
@@ -312,11 +312,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		public SDSJobInfoDetailTmp getjobInfoDetailTmpCore()
+		public DRABETROJobInfoDetailTmp getjobInfoDetailTmpCore()
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool someMonitored = false;
-			SDSJobInfoDetailTmp ret;
+			DRABETROJobInfoDetailTmp ret;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSJobInfoDetailDP.xpp", @"Dynamics.AX.Application.SDSJobInfoDetailDP::getjobInfoDetailTmp", 48);
@@ -341,11 +341,11 @@ namespace Dynamics.AX.Application
 						Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 						if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
 						{
-							ret = (SDSJobInfoDetailTmp)returnedRecord.GetMapTable();
+							ret = (DRABETROJobInfoDetailTmp)returnedRecord.GetMapTable();
 						}
 						else
 						{
-							ret = new SDSJobInfoDetailTmp();
+							ret = new DRABETROJobInfoDetailTmp();
 							ret.SetNullCursor();
 						}
 					}
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 		}
 		[DebuggerHidden]
 		[SrsReportDataSet("SDSSkillsTmp")]
-		public virtual SDSSkillsTmp getSDSSkillsTmp()
+		public virtual DRABETROSkillsTmp getSDSSkillsTmp()
 		{
 			if (SDSJobInfoDetailDP.SDSJobInfoDetailDPCoCHelper.getSDSSkillsTmpList.Count <= 0)
 			{
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		public SDSSkillsTmp getSDSSkillsTmpCore()
+		public DRABETROSkillsTmp getSDSSkillsTmpCore()
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool someMonitored = false;
-			SDSSkillsTmp ret;
+			DRABETROSkillsTmp ret;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSJobInfoDetailDP.xpp", @"Dynamics.AX.Application.SDSJobInfoDetailDP::getSDSSkillsTmp", 55);
@@ -413,11 +413,11 @@ namespace Dynamics.AX.Application
 						Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 						if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
 						{
-							ret = (SDSSkillsTmp)returnedRecord.GetMapTable();
+							ret = (DRABETROSkillsTmp)returnedRecord.GetMapTable();
 						}
 						else
 						{
-							ret = new SDSSkillsTmp();
+							ret = new DRABETROSkillsTmp();
 							ret.SetNullCursor();
 						}
 					}
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
 		}
 		[DebuggerHidden]
 		[SrsReportDataSet("SDSCertificateTmp")]
-		public virtual SDSCertificateTmp getSDSCertificateTmp()
+		public virtual DRABETROCertificateTmp getSDSCertificateTmp()
 		{
 			if (SDSJobInfoDetailDP.SDSJobInfoDetailDPCoCHelper.getSDSCertificateTmpList.Count <= 0)
 			{
@@ -456,11 +456,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		public SDSCertificateTmp getSDSCertificateTmpCore()
+		public DRABETROCertificateTmp getSDSCertificateTmpCore()
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool someMonitored = false;
-			SDSCertificateTmp ret;
+			DRABETROCertificateTmp ret;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSJobInfoDetailDP.xpp", @"Dynamics.AX.Application.SDSJobInfoDetailDP::getSDSCertificateTmp", 62);
@@ -485,11 +485,11 @@ namespace Dynamics.AX.Application
 						Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 						if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
 						{
-							ret = (SDSCertificateTmp)returnedRecord.GetMapTable();
+							ret = (DRABETROCertificateTmp)returnedRecord.GetMapTable();
 						}
 						else
 						{
-							ret = new SDSCertificateTmp();
+							ret = new DRABETROCertificateTmp();
 							ret.SetNullCursor();
 						}
 					}
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
 		}
 		[DebuggerHidden]
 		[SrsReportDataSet("SDSEducationTmp")]
-		public virtual SDSEducationTmp getSDSEducationTmp()
+		public virtual DRABETROEducationTmp getSDSEducationTmp()
 		{
 			if (SDSJobInfoDetailDP.SDSJobInfoDetailDPCoCHelper.getSDSEducationTmpList.Count <= 0)
 			{
@@ -528,11 +528,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		public SDSEducationTmp getSDSEducationTmpCore()
+		public DRABETROEducationTmp getSDSEducationTmpCore()
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool someMonitored = false;
-			SDSEducationTmp ret;
+			DRABETROEducationTmp ret;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSJobInfoDetailDP.xpp", @"Dynamics.AX.Application.SDSJobInfoDetailDP::getSDSEducationTmp", 69);
@@ -557,11 +557,11 @@ namespace Dynamics.AX.Application
 						Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 						if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
 						{
-							ret = (SDSEducationTmp)returnedRecord.GetMapTable();
+							ret = (DRABETROEducationTmp)returnedRecord.GetMapTable();
 						}
 						else
 						{
-							ret = new SDSEducationTmp();
+							ret = new DRABETROEducationTmp();
 							ret.SetNullCursor();
 						}
 					}
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
 		}
 		[DebuggerHidden]
 		[SrsReportDataSet("SDSJobTaskTmp")]
-		public virtual SDSJobTaskTmp getSDSJobTaskTmp()
+		public virtual DRABETROJobTaskTmp getSDSJobTaskTmp()
 		{
 			if (SDSJobInfoDetailDP.SDSJobInfoDetailDPCoCHelper.getSDSJobTaskTmpList.Count <= 0)
 			{
@@ -600,11 +600,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		public SDSJobTaskTmp getSDSJobTaskTmpCore()
+		public DRABETROJobTaskTmp getSDSJobTaskTmpCore()
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool someMonitored = false;
-			SDSJobTaskTmp ret;
+			DRABETROJobTaskTmp ret;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSJobInfoDetailDP.xpp", @"Dynamics.AX.Application.SDSJobInfoDetailDP::getSDSJobTaskTmp", 77);
@@ -629,11 +629,11 @@ namespace Dynamics.AX.Application
 						Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 						if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
 						{
-							ret = (SDSJobTaskTmp)returnedRecord.GetMapTable();
+							ret = (DRABETROJobTaskTmp)returnedRecord.GetMapTable();
 						}
 						else
 						{
-							ret = new SDSJobTaskTmp();
+							ret = new DRABETROJobTaskTmp();
 							ret.SetNullCursor();
 						}
 					}
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
 		}
 		[DebuggerHidden]
 		[SrsReportDataSet("SDSJobResponsibilityTmp")]
-		public virtual SDSJobResponsibilityTmp getSDSJobResponsibilityTmp()
+		public virtual DRABETROJobResponsibilityTmp getSDSJobResponsibilityTmp()
 		{
 			if (SDSJobInfoDetailDP.SDSJobInfoDetailDPCoCHelper.getSDSJobResponsibilityTmpList.Count <= 0)
 			{
@@ -672,11 +672,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		public SDSJobResponsibilityTmp getSDSJobResponsibilityTmpCore()
+		public DRABETROJobResponsibilityTmp getSDSJobResponsibilityTmpCore()
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool someMonitored = false;
-			SDSJobResponsibilityTmp ret;
+			DRABETROJobResponsibilityTmp ret;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSJobInfoDetailDP.xpp", @"Dynamics.AX.Application.SDSJobInfoDetailDP::getSDSJobResponsibilityTmp", 84);
@@ -701,11 +701,11 @@ namespace Dynamics.AX.Application
 						Common returnedRecord = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
 						if (returnedRecord != null && returnedRecord.GetType() != typeof(Common))
 						{
-							ret = (SDSJobResponsibilityTmp)returnedRecord.GetMapTable();
+							ret = (DRABETROJobResponsibilityTmp)returnedRecord.GetMapTable();
 						}
 						else
 						{
-							ret = new SDSJobResponsibilityTmp();
+							ret = new DRABETROJobResponsibilityTmp();
 							ret.SetNullCursor();
 						}
 					}
@@ -762,7 +762,7 @@ namespace Dynamics.AX.Application
 						processReportPreHandler(args);
 					}
 				}
-				SDSJobInfoDetailContract contract = this.parmDataContract() as SDSJobInfoDetailContract;
+				DRABETROJobInfoDetailContract contract = this.parmDataContract() as DRABETROJobInfoDetailContract;
 				long recWorker = 0;
 				recWorker = contract.parmWorkerRecid();
 				hcmWorker = HcmWorker.find(recWorker);
@@ -995,12 +995,12 @@ namespace Dynamics.AX.Application
 				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSJobInfoDetailDP), this);
 			}
 		}
-		public delegate SDSCertificateTmp GetCertificateTmpDelegate(SDSJobInfoDetailDP p0);
-		public delegate SDSEducationTmp GetEducationTmpDelegate(SDSJobInfoDetailDP p0);
-		public delegate SDSJobResponsibilityTmp GetJobResponsibilityTmpDelegate(SDSJobInfoDetailDP p0);
-		public delegate SDSJobTaskTmp GetJobTaskTmpDelegate(SDSJobInfoDetailDP p0);
-		public delegate SDSSkillsTmp GetSkillsTmpDelegate(SDSJobInfoDetailDP p0);
-		public delegate SDSJobInfoDetailTmp GetJobInfoDetailTmpDelegate(SDSJobInfoDetailDP p0);
+		public delegate DRABETROCertificateTmp GetCertificateTmpDelegate(SDSJobInfoDetailDP p0);
+		public delegate DRABETROEducationTmp GetEducationTmpDelegate(SDSJobInfoDetailDP p0);
+		public delegate DRABETROJobResponsibilityTmp GetJobResponsibilityTmpDelegate(SDSJobInfoDetailDP p0);
+		public delegate DRABETROJobTaskTmp GetJobTaskTmpDelegate(SDSJobInfoDetailDP p0);
+		public delegate DRABETROSkillsTmp GetSkillsTmpDelegate(SDSJobInfoDetailDP p0);
+		public delegate DRABETROJobInfoDetailTmp GetJobInfoDetailTmpDelegate(SDSJobInfoDetailDP p0);
 		public delegate void ProcessReportDelegate(SDSJobInfoDetailDP p0);
 	}
 }

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
 
         public SDSJobTaskDetailDCList JobTaskDetailDCList;
 
-        public SDSResponsibilityDetailDCList responsibilityDetailDCList;
+        public DRABETROResponsibilityDetailDCList responsibilityDetailDCList;
 
         public string jobTextEn;
 
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [DataMemberAttribute("Responsibility")]
-        public virtual SDSResponsibilityDetailDCList parmResponsibilityDetailDCList([In] SDSResponsibilityDetailDCList _responsibilityDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
+        public virtual DRABETROResponsibilityDetailDCList parmResponsibilityDetailDCList([In] DRABETROResponsibilityDetailDCList _responsibilityDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
             if (_useCurrentValue)
             {
@@ -583,11 +583,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSResponsibilityDetailDCList parmResponsibilityDetailDCListCore([In] SDSResponsibilityDetailDCList _responsibilityDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
+        public DRABETROResponsibilityDetailDCList parmResponsibilityDetailDCListCore([In] DRABETROResponsibilityDetailDCList _responsibilityDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
             XppPrePostArgs pphArgs__ = default(XppPrePostArgs);
             bool entering__ = false;
-            SDSResponsibilityDetailDCList result__;
+            DRABETROResponsibilityDetailDCList result__;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSJobInfoDetailsDC.xpp", "Dynamics.AX.Application.SDSJobInfoDetailsDC::parmResponsibilityDetailDCList", 76u);
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
                     {
                         pphArgs__.addArg("_responsibilityDetailDCList", _responsibilityDetailDCList);
                         preParmResponsibilityDetailDCListHandler.Invoke(pphArgs__);
-                        _responsibilityDetailDCList = (SDSResponsibilityDetailDCList)pphArgs__.getArg("_responsibilityDetailDCList");
+                        _responsibilityDetailDCList = (DRABETROResponsibilityDetailDCList)pphArgs__.getArg("_responsibilityDetailDCList");
                     }
                 }
                 this.responsibilityDetailDCList = _responsibilityDetailDCList;
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                     pphArgs__.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pphArgs__.setReturnValue(result__);
                     postParmResponsibilityDetailDCListHandler.Invoke(pphArgs__);
-                    result__ = (SDSResponsibilityDetailDCList)pphArgs__.getReturnValue();
+                    result__ = (DRABETROResponsibilityDetailDCList)pphArgs__.getReturnValue();
                 }
             }
             finally
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSJobInfoDetailsDC newTableFromRecord([In] string _jobId, [In] string _jobDescription, [In] SDSkillDetailDCList _skillDetailDCList, [In] SDSEducationDetailDCList _educationDetailDCList, [In] SDSCertificateDetailDCList _certificateDetailDCList, [In] SDSJobTaskDetailDCList _JobTaskDetailDCList, [In] SDSResponsibilityDetailDCList _responsibilityDetailDCList)
+        public static SDSJobInfoDetailsDC newTableFromRecord([In] string _jobId, [In] string _jobDescription, [In] SDSkillDetailDCList _skillDetailDCList, [In] SDSEducationDetailDCList _educationDetailDCList, [In] SDSCertificateDetailDCList _certificateDetailDCList, [In] SDSJobTaskDetailDCList _JobTaskDetailDCList, [In] DRABETROResponsibilityDetailDCList _responsibilityDetailDCList)
         {
             if (SDSJobInfoDetailsDC.SDSJobInfoDetailsDCCoCHelper.newTableFromRecordList.Count > 0)
             {
@@ -809,7 +809,7 @@ namespace Dynamics.AX.Application
             return newTableFromRecordCore(_jobId, _jobDescription, _skillDetailDCList, _educationDetailDCList, _certificateDetailDCList, _JobTaskDetailDCList, _responsibilityDetailDCList);
         }
 
-        public static SDSJobInfoDetailsDC newTableFromRecordCore([In] string _jobId, [In] string _jobDescription, [In] SDSkillDetailDCList _skillDetailDCList, [In] SDSEducationDetailDCList _educationDetailDCList, [In] SDSCertificateDetailDCList _certificateDetailDCList, [In] SDSJobTaskDetailDCList _JobTaskDetailDCList, [In] SDSResponsibilityDetailDCList _responsibilityDetailDCList)
+        public static SDSJobInfoDetailsDC newTableFromRecordCore([In] string _jobId, [In] string _jobDescription, [In] SDSkillDetailDCList _skillDetailDCList, [In] SDSEducationDetailDCList _educationDetailDCList, [In] SDSCertificateDetailDCList _certificateDetailDCList, [In] SDSJobTaskDetailDCList _JobTaskDetailDCList, [In] DRABETROResponsibilityDetailDCList _responsibilityDetailDCList)
         {
             XppPrePostArgs pphArgs__ = default(XppPrePostArgs);
             bool entering__ = false;
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application
                         _educationDetailDCList = (SDSEducationDetailDCList)pphArgs__.getArg("_educationDetailDCList");
                         _certificateDetailDCList = (SDSCertificateDetailDCList)pphArgs__.getArg("_certificateDetailDCList");
                         _JobTaskDetailDCList = (SDSJobTaskDetailDCList)pphArgs__.getArg("_JobTaskDetailDCList");
-                        _responsibilityDetailDCList = (SDSResponsibilityDetailDCList)pphArgs__.getArg("_responsibilityDetailDCList");
+                        _responsibilityDetailDCList = (DRABETROResponsibilityDetailDCList)pphArgs__.getArg("_responsibilityDetailDCList");
                     }
                 }
                 SDSJobInfoDetailsDC self__ = SDSJobInfoDetailsDC.construct();
@@ -1133,7 +1133,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = "Responsibility")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual SDSResponsibilityDetailDCList __k_parmResponsibilityDetailDCList
+        public virtual DRABETROResponsibilityDetailDCList __k_parmResponsibilityDetailDCList
         {
             get { return parmResponsibilityDetailDCList(); }
             set { parmResponsibilityDetailDCList(value); }
@@ -1361,7 +1361,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSResponsibilityDetailDCList nextParmResponsibilityDetailDCList(SDSJobInfoDetailsDC instance, SDSResponsibilityDetailDCList arg0, bool useCurrentValue)
+            public static DRABETROResponsibilityDetailDCList nextParmResponsibilityDetailDCList(SDSJobInfoDetailsDC instance, DRABETROResponsibilityDetailDCList arg0, bool useCurrentValue)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainIndexStack("parmResponsibilityDetailDCList");
                 if (stack != null && parmResponsibilityDetailDCListList != null && stack.Count != 0)
@@ -1445,7 +1445,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSJobInfoDetailsDC nextNewTableFromRecord(SDSJobInfoDetailsDC instance, string arg0, string arg1, SDSkillDetailDCList arg2, SDSEducationDetailDCList arg3, SDSCertificateDetailDCList arg4, SDSJobTaskDetailDCList arg5, SDSResponsibilityDetailDCList arg6)
+            public static SDSJobInfoDetailsDC nextNewTableFromRecord(SDSJobInfoDetailsDC instance, string arg0, string arg1, SDSkillDetailDCList arg2, SDSEducationDetailDCList arg3, SDSCertificateDetailDCList arg4, SDSJobTaskDetailDCList arg5, DRABETROResponsibilityDetailDCList arg6)
             {
                 System.Collections.Generic.Stack<int> stack = SDSJobInfoDetailsDC.getNewTableFromRecordChain();
                 if (stack != null && newTableFromRecordList != null && stack.Count != 0)
@@ -1523,7 +1523,7 @@ namespace Dynamics.AX.Application
 
         public delegate string GetTextEnDelegate(SDSJobInfoDetailsDC instance);
 
-        public delegate SDSJobInfoDetailsDC NewTableFromRecordDelegate(string jobId, string jobDescription, SDSkillDetailDCList skillDetailDCList, SDSEducationDetailDCList educationDetailDCList, SDSCertificateDetailDCList certificateDetailDCList, SDSJobTaskDetailDCList jobTaskDetailDCList, SDSResponsibilityDetailDCList responsibilityDetailDCList);
+        public delegate SDSJobInfoDetailsDC NewTableFromRecordDelegate(string jobId, string jobDescription, SDSkillDetailDCList skillDetailDCList, SDSEducationDetailDCList educationDetailDCList, SDSCertificateDetailDCList certificateDetailDCList, SDSJobTaskDetailDCList jobTaskDetailDCList, DRABETROResponsibilityDetailDCList responsibilityDetailDCList);
 
         public delegate SDSCertificateDetailDCList ParmCertificateDetailDCListDelegate(SDSJobInfoDetailsDC instance, SDSCertificateDetailDCList value);
 
@@ -1539,7 +1539,7 @@ namespace Dynamics.AX.Application
 
         public delegate string ParmJobTextEnDelegate(SDSJobInfoDetailsDC instance, string value);
 
-        public delegate SDSResponsibilityDetailDCList ParmResponsibilityDetailDCListDelegate(SDSJobInfoDetailsDC instance, SDSResponsibilityDetailDCList value);
+        public delegate DRABETROResponsibilityDetailDCList ParmResponsibilityDetailDCListDelegate(SDSJobInfoDetailsDC instance, DRABETROResponsibilityDetailDCList value);
 
         public delegate SDSkillDetailDCList ParmSkillDetailDCListDelegate(SDSJobInfoDetailsDC instance, SDSkillDetailDCList value);
     }

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 // The tracking rows for this request are cleared before the parameter check. When
                 // unposted leaves are turned off, the table is left empty for this request and the
                 // result is 0.
-                SDSUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId);
+                DRABETROUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId);
                 if (SDSParameters.find().IncludeUnpostedLeavesBalance == NoYes.No)
                 {
                     result = 0;
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
 
                     while (leaveRequest.NextRec())
                     {
-                        SDSUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, leaveRequest.LeaveReqId, LabelHelper.GetLabel("SDS", "@SDS7349"), PredefinedFunctions.Enum2Str(leaveRequest.LeaveReqNature), leaveRequest.NoOfLeaveDays);
+                        DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, leaveRequest.LeaveReqId, LabelHelper.GetLabel("SDS", "@SDS7349"), PredefinedFunctions.Enum2Str(leaveRequest.LeaveReqNature), leaveRequest.NoOfLeaveDays);
                         leaveBalance += leaveRequest.NoOfLeaveDays;
                     }
 
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 
                         while (workerTransAnnual.NextRec())
                         {
-                            SDSUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.NumOfLeaveDays);
+                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.NumOfLeaveDays);
                             leaveBalance += workerTransAnnual.NumOfLeaveDays;
                         }
 
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
 
                         while (workerTransAnnual.NextRec())
                         {
-                            SDSUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
+                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
                             // MPNumOfDays is a real value, but only its integer conversion is
                             // added to the balance. The tracking row stores the unconverted value,
                             // so the row total can differ from the result, for example 2.5
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 
                         while (workerTransAnnual.NextRec())
                         {
-                            SDSUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
+                            DRABETROUnpostedLeaveRequest.insertUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave, this.LeaveReqId, workerTransAnnual.WorkerTransID, LabelHelper.GetLabel("SYS", "@SYS180647"), PredefinedFunctions.Enum2Str(transTypeSetup.TransTypeWorker), workerTransAnnual.MPNumOfDays);
                             leaveBalance += CastHelper.RealToInt(workerTransAnnual.MPNumOfDays);
                         }
 

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                 // Previous ticket detail rows for this request are cleared before any early
                 // return, so the detail table never keeps stale rows even when the parameter turns
                 // the balance off.
-                SDSUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket, this.LeaveReqId);
+                DRABETROUnpostedLeaveRequest.clearUnpostedLeave(ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket, this.LeaveReqId);
 
                 // With the parameter off the result is always 0 and no detail rows are written,
                 // but the post handler still runs and can change the value.
@@ -201,8 +201,8 @@ namespace Dynamics.AX.Application
 
                     while (leaveRequest.NextRec())
                     {
-                        //insert any matching unposted leave request to SDSUnpostedLeaveRequest
-                        SDSUnpostedLeaveRequest.insertUnpostedLeave(
+                        //insert any matching unposted leave request to DRABETROUnpostedLeaveRequest
+                        DRABETROUnpostedLeaveRequest.insertUnpostedLeave(
                             ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket,
                             this.LeaveReqId,
                             leaveRequest.LeaveReqId,
@@ -262,8 +262,8 @@ namespace Dynamics.AX.Application
 
                     while (workerTransHeader.NextRec())
                     {
-                        //insert any matching unposted worker transaction to SDSUnpostedLeaveRequest
-                        SDSUnpostedLeaveRequest.insertUnpostedLeave(
+                        //insert any matching unposted worker transaction to DRABETROUnpostedLeaveRequest
+                        DRABETROUnpostedLeaveRequest.insertUnpostedLeave(
                             ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket,
                             this.LeaveReqId,
                             workerTransHeader.WorkerTransID,

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		public void kjt(SDSLeaveRequest _request)
 		{
 			XppPrePostArgs args = null;
-			SDSRequestTransMailList transMailList = null;
+			DRABETRORequestTransMailList transMailList = null;
 			bool defaultActionPublisherRegistered = false;
 			try
 			{
@@ -50,18 +50,18 @@ namespace Dynamics.AX.Application
 				bool result = false;
 				SDSUserInfo r_User = new SDSUserInfo();
 				SDSParameters r_Param = SDSParameters.find();
-				transMailList = new SDSRequestTransMailList();
+				transMailList = new DRABETRORequestTransMailList();
 				eMailAddress = EdtHelper.GetEdtStringTruncated(SysEmailParameters.find().SMTPUserName, "Email");
 				r_User = SDSUserInfo.findByWorker(_request.Worker);
 				if (r_Param.ConvertNotification != NoYes.No)
 				{
 					((Common)transMailList).Search(transMailList.__tablehandle());
-					SDSRequestTransMailList mailListForValue = transMailList;
+					DRABETRORequestTransMailList mailListForValue = transMailList;
 					// The filter compares the same ConvertReqeustToTrans_ID field twice, once
 					// against 1 and once against 0, and joins both tests into one where clause.
-					binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailListForValue, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(1), 18);
-					SDSRequestTransMailList mailListForEmpty = transMailList;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailListForEmpty, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), transMailList);
+					binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailListForValue, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(1), 18);
+					DRABETRORequestTransMailList mailListForEmpty = transMailList;
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailListForEmpty, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), transMailList);
 					while (true)
 					{
 						if (((Common)transMailList).NextRec() == false)
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
 									Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS80635"), r_Worker.name()));
 									// History is written per recipient, right after a successful
 									// send, so a later failure leaves earlier rows in place.
-									SDSRequestTransMailHistory.insertRecord(r_Worker.RecId, r_Worker.email(), _request.LeaveReqId, "Sent", 0L, "Done", "Leave Request");
+									DRABETRORequestTransMailHistory.insertRecord(r_Worker.RecId, r_Worker.email(), _request.LeaveReqId, "Sent", 0L, "Done", "Leave Request");
 								}
 								else
 								{

@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     HcmWorker
                         worker = HcmWorker.find(Worker);
                     int
-                        visaTicketDays = SDSVisaPeriods.find(VisaPeriodID).DurationInDays,
+                        visaTicketDays = DRABETROVisaPeriods.find(VisaPeriodID).DurationInDays,
                         totalDays = leaveSetup.DaysBeforeIqamaExpired + visaTicketDays;
                     Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime
                         returnData = DateTimeUtil.addDays(Microsoft.Dynamics.Ax.Xpp.CastHelper.DateToUtcdatetime(FromDate), totalDays);
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application
                     hrOperations.IqamaNumber = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(identification.IdentificationNumber, @"MIROLINOprIqamaNumber");
                 }
                 hrOperations.Worker = _leaveRequest.Worker;
-                hrOperations.VisaDuration = SDSVisaPeriods.find(_leaveRequest.VisaPeriodID).DurationInDays;
+                hrOperations.VisaDuration = DRABETROVisaPeriods.find(_leaveRequest.VisaPeriodID).DurationInDays;
                 hrOperations.VisaTypes = _leaveRequest.VisaTypes;
                 int
                     visaTicketDays;
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                 // requested. If not, a return-before request is made.
                 if (leaveSetup.DaysBeforeIqamaExpired > 0 && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(identification.ExpirationDate, Global.dateNull()))
                 {
-                    visaTicketDays = SDSVisaPeriods.find(VisaPeriodID).DurationInDays;
+                    visaTicketDays = DRABETROVisaPeriods.find(VisaPeriodID).DurationInDays;
                     returnData = DateTimeUtil.addDays(DateTimeUtil.addDays(Microsoft.Dynamics.Ax.Xpp.CastHelper.DateToUtcdatetime(FromDate), leaveSetup.DaysBeforeIqamaExpired), visaTicketDays);
                     datRetDate = DateTimeUtil.date(returnData);
                     if (Microsoft.Dynamics.Ax.Xpp.LessThanHelper.LessThan(datRetDate, identification.ExpirationDate))

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 
                 // The amount passed comes from the visa period and visa type, and the last
                 // argument is true whenever the booking type's Balance is anything other than No.
-                visaTrans = MPVisaTrans.getvisaTrans(request.Worker, SDSLeaveRequest.__k_SDSLeaveRequestId, request.RecId, request.LeaveReqId, SDSVisaPeriods.getVisaEntryAmount(request.VisaPeriodID, request.VisaTypes), request.RequestedVisa, SDSVisaBookingType.find(request.VisaBookingID).Balance != NoYes.No);
+                visaTrans = MPVisaTrans.getvisaTrans(request.Worker, SDSLeaveRequest.__k_SDSLeaveRequestId, request.RecId, request.LeaveReqId, DRABETROVisaPeriods.getVisaEntryAmount(request.VisaPeriodID, request.VisaTypes), request.RequestedVisa, SDSVisaBookingType.find(request.VisaBookingID).Balance != NoYes.No);
                 // The request is written back only when a visa transaction record was found.
                 // Otherwise the request keeps its previous link fields.
                 if (TrueFalseHelper.TrueFalse(visaTrans))
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 // The grace window is the visa period's length in days plus the leave type's
                 // days-before-expiry setting, counted from the leave start. For example, a 60-day
                 // period plus 30 grace days starting on 1 March gives 30 May.
-                int visaExpiryDurationPlusGrace = SDSVisaPeriods.find(this.VisaPeriodID).DurationInDays + leaveSetup.DaysBeforeIqamaExpired;
+                int visaExpiryDurationPlusGrace = DRABETROVisaPeriods.find(this.VisaPeriodID).DurationInDays + leaveSetup.DaysBeforeIqamaExpired;
                 Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime vacationExpiryDate = DateTimeUtil.addDays(CastHelper.DateToUtcdatetime(this.FromDate), visaExpiryDurationPlusGrace);
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date vacationExpiryDate1 = DateTimeUtil.date(vacationExpiryDate);
 
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                         kgm(args);
                     }
                 }
-                SDSVisaPeriods visaPeriod = SDSVisaPeriods.find(this.VisaPeriodID);
+                DRABETROVisaPeriods visaPeriod = DRABETROVisaPeriods.find(this.VisaPeriodID);
                 // Every visa type other than single entry is priced at the multi-entry amount, so
                 // any added visa type value gets the multi-entry amount.
                 decimal amount = this.VisaTypes != ExtensibleEnumValues.LanneNexVisaType_Values.SingleEntry ? visaPeriod.AmountMultiEntry : visaPeriod.AmountSingleEntry;

@@ -30,9 +30,9 @@ namespace Dynamics.AX.Application
 				bool flag = true;
 				SDSParameters sDSParameters = SDSParameters.find();
 				SDSLeaveSetup sDSLeaveSetup = SDSLeaveSetup.find(this.LeaveTypeId);
-				SDSIdentificationInfo sDSIdentificationInfo = new SDSIdentificationInfo();
-				SDSIdentificationInfo sDSIdentificationInfo2 = new SDSIdentificationInfo();
-				SDSIdentificationInfo sDSIdentificationInfo3 = new SDSIdentificationInfo();
+				DRABETROIdentificationInfo sDSIdentificationInfo = new DRABETROIdentificationInfo();
+				DRABETROIdentificationInfo sDSIdentificationInfo2 = new DRABETROIdentificationInfo();
+				DRABETROIdentificationInfo sDSIdentificationInfo3 = new DRABETROIdentificationInfo();
 				// All three document checks are measured from FromDate. With no start date yet,
 				// nothing is checked and the method returns true.
 				if (!EqualHelper.Equal(this.FromDate, Global.dateNull()))
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
 					// rule applies at all.
 					if (sDSLeaveSetup.PassportValidity != NoYes.No && TrueFalseHelper.TrueFalse(sDSParameters.DocPassportValidityDays) && !string.IsNullOrEmpty(sDSParameters.DocPassportType))
 					{
-						sDSIdentificationInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocPassportType);
+						sDSIdentificationInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocPassportType);
 						// Remaining validity counts both ends. For example, FromDate on the 1st
 						// and EndDate on the 10th give 10 days, so a required 30 days fails. An
 						// EndDate before FromDate gives zero or less and always fails.
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
 					// own setup flag, day count and type.
 					if (sDSLeaveSetup.IqamaValidity != NoYes.No && TrueFalseHelper.TrueFalse(sDSParameters.DocIqamaValidityDays) && !string.IsNullOrEmpty(sDSParameters.DocIqamaType))
 					{
-						sDSIdentificationInfo2 = SDSIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocIqamaType);
+						sDSIdentificationInfo2 = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocIqamaType);
 						if (TrueFalseHelper.TrueFalse(sDSIdentificationInfo2) && MinusHelper.Minus(sDSIdentificationInfo2.EndDate, this.FromDate) + 1 < sDSParameters.DocIqamaValidityDays)
 						{
 							flag = (flag && Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS235"), new object[]
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
 					// and type.
 					if (sDSLeaveSetup.NationalIdValidity != NoYes.No && TrueFalseHelper.TrueFalse(sDSParameters.DocNationalIdValidityDays) && !string.IsNullOrEmpty(sDSParameters.DocNationalIdType))
 					{
-						sDSIdentificationInfo3 = SDSIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocNationalIdType);
+						sDSIdentificationInfo3 = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocNationalIdType);
 						if (TrueFalseHelper.TrueFalse(sDSIdentificationInfo3) && MinusHelper.Minus(sDSIdentificationInfo3.EndDate, this.FromDate) + 1 < sDSParameters.DocNationalIdValidityDays)
 						{
 							flag = (flag && Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS236"), new object[]

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         public bool kib()
         {
             SDSLeaveSetup leaveSetup = SDSLeaveSetup.find(this.LeaveTypeId);
-            SDSPersonalInfo personalInfo = SDSPersonalInfo.find(this.Worker);
+            DRABETROPersonalInfo personalInfo = DRABETROPersonalInfo.find(this.Worker);
 
             bool ret = true;
 

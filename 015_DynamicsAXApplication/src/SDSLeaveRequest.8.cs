@@ -103,14 +103,14 @@ namespace Dynamics.AX.Application
 											ret = Global.checkFailed(LabelHelper.GetLabel("SYS", "@SYS120590"));
 										}
 									}
-									ret = ret ? SDSValidations.checkContrat(Worker, FromDate, ToDate) : false;
-									ret = ret ? SDSValidations.checkPeriod(Worker, FromDate, ToDate) : false;
+									ret = ret ? DRABETROValidations.checkContrat(Worker, FromDate, ToDate) : false;
+									ret = ret ? DRABETROValidations.checkPeriod(Worker, FromDate, ToDate) : false;
 									// The calendar check applies only to leave types calculated by
 									// plan. The flag is taken from the setup before the switch, so
 									// every request nature uses the same rule.
 									if (checkLeaveplanning)
 									{
-										ret = ret ? SDSValidations.checkCalender(Worker, FromDate, ToDate) : false;
+										ret = ret ? DRABETROValidations.checkCalender(Worker, FromDate, ToDate) : false;
 									}
 									ret = ret ? checkleaveNoOverLap_AltWorker() : false;
 									// An extension is validated as its own date range, separate
@@ -143,28 +143,28 @@ namespace Dynamics.AX.Application
 							}
 						case SDSLeaveReqNature.BusinessTrip:
 							{
-								ret = ret ? SDSValidations.checkContrat(Worker, TransDate) : false;
-								ret = ret ? SDSValidations.checkPeriod(Worker, TransDate) : false;
+								ret = ret ? DRABETROValidations.checkContrat(Worker, TransDate) : false;
+								ret = ret ? DRABETROValidations.checkPeriod(Worker, TransDate) : false;
 								break;
 							}
 						case SDSLeaveReqNature.ExtensionLeave:
 							{
-								ret = ret ? SDSValidations.checkContrat(Worker, FromDate, ToDate) : false;
+								ret = ret ? DRABETROValidations.checkContrat(Worker, FromDate, ToDate) : false;
 								ret = ret ? checkFromToDateHolidayStatus() : false;
 								if (checkLeaveplanning)
 								{
-									ret = ret ? SDSValidations.checkCalender(Worker, FromDate, ToDate) : false;
+									ret = ret ? DRABETROValidations.checkCalender(Worker, FromDate, ToDate) : false;
 								}
 								ret = ret ? checkAnnualLeaveBalanceConsumedForUnpaid() : false;
 								break;
 							}
 						case SDSLeaveReqNature.LeaveReturn:
 							{
-								ret = ret ? SDSValidations.checkContrat(Worker, ReturnDate) : false;
-								ret = ret ? SDSValidations.checkPeriod(Worker, ReturnDate) : false;
+								ret = ret ? DRABETROValidations.checkContrat(Worker, ReturnDate) : false;
+								ret = ret ? DRABETROValidations.checkPeriod(Worker, ReturnDate) : false;
 								if (checkLeaveplanning)
 								{
-									ret = ret ? SDSValidations.checkCalender(Worker, ReturnDate) : false;
+									ret = ret ? DRABETROValidations.checkCalender(Worker, ReturnDate) : false;
 								}
 								// A return is refused only when both conditions hold: the
 								// remaining balance is below zero and the leave type returns the
@@ -178,15 +178,15 @@ namespace Dynamics.AX.Application
 							}
 						case SDSLeaveReqNature.OfficialLeave:
 							{
-								ret = ret ? SDSValidations.checkContrat(Worker, TransDate) : false;
-								ret = ret ? SDSValidations.checkPeriod(Worker, TransDate) : false;
+								ret = ret ? DRABETROValidations.checkContrat(Worker, TransDate) : false;
+								ret = ret ? DRABETROValidations.checkPeriod(Worker, TransDate) : false;
 								break;
 							}
 						case SDSLeaveReqNature.Delegation:
 							{
-								ret = ret ? SDSValidations.checkContrat(Worker, FromDate, ToDate) : false;
+								ret = ret ? DRABETROValidations.checkContrat(Worker, FromDate, ToDate) : false;
 								ret = ret ? checkleaveNoOverLap() : false;
-								ret = ret ? SDSValidations.checkPeriod(Worker, FromDate, ToDate) : false;
+								ret = ret ? DRABETROValidations.checkPeriod(Worker, FromDate, ToDate) : false;
 								break;
 							}
 					}

@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             /// getLeaveTypeId_2, but it has its own extension list and returns a setup list.
             /// </summary>
             [DebuggerHidden()]
-            public static SDSLeaveSetupDCList xgGetLeaveTypeIdForPlanning(SDSLeaveRequestServices _instance, long _talentId, string _effectiveDate, string _expiryDate, bool callBase)
+            public static DRABETROLeaveSetupDCList xgGetLeaveTypeIdForPlanning(SDSLeaveRequestServices _instance, long _talentId, string _effectiveDate, string _expiryDate, bool callBase)
             {
                 Stack<int> coc_id = _instance.fuj("getLeaveTypeIdForPlanning");
                 Stack<int> chain_state = coc_id;
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
             /// Dispatches getReasonCodes for a website and employee.
             /// </summary>
             [DebuggerHidden()]
-            public static SDSLeaveRequestReasonCodeInfoList xkGetReasonCodes(SDSLeaveRequestServices _instance, string _websiteCode, string _empID, bool callBase)
+            public static DRABETROLeaveRequestReasonCodeInfoList xkGetReasonCodes(SDSLeaveRequestServices _instance, string _websiteCode, string _empID, bool callBase)
             {
                 Stack<int> coc_id = _instance.fuj("getReasonCodes");
                 Stack<int> chain_state = coc_id;
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
             /// Dispatches getWorkflowHistory for a single request number.
             /// </summary>
             [DebuggerHidden()]
-            public static SDSWorkflowApprovalWorkItemHistory xmGetWorkflowHistory(SDSLeaveRequestServices _instance, string _websiteCode, string _empID, string _requestNumber, bool callBase)
+            public static DRABETROWorkflowApprovalWorkItemHistory xmGetWorkflowHistory(SDSLeaveRequestServices _instance, string _websiteCode, string _empID, string _requestNumber, bool callBase)
             {
                 Stack<int> coc_id = _instance.fuj("getWorkflowHistory");
                 Stack<int> chain_state = coc_id;
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
             /// callBase.
             /// </summary>
             [DebuggerHidden()]
-            public static SDSModifyRequestHeaderDC xsGetModifyRequestReference(SDSLeaveRequestServices _instance, string _empid, string _rejoinNo)
+            public static DRABETROModifyRequestHeaderDC xsGetModifyRequestReference(SDSLeaveRequestServices _instance, string _empid, string _rejoinNo)
             {
                 Stack<int> coc_id = _instance.fuj("getModifyRequestReference");
                 Stack<int> chain_state = coc_id;
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
             /// string, like the effective date, and is forwarded unconverted.
             /// </summary>
             [DebuggerHidden()]
-            public static SDSLeaveSetupDCList xuGetLeaveSetupList(SDSLeaveRequestServices _instance, long _fromTalentId, string _effectiveDate, string _toLeaveDate, SDSLeaveReqNature _currentNature, bool callBase, bool __callBase)
+            public static DRABETROLeaveSetupDCList xuGetLeaveSetupList(SDSLeaveRequestServices _instance, long _fromTalentId, string _effectiveDate, string _toLeaveDate, SDSLeaveReqNature _currentNature, bool callBase, bool __callBase)
             {
                 // The key "getLeaveSetupList" pairs with getLeaveSetupListList and
                 // getLeaveSetupListTypeList.

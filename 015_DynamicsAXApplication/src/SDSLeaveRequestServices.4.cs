@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             SDSPolicyDC ret_SDSPolicyDC;
             XppPrePostArgs prePostArgs = null;
             SDSPolicyDC policyDC;
-            SDSPolicies policies = null;
+            DRABETROPolicies policies = null;
 
             try
             {
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 }
 
                 policyDC = SDSPolicyDC.construct();
-                policies = new SDSPolicies();
+                policies = new DRABETROPolicies();
                 _policyCode = EdtHelper.GetEdtStringTruncated(_policyCode, "SDSPolicyCode");
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -417,12 +417,12 @@ namespace Dynamics.AX.Application
                 {
                     policies.Find(policies.__tablehandle());
                     policies.FirstOnly();
-                    SDSPolicies fieldName2id_1 = policies;
+                    DRABETROPolicies fieldName2id_1 = policies;
                     // Only policies with PolicyNature 0 that also carry the requested code are
                     // matched. With no match, the buffer stays empty and the DC receives empty
                     // texts and comments, with no error raised.
-                    binNode policyNatureNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fieldName2id_1, SDSPolicies.__k_PolicyNature_ID), new valueNode(0), BinOpEqual);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(policyNatureNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(policies, SDSPolicies.__k_PolicyCode_ID), new valueNode(_policyCode), BinOpEqual), BinOpAnd), policies);
+                    binNode policyNatureNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(fieldName2id_1, DRABETROPolicies.__k_PolicyNature_ID), new valueNode(0), BinOpEqual);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(policyNatureNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(policies, DRABETROPolicies.__k_PolicyCode_ID), new valueNode(_policyCode), BinOpEqual), BinOpAnd), policies);
                     policies.EndFind();
 
                     policyDC.parmCommentsEn(policies.Comments_EN);
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual SDSLeaveRequestReasonCodeInfoList getReasonCodes(
+        public virtual DRABETROLeaveRequestReasonCodeInfoList getReasonCodes(
             [In()] string _dataAreaid,
             [In()] string _LanguageId,
             [In(), DefaultParameterValue(true)] bool e)
@@ -509,13 +509,13 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSLeaveRequestReasonCodeInfoList getReasonCodesNormal(
+        public DRABETROLeaveRequestReasonCodeInfoList getReasonCodesNormal(
             [In()] string _dataAreaid,
             [In()] string _LanguageId,
             [In(), DefaultParameterValue(true)] bool e)
         {
             bool traceEnabled = false;
-            SDSLeaveRequestReasonCodeInfoList ret_SDSLeaveRequestReasonCodeInfoList;
+            DRABETROLeaveRequestReasonCodeInfoList ret_SDSLeaveRequestReasonCodeInfoList;
             XppPrePostArgs prePostArgs = null;
 
             try
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSLeaveRequestReasonCodeInfoList reasonCodeInfoList = new SDSLeaveRequestReasonCodeInfoList();
+                DRABETROLeaveRequestReasonCodeInfoList reasonCodeInfoList = new DRABETROLeaveRequestReasonCodeInfoList();
                 HcmReasonCode codes = new HcmReasonCode();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
 
                     SDSLeaveRequestServices.fsf(prePostArgs);
 
-                    ret_SDSLeaveRequestReasonCodeInfoList = (SDSLeaveRequestReasonCodeInfoList)prePostArgs.getReturnValue();
+                    ret_SDSLeaveRequestReasonCodeInfoList = (DRABETROLeaveRequestReasonCodeInfoList)prePostArgs.getReturnValue();
                 }
             }
             finally

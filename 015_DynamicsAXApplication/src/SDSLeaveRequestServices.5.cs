@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             DebuggerHidden,
             OptionalParameterGeneratedMethod
         ]
-        public virtual SDSWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _dataAreaid, [In] string _LanguageId, [In]
+        public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _dataAreaid, [In] string _LanguageId, [In]
             [DefaultParameterValue(true)] bool e)
         {
             // When the flag is set, the caller's language is discarded and US English is used.

@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application {
         ] WorkflowTrackingCommentTable _trackingComment, 
         [
             System.Runtime.InteropServices.InAttribute
-        ] SDSWorkflowApprovalWorkItemComment _workItemComment, 
+        ] DRABETROWorkflowApprovalWorkItemComment _workItemComment, 
         [
             System.Runtime.InteropServices.InAttribute
         ] string _LanguageId, 

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSModifyRequestHeaderDC getModifyRequestReference([In] string _leaveReqid, [In] string _dataAreaId)
+        public virtual DRABETROModifyRequestHeaderDC getModifyRequestReference([In] string _leaveReqid, [In] string _dataAreaId)
         {
             if (SDSLeaveRequestServicesCoCHelper.getModifyRequestReferenceList.Count > 0)
             {
@@ -205,11 +205,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SDSModifyRequestHeaderDC getModifyRequestReference_original([In] string _leaveReqid, [In] string _dataAreaId)
+        public DRABETROModifyRequestHeaderDC getModifyRequestReference_original([In] string _leaveReqid, [In] string _dataAreaId)
         {
             XppPrePostArgs prePostArgs = default;
             bool publisherScopeEntered = false;
-            SDSModifyRequestHeaderDC result;
+            DRABETROModifyRequestHeaderDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSLeaveRequestServices.xpp", @"Dynamics.AX.Application.SDSLeaveRequestServices::getModifyRequestReference", 2270U);
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                         _dataAreaId = CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaId"));
                     }
                 }
-                SDSModifyRequestHeaderDC header = SDSModifyRequestHeaderDC.construct();
+                DRABETROModifyRequestHeaderDC header = DRABETROModifyRequestHeaderDC.construct();
                 SDSModifyRequest modifyRequest = new SDSModifyRequest();
                 SDSLeaveRequest leaveRequest = Dynamics.AX.Application.SDSLeaveRequest.find(_leaveReqid);
                 _leaveReqid = EdtHelper.GetEdtStringTruncated(_leaveReqid, "SDSLeaveReqId");
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                     header.parmModifyRequestID(modifyRequest.ModifyReqId);
                     header.parmTransDate(modifyRequest.RequestDate);
                     header.parmWorkflowState(modifyRequest.WorkflowState);
-                    header = SDSModifyRequestHeaderDC.newTableFromRecord(modifyRequest);
+                    header = DRABETROModifyRequestHeaderDC.newTableFromRecord(modifyRequest);
                 }
                 finally
                 {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     fsv.Invoke(prePostArgs);
-                    result = (SDSModifyRequestHeaderDC)prePostArgs.getReturnValue();
+                    result = (DRABETROModifyRequestHeaderDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSLeaveSetupDCList getLeaveSetupList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] SDSLeaveReqNature _nature, [In, DefaultParameterValue(true)] bool _useDefaultLanguageId, [In, DefaultParameterValue(true)] bool _useDefaultNature)
+        public virtual DRABETROLeaveSetupDCList getLeaveSetupList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] SDSLeaveReqNature _nature, [In, DefaultParameterValue(true)] bool _useDefaultLanguageId, [In, DefaultParameterValue(true)] bool _useDefaultNature)
         {
             if (_useDefaultLanguageId)
             {

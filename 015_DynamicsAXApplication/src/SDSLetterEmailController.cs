@@ -259,104 +259,104 @@ namespace Dynamics.AX.Application
                 templateSetup.EndFind();
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.EmployeCertificate)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.EmployeeCertificate");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.EmployeeCertificate");
                     parmReportRun().parmReportContract().parmReportCaption("EmployeCertificate");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.SalaryConfirmation)
                 {
                     if (SDSParameters.find().ShowDynamicSalaryLetter != NoYes.No)
-                        reportName = SDSLetterReportDP.getReportDesign(templateSetup, "SDSLetterReport.SalaryConfirmationDynamic");
+                        reportName = DRABETROLetterReportDP.getReportDesign(templateSetup, "SDSLetterReport.SalaryConfirmationDynamic");
                     else
                     {
-                        reportName = SDSLetterReportDP.getReportDesign(templateSetup, "SDSLetterReport.SalaryConfirmation");
+                        reportName = DRABETROLetterReportDP.getReportDesign(templateSetup, "SDSLetterReport.SalaryConfirmation");
                     }
                     parmReportRun().parmReportContract().parmReportCaption("SalaryConfirmation");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.CertificateTotalSalary)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateTotalSalary");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateTotalSalary");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.CertificateWithoutSalary)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateWithoutSalary");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateWithoutSalary");
                     parmReportRun().parmReportContract().parmReportCaption("CertificateWithoutSalary");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.Bank)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.Bank");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.Bank");
                     parmReportRun().parmReportContract().parmReportCaption("Bank");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.Hospital)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.Hospital");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.Hospital");
                     parmReportRun().parmReportContract().parmReportCaption("Hospital");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.BankConfirmation)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.BankConfirmation");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.BankConfirmation");
                     parmReportRun().parmReportContract().parmReportCaption("Bank confirmation");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.CertificateWithoutSalaryV2)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateWithoutSalaryV2");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateWithoutSalaryV2");
                     parmReportRun().parmReportContract().parmReportCaption("Certificate without salary V2");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.CertificateTotalSalaryV2)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateTotalSalaryV2");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateTotalSalaryV2");
                     parmReportRun().parmReportContract().parmReportCaption("Certificate total salary V2");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.SalaryConfirmationV2)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.SalaryConfirmationV2");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.SalaryConfirmationV2");
                     parmReportRun().parmReportContract().parmReportCaption("Salary Confirmation V2");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.Pledge)
                 {
                     if (generalReq.PledgeNature == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPledgeNature_Values.Pledge)
                     {
-                        reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.Pledge");
+                        reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.Pledge");
                         parmReportRun().parmReportContract().parmReportCaption("Pledge");
                     }
                     else if (generalReq.PledgeNature == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPledgeNature_Values.EmployeeDeclaration)
                     {
-                        reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.EmployeeDeclaration");
+                        reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.EmployeeDeclaration");
                         parmReportRun().parmReportContract().parmReportCaption("Employee Declaration");
                     }
                     else if (generalReq.PledgeNature == Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPledgeNature_Values.NDU)
                     {
-                        reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.EmployeeNDU");
+                        reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.EmployeeNDU");
                         parmReportRun().parmReportContract().parmReportCaption("Employee NDU");
                     }
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.CertificateTotalSalaryV3)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateTotalSalaryV3");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateTotalSalaryV3");
                     parmReportRun().parmReportContract().parmReportCaption("Certificate Total Salary V3");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.CertificateWithoutSalaryV3)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateWithoutSalaryV3");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.CertificateWithoutSalaryV3");
                     parmReportRun().parmReportContract().parmReportCaption("Certificate Without Salary V3");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.BankConfirmationWithoutSalary)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.BankConfirmationWithoutSalary");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.BankConfirmationWithoutSalary");
                     parmReportRun().parmReportContract().parmReportCaption("Bank Confirmation Without Salary");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.SalaryConfirmationV3)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.SalaryConfirmationV3");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.SalaryConfirmationV3");
                     parmReportRun().parmReportContract().parmReportCaption("Salary Confirmation V3");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.BankConfirmationWithoutSalaryV1)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.BankConfirmationWithoutSalaryV1");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.BankConfirmationWithoutSalaryV1");
                     parmReportRun().parmReportContract().parmReportCaption("Bank Confirmation WithoutSalary V1");
                 }
                 if (templateSetup.SDSReportTypes == Dynamics.AX.Application.ExtensibleEnumValues.SDSReportTypes_Values.SalaryDomiciliation)
                 {
-                    reportName = SDSLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.SalaryDomiciliation");
+                    reportName = DRABETROLetterReportDP.getReportDesign(templateSetup,"SDSLetterReport.SalaryDomiciliation");
                     parmReportRun().parmReportContract().parmReportCaption("Salary Domiciliation");
                 }
 

@@ -130,11 +130,11 @@ namespace Dynamics.AX.Application
                 if (!SysEmailDistributor.validateEmail(HcmWorker.find(sdsGeneralTrans.Worker).email()))
                 {
                     Global.warning(LabelHelper.GetLabel("SYS", "@SYS152911"));
-                    SDSLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
+                    DRABETROLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
                         HcmWorker.find(sdsGeneralTrans.Worker).email(), sdsGeneralTrans.TransactionId,
                         "Email unsend", 0L, "Error", sdsGeneralTrans.RequestId);
                     if (sdsGeneralTrans.Attestation != NoYes.No)
-                        SDSLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
+                        DRABETROLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
                        sdsParameters.AttestationCC, sdsGeneralTrans.TransactionId,
                        "Email unsend", 0L, "Error", sdsGeneralTrans.RequestId, SDSEmailRole.Attestation);
                 }
@@ -362,13 +362,13 @@ namespace Dynamics.AX.Application
                         srsPrintDestinationSettings.fileFormat((SRSReportFileFormat)5);
                         srsReportRunController.startOperation();
                     }
-                    SDSLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
+                    DRABETROLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
                         HcmWorker.find(sdsGeneralTrans.Worker).email(), sdsGeneralTrans.TransactionId,
                         "Email sent", 0L, "Done", sdsGeneralTrans.RequestId);
 
 
                     if (sdsGeneralTrans.Attestation != NoYes.No)
-                        SDSLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
+                        DRABETROLetterEmailHistory.insertRecord(((Common)HcmWorker.find(sdsGeneralTrans.Worker)).RecId,
                        sdsParameters.AttestationCC, sdsGeneralTrans.TransactionId,
                        "Email sent", 0L, "Done", sdsGeneralTrans.RequestId, SDSEmailRole.Attestation);
                 }

@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             // previous values stay in place.
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.EmployeCertificate)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.EmployeeCertificate");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.EmployeeCertificate");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "EmployeCertificate" : reportTemplateSetup.CustomDesign);
                 // With the default design the file name is the fixed type name, the worker's
                 // personnel number and today's date, e.g. "EmployeCertificate_000123_<date>.PDF".
@@ -122,9 +122,9 @@ namespace Dynamics.AX.Application
                 // Any value other than No selects the dynamic salary layout, so this switch is
                 // global through SDSParameters rather than set per template.
                 if (SDSParameters.find().ShowDynamicSalaryLetter != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
-                    reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmationDynamic");
+                    reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmationDynamic");
                 else
-                    reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmation");
+                    reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmation");
 
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryConfirmation" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryConfirmation" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.CertificateTotalSalary)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateTotalSalary");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateTotalSalary");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateTotalSalary" : reportTemplateSetup.CustomDesign);
                 // The file name prefix here differs from the caption, so the two strings are kept
                 // apart.
@@ -141,28 +141,28 @@ namespace Dynamics.AX.Application
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.CertificateWithoutSalary)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateWithoutSalary");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateWithoutSalary");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateWithoutSalary" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "EmployeeCertificateWithoutSalary" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.Bank)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.Bank");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.Bank");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Bank" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Bank" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.Hospital)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.Hospital");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.Hospital");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Hospital" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Hospital" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.BankConfirmation)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.BankConfirmation");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.BankConfirmation");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "BankConfirmation" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "BankConfirmation" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
@@ -170,28 +170,28 @@ namespace Dynamics.AX.Application
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.CertificateWithoutSalaryV2)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateWithoutSalaryV2");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateWithoutSalaryV2");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateWithoutSalaryV2" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Certificate without salary V2" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.CertificateTotalSalaryV2)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateTotalSalaryV2");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateTotalSalaryV2");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateTotalSalaryV2" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Certificate total salary V2" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.ConfidentialityCommitment)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.ConfidentialityCommitment");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.ConfidentialityCommitment");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "ConfidentialityCommitment" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "ConfidentialityCommitment" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.SalaryConfirmationV2)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmationV2");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmationV2");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryConfirmationV2" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryConfirmationV2" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
 
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
             {
                 if (generalRequest.PledgeNature == PledgeNatureValues.Pledge)
                 {
-                    reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.Pledge");
+                    reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.Pledge");
                     this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Pledge" : reportTemplateSetup.CustomDesign);
                     reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Pledge" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
                 }
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                 {
                     if (generalRequest.PledgeNature == PledgeNatureValues.EmployeeDeclaration)
                     {
-                        reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.EmployeeDeclaration");
+                        reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.EmployeeDeclaration");
                         this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Employee Declaration" : reportTemplateSetup.CustomDesign);
                         reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "Employee Declaration" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
                     }
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     {
                         if (generalRequest.PledgeNature == PledgeNatureValues.NDU)
                         {
-                            reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.EmployeeNDU");
+                            reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.EmployeeNDU");
                             // The caption and file prefix are kept as written, including the
                             // trailing space, so the file name carries a space before the
                             // underscore.
@@ -233,42 +233,42 @@ namespace Dynamics.AX.Application
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.BankConfirmationWithoutSalary)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.BankConfirmationWithoutSalary");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.BankConfirmationWithoutSalary");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "BankConfirmationWithoutSalary" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "BankConfirmationWithoutSalary" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.CertificateTotalSalaryV3)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateTotalSalaryV3");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateTotalSalaryV3");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateTotalSalaryV3" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateTotalSalaryV3" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.CertificateWithoutSalaryV3)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateWithoutSalaryV3");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.CertificateWithoutSalaryV3");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateWithoutSalaryV3" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "CertificateWithoutSalaryV3" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.SalaryConfirmationV3)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmationV3");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryConfirmationV3");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryConfirmationV3" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryConfirmationV3" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.BankConfirmationWithoutSalaryV1)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.BankConfirmationWithoutSalaryV1");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.BankConfirmationWithoutSalaryV1");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "BankConfirmationWithoutSalaryV1" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "BankConfirmationWithoutSalaryV1" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }
 
             if (reportTemplateSetup.SDSReportTypes == ReportTypeValues.SalaryDomiciliation)
             {
-                reportDesign = SDSLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryDomiciliation");
+                reportDesign = DRABETROLetterReportDP.getReportDesign(reportTemplateSetup, "SDSLetterReport.SalaryDomiciliation");
                 this.parmReportRun().parmReportContract().parmReportCaption(reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryDomiciliation" : reportTemplateSetup.CustomDesign);
                 reportPrintSettings.parmFileName(PredefinedFunctions.strfmt("%1_%2.PDF", new object[] { reportTemplateSetup.ReportDesignSource == DesignSourceValues.Default ? "SalaryDomiciliation" + "_" + HcmWorker.find(this.transHeader.Worker).PersonnelNumber : reportTemplateSetup.CustomDesign, PredefinedFunctions.Date2Str(PredefinedFunctions.Today(), 123, 2, 0, 2, 0, 4) }));
             }

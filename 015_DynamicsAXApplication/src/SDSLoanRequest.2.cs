@@ -768,9 +768,9 @@ namespace Dynamics.AX.Application
                 ret = true;
                 SDSParameters sdsParameters = SDSParameters.find();
                 SDSLoanSetup sdsLoanSetup = SDSLoanSetup.find(this.LoanType);
-                SDSIdentificationInfo sdsIdentificationInfo = new SDSIdentificationInfo();
-                SDSIdentificationInfo sdsIIdInfo = new SDSIdentificationInfo();
-                SDSIdentificationInfo sdsNational = new SDSIdentificationInfo();
+                DRABETROIdentificationInfo sdsIdentificationInfo = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo sdsIIdInfo = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo sdsNational = new DRABETROIdentificationInfo();
 
                 // For each document, a record whose remaining validity is too short is reported
                 // first, with its number and end date, and a missing record is reported second.
@@ -780,7 +780,7 @@ namespace Dynamics.AX.Application
                 && TrueFalseHelper.TrueFalse(sdsParameters.DocPassportValidityDays)
                 && !string.IsNullOrEmpty(sdsParameters.DocPassportType))
                 {
-                    sdsIdentificationInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sdsParameters.DocPassportType);
+                    sdsIdentificationInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sdsParameters.DocPassportType);
                     // Remaining days are counted inclusively, as EndDate minus RequestDate plus 1.
                     // For example, a request on the 1st with an end date on the 10th counts 10
                     // days, which fails when 30 days are required. An end date before the request
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
                 && TrueFalseHelper.TrueFalse(sdsParameters.DocIqamaValidityDays)
                 && !string.IsNullOrEmpty(sdsParameters.DocIqamaType))
                 {
-                    sdsIIdInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sdsParameters.DocIqamaType);
+                    sdsIIdInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sdsParameters.DocIqamaType);
                     // The count is the same inclusive day count as for the passport: end date
                     // minus request date plus 1, compared against DocIqamaValidityDays.
                     if (TrueFalseHelper.TrueFalse(sdsIIdInfo)
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
                 && TrueFalseHelper.TrueFalse(sdsParameters.DocNationalIdValidityDays)
                 && !string.IsNullOrEmpty(sdsParameters.DocNationalIdType))
                 {
-                    sdsNational = SDSIdentificationInfo.findByIdentificationType(this.Worker, sdsParameters.DocNationalIdType);
+                    sdsNational = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sdsParameters.DocNationalIdType);
                     // The count is the same inclusive day count, compared against
                     // DocNationalIdValidityDays.
                     if (TrueFalseHelper.TrueFalse(sdsNational)

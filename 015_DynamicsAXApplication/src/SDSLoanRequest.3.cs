@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
                 // From here on, && stops at the first failure. Later checks, and the messages they
                 // would add, run only while everything before them passed, so moving a check
                 // changes which errors the user sees.
-                ret = ret && SDSValidations.checkContrat(Worker, DeductionStartDate) && SDSValidations.checkPeriod(Worker, DeductionStartDate);
+                ret = ret && DRABETROValidations.checkContrat(Worker, DeductionStartDate) && DRABETROValidations.checkPeriod(Worker, DeductionStartDate);
                 ret = ret && checkLoanValue(sDSLoanSetup) && checkNoInstallment(sDSLoanSetup) && checkSettlementValue(sDSLoanSetup) && checkDocumnets()
                     && checkLoanedEquipment();
                 // Pay-cycle checks run on save regardless of which fields changed, because field

@@ -32,29 +32,29 @@ namespace Dynamics.AX.Application
             // When conversion notification is off in the parameters, nothing is sent or logged.
             if (parameters.ConvertNotification == NoYes.Yes)
             {
-                SDSRequestTransMailList     SDSRequestTransMailList = new SDSRequestTransMailList();
+                DRABETRORequestTransMailList     DRABETRORequestTransMailList = new DRABETRORequestTransMailList();
 
-                SDSRequestTransMailList.Search(SDSRequestTransMailList.__tablehandle());
+                DRABETRORequestTransMailList.Search(DRABETRORequestTransMailList.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(SDSRequestTransMailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID),
+                            PredefinedFunctions.newFieldExpr(DRABETRORequestTransMailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID),
                             new valueNode((int)ConvertEmailTo.Worker),
                             QueryOperatorEqual),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(SDSRequestTransMailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID),
+                            PredefinedFunctions.newFieldExpr(DRABETRORequestTransMailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID),
                             new valueNode(0),
                             QueryOperatorEqual),
                         QueryOperatorOr),
-                    SDSRequestTransMailList);
+                    DRABETRORequestTransMailList);
 
-                while (SDSRequestTransMailList.NextRec())
+                while (DRABETRORequestTransMailList.NextRec())
                 {
                     // Each recipient is stored as a position assignment and resolved to its worker
                     // here. A missing assignment gives an empty worker, which then falls into the
                     // no e-mail branch.
-                    HcmWorker           user = HcmWorker.find(HcmPositionWorkerAssignment.find(SDSRequestTransMailList.Recipient).Worker);
-                    if (TrueFalseHelper.TrueFalse(SDSRequestTransMailList))
+                    HcmWorker           user = HcmWorker.find(HcmPositionWorkerAssignment.find(DRABETRORequestTransMailList.Recipient).Worker);
+                    if (TrueFalseHelper.TrueFalse(DRABETRORequestTransMailList))
                     {
                         if(SDSUserInfo.EmailLang == SDSLanguage.Arabic)
                         {
@@ -125,11 +125,11 @@ namespace Dynamics.AX.Application
                                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS80635"), new object[] { user.name() }));
                                 // Every successful send leaves a history row tied to the recipient
                                 // worker and the loan request id.
-                                SDSRequestTransMailHistory.insertRecord(user.RecId, user.email(), _request.LoanReqId, "Email sent", 0, "Done", "Loan Request");
+                                DRABETRORequestTransMailHistory.insertRecord(user.RecId, user.email(), _request.LoanReqId, "Email sent", 0, "Done", "Loan Request");
                             }
                             else
                             {
-                                SDSRequestTransMailHistory.insertRecord(user.RecId, user.email(), _request.LoanReqId, "Unsend", 0, "Failed", "Loan Request");
+                                DRABETRORequestTransMailHistory.insertRecord(user.RecId, user.email(), _request.LoanReqId, "Unsend", 0, "Failed", "Loan Request");
                                 // The failure is written to the history before throwing. The throw
                                 // ends the loop, so recipients after the first failed send get no
                                 // mail.

@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
 							if (WorkflowTableSDS_Extension.findActiveDefaultTemplate("SDSLoanReqWF").DefaultConfiguration != NoYes.No)
 							{
 								sDSWorkflowState = dSSLoanRequest.WorkflowState;
-								SDSWorkflowResponseDC sDSWorkflowResponseDC = SDSWorkflowService.reSubmitWF(dSSLoanRequest.RecId, SDSLoanRequest.__k_SDSLoanRequestId, dSSLoanRequest.Comments, dSSLoanRequest.Worker, _dataAreaid, _LanguageId, dSSLoanRequest.LoanReqId);
+								SDSServiceBooleanDC sDSWorkflowResponseDC = SDSWorkflowService.reSubmitWF(dSSLoanRequest.RecId, SDSLoanRequest.__k_SDSLoanRequestId, dSSLoanRequest.Comments, dSSLoanRequest.Worker, _dataAreaid, _LanguageId, dSSLoanRequest.LoanReqId);
 								if (sDSWorkflowResponseDC.parmStatus())
 								{
 									flag2 = true;
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 								}
 								else
 								{
-									SDSWorkflowResponseDC sDSWorkflowResponseDC = SDSWorkflowService.reSubmitWF(dSSLoanRequest.RecId, SDSLoanRequest.__k_SDSLoanRequestId, dSSLoanRequest.Comments, dSSLoanRequest.Worker, _dataAreaid, _LanguageId, dSSLoanRequest.LoanReqId);
+									SDSServiceBooleanDC sDSWorkflowResponseDC = SDSWorkflowService.reSubmitWF(dSSLoanRequest.RecId, SDSLoanRequest.__k_SDSLoanRequestId, dSSLoanRequest.Comments, dSSLoanRequest.Worker, _dataAreaid, _LanguageId, dSSLoanRequest.LoanReqId);
 									if (sDSWorkflowResponseDC.parmStatus())
 									{
 										flag2 = true;

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 SDSPolicyDC SDSPolicyDC;
                 XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
           SDSPolicyDC SDSPolicyDC1 = null;
-          SDSPolicies SDSPolicies = null;
+          DRABETROPolicies DRABETROPolicies = null;
 
           try
           {
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                         }
              }
              SDSPolicyDC1 = SDSPolicyDC.construct( );
-             SDSPolicies = new SDSPolicies();
+             DRABETROPolicies = new DRABETROPolicies();
 
                 // Inputs are truncated to their EDT lengths after the pre handler runs, so values
                 // a handler writes back are also clipped before the query.
@@ -55,23 +55,23 @@ namespace Dynamics.AX.Application
                 // restores the caller's company, so the field reads below must stay inside it.
                 using (IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaid))
                 {
-                    ((Common)SDSPolicies).Find(SDSPolicies.__tablehandle());
+                    ((Common)DRABETROPolicies).Find(DRABETROPolicies.__tablehandle());
 
-                    ((Common)SDSPolicies).FirstOnly();
+                    ((Common)DRABETROPolicies).FirstOnly();
                     // Filters on PolicyNature equal to 1 and PolicyCode equal to _policyCode,
                     // joined by operator 13; with FirstOnly only one matching policy is read.
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                                    (exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Common)(SDSPolicies), SDSPolicies.__k_PolicyNature_ID), (exprNode)(new valueNode(1)), 18),
-                                    (exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Common)(SDSPolicies), SDSPolicies.__k_PolicyCode_ID), (exprNode)(new valueNode((string)_policyCode)), 18), 13)
-            ,(Common)SDSPolicies);
-                    ((Common)SDSPolicies).EndFind();
+                                    (exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Common)(DRABETROPolicies), DRABETROPolicies.__k_PolicyNature_ID), (exprNode)(new valueNode(1)), 18),
+                                    (exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Common)(DRABETROPolicies), DRABETROPolicies.__k_PolicyCode_ID), (exprNode)(new valueNode((string)_policyCode)), 18), 13)
+            ,(Common)DRABETROPolicies);
+                    ((Common)DRABETROPolicies).EndFind();
 
                     // If no policy matched, the buffer stays empty and the contract is filled with
                     // empty texts rather than null, so callers always get an object back.
-                    SDSPolicyDC1.parmCommentsEn(SDSPolicies.Comments_EN);
-                    SDSPolicyDC1.parmCommentsAr(SDSPolicies.Comments_AR);
-                    SDSPolicyDC1.parmPolicyTextEn(SDSPolicies.PolicyEnText);
-                    SDSPolicyDC1.parmPolicyTextAr(SDSPolicies.PolicyArText);
+                    SDSPolicyDC1.parmCommentsEn(DRABETROPolicies.Comments_EN);
+                    SDSPolicyDC1.parmCommentsAr(DRABETROPolicies.Comments_AR);
+                    SDSPolicyDC1.parmPolicyTextEn(DRABETROPolicies.PolicyEnText);
+                    SDSPolicyDC1.parmPolicyTextAr(DRABETROPolicies.PolicyArText);
                 }
                 SDSPolicyDC = SDSPolicyDC1;
              if (getPolicyDetailsPostHandler != null)
@@ -97,13 +97,13 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope( @"class:SDSLoanRequestServices.getPolicyDetails", 1, @"Brivanor" );
                 // The table buffer is disposed even when the lookup throws; the null check covers
                 // a failure before it was created.
-                SDSPolicies?.dispose( );
+                DRABETROPolicies?.dispose( );
           }
           return SDSPolicyDC;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod(), DebuggerHidden]
-        public virtual SDSLoanRequestReasonCodeList getReasonCodes([In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)
+        public virtual DRABETROLoanRequestReasonCodeList getReasonCodes([In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)
         {
             // When _useDefaults is true, any language the caller passed is overridden with
             // "en-us".
@@ -144,10 +144,10 @@ namespace Dynamics.AX.Application
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public SDSLoanRequestReasonCodeList getReasonCodesInternal([In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)
+        public DRABETROLoanRequestReasonCodeList getReasonCodesInternal([In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)
         {
             bool pushedCallContext = default(bool);
-            SDSLoanRequestReasonCodeList SDSLoanRequestReasonCodeList;
+            DRABETROLoanRequestReasonCodeList DRABETROLoanRequestReasonCodeList;
             XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
 
             try
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(XppPrePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSLoanRequestReasonCodeList SDSLoanRequestReasonCodeList1 = new SDSLoanRequestReasonCodeList();
+                DRABETROLoanRequestReasonCodeList SDSLoanRequestReasonCodeList1 = new DRABETROLoanRequestReasonCodeList();
                 HcmReasonCode HcmReasonCode = new HcmReasonCode();
 
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -200,17 +200,17 @@ namespace Dynamics.AX.Application
                         SDSLoanRequestReasonCodeList1.parmTranslatedTextList().addEnd((object)HcmReasonCode_GarbeRen_Extension.translateText((HcmReasonCode)(HcmReasonCode)));
                     }
                 }
-                SDSLoanRequestReasonCodeList = SDSLoanRequestReasonCodeList1;
+                DRABETROLoanRequestReasonCodeList = SDSLoanRequestReasonCodeList1;
                 if (getReasonCodesPostHandler != null)
                 {
                     XppPrePostArgs.setArg("_dataAreaid", _dataAreaid);
                     XppPrePostArgs.setArg("_LanguageId", _LanguageId);
                     XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    XppPrePostArgs.setReturnValue(SDSLoanRequestReasonCodeList);
+                    XppPrePostArgs.setReturnValue(DRABETROLoanRequestReasonCodeList);
                     getReasonCodesPostHandler(XppPrePostArgs);
 
                     // A post handler may replace the returned list.
-                    SDSLoanRequestReasonCodeList = (SDSLoanRequestReasonCodeList)XppPrePostArgs.getReturnValue();
+                    DRABETROLoanRequestReasonCodeList = (DRABETROLoanRequestReasonCodeList)XppPrePostArgs.getReturnValue();
                 }
             }
             finally
@@ -219,11 +219,11 @@ namespace Dynamics.AX.Application
                 if (pushedCallContext)
                     ManagedSessionState.LeavePublisherScope(@"class:SDSLoanRequestServices.getReasonCodes", 1, @"Brivanor");
             }
-            return SDSLoanRequestReasonCodeList;
+            return DRABETROLoanRequestReasonCodeList;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod(), DebuggerHidden]
-        public virtual SDSWorkflowApprovalWorkItemHistory getWorkflowHistory([In()] string _requestId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)
+        public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In()] string _requestId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)
         {
             // As in getReasonCodes, _useDefaults forces the language to "en-us".
             if (_useDefaults)

@@ -16,14 +16,14 @@ namespace Dynamics.AX.Application
         /// in this body.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSWorkflowApprovalWorkItemHistory bre([In] string _requestId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public DRABETROWorkflowApprovalWorkItemHistory bre([In] string _requestId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs args = null;
             WorkflowTrackingTable trackingTable = null;
             WorkflowTrackingStatusTable trackingStatusTable = null;
             WorkflowTrackingStatusTable latestStatusTable = null;
             bool publisherScopeEntered = false;
-            SDSWorkflowApprovalWorkItemHistory result;
+            DRABETROWorkflowApprovalWorkItemHistory result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSLoanRequestServices.xpp", "Dynamics.AX.Application.SDSLoanRequestServices::getWorkflowHistory", 0x417);
@@ -43,8 +43,8 @@ namespace Dynamics.AX.Application
                     }
                 }
                 List commentList = null;
-                SDSWorkflowApprovalWorkItemComment entity = null;
-                SDSWorkflowApprovalWorkItemHistory history = null;
+                DRABETROWorkflowApprovalWorkItemComment entity = null;
+                DRABETROWorkflowApprovalWorkItemHistory history = null;
                 trackingTable = new WorkflowTrackingTable();
                 trackingStatusTable = new WorkflowTrackingStatusTable();
                 WorkflowTrackingCommentTable commentTable = new WorkflowTrackingCommentTable();
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.OrderQ(orderFields);
                         while (trackingTable.NextRec())
                         {
-                            entity = new SDSWorkflowApprovalWorkItemComment();
+                            entity = new DRABETROWorkflowApprovalWorkItemComment();
                             entity.parmComment(commentTable.Comment);
                             entity.parmUserId(trackingTable.User);
                             entity.parmDateTime(commentTable.createdDateTime);
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                         // A history object is built even when no rows match, carrying the
                         // correlation id and an empty comment list. Null is returned only when
                         // access is denied.
-                        history = new SDSWorkflowApprovalWorkItemHistory();
+                        history = new DRABETROWorkflowApprovalWorkItemHistory();
                         history.parmCorrelationId(correlationId);
                         history.parmComments(commentList);
                         result = history;
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     bqh(args);
-                    result = (SDSWorkflowApprovalWorkItemHistory)args.getReturnValue();
+                    result = (DRABETROWorkflowApprovalWorkItemHistory)args.getReturnValue();
                 }
             }
             finally

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment,
-                                   SDSWorkflowApprovalWorkItemComment _workItemComment,
+                                   DRABETROWorkflowApprovalWorkItemComment _workItemComment,
                                    string _LanguageId,
                                    [DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSLoanSetupDCList getLoanSetupInfoList(string _dataAreaid, 
+        public virtual DRABETROLoanSetupDCList getLoanSetupInfoList(string _dataAreaid, 
                                                                  string _LanguageId,
                                                                  [DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
@@ -210,19 +210,19 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Base implementation: returns the company's loan setups that pass the InActive filter,
-        /// one SDSLoanSetupDC per record. Pre and post handlers get a chance to change the
+        /// one DRABETROLoanSetupDC per record. Pre and post handlers get a chance to change the
         /// arguments and the result. useDefaultLanguageId is not read here; the defaulting happens
         /// in getLoanSetupInfoList.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSLoanSetupDCList getLoanSetupInfoListImpl(string _dataAreaid, 
+        public DRABETROLoanSetupDCList getLoanSetupInfoListImpl(string _dataAreaid, 
                                                                  string _LanguageId,
                                                                  [DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             XppPrePostArgs __prePostArgs = null;
             bool publisherScopeEntered = false;
-            SDSLoanSetupDCList returnValue;
+            DRABETROLoanSetupDCList returnValue;
 
             try
             {
@@ -260,8 +260,8 @@ namespace Dynamics.AX.Application
                 }
                 // The list is created before the query, so a company with no matching setups
                 // yields an empty list, never null.
-                SDSLoanSetupDCList     loanSetupList   = SDSLoanSetupDCList.construct();
-                SDSLoanSetupDC         requestListEntry = null;
+                DRABETROLoanSetupDCList     loanSetupList   = DRABETROLoanSetupDCList.construct();
+                DRABETROLoanSetupDC         requestListEntry = null;
                 SDSLoanSetup   loanSetup = new SDSLoanSetup();
 
                 // The values are truncated again because the pre handler may have set longer ones.
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     {
                         // One data contract is created per record, in the order the query returns
                         // them.
-                        requestListEntry = SDSLoanSetupDC.newTableFromRecord(loanSetup);
+                        requestListEntry = DRABETROLoanSetupDC.newTableFromRecord(loanSetup);
                         loanSetupList.addLoanSetupList(requestListEntry);
     
                     }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     __prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __prePostArgs.setReturnValue(returnValue);
                     bqp(__prePostArgs);
-                    returnValue = (SDSLoanSetupDCList)__prePostArgs.getReturnValue();
+                    returnValue = (DRABETROLoanSetupDCList)__prePostArgs.getReturnValue();
     
                 }
     

@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
             /// Chain dispatcher for getReasonCodes.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static SDSLoanRequestReasonCodeList kut(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
+            public static DRABETROLoanRequestReasonCodeList kut(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
             {
                 Stack<int> stack = instance.brj("getReasonCodes");
                 if (stack != null && getReasonCodesList != null && stack.Count != 0)
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             /// strings.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static SDSWorkflowApprovalWorkItemHistory kuu(SDSLoanRequestServices instance, string arg0, string arg1, string arg2, bool isDefault)
+            public static DRABETROWorkflowApprovalWorkItemHistory kuu(SDSLoanRequestServices instance, string arg0, string arg1, string arg2, bool isDefault)
             {
                 Stack<int> stack = instance.brj("getWorkflowHistory");
                 if (stack != null && getWorkflowHistoryList != null && stack.Count != 0)
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
             /// Chain dispatcher for getLoanSetupInfoList.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static SDSLoanSetupDCList kuy(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
+            public static DRABETROLoanSetupDCList kuy(SDSLoanRequestServices instance, string arg0, string arg1, bool isDefault)
             {
                 Stack<int> stack = instance.brj("getLoanSetupInfoList");
                 if (stack != null && getLoanSetupInfoListList != null && stack.Count != 0)
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
         public delegate SDSCreateEditDC UpdateLoanRequestV2_169_Delegate(SDSLoanRequestServices _instance, SDSLoanRequestDC _LoanRequestDC, string _AccessString, string _AccessKey);
         public delegate SDSLoanRequestListDC getAllLoanReqeust_152_Delegate(SDSLoanRequestServices _instance, long _PersonnelNumberID, string _AccessString, string _AccessKey);
         public delegate SDSLoanRequestDC getLoanReqeust_153_Delegate(SDSLoanRequestServices _instance, string _LoanRequestId, string _AccessString, string _AccessKey);
-        public delegate SDSLoanSetupDCList getLoanSetupInfoList_162_Delegate(SDSLoanRequestServices _instance, string _AccessString, string _AccessKey);
+        public delegate DRABETROLoanSetupDCList getLoanSetupInfoList_162_Delegate(SDSLoanRequestServices _instance, string _AccessString, string _AccessKey);
         public delegate SDSLoanRequestIdIList getLoanTypes_154_Delegate(SDSLoanRequestServices _instance, string _AccessString, string _AccessKey);
         /// <summary>
         /// This handler receives a single access string and no access key, unlike most of the
@@ -489,8 +489,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         public delegate SDSLoanRequestListDC getPendingWorkflowList_155_Delegate(SDSLoanRequestServices _instance, long _PersonnelNumberID, string _AccessString);
         public delegate SDSPolicyDC getPolicyDetails_156_Delegate(SDSLoanRequestServices _instance, string _LoanRequestId, string _AccessString, string _AccessKey);
-        public delegate SDSLoanRequestReasonCodeList getReasonCodes_157_Delegate(SDSLoanRequestServices _instance, string _AccessString, string _AccessKey);
-        public delegate SDSWorkflowApprovalWorkItemHistory getWorkflowHistory_158_Delegate(SDSLoanRequestServices _instance, string _ParmId, string _AccessString, string _AccessKey);
+        public delegate DRABETROLoanRequestReasonCodeList getReasonCodes_157_Delegate(SDSLoanRequestServices _instance, string _AccessString, string _AccessKey);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory_158_Delegate(SDSLoanRequestServices _instance, string _ParmId, string _AccessString, string _AccessKey);
         /// <summary>
         /// Work item access handlers receive only the work item id.
         /// </summary>

@@ -27,13 +27,13 @@ namespace Dynamics.AX.Application
 		public delegate SDSPermissionDC ru(SDSLoginServices p0, string p1, string p2);
 		public delegate long rv(SDSLoginServices p0, string p1, string p2, SDSPermissionLevel p3);
 		public delegate SDSServiceBooleanDC rw(SDSLoginServices p0, long p1, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p2, string p3);
-		public delegate SDSUserTermsConditionsDC rx(SDSLoginServices p0, long p1, string p2);
+		public delegate DRABETROUserTermsConditionsDC rx(SDSLoginServices p0, long p1, string p2);
 		public delegate SDSServiceMessageDC ry(SDSLoginServices p0, string p1, SDSPasswordResetType p2);
 		public delegate SDSServiceStatusDC rz(SDSLoginServices p0, string p1, string p2, SDSPasswordResetType p3);
 		public delegate SDSPermissionDC sa(SDSLoginServices p0, long p1, string p2, string p3);
 		public delegate SDSUIPermissionListDC sb(SDSLoginServices p0, SDSRequestTableType p1, int p2, string p3);
 		public delegate SDSUIProfileCustomDCList sc(SDSLoginServices p0, SDSProfileType p1, string p2);
-		public delegate SDSUserDeviceDCList sd(SDSLoginServices p0, long p1, string p2, string p3);
+		public delegate DRABETROUserDeviceDCList sd(SDSLoginServices p0, long p1, string p2, string p3);
 		public delegate SDSPermissionDC se(SDSLoginServices p0, string p1, string p2, string p3, string p4);
 		public delegate SDSServiceMessageDC sf(SDSLoginServices p0, long p1, string p2, string p3);
 		public delegate SDSServiceMessageDC sg(SDSLoginServices p0, string p1);

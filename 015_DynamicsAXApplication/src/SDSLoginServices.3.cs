@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeStarted = false;
             SDSServiceMessageDC serviceMessageDC3;
             XppPrePostArgs args = null;
-            SDSIdentificationInfo sDSIdentificationInfo = null;
+            DRABETROIdentificationInfo sDSIdentificationInfo = null;
             SDSUserInfo sDSUserInfo = null;
             try
             {
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                 }
                 str = PredefinedFunctions.GetNullString();
                 serviceMessageDC = null;
-                sDSIdentificationInfo = new SDSIdentificationInfo();
+                sDSIdentificationInfo = new DRABETROIdentificationInfo();
                 parms = SDSParameters.find();
                 worker = 0L;
                 sDSUserInfo = new SDSUserInfo();
@@ -94,10 +94,10 @@ namespace Dynamics.AX.Application
                     }
                     sDSIdentificationInfo.Find(sDSIdentificationInfo.__tablehandle());
                     sDSIdentificationInfo.FirstOnly();
-                    SDSIdentificationInfo passportWorkerExpr = sDSIdentificationInfo;
-                    SDSIdentificationInfo passportTypeSource = sDSIdentificationInfo;
-                    SDSIdentificationInfo passportTypeExpr = passportTypeSource;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(passportWorkerExpr, SDSIdentificationInfo.__k_Worker_ID), new valueNode(worker), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(passportTypeExpr, SDSIdentificationInfo.__k_IdentificationType_ID), new valueNode(parms.DocPassportType), 0x12), 13), sDSIdentificationInfo);
+                    DRABETROIdentificationInfo passportWorkerExpr = sDSIdentificationInfo;
+                    DRABETROIdentificationInfo passportTypeSource = sDSIdentificationInfo;
+                    DRABETROIdentificationInfo passportTypeExpr = passportTypeSource;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(passportWorkerExpr, DRABETROIdentificationInfo.__k_Worker_ID), new valueNode(worker), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(passportTypeExpr, DRABETROIdentificationInfo.__k_IdentificationType_ID), new valueNode(parms.DocPassportType), 0x12), 13), sDSIdentificationInfo);
                     sDSIdentificationInfo.EndFind();
                     if (!EqualHelper.Equal(sDSIdentificationInfo.EndDate, _passportExpireDate))
                     {
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
                     }
                     sDSIdentificationInfo.Find(sDSIdentificationInfo.__tablehandle());
                     sDSIdentificationInfo.FirstOnly();
-                    SDSIdentificationInfo idWorkerExpr = sDSIdentificationInfo;
-                    SDSIdentificationInfo iqamaSource = sDSIdentificationInfo;
-                    SDSIdentificationInfo nationalIdSource = sDSIdentificationInfo;
-                    SDSIdentificationInfo iqamaExpr = iqamaSource;
-                    SDSIdentificationInfo nationalIdAlias = nationalIdSource;
-                    SDSIdentificationInfo nationalIdExpr = nationalIdAlias;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(idWorkerExpr, SDSIdentificationInfo.__k_Worker_ID), new valueNode(worker), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(iqamaExpr, SDSIdentificationInfo.__k_IdentificationType_ID), new valueNode(parms.DocIqamaType), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nationalIdExpr, SDSIdentificationInfo.__k_IdentificationType_ID), new valueNode(parms.DocNationalIdType), 0x12), 14), 13), sDSIdentificationInfo);
+                    DRABETROIdentificationInfo idWorkerExpr = sDSIdentificationInfo;
+                    DRABETROIdentificationInfo iqamaSource = sDSIdentificationInfo;
+                    DRABETROIdentificationInfo nationalIdSource = sDSIdentificationInfo;
+                    DRABETROIdentificationInfo iqamaExpr = iqamaSource;
+                    DRABETROIdentificationInfo nationalIdAlias = nationalIdSource;
+                    DRABETROIdentificationInfo nationalIdExpr = nationalIdAlias;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(idWorkerExpr, DRABETROIdentificationInfo.__k_Worker_ID), new valueNode(worker), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(iqamaExpr, DRABETROIdentificationInfo.__k_IdentificationType_ID), new valueNode(parms.DocIqamaType), 0x12), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nationalIdExpr, DRABETROIdentificationInfo.__k_IdentificationType_ID), new valueNode(parms.DocNationalIdType), 0x12), 14), 13), sDSIdentificationInfo);
                     sDSIdentificationInfo.EndFind();
                     if (!EqualHelper.Equal(sDSIdentificationInfo.IdentificationNumber, iqamaNo))
                     {

@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application {
                 }
                 bool log_inserted = false;
                 SDSUserInfo su = new SDSUserInfo();
-                SDSUserDevice sd = new SDSUserDevice();
+                DRABETROUserDevice sd = new DRABETROUserDevice();
                 
                 SDSServiceStatusDC dc = null;
                 _deviceId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_deviceId, "SDSDeviceId");
@@ -104,8 +104,8 @@ namespace Dynamics.AX.Application {
                 sd.Find(sd.__tablehandle());
                 sd.FirstOnly();
                 sd.ForUpdate();
-                binNode workerMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sd, SDSUserDevice.__k_Worker_ID), new valueNode(_workerRecId), QueryOperatorEqual);
-                binNode deviceMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sd, SDSUserDevice.__k_DeviceId_ID), new valueNode(_deviceId), QueryOperatorEqual);
+                binNode workerMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sd, DRABETROUserDevice.__k_Worker_ID), new valueNode(_workerRecId), QueryOperatorEqual);
+                binNode deviceMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sd, DRABETROUserDevice.__k_DeviceId_ID), new valueNode(_deviceId), QueryOperatorEqual);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(workerMatches, deviceMatches, QueryOperatorAnd), sd);
                 sd.EndFind();
                     
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application {
                     hcmWorker  = HcmWorker.findByPerson(DirPersonUserSDS_Extension.userIdSelect(userId).PersonParty);
                     hcmWorkerRecId = hcmWorker.RecId;
         
-                    SDSUserLog.logUserLogin("100", _userId);
+                    DRABETROUserLog.logUserLogin("100", _userId);
                 }
                 
                 ret__Result = hcmWorkerRecId;
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application {
                     hcmWorker  = HcmWorker.find(sdsUserInfo.Worker);
                     hcmWorkerRecId = hcmWorker.RecId;
                         
-                    SDSUserLog.logUserLogin("1.00.00", sdsUserInfo.AppUserId);
+                    DRABETROUserLog.logUserLogin("1.00.00", sdsUserInfo.AppUserId);
                     returnValue = getPermission_Full(hcmWorker.RecId);
                 }
                 else 

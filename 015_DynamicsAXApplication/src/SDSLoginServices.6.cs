@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
         {
             bool managedSessionStatePublisherScopeEntered = false;
             XppPrePostArgs prepostArgs = null;
-            SDSSingleSignOn single = null;
+            DRABETROSingleSignOn single = null;
             SDSServiceStatusDC ret;
             try
             {
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
 
                 bool by = false;
                 SDSServiceStatusDC _SDSServiceStatusDC = null;
-                single = new SDSSingleSignOn();
+                single = new DRABETROSingleSignOn();
                 single.Find(single.__tablehandle());
                 single.FirstOnly();
                 single.EndFind();
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                             worker=HcmWorker.RecId;
                             if(parameter.SmsOTPLogin == NoYes.No)
                         {
-                            SDSUserLog.logUserLogin("1.00.00", useriId.AppUserId);
+                            DRABETROUserLog.logUserLogin("1.00.00", useriId.AppUserId);
                         }
 
                         permission_nw =  getPermission_Full(HcmWorker.RecId);

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 {
                     hcmWorker     = HcmWorker.find(sdsUserInfo.Worker);
                     workerRecId   = hcmWorker.RecId;
-                    SDSUserLog.logUserLogin("2.00.00", sdsUserInfo.AppUserId);
+                    DRABETROUserLog.logUserLogin("2.00.00", sdsUserInfo.AppUserId);
                     permissionDC    = getPermission_Full(hcmWorker.RecId);
                 }
                 else
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
             {
                 hcmWorker    = HcmWorker.find(sdsUserInfo.Worker);
                 workerRecId = hcmWorker.RecId;
-                SDSUserLog.logUserLogin("1.00.00", sdsUserInfo.AppUserId);
+                DRABETROUserLog.logUserLogin("1.00.00", sdsUserInfo.AppUserId);
             }
 
             return workerRecId;
@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        public virtual SDSUserTermsConditionsDC getTermsAndConditionsUser(long _workerRecid, string _dataAreaId)
+        public virtual DRABETROUserTermsConditionsDC getTermsAndConditionsUser(long _workerRecid, string _dataAreaId)
         {
-            SDSUserTermsConditionsDC    result              = null;
+            DRABETROUserTermsConditionsDC    result              = null;
             string                      message             = "";
             SDSUserInfo                 appUserInfo         = new SDSUserInfo();
-            SDSUserTermsCondition       userTermsCondition  = new SDSUserTermsCondition();
+            DRABETROUserTermsCondition       userTermsCondition  = new DRABETROUserTermsCondition();
             DocuRef                     anyDocuRef          = new DocuRef();
 
             _dataAreaId                 = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -174,10 +174,10 @@ namespace Dynamics.AX.Application
                 userTermsCondition.FirstOnly();
                 userTermsCondition.EndFind();
 
-                result = SDSUserTermsConditionsDC.newTableFromRecord(userTermsCondition);
-                result.parmRefTableId(SDSUserTermsCondition.__k_SDSUserTermsConditionId);
+                result = DRABETROUserTermsConditionsDC.newTableFromRecord(userTermsCondition);
+                result.parmRefTableId(DRABETROUserTermsCondition.__k_DRABETROUserTermsConditionId);
                 result.parmRefRecId(userTermsCondition.RecId);
-                result.parmAttachmentCount(Global.int642int(MPDocuRef_Extension.getNumOfAttachments(SDSUserTermsCondition.__k_SDSUserTermsConditionId, userTermsCondition.RecId)));
+                result.parmAttachmentCount(Global.int642int(MPDocuRef_Extension.getNumOfAttachments(DRABETROUserTermsCondition.__k_DRABETROUserTermsConditionId, userTermsCondition.RecId)));
             }
 
             return result;

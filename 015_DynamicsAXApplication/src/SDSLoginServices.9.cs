@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private SDSLabelSetupListDC getLabelSetupList(long _workerRecId)
         {
-            SDSUserGroupList  userGroupList_1 = null;
+            DRABETROUserGroupList  userGroupList_1 = null;
 
             try
             {
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                     return labelSetupListDC;
                 }
 
-                userGroupList_1 = new SDSUserGroupList();
+                userGroupList_1 = new DRABETROUserGroupList();
 
                 labelSetup.Search(labelSetup.__tablehandle());
                 // The user-group table is joined to the label setup, so each NextRec yields one
@@ -46,8 +46,8 @@ namespace Dynamics.AX.Application
 
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList_1, SDSUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(labelSetup, SDSLabelSetup.__k_UserGroupId_ID), ExprOperatorEqual),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList_1, SDSUserGroupList.__k_AppUserId_ID), new valueNode(userInfo.AppUserId), ExprOperatorEqual),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList_1, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(labelSetup, SDSLabelSetup.__k_UserGroupId_ID), ExprOperatorEqual),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList_1, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(userInfo.AppUserId), ExprOperatorEqual),
                         ExprOperatorAnd),
                     userGroupList_1);
 
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 						_dataAreaId = CastHelper.ObjectToString(_xppPrePostArgs.getArg("_dataAreaId"));
 					}
 				}
-				SDSProfileCustomTable profileCustomTable = new SDSProfileCustomTable();
+				DRABETROProfileCustomTable profileCustomTable = new DRABETROProfileCustomTable();
 				SDSUIProfileCustomDC uIProfileCustomDC ;
 				SDSUIProfileCustomDCList uIProfileCustomDCList = SDSUIProfileCustomDCList.construct();
 				_dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 					profileCustomTable.Search(profileCustomTable.__tablehandle());
 
 					// Rows are filtered on profile type only, within the requested company.
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(profileCustomTable, SDSProfileCustomTable.__k_ProfileType_ID), new valueNode((int)_profileType), ExprOperatorEqual), profileCustomTable);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(profileCustomTable, DRABETROProfileCustomTable.__k_ProfileType_ID), new valueNode((int)_profileType), ExprOperatorEqual), profileCustomTable);
 					while (profileCustomTable.NextRec())
 					{
 						uIProfileCustomDC = SDSUIProfileCustomDC.newTableFromRecord(profileCustomTable);
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), DebuggerHiddenAttribute()]
-		public virtual SDSUserDeviceDCList getUserDeviceList(long _worker, string _dataAreaId, string _LanguageId, bool _noPopup = true)
+		public virtual DRABETROUserDeviceDCList getUserDeviceList(long _worker, string _dataAreaId, string _LanguageId, bool _noPopup = true)
 		{
 			// With _noPopup true the caller's language is always replaced by "En-us" before any
 			// handler or query runs.
@@ -302,11 +302,11 @@ namespace Dynamics.AX.Application
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-		public SDSUserDeviceDCList getUserDeviceList_orig(long _worker, string _dataAreaId, string _LanguageId, bool _noPopup = true)
+		public DRABETROUserDeviceDCList getUserDeviceList_orig(long _worker, string _dataAreaId, string _LanguageId, bool _noPopup = true)
 		{
 			XppPrePostArgs	_xppPrePostArgs = null;
 			bool	_xppPublisherContextEntered = false;
-			SDSUserDeviceDCList result;
+			DRABETROUserDeviceDCList result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSLoginServices.xpp", "Dynamics.AX.Application.SDSLoginServices::getUserDeviceList", 1555u);
@@ -325,9 +325,9 @@ namespace Dynamics.AX.Application
 						_LanguageId = CastHelper.ObjectToString(_xppPrePostArgs.getArg("_LanguageId"));
 					}
 				}
-				SDSUserDeviceDCList userDeviceDCList = SDSUserDeviceDCList.construct();
+				DRABETROUserDeviceDCList userDeviceDCList = DRABETROUserDeviceDCList.construct();
 				SDSUserDeviceDC userDeviceDC = null;
-				SDSUserDevice userDevice = new SDSUserDevice();
+				DRABETROUserDevice userDevice = new DRABETROUserDevice();
 				_dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
 				_LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
 				((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
 
 					// Every device row of the worker in this company is returned. An unknown
 					// worker gives an empty list.
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userDevice, SDSUserDevice.__k_Worker_ID), new valueNode(_worker), ExprOperatorEqual), userDevice);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userDevice, DRABETROUserDevice.__k_Worker_ID), new valueNode(_worker), ExprOperatorEqual), userDevice);
 					while (userDevice.NextRec())
 					{
 						userDeviceDC = SDSUserDeviceDC.newTableFromRecord(userDevice);
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
 					_xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_xppPrePostArgs.setReturnValue(result);
 					dzb(_xppPrePostArgs);
-					result = (SDSUserDeviceDCList)_xppPrePostArgs.getReturnValue();
+					result = (DRABETROUserDeviceDCList)_xppPrePostArgs.getReturnValue();
 				}
 			}
 			finally

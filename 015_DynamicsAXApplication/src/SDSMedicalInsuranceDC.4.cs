@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         SDSMedicalInsuranceDC medicalInsuranceDc = SDSMedicalInsuranceDC.construct();
         // The dependent is looked up by the record's Dependent RecId. When that is zero or
         // unmatched, the names come from whatever buffer findRecId returns for no match.
-        SDSDependentInfo sdsDependentInfo = SDSDependentInfo.findRecId(_medicalInsurance.Dependent);
+        DRABETRODependentInfo sdsDependentInfo = DRABETRODependentInfo.findRecId(_medicalInsurance.Dependent);
         medicalInsuranceDc.parmDentalLimit(_medicalInsurance.DentalLimit);
         medicalInsuranceDc.parmDependent(_medicalInsurance.Dependent);
         medicalInsuranceDc.parmDependentNameAr(sdsDependentInfo.NameArabic);

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 public partial class SDSModifyRequestListDC
 {
     /// <summary>
-    /// Holds SDSModifyRequestHeaderDC elements, as the AifCollectionType attributes on
+    /// Holds DRABETROModifyRequestHeaderDC elements, as the AifCollectionType attributes on
     /// parmModifyRequestList declare.
     /// </summary>
     public List modifyRequestList;
@@ -129,19 +129,19 @@ public partial class SDSModifyRequestListDC
     }
 
     [DataMember(Name = @"parmModifyRequestList")]
-    public virtual List<SDSModifyRequestHeaderDC> __k_parmModifyRequestList
+    public virtual List<DRABETROModifyRequestHeaderDC> __k_parmModifyRequestList
     {
         get
         {
             // Serialization reads through the full getter, so extensions and handlers also run
             // during serialization.
-            return List.XppCollectionToDotNetCollection<SDSModifyRequestHeaderDC>(parmModifyRequestList(null, true));
+            return List.XppCollectionToDotNetCollection<DRABETROModifyRequestHeaderDC>(parmModifyRequestList(null, true));
         }
         set
         {
             // Passing false forces set mode, so the converted value replaces the list even when it
             // is null.
-            parmModifyRequestList(List.DotNetCollectionToXppCollection<SDSModifyRequestHeaderDC>(value, Types.Class), false);
+            parmModifyRequestList(List.DotNetCollectionToXppCollection<DRABETROModifyRequestHeaderDC>(value, Types.Class), false);
         }
     }
 

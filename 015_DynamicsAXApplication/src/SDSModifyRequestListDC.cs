@@ -67,9 +67,9 @@ public partial class SDSModifyRequestListDC : XppObjectBase
         return (object)type == (object)typeof(SDSModifyRequestListDC);
     }
 
-    public delegate void addModifyRequestToListDelegate(SDSModifyRequestListDC _this, SDSModifyRequestHeaderDC _modifyRequestHeaderDC);
+    public delegate void addModifyRequestToListDelegate(SDSModifyRequestListDC _this, DRABETROModifyRequestHeaderDC _modifyRequestHeaderDC);
 
-    public virtual void addModifyRequestToList(SDSModifyRequestHeaderDC _modifyRequestHeaderDC)
+    public virtual void addModifyRequestToList(DRABETROModifyRequestHeaderDC _modifyRequestHeaderDC)
     {
         // With no extension registered, the call goes straight to the body and no index stack is
         // created.
@@ -100,7 +100,7 @@ public partial class SDSModifyRequestListDC : XppObjectBase
         }
     }
 
-    public void addModifyRequestToList_Parm(SDSModifyRequestHeaderDC _modifyRequestHeaderDC)
+    public void addModifyRequestToList_Parm(DRABETROModifyRequestHeaderDC _modifyRequestHeaderDC)
     {
             bool __profilerNullOnModifier = default(bool);
             XppPrePostArgs __pre_post_args_1 = default(XppPrePostArgs);
@@ -119,7 +119,7 @@ public partial class SDSModifyRequestListDC : XppObjectBase
                     addModifyRequestToList_Parm_pre(__pre_post_args_1);
                     // A pre handler may swap the header, and the possibly replaced value is the
                     // one appended.
-                    _modifyRequestHeaderDC = (SDSModifyRequestHeaderDC)__pre_post_args_1.getArg("_modifyRequestHeaderDC");
+                    _modifyRequestHeaderDC = (DRABETROModifyRequestHeaderDC)__pre_post_args_1.getArg("_modifyRequestHeaderDC");
                             
                     }
                     
@@ -203,7 +203,7 @@ public partial class SDSModifyRequestListDC : XppObjectBase
         public static List<SDSModifyRequestListDC.addModifyRequestToListDelegate> addModifyRequestToListList = new List<SDSModifyRequestListDC.addModifyRequestToListDelegate>(4);
         public static  List<Type> addModifyRequestToListTypeList = new List<Type>(4);
 		
-        public static void addModifyRequestToList(SDSModifyRequestListDC instance, SDSModifyRequestHeaderDC arg0)
+        public static void addModifyRequestToList(SDSModifyRequestListDC instance, DRABETROModifyRequestHeaderDC arg0)
         {
             Stack<int> s = instance.instanceStacks("addModifyRequestToList");
             if (s != null && SDSModifyRequestListDC.SDSModifyRequestListDCCoCHelper.addModifyRequestToListList != null && s.Count > 0)

@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
             _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
             infolog.language(_LanguageId);
             SDSModifyRequestListDC modifyReqList = SDSModifyRequestListDC.construct();
-            SDSModifyRequestHeaderDC modifyReqHeader = null;
+            DRABETROModifyRequestHeaderDC modifyReqHeader = null;
             SDSModifyRequest modifyRequestTable = new SDSModifyRequest();
             WorkflowWorkItemTable workflowWorkItemTable = new WorkflowWorkItemTable();
             UserInfo userInfo = new UserInfo();
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                 modifyRequestTable.EndFind();
                 if (modifyRequestTable.RecId != 0)
                 {
-                    modifyReqHeader = SDSModifyRequestHeaderDC.newTableFromRecord(modifyRequestTable);
+                    modifyReqHeader = DRABETROModifyRequestHeaderDC.newTableFromRecord(modifyRequestTable);
                     modifyReqHeader.parmWorkItemInstanceId(workflowWorkItemTable.Id);
                     modifyReqList.addModifyRequestToList(modifyReqHeader);
                 }
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
         /// <param name="_LanguageId">_LanguageId</param>
         /// <returns>a CreateEdit contract</returns>
         public virtual SDSCreateEditDC createModifyRequest(
-            SDSModifyRequestHeaderDC _contract,
+            DRABETROModifyRequestHeaderDC _contract,
             string _dataAreaid,
             string _LanguageId = "en-us")
         {
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
         /// <param name="_LanguageId">_LanguageId</param>
         /// <returns>a contract of type SDSCreateEdit</returns>
         public virtual SDSCreateEditDC editModifyRequest(
-            SDSModifyRequestHeaderDC _contract,
+            DRABETROModifyRequestHeaderDC _contract,
             string _dataAreaid,
             string _LanguageId = "en-us")
         {
@@ -465,13 +465,13 @@ namespace Dynamics.AX.Application
         /// <param name="_modifyReqId">_modifyReqId</param>
         /// <param name="dataAreaid">dataAreaid</param>
         /// <param name="_LanguageId">_LanguageId</param>
-        /// <returns>the SDSModifyRequestHeaderDC</returns>
-        public virtual SDSModifyRequestHeaderDC getModifyRequest(
+        /// <returns>the DRABETROModifyRequestHeaderDC</returns>
+        public virtual DRABETROModifyRequestHeaderDC getModifyRequest(
             string _modifyReqId,
             string dataAreaid,
             string _LanguageId = "en-us")
         {
-            SDSModifyRequestHeaderDC modifyRequestHeader = null;
+            DRABETROModifyRequestHeaderDC modifyRequestHeader = null;
             SDSModifyRequest modifyRequestTable = new SDSModifyRequest();
             _modifyReqId = EdtHelper.GetEdtStringTruncated(_modifyReqId, "SDSModifyReqId");
             dataAreaid = EdtHelper.GetEdtStringTruncated(dataAreaid, "DataAreaId");

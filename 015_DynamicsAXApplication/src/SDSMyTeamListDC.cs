@@ -17,12 +17,12 @@ namespace Dynamics.AX.Application
         
         protected SDSMyTeamListDC()
         {
-            // The list is typed for class instances so SDSMyTeamDC entries can be appended; it
+            // The list is typed for class instances so DRABETROMyTeamDC entries can be appended; it
             // starts empty, never null, when built through construct.
             teamList = new List(Types.Class);
         }
         public virtual void addTeamToList(
-            [In] SDSMyTeamDC _myTeamDC)
+            [In] DRABETROMyTeamDC _myTeamDC)
         {
             teamList.addEnd(_myTeamDC);
         }

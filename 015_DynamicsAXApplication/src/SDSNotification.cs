@@ -179,8 +179,8 @@ namespace Dynamics.AX.Application
             bool callTraceEnabled = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs ___xppPrePostArgs = default;
             SDSParameters SDSParameters;
-            SDSNotifications SDSNotifications;
-            SDSUserDevice SDSUserDevice = default;
+            DRABETRONotifications DRABETRONotifications;
+            DRABETROUserDevice DRABETROUserDevice = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSNotification.xpp", "Dynamics.AX.Application.SDSNotification::pushNotification", 79u);
@@ -222,50 +222,50 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSParameters = SDSParameters.find();
-                SDSNotifications = new SDSNotifications();
-                SDSUserDevice = new SDSUserDevice();
+                DRABETRONotifications = new DRABETRONotifications();
+                DRABETROUserDevice = new DRABETROUserDevice();
                 if (SDSParameters.DisablePushNotification == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                 {
-                    SDSUserDevice.Search(SDSUserDevice.__tablehandle());
-                    SDSUserDevice __i41;
-                    __i41 = SDSUserDevice;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__i41, SDSUserDevice.__k_Worker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), WhereOperatorEqualTo), (Microsoft.Dynamics.Ax.Xpp.Common)SDSUserDevice);
-                    while (SDSUserDevice.NextRec())
+                    DRABETROUserDevice.Search(DRABETROUserDevice.__tablehandle());
+                    DRABETROUserDevice __i41;
+                    __i41 = DRABETROUserDevice;
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__i41, DRABETROUserDevice.__k_Worker_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), WhereOperatorEqualTo), (Microsoft.Dynamics.Ax.Xpp.Common)DRABETROUserDevice);
+                    while (DRABETROUserDevice.NextRec())
                     {
-                        if (string.IsNullOrEmpty(SDSUserDevice.AppToken) != true)
+                        if (string.IsNullOrEmpty(DRABETROUserDevice.AppToken) != true)
                         {
                             if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(xInfo.licenseName(), "licensee.example"))
                             {
-                                ZalveDex.FirebasePushNotification.PushNotification(SDSUserDevice.AppToken, _title, _body, _requestId, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(_tableId), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(_recId), _type);
+                                ZalveDex.FirebasePushNotification.PushNotification(DRABETROUserDevice.AppToken, _title, _body, _requestId, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(_tableId), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(_recId), _type);
                             }
                             else
                             {
-                                SDSMobilePushNotificationV4.FirebasePushNotification.PushNotificationV4(SDSUserDevice.AppToken, _title, _body, _requestId, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(_tableId), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(_recId), _type);
+                                SDSMobilePushNotificationV4.FirebasePushNotification.PushNotificationV4(DRABETROUserDevice.AppToken, _title, _body, _requestId, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(_tableId), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(_recId), _type);
                             }
                         }
                     }
                 }
 
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-                SDSNotifications.Worker = _workerRecid;
-                SDSNotifications.Title = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_title, "SDSNotificationTitle");
-                SDSNotifications.modifiedField(SDSNotifications.__k_Title_ID);
-                SDSNotifications.Body = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_body, "Description255");
-                SDSNotifications.DueDate = _dueDate;
-                SDSNotifications.Type = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_type, "SDSPushNotificationType");
-                SDSNotifications.BodyAr = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_bodyAr, "Description255");
+                DRABETRONotifications.Worker = _workerRecid;
+                DRABETRONotifications.Title = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_title, "SDSNotificationTitle");
+                DRABETRONotifications.modifiedField(DRABETRONotifications.__k_Title_ID);
+                DRABETRONotifications.Body = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_body, "Description255");
+                DRABETRONotifications.DueDate = _dueDate;
+                DRABETRONotifications.Type = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_type, "SDSPushNotificationType");
+                DRABETRONotifications.BodyAr = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_bodyAr, "Description255");
                 if (_overWriteTitleAr)
                 {
-                    SDSNotifications.TitleAr = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_titleAr, "SDSNotificationTitle");
+                    DRABETRONotifications.TitleAr = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_titleAr, "SDSNotificationTitle");
                 }
 
-                SDSNotifications.TypeAr = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_typeAr, "SDSPushNotificationType");
-                SDSNotifications.RefRecId = _recId;
-                SDSNotifications.RefTableId = _tableId;
-                SDSNotifications.RequestNo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_requestId, "Str60");
-                SDSNotifications.WFDocumentId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_WFDocumentId, "Str60");
-                SDSNotifications.Company = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_WFCompanyId, "DataAreaId");
-                SDSNotifications.Insert();
+                DRABETRONotifications.TypeAr = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_typeAr, "SDSPushNotificationType");
+                DRABETRONotifications.RefRecId = _recId;
+                DRABETRONotifications.RefTableId = _tableId;
+                DRABETRONotifications.RequestNo = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_requestId, "Str60");
+                DRABETRONotifications.WFDocumentId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_WFDocumentId, "Str60");
+                DRABETRONotifications.Company = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_WFCompanyId, "DataAreaId");
+                DRABETRONotifications.Insert();
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                 if ((object)pushNotificationPost != null)
                 {
@@ -295,9 +295,9 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSNotification.pushNotification", 1, "Brivanor");
                 }
 
-                if (SDSUserDevice != null)
+                if (DRABETROUserDevice != null)
                 {
-                    SDSUserDevice.dispose();
+                    DRABETROUserDevice.dispose();
                 }
             }
         }
@@ -577,8 +577,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                string comment = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(SDSWorkflow.getWFSubmittedComment(_tableId, _recid, _correlationId), "WorkflowComment");
-                long WorkerRecID = SDSWorkflow.getManagerRecid(_tableId, _recid, _correlationId);
+                string comment = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(DRABETROWorkflow.getWFSubmittedComment(_tableId, _recid, _correlationId), "WorkflowComment");
+                long WorkerRecID = DRABETROWorkflow.getManagerRecid(_tableId, _recid, _correlationId);
                 string strSubject = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date datexx = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
                 if ((object)workflowPushNotificationSubmitPost != null)
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application
 
                 _closure.workflowWorkItemTable = workItemTable;
                 _closure.workflowTrackingStatusTable = WorkflowTrackingStatusTable.findByCorrelation(_closure.workflowWorkItemTable.CorrelationId);
-                _closure.notitifications = new SDSNotifications();
+                _closure.notitifications = new DRABETRONotifications();
                 if (_closure.workflowWorkItemTable.Status == WorkflowWorkItemStatus.Pending && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_closure.workflowWorkItemTable.RefTableId) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_closure.workflowWorkItemTable.RefRecId) && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_closure.workflowWorkItemTable.UserId, ""))
                 {
                     SDSParameters sDSParameters = SDSParameters.find();
@@ -1132,7 +1132,7 @@ namespace Dynamics.AX.Application
             public Dynamics.AX.Application.DataEventArgs e;
             public Dynamics.AX.Application.WorkflowWorkItemTable workflowWorkItemTable;
             public Dynamics.AX.Application.WorkflowTrackingStatusTable workflowTrackingStatusTable;
-            public Dynamics.AX.Application.SDSNotifications notitifications;
+            public Dynamics.AX.Application.DRABETRONotifications notitifications;
 
             public WorkItemInsertedContext()
             {

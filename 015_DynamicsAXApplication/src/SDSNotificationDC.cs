@@ -1382,7 +1382,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public static SDSNotificationDC newrecordFromTable(SDSNotifications _notifications, string _LanguageId, [DefaultParameterValue(true)] bool useDefaultLanguage)
+        public static SDSNotificationDC newrecordFromTable(DRABETRONotifications _notifications, string _LanguageId, [DefaultParameterValue(true)] bool useDefaultLanguage)
         {
             if (useDefaultLanguage)
             {
@@ -1412,20 +1412,20 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSNotificationDC newrecordFromTable(SDSNotifications _notifications)
+        public static SDSNotificationDC newrecordFromTable(DRABETRONotifications _notifications)
         {
             return newrecordFromTable(_notifications, default(string), true);
         }
 
         [DebuggerHidden]
-        public static SDSNotificationDC newrecordFromTable(SDSNotifications _notifications, string _LanguageId)
+        public static SDSNotificationDC newrecordFromTable(DRABETRONotifications _notifications, string _LanguageId)
         {
             return newrecordFromTable(_notifications, _LanguageId, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static SDSNotificationDC eeu(SDSNotifications _notifications, string _LanguageId, [DefaultParameterValue(true)] bool useDefaultLanguage)
+        public static SDSNotificationDC eeu(DRABETRONotifications _notifications, string _LanguageId, [DefaultParameterValue(true)] bool useDefaultLanguage)
         {
             XppPrePostArgs publisherEventArgs = default(XppPrePostArgs);
             bool xppPublisherCallback = false;
@@ -1445,11 +1445,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common notificationsArg = CastHelper.ObjectToCommon(publisherEventArgs.getArg("_notifications")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (notificationsArg != null && notificationsArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _notifications = (SDSNotifications)notificationsArg.GetMapTable();
+                            _notifications = (DRABETRONotifications)notificationsArg.GetMapTable();
                         }
                         else
                         {
-                            _notifications = new SDSNotifications();
+                            _notifications = new DRABETRONotifications();
                             ((Microsoft.Dynamics.Ax.Xpp.Common)_notifications).SetNullCursor();
                         }
                         _LanguageId = CastHelper.ObjectToString(publisherEventArgs.getArg("_LanguageId"));
@@ -2158,7 +2158,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static SDSNotificationDC lnu(SDSNotificationDC instance, SDSNotifications arg0, string arg1, bool useDefaultLanguage)
+            public static SDSNotificationDC lnu(SDSNotificationDC instance, DRABETRONotifications arg0, string arg1, bool useDefaultLanguage)
             {
                 var keys = SDSNotificationDC.eez();
                 Stack<int> stack = keys;
@@ -2193,6 +2193,6 @@ namespace Dynamics.AX.Application
         public delegate System.Int32 ti(SDSNotificationDC p0,System.Int32 p1);
         public delegate System.String tj(SDSNotificationDC p0,System.String p1);
         public delegate SDSNotificationDC tk();
-        public delegate SDSNotificationDC tl(Dynamics.AX.Application.SDSNotifications p0,System.String p1);
+        public delegate SDSNotificationDC tl(Dynamics.AX.Application.DRABETRONotifications p0,System.String p1);
     }
 }

@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 }
                 // Selects every notification with no filter, locked for update so that doUpdate is
                 // allowed on each fetched row.
-                SDSNotifications notifications = new SDSNotifications();
+                DRABETRONotifications notifications = new DRABETRONotifications();
                 ((Common)notifications).Search(notifications.__tablehandle());
                 ((Common)notifications).ForUpdate();
                 while (((Common)notifications).NextRec())
@@ -108,9 +108,9 @@ namespace Dynamics.AX.Application
                     // Calling modifiedField for type, title and body runs the table's per-field
                     // change logic as if each had been edited. The calls follow that order, so a
                     // later field can see values set by an earlier one.
-                    notifications.modifiedField(SDSNotifications.__k_Type_ID);
-                    notifications.modifiedField(SDSNotifications.__k_Title_ID);
-                    notifications.modifiedField(SDSNotifications.__k_Body_ID);
+                    notifications.modifiedField(DRABETRONotifications.__k_Type_ID);
+                    notifications.modifiedField(DRABETRONotifications.__k_Title_ID);
+                    notifications.modifiedField(DRABETRONotifications.__k_Body_ID);
                     ((Common)notifications).doUpdate();
                     PredefinedFunctions.ttscommit();
                 }

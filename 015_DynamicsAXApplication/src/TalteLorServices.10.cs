@@ -9,13 +9,13 @@ namespace Dynamics.AX.Application
     {
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPayslipDetailListDC getPayslipDetailListInternal( [In]long _workerRecid, [In]int _year, [In]string _dataAreaId, [In]string _LanguageId, [In]bool _isSHT = true )
+        public SDSPayslipDetailListDC getPayslipDetailListInternal( [In]long _workerRecid, [In]int _year, [In]string _dataAreaId, [In]string _LanguageId, [In]bool _isSHT = true )
         {
             XppPrePostArgs      xppPrePostArgs = null;
             MPPayCycleWorkers   l_MPPayCycleWorkers = null;
             MPPayCycleLines     l_MPPayCycleLines = null;
             bool                isXppPubScopeEntered = false;
-            DRABETROPayslipDetailListDC payslipDetailListDC;
+            SDSPayslipDetailListDC payslipDetailListDC;
 
             try
             {
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROPayslipDetailListDC table = DRABETROPayslipDetailListDC.construct();
+                SDSPayslipDetailListDC table = SDSPayslipDetailListDC.construct();
                 DRABETROPayslipDetailDC table2 = null;
 
                 // Values are truncated again here because the ones read back from the handler may
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(payslipDetailListDC);
                     dlr(xppPrePostArgs);
-                    payslipDetailListDC = (DRABETROPayslipDetailListDC)xppPrePostArgs.getReturnValue();
+                    payslipDetailListDC = (SDSPayslipDetailListDC)xppPrePostArgs.getReturnValue();
                 }
             }
             finally

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         /// A summary of worker attendance details.
         /// </returns>
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        private DRABETROAttendanceLogDetailDC getAttendanceLogDetailListByMonth([In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        private SDSAttendanceLogDetailDC getAttendanceLogDetailListByMonth([In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             MPAttendanceSummary MPAttendanceSummary = null;
             MPAttendanceSummary OTTd = null;
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
             // There are 3600 seconds in an hour. This is used both to turn overtime hours into
             // seconds for formatting and to turn delay and early-leave seconds into hours.
             int h1 = 3600;
-            DRABETROAttendanceLogDetailDC r;
+            SDSAttendanceLogDetailDC r;
             try
             {
                 // The trace enter and exit events are paired through try/finally, so the exit
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 {
                     _LanguageId = "En-us";
                 }
-                DRABETROAttendanceLogDetailDC ret = null;
+                SDSAttendanceLogDetailDC ret = null;
                 MPAttendanceSummary = new MPAttendanceSummary();
                 OTTd = new MPAttendanceSummary();
                 OTAapprove = new MPAttendanceSummary();
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                     // With a count aggregate, each buffer's RecId field holds the number of
                     // matching rows, not a record id, so the six RecId arguments are row counts;
                     // int642int narrows them to int.
-                    ret = DRABETROAttendanceLogDetailDC.getAttendanceLogDetails(Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)MPAttendanceSummary).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)OTTd).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)OTAapprove).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)dayLeave).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)nonWorkingDay).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)absenceDayLeave).RecId), (decimal)MPAttendanceSummary.NetDelayHours / h1, (decimal)OTTd.NetEarlyLeaveHours / h1, OTAapprove.MPNetOvertimeHours, sDelay, sEarlyOut, sOTTime);
+                    ret = SDSAttendanceLogDetailDC.getAttendanceLogDetails(Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)MPAttendanceSummary).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)OTTd).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)OTAapprove).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)dayLeave).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)nonWorkingDay).RecId), Global.int642int(((Microsoft.Dynamics.Ax.Xpp.Common)absenceDayLeave).RecId), (decimal)MPAttendanceSummary.NetDelayHours / h1, (decimal)OTTd.NetEarlyLeaveHours / h1, OTAapprove.MPNetOvertimeHours, sDelay, sEarlyOut, sOTTime);
                 }
 
                 r = ret;

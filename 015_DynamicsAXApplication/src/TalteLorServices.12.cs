@@ -301,11 +301,11 @@ namespace Dynamics.AX.Application
         /// <param name = "_dataAreaId">The data area identifier.</param>
         /// <param name = "_Languageid">The language identifier.</param>
         /// <param name = "_useDefaultLanguageId">Whether the default language identifier is used.</param>
-        /// <returns>Returns an object of SDSAttedanceLog_MonthlyDetailDC</returns>
+        /// <returns>Returns an object of DRABETROAttedanceLog_MonthlyDetailDC</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyDetail([In] long _workerRecid,
+        public virtual DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyDetail([In] long _workerRecid,
                                                                                      [In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate,
                                                                                      [In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate,
                                                                                      [In] string _dataAreaId,
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyDetailInternal([In] long _workerRecid,
+        public DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyDetailInternal([In] long _workerRecid,
                                                                                                 [In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate,
                                                                                                 [In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate,
                                                                                                 [In] string _dataAreaId,
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool _traceActivityId_38721_25 = false;
-            SDSAttedanceLog_MonthlyDetailDC _result;
+            DRABETROAttedanceLog_MonthlyDetailDC _result;
 
             try
             {
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                 {
                     // The container is created before the configuration check. If the check
                     // throws, it is discarded.
-                    SDSAttedanceLog_MonthlyDetailDC attLog_MonthlyDetail = SDSAttedanceLog_MonthlyDetailDC.construct();
+                    DRABETROAttedanceLog_MonthlyDetailDC attLog_MonthlyDetail = DRABETROAttedanceLog_MonthlyDetailDC.construct();
 
                     _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, @"DataAreaId");
                     _Languageid = EdtHelper.GetEdtStringTruncated(_Languageid, @"LanguageId");
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     dlx(xppPrePostArgs);
 
                     // A post handler can substitute the monthly detail object that is returned.
-                    _result = (SDSAttedanceLog_MonthlyDetailDC)xppPrePostArgs.getReturnValue();
+                    _result = (DRABETROAttedanceLog_MonthlyDetailDC)xppPrePostArgs.getReturnValue();
                 }
                 #endregion
             }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                 // The list is constructed up front. When no rows match, an empty list is returned
                 // rather than null.
                 SDSAttedanceLog_AbsenceDetailListDC attedanceLogAbsenceDetailList = SDSAttedanceLog_AbsenceDetailListDC.construct();
-                SDSAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetail = null;
+                DRABETROAttedanceLog_AbsenceDetailDC _attedanceLogAbsenceDetail = null;
                 {
                     // The attendance summary buffer is declared in an inner block so its search
                     // scope ends with the loop.
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
                     // appended in the order the query returns it.
                     while (_att.NextRec())
                     {
-                        _attedanceLogAbsenceDetail = SDSAttedanceLog_AbsenceDetailDC.getAttedanceLog_Absence(_att);
+                        _attedanceLogAbsenceDetail = DRABETROAttedanceLog_AbsenceDetailDC.getAttedanceLog_Absence(_att);
                         attedanceLogAbsenceDetailList.attedanceLog_AbsenceDetailList(_attedanceLogAbsenceDetail);
                     }
                     _result = attedanceLogAbsenceDetailList;

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getAttedanceLog_LatnessDetailList", 1171);
                 DRABETROAttedanceLog_LatnessDetailListDC attedanceLog_LatnessDetailListDC = DRABETROAttedanceLog_LatnessDetailListDC.construct();
 
-                DRABETROAttedanceLog_LatnessDetailDC attedanceLog_LatnessDetailDC_1;
+                SDSAttedanceLog_LatnessDetailDC attedanceLog_LatnessDetailDC_1;
 
                 MPAttendanceSummary mPAttendanceSummary;
 
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 {
                     // The detail is built from the current cursor row, so it must be read inside
                     // the loop before NextRec moves on.
-                    attedanceLog_LatnessDetailDC_1 = DRABETROAttedanceLog_LatnessDetailDC.getAttedanceLog_LatnessDetail(mPAttendanceSummary);
+                    attedanceLog_LatnessDetailDC_1 = SDSAttedanceLog_LatnessDetailDC.getAttedanceLog_LatnessDetail(mPAttendanceSummary);
                     attedanceLog_LatnessDetailListDC.attedanceLog_LatnessDetailList(attedanceLog_LatnessDetailDC_1);
                 }
                 return attedanceLog_LatnessDetailListDC;
@@ -115,16 +115,16 @@ namespace Dynamics.AX.Application
         /// Wraps the lateness list in one summary object. The list query runs on every call, so
         /// each summary reflects the table at call time and is never cached.
         /// </summary>
-        private DRABETROAttedanceLogLatnessDetailDC getAttedanceLogLatnessDetail([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        private SDSAttedanceLogLatnessDetailDC getAttedanceLogLatnessDetail([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getAttedanceLogLatnessDetail", 1185);
-                DRABETROAttedanceLogLatnessDetailDC attedanceLogLatnessDetail = null;
+                SDSAttedanceLogLatnessDetailDC attedanceLogLatnessDetail = null;
 
                 // The summary is built only from the list returned here, so any row the list query
                 // leaves out is also missing from the summary.
-                attedanceLogLatnessDetail = DRABETROAttedanceLogLatnessDetailDC.getAttedanceLogLatnessDetail(this.getAttedanceLog_LatnessDetailList(_workerRecid, _fromDate, _toDate));
+                attedanceLogLatnessDetail = SDSAttedanceLogLatnessDetailDC.getAttedanceLogLatnessDetail(this.getAttedanceLog_LatnessDetailList(_workerRecid, _fromDate, _toDate));
 
                 return attedanceLogLatnessDetail;
 
@@ -139,12 +139,12 @@ namespace Dynamics.AX.Application
         /// Missing-punch list: rows in the worker's date range where the Login and Logout fields
         /// disagree, excluding two status values.
         /// </summary>
-        private DRABETROAttedanceLog_MissingPunchDetailListDC getAttedanceLog_MissingPunchDetailList([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        private SDSAttedanceLog_MissingPunchDetailListDC getAttedanceLog_MissingPunchDetailList([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getAttedanceLog_MissingPunchDetailList", 1213);
-                DRABETROAttedanceLog_MissingPunchDetailListDC attedanceLog_MissingPunchDetailListDC = DRABETROAttedanceLog_MissingPunchDetailListDC.construct();
+                SDSAttedanceLog_MissingPunchDetailListDC attedanceLog_MissingPunchDetailListDC = SDSAttedanceLog_MissingPunchDetailListDC.construct();
 
                 DRABETROAttedanceLog_MissingPunchDetailDC attedanceLog_MissingPunchDetailDC_1;
 
@@ -201,14 +201,14 @@ namespace Dynamics.AX.Application
         /// Wraps the missing-punch list in one summary object; an empty list still yields whatever
         /// the summary factory builds from an empty list.
         /// </summary>
-        private DRABETROAttedanceLogMissingPunchDetailDC getAttedanceLogMissingPunchDetail([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        private SDSAttedanceLogMissingPunchDetailDC getAttedanceLogMissingPunchDetail([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getAttedanceLogMissingPunchDetail", 1227);
-                DRABETROAttedanceLogMissingPunchDetailDC attedanceLogMissingPunchDetail = null;
+                SDSAttedanceLogMissingPunchDetailDC attedanceLogMissingPunchDetail = null;
 
-                attedanceLogMissingPunchDetail = DRABETROAttedanceLogMissingPunchDetailDC.getAttedanceLogMissingPunchDetail(this.getAttedanceLog_MissingPunchDetailList(_workerRecid, _fromDate, _toDate));
+                attedanceLogMissingPunchDetail = SDSAttedanceLogMissingPunchDetailDC.getAttedanceLogMissingPunchDetail(this.getAttedanceLog_MissingPunchDetailList(_workerRecid, _fromDate, _toDate));
 
                 return attedanceLogMissingPunchDetail;
 
@@ -272,16 +272,16 @@ namespace Dynamics.AX.Application
         /// Wraps the overtime list in one summary object, rebuilding the list from the table on
         /// each call.
         /// </summary>
-        private DRABETROAttedanceLogOvertimeDetailDC getAttedanceLogOvertimeDetail([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        private SDSAttedanceLogOvertimeDetailDC getAttedanceLogOvertimeDetail([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getAttedanceLogOvertimeDetail", 1264);
-                DRABETROAttedanceLogOvertimeDetailDC attedanceLogOvertimeDetail = null;
+                SDSAttedanceLogOvertimeDetailDC attedanceLogOvertimeDetail = null;
 
                 // The list is passed straight to the factory without a null check; the list method
                 // always returns a constructed list, even when no rows match.
-                attedanceLogOvertimeDetail = DRABETROAttedanceLogOvertimeDetailDC.getAttedanceLogOvertimeDetail(this.getAttedanceLog_OvertimeDetailList(_workerRecid, _fromDate, _toDate));
+                attedanceLogOvertimeDetail = SDSAttedanceLogOvertimeDetailDC.getAttedanceLogOvertimeDetail(this.getAttedanceLog_OvertimeDetailList(_workerRecid, _fromDate, _toDate));
 
                 return attedanceLogOvertimeDetail;
 

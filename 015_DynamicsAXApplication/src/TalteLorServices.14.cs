@@ -15,14 +15,14 @@ namespace Dynamics.AX.Application
         private const int OperatorEqual = 18;
         private const int OperatorGreaterOrEqual = 21;
 
-        #region (private) getAttedanceLog_PresentDetailList : SDSAttedanceLog_PresentDetailListDC
+        #region (private) getAttedanceLog_PresentDetailList : DRABETROAttedanceLog_PresentDetailListDC
 
-        private SDSAttedanceLog_PresentDetailListDC getAttedanceLog_PresentDetailList(long _workerRecid, Date _fromDate, Date _toDate)
+        private DRABETROAttedanceLog_PresentDetailListDC getAttedanceLog_PresentDetailList(long _workerRecid, Date _fromDate, Date _toDate)
         {
-            SDSAttedanceLog_PresentDetailListDC result;
-            SDSAttedanceLog_PresentDetailListDC _list = SDSAttedanceLog_PresentDetailListDC.construct();
+            DRABETROAttedanceLog_PresentDetailListDC result;
+            DRABETROAttedanceLog_PresentDetailListDC _list = DRABETROAttedanceLog_PresentDetailListDC.construct();
 
-            SDSAttedanceLog_PresentDetailDC attedanceLog_PresentDetailDC = null;
+            DRABETROAttedanceLog_PresentDetailDC attedanceLog_PresentDetailDC = null;
 
             MPAttendanceSummary mPAttendanceSummary = new MPAttendanceSummary();
 
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
             // the order the query returns them.
             while (mPAttendanceSummary.NextRec())
             {
-                attedanceLog_PresentDetailDC = SDSAttedanceLog_PresentDetailDC.getAttedanceLog_PresentDetail(mPAttendanceSummary);
+                attedanceLog_PresentDetailDC = DRABETROAttedanceLog_PresentDetailDC.getAttedanceLog_PresentDetail(mPAttendanceSummary);
                 _list.attedanceLog_PresentDetailList(attedanceLog_PresentDetailDC);
             }
             result = _list;
@@ -90,13 +90,13 @@ namespace Dynamics.AX.Application
 
         #endregion
 
-        #region getMyTeamAttStatus : SDSMyTeamAttedanceDC
+        #region getMyTeamAttStatus : DRABETROMyTeamAttedanceDC
 
         /// <summary>
         /// The default for _showDetails is false, so both lists come back unless details are asked
         /// for.
         /// </summary>
-        public virtual SDSMyTeamAttedanceDC getMyTeamAttStatus(
+        public virtual DRABETROMyTeamAttedanceDC getMyTeamAttStatus(
         long _workerRecid,
         SDSAttendanceStatusDateType _statusDateType,
         string _dataAreaId,
@@ -106,9 +106,9 @@ namespace Dynamics.AX.Application
         string _languageId = "En-us",
         bool _present = true)
         {
-            SDSMyTeamAttedanceDC _myTeamAttedanceDC;
+            DRABETROMyTeamAttedanceDC _myTeamAttedanceDC;
 
-            _myTeamAttedanceDC = SDSMyTeamAttedanceDC.construct();
+            _myTeamAttedanceDC = DRABETROMyTeamAttedanceDC.construct();
             // Both strings are truncated to their extended data type lengths before use. The
             // language is set on the infolog so that labels, including the fault text below, come
             // back in the caller's language.
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
         RALRANORAttDayType _attDayType = 0)
         {
             SDSMyTeamAttedanceV2DC myTeamAttedanceV2DC = SDSMyTeamAttedanceV2DC.construct();
-            SDSMyTeamAttedanceDC _myTeamAttedanceDC = SDSMyTeamAttedanceDC.construct();
+            DRABETROMyTeamAttedanceDC _myTeamAttedanceDC = DRABETROMyTeamAttedanceDC.construct();
             _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
             _languageId = EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
             ((Info)XppObjectBase.GetInfologVar()).language(_languageId);

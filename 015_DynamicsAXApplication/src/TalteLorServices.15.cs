@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public partial class TalteLorServices
     {
-        private void prepareMyTeamEmpStatus(SDSMyTeamAttedanceDC _contract, long _workerRecid, SDSAttendanceStatusDateType _type, int _pagination, long _searchedWorker, bool _showDetails, bool _present, 
+        private void prepareMyTeamEmpStatus(DRABETROMyTeamAttedanceDC _contract, long _workerRecid, SDSAttendanceStatusDateType _type, int _pagination, long _searchedWorker, bool _showDetails, bool _present, 
             RALRANORAttDayType _attDayType, bool _svc, bool _showDetailsDefaultValueSet = true, bool _presentDefaultValueSet = true, bool _attDayTypeDefaultValueSet = true, bool _svcDefaultValueSet = true) 
         {
             #region
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             prepareMyTeamEmpStatusData(_contract, _workerRecid, trDateFr, includeCompentency, today, trDateTo, _pagination, _searchedWorker, _showDetails, _present, _attDayType);
         }
 
-        private void prepareMyTeamEmpStatusData(SDSMyTeamAttedanceDC _contract, long _workerRecid, AxShared.Date _trdate, bool _showSecondLvl, AxShared.Date _frDate, AxShared.Date _toDate, 
+        private void prepareMyTeamEmpStatusData(DRABETROMyTeamAttedanceDC _contract, long _workerRecid, AxShared.Date _trdate, bool _showSecondLvl, AxShared.Date _frDate, AxShared.Date _toDate, 
             int _pagination, long _searchedWorker, bool _showDetails, bool _present, RALRANORAttDayType _attDayType, 
             bool _showDetailsDefaultValueSet = true, bool _presentDefaultValueSet = true, bool _attDayTypeDefaultValueSet = true)
         {

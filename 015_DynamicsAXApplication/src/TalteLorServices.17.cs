@@ -83,15 +83,15 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        private SDSPresentDateListDC getPresentDateList([System.Runtime.InteropServices.InAttribute()] long _workerRecId, [System.Runtime.InteropServices.InAttribute()] bool _v2Call, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _v2CallDefaulted)
+        private DRABETROPresentDateListDC getPresentDateList([System.Runtime.InteropServices.InAttribute()] long _workerRecId, [System.Runtime.InteropServices.InAttribute()] bool _v2Call, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _v2CallDefaulted)
         {
-            SDSPresentDateListDC r;
+            DRABETROPresentDateListDC r;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getPresentDateList", 1857U);
-                SDSPresentDateDC presentDate=null;
-                SDSPresentDateListDC ctr=null;
+                DRABETROPresentDateDC presentDate=null;
+                DRABETROPresentDateListDC ctr=null;
                 HcmPositionWorkerAssignment workerAssignment=null;
                 FieldList order=null;
                 
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     _v2Call = false;
                 }
                 presentDate = null;
-                ctr = SDSPresentDateListDC.construct();
+                ctr = DRABETROPresentDateListDC.construct();
                 workerAssignment = new HcmPositionWorkerAssignment();
                 	
                 this.workerList1.Search(this.workerList1.__tablehandle());
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                     // The active position assignment is fetched on every detail row. This is one
                     // extra lookup per row.
                     workerAssignment = HcmPositionWorkerAssignment.getActivePositionWorkerAssignment(this.workerList1.Worker);
-                    presentDate = SDSPresentDateDC.newFromTableRecord(this.workerList1.TransDate, this.workerList1.PresentType, this.workerList1.FromTime, this.workerList1.ToTime, this.workerList1.Excused);
+                    presentDate = DRABETROPresentDateDC.newFromTableRecord(this.workerList1.TransDate, this.workerList1.PresentType, this.workerList1.FromTime, this.workerList1.ToTime, this.workerList1.Excused);
                     // The shift is not a constructor argument, so it is set here after
                     // construction.
                     presentDate.parmShift(this.workerList1.ShiftId);
@@ -233,20 +233,20 @@ namespace Dynamics.AX.Application
         /// Returns one worker's absence detail lines: the second-level rows with IsPresent cleared.
         /// Each line carries its status, workflow state, trans type, shift and transaction number.
         /// </summary>
-        private SDSAbsentDateListDC getAbsentDateList([System.Runtime.InteropServices.InAttribute()] long _workerRecId)
+        private DRABETROAbsentDateListDC getAbsentDateList([System.Runtime.InteropServices.InAttribute()] long _workerRecId)
         {
-            SDSAbsentDateListDC r;
+            DRABETROAbsentDateListDC r;
             MPAttendanceSummary attendanceSummaryAbsent=null;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::getAbsentDateList", 1919U);
                 SDSAbsentDateDC absentDate=null;
-                SDSAbsentDateListDC ctr=null;
+                DRABETROAbsentDateListDC ctr=null;
                 HcmPositionWorkerAssignment workerAssignment=null;
                 
                 absentDate = null;
-                ctr = SDSAbsentDateListDC.construct();
+                ctr = DRABETROAbsentDateListDC.construct();
                 attendanceSummaryAbsent = new MPAttendanceSummary();
                 workerAssignment = new HcmPositionWorkerAssignment();
                 	
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                 remoteWorkContext.contract = null;
                 remoteWorkContext.remoteWorkList = SDSAttendanceRemoteWorkListDC.construct();
                 remoteWorkContext.workerAssignment = new HcmPositionWorkerAssignment();
-                remoteWorkContext.remoteWorkDateListDC = SDSRemoteWorkDateListDC.construct();
+                remoteWorkContext.remoteWorkDateListDC = DRABETRORemoteWorkDateListDC.construct();
                 remoteWorkContext.remoteWorkSingle = null;
                 // i counts rows with both dates set. It does not count the entries that are added
                 // to the list.
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
 					
                 while (this.workerList.NextRec())
                 {
-                    remoteWorkContext.contract = SDSAttendanceRemoteWorkDC.newFromTableRecord(this.workerList.Name, MPWorker_Extension.PositionName(HcmWorker.find(this.workerList.Worker)), this.workerList.FromDate, this.workerList.ToDate, remoteWorkContext.nhc(this.workerList.Worker));
+                    remoteWorkContext.contract = DRABETROAttendanceRemoteWorkDC.newFromTableRecord(this.workerList.Name, MPWorker_Extension.PositionName(HcmWorker.find(this.workerList.Worker)), this.workerList.FromDate, this.workerList.ToDate, remoteWorkContext.nhc(this.workerList.Worker));
                     // The entry has already been built at this point. The date check affects only
                     // the count that decides between returning the list and returning null.
                     if (this.workerList.FromDate!=Global.dateNull()&&this.workerList.ToDate!=Global.dateNull())

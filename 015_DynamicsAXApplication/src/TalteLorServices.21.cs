@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual SDSMyTeamAttedanceDC getAttendanceTeamStatusList(
+        public virtual DRABETROMyTeamAttedanceDC getAttendanceTeamStatusList(
             [In]    long     _workerRecid,
             [In]    SDSAttendanceStatusDateType _statusDateType,
             [In]    string     _dataAreaId,
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSMyTeamAttedanceDC getAttendanceTeamStatusListImpl(
+        public DRABETROMyTeamAttedanceDC getAttendanceTeamStatusListImpl(
             [In]    long     _workerRecid,
             [In]    SDSAttendanceStatusDateType _statusDateType,
             [In]    string     _dataAreaId,
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
 
             XppPrePostArgs       prePostArgs = null;
             bool                 isSetupRequired = false;
-            SDSMyTeamAttedanceDC mcrReturnValue;
+            DRABETROMyTeamAttedanceDC mcrReturnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSMyTeamAttedanceDC myTeamAttendanceDC = SDSMyTeamAttedanceDC.construct();
+                DRABETROMyTeamAttedanceDC myTeamAttendanceDC = DRABETROMyTeamAttedanceDC.construct();
                 Date fromDate = PredefinedFunctions.GetNullDate();
                 Date toDate = PredefinedFunctions.GetNullDate();
                 Date headerStartOfWeek = PredefinedFunctions.GetNullDate();
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(mcrReturnValue);
                     dmh(prePostArgs);
-                    mcrReturnValue = (SDSMyTeamAttedanceDC)prePostArgs.getReturnValue();
+                    mcrReturnValue = (DRABETROMyTeamAttedanceDC)prePostArgs.getReturnValue();
                 }
             }
             finally

@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch for getDashboard_LeaveBalance, which takes only the personnel number.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETRODashboard_LeaveBalanceDC getDashboard_LeaveBalance(TalteLorServices instance, long _personnelNUmber)
+            public static SDSDashboard_LeaveBalanceDC getDashboard_LeaveBalance(TalteLorServices instance, long _personnelNUmber)
             {
                 Stack<int> offset = instance.__getCallStackOffset("getDashboard_LeaveBalance");
                 if (offset != null && getDashboard_LeaveBalanceList != null && offset.Count != 0)

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 			/// applies to this instance's type.
 			/// </summary>
 			[DebuggerHidden]
-			public static SDSPublicURLsDCList getPublicURLs(TalteLorServices instance, string _realDocumentType, string _realDocumentPath, bool _ExternalAccess_IL)
+			public static DRABETROPublicURLsDCList getPublicURLs(TalteLorServices instance, string _realDocumentType, string _realDocumentPath, bool _ExternalAccess_IL)
 			{
 				// The stack is kept per method name. Its top is the index of the next extension to
 				// try for the current invocation.
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 			/// getAttedanceLog_MonthlyDetail2.
 			/// </summary>
 			[DebuggerHidden]
-			public static SDSAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyDetail(TalteLorServices instance, long _workerRecId, Date _datefr, Date _dateto, string _type, string _batchGroupId, bool _w2oss)
+			public static DRABETROAttedanceLog_MonthlyDetailDC getAttedanceLog_MonthlyDetail(TalteLorServices instance, long _workerRecId, Date _datefr, Date _dateto, string _type, string _batchGroupId, bool _w2oss)
 			{
 				Stack<int> orCreateInvocationState = instance.getOrCreateInvocationState("getAttedanceLog_MonthlyDetail");
 				if (orCreateInvocationState != null && getAttedanceLog_MonthlyDetailList != null && orCreateInvocationState.Count > 0)
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 			/// Same extension-chain dispatch as getPublicURLs, ending in getMyTeamAttStatus2.
 			/// </summary>
 			[DebuggerHidden]
-			public static SDSMyTeamAttedanceDC getMyTeamAttStatus(TalteLorServices instance, long _hcmworkerrecId, SDSAttendanceStatusDateType _transdate_type, string _frDate, int _pagination, long _searchedWorker, bool _showSecondLvl, string _empType, bool _showDetails, bool _isProfileEnabled, bool _SDSattReporting_IL, bool _exceed30pax)
+			public static DRABETROMyTeamAttedanceDC getMyTeamAttStatus(TalteLorServices instance, long _hcmworkerrecId, SDSAttendanceStatusDateType _transdate_type, string _frDate, int _pagination, long _searchedWorker, bool _showSecondLvl, string _empType, bool _showDetails, bool _isProfileEnabled, bool _SDSattReporting_IL, bool _exceed30pax)
 			{
 				Stack<int> orCreateInvocationState = instance.getOrCreateInvocationState("getMyTeamAttStatus");
 				if (orCreateInvocationState != null && getMyTeamAttStatusList != null && orCreateInvocationState.Count > 0)
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
 			/// getAttendanceTeamStatusList2.
 			/// </summary>
 			[DebuggerHidden]
-			public static SDSMyTeamAttedanceDC getAttendanceTeamStatusList(TalteLorServices instance, long _hcmworkerrecId, SDSAttendanceStatusDateType _transdate_type, string _frDate, int _pagination, long _searchedWorker, string _empType, bool _showSecondLvl, bool _isProfileEnabled, bool _SDSattReporting_IL, bool _exceed30pax, bool _showRemoteWorkEmp)
+			public static DRABETROMyTeamAttedanceDC getAttendanceTeamStatusList(TalteLorServices instance, long _hcmworkerrecId, SDSAttendanceStatusDateType _transdate_type, string _frDate, int _pagination, long _searchedWorker, string _empType, bool _showSecondLvl, bool _isProfileEnabled, bool _SDSattReporting_IL, bool _exceed30pax, bool _showRemoteWorkEmp)
 			{
 				Stack<int> orCreateInvocationState = instance.getOrCreateInvocationState("getAttendanceTeamStatusList");
 				if (orCreateInvocationState != null && getAttendanceTeamStatusListList != null && orCreateInvocationState.Count > 0)
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		private sealed class TeamAttStatusScope
 		{
-			public SDSMyTeamAttedanceDC _contract;
+			public DRABETROMyTeamAttedanceDC _contract;
 
 			public long _workerRecid;
 
@@ -720,13 +720,13 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		private sealed class RemoteWorkScope
 		{
-			public SDSAttendanceRemoteWorkDC contract;
+			public DRABETROAttendanceRemoteWorkDC contract;
 
 			public SDSAttendanceRemoteWorkListDC remoteWorkList;
 
 			public HcmPositionWorkerAssignment workerAssignment;
 
-			public SDSRemoteWorkDateListDC remoteWorkDateListDC;
+			public DRABETRORemoteWorkDateListDC remoteWorkDateListDC;
 
 			public SDSRemoteWorkDateDC remoteWorkSingle;
 
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
 			/// where the worker field equals _workerRecId and the present-type field equals 5. It
 			/// returns that same list object.
 			/// </summary>
-			public SDSRemoteWorkDateListDC getRemoteWorkDates([System.Runtime.InteropServices.In] long _workerRecId)
+			public DRABETRORemoteWorkDateListDC getRemoteWorkDates([System.Runtime.InteropServices.In] long _workerRecId)
 			{
 				// The query runs on the owner's workerList1 buffer itself, so the owner's view of
 				// that buffer is moved by this call.

@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
                 long _workerRecId,
                 string _language);
 
-        public delegate SDSAttedanceLog_MonthlyDetailDC Func_4(
+        public delegate DRABETROAttedanceLog_MonthlyDetailDC Func_4(
                 Dynamics.AX.Application.TalteLorServices _params,
                 long _workerRecId,
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate,
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
                 string _language,
                 string _deviceId);
 
-        public delegate SDSMyTeamAttedanceDC Func_6(
+        public delegate DRABETROMyTeamAttedanceDC Func_6(
                 Dynamics.AX.Application.TalteLorServices _params,
                 long _workerRecId,
                 Dynamics.AX.Application.SDSAttendanceStatusDateType _statusDateType,
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
                 long _workerRecId,
                 string _language);
         
-        public delegate SDSMyTeamAttedanceDC Func_18(
+        public delegate DRABETROMyTeamAttedanceDC Func_18(
                 Dynamics.AX.Application.TalteLorServices _params,
                 long _workerRecId,
                 Dynamics.AX.Application.SDSAttendanceStatusDateType _statusDateType,
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
                 string _dateIndex,
                 Dynamics.AX.Application.RALRANORAttDayType _attDayType);
         
-        public delegate SDSLoanInquiryDCList Func_20(
+        public delegate DRABETROLoanInquiryDCList Func_20(
                 Dynamics.AX.Application.TalteLorServices _params,
                 long _workerRecId,
                 string _language);
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
                 string _language,
                 string _yearObj);
         
-        public delegate SDSPublicURLsDCList Func_22(
+        public delegate DRABETROPublicURLsDCList Func_22(
                 Dynamics.AX.Application.TalteLorServices _params,
                 string _language,
                 string _type);

@@ -9,11 +9,11 @@ namespace Dynamics.AX.Application
 	public partial class TalteLorServices : XppObjectBase
 	{
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-		public SDSPosted_TransactionsDC getInquiry_Posted_TransactionsInner([In] long _workerRecid, [In] string _dataAreaId, [In] string _Languageid, [In, DefaultParameterValue(true)] bool _optionalParm)
+		public DRABETROPosted_TransactionsDC getInquiry_Posted_TransactionsInner([In] long _workerRecid, [In] string _dataAreaId, [In] string _Languageid, [In, DefaultParameterValue(true)] bool _optionalParm)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			bool _transFlagLocal = false;
-			SDSPosted_TransactionsDC result;
+			DRABETROPosted_TransactionsDC result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_TalteLorServices.xpp", "Dynamics.AX.Application.TalteLorServices::getInquiry_Posted_Transactions", 253u);
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
 						_Languageid = CastHelper.ObjectToString(xppPrePostArgs.getArg("_Languageid"));
 					}
 				}
-				SDSPosted_TransactionsDC sDSPosted_TransactionsDC = SDSPosted_TransactionsDC.construct();
+				DRABETROPosted_TransactionsDC sDSPosted_TransactionsDC = DRABETROPosted_TransactionsDC.construct();
 				// The pre-handler may have replaced these values with strings that are not
 				// truncated. Truncating again keeps them within the DataAreaId and LanguageId
 				// lengths before they are used.
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
 					// The post-handler can replace the returned object, and whatever it puts back
 					// is what the caller receives.
 					dll(xppPrePostArgs);
-					result = (SDSPosted_TransactionsDC)xppPrePostArgs.getReturnValue();
+					result = (DRABETROPosted_TransactionsDC)xppPrePostArgs.getReturnValue();
 				}
 			}
 			finally

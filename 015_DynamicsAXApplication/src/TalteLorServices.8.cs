@@ -307,7 +307,7 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [System.Diagnostics.DebuggerHidden]
-    public virtual SDSPublicURLsDCList getPublicURLs([System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool Primary)
+    public virtual DRABETROPublicURLsDCList getPublicURLs([System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool Primary)
     {
         if (Primary)
         {
@@ -343,13 +343,13 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-    public SDSPublicURLsDCList dnc([System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool Primary)
+    public DRABETROPublicURLsDCList dnc([System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool Primary)
     {
         XppPrePostArgs XppPrePostArgsTid = null;
 
         bool ManagedSessionStateEntryTid = false;
 
-        SDSPublicURLsDCList SDSPublicURLsDCList_1;
+        DRABETROPublicURLsDCList SDSPublicURLsDCList_1;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_TalteLorServices.xpp", "Dynamics.AX.Application.TalteLorServices::getPublicURLs", 754);
@@ -368,7 +368,7 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 }
             }
 
-            SDSPublicURLsDCList SDSPublicURLsDCList = SDSPublicURLsDCList.construct();
+            DRABETROPublicURLsDCList DRABETROPublicURLsDCList = DRABETROPublicURLsDCList.construct();
             SDSPublicURLs sdsPublicURLs = new SDSPublicURLs();
 
             _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -394,7 +394,7 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 {
                     // Every URL record in that company is returned, unfiltered. An unknown company
                     // or one with no records gives an empty list.
-                    SDSPublicURLsDCList.addPublicURL(SDSPublicURLsDC.newTableFromRecord(sdsPublicURLs));
+                    DRABETROPublicURLsDCList.addPublicURL(DRABETROPublicURLsDC.newTableFromRecord(sdsPublicURLs));
                 }
 
             }
@@ -402,7 +402,7 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             {
                 IDisposableTid.Dispose();
             }
-            SDSPublicURLsDCList_1 = SDSPublicURLsDCList;
+            SDSPublicURLsDCList_1 = DRABETROPublicURLsDCList;
 
             if (TalteLorServices.dlp != null)
             {
@@ -411,7 +411,7 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 XppPrePostArgsTid.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 XppPrePostArgsTid.setReturnValue(SDSPublicURLsDCList_1);
                 TalteLorServices.dlp(XppPrePostArgsTid);
-                SDSPublicURLsDCList_1 = (SDSPublicURLsDCList)XppPrePostArgsTid.getReturnValue();
+                SDSPublicURLsDCList_1 = (DRABETROPublicURLsDCList)XppPrePostArgsTid.getReturnValue();
             }
 
 

@@ -109,10 +109,10 @@ namespace Dynamics.AX.Application
         /// delay, the days with an early leave and the days whose MPAttStatus is 2 or 15. The three
         /// counts are independent, so one day can appear in more than one of them.
         /// </summary>
-        private SDSDashboard_AttendanceLogDC getDashboard_AttendanceLog(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate)
+        private DRABETRODashboard_AttendanceLogDC getDashboard_AttendanceLog(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate)
         {
-            SDSDashboard_AttendanceLogDC ret;
-            SDSDashboard_AttendanceLogDC
+            DRABETRODashboard_AttendanceLogDC ret;
+            DRABETRODashboard_AttendanceLogDC
             sDSDashboard_AttendanceLogDC;
             MPAttendanceSummary
             mPLatesTable = null,
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                 // Each count is read back out of the RecId field, because the aggregation in each
                 // query puts its result there. The 64-bit value is narrowed to int for the data
                 // contract, and none of the counts is filtered further after the queries.
-                sDSDashboard_AttendanceLogDC = SDSDashboard_AttendanceLogDC.getAttendanceLogDashboard(Global.int642int(mPAbsencesTable.RecId), Global.int642int(mPLatesTable.RecId), Global.int642int(mPEarlyLeavesTable.RecId));
+                sDSDashboard_AttendanceLogDC = DRABETRODashboard_AttendanceLogDC.getAttendanceLogDashboard(Global.int642int(mPAbsencesTable.RecId), Global.int642int(mPLatesTable.RecId), Global.int642int(mPEarlyLeavesTable.RecId));
                 ret = sDSDashboard_AttendanceLogDC;
             }
             finally

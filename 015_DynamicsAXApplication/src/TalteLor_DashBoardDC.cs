@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
         public TalteLor_DashBoard_MyTeamDC inquiry_DashBoard_MyTeamDC;
         public TalteLor_Dashboard_PayslipDC inquiry_Dashboard_PayslipDC;
         public SDSDashboard_EosBalanceDC dashboard_EosBalanceDC;
-        public SDSDashboard_AttendanceLogDC dashboard_AttendanceLogDC;
+        public DRABETRODashboard_AttendanceLogDC dashboard_AttendanceLogDC;
         public SDSDashboard_LeaveBalanceDC dashboard_LeaveBalanceDC;
         public TalteLor_Dashboard_LoanDC inquiry_Dashboard_LoanDC;
         public TalteLor_Posted_TransactionsDC inquiry_Posted_TransactionsDC;
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Attributes.DataMemberAttribute(@"AttendanceLog Dashboard")]
-        public virtual SDSDashboard_AttendanceLogDC parmDashboard_AttendanceLogDC([In]SDSDashboard_AttendanceLogDC _dashboard_AttendanceLogDC = default, [In]bool _optional = true)
+        public virtual DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC([In]DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC = default, [In]bool _optional = true)
         {
             // _optional true turns this into a read of the current field.
             if (_optional)
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSDashboard_AttendanceLogDC parmDashboard_AttendanceLogDC_RunChainBody(SDSDashboard_AttendanceLogDC _dashboard_AttendanceLogDC = default, bool _optional = true)
+        public DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC_RunChainBody(DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC = default, bool _optional = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool callPostDelegate = false;
@@ -414,11 +414,11 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_dashboard_AttendanceLogDC", _dashboard_AttendanceLogDC);
                         parmDashboard_AttendanceLogDC_Pre(prePostArgs);
                         // Reads back the argument the pre handler may have replaced.
-                        _dashboard_AttendanceLogDC = (SDSDashboard_AttendanceLogDC)prePostArgs.getArg("_dashboard_AttendanceLogDC");
+                        _dashboard_AttendanceLogDC = (DRABETRODashboard_AttendanceLogDC)prePostArgs.getArg("_dashboard_AttendanceLogDC");
                     }
                 }
                 dashboard_AttendanceLogDC = _dashboard_AttendanceLogDC;
-                SDSDashboard_AttendanceLogDC retVal;
+                DRABETRODashboard_AttendanceLogDC retVal;
                 retVal = dashboard_AttendanceLogDC;
                 if (parmDashboard_AttendanceLogDC_Post != null)
                 {
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setReturnValue(retVal);
                     parmDashboard_AttendanceLogDC_Post(prePostArgs);
                     // The post handler may return a different object than the stored field.
-                    retVal = (SDSDashboard_AttendanceLogDC)prePostArgs.getReturnValue();
+                    retVal = (DRABETRODashboard_AttendanceLogDC)prePostArgs.getReturnValue();
                 }
                 return retVal;
             }
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.Runtime.Serialization.DataMember(Name = @"AttendanceLog Dashboard")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual SDSDashboard_AttendanceLogDC __k_parmDashboard_AttendanceLogDC { get { return parmDashboard_AttendanceLogDC(); } set { parmDashboard_AttendanceLogDC(value); } }
+        public virtual DRABETRODashboard_AttendanceLogDC __k_parmDashboard_AttendanceLogDC { get { return parmDashboard_AttendanceLogDC(); } set { parmDashboard_AttendanceLogDC(value); } }
 
         /// <summary>
         /// The serialized name must stay equal to the accessor's data member name; reads and writes
@@ -969,7 +969,7 @@ namespace Dynamics.AX.Application
         /// A method parameter of type <c>SDSDashboard_EosBalanceDC</c>.
         ///</param>
         ///<param name="_dashboard_AttendanceLog">
-        /// A method parameter of type <c>SDSDashboard_AttendanceLogDC</c>.
+        /// A method parameter of type <c>DRABETRODashboard_AttendanceLogDC</c>.
         ///</param>
         ///<param name="_dashboard_LeaveBalanceDC">
         /// A method parameter of type <c>SDSDashboard_LeaveBalanceDC</c>.
@@ -989,7 +989,7 @@ namespace Dynamics.AX.Application
         /// CoC compatibility.
         /// </remarks>
         [DebuggerHidden]
-        public static TalteLor_DashBoardDC getDashboard([In]TalteLor_DashBoard_MyTeamDC _inquiry_DashBoard_MyTeam, [In]TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In]SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In]SDSDashboard_AttendanceLogDC _dashboard_AttendanceLog, [In]SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In]TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In]TalteLor_Posted_TransactionsDC _inquiry_Posted_TransactionsDC)
+        public static TalteLor_DashBoardDC getDashboard([In]TalteLor_DashBoard_MyTeamDC _inquiry_DashBoard_MyTeam, [In]TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In]SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In]DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLog, [In]SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In]TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In]TalteLor_Posted_TransactionsDC _inquiry_Posted_TransactionsDC)
         {
             // Factory wrappers use their own session stack, separate from the construct stack, so
             // getDashboard calling construct does not disturb either chain's position.
@@ -1020,7 +1020,7 @@ namespace Dynamics.AX.Application
             return TalteLor_DashBoardDC.getDashboard_RunChainBody(_inquiry_DashBoard_MyTeam, _inquiry_Dashboard_Payslip, _dashboard_EosBalance, _dashboard_AttendanceLog, _dashboard_LeaveBalanceDC, _inquiry_Dashboard_LoanDC, _inquiry_Posted_TransactionsDC);
         }
 
-        public static TalteLor_DashBoardDC getDashboard_RunChainBody([In]TalteLor_DashBoard_MyTeamDC _inquiry_DashBoard_MyTeam, [In]TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In]SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In]SDSDashboard_AttendanceLogDC _dashboard_AttendanceLog, [In]SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In]TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In]TalteLor_Posted_TransactionsDC _inquiry_Posted_TransactionsDC)
+        public static TalteLor_DashBoardDC getDashboard_RunChainBody([In]TalteLor_DashBoard_MyTeamDC _inquiry_DashBoard_MyTeam, [In]TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In]SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In]DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLog, [In]SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In]TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In]TalteLor_Posted_TransactionsDC _inquiry_Posted_TransactionsDC)
         {
             XppPrePostArgs prePostArgs = null;
             bool callPostDelegate = false;
@@ -1048,7 +1048,7 @@ namespace Dynamics.AX.Application
                         _inquiry_DashBoard_MyTeam = (TalteLor_DashBoard_MyTeamDC)prePostArgs.getArg("_inquiry_DashBoard_MyTeam");
                         _inquiry_Dashboard_Payslip = (TalteLor_Dashboard_PayslipDC)prePostArgs.getArg("_inquiry_Dashboard_Payslip");
                         _dashboard_EosBalance = (SDSDashboard_EosBalanceDC)prePostArgs.getArg("_dashboard_EosBalance");
-                        _dashboard_AttendanceLog = (SDSDashboard_AttendanceLogDC)prePostArgs.getArg("_dashboard_AttendanceLog");
+                        _dashboard_AttendanceLog = (DRABETRODashboard_AttendanceLogDC)prePostArgs.getArg("_dashboard_AttendanceLog");
                         _dashboard_LeaveBalanceDC = (SDSDashboard_LeaveBalanceDC)prePostArgs.getArg("_dashboard_LeaveBalanceDC");
                         _inquiry_Dashboard_LoanDC = (TalteLor_Dashboard_LoanDC)prePostArgs.getArg("_inquiry_Dashboard_LoanDC");
                         _inquiry_Posted_TransactionsDC = (TalteLor_Posted_TransactionsDC)prePostArgs.getArg("_inquiry_Posted_TransactionsDC");
@@ -1284,8 +1284,8 @@ namespace Dynamics.AX.Application
                 return instance.parmDashboard_EosBalanceDC_RunChainBody(arg0, arg1);
             }
             [DebuggerHidden]
-            public static SDSDashboard_AttendanceLogDC parmDashboard_AttendanceLogDC(TalteLor_DashBoardDC instance,
-                                                                                     SDSDashboard_AttendanceLogDC arg0,
+            public static DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC(TalteLor_DashBoardDC instance,
+                                                                                     DRABETRODashboard_AttendanceLogDC arg0,
                                                                                      bool arg1)
             {
                 var currentCallStack = instance.Stack__GetStackByKey(@"parmDashboard_AttendanceLogDC");
@@ -1463,7 +1463,7 @@ namespace Dynamics.AX.Application
                                                               TalteLor_DashBoard_MyTeamDC arg0,
                                                               TalteLor_Dashboard_PayslipDC arg1,
                                                               SDSDashboard_EosBalanceDC arg2,
-                                                              SDSDashboard_AttendanceLogDC arg3,
+                                                              DRABETRODashboard_AttendanceLogDC arg3,
                                                               SDSDashboard_LeaveBalanceDC arg4,
                                                               TalteLor_Dashboard_LoanDC arg5,
                                                               TalteLor_Posted_TransactionsDC arg6)
@@ -1503,8 +1503,8 @@ namespace Dynamics.AX.Application
                                                                                                TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_PayslipDC);
         public delegate SDSDashboard_EosBalanceDC SDSDashboard_EosBalanceDC_Delegate(TalteLor_DashBoardDC _instance,
                                                                                      SDSDashboard_EosBalanceDC _dashboard_EosBalanceDC);
-        public delegate SDSDashboard_AttendanceLogDC SDSDashboard_AttendanceLogDC_Delegate(TalteLor_DashBoardDC _instance,
-                                                                                           SDSDashboard_AttendanceLogDC _dashboard_AttendanceLogDC);
+        public delegate DRABETRODashboard_AttendanceLogDC SDSDashboard_AttendanceLogDC_Delegate(TalteLor_DashBoardDC _instance,
+                                                                                           DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC);
         public delegate SDSDashboard_LeaveBalanceDC SDSDashboard_LeaveBalanceDC_Delegate(TalteLor_DashBoardDC _instance,
                                                                                          SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC);
         public delegate TalteLor_Dashboard_LoanDC TalteLor_Dashboard_LoanDC_Delegate(TalteLor_DashBoardDC _instance,
@@ -1522,7 +1522,7 @@ namespace Dynamics.AX.Application
         public delegate TalteLor_DashBoardDC TalteLor_DashBoardDC_getDashboard_Delegate(TalteLor_DashBoard_MyTeamDC _inquiry_DashBoard_MyTeam,
                                                                                             TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip,
                                                                                             SDSDashboard_EosBalanceDC _dashboard_EosBalance,
-                                                                                            SDSDashboard_AttendanceLogDC _dashboard_AttendanceLog,
+                                                                                            DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLog,
                                                                                             SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC,
                                                                                             TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC,
                                                                                             TalteLor_Posted_TransactionsDC _inquiry_Posted_TransactionsDC);

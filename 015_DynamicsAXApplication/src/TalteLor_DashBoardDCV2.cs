@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static SDSDashboard_AttendanceLogDC nextParmDashboard_AttendanceLogDC(TalteLor_DashBoardDCV2 instance, SDSDashboard_AttendanceLogDC _dashboard_AttendanceLogDC, bool _bWriter)
+			public static DRABETRODashboard_AttendanceLogDC nextParmDashboard_AttendanceLogDC(TalteLor_DashBoardDCV2 instance, DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC, bool _bWriter)
 			{
 				Stack<int> stack = instance.getCallStack("parmDashboard_AttendanceLogDC");
 				if (stack != null && parmDashboard_AttendanceLogDCList != null && stack.Count != 0)
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static TalteLor_DashBoardDCV2 nextGetDashboard(TalteLor_DashBoardDCV2 instance, TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_myTeamDC, TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, SDSDashboard_EosBalanceDC _dashboard_EosBalance, SDSDashboard_AttendanceLogDC _dashboard_AttendanceLog, SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
+			public static TalteLor_DashBoardDCV2 nextGetDashboard(TalteLor_DashBoardDCV2 instance, TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_myTeamDC, TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, SDSDashboard_EosBalanceDC _dashboard_EosBalance, DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLog, SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
 			{
 				Stack<int> stack = TalteLor_DashBoardDCV2.getGetDashboardCallStack();
 				if (stack != null && getDashboardList != null && stack.Count != 0)
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 
 		public delegate SDSDashboard_EosBalanceDC ParmDashboard_EosBalanceDCHandler(TalteLor_DashBoardDCV2 instance, SDSDashboard_EosBalanceDC value);
 
-		public delegate SDSDashboard_AttendanceLogDC ParmDashboard_AttendanceLogDCHandler(TalteLor_DashBoardDCV2 instance, SDSDashboard_AttendanceLogDC value);
+		public delegate DRABETRODashboard_AttendanceLogDC ParmDashboard_AttendanceLogDCHandler(TalteLor_DashBoardDCV2 instance, DRABETRODashboard_AttendanceLogDC value);
 
 		public delegate SDSDashboard_LeaveBalanceDC ParmDashboard_LeaveBalanceDCHandler(TalteLor_DashBoardDCV2 instance, SDSDashboard_LeaveBalanceDC value);
 
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
 
 		public delegate TalteLor_DashBoardDCV2 ConstructHandler();
 
-		public delegate TalteLor_DashBoardDCV2 GetDashboardHandler(TalteLor_DashBoard_MyTeamDCV2 myTeam, TalteLor_Dashboard_PayslipDC payslip, SDSDashboard_EosBalanceDC eosBalance, SDSDashboard_AttendanceLogDC attendanceLog, SDSDashboard_LeaveBalanceDC leaveBalance, TalteLor_Dashboard_LoanDC loan, TalteLor_Posted_TransactionsDCV2 postedTransactions);
+		public delegate TalteLor_DashBoardDCV2 GetDashboardHandler(TalteLor_DashBoard_MyTeamDCV2 myTeam, TalteLor_Dashboard_PayslipDC payslip, SDSDashboard_EosBalanceDC eosBalance, DRABETRODashboard_AttendanceLogDC attendanceLog, SDSDashboard_LeaveBalanceDC leaveBalance, TalteLor_Dashboard_LoanDC loan, TalteLor_Posted_TransactionsDCV2 postedTransactions);
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_TalteLor_DashBoardDCV2Id;
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
 
 		public SDSDashboard_EosBalanceDC dashboard_EosBalanceDC;
 
-		public SDSDashboard_AttendanceLogDC dashboard_AttendanceLogDC;
+		public DRABETRODashboard_AttendanceLogDC dashboard_AttendanceLogDC;
 
 		public SDSDashboard_LeaveBalanceDC dashboard_LeaveBalanceDC;
 
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
 		[Attributes.DataMemberAttribute("AttendanceLog Dashboard")]
-		public virtual SDSDashboard_AttendanceLogDC parmDashboard_AttendanceLogDC([In] SDSDashboard_AttendanceLogDC _dashboard_AttendanceLogDC, [In] [DefaultParameterValue(true)] bool _bWriter)
+		public virtual DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC([In] DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC, [In] [DefaultParameterValue(true)] bool _bWriter)
 		{
 			if (_bWriter)
 			{
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public SDSDashboard_AttendanceLogDC parmDashboard_AttendanceLogDCImpl([In] SDSDashboard_AttendanceLogDC _dashboard_AttendanceLogDC, [In] [DefaultParameterValue(true)] bool _bWriter)
+		public DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDCImpl([In] DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC, [In] [DefaultParameterValue(true)] bool _bWriter)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = false;
@@ -675,18 +675,18 @@ namespace Dynamics.AX.Application
 					{
 						xppPrePostArgs.addArg("_dashboard_AttendanceLogDC", _dashboard_AttendanceLogDC);
 						preParmDashboard_AttendanceLogDC(xppPrePostArgs);
-						_dashboard_AttendanceLogDC = (SDSDashboard_AttendanceLogDC)xppPrePostArgs.getArg("_dashboard_AttendanceLogDC");
+						_dashboard_AttendanceLogDC = (DRABETRODashboard_AttendanceLogDC)xppPrePostArgs.getArg("_dashboard_AttendanceLogDC");
 					}
 				}
 				dashboard_AttendanceLogDC = _dashboard_AttendanceLogDC;
-				SDSDashboard_AttendanceLogDC result = dashboard_AttendanceLogDC;
+				DRABETRODashboard_AttendanceLogDC result = dashboard_AttendanceLogDC;
 				if (postParmDashboard_AttendanceLogDC != null)
 				{
 					xppPrePostArgs.setArg("_dashboard_AttendanceLogDC", _dashboard_AttendanceLogDC);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 					postParmDashboard_AttendanceLogDC(xppPrePostArgs);
-					result = (SDSDashboard_AttendanceLogDC)xppPrePostArgs.getReturnValue();
+					result = (DRABETRODashboard_AttendanceLogDC)xppPrePostArgs.getReturnValue();
 				}
 				return result;
 			}
@@ -982,7 +982,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public static TalteLor_DashBoardDCV2 getDashboard([In] TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_MyTeamDC, [In] TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In] SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In] SDSDashboard_AttendanceLogDC _dashboard_AttendanceLog, [In] SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In] TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In] TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
+		public static TalteLor_DashBoardDCV2 getDashboard([In] TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_MyTeamDC, [In] TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In] SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In] DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLog, [In] SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In] TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In] TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
 		{
 			if (TalteLor_DashBoardDCV2.TalteLor_DashBoardDCV2CoCHelper.getDashboardList.Count <= 0)
 			{
@@ -1007,7 +1007,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static TalteLor_DashBoardDCV2 getDashboardImpl([In] TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_MyTeamDC, [In] TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In] SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In] SDSDashboard_AttendanceLogDC _dashboard_AttendanceLog, [In] SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In] TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In] TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
+		public static TalteLor_DashBoardDCV2 getDashboardImpl([In] TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_MyTeamDC, [In] TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_Payslip, [In] SDSDashboard_EosBalanceDC _dashboard_EosBalance, [In] DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLog, [In] SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC, [In] TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC, [In] TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool inPublisherScope = false;
@@ -1031,7 +1031,7 @@ namespace Dynamics.AX.Application
 						_inquiry_DashBoard_MyTeamDC = (TalteLor_DashBoard_MyTeamDCV2)xppPrePostArgs.getArg("_inquiry_DashBoard_MyTeamDC");
 						_inquiry_Dashboard_Payslip = (TalteLor_Dashboard_PayslipDC)xppPrePostArgs.getArg("_inquiry_Dashboard_Payslip");
 						_dashboard_EosBalance = (SDSDashboard_EosBalanceDC)xppPrePostArgs.getArg("_dashboard_EosBalance");
-						_dashboard_AttendanceLog = (SDSDashboard_AttendanceLogDC)xppPrePostArgs.getArg("_dashboard_AttendanceLog");
+						_dashboard_AttendanceLog = (DRABETRODashboard_AttendanceLogDC)xppPrePostArgs.getArg("_dashboard_AttendanceLog");
 						_dashboard_LeaveBalanceDC = (SDSDashboard_LeaveBalanceDC)xppPrePostArgs.getArg("_dashboard_LeaveBalanceDC");
 						_inquiry_Dashboard_LoanDC = (TalteLor_Dashboard_LoanDC)xppPrePostArgs.getArg("_inquiry_Dashboard_LoanDC");
 						_inquiry_Posted_TransactionsDC = (TalteLor_Posted_TransactionsDCV2)xppPrePostArgs.getArg("_inquiry_Posted_TransactionsDC");
@@ -1172,7 +1172,7 @@ namespace Dynamics.AX.Application
 
 		[DataMemberAttribute(Name = "AttendanceLog Dashboard")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public virtual SDSDashboard_AttendanceLogDC __k_parmDashboard_AttendanceLogDC
+		public virtual DRABETRODashboard_AttendanceLogDC __k_parmDashboard_AttendanceLogDC
 		{
 			get
 			{

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     [SourceReference(SourcePath = "Class LanneNexController extends SysOperationServiceController", IsPrimary = false)]
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public class LanneNexController : global::SysOperationServiceController
+    public class LanneNexController : SysOperationServiceController
     {
         public LanneNexContract hrOperationContract;
 

@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.ReplaceRetryCount(retryCount);
                     }
                     SDSStagingIntegration.convertVisaReqToTrans(leaveRequest.RecId);
-                    decimal visaEntryAmount = SDSVisaPeriods.getVisaEntryAmount(leaveRequest.VisaPeriodID, leaveRequest.VisaTypes);
+                    decimal visaEntryAmount = DRABETROVisaPeriods.getVisaEntryAmount(leaveRequest.VisaPeriodID, leaveRequest.VisaTypes);
                     visaTrans.Find(visaTrans.__tablehandle());
                     visaTrans.FirstOnly();
                     MPVisaTrans tableIdBuffer = visaTrans;

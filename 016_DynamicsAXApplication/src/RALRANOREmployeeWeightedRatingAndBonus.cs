@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             TargetAmount = 0;
             Variance = 0;
 
-            RALRANORAnnualBonusTarget annualBonusTarget = RALRANORAnnualBonusTarget.findBonusTargetRecord(TransDate);
+            MPAnnualBonusTarget annualBonusTarget = MPAnnualBonusTarget.findBonusTargetRecord(TransDate);
             if (TrueFalseHelper.TrueFalse(annualBonusTarget))
             {
                 // A zero target leaves TargetAmount at 0, but Variance is still computed from it.

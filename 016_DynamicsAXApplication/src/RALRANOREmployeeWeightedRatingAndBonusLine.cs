@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
 
         public delegate NoYes getDirectReporteStatusDelegate(RALRANOREmployeeWeightedRatingAndBonusLine ralraNorEmployeeWeightedRatingAndBonusLine, Date _refDate, utcdatetime _fromDateTime, utcdatetime _toDateTime);
 
-        public delegate decimal getRatingDelegate(RALRANOREmployeeWeightedRatingAndBonusLine ralraNorEmployeeWeightedRatingAndBonusLine, RALRANORAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to);
+        public delegate decimal getRatingDelegate(RALRANOREmployeeWeightedRatingAndBonusLine ralraNorEmployeeWeightedRatingAndBonusLine, MPAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to);
 
         public delegate object[] showDocHandIconDelegate(RALRANOREmployeeWeightedRatingAndBonusLine ralraNorEmployeeWeightedRatingAndBonusLine);
 
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
             try
             {
                 RALRANOREmployeeWeightedRatingAndBonus employeeWeightedRatingAndBonus = RALRANOREmployeeWeightedRatingAndBonus.findRecId(this.RefRecId);
-                RALRANORAnnualBonusTarget annualBonusTarget = RALRANORAnnualBonusTarget.findBonusTargetRecord(employeeWeightedRatingAndBonus.TransDate);
+                MPAnnualBonusTarget annualBonusTarget = MPAnnualBonusTarget.findBonusTargetRecord(employeeWeightedRatingAndBonus.TransDate);
                 this.ErrorMessage = EdtHelper.GetEdtStringTruncated("", "Description");
                 dimensionAttributeValueSetItem = new DimensionAttributeValueSetItem();
                 DimensionAttributeValue dimensionAttributeValue = new DimensionAttributeValue();
@@ -1250,7 +1250,7 @@ namespace Dynamics.AX.Application
         /// <param name="_fr">period from</param>
         /// <param name="_to">period to</param>
         /// <returns>A decimal value representing rating value, -1 when no rating is found</returns>
-        public virtual decimal getRating(RALRANORAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
+        public virtual decimal getRating(MPAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
         {
             if (RALRANOREmployeeWeightedRatingAndBonusLineCoCHelper.getRatingList.Count <= 0)
             {
@@ -1274,7 +1274,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public decimal getRating_Base(RALRANORAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
+        public decimal getRating_Base(MPAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
         {
             XppPrePostArgs prePostArgs = null;
             if (getRatingPreHandler != null || getRatingPostHandler != null)
@@ -1290,7 +1290,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.addArg("_fr", _fr);
                     prePostArgs.addArg("_to", _to);
                     getRatingPreHandler.Invoke(prePostArgs);
-                    _target = mapRecord<RALRANORAnnualBonusTarget>(CastHelper.ObjectToCommon(prePostArgs.getArg("_target")) as Common);
+                    _target = mapRecord<MPAnnualBonusTarget>(CastHelper.ObjectToCommon(prePostArgs.getArg("_target")) as Common);
                     _gradeFactorLine = mapRecord<RALRANORGradeBonusFactorsLine>(CastHelper.ObjectToCommon(prePostArgs.getArg("_gradeFactorLine")) as Common);
                     _transDate = CastHelper.ObjectToDate(prePostArgs.getArg("_transDate"));
                     _fr = CastHelper.ObjectToDate(prePostArgs.getArg("_fr"));
@@ -1318,7 +1318,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        private decimal calculateRating(RALRANORAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
+        private decimal calculateRating(MPAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
         {
             HcmDiscussion                   discussion = null;
             RALRANORDepartmentHeadRatingLine     departmentHeadRatingLine = null;
@@ -1976,7 +1976,7 @@ namespace Dynamics.AX.Application
                 return instance.getDirectReporteStatus_Base(_refDate, _fromDateTime, _toDateTime);
             }
 
-            public static decimal getRating(RALRANOREmployeeWeightedRatingAndBonusLine instance, RALRANORAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
+            public static decimal getRating(RALRANOREmployeeWeightedRatingAndBonusLine instance, MPAnnualBonusTarget _target, RALRANORGradeBonusFactorsLine _gradeFactorLine, Date _transDate, Date _fr, Date _to)
             {
                 Stack<int> callstack = instance.GetStack("getRating");
                 if (callstack != null && getRatingList != null && callstack.Count > 0)

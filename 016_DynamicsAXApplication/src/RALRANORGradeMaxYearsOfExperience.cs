@@ -301,11 +301,11 @@ namespace Dynamics.AX.Application
                 decimal totalWeight;
                 decimal extraWeight; // Used to share unassigned  weights amount if CriCount > 0.
                 _gradeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_gradeId, "MPGradeId");
-                currentJobWeight = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.CurrentRating, _gradeId);
-                lastRatingWeight = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.LastRating, _gradeId);
-                conExpWeight = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience, _gradeId);
-                yearsInGradeWeight = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.YearsInCurrentGrade, _gradeId);
-                defPromoCriteriaWeight = RALRANORPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions, _gradeId);
+                currentJobWeight = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.CurrentRating, _gradeId);
+                lastRatingWeight = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.LastRating, _gradeId);
+                conExpWeight = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience, _gradeId);
+                yearsInGradeWeight = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.YearsInCurrentGrade, _gradeId);
+                defPromoCriteriaWeight = MPPromotionCriteriaDetail.getWeight(this.RecId, ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions, _gradeId);
 
                 winCriCount += currentJobWeight > 0 ? 1 : 0;
                 winCriCount += lastRatingWeight > 0 ? 1 : 0;

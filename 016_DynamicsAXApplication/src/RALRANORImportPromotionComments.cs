@@ -1862,7 +1862,7 @@ namespace Dynamics.AX.Application
                                             PredefinedFunctions.EnterTryBlock();
                                             personnelNumber = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(cells[row, 1].Value), "HcmPersonnelNumberId");
                                             HcmWorker worker = HcmWorker.findByPersonnelNumber(personnelNumber);
-                                            RALRANORPromotionManagerReviewComments promotionReview = new RALRANORPromotionManagerReviewComments();
+                                            MPPromotionManagerReviewComments promotionReview = new MPPromotionManagerReviewComments();
 
                                             promotionLine.Find(promotionLine.__tablehandle());
                                             promotionLine.FirstOnly();
@@ -1870,7 +1870,7 @@ namespace Dynamics.AX.Application
                                             binNode workerCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promotionLine, RALRANORPromotionLine.__k_Worker_ID), new valueNode(worker.RecId), 18);
                                             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(refRecIdCondition, workerCondition, 13), promotionLine);
                                             promotionReview.Join(1, promotionLine, promotionReview.__tablehandle());
-                                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promotionReview, RALRANORPromotionManagerReviewComments.__k_Discussion_ID), PredefinedFunctions.newFieldExpr(promotionLine, RALRANORPromotionLine.__k_CurrentDiscussionRecId_ID), 18), promotionReview);
+                                            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promotionReview, MPPromotionManagerReviewComments.__k_Discussion_ID), PredefinedFunctions.newFieldExpr(promotionLine, RALRANORPromotionLine.__k_CurrentDiscussionRecId_ID), 18), promotionReview);
                                             promotionLine.EndFind();
 
                                             if (TrueFalseHelper.TrueFalse(promotionLine.RecId))

@@ -923,9 +923,9 @@ namespace Dynamics.AX.Application
 
 				RALRANORPromotionLine promoLine = new RALRANORPromotionLine();
 				RALRANORPromotionHeader promoHeader = RALRANORPromotionHeader.findRecId(refPromotionId);
-				RALRANORPromotionCriteria promoCriteria = RALRANORPromotionCriteria.findByDate(promoHeader.TransDate);
+				MPPromotionCriteria promoCriteria = MPPromotionCriteria.findByDate(promoHeader.TransDate);
 
-				RALRANORPromotionCriteriaDetail promoCriteriaDetail = new RALRANORPromotionCriteriaDetail();
+				MPPromotionCriteriaDetail promoCriteriaDetail = new MPPromotionCriteriaDetail();
 
 				string temps = PredefinedFunctions.GetNullString();
 				Map scoreMap = new Map(Types.String, Types.Integer);
@@ -960,9 +960,9 @@ namespace Dynamics.AX.Application
 								temps = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(cellTemp[1, colI].Value), "Num");
 								promoCriteriaDetail.Find(promoCriteriaDetail.__tablehandle());
 								promoCriteriaDetail.FirstOnly();
-								binNode criteriaCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promoCriteriaDetail, RALRANORPromotionCriteriaDetail.__k_PromotionCriteria_ID), new valueNode(promoCriteria.RecId), 18);
-								binNode enumCondition = PredefinedFunctions.newBinNode(criteriaCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promoCriteriaDetail, RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new valueNode((int)RALRANORPromotionCriteriaEnum_Values.DefaultQuestions), 18), 13);
-								PredefinedFunctions.Where(PredefinedFunctions.newBinNode(enumCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promoCriteriaDetail, RALRANORPromotionCriteriaDetail.__k_DefaultQuestionId_ID), new valueNode(temps), 18), 13), promoCriteriaDetail);
+								binNode criteriaCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promoCriteriaDetail, MPPromotionCriteriaDetail.__k_PromotionCriteria_ID), new valueNode(promoCriteria.RecId), 18);
+								binNode enumCondition = PredefinedFunctions.newBinNode(criteriaCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promoCriteriaDetail, MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new valueNode((int)RALRANORPromotionCriteriaEnum_Values.DefaultQuestions), 18), 13);
+								PredefinedFunctions.Where(PredefinedFunctions.newBinNode(enumCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(promoCriteriaDetail, MPPromotionCriteriaDetail.__k_DefaultQuestionId_ID), new valueNode(temps), 18), 13), promoCriteriaDetail);
 								promoCriteriaDetail.EndFind();
 
 								if (TrueFalseHelper.TrueFalse(promoCriteriaDetail) && scoreMap.exists(temps) == false)
@@ -1063,12 +1063,12 @@ namespace Dynamics.AX.Application
 				System.IO.MemoryStream memstr = new System.IO.MemoryStream();
 
 				RALRANORPromotionHeader promoHeader = RALRANORPromotionHeader.findRecId(refPromotionId);
-				RALRANORPromotionCriteria promoCriteria = RALRANORPromotionCriteria.findByDate(promoHeader.TransDate);
+				MPPromotionCriteria promoCriteria = MPPromotionCriteria.findByDate(promoHeader.TransDate);
 
 				if (!TrueFalseHelper.TrueFalse(promoCriteria))
 					throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt("Promotion criteria not found for promotion header %1.", new object[] { promoHeader.Name })));
 
-				RALRANORPromotionCriteriaDetail ssmsp = new RALRANORPromotionCriteriaDetail();
+				MPPromotionCriteriaDetail ssmsp = new MPPromotionCriteriaDetail();
 
 				using (OfficeOpenXml.ExcelPackage p = new OfficeOpenXml.ExcelPackage(memstr))
 				{
@@ -1083,8 +1083,8 @@ namespace Dynamics.AX.Application
 
 					int cellIx = 1;
 					ssmsp.Search(ssmsp.__tablehandle());
-					binNode enumCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ssmsp, RALRANORPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new valueNode((int)RALRANORPromotionCriteriaEnum_Values.DefaultQuestions), 18);
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(enumCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ssmsp, RALRANORPromotionCriteriaDetail.__k_PromotionCriteria_ID), new valueNode(promoCriteria.RecId), 18), 13), ssmsp);
+					binNode enumCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ssmsp, MPPromotionCriteriaDetail.__k_PromotionCriteriaEnum_ID), new valueNode((int)RALRANORPromotionCriteriaEnum_Values.DefaultQuestions), 18);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode(enumCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ssmsp, MPPromotionCriteriaDetail.__k_PromotionCriteria_ID), new valueNode(promoCriteria.RecId), 18), 13), ssmsp);
 					while (ssmsp.NextRec())
 					{
 						cellIx++;

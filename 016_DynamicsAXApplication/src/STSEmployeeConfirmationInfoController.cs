@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/MPRL\\AxClass_STSEmployeeConfirmationInfoController.xpp", "Dynamics.AX.Application.STSEmployeeConfirmationInfoController::preRunModifyContract", 25);
                 __checkMethodEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:STSEmployeeConfirmationInfoController.preRunModifyContract", 1, "Brivanor");
                 string apply = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
-                STSEmployeeConfirmationInfoContract stSEmployeeConfirmationInfoContract = this.parmReportContract().parmRdpContract() as STSEmployeeConfirmationInfoContract;
+                RALRANOREmployeeConfirmationInfoContract stSEmployeeConfirmationInfoContract = this.parmReportContract().parmRdpContract() as RALRANOREmployeeConfirmationInfoContract;
                 Microsoft.Dynamics.Ax.Xpp.Common callerRecord = this.parmArgs().@record();
                 HcmWorker hcmWorker;
                 if ((callerRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))

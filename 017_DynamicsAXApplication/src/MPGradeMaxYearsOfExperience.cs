@@ -393,11 +393,11 @@ namespace Dynamics.AX.Application
 				// The grade id is cut to the MPGradeId string length before lookup, matching the
 				// way it is stored.
 				_gradeId = EdtHelper.GetEdtStringTruncated(_gradeId, "MPGradeId");
-				currentExpWt = RALRANORPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.CurrentRating, _gradeId);
-				prevExpWt = RALRANORPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.LastRating, _gradeId);
-				consolidatedExpWt = RALRANORPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience, _gradeId);
-				experienceWt = RALRANORPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.YearsInCurrentGrade, _gradeId);
-				defaultWt = RALRANORPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions, _gradeId);
+				currentExpWt = MPPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.CurrentRating, _gradeId);
+				prevExpWt = MPPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.LastRating, _gradeId);
+				consolidatedExpWt = MPPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.ConsolidatedExperience, _gradeId);
+				experienceWt = MPPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.YearsInCurrentGrade, _gradeId);
+				defaultWt = MPPromotionCriteriaDetail.getWeight(RecId, Dynamics.AX.Application.ExtensibleEnumValues.RALRANORPromotionCriteriaEnum_Values.DefaultQuestions, _gradeId);
 				// Only weights above zero count as selected. The unassigned share is split among
 				// these, and criteria left at zero stay at zero.
 				selectedWeightCount += ((Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(currentExpWt, 0))? 1 : 0);

@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public virtual string dispPositionDescAr([System.Runtime.InteropServices.In] RALRANORRecruitingRequestPositions _reqPositions)
+        public virtual string dispPositionDescAr([System.Runtime.InteropServices.In] MPRecruitingRequestPositions _reqPositions)
         {
             if (MPHRMRecruitingTablePositionsCoCHelper.dispPositionDescArList.Count<1)
             {
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public string dispPositionDescArOriginal([System.Runtime.InteropServices.In] RALRANORRecruitingRequestPositions _reqPositions)
+        public string dispPositionDescArOriginal([System.Runtime.InteropServices.In] MPRecruitingRequestPositions _reqPositions)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs etargs = null;
             bool publisherScopeEntered = false;
@@ -278,11 +278,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common argumentRecord = argument as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (argumentRecord != null && argumentRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _reqPositions = (RALRANORRecruitingRequestPositions)argumentRecord.GetMapTable();
+                            _reqPositions = (MPRecruitingRequestPositions)argumentRecord.GetMapTable();
                         }
                         else
                         {
-                            _reqPositions = new RALRANORRecruitingRequestPositions();
+                            _reqPositions = new MPRecruitingRequestPositions();
                             _reqPositions.SetNullCursor();
                         }
                     }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public virtual string dispPositionDepartment([System.Runtime.InteropServices.In] RALRANORRecruitingRequestPositions _reqPositions)
+        public virtual string dispPositionDepartment([System.Runtime.InteropServices.In] MPRecruitingRequestPositions _reqPositions)
         {
             if (MPHRMRecruitingTablePositionsCoCHelper.dispPositionDepartmentList.Count<1)
             {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public string dispPositionDepartmentOriginal([System.Runtime.InteropServices.In] RALRANORRecruitingRequestPositions _reqPositions)
+        public string dispPositionDepartmentOriginal([System.Runtime.InteropServices.In] MPRecruitingRequestPositions _reqPositions)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs etargs = null;
             bool publisherScopeEntered = false;
@@ -360,11 +360,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common argumentRecord = argument as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (argumentRecord != null && argumentRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _reqPositions = (RALRANORRecruitingRequestPositions)argumentRecord.GetMapTable();
+                            _reqPositions = (MPRecruitingRequestPositions)argumentRecord.GetMapTable();
                         }
                         else
                         {
-                            _reqPositions = new RALRANORRecruitingRequestPositions();
+                            _reqPositions = new MPRecruitingRequestPositions();
                             _reqPositions.SetNullCursor();
                         }
                     }
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string dispPositionDescArNext(MPHRMRecruitingTablePositions instance, RALRANORRecruitingRequestPositions arg0)
+            public static string dispPositionDescArNext(MPHRMRecruitingTablePositions instance, MPRecruitingRequestPositions arg0)
             {
                 System.Collections.Generic.Stack<int> etstack80 = instance.__GetInvocationsStackForMethod(@"dispPositionDescAr");
                 System.Collections.Generic.Stack<int> stack = etstack80;
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string dispPositionDepartmentNext(MPHRMRecruitingTablePositions instance, RALRANORRecruitingRequestPositions arg0)
+            public static string dispPositionDepartmentNext(MPHRMRecruitingTablePositions instance, MPRecruitingRequestPositions arg0)
             {
                 System.Collections.Generic.Stack<int> etstack81 = instance.__GetInvocationsStackForMethod(@"dispPositionDepartment");
                 System.Collections.Generic.Stack<int> stack = etstack81;
@@ -622,11 +622,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate string DispPositionDepartmentDelegate(MPHRMRecruitingTablePositions p0, RALRANORRecruitingRequestPositions p1);
+        public delegate string DispPositionDepartmentDelegate(MPHRMRecruitingTablePositions p0, MPRecruitingRequestPositions p1);
 
         public delegate string DispPositionDescDelegate(MPHRMRecruitingTablePositions p0);
 
-        public delegate string DispPositionDescArDelegate(MPHRMRecruitingTablePositions p0, RALRANORRecruitingRequestPositions p1);
+        public delegate string DispPositionDescArDelegate(MPHRMRecruitingTablePositions p0, MPRecruitingRequestPositions p1);
     }
 
 }

@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
 			// each has its own list and type list pair.
 			Dynamics.AX.Application.Forms.HcmWorkerTermination.HcmWorkerTerminationCoCHelper.updateEndTimeList.Add(new Dynamics.AX.Application.Forms.HcmWorkerTermination.__n694b18f86eb85a4ac5eb7199(HcmWorkerTerminationFromMP_Extension.updateEndTime));
 			Dynamics.AX.Application.Forms.HcmWorkerTermination.HcmWorkerTerminationCoCHelper.updateEndTimeTypeList.Add(typeof(Dynamics.AX.Application.Forms.HcmWorkerTermination));
-			RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.dialogList.Add(new RALRANORRetrieveCurrentWorkforceBudget.__ncb8ba1c8060a850c26a89f5a(SDSRetrieveCurrentWorkforceBudget_Extension.dialog));
+			RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.dialogList.Add(new RALRANORRetrieveCurrentWorkforceBudget.__ncb8ba1c8060a850c26a89f5a(DRABETRORetrieveCurrentWorkforceBudget_Extension.dialog));
 			RALRANORRetrieveCurrentWorkforceBudget.RALRANORRetrieveCurrentWorkforceBudgetCoCHelper.dialogTypeList.Add(typeof(RALRANORRetrieveCurrentWorkforceBudget));
 			HRMApplication.HRMApplicationCoCHelper.insertList.Add(new HRMApplication.__n43208a75275c789715c17c12(HRMApplication_OBBEVIA_Extension.insert));
 			HRMApplication.HRMApplicationCoCHelper.insertTypeList.Add(typeof(HRMApplication));

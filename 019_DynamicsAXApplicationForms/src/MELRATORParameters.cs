@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
 
         public TmpIdRef tmpIdRef;
 
-        public MELRATORFieldNameTmp fieldNametmp;
+        public MPFieldNameTmp fieldNametmp;
 
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application.Forms
         {
             numberSequenceModules = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
             tmpIdRef = new TmpIdRef();
-            fieldNametmp = new MELRATORFieldNameTmp();
+            fieldNametmp = new MPFieldNameTmp();
         }
 
         public override int handle()
@@ -617,9 +617,9 @@ namespace Dynamics.AX.Application.Forms
                         mayBeStartedTrackEvent = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MELRATORParameters.lookup", 1, @"Brivanor");
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.parametersRecord.GradeTableName))
                         {
-                            SysTableLookup sysTableLookup = SysTableLookup.newParameters(MELRATORFieldNameTmp.__k_MELRATORFieldNameTmpId, (FormControl)this);
-                            sysTableLookup.addLookupfield(MELRATORFieldNameTmp.__k_Name_ID, true);
-                            form.fieldNametmp = MELRATORFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
+                            SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPFieldNameTmp.__k_MPFieldNameTmpId, (FormControl)this);
+                            sysTableLookup.addLookupfield(MPFieldNameTmp.__k_Name_ID, true);
+                            form.fieldNametmp = MPFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
                             sysTableLookup.parmTmpBuffer(form.fieldNametmp);
                             sysTableLookup.performFormLookup();
                         }
@@ -773,9 +773,9 @@ namespace Dynamics.AX.Application.Forms
                         {
                             if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.parametersRecord.GradeTableName))
                             {
-                                SysTableLookup _sysTableLookup = SysTableLookup.newParameters(MELRATORFieldNameTmp.__k_MELRATORFieldNameTmpId, (FormControl)this, true);
-                                _sysTableLookup.addLookupfield(MELRATORFieldNameTmp.__k_Name_ID, true);
-                                form.fieldNametmp = MELRATORFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
+                                SysTableLookup _sysTableLookup = SysTableLookup.newParameters(MPFieldNameTmp.__k_MPFieldNameTmpId, (FormControl)this, true);
+                                _sysTableLookup.addLookupfield(MPFieldNameTmp.__k_Name_ID, true);
+                                form.fieldNametmp = MPFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
                                 _sysTableLookup.parmTmpBuffer(form.fieldNametmp);
                                 _sysTableLookup.performFormLookup();
                             }
@@ -851,9 +851,9 @@ namespace Dynamics.AX.Application.Forms
                         {
                             if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.parametersRecord.GradeTableName))
                             {
-                                SysTableLookup _sysTableLookup = SysTableLookup.newParameters(MELRATORFieldNameTmp.__k_MELRATORFieldNameTmpId, (FormControl)this);
-                                _sysTableLookup.addLookupfield(MELRATORFieldNameTmp.__k_Name_ID, true);
-                                form.fieldNametmp = MELRATORFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
+                                SysTableLookup _sysTableLookup = SysTableLookup.newParameters(MPFieldNameTmp.__k_MPFieldNameTmpId, (FormControl)this);
+                                _sysTableLookup.addLookupfield(MPFieldNameTmp.__k_Name_ID, true);
+                                form.fieldNametmp = MPFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
                                 _sysTableLookup.parmTmpBuffer(form.fieldNametmp);
                                 _sysTableLookup.performFormLookup();
                             }
@@ -929,9 +929,9 @@ namespace Dynamics.AX.Application.Forms
                         {
                             if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.parametersRecord.GradeTableName))
                             {
-                                SysTableLookup _sysTableLookup = SysTableLookup.newParameters(MELRATORFieldNameTmp.__k_MELRATORFieldNameTmpId, (FormControl)this);
-                                _sysTableLookup.addLookupfield(MELRATORFieldNameTmp.__k_Name_ID, true);
-                                form.fieldNametmp = MELRATORFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
+                                SysTableLookup _sysTableLookup = SysTableLookup.newParameters(MPFieldNameTmp.__k_MPFieldNameTmpId, (FormControl)this);
+                                _sysTableLookup.addLookupfield(MPFieldNameTmp.__k_Name_ID, true);
+                                form.fieldNametmp = MPFieldNameTmp.initFieldLookup(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(form.parametersRecord.GradeTableName));
                                 _sysTableLookup.parmTmpBuffer(form.fieldNametmp);
                                 _sysTableLookup.performFormLookup();
                             }

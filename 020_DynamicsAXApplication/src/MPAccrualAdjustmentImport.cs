@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 
         public override bool unpack(object[] packedClass)
         {
-            int version = RunBase.getVersion(packedClass);
+            int version = Runbase.getVersion(packedClass);
 
             switch (version)
             {

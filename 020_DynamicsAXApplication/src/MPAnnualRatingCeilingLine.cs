@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             RALRANORAnnualRatingCeiling ceilingTable = null;
-            RALRANORAnnualRatingCeilingSlabs ceilingSlabsTable = null;
+            MPAnnualRatingCeilingSlabs ceilingSlabsTable = null;
 
             bool inPublisherScope = false;
 			Dynamics.AX.Application.MPAnnualRatingCeilingLine ret;
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
 				}
 
                 ceilingTable = new RALRANORAnnualRatingCeiling();
-                ceilingSlabsTable = new RALRANORAnnualRatingCeilingSlabs();
+                ceilingSlabsTable = new MPAnnualRatingCeilingSlabs();
                 
 				Dynamics.AX.Application.MPAnnualRatingCeilingLine ratingLine = new Dynamics.AX.Application.MPAnnualRatingCeilingLine();
                 Dynamics.AX.Application.MPAnnualRatingCeilingLine emptyRecord = new Dynamics.AX.Application.MPAnnualRatingCeilingLine();
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
 
 		private static void addRatingCeilingJoins(
 			Dynamics.AX.Application.MPAnnualRatingCeilingLine _ratingLine,
-			RALRANORAnnualRatingCeilingSlabs _ceilingSlabsTable,
+			MPAnnualRatingCeilingSlabs _ceilingSlabsTable,
 			RALRANORAnnualRatingCeiling _ceilingTable,
 			decimal _ratingScore,
 			Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
@@ -592,12 +592,12 @@ namespace Dynamics.AX.Application
 				QueryEqual);
 			Microsoft.Dynamics.Ax.Xpp.exprNode fromRatingMatch = binary(
 				slabMatch,
-				binary(fieldNode(_ceilingSlabsTable, RALRANORAnnualRatingCeilingSlabs.__k_FromRating_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_ratingScore), QueryLessOrEqual),
+				binary(fieldNode(_ceilingSlabsTable, MPAnnualRatingCeilingSlabs.__k_FromRating_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_ratingScore), QueryLessOrEqual),
 				QueryAnd);
 			Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
 				binary(
 					fromRatingMatch,
-					binary(fieldNode(_ceilingSlabsTable, RALRANORAnnualRatingCeilingSlabs.__k_ToRating_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_ratingScore), QueryGreaterOrEqual),
+					binary(fieldNode(_ceilingSlabsTable, MPAnnualRatingCeilingSlabs.__k_ToRating_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_ratingScore), QueryGreaterOrEqual),
 					QueryAnd),
 				_ceilingSlabsTable);
 
@@ -1158,7 +1158,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public static Dynamics.AX.Application.MPGradeBonusFactorsLine findByRecId(
+		public static Dynamics.AX.Application.RALRANORGradeBonusFactorsLine findByRecId(
 			[In] long _recId)
 		{
 			if (Dynamics.AX.Application.MPAnnualRatingCeilingLine.MPAnnualRatingCeilingLineCoCHelper.findByRecIdList.Count > 0)
@@ -1189,11 +1189,11 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static Dynamics.AX.Application.MPGradeBonusFactorsLine doFindByRecId([In] long _recId)
+		public static Dynamics.AX.Application.RALRANORGradeBonusFactorsLine doFindByRecId([In] long _recId)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 			bool inPublisherScope = false;
-			Dynamics.AX.Application.MPGradeBonusFactorsLine ret;
+			Dynamics.AX.Application.RALRANORGradeBonusFactorsLine ret;
 
 			try
 			{
@@ -1211,7 +1211,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				Dynamics.AX.Application.MPGradeBonusFactorsLine ratingCeilingLine = new Dynamics.AX.Application.MPGradeBonusFactorsLine();
+				Dynamics.AX.Application.RALRANORGradeBonusFactorsLine ratingCeilingLine = new Dynamics.AX.Application.RALRANORGradeBonusFactorsLine();
 				ratingCeilingLine.Find(ratingCeilingLine.__tablehandle());
 				ratingCeilingLine.FirstOnly();
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
@@ -1226,7 +1226,7 @@ namespace Dynamics.AX.Application
 					prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					prePostArgs.setReturnValue(ret);
 					Dynamics.AX.Application.MPAnnualRatingCeilingLine.findByRecIdPostHandler(prePostArgs);
-					ret = toTableBuffer<Dynamics.AX.Application.MPGradeBonusFactorsLine>(prePostArgs.getReturnValue());
+					ret = toTableBuffer<Dynamics.AX.Application.RALRANORGradeBonusFactorsLine>(prePostArgs.getReturnValue());
 				}
 			}
 			finally
@@ -1518,7 +1518,7 @@ namespace Dynamics.AX.Application
 				= new System.Collections.Generic.List<findByRecIdDelegate>(4);
 
 			[System.Diagnostics.DebuggerHidden]
-			public static Dynamics.AX.Application.MPGradeBonusFactorsLine nextFindByRecId(Dynamics.AX.Application.MPAnnualRatingCeilingLine instance, long arg0)
+			public static Dynamics.AX.Application.RALRANORGradeBonusFactorsLine nextFindByRecId(Dynamics.AX.Application.MPAnnualRatingCeilingLine instance, long arg0)
 			{
 				var stk = Dynamics.AX.Application.MPAnnualRatingCeilingLine.getFindByRecIdCallStack();
 				if (stk != null && findByRecIdList != null && stk.Count != 0)
@@ -1603,7 +1603,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public delegate Dynamics.AX.Application.MPGradeBonusFactorsLine findByRecIdDelegate(long p0);
+		public delegate Dynamics.AX.Application.RALRANORGradeBonusFactorsLine findByRecIdDelegate(long p0);
 		public delegate Dynamics.AX.Application.MPAnnualRatingCeilingLine findFirstRatingCeilingLineForWorkerDelegate(long p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1, decimal p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3);
 			public delegate decimal getCompletedGoalPercentDelegate(Dynamics.AX.Application.MPAnnualRatingCeilingLine p0, Dynamics.AX.Application.HcmDiscussion p1);
 			public delegate Dynamics.AX.Application.MPWorkerTmp getWorkersDelegate(Dynamics.AX.Application.MPAnnualRatingCeilingLine p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1, long p2);

@@ -353,11 +353,11 @@ namespace Dynamics.AX.Application
 				SysTableLookup tableLookupHelper = null;
 				QueryBuildDataSource qbds = null;
 				Query query = (Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Query()).VerifyKernelClass();
-				qbds = query.addDataSource(MPFieldsNameTmp.__k_MPFieldsNameTmpId);
-				tableLookupHelper = SysTableLookup.newParameters(MPFieldsNameTmp.__k_MPFieldsNameTmpId, _control, true);
-				tableLookupHelper.addLookupfield(MPFieldsNameTmp.__k_Name_ID, true);
+				qbds = query.addDataSource(MPFieldNameTmp.__k_MPFieldNameTmpId);
+				tableLookupHelper = SysTableLookup.newParameters(MPFieldNameTmp.__k_MPFieldNameTmpId, _control, true);
+				tableLookupHelper.addLookupfield(MPFieldNameTmp.__k_Name_ID, true);
 				tableLookupHelper.parmQuery(query);
-				tableLookupHelper.parmTmpBuffer(MPFieldsNameTmp.initFieldLookup(_refTableId));
+				tableLookupHelper.parmTmpBuffer(MPFieldNameTmp.initFieldLookup(_refTableId));
 				tableLookupHelper.performFormLookup();
 				if (Dynamics_AX_Application_MPTranslator_lookupTableField_Post != null)
 				{

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
             return __e == typeof(MPUpdateBankStateDialog);
         }
         [System.Diagnostics.DebuggerHidden]
-        public override XppObjectBase Dialog()
+        public override XppObjectBase dialog()
         {
             #region PublisherWrap
             if (MPUpdateBankStateDialogCoCHelper.DialogList.Count > 0)
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public override void run([In]
+        public virtual void run([In]
 Args _args,[In]
 [System.Runtime.InteropServices.DefaultParameterValue(true)]
 bool _useDefaultArgs)

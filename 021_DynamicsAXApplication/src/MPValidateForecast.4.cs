@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
             RALRANORPositionForecastLinesView posvacline = null;
             RALRANORWorkerOffer _local_RALRANORWorkerOffer;
             RALRANOROfferDetails offordt = null;
-            RALRANORPosForecastLineDet posvacdt = null;
+            MPPosForecastLineDet posvacdt = null;
             int itrcount;
             decimal amount;
             try {
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                 // Fetched for update so the status set below can be written back at the end.
                 _local_RALRANORWorkerOffer = RALRANORWorkerOffer.findRec(this.@callerOffer.RecId, true);
                 offordt = new RALRANOROfferDetails();
-                posvacdt = new RALRANORPosForecastLineDet();
+                posvacdt = new MPPosForecastLineDet();
                 itrcount = 0;
                 amount = 0.00m;
                 // Status starts as Warning and stays so only if a line is found and linked and no
@@ -151,10 +151,10 @@ namespace Dynamics.AX.Application
                             {
                                 posvacdt.Find(posvacdt.__tablehandle());
                                 posvacdt.FirstOnly();
-                                RALRANORPosForecastLineDet _local_RALRANORPosForecastLineDet = posvacdt;
-                                Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_4 = PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPosForecastLineDet, RALRANORPosForecastLineDet.__k_ReferenceLine_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(posvacline.@LineRecId), 18);
-                                RALRANORPosForecastLineDet _local_RALRANORPosForecastLineDet_1 = posvacdt;
-                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_local_binNode_4, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPosForecastLineDet_1, RALRANORPosForecastLineDet.__k_MPBenefitId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(offordt.@MPBenefitId), 18), 13), posvacdt);
+                                MPPosForecastLineDet _local_RALRANORPosForecastLineDet = posvacdt;
+                                Microsoft.Dynamics.Ax.Xpp.binNode _local_binNode_4 = PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPosForecastLineDet, MPPosForecastLineDet.__k_ReferenceLine_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(posvacline.@LineRecId), 18);
+                                MPPosForecastLineDet _local_RALRANORPosForecastLineDet_1 = posvacdt;
+                                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_local_binNode_4, PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_local_RALRANORPosForecastLineDet_1, MPPosForecastLineDet.__k_MPBenefitId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(offordt.@MPBenefitId), 18), 13), posvacdt);
                                 posvacdt.EndFind();
                                 {
                                     // Offer amount times the month count, converted from the

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 
                 PaycycleLine = new MPPayCycleLines();
                 PositionForecastLine = new RALRANORPositionForecastLinesView();
-                RALRANORPosForecastLineDet ForecastLine = new RALRANORPosForecastLineDet();
+                MPPosForecastLineDet ForecastLine = new MPPosForecastLineDet();
                 RALRANORForecastUsedSlots RalranorForecastUsedSlot = new RALRANORForecastUsedSlots();
                 MPPayCycleWorkers PCW = new MPPayCycleWorkers();
 
@@ -124,11 +124,11 @@ namespace Dynamics.AX.Application
                             ForecastLine.Find(ForecastLine.__tablehandle());
                             ForecastLine.FirstOnly();
                             exprNode detailCriteria = PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(ForecastLine, RALRANORPosForecastLineDet.__k_TransTypes_ID),
+                                PredefinedFunctions.newFieldExpr(ForecastLine, MPPosForecastLineDet.__k_TransTypes_ID),
                                 new valueNode((int)PaycycleLine.TransTypes), OpEqual);
                             detailCriteria = PredefinedFunctions.newBinNode(detailCriteria,
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newFieldExpr(ForecastLine, RALRANORPosForecastLineDet.__k_MPBenefitId_ID),
+                                    PredefinedFunctions.newFieldExpr(ForecastLine, MPPosForecastLineDet.__k_MPBenefitId_ID),
                                     new valueNode(PaycycleLine.PayCode), OpEqual), OpAnd);
                             PredefinedFunctions.Where(detailCriteria, ForecastLine);
                             ForecastLine.EndFind();

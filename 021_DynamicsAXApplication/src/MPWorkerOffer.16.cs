@@ -66,14 +66,14 @@ namespace Dynamics.AX.Application
 				string translatedText = PredefinedFunctions.GetNullString();
 				// If no medical insurance level is found, its RecId and MedicalInsuranceID are
 				// empty, and the translation lookup uses those values.
-				MPMedicalnsuranceLevels local_MedicalnsuranceLevels = MPMedicalnsuranceLevels.find(this.MedicalInsuranceID);
+				RALRANORMedicalnsuranceLevels local_MedicalnsuranceLevels = RALRANORMedicalnsuranceLevels.find(this.MedicalInsuranceID);
                 local_translator.Find(local_translator.__tablehandle());
                 local_translator.FirstOnly();
 				MPTranslator translatorTbl = local_translator;
                 // A translation row must match all of these: the medical insurance level's RecId
                 // and table id, the current user's language, the field name "MedicalInsuranceID"
                 // and the level's untranslated id.
-                Microsoft.Dynamics.Ax.Xpp.binNode qbr_A = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(local_MedicalnsuranceLevels.RecId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Dynamics.AX.Application.MPMedicalnsuranceLevels.__k_MPMedicalnsuranceLevelsId), 18), 13);
+                Microsoft.Dynamics.Ax.Xpp.binNode qbr_A = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(local_MedicalnsuranceLevels.RecId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Dynamics.AX.Application.RALRANORMedicalnsuranceLevels.__k_RALRANORMedicalnsuranceLevelsId), 18), 13);
                 MPTranslator outerJoin_translatorTbl = local_translator;
                 // The language comes from the infolog of the current session, so two users can get
                 // different text for the same offer.

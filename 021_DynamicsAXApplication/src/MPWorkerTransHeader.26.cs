@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                 localMPTransactionsSetupOuter = null;
             global::Dynamics.AX.Application.DRABETROBusinessTripRequest
                 localDRABETROBusinessTripRequestOuter = null;
-            global::Dynamics.AX.Application.DRABETROBusinessTripType
+            global::Dynamics.AX.Application.SDSBusinessTripType
                 localDRABETROBusinessTripTypeOuter = null;
 
             try
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                 localDRABETROBusinessTripRequestOuter =
                 new DRABETROBusinessTripRequest();
                 localDRABETROBusinessTripTypeOuter =
-                new DRABETROBusinessTripType();
+                new SDSBusinessTripType();
                 ((Microsoft.Dynamics.Ax.Xpp.Common) localMPAttendanceDatecheckTmpOuter).Find(
                     localMPAttendanceDatecheckTmpOuter.__tablehandle());
                 ((Microsoft.Dynamics.Ax.Xpp.Common) localMPAttendanceDatecheckTmpOuter).DeleteAll();

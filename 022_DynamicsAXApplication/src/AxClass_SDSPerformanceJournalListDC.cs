@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden()]
-    public virtual void addPerformanceJournalList([In]SDSPerformanceJournalDC _performanceJournal)
+    public virtual void addPerformanceJournalList([In]DRABETROPerformanceJournalDC _performanceJournal)
     {
     if (SDSPerformanceJournalListDC.SDSPerformanceJournalListDCCoCHelper.addPerformanceJournalListList.Count <= 0)
     {
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
     }
     }
 
-    public void addPerformanceJournalListImpl([In]SDSPerformanceJournalDC _performanceJournal)
+    public void addPerformanceJournalListImpl([In]DRABETROPerformanceJournalDC _performanceJournal)
     {
     bool publisherSessionActive = false;
 
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
     {
     chArgs.addArg("_performanceJournal", _performanceJournal);
     addPerformanceJournalListPreDelegate(chArgs);
-    _performanceJournal = (SDSPerformanceJournalDC)chArgs.getArg("_performanceJournal");
+    _performanceJournal = (DRABETROPerformanceJournalDC)chArgs.getArg("_performanceJournal");
     }
     }
     this.performanceJournalList.addEnd(_performanceJournal);
@@ -372,15 +372,15 @@ namespace Dynamics.AX.Application
 
     [System.Runtime.Serialization.DataMemberAttribute(Name = "parmPerformanceJournalList")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public virtual System.Collections.Generic.List<SDSPerformanceJournalDC> __k_parmPerformanceJournalList
+    public virtual System.Collections.Generic.List<DRABETROPerformanceJournalDC> __k_parmPerformanceJournalList
     {
     get
     {
-    return List.XppCollectionToDotNetCollection<SDSPerformanceJournalDC>(this.parmPerformanceJournalList());
+    return List.XppCollectionToDotNetCollection<DRABETROPerformanceJournalDC>(this.parmPerformanceJournalList());
     }
     set
     {
-    this.parmPerformanceJournalList(List.DotNetCollectionToXppCollection<SDSPerformanceJournalDC>(value, Types.Class));
+    this.parmPerformanceJournalList(List.DotNetCollectionToXppCollection<DRABETROPerformanceJournalDC>(value, Types.Class));
     }
     }
 
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
     public static List<Type> parmPerformanceJournalListTypeList = new List<Type>(4) ;
     public static List<SDSPerformanceJournalListDC.constructDelegate> constructList = new List<SDSPerformanceJournalListDC.constructDelegate>(4) ;
     [DebuggerHidden()]
-    public static void addPerformanceJournalList(SDSPerformanceJournalListDC instance, SDSPerformanceJournalDC arg0)
+    public static void addPerformanceJournalList(SDSPerformanceJournalListDC instance, DRABETROPerformanceJournalDC arg0)
     {
     Stack<int> __CoCSt_addPerformanceJournalList = instance.__GetCoCStack("addPerformanceJournalList");
     Stack<int> chcSt = __CoCSt_addPerformanceJournalList;
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
     {
     SDSPerformanceJournalListDC.addPerformanceJournalListDelegate chcDl = SDSPerformanceJournalListDC.SDSPerformanceJournalListDCCoCHelper.addPerformanceJournalListList[i];
     SDSPerformanceJournalListDC h_instance = instance;
-    SDSPerformanceJournalDC h_arg0 = arg0;
+    DRABETROPerformanceJournalDC h_arg0 = arg0;
     Stack<int> chc = chcSt;
     chc.Pop();
     chc.Push(i + 1);
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
     }
     }
 
-    public delegate void addPerformanceJournalListDelegate(SDSPerformanceJournalListDC _instance, SDSPerformanceJournalDC _performanceJournal);
+    public delegate void addPerformanceJournalListDelegate(SDSPerformanceJournalListDC _instance, DRABETROPerformanceJournalDC _performanceJournal);
     public delegate SDSPerformanceJournalListDC constructDelegate();
     public delegate List parmPerformanceJournalListDelegate(SDSPerformanceJournalListDC _instance, List _performanceJournalList);
 

@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual DRABETROPaySlipInfoDC getPaySlipInfo(
+        public virtual SDSPaySlipInfoDC getPaySlipInfo(
             [In] long _workerRecid,
             [In] int _year,
             [In] int _months,
@@ -84,16 +84,16 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROPaySlipInfoDC nextGetPaySlipInfo(
+        public SDSPaySlipInfoDC nextGetPaySlipInfo(
             [In] long _workerRecid,
             [In] int _year,
             [In] int _months,
             [In] string _dataAreaid)
         {
             bool performTracing = false;
-            DRABETROPaySlipInfoDC formResult;
+            SDSPaySlipInfoDC formResult;
             XppPrePostArgs funcArgs = null;
-            DRABETROPaySlipInfoDC _drabeTroPaySlipInfoDC;
+            SDSPaySlipInfoDC _drabeTroPaySlipInfoDC;
             MPPayCycles mPPayCycles;
             MPPayCycleWorkers mPPayCycleWorkers = null;
             MPPayCycleLines mPPayCycleLines = null;
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
 
                     mPPayCycles.EndFind();
 
-                    _drabeTroPaySlipInfoDC = DRABETROPaySlipInfoDC.newTableFromPayroll(mPPayCycles);
+                    _drabeTroPaySlipInfoDC = SDSPaySlipInfoDC.newTableFromPayroll(mPPayCycles);
                     _drabeTroPaySlipInfoDC.parmTotalDeductions(DRABETROPayCycleInfoView.totalDeductionCur(_workerRecid, mPPayCycles.MPPayCycleID, mpp.MPPayslipViewOption));
                     _drabeTroPaySlipInfoDC.parmTotalEarnings(DRABETROPayCycleInfoView.totalEarningCur(_workerRecid, mPPayCycles.MPPayCycleID, mpp.MPPayslipViewOption));
                     _drabeTroPaySlipInfoDC.parmNetSalary(mPPayCycleWorkers.NetSalaryCur);
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     funcArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     funcArgs.setReturnValue((object)formResult);
                     getPaySlipInfoPostHandler(funcArgs);
-                    formResult = (DRABETROPaySlipInfoDC)funcArgs.getReturnValue();
+                    formResult = (SDSPaySlipInfoDC)funcArgs.getReturnValue();
                 }
 
 
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROPaySlipLineInfoListDC getPaySlipLineInfoList(
+        public virtual SDSPaySlipLineInfoListDC getPaySlipLineInfoList(
                 [In] long _workerRecid,
                 [In] int _year,
                 [In] int _months,
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPaySlipLineInfoListDC nextGetPaySlipLineInfoList(
+        public SDSPaySlipLineInfoListDC nextGetPaySlipLineInfoList(
                 [In] long _workerRecid,
                 [In] int _year,
                 [In] int _months,
@@ -248,9 +248,9 @@ namespace Dynamics.AX.Application
                 [In][DefaultParameterValue(true)] bool useDefaultLanguage)
         {
             bool performTracing = false;
-            DRABETROPaySlipLineInfoListDC formResult;
+            SDSPaySlipLineInfoListDC formResult;
             XppPrePostArgs funcArgs = null;
-            DRABETROPaySlipLineInfoListDC _data_return;
+            SDSPaySlipLineInfoListDC _data_return;
             DRABETROPaySlipLineInfoDC _DRABETROPaySlipLineInfoDC;
             DRABETROPayslipInfo _data = null;
             MPPayCycleWorkers mPPayCycleWorkers = null;
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                _data_return = DRABETROPaySlipLineInfoListDC.construct();
+                _data_return = SDSPaySlipLineInfoListDC.construct();
                 _DRABETROPaySlipLineInfoDC = null;
                 _data = new DRABETROPayslipInfo();
                 
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                     funcArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     funcArgs.setReturnValue((object)formResult);
                     getPaySlipLineInfoListPostHandler(funcArgs);
-                    formResult = (DRABETROPaySlipLineInfoListDC)funcArgs.getReturnValue();
+                    formResult = (SDSPaySlipLineInfoListDC)funcArgs.getReturnValue();
                 }
             }
             finally
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual DRABETROPaySlipInfoDC showLatestPayslip([In] long _workerRecid, [In] string _dataAreaId)
+        public virtual SDSPaySlipInfoDC showLatestPayslip([In] long _workerRecid, [In] string _dataAreaId)
         {
             if (DRABETROPaySlipInfoService.DRABETROPaySlipInfoServiceCoCHelper.showLatestPayslipList.Count > 0)
             {
@@ -422,14 +422,14 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROPaySlipInfoDC nextShowLatestPayslip([In] long _workerRecid, [In] string _dataAreaId)
+        public SDSPaySlipInfoDC nextShowLatestPayslip([In] long _workerRecid, [In] string _dataAreaId)
         {
             XppPrePostArgs funcArgs = null;
             MPPayCycles MPPayCycles = null;
             MPPayCycleWorkers MPPayCycleWorkers = null;
             MPPayCycleLines MPPayCycleLines = null;
             bool performTracing = false;
-            DRABETROPaySlipInfoDC formResult;
+            SDSPaySlipInfoDC formResult;
             try
             {
                 // create the method start event
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROPaySlipInfoDC _lastlyDRABETROPaySlipInfoDC = null;
+                SDSPaySlipInfoDC _lastlyDRABETROPaySlipInfoDC = null;
                 MPPayCycles = new MPPayCycles();
                 MPPayCycleWorkers = new MPPayCycleWorkers();
                 MPPayCycleLines = new MPPayCycleLines();
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                     int Year = PredefinedFunctions.Year(MPPayCycles.FromDate);
                     int Month = PredefinedFunctions.Mthofyr(MPPayCycles.FromDate);
 
-                    _lastlyDRABETROPaySlipInfoDC = DRABETROPaySlipInfoDC.newTableRecord(MPPayCycles.FromDate, Month, pHcmworker.name(), MPPayCycles.MPPayCycleID, MPPayCycles.PayGroup, pHcmworker.PersonnelNumber, MPPayCycles.ToDate, Year);
+                    _lastlyDRABETROPaySlipInfoDC = SDSPaySlipInfoDC.newTableRecord(MPPayCycles.FromDate, Month, pHcmworker.name(), MPPayCycles.MPPayCycleID, MPPayCycles.PayGroup, pHcmworker.PersonnelNumber, MPPayCycles.ToDate, Year);
                 }
 
                 formResult = _lastlyDRABETROPaySlipInfoDC;
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
                     funcArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     funcArgs.setReturnValue((object)formResult);
                     showLatestPayslipPostHandler(funcArgs);
-                    formResult = (DRABETROPaySlipInfoDC)funcArgs.getReturnValue();
+                    formResult = (SDSPaySlipInfoDC)funcArgs.getReturnValue();
                 }
 
             }
@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application
             public static List<Type> showLatestPayslipTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DRABETROPaySlipInfoDC nextShowLatestPayslip(DRABETROPaySlipInfoService instance, long _workerRecid, string _dataAreaId)
+            public static SDSPaySlipInfoDC nextShowLatestPayslip(DRABETROPaySlipInfoService instance, long _workerRecid, string _dataAreaId)
             {
                 Stack<int> stack = instance.__getCallStack("showLatestPayslip");
                 if (stack != null && showLatestPayslipList != null && stack.Count != 0)
@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application
             public static List<Type> getPaySlipLineInfoListTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DRABETROPaySlipLineInfoListDC nextGetPaySlipLineInfoList(DRABETROPaySlipInfoService instance, long _workerRecid, int _year, int _months, string _dataAreaid, string _LanguageId, bool useDefaultLanguage)
+            public static SDSPaySlipLineInfoListDC nextGetPaySlipLineInfoList(DRABETROPaySlipInfoService instance, long _workerRecid, int _year, int _months, string _dataAreaid, string _LanguageId, bool useDefaultLanguage)
             {
                 Stack<int> stack = instance.__getCallStack("getPaySlipLineInfoList");
                 if (stack != null && getPaySlipLineInfoListList != null && stack.Count != 0)
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application
             public static List<Type> getPaySlipInfoTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DRABETROPaySlipInfoDC nextGetPaySlipInfo(DRABETROPaySlipInfoService instance, long _workerRecid, int _year, int _months, string _dataAreaid)
+            public static SDSPaySlipInfoDC nextGetPaySlipInfo(DRABETROPaySlipInfoService instance, long _workerRecid, int _year, int _months, string _dataAreaid)
             {
                 Stack<int> stack = instance.__getCallStack("getPaySlipInfo");
                 if (stack != null && getPaySlipInfoList != null && stack.Count != 0)
@@ -878,9 +878,9 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate DRABETROPaySlipInfoDC DP_nextShowLatestPayslip(DRABETROPaySlipInfoService _thisService, long _workerRecid, string _dataAreaId);
+        public delegate SDSPaySlipInfoDC DP_nextShowLatestPayslip(DRABETROPaySlipInfoService _thisService, long _workerRecid, string _dataAreaId);
         public delegate ZensaTraBlobDC DDP_nextGeneratePDF(DRABETROPaySlipInfoService _thisService, string _paycyleId, string _dataAreaId, long _workerRecid, string _LanguageId);
-        public delegate DRABETROPaySlipLineInfoListDC DDP_nextGetPaySlipLineInfoList(DRABETROPaySlipInfoService _thisService, long _workerRecid, int _year, int _months, string _dataAreaid, string _LanguageId);
-        public delegate DRABETROPaySlipInfoDC DDP_nextGetPaySlipInfo(DRABETROPaySlipInfoService _thisService, long _workerRecid, int _year, int _months, string _dataAreaid);
+        public delegate SDSPaySlipLineInfoListDC DDP_nextGetPaySlipLineInfoList(DRABETROPaySlipInfoService _thisService, long _workerRecid, int _year, int _months, string _dataAreaid, string _LanguageId);
+        public delegate SDSPaySlipInfoDC DDP_nextGetPaySlipInfo(DRABETROPaySlipInfoService _thisService, long _workerRecid, int _year, int _months, string _dataAreaid);
     }
 }

@@ -52,9 +52,9 @@ namespace Dynamics.AX.Application
 
         public string attachmentFile;
 
-        public DRABETROMeasurementDCList measurementDCList;
+        public SDSMeasurementDCList measurementDCList;
 
-        public DRABETROActivitiesDCList activitiesDCList;
+        public SDSActivitiesDCList activitiesDCList;
 
         public string teamWorkerImage;
 
@@ -1453,7 +1453,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Measurement Line")]
-        public virtual DRABETROMeasurementDCList parmMeasurementDCList(DRABETROMeasurementDCList _measurementDCList, bool _getDefault = true)
+        public virtual SDSMeasurementDCList parmMeasurementDCList(SDSMeasurementDCList _measurementDCList, bool _getDefault = true)
         {
             if (_getDefault)
                 _measurementDCList = this.measurementDCList;
@@ -1478,11 +1478,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DRABETROMeasurementDCList parmMeasurementDCListCore(DRABETROMeasurementDCList _measurementDCList, bool _getDefault = true)
+        public SDSMeasurementDCList parmMeasurementDCListCore(SDSMeasurementDCList _measurementDCList, bool _getDefault = true)
         {
             XppPrePostArgs xppEventArgs = default(XppPrePostArgs);
             bool XppScopeMgr = false;
-            DRABETROMeasurementDCList XppReturnValue = default(DRABETROMeasurementDCList);
+            SDSMeasurementDCList XppReturnValue = default(SDSMeasurementDCList);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPerformanceGoalDC.xpp", "Dynamics.AX.Application.DRABETROPerformanceGoalDC::parmMeasurementDCList", 178);
@@ -1497,7 +1497,7 @@ namespace Dynamics.AX.Application
                         xppEventArgs.addArg("_measurementDCList", _measurementDCList);
                         DRABETROPerformanceGoalDC.parmMeasurementDCListPreHandler(xppEventArgs);
 
-                        _measurementDCList = (DRABETROMeasurementDCList)xppEventArgs.getArg("_measurementDCList");
+                        _measurementDCList = (SDSMeasurementDCList)xppEventArgs.getArg("_measurementDCList");
                     }
                 }
 
@@ -1513,7 +1513,7 @@ namespace Dynamics.AX.Application
 
                     DRABETROPerformanceGoalDC.parmMeasurementDCListPostHandler(xppEventArgs);
 
-                    XppReturnValue = (DRABETROMeasurementDCList)xppEventArgs.getReturnValue();
+                    XppReturnValue = (SDSMeasurementDCList)xppEventArgs.getReturnValue();
                 }
             }
             finally
@@ -1527,7 +1527,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Activities Line")]
-        public virtual DRABETROActivitiesDCList parmActivitiesDCList(DRABETROActivitiesDCList _activitiesDCList, bool _getDefault = true)
+        public virtual SDSActivitiesDCList parmActivitiesDCList(SDSActivitiesDCList _activitiesDCList, bool _getDefault = true)
         {
             if (_getDefault)
                 _activitiesDCList = this.activitiesDCList;
@@ -1552,11 +1552,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DRABETROActivitiesDCList parmActivitiesDCListCore(DRABETROActivitiesDCList _activitiesDCList, bool _getDefault = true)
+        public SDSActivitiesDCList parmActivitiesDCListCore(SDSActivitiesDCList _activitiesDCList, bool _getDefault = true)
         {
             XppPrePostArgs xppEventArgs = default(XppPrePostArgs);
             bool XppScopeMgr = false;
-            DRABETROActivitiesDCList XppReturnValue = default(DRABETROActivitiesDCList);
+            SDSActivitiesDCList XppReturnValue = default(SDSActivitiesDCList);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPerformanceGoalDC.xpp", "Dynamics.AX.Application.DRABETROPerformanceGoalDC::parmActivitiesDCList", 186);
@@ -1571,7 +1571,7 @@ namespace Dynamics.AX.Application
                         xppEventArgs.addArg("_activitiesDCList", _activitiesDCList);
                         DRABETROPerformanceGoalDC.parmActivitiesDCListPreHandler(xppEventArgs);
 
-                        _activitiesDCList = (DRABETROActivitiesDCList)xppEventArgs.getArg("_activitiesDCList");
+                        _activitiesDCList = (SDSActivitiesDCList)xppEventArgs.getArg("_activitiesDCList");
                     }
                 }
 
@@ -1587,7 +1587,7 @@ namespace Dynamics.AX.Application
 
                     DRABETROPerformanceGoalDC.parmActivitiesDCListPostHandler(xppEventArgs);
 
-                    XppReturnValue = (DRABETROActivitiesDCList)xppEventArgs.getReturnValue();
+                    XppReturnValue = (SDSActivitiesDCList)xppEventArgs.getReturnValue();
                 }
             }
             finally
@@ -1895,8 +1895,8 @@ namespace Dynamics.AX.Application
                 }
 
                 DRABETROPerformanceGoalDC DRABETROPerformanceGoalDCInstance = DRABETROPerformanceGoalDC.construct();
-                DRABETROActivitiesDCList DRABETROActivitiesDCListInstance = DRABETROActivitiesDCList.construct();
-                DRABETROMeasurementDCList DRABETROMeasurementDCListInstance = DRABETROMeasurementDCList.construct();
+                SDSActivitiesDCList DRABETROActivitiesDCListInstance = SDSActivitiesDCList.construct();
+                SDSMeasurementDCList DRABETROMeasurementDCListInstance = SDSMeasurementDCList.construct();
                 HcmMeasurementDetail HcmMeasurementDetailInstance = new HcmMeasurementDetail();
                 HcmMeasurementLinksInstance = new HcmMeasurementLinks();
                 HcmPerfJournal HcmPerfJournalInstance = new HcmPerfJournal();
@@ -1929,7 +1929,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)refTableMatch, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(HcmMeasurementLinksInstance, HcmMeasurementLinks.__k_RefRecId_ID), (exprNode)new valueNode(_hcmGoal.RecId), 18), 13), HcmMeasurementLinksInstance);
                 while (HcmMeasurementDetailInstance.NextRec())
                 {
-                    DRABETROMeasurementDCListInstance.addMeasurementList(DRABETROMeasurementDC.newFromTableRecord(HcmMeasurementDetailInstance));
+                    DRABETROMeasurementDCListInstance.addMeasurementList(SDSMeasurementDC.newFromTableRecord(HcmMeasurementDetailInstance));
                 }
                 HcmPerfJournalInstance.Search(HcmPerfJournalInstance.__tablehandle());
                 HcmPerfJournalLinksInstance.Join(0, HcmPerfJournalInstance, HcmPerfJournalLinksInstance.__tablehandle());
@@ -2252,11 +2252,11 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "Measurement Line")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROMeasurementDCList __k_parmMeasurementDCList
+        public virtual SDSMeasurementDCList __k_parmMeasurementDCList
         {
             get
             {
-                return this.parmMeasurementDCList(default(DRABETROMeasurementDCList));
+                return this.parmMeasurementDCList(default(SDSMeasurementDCList));
             }
             set
             {
@@ -2266,11 +2266,11 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "Activities Line")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROActivitiesDCList __k_parmActivitiesDCList
+        public virtual SDSActivitiesDCList __k_parmActivitiesDCList
         {
             get
             {
-                return this.parmActivitiesDCList(default(DRABETROActivitiesDCList));
+                return this.parmActivitiesDCList(default(SDSActivitiesDCList));
             }
             set
             {
@@ -2338,8 +2338,8 @@ namespace Dynamics.AX.Application
         public delegate string ParmWorkerNameArDelegate(DRABETROPerformanceGoalDC instance, string _workerNameAr);
         public delegate string ParmAttachmentfileDelegate(DRABETROPerformanceGoalDC instance, string _attachmentfile);
         public delegate DRABETROAttachmentWeb ParmAttachmentWebDelegate(DRABETROPerformanceGoalDC instance, DRABETROAttachmentWeb _attachmentWeb);
-        public delegate DRABETROMeasurementDCList ParmMeasurementDCListDelegate(DRABETROPerformanceGoalDC instance, DRABETROMeasurementDCList _measurementDCList);
-        public delegate DRABETROActivitiesDCList ParmActivitiesDCListDelegate(DRABETROPerformanceGoalDC instance, DRABETROActivitiesDCList _activitiesDCList);
+        public delegate SDSMeasurementDCList ParmMeasurementDCListDelegate(DRABETROPerformanceGoalDC instance, SDSMeasurementDCList _measurementDCList);
+        public delegate SDSActivitiesDCList ParmActivitiesDCListDelegate(DRABETROPerformanceGoalDC instance, SDSActivitiesDCList _activitiesDCList);
         public delegate string ParmTeamWorkerImageDelegate(DRABETROPerformanceGoalDC instance, string _teamWorkerImage);
         public delegate int ParmNoOfAttchmentDelegate(DRABETROPerformanceGoalDC instance, int _noOfAttchment);
         public delegate string ParmPositionNameDelegate(DRABETROPerformanceGoalDC instance, string _positionName);
@@ -3208,7 +3208,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROMeasurementDCList nextParmMeasurementDCList(DRABETROPerformanceGoalDC instance, DRABETROMeasurementDCList _measurementDCList, bool _getDefault = true)
+            public static SDSMeasurementDCList nextParmMeasurementDCList(DRABETROPerformanceGoalDC instance, SDSMeasurementDCList _measurementDCList, bool _getDefault = true)
             {
                 Stack<int> trakerStkCoC = instance.getCoCTracker("parmMeasurementDCList");
 
@@ -3235,13 +3235,13 @@ namespace Dynamics.AX.Application
                         {
                             ParmMeasurementDCListDelegate dynCoCLocalTmpVar_0 = DRABETROPerformanceGoalDCCoCHelper.parmMeasurementDCListList[lastIndex];
                             DRABETROPerformanceGoalDC dynCoCLocalTmpInstanceVar_0 = instance;
-                            DRABETROMeasurementDCList dynCoCLocalTmpVar_1 = _measurementDCList;
+                            SDSMeasurementDCList dynCoCLocalTmpVar_1 = _measurementDCList;
 
                             var dynCoCLocalTmpTrkr = trakerStkCoC;
                             dynCoCLocalTmpTrkr.Pop();
                             dynCoCLocalTmpTrkr.Push(lastIndex + 1);
 
-                            DRABETROMeasurementDCList dynCoCRetVar = dynCoCLocalTmpVar_0.Invoke(dynCoCLocalTmpInstanceVar_0, dynCoCLocalTmpVar_1);
+                            SDSMeasurementDCList dynCoCRetVar = dynCoCLocalTmpVar_0.Invoke(dynCoCLocalTmpInstanceVar_0, dynCoCLocalTmpVar_1);
 
                             return dynCoCRetVar;
                         }
@@ -3252,7 +3252,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROActivitiesDCList nextParmActivitiesDCList(DRABETROPerformanceGoalDC instance, DRABETROActivitiesDCList _activitiesDCList, bool _getDefault = true)
+            public static SDSActivitiesDCList nextParmActivitiesDCList(DRABETROPerformanceGoalDC instance, SDSActivitiesDCList _activitiesDCList, bool _getDefault = true)
             {
                 Stack<int> trakerStkCoC = instance.getCoCTracker("parmActivitiesDCList");
 
@@ -3279,13 +3279,13 @@ namespace Dynamics.AX.Application
                         {
                             ParmActivitiesDCListDelegate dynCoCLocalTmpVar_0 = DRABETROPerformanceGoalDCCoCHelper.parmActivitiesDCListList[lastIndex];
                             DRABETROPerformanceGoalDC dynCoCLocalTmpInstanceVar_0 = instance;
-                            DRABETROActivitiesDCList dynCoCLocalTmpVar_1 = _activitiesDCList;
+                            SDSActivitiesDCList dynCoCLocalTmpVar_1 = _activitiesDCList;
 
                             var dynCoCLocalTmpTrkr = trakerStkCoC;
                             dynCoCLocalTmpTrkr.Pop();
                             dynCoCLocalTmpTrkr.Push(lastIndex + 1);
 
-                            DRABETROActivitiesDCList dynCoCRetVar = dynCoCLocalTmpVar_0.Invoke(dynCoCLocalTmpInstanceVar_0, dynCoCLocalTmpVar_1);
+                            SDSActivitiesDCList dynCoCRetVar = dynCoCLocalTmpVar_0.Invoke(dynCoCLocalTmpInstanceVar_0, dynCoCLocalTmpVar_1);
 
                             return dynCoCRetVar;
                         }

@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual DRABETROCreateEditDC createMeasurement([In] DRABETROMeasurementDC _contract, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
+        public virtual DRABETROCreateEditDC createMeasurement([In] SDSMeasurementDC _contract, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
         {
             if (_useDefaultLanguage)
             {
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROCreateEditDC createMeasurementImpl([In] DRABETROMeasurementDC _contract, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
+        public DRABETROCreateEditDC createMeasurementImpl([In] SDSMeasurementDC _contract, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
                         prePostArgs.addArg("_languageId", EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
                         createMeasurementPre(prePostArgs);
-                        _contract = (DRABETROMeasurementDC) prePostArgs.getArg("_contract");
+                        _contract = (SDSMeasurementDC) prePostArgs.getArg("_contract");
                         _measurementType = (HcmMeasurementType) CastHelper.ObjectToInt(prePostArgs.getArg("_measurementType"));
                         _dataAreaid = CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaid"));
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual DRABETROCreateEditDC editMeasurement([In] DRABETROMeasurementDC _contract, [In] long _recid, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
+        public virtual DRABETROCreateEditDC editMeasurement([In] SDSMeasurementDC _contract, [In] long _recid, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
         {
             if (_useDefaultLanguage)
             {
@@ -850,7 +850,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROCreateEditDC editMeasurementImpl([In] DRABETROMeasurementDC _contract, [In] long _recid, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
+        public DRABETROCreateEditDC editMeasurementImpl([In] SDSMeasurementDC _contract, [In] long _recid, [In] HcmMeasurementType _measurementType, [In] string _dataAreaid, [In] string _languageId, [DefaultParameterValue(true), In] bool _useDefaultLanguage)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
@@ -870,7 +870,7 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_dataAreaid", EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
                         prePostArgs.addArg("_languageId", EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
                         editMeasurementPre(prePostArgs);
-                        _contract = (DRABETROMeasurementDC) prePostArgs.getArg("_contract");
+                        _contract = (SDSMeasurementDC) prePostArgs.getArg("_contract");
                         _recid = CastHelper.ObjectToInt64(prePostArgs.getArg("_recid"));
                         _measurementType = (HcmMeasurementType) CastHelper.ObjectToInt(prePostArgs.getArg("_measurementType"));
                         _dataAreaid = CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaid"));
@@ -1917,7 +1917,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCreateEditDC nextCreateMeasurement(DRABETROPerformanceGoalServices instance, DRABETROMeasurementDC _contract, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId, bool _useDefaultLanguage)
+            public static DRABETROCreateEditDC nextCreateMeasurement(DRABETROPerformanceGoalServices instance, SDSMeasurementDC _contract, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId, bool _useDefaultLanguage)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCallStack("createMeasurement");
                 if (stack != null && createMeasurementList != null && stack.Count != 0)
@@ -1949,7 +1949,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCreateEditDC nextEditMeasurement(DRABETROPerformanceGoalServices instance, DRABETROMeasurementDC _contract, long _recid, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId, bool _useDefaultLanguage)
+            public static DRABETROCreateEditDC nextEditMeasurement(DRABETROPerformanceGoalServices instance, SDSMeasurementDC _contract, long _recid, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId, bool _useDefaultLanguage)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getCallStack("editMeasurement");
                 if (stack != null && editMeasurementList != null && stack.Count != 0)
@@ -2175,7 +2175,7 @@ namespace Dynamics.AX.Application
 
         public delegate DRABETROCreateEditDC CreateActivitiesHandler(DRABETROPerformanceGoalServices _instance, DRABETROActivitiesDC _contract, string _dataAreaid, string _languageId);
 
-        public delegate DRABETROCreateEditDC CreateMeasurementHandler(DRABETROPerformanceGoalServices _instance, DRABETROMeasurementDC _contract, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId);
+        public delegate DRABETROCreateEditDC CreateMeasurementHandler(DRABETROPerformanceGoalServices _instance, SDSMeasurementDC _contract, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId);
 
         public delegate DRABETROCreateEditDC CreatePerformanceGoalHandler(DRABETROPerformanceGoalServices _instance, DRABETROPerformanceGoalDC _contract, string _dataAreaid, string _languageId);
 
@@ -2185,7 +2185,7 @@ namespace Dynamics.AX.Application
 
         public delegate DRABETROCreateEditDC EditActivitiesHandler(DRABETROPerformanceGoalServices _instance, DRABETROActivitiesDC _contract, long _recid, string _dataAreaid, string _languageId);
 
-        public delegate DRABETROCreateEditDC EditMeasurementHandler(DRABETROPerformanceGoalServices _instance, DRABETROMeasurementDC _contract, long _recid, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId);
+        public delegate DRABETROCreateEditDC EditMeasurementHandler(DRABETROPerformanceGoalServices _instance, SDSMeasurementDC _contract, long _recid, HcmMeasurementType _measurementType, string _dataAreaid, string _languageId);
 
         public delegate DRABETROCreateEditDC EditPerformanceGoalHandler(DRABETROPerformanceGoalServices _instance, DRABETROPerformanceGoalDC _contract, long _recid, string _dataAreaid, string _languageId);
 

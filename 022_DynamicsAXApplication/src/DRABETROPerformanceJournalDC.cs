@@ -2087,7 +2087,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(journalMatch, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(linkType0Or1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(hcmPerfJournalLinkss, HcmPerfJournalLinks.__k_LinkType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(2), 18), 14), 13), tmpHcmPerfJournalLinks);
                 while (tmpHcmPerfJournalLinks.NextRec())
                 {
-                    tmpJournalLinkDCList.addJournalLinkList(DRABETROJournalLinkDC.newFromTableRecord(tmpHcmPerfJournalLinks));
+                    tmpJournalLinkDCList.addJournalLinkList(SDSJournalLinkDC.newFromTableRecord(tmpHcmPerfJournalLinks));
                 }
                 tmpPerformancJournalDC.parmCommentList(tmpCommentList, false);
                 tmpPerformancJournalDC.parmJournalList(tmpJournalLinkDCList, false);

@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public virtual DRABETROPerformanceJournalListDC getPerformanceJournalList(long _workerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
+        public virtual SDSPerformanceJournalListDC getPerformanceJournalList(long _workerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
         {
             if (isIntercepting)
             {
@@ -813,7 +813,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROPerformanceJournalListDC cdc(long _workerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
+        public SDSPerformanceJournalListDC cdc(long _workerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -835,7 +835,7 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(args.getArg("_languageId"));
                     }
                 }
-                DRABETROPerformanceJournalListDC newPJournalList = DRABETROPerformanceJournalListDC.construct();
+                SDSPerformanceJournalListDC newPJournalList = SDSPerformanceJournalListDC.construct();
                 DRABETROPerformanceJournalDC journalContract = null;
                 HcmPerfJournal journal = new HcmPerfJournal();
                 HcmWorker worker = HcmWorker.find(_workerRecId, false);
@@ -858,7 +858,7 @@ namespace Dynamics.AX.Application
                 {
                     companyScope.Dispose();
                 }
-                DRABETROPerformanceJournalListDC result = newPJournalList;
+                SDSPerformanceJournalListDC result = newPJournalList;
                 if (cco != null)
                 {
                     args.setArg("_workerRecId", _workerRecId);
@@ -867,7 +867,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     cco(args);
-                    result = (DRABETROPerformanceJournalListDC) args.getReturnValue();
+                    result = (SDSPerformanceJournalListDC) args.getReturnValue();
                 }
                 return result;
             }
@@ -882,7 +882,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual DRABETROCreateLinkDC createJournalLink(DRABETROJournalLinkDC _contract, HcmPerfJournalLinkType _linkType, string _dataAreaId, string _languageId)
+        public virtual SDSCreateLinkDC createJournalLink(SDSJournalLinkDC _contract, HcmPerfJournalLinkType _linkType, string _dataAreaId, string _languageId)
         {
             if (DRABETROPerformanceJournalServicesCoCHelper.createJournalLinkList.Count > 0)
             {
@@ -905,7 +905,7 @@ namespace Dynamics.AX.Application
             return this.cdd(_contract, _linkType, _dataAreaId, _languageId);
         }
 
-        public DRABETROCreateLinkDC cdd(DRABETROJournalLinkDC _contract, HcmPerfJournalLinkType _linkType, string _dataAreaId, string _languageId)
+        public SDSCreateLinkDC cdd(SDSJournalLinkDC _contract, HcmPerfJournalLinkType _linkType, string _dataAreaId, string _languageId)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -923,13 +923,13 @@ namespace Dynamics.AX.Application
                         args.addArg("_dataAreaId", EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId"));
                         args.addArg("_languageId", EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId"));
                         ccp(args);
-                        _contract = (DRABETROJournalLinkDC) args.getArg("_contract");
+                        _contract = (SDSJournalLinkDC) args.getArg("_contract");
                         _linkType = (HcmPerfJournalLinkType) CastHelper.ObjectToInt(args.getArg("_linkType"));
                         _dataAreaId = CastHelper.ObjectToString(args.getArg("_dataAreaId"));
                         _languageId = CastHelper.ObjectToString(args.getArg("_languageId"));
                     }
                 }
-                DRABETROCreateLinkDC newTableFromRecord = null;
+                SDSCreateLinkDC newTableFromRecord = null;
                 string str = PredefinedFunctions.GetNullString();
                 HcmPerfJournalLinks links = new HcmPerfJournalLinks();
                 bool insertSucessful = false;
@@ -975,8 +975,8 @@ namespace Dynamics.AX.Application
                 {
                     companyScope.Dispose();
                 }
-                newTableFromRecord = DRABETROCreateLinkDC.newTableFromRecord(links.RecId, links.RelatedRecId, HcmPerfJournalLinks.__k_HcmPerfJournalLinksId, str, insertSucessful);
-                DRABETROCreateLinkDC result = newTableFromRecord;
+                newTableFromRecord = SDSCreateLinkDC.newTableFromRecord(links.RecId, links.RelatedRecId, HcmPerfJournalLinks.__k_HcmPerfJournalLinksId, str, insertSucessful);
+                SDSCreateLinkDC result = newTableFromRecord;
                 if (ccq != null)
                 {
                     args.setArg("_contract", _contract);
@@ -986,7 +986,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     ccq(args);
-                    result = (DRABETROCreateLinkDC) args.getReturnValue();
+                    result = (SDSCreateLinkDC) args.getReturnValue();
                 }
                 return result;
             }
@@ -1105,7 +1105,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual DRABETROPerformanceJournalListDC getMyPerformanceJournalTeam(long _managerWorkerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
+        public virtual SDSPerformanceJournalListDC getMyPerformanceJournalTeam(long _managerWorkerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
         {
             if (isIntercepting)
             {
@@ -1133,7 +1133,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROPerformanceJournalListDC cdf(long _managerWorkerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
+        public SDSPerformanceJournalListDC cdf(long _managerWorkerRecId, string _dataAreaId, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
         {
             XppPrePostArgs args = null;
             HcmPosition position = null;
@@ -1159,7 +1159,7 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(args.getArg("_languageId"));
                     }
                 }
-                DRABETROPerformanceJournalListDC newPJournalList = DRABETROPerformanceJournalListDC.construct();
+                SDSPerformanceJournalListDC newPJournalList = SDSPerformanceJournalListDC.construct();
                 DRABETROPerformanceJournalDC journalContract = null;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _languageId = EdtHelper.GetEdtStringTruncated(_languageId, "LanguageId");
@@ -1216,7 +1216,7 @@ namespace Dynamics.AX.Application
                 {
                     companyScope.Dispose();
                 }
-                DRABETROPerformanceJournalListDC result = newPJournalList;
+                SDSPerformanceJournalListDC result = newPJournalList;
                 if (ccu != null)
                 {
                     args.setArg("_managerWorkerRecId", _managerWorkerRecId);
@@ -1225,7 +1225,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     ccu(args);
-                    result = (DRABETROPerformanceJournalListDC) args.getReturnValue();
+                    result = (SDSPerformanceJournalListDC) args.getReturnValue();
                 }
                 return result;
             }
@@ -1297,13 +1297,13 @@ namespace Dynamics.AX.Application
 
         public delegate DRABETROLookupListDC bi(DRABETROPerformanceJournalServices instance, string dataAreaId, string languageId);
 
-        public delegate DRABETROPerformanceJournalListDC bj(DRABETROPerformanceJournalServices instance, long workerRecId, string dataAreaId, string languageId);
+        public delegate SDSPerformanceJournalListDC bj(DRABETROPerformanceJournalServices instance, long workerRecId, string dataAreaId, string languageId);
 
-        public delegate DRABETROCreateLinkDC bk(DRABETROPerformanceJournalServices instance, DRABETROJournalLinkDC contract, HcmPerfJournalLinkType linkType, string dataAreaId, string languageId);
+        public delegate SDSCreateLinkDC bk(DRABETROPerformanceJournalServices instance, SDSJournalLinkDC contract, HcmPerfJournalLinkType linkType, string dataAreaId, string languageId);
 
         public delegate DRABETROServiceBooleanDC bl(DRABETROPerformanceJournalServices instance, long perfJournal, long relatedRecId, HcmPerfJournalLinkType linkType, string dataAreaId, string languageId);
 
-        public delegate DRABETROPerformanceJournalListDC bm(DRABETROPerformanceJournalServices instance, long managerWorkerRecId, string dataAreaId, string languageId);
+        public delegate SDSPerformanceJournalListDC bm(DRABETROPerformanceJournalServices instance, long managerWorkerRecId, string dataAreaId, string languageId);
 
         public class DRABETROPerformanceJournalServicesCoCHelper
         {
@@ -1539,7 +1539,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPerformanceJournalListDC mbf(DRABETROPerformanceJournalServices instance, long arg0, string arg1, string arg2, bool isIntercepting)
+            public static SDSPerformanceJournalListDC mbf(DRABETROPerformanceJournalServices instance, long arg0, string arg1, string arg2, bool isIntercepting)
             {
                 System.Collections.Generic.Stack<int> stack = instance.cdg("getPerformanceJournalList");
                 System.Collections.Generic.Stack<int> callId = stack;
@@ -1574,7 +1574,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCreateLinkDC mbg(DRABETROPerformanceJournalServices instance, DRABETROJournalLinkDC arg0, HcmPerfJournalLinkType arg1, string arg2, string arg3)
+            public static SDSCreateLinkDC mbg(DRABETROPerformanceJournalServices instance, SDSJournalLinkDC arg0, HcmPerfJournalLinkType arg1, string arg2, string arg3)
             {
                 System.Collections.Generic.Stack<int> stack = instance.cdg("createJournalLink");
                 System.Collections.Generic.Stack<int> callId = stack;
@@ -1644,7 +1644,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPerformanceJournalListDC mbi(DRABETROPerformanceJournalServices instance, long arg0, string arg1, string arg2, bool isIntercepting)
+            public static SDSPerformanceJournalListDC mbi(DRABETROPerformanceJournalServices instance, long arg0, string arg1, string arg2, bool isIntercepting)
             {
                 System.Collections.Generic.Stack<int> stack = instance.cdg("getMyPerformanceJournalTeam");
                 System.Collections.Generic.Stack<int> callId = stack;

@@ -427,14 +427,14 @@ namespace Dynamics.AX.Application
         }
         
         /// <summary>
-        /// The serialized member name is DRABETROEducationRequestLineListDC, which is not the
+        /// The serialized member name is SDSEducationRequestLineListDC, which is not the
         /// method name, so renaming either one independently changes what clients see.
         /// </summary>
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMember("DRABETROEducationRequestLineListDC")]
         [OptionalParameterGeneratedMethod()]
-        public virtual Dynamics.AX.Application.DRABETROEducationRequestLineListDC parmEducationRequestLineListDC(Dynamics.AX.Application.DRABETROEducationRequestLineListDC _educationRequestLineListDC, bool useCurrentValue = true)
+        public virtual Dynamics.AX.Application.SDSEducationRequestLineListDC parmEducationRequestLineListDC(Dynamics.AX.Application.SDSEducationRequestLineListDC _educationRequestLineListDC, bool useCurrentValue = true)
         {
             if (useCurrentValue)
                 _educationRequestLineListDC = educationRequestLineListDC;
@@ -457,11 +457,11 @@ namespace Dynamics.AX.Application
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public Dynamics.AX.Application.DRABETROEducationRequestLineListDC parmEducationRequestLineListDCImplOptParam(Dynamics.AX.Application.DRABETROEducationRequestLineListDC _educationRequestLineListDC, bool useCurrentValue = true)
+        public Dynamics.AX.Application.SDSEducationRequestLineListDC parmEducationRequestLineListDCImplOptParam(Dynamics.AX.Application.SDSEducationRequestLineListDC _educationRequestLineListDC, bool useCurrentValue = true)
         {
             bool callAlreadySetInPushEvPropIfAny = default;
             XppPrePostArgs xppPrePostArgsVar = default;
-            Dynamics.AX.Application.DRABETROEducationRequestLineListDC ret;
+            Dynamics.AX.Application.SDSEducationRequestLineListDC ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPeriodicRequestDC.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestDC::parmEducationRequestLineListDC", 191U);
@@ -476,7 +476,7 @@ namespace Dynamics.AX.Application
                         // This is the same direct cast as for the incentive lines. A wrongly typed
                         // value placed in the bag by a handler throws here, before the field is
                         // written.
-                        _educationRequestLineListDC = (Dynamics.AX.Application.DRABETROEducationRequestLineListDC)xppPrePostArgsVar.getArg("_educationRequestLineListDC");
+                        _educationRequestLineListDC = (Dynamics.AX.Application.SDSEducationRequestLineListDC)xppPrePostArgsVar.getArg("_educationRequestLineListDC");
                     }
                 }
                 this.educationRequestLineListDC = _educationRequestLineListDC;
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgsVar.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgsVar.setReturnValue(ret);
                     DRABETROPeriodicRequestDC.eyv(xppPrePostArgsVar);
-                    ret = (Dynamics.AX.Application.DRABETROEducationRequestLineListDC)xppPrePostArgsVar.getReturnValue();
+                    ret = (Dynamics.AX.Application.SDSEducationRequestLineListDC)xppPrePostArgsVar.getReturnValue();
                 }
             }
             finally

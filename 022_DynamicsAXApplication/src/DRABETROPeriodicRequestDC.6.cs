@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
         }
 
         [DataMemberAttribute(Name = "DRABETROEducationRequestLineListDC"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual global::Dynamics.AX.Application.DRABETROEducationRequestLineListDC __k_parmEducationRequestLineListDC
+        public virtual global::Dynamics.AX.Application.SDSEducationRequestLineListDC __k_parmEducationRequestLineListDC
         {
             get
             {

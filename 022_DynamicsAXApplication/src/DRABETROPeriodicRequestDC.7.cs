@@ -808,8 +808,8 @@ namespace Dynamics.AX.Application
 
         public delegate NoYes parmHasSalaryReleasedSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
 
-        public delegate DRABETROEducationRequestLineListDC parmDRABETROEducationRequestLineListSignature(
-            DRABETROPeriodicRequestDC _instance, DRABETROEducationRequestLineListDC _val);
+        public delegate SDSEducationRequestLineListDC parmDRABETROEducationRequestLineListSignature(
+            DRABETROPeriodicRequestDC _instance, SDSEducationRequestLineListDC _val);
 
         public delegate NoYes parmChangeBenefitsPeriodSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
 

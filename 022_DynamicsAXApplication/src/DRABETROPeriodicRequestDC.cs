@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
         public string subBenefit;
         public string comments;
         public DRABETROIncentiveRequestLineListDC incentiveRequestLineListDC;
-        public DRABETROEducationRequestLineListDC educationRequestLineListDC;
+        public SDSEducationRequestLineListDC educationRequestLineListDC;
         public Guid workItemInstanceId;
         public string assignedTo;
         public long recid;

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 			return new DRABETROPeriodicRequestGradeValidation();
 		}
 
-		public long DRABETROPeriodicRequest
+		public long SDSPeriodicRequest
 		{
 			get
 			{
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
 				this.debuggedObject = debuggedObject;
 			}
 
-			public object DRABETROPeriodicRequest
+			public object SDSPeriodicRequest
 			{
 				get
 				{

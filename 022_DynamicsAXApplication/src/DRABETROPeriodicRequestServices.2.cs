@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             DRABETROLookupListDC perBenLookUPList = new DRABETROLookupListDC();
             DRABETROLookUpDC LookUpDCObj = null;
-            DRABETROPeriodicRequest DRABETROPeriodicRequest_1 = new DRABETROPeriodicRequest();
+            SDSPeriodicRequest DRABETROPeriodicRequest_1 = new SDSPeriodicRequest();
             MPBenefits MPBenefits_1 = new MPBenefits();
             MPGradeBenefits MPGradeBenefits_1 = new MPGradeBenefits();
             string gradeId = PredefinedFunctions.GetNullString();
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                             .Where(
                                 PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.
-                                    newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_ThirdPartyTransReferenceType_ID
+                                    newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_ThirdPartyTransReferenceType_ID
                                     ),
                                     new valueNode(
                                         (int)
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.
                                     newFieldExpr(MPBenefits_1, MPBenefits.__k_MPBenefitId_ID),
-                                    PredefinedFunctions.newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_ThirdPartyTransReferenceBenefitId_ID),
+                                    PredefinedFunctions.newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_ThirdPartyTransReferenceBenefitId_ID),
                                         18),
                             MPBenefits_1);
 
@@ -156,16 +156,16 @@ namespace Dynamics.AX.Application
                             PredefinedFunctions.
                             newBinNode(PredefinedFunctions.
                                 newBinNode(PredefinedFunctions.
-                                    newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_PeriodicNature_ID),
+                                    newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_PeriodicNature_ID),
                                         new valueNode((int) DRABETROPeriodicRequestNature.Continuous),
                                             18),
                                 PredefinedFunctions.
                                 newBinNode(PredefinedFunctions.
-                                    newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_PeriodicNature_ID),
+                                    newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_PeriodicNature_ID),
                                         new valueNode((int) DRABETROPeriodicRequestNature.OneOff), 18),
                                             14),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.
-                                newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_ThirdPartyTransReferenceType_ID),
+                                newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_ThirdPartyTransReferenceType_ID),
                                     new valueNode((int)ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition),
                                         18),
                                             13),
@@ -185,10 +185,10 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.
                             Where(PredefinedFunctions.newBinNode(PredefinedFunctions.
                                 newBinNode(PredefinedFunctions.
-                                    newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_PeriodicNature_ID),
+                                    newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_PeriodicNature_ID),
                                         new valueNode((int)_nature), 18),
                                             PredefinedFunctions.newBinNode(PredefinedFunctions.
-                                                newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_ThirdPartyTransReferenceType_ID),
+                                                newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_ThirdPartyTransReferenceType_ID),
                                                     new valueNode((int)
                                                         ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition),
                                                             19), 13), DRABETROPeriodicRequest_1);
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                             PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newFieldExpr(MPBenefits_1, MPBenefits.__k_MPBenefitId_ID),
                                         PredefinedFunctions.newFieldExpr(DRABETROPeriodicRequest_1,
-                                            DRABETROPeriodicRequest.__k_ThirdPartyTransReferenceBenefitId_ID),
+                                            SDSPeriodicRequest.__k_ThirdPartyTransReferenceBenefitId_ID),
                                                 18), MPBenefits_1);
 
                         MPGradeBenefits_1.Join(2, MPBenefits_1, MPGradeBenefits_1.__tablehandle());
@@ -227,10 +227,10 @@ namespace Dynamics.AX.Application
                             .Where(
                             PredefinedFunctions.newBinNode(PredefinedFunctions.
                                 newBinNode(PredefinedFunctions.
-                                    newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_PeriodicNature_ID),
+                                    newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_PeriodicNature_ID),
                                         new valueNode((int)_nature), 18),
                             PredefinedFunctions.newBinNode(PredefinedFunctions.
-                                newFieldExpr(DRABETROPeriodicRequest_1, DRABETROPeriodicRequest.__k_ThirdPartyTransReferenceType_ID),
+                                newFieldExpr(DRABETROPeriodicRequest_1, SDSPeriodicRequest.__k_ThirdPartyTransReferenceType_ID),
                                     new valueNode((int)ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition),
                                         18), 13), DRABETROPeriodicRequest_1);
                         while (DRABETROPeriodicRequest_1.NextRec())

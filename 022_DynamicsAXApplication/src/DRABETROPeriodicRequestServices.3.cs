@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                 }
                 DRABETROIncentiveRequestLineListDC drabeTroIncentiveRequestLineListDC = DRABETROIncentiveRequestLineListDC.construct();
                 Dynamics.AX.Application.DRABETROIncentiveRequestLineDC drabeTroIncentiveRequestLineDC = null;
-                DRABETROPeriodicRequestTransWorkers drabeTroPeriodicRequestTransWorkers = new DRABETROPeriodicRequestTransWorkers();
+                SDSPeriodicRequestTransWorkers drabeTroPeriodicRequestTransWorkers = new SDSPeriodicRequestTransWorkers();
                 drabeTroPeriodicRequestTrans = new DRABETROPeriodicRequestTrans();
                 // Only the company is truncated here. This method sets no infolog language, so
                 // messages use whatever language the session already has.
@@ -393,10 +393,10 @@ namespace Dynamics.AX.Application
                 using (PredefinedFunctions.changecompany(_dataAreaid))
                 {
                     drabeTroPeriodicRequestTransWorkers.Search(drabeTroPeriodicRequestTransWorkers.__tablehandle());
-                    DRABETROPeriodicRequestTransWorkers requestFieldWorkers=drabeTroPeriodicRequestTransWorkers;
+                    SDSPeriodicRequestTransWorkers requestFieldWorkers=drabeTroPeriodicRequestTransWorkers;
                     // The lines are filtered on the parent request record id only and no order is
                     // given, so line order is not guaranteed.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(requestFieldWorkers, DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), 18), drabeTroPeriodicRequestTransWorkers);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(requestFieldWorkers, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), 18), drabeTroPeriodicRequestTransWorkers);
                     while (drabeTroPeriodicRequestTransWorkers.NextRec())
                     {
                         drabeTroIncentiveRequestLineDC = new Dynamics.AX.Application.DRABETROIncentiveRequestLineDC();
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
         /// pattern as the other entries.
         /// </summary>
         [DebuggerHidden]
-        public virtual DRABETROEducationRequestLineListDC getDRABETROEducationRequestLineListDC([In] long _recid, [In] string _dataAreaid)
+        public virtual SDSEducationRequestLineListDC getDRABETROEducationRequestLineListDC([In] long _recid, [In] string _dataAreaid)
         {
             if (DRABETROPeriodicRequestServices.DRABETROPeriodicRequestServicesCoCHelper.getDRABETROEducationRequestLineListDCList.Count > 0)
             {

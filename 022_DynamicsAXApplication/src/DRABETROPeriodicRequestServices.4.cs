@@ -6,11 +6,11 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROPeriodicRequestServices : XppObjectBase
     {
-        public DRABETROEducationRequestLineListDC getDRABETROEducationRequestLineListDCImpl(long _recid, string _dataAreaid)
+        public SDSEducationRequestLineListDC getDRABETROEducationRequestLineListDCImpl(long _recid, string _dataAreaid)
         {
-            DRABETROEducationRequestLineListDC returnValue;
+            SDSEducationRequestLineListDC returnValue;
 
-            DRABETROPeriodicRequestTransDependents transDependent = null;
+            SDSPeriodicRequestTransDependents transDependent = null;
             bool xppDebugInFlag;
             XppPrePostArgs args = null;
             xppDebugInFlag = false;
@@ -35,9 +35,9 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROEducationRequestLineListDC educationLineList = DRABETROEducationRequestLineListDC.construct();
-                DRABETROEducationRequestLineDC educationLine = null;
-                transDependent = new DRABETROPeriodicRequestTransDependents();
+                SDSEducationRequestLineListDC educationLineList = SDSEducationRequestLineListDC.construct();
+                SDSEducationRequestLineDC educationLine = null;
+                transDependent = new SDSPeriodicRequestTransDependents();
                 // Truncating to the DataAreaId length happens again after the pre handler, because
                 // the handler may have put back a longer value.
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -49,14 +49,14 @@ namespace Dynamics.AX.Application
                     transDependent.Search(transDependent.__tablehandle());
                     // Only dependent lines whose parent transaction matches _recid are read; no
                     // match leaves the loop body unrun and the list is returned empty.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transDependent, DRABETROPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), SysDictBind_Kernel_Nodehelper.BinaryOp.EQ), transDependent);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transDependent, SDSPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), SysDictBind_Kernel_Nodehelper.BinaryOp.EQ), transDependent);
 
                     while (transDependent.NextRec())
                     {
                         // A dependent reference with no matching MPDependents row still yields a
                         // line, built from the empty record's DependentId.
                         MPDependents dependents = MPDependents.findRecId(transDependent.Dependent);
-                        educationLine = DRABETROEducationRequestLineDC.setDependentId(dependents.DependentId);
+                        educationLine = SDSEducationRequestLineDC.setDependentId(dependents.DependentId);
                         educationLine.parmAmountMST(transDependent.Amount);
                         educationLine.parmBudgeted(transDependent.Budgeted);
                         educationLine.parmContractType(transDependent.ContractType);
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                     ggy(args);
                     // The post handler may replace the result, so the value it sets is what the
                     // caller receives.
-                    returnValue = (DRABETROEducationRequestLineListDC)args.getReturnValue();
+                    returnValue = (SDSEducationRequestLineListDC)args.getReturnValue();
                 }
             }
             finally

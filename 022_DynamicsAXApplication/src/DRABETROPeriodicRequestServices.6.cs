@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                 ((Info)(XppObjectBase.GetInfologVar())).language(_LanguageId);
 
 
-                DRABETROPeriodicRequestTransWorkers periodicRequestWorkers = new DRABETROPeriodicRequestTransWorkers();
+                SDSPeriodicRequestTransWorkers periodicRequestWorkers = new SDSPeriodicRequestTransWorkers();
                 string description = PredefinedFunctions.GetNullString();
                 bool success = false;
                 string infologMsg = PredefinedFunctions.GetNullString();
@@ -90,29 +90,29 @@ namespace Dynamics.AX.Application
                 // disposed in finally so the caller's company is restored even when a save throws.
                 IDisposable changeCompanyContext = PredefinedFunctions.changecompany(_dataAreaId);
                 try {
-                    periodicRequestWorkers = new DRABETROPeriodicRequestTransWorkers();
+                    periodicRequestWorkers = new SDSPeriodicRequestTransWorkers();
                     periodicRequestWorkers.SetNullCursor();
                     periodicRequestWorkers.DRABETROPeriodicRequestTrans = _recid;
                     // Each assignment is followed by modifiedField so the table's own field logic
                     // runs in the same order a form would trigger it; skipping it could leave
                     // derived fields unset.
-                    periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID);
+                    periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID);
                     periodicRequestWorkers.Worker = _incentiveLineDC.parmWorker();
-                    periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Worker_ID);
+                    periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Worker_ID);
                     periodicRequestWorkers.Amount = _incentiveLineDC.parmAmountMST();
-                    periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Amount_ID);
+                    periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Amount_ID);
                     periodicRequestWorkers.Budgeted = _incentiveLineDC.parmBudgeted();
-                    periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Budgeted_ID);
+                    periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Budgeted_ID);
                     periodicRequestWorkers.NoOfDays = _incentiveLineDC.parmNumberOfDays();
-                    periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_NoOfDays_ID);
+                    periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_NoOfDays_ID);
                     periodicRequestWorkers.Balance = _incentiveLineDC.parmBalance();
-                    periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Balance_ID);
+                    periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Balance_ID);
 
                     // An empty or null photo leaves the existing attachment alone rather than
                     // clearing it.
                     if (!string.IsNullOrEmpty(_incentiveLineDC.parmAttachmentPhoto())) {
                         periodicRequestWorkers.Attachment = BinData.loadFromBase64(_incentiveLineDC.parmAttachmentPhoto());
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Attachment_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Attachment_ID);
                     }
                     // Only the web value is copied; any other value leaves the field as it was.
                     if (_incentiveLineDC.parmAttachmentWeb() == DRABETROAttachmentWeb.web) {
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
                     changeCompanyContext.Dispose();
                 }
                 // On failure the record was never inserted, so the returned RecId is zero.
-                createEditDC = DRABETROCreateEditDC.newTableFromRecord(DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTransWorkersId, periodicRequestWorkers.RecId, description, success);
+                createEditDC = DRABETROCreateEditDC.newTableFromRecord(SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTransWorkersId, periodicRequestWorkers.RecId, description, success);
                 result = createEditDC;
                 // A post handler can replace the returned result, so its return value wins.
                 if ((gic != null)) {
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
                 ((Info)(XppObjectBase.GetInfologVar())).language(_LanguageId);
 
 
-                DRABETROPeriodicRequestTransWorkers periodicRequestWorkers = new DRABETROPeriodicRequestTransWorkers();
+                SDSPeriodicRequestTransWorkers periodicRequestWorkers = new SDSPeriodicRequestTransWorkers();
                 string description = PredefinedFunctions.GetNullString();
                 bool success = false;
                 string infologMsg = PredefinedFunctions.GetNullString();
@@ -267,10 +267,10 @@ namespace Dynamics.AX.Application
                         // logical and.
                         const int equalOperator = 18;
                         const int andOperator = 13;
-                        DRABETROPeriodicRequestTransWorkers transCursor = periodicRequestWorkers;
-                        DRABETROPeriodicRequestTransWorkers workerCursor = periodicRequestWorkers;
-                        binNode transCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transCursor, DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), equalOperator);
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerCursor, DRABETROPeriodicRequestTransWorkers.__k_Worker_ID), new valueNode(_worker), equalOperator), andOperator), periodicRequestWorkers);
+                        SDSPeriodicRequestTransWorkers transCursor = periodicRequestWorkers;
+                        SDSPeriodicRequestTransWorkers workerCursor = periodicRequestWorkers;
+                        binNode transCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transCursor, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_recid), equalOperator);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerCursor, SDSPeriodicRequestTransWorkers.__k_Worker_ID), new valueNode(_worker), equalOperator), andOperator), periodicRequestWorkers);
                     }
                     periodicRequestWorkers.EndFind();
 
@@ -282,21 +282,21 @@ namespace Dynamics.AX.Application
                         // move the line to another worker or request; the lookup keys are not
                         // reused.
                         periodicRequestWorkers.DRABETROPeriodicRequestTrans = _recid;
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID);
                         periodicRequestWorkers.Worker = _incentiveLineDC.parmWorker();
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Worker_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Worker_ID);
                         periodicRequestWorkers.Amount = _incentiveLineDC.parmAmountMST();
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Amount_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Amount_ID);
                         periodicRequestWorkers.Budgeted = _incentiveLineDC.parmBudgeted();
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Budgeted_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Budgeted_ID);
                         periodicRequestWorkers.NoOfDays = _incentiveLineDC.parmNumberOfDays();
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_NoOfDays_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_NoOfDays_ID);
                         periodicRequestWorkers.Balance = _incentiveLineDC.parmBalance();
-                        periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Balance_ID);
+                        periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Balance_ID);
 
                         if (!string.IsNullOrEmpty(_incentiveLineDC.parmAttachmentPhoto())) {
                             periodicRequestWorkers.Attachment = BinData.loadFromBase64(_incentiveLineDC.parmAttachmentPhoto());
-                            periodicRequestWorkers.modifiedField(DRABETROPeriodicRequestTransWorkers.__k_Attachment_ID);
+                            periodicRequestWorkers.modifiedField(SDSPeriodicRequestTransWorkers.__k_Attachment_ID);
                         }
                         if (_incentiveLineDC.parmAttachmentWeb() == DRABETROAttachmentWeb.web) {
                             periodicRequestWorkers.AttachmentWeb = DRABETROAttachmentWeb.web;
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                 finally {
                     changeCompanyContext.Dispose();
                 }
-                createEditDC = DRABETROCreateEditDC.newTableFromRecord(DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTransWorkersId, periodicRequestWorkers.RecId, description, success);
+                createEditDC = DRABETROCreateEditDC.newTableFromRecord(SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTransWorkersId, periodicRequestWorkers.RecId, description, success);
                 result = createEditDC;
                 if ((gie != null)) {
                     args.setArg("_recid", _recid);
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                 string description = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO565", _LanguageId), "Description");
 
 
-                DRABETROPeriodicRequestTransWorkers periodicRequestWorkers = new DRABETROPeriodicRequestTransWorkers();
+                SDSPeriodicRequestTransWorkers periodicRequestWorkers = new SDSPeriodicRequestTransWorkers();
 
                 DRABETROServiceMessageDC tableMessageDC = null;
                 // Language is applied after the default message was already built from the
@@ -433,10 +433,10 @@ namespace Dynamics.AX.Application
                     {
                         const int equalOperator = 18;
                         const int andOperator = 13;
-                        DRABETROPeriodicRequestTransWorkers transCursor = periodicRequestWorkers;
-                        DRABETROPeriodicRequestTransWorkers workerCursor = periodicRequestWorkers;
-                        binNode transCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transCursor, DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_refRecid), equalOperator);
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerCursor, DRABETROPeriodicRequestTransWorkers.__k_Worker_ID), new valueNode(_workerRecid), equalOperator), andOperator), periodicRequestWorkers);
+                        SDSPeriodicRequestTransWorkers transCursor = periodicRequestWorkers;
+                        SDSPeriodicRequestTransWorkers workerCursor = periodicRequestWorkers;
+                        binNode transCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(transCursor, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(_refRecid), equalOperator);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(workerCursor, SDSPeriodicRequestTransWorkers.__k_Worker_ID), new valueNode(_workerRecid), equalOperator), andOperator), periodicRequestWorkers);
                     }
                     periodicRequestWorkers.EndFind();
 

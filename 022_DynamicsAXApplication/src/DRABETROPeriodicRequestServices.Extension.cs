@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
             /// passed through unchanged to each extension and to the base method.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROPeriodicRequestSetupListDC nfe(DRABETROPeriodicRequestServices instance, DRABETROPeriodicRequestNature arg0, string arg1, string arg2, bool a)
+            public static SDSPeriodicRequestSetupListDC nfe(DRABETROPeriodicRequestServices instance, DRABETROPeriodicRequestNature arg0, string arg1, string arg2, bool a)
             {
                 var stack = instance.gjx("getPeriodicSetupList");
                 if (stack != null && getPeriodicSetupListList != null && stack.Count != 0 && stack.Peek() < getPeriodicSetupListList.Count)
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
             /// take only the two reference strings.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROPeriodicRequestSetupListDC nff(DRABETROPeriodicRequestServices instance, string arg0, string arg1, bool a)
+            public static SDSPeriodicRequestSetupListDC nff(DRABETROPeriodicRequestServices instance, string arg0, string arg1, bool a)
             {
                 var stack = instance.gjx("getPeriodicAndEducationSetupList");
                 if (stack != null && getPeriodicAndEducationSetupListList != null && stack.Count != 0 && stack.Peek() < getPeriodicAndEducationSetupListList.Count)
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch pattern, keyed by "getMyteam_Lookup".
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROMyTeamListDC nfk(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2, bool a)
+            public static SDSMyTeamListDC nfk(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2, bool a)
             {
                 var stack = instance.gjx("getMyteam_Lookup");
                 if (stack != null && getMyteam_LookupList != null && stack.Count != 0 && stack.Peek() < getMyteam_LookupList.Count)
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch pattern, keyed by "getDependents_lookup".
             /// </summary>
             [DebuggerHidden]
-            public static DRABETRODependentsLookupDCList nfl(DRABETROPeriodicRequestServices instance, long arg0, long arg1, string arg2, string arg3, bool a)
+            public static SDSDependentsLookupDCList nfl(DRABETROPeriodicRequestServices instance, long arg0, long arg1, string arg2, string arg3, bool a)
             {
                 var stack = instance.gjx("getDependents_lookup");
                 if (stack != null && getDependents_lookupList != null && stack.Count != 0 && stack.Peek() < getDependents_lookupList.Count)
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch pattern, keyed by "createEducationLine".
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROCreateEditDC nfp(DRABETROPeriodicRequestServices instance, long arg0, Dynamics.AX.Application.DRABETROEducationRequestLineDC arg1, string arg2, string arg3, bool a)
+            public static DRABETROCreateEditDC nfp(DRABETROPeriodicRequestServices instance, long arg0, Dynamics.AX.Application.SDSEducationRequestLineDC arg1, string arg2, string arg3, bool a)
             {
                 var stack = instance.gjx("createEducationLine");
                 if (stack != null && createEducationLineList != null && stack.Count != 0 && stack.Peek() < createEducationLineList.Count)
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             /// string rather than a long.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROCreateEditDC nfq(DRABETROPeriodicRequestServices instance, long arg0, string arg1, Dynamics.AX.Application.DRABETROEducationRequestLineDC arg2, string arg3, string arg4, bool a)
+            public static DRABETROCreateEditDC nfq(DRABETROPeriodicRequestServices instance, long arg0, string arg1, Dynamics.AX.Application.SDSEducationRequestLineDC arg2, string arg3, string arg4, bool a)
             {
                 var stack = instance.gjx("editEducationLine");
                 if (stack != null && editEducationLineList != null && stack.Count != 0 && stack.Peek() < editEducationLineList.Count)
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             /// arguments.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETRODependentEducationFullAmountDC nft(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2)
+            public static SDSDependentEducationFullAmountDC nft(DRABETROPeriodicRequestServices instance, long arg0, string arg1, string arg2)
             {
                 var stack = instance.gjx("getFullAmountForDependentEducation");
                 if (stack != null && getFullAmountForDependentEducationList != null && stack.Count != 0 && stack.Peek() < getFullAmountForDependentEducationList.Count)
@@ -462,16 +462,16 @@ namespace Dynamics.AX.Application
         public delegate DRABETROLookupListDC afd(DRABETROPeriodicRequestServices instance, DRABETROPeriodicRequestNature periodicRequestNature, long id, string refEN, string refAR);
         public delegate DRABETROPeriodicRequestListDC afg(DRABETROPeriodicRequestServices instance, long personelID, string refEN, string refAR);
         public delegate DRABETROPeriodicRequestListDC afh(DRABETROPeriodicRequestServices instance, string refEN, string refAR);
-        public delegate DRABETRODependentsLookupDCList afx(DRABETROPeriodicRequestServices instance, long personelID, long tabRefContext, string refEN, string refAR);
+        public delegate SDSDependentsLookupDCList afx(DRABETROPeriodicRequestServices instance, long personelID, long tabRefContext, string refEN, string refAR);
         public delegate DRABETROLookupListDC age(DRABETROPeriodicRequestServices instance, string refEN, string refAR);
-        public delegate DRABETRODependentEducationFullAmountDC agf(DRABETROPeriodicRequestServices instance, long dependentID, string refEN, string refAR);
-        public delegate DRABETROMyTeamListDC afw(DRABETROPeriodicRequestServices instance, long organizationId, string refEN, string refAR);
+        public delegate SDSDependentEducationFullAmountDC agf(DRABETROPeriodicRequestServices instance, long dependentID, string refEN, string refAR);
+        public delegate SDSMyTeamListDC afw(DRABETROPeriodicRequestServices instance, long organizationId, string refEN, string refAR);
         public delegate DRABETROPeriodicRequestListDC afk(DRABETROPeriodicRequestServices instance, long personelID, string refEN);
-        public delegate DRABETROPeriodicRequestSetupListDC afr(DRABETROPeriodicRequestServices instance, string refEN, string refAR);
+        public delegate SDSPeriodicRequestSetupListDC afr(DRABETROPeriodicRequestServices instance, string refEN, string refAR);
         public delegate DRABETROPeriodicRequestDC aff(DRABETROPeriodicRequestServices instance, long periodicReqID, string refEN, string refAR);
-        public delegate DRABETROPeriodicRequestSetupListDC afq(DRABETROPeriodicRequestServices instance, DRABETROPeriodicRequestNature natureId, string refEN, string refAR);
+        public delegate SDSPeriodicRequestSetupListDC afq(DRABETROPeriodicRequestServices instance, DRABETROPeriodicRequestNature natureId, string refEN, string refAR);
         public delegate DRABETROLookupListDC afe(DRABETROPeriodicRequestServices instance, string refEN, string refAR);
-        public delegate DRABETROEducationRequestLineListDC afj(DRABETROPeriodicRequestServices instance, long periodicReqID, string refEN);
+        public delegate SDSEducationRequestLineListDC afj(DRABETROPeriodicRequestServices instance, long periodicReqID, string refEN);
         public delegate DRABETROIncentiveRequestLineListDC afi(DRABETROPeriodicRequestServices instance, long periodicReqID, string refEN);
         public delegate DRABETROLookupListDC afm(DRABETROPeriodicRequestServices instance, string value, string refEN, string refAR);
         /// <summary>

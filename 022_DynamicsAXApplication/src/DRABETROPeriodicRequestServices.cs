@@ -147,8 +147,8 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
         bool flag = false;
         DRABETROCreateEditDC result;
         XppPrePostArgs xppPrePostArgs = null;
-        DRABETROPeriodicRequestTransWorkers drabeTroPeriodicRequestTransWorkers = null;
-        DRABETROPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = null;
+        SDSPeriodicRequestTransWorkers drabeTroPeriodicRequestTransWorkers = null;
+        SDSPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = null;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPeriodicRequestServices.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestServices::createPeriodicRequestByNature", 173u);
@@ -175,10 +175,10 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
             NumberSeq numberSeq = null;
             string text = PredefinedFunctions.GetNullString();
             DRABETROCreateEditDC drabeTroCreateEditDC = null;
-            drabeTroPeriodicRequestTransWorkers = new DRABETROPeriodicRequestTransWorkers();
-            drabeTroPeriodicRequestTransDependents = new DRABETROPeriodicRequestTransDependents();
+            drabeTroPeriodicRequestTransWorkers = new SDSPeriodicRequestTransWorkers();
+            drabeTroPeriodicRequestTransDependents = new SDSPeriodicRequestTransDependents();
             bool success = false;
-            DRABETROPeriodicRequest drabeTroPeriodicRequest = new DRABETROPeriodicRequest();
+            SDSPeriodicRequest drabeTroPeriodicRequest = new SDSPeriodicRequest();
             MPBenefits mPBenefits = new MPBenefits();
             // The values are truncated again after the pre handler because the handler may return
             // strings longer than the DataAreaId and LanguageId types allow.
@@ -189,7 +189,7 @@ public partial class DRABETROPeriodicRequestServices : XppObjectBase
             // _dataAreaid. The company scope ends before the post handler runs.
             using (IDisposable companyScope = PredefinedFunctions.changecompany(_dataAreaid))
             {
-                drabeTroPeriodicRequest = DRABETROPeriodicRequest.find(_contract.parmRequestId());
+                drabeTroPeriodicRequest = SDSPeriodicRequest.find(_contract.parmRequestId());
                 mPBenefits = MPBenefits.find(drabeTroPeriodicRequest.ThirdPartyTransReferenceBenefitId);
                 // The number is drawn and marked used in its own committed transaction, before any
                 // validation. A transaction id is therefore spent even when validateWrite fails or

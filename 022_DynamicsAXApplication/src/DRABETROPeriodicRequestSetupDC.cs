@@ -1375,7 +1375,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public static DRABETROPeriodicRequestSetupDC newTableFromRecord([In] DRABETROPeriodicRequest _periodicRequest)
+        public static DRABETROPeriodicRequestSetupDC newTableFromRecord([In] SDSPeriodicRequest _periodicRequest)
         {
             if (DRABETROPeriodicRequestSetupDC.DRABETROPeriodicRequestSetupDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -1400,7 +1400,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static DRABETROPeriodicRequestSetupDC newTableFromRecordCore([In] DRABETROPeriodicRequest _periodicRequest)
+        public static DRABETROPeriodicRequestSetupDC newTableFromRecordCore([In] SDSPeriodicRequest _periodicRequest)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -1422,14 +1422,14 @@ namespace Dynamics.AX.Application
                         {
                             common = o as Common;
                         }
-                        DRABETROPeriodicRequest rec;
+                        SDSPeriodicRequest rec;
                         if (common != null)
                         {
-                            rec = (DRABETROPeriodicRequest)common.GetMapTable();
+                            rec = (SDSPeriodicRequest)common.GetMapTable();
                         }
                         else
                         {
-                            rec = new DRABETROPeriodicRequest();
+                            rec = new SDSPeriodicRequest();
                             rec.SetNullCursor();
                         }
                         _periodicRequest = rec;
@@ -1471,7 +1471,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public static DRABETROPeriodicRequestSetupDC newTableFromRecordEducation([In] DRABETROPeriodicRequest _periodicRequest)
+        public static DRABETROPeriodicRequestSetupDC newTableFromRecordEducation([In] SDSPeriodicRequest _periodicRequest)
         {
             if (DRABETROPeriodicRequestSetupDC.DRABETROPeriodicRequestSetupDCCoCHelper.newTableFromRecordEducationList.Count <= 0)
             {
@@ -1496,7 +1496,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static DRABETROPeriodicRequestSetupDC newTableFromRecordEducationCore([In] DRABETROPeriodicRequest _periodicRequest)
+        public static DRABETROPeriodicRequestSetupDC newTableFromRecordEducationCore([In] SDSPeriodicRequest _periodicRequest)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -1518,14 +1518,14 @@ namespace Dynamics.AX.Application
                         {
                             common = o as Common;
                         }
-                        DRABETROPeriodicRequest rec;
+                        SDSPeriodicRequest rec;
                         if (common != null)
                         {
-                            rec = (DRABETROPeriodicRequest)common.GetMapTable();
+                            rec = (SDSPeriodicRequest)common.GetMapTable();
                         }
                         else
                         {
-                            rec = new DRABETROPeriodicRequest();
+                            rec = new SDSPeriodicRequest();
                             rec.SetNullCursor();
                         }
                         _periodicRequest = rec;
@@ -2297,7 +2297,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static DRABETROPeriodicRequestSetupDC callNewTableFromRecord(DRABETROPeriodicRequestSetupDC instance, DRABETROPeriodicRequest periodicRequest)
+            public static DRABETROPeriodicRequestSetupDC callNewTableFromRecord(DRABETROPeriodicRequestSetupDC instance, SDSPeriodicRequest periodicRequest)
             {
                 Stack<int> stack = DRABETROPeriodicRequestSetupDC.getNewTableFromRecordStack();
                 if (stack != null && newTableFromRecordList != null && stack.Count != 0)
@@ -2315,7 +2315,7 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static DRABETROPeriodicRequestSetupDC callNewTableFromRecordEducation(DRABETROPeriodicRequestSetupDC instance, DRABETROPeriodicRequest periodicRequest)
+            public static DRABETROPeriodicRequestSetupDC callNewTableFromRecordEducation(DRABETROPeriodicRequestSetupDC instance, SDSPeriodicRequest periodicRequest)
             {
                 Stack<int> stack = DRABETROPeriodicRequestSetupDC.getNewTableFromRecordEducationStack();
                 if (stack != null && newTableFromRecordEducationList != null && stack.Count != 0)
@@ -2333,9 +2333,9 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate DRABETROPeriodicRequestSetupDC NewTableFromRecordDelegate(DRABETROPeriodicRequest p1);
+        public delegate DRABETROPeriodicRequestSetupDC NewTableFromRecordDelegate(SDSPeriodicRequest p1);
         
-        public delegate DRABETROPeriodicRequestSetupDC NewTableFromRecordEducationDelegate(DRABETROPeriodicRequest p1);
+        public delegate DRABETROPeriodicRequestSetupDC NewTableFromRecordEducationDelegate(SDSPeriodicRequest p1);
         
         public delegate DRABETROAmountInputType ParmAmountInputTypeDelegate(DRABETROPeriodicRequestSetupDC p1, DRABETROAmountInputType p2);
         

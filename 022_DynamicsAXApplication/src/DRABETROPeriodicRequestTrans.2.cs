@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 base.Modifiedfield(_fieldId);
-                DRABETROPeriodicRequest drabetroPeriodicRequest = new DRABETROPeriodicRequest();
+                SDSPeriodicRequest drabetroPeriodicRequest = new SDSPeriodicRequest();
                 periodicBenefitFromDate = PredefinedFunctions.GetNullDate();
                 periodicBenefitToDate = PredefinedFunctions.GetNullDate();
 
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                     this.getTitle();
                     if (!String.IsNullOrEmpty(this.RequestId))
                     {
-                        this.PeriodicNature = DRABETROPeriodicRequest.find(this.RequestId).PeriodicNature;
+                        this.PeriodicNature = SDSPeriodicRequest.find(this.RequestId).PeriodicNature;
                         this.UserDefinedPeriod = this.getSubmissionPeriod();
                         // The non-user-defined period is just the calendar year of the request
                         // date.
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     }
                     if ((!String.IsNullOrEmpty(this.RequestId)) && TrueFalseHelper.TrueFalse(this.Worker))
                     {
-                        drabetroPeriodicRequest = DRABETROPeriodicRequest.find(this.RequestId);
+                        drabetroPeriodicRequest = SDSPeriodicRequest.find(this.RequestId);
                         if ((((TrueFalseHelper.TrueFalse(drabetroPeriodicRequest) && (drabetroPeriodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Calculative)) && (drabetroPeriodicRequest.ThirdPartyTransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition)) && (drabetroPeriodicRequest.AmountInputType == DRABETROAmountInputType.By_Days)) && TrueFalseHelper.TrueFalse(this.PeriodicNumOfDays))
                         {
                             // The monthly value is read for a single day, using RequestDate as
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     }
                     if ((!String.IsNullOrEmpty(this.RequestId)) && TrueFalseHelper.TrueFalse(this.Worker))
                     {
-                        drabetroPeriodicRequest = DRABETROPeriodicRequest.find(this.RequestId);
+                        drabetroPeriodicRequest = SDSPeriodicRequest.find(this.RequestId);
                         // Unlike the days path, this path also requires a non-empty calculation id
                         // before pricing.
                         if (((((TrueFalseHelper.TrueFalse(drabetroPeriodicRequest) && (drabetroPeriodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Calculative)) && (drabetroPeriodicRequest.ThirdPartyTransReferenceType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition)) && (drabetroPeriodicRequest.AmountInputType == DRABETROAmountInputType.By_Hour)) && TrueFalseHelper.TrueFalse(this.PeriodicNumOfHours)) && (!String.IsNullOrEmpty(drabetroPeriodicRequest.dispThirdPartyRefCalculationId())))
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
                 {
                     // Required whenever the request definition's Preapproval setting is anything
                     // other than No.
-                    flag = DRABETROPeriodicRequest.find(this.RequestId).Preapproval != NoYes.No;
+                    flag = SDSPeriodicRequest.find(this.RequestId).Preapproval != NoYes.No;
                 }
                 else
                 {
@@ -426,10 +426,10 @@ namespace Dynamics.AX.Application
         /// </summary>
         private decimal calculateCurrentBalance()
         {
-            DRABETROPeriodicRequestSubmissionPeriod submissionPeriod;
+            SDSPeriodicRequestSubmissionPeriod submissionPeriod;
             MPLegalCommitment mplegalCommitment;
             long workerRecId;
-            DRABETROPeriodicRequest sdsperiodicrequest;
+            SDSPeriodicRequest sdsperiodicrequest;
             decimal amountUsedByRequests;
             Date employmentStartDate;
             int zero;
@@ -438,10 +438,10 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROPeriodicRequestTrans.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestTrans::calculateCurrentBalance", 380u);
-                submissionPeriod = new DRABETROPeriodicRequestSubmissionPeriod();
+                submissionPeriod = new SDSPeriodicRequestSubmissionPeriod();
                 amountUsedByRequests = 0;
                 employmentStartDate = PredefinedFunctions.GetNullDate();
-                sdsperiodicrequest = DRABETROPeriodicRequest.find(this.RequestId);
+                sdsperiodicrequest = SDSPeriodicRequest.find(this.RequestId);
                 workerRecId = this.Worker;
                 mplegalCommitment = MPLegalCommitment.GetWorkerCommitmentAsOfDates(workerRecId, this.RequestDate, this.RequestDate);
                 // Balance and BalanceUsed are reset, but BalanceRemaining is not. When no

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
     {
       bool publisherExecutionState = false;
       XppPrePostArgs xppPrePostArgs1 = null;
-      DRABETROPeriodicRequestTransDependents requestTransDependents = null;
-      DRABETROPeriodicRequestTransWorkers requestTransWorkers = null;
+      SDSPeriodicRequestTransDependents requestTransDependents = null;
+      SDSPeriodicRequestTransWorkers requestTransWorkers = null;
       try
       {
         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_DRABETROPeriodicRequestTrans.xpp", "Dynamics.AX.Application.DRABETROPeriodicRequestTrans::convertPeriodicReqToTrans", 593U);
@@ -31,9 +31,9 @@ namespace Dynamics.AX.Application
           ksx?.Invoke(xppPrePostArgs1);
         }
         DRABETROPeriodicRequestTrans drabetroPeriodicRequestTrans = new DRABETROPeriodicRequestTrans();
-        requestTransDependents = new DRABETROPeriodicRequestTransDependents();
-        requestTransWorkers = new DRABETROPeriodicRequestTransWorkers();
-        DRABETROPeriodicRequest drabetroPeriodicRequest = new DRABETROPeriodicRequest();
+        requestTransDependents = new SDSPeriodicRequestTransDependents();
+        requestTransWorkers = new SDSPeriodicRequestTransWorkers();
+        SDSPeriodicRequest drabetroPeriodicRequest = new SDSPeriodicRequest();
         MPWorkerGroupTransaction workerGroupTransaction = new MPWorkerGroupTransaction();
         MPWorkerTransHeader workerTransHeader = new MPWorkerTransHeader();
         MPTransactionsSetup mpTransactionsSetup = new MPTransactionsSetup();
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
           PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) periodicRequestTrans1, PredefinedFunctions.Fieldname2id(periodicRequestTrans1.__tablehandle(), "RecId")), (exprNode) new valueNode(this.RecId), 18), (Common) drabetroPeriodicRequestTrans);
           drabetroPeriodicRequestTrans.EndFind();
           ((Common) workerGroupTransaction).Clear();
-          drabetroPeriodicRequest = DRABETROPeriodicRequest.find(drabetroPeriodicRequestTrans.RequestId);
+          drabetroPeriodicRequest = SDSPeriodicRequest.find(drabetroPeriodicRequestTrans.RequestId);
           // The number is drawn before the line count is checked, so a group id is used up even
           // for a single-line request.
           NumberSeq numberSeq = NumberSeq.newGetNumFromCode(NumberSequenceTable.find(MPParameters.numRefMPTransGroup().NumberSequenceId).NumberSequence);
@@ -71,8 +71,8 @@ namespace Dynamics.AX.Application
             workerGroupTransaction.insert();
           }
           requestTransWorkers.Search(requestTransWorkers.__tablehandle());
-          DRABETROPeriodicRequestTransWorkers periodicRequestTransWorkers1 = requestTransWorkers;
-          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) periodicRequestTransWorkers1, DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransWorkers);
+          SDSPeriodicRequestTransWorkers periodicRequestTransWorkers1 = requestTransWorkers;
+          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) periodicRequestTransWorkers1, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransWorkers);
           // Every worker row linked to this request line becomes its own worker transaction, dated
           // with the request date and charged in the ledger accounting currency.
           while (requestTransWorkers.NextRec())
@@ -153,17 +153,17 @@ namespace Dynamics.AX.Application
           DRABETROPeriodicRequestTrans periodicRequestTrans2 = drabetroPeriodicRequestTrans;
           PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) periodicRequestTrans2, PredefinedFunctions.Fieldname2id(periodicRequestTrans2.__tablehandle(), "RecId")), (exprNode) new valueNode(this.RecId), 18), (Common) drabetroPeriodicRequestTrans);
           drabetroPeriodicRequestTrans.EndFind();
-          drabetroPeriodicRequest = DRABETROPeriodicRequest.find(drabetroPeriodicRequestTrans.RequestId);
+          drabetroPeriodicRequest = SDSPeriodicRequest.find(drabetroPeriodicRequestTrans.RequestId);
           // Amount is summed across all dependent rows of this line, so Amount below holds the
           // total. For example, rows of 100 and 250 give 350. With no rows, the sum is zero and a
           // zero-amount transaction is still attempted.
           requestTransDependents.Find(requestTransDependents.__tablehandle());
           FieldList fieldList = new FieldList();
-          int eAmount = DRABETROPeriodicRequestTransDependents.__k_Amount_ID;
+          int eAmount = SDSPeriodicRequestTransDependents.__k_Amount_ID;
           fieldList.Add(eAmount, 119);
           requestTransDependents.AggregationList(fieldList);
-          DRABETROPeriodicRequestTransDependents requestTransDependents1 = requestTransDependents;
-          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) requestTransDependents1, DRABETROPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransDependents);
+          SDSPeriodicRequestTransDependents requestTransDependents1 = requestTransDependents;
+          PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) requestTransDependents1, SDSPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), (exprNode) new valueNode(drabetroPeriodicRequestTrans.RecId), 18), (Common) requestTransDependents);
           requestTransDependents.EndFind();
           ((Common) workerTransHeader).Clear();
           mpTransactionsSetup = MPTransactionsSetup.find(drabetroPeriodicRequest.ThirdPartyReference);

@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 
                 // The header request is looked up by RequestId. The line counts as an addition
                 // only when the header's reference type is Addition.
-                ret = DRABETROPeriodicRequest.find(this.RequestId).ThirdPartyTransReferenceType == ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition;
+                ret = SDSPeriodicRequest.find(this.RequestId).ThirdPartyTransReferenceType == ExtensibleEnumValues.DRABETROThirdPartyTransReferenceType_Values.Addition;
 
                 if (ktu != null)
                 {
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
             bool _useDefaultRefYear)
         {
             XppPrePostArgs xpp_pre_args = null;
-            DRABETROPeriodicRequestSubmissionPeriod _submissionPeriod = null;
+            SDSPeriodicRequestSubmissionPeriod _submissionPeriod = null;
             bool inPublisherScope = false;
             Date _startDate;
             Date _endDate;
@@ -229,9 +229,9 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                _submissionPeriod = new DRABETROPeriodicRequestSubmissionPeriod();
+                _submissionPeriod = new SDSPeriodicRequestSubmissionPeriod();
 
-                DRABETROPeriodicRequest _periodicRequest = DRABETROPeriodicRequest.find(this.RequestId);
+                SDSPeriodicRequest _periodicRequest = SDSPeriodicRequest.find(this.RequestId);
                 Date _todayDate = PredefinedFunctions.systemdateget();
                 // Any year of 1900 or earlier, including zero, is replaced by the current year.
                 if (_refYear <= 1900)
@@ -253,10 +253,10 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, DRABETROPeriodicRequestSubmissionPeriod.__k_DRABETROPeriodicRequest_ID), new valueNode(_periodicRequest.RecId), OperatorEqual),
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, DRABETROPeriodicRequestSubmissionPeriod.__k_StartDate_ID), new valueNode(this.RequestDate), OperatorLessOrEqual),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_DRABETROPeriodicRequest_ID), new valueNode(_periodicRequest.RecId), OperatorEqual),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_StartDate_ID), new valueNode(this.RequestDate), OperatorLessOrEqual),
                                 OperatorAnd),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, DRABETROPeriodicRequestSubmissionPeriod.__k_EndDate_ID), new valueNode(this.RequestDate), OperatorGreaterOrEqual),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_submissionPeriod, SDSPeriodicRequestSubmissionPeriod.__k_EndDate_ID), new valueNode(this.RequestDate), OperatorGreaterOrEqual),
                             OperatorAnd),
                         _submissionPeriod);
                     _submissionPeriod.EndFind();

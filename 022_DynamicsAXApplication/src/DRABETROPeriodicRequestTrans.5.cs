@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static int olw(DRABETROPeriodicRequestTrans instance, DRABETROPeriodicRequestSubmissionPeriod _submissionPeriod)
+			public static int olw(DRABETROPeriodicRequestTrans instance, SDSPeriodicRequestSubmissionPeriod _submissionPeriod)
 			{
 				// The submission period is passed through unchanged to whichever handler runs.
 				Stack<int> chainStack = instance.kwj("getAmountOfRequestForPeriod");

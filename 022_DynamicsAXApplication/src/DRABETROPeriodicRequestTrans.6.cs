@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             /// submission period through unchanged.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static decimal getGradeBenefitAmount(DRABETROPeriodicRequestTrans instance, MPGradeBenefits _gradeBenefits, DRABETROPeriodicRequestSubmissionPeriod _submissionPeriod)
+            public static decimal getGradeBenefitAmount(DRABETROPeriodicRequestTrans instance, MPGradeBenefits _gradeBenefits, SDSPeriodicRequestSubmissionPeriod _submissionPeriod)
             {
                 System.Collections.Generic.Stack<int> _localWrapCallID = instance.getLocalWrapCallID("getGradeBenefitAmount");
 

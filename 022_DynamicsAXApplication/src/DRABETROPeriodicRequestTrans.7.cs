@@ -537,12 +537,12 @@ namespace Dynamics.AX.Application
         /// Takes the submission period alongside the record, so the age limit can depend on which
         /// period the request falls in.
         /// </summary>
-        public delegate int GetBeneficiaryAgeLimitDelegate(DRABETROPeriodicRequestTrans record, DRABETROPeriodicRequestSubmissionPeriod submissionPeriod);
+        public delegate int GetBeneficiaryAgeLimitDelegate(DRABETROPeriodicRequestTrans record, SDSPeriodicRequestSubmissionPeriod submissionPeriod);
         /// <summary>
         /// Needs both the grade benefits and the submission period in addition to the record to
         /// produce the allowed amount.
         /// </summary>
-        public delegate decimal GetBeneficiaryAllowedAmountDelegate(DRABETROPeriodicRequestTrans record, MPGradeBenefits gradeBenefits, DRABETROPeriodicRequestSubmissionPeriod submissionPeriod);
+        public delegate decimal GetBeneficiaryAllowedAmountDelegate(DRABETROPeriodicRequestTrans record, MPGradeBenefits gradeBenefits, SDSPeriodicRequestSubmissionPeriod submissionPeriod);
         public delegate string GetDeclareCodeDelegate(DRABETROPeriodicRequestTrans record);
         /// <summary>
         /// Returns a record id as long, looked up from another record id and an int value.

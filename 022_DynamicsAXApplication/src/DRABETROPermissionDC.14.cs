@@ -788,7 +788,7 @@ namespace Dynamics.AX.Application
             /// previous step supplied.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROLabelSetupListDC off(Dynamics.AX.Application.DRABETROPermissionDC instance, DRABETROLabelSetupListDC arg0, bool a)
+            public static SDSLabelSetupListDC off(Dynamics.AX.Application.DRABETROPermissionDC instance, SDSLabelSetupListDC arg0, bool a)
             {
                 Stack<int> stack;
                 // The key uses the accessor's lower-case spelling. It must match exactly for the

@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [DataMember(Name = "primaryCheckInDetails")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROPrimaryCheckInDC __k_parmprimaryCheckInDC
+        public virtual SDSPrimaryCheckInDC __k_parmprimaryCheckInDC
         {
             get { return parmprimaryCheckInDC(); }
             set { parmprimaryCheckInDC(value); }

@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
         /// Another nested contract reference that may be null. It is separate from the
         /// primaryCheckin flag above, and nothing here keeps the two consistent.
         /// </summary>
-        public DRABETROPrimaryCheckInDC primaryCheckInDC;
+        public SDSPrimaryCheckInDC primaryCheckInDC;
         public int maxCheckInPerDay;
         public System.String defaultTemColorApp;
         public DRABETROPermission themesColor;
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Nested list contract, null until assigned.
         /// </summary>
-        public DRABETROLabelSetupListDC labelSetupListDc;
+        public SDSLabelSetupListDC labelSetupListDc;
         public DRABETROPermission jobConfirmation;
         public DRABETROPermission joiningConfirmation;
         public DRABETROPermission shiftRequest;

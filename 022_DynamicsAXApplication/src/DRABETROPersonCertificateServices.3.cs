@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public virtual DRABETROPersonCertificateListDC getMyPersonCertificateUnderApprovalList([In]long _workerRecid, [In]string _dataAreaid, [In]string _LanguageId, [In, DefaultParameterValue(true)]bool a)
+		public virtual SDSPersonCertificateListDC getMyPersonCertificateUnderApprovalList([In]long _workerRecid, [In]string _dataAreaid, [In]string _LanguageId, [In, DefaultParameterValue(true)]bool a)
 		{
 			if (a)
 			{

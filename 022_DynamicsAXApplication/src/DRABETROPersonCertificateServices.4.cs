@@ -12,12 +12,12 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPersonCertificateServices : XppObjectBase
     {
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPersonCertificateListDC jzb([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
+        public SDSPersonCertificateListDC jzb([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
         {
             bool publisherScopeEntered = false;
-            DRABETROPersonCertificateListDC result;
+            SDSPersonCertificateListDC result;
             XppPrePostArgs prePostArgs = null;
-            DRABETROPersonCertificateListDC certificateList;
+            SDSPersonCertificateListDC certificateList;
             DRABETROPersonCertificateDC certificateDC;
             EssPersonCertificate essCertificate;
             HcmWorker worker = null;
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                certificateList = DRABETROPersonCertificateListDC.construct();
+                certificateList = SDSPersonCertificateListDC.construct();
                 certificateDC = null;
                 essCertificate = new EssPersonCertificate();
                 worker = new HcmWorker();
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     jxz(prePostArgs);
-                    result = (DRABETROPersonCertificateListDC)prePostArgs.getReturnValue();
+                    result = (SDSPersonCertificateListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
-        public virtual DRABETROPersonCertificateListDC getMyPersonCertificateList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
+        public virtual SDSPersonCertificateListDC getMyPersonCertificateList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
         {
             if (_useDefaultLanguageId == true)
             {
@@ -133,12 +133,12 @@ namespace Dynamics.AX.Application
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPersonCertificateListDC jzc([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
+        public SDSPersonCertificateListDC jzc([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
         {
             bool publisherScopeEntered = false;
-            DRABETROPersonCertificateListDC result;
+            SDSPersonCertificateListDC result;
             XppPrePostArgs prePostArgs = null;
-            DRABETROPersonCertificateListDC certificateList;
+            SDSPersonCertificateListDC certificateList;
             DRABETROPersonCertificateDC certificateDC;
             HcmPersonCertificate certificate;
             HcmWorker worker = null;
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                certificateList = DRABETROPersonCertificateListDC.construct();
+                certificateList = SDSPersonCertificateListDC.construct();
                 certificateDC = null;
                 certificate = new HcmPersonCertificate();
                 worker = new HcmWorker();
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     jyb(prePostArgs);
-                    result = (DRABETROPersonCertificateListDC)prePostArgs.getReturnValue();
+                    result = (SDSPersonCertificateListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
-        public virtual DRABETROPersonCertificateListDC getCompletedCertificateList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
+        public virtual SDSPersonCertificateListDC getCompletedCertificateList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
         {
             if (_useDefaultLanguageId == true)
             {
@@ -250,10 +250,10 @@ namespace Dynamics.AX.Application
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPersonCertificateListDC jzd([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
+        public SDSPersonCertificateListDC jzd([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool _useDefaultLanguageId)
         {
             bool publisherScopeEntered = false;
-            DRABETROPersonCertificateListDC result;
+            SDSPersonCertificateListDC result;
             XppPrePostArgs prePostArgs = null;
             try
             {
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROPersonCertificateListDC certificateList = DRABETROPersonCertificateListDC.construct();
+                SDSPersonCertificateListDC certificateList = SDSPersonCertificateListDC.construct();
                 DRABETROPersonCertificateDC certificateDC = null;
                 HcmPersonCertificate certificate = new HcmPersonCertificate();
                 EssPersonCertificate essCertificate = new EssPersonCertificate();
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     jyd(prePostArgs);
-                    result = (DRABETROPersonCertificateListDC)prePostArgs.getReturnValue();
+                    result = (SDSPersonCertificateListDC)prePostArgs.getReturnValue();
                 }
             }
             finally

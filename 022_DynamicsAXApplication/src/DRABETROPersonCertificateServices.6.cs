@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPersonCertificateListDC getMyPersonCertificateUnderApprovalList(DRABETROPersonCertificateServices instance, long pkCertificateRecId, string langId, string payloadContext, bool _isRpcCall)
+            public static SDSPersonCertificateListDC getMyPersonCertificateUnderApprovalList(DRABETROPersonCertificateServices instance, long pkCertificateRecId, string langId, string payloadContext, bool _isRpcCall)
             {
                 // Dispatch for the list of the caller's certificates under approval, using the
                 // same cursor protocol.
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPersonCertificateListDC getMyPersonCertificateList(DRABETROPersonCertificateServices instance, long pkCertificateRecId, string langId, string payloadContext, bool _isRpcCall)
+            public static SDSPersonCertificateListDC getMyPersonCertificateList(DRABETROPersonCertificateServices instance, long pkCertificateRecId, string langId, string payloadContext, bool _isRpcCall)
             {
                 // Dispatch for the caller's certificate list, with its own cursor keyed by method
                 // name.
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPersonCertificateListDC getCompletedCertificateList(DRABETROPersonCertificateServices instance, long pkCertificateRecId, string langId, string payloadContext, bool _isRpcCall)
+            public static SDSPersonCertificateListDC getCompletedCertificateList(DRABETROPersonCertificateServices instance, long pkCertificateRecId, string langId, string payloadContext, bool _isRpcCall)
             {
                 // Dispatch for the completed certificate list, using the same cursor protocol as
                 // the other methods.
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPersonCertificateListDC getPendingWorkflowList(DRABETROPersonCertificateServices instance, long employeeRecId, string langId, bool _isRpcCall)
+            public static SDSPersonCertificateListDC getPendingWorkflowList(DRABETROPersonCertificateServices instance, long employeeRecId, string langId, bool _isRpcCall)
             {
                 // Dispatch for the pending workflow list of an employee record.
                 Stack<int> stack = instance.Context("getPendingWorkflowList");
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROPersonCertificateListDC getEssWFPendingList(DRABETROPersonCertificateServices instance, long employeeRecId, int stepNumber, string payloadContext, string langId, bool _isRpcCall)
+            public static SDSPersonCertificateListDC getEssWFPendingList(DRABETROPersonCertificateServices instance, long employeeRecId, int stepNumber, string payloadContext, string langId, bool _isRpcCall)
             {
                 // Dispatch for the self-service pending workflow list by employee record and step
                 // number.
@@ -602,12 +602,12 @@ namespace Dynamics.AX.Application
         public delegate DRABETROCreateEditDC editPersonCertificate_a_del_editPersonCertificate(DRABETROPersonCertificateServices p0, DRABETROPersonCertificateDC p1, string p2, string p3);
         public delegate DRABETROCreateEditDC editPersonCertificate_i_del_editPersonCertificate(DRABETROPersonCertificateServices p0, DRABETROPersonCertificateDC p1, string p2, string p3);
         public delegate DRABETROLookupListDC getCertificateType_Lookup_a_del_getCertificateType_Lookup(DRABETROPersonCertificateServices p0, string p1, string p2);
-        public delegate DRABETROPersonCertificateListDC getCompletedCertificateList_a_del_getCompletedCertificateList(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
+        public delegate SDSPersonCertificateListDC getCompletedCertificateList_a_del_getCompletedCertificateList(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
         public delegate DRABETROPersonCertificateDC getDetails_a_del_getDetails(DRABETROPersonCertificateServices p0, long p1, bool p2);
-        public delegate DRABETROPersonCertificateListDC getEssWFPendingList_a_del_getEssWFPendingList(DRABETROPersonCertificateServices p0, long p1, int p2, string p3, string p4);
-        public delegate DRABETROPersonCertificateListDC getMyPersonCertificateList_a_del_getMyPersonCertificateList(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
-        public delegate DRABETROPersonCertificateListDC getMyPersonCertificateUnderApprovalList_a_del_getMyPersonCertificateUnderApprovalList(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
-        public delegate DRABETROPersonCertificateListDC getPendingWorkflowList_a_del_getPendingWorkflowList(DRABETROPersonCertificateServices p0, long p1, string p2);
+        public delegate SDSPersonCertificateListDC getEssWFPendingList_a_del_getEssWFPendingList(DRABETROPersonCertificateServices p0, long p1, int p2, string p3, string p4);
+        public delegate SDSPersonCertificateListDC getMyPersonCertificateList_a_del_getMyPersonCertificateList(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
+        public delegate SDSPersonCertificateListDC getMyPersonCertificateUnderApprovalList_a_del_getMyPersonCertificateUnderApprovalList(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
+        public delegate SDSPersonCertificateListDC getPendingWorkflowList_a_del_getPendingWorkflowList(DRABETROPersonCertificateServices p0, long p1, string p2);
         public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory_a_del_getWorkflowHistory(DRABETROPersonCertificateServices p0, long p1, string p2, string p3);
         public delegate bool hasAccessToWorkItem_a_del_hasAccessToWorkItem(DRABETROPersonCertificateServices p0, Guid p1);
         public delegate DRABETROServiceStatusDC isMandatoryAttachment_a_del_isMandatoryAttachment(DRABETROPersonCertificateServices p0, string p1, string p2);

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
         /// in step.
         /// </summary>
         [DataMember(Name = "Address List")]
-        public virtual DRABETROAddressListDC __k_parmAddressListDC
+        public virtual SDSAddressListDC __k_parmAddressListDC
         {
             get
             {
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
         /// fields are set on their own, separately from it.
         /// </summary>
         [DataMember(Name = "Contact List")]
-        public virtual DRABETROPersonalInfoContactList __k_parmContactListDC
+        public virtual SDSPersonalInfoContactList __k_parmContactListDC
         {
             get
             {

@@ -14,18 +14,18 @@ namespace Dynamics.AX.Application
 		/// so callers must do the gating. If no rows match the worker's Person, the list comes back
 		/// empty, never null.
 		/// </summary>
-		private DRABETROCompetencies_PositionTrustListDC getCompetencies_PositionTrustList(
+		private SDSCompetencies_PositionTrustListDC getCompetencies_PositionTrustList(
 			[In]
 			System.Int64 _workerRecid)
 		{
-			DRABETROCompetencies_PositionTrustListDC result___;
+			SDSCompetencies_PositionTrustListDC result___;
 			try
 			{
 				// The enter trace is paired with the exit trace in the finally block, so the exit
 				// is written even when the query throws.
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getCompetencies_PositionTrustList", 299);
-				DRABETROCompetencies_PositionTrustListDC positionTrustList = DRABETROCompetencies_PositionTrustListDC.construct();
-				DRABETROCompetencies_PositionTrustDC positionTrustDC = null;
+				SDSCompetencies_PositionTrustListDC positionTrustList = SDSCompetencies_PositionTrustListDC.construct();
+				SDSCompetencies_PositionTrustDC positionTrustDC = null;
 				// A record id that matches no worker gives an empty record, whose Person then
 				// matches no rows and yields an empty list.
 				HcmWorker worker = HcmWorker.find(_workerRecid);
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(trustedPosition, HcmPersonTrustedPosition.__k_Person_ID), new valueNode(worker.Person), 18), trustedPosition);
 				while (trustedPosition.NextRec())
 				{
-					positionTrustDC = DRABETROCompetencies_PositionTrustDC.newFromTableRecord(trustedPosition);
+					positionTrustDC = SDSCompetencies_PositionTrustDC.newFromTableRecord(trustedPosition);
 					positionTrustList.addToList(positionTrustDC);
 				}
 				result___ = positionTrustList;
@@ -59,14 +59,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getCompetencies_ProfExpList", 317);
 				DRABETROCompetencies_ProfExpListDC profExpList = DRABETROCompetencies_ProfExpListDC.construct();
-				DRABETROCompetencies_ProfExpDC profExpDC = null;
+				SDSCompetencies_ProfExpDC profExpDC = null;
 				HcmWorker worker = HcmWorker.find(_workerRecid);
 				HcmPersonProfessionalExperience professionalExperience = new HcmPersonProfessionalExperience();
 				professionalExperience.Search(professionalExperience.__tablehandle());
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(professionalExperience, HcmPersonProfessionalExperience.__k_Person_ID), new valueNode(worker.Person), 18), professionalExperience);
 				while (professionalExperience.NextRec())
 				{
-					profExpDC = DRABETROCompetencies_ProfExpDC.newFromTableRecord(professionalExperience);
+					profExpDC = SDSCompetencies_ProfExpDC.newFromTableRecord(professionalExperience);
 					profExpList.addToList(profExpDC);
 				}
 				result___ = profExpList;
@@ -91,14 +91,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getCompetencies_ProjectRoleList", 335);
 				DRABETROCompetencies_ProjectRoleListDC projectRoleList = DRABETROCompetencies_ProjectRoleListDC.construct();
-				DRABETROCompetencies_ProjectRoleDC projectRoleDC = null;
+				SDSCompetencies_ProjectRoleDC projectRoleDC = null;
 				HcmWorker worker = HcmWorker.find(_workerRecid);
 				HcmPersonProjectRole projectRole = new HcmPersonProjectRole();
 				projectRole.Search(projectRole.__tablehandle());
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(projectRole, HcmPersonProjectRole.__k_Person_ID), new valueNode(worker.Person), 18), projectRole);
 				while (projectRole.NextRec())
 				{
-					projectRoleDC = DRABETROCompetencies_ProjectRoleDC.newFromTableRecord(projectRole);
+					projectRoleDC = SDSCompetencies_ProjectRoleDC.newFromTableRecord(projectRole);
 					projectRoleList.addToList(projectRoleDC);
 				}
 				result___ = projectRoleList;
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
 		/// Same wrapper pattern as getContact, keyed by "getContactList".
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		public virtual DRABETROPersonalInfoContactList getContactList(
+		public virtual SDSPersonalInfoContactList getContactList(
 			[In]
 			HcmWorker _hcmWorker)
 		{
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public DRABETROPersonalInfoContactList cqe(
+		public SDSPersonalInfoContactList cqe(
 			[In]
 			HcmWorker _hcmWorker)
 		{
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
 			// Declared outside the try so the finally block can dispose it even when setup throws.
 			DirPartyLocation partyLocation = null;
 			bool callbackScopeStarted___ = false;
-			DRABETROPersonalInfoContactList result___;
+			SDSPersonalInfoContactList result___;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getContactList", 396);
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				DRABETROPersonalInfoContactList contactList = DRABETROPersonalInfoContactList.construct();
+				SDSPersonalInfoContactList contactList = SDSPersonalInfoContactList.construct();
 				DRABETROPersonalInfoContactDC contactDC = null;
 				LogisticsElectronicAddress electronicAddress = new LogisticsElectronicAddress();
 				partyLocation = new DirPartyLocation();
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
 					variables___.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					variables___.setReturnValue(result___);
 					cns(variables___);
-					result___ = (DRABETROPersonalInfoContactList)variables___.getReturnValue();
+					result___ = (SDSPersonalInfoContactList)variables___.getReturnValue();
 				}
 			}
 			finally
@@ -517,15 +517,15 @@ namespace Dynamics.AX.Application
 		/// Lists the responsibilities attached to one job. It has no feature check and no hooks,
 		/// and an id that matches no job gives an empty list.
 		/// </summary>
-		private DRABETROJobDetails_ResponsibiltyListDC getJobDetails_ResponsibiltyListDC(
+		private SDSJobDetails_ResponsibiltyListDC getJobDetails_ResponsibiltyListDC(
 			[In]
 			System.Int64 _jobRecId)
 		{
-			DRABETROJobDetails_ResponsibiltyListDC result___;
+			SDSJobDetails_ResponsibiltyListDC result___;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getJobDetails_ResponsibiltyListDC", 469);
-				DRABETROJobDetails_ResponsibiltyListDC responsibilityList = DRABETROJobDetails_ResponsibiltyListDC.construct();
+				SDSJobDetails_ResponsibiltyListDC responsibilityList = SDSJobDetails_ResponsibiltyListDC.construct();
 				DRABETROJobDetails_ResponsibilityDC responsibilityDC = null;
 				HcmJobResponsibility jobResponsibility = new HcmJobResponsibility();
 				jobResponsibility.Search(jobResponsibility.__tablehandle());

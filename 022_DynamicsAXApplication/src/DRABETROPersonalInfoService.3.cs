@@ -18,13 +18,13 @@ namespace Dynamics.AX.Application
         /// Builds the skill list for one job from its preferred-skill records; a job with no
         /// records yields an empty list rather than null.
         /// </summary>
-        private DRABETROJobDetails_SkillsListDC getJobDetails_SkillLList([In] long _jobRecId)
+        private SDSJobDetails_SkillsListDC getJobDetails_SkillLList([In] long _jobRecId)
         {
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonalInfoService.xpp",@"Dynamics.AX.Application.DRABETROPersonalInfoService::getJobDetails_SkillLList",487);
 
-                DRABETROJobDetails_SkillsListDC jobDetails_SkillList = DRABETROJobDetails_SkillsListDC.construct();
+                SDSJobDetails_SkillsListDC jobDetails_SkillList = SDSJobDetails_SkillsListDC.construct();
                 DRABETROJobDetails_SkillsDC jobDetails_Skills = null;
 
                 var HcmJobPreferredSkill_DS= new HcmJobPreferredSkill();
@@ -81,13 +81,13 @@ namespace Dynamics.AX.Application
         /// Returns the team list for a worker, with pre and post extension handlers able to change
         /// the worker RecId and the result.
         /// </summary>
-        public DRABETROManagersTeamList getManagersTeamListBase([In] long _workerRecid)
+        public SDSManagersTeamList getManagersTeamListBase([In] long _workerRecid)
         {
             XppPrePostArgs args = null;
             HcmWorker hcmWorker = null;
 
             bool inPublisherScope = false;
-            DRABETROManagersTeamList ret;
+            SDSManagersTeamList ret;
 
             try
             {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROManagersTeamList managersList = new DRABETROManagersTeamList();
+                SDSManagersTeamList managersList = new SDSManagersTeamList();
                 hcmWorker = new HcmWorker();
 
                 // Requests are refused with an AIF fault when the self-service configuration key
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
 
                 // The helper's return value replaces managersList, so any list it returns, not the
                 // one passed in, becomes the result.
-                managersList = DRABETROAttendanceLog.addManagersTeamList(managersList,_workerRecid);
+                managersList = SDSAttendanceLog.addManagersTeamList(managersList,_workerRecid);
                 ret = managersList;
 
                 if(cnw != null)
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                     cnw(args);
                     // A post-handler can substitute the return value; a null set here is returned
                     // as is.
-                    ret = (DRABETROManagersTeamList)args.getReturnValue();
+                    ret = (SDSManagersTeamList)args.getReturnValue();
                 }
             }
             finally
@@ -158,14 +158,14 @@ namespace Dynamics.AX.Application
         /// extension handlers around the lookup.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never) ,OptionalParameterGeneratedMethodAttribute]
-        public DRABETROMedicalInsuranceListDC getMedicalInsuranceListBase([In] long _workerRecid,[In] string _dataAreaid,[In] string _languageId,[In] [DefaultParameterValue(true)] bool __okToSkipCreatingSecondaryLanguageData)
+        public SDSMedicalInsuranceListDC getMedicalInsuranceListBase([In] long _workerRecid,[In] string _dataAreaid,[In] string _languageId,[In] [DefaultParameterValue(true)] bool __okToSkipCreatingSecondaryLanguageData)
         {
             bool inPublisherScope = false;
-            DRABETROMedicalInsuranceListDC ret;
+            SDSMedicalInsuranceListDC ret;
             XppPrePostArgs args = null;
-            DRABETROMedicalInsuranceListDC medicalInsuranceList;
+            SDSMedicalInsuranceListDC medicalInsuranceList;
             DRABETROMedicalInsuranceDC medicalInsurance;
-            DRABETROMedicalInsurance drabetroMedicalInsurance = null;
+            SDSMedicalInsurance drabetroMedicalInsurance = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPersonalInfoService.xpp",@"Dynamics.AX.Application.DRABETROPersonalInfoService::getMedicalInsuranceList",553);
@@ -190,9 +190,9 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                medicalInsuranceList = DRABETROMedicalInsuranceListDC.construct();
+                medicalInsuranceList = SDSMedicalInsuranceListDC.construct();
                 medicalInsurance = null;
-                drabetroMedicalInsurance = new DRABETROMedicalInsurance();
+                drabetroMedicalInsurance = new SDSMedicalInsurance();
                 var MPInsuranceCards_DS= new MPInsuranceCards();
                 // Values are truncated to the DataAreaId and LanguageId field lengths again here
                 // because a pre-handler may have replaced them with longer strings.
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
                     cny(args);
-                    ret = (DRABETROMedicalInsuranceListDC)args.getReturnValue();
+                    ret = (SDSMedicalInsuranceListDC)args.getReturnValue();
                 }
             }
             finally
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never) ,OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROMedicalInsuranceListDC getMedicalInsuranceList([In] long _workerRecid,[In] string _dataAreaid,[In] string _languageId,[In] [DefaultParameterValue(true)] bool _okToSkipCreatingSecondaryLanguageData)
+        public virtual SDSMedicalInsuranceListDC getMedicalInsuranceList([In] long _workerRecid,[In] string _dataAreaid,[In] string _languageId,[In] [DefaultParameterValue(true)] bool _okToSkipCreatingSecondaryLanguageData)
         {
             // When the flag is set (the default) the caller's language is discarded and "En-us" is
             // always used, both for the infolog language and for the extension args.
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
         /// otherwise calls the base directly.
         /// </summary>
         [DebuggerHidden]
-        public virtual DRABETROManagersTeamList getManagersTeamList([In] long _workerRecid)
+        public virtual SDSManagersTeamList getManagersTeamList([In] long _workerRecid)
         {
             if(DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getManagersTeamListList.Count <= 0)
             {
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
         /// Same dispatch pattern as getManagersTeamList, keyed on the manager's worker RecId.
         /// </summary>
         [DebuggerHidden]
-        public virtual DRABETROMyTeamListDC getMyTeamList([In] long _managerWorkerRecId)
+        public virtual SDSMyTeamListDC getMyTeamList([In] long _managerWorkerRecId)
         {
             if(DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getMyTeamListList.Count <= 0)
             {

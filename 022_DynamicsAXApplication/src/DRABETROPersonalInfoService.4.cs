@@ -17,14 +17,14 @@ namespace Dynamics.AX.Application
 
         #region Get My Team list
 
-        public DRABETROMyTeamListDC getMyTeamListImpl(long _managerWorkerRecId)
+        public SDSMyTeamListDC getMyTeamListImpl(long _managerWorkerRecId)
         {
             XppPrePostArgs _prePostArgs = null;
             HcmPositionWorkerAssignment _hcmPositionWorker = null;
             MssWorkerDirectReports _workerReportTo = null;
             HcmWorkerPrimaryPositionAssignmentView _worPrimPosAssignView = null;
             int _rehire = 0;
-            DRABETROMyTeamListDC _teamList;
+            SDSMyTeamListDC _teamList;
 
             try
             {
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                _teamList = DRABETROMyTeamListDC.construct();//contract
+                _teamList = SDSMyTeamListDC.construct();//contract
                 DRABETROMyTeamDC _dataContract = null;
 
                 HcmWorker _hcmWorker = new HcmWorker();
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                     _prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _prePostArgs.setReturnValue(_teamList);
                     coa.Invoke(_prePostArgs);
-                    _teamList = (DRABETROMyTeamListDC)_prePostArgs.getReturnValue();
+                    _teamList = (SDSMyTeamListDC)_prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_dataAreaId">Data Area ID</param>
         /// <param name="_LanguageId">Portal language</param>
         /// <param name="_useDefaultLanguageId">Use the default portal language instead of _LanguageId</param>
-        public virtual DRABETRONotificationListDC getNotificationList(long _workerRecid, string _dataAreaId, string _LanguageId, bool _useDefaultLanguageId = true)
+        public virtual SDSNotificationListDC getNotificationList(long _workerRecid, string _dataAreaId, string _LanguageId, bool _useDefaultLanguageId = true)
         {
             if (_useDefaultLanguageId)
             {
@@ -176,10 +176,10 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETRONotificationListDC getNotificationListImpl(long _workerRecid, string _dataAreaId, string _LanguageId, bool _useDefaultLanguageId = true)
+        public SDSNotificationListDC getNotificationListImpl(long _workerRecid, string _dataAreaId, string _LanguageId, bool _useDefaultLanguageId = true)
         {
             XppPrePostArgs _prePostArgs = null;
-            DRABETRONotificationListDC _notificationContract;
+            SDSNotificationListDC _notificationContract;
 
             if (cob != null || coc != null)
             {
@@ -197,8 +197,8 @@ namespace Dynamics.AX.Application
             }
 
             DRABETRONotifications _DRABETRONotifications = new DRABETRONotifications();
-            _notificationContract = DRABETRONotificationListDC.construct();
-            DRABETRONotificationDC _notificationDC = null;
+            _notificationContract = SDSNotificationListDC.construct();
+            SDSNotificationDC _notificationDC = null;
             _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
             _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
 
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
 
             while (_DRABETRONotifications.NextRec())
             {
-                _notificationDC = DRABETRONotificationDC.newrecordFromTable(_DRABETRONotifications, _LanguageId);
+                _notificationDC = SDSNotificationDC.newrecordFromTable(_DRABETRONotifications, _LanguageId);
                 _notificationContract.addNotificationToList(_notificationDC);
             }
 
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                 _prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 _prePostArgs.setReturnValue(_notificationContract);
                 coc.Invoke(_prePostArgs);
-                _notificationContract = (DRABETRONotificationListDC)_prePostArgs.getReturnValue();
+                _notificationContract = (SDSNotificationListDC)_prePostArgs.getReturnValue();
             }
 
             return _notificationContract;

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROMyTeamListDCV2 lista = DRABETROMyTeamListDCV2.construct();
-                DRABETROMyTeamDCV2 myTeamListDC = null;
+                SDSMyTeamDCV2 myTeamListDC = null;
                 HcmWorker worker = new HcmWorker();
                 HcmPosition Hcmparams = new HcmPosition();
                 utcdatetime d1 = DateTimeUtil.utcNow();
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                             {
                                 throw new NullReferenceException();
                             }
-                            myTeamListDC = DRABETROMyTeamDCV2.newFromRecordTable(_personnelNumber: personnelNumber, _workerName: name, _primaryPosition: description, _arabicPrimaryPosition: HcmPositionMP_Extension.descriptionAr(_position: (hcmPosition)), _workerRecId: worker.RecId);
+                            myTeamListDC = SDSMyTeamDCV2.newFromRecordTable(_personnelNumber: personnelNumber, _workerName: name, _primaryPosition: description, _arabicPrimaryPosition: HcmPositionMP_Extension.descriptionAr(_position: (hcmPosition)), _workerRecId: worker.RecId);
                             lista.addTeamToList(_teamMember: myTeamListDC);
                         }
                     }
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                             {
                                 throw new NullReferenceException();
                             }
-                            myTeamListDC = DRABETROMyTeamDCV2.newFromRecordTable(_personnelNumber: personnelNumber, _workerName: name, _primaryPosition: description, _arabicPrimaryPosition: HcmPositionMP_Extension.descriptionAr(_position: (hcmPosition)), _workerRecId: worker.RecId);
+                            myTeamListDC = SDSMyTeamDCV2.newFromRecordTable(_personnelNumber: personnelNumber, _workerName: name, _primaryPosition: description, _arabicPrimaryPosition: HcmPositionMP_Extension.descriptionAr(_position: (hcmPosition)), _workerRecId: worker.RecId);
                             lista.addTeamToList(_teamMember: myTeamListDC);
                         }
                     }
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual DRABETROMyTeamListDC getEmployeeDirectory([In] string _dataAreaId, [In] RALRANOREmployeeDirectoryType _type, [In] int _pagingFrom, [In] int _pagingTo, [In] string _languageId, [In, DefaultParameterValue(value: true)] bool _pagingFromDefaulted, [In, DefaultParameterValue(value: true)] bool _pagingToDefaulted, [In, DefaultParameterValue(value: true)] bool _languageIdDefaulted)
+        public virtual SDSMyTeamListDC getEmployeeDirectory([In] string _dataAreaId, [In] RALRANOREmployeeDirectoryType _type, [In] int _pagingFrom, [In] int _pagingTo, [In] string _languageId, [In, DefaultParameterValue(value: true)] bool _pagingFromDefaulted, [In, DefaultParameterValue(value: true)] bool _pagingToDefaulted, [In, DefaultParameterValue(value: true)] bool _languageIdDefaulted)
         {
             if (_pagingFromDefaulted)
             	_pagingFrom = 1;

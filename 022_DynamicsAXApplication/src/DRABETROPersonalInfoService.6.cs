@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
 			public static global::System.Collections.Generic.List<System.Type> getAddressTypeList = new global::System.Collections.Generic.List<System.Type>(4);
 
 			[DebuggerHidden]
-			public static DRABETROAddressDC Invoke_getAddress(DRABETROPersonalInfoService instance, DirPartyPostalAddressView _addressView)
+			public static SDSAddressDC Invoke_getAddress(DRABETROPersonalInfoService instance, DirPartyPostalAddressView _addressView)
 			{
 				// Same routing, keyed by the name "getAddress". The address view is handed to the
 				// chosen extension or to getAddress_Origin unchanged.
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 			public static global::System.Collections.Generic.List<System.Type> getAllAddressListTypeList = new global::System.Collections.Generic.List<System.Type>(4);
 
 			[DebuggerHidden]
-			public static DRABETROAddressListDC Invoke_getAllAddressList(DRABETROPersonalInfoService instance, Int64 _recipient)
+			public static SDSAddressListDC Invoke_getAllAddressList(DRABETROPersonalInfoService instance, Int64 _recipient)
 			{
 				// Same routing, keyed by the name "getAllAddressList".
 				global::System.Collections.Generic.Stack<int> chainOfCommandState = instance.GetChainOfCommandState("getAllAddressList");
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
 			public static global::System.Collections.Generic.List<System.Type> getContactListTypeList = new global::System.Collections.Generic.List<System.Type>(4);
 
 			[DebuggerHidden]
-			public static DRABETROPersonalInfoContactList Invoke_getContactList(DRABETROPersonalInfoService instance, HcmWorker _worker)
+			public static SDSPersonalInfoContactList Invoke_getContactList(DRABETROPersonalInfoService instance, HcmWorker _worker)
 			{
 				// Same routing, keyed by the name "getContactList". The worker record is passed
 				// through as received.
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
 			public static global::System.Collections.Generic.List<System.Type> getManagersTeamListTypeList = new global::System.Collections.Generic.List<System.Type>(4);
 
 			[DebuggerHidden]
-			public static DRABETROManagersTeamList Invoke_getManagersTeamList(DRABETROPersonalInfoService instance, Int64 _recipient)
+			public static SDSManagersTeamList Invoke_getManagersTeamList(DRABETROPersonalInfoService instance, Int64 _recipient)
 			{
 				// Same routing, keyed by the name "getManagersTeamList".
 				global::System.Collections.Generic.Stack<int> chainOfCommandState = instance.GetChainOfCommandState("getManagersTeamList");
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 			public static global::System.Collections.Generic.List<System.Type> getMedicalInsuranceListTypeList = new global::System.Collections.Generic.List<System.Type>(4);
 
 			[DebuggerHidden]
-			public static DRABETROMedicalInsuranceListDC Invoke_getMedicalInsuranceList(DRABETROPersonalInfoService instance, Int64 _recipient, String _insuranceType, String _language, Boolean _isPersonal)
+			public static SDSMedicalInsuranceListDC Invoke_getMedicalInsuranceList(DRABETROPersonalInfoService instance, Int64 _recipient, String _insuranceType, String _language, Boolean _isPersonal)
 			{
 				// Same routing, keyed by the name "getMedicalInsuranceList". All four arguments
 				// keep their order through to the invoker and the standard logic.

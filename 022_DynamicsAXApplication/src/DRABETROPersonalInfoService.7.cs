@@ -203,13 +203,13 @@ namespace Dynamics.AX.Application
         /// Handler signature for the active-employee list. It takes only the instance.
         /// </summary>
         public delegate RALRANORActiveEmployeeDCList fj(DRABETROPersonalInfoService _instance);
-        public delegate DRABETROAddressDC ef(DRABETROPersonalInfoService _instance, DirPartyPostalAddressView partyView);
-        public delegate DRABETROAddressListDC eg(DRABETROPersonalInfoService _instance, long userId);
-        public delegate DRABETROEmployeeListDC ew(DRABETROPersonalInfoService _instance, string pernr);
+        public delegate SDSAddressDC ef(DRABETROPersonalInfoService _instance, DirPartyPostalAddressView partyView);
+        public delegate SDSAddressListDC eg(DRABETROPersonalInfoService _instance, long userId);
+        public delegate SDSEmployeeListDC ew(DRABETROPersonalInfoService _instance, string pernr);
         public delegate DRABETROPersonalLoanListDC eh(DRABETROPersonalInfoService _instance, long userId, bool requestFromEmployee);
         public delegate DRABETROCompetenciesDC ei(DRABETROPersonalInfoService _instance, long userId, string locale);
         public delegate DRABETROPersonalInfoContactDC ej(DRABETROPersonalInfoService _instance, LogisticsElectronicAddress electronicaddress);
-        public delegate DRABETROPersonalInfoContactList ek(DRABETROPersonalInfoService _instance, HcmWorker worker);
+        public delegate SDSPersonalInfoContactList ek(DRABETROPersonalInfoService _instance, HcmWorker worker);
 
         /// <summary>
         /// ‒ A method to get list of Emergency contacts attached/associated to the worker.
@@ -219,14 +219,14 @@ namespace Dynamics.AX.Application
         /// <param name="directoryPartyRecId">Recid of DirPartyTable.</param>
         /// <returns>A list of Emergency Contact data.</returns>
         public delegate RALRANOREmergencyContactListDC fi(DRABETROPersonalInfoService _instance, long PersonnelNumber, string locale, string directoryPartyRecId);
-        public delegate DRABETROMyTeamListDC fh(DRABETROPersonalInfoService _instance, string userId, RALRANOREmployeeDirectoryType searchBy, int page, int pagesize, string searchText);
-        public delegate DRABETROEmploymentVerificationDC et(DRABETROPersonalInfoService _instance, long personalnumber, string locale, string jobType);
+        public delegate SDSMyTeamListDC fh(DRABETROPersonalInfoService _instance, string userId, RALRANOREmployeeDirectoryType searchBy, int page, int pagesize, string searchText);
+        public delegate SDSEmploymentVerificationDC et(DRABETROPersonalInfoService _instance, long personalnumber, string locale, string jobType);
         public delegate DRABETROJobDetailsDC el(DRABETROPersonalInfoService _instance, long personalnumber);
-        public delegate DRABETROManagersTeamList em(DRABETROPersonalInfoService _instance, long personalnumber);
-        public delegate DRABETROMedicalInsuranceListDC en(DRABETROPersonalInfoService _instance, long personalnumber, string locale, string country);
-        public delegate DRABETROMyTeamListDC eo(DRABETROPersonalInfoService _instance, long PersonalNumber);
+        public delegate SDSManagersTeamList em(DRABETROPersonalInfoService _instance, long personalnumber);
+        public delegate SDSMedicalInsuranceListDC en(DRABETROPersonalInfoService _instance, long personalnumber, string locale, string country);
+        public delegate SDSMyTeamListDC eo(DRABETROPersonalInfoService _instance, long PersonalNumber);
         public delegate DRABETROMyTeamListDCV2 fg(DRABETROPersonalInfoService _instance, long PersonalNumber);
-        public delegate DRABETRONotificationListDC ep(DRABETROPersonalInfoService _instance, long personalnumber, string locale, string alertType);
+        public delegate SDSNotificationListDC ep(DRABETROPersonalInfoService _instance, long personalnumber, string locale, string alertType);
         public delegate drabetroPersonalInfoDC eq(DRABETROPersonalInfoService _instance, long personalnumber);
         public delegate DRABETROPersonPhotoData er(DRABETROPersonalInfoService _instance, long personalnumber);
         public delegate DRABETROLookupListDC fd(DRABETROPersonalInfoService _instance, string locale, string lookupType);

@@ -13,12 +13,12 @@ namespace Dynamics.AX.Application
         /// publisher-scope calls use the getAddress names, so traces and scopes show the public
         /// method name, not this internal one.
         /// </summary>
-        public DRABETROAddressDC getAddressInternal(
+        public SDSAddressDC getAddressInternal(
             [In]DirPartyPostalAddressView _dirPartyPostalAddressView)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
-            DRABETROAddressDC drabeTroAddressDC;
+            SDSAddressDC drabeTroAddressDC;
 
             try
             {
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROAddressDC address = null;
+                SDSAddressDC address = null;
 
 
                 // The self-service check runs after the pre handler. Handlers still fire when the
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
 
                 // The view passed in is mapped as is, with no lookup or worker check. The caller
                 // decides which address record is exposed.
-                address = DRABETROAddressDC.newFromTableRecord(_dirPartyPostalAddressView);
+                address = SDSAddressDC.newFromTableRecord(_dirPartyPostalAddressView);
 
                 drabeTroAddressDC = address;
 
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                     cni(xppPrePostArgs);
                     // A post handler may swap the result, and whatever it leaves as the return
                     // value is what the caller receives.
-                    drabeTroAddressDC = (DRABETROAddressDC)xppPrePostArgs.getReturnValue();
+                    drabeTroAddressDC = (SDSAddressDC)xppPrePostArgs.getReturnValue();
                 }
             }
             finally
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
         /// through them, and they reach the internal method by calling next.
         /// </summary>
         [DebuggerHidden]
-        public virtual DRABETROAddressListDC getAllAddressList(
+        public virtual SDSAddressListDC getAllAddressList(
             [In]long _workerRecid)
         {
             if (DRABETROPersonalInfoService.DRABETROPersonalInfoServiceCoCHelper.getAllAddressListList.Count > 0)
@@ -144,12 +144,12 @@ namespace Dynamics.AX.Application
         /// Returns every postal address for the worker's person that is valid at the current UTC
         /// time. If nothing matches, the result is an empty list, not null.
         /// </summary>
-        public DRABETROAddressListDC getAllAddressListInternal(
+        public SDSAddressListDC getAllAddressListInternal(
             [In]long _workerRecid)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
-            DRABETROAddressListDC drabeTroAddressListDC;
+            SDSAddressListDC drabeTroAddressListDC;
 
             try
             {
@@ -170,8 +170,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DRABETROAddressListDC addressList = DRABETROAddressListDC.construct();
-                DRABETROAddressDC     address     = null;
+                SDSAddressListDC addressList = SDSAddressListDC.construct();
+                SDSAddressDC     address     = null;
 
                 DirPartyPostalAddressView dirPartyPostalAddressView = new DirPartyPostalAddressView();
                 utcdatetime               now            = DateTimeUtil.utcNow();
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                 // stored, so later fetches do not overwrite entries already in the list.
                 while (dirPartyPostalAddressView.NextRec())
                 {
-                    address = DRABETROAddressDC.newFromTableRecord(dirPartyPostalAddressView);
+                    address = SDSAddressDC.newFromTableRecord(dirPartyPostalAddressView);
 
                     addressList.addAddressToList(address);
                 }
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(drabeTroAddressListDC);
                     cnk(xppPrePostArgs);
-                    drabeTroAddressListDC = (DRABETROAddressListDC)xppPrePostArgs.getReturnValue();
+                    drabeTroAddressListDC = (SDSAddressListDC)xppPrePostArgs.getReturnValue();
                 }
             }
             finally
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DRABETROPersonalLoanListDC loanList = DRABETROPersonalLoanListDC.construct();
-                DRABETROPersonalLoanDC loan         = null;
+                SDSPersonalLoanDC loan         = null;
 
                 HcmPersonLoan hcmPersonLoan = new HcmPersonLoan();
                 HcmWorker     hcmWorker     = HcmWorker.find(_workerRecid);
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 
                     while (hcmPersonLoan.NextRec())
                     {
-                        loan = DRABETROPersonalLoanDC.newFromTableRecord(hcmPersonLoan);
+                        loan = SDSPersonalLoanDC.newFromTableRecord(hcmPersonLoan);
 
                         loanList.addLoanToList(loan);
                     }
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
 
                     while (hcmPersonLoan.NextRec())
                     {
-                        loan = DRABETROPersonalLoanDC.newFromTableRecord(hcmPersonLoan);
+                        loan = SDSPersonalLoanDC.newFromTableRecord(hcmPersonLoan);
 
                         loanList.addLoanToList(loan);
                     }
@@ -551,17 +551,17 @@ namespace Dynamics.AX.Application
         /// events and enter no publisher scope. They depend on getCompetenciesInternal having done
         /// the check first.
         /// </summary>
-        private DRABETROCompetencies_CertificatesListDC getCompetencies_CertificateList(
+        private SDSCompetencies_CertificatesListDC getCompetencies_CertificateList(
             [In]long _workerRecid)
         {
-            DRABETROCompetencies_CertificatesListDC drabeTroCompetencies_CertificatesListDC;
+            SDSCompetencies_CertificatesListDC drabeTroCompetencies_CertificatesListDC;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getCompetencies_CertificateList", 243UL);
 
-                DRABETROCompetencies_CertificatesListDC _CertificateList = DRABETROCompetencies_CertificatesListDC.construct();
-                DRABETROCompetencies_CertificatesDC     _certificate     = null;
+                SDSCompetencies_CertificatesListDC _CertificateList = SDSCompetencies_CertificatesListDC.construct();
+                SDSCompetencies_CertificatesDC     _certificate     = null;
 
                 // Only Person from the worker is used. It is the key on which certificates are
                 // filtered.
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
                 // holds one entry per matching row.
                 while (hcmPersonCertificate.NextRec())
                 {
-                    _certificate = DRABETROCompetencies_CertificatesDC.newFromTableRecord(hcmPersonCertificate);
+                    _certificate = SDSCompetencies_CertificatesDC.newFromTableRecord(hcmPersonCertificate);
 
                     _CertificateList.addToList(_certificate);
                 }//while
@@ -600,17 +600,17 @@ namespace Dynamics.AX.Application
             return drabeTroCompetencies_CertificatesListDC;
         }
 
-        private DRABETROCompetencies_CourseListDC getCompetencies_CourseList(
+        private SDSCompetencies_CourseListDC getCompetencies_CourseList(
             [In]long _workerRecid)
         {
-            DRABETROCompetencies_CourseListDC drabeTroCompetencies_CourseListDC;
+            SDSCompetencies_CourseListDC drabeTroCompetencies_CourseListDC;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getCompetencies_CourseList", 262UL);
 
-                DRABETROCompetencies_CourseListDC _courseList = DRABETROCompetencies_CourseListDC.construct();
-                DRABETROCompetencies_CoursesDC    _course     = null;
+                SDSCompetencies_CourseListDC _courseList = SDSCompetencies_CourseListDC.construct();
+                SDSCompetencies_CoursesDC    _course     = null;
 
                 // Same person-based lookup as for certificates, here over course records.
                 HcmWorker hcmWorker = HcmWorker.find(_workerRecid);
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
                 // returned.
                 while (hcmPersonCourse.NextRec())
                 {
-                    _course = DRABETROCompetencies_CoursesDC.newFromTableRecord(hcmPersonCourse);
+                    _course = SDSCompetencies_CoursesDC.newFromTableRecord(hcmPersonCourse);
 
                     _courseList.addToList(_course);
                 }//while
@@ -649,17 +649,17 @@ namespace Dynamics.AX.Application
             return drabeTroCompetencies_CourseListDC;
         }
 
-        private DRABETROCompetencies_EducationListDC getCompetencies_EducationList(
+        private SDSCompetencies_EducationListDC getCompetencies_EducationList(
             [In]long _workerRecid)
         {
-            DRABETROCompetencies_EducationListDC drabeTroCompetencies_EducationListDC;
+            SDSCompetencies_EducationListDC drabeTroCompetencies_EducationListDC;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROPersonalInfoService.xpp", "Dynamics.AX.Application.DRABETROPersonalInfoService::getCompetencies_EducationList", 281UL);
 
-                DRABETROCompetencies_EducationListDC _educationList = DRABETROCompetencies_EducationListDC.construct();
-                DRABETROCompetencies_EducationDC    _education     = null;
+                SDSCompetencies_EducationListDC _educationList = SDSCompetencies_EducationListDC.construct();
+                SDSCompetencies_EducationDC    _education     = null;
 
                 // Same person-based lookup, here over education records.
                 HcmWorker hcmWorker = HcmWorker.find(_workerRecid);
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
                 // the select returns the rows.
                 while (hcmPersonEducation.NextRec())
                 {
-                    _education = DRABETROCompetencies_EducationDC.newFromTableRecord(hcmPersonEducation);
+                    _education = SDSCompetencies_EducationDC.newFromTableRecord(hcmPersonEducation);
 
                     _educationList.addToList(_education);
                 }//while

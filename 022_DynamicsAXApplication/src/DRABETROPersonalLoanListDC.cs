@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
         }
 
 		[DebuggerHidden]
-		public virtual void addLoanToList([In] DRABETROPersonalLoanDC _personalLoanDC)
+		public virtual void addLoanToList([In] SDSPersonalLoanDC _personalLoanDC)
 		{
         	if (DRABETROPersonalLoanListDCCoCHelper.addLoanToListList.Count > 0)
         	{
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
         	    addLoanToListBody(_personalLoanDC);
 		}
 
-		public void addLoanToListBody([In] DRABETROPersonalLoanDC _personalLoanDC)
+		public void addLoanToListBody([In] SDSPersonalLoanDC _personalLoanDC)
 		{
 			bool __enteredPublisherScope = false;
 			XppPrePostArgs __prePostArgs = default;
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
 		            {
 		            	__prePostArgs.addArg("_personalLoanDC", _personalLoanDC);
 			            addLoanToListPreHandler(__prePostArgs);
-			            _personalLoanDC = (DRABETROPersonalLoanDC)__prePostArgs.getArg("_personalLoanDC");
+			            _personalLoanDC = (SDSPersonalLoanDC)__prePostArgs.getArg("_personalLoanDC");
                     }
                 }
 			    loanList.addEnd(_personalLoanDC);
@@ -316,10 +316,10 @@ namespace Dynamics.AX.Application
         }
 
 	    [System.Runtime.Serialization.DataMemberAttribute(Name = "parmAddressList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	    public virtual List<DRABETROPersonalLoanDC> __k_parmAddressList
+	    public virtual List<SDSPersonalLoanDC> __k_parmAddressList
         {
-	        get { return List.XppCollectionToDotNetCollection<DRABETROPersonalLoanDC>(parmAddressList()); }
-	        set { parmAddressList(List.DotNetCollectionToXppCollection<DRABETROPersonalLoanDC>(value, Types.Class)); }
+	        get { return List.XppCollectionToDotNetCollection<SDSPersonalLoanDC>(parmAddressList()); }
+	        set { parmAddressList(List.DotNetCollectionToXppCollection<SDSPersonalLoanDC>(value, Types.Class)); }
         }
 
 		public class DRABETROPersonalLoanListDCCoCHelper 
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 			public static List<DRABETROPersonalLoanListDC.ConstructHandler> constructList = new List<DRABETROPersonalLoanListDC.ConstructHandler>(4);
 
 			[DebuggerHidden]
-			public static void addLoanToListNext(DRABETROPersonalLoanListDC instance, DRABETROPersonalLoanDC arg0)
+			public static void addLoanToListNext(DRABETROPersonalLoanListDC instance, SDSPersonalLoanDC arg0)
 			{
 				Stack<int> stack = instance.getCocCallStack("addLoanToList");
 				Stack<int> stack2 = stack;
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
 						{
                             DRABETROPersonalLoanListDC.AddLoanToListHandler handler = addLoanToListList[num];
 							DRABETROPersonalLoanListDC arg = instance;
-							DRABETROPersonalLoanDC arg2 = arg0;
+							SDSPersonalLoanDC arg2 = arg0;
 							Stack<int> stack3 = stack2;
 							stack3.Pop();
 							stack3.Push(num + 1);
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public delegate void AddLoanToListHandler(DRABETROPersonalLoanListDC _this, DRABETROPersonalLoanDC _personalLoanDC);
+		public delegate void AddLoanToListHandler(DRABETROPersonalLoanListDC _this, SDSPersonalLoanDC _personalLoanDC);
 		public delegate DRABETROPersonalLoanListDC ConstructHandler();
 		public delegate List ParmAddressListHandler(DRABETROPersonalLoanListDC _this, List _loanList);
 	}

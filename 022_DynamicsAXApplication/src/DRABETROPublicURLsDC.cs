@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public static DRABETROPublicURLsDC newTableFromRecord(DRABETROPublicURLs _record)
+		public static DRABETROPublicURLsDC newTableFromRecord(SDSPublicURLs _record)
 		{
 			if (DRABETROPublicURLsDCCoCHelper.newTableFromRecordList.Count > 0)
 			{
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
 			return DRABETROPublicURLsDC.newTableFromRecordOriginal(_record);
 		}
 
-		public static DRABETROPublicURLsDC newTableFromRecordOriginal(DRABETROPublicURLs _record)
+		public static DRABETROPublicURLsDC newTableFromRecordOriginal(SDSPublicURLs _record)
 		{
 			XppPrePostArgs eventHandlerArgs = default(XppPrePostArgs);
 
@@ -322,11 +322,11 @@ namespace Dynamics.AX.Application
 						Microsoft.Dynamics.Ax.Xpp.Common record = CastHelper.ObjectToCommon(eventHandlerArgs.getArg("_record")) as Microsoft.Dynamics.Ax.Xpp.Common;
 						if (record != null && record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 						{
-							_record = (DRABETROPublicURLs) record.GetMapTable();
+							_record = (SDSPublicURLs) record.GetMapTable();
 						}
 						else
 						{
-							_record = new DRABETROPublicURLs();
+							_record = new SDSPublicURLs();
 							_record.SetNullCursor();
 						}
 					}
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
 
 		#region Delegates
 		
-		public delegate DRABETROPublicURLsDC NewTableFromRecordDelegate(DRABETROPublicURLs p0);
+		public delegate DRABETROPublicURLsDC NewTableFromRecordDelegate(SDSPublicURLs p0);
 		public delegate string ParmAddressDelegate(DRABETROPublicURLsDC p0, string p1);
 		public delegate LogisticsElectronicAddressMethodType ParmTypeDelegate(DRABETROPublicURLsDC p0, LogisticsElectronicAddressMethodType p1);
 		#endregion
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[System.Diagnostics.DebuggerHidden()]
-			public static DRABETROPublicURLsDC nextNewTableFromRecord(DRABETROPublicURLsDC instance, DRABETROPublicURLs arg0)
+			public static DRABETROPublicURLsDC nextNewTableFromRecord(DRABETROPublicURLsDC instance, SDSPublicURLs arg0)
 			{
 				var indexStack = DRABETROPublicURLsDC.getNewTableFromRecordStack();
 

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         public NoYes multipleRows;
         public string text;
         public string questionId;
-        public DRABETROAnswerCollectionDCList answerCollectionDCList;
+        public SDSAnswerCollectionDCList answerCollectionDCList;
         public NoYes verySatisfied;
         public NoYes satisfied;
         public NoYes acceptable;
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod()]
         [System.Diagnostics.DebuggerHidden]
         [DataMemberAttribute("AnswerCollection")]
-        public virtual DRABETROAnswerCollectionDCList parmAnswerCollectionDCList(DRABETROAnswerCollectionDCList _answerCollectionDCList = null, bool useDefault = true )
+        public virtual SDSAnswerCollectionDCList parmAnswerCollectionDCList(SDSAnswerCollectionDCList _answerCollectionDCList = null, bool useDefault = true )
         {
             if (useDefault)
             {
@@ -844,7 +844,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public DRABETROAnswerCollectionDCList parmAnswerCollectionDCListImpl(DRABETROAnswerCollectionDCList _answerCollectionDCList, bool useDefault = true)
+        public SDSAnswerCollectionDCList parmAnswerCollectionDCListImpl(SDSAnswerCollectionDCList _answerCollectionDCList, bool useDefault = true)
         {
             XppPrePostArgs xppVersionOfArgs = null;
             bool scopeEntered = false;
@@ -861,12 +861,12 @@ namespace Dynamics.AX.Application
                     {
                         xppVersionOfArgs.addArg("_answerCollectionDCList", _answerCollectionDCList);
                         DRABETROQuestionnaireDC.parmAnswerCollectionDCListPreHandler.Invoke(xppVersionOfArgs);
-                        _answerCollectionDCList = (DRABETROAnswerCollectionDCList)xppVersionOfArgs.getArg("_answerCollectionDCList");
+                        _answerCollectionDCList = (SDSAnswerCollectionDCList)xppVersionOfArgs.getArg("_answerCollectionDCList");
                     }
                 }
 
                 answerCollectionDCList = _answerCollectionDCList;
-                DRABETROAnswerCollectionDCList result = answerCollectionDCList;
+                SDSAnswerCollectionDCList result = answerCollectionDCList;
 
                 if (DRABETROQuestionnaireDC.parmAnswerCollectionDCListPostHandler != null)
                 {
@@ -874,7 +874,7 @@ namespace Dynamics.AX.Application
                     xppVersionOfArgs.setReturnValue(result);
                     xppVersionOfArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     DRABETROQuestionnaireDC.parmAnswerCollectionDCListPostHandler.Invoke(xppVersionOfArgs);
-                    result = (DRABETROAnswerCollectionDCList)xppVersionOfArgs.getReturnValue();
+                    result = (SDSAnswerCollectionDCList)xppVersionOfArgs.getReturnValue();
                 }
                 return result;
 
@@ -924,7 +924,7 @@ namespace Dynamics.AX.Application
         /// the <c>newTableFromRecord</c> method.
         /// </remarks>
         [System.Diagnostics.DebuggerHidden]
-        public static DRABETROQuestionnaireDC newTableFromRecord(KMQuestion _question, DRABETROAnswerCollectionDCList _answerCollectionDCList)
+        public static DRABETROQuestionnaireDC newTableFromRecord(KMQuestion _question, SDSAnswerCollectionDCList _answerCollectionDCList)
         {
             if (DRABETROQuestionnaireDCCoCHelper.newTableFromRecordList.Count>0)
             {
@@ -952,7 +952,7 @@ namespace Dynamics.AX.Application
             return newTableFromRecordImpl(_question, _answerCollectionDCList);
         }
 
-        public static DRABETROQuestionnaireDC newTableFromRecordImpl(KMQuestion _question, DRABETROAnswerCollectionDCList _answerCollectionDCList)
+        public static DRABETROQuestionnaireDC newTableFromRecordImpl(KMQuestion _question, SDSAnswerCollectionDCList _answerCollectionDCList)
         {
             XppPrePostArgs xppVersionOfArgs = null;
             bool scopeEntered = false;
@@ -983,7 +983,7 @@ namespace Dynamics.AX.Application
                             id.SetNullCursor();
                         }
                         _question = id;
-                        _answerCollectionDCList=(DRABETROAnswerCollectionDCList)xppVersionOfArgs.getArg("_answerCollectionDCList");
+                        _answerCollectionDCList=(SDSAnswerCollectionDCList)xppVersionOfArgs.getArg("_answerCollectionDCList");
 
                     }
                 }
@@ -1053,11 +1053,11 @@ namespace Dynamics.AX.Application
         }
 
 
-        public delegate DRABETROQuestionnaireDC NewTableFromRecordDelegate(KMQuestion p0, DRABETROAnswerCollectionDCList p1);
+        public delegate DRABETROQuestionnaireDC NewTableFromRecordDelegate(KMQuestion p0, SDSAnswerCollectionDCList p1);
 
         public delegate string ParmAnswerCollectionDelegate(DRABETROQuestionnaireDC p0, string p1);
 
-        public delegate DRABETROAnswerCollectionDCList ParmAnswerCollectionDCListDelegate(DRABETROQuestionnaireDC p0, DRABETROAnswerCollectionDCList p1);
+        public delegate SDSAnswerCollectionDCList ParmAnswerCollectionDCListDelegate(DRABETROQuestionnaireDC p0, SDSAnswerCollectionDCList p1);
 
         public delegate KMQuestionAnswerInputType ParmInputTypeDelegate(DRABETROQuestionnaireDC p0, KMQuestionAnswerInputType p1);
 
@@ -1303,7 +1303,7 @@ namespace Dynamics.AX.Application
                 return instance.parmQuestionIdImpl(arg0, useDefault);
             }
 
-            [System.Diagnostics.DebuggerHidden]public static DRABETROAnswerCollectionDCList nextParmAnswerCollectionDCList(DRABETROQuestionnaireDC instance, DRABETROAnswerCollectionDCList arg0, bool useDefault)
+            [System.Diagnostics.DebuggerHidden]public static SDSAnswerCollectionDCList nextParmAnswerCollectionDCList(DRABETROQuestionnaireDC instance, SDSAnswerCollectionDCList arg0, bool useDefault)
             {
                 System.Collections.Generic.Stack<int> cocCounter = instance.getCocCounter("parmAnswerCollectionDCList");
                 System.Collections.Generic.Stack<int> counter = cocCounter;
@@ -1319,7 +1319,7 @@ namespace Dynamics.AX.Application
                     {
                         DRABETROQuestionnaireDC.ParmAnswerCollectionDCListDelegate delegateToCall = DRABETROQuestionnaireDC.DRABETROQuestionnaireDCCoCHelper.parmAnswerCollectionDCListList[num];
                         DRABETROQuestionnaireDC target = instance;
-                        DRABETROAnswerCollectionDCList argCopy = arg0;
+                        SDSAnswerCollectionDCList argCopy = arg0;
                         System.Collections.Generic.Stack<int> counterCopy = counter;
                         counterCopy.Pop();
                         counterCopy.Push(num + 1);
@@ -1331,7 +1331,7 @@ namespace Dynamics.AX.Application
                 return instance.parmAnswerCollectionDCListImpl(arg0, useDefault);
             }
 
-            [System.Diagnostics.DebuggerHidden]public static DRABETROQuestionnaireDC nextNewTableFromRecord(DRABETROQuestionnaireDC instance, KMQuestion arg0, DRABETROAnswerCollectionDCList arg1)
+            [System.Diagnostics.DebuggerHidden]public static DRABETROQuestionnaireDC nextNewTableFromRecord(DRABETROQuestionnaireDC instance, KMQuestion arg0, SDSAnswerCollectionDCList arg1)
             {
                 System.Collections.Generic.Stack<int> st = DRABETROQuestionnaireDC.getStaticCocCounter();
                 System.Collections.Generic.Stack<int> counter = st;
@@ -1344,7 +1344,7 @@ namespace Dynamics.AX.Application
                     {
                         DRABETROQuestionnaireDC.NewTableFromRecordDelegate delegateToCall = DRABETROQuestionnaireDC.DRABETROQuestionnaireDCCoCHelper.newTableFromRecordList[num];
                         KMQuestion questionCopy = arg0;
-                        DRABETROAnswerCollectionDCList listCopy = arg1;
+                        SDSAnswerCollectionDCList listCopy = arg1;
                         System.Collections.Generic.Stack<int> counterCopy = counter;
                         counterCopy.Pop();
                         counterCopy.Push(num + 1);
@@ -1472,7 +1472,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember (Name = "AnswerCollection")]
         [System .Diagnostics .DebuggerBrowsable (System .Diagnostics .DebuggerBrowsableState .Never )]
-        public virtual DRABETROAnswerCollectionDCList __k_parmAnswerCollectionDCList
+        public virtual SDSAnswerCollectionDCList __k_parmAnswerCollectionDCList
         {
           get
              {

@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList.ConstructDelegate> constructList = new System.Collections.Generic.List<Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList.ConstructDelegate>(4);
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void invokeAddAnswerLineList(DRABETROQuestionnairePersonAnswerLineDCList instance, DRABETROQuestionnairePersonAnswerLineDC arg0)
+            public static void invokeAddAnswerLineList(DRABETROQuestionnairePersonAnswerLineDCList instance, SDSQuestionnairePersonAnswerLineDC arg0)
             {
                 System.Collections.Generic.Stack<int> inst;
                 inst = instance.getCocStack("addAnswerLineList");
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                                 // Increment index on the top element within COC Call Stack
                                 _iStack.Pop();
                                 _iStack.Push((_i1 + 1));
-                                addAnswerLineListList[_i1]((DRABETROQuestionnairePersonAnswerLineDCList)(instance), (DRABETROQuestionnairePersonAnswerLineDC)(arg0));
+                                addAnswerLineListList[_i1]((DRABETROQuestionnairePersonAnswerLineDCList)(instance), (SDSQuestionnairePersonAnswerLineDC)(arg0));
                                 return;
                                 // end invoke COC method
                             }
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void addAnswerLineList([System.Runtime.InteropServices.In] Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC _answerLineDC)
+        public virtual void addAnswerLineList([System.Runtime.InteropServices.In] Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC _answerLineDC)
         {
             if ((Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList.DRABETROQuestionnairePersonAnswerLineDCListCoCHelper.addAnswerLineListList.Count <= 0))
             {
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void addAnswerLineListInner([System.Runtime.InteropServices.In] Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC _answerLineDC)
+        public void addAnswerLineListInner([System.Runtime.InteropServices.In] Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC _answerLineDC)
         {
             bool emitCoverage = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_answerLineDC", _answerLineDC);
                         Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList.addAnswerLineListPreHandler(args);
-                        _answerLineDC = ((Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC)(args.getArg("_answerLineDC")));
+                        _answerLineDC = ((Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC)(args.getArg("_answerLineDC")));
                     }
                 }
 
@@ -493,19 +493,19 @@ namespace Dynamics.AX.Application
         
         [System.Runtime.Serialization.DataMemberAttribute(Name = "AnswersList"), 
          System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC> __k_parmAnswerLineList
+        public virtual System.Collections.Generic.List<Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC> __k_parmAnswerLineList
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC>(((Microsoft.Dynamics.Ax.Xpp.List)(this.parmAnswerLineList())));
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC>(((Microsoft.Dynamics.Ax.Xpp.List)(this.parmAnswerLineList())));
             }
             set
             {
-                this.parmAnswerLineList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.parmAnswerLineList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
             }
         }
         
-        public delegate void AddAnswerLineListDelegate(Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList instance, Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDC _answerLineDC);
+        public delegate void AddAnswerLineListDelegate(Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList instance, Dynamics.AX.Application.SDSQuestionnairePersonAnswerLineDC _answerLineDC);
 
         public delegate Dynamics.AX.Application.DRABETROQuestionnairePersonAnswerLineDCList ConstructDelegate();
 

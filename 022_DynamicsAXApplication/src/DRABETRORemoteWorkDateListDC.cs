@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocCallCounters;
 
-        public delegate void remoteDateListDelegate(DRABETRORemoteWorkDateListDC _instance, DRABETRORemoteWorkDateDC _remoteDateDC);
+        public delegate void remoteDateListDelegate(DRABETRORemoteWorkDateListDC _instance, SDSRemoteWorkDateDC _remoteDateDC);
         public delegate List parmRemoteWorkDateListDelegate(DRABETRORemoteWorkDateListDC _instance, List _remoteDateList);
         public delegate DRABETRORemoteWorkDateListDC constructDelegate();
 
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void remoteDateList(DRABETRORemoteWorkDateDC _remoteDateDC)
+        public virtual void remoteDateList(SDSRemoteWorkDateDC _remoteDateDC)
         {
             // With no chain handlers registered, the counter bookkeeping is skipped entirely and
             // only the body with its pre and post handlers runs.
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void remoteDateListImpl(DRABETRORemoteWorkDateDC _remoteDateDC)
+        public void remoteDateListImpl(SDSRemoteWorkDateDC _remoteDateDC)
         {
             XppPrePostArgs args = null;
             if (remoteDateListPreHandler != null || remoteDateListPostHandler != null)
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                     remoteDateListPreHandler.Invoke(args);
                     // A pre handler may replace the entry before it is added, and the replaced
                     // value is what gets stored and later passed to the post handler.
-                    _remoteDateDC = (DRABETRORemoteWorkDateDC)args.getArg("_remoteDateDC");
+                    _remoteDateDC = (SDSRemoteWorkDateDC)args.getArg("_remoteDateDC");
                 }
             }
 
@@ -306,19 +306,19 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmRemoteWorkDateList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<DRABETRORemoteWorkDateDC> remoteWorkDateListMember
+        public virtual List<SDSRemoteWorkDateDC> remoteWorkDateListMember
         {
             get
             {
                 // The XPP list is converted to a .NET list on every read, so changes made to the
                 // returned copy do not reach the stored list.
-                return List.XppCollectionToDotNetCollection<DRABETRORemoteWorkDateDC>(parmRemoteWorkDateList());
+                return List.XppCollectionToDotNetCollection<SDSRemoteWorkDateDC>(parmRemoteWorkDateList());
             }
             set
             {
                 // Passing false makes the deserialised collection replace the stored list instead
                 // of being ignored in favour of the current one.
-                parmRemoteWorkDateList(List.DotNetCollectionToXppCollection<DRABETRORemoteWorkDateDC>(value, Types.Class), false);
+                parmRemoteWorkDateList(List.DotNetCollectionToXppCollection<SDSRemoteWorkDateDC>(value, Types.Class), false);
             }
         }
 
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
             public static List<constructDelegate> constructList = new List<constructDelegate>(4);
 
             [DebuggerHidden]
-            public static void remoteDateList(DRABETRORemoteWorkDateListDC _instance, DRABETRORemoteWorkDateDC _remoteDateDC)
+            public static void remoteDateList(DRABETRORemoteWorkDateListDC _instance, SDSRemoteWorkDateDC _remoteDateDC)
             {
                 System.Collections.Generic.Stack<int> callStack = _instance.getCoCCallCounter("remoteDateList");
                 System.Collections.Generic.Stack<int> callStackLocal = callStack;

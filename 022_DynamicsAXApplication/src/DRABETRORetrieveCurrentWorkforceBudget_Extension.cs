@@ -142,9 +142,9 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs xppPrePostArg = default(XppPrePostArgs);
             Common common = null;
-            DRABETROUserLevelSecurity drabeTroUserLevelSecurity = null;
-            DRABETROUserLevelSecurity drabeTroUserLevelSecurity2 = null;
-            DRABETROUserLevelSecurity drabeTroUserLevelSecurity3 = null;
+            SDSUserLevelSecurity drabeTroUserLevelSecurity = null;
+            SDSUserLevelSecurity drabeTroUserLevelSecurity2 = null;
+            SDSUserLevelSecurity drabeTroUserLevelSecurity3 = null;
             HcmPositionDetail hcmPositionDetail = null;
             HcmPosition hcmPosition = null;
             bool flag = false;
@@ -169,19 +169,19 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource val = null;
                 common = new Common();
 
-                drabeTroUserLevelSecurity = new DRABETROUserLevelSecurity();
-                drabeTroUserLevelSecurity2 = new DRABETROUserLevelSecurity();
-                drabeTroUserLevelSecurity3 = new DRABETROUserLevelSecurity();
+                drabeTroUserLevelSecurity = new SDSUserLevelSecurity();
+                drabeTroUserLevelSecurity2 = new SDSUserLevelSecurity();
+                drabeTroUserLevelSecurity3 = new SDSUserLevelSecurity();
                 hcmPositionDetail = new HcmPositionDetail();
                 hcmPosition = new HcmPosition();
                 MenuItemMessageAction msgAction = new MenuItemMessageAction();
                 query = (Query)new Query().VerifyKernelClass();
                 drabeTroUserLevelSecurity3.Find(drabeTroUserLevelSecurity3.__tablehandle());
                 drabeTroUserLevelSecurity3.FirstOnly();
-                DRABETROUserLevelSecurity drabeTroUserLevelSecurity4 = drabeTroUserLevelSecurity3;
-                binNode securityTypeNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroUserLevelSecurity4, DRABETROUserLevelSecurity.__k_SecurityType_ID), new valueNode((int)DRABETROUserLevelSecurityType_Values.Forecasting), 18);
-                DRABETROUserLevelSecurity expr = drabeTroUserLevelSecurity3;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(securityTypeNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr, DRABETROUserLevelSecurity.__k_UserId_ID), new valueNode(""), 19), 13), drabeTroUserLevelSecurity3);
+                SDSUserLevelSecurity drabeTroUserLevelSecurity4 = drabeTroUserLevelSecurity3;
+                binNode securityTypeNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroUserLevelSecurity4, SDSUserLevelSecurity.__k_SecurityType_ID), new valueNode((int)DRABETROUserLevelSecurityType_Values.Forecasting), 18);
+                SDSUserLevelSecurity expr = drabeTroUserLevelSecurity3;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(securityTypeNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr, SDSUserLevelSecurity.__k_UserId_ID), new valueNode(""), 19), 13), drabeTroUserLevelSecurity3);
                 drabeTroUserLevelSecurity3.EndFind();
                 if (drabeTroUserLevelSecurity3.RecId == 0)
                 {
@@ -189,15 +189,15 @@ namespace Dynamics.AX.Application
                     msgAction.RecId(drabeTroUserLevelSecurity3.RecId);
                     msgAction.TableName("DRABETROUserLevelSecurity");
                     string jsonResult = FormJsonSerializer.serializeClass(msgAction);
-                    Message.AddAction(MessageSeverity.Warning, PredefinedFunctions.strfmt(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4672"), PredefinedFunctions.Tableid2name(DRABETROUserLevelSecurity.__k_DRABETROUserLevelSecurityId)), "Open", MessageActionType_Values.DisplayMenuItem, jsonResult);
+                    Message.AddAction(MessageSeverity.Warning, PredefinedFunctions.strfmt(LabelHelper.GetLabel("DRABETRO", "@DRABETRO4672"), PredefinedFunctions.Tableid2name(SDSUserLevelSecurity.__k_SDSUserLevelSecurityId)), "Open", MessageActionType_Values.DisplayMenuItem, jsonResult);
                 }
                 val = query.addDataSource(OMOperatingUnit.__k_OMOperatingUnitId);
                 val.addRange(OMOperatingUnit.__k_OMOperatingUnitType_ID).value(PredefinedFunctions.Enum2Str(OMOperatingUnitType_Values.OMDepartment));
                 drabeTroUserLevelSecurity2.Search(drabeTroUserLevelSecurity2.__tablehandle());
-                DRABETROUserLevelSecurity expr2 = drabeTroUserLevelSecurity2;
-                binNode userLevelTypeNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr2, DRABETROUserLevelSecurity.__k_UserLevelType_ID), new valueNode(0), 18);
-                DRABETROUserLevelSecurity expr3 = drabeTroUserLevelSecurity2;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(userLevelTypeNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr3, DRABETROUserLevelSecurity.__k_SecurityType_ID), new valueNode((int)DRABETROUserLevelSecurityType_Values.Forecasting), 18), 13), drabeTroUserLevelSecurity2);
+                SDSUserLevelSecurity expr2 = drabeTroUserLevelSecurity2;
+                binNode userLevelTypeNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr2, SDSUserLevelSecurity.__k_UserLevelType_ID), new valueNode(0), 18);
+                SDSUserLevelSecurity expr3 = drabeTroUserLevelSecurity2;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(userLevelTypeNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr3, SDSUserLevelSecurity.__k_SecurityType_ID), new valueNode((int)DRABETROUserLevelSecurityType_Values.Forecasting), 18), 13), drabeTroUserLevelSecurity2);
                 while (drabeTroUserLevelSecurity2.NextRec())
                 {
                     if (drabeTroUserLevelSecurity2.AllDepartments != NoYes.No)
@@ -208,10 +208,10 @@ namespace Dynamics.AX.Application
                     val.addRange(65534).value(Global.queryValue(drabeTroUserLevelSecurity2.Department));
                 }
                 drabeTroUserLevelSecurity.Search(drabeTroUserLevelSecurity.__tablehandle());
-                DRABETROUserLevelSecurity expr4 = drabeTroUserLevelSecurity;
-                binNode userLevelTypeNode2 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr4, DRABETROUserLevelSecurity.__k_UserLevelType_ID), new valueNode(1), 18);
-                DRABETROUserLevelSecurity expr5 = drabeTroUserLevelSecurity;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(userLevelTypeNode2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr5, DRABETROUserLevelSecurity.__k_SecurityType_ID), new valueNode((int)DRABETROUserLevelSecurityType_Values.Forecasting), 18), 13), drabeTroUserLevelSecurity);
+                SDSUserLevelSecurity expr4 = drabeTroUserLevelSecurity;
+                binNode userLevelTypeNode2 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr4, SDSUserLevelSecurity.__k_UserLevelType_ID), new valueNode(1), 18);
+                SDSUserLevelSecurity expr5 = drabeTroUserLevelSecurity;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(userLevelTypeNode2, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(expr5, SDSUserLevelSecurity.__k_SecurityType_ID), new valueNode((int)DRABETROUserLevelSecurityType_Values.Forecasting), 18), 13), drabeTroUserLevelSecurity);
                 while (drabeTroUserLevelSecurity.NextRec())
                 {
                     if (drabeTroUserLevelSecurity.AllDepartments != NoYes.No)

@@ -840,7 +840,7 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public static DRABETROShiftRequestLinesDC newTableFromRecord(DRABETROShiftRequestLines _shiftRequestLines)
+    public static DRABETROShiftRequestLinesDC newTableFromRecord(SDSShiftRequestLines _shiftRequestLines)
     {
         System.Collections.Generic.List<NewTableFromRecordDelegate> newTableFromRecordList = DRABETROShiftRequestLinesDC.DRABETROShiftRequestLinesDCCoCHelper.newTableFromRecordList;
         if (newTableFromRecordList.Count > 0)
@@ -870,7 +870,7 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
         }
     }
 
-    public static DRABETROShiftRequestLinesDC newTableFromRecordImpl(DRABETROShiftRequestLines _shiftRequestLines)
+    public static DRABETROShiftRequestLinesDC newTableFromRecordImpl(SDSShiftRequestLines _shiftRequestLines)
     {
         XppPrePostArgs args = null;
         bool publisherScope = false;
@@ -890,11 +890,11 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
                     Microsoft.Dynamics.Ax.Xpp.Common argRecord = argValue as Microsoft.Dynamics.Ax.Xpp.Common;
                     if (argRecord != null && argRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        _shiftRequestLines = (DRABETROShiftRequestLines)(object)argRecord.GetMapTable();
+                        _shiftRequestLines = (SDSShiftRequestLines)(object)argRecord.GetMapTable();
                     }
                     else
                     {
-                        _shiftRequestLines = new DRABETROShiftRequestLines();
+                        _shiftRequestLines = new SDSShiftRequestLines();
                         _shiftRequestLines.SetNullCursor();
                     }
                 }
@@ -908,7 +908,7 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
             shiftRequestLinesDC.parmFromDate(_shiftRequestLines.FromDate, false);
             shiftRequestLinesDC.parmToDate(_shiftRequestLines.ToDate, false);
             shiftRequestLinesDC.parmRecid(_shiftRequestLines.RecId, false);
-            shiftRequestLinesDC.parmTableId(DRABETROShiftRequestLines.__k_DRABETROShiftRequestLinesId, false);
+            shiftRequestLinesDC.parmTableId(SDSShiftRequestLines.__k_SDSShiftRequestLinesId, false);
             shiftRequestLinesDC.parmWorkerNameEn(Dynamics.AX.Application.DRABETROGlobal.EnglishName(_shiftRequestLines.Worker), false);
             shiftRequestLinesDC.parmWorkerNameAr(Dynamics.AX.Application.DRABETROGlobal.ArabicName(_shiftRequestLines.Worker), false);
             ret = shiftRequestLinesDC;
@@ -1436,7 +1436,7 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public static DRABETROShiftRequestLinesDC nextNewTableFromRecord(DRABETROShiftRequestLinesDC instance, DRABETROShiftRequestLines arg0)
+        public static DRABETROShiftRequestLinesDC nextNewTableFromRecord(DRABETROShiftRequestLinesDC instance, SDSShiftRequestLines arg0)
         {
             System.Collections.Generic.Stack<int> cocstackList = DRABETROShiftRequestLinesDC.getNewTableFromRecordStack();
             if (cocstackList != null && newTableFromRecordList != null && cocstackList.Count != 0)
@@ -1455,7 +1455,7 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
         }
     }
 
-    public delegate DRABETROShiftRequestLinesDC NewTableFromRecordDelegate(DRABETROShiftRequestLines _shiftRequestLines);
+    public delegate DRABETROShiftRequestLinesDC NewTableFromRecordDelegate(SDSShiftRequestLines _shiftRequestLines);
     public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ParmFromDateDelegate(DRABETROShiftRequestLinesDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate);
     public delegate long ParmRecidDelegate(DRABETROShiftRequestLinesDC instance, long _recid);
     public delegate string ParmShiftDescriptionDelegate(DRABETROShiftRequestLinesDC instance, string _shiftDescription);

@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 		}
 
 		/// <summary>
-		/// Represents method \SDSShiftRequestLinesDCList\new. Performs initialization logic for the current object.
+		/// Represents method \DRABETROShiftRequestLinesDCList\new. Performs initialization logic for the current object.
 		/// </summary>
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
 		protected void @new()

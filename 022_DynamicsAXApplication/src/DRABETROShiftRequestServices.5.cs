@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public virtual DRABETROShiftRequestTypeDCList getShiftRequestTypeList([In] DRABETROShiftNature _shiftNature, [In] string _dataAreaid, [In] string _LanguageId, [DefaultParameterValue(true)][In] bool useDefaultLanguageId)
+        public virtual SDSShiftRequestTypeDCList getShiftRequestTypeList([In] DRABETROShiftNature _shiftNature, [In] string _dataAreaid, [In] string _LanguageId, [DefaultParameterValue(true)][In] bool useDefaultLanguageId)
         {
             if (useDefaultLanguageId)
             {
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROShiftRequestTypeDCList getShiftRequestTypeList_Server([In] DRABETROShiftNature _shiftNature, [In] string _dataAreaid, [In] string _LanguageId, [DefaultParameterValue(true)][In] bool useDefaultLanguageId)
+        public SDSShiftRequestTypeDCList getShiftRequestTypeList_Server([In] DRABETROShiftNature _shiftNature, [In] string _dataAreaid, [In] string _LanguageId, [DefaultParameterValue(true)][In] bool useDefaultLanguageId)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROShiftRequestServices.xpp", "Dynamics.AX.Application.DRABETROShiftRequestServices::getShiftRequestTypeList", 0x33C);
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROShiftRequestTypeDCList drabeTroShiftRequestTypeDCList = DRABETROShiftRequestTypeDCList.construct();
+                SDSShiftRequestTypeDCList drabeTroShiftRequestTypeDCList = SDSShiftRequestTypeDCList.construct();
                 DRABETROShiftRequestTypeDC drabeTroShiftRequestTypeDC = null;
                 DRABETROShiftRequestType drabeTroShiftRequestType = new DRABETROShiftRequestType();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                         drabeTroShiftRequestTypeDCList.addShiftRequestTypeList(drabeTroShiftRequestTypeDC);
                     }
                 }
-                DRABETROShiftRequestTypeDCList result = drabeTroShiftRequestTypeDCList;
+                SDSShiftRequestTypeDCList result = drabeTroShiftRequestTypeDCList;
                 if (gln != null)
                 {
                     xppPrePostArgs.setArg("_shiftNature", _shiftNature);
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     gln(xppPrePostArgs);
-                    result = (DRABETROShiftRequestTypeDCList)xppPrePostArgs.getReturnValue();
+                    result = (SDSShiftRequestTypeDCList)xppPrePostArgs.getReturnValue();
                 }
                 return result;
             }

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [global::System.Diagnostics.DebuggerHidden]
-        public virtual global::Dynamics.AX.Application.DRABETROShiftTimingDCList getShiftTimingList([global::System.Runtime.InteropServices.In] string _timeShiftId, [global::System.Runtime.InteropServices.In] string _dataAreaId, [global::System.Runtime.InteropServices.In] string _languageId, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
+        public virtual global::Dynamics.AX.Application.SDSShiftTimingDCList getShiftTimingList([global::System.Runtime.InteropServices.In] string _timeShiftId, [global::System.Runtime.InteropServices.In] string _dataAreaId, [global::System.Runtime.InteropServices.In] string _languageId, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
         {
             if (a)
             {
@@ -117,11 +117,11 @@ namespace Dynamics.AX.Application
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-        public global::Dynamics.AX.Application.DRABETROShiftTimingDCList gnq([global::System.Runtime.InteropServices.In] string _timeShiftId, [global::System.Runtime.InteropServices.In] string _dataAreaId, [global::System.Runtime.InteropServices.In] string _languageId, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
+        public global::Dynamics.AX.Application.SDSShiftTimingDCList gnq([global::System.Runtime.InteropServices.In] string _timeShiftId, [global::System.Runtime.InteropServices.In] string _dataAreaId, [global::System.Runtime.InteropServices.In] string _languageId, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
         {
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             var isPublisherScopeOpen = false;
-            global::Dynamics.AX.Application.DRABETROShiftTimingDCList result;
+            global::Dynamics.AX.Application.SDSShiftTimingDCList result;
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROShiftRequestServices.xpp", "Dynamics.AX.Application.DRABETROShiftRequestServices::getShiftTimingList", 1475u);
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 global::Dynamics.AX.Application.DRABETROShiftTimingDC drabeTroShiftTimingDC = null;
-                var drabeTroShiftTimingDCList = global::Dynamics.AX.Application.DRABETROShiftTimingDCList.construct();
+                var drabeTroShiftTimingDCList = global::Dynamics.AX.Application.SDSShiftTimingDCList.construct();
                 var mPAttendanceShiftLines = new MPAttendanceShiftLines();
                 _timeShiftId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_timeShiftId, "MPAttendanceShiftId");
                 _dataAreaId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     global::Dynamics.AX.Application.DRABETROShiftRequestServices.gmn(xppPrePostArgs);
-                    result = (DRABETROShiftTimingDCList)xppPrePostArgs.getReturnValue();
+                    result = (SDSShiftTimingDCList)xppPrePostArgs.getReturnValue();
                 }
             }
             finally

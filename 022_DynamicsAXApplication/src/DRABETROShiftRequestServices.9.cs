@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
             /// flag.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static DRABETROShiftRequestTypeDCList getShiftRequestTypeList(DRABETROShiftRequestServices instance, Dynamics.AX.Application.DRABETROShiftNature _shiftNature, System.String _filterText, System.String _language, bool flag)
+            public static SDSShiftRequestTypeDCList getShiftRequestTypeList(DRABETROShiftRequestServices instance, Dynamics.AX.Application.DRABETROShiftNature _shiftNature, System.String _filterText, System.String _language, bool flag)
             {
                 Stack<int> _indices = instance.getCoCInfo("getShiftRequestTypeList");
                 if (_indices != null && getShiftRequestTypeListList != null && _indices.Count > 0)

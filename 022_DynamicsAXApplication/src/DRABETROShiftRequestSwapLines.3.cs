@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROShiftRequestSwapLines : Common
     {
-        public static void insertSwapDtls_Off(String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, Date _shiftEndDate, WeekDays _currOffDay, WeekDays _newOffDay, String _requestId, long _lineRecId, DRABETROShiftTimingTmp _DRABETROShiftTimingTmp, Date _oldOffDate, Date _newOffDate, String _curShiftId, String _newShiftId, bool useDefaultShiftTimingTmp = true, bool useDefaultOldOffDate = true, bool useDefaultNewOffDate = true, bool useDefaultCurShiftId = true, bool useDefaultNewShiftId = true)
+        public static void insertSwapDtls_Off(String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, Date _shiftEndDate, WeekDays _currOffDay, WeekDays _newOffDay, String _requestId, long _lineRecId, SDSShiftTimingTmp _DRABETROShiftTimingTmp, Date _oldOffDate, Date _newOffDate, String _curShiftId, String _newShiftId, bool useDefaultShiftTimingTmp = true, bool useDefaultOldOffDate = true, bool useDefaultNewOffDate = true, bool useDefaultCurShiftId = true, bool useDefaultNewShiftId = true)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             MPShiftSwapDetails swapDetails = default(MPShiftSwapDetails);
@@ -54,14 +54,14 @@ namespace Dynamics.AX.Application
                         // cursor is substituted so that later calls never receive null.
                         object timingTmpArg = CastHelper.ObjectToCommon(prePostArgs.getArg("_DRABETROShiftTimingTmp"));
                         Common timingTmpCommon = timingTmpArg as Common;
-                        DRABETROShiftTimingTmp timingTmp;
+                        SDSShiftTimingTmp timingTmp;
                         if (timingTmpArg != null && timingTmpArg.GetType() != typeof(Common) && timingTmpCommon != null)
                         {
-                            timingTmp = (DRABETROShiftTimingTmp)timingTmpCommon.GetMapTable();
+                            timingTmp = (SDSShiftTimingTmp)timingTmpCommon.GetMapTable();
                         }
                         else
                         {
-                            timingTmp = new DRABETROShiftTimingTmp();
+                            timingTmp = new SDSShiftTimingTmp();
                             timingTmp.SetNullCursor();
                         }
                         _DRABETROShiftTimingTmp = timingTmp;
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
-        public static void insertSwapDtls(String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, WeekDays _currOffDay, WeekDays _newOffDay, Date _oldOffDate, Date _newOffDate, DRABETROShiftSwapNature _swapNature, String _currShiftId, String _newShiftId, long _lineRecId, DRABETROShiftTimingTmp _DRABETROShiftTimingTmp, Date _newSwapDt, bool useDefaultCurrOffDay = true, bool useDefaultNewOffDay = true, bool useDefaultOldOffDate = true, bool useDefaultNewOffDate = true, bool useDefaultSwapNature = true, bool useDefaultCurrShiftId = true, bool useDefaultNewShiftId = true, bool useDefaultLineRecId = true, bool useDefaultShiftTimingTmp = true, bool useDefaultNewSwapDt = true)
+        public static void insertSwapDtls(String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, WeekDays _currOffDay, WeekDays _newOffDay, Date _oldOffDate, Date _newOffDate, DRABETROShiftSwapNature _swapNature, String _currShiftId, String _newShiftId, long _lineRecId, SDSShiftTimingTmp _DRABETROShiftTimingTmp, Date _newSwapDt, bool useDefaultCurrOffDay = true, bool useDefaultNewOffDay = true, bool useDefaultOldOffDate = true, bool useDefaultNewOffDate = true, bool useDefaultSwapNature = true, bool useDefaultCurrShiftId = true, bool useDefaultNewShiftId = true, bool useDefaultLineRecId = true, bool useDefaultShiftTimingTmp = true, bool useDefaultNewSwapDt = true)
         {
             if (useDefaultCurrOffDay)
             {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
             // downstream code working with a table buffer.
             if (useDefaultShiftTimingTmp)
             {
-                DRABETROShiftTimingTmp emptyTimingTmp = new DRABETROShiftTimingTmp();
+                SDSShiftTimingTmp emptyTimingTmp = new SDSShiftTimingTmp();
                 emptyTimingTmp.SetNullCursor();
                 _DRABETROShiftTimingTmp = emptyTimingTmp;
             }

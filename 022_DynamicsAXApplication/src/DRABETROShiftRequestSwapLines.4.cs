@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// last.
         /// </summary>
         [DebuggerHidden]
-        public static void insertSwapDtls([In] string _assignmentId, [In] long _worker, [In] Date _lnFromDate, [In] Date _lnToDate, [In] WeekDays _currOffDay, [In] WeekDays _newOffDay, [In] Date _oldOffDate, [In] Date _newOffDate, [In] DRABETROShiftSwapNature _swapNature, [In] string _currShiftId, [In] string _newShiftId, [In] long _lineRecId, [In] DRABETROShiftTimingTmp _DRABETROShiftTimingTmp)
+        public static void insertSwapDtls([In] string _assignmentId, [In] long _worker, [In] Date _lnFromDate, [In] Date _lnToDate, [In] WeekDays _currOffDay, [In] WeekDays _newOffDay, [In] Date _oldOffDate, [In] Date _newOffDate, [In] DRABETROShiftSwapNature _swapNature, [In] string _currShiftId, [In] string _newShiftId, [In] long _lineRecId, [In] SDSShiftTimingTmp _DRABETROShiftTimingTmp)
         {
             Date defaultSwapDate = default(Date);
             insertSwapDtls(_assignmentId, _worker, _lnFromDate, _lnToDate, _currOffDay, _newOffDay, _oldOffDate, _newOffDate, _swapNature, _currShiftId, _newShiftId, _lineRecId, _DRABETROShiftTimingTmp, defaultSwapDate, false, false, false, false, false, false, false, false, false, true);
@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
         /// Overload taking an explicit swap date; every default flag is false.
         /// </summary>
         [DebuggerHidden]
-        public static void insertSwapDtls([In] string _assignmentId, [In] long _worker, [In] Date _lnFromDate, [In] Date _lnToDate, [In] WeekDays _currOffDay, [In] WeekDays _newOffDay, [In] Date _oldOffDate, [In] Date _newOffDate, [In] DRABETROShiftSwapNature _swapNature, [In] string _currShiftId, [In] string _newShiftId, [In] long _lineRecId, [In] DRABETROShiftTimingTmp _DRABETROShiftTimingTmp, [In] Date _newSwapDt)
+        public static void insertSwapDtls([In] string _assignmentId, [In] long _worker, [In] Date _lnFromDate, [In] Date _lnToDate, [In] WeekDays _currOffDay, [In] WeekDays _newOffDay, [In] Date _oldOffDate, [In] Date _newOffDate, [In] DRABETROShiftSwapNature _swapNature, [In] string _currShiftId, [In] string _newShiftId, [In] long _lineRecId, [In] SDSShiftTimingTmp _DRABETROShiftTimingTmp, [In] Date _newSwapDt)
         {
             insertSwapDtls(_assignmentId, _worker, _lnFromDate, _lnToDate, _currOffDay, _newOffDay, _oldOffDate, _newOffDate, _swapNature, _currShiftId, _newShiftId, _lineRecId, _DRABETROShiftTimingTmp, _newSwapDt, false, false, false, false, false, false, false, false, false, false);
         }
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
         /// Flag parameters only record which optional arguments were supplied; none of them changes
         /// the logic below.
         /// </summary>
-        public static void insertSwapDtlsImpl([In] string _assignmentId, [In] long _worker, [In] Date _lnFromDate, [In] Date _lnToDate, [In] WeekDays _currOffDay, [In] WeekDays _newOffDay, [In] Date _oldOffDate, [In] Date _newOffDate, [In] DRABETROShiftSwapNature _swapNature, [In] string _currShiftId, [In] string _newShiftId, [In] long _lineRecId, [In] DRABETROShiftTimingTmp _DRABETROShiftTimingTmp, [In] Date _newSwapDt, [In, DefaultParameterValue(true)] bool _useDefault1, [In, DefaultParameterValue(true)] bool _useDefault2, [In, DefaultParameterValue(true)] bool _useDefault3, [In, DefaultParameterValue(true)] bool _useDefault4, [In, DefaultParameterValue(true)] bool _useDefault5, [In, DefaultParameterValue(true)] bool _useDefault6, [In, DefaultParameterValue(true)] bool _useDefault7, [In, DefaultParameterValue(true)] bool _useDefault8, [In, DefaultParameterValue(true)] bool _useDefault9, [In, DefaultParameterValue(true)] bool _useDefault10)
+        public static void insertSwapDtlsImpl([In] string _assignmentId, [In] long _worker, [In] Date _lnFromDate, [In] Date _lnToDate, [In] WeekDays _currOffDay, [In] WeekDays _newOffDay, [In] Date _oldOffDate, [In] Date _newOffDate, [In] DRABETROShiftSwapNature _swapNature, [In] string _currShiftId, [In] string _newShiftId, [In] long _lineRecId, [In] SDSShiftTimingTmp _DRABETROShiftTimingTmp, [In] Date _newSwapDt, [In, DefaultParameterValue(true)] bool _useDefault1, [In, DefaultParameterValue(true)] bool _useDefault2, [In, DefaultParameterValue(true)] bool _useDefault3, [In, DefaultParameterValue(true)] bool _useDefault4, [In, DefaultParameterValue(true)] bool _useDefault5, [In, DefaultParameterValue(true)] bool _useDefault6, [In, DefaultParameterValue(true)] bool _useDefault7, [In, DefaultParameterValue(true)] bool _useDefault8, [In, DefaultParameterValue(true)] bool _useDefault9, [In, DefaultParameterValue(true)] bool _useDefault10)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             MPAttendanceShiftLines shiftLines = default(MPAttendanceShiftLines);
@@ -80,14 +80,14 @@ namespace Dynamics.AX.Application
                         // still has an object to work on.
                         object timingArg = CastHelper.ObjectToCommon(prePostArgs.getArg("_DRABETROShiftTimingTmp"));
                         Common timingCommon = timingArg != null && timingArg.GetType() != typeof(Common) ? timingArg as Common : null;
-                        DRABETROShiftTimingTmp timingTmp;
+                        SDSShiftTimingTmp timingTmp;
                         if (timingCommon != null)
                         {
-                            timingTmp = (DRABETROShiftTimingTmp)timingCommon.GetMapTable();
+                            timingTmp = (SDSShiftTimingTmp)timingCommon.GetMapTable();
                         }
                         else
                         {
-                            timingTmp = new DRABETROShiftTimingTmp();
+                            timingTmp = new SDSShiftTimingTmp();
                             timingTmp.SetNullCursor();
                         }
                         _DRABETROShiftTimingTmp = timingTmp;

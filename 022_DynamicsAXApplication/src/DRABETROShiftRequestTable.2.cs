@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                 }
                 MPWorkerShiftAssignment workerShiftAssignment = new MPWorkerShiftAssignment();
                 shiftRequestTable = new DRABETROShiftRequestTable();
-                DRABETROShiftRequestLines shiftRequestLines = new DRABETROShiftRequestLines();
+                SDSShiftRequestLines shiftRequestLines = new SDSShiftRequestLines();
                 // This stays empty until the second loop creates an assignment. The first loop
                 // passes it to FindUpdateAlterShiftForWorker while it is still empty.
                 string shiftAssignmentId = PredefinedFunctions.GetNullString();
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 // and the creation of new ones commit together.
                 PredefinedFunctions.ttsbegin();
                 shiftRequestLines.Search(shiftRequestLines.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestLines, DRABETROShiftRequestLines.__k_RequestId_ID), new valueNode(_shiftRequestId), 18), shiftRequestLines);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestLines, SDSShiftRequestLines.__k_RequestId_ID), new valueNode(_shiftRequestId), 18), shiftRequestLines);
                 // This pass runs over lines only, with no join to the header. Every line carrying
                 // this request id is processed, even if no header row matches.
                 while (shiftRequestLines.NextRec())
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                 shiftRequestLines.Search(shiftRequestLines.__tablehandle());
                 shiftRequestLines.ForUpdate();
                 shiftRequestTable.Join(0, shiftRequestLines, shiftRequestTable.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestTable, DRABETROShiftRequestTable.__k_RequestId_ID), PredefinedFunctions.newFieldExpr(shiftRequestLines, DRABETROShiftRequestLines.__k_RequestId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestTable, DRABETROShiftRequestTable.__k_RequestId_ID), new valueNode(_shiftRequestId), 18), 13), shiftRequestTable);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestTable, DRABETROShiftRequestTable.__k_RequestId_ID), PredefinedFunctions.newFieldExpr(shiftRequestLines, SDSShiftRequestLines.__k_RequestId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(shiftRequestTable, DRABETROShiftRequestTable.__k_RequestId_ID), new valueNode(_shiftRequestId), 18), 13), shiftRequestTable);
                 while (shiftRequestLines.NextRec())
                 {
                     // The new id is truncated to the MPShiftAssignmentId length before being

@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 
 					// Passing an empty timing buffer with a null cursor means the detail carries
 					// no shift timing.
-					DRABETROShiftTimingTmp noShiftTiming = new DRABETROShiftTimingTmp();
+					SDSShiftTimingTmp noShiftTiming = new SDSShiftTimingTmp();
 					noShiftTiming.SetNullCursor();
 
 					DRABETROShiftRequestSwapLines.insertSwapDtls_Off(
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 						continue;
 					}
 
-					DRABETROShiftTimingTmp noShiftTiming = new DRABETROShiftTimingTmp();
+					SDSShiftTimingTmp noShiftTiming = new SDSShiftTimingTmp();
 					noShiftTiming.SetNullCursor();
 
 					DRABETROShiftRequestSwapLines.insertSwapDtls_Off(

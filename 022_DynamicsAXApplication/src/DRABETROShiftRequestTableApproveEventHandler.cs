@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
 
                 WorkflowElementEventArgs lcl_workflowElementEventArgs = _workflowWorkItemsEventArgs.parmWorkflowElementEventArgs();
                 WorkflowContext lcl_WorkflowContext = lcl_workflowElementEventArgs.parmWorkflowContext();
-                DRABETRONotification.WorkflowPushNotificationSubmit(lcl_WorkflowContext.parmTableId(), lcl_WorkflowContext.parmRecId(), lcl_WorkflowContext.parmWorkflowCorrelationId());
+                SDSNotification.WorkflowPushNotificationSubmit(lcl_WorkflowContext.parmTableId(), lcl_WorkflowContext.parmRecId(), lcl_WorkflowContext.parmWorkflowCorrelationId());
 
                 if (createdPostHandler != null)
                 {

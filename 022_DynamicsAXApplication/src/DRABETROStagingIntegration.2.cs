@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				DRABETROEosRequest eosRequest = new DRABETROEosRequest();
-				DRABETROEosSetup eosSetup = new DRABETROEosSetup();
+				SDSEosSetup eosSetup = new SDSEosSetup();
 				MPWorkerTransHeader transHeader = new MPWorkerTransHeader();
 				int line = default(int);
 				string validationMsg = PredefinedFunctions.GetNullString();
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
 								// The message is reset for each request so text from the previous
 								// request is not carried over.
 								validationMsg = EdtHelper.GetEdtStringTruncated("", "DRABETROConversionValMsg");
-								eosSetup = DRABETROEosSetup.find(eosRequest.EosType);
+								eosSetup = SDSEosSetup.find(eosRequest.EosType);
 								((Common)transHeader).Clear();
 								transHeader.TransTypeId = EdtHelper.GetEdtStringTruncated(MPTransactionsSetup.find(eosSetup.ThirdPartyReference).TransTypeId, "MPTransTypeId");
 								transHeader.modifiedField(MPWorkerTransHeader.__k_TransTypeId_ID);

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
 		public static void fun([In] long _refRecid, [In, DefaultParameterValue(true)] bool _optional)
 		{
 			bool flag = false;
-			DRABETROPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = null;
-			DRABETROPeriodicRequestTransWorkers drabeTroPeriodicRequestTransWorkers = null;
+			SDSPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = null;
+			SDSPeriodicRequestTransWorkers drabeTroPeriodicRequestTransWorkers = null;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROStagingIntegration.xpp", "Dynamics.AX.Application.DRABETROStagingIntegration::convertPeriodicRequestToTrans", 1012U);
@@ -37,9 +37,9 @@ namespace Dynamics.AX.Application
 				}
 				DRABETROPeriodicRequestTrans drabeTroPeriodicRequestTrans = new DRABETROPeriodicRequestTrans();
 				DRABETROPeriodicRequestTrans drabeTroPeriodicRequestTrans2 = new DRABETROPeriodicRequestTrans();
-				drabeTroPeriodicRequestTransDependents = new DRABETROPeriodicRequestTransDependents();
-				drabeTroPeriodicRequestTransWorkers = new DRABETROPeriodicRequestTransWorkers();
-				DRABETROPeriodicRequest drabeTroPeriodicRequest = new DRABETROPeriodicRequest();
+				drabeTroPeriodicRequestTransDependents = new SDSPeriodicRequestTransDependents();
+				drabeTroPeriodicRequestTransWorkers = new SDSPeriodicRequestTransWorkers();
+				SDSPeriodicRequest drabeTroPeriodicRequest = new SDSPeriodicRequest();
 				MPWorkerGroupTransaction mPWorkerGroupTransaction = new MPWorkerGroupTransaction();
 				MPWorkerTransHeader mPWorkerTransHeader = new MPWorkerTransHeader();
 				NumberSeq numberSeq = null;
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroPeriodicRequestTrans, PredefinedFunctions.Fieldname2id(drabeTroPeriodicRequestTrans.__tablehandle(), "RecId")), new valueNode(drabeTroPeriodicRequestTrans2.RecId), 18), drabeTroPeriodicRequestTrans);
 									drabeTroPeriodicRequestTrans.EndFind();
 									((Common)mPWorkerGroupTransaction).Clear();
-									drabeTroPeriodicRequest = DRABETROPeriodicRequest.find(drabeTroPeriodicRequestTrans.RequestId);
+									drabeTroPeriodicRequest = SDSPeriodicRequest.find(drabeTroPeriodicRequestTrans.RequestId);
 									// A group number is drawn for every Workers request, but it is
 									// only consumed when there is more than one line.
 									numberSeq = NumberSeq.newGetNumFromCode(NumberSequenceTable.find(MPParameters.numRefMPTransGroup().NumberSequenceId).NumberSequence);
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
 										mPWorkerGroupTransaction.insert();
 									}
 									drabeTroPeriodicRequestTransWorkers.Search(drabeTroPeriodicRequestTransWorkers.__tablehandle());
-									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroPeriodicRequestTransWorkers, DRABETROPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(drabeTroPeriodicRequestTrans.RecId), 18), drabeTroPeriodicRequestTransWorkers);
+									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroPeriodicRequestTransWorkers, SDSPeriodicRequestTransWorkers.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(drabeTroPeriodicRequestTrans.RecId), 18), drabeTroPeriodicRequestTransWorkers);
 									while (drabeTroPeriodicRequestTransWorkers.NextRec())
 									{
 										((Common)mPWorkerTransHeader).Clear();
@@ -214,15 +214,15 @@ namespace Dynamics.AX.Application
 									drabeTroPeriodicRequestTrans.ForUpdate();
 									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroPeriodicRequestTrans, PredefinedFunctions.Fieldname2id(drabeTroPeriodicRequestTrans.__tablehandle(), "RecId")), new valueNode(drabeTroPeriodicRequestTrans2.RecId), 18), drabeTroPeriodicRequestTrans);
 									drabeTroPeriodicRequestTrans.EndFind();
-									drabeTroPeriodicRequest = DRABETROPeriodicRequest.find(drabeTroPeriodicRequestTrans.RequestId);
+									drabeTroPeriodicRequest = SDSPeriodicRequest.find(drabeTroPeriodicRequestTrans.RequestId);
 									// Sums Amount over all dependent lines of the request in one
 									// aggregate read; with no lines the sum is zero.
 									drabeTroPeriodicRequestTransDependents.Find(drabeTroPeriodicRequestTransDependents.__tablehandle());
 									Microsoft.Dynamics.Ax.Xpp.FieldList fieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-									int fieldid = DRABETROPeriodicRequestTransDependents.__k_Amount_ID;
+									int fieldid = SDSPeriodicRequestTransDependents.__k_Amount_ID;
 									fieldList.Add(fieldid, 119);
 									drabeTroPeriodicRequestTransDependents.AggregationList(fieldList);
-									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroPeriodicRequestTransDependents, DRABETROPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(drabeTroPeriodicRequestTrans.RecId), 18), drabeTroPeriodicRequestTransDependents);
+									PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroPeriodicRequestTransDependents, SDSPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID), new valueNode(drabeTroPeriodicRequestTrans.RecId), 18), drabeTroPeriodicRequestTransDependents);
 									drabeTroPeriodicRequestTransDependents.EndFind();
 									((Common)mPWorkerTransHeader).Clear();
 									mPTransactionsSetup = MPTransactionsSetup.find(drabeTroPeriodicRequest.ThirdPartyReference);

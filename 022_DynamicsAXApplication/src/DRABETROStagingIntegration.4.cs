@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
             DRABETROLoanRequest loanRequest;
-            DRABETROLoanSetup loanSetup;
+            SDSLoanSetup loanSetup;
             MPWorkerTransHeader workerTransHeader;
             int i;
             string message;
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 loanRequest = new DRABETROLoanRequest();
-                loanSetup = new DRABETROLoanSetup();
+                loanSetup = new SDSLoanSetup();
                 workerTransHeader = new MPWorkerTransHeader();
                 i = 0;
                 message = PredefinedFunctions.GetNullString();
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                             PredefinedFunctions.ttsbegin();
                             ((Info)XppObjectBase.GetInfologVar()).clear();
                             message = EdtHelper.GetEdtStringTruncated("", "DRABETROConversionValMsg");
-                            loanSetup = DRABETROLoanSetup.find(loanRequest.LoanType);
+                            loanSetup = SDSLoanSetup.find(loanRequest.LoanType);
                             ((Common)(workerTransHeader)).Clear();
                             mPTransactionsSetup = MPTransactionsSetup.find(loanSetup.ThirdPartyReference);
                             workerTransHeader.TransTypeId = EdtHelper.GetEdtStringTruncated(mPTransactionsSetup.TransTypeId, "MPTransTypeId");

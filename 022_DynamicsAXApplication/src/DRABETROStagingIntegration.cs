@@ -157,8 +157,8 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROStagingIntegration.xpp", "Dynamics.AX.Application.DRABETROStagingIntegration::allowanceDeduction", 89u);
-                DRABETROAllowanceDeductionInfo allowanceDeductionInfo = new DRABETROAllowanceDeductionInfo();
-                DRABETROAllowanceDeductionInfo drabeTroAllowanceDeductionInfo = new DRABETROAllowanceDeductionInfo();
+                SDSAllowanceDeductionInfo allowanceDeductionInfo = new SDSAllowanceDeductionInfo();
+                SDSAllowanceDeductionInfo drabeTroAllowanceDeductionInfo = new SDSAllowanceDeductionInfo();
                 MPBenefitWorkerAssignment mPBenefitWorkerAssignment = new MPBenefitWorkerAssignment();
                 System.Int32 updatedCount = 0;
                 System.Int32 j = 0;
@@ -172,20 +172,20 @@ namespace Dynamics.AX.Application
                 mPBenefitWorkerAssignment.Join(3, allowanceDeductionInfo, mPBenefitWorkerAssignment.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), 
-                        PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
-                        MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
+                        PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
+                        MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, 
-                            DRABETROAllowanceDeductionInfo.__k_RefRecId_ID), 18), 13), mPBenefitWorkerAssignment);
+                            SDSAllowanceDeductionInfo.__k_RefRecId_ID), 18), 13), mPBenefitWorkerAssignment);
                 allowanceDeductionInfo.EndFind();
 
                 currentCount = CastHelper.ObjectToInt(allowanceDeductionInfo.RecId);
                 allowanceDeductionInfo.Find(allowanceDeductionInfo.__tablehandle());
                 mPBenefitWorkerAssignment.Join(3, allowanceDeductionInfo, mPBenefitWorkerAssignment.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), 
-                    PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
-                    MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
+                    MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, 
-                        DRABETROAllowanceDeductionInfo.__k_RefRecId_ID), 18), 13), mPBenefitWorkerAssignment);
+                        SDSAllowanceDeductionInfo.__k_RefRecId_ID), 18), 13), mPBenefitWorkerAssignment);
                 allowanceDeductionInfo.DeleteAll();
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DRABETRO", "@DRABETRO358"), currentCount));
                 PredefinedFunctions.ttsbegin();
@@ -193,11 +193,11 @@ namespace Dynamics.AX.Application
                 allowanceDeductionInfo.ForUpdate();
                 mPBenefitWorkerAssignment.Join(0, allowanceDeductionInfo, mPBenefitWorkerAssignment.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), 
-                    PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
-                    MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
+                    MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, 
-                        DRABETROAllowanceDeductionInfo.__k_RefRecId_ID), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment.__tablehandle(), 
-                        "recVersion")), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_RefRecVersionId_ID), 19), 13), mPBenefitWorkerAssignment);
+                        SDSAllowanceDeductionInfo.__k_RefRecId_ID), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(mPBenefitWorkerAssignment.__tablehandle(), 
+                        "recVersion")), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_RefRecVersionId_ID), 19), 13), mPBenefitWorkerAssignment);
                 while (allowanceDeductionInfo.NextRec())
                 {
                     allowanceDeductionInfo.Amount = mPBenefitWorkerAssignment.AmountCur;
@@ -216,10 +216,10 @@ namespace Dynamics.AX.Application
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DRABETRO", "@DRABETRO356"), updatedCount));
                 mPBenefitWorkerAssignment.Search(mPBenefitWorkerAssignment.__tablehandle());
                 allowanceDeductionInfo.Join(3, mPBenefitWorkerAssignment, allowanceDeductionInfo.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_Worker_ID), 
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_Worker_ID), 
                     PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, MPBenefitWorkerAssignment.__k_Worker_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, 
-                    MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, DRABETROAllowanceDeductionInfo.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(
+                    MPBenefitWorkerAssignment.__k_MPBenefitId_ID), PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_BenefitId_ID), 18), 13), PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newFieldExpr(allowanceDeductionInfo, SDSAllowanceDeductionInfo.__k_RefRecId_ID), PredefinedFunctions.newFieldExpr(mPBenefitWorkerAssignment, PredefinedFunctions.Fieldname2id(
                         mPBenefitWorkerAssignment.__tablehandle(), "RecId")), 18), 13), allowanceDeductionInfo);
                 while (mPBenefitWorkerAssignment.NextRec())
                 {

@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
 
                 BusinessProcessTask task__1 = new BusinessProcessTask();
                 DRABETROServiceMessageDC retVal__2 = null;
-                DRABETROTasksStatusLog taskstatus__3 = new DRABETROTasksStatusLog();
+                SDSTasksStatusLog taskstatus__3 = new SDSTasksStatusLog();
                 string returnVal__4 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 _reasonCode = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reasonCode, @"HcmReasonCodeId");
                 _comment = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_comment, @"Description255");

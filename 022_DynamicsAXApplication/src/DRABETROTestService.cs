@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 		public string getNameCore()
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __pre_args = default;
-			Dynamics.AX.Application.DRABETROTestTable _DRABETROTestTable = default;
+			Dynamics.AX.Application.SDSTestTable _DRABETROTestTable = default;
 			bool entered = false;
 			string ret;
 			try
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 				}
 
 				string name = PredefinedFunctions.GetNullString();
-				_DRABETROTestTable = new Dynamics.AX.Application.DRABETROTestTable();
+				_DRABETROTestTable = new Dynamics.AX.Application.SDSTestTable();
 				_DRABETROTestTable.Find(_DRABETROTestTable.__tablehandle());
 				_DRABETROTestTable.FirstOnly();
 				_DRABETROTestTable.EndFind();

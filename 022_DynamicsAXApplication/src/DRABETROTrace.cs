@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     int i;
                     for (i = 1; i <= Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen(callStack); i++)
                     {
-                        DRABETROTraceTable table = new DRABETROTraceTable();
+                        SDSTraceTable table = new SDSTraceTable();
 
                         table.CallStack = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(callStack, i)), "Notes");
                         table.Session = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.sessionid()), "Description");

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     {
         public List userDeviceList;
         
-        public delegate void addUserDeviceListDelegate(DRABETROUserDeviceDCList _instance, DRABETROUserDeviceDC _param0);
+        public delegate void addUserDeviceListDelegate(DRABETROUserDeviceDCList _instance, SDSUserDeviceDC _param0);
         
         public delegate List parmUserDeviceListDelegate(DRABETROUserDeviceDCList _instance, List _param0);
         
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<constructDelegate> constructList = new System.Collections.Generic.List<constructDelegate>(4);
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void addUserDeviceList(DRABETROUserDeviceDCList _instance, DRABETROUserDeviceDC _param0)
+            public static void addUserDeviceList(DRABETROUserDeviceDCList _instance, SDSUserDeviceDC _param0)
             {
                 System.Collections.Generic.Stack<int> localDepth = _instance.getDepth("addUserDeviceList");
                 System.Collections.Generic.Stack<int> depth = localDepth;
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                             {
                     var del = addUserDeviceListList[index];
                     DRABETROUserDeviceDCList _tmp_instance = _instance;
-                    DRABETROUserDeviceDC _tmp__param0 = _param0;
+                    SDSUserDeviceDC _tmp__param0 = _param0;
                     System.Collections.Generic.Stack<int> _tmp_depth = depth;
                     _tmp_depth.Pop();
                     _tmp_depth.Push(index + 1);
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void addUserDeviceList([System.Runtime.InteropServices.In] DRABETROUserDeviceDC _userDeviceDC)
+        public virtual void addUserDeviceList([System.Runtime.InteropServices.In] SDSUserDeviceDC _userDeviceDC)
         {
             if (DRABETROUserDeviceDCListCoCHelper.addUserDeviceListList.Count <= 0)
             {
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void addUserDeviceList_Base([System.Runtime.InteropServices.In] DRABETROUserDeviceDC _userDeviceDC)
+        public void addUserDeviceList_Base([System.Runtime.InteropServices.In] SDSUserDeviceDC _userDeviceDC)
         {
             bool publisherScopeOpened = false;
             XppPrePostArgs eventArgs = default(XppPrePostArgs);
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                     {
                         eventArgs.addArg("_userDeviceDC", _userDeviceDC);
                         addUserDeviceListPreHandler(eventArgs);
-                        _userDeviceDC = (DRABETROUserDeviceDC)eventArgs.getArg("_userDeviceDC");
+                        _userDeviceDC = (SDSUserDeviceDC)eventArgs.getArg("_userDeviceDC");
                     }
                 }
 userDeviceList.addEnd(_userDeviceDC);
@@ -463,15 +463,15 @@ userDeviceList = _UserDeviceList;
         
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmUserDeviceList")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<DRABETROUserDeviceDC> __k_parmUserDeviceList
+        public virtual System.Collections.Generic.List<SDSUserDeviceDC> __k_parmUserDeviceList
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROUserDeviceDC>(((List)(this.parmUserDeviceList())));
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSUserDeviceDC>(((List)(this.parmUserDeviceList())));
             }
             set
             {
-                this.parmUserDeviceList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<DRABETROUserDeviceDC>(value, Types.Class));
+                this.parmUserDeviceList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<SDSUserDeviceDC>(value, Types.Class));
             }
         }
     }

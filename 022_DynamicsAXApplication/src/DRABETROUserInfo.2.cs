@@ -47,8 +47,8 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROUserInfo userInfo = new DRABETROUserInfo();
-                DRABETROBaseCryptography_Userprofile cryptography = new DRABETROBaseCryptography_Userprofile();
-                DRABETROUserOTP userOtp = new DRABETROUserOTP();
+                SDSBaseCryptography_Userprofile cryptography = new SDSBaseCryptography_Userprofile();
+                SDSUserOTP userOtp = new SDSUserOTP();
                 // Values are truncated to their EDT lengths again here because the pre-event
                 // handlers may have replaced them with longer strings.
                 _userId = EdtHelper.GetEdtStringTruncated(_userId, "DRABETROUserId");
@@ -109,9 +109,9 @@ namespace Dynamics.AX.Application
                         }
                         userOtp.Find(userOtp.__tablehandle());
                         userOtp.FirstOnly();
-                        binNode workerMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userOtp, DRABETROUserOTP.__k_Worker_ID), new valueNode(userInfo.Worker), 18);
-                        binNode otpTypeMatch = PredefinedFunctions.newBinNode(workerMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userOtp, DRABETROUserOTP.__k_OTPType_ID), new valueNode((int)otpType), 18), 13);
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(otpTypeMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userOtp, DRABETROUserOTP.__k_OTPNumber_ID), new valueNode(_otpNumber), 18), 13), userOtp);
+                        binNode workerMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userOtp, SDSUserOTP.__k_Worker_ID), new valueNode(userInfo.Worker), 18);
+                        binNode otpTypeMatch = PredefinedFunctions.newBinNode(workerMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userOtp, SDSUserOTP.__k_OTPType_ID), new valueNode((int)otpType), 18), 13);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(otpTypeMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userOtp, SDSUserOTP.__k_OTPNumber_ID), new valueNode(_otpNumber), 18), 13), userOtp);
                         userOtp.EndFind();
                         // With no matching code record the method throws rather than returning a
                         // message. This differs from the other failure paths, which return a label

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public virtual void addUserNameList(
-        [System.Runtime.InteropServices.InAttribute()] DRABETROUserNameDC _userNameDC)
+        [System.Runtime.InteropServices.InAttribute()] SDSUserNameDC _userNameDC)
         {
             if (DRABETROUserNameDCListCoCHelper.addUserNameListList.Count > 0)
             {
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
         }
 
         public void addUserNameListCore(
-        [System.Runtime.InteropServices.InAttribute()] DRABETROUserNameDC _userNameDC)
+        [System.Runtime.InteropServices.InAttribute()] SDSUserNameDC _userNameDC)
         {
             bool __ccb = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = null;
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
                         eventArgs.addArg(
                         "_userNameDC", _userNameDC);
                         Dynamics.AX.Application.DRABETROUserNameDCList.preAddUserNameList(eventArgs);
-                        _userNameDC = (AX.Application.DRABETROUserNameDC)eventArgs.getArg("_userNameDC");
+                        _userNameDC = (AX.Application.SDSUserNameDC)eventArgs.getArg("_userNameDC");
                     }
                 }
 
@@ -398,11 +398,11 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmUserNameList")]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<DRABETROUserNameDC> __k_parmUserNameList
+        public virtual System.Collections.Generic.List<SDSUserNameDC> __k_parmUserNameList
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROUserNameDC>(
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSUserNameDC>(
                 (Microsoft.Dynamics.Ax.Xpp.List)this.parmUserNameList(null, true));
             }
 
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static void callAddUserNameList(
             DRABETROUserNameDCList instance,
-            Dynamics.AX.Application.DRABETROUserNameDC arg0)
+            Dynamics.AX.Application.SDSUserNameDC arg0)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainStack("addUserNameList");
                 if (stack != null && DRABETROUserNameDCListCoCHelper.addUserNameListList != null &&
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddUserNameListHandler(Dynamics.AX.Application.DRABETROUserNameDCList p0, Dynamics.AX.Application.DRABETROUserNameDC p1);
+        public delegate void AddUserNameListHandler(Dynamics.AX.Application.DRABETROUserNameDCList p0, Dynamics.AX.Application.SDSUserNameDC p1);
 
         public delegate Dynamics.AX.Application.DRABETROUserNameDCList ConstructHandler();
 

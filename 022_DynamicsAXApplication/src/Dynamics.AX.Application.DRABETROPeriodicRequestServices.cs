@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                 // Label text is resolved in the caller's language before any truncation of
                 // _LanguageId. Later code uses the truncated value.
                 string description = EdtHelper.GetEdtStringTruncated(SysLabel.labelId2String2("@DRABETRO565", _LanguageId), "Description");
-                DRABETROPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = new DRABETROPeriodicRequestTransDependents();
+                SDSPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = new SDSPeriodicRequestTransDependents();
                 DRABETROServiceMessageDC serviceMessage = null;
                 _dependentId = EdtHelper.GetEdtStringTruncated(_dependentId, "MPDependentId");
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
 
                     binNode _qEqualOperator = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(
                             drabeTroPeriodicRequestTransDependents,
-                            DRABETROPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID),
+                            SDSPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID),
                         new valueNode(_refRecid),
                         EqualOperator);
 
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qEqualOperator,
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(
                                     drabeTroPeriodicRequestTransDependents,
-                                    DRABETROPeriodicRequestTransDependents.__k_Dependent_ID),
+                                    SDSPeriodicRequestTransDependents.__k_Dependent_ID),
                                 new valueNode(MPDependents.find(_dependentId).RecId),
                                 EqualOperator), LogicalAndOperator),
                         drabeTroPeriodicRequestTransDependents);
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public virtual DRABETRODependentEducationFullAmountDC getFullAmountForDependentEducation([In]long _refRecId, [In]string _dependentId, [In]string _dataAreaId)
+        public virtual SDSDependentEducationFullAmountDC getFullAmountForDependentEducation([In]long _refRecId, [In]string _dependentId, [In]string _dataAreaId)
         {
             // Same dispatch as above: the direct body when nothing wraps this method, otherwise
             // the wrapper chain tracked by a depth stack.
@@ -384,12 +384,12 @@ namespace Dynamics.AX.Application
         /// Decides whether a dependent's education claim on a request line is limited to the year's
         /// remaining balance. Returns a flag, a contract type and the amount.
         /// </summary>
-        public DRABETRODependentEducationFullAmountDC getFullAmountForDependentEducation_ExtensionInstrumentedMethod([In]long _refRecId, [In]string _dependentId, [In]string _dataAreaId)
+        public SDSDependentEducationFullAmountDC getFullAmountForDependentEducation_ExtensionInstrumentedMethod([In]long _refRecId, [In]string _dependentId, [In]string _dataAreaId)
         {
             // Zero is passed as the amount whenever the claim is not limited to a balance.
             int noAmount = 0;
             bool c = false;
-            DRABETRODependentEducationFullAmountDC fullAmount;
+            SDSDependentEducationFullAmountDC fullAmount;
             XppPrePostArgs XppPrePostArguments = default(XppPrePostArgs);
 
             try
@@ -419,12 +419,12 @@ namespace Dynamics.AX.Application
 
                 using (IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId))
                 {
-                    DRABETRODependentEducationFullAmountDC result = null;
+                    SDSDependentEducationFullAmountDC result = null;
                     // The request line is found by RecId and its header through the line's
                     // RequestId. If the line is missing, the header lookup uses an empty id, and a
                     // nature other than Education falls through to the unrestricted result.
                     DRABETROPeriodicRequestTrans trans = DRABETROPeriodicRequestTrans.findRecId(_refRecId);
-                    DRABETROPeriodicRequest request = DRABETROPeriodicRequest.find(trans.RequestId);
+                    SDSPeriodicRequest request = SDSPeriodicRequest.find(trans.RequestId);
                     MPLegalCommitment legCommit = new MPLegalCommitment();
                     MPGradeBenefits grade = new MPGradeBenefits();
                     decimal balanceAmount = new decimal(0);
@@ -443,16 +443,16 @@ namespace Dynamics.AX.Application
                         if (grade.ApplyForFullAmountInAYear != NoYes.No)
                         {
                             balanceAmount = getBalanceAmount(trans, _dependentId);
-                            result = DRABETRODependentEducationFullAmountDC.newFromTableRecord(false, DRABETROPeriodicEducationContractType.Recur, balanceAmount);
+                            result = SDSDependentEducationFullAmountDC.newFromTableRecord(false, DRABETROPeriodicEducationContractType.Recur, balanceAmount);
                         }
                         else
                         {
-                            result = DRABETRODependentEducationFullAmountDC.newFromTableRecord(true, DRABETROPeriodicEducationContractType.None, noAmount);
+                            result = SDSDependentEducationFullAmountDC.newFromTableRecord(true, DRABETROPeriodicEducationContractType.None, noAmount);
                         }
                     }
                     else
                     {
-                        result = DRABETRODependentEducationFullAmountDC.newFromTableRecord(true, DRABETROPeriodicEducationContractType.None, noAmount);
+                        result = SDSDependentEducationFullAmountDC.newFromTableRecord(true, DRABETROPeriodicEducationContractType.None, noAmount);
                     }
 
                     fullAmount = result;
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                     XppPrePostArguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostArguments.setReturnValue(fullAmount);
                     giq(XppPrePostArguments);
-                    fullAmount = (DRABETRODependentEducationFullAmountDC)XppPrePostArguments.getReturnValue();
+                    fullAmount = (SDSDependentEducationFullAmountDC)XppPrePostArguments.getReturnValue();
                 }
                 #endregion
             }
@@ -494,13 +494,13 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROPeriodicRequestServices.xpp", @"Dynamics.AX.Application.DRABETROPeriodicRequestServices::getBalanceAmount", 1962u);
-                DRABETROPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = new DRABETROPeriodicRequestTransDependents();
+                SDSPeriodicRequestTransDependents drabeTroPeriodicRequestTransDependents = new SDSPeriodicRequestTransDependents();
                 // The dependent is looked up with the untruncated id, and the id is truncated on
                 // the next line. Only the truncated value is used after that.
                 MPDependents mPDependents = MPDependents.find(_dependentId);
                 _dependentId = EdtHelper.GetEdtStringTruncated(_dependentId, "MPDependentId");
 
-                DRABETROPeriodicRequestTransDependents transDependentsCursor = new DRABETROPeriodicRequestTransDependents();
+                SDSPeriodicRequestTransDependents transDependentsCursor = new SDSPeriodicRequestTransDependents();
                 // A null cursor is an in-memory buffer with no row behind it. The fields set below
                 // are never inserted; the record only serves to compute Balance.
                 transDependentsCursor.SetNullCursor();
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
                 // modifiedField runs the table's field-change logic as if the field were edited,
                 // which can fill dependent fields such as Balance; assigning the field alone would
                 // skip that logic.
-                drabeTroPeriodicRequestTransDependents.modifiedField(DRABETROPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID);
+                drabeTroPeriodicRequestTransDependents.modifiedField(SDSPeriodicRequestTransDependents.__k_DRABETROPeriodicRequestTrans_ID);
                 // The period is always the current calendar year from today's date, not the year
                 // of the request date, so the balance can differ for a request made in one year
                 // and checked in the next.
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
                 // Dependent and period are set before this second modifiedField call, so whatever
                 // it computes sees the request line, the year and the dependent together. Keep
                 // this order when adding fields.
-                drabeTroPeriodicRequestTransDependents.modifiedField(DRABETROPeriodicRequestTransDependents.__k_Dependent_ID);
+                drabeTroPeriodicRequestTransDependents.modifiedField(SDSPeriodicRequestTransDependents.__k_Dependent_ID);
                 result = drabeTroPeriodicRequestTransDependents.Balance;
             }
             finally

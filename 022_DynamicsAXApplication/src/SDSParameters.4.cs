@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
             HcmPositionHierarchyType hcmType = null;
             HcmPositionWorkerAssignment hcmPosWorker = null;
             HcmWorker hcmWorker = null;
-            SDSAlternateWorkers alternateWorkers = null;
+            DRABETROAlternateWorkers alternateWorkers = null;
             List result;
             #region Instrumentation
             try
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 hcmWorker = new HcmWorker();
 
                 List                listWorkers         = new List( Types.Int64);
-                alternateWorkers    = new SDSAlternateWorkers();
+                alternateWorkers    = new DRABETROAlternateWorkers();
 
                 // The mode branches below are separate ifs, not else-ifs. DirectandIndirect runs
                 // both the Direct and the Indirect block, and the alternates are added after the
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                         listWorkers.addEnd( 0);//0 indicates no workers found.
                     }
                 }
-                // Indirect mode reads delegated alternates from SDSAlternateWorkers rows whose
+                // Indirect mode reads delegated alternates from DRABETROAlternateWorkers rows whose
                 // Worker is the reference worker.
                 if(inqueryBy == SDSAlternativeWorkerType.Indirect || inqueryBy == SDSAlternativeWorkerType.DirectandIndirect)
                 {
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                         alternateWorkers.Search(alternateWorkers.__tablehandle());
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(alternateWorkers, SDSAlternateWorkers.__k_Worker_ID),
+                                PredefinedFunctions.newFieldExpr(alternateWorkers, DRABETROAlternateWorkers.__k_Worker_ID),
                                 new valueNode(_refWorker),
                                 opEqual),
                             alternateWorkers);
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(hcmWorker, PredefinedFunctions.Fieldname2id(hcmWorker.__tablehandle(), "RecId")),
-                                PredefinedFunctions.newFieldExpr(alternateWorkers, SDSAlternateWorkers.__k_AlternateWorker_ID),
+                                PredefinedFunctions.newFieldExpr(alternateWorkers, DRABETROAlternateWorkers.__k_AlternateWorker_ID),
                                 opEqual),
                             hcmWorker);
 

@@ -936,7 +936,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSPaySlipInfoDC newTableFromRecord([In] SDSPayslipInfo _paySlipInfo)
+        public static SDSPaySlipInfoDC newTableFromRecord([In] DRABETROPayslipInfo _paySlipInfo)
         {
             if (SDSPaySlipInfoDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -961,7 +961,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static SDSPaySlipInfoDC newTableFromRecordCore([In] SDSPayslipInfo _paySlipInfo)
+        public static SDSPaySlipInfoDC newTableFromRecordCore([In] DRABETROPayslipInfo _paySlipInfo)
         {
             XppPrePostArgs e = null;
             bool inScope = false;
@@ -985,11 +985,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common common = argument as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (common != null && common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _paySlipInfo = (SDSPayslipInfo)common.GetMapTable();
+                            _paySlipInfo = (DRABETROPayslipInfo)common.GetMapTable();
                         }
                         else
                         {
-                            SDSPayslipInfo emptyPaySlipInfo = new SDSPayslipInfo();
+                            DRABETROPayslipInfo emptyPaySlipInfo = new DRABETROPayslipInfo();
                             emptyPaySlipInfo.SetNullCursor();
                             _paySlipInfo = emptyPaySlipInfo;
                         }
@@ -1629,7 +1629,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden()]
-            public static SDSPaySlipInfoDC invokeNewTableFromRecord(SDSPaySlipInfoDC instance, SDSPayslipInfo arg0)
+            public static SDSPaySlipInfoDC invokeNewTableFromRecord(SDSPaySlipInfoDC instance, DRABETROPayslipInfo arg0)
             {
                 Stack<int> callStack = SDSPaySlipInfoDC.getNewTableFromRecordStack();
                 if (callStack != null && newTableFromRecordList != null && callStack.Count != 0)
@@ -1686,7 +1686,7 @@ namespace Dynamics.AX.Application
 
         public delegate SDSPaySlipInfoDC newTableFromPayrollDelegate(MPPayCycles p0);
 
-        public delegate SDSPaySlipInfoDC newTableFromRecordDelegate(SDSPayslipInfo p0);
+        public delegate SDSPaySlipInfoDC newTableFromRecordDelegate(DRABETROPayslipInfo p0);
 
         public delegate SDSPaySlipInfoDC newTableRecordDelegate(Date p0, int p1, string p2, string p3, string p4
         , string p5, Date p6, int p7);

@@ -71,11 +71,11 @@ namespace Dynamics.AX.Application
 		#endregion
 
 		/// <summary>
-		/// Adds a SDSPaySlipLineInfoDC at the end of the collection.
+		/// Adds a DRABETROPaySlipLineInfoDC at the end of the collection.
 		/// </summary>
-		/// <param name = "_paySlipLineInfoDC">SDSPaySlipLineInfoDC to add.</param>
+		/// <param name = "_paySlipLineInfoDC">DRABETROPaySlipLineInfoDC to add.</param>
 		[DebuggerHidden]
-		public virtual void addPaySlipLineInfoList([In] SDSPaySlipLineInfoDC _paySlipLineInfoDC)
+		public virtual void addPaySlipLineInfoList([In] DRABETROPaySlipLineInfoDC _paySlipLineInfoDC)
 		{
 			// With no extensions registered the chain bookkeeping is skipped entirely.
 			if (SDSPaySlipLineInfoListDCCoCHelper.addPaySlipLineInfoListList.Count <= 0)
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public void addPaySlipLineInfoListBase([In] SDSPaySlipLineInfoDC _paySlipLineInfoDC)
+		public void addPaySlipLineInfoListBase([In] DRABETROPaySlipLineInfoDC _paySlipLineInfoDC)
 		{
 			paySlipLineInfoList.addEnd(_paySlipLineInfoDC);
 		}
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
 					// List of the types of the instances on which to execute addPaySlipLineInfoList
 					public static List<Type> addPaySlipLineInfoListTypeList = new List<Type>(4);
 	
-								public delegate void addPaySlipLineInfoListDelegate(SDSPaySlipLineInfoListDC _instance, SDSPaySlipLineInfoDC _paySlipLineInfoDC);
+								public delegate void addPaySlipLineInfoListDelegate(SDSPaySlipLineInfoListDC _instance, DRABETROPaySlipLineInfoDC _paySlipLineInfoDC);
 					#endregion
 	
 	
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
 					#endregion
 
 			[DebuggerHidden]
-			public static void addPaySlipLineInfoListNext(SDSPaySlipLineInfoListDC _instance, SDSPaySlipLineInfoDC _paySlipLineInfoDC)
+			public static void addPaySlipLineInfoListNext(SDSPaySlipLineInfoListDC _instance, DRABETROPaySlipLineInfoDC _paySlipLineInfoDC)
 			{
 				Stack<int> position = _instance.chainPosition("addPaySlipLineInfoList");
 				if (position != null && addPaySlipLineInfoListList != null && position.Count != 0)

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void payslipDetailList([In] SDSPayslipDetailDC _payslipDetailDC)
+        public virtual void payslipDetailList([In] DRABETROPayslipDetailDC _payslipDetailDC)
         {
             if (SDSPayslipDetailListDCCoCHelper.payslipDetailListList.Count <= 0)
             {
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void payslipDetailListOriginal([In] SDSPayslipDetailDC _payslipDetailDC)
+        public void payslipDetailListOriginal([In] DRABETROPayslipDetailDC _payslipDetailDC)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             Boolean cocPublisherStackHasElements = false;
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_payslipDetailDC", _payslipDetailDC);
                         payslipDetailListPreHandler.Invoke(args);
-                        _payslipDetailDC = (SDSPayslipDetailDC)args.getArg("_payslipDetailDC"); 
+                        _payslipDetailDC = (DRABETROPayslipDetailDC)args.getArg("_payslipDetailDC"); 
                     }
                 }
                 this.payslipDetails.addEnd(_payslipDetailDC);
@@ -335,19 +335,19 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = "parmPayslipDetailList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSPayslipDetailDC> __k_parmPayslipDetailList
+        public virtual List<DRABETROPayslipDetailDC> __k_parmPayslipDetailList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSPayslipDetailDC>(this.parmPayslipDetailList());
+                return List.XppCollectionToDotNetCollection<DRABETROPayslipDetailDC>(this.parmPayslipDetailList());
             }
             set
             {
-                this.parmPayslipDetailList(List.DotNetCollectionToXppCollection<SDSPayslipDetailDC>(value, Types.Class), false);
+                this.parmPayslipDetailList(List.DotNetCollectionToXppCollection<DRABETROPayslipDetailDC>(value, Types.Class), false);
             }
         }
 
-        public delegate void PayslipDetailListDelegate(SDSPayslipDetailListDC p0, SDSPayslipDetailDC p1);
+        public delegate void PayslipDetailListDelegate(SDSPayslipDetailListDC p0, DRABETROPayslipDetailDC p1);
 
         public delegate List ParmPayslipDetailListDelegate(SDSPayslipDetailListDC p0, List p1);
 
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             public static List<SDSPayslipDetailListDC.ConstructDelegate> constructList = new List<SDSPayslipDetailListDC.ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static void payslipDetailListNext(SDSPayslipDetailListDC instance, SDSPayslipDetailDC arg0)
+            public static void payslipDetailListNext(SDSPayslipDetailListDC instance, DRABETROPayslipDetailDC arg0)
             {
                 Stack<int> args = instance.getCocStack("payslipDetailList");
                 if (args != null && payslipDetailListList != null && args.Count != 0)
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                         {
                             SDSPayslipDetailListDC.PayslipDetailListDelegate _do = payslipDetailListList[i];
                             SDSPayslipDetailListDC _p0 = instance;
-                            SDSPayslipDetailDC _p1 = arg0;
+                            DRABETROPayslipDetailDC _p1 = arg0;
                             args.Pop();
                             args.Push(i + 1);
                             _do(_p0, _p1);

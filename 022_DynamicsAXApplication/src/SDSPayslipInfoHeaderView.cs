@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
         public decimal netSalaryBase()
         {
             XppPrePostArgs prePostArgs = null;
-            SDSPayslipInfo payslipInfo = null;
+            DRABETROPayslipInfo payslipInfo = null;
             bool inPublisherScope = false;
             decimal result;
             try
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                payslipInfo = new SDSPayslipInfo();
+                payslipInfo = new DRABETROPayslipInfo();
 
                 result = totalEarning() - totalDeduction();
                 
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
         public decimal totalDeductionBase()
         {
             XppPrePostArgs prePostArgs = null;
-            SDSPayslipInfo payslipInfo = null;
+            DRABETROPayslipInfo payslipInfo = null;
             bool inPublisherScope = false;
             decimal result;
             try
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                payslipInfo = new SDSPayslipInfo();
+                payslipInfo = new DRABETROPayslipInfo();
 
                 result = MPPayCycleWorkers.totalDeductionCur(Worker, PaycycleId);
                 
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
         public decimal totalEarningBase()
         {
             XppPrePostArgs prePostArgs = null;
-            SDSPayslipInfo payslipInfo = null;
+            DRABETROPayslipInfo payslipInfo = null;
             bool inPublisherScope = false;
             decimal result;
             try
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                payslipInfo = new SDSPayslipInfo();
+                payslipInfo = new DRABETROPayslipInfo();
 
                 result = MPPayCycleWorkers.totalEarningCur(Worker, PaycycleId);
                 

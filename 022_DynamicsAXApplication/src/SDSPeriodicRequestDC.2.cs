@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
               }
             }
             SDSPeriodicRequestDC sdsPeriodicRequestDc1 = SDSPeriodicRequestDC.construct();
-            SDSIncentiveRequestLineListDC requestLineListDc = SDSIncentiveRequestLineListDC.construct();
+            DRABETROIncentiveRequestLineListDC requestLineListDc = DRABETROIncentiveRequestLineListDC.construct();
             SDSEducationRequestLineListDC educationRequestLineListDc = SDSEducationRequestLineListDC.construct();
             SDSPeriodicRequestTransDependents transDependents = new SDSPeriodicRequestTransDependents();
             SDSPeriodicRequestTransWorkers requestTransWorkers = new SDSPeriodicRequestTransWorkers();
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
             SDSPeriodicRequestTransWorkers periodicRequestTransWorkers = requestTransWorkers;
             PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common) periodicRequestTransWorkers, SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTrans_ID), (exprNode) new valueNode(_periodicRequestTrans.RecId), 18), (Microsoft.Dynamics.Ax.Xpp.Common) requestTransWorkers);
             while (periodicRequestTransWorkers.NextRec())
-              requestLineListDc.addPriodicRequestTransWorkersList(SDSIncentiveRequestLineDC.newFormTableRecord(periodicRequestTransWorkers));
+              requestLineListDc.addPriodicRequestTransWorkersList(DRABETROIncentiveRequestLineDC.newFormTableRecord(periodicRequestTransWorkers));
             // Dependant rows are matched on the same RecId link and become education lines.
             transDependents.Search(transDependents.__tablehandle());
             SDSPeriodicRequestTransDependents job = transDependents;
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
               }
             }
             SDSPeriodicRequestDC sdsPeriodicRequestDc1 = SDSPeriodicRequestDC.construct();
-            SDSIncentiveRequestLineListDC requestLineListDc = SDSIncentiveRequestLineListDC.construct();
+            DRABETROIncentiveRequestLineListDC requestLineListDc = DRABETROIncentiveRequestLineListDC.construct();
             SDSEducationRequestLineListDC educationRequestLineListDc = SDSEducationRequestLineListDC.construct();
             transDependents = new SDSPeriodicRequestTransDependents();
             SDSPeriodicRequestTransWorkers requestTransWorkers = new SDSPeriodicRequestTransWorkers();
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
             SDSPeriodicRequestTransWorkers periodicRequestTransWorkers = requestTransWorkers;
             PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common) periodicRequestTransWorkers, SDSPeriodicRequestTransWorkers.__k_SDSPeriodicRequestTrans_ID), (exprNode) new valueNode(_periodicRequestTrans.RecId), 18), (Microsoft.Dynamics.Ax.Xpp.Common) requestTransWorkers);
             while (periodicRequestTransWorkers.NextRec())
-              requestLineListDc.addPriodicRequestTransWorkersList(SDSIncentiveRequestLineDC.newFormTableRecord(periodicRequestTransWorkers));
+              requestLineListDc.addPriodicRequestTransWorkersList(DRABETROIncentiveRequestLineDC.newFormTableRecord(periodicRequestTransWorkers));
             sdsPeriodicRequestDc1.parmIncentiveRequestLineListDC(requestLineListDc);
             sdsPeriodicRequestDc1.parmPeriodicRequestNature(_periodicRequestTrans.PeriodicNature);
             if (_periodicRequestTrans.WorkflowState == SDSWorkflowState.Rejected)

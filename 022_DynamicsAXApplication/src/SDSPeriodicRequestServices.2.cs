@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public virtual SDSPeriodicTotalAmountDC getTotalAmount([System.Runtime.InteropServices.In()] decimal _totalValue, [System.Runtime.InteropServices.In()] string _periodicReqeustId, [System.Runtime.InteropServices.In()] long _workerRecid, [System.Runtime.InteropServices.In()] SDSAmountInputType _amountInputType, [System.Runtime.InteropServices.In()] string _dataAreaId, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPeriodicTotalAmountDC getTotalAmount([System.Runtime.InteropServices.In()] decimal _totalValue, [System.Runtime.InteropServices.In()] string _periodicReqeustId, [System.Runtime.InteropServices.In()] long _workerRecid, [System.Runtime.InteropServices.In()] SDSAmountInputType _amountInputType, [System.Runtime.InteropServices.In()] string _dataAreaId, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
         {
             // When a is true, the caller's language is replaced by En-us.
             if ((a != false))
@@ -432,11 +432,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public SDSPeriodicTotalAmountDC gje([System.Runtime.InteropServices.In()] decimal _totalValue, [System.Runtime.InteropServices.In()] string _periodicReqeustId, [System.Runtime.InteropServices.In()] long _workerRecid, [System.Runtime.InteropServices.In()] SDSAmountInputType _amountInputType, [System.Runtime.InteropServices.In()] string _dataAreaId, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
+        public DRABETROPeriodicTotalAmountDC gje([System.Runtime.InteropServices.In()] decimal _totalValue, [System.Runtime.InteropServices.In()] string _periodicReqeustId, [System.Runtime.InteropServices.In()] long _workerRecid, [System.Runtime.InteropServices.In()] SDSAmountInputType _amountInputType, [System.Runtime.InteropServices.In()] string _dataAreaId, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
         {
             XppPrePostArgs prePostArgs = null;
             bool mpss = default(bool);
-            SDSPeriodicTotalAmountDC mprr;
+            DRABETROPeriodicTotalAmountDC mprr;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPeriodicRequestServices.xpp", "Dynamics.AX.Application.SDSPeriodicRequestServices::getTotalAmount", 880);
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSPeriodicTotalAmountDC sDSPeriodicTotalAmountDC = null;
+                DRABETROPeriodicTotalAmountDC sDSPeriodicTotalAmountDC = null;
                 _periodicReqeustId = EdtHelper.GetEdtStringTruncated(_periodicReqeustId, "SDSPeriodicRequestId");
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
                     }
                     // BalanceUsed is passed twice, filling two separate slots of the result
                     // contract.
-                    sDSPeriodicTotalAmountDC = SDSPeriodicTotalAmountDC.newTableFromRecord(SDSPeriodicRequestTrans.Balance, SDSPeriodicRequestTrans.BalanceUsed, SDSPeriodicRequestTrans.BalanceUsed, SDSPeriodicRequestTrans.BalanceRemaining, SDSPeriodicRequestTrans.AmountTotal, SDSPeriodicRequestTrans.PeriodicBenefitFromDate, SDSPeriodicRequestTrans.PeriodicBenefitToDate);
+                    sDSPeriodicTotalAmountDC = DRABETROPeriodicTotalAmountDC.newTableFromRecord(SDSPeriodicRequestTrans.Balance, SDSPeriodicRequestTrans.BalanceUsed, SDSPeriodicRequestTrans.BalanceUsed, SDSPeriodicRequestTrans.BalanceRemaining, SDSPeriodicRequestTrans.AmountTotal, SDSPeriodicRequestTrans.PeriodicBenefitFromDate, SDSPeriodicRequestTrans.PeriodicBenefitToDate);
                 }
                 finally
                 {
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(mprr);
                     ghg(prePostArgs);
-                    mprr = ((SDSPeriodicTotalAmountDC)(prePostArgs.getReturnValue()));
+                    mprr = ((DRABETROPeriodicTotalAmountDC)(prePostArgs.getReturnValue()));
                 }
             }
             finally

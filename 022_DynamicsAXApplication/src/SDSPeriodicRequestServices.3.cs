@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         private const int BinaryOpAnd = 13;
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
-        public virtual SDSPeriodicDependentTotalAmountDC getTotalAmountLineForDependent(
+        public virtual DRABETROPeriodicDependentTotalAmountDC getTotalAmountLineForDependent(
             [InAttribute] string _dependentId,
             [InAttribute] long _periodicRequestTransRecId,
             [InAttribute] Decimal _amount,
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
         /// then runs post-event handlers that may replace the result.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public SDSPeriodicDependentTotalAmountDC gjf(
+        public DRABETROPeriodicDependentTotalAmountDC gjf(
             [InAttribute] string _dependentId,
             [InAttribute] long _periodicRequestTransRecId,
             [InAttribute] Decimal _amount,
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs _args = default(XppPrePostArgs);
             bool _callTheMethod = false;
-            SDSPeriodicDependentTotalAmountDC _result;
+            DRABETROPeriodicDependentTotalAmountDC _result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPeriodicRequestServices.xpp", "Dynamics.AX.Application.SDSPeriodicRequestServices::getTotalAmountLineForDependent", 906u);
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(_args.getArg(@"_LanguageId"));
                     }
                 }
-                SDSPeriodicDependentTotalAmountDC _registerResult = null;
+                DRABETROPeriodicDependentTotalAmountDC _registerResult = null;
                 // Values changed by handlers are truncated again so the lookups and the company
                 // switch never get strings longer than their EDTs allow.
                 _dependentId = EdtHelper.GetEdtStringTruncated(_dependentId, @"MPDependentId");
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                     // Balance and BalanceRemaining are only meaningful after this call. The result
                     // built below reads them, so this must stay the last step before building it.
                     _trans.calculateCurrentBalance();
-                    _registerResult = SDSPeriodicDependentTotalAmountDC.newTableFromRecord(_trans.Balance, _trans.getPrevBalance(), _trans.Amount, _trans.BalanceRemaining, _trans.Amount);
+                    _registerResult = DRABETROPeriodicDependentTotalAmountDC.newTableFromRecord(_trans.Balance, _trans.getPrevBalance(), _trans.Amount, _trans.BalanceRemaining, _trans.Amount);
                 }
                 _result = _registerResult;
                 if(ghi != null)
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
                     ghi(_args);
                     // A post handler may replace the return value. The cast fails if it sets a
                     // different type.
-                    _result = (SDSPeriodicDependentTotalAmountDC)_args.getReturnValue();
+                    _result = (DRABETROPeriodicDependentTotalAmountDC)_args.getReturnValue();
                 }
             }
             finally
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
-        public virtual SDSPeriodicDependentTotalAmountDC getTotalAmountLineForIncentiveWorker(
+        public virtual DRABETROPeriodicDependentTotalAmountDC getTotalAmountLineForIncentiveWorker(
             [InAttribute] long _worker,
             [InAttribute] long SDSPeriodicREquestTransRecId,
             [InAttribute] Decimal _amount,
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
         /// record id is used directly, with no lookup and no calculateCurrentBalance call.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public SDSPeriodicDependentTotalAmountDC gjg(
+        public DRABETROPeriodicDependentTotalAmountDC gjg(
             [InAttribute] long _worker,
             [InAttribute] long SDSPeriodicREquestTransRecId,
             [InAttribute] Decimal _amount,
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs _args = default(XppPrePostArgs);
             bool _callTheMethod = false;
-            SDSPeriodicDependentTotalAmountDC _result;
+            DRABETROPeriodicDependentTotalAmountDC _result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPeriodicRequestServices.xpp", "Dynamics.AX.Application.SDSPeriodicRequestServices::getTotalAmountLineForIncentiveWorker", 929u);
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(_args.getArg(@"_LanguageId"));
                     }
                 }
-                SDSPeriodicDependentTotalAmountDC _registerResult = null;
+                DRABETROPeriodicDependentTotalAmountDC _registerResult = null;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, @"DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
                 ((xInfo)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                     // For example, a balance of 1000 and an amount of 250 give a remaining amount
                     // of 750. The dependent variant instead reads BalanceRemaining from
                     // calculateCurrentBalance.
-                    _registerResult = SDSPeriodicDependentTotalAmountDC.newTableFromRecord(_trans.Balance, _trans.Balance, _trans.Amount, _trans.Balance - _amount, _trans.Amount);
+                    _registerResult = DRABETROPeriodicDependentTotalAmountDC.newTableFromRecord(_trans.Balance, _trans.Balance, _trans.Amount, _trans.Balance - _amount, _trans.Amount);
                 }
                 _result = _registerResult;
                 if(ghk != null)
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     _args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _args.setReturnValue(_result);
                     ghk(_args);
-                    _result = (SDSPeriodicDependentTotalAmountDC)_args.getReturnValue();
+                    _result = (DRABETROPeriodicDependentTotalAmountDC)_args.getReturnValue();
                 }
             }
             finally
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSPeriodicRequestSetupListDC _registerResult = SDSPeriodicRequestSetupListDC.construct();
-                SDSPeriodicRequestSetupDC _tableDc = null;
+                DRABETROPeriodicRequestSetupDC _tableDc = null;
                 SDSPeriodicRequest _periodicRequest = new SDSPeriodicRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                     while(_periodicRequest.NextRec())
                     {
                         // Each row becomes a new DC added in query order.
-                        _tableDc = SDSPeriodicRequestSetupDC.newTableFromRecord(_periodicRequest);
+                        _tableDc = DRABETROPeriodicRequestSetupDC.newTableFromRecord(_periodicRequest);
                         _registerResult.addPeriodicRequestSetupList(_tableDc);
                     }
                 }
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSPeriodicRequestSetupListDC _registerResult = SDSPeriodicRequestSetupListDC.construct();
-                SDSPeriodicRequestSetupDC _tableDc = null;
+                DRABETROPeriodicRequestSetupDC _tableDc = null;
                 SDSPeriodicRequest _periodicRequest = new SDSPeriodicRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, @"DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, @"LanguageId");
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
                     while(_periodicRequest.NextRec())
                     {
                         // Uses newTableFromRecordEducation, unlike the nature-filtered list.
-                        _tableDc = SDSPeriodicRequestSetupDC.newTableFromRecordEducation(_periodicRequest);
+                        _tableDc = DRABETROPeriodicRequestSetupDC.newTableFromRecordEducation(_periodicRequest);
                         _registerResult.addPeriodicRequestSetupList(_tableDc);
                     }
                 }

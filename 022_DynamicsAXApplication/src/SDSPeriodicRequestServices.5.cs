@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				SDSMyTeamListDC _myteamListDC = SDSMyTeamListDC.construct();
-				SDSMyTeamDC _myteamDC = null;
+				DRABETROMyTeamDC _myteamDC = null;
 				SDSPeriodicRequestTransWorkers PeriodicRequestTransWorkers = new SDSPeriodicRequestTransWorkers();
 				HcmWorker _managerWorker = HcmWorker.find(_managerWorkerRecId);
 				Date _today = DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone());
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 								g = MPGrades.find(_grade.GradeId);
 								// Only the hierarchy path passes NonUserDefinedPeriod. The
 								// delegate paths call the same factory without it.
-								_myteamDC = SDSMyTeamDC.newFromRecordTable(_worker.PersonnelNumber, _worker.name(), HcmPosition.find(MPWorker_Extension.getPrimaryPosition(_worker.RecId)).description()
+								_myteamDC = DRABETROMyTeamDC.newFromRecordTable(_worker.PersonnelNumber, _worker.name(), HcmPosition.find(MPWorker_Extension.getPrimaryPosition(_worker.RecId)).description()
 									, _worker.email(), _worker.phone(), _worker.RecId, 0, "", "", PeriodicRequestTransWorkers.calculateCurrentBalanceForMobile(PeriodicRequestTransWorkers.Worker),
 									PeriodicRequestTransWorkers.NonUserDefinedPeriod);
 								_myteamListDC.addTeamToList(_myteamDC);
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
 							PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(PeriodicRequestTransWorkers, SDSPeriodicRequestTransWorkers.__k_Worker_ID),
 								new valueNode(_worker.RecId), 18), PeriodicRequestTransWorkers);
 							PeriodicRequestTransWorkers.EndFind();
-							_myteamDC = SDSMyTeamDC.newFromRecordTable(_worker.PersonnelNumber, _worker.name(), HcmPosition.find(MPWorker_Extension.getPrimaryPosition(_worker.RecId)).description()
+							_myteamDC = DRABETROMyTeamDC.newFromRecordTable(_worker.PersonnelNumber, _worker.name(), HcmPosition.find(MPWorker_Extension.getPrimaryPosition(_worker.RecId)).description()
 								, _worker.email(), _worker.phone(), _worker.RecId, 0, "", "", PeriodicRequestTransWorkers.calculateCurrentBalanceForMobile(PeriodicRequestTransWorkers.Worker));
 							_myteamListDC.addTeamToList(_myteamDC);
 						}
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
 							PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(PeriodicRequestTransWorkers, SDSPeriodicRequestTransWorkers.__k_Worker_ID),
 								new valueNode(_worker.RecId), 18), PeriodicRequestTransWorkers);
 							PeriodicRequestTransWorkers.EndFind();
-							_myteamDC = SDSMyTeamDC.newFromRecordTable(_worker.PersonnelNumber, _worker.name(), HcmPosition.find(MPWorker_Extension.getPrimaryPosition(_worker.RecId)).description()
+							_myteamDC = DRABETROMyTeamDC.newFromRecordTable(_worker.PersonnelNumber, _worker.name(), HcmPosition.find(MPWorker_Extension.getPrimaryPosition(_worker.RecId)).description()
 								, _worker.email(), _worker.phone(), _worker.RecId, 0, "", "", PeriodicRequestTransWorkers.calculateCurrentBalanceForMobile(PeriodicRequestTransWorkers.Worker));
 							_myteamListDC.addTeamToList(_myteamDC);
 						}

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addPeriodicRequestSetupList([In]SDSPeriodicRequestSetupDC _periodicRequestSetupDC)
+        public virtual void addPeriodicRequestSetupList([In]DRABETROPeriodicRequestSetupDC _periodicRequestSetupDC)
         {
             if (SDSPeriodicRequestSetupListDCCoCHelper.addPeriodicRequestSetupListList.Count > 0)
             {
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 
             addPeriodicRequestSetupListImpl(_periodicRequestSetupDC);
         }
-        public void addPeriodicRequestSetupListImpl([In]SDSPeriodicRequestSetupDC _periodicRequestSetupDC)
+        public void addPeriodicRequestSetupListImpl([In]DRABETROPeriodicRequestSetupDC _periodicRequestSetupDC)
         {
             bool enteredOnAddPeriodicRequestSetupList = false;
             XppPrePostArgs xppPrePostArgs_onAddPeriodicRequestSetupListEvent = default(XppPrePostArgs);
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs_onAddPeriodicRequestSetupListEvent.addArg("_periodicRequestSetupDC", _periodicRequestSetupDC);
                         onAddPeriodicRequestSetupListPre(xppPrePostArgs_onAddPeriodicRequestSetupListEvent);
-                        _periodicRequestSetupDC = (SDSPeriodicRequestSetupDC)xppPrePostArgs_onAddPeriodicRequestSetupListEvent.getArg("_periodicRequestSetupDC");
+                        _periodicRequestSetupDC = (DRABETROPeriodicRequestSetupDC)xppPrePostArgs_onAddPeriodicRequestSetupListEvent.getArg("_periodicRequestSetupDC");
                     }
                 }
                 this.periodicRequestSetupList.addEnd(_periodicRequestSetupDC);
@@ -295,11 +295,11 @@ namespace Dynamics.AX.Application
         }
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmPeriodicRequestSetupList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSPeriodicRequestSetupDC> __k_parmPeriodicRequestSetupList
+        public virtual List<DRABETROPeriodicRequestSetupDC> __k_parmPeriodicRequestSetupList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSPeriodicRequestSetupDC>(this.parmPeriodicRequestSetupList());
+                return List.XppCollectionToDotNetCollection<DRABETROPeriodicRequestSetupDC>(this.parmPeriodicRequestSetupList());
             }
 
             set
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestSetupListDC).TypeHandle.Value, 1), chainStack);
         }
 
-        public delegate void AddPeriodicRequestSetupListDelegate(SDSPeriodicRequestSetupListDC _instance, SDSPeriodicRequestSetupDC _periodicRequestSetupDC);
+        public delegate void AddPeriodicRequestSetupListDelegate(SDSPeriodicRequestSetupListDC _instance, DRABETROPeriodicRequestSetupDC _periodicRequestSetupDC);
         public delegate SDSPeriodicRequestSetupListDC ConstructDelegate();
         public delegate List ParmPeriodicRequestSetupListDelegate(SDSPeriodicRequestSetupListDC _instance, List _periodicRequestSetupList);
         public class SDSPeriodicRequestSetupListDCCoCHelper
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             static public List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
 
             [DebuggerHidden]
-            static public void nextAddPeriodicRequestSetupList(SDSPeriodicRequestSetupListDC _instance, SDSPeriodicRequestSetupDC _periodicRequestSetupDC)
+            static public void nextAddPeriodicRequestSetupList(SDSPeriodicRequestSetupListDC _instance, DRABETROPeriodicRequestSetupDC _periodicRequestSetupDC)
             {
                 Stack<int> methodCounterStack = _instance.getMethodChainStack("addPeriodicRequestSetupList");
 
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                         {
                             AddPeriodicRequestSetupListDelegate ckThisDelegate = addPeriodicRequestSetupListList[methodCounter];
                             SDSPeriodicRequestSetupListDC ckThisInstance = _instance;
-                            SDSPeriodicRequestSetupDC ckThisArg1 = _periodicRequestSetupDC;
+                            DRABETROPeriodicRequestSetupDC ckThisArg1 = _periodicRequestSetupDC;
                             Stack<int> ckChainMethodScope = ckThisCntrstack;
                             ckChainMethodScope.Pop();
                             ckChainMethodScope.Push(methodCounter + 1);

@@ -11,14 +11,14 @@ namespace Dynamics.AX.Application
     {
         /// <summary>
         /// Emails a notice about a periodic request converted to payroll transactions to every
-        /// recipient in SDSRequestTransMailList whose ConvertReqeustToTrans field is 7 or 0.
+        /// recipient in DRABETRORequestTransMailList whose ConvertReqeustToTrans field is 7 or 0.
         /// Nothing is sent unless SDSParameters.ConvertNotification is Yes. The language follows
         /// the requester's SDSUserInfo.EmailLang, not the recipient's.
         /// </summary>
         public void convertPeriodicRequestToTransEmail([In] SDSPeriodicRequestTrans _request)
         {
             XppPrePostArgs prePostArgs = null;
-            SDSRequestTransMailList mailList = null;
+            DRABETRORequestTransMailList mailList = null;
             bool publisherScopeEntered = false;
             string sender;
             string emailContent;
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 isSent = false;
                 userInfo = new SDSUserInfo();
                 requestparameters = SDSParameters.find();
-                mailList = new SDSRequestTransMailList();
+                mailList = new DRABETRORequestTransMailList();
                 // The sender address is the SMTP user name from the system email parameters,
                 // truncated to the Email field length.
                 sender = EdtHelper.GetEdtStringTruncated(SysEmailParameters.find().SMTPUserName, "Email");
@@ -85,8 +85,8 @@ namespace Dynamics.AX.Application
                     mailList.Search(mailList.__tablehandle());
                     // Both field tests use comparison operator 18 and are joined with operator 14,
                     // which keeps rows where ConvertReqeustToTrans is 7 or where it is 0.
-                    node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) mailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(7), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) mailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), mailList);
+                    node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) mailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(7), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common) mailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), mailList);
                     while (mailList.NextRec())
                     {
                         // The recipient is a position, resolved to its current assignment's
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                                     // A history row is written only after a successful send. It is
                                     // keyed by the recipient worker's RecId and the request's
                                     // TransactionId.
-                                    SDSRequestTransMailHistory.insertRecord(worker.RecId, worker.email(), _request.TransactionId, "Email sent", 0L, "Done", "Periodic Request");
+                                    DRABETRORequestTransMailHistory.insertRecord(worker.RecId, worker.email(), _request.TransactionId, "Email sent", 0L, "Done", "Periodic Request");
                                 }
                                 else
                                 {
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                                     // thrown afterwards. Because of the throw, no later recipient
                                     // is tried and the post handler never runs. Any rows already
                                     // written for earlier recipients stay.
-                                    SDSRequestTransMailHistory.insertRecord(worker.RecId, worker.email(), _request.TransactionId, "Unsend", 0L, "Failed", "Periodic Request");
+                                    DRABETRORequestTransMailHistory.insertRecord(worker.RecId, worker.email(), _request.TransactionId, "Unsend", 0L, "Failed", "Periodic Request");
                                     throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("SDS", "@SDS4422")));
                                 }
                             }

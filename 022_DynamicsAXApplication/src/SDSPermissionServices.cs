@@ -223,14 +223,14 @@ namespace Dynamics.AX.Application
         private SDSUserGroupInfo findUserGroupInfo(int _fieldId, SDSUserInfo _userInfo)
         {
             SDSUserGroupInfo    userGroupInfo = new SDSUserGroupInfo();
-            SDSUserGroupList    userGroupList = new SDSUserGroupList();
+            DRABETROUserGroupList    userGroupList = new DRABETROUserGroupList();
 
             userGroupInfo.Find(userGroupInfo.__tablehandle());
             userGroupInfo.FirstOnly();
             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupInfo, _fieldId), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18), 
                 (Microsoft.Dynamics.Ax.Xpp.Common)userGroupInfo);
             userGroupList.Join(2, (Microsoft.Dynamics.Ax.Xpp.Common)userGroupInfo, userGroupList.__tablehandle());
-            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupList, SDSUserGroupList.__k_UserGroupId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18), (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupList, SDSUserGroupList.__k_AppUserId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode((_userInfo.AppUserId)), 18), 13), 
+            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18), (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode((_userInfo.AppUserId)), 18), 13), 
                 (Microsoft.Dynamics.Ax.Xpp.Common)userGroupList);
             userGroupInfo.EndFind();
         return userGroupInfo;

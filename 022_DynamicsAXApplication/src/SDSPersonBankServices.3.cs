@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
-        public virtual SDSPersonBankListDC getApprovedList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPersonBankListDC getApprovedList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             // The flag defaults to true, so a caller that omits it always gets "en-us" and any
             // _LanguageId passed in is ignored. Only an explicit false keeps the caller's
@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
         /// the worker has none, the list is empty rather than null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public SDSPersonBankListDC getApprovedListImpl([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public DRABETROPersonBankListDC getApprovedListImpl([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             bool inPublisherScope = default(bool);
-            SDSPersonBankListDC retval;
+            DRABETROPersonBankListDC retval;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
-            SDSPersonBankListDC bankList = default(SDSPersonBankListDC);
+            DRABETROPersonBankListDC bankList = default(DRABETROPersonBankListDC);
             SDSPersonBankDC bankDC = default(SDSPersonBankDC);
             HcmWorkerBankAccount bankAccount = default(HcmWorkerBankAccount);
             HcmWorker worker = default(HcmWorker);
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                 }
                 // The list is created before the query, so a worker with no bank accounts still
                 // gets an empty list back.
-                bankList = SDSPersonBankListDC.construct();
+                bankList = DRABETROPersonBankListDC.construct();
                 bankDC = null;
                 bankAccount = new HcmWorkerBankAccount();
                 worker = new HcmWorker();
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(retval);
                     dpj(prePostArgs);
-                    retval = (SDSPersonBankListDC)prePostArgs.getReturnValue();
+                    retval = (DRABETROPersonBankListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
-        public virtual SDSPersonBankListDC getCompletedBankList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPersonBankListDC getCompletedBankList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             if (a)
             {
@@ -267,10 +267,10 @@ namespace Dynamics.AX.Application
         /// record.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        public SDSPersonBankListDC getCompletedBankListImpl([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public DRABETROPersonBankListDC getCompletedBankListImpl([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             bool inPublisherScope = default(bool);
-            SDSPersonBankListDC retval;
+            DRABETROPersonBankListDC retval;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             try
             {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 }
                 // The list and buffers are created outside the company scope, but both queries
                 // below run inside it, against company _dataAreaid.
-                SDSPersonBankListDC bankList = SDSPersonBankListDC.construct();
+                DRABETROPersonBankListDC bankList = DRABETROPersonBankListDC.construct();
                 SDSPersonBankDC bankDC = null;
                 HcmWorkerBankAccount bankAccount = new HcmWorkerBankAccount();
                 MPESSWorkerBankAccount essBankAccount = new MPESSWorkerBankAccount();
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(retval);
                     dpl(prePostArgs);
-                    retval = (SDSPersonBankListDC)prePostArgs.getReturnValue();
+                    retval = (DRABETROPersonBankListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
-        public virtual SDSPersonBankListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPersonBankListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             if (a)
             {

@@ -11,11 +11,11 @@ namespace Dynamics.AX.Application
     {
         [OptionalParameterGeneratedMethodAttribute(), 
         EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public SDSPersonBankListDC dqk([In()] long _workerRecid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool _LanguageIdIsDefault)
+        public DRABETROPersonBankListDC dqk([In()] long _workerRecid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool _LanguageIdIsDefault)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool inPublisherScope = false;
-            SDSPersonBankListDC result;
+            DRABETROPersonBankListDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonBankServices.xpp", @"Dynamics.AX.Application.SDSPersonBankServices::getPendingWorkflowList", 1007);
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
-                SDSPersonBankListDC personBankList = SDSPersonBankListDC.construct();
+                DRABETROPersonBankListDC personBankList = DRABETROPersonBankListDC.construct();
                 SDSPersonBankDC personBankDC = null;
                 MPESSWorkerBankAccount essBankAccount = new MPESSWorkerBankAccount();
                 WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dpp(prePostArgs);
-                    result = (SDSPersonBankListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonBankListDC)prePostArgs.getReturnValue();
                 }
 
             }

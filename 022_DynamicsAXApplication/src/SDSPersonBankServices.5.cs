@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual SDSPersonBankListDC getEssWFPendingList([In] long _recid, [In] int _tableId, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPersonBankListDC getEssWFPendingList([In] long _recid, [In] int _tableId, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a)
         {
             if (a)
             {
@@ -303,10 +303,10 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public SDSPersonBankListDC dqo([In] long _recid, [In] int _tableId, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a)
+        public DRABETROPersonBankListDC dqo([In] long _recid, [In] int _tableId, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a)
         {
             bool publisherScopeEntered = false;
-            SDSPersonBankListDC result;
+            DRABETROPersonBankListDC result;
             XppPrePostArgs prePostArgs = null;
             try
             {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSPersonBankListDC bankList = SDSPersonBankListDC.construct();
+                DRABETROPersonBankListDC bankList = DRABETROPersonBankListDC.construct();
                 SDSPersonBankDC bankDC = null;
                 MPESSWorkerBankAccount essBankAccount = new MPESSWorkerBankAccount();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dpx(prePostArgs);
-                    result = (SDSPersonBankListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonBankListDC)prePostArgs.getReturnValue();
                 }
             }
             finally

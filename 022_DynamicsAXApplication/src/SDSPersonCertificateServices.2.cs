@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual SDSWorkflowApprovalWorkItemHistory getWorkflowHistory(
+        public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(
           [In] long _recId,
           [In] string _dataAreaid,
           [In] string _LanguageId,

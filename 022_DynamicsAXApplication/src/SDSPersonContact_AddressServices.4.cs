@@ -29,11 +29,11 @@ namespace Dynamics.AX.Application
 
 		public delegate SDSLookupListDC GetDistrict_LookupDelegate(SDSPersonContact_AddressServices p0, string p1, string p2);
 
-		public delegate SDSPersonContact_AddressListDC AddressListRecordTypeDelegateA(SDSPersonContact_AddressServices p0, long p1, MPPersonalInfoEssRecordType p2, string p3, string p4);
+		public delegate DRABETROPersonContact_AddressListDC AddressListRecordTypeDelegateA(SDSPersonContact_AddressServices p0, long p1, MPPersonalInfoEssRecordType p2, string p3, string p4);
 
-		public delegate SDSPersonContact_AddressListDC AddressListDelegate(SDSPersonContact_AddressServices p0, long p1, string p2);
+		public delegate DRABETROPersonContact_AddressListDC AddressListDelegate(SDSPersonContact_AddressServices p0, long p1, string p2);
 
-		public delegate SDSPersonContact_AddressListDC AddressListRecordTypeDelegateB(SDSPersonContact_AddressServices p0, long p1, MPPersonalInfoEssRecordType p2, string p3, string p4);
+		public delegate DRABETROPersonContact_AddressListDC AddressListRecordTypeDelegateB(SDSPersonContact_AddressServices p0, long p1, MPPersonalInfoEssRecordType p2, string p3, string p4);
 
 		public delegate SDSLookupListDC GetPurposeRole_LookupDelegate(SDSPersonContact_AddressServices p0, string p1, string p2);
 

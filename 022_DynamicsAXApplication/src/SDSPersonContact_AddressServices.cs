@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-            public virtual SDSPersonContact_AddressListDC getEssPendingList(
+            public virtual DRABETROPersonContact_AddressListDC getEssPendingList(
             long _workerRecid,
             MPPersonalInfoEssRecordType _recordType,
             string _dataAreaid,
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
         /// <param name="_languageId">The _language id.</param>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSPersonContact_AddressListDC getEssPendingListCore(
+        public DRABETROPersonContact_AddressListDC getEssPendingListCore(
             long _workerRecid,
             MPPersonalInfoEssRecordType _recordType,
             string _dataAreaid,
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                 const int notEqualOperator = 19;
                 const int excludedApprovalStatus = 9;
 
-                SDSPersonContact_AddressListDC ContactList = SDSPersonContact_AddressListDC.construct();
+                DRABETROPersonContact_AddressListDC ContactList = DRABETROPersonContact_AddressListDC.construct();
                 SDSPersonContact_AddressDC addressDC = null;
                 HcmWorker hcmWorker = new HcmWorker();
                 MPPersonalInfoEss personalInfo = new MPPersonalInfoEss();
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(ContactList);
                     SDSPersonContact_AddressServices.efe(eventArgs);
-                    ContactList = (SDSPersonContact_AddressListDC)eventArgs.getReturnValue();
+                    ContactList = (DRABETROPersonContact_AddressListDC)eventArgs.getReturnValue();
                 }
 
                 return ContactList;
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-            public virtual SDSPersonContact_AddressListDC getPersonContact_AddressList(
+            public virtual DRABETROPersonContact_AddressListDC getPersonContact_AddressList(
             long _workerRecid,
             MPPersonalInfoEssRecordType _recordType,
             string _dataAreaid,

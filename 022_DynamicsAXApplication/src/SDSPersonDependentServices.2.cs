@@ -9,12 +9,12 @@ namespace Dynamics.AX.Application
     public partial class SDSPersonDependentServices : XppObjectBase
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSPersonDependentListDC getApprovedListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public DRABETROPersonDependentListDC getApprovedListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             bool flag = false;
-            SDSPersonDependentListDC result;
+            DRABETROPersonDependentListDC result;
             XppPrePostArgs e = default;
-            SDSPersonDependentListDC dependentList;
+            DRABETROPersonDependentListDC dependentList;
             SDSPersonDependentDC dependent;
             MPDependents dependents;
             HcmWorker worker = default;
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(e.getArg("_LanguageId"));
                     }
                 }
-                dependentList = SDSPersonDependentListDC.construct();
+                dependentList = DRABETROPersonDependentListDC.construct();
                 dependent = null;
                 dependents = new MPDependents();
                 worker = new HcmWorker();
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                     // The handler's return value is cast back to the list type, so a handler that
                     // sets a different type makes this cast throw.
                     eae(e);
-                    var ret = (SDSPersonDependentListDC)e.getReturnValue();
+                    var ret = (DRABETROPersonDependentListDC)e.getReturnValue();
                     return ret;
                 }
             }
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual SDSPersonDependentListDC getCompletedDependentList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPersonDependentListDC getCompletedDependentList([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             // When a is true the caller's language is replaced by "en-us", so a supplied
             // _LanguageId only takes effect when a is false.
@@ -131,10 +131,10 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSPersonDependentListDC getCompletedDependentListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public DRABETROPersonDependentListDC getCompletedDependentListCore([In] long _workerRecid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             bool flag = false;
-            SDSPersonDependentListDC result;
+            DRABETROPersonDependentListDC result;
             XppPrePostArgs e = default;
             try
             {
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(e.getArg("_LanguageId"));
                     }
                 }
-                SDSPersonDependentListDC dependentList = SDSPersonDependentListDC.construct();
+                DRABETROPersonDependentListDC dependentList = DRABETROPersonDependentListDC.construct();
                 SDSPersonDependentDC dependent = null;
                 MPDependents dependents = new MPDependents();
                 MPDependentsEss dependentsEss = new MPDependentsEss();
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(result);
                     eag(e);
-                    var ret = (SDSPersonDependentListDC)e.getReturnValue();
+                    var ret = (DRABETROPersonDependentListDC)e.getReturnValue();
                     return ret;
                 }
             }
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual SDSPersonDependentListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public virtual DRABETROPersonDependentListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             // Same rule as the other list method: a set to true forces "en-us" regardless of
             // _LanguageId.
@@ -327,11 +327,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSPersonDependentListDC getPendingWorkflowListCore([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public DRABETROPersonDependentListDC getPendingWorkflowListCore([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             XppPrePostArgs e = default;
             bool flag = false;
-            SDSPersonDependentListDC result;
+            DRABETROPersonDependentListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::getPendingWorkflowList", 883u);
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
                 }
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)GetInfologVar()).language(_LanguageId);
-                SDSPersonDependentListDC dependentList = SDSPersonDependentListDC.construct();
+                DRABETROPersonDependentListDC dependentList = DRABETROPersonDependentListDC.construct();
                 SDSPersonDependentDC dependent = null;
                 MPDependentsEss dependentsEss = new MPDependentsEss();
                 WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(result);
                     eak(e);
-                    var ret = (SDSPersonDependentListDC)e.getReturnValue();
+                    var ret = (DRABETROPersonDependentListDC)e.getReturnValue();
                     return ret;
                 }
             }

@@ -26,7 +26,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
         SDSServiceStatusDC statusDC;
         MPParameters parameters;
         System.IDisposable companyScope;
-        SDSExcuseSetup excuseSetup = default(SDSExcuseSetup);
+        DRABETROExcuseSetup excuseSetup = default(DRABETROExcuseSetup);
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonDependentServices.xpp", "Dynamics.AX.Application.SDSPersonDependentServices::isMandatoryAttachment", 1051);
@@ -50,7 +50,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
                     _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                 }
             }
-            excuseSetup = new SDSExcuseSetup();
+            excuseSetup = new DRABETROExcuseSetup();
             isMandatory = false;
             statusDC = null;
             parameters = new MPParameters();
@@ -114,7 +114,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
     [System.Diagnostics.DebuggerHidden]
-    public virtual SDSPersonDependentListDC getEssWFPendingList(
+    public virtual DRABETROPersonDependentListDC getEssWFPendingList(
         [In()] long _recid, 
         [In()] int _tableId, 
         [In()] string _dataAreaid, 
@@ -165,7 +165,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-    public SDSPersonDependentListDC ebl(
+    public DRABETROPersonDependentListDC ebl(
         [In()] long _recid, 
         [In()] int _tableId, 
         [In()] string _dataAreaid, 
@@ -173,10 +173,10 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
         [In()][DefaultParameterValue(true)] bool a)
     {
         bool enteredScope = false;
-        SDSPersonDependentListDC result;
+        DRABETROPersonDependentListDC result;
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
         System.IDisposable companyScope;
-        SDSPersonDependentListDC listDC;
+        DRABETROPersonDependentListDC listDC;
         SDSPersonDependentDC dependentDC;
         MPDependentsEss dependentEss;
         try
@@ -208,7 +208,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
 
             // The list object exists before the query runs. With no matching rows, an empty list
             // is returned, not null.
-            listDC = SDSPersonDependentListDC.construct();
+            listDC = DRABETROPersonDependentListDC.construct();
             dependentDC = null;
             dependentEss = new MPDependentsEss();
             // Truncated after the pre handler, so the values it returned are clamped to the field
@@ -259,7 +259,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
                 prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Ax_EventHandler_CalledWhen_Post);
                 prePostArgs.setReturnValue(result);
                 eau.Invoke(prePostArgs);
-                result = (SDSPersonDependentListDC)prePostArgs.getReturnValue();
+                result = (DRABETROPersonDependentListDC)prePostArgs.getReturnValue();
             }
         }
         finally
@@ -710,7 +710,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
         }
         //Methods to handle getApprovedList methods
         [System.Diagnostics.DebuggerHidden]
-        public static SDSPersonDependentListDC moq(SDSPersonDependentServices instance, long arg0, string arg1, string arg2, bool a)
+        public static DRABETROPersonDependentListDC moq(SDSPersonDependentServices instance, long arg0, string arg1, string arg2, bool a)
         {
             // Same dispatch rules, applied to the getApprovedList lists.
             System.Collections.Generic.Stack<int> found = instance.ebm("getApprovedList");

@@ -42,13 +42,13 @@ namespace Dynamics.AX.Application {
         public delegate SDSCreateEditDC EditEducationDelegate(SDSPersonEducationServices _this, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
         public delegate SDSCreateEditDC EditEducationOldDelegate(SDSPersonEducationServices _this, SDSPersonEducationDC _eduEntity, System.String _dataAreaString, System.String _actionString);
         public delegate SDSPersonEducationDC GetApprovedEducationDetailsDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSPersonEducationListDC GetApprovedListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
-        public delegate SDSPersonEducationListDC GetCompletedEducationListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
+        public delegate DRABETROPersonEducationListDC GetApprovedListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
+        public delegate DRABETROPersonEducationListDC GetCompletedEducationListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString);
         public delegate SDSPersonEducationDC GetDetailsDelegate(SDSPersonEducationServices _this, System.Int64 _recordId, System.Boolean _isPreData);
         public delegate SDSLookupListDC GetEducationDisciplineLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate SDSLookupListDC GetEducationInstitutionLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
         public delegate SDSLookupListDC GetEducationLevelLookupDelegate(SDSPersonEducationServices _this, System.String _searchStr, System.String _dataAreaString);
-        public delegate SDSPersonEducationListDC GetEssWFPendingListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.Int32 _level, System.String _actionString, System.String _dataAreaString);
+        public delegate DRABETROPersonEducationListDC GetEssWFPendingListDelegate(SDSPersonEducationServices _this, System.Int64 _personnelNumber, System.Int32 _level, System.String _actionString, System.String _dataAreaString);
         /// <summary>
         /// Holds every registered extension for each wrapped method and the walk that passes a call
         /// through them in order. Each method has two static lists that must stay index-aligned:
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application {
             /// filter as above.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationListDC invokeGetApprovedList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static DRABETROPersonEducationListDC invokeGetApprovedList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"getApprovedList");
                 if (stack != null && getApprovedListList != null && stack.Count != 0)
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application {
             /// implementation.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationListDC invokeGetCompletedEducationList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
+            public static DRABETROPersonEducationListDC invokeGetCompletedEducationList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.String _actionString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"getCompletedEducationList");
                 if (stack != null && getCompletedEducationListList != null && stack.Count != 0)
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application {
             /// number and data area.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationListDC invokeGetPendingWorkflowList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.Boolean _isPreData)
+            public static DRABETROPersonEducationListDC invokeGetPendingWorkflowList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.String _dataAreaString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"getPendingWorkflowList");
                 if (stack != null && getPendingWorkflowListList != null && stack.Count != 0)
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application {
             /// compile.
             /// </summary>
             [DebuggerHiddenAttribute()]
-            public static SDSPersonEducationListDC invokeGetEssWFPendingList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.Int32 _level, System.String _actionString, System.String _dataAreaString, System.Boolean _isPreData)
+            public static DRABETROPersonEducationListDC invokeGetEssWFPendingList(SDSPersonEducationServices instance, System.Int64 _personnelNumber, System.Int32 _level, System.String _actionString, System.String _dataAreaString, System.Boolean _isPreData)
             {
                 Stack<int> stack = instance.hnf(@"getEssWFPendingList");
                 if (stack != null && getEssWFPendingListList != null && stack.Count != 0)

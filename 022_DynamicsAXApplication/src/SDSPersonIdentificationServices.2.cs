@@ -10,11 +10,11 @@ namespace Dynamics.AX.Application
     {
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public SDSPersonIdentificationListDC cyu([In] long _workerRecid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPersonIdentificationListDC cyu([In] long _workerRecid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            SDSPersonIdentificationListDC result;
+            DRABETROPersonIdentificationListDC result;
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonIdentificationServices.xpp", "Dynamics.AX.Application.SDSPersonIdentificationServices::getPendingWorkflowList", 526U);
@@ -42,8 +42,8 @@ namespace Dynamics.AX.Application
                 // replaced the language with a longer value.
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)(Info)(XppObjectBase.GetInfologVar())).language(_LanguageId);
-                SDSPersonIdentificationListDC identificationList = SDSPersonIdentificationListDC.construct();
-                SDSPersonIdentificationDC identificationDC = null;
+                DRABETROPersonIdentificationListDC identificationList = DRABETROPersonIdentificationListDC.construct();
+                DRABETROPersonIdentificationDC identificationDC = null;
                 EssPersonIdentificationNumber essIdentification = new EssPersonIdentificationNumber();
                 WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
                 UserInfo userInfo = new UserInfo();
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     // holds only pending items that still have a readable record.
                     if (TrueFalseHelper.TrueFalse(essIdentification))
                     {
-                        identificationDC = SDSPersonIdentificationDC.newTableFromEssRecord(essIdentification);
+                        identificationDC = DRABETROPersonIdentificationDC.newTableFromEssRecord(essIdentification);
                         identificationDC.parmWorkItemInstanceId(workItem.Id);
                         identificationList.addPersonIdentificationList(identificationDC);
                     }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     SDSPersonIdentificationServices.cxw(prePostArgs);
-                    result = (SDSPersonIdentificationListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonIdentificationListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual SDSPersonIdentificationDC getPendingIdentificationDetails([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
+        public virtual DRABETROPersonIdentificationDC getPendingIdentificationDetails([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
         {
             // When the language argument is left out, the flag is true and the language becomes
             // en-us. This replaces any value the caller passed.
@@ -279,11 +279,11 @@ namespace Dynamics.AX.Application
         
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public SDSPersonIdentificationDC cyv([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPersonIdentificationDC cyv([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            SDSPersonIdentificationDC result;
+            DRABETROPersonIdentificationDC result;
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonIdentificationServices.xpp", "Dynamics.AX.Application.SDSPersonIdentificationServices::getPendingIdentificationDetails", 560U);
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSPersonIdentificationDC identificationDC = null;
+                DRABETROPersonIdentificationDC identificationDC = null;
                 EssPersonIdentificationNumber essIdentification = new EssPersonIdentificationNumber();
                  // Company and language are truncated after the pre handler, because the handler
                  // can supply values longer than their field types.
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                     EssPersonIdentificationNumber essIdentificationFind = essIdentification;
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(essIdentificationFind, PredefinedFunctions.Fieldname2id(essIdentificationFind.__tablehandle(), "RecId")), new valueNode(_recid), 18), essIdentification);
                     essIdentification.EndFind();
-                    identificationDC = SDSPersonIdentificationDC.newTableFromEssRecord(essIdentification);
+                    identificationDC = DRABETROPersonIdentificationDC.newTableFromEssRecord(essIdentification);
                 }
 
                 result = identificationDC;
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     SDSPersonIdentificationServices.cxy(prePostArgs);
-                    result = (SDSPersonIdentificationDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonIdentificationDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual SDSPersonIdentificationDC getApprovedIdentificationDetails([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
+        public virtual DRABETROPersonIdentificationDC getApprovedIdentificationDetails([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
         {
             if ((a == true))
             {
@@ -381,11 +381,11 @@ namespace Dynamics.AX.Application
         
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public SDSPersonIdentificationDC cyw([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
+        public DRABETROPersonIdentificationDC cyw([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In] [DefaultParameterValueAttribute(true)] bool a)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            SDSPersonIdentificationDC result;
+            DRABETROPersonIdentificationDC result;
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonIdentificationServices.xpp", "Dynamics.AX.Application.SDSPersonIdentificationServices::getApprovedIdentificationDetails", 576U);
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                SDSPersonIdentificationDC identificationDC = null;
+                DRABETROPersonIdentificationDC identificationDC = null;
                 HcmPersonIdentificationNumber hcmIdentification = new HcmPersonIdentificationNumber();
                  _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                  _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                     HcmPersonIdentificationNumber hcmIdentificationFind = hcmIdentification;
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmIdentificationFind, PredefinedFunctions.Fieldname2id(hcmIdentificationFind.__tablehandle(), "RecId")), new valueNode(_recid), 18), hcmIdentification);
                     hcmIdentification.EndFind();
-                    identificationDC = SDSPersonIdentificationDC.newFromTableRecord(hcmIdentification);
+                    identificationDC = DRABETROPersonIdentificationDC.newFromTableRecord(hcmIdentification);
                 }
 
                 result = identificationDC;
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     SDSPersonIdentificationServices.cya(prePostArgs);
-                    result = (SDSPersonIdentificationDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonIdentificationDC)prePostArgs.getReturnValue();
                 }
             }
             finally

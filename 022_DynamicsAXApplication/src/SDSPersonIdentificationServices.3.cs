@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         public virtual SDSCreateEditDC createIdentification(
-            [In] SDSPersonIdentificationDC _contract,
+            [In] DRABETROPersonIdentificationDC _contract,
             [In] string _dataAreaid,
             [In] string _LanguageId,
             [In, DefaultParameterValue(true)] bool _languageIdDefaulted)

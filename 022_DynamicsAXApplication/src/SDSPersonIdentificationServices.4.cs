@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public SDSCreateEditDC createIdentificationBody([In] SDSPersonIdentificationDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool useDefaultLanguageId)
+		public SDSCreateEditDC createIdentificationBody([In] DRABETROPersonIdentificationDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool useDefaultLanguageId)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
 						cyf(xppPrePostArgs2);
 						// Pre handlers may replace the inputs; the values read back here are what
 						// the body uses.
-						_contract = (SDSPersonIdentificationDC)xppPrePostArgs2.getArg("_contract");
+						_contract = (DRABETROPersonIdentificationDC)xppPrePostArgs2.getArg("_contract");
 						_dataAreaid = CastHelper.ObjectToString(xppPrePostArgs2.getArg("_dataAreaid"));
 						_LanguageId = CastHelper.ObjectToString(xppPrePostArgs2.getArg("_LanguageId"));
 					}
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public virtual SDSCreateEditDC editIdentification([In] SDSPersonIdentificationDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool useDefaultLanguageId)
+		public virtual SDSCreateEditDC editIdentification([In] DRABETROPersonIdentificationDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool useDefaultLanguageId)
 		{
 			if (useDefaultLanguageId)
 			{

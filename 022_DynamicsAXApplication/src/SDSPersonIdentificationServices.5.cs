@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         /// Returns a card result for the given long identifier and two strings.
         /// </summary>
         public delegate
-        SDSPersonIdentificationDC validateCardDelegate(SDSPersonIdentificationServices p0,
+        DRABETROPersonIdentificationDC validateCardDelegate(SDSPersonIdentificationServices p0,
                                                        long                            p1,
                                                        string                          p2,
                                                        string                          p3);
@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
         /// Returns the list of cards for one long identifier and one string.
         /// </summary>
         public delegate
-        SDSPersonIdentificationListDC checkUpdatedCardsDelegate(SDSPersonIdentificationServices p0,
+        DRABETROPersonIdentificationListDC checkUpdatedCardsDelegate(SDSPersonIdentificationServices p0,
                                                                 long                            p1,
                                                                 string                          p2);
 

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSPersonIdentificationListDC getApprovedList(
+        public virtual DRABETROPersonIdentificationListDC getApprovedList(
             [In]
             long _workerRecid,
             [In]
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSPersonIdentificationListDC getApprovedListCore(
+        public DRABETROPersonIdentificationListDC getApprovedListCore(
             [In]
             long _workerRecid,
             [In]
@@ -216,10 +216,10 @@ namespace Dynamics.AX.Application
             bool a)
         {
             bool isInPublisherScope = false;
-            SDSPersonIdentificationListDC result;
+            DRABETROPersonIdentificationListDC result;
             XppPrePostArgs prePostArgs = default;
-            SDSPersonIdentificationListDC identificationList;
-            SDSPersonIdentificationDC identification;
+            DRABETROPersonIdentificationListDC identificationList;
+            DRABETROPersonIdentificationDC identification;
             HcmPersonIdentificationNumber personIdentificationNumber;
             HcmWorker worker = default;
             try
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
                 }
-                identificationList = SDSPersonIdentificationListDC.construct();
+                identificationList = DRABETROPersonIdentificationListDC.construct();
                 identification = null;
                 personIdentificationNumber = new HcmPersonIdentificationNumber();
                 worker = new HcmWorker();
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                     // empty but still returned.
                     while (personIdentificationNumber.NextRec())
                     {
-                        identification = SDSPersonIdentificationDC.newFromTableRecord(personIdentificationNumber);
+                        identification = DRABETROPersonIdentificationDC.newFromTableRecord(personIdentificationNumber);
                         identificationList.addPersonIdentificationList(identification);
                     }
 
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setReturnValue(result);
                     cxq(prePostArgs);
                     // A post-handler can substitute the returned list.
-                    result = (SDSPersonIdentificationListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonIdentificationListDC)prePostArgs.getReturnValue();
                 }
 
             }
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSPersonIdentificationListDC getCompletedIdentificationList(
+        public virtual DRABETROPersonIdentificationListDC getCompletedIdentificationList(
             [In]
             long _workerRecid,
             [In]
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSPersonIdentificationListDC getCompletedIdentificationListCore(
+        public DRABETROPersonIdentificationListDC getCompletedIdentificationListCore(
             [In]
             long _workerRecid,
             [In]
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             bool a)
         {
             bool isInPublisherScope = false;
-            SDSPersonIdentificationListDC result;
+            DRABETROPersonIdentificationListDC result;
             XppPrePostArgs prePostArgs = default;
             try
             {
@@ -400,8 +400,8 @@ namespace Dynamics.AX.Application
                 }
                 // The list is created before the company switch, so it is returned empty when
                 // neither query matches.
-                SDSPersonIdentificationListDC identificationList = SDSPersonIdentificationListDC.construct();
-                SDSPersonIdentificationDC identification = null;
+                DRABETROPersonIdentificationListDC identificationList = DRABETROPersonIdentificationListDC.construct();
+                DRABETROPersonIdentificationDC identification = null;
                 HcmPersonIdentificationNumber personIdentificationNumber = new HcmPersonIdentificationNumber();
                 // The worker is looked up before the company switch below, so this find runs in
                 // the caller's current company rather than in _dataAreaid.
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                     new valueNode(worker.Person), 18), personIdentificationNumber);
                     while (personIdentificationNumber.NextRec())
                     {
-                        identification = SDSPersonIdentificationDC.newFromTableRecord(personIdentificationNumber);
+                        identification = DRABETROPersonIdentificationDC.newFromTableRecord(personIdentificationNumber);
                         identificationList.addPersonIdentificationList(identification);
                     }
 
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                     // fields come from a different table.
                     while (essPersonIdentificationNumber.NextRec())
                     {
-                        identification = SDSPersonIdentificationDC.newTableFromEssRecord(essPersonIdentificationNumber);
+                        identification = DRABETROPersonIdentificationDC.newTableFromEssRecord(essPersonIdentificationNumber);
                         identificationList.addPersonIdentificationList(identification);
                     }
 
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     cxs(prePostArgs);
-                    result = (SDSPersonIdentificationListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROPersonIdentificationListDC)prePostArgs.getReturnValue();
                 }
 
             }
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
         /// Response holding person identification details
         /// </returns>
         [DebuggerHidden]
-        public virtual SDSPersonIdentificationDC getDetails(
+        public virtual DRABETROPersonIdentificationDC getDetails(
             [In]
             long _recid,
             [In]
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
         /// Core body of getDetails. It performs no company switch, so both finds run in the
         /// caller's current company.
         /// </summary>
-        public SDSPersonIdentificationDC getDetailsCore(
+        public DRABETROPersonIdentificationDC getDetailsCore(
             [In]
             long _recid,
             [In]
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
             // only when _completed is true.
             bool isCompleted = true;
             bool isInPublisherScope = false;
-            SDSPersonIdentificationDC result;
+            DRABETROPersonIdentificationDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonIdentificationServices.xpp", "Dynamics.AX.Application.SDSPersonIdentificationServices::getDetails", 411u);
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
                         _completed = CastHelper.ToBoolean(prePostArgs.getArg("_completed"));
                     }
                 }
-                SDSPersonIdentificationDC identificationDetaisl = null;
+                DRABETROPersonIdentificationDC identificationDetaisl = null;
                 HcmPersonIdentificationNumber personIdentificationNumber = new HcmPersonIdentificationNumber();
                 EssPersonIdentificationNumber essPersonIdentificationNumber = new EssPersonIdentificationNumber();
                 // A true _completed reads the HcmPersonIdentificationNumber table. Any other value
@@ -566,12 +566,12 @@ namespace Dynamics.AX.Application
                     // find returns an empty buffer when _recid has no row, and the DC is then
                     // built from that empty record.
                     personIdentificationNumber = HcmPersonIdentificationNumber.find(_recid);
-                    identificationDetaisl = SDSPersonIdentificationDC.newFromTableRecord(personIdentificationNumber);
+                    identificationDetaisl = DRABETROPersonIdentificationDC.newFromTableRecord(personIdentificationNumber);
                 }
                 else
                 {
                     essPersonIdentificationNumber = EssPersonIdentificationNumber.find(_recid);
-                    identificationDetaisl = SDSPersonIdentificationDC.newTableFromEssRecord(essPersonIdentificationNumber);
+                    identificationDetaisl = DRABETROPersonIdentificationDC.newTableFromEssRecord(essPersonIdentificationNumber);
                 }
 
                 // The result is assigned outside any company block, so the post-handler sees it
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setReturnValue(result);
                     cxu(prePostArgs);
                     result =
-                    (SDSPersonIdentificationDC)prePostArgs.getReturnValue();
+                    (DRABETROPersonIdentificationDC)prePostArgs.getReturnValue();
                 }
 
             }
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSPersonIdentificationListDC getPendingWorkflowList(
+        public virtual DRABETROPersonIdentificationListDC getPendingWorkflowList(
             [In]
             long _workerRecid,
             [In]

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSCreateEditDC createIdentification_old([System.Runtime.InteropServices.In] SDSPersonIdentificationDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In] bool a = true)
+        public virtual SDSCreateEditDC createIdentification_old([System.Runtime.InteropServices.In] DRABETROPersonIdentificationDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In] bool a = true)
         {
             if (a)
             {
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public SDSCreateEditDC cym([System.Runtime.InteropServices.In] SDSPersonIdentificationDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In] bool a = true)
+        public SDSCreateEditDC cym([System.Runtime.InteropServices.In] DRABETROPersonIdentificationDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In] bool a = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_dataAreaid", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId"));
                         prePostArgs.addArg("_LanguageId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId"));
                         cxf(prePostArgs);
-                        _contract = (SDSPersonIdentificationDC)prePostArgs.getArg("_contract");
+                        _contract = (DRABETROPersonIdentificationDC)prePostArgs.getArg("_contract");
                         _dataAreaid = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaid"));
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_LanguageId"));
                     }
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSCreateEditDC editIdentification_old([System.Runtime.InteropServices.In] SDSPersonIdentificationDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In] bool a = true)
+        public virtual SDSCreateEditDC editIdentification_old([System.Runtime.InteropServices.In] DRABETROPersonIdentificationDC _contract, [System.Runtime.InteropServices.In] string _dataAreaid, [System.Runtime.InteropServices.In] string _LanguageId, [System.Runtime.InteropServices.In] bool a = true)
         {
             if (a)
             {

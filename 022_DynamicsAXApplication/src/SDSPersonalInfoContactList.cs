@@ -21,15 +21,15 @@ namespace Dynamics.AX.Application
     {
         [System.Runtime.Serialization.DataMember(Name = "parmContactList")]
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<SDSPersonalInfoContactDC> __k_parmContactList
+        public virtual System.Collections.Generic.List<DRABETROPersonalInfoContactDC> __k_parmContactList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSPersonalInfoContactDC>(parmContactList());
+                return List.XppCollectionToDotNetCollection<DRABETROPersonalInfoContactDC>(parmContactList());
             }
             set
             {
-                parmContactList(List.DotNetCollectionToXppCollection<SDSPersonalInfoContactDC>(value, Types.Class));
+                parmContactList(List.DotNetCollectionToXppCollection<DRABETROPersonalInfoContactDC>(value, Types.Class));
             }
 
         }
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
 
         
         [System.Diagnostics.DebuggerHidden]
-        public virtual void addContactToList([In] SDSPersonalInfoContactDC _contactDC)
+        public virtual void addContactToList([In] DRABETROPersonalInfoContactDC _contactDC)
         {
             if (SDSPersonalInfoContactListCoCHelper.addContactToListList.Count > default(int))
             {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 
         
         public void addContactToList_orig(
-                                          [In] SDSPersonalInfoContactDC _contactDC
+                                          [In] DRABETROPersonalInfoContactDC _contactDC
                                           )
         {
             bool ret = false;
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                 {
                 args.addArg("_contactDC", _contactDC);
                 SDSPersonalInfoContactListAddContactToListPreHandler(args);
-                _contactDC = (SDSPersonalInfoContactDC)args.getArg("_contactDC");
+                _contactDC = (DRABETROPersonalInfoContactDC)args.getArg("_contactDC");
                 }
                 }
                 contactList.addEnd(_contactDC as System.Object);
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> addContactToListTypeList = new List<System.Type>(4);
             
             [System.Diagnostics.DebuggerHidden] 
-            public static void SDSPersonalInfoContactListaddContactToList(SDSPersonalInfoContactList instance, SDSPersonalInfoContactDC arg0)
+            public static void SDSPersonalInfoContactListaddContactToList(SDSPersonalInfoContactList instance, DRABETROPersonalInfoContactDC arg0)
             {
                 Stack<int> nestedFunctionCallInfoStack= instance.loopDetectStack("addContactToList");
                 Stack<int> nestedFunctionCallInfo = nestedFunctionCallInfoStack;
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                         {
                         SDSPersonalInfoContactList.SDSPersonalInfoContactListCoCHelper.SDSPersonalInfoContactListaddContactToListMethod currentHandler = SDSPersonalInfoContactList.SDSPersonalInfoContactListCoCHelper.addContactToListList[indexCounter];
                         SDSPersonalInfoContactList localInstance = instance;
-                        SDSPersonalInfoContactDC localArg0 = arg0;
+                        DRABETROPersonalInfoContactDC localArg0 = arg0;
                         Stack<int> localStack = nestedFunctionCallInfo;
                         localStack.Pop();
                         localStack.Push(indexCounter + 1);
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                 instance.addContactToList_orig(arg0);
                 
             }
-            public delegate void SDSPersonalInfoContactListaddContactToListMethod(SDSPersonalInfoContactList _instance,SDSPersonalInfoContactDC _contactDC);
+            public delegate void SDSPersonalInfoContactListaddContactToListMethod(SDSPersonalInfoContactList _instance,DRABETROPersonalInfoContactDC _contactDC);
             public static System.Collections.Generic.List<SDSPersonalInfoContactListparmContactListMethod> parmContactListList = new List<SDSPersonalInfoContactListparmContactListMethod>(4);
             public static System.Collections.Generic.List<System.Type> parmContactListTypeList = new List<System.Type>(4);
             

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 	        /// Chain walk for getPersonPhoto, with one long argument.
 	        /// </summary>
 	        [global::System.Diagnostics.DebuggerHidden]
-	        public static SDSPersonPhotoData mel(SDSPersonalInfoService instance, long _personnelNumber)
+	        public static DRABETROPersonPhotoData mel(SDSPersonalInfoService instance, long _personnelNumber)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
 	            Stack<System.Int32> callStack = instance.getMethodCallStack("getPersonPhoto");
@@ -283,8 +283,8 @@ namespace Dynamics.AX.Application
 	                    // Level advances by one past the entry about to run.
 	                    callStack.Push(nextSpecializedPOSetLevel + 1);
 	
-	                    // The cast fails unless the extension returns SDSPersonPhotoData.
-	                    return (SDSPersonPhotoData)coCInstance(baseInstance, _personnelNumber_);
+	                    // The cast fails unless the extension returns DRABETROPersonPhotoData.
+	                    return (DRABETROPersonPhotoData)coCInstance(baseInstance, _personnelNumber_);
 	                }
 	            }
 	
@@ -1100,7 +1100,7 @@ namespace Dynamics.AX.Application
 	        /// Chain walk for storiesLine, with a story id and worker status.
 	        /// </summary>
 	        [global::System.Diagnostics.DebuggerHidden]
-	        public static SDSWorkerStoriesDCList mez(SDSPersonalInfoService instance, long _priStoryId, string _ssoWorkerStatus)
+	        public static DRABETROWorkerStoriesDCList mez(SDSPersonalInfoService instance, long _priStoryId, string _ssoWorkerStatus)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
 	            Stack<System.Int32> callStack = instance.getMethodCallStack("storiesLine");
@@ -1145,8 +1145,8 @@ namespace Dynamics.AX.Application
 	                    // Level advances past the chosen entry.
 	                    callStack.Push(nextSpecializedPOSetLevel + 1);
 	
-	                    // The result is cast to SDSWorkerStoriesDCList.
-	                    return (SDSWorkerStoriesDCList)coCInstance(baseInstance, _priStoryId_, _ssoWorkerStatus_);
+	                    // The result is cast to DRABETROWorkerStoriesDCList.
+	                    return (DRABETROWorkerStoriesDCList)coCInstance(baseInstance, _priStoryId_, _ssoWorkerStatus_);
 	                }
 	            }
 	
@@ -1160,7 +1160,7 @@ namespace Dynamics.AX.Application
 	        /// getMyTeamList.
 	        /// </summary>
 	        [global::System.Diagnostics.DebuggerHidden]
-	        public static SDSMyTeamListDCV2 mfa(SDSPersonalInfoService instance, long _personnelNumber)
+	        public static DRABETROMyTeamListDCV2 mfa(SDSPersonalInfoService instance, long _personnelNumber)
 	        {
 	            // See if we have an existing call stack, if we do we need to figure out if methods from the CoC chain has been called before.
 	            Stack<System.Int32> callStack = instance.getMethodCallStack("getMyTeamList_V2");
@@ -1204,8 +1204,8 @@ namespace Dynamics.AX.Application
 	                    // Level advances past the chosen entry.
 	                    callStack.Push(nextSpecializedPOSetLevel + 1);
 	
-	                    // The result is cast to SDSMyTeamListDCV2.
-	                    return (SDSMyTeamListDCV2)coCInstance(baseInstance, _personnelNumber_);
+	                    // The result is cast to DRABETROMyTeamListDCV2.
+	                    return (DRABETROMyTeamListDCV2)coCInstance(baseInstance, _personnelNumber_);
 	                }
 	            }
 	

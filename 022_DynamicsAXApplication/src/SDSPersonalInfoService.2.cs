@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 HcmPosition position;
                 HcmPositionDetail PositionDetails;
                 HcmPositionType positionType;
-                SDSPersonalInfo SDSPersonalInfo;
+                DRABETROPersonalInfo DRABETROPersonalInfo;
                 HcmJob hcmJob;
                 HcmJobDetail jobDetail;
                 HcmJobType jobType;
@@ -155,11 +155,11 @@ namespace Dynamics.AX.Application
                 // long values are shortened silently instead of failing.
                 HCMWorkerPersonnelNumber = EdtHelper.GetEdtStringTruncated(worker.PersonnelNumber, "HcmPersonnelNumberId");
 
-                SDSPersonalInfo = SDSPersonalInfo.find(worker.RecId);
+                DRABETROPersonalInfo = DRABETROPersonalInfo.find(worker.RecId);
                 // The Arabic name comes from the custom personal info record keyed by worker
                 // RecId. A worker without that record gets a blank Arabic name and old personnel
                 // number.
-                workerNameAr = EdtHelper.GetEdtStringTruncated(SDSPersonalInfo.ArabicName, "Name");
+                workerNameAr = EdtHelper.GetEdtStringTruncated(DRABETROPersonalInfo.ArabicName, "Name");
 
                 workerName = EdtHelper.GetEdtStringTruncated(worker.name(), "Name");
 
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                 HcmEmploymentEmployee = HcmEmploymentEmployee.findByEmployment(employee.RecId);
                 TrialEndDate = HcmEmploymentEmployee.ProbationEndDate;
 
-                OldPersonalNumber = EdtHelper.GetEdtStringTruncated(SDSPersonalInfo.OldPersonnelNumber, "SDSOldPersonnelNumber");
+                OldPersonalNumber = EdtHelper.GetEdtStringTruncated(DRABETROPersonalInfo.OldPersonnelNumber, "SDSOldPersonnelNumber");
 
                 // All address fields come from the person's primary postal address; with none set,
                 // they are blank.

@@ -10,7 +10,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     /// <summary>
-    ///  Class that handles the calls for OData entity SDSPersonalInfo
+    ///  Class that handles the calls for OData entity DRABETROPersonalInfo
     /// </summary>
     public partial class SDSPersonalInfoService : XppObjectBase 
     {
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 #endregion Start
 				
                 SDSServiceMessageDC returnMessage = null;
-                SDSNotifications notify = new SDSNotifications();
+                DRABETRONotifications notify = new DRABETRONotifications();
                 string message = LabelHelper.GetLabel("SDS", "@SDS392"); ;
 				
                 _notificationId = EdtHelper.GetEdtStringTruncated(_notificationId, "SDSNotificationId");
@@ -102,11 +102,11 @@ namespace Dynamics.AX.Application
 
                 notify.Find(notify.__tablehandle());
                 notify.ForUpdate();
-                SDSNotifications notificationsData = notify;
+                DRABETRONotifications notificationsData = notify;
 
                 binNode sm33 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(notificationsData, PredefinedFunctions.Fieldname2id(notificationsData.__tablehandle(), "RecId")), new valueNode(PredefinedFunctions.str2int64(_notificationId)), 18);
-                SDSNotifications notificationsData2 = notify;
-				binNode sm34 = PredefinedFunctions.newBinNode(sm33, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(notificationsData2, SDSNotifications.__k_IsRead_ID), new valueNode(0), 18), 13);
+                DRABETRONotifications notificationsData2 = notify;
+				binNode sm34 = PredefinedFunctions.newBinNode(sm33, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(notificationsData2, DRABETRONotifications.__k_IsRead_ID), new valueNode(0), 18), 13);
 				PredefinedFunctions.Where(sm34, notify);
 
                 notify.EndFind();
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 #endregion Start
 				
                 SDSEmployeeListDC employeeLists = SDSEmployeeListDC.construct();
-                SDSEmployeeDC empData = null;
+                DRABETROEmployeeDC empData = null;
                 worker = new HcmWorker();
                 HcmEmployment emp = new HcmEmployment();
                 utcdatetime time = DateTimeUtil.utcNow();
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
 
                     while (emp.NextRec())
                     {
-                        empData = SDSEmployeeDC.newTableFromRecord(emp);
+                        empData = DRABETROEmployeeDC.newTableFromRecord(emp);
                         employeeLists.addEmployeeList(empData);
                     }
                 }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
 
 						while (emp.NextRec())
 						{
-						    empData = SDSEmployeeDC.newTableFromRecord(emp);
+						    empData = DRABETROEmployeeDC.newTableFromRecord(emp);
 						    employeeLists.addEmployeeList(empData);
 						}
                     }

@@ -94,13 +94,13 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
-		private SDSResponsibilityDetailDCList getResponsibilityDetail(long _jobRecid)
+		private DRABETROResponsibilityDetailDCList getResponsibilityDetail(long _jobRecid)
 		{
-			SDSResponsibilityDetailDCList sdsResponsibilityDetailDCList = SDSResponsibilityDetailDCList.construct();
+			DRABETROResponsibilityDetailDCList sdsResponsibilityDetailDCList = DRABETROResponsibilityDetailDCList.construct();
 			HcmJobResponsibility hcmJobResponsibility = new HcmJobResponsibility();
 			HcmResponsibility hcmResponsibility = new HcmResponsibility();
-			SDSResponsibilityDetailDC sdsResponsibilityDetailDC = null;
-			SDSResponsibilityDetailDCList result;
+			DRABETROResponsibilityDetailDC sdsResponsibilityDetailDC = null;
+			DRABETROResponsibilityDetailDCList result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSPersonalInfoService.xpp", "Dynamics.AX.Application.SDSPersonalInfoService::getResponsibilityDetail", 1345u);
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
 				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hcmResponsibility, PredefinedFunctions.Fieldname2id(hcmResponsibility.__tablehandle(), "RecId")), PredefinedFunctions.newFieldExpr(hcmJobResponsibility, HcmJobResponsibility.__k_Responsibility_ID), 18), hcmResponsibility);
 				while (hcmJobResponsibility.NextRec())
 				{
-					sdsResponsibilityDetailDC = SDSResponsibilityDetailDC.newTableFromRecord(hcmResponsibility.ResponsibilityId, hcmResponsibility.Description);
+					sdsResponsibilityDetailDC = DRABETROResponsibilityDetailDC.newTableFromRecord(hcmResponsibility.ResponsibilityId, hcmResponsibility.Description);
 					sdsResponsibilityDetailDCList.addResponsibilityDetailList(sdsResponsibilityDetailDC);
 				}
 				result = sdsResponsibilityDetailDCList;

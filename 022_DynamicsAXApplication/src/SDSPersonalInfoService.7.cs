@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSWorkerStoriesDCList storiesLine(long _workerRecid, string _dataAreaId)
+        public virtual DRABETROWorkerStoriesDCList storiesLine(long _workerRecid, string _dataAreaId)
         {
             // When chain-of-command extensions are registered the call goes through them; the
             // stack counts nested entries so the check runs only when the outermost call unwinds.
@@ -236,14 +236,14 @@ namespace Dynamics.AX.Application
         /// announcement itself reports as valid for the worker. An empty list comes back when none
         /// match.
         /// </summary>
-        public SDSWorkerStoriesDCList storiesLineImpl(long _workerRecid, string _dataAreaId)
+        public DRABETROWorkerStoriesDCList storiesLineImpl(long _workerRecid, string _dataAreaId)
         {
             XppPrePostArgs prePostArgs = default;
-            SDSAnnouncementUserResponse userResponse = default;
+            DRABETROAnnouncementUserResponse userResponse = default;
             SDSAnnouncementType announcementType = default;
 
             bool inPublisherScope = false;
-            SDSWorkerStoriesDCList result;
+            DRABETROWorkerStoriesDCList result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSPersonalInfoService.xpp", @"Dynamics.AX.Application.SDSPersonalInfoService::storiesLine", 1770);
@@ -263,11 +263,11 @@ namespace Dynamics.AX.Application
                     _dataAreaId = CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaId"));
                 }
 
-                SDSWorkerStoriesDC workerStory = null;
-                SDSWorkerStoriesDCList storiesList = SDSWorkerStoriesDCList.construct();
+                DRABETROWorkerStoriesDC workerStory = null;
+                DRABETROWorkerStoriesDCList storiesList = DRABETROWorkerStoriesDCList.construct();
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
-                SDSAnnouncement announcement = new SDSAnnouncement();
-                userResponse = new SDSAnnouncementUserResponse();
+                DRABETROAnnouncement announcement = new DRABETROAnnouncement();
+                userResponse = new DRABETROAnnouncementUserResponse();
                 announcementType = new SDSAnnouncementType();
 
                 if (!MPGlobal.checkESSConfigurationKey())
@@ -279,13 +279,13 @@ namespace Dynamics.AX.Application
                 try
                 {
                     announcement.Search(announcement.__tablehandle());
-                    SDSAnnouncement natureBuffer = announcement;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(natureBuffer, SDSAnnouncement.__k_AnnouncementNature_ID), new valueNode((int)ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories), 18), announcement);
+                    DRABETROAnnouncement natureBuffer = announcement;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(natureBuffer, DRABETROAnnouncement.__k_AnnouncementNature_ID), new valueNode((int)ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories), 18), announcement);
                     announcementType.Join(0, announcement, announcementType.__tablehandle());
                     SDSAnnouncementType typeBuffer = announcementType;
                     fieldExpr typeField = PredefinedFunctions.newFieldExpr(typeBuffer, SDSAnnouncementType.__k_AnnouncementType_ID);
-                    SDSAnnouncement announcementBuffer = announcement;
-                    binNode typeJoinNode = PredefinedFunctions.newBinNode(typeField, PredefinedFunctions.newFieldExpr(announcementBuffer, SDSAnnouncement.__k_AnnouncementType_ID), 18);
+                    DRABETROAnnouncement announcementBuffer = announcement;
+                    binNode typeJoinNode = PredefinedFunctions.newBinNode(typeField, PredefinedFunctions.newFieldExpr(announcementBuffer, DRABETROAnnouncement.__k_AnnouncementType_ID), 18);
                     SDSAnnouncementType allCompanyBuffer = announcementType;
                     // The where joins type to announcement on AnnouncementType and keeps only
                     // types whose AllCompany flag equals 1.
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                         // so every all-company story is read.
                         if (announcement.isValidForWorker(_workerRecid))
                         {
-                            workerStory = SDSWorkerStoriesDC.newTableFromRecordV2(announcement);
+                            workerStory = DRABETROWorkerStoriesDC.newTableFromRecordV2(announcement);
                             storiesList.addWorkerStoriesList(workerStory);
                         }
                     }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     cpi(prePostArgs);
-                    result = (SDSWorkerStoriesDCList)prePostArgs.getReturnValue();
+                    result = (DRABETROWorkerStoriesDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSMyTeamListDCV2 getMyTeamList_V2(long _managerWorkerRecId)
+        public virtual DRABETROMyTeamListDCV2 getMyTeamList_V2(long _managerWorkerRecId)
         {
             // Same chain-of-command dispatch as storiesLine: extensions run first when present,
             // otherwise the implementation is called directly.

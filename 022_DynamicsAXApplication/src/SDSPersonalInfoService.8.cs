@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                 // The list is created before the configuration-key check. If that check throws, no
                 // list is returned and the post handler is not run.
                 SDSMyTeamListDC _returnValue = SDSMyTeamListDC.construct();
-                SDSMyTeamDC source = null;
+                DRABETROMyTeamDC source = null;
                 HcmWorker worker = new HcmWorker();
                 HcmPosition position = new HcmPosition();
                 utcdatetime currentDatetime = DateTimeUtil.utcNow();
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                             string arabicName = MPWorker_Extension.nameArabic(worker);
                             string arabicDescription = HcmPositionMP_Extension.descriptionAr(position);
                             decimal tasksCount = num;
-                            source = SDSMyTeamDC.newFromRecordTable(personnelNumber, workerName, positionDescription, emplEmail, emplPhone, recId, teamCount, arabicName, arabicDescription, tasksCount, 0, companyInfo.DataArea, CastHelper.ToBoolean(0), OMOperatingUnit.find(MPWorker_Extension.getPrimaryDepartmentRecId(worker.RecId), ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment).Name);
+                            source = DRABETROMyTeamDC.newFromRecordTable(personnelNumber, workerName, positionDescription, emplEmail, emplPhone, recId, teamCount, arabicName, arabicDescription, tasksCount, 0, companyInfo.DataArea, CastHelper.ToBoolean(0), OMOperatingUnit.find(MPWorker_Extension.getPrimaryDepartmentRecId(worker.RecId), ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment).Name);
                             _returnValue.addTeamToList(source);
                         }
                     }
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                             string arabicName = MPWorker_Extension.nameArabic(worker);
                             string arabicDescription = HcmPositionMP_Extension.descriptionAr(position);
                             decimal tasksCount = num;
-                            source = SDSMyTeamDC.newFromRecordTable(personnelNumber, workerName, positionDescription, emplEmail, emplPhone, recId, teamCount, arabicName, arabicDescription, tasksCount, 0, companyInfo.DataArea, CastHelper.ToBoolean(0), OMOperatingUnit.find(MPWorker_Extension.getPrimaryDepartmentRecId(worker.RecId), ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment).Name);
+                            source = DRABETROMyTeamDC.newFromRecordTable(personnelNumber, workerName, positionDescription, emplEmail, emplPhone, recId, teamCount, arabicName, arabicDescription, tasksCount, 0, companyInfo.DataArea, CastHelper.ToBoolean(0), OMOperatingUnit.find(MPWorker_Extension.getPrimaryDepartmentRecId(worker.RecId), ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment).Name);
                             _returnValue.addTeamToList(source);
                         }
                     }
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                             string arabicName = MPWorker_Extension.nameArabic(worker);
                             string arabicDescription = HcmPositionMP_Extension.descriptionAr(position);
                             decimal tasksCount = num;
-                            source = SDSMyTeamDC.newFromRecordTable(personnelNumber, workerName, positionDescription, emplEmail, emplPhone, recId, teamCount, arabicName, arabicDescription, tasksCount, 0, companyInfo.DataArea, CastHelper.ToBoolean(0), OMOperatingUnit.find(MPWorker_Extension.getPrimaryDepartmentRecId(worker.RecId), ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment).Name);
+                            source = DRABETROMyTeamDC.newFromRecordTable(personnelNumber, workerName, positionDescription, emplEmail, emplPhone, recId, teamCount, arabicName, arabicDescription, tasksCount, 0, companyInfo.DataArea, CastHelper.ToBoolean(0), OMOperatingUnit.find(MPWorker_Extension.getPrimaryDepartmentRecId(worker.RecId), ExtensibleEnumValues.OMOperatingUnitType_Values.OMDepartment).Name);
                             _returnValue.addTeamToList(source);
                         }
                     }

@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         public  SDSServiceMessageDC cpw([In()] long _workerRecid, [In()] string _dataAreaId)
         {
           XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-          SDSNotifications _notifications = default(SDSNotifications);
+          DRABETRONotifications _notifications = default(DRABETRONotifications);
           bool flag = false;
           SDSServiceMessageDC __result;
           try
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                 _dataAreaId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_dataAreaId"));
               }
             }
-            _notifications = new SDSNotifications();
+            _notifications = new DRABETRONotifications();
             string label = LabelHelper.GetLabel("SDS", "@SDS334");
             _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
             if (!MPGlobal.checkESSConfigurationKey())
@@ -190,8 +190,8 @@ namespace Dynamics.AX.Application
             }
             PredefinedFunctions.ttsbegin();
             _notifications.Find(_notifications.__tablehandle());
-            SDSNotifications _notifications_15 = _notifications;
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_15, SDSNotifications.__k_Worker_ID), new valueNode
+            DRABETRONotifications _notifications_15 = _notifications;
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_15, DRABETRONotifications.__k_Worker_ID), new valueNode
                                                                                             (_workerRecid), 18), _notifications);
             _notifications.DeleteAll();
             label = LabelHelper.GetLabel("SDS", "@SDS335");
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                 _dataAreaId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_dataAreaId"));
               }
             }
-            SDSNotifications _notifications = new SDSNotifications();
+            DRABETRONotifications _notifications = new DRABETRONotifications();
             string label = LabelHelper.GetLabel("SDS", "@SDS334");
             _notificationId = EdtHelper.GetEdtStringTruncated(_notificationId, "SDSNotificationId");
             _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttsbegin();
             _notifications.Find(_notifications.__tablehandle());
             _notifications.ForUpdate();
-            SDSNotifications _notifications_36 = _notifications;
+            DRABETRONotifications _notifications_36 = _notifications;
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_36, PredefinedFunctions.Fieldname2id(_notifications_36.__tablehandle(), "RecId")), new
                                               valueNode(PredefinedFunctions.str2int64(_notificationId)), 18), _notifications);
             _notifications.EndFind();
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
                 _dateFilter = (SDSDateFilter)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_dateFilter"));
               }
             }
-            SDSNotifications _notifications = new SDSNotifications();
+            DRABETRONotifications _notifications = new DRABETRONotifications();
             string label = LabelHelper.GetLabel("SDS", "@SDS334");
             AxShared.Date date = PredefinedFunctions.GetNullDate();
             AxShared.Date date_23 = PredefinedFunctions.GetNullDate();
@@ -393,10 +393,10 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttsbegin();
             _notifications.Search(_notifications.__tablehandle());
             _notifications.ForUpdate();
-            SDSNotifications _notifications_103 = _notifications;
+            DRABETRONotifications _notifications_103 = _notifications;
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_103, PredefinedFunctions.Fieldname2id
                                               (_notifications_103.__tablehandle(), "createdDateTime")), new valueNode(DateTimeUtil.newDateTime(date, 0)), 21), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_103, PredefinedFunctions.Fieldname2id(_notifications_103.__tablehandle(), "createdDateTime")), new valueNode(DateTimeUtil.newDateTime(date_23, 0)), 17), 13),
-                                              PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_103, SDSNotifications.__k_Worker_ID), new valueNode(_workerRecid), 18), 13), _notifications);
+                                              PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_notifications_103, DRABETRONotifications.__k_Worker_ID), new valueNode(_workerRecid), 18), 13), _notifications);
             while (_notifications.NextRec())
             {
               _notifications.Delete();

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void addQuestionnaireList([In] SDSQuestionnaireDC _questionnaireDC)
+        public virtual void addQuestionnaireList([In] DRABETROQuestionnaireDC _questionnaireDC)
         {
             if (SDSQuestionnaireDCList.SDSQuestionnaireDCListCoCHelper.addQuestionnaireListList.Count <= 0)
             {
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void __original_addQuestionnaireList([In] SDSQuestionnaireDC _questionnaireDC)
+        public void __original_addQuestionnaireList([In] DRABETROQuestionnaireDC _questionnaireDC)
         {
             bool _publisherScopeOpened_ = false;
             XppPrePostArgs _args_ = default(XppPrePostArgs);
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                     {
                         _args_.addArg("_questionnaireDC", _questionnaireDC);
                         SDSQuestionnaireDCList.preAddQuestionnaireList(_args_);
-                        _questionnaireDC = (SDSQuestionnaireDC)_args_.getArg("_questionnaireDC");
+                        _questionnaireDC = (DRABETROQuestionnaireDC)_args_.getArg("_questionnaireDC");
                     }
                 }
                 this.questionnaireList.addEnd(_questionnaireDC);
@@ -330,20 +330,20 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never), System.Runtime.Serialization.DataMemberAttribute(Name = "parmquestionnaireList")]
-        public virtual System.Collections.Generic.List<SDSQuestionnaireDC> __k_parmquestionnaireList
+        public virtual System.Collections.Generic.List<DRABETROQuestionnaireDC> __k_parmquestionnaireList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSQuestionnaireDC>(this.parmquestionnaireList());
+                return List.XppCollectionToDotNetCollection<DRABETROQuestionnaireDC>(this.parmquestionnaireList());
             }
 
             set
             {
-                this.parmquestionnaireList(List.DotNetCollectionToXppCollection<SDSQuestionnaireDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.parmquestionnaireList(List.DotNetCollectionToXppCollection<DRABETROQuestionnaireDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
             }
         }
 
-        public delegate void addQuestionnaireListDelegate(SDSQuestionnaireDCList p0, SDSQuestionnaireDC p1);
+        public delegate void addQuestionnaireListDelegate(SDSQuestionnaireDCList p0, DRABETROQuestionnaireDC p1);
 
         public delegate SDSQuestionnaireDCList constructDelegate();
 
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
         public class SDSQuestionnaireDCListCoCHelper
         {
             [System.Diagnostics.DebuggerHidden()]
-            public static void addQuestionnaireList(SDSQuestionnaireDCList instance, SDSQuestionnaireDC arg0)
+            public static void addQuestionnaireList(SDSQuestionnaireDCList instance, DRABETROQuestionnaireDC arg0)
             {
                 System.Collections.Generic.Stack<int> _callCount_ = instance.__getCallCount_("addQuestionnaireList");
                 if (_callCount_ != null && SDSQuestionnaireDCList.SDSQuestionnaireDCListCoCHelper.addQuestionnaireListList != null && _callCount_.Count != 0)

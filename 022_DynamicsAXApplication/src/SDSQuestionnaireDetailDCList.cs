@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addQuestionnaireDetailList(SDSQuestionnaireDetailDC _questionnaireDetailDC)
+        public virtual void addQuestionnaireDetailList(DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
         {
             if (SDSQuestionnaireDetailDCListCoCHelper.addQuestionnaireDetailListList.Count > 0)
             {
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void _addQuestionnaireDetailList(SDSQuestionnaireDetailDC _questionnaireDetailDC)
+        public void _addQuestionnaireDetailList(DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_questionnaireDetailDC", _questionnaireDetailDC);
                         XppPrePost_SDSQuestionnaireDetailDCList_addQuestionnaireDetailList_Pre(xppPrePostArgs);
-                        _questionnaireDetailDC = (SDSQuestionnaireDetailDC) xppPrePostArgs.getArg("_questionnaireDetailDC");
+                        _questionnaireDetailDC = (DRABETROQuestionnaireDetailDC) xppPrePostArgs.getArg("_questionnaireDetailDC");
                     }
                 }
                 this.questionnaireDetailList.addEnd(_questionnaireDetailDC);
@@ -325,15 +325,15 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.Serialization.DataMember(Name="parmQuestionnaireDetailList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSQuestionnaireDetailDC> __k_parmQuestionnaireDetailList
+        public virtual List<DRABETROQuestionnaireDetailDC> __k_parmQuestionnaireDetailList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSQuestionnaireDetailDC>(this.parmQuestionnaireDetailList(null, true));
+                return List.XppCollectionToDotNetCollection<DRABETROQuestionnaireDetailDC>(this.parmQuestionnaireDetailList(null, true));
             }
             set
             {
-                this.parmQuestionnaireDetailList(List.DotNetCollectionToXppCollection<SDSQuestionnaireDetailDC>(value, Types.Class), true);
+                this.parmQuestionnaireDetailList(List.DotNetCollectionToXppCollection<DRABETROQuestionnaireDetailDC>(value, Types.Class), true);
             }
         }
 
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
             public static List<constructDelegate> constructList = new List<constructDelegate>(4);
 
             [DebuggerHidden]
-            public static void addQuestionnaireDetailListCoCMethod(SDSQuestionnaireDetailDCList instance, SDSQuestionnaireDetailDC arg0)
+            public static void addQuestionnaireDetailListCoCMethod(SDSQuestionnaireDetailDCList instance, DRABETROQuestionnaireDetailDC arg0)
             {
                 Stack<int> reference = instance.__XppMethodNestedCount("addQuestionnaireDetailList");
                 Stack<int> stack = reference;
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                         {
                             addQuestionnaireDetailListDelegate local1 = addQuestionnaireDetailListList[num];
                             SDSQuestionnaireDetailDCList arg1 = instance;
-                            SDSQuestionnaireDetailDC arg2 = arg0;
+                            DRABETROQuestionnaireDetailDC arg2 = arg0;
                             Stack<int> stack4 = stack;
                             stack4.Pop();
                             stack4.Push(num + 1);
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void addQuestionnaireDetailListDelegate(SDSQuestionnaireDetailDCList p0, SDSQuestionnaireDetailDC p1);
+        public delegate void addQuestionnaireDetailListDelegate(SDSQuestionnaireDetailDCList p0, DRABETROQuestionnaireDetailDC p1);
 
         public delegate SDSQuestionnaireDetailDCList constructDelegate();
 

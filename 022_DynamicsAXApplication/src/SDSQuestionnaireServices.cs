@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                     while (kmCollectionQuestion.NextRec())
                     {
                         answerCollectionList = SDSAnswerCollectionDCList.construct();
-                        questionnaireList.addQuestionnaireList(SDSQuestionnaireDC.newTableFromRecord(kmQuestion, answerCollectionList));
+                        questionnaireList.addQuestionnaireList(DRABETROQuestionnaireDC.newTableFromRecord(kmQuestion, answerCollectionList));
                         kmAnswerCollection.Search(kmAnswerCollection.__tablehandle());
                         PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(kmAnswerCollection, KMAnswerCollection.__k_kmAnswerCollectionId_ID), new valueNode(kmQuestion.kmAnswerCollectionId), 18), kmAnswerCollection);
                         kmAnswer.Join(0, kmAnswerCollection, kmAnswer.__tablehandle());
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSComplateQuestionnaireDCList questionnaireList = SDSComplateQuestionnaireDCList.construct();
-                SDSComplateQuestionnaireDC questionnaire = null;
+                DRABETROComplateQuestionnaireDC questionnaire = null;
                 KMList kmList = new KMList();
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
                             currentList.SetNullCursor();
                         }
                         kmList = currentList;
-                        questionnaire = SDSComplateQuestionnaireDC.newTableFromRecord(kmList);
+                        questionnaire = DRABETROComplateQuestionnaireDC.newTableFromRecord(kmList);
                         questionnaireList.addComplateQuestionnaireList(questionnaire);
                     }
                 }
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSComplatedQuestionnaireDCList questionnaireList = SDSComplatedQuestionnaireDCList.construct();
-                SDSComplatedQuestionnaireDC questionnaire = null;
+                DRABETROComplatedQuestionnaireDC questionnaire = null;
                 KMVirtualNetworkAnswerTable answerTable = new KMVirtualNetworkAnswerTable();
                 HcmWorker hcmWorker = HcmWorker.find(_workerRecid);
                 kmList = new KMList();
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(answerTable, KMVirtualNetworkAnswerTable.__k_ExecutedBy_ID), new valueNode(hcmWorker.Person), 18), answerTable);
                     while (answerTable.NextRec())
                     {
-                        questionnaire = SDSComplatedQuestionnaireDC.newTableFromRecord(answerTable);
+                        questionnaire = DRABETROComplatedQuestionnaireDC.newTableFromRecord(answerTable);
                         questionnaireList.addComplatedQuestionnaireList(questionnaire);
                     }
                 }
@@ -764,7 +764,7 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSQuestionnaireDCList questionnaireList = SDSQuestionnaireDCList.construct();
-                SDSQuestionnaireDC questionnaire = null;
+                DRABETROQuestionnaireDC questionnaire = null;
                 KMQuestion kmQuestion = new KMQuestion();
                 kmCollectionQuestion = new KMCollectionQuestion();
                 _kmCollectionId = EdtHelper.GetEdtStringTruncated(_kmCollectionId, "KMCollectionId");
@@ -780,7 +780,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(questionMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(kmCollectionQuestion, KMCollectionQuestion.__k_kmCollectionId_ID), new valueNode(_kmCollectionId), 18), 13), kmCollectionQuestion);
                     while (kmQuestion.NextRec())
                     {
-                        questionnaire = SDSQuestionnaireDC.newTableFromRecord(kmQuestion, getListOfAnswerCollection(kmQuestion.kmQuestionId, kmQuestion.answerInputType, _dataAreaId, _languageId));
+                        questionnaire = DRABETROQuestionnaireDC.newTableFromRecord(kmQuestion, getListOfAnswerCollection(kmQuestion.kmQuestionId, kmQuestion.answerInputType, _dataAreaId, _languageId));
                         questionnaireList.addQuestionnaireList(questionnaire);
                     }
                 }
@@ -983,7 +983,7 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSAnswerDCList answerList = SDSAnswerDCList.construct();
-                SDSAnswerDC answer = null;
+                DRABETROAnswerDC answer = null;
                 KMQuestion kmQuestion = new KMQuestion();
                 kmCollectionQuestion = new KMCollectionQuestion();
                 kmCollection = new KMCollection();
@@ -1000,7 +1000,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(questionMatch, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(kmCollectionQuestion, KMCollectionQuestion.__k_kmCollectionId_ID), new valueNode(_kmCollectionId), 18), 13), kmCollectionQuestion);
                     while (kmQuestion.NextRec())
                     {
-                        answer = SDSAnswerDC.newTableFromRecord(kmQuestion);
+                        answer = DRABETROAnswerDC.newTableFromRecord(kmQuestion);
                         answerList.addAnswerList(answer);
                     }
                 }

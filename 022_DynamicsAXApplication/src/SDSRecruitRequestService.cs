@@ -1136,13 +1136,13 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A data contract object containing the number of vacant, open, and filled positions, as well as the quantity of openings.
         /// </returns>
-        public virtual SDSRecruitPositionCountDC getRecruitPositionCount(
+        public virtual DRABETRORecruitPositionCountDC getRecruitPositionCount(
             long    _department,
             string  _jobName,
             decimal _noOfOpenings,
             string  _dataAreaId)
         {
-            SDSRecruitPositionCountDC   recruitPositionCountDC = null;
+            DRABETRORecruitPositionCountDC   recruitPositionCountDC = null;
 
             using (PredefinedFunctions.changecompany(_dataAreaId))
             {
@@ -1157,7 +1157,7 @@ namespace Dynamics.AX.Application
                 recruitingRequest.qty = _noOfOpenings;
                 recruitingRequest.modifiedField(RALRANORRecruitingRequest.__k_qty_ID);
 
-                recruitPositionCountDC = SDSRecruitPositionCountDC.newTableFromRecord(recruitingRequest.NoOfVacantPositions, recruitingRequest.NoOfPositions, recruitingRequest.OnBoardWorkers, recruitingRequest.remainingVacant());
+                recruitPositionCountDC = DRABETRORecruitPositionCountDC.newTableFromRecord(recruitingRequest.NoOfVacantPositions, recruitingRequest.NoOfPositions, recruitingRequest.OnBoardWorkers, recruitingRequest.remainingVacant());
             }
 
             return recruitPositionCountDC;

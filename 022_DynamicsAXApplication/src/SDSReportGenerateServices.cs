@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
                 if (hcmWorker.RecId != 0)
                 {
                     string                      reportFileFormat = SrsPrintDestinationSettings.findFileNameType(SRSReportFileFormat.PDF, default(SRSImageFileFormat));
-                    SDSJobInfoDetailContract    jobInfoDetailContract = new SDSJobInfoDetailContract();
+                    DRABETROJobInfoDetailContract    jobInfoDetailContract = new DRABETROJobInfoDetailContract();
 
                     // Prepare Report Contract
                     jobInfoDetailContract.parmWorkerRecid(hcmWorker.RecId);

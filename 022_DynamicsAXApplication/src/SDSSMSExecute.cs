@@ -345,7 +345,7 @@ public class SDSSMSExecute : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     public static bool validateOTPCore([System.Runtime.InteropServices.In] long _workerRecid, [System.Runtime.InteropServices.In] int _otpNumber, [System.Runtime.InteropServices.In] string _languageId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool xppOptionalParameterGenerated)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default;
-        DRABETROUserOTP userOTP = null;
+        SDSUserOTP userOTP = null;
         bool publisherScopeEntered = false;
         bool result;
         try
@@ -367,7 +367,7 @@ public class SDSSMSExecute : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 }
             }
             bool isValid = false;
-            userOTP = new DRABETROUserOTP();
+            userOTP = new SDSUserOTP();
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime otpSentDateTime = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDateTime();
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime otpExpiryDateTime = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDateTime();
             DRABETROUserInfo userInfo = DRABETROUserInfo.findByWorker(_workerRecid);
@@ -377,8 +377,8 @@ public class SDSSMSExecute : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             infolog.language(_languageId);
             userOTP.Find(userOTP.__tablehandle());
             userOTP.FirstOnly();
-            Microsoft.Dynamics.Ax.Xpp.binNode workerCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, DRABETROUserOTP.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), 18);
-            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, DRABETROUserOTP.__k_OTPType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)SDSOTPType.Login), 18), 13), userOTP);
+            Microsoft.Dynamics.Ax.Xpp.binNode workerCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, SDSUserOTP.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), 18);
+            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, SDSUserOTP.__k_OTPType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)SDSOTPType.Login), 18), 13), userOTP);
             userOTP.EndFind();
             if (_otpNumber == userOTP.OTPNumber)
             {
@@ -458,7 +458,7 @@ public class SDSSMSExecute : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     public static bool validateResetPasswordOTPCore([System.Runtime.InteropServices.In] string _userId, [System.Runtime.InteropServices.In] DRABETROPasswordResetType _resetType, [System.Runtime.InteropServices.In] int _otpNumber, [System.Runtime.InteropServices.In] string _languageId, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool xppOptionalParameterGenerated)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default;
-        DRABETROUserOTP userOTP = null;
+        SDSUserOTP userOTP = null;
         DRABETROUserInfo userInfo = null;
         bool publisherScopeEntered = false;
         bool result;
@@ -483,7 +483,7 @@ public class SDSSMSExecute : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                 }
             }
             bool isValid = false;
-            userOTP = new DRABETROUserOTP();
+            userOTP = new SDSUserOTP();
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime otpSentDateTime = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDateTime();
             Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime otpExpiryDateTime = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDateTime();
             userInfo = new DRABETROUserInfo();
@@ -508,8 +508,8 @@ public class SDSSMSExecute : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
             userOTP.Find(userOTP.__tablehandle());
             userOTP.FirstOnly();
-            Microsoft.Dynamics.Ax.Xpp.binNode workerCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, DRABETROUserOTP.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(userInfo.Worker), 18);
-            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, DRABETROUserOTP.__k_OTPType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)otpType), 18), 13), userOTP);
+            Microsoft.Dynamics.Ax.Xpp.binNode workerCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, SDSUserOTP.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(userInfo.Worker), 18);
+            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(workerCondition, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(userOTP, SDSUserOTP.__k_OTPType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)otpType), 18), 13), userOTP);
             userOTP.EndFind();
             if (_otpNumber == userOTP.OTPNumber)
             {

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
                         shiftRequestSwapLine.ShiftSwapFrequency = _shiftFreq;
                         shiftRequestSwapLine.CurrentOffDay = _oldOffDay;
                         shiftRequestSwapLine.NewOffDay = _newOffDay;
-                        if (SDSShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftSwapNature == SDSShiftSwapNature.Floating)
+                        if (DRABETROShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftSwapNature == SDSShiftSwapNature.Floating)
                         {
                             shiftRequestSwapLine.OldOffDate = Global.dateNull();
                             shiftRequestSwapLine.NewOffDate = Global.dateNull();
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                 using (System.IDisposable tmpChangeCompany580 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(_dataAreaId))
                 {
                     shiftHeaderTable = SDSShiftRequestTable.findRecId(_shiftHeaderRecid);
-                    if (SDSShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSShiftNature_Values.Swap)
+                    if (DRABETROShiftRequestType.find(shiftHeaderTable.ShiftRequestTypeId).ShiftNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSShiftNature_Values.Swap)
                     {
                         isSwapRequest = true;
                         returnValue = new SDSShiftRequestServices().deleteShiftRequestSwapLines_Web(_shiftLineRecid, _requesterWorker, _dataAreaId, _LanguageId);

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             /// the original runs.
             /// </summary>
             [DebuggerHidden]
-            public static SDSWorkflowApprovalWorkItemHistory ngl(
+            public static DRABETROWorkflowApprovalWorkItemHistory ngl(
                 SDSShiftRequestServices instance,
                 string workflowName,
                 string toState,
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
             /// the user, company preference and locale.
             /// </summary>
             [DebuggerHidden]
-            public static SDSShiftRequestTableDCList ngm(
+            public static DRABETROShiftRequestTableDCList ngm(
                 SDSShiftRequestServices instance,
                 long userId,
                 SDSShiftNature shiftRequestNature,
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             /// by-nature variant only in having no shift nature argument.
             /// </summary>
             [DebuggerHidden]
-            public static SDSShiftRequestTableDCList ngn(
+            public static DRABETROShiftRequestTableDCList ngn(
                 SDSShiftRequestServices instance,
                 long userId,
                 string companyPreference,
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
             /// company preference and locale.
             /// </summary>
             [DebuggerHidden]
-            public static SDSShiftRequestWorkerList ngp(
+            public static DRABETROShiftRequestWorkerList ngp(
                 SDSShiftRequestServices instance,
                 string companyPreference,
                 string locale,
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
             /// forwarded unchanged to the handler or to the original.
             /// </summary>
             [DebuggerHidden]
-            public static SDSShiftRequestWorkerList ngq(
+            public static DRABETROShiftRequestWorkerList ngq(
                 SDSShiftRequestServices instance,
                 long shiftRequestTableId,
                 string companyPreference,
@@ -927,13 +927,13 @@ namespace Dynamics.AX.Application
             string companyPreference,
             string locale);
 
-        public delegate SDSShiftRequestTableDCList agz(
+        public delegate DRABETROShiftRequestTableDCList agz(
             SDSShiftRequestServices _instance,
             long userId,
             string companyPreference,
             string locale);
 
-        public delegate SDSShiftRequestTableDCList agy(
+        public delegate DRABETROShiftRequestTableDCList agy(
             SDSShiftRequestServices _instance,
             long userId,
             SDSShiftNature shiftRequestNature,
@@ -946,7 +946,7 @@ namespace Dynamics.AX.Application
             string companyPreference,
             string locale);
 
-        public delegate SDSShiftRequestTableDCList agr(
+        public delegate DRABETROShiftRequestTableDCList agr(
             SDSShiftRequestServices _instance,
             long userId,
             SDSShiftNature shiftRequestNature,
@@ -975,13 +975,13 @@ namespace Dynamics.AX.Application
             string companyPreference,
             string locale);
 
-        public delegate SDSShiftRequestWorkerList ahc(
+        public delegate DRABETROShiftRequestWorkerList ahc(
             SDSShiftRequestServices _instance,
             long shiftRequestTableId,
             string companyPreference,
             string locale);
 
-        public delegate SDSShiftRequestWorkerList ahb(
+        public delegate DRABETROShiftRequestWorkerList ahb(
             SDSShiftRequestServices _instance,
             string companyPreference,
             string locale);
@@ -996,7 +996,7 @@ namespace Dynamics.AX.Application
         /// This three-argument shape, instance, workflow name and target state, matches the
         /// arguments passed to the workflow history handler.
         /// </summary>
-        public delegate SDSWorkflowApprovalWorkItemHistory agx(
+        public delegate DRABETROWorkflowApprovalWorkItemHistory agx(
             SDSShiftRequestServices _instance,
             string workflowName,
             string toState);

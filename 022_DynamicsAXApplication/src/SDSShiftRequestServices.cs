@@ -18,11 +18,11 @@ namespace Dynamics.AX.Application
         /// lookup.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSShiftRequestWorkerList gnk([In] long _requesterHeaderWorker, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
+        public DRABETROShiftRequestWorkerList gnk([In] long _requesterHeaderWorker, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
             XppPrePostArgs args = null;
             bool flag = false;
-            SDSShiftRequestWorkerList list;
+            DRABETROShiftRequestWorkerList list;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSShiftRequestServices.xpp", "Dynamics.AX.Application.SDSShiftRequestServices::getShiftRequesterLineWorkerList", 0x476);
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(args.getArg("_LanguageId"));
                     }
                 }
-                SDSShiftRequestWorkerList list2 = new SDSShiftRequestWorkerList();
+                DRABETROShiftRequestWorkerList list2 = new DRABETROShiftRequestWorkerList();
                 // The company and language are truncated to their field lengths again here,
                 // because the handler may have set longer strings.
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                     // Whatever it leaves there is what the caller gets.
                     args.setReturnValue(list);
                     gmb.Invoke(args);
-                    list = (SDSShiftRequestWorkerList) args.getReturnValue();
+                    list = (DRABETROShiftRequestWorkerList) args.getReturnValue();
                 }
             }
             finally
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                         // entirely by the swap routine, and no plain line is inserted. A header
                         // RecId that finds nothing gives an empty type, which falls through to the
                         // plain path.
-                        if (SDSShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == SDSShiftNature_Values.Swap)
+                        if (DRABETROShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == SDSShiftNature_Values.Swap)
                         {
                             edc = new SDSShiftRequestServices().createShiftSwapLines_Web(_shiftHeaderRecid, _requesterHeaderWorker, _shiftId, _fromDate, _toDate, _dataAreaid, _shiftFreq, _oldOffDay, _newOffDay, _languageId);
                         }
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
                         _SDSShiftRequestTable = SDSShiftRequestTable.findRecId(_shiftHeaderRecid);
                         // Swap types are handed off before the transaction is opened, so the swap
                         // routine manages its own writes.
-                        if (SDSShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == SDSShiftNature_Values.Swap)
+                        if (DRABETROShiftRequestType.find(_SDSShiftRequestTable.ShiftRequestTypeId).ShiftNature == SDSShiftNature_Values.Swap)
                         {
                             edc = new SDSShiftRequestServices().editShiftRequestSwapLines_Web(_shiftHeaderRecid, _requesterHeaderWorker, _shiftId, _fromDate, _toDate, _shiftLineRecid, _shiftFreq, _oldOffDay, _newOffDay, _dataAreaid, _languageId);
                         }

@@ -581,8 +581,8 @@ namespace Dynamics.AX.Application
                 }
                 SDSShiftRequestTable shiftRequestTable;
                 shiftRequestTable = SDSShiftRequestTable.find(this.RequestId);
-                SDSShiftRequestType shiftType;
-                shiftType = SDSShiftRequestType.find(shiftRequestTable.ShiftRequestTypeId);
+                DRABETROShiftRequestType shiftType;
+                shiftType = DRABETROShiftRequestType.find(shiftRequestTable.ShiftRequestTypeId);
                 MPWorkerShiftAssignment workerShiftAssignment;
                 workerShiftAssignment = MPWorkerShiftAssignment.FindByWorkerAndDate(this.Worker, this.FromDate);
                 bool ret = true;

@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                 // Overwritten by the find below; if the type or workflow does not exist, the find
                 // result is what is returned.
                 returnValue = new WorkflowVersionTable();
-                returnValue = WorkflowVersionTable.findSequenceNumber(SDSShiftRequestType.find(ShiftRequestTypeId).Workflow);
+                returnValue = WorkflowVersionTable.findSequenceNumber(DRABETROShiftRequestType.find(ShiftRequestTypeId).Workflow);
                 if(ldo != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
                         lcr(Instance);
                     }
                 }
-                SDSShiftRequestType lClass1SDSShiftRequestType = SDSShiftRequestType.find(this.ShiftRequestTypeId);
+                DRABETROShiftRequestType lClass1SDSShiftRequestType = DRABETROShiftRequestType.find(this.ShiftRequestTypeId);
                 bool lRet = true;
                 // The reason code is required only when the request type demands it; a type that
                 // is not found comes back as an empty buffer whose flag is not Yes, so no reason
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 bool lRet = true;
                 if (!(TrueFalseHelper.TrueFalse(this.Comments)))
                 {
-                    SDSShiftRequestType lClass2SDSShiftRequestType = SDSShiftRequestType.find(this.ShiftRequestTypeId);
+                    DRABETROShiftRequestType lClass2SDSShiftRequestType = DRABETROShiftRequestType.find(this.ShiftRequestTypeId);
                     // Any value other than No makes the comment mandatory; the type lookup happens
                     // only when the comment is empty, so a filled comment never reads the type.
                     if (lClass2SDSShiftRequestType.MandatoryComment != NoYes.No)
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DialogButton lDialogButton = default(DialogButton);
-                SDSShiftRequestType lClass3SDSShiftRequestType = SDSShiftRequestType.find(this.ShiftRequestTypeId);
+                DRABETROShiftRequestType lClass3SDSShiftRequestType = DRABETROShiftRequestType.find(this.ShiftRequestTypeId);
                 string strConfText = "";
                 // The prompt appears only once: after a Yes answer Confirmation is set to Yes, so
                 // later calls skip it.

@@ -145,12 +145,12 @@ namespace Dynamics.AX.Application
                 // the request type found above, and the lines list is attached only after the
                 // select loop has filled it.
                 SDSShiftRequestTableDC shiftRequestTableDC = SDSShiftRequestTableDC.construct();
-                SDSShiftRequestLinesDCList shiftRequestLinesDCList = SDSShiftRequestLinesDCList.construct();
+                DRABETROShiftRequestLinesDCList shiftRequestLinesDCList = DRABETROShiftRequestLinesDCList.construct();
                 SDSShiftRequestLines requestLines = new SDSShiftRequestLines();
                 shiftRequestLines = new SDSShiftRequestLines();
                 SDSShiftTimingDCList shiftTiming = SDSShiftTimingDCList.construct();
                 attendanceShiftLines = new MPAttendanceShiftLines();
-                SDSShiftRequestType shiftRequestType = SDSShiftRequestType.find(_shiftRequestTable.ShiftRequestTypeId);
+                DRABETROShiftRequestType shiftRequestType = DRABETROShiftRequestType.find(_shiftRequestTable.ShiftRequestTypeId);
                 shiftRequestTableDC.parmShiftRequestId(_shiftRequestTable.RequestId);
                 shiftRequestTableDC.parmRequestDate(_shiftRequestTable.RequestDate);
                 shiftRequestTableDC.parmShiftNature(_shiftRequestTable.ShiftNature);
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(requestLines, SDSShiftRequestLines.__k_RequestId_ID), new valueNode(_shiftRequestTable.RequestId), 18), requestLines);
                 while (requestLines.NextRec())
                 {
-                    shiftRequestLinesDCList.addShiftRequestLinesList(SDSShiftRequestLinesDC.newTableFromRecord(requestLines));
+                    shiftRequestLinesDCList.addShiftRequestLinesList(DRABETROShiftRequestLinesDC.newTableFromRecord(requestLines));
                 }
                 shiftRequestTableDC.parmShiftRequestLinesList(shiftRequestLinesDCList);
                 // Rejection comments are read only for rejected requests, so for other states
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
                 }
                 // The print flag is No whenever the request type disallows printing on mobile;
                 // only when AllowPrintOnMobile is Yes does AllowThirdPartyReport decide it. If
-                // SDSShiftRequestType.find returns an empty buffer for an unknown type id, its
+                // DRABETROShiftRequestType.find returns an empty buffer for an unknown type id, its
                 // fields carry their defaults and decide the flag.
                 shiftRequestTableDC.parmShowReportPrint(shiftRequestType.AllowPrintOnMobile == NoYes.No ? NoYes.No : shiftRequestType.AllowThirdPartyReport);
                 __returnValue = shiftRequestTableDC;
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
         }
         [DataMember(Name = @"ShiftRequestLinesList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual SDSShiftRequestLinesDCList __k_parmShiftRequestLinesList
+        public virtual DRABETROShiftRequestLinesDCList __k_parmShiftRequestLinesList
         {
             get
             {

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
 		public System.Int32 tableId;
 		public System.Int64 recid;
 		public Dynamics.AX.Application.SDSSourceRequest sourceType;
-		public Dynamics.AX.Application.SDSShiftRequestLinesDCList shiftRequestLinesList;
+		public Dynamics.AX.Application.DRABETROShiftRequestLinesDCList shiftRequestLinesList;
 		public Dynamics.AX.Application.SDSAttachmentWeb attachmentWeb;
 		public System.String attachmentFile;
 		public Microsoft.Dynamics.Ax.Xpp.NoYes allowEdit;

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         [
             System.Diagnostics.DebuggerHidden()
         ]
-        public virtual void addShiftRequestTypeList([In()] SDSShiftRequestTypeDC _shiftRequestTypeDC)
+        public virtual void addShiftRequestTypeList([In()] DRABETROShiftRequestTypeDC _shiftRequestTypeDC)
         {
             if (SDSShiftRequestTypeDCListCoCHelper.addShiftRequestTypeListList.Count > 0)
             {
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
             __coc_fire_addShiftRequestTypeList_Add90657342(_shiftRequestTypeDC);
         }
 
-        public void __coc_fire_addShiftRequestTypeList_Add90657342([In()] SDSShiftRequestTypeDC _shiftRequestTypeDC)
+        public void __coc_fire_addShiftRequestTypeList_Add90657342([In()] DRABETROShiftRequestTypeDC _shiftRequestTypeDC)
         {
             bool enterPublisherScope = false;
             XppPrePostArgs _importedPrePostArgs = null;
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                     {
                         _importedPrePostArgs.addArg("_shiftRequestTypeDC", _shiftRequestTypeDC);
                         PreHandlerAdd90657342(_importedPrePostArgs);
-                        _shiftRequestTypeDC = (SDSShiftRequestTypeDC)_importedPrePostArgs.getArg("_shiftRequestTypeDC");
+                        _shiftRequestTypeDC = (DRABETROShiftRequestTypeDC)_importedPrePostArgs.getArg("_shiftRequestTypeDC");
                     }
 }
 
@@ -370,15 +370,15 @@ namespace Dynamics.AX.Application
             System.Runtime.Serialization.DataMemberAttribute(Name = @"parmShiftRequestTableList"),
             System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)
         ]
-        public virtual System.Collections.Generic.List<SDSShiftRequestTypeDC> __k_parmShiftRequestTableList
+        public virtual System.Collections.Generic.List<DRABETROShiftRequestTypeDC> __k_parmShiftRequestTableList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSShiftRequestTypeDC>(parmShiftRequestTableList());
+                return List.XppCollectionToDotNetCollection<DRABETROShiftRequestTypeDC>(parmShiftRequestTableList());
             }
             set
             {
-                parmShiftRequestTableList(List.DotNetCollectionToXppCollection<SDSShiftRequestTypeDC>(value, Types.Class));
+                parmShiftRequestTableList(List.DotNetCollectionToXppCollection<DRABETROShiftRequestTypeDC>(value, Types.Class));
             }
         }
         public class SDSShiftRequestTypeDCListCoCHelper 
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
             [
                 System.Diagnostics.DebuggerHidden()
             ]
-            public static void callNextAddShiftRequestTypeList(SDSShiftRequestTypeDCList instance, SDSShiftRequestTypeDC arg0)
+            public static void callNextAddShiftRequestTypeList(SDSShiftRequestTypeDCList instance, DRABETROShiftRequestTypeDC arg0)
             {
                 System.Collections.Generic.Stack<int> indexTracker = instance.__coc_getIndexTracker("addShiftRequestTypeList");
 
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddShiftRequestTypeListWrapper(SDSShiftRequestTypeDCList p0, SDSShiftRequestTypeDC p1);
+        public delegate void AddShiftRequestTypeListWrapper(SDSShiftRequestTypeDCList p0, DRABETROShiftRequestTypeDC p1);
         public delegate SDSShiftRequestTypeDCList ConstructWrapper();
         public delegate List ParmShiftRequestTableListWrapper(SDSShiftRequestTypeDCList p0, List p1);
     }

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
         }
       
         [DebuggerHidden]
-        public virtual void addShiftTimingList([In] SDSShiftTimingDC _shiftTimingDC)
+        public virtual void addShiftTimingList([In] DRABETROShiftTimingDC _shiftTimingDC)
         {
             if(SDSShiftTimingDCListCoCHelper.addShiftTimingListList.Count<=0)
             {
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
         }
         }
     
-        public void addShiftTimingListCore([In] SDSShiftTimingDC _shiftTimingDC)
+        public void addShiftTimingListCore([In] DRABETROShiftTimingDC _shiftTimingDC)
         {
             bool callerCloaking_1 = false;
             XppPrePostArgs xppPrePostArgs_1 = default (XppPrePostArgs);
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                         {
                             xppPrePostArgs_1.addArg("_shiftTimingDC", (object) _shiftTimingDC);
                             SDSShiftTimingDCList.addShiftTimingListPreHandler(xppPrePostArgs_1);
-                            _shiftTimingDC = (SDSShiftTimingDC) xppPrePostArgs_1.getArg("_shiftTimingDC");
+                            _shiftTimingDC = (DRABETROShiftTimingDC) xppPrePostArgs_1.getArg("_shiftTimingDC");
                         }
                     }
         
@@ -248,15 +248,15 @@ namespace Dynamics.AX.Application
 
         [DataMember(Name = "parmShiftTimingListList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<SDSShiftTimingDC> __k_parmShiftTimingListList
+        public virtual System.Collections.Generic.List<DRABETROShiftTimingDC> __k_parmShiftTimingListList
         {
           get
           {
-            return List.XppCollectionToDotNetCollection<SDSShiftTimingDC>(this.parmShiftTimingListList());
+            return List.XppCollectionToDotNetCollection<DRABETROShiftTimingDC>(this.parmShiftTimingListList());
           }
           set
           {
-            this.parmShiftTimingListList(List.DotNetCollectionToXppCollection<SDSShiftTimingDC>(value, Types.Class), false);
+            this.parmShiftTimingListList(List.DotNetCollectionToXppCollection<DRABETROShiftTimingDC>(value, Types.Class), false);
           }
         }
 
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmShiftTimingListListTypeList= new List<Type>(4);        
             public static List<ConstructCallback> constructList= new List<ConstructCallback>(4);
             [DebuggerHidden]
-            public static void nextAddShiftTimingList(SDSShiftTimingDCList instance, SDSShiftTimingDC arg0)
+            public static void nextAddShiftTimingList(SDSShiftTimingDCList instance, DRABETROShiftTimingDC arg0)
             {
                 Stack<int> callstack_1=instance.getCallStack("addShiftTimingList");
                 Stack<int> localStack = callstack_1;
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                     {
                       AddShiftTimingListCallback callback_1=addShiftTimingListList[receiverChainCallbackIndex_1];
                       SDSShiftTimingDCList _instance=instance;
-                      SDSShiftTimingDC _arg0=arg0;
+                      DRABETROShiftTimingDC _arg0=arg0;
                       Stack<int> _localStack=localStack;
                       _localStack.Pop();
                       _localStack.Push(receiverChainCallbackIndex_1+1);
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
                 return SDSShiftTimingDCList.constructCore();
             }
         }
-        public delegate void AddShiftTimingListCallback(SDSShiftTimingDCList _this, SDSShiftTimingDC _shiftTimingDC);
+        public delegate void AddShiftTimingListCallback(SDSShiftTimingDCList _this, DRABETROShiftTimingDC _shiftTimingDC);
         public delegate SDSShiftTimingDCList ConstructCallback();
         public delegate List ParmShiftTimingListListCallback(SDSShiftTimingDCList _this, List _shiftTimingList);
 

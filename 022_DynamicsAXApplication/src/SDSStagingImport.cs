@@ -973,7 +973,7 @@ namespace Dynamics.AX.Application
             int num2 = 0;
             HcmWorker hcmWorker = new HcmWorker();
             string text = PredefinedFunctions.GetNullString();
-            SDSStagingTable sDSStagingTable = new SDSStagingTable();
+            DRABETROStagingTable sDSStagingTable = new DRABETROStagingTable();
             string legalEntityString = PredefinedFunctions.GetNullString();
             try
             {

@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public static SDSLoanInquiryDCList payrollInquiry_Loan(long _workerRecid)
+        public static DRABETROLoanInquiryDCList payrollInquiry_Loan(long _workerRecid)
         {
             // Helper-routed calls use their own depth stack, fxd/fxe, kept separate from the
             // Inquiry_Loan stack.

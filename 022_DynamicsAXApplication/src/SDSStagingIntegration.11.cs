@@ -15,11 +15,11 @@ namespace Dynamics.AX.Application
         /// least one line with LoanPaymStatus 0; extensions may swap the worker before the query
         /// and the returned list after it.
         /// </summary>
-        public static SDSLoanInquiryDCList fve([In] long _workerRecid)
+        public static DRABETROLoanInquiryDCList fve([In] long _workerRecid)
         {
             XppPrePostArgs args = default;
             bool inPublisherScope = false;
-            SDSLoanInquiryDCList result;
+            DRABETROLoanInquiryDCList result;
             MPWorkerTransLines joinedLines = default;
             MPWorkerTransLines aggregateLines = default;
             MPWorkerTransLines firstOpenLine = default;
@@ -44,8 +44,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSLoanInquiryDCList loanList = SDSLoanInquiryDCList.construct();
-                SDSLoanInquiryDC loanInquiry = null;
+                DRABETROLoanInquiryDCList loanList = DRABETROLoanInquiryDCList.construct();
+                DRABETROLoanInquiryDC loanInquiry = null;
                 HcmWorker worker = HcmWorker.find(_workerRecid);
                 MPWorkerTransHeader header = new MPWorkerTransHeader();
                 joinedLines = new MPWorkerTransLines();
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                     // worker comes from HcmWorker.find on the possibly replaced id and is used
                     // without a check, so an unknown id yields rows with whatever PersonnelNumber
                     // and name an empty buffer gives.
-                    loanInquiry = SDSLoanInquiryDC.newFromTable(_workerRecid, worker.PersonnelNumber, header.TransDate, worker.name(), header.DeductionStartDate, header.NumOfInstallements, paidCount, remainingCount, paidAmount, remainingAmount, nextDueDate, header.WorkerTransID, header.AmountCur, (decimal)loanBalance, header.CurrencyCode, header.monthlyInstallment(), lastDueDate, header.MPTransactionsSetup().TransTypeId);
+                    loanInquiry = DRABETROLoanInquiryDC.newFromTable(_workerRecid, worker.PersonnelNumber, header.TransDate, worker.name(), header.DeductionStartDate, header.NumOfInstallements, paidCount, remainingCount, paidAmount, remainingAmount, nextDueDate, header.WorkerTransID, header.AmountCur, (decimal)loanBalance, header.CurrencyCode, header.monthlyInstallment(), lastDueDate, header.MPTransactionsSetup().TransTypeId);
                     loanList.addLoanInquiryList(loanInquiry);
                 }
 
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
                     args.setReturnValue(result);
                     ftv(args);
-                    result = (SDSLoanInquiryDCList)args.getReturnValue();
+                    result = (DRABETROLoanInquiryDCList)args.getReturnValue();
                 }
             }
             finally

@@ -56,8 +56,8 @@ namespace Dynamics.AX.Application
                 }
                 #endregion
 
-                SDSPayslipInfo   payslipNew     = new SDSPayslipInfo();
-                SDSPayslipInfo   insertPayslip  = new SDSPayslipInfo();
+                DRABETROPayslipInfo   payslipNew     = new DRABETROPayslipInfo();
+                DRABETROPayslipInfo   insertPayslip  = new DRABETROPayslipInfo();
                 paycycleWorkersLocal    = new MPPayCycleWorkers();
                 lines   = new MPPayCycleLines();
                 paycycles   = new MPPayCycles();
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                 lines.Join(JoinNotExists, payslipNew, lines.__tablehandle());
                 exprNode countLinesMatch = PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(lines, PredefinedFunctions.Fieldname2id(lines.__tablehandle(), "RecId")),
-                    PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_RefRecId_ID),
+                    PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_RefRecId_ID),
                     OpEqual);
                 countLinesMatch = PredefinedFunctions.newBinNode(
                     countLinesMatch,
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                 lines.Join(JoinNotExists, payslipNew, lines.__tablehandle());
                 exprNode deleteLinesMatch = PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(lines, PredefinedFunctions.Fieldname2id(lines.__tablehandle(), "RecId")),
-                    PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_RefRecId_ID),
+                    PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_RefRecId_ID),
                     OpEqual);
                 deleteLinesMatch = PredefinedFunctions.newBinNode(
                     deleteLinesMatch,
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                 lines.Join(JoinInner, payslipNew, lines.__tablehandle());
                 exprNode updateLinesMatch = PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(lines, PredefinedFunctions.Fieldname2id(lines.__tablehandle(), "RecId")),
-                    PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_RefRecId_ID),
+                    PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_RefRecId_ID),
                     OpEqual);
                 // A recVersion that differs from the stored RefRecVersionId means the source line
                 // has changed since it was staged. Rows whose version still matches are not
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                     updateLinesMatch,
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(lines, PredefinedFunctions.Fieldname2id(lines.__tablehandle(), "recVersion")),
-                        PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_RefRecVersionId_ID),
+                        PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_RefRecVersionId_ID),
                         OpNotEqual),
                     OpAnd);
                 updateLinesMatch = PredefinedFunctions.newBinNode(
@@ -282,26 +282,26 @@ namespace Dynamics.AX.Application
                 payslipNew.Join(JoinNotExists, paycycles, payslipNew.__tablehandle());
                 exprNode existingPayslipMatch = PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newFieldExpr(lines, PredefinedFunctions.Fieldname2id(lines.__tablehandle(), "RecId")),
-                    PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_RefRecId_ID),
+                    PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_RefRecId_ID),
                     OpEqual);
                 existingPayslipMatch = PredefinedFunctions.newBinNode(
                     existingPayslipMatch,
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(lines, PredefinedFunctions.Fieldname2id(lines.__tablehandle(), "recVersion")),
-                        PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_RefRecVersionId_ID),
+                        PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_RefRecVersionId_ID),
                         OpEqual),
                     OpAnd);
                 existingPayslipMatch = PredefinedFunctions.newBinNode(
                     existingPayslipMatch,
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_Worker_ID),
+                        PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_Worker_ID),
                         PredefinedFunctions.newFieldExpr(paycycleWorkersLocal, MPPayCycleWorkers.__k_Worker_ID),
                         OpEqual),
                     OpAnd);
                 existingPayslipMatch = PredefinedFunctions.newBinNode(
                     existingPayslipMatch,
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(payslipNew, SDSPayslipInfo.__k_PaycycleId_ID),
+                        PredefinedFunctions.newFieldExpr(payslipNew, DRABETROPayslipInfo.__k_PaycycleId_ID),
                         PredefinedFunctions.newFieldExpr(paycycles, MPPayCycles.__k_MPPayCycleID_ID),
                         OpEqual),
                     OpAnd);

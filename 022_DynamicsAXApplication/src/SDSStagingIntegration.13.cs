@@ -70,8 +70,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSPersonalInfo arabicInformation            = new SDSPersonalInfo();
-                SDSPersonalInfo AXArabicInformation          = new SDSPersonalInfo();
+                DRABETROPersonalInfo arabicInformation            = new DRABETROPersonalInfo();
+                DRABETROPersonalInfo AXArabicInformation          = new DRABETROPersonalInfo();
                 HcmWorker       worker                       = new HcmWorker();
                 HcmPersonPrivateDetails hcmPersonPrivateDetails = new HcmPersonPrivateDetails();
                 string          nationality = PredefinedFunctions.GetNullString();
@@ -98,8 +98,8 @@ namespace Dynamics.AX.Application
 
                 HcmWorker worker1 = worker;
                 fieldExpr worker1Exp = PredefinedFunctions.newFieldExpr(worker1, PredefinedFunctions.Fieldname2id(worker1.__tablehandle(), "RecId"));
-                SDSPersonalInfo arabicInfo1 = arabicInformation;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(worker1Exp, PredefinedFunctions.newFieldExpr(arabicInfo1, SDSPersonalInfo.__k_Worker_ID), 18), worker);
+                DRABETROPersonalInfo arabicInfo1 = arabicInformation;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(worker1Exp, PredefinedFunctions.newFieldExpr(arabicInfo1, DRABETROPersonalInfo.__k_Worker_ID), 18), worker);
                 arabicInformation.EndFind();
 
                 // Because the RecId field was added to the field list with an aggregate, RecId
@@ -114,8 +114,8 @@ namespace Dynamics.AX.Application
                 worker.Join(3, arabicInformation, worker.__tablehandle());
                 HcmWorker worker2 = worker;
                 fieldExpr worker1Exp2 = PredefinedFunctions.newFieldExpr(worker2, PredefinedFunctions.Fieldname2id(worker2.__tablehandle(), "RecId"));
-                SDSPersonalInfo arabicInfo2 = arabicInformation;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(worker1Exp2, PredefinedFunctions.newFieldExpr(arabicInfo2, SDSPersonalInfo.__k_Worker_ID), 18), worker);
+                DRABETROPersonalInfo arabicInfo2 = arabicInformation;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(worker1Exp2, PredefinedFunctions.newFieldExpr(arabicInfo2, DRABETROPersonalInfo.__k_Worker_ID), 18), worker);
                 // Set-based delete of staging rows whose worker no longer exists in HR. This runs
                 // before the update and insert passes, so those passes only see rows that still
                 // have a worker.
@@ -134,8 +134,8 @@ namespace Dynamics.AX.Application
                 worker.Join(0, arabicInformation, worker.__tablehandle());
                 HcmWorker worker3 = worker;
                 fieldExpr worker1Exp3 = PredefinedFunctions.newFieldExpr(worker3, PredefinedFunctions.Fieldname2id(worker3.__tablehandle(), "RecId"));
-                SDSPersonalInfo arabicInfo3 = arabicInformation;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(worker1Exp3, PredefinedFunctions.newFieldExpr(arabicInfo3, SDSPersonalInfo.__k_Worker_ID), 18), worker);
+                DRABETROPersonalInfo arabicInfo3 = arabicInformation;
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(worker1Exp3, PredefinedFunctions.newFieldExpr(arabicInfo3, DRABETROPersonalInfo.__k_Worker_ID), 18), worker);
 
                 while (arabicInformation.NextRec())
                 {
@@ -190,8 +190,8 @@ namespace Dynamics.AX.Application
                 // update pass has just handled.
                 worker.Search(worker.__tablehandle());
                 arabicInformation.Join(3, worker, arabicInformation.__tablehandle());
-                SDSPersonalInfo arabicInfo12 = arabicInformation;
-                fieldExpr sdsInfEx = PredefinedFunctions.newFieldExpr(arabicInfo12, SDSPersonalInfo.__k_Worker_ID);
+                DRABETROPersonalInfo arabicInfo12 = arabicInformation;
+                fieldExpr sdsInfEx = PredefinedFunctions.newFieldExpr(arabicInfo12, DRABETROPersonalInfo.__k_Worker_ID);
                 HcmWorker worker1Out = worker;
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sdsInfEx, PredefinedFunctions.newFieldExpr(worker1Out, PredefinedFunctions.Fieldname2id(worker1Out.__tablehandle(), "RecId")), 18), arabicInformation);
 

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
             var _publishersCalled = false;
             XppPrePostArgs XppPrePostArgsVar = null;
             SDSExcuseRequest sDSExcuseLineFrom;
-            SDSExcuseSetup sDSExcuseSetupTable = null;
+            DRABETROExcuseSetup sDSExcuseSetupTable = null;
             int infoLogCounter;
             string erroMsgStr;
             MPLeaveTrans mPLeaveTransObj;
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
 
                 sDSExcuseLineFrom = new SDSExcuseRequest();
 
-                sDSExcuseSetupTable = new SDSExcuseSetup();
+                sDSExcuseSetupTable = new DRABETROExcuseSetup();
                 infoLogCounter = 0;
                 erroMsgStr = PredefinedFunctions.GetNullString();
 
@@ -119,14 +119,14 @@ namespace Dynamics.AX.Application
                 // neither Regular nor Deduction are left out even if the request's own nature
                 // matches.
                 setupFilter = PredefinedFunctions.newBinNode(
-                    PredefinedFunctions.newFieldExpr(sDSExcuseSetupTable, SDSExcuseSetup.__k_ExcuseId_ID),
+                    PredefinedFunctions.newFieldExpr(sDSExcuseSetupTable, DRABETROExcuseSetup.__k_ExcuseId_ID),
                     PredefinedFunctions.newFieldExpr(sDSExcuseLineFrom, SDSExcuseRequest.__k_ExcuseId_ID),
                     equalOperator);
                 setupFilter = PredefinedFunctions.newBinNode(
                     setupFilter,
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSExcuseSetupTable, SDSExcuseSetup.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Regular), equalOperator),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSExcuseSetupTable, SDSExcuseSetup.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Deduction), equalOperator),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSExcuseSetupTable, DRABETROExcuseSetup.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Regular), equalOperator),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(sDSExcuseSetupTable, DRABETROExcuseSetup.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Deduction), equalOperator),
                         orOperator),
                     andOperator);
                 PredefinedFunctions.Where(setupFilter, sDSExcuseSetupTable);

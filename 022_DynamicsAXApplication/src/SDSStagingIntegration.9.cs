@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 
             bool inPublisherScope = false;
             XppPrePostArgs args = null;
-            SDSIdentificationInfo identificationInfo, sDSIdentificationInfo;
+            DRABETROIdentificationInfo identificationInfo, sDSIdentificationInfo;
             HcmPersonIdentificationNumber hcmPersonIdentificationNumber = null;
             HcmWorker hcmWorker = null;
 
@@ -44,11 +44,11 @@ namespace Dynamics.AX.Application
             exprNode sourceMatches() => newBinNode(
                 newBinNode(
                     newFieldExpr(hcmPersonIdentificationNumber, HcmPersonIdentificationNumber.__k_IdentificationNumber_ID),
-                    newFieldExpr(identificationInfo, SDSIdentificationInfo.__k_IdentificationNumber_ID),
+                    newFieldExpr(identificationInfo, DRABETROIdentificationInfo.__k_IdentificationNumber_ID),
                     opEqual),
                 newBinNode(
                     newFieldExpr(hcmPersonIdentificationNumber, Fieldname2id(hcmPersonIdentificationNumber.__tablehandle(), "RecId")),
-                    newFieldExpr(identificationInfo, SDSIdentificationInfo.__k_RefRecId_ID),
+                    newFieldExpr(identificationInfo, DRABETROIdentificationInfo.__k_RefRecId_ID),
                     opEqual),
                 opAnd);
 
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                     newFieldExpr(hcmWorker, HcmWorker.__k_Person_ID),
                     opEqual),
                 newBinNode(
-                    newFieldExpr(identificationInfo, SDSIdentificationInfo.__k_Worker_ID),
+                    newFieldExpr(identificationInfo, DRABETROIdentificationInfo.__k_Worker_ID),
                     newFieldExpr(hcmWorker, Fieldname2id(hcmWorker.__tablehandle(), "RecId")),
                     opEqual),
                 opAnd);
@@ -76,8 +76,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                identificationInfo              = new SDSIdentificationInfo();
-                sDSIdentificationInfo           = new SDSIdentificationInfo();
+                identificationInfo              = new DRABETROIdentificationInfo();
+                sDSIdentificationInfo           = new DRABETROIdentificationInfo();
                 hcmPersonIdentificationNumber   = new HcmPersonIdentificationNumber();
                 hcmWorker                       = new HcmWorker();
                 int insertCount                 = 0;
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                         sourceMatches(),
                         newBinNode(
                             newFieldExpr(hcmPersonIdentificationNumber, Fieldname2id(hcmPersonIdentificationNumber.__tablehandle(), "recVersion")),
-                            newFieldExpr(identificationInfo, SDSIdentificationInfo.__k_RefRecVersionId_ID),
+                            newFieldExpr(identificationInfo, DRABETROIdentificationInfo.__k_RefRecVersionId_ID),
                             opNotEqual),
                         opAnd),
                     hcmPersonIdentificationNumber);

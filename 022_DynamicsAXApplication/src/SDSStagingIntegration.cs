@@ -11,8 +11,8 @@ namespace Dynamics.AX.Application
         {
             bool XppPublisherScopeEntry = false;
             XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
-            SDSBankInfo SDSBankInfo = default(SDSBankInfo);
-            SDSBankInfo SDSBankInfoBank = default(SDSBankInfo);
+            DRABETROBankInfo DRABETROBankInfo = default(DRABETROBankInfo);
+            DRABETROBankInfo SDSBankInfoBank = default(DRABETROBankInfo);
             HcmWorkerBankAccount HcmWorkerBankAccount = default(HcmWorkerBankAccount);
 
             try
@@ -29,10 +29,10 @@ namespace Dynamics.AX.Application
                         fse(XppPrePostArgs);
                     }
                 }
-                // SDSBankInfo serves as the cursor for the count, delete and refresh steps and
+                // DRABETROBankInfo serves as the cursor for the count, delete and refresh steps and
                 // again as the insert buffer, so each step has to reset it before use.
-                SDSBankInfo = new SDSBankInfo();
-                SDSBankInfoBank = new SDSBankInfo();
+                DRABETROBankInfo = new DRABETROBankInfo();
+                SDSBankInfoBank = new DRABETROBankInfo();
                 HcmWorkerBankAccount = new HcmWorkerBankAccount();
                 int processed = 0;
                 int skipped = 0;
@@ -41,100 +41,100 @@ namespace Dynamics.AX.Application
                 Global.info(PredefinedFunctions.strfmt("%1", new object[] { SDSBatchJobTypes.StagingBankConfiguration }));
 
                 // Count staging rows whose source bank account no longer exists.
-                SDSBankInfo.Find(SDSBankInfo.__tablehandle());
+                DRABETROBankInfo.Find(DRABETROBankInfo.__tablehandle());
                 FieldList __fieldList0 = new FieldList();
                 // 121 requests a count of RecId, so after EndFind the number arrives in the
                 // buffer's RecId field instead of a real record id.
-                __fieldList0.Add(PredefinedFunctions.Fieldname2id(SDSBankInfo.__tablehandle(), "RecId"), 121);
-                SDSBankInfo.AggregationList(__fieldList0);
+                __fieldList0.Add(PredefinedFunctions.Fieldname2id(DRABETROBankInfo.__tablehandle(), "RecId"), 121);
+                DRABETROBankInfo.AggregationList(__fieldList0);
                 // Join type 3 keeps only staging rows that have no HcmWorkerBankAccount row
                 // matching all three of Worker, AccountId and RecId. A source account whose Worker
                 // or AccountId was edited therefore counts as gone here and is re-added by the
                 // insert step.
-                HcmWorkerBankAccount.Join(3, SDSBankInfo, HcmWorkerBankAccount.__tablehandle());
+                HcmWorkerBankAccount.Join(3, DRABETROBankInfo, HcmWorkerBankAccount.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_Worker_ID),
-                                PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_Worker_ID), 18),
+                                PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_Worker_ID), 18),
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_AccountId_ID),
-                                PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_AccountId_ID), 18), 13),
+                                PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_AccountId_ID), 18), 13),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, PredefinedFunctions.Fieldname2id(HcmWorkerBankAccount.__tablehandle(), "RecId")),
-                            PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_RefRecId_ID), 18), 13),
+                            PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_RefRecId_ID), 18), 13),
                     HcmWorkerBankAccount);
-                SDSBankInfo.EndFind();
+                DRABETROBankInfo.EndFind();
                 // The count runs before the delete and is the figure reported to the user, not a
                 // result returned by DeleteAll.
-                rsInstances = CastHelper.ObjectToInt(SDSBankInfo.RecId);
+                rsInstances = CastHelper.ObjectToInt(DRABETROBankInfo.RecId);
 
                 // Delete those staging rows.
-                SDSBankInfo.Find(SDSBankInfo.__tablehandle());
-                HcmWorkerBankAccount.Join(3, SDSBankInfo, HcmWorkerBankAccount.__tablehandle());
+                DRABETROBankInfo.Find(DRABETROBankInfo.__tablehandle());
+                HcmWorkerBankAccount.Join(3, DRABETROBankInfo, HcmWorkerBankAccount.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_Worker_ID),
-                                PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_Worker_ID), 18),
+                                PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_Worker_ID), 18),
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_AccountId_ID),
-                                PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_AccountId_ID), 18), 13),
+                                PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_AccountId_ID), 18), 13),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, PredefinedFunctions.Fieldname2id(HcmWorkerBankAccount.__tablehandle(), "RecId")),
-                            PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_RefRecId_ID), 18), 13),
+                            PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_RefRecId_ID), 18), 13),
                     HcmWorkerBankAccount);
                 // The delete uses the same not-exists filter as the count, so both steps target
                 // the same set of rows.
-                SDSBankInfo.DeleteAll();
+                DRABETROBankInfo.DeleteAll();
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS358"), new object[] { rsInstances }));
 
                 // Refresh staging rows whose source bank account has changed.
                 PredefinedFunctions.ttsbegin();
-                SDSBankInfo.Search(SDSBankInfo.__tablehandle());
-                SDSBankInfo.ForUpdate();
+                DRABETROBankInfo.Search(DRABETROBankInfo.__tablehandle());
+                DRABETROBankInfo.ForUpdate();
                 // An inner join (type 0) on Worker, AccountId and RecId, plus recVersion not equal
                 // (19), selects only rows whose source still exists but has been modified since it
                 // was last staged.
-                HcmWorkerBankAccount.Join(0, SDSBankInfo, HcmWorkerBankAccount.__tablehandle());
+                HcmWorkerBankAccount.Join(0, DRABETROBankInfo, HcmWorkerBankAccount.__tablehandle());
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_Worker_ID),
-                                    PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_Worker_ID), 18),
+                                    PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_Worker_ID), 18),
                                 PredefinedFunctions.newBinNode(
                                     PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_AccountId_ID),
-                                    PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_AccountId_ID), 18), 13),
+                                    PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_AccountId_ID), 18), 13),
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, PredefinedFunctions.Fieldname2id(HcmWorkerBankAccount.__tablehandle(), "RecId")),
-                                PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_RefRecId_ID), 18), 13),
+                                PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_RefRecId_ID), 18), 13),
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, PredefinedFunctions.Fieldname2id(HcmWorkerBankAccount.__tablehandle(), "recVersion")),
-                            PredefinedFunctions.newFieldExpr(SDSBankInfo, SDSBankInfo.__k_RefRecVersionId_ID), 19), 13),
+                            PredefinedFunctions.newFieldExpr(DRABETROBankInfo, DRABETROBankInfo.__k_RefRecVersionId_ID), 19), 13),
                     HcmWorkerBankAccount);
-                while (SDSBankInfo.NextRec())
+                while (DRABETROBankInfo.NextRec())
                 {
                     // Each source value is cut to the length of the target EDT, so a longer value
                     // is stored shortened rather than failing the write.
-                    SDSBankInfo.BankAccountNumber = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountNum, "SDSBankAccountNumber");
+                    DRABETROBankInfo.BankAccountNumber = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountNum, "SDSBankAccountNumber");
                     // MPBankId is read by field name and cast to string, so renaming or retyping
                     // that field breaks this line only at run time.
-                    SDSBankInfo.BankCode = EdtHelper.GetEdtStringTruncated((string)HcmWorkerBankAccount.getFieldValue("MPBankId"), "SDSBankCode");
-                    SDSBankInfo.AccountId = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountId, "HrmBankAccountId");
-                    SDSBankInfo.BankName = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.Name, "Name");
-                    SDSBankInfo.IBAN = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.BankIBAN, "SDSBankIBAN");
+                    DRABETROBankInfo.BankCode = EdtHelper.GetEdtStringTruncated((string)HcmWorkerBankAccount.getFieldValue("MPBankId"), "SDSBankCode");
+                    DRABETROBankInfo.AccountId = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountId, "HrmBankAccountId");
+                    DRABETROBankInfo.BankName = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.Name, "Name");
+                    DRABETROBankInfo.IBAN = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.BankIBAN, "SDSBankIBAN");
                     // Storing the current recVersion makes the row drop out of this filter until
                     // the source changes again, so unchanged accounts are not rewritten on every
                     // run.
-                    SDSBankInfo.RefRecVersionId = HcmWorkerBankAccount.recVersion;
-                    SDSBankInfo.SwiftCode = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.RegistrationNum, "SDSSwiftCode");
+                    DRABETROBankInfo.RefRecVersionId = HcmWorkerBankAccount.recVersion;
+                    DRABETROBankInfo.SwiftCode = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.RegistrationNum, "SDSSwiftCode");
                     // doUpdate writes the record directly and bypasses any update() override on
-                    // SDSBankInfo.
-                    SDSBankInfo.doUpdate();
+                    // DRABETROBankInfo.
+                    DRABETROBankInfo.doUpdate();
                     // This counter holds the number of refreshed rows and is reported under
                     // @SDS356.
                     skipped++;
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
 
                 // Add staging rows for bank accounts not yet staged.
                 HcmWorkerBankAccount.Search(HcmWorkerBankAccount.__tablehandle());
-                // Not-exists against a separate buffer, SDSBankInfoBank, so that SDSBankInfo stays
+                // Not-exists against a separate buffer, SDSBankInfoBank, so that DRABETROBankInfo stays
                 // free to be filled and inserted inside the loop. The delete step runs first,
                 // which means an edited account gets one new row here instead of sitting beside a
                 // stale one.
@@ -153,13 +153,13 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newFieldExpr(SDSBankInfoBank, SDSBankInfo.__k_Worker_ID),
+                                PredefinedFunctions.newFieldExpr(SDSBankInfoBank, DRABETROBankInfo.__k_Worker_ID),
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_Worker_ID), 18),
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, HcmWorkerBankAccount.__k_AccountId_ID),
-                                PredefinedFunctions.newFieldExpr(SDSBankInfoBank, SDSBankInfo.__k_AccountId_ID), 18), 13),
+                                PredefinedFunctions.newFieldExpr(SDSBankInfoBank, DRABETROBankInfo.__k_AccountId_ID), 18), 13),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(SDSBankInfoBank, SDSBankInfo.__k_RefRecId_ID),
+                            PredefinedFunctions.newFieldExpr(SDSBankInfoBank, DRABETROBankInfo.__k_RefRecId_ID),
                             PredefinedFunctions.newFieldExpr(HcmWorkerBankAccount, PredefinedFunctions.Fieldname2id(HcmWorkerBankAccount.__tablehandle(), "RecId")), 18), 13),
                     SDSBankInfoBank);
                 while (HcmWorkerBankAccount.NextRec())
@@ -167,19 +167,19 @@ namespace Dynamics.AX.Application
                     // Clear drops the RecId and field values left over from the earlier steps or
                     // the previous iteration. Without it, Insert could carry old values into the
                     // new row.
-                    SDSBankInfo.Clear();
-                    SDSBankInfo.Worker              = HcmWorkerBankAccount.Worker;
-                    SDSBankInfo.AccountId           = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountId, "HrmBankAccountId");
-                    SDSBankInfo.BankAccountNumber   = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountNum, "SDSBankAccountNumber");
-                    SDSBankInfo.BankCode            = EdtHelper.GetEdtStringTruncated((string)HcmWorkerBankAccount.getFieldValue("MPBankId"), "SDSBankCode");
-                    SDSBankInfo.BankName            = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.Name, "Name");
-                    SDSBankInfo.IBAN                = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.BankIBAN, "SDSBankIBAN");
-                    SDSBankInfo.SwiftCode           = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.RegistrationNum, "SDSSwiftCode");
-                    SDSBankInfo.RefRecVersionId     = HcmWorkerBankAccount.recVersion;
+                    DRABETROBankInfo.Clear();
+                    DRABETROBankInfo.Worker              = HcmWorkerBankAccount.Worker;
+                    DRABETROBankInfo.AccountId           = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountId, "HrmBankAccountId");
+                    DRABETROBankInfo.BankAccountNumber   = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.AccountNum, "SDSBankAccountNumber");
+                    DRABETROBankInfo.BankCode            = EdtHelper.GetEdtStringTruncated((string)HcmWorkerBankAccount.getFieldValue("MPBankId"), "SDSBankCode");
+                    DRABETROBankInfo.BankName            = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.Name, "Name");
+                    DRABETROBankInfo.IBAN                = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.BankIBAN, "SDSBankIBAN");
+                    DRABETROBankInfo.SwiftCode           = EdtHelper.GetEdtStringTruncated(HcmWorkerBankAccount.RegistrationNum, "SDSSwiftCode");
+                    DRABETROBankInfo.RefRecVersionId     = HcmWorkerBankAccount.recVersion;
                     // RefRecId and RefRecVersionId are the keys that the delete and refresh
                     // filters match on during the next run.
-                    SDSBankInfo.RefRecId            = HcmWorkerBankAccount.RecId;
-                    SDSBankInfo.Insert();
+                    DRABETROBankInfo.RefRecId            = HcmWorkerBankAccount.RecId;
+                    DRABETROBankInfo.Insert();
                     processed++;
                 }
                 Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS357"), new object[] { processed }));

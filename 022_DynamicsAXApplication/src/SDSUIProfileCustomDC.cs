@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static SDSUIProfileCustomDC nmz(SDSUIProfileCustomDC instance, SDSProfileCustomTable _profileCustomTable)
+            public static SDSUIProfileCustomDC nmz(SDSUIProfileCustomDC instance, DRABETROProfileCustomTable _profileCustomTable)
             {
                 System.Collections.Generic.Stack<int> currentStack = SDSUIProfileCustomDC.__get_coc_stack();
                 System.Collections.Generic.Stack<int> stack = currentStack;
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                     if (index < SDSUIProfileCustomDC.SDSUIProfileCustomDCCoCHelper.newTableFromRecordList.Count)
                     {
                         SDSUIProfileCustomDC.anm callback = SDSUIProfileCustomDCCoCHelper.newTableFromRecordList[index];
-                        SDSProfileCustomTable __profileCustomTable = _profileCustomTable;
+                        DRABETROProfileCustomTable __profileCustomTable = _profileCustomTable;
                         System.Collections.Generic.Stack<int> _stack = stack;
                         _stack.Pop();
                         _stack.Push(index + 1);
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static SDSUIProfileCustomDC newTableFromRecord([In] SDSProfileCustomTable _profileCustomTable)
+        public static SDSUIProfileCustomDC newTableFromRecord([In] DRABETROProfileCustomTable _profileCustomTable)
         {
 
             if ((SDSUIProfileCustomDC.SDSUIProfileCustomDCCoCHelper.newTableFromRecordList.Count > 0))
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static SDSUIProfileCustomDC newTableFromRecordInternal([In] SDSProfileCustomTable _profileCustomTable)
+        public static SDSUIProfileCustomDC newTableFromRecordInternal([In] DRABETROProfileCustomTable _profileCustomTable)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs callback = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool __SystemEntry = false;
@@ -768,11 +768,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common record = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(callback.getArg(@"_profileCustomTable")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (record != null && record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _profileCustomTable = (SDSProfileCustomTable)(object)record.GetMapTable();
+                            _profileCustomTable = (DRABETROProfileCustomTable)(object)record.GetMapTable();
                         }
                         else
                         {
-                            SDSProfileCustomTable emptyTable = new SDSProfileCustomTable();
+                            DRABETROProfileCustomTable emptyTable = new DRABETROProfileCustomTable();
                             emptyTable.SetNullCursor();
                             _profileCustomTable = emptyTable;
                         }
@@ -900,7 +900,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSUIProfileCustomDC anm(SDSProfileCustomTable p0);
+        public delegate SDSUIProfileCustomDC anm(DRABETROProfileCustomTable p0);
 
         public delegate string anj(SDSUIProfileCustomDC p0, string p1);
 

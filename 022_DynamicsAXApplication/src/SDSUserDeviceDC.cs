@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSUserDeviceDC newTableFromRecord([In] SDSUserDevice _userDevice)
+        public static SDSUserDeviceDC newTableFromRecord([In] DRABETROUserDevice _userDevice)
         {
             if (SDSUserDeviceDCCoCHelper.newTableFromRecordList.Count <= 0)
             {
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static SDSUserDeviceDC newTableFromRecordImpl([In] SDSUserDevice _userDevice)
+        public static SDSUserDeviceDC newTableFromRecordImpl([In] DRABETROUserDevice _userDevice)
         {
             XppPrePostArgs args = null;
             bool isScopeActive = false;
@@ -624,14 +624,14 @@ namespace Dynamics.AX.Application
                         args.addArg("_userDevice", _userDevice);
                         preNewTableFromRecord(args);
                         Common common = CastHelper.ObjectToCommon(args.getArg("_userDevice")) as Common;
-                        SDSUserDevice userDevice;
+                        DRABETROUserDevice userDevice;
                         if ((common != null) && (common.GetType() != typeof(Common)))
                         {
-                            userDevice = (SDSUserDevice) common.GetMapTable();
+                            userDevice = (DRABETROUserDevice) common.GetMapTable();
                         }
                         else
                         {
-                            userDevice = new SDSUserDevice();
+                            userDevice = new DRABETROUserDevice();
                             userDevice.SetNullCursor();
                         }
                         _userDevice = userDevice;
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
                 device.parmModelName(_userDevice.ModelName);
                 device.parmOSVersion(_userDevice.OSVersion);
                 device.parmWorkerRecid(_userDevice.Worker);
-                device.parmTableID(SDSUserDevice.__k_SDSUserDeviceId);
+                device.parmTableID(DRABETROUserDevice.__k_DRABETROUserDeviceId);
                 device.parmRecId(_userDevice.RecId);
                 device.parmAllowDelete(_userDevice.allowDelete());
                 ret = device;
@@ -1162,7 +1162,7 @@ namespace Dynamics.AX.Application
             public static List<SDSUserDeviceDC.NewTableFromRecordWrapper> newTableFromRecordList = new List<SDSUserDeviceDC.NewTableFromRecordWrapper>(4);
 
             [DebuggerHidden]
-            public static SDSUserDeviceDC chainNewTableFromRecord(SDSUserDeviceDC instance, SDSUserDevice _userDevice)
+            public static SDSUserDeviceDC chainNewTableFromRecord(SDSUserDeviceDC instance, DRABETROUserDevice _userDevice)
             {
                 Stack<int> stack = SDSUserDeviceDC.getNewTableFromRecordStack();
                 if (((stack != null) && (newTableFromRecordList != null)) && (stack.Count > 0))
@@ -1171,7 +1171,7 @@ namespace Dynamics.AX.Application
                     if ((num = stack.Peek()) < newTableFromRecordList.Count)
                     {
                         SDSUserDeviceDC.NewTableFromRecordWrapper method = newTableFromRecordList[num];
-                        SDSUserDevice packedArg0 = _userDevice;
+                        DRABETROUserDevice packedArg0 = _userDevice;
                         stack.Pop();
                         stack.Push(num + 1);
                         return method(packedArg0);
@@ -1481,7 +1481,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSUserDeviceDC NewTableFromRecordWrapper(SDSUserDevice p0);
+        public delegate SDSUserDeviceDC NewTableFromRecordWrapper(DRABETROUserDevice p0);
 
         public delegate int ParmTableIDWrapper(SDSUserDeviceDC p0, int p1);
 

@@ -990,7 +990,7 @@ namespace Dynamics.AX.Application
                     282U);
                 int counter = 0;
                 int countCreation = 0;
-                SDSUserGroupList userGroupListlocal = new SDSUserGroupList();
+                DRABETROUserGroupList userGroupListlocal = new DRABETROUserGroupList();
                 string userGroupIdentifier = PredefinedFunctions.GetNullString();
                 counter = 2;
                 
@@ -1028,8 +1028,8 @@ namespace Dynamics.AX.Application
                                             userGroupIdentifier = EdtHelper.GetEdtStringTruncated(CastHelper.ObjectToString(cels[counter, 1].Value), @"SDSUserGroupId");
                                             userGroupListlocal.Find(userGroupListlocal.__tablehandle());
                                             userGroupListlocal.FirstOnly();
-                                            binNode userGroupCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupListlocal, SDSUserGroupList.__k_UserGroupId_ID), new valueNode(cels[counter, 1].Value), 18);
-                                            binNode appUserCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupListlocal, SDSUserGroupList.__k_AppUserId_ID), new valueNode(cels[counter, 2].Value), 18);
+                                            binNode userGroupCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupListlocal, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(cels[counter, 1].Value), 18);
+                                            binNode appUserCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupListlocal, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(cels[counter, 2].Value), 18);
                                             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(userGroupCondition, appUserCondition, 13), userGroupListlocal);
                                             userGroupListlocal.EndFind();
                                             if (userGroupListlocal.RecId == 0)

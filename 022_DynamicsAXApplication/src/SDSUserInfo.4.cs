@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
         public string getGroupIds_Origin()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs callerArgs = null;
-            SDSUserGroupList userGroup = default(SDSUserGroupList);
+            DRABETROUserGroupList userGroup = default(DRABETROUserGroupList);
             bool ManagedSessionState_enterScopeResult = false;
             string result;
             try
@@ -295,10 +295,10 @@ namespace Dynamics.AX.Application
                         klu(callerArgs);
                     }
                 }
-                userGroup = new SDSUserGroupList();
+                userGroup = new DRABETROUserGroupList();
                 string groupIds = PredefinedFunctions.GetNullString();
                 userGroup.Search(userGroup.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, SDSUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(AppUserId), 18), userGroup);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, DRABETROUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(AppUserId), 18), userGroup);
                 while (userGroup.NextRec())
                 {
                     groupIds += Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"%1;", userGroup.UserGroupId);
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxTable_SDSUserInfo.xpp", @"Dynamics.AX.Application.SDSUserInfo::getGroupIds", (uint)726);
                 if (ManagedSessionState_enterScopeResult) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:SDSUserInfo.getGroupIds", 1, @"Brivanor");
-                if (userGroup != default(SDSUserGroupList))
+                if (userGroup != default(DRABETROUserGroupList))
                 {
                     userGroup.dispose();
                 }
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
         public object[] getGroupIdsContainer_Origin()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs callerArgs = null;
-            SDSUserGroupList userGroup = default(SDSUserGroupList);
+            DRABETROUserGroupList userGroup = default(DRABETROUserGroupList);
             SDSUserGroupInfo userGroupInfo = default(SDSUserGroupInfo);
             bool ManagedSessionState_enterScopeResult = false;
             object[] result;
@@ -370,14 +370,14 @@ namespace Dynamics.AX.Application
                         klw(callerArgs);
                     }
                 }
-                userGroup = new SDSUserGroupList();
+                userGroup = new DRABETROUserGroupList();
                 userGroupInfo = new SDSUserGroupInfo();
                 string groupIds = PredefinedFunctions.GetNullString();
                 object[] recIds = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
                 object[] userGroupIds = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull;
                 userGroupInfo.Search(userGroupInfo.__tablehandle());
                 userGroup.Join(2, userGroupInfo, userGroup.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, SDSUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, SDSUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(AppUserId), 18), 13), userGroup);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, DRABETROUserGroupList.__k_UserGroupId_ID), PredefinedFunctions.newFieldExpr(userGroupInfo, SDSUserGroupInfo.__k_UserGroupId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroup, DRABETROUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(AppUserId), 18), 13), userGroup);
                 while (userGroupInfo.NextRec())
                 {
                     recIds = Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(recIds, userGroupInfo.RecId);
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxTable_SDSUserInfo.xpp", @"Dynamics.AX.Application.SDSUserInfo::getGroupIdsContainer", (uint)746);
                 if (ManagedSessionState_enterScopeResult) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:SDSUserInfo.getGroupIdsContainer", 1, @"Brivanor");
-                if (userGroup != default(SDSUserGroupList))
+                if (userGroup != default(DRABETROUserGroupList))
                 {
                     userGroup.dispose();
                 }

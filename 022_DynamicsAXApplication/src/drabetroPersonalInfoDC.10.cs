@@ -221,7 +221,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
 		}
 
 		[DebuggerHidden]
-		public static DRABETROPersonalInfoContactList parmContactListDCNext(drabetroPersonalInfoDC instance, DRABETROPersonalInfoContactList value, bool hasValue)
+		public static SDSPersonalInfoContactList parmContactListDCNext(drabetroPersonalInfoDC instance, SDSPersonalInfoContactList value, bool hasValue)
 		{
 			// Same walk for "parmContactListDC". The value is an object reference, and a handler
 			// receives the same reference that was passed in.

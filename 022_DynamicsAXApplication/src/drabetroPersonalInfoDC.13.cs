@@ -15,13 +15,13 @@ namespace Dynamics.AX.Application
         /// parameters match arg0 to arg65 of nsm one for one. Changing a type or position here also
         /// requires the same change in nsm and in every handler.
         /// </summary>
-        public delegate drabetroPersonalInfoDC asy(string p0, string p1, string p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3, int p4, int p5, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p6, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p7, string p8, string p9, string p10, string p11, string p12, string p13, string p14, string p15, string p16, string p17, string p18, string p19, string p20, string p21, string p22, string p23, string p24, string p25, string p26, string p27, string p28, string p29, string p30, string p31, string p32, DRABETROAddressListDC p33, DRABETROPersonalInfoContactList p34, string p35, string p36, string p37, string p38, string p39, string p40, string p41, string p42, string p43, string p44, long p45, string p46, string p47, string p48, string p49, string p50, string p51, string p52, string p53, string p54, long p55, string p56, string p57, string p58, string p59, string p60, string p61, string p62, Microsoft.Dynamics.Ax.Xpp.NoYes p63, Microsoft.Dynamics.Ax.Xpp.NoYes p64, Microsoft.Dynamics.Ax.Xpp.NoYes p65);
+        public delegate drabetroPersonalInfoDC asy(string p0, string p1, string p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3, int p4, int p5, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p6, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p7, string p8, string p9, string p10, string p11, string p12, string p13, string p14, string p15, string p16, string p17, string p18, string p19, string p20, string p21, string p22, string p23, string p24, string p25, string p26, string p27, string p28, string p29, string p30, string p31, string p32, SDSAddressListDC p33, SDSPersonalInfoContactList p34, string p35, string p36, string p37, string p38, string p39, string p40, string p41, string p42, string p43, string p44, long p45, string p46, string p47, string p48, string p49, string p50, string p51, string p52, string p53, string p54, long p55, string p56, string p57, string p58, string p59, string p60, string p61, string p62, Microsoft.Dynamics.Ax.Xpp.NoYes p63, Microsoft.Dynamics.Ax.Xpp.NoYes p64, Microsoft.Dynamics.Ax.Xpp.NoYes p65);
         /// <summary>
         /// This accessor-style delegate takes the instance and a value of the member's type, and
         /// returns that type. The same pattern repeats below for the string, date, utcdatetime,
         /// int, long and NoYes members.
         /// </summary>
-        public delegate DRABETROAddressListDC aqo(drabetroPersonalInfoDC p0, DRABETROAddressListDC p1);
+        public delegate SDSAddressListDC aqo(drabetroPersonalInfoDC p0, SDSAddressListDC p1);
         public delegate string aqj(drabetroPersonalInfoDC p0, string p1);
         public delegate string aqk(drabetroPersonalInfoDC p0, string p1);
         public delegate string aql(drabetroPersonalInfoDC p0, string p1);
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
         public delegate string aso(drabetroPersonalInfoDC p0, string p1);
         public delegate string aqr(drabetroPersonalInfoDC p0, string p1);
         public delegate string aqs(drabetroPersonalInfoDC p0, string p1);
-        public delegate DRABETROPersonalInfoContactList aqv(drabetroPersonalInfoDC p0, DRABETROPersonalInfoContactList p1);
+        public delegate SDSPersonalInfoContactList aqv(drabetroPersonalInfoDC p0, SDSPersonalInfoContactList p1);
         public delegate string aqt(drabetroPersonalInfoDC p0, string p1);
         public delegate string aqu(drabetroPersonalInfoDC p0, string p1);
         public delegate string asg(drabetroPersonalInfoDC p0, string p1);
@@ -133,8 +133,8 @@ namespace Dynamics.AX.Application
             System.String           arg30,
             System.String           arg31,
             System.String           arg32,
-            DRABETROAddressListDC        arg33,
-            DRABETROPersonalInfoContactList arg34,
+            SDSAddressListDC        arg33,
+            SDSPersonalInfoContactList arg34,
             System.String           arg35,
             System.String           arg36,
             System.String           arg37,

@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Contact List")]
-        public virtual DRABETROPersonalInfoContactList parmContactListDC(DRABETROPersonalInfoContactList _contactListDC, bool _executeValueCoC = true)
+        public virtual SDSPersonalInfoContactList parmContactListDC(SDSPersonalInfoContactList _contactListDC, bool _executeValueCoC = true)
         {
             // With this set to true, the passed list is ignored and the current list is returned.
             if (_executeValueCoC)
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public DRABETROPersonalInfoContactList hzn(DRABETROPersonalInfoContactList _contactListDC, bool _executeValueCoC = true)
+        public SDSPersonalInfoContactList hzn(SDSPersonalInfoContactList _contactListDC, bool _executeValueCoC = true)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool entered = false;
@@ -399,13 +399,13 @@ namespace Dynamics.AX.Application
                         drabetroPersonalInfoDC.hus(args);
                         // A direct cast is used, so a handler that stores a value of another type
                         // causes an invalid cast exception here.
-                        _contactListDC = (DRABETROPersonalInfoContactList)args.getArg("_contactListDC");
+                        _contactListDC = (SDSPersonalInfoContactList)args.getArg("_contactListDC");
                     }
                 }
                 // The field holds the same object the caller or handler supplied. Changes made
                 // later through that reference are visible through this object.
                 this.contactListDC = _contactListDC;
-                DRABETROPersonalInfoContactList s = this.contactListDC;
+                SDSPersonalInfoContactList s = this.contactListDC;
 
                 if (drabetroPersonalInfoDC.hut != null)
                 {
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                     args.setReturnValue(s);
                     drabetroPersonalInfoDC.hut(args);
                     // A post handler's return value is cast the same way. A non-list value throws.
-                    s = (DRABETROPersonalInfoContactList)args.getReturnValue();
+                    s = (SDSPersonalInfoContactList)args.getReturnValue();
                 }
                 return s;
             }

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmAddress_PurposeTypeList = new List<Type>(4);
             /// <summary>
             /// The address-list accessor follows the same pairing, but its value is a
-            /// DRABETROAddressListDC rather than a string.
+            /// SDSAddressListDC rather than a string.
             /// </summary>
             public static List<drabetroPersonalInfoDC.aqo> parmAddressListDCList = new List<drabetroPersonalInfoDC.aqo>(4);
             public static List<Type> parmAddressListDCTypeList = new List<Type>(4);
@@ -417,10 +417,10 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Same dispatch for the address-list accessor, which takes and returns a
-            /// DRABETROAddressListDC. It ends in hzg.
+            /// SDSAddressListDC. It ends in hzg.
             /// </summary>
             [DebuggerHidden]
-            public static DRABETROAddressListDC nqc(drabetroPersonalInfoDC instance, DRABETROAddressListDC arg0, bool a)
+            public static SDSAddressListDC nqc(drabetroPersonalInfoDC instance, SDSAddressListDC arg0, bool a)
             {
                 // Has its own stack key "parmAddressListDC", so calling a string address accessor
                 // from inside this chain does not move its position.

@@ -282,7 +282,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
     [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
     [DebuggerHidden()]
     [DataMemberAttribute("Address List")]
-    public virtual DRABETROAddressListDC parmAddressListDC([In] DRABETROAddressListDC _addressListDC, [In, DefaultParameterValue(true)] bool _useCurrent)
+    public virtual SDSAddressListDC parmAddressListDC([In] SDSAddressListDC _addressListDC, [In, DefaultParameterValue(true)] bool _useCurrent)
     {
         if (_useCurrent) _addressListDC = this.addressListDC;
         // Delegates to registered extensions instead of the Impl body when any exist.
@@ -295,11 +295,11 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
     /// handler is stored as is.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-    public DRABETROAddressListDC parmAddressListDCImpl([In] DRABETROAddressListDC _addressListDC, [In, DefaultParameterValue(true)] bool _useCurrent)
+    public SDSAddressListDC parmAddressListDCImpl([In] SDSAddressListDC _addressListDC, [In, DefaultParameterValue(true)] bool _useCurrent)
     {
         XppPrePostArgs args = default;
         bool eps = false;
-        DRABETROAddressListDC T;
+        SDSAddressListDC T;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_drabetroPersonalInfoDC.xpp", "Dynamics.AX.Application.drabetroPersonalInfoDC::parmAddressListDC", 139);
@@ -313,7 +313,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
                     hue(args);
                     // A direct cast: a pre handler that puts back an object of another type makes
                     // this throw InvalidCastException.
-                    _addressListDC = (DRABETROAddressListDC)args.getArg("_addressListDC");
+                    _addressListDC = (SDSAddressListDC)args.getArg("_addressListDC");
                 }
             }
             this.addressListDC = _addressListDC;
@@ -325,7 +325,7 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
                 args.setReturnValue(T);
                 huf(args);
                 // The same cast applies to the post handler's return value.
-                T = (DRABETROAddressListDC)args.getReturnValue();
+                T = (SDSAddressListDC)args.getReturnValue();
             }
         }
         finally

@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROEosRequest_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROEosRequest_MyRequest::changeDesign", 193);
 
-                DRABETROEosSetup drabetroEosSetup = DRABETROEosSetup.find(this.DRABETROEosRequest.EosType);
+                Dynamics.AX.Application.SDSEosSetup drabetroEosSetup = Dynamics.AX.Application.SDSEosSetup.find(this.DRABETROEosRequest.EosType);
                 DRABETROParameters sdspP = DRABETROParameters.find();
 
                 DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_NoticeStartDate_ID).mandatory((drabetroEosSetup.DisableNoticeAndLastDate != NoYes.No ? 0 : 1) != 0);
@@ -1216,7 +1216,7 @@ namespace Dynamics.AX.Application.Forms
                     form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_Worker_ID).allowEdit(form.DRABETROEosRequest.OnBehalfOf != NoYes.No); 
                     form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_OnBehalfOf_ID).visible(DRABETROParameters.find().RequestOnBehalfOf != NoYes.No ? form.teamMembers>1 : false);
                     // ReasonCode mandatory only if EOS Type chosen requires it
-                    form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_ReasonCode_ID).mandatory(CastHelper.ToBoolean((int)DRABETROEosSetup.find(form.DRABETROEosRequest.EosType).ReasonCode));
+                    form.DRABETROEosRequest_ds.@object(Dynamics.AX.Application.DRABETROEosRequest.__k_ReasonCode_ID).mandatory(CastHelper.ToBoolean((int)Dynamics.AX.Application.SDSEosSetup.find(form.DRABETROEosRequest.EosType).ReasonCode));
 
                     form.WorkflowRejectComments.visible(form.DRABETROEosRequest.WorkflowState == DRABETROWorkflowState.Denied);
                     element.changeDesign();

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int eke;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSBankInfo _SDSBankInfo;
+        private Dynamics.AX.Application.DRABETROBankInfo _SDSBankInfo;
         public FormDataSource SDSBankInfo_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _SDSBankInfo_q;
@@ -270,15 +270,15 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
 
-        private Dynamics.AX.Application.SDSBankInfo SDSBankInfoRecord {
+        private Dynamics.AX.Application.DRABETROBankInfo SDSBankInfoRecord {
             get {
                 if (this._SDSBankInfo == null) {
                     FormObjectSet formObjectSet_0 = this.dataSource(@"SDSBankInfo");
                     if (formObjectSet_0 == null) {
-                        return new Dynamics.AX.Application.SDSBankInfo();
+                        return new Dynamics.AX.Application.DRABETROBankInfo();
                     }
                     Microsoft.Dynamics.Ax.Xpp.xRecord tmpReturn = formObjectSet_0.cursor();
-                    this._SDSBankInfo = tmpReturn as Dynamics.AX.Application.SDSBankInfo;
+                    this._SDSBankInfo = tmpReturn as Dynamics.AX.Application.DRABETROBankInfo;
                 }
                 return this._SDSBankInfo;
             }

@@ -73,10 +73,10 @@ namespace Dynamics.AX.Application.Forms
                     if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.BusinessTrip ||
                         form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
                     {
-                        sysTableLookup              = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+                        sysTableLookup              = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
                         query                       = new Query(); 
-                        queryBuildDataSource        = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
-                        queryBuildRange             = queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_Category_ID);
+                        queryBuildDataSource        = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
+                        queryBuildRange             = queryBuildDataSource.addRange(SDSBusinessTripType.__k_Category_ID);
 
                         if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.BusinessTrip)
                         {
@@ -90,10 +90,10 @@ namespace Dynamics.AX.Application.Forms
                         sysTableLookup.parmQuery(query);
                         // The first field, BusinessTripTypeId, is the value returned. Description,
                         // category and cycle category are shown for context only.
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
                         sysTableLookup.performFormLookup();
                     }
                 }

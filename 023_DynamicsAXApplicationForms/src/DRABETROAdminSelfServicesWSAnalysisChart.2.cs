@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         /// name, a summed value and the category's share of all grouped requests as a percentage.
         /// Only companies listed in the company filter table are counted.
         /// </summary>
-        public void getLoanRequestImplementation(DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public void getLoanRequestImplementation(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // Stays null unless a pre or post handler is subscribed. The post block below runs
             // only when the post handler is set, and in that case this object has already been
@@ -44,11 +44,11 @@ namespace Dynamics.AX.Application.Forms
                         Common returnedTable = returnedArg as Common;
                         if (returnedTable != null && returnedTable.GetType() != typeof(Common))
                         {
-                            _chartTable = (DRABETROAdminSelfServicesAnalysisTmp)returnedTable.GetMapTable();
+                            _chartTable = (SDSAdminSelfServicesAnalysisTmp)returnedTable.GetMapTable();
                         }
                         else
                         {
-                            _chartTable = new DRABETROAdminSelfServicesAnalysisTmp();
+                            _chartTable = new SDSAdminSelfServicesAnalysisTmp();
                             _chartTable.SetNullCursor();
                         }
                     }
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         /// it goes straight to the base implementation.
         /// </summary>
         [DebuggerHidden]
-        public override void getPeriodicBenefits(DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public override void getPeriodicBenefits(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             if (DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getPeriodicBenefitsList.Count > 0)
             {
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
         /// Grouping is by transaction id and worker, and rows are limited to the companies in the
         /// company filter.
         /// </summary>
-        public void getPeriodicBenefitsImplementation(DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public void getPeriodicBenefitsImplementation(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -213,11 +213,11 @@ namespace Dynamics.AX.Application.Forms
                         Common returnedTable = returnedArg as Common;
                         if (returnedTable != null && returnedTable.GetType() != typeof(Common))
                         {
-                            _chartTable = (DRABETROAdminSelfServicesAnalysisTmp)returnedTable.GetMapTable();
+                            _chartTable = (SDSAdminSelfServicesAnalysisTmp)returnedTable.GetMapTable();
                         }
                         else
                         {
-                            _chartTable = new DRABETROAdminSelfServicesAnalysisTmp();
+                            _chartTable = new SDSAdminSelfServicesAnalysisTmp();
                             _chartTable.SetNullCursor();
                         }
                     }
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
         /// it runs the base implementation directly.
         /// </summary>
         [DebuggerHidden]
-        public override void getShiftRequest(DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public override void getShiftRequest(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             if (DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getShiftRequestList.Count > 0)
             {
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application.Forms
         /// requested worker. This query has no join to the company filter, so the cross-company
         /// read counts shift requests from every company.
         /// </summary>
-        public void getShiftRequestImplementation(DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public void getShiftRequestImplementation(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -349,11 +349,11 @@ namespace Dynamics.AX.Application.Forms
                         Common returnedTable = returnedArg as Common;
                         if (returnedTable != null && returnedTable.GetType() != typeof(Common))
                         {
-                            _chartTable = (DRABETROAdminSelfServicesAnalysisTmp)returnedTable.GetMapTable();
+                            _chartTable = (SDSAdminSelfServicesAnalysisTmp)returnedTable.GetMapTable();
                         }
                         else
                         {
-                            _chartTable = new DRABETROAdminSelfServicesAnalysisTmp();
+                            _chartTable = new SDSAdminSelfServicesAnalysisTmp();
                             _chartTable.SetNullCursor();
                         }
                     }

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROAdminSelfServicesWSAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [DebuggerHidden]
-        public override void getUserDeviceDetails([In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public override void getUserDeviceDetails([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // With no chain-of-command extensions registered, the base body runs directly.
             // Otherwise the helper runs the chain, with a per-method index stack pushed around the
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
         /// Base body of getUserDeviceDetails. It groups devices, counts each group and writes one
         /// percentage row per platform category into _chartTable.
         /// </summary>
-        public void boj([In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public void boj([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             XppPrePostArgs args = null;
             int num = 1;
@@ -68,11 +68,11 @@ namespace Dynamics.AX.Application.Forms
                         Common chartTableArg = CastHelper.ObjectToCommon(args.getArg("_chartTable")) as Common;
                         if (chartTableArg != null && chartTableArg.GetType() != typeof(Common))
                         {
-                            _chartTable = (DRABETROAdminSelfServicesAnalysisTmp) chartTableArg.GetMapTable();
+                            _chartTable = (SDSAdminSelfServicesAnalysisTmp) chartTableArg.GetMapTable();
                         }
                         else
                         {
-                            _chartTable = new DRABETROAdminSelfServicesAnalysisTmp();
+                            _chartTable = new SDSAdminSelfServicesAnalysisTmp();
                             ((Common) _chartTable).SetNullCursor();
                         }
                     }
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void getUserDetails([In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public override void getUserDetails([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // Same dispatch as getUserDeviceDetails: base body when the extension list is empty,
             // extension chain otherwise.
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
         /// Base body of getUserDetails. It groups DRABETROUserInfo by worker and writes one row per
         /// category chosen by bnx.
         /// </summary>
-        public void bok([In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public void bok([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             XppPrePostArgs args = null;
             int num = 1;
@@ -209,11 +209,11 @@ namespace Dynamics.AX.Application.Forms
                         Common chartTableArg = CastHelper.ObjectToCommon(args.getArg("_chartTable")) as Common;
                         if (chartTableArg != null && chartTableArg.GetType() != typeof(Common))
                         {
-                            _chartTable = (DRABETROAdminSelfServicesAnalysisTmp) chartTableArg.GetMapTable();
+                            _chartTable = (SDSAdminSelfServicesAnalysisTmp) chartTableArg.GetMapTable();
                         }
                         else
                         {
-                            _chartTable = new DRABETROAdminSelfServicesAnalysisTmp();
+                            _chartTable = new SDSAdminSelfServicesAnalysisTmp();
                             ((Common) _chartTable).SetNullCursor();
                         }
                     }

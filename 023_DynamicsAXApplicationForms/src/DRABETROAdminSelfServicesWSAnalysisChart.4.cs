@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
                     xSysLastValue.getLast((XppObjectBase)this);
                     // The category buffer is created before base.init() and filled only after it,
                     // once the form controls exist.
-                    DRABETROAdminSelfServicesCategoryTmp adminSelfServicesCategoryTmp = new DRABETROAdminSelfServicesCategoryTmp();
+                    SDSAdminSelfServicesCategoryTmp adminSelfServicesCategoryTmp = new SDSAdminSelfServicesCategoryTmp();
                     base.init();
                     // The chart control always starts on Users, whatever value was restored.
                     this.chartValuesControl.selection(Global.enum2int((object)DRABETROAdminSelfServicesWSChartValues_Values.Users));
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void fillCategory([In] DRABETROAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
+        public override void fillCategory([In] SDSAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
         {
             // Same dispatch as the other overrides: extensions through the helper if any are
             // registered, otherwise the intercept.

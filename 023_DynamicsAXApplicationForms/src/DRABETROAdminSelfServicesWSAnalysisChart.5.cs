@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROAdminSelfServicesWSAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         
-        public void fillCategory([In] DRABETROAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
+        public void fillCategory([In] SDSAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
         {
             XppPrePostArgs xppEvtArgs = default(XppPrePostArgs);
             bool bfjt = false;
@@ -35,11 +35,11 @@ namespace Dynamics.AX.Application.Forms
                         if (((argCommon != null) 
                                     && (argCommon.GetType() != typeof(Common))))
                         {
-                            _adminSelfServicesCategoryTmp = ((DRABETROAdminSelfServicesCategoryTmp)(argCommon.GetMapTable()));
+                            _adminSelfServicesCategoryTmp = ((SDSAdminSelfServicesCategoryTmp)(argCommon.GetMapTable()));
                         }
                         else
                         {
-                            _adminSelfServicesCategoryTmp = new DRABETROAdminSelfServicesCategoryTmp();
+                            _adminSelfServicesCategoryTmp = new SDSAdminSelfServicesCategoryTmp();
                             _adminSelfServicesCategoryTmp.SetNullCursor();
                         }
                     }

@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static DRABETROAdminSelfServicesAnalysisTmp populateData(DRABETROAdminSelfServicesWSAnalysisChart instance)
+            public static SDSAdminSelfServicesAnalysisTmp populateData(DRABETROAdminSelfServicesWSAnalysisChart instance)
             {
                 // This follows the same chain keyed by "populateData". It takes no argument and
                 // returns the filled analysis buffer from whichever extension or default handles
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public static void fillCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesCategoryTmp arg0)
+            public static void fillCategory(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesCategoryTmp arg0)
             {
                 // This is a void chain keyed by "fillCategory". The category buffer is passed in,
                 // and no value comes back, so results travel only through the buffer argument.
@@ -675,7 +675,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public delegate void close50(DRABETROAdminSelfServicesWSAnalysisChart _instance);
 
-        public delegate void fillCategory50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesCategoryTmp arg0);
+        public delegate void fillCategory50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesCategoryTmp arg0);
 
         public delegate string getBusTripReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROBusinessTripRequest arg0);
 
@@ -683,41 +683,41 @@ namespace Dynamics.AX.Application.Forms
         /// Description, approver, weekday and chart delegates take the analysis buffer and return
         /// nothing, so they work by filling that buffer.
         /// </summary>
-        public delegate void getBusTripReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getBusTripReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getEOSReqCategory75(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROEosRequest arg0);
 
-        public delegate void getEOSReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getEOSReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getExcuseReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROExcuseRequest arg0);
 
-        public delegate void getExcuseReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getExcuseReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getGeneralReqCategory74(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROGeneralRequestTrans arg0);
 
-        public delegate void getGeneralReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getGeneralReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getLeaveReqCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROLeaveRequest arg0);
 
-        public delegate void getLeaveReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getLeaveReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getLoanReqCategory73(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROLoanRequest arg0);
 
-        public delegate void getLoanReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getLoanReqDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
-        public delegate void getPeopleToApprove50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getPeopleToApprove50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getPeriodicBenefitsCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROPeriodicRequestTrans arg0);
 
-        public delegate void getPeriodicBenefitsDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getPeriodicBenefitsDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getShiftRequestCategory72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROShiftRequestTable arg0);
 
-        public delegate void getShiftRequestDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getShiftRequestDescription50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getUserDetails72(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROUserInfo arg0);
 
-        public delegate void getWeekdayHour50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROAdminSelfServicesAnalysisTmp arg0);
+        public delegate void getWeekdayHour50(DRABETROAdminSelfServicesWSAnalysisChart _instance, SDSAdminSelfServicesAnalysisTmp arg0);
 
         public delegate string getUserDeviceInfo50(DRABETROAdminSelfServicesWSAnalysisChart _instance, DRABETROUserDevice arg0);
 
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application.Forms
 
         public delegate object[] pack50(DRABETROAdminSelfServicesWSAnalysisChart _instance);
 
-        public delegate DRABETROAdminSelfServicesAnalysisTmp populateData50(DRABETROAdminSelfServicesWSAnalysisChart _instance);
+        public delegate SDSAdminSelfServicesAnalysisTmp populateData50(DRABETROAdminSelfServicesWSAnalysisChart _instance);
 
         public delegate void refreshChart50(DRABETROAdminSelfServicesWSAnalysisChart _instance);
 

@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> bnv;
 
-        public DRABETROAdminSelfServicesAnalysisTmp tmpBuffer;
+        public SDSAdminSelfServicesAnalysisTmp tmpBuffer;
 
         public DRABETROAdminSelfServicesWSChartFilters categoryFilterValue;
 
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
         public int totalRecordsCount;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DRABETROAdminSelfServicesAnalysisTmp _DRABETROAdminSelfServicesAnalysisTmp;
+        private SDSAdminSelfServicesAnalysisTmp _DRABETROAdminSelfServicesAnalysisTmp;
 
         public FormDataSource DRABETROAdminSelfServicesAnalysisTmp_ds;
 
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.tmpBuffer = new DRABETROAdminSelfServicesAnalysisTmp();
+            this.tmpBuffer = new SDSAdminSelfServicesAnalysisTmp();
             this.tmpCompanyFilter = new MPFilterIdTemp();
             this.fromDate = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
             this.toDate = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-        private void updateChart([global::System.Runtime.InteropServices.In] DRABETROAdminSelfServicesAnalysisTmp _adminSelfServicesAnalysisTmp, [global::System.Runtime.InteropServices.In] bool defaultValues = true)
+        private void updateChart([global::System.Runtime.InteropServices.In] SDSAdminSelfServicesAnalysisTmp _adminSelfServicesAnalysisTmp, [global::System.Runtime.InteropServices.In] bool defaultValues = true)
         {
             try
             {
@@ -347,8 +347,8 @@ namespace Dynamics.AX.Application.Forms
                     "Dynamics.AX.Application.Forms.DRABETROAdminSelfServicesWSAnalysisChart::updateChart", 68);
                 if (defaultValues)
                 {
-                    DRABETROAdminSelfServicesAnalysisTmp _table0;
-                    _table0 = new DRABETROAdminSelfServicesAnalysisTmp();
+                    SDSAdminSelfServicesAnalysisTmp _table0;
+                    _table0 = new SDSAdminSelfServicesAnalysisTmp();
                     _table0.SetNullCursor();
                     _adminSelfServicesAnalysisTmp = _table0;
                 }
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
                     this.Chart.Title().parmText(LabelHelper.GetLabel("DRABETRO", "@DRABETRO8151"));
                 }
 
-                this.DRABETROAdminSelfServicesAnalysisTmp = this.populateData();
+                this.SDSAdminSelfServicesAnalysisTmp = this.populateData();
                 this.DRABETROAdminSelfServicesAnalysisTmp_ds.research();
                 this.Chart.update();
             }
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void getBusinessTripRequest([System.Runtime.InteropServices.In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public virtual void getBusinessTripRequest([System.Runtime.InteropServices.In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             if (global::Dynamics.AX.Application.Forms.DRABETROAdminSelfServicesWSAnalysisChart.DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getBusinessTripRequestList.Count > 0)
             {
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public void getBusinessTripRequest_Origin([System.Runtime.InteropServices.In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public void getBusinessTripRequest_Origin([System.Runtime.InteropServices.In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _xPreArgs = null;
             const int mapValue = 1;
@@ -440,18 +440,18 @@ namespace Dynamics.AX.Application.Forms
                     {
                         _xPreArgs.addArg("_chartTable", _chartTable);
                         global::Dynamics.AX.Application.Forms.DRABETROAdminSelfServicesWSAnalysisChart.blp(_xPreArgs);
-                        DRABETROAdminSelfServicesAnalysisTmp _chartTable_2;
+                        SDSAdminSelfServicesAnalysisTmp _chartTable_2;
                         Microsoft.Dynamics.Ax.Xpp.Common chartTableArg =
                             CastHelper.ObjectToCommon(_xPreArgs.getArg("_chartTable")) as Microsoft.Dynamics.Ax.Xpp.Common;
 
                         if (chartTableArg != null &&
                             chartTableArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _chartTable_2 = (DRABETROAdminSelfServicesAnalysisTmp)chartTableArg.GetMapTable();
+                            _chartTable_2 = (SDSAdminSelfServicesAnalysisTmp)chartTableArg.GetMapTable();
                         }
                         else
                         {
-                            _chartTable_2 = new DRABETROAdminSelfServicesAnalysisTmp();
+                            _chartTable_2 = new SDSAdminSelfServicesAnalysisTmp();
                             _chartTable_2.SetNullCursor();
                         }
 
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public virtual void getExcuseRequest([System.Runtime.InteropServices.In] DRABETROAdminSelfServicesAnalysisTmp _chartTable)
+        public virtual void getExcuseRequest([System.Runtime.InteropServices.In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             if (global::Dynamics.AX.Application.Forms.DRABETROAdminSelfServicesWSAnalysisChart.DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getExcuseRequestList.Count > 0)
             {

@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetBusinessTripRequestDelegate> getBusinessTripRequestList = new List<GetBusinessTripRequestDelegate>(4);
             public static List<Type> getBusinessTripRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetBusinessTripRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetBusinessTripRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getBusinessTripRequest". The tmp buffer is handed
                 // unchanged to each extension and to the form's own method, so rows any link adds
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetExcuseRequestDelegate> getExcuseRequestList = new List<GetExcuseRequestDelegate>(4);
             public static List<Type> getExcuseRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetExcuseRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetExcuseRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getExcuseRequest". The tmp buffer is shared along the
                 // whole chain.
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetEOSRequestDelegate> getEOSRequestList = new List<GetEOSRequestDelegate>(4);
             public static List<Type> getEOSRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetEOSRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetEOSRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getEOSRequest". The tmp buffer is shared along the whole
                 // chain.
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetGeneralRequestDelegate> getGeneralRequestList = new List<GetGeneralRequestDelegate>(4);
             public static List<Type> getGeneralRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetGeneralRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetGeneralRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getGeneralRequest". The tmp buffer is shared along the
                 // whole chain.
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetLeaveRequestDelegate> getLeaveRequestList = new List<GetLeaveRequestDelegate>(4);
             public static List<Type> getLeaveRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetLeaveRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetLeaveRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getLeaveRequest". The tmp buffer is shared along the
                 // whole chain.
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetLoanRequestDelegate> getLoanRequestList = new List<GetLoanRequestDelegate>(4);
             public static List<Type> getLoanRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetLoanRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetLoanRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getLoanRequest". The tmp buffer is shared along the
                 // whole chain.
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetPeriodicBenefitsDelegate> getPeriodicBenefitsList = new List<GetPeriodicBenefitsDelegate>(4);
             public static List<Type> getPeriodicBenefitsTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetPeriodicBenefits(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetPeriodicBenefits(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getPeriodicBenefits". The tmp buffer is shared along the
                 // whole chain.
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetShiftRequestDelegate> getShiftRequestList = new List<GetShiftRequestDelegate>(4);
             public static List<Type> getShiftRequestTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetShiftRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetShiftRequest(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getShiftRequest". The tmp buffer is shared along the
                 // whole chain.
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetUserDeviceDetailsDelegate> getUserDeviceDetailsList = new List<GetUserDeviceDetailsDelegate>(4);
             public static List<Type> getUserDeviceDetailsTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetUserDeviceDetails(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetUserDeviceDetails(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getUserDeviceDetails". The tmp buffer is shared along
                 // the whole chain.
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<GetUserDetailsDelegate> getUserDetailsList = new List<GetUserDetailsDelegate>(4);
             public static List<Type> getUserDetailsTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static void callGetUserDetails(DRABETROAdminSelfServicesWSAnalysisChart instance, DRABETROAdminSelfServicesAnalysisTmp tmp)
+            public static void callGetUserDetails(DRABETROAdminSelfServicesWSAnalysisChart instance, SDSAdminSelfServicesAnalysisTmp tmp)
             {
                 // Same dispatch keyed by "getUserDetails". The tmp buffer is shared along the
                 // whole chain.

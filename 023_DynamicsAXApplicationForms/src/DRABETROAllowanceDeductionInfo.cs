@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly Int32 formRunClassId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DRABETROAllowanceDeductionInfo _DRABETROAllowanceDeductionInfo;
+        private Dynamics.AX.Application.SDSAllowanceDeductionInfo _DRABETROAllowanceDeductionInfo;
         public FormDataSource DRABETROAllowanceDeductionInfo_ds;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.DRABETROAllowanceDeductionInfo DRABETROAllowanceDeductionInfo_cursor
+        private Dynamics.AX.Application.SDSAllowanceDeductionInfo DRABETROAllowanceDeductionInfo_cursor
         {
             get
             {
@@ -204,9 +204,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = base.dataSource("DRABETROAllowanceDeductionInfo");
                     if (null == formObjectSet)
                     {
-                        return new Dynamics.AX.Application.DRABETROAllowanceDeductionInfo();
+                        return new Dynamics.AX.Application.SDSAllowanceDeductionInfo();
                     }
-                    _DRABETROAllowanceDeductionInfo = formObjectSet.cursor() as Dynamics.AX.Application.DRABETROAllowanceDeductionInfo;
+                    _DRABETROAllowanceDeductionInfo = formObjectSet.cursor() as Dynamics.AX.Application.SDSAllowanceDeductionInfo;
                 }
                 return _DRABETROAllowanceDeductionInfo;
             }

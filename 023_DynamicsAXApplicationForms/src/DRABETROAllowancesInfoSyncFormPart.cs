@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
                         importedPreHandler(_preEventArgs);
                     }
                 }
-                returnValue = DRABETROAllowanceDeductionInfo.imported();
+                returnValue = SDSAllowanceDeductionInfo.imported();
                 if ((importedPostHandler != null))
                 {
                     _preEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

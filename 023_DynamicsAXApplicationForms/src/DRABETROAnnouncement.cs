@@ -153,8 +153,8 @@ namespace Dynamics.AX.Application.Forms
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             DRABETROAnnouncementTypeUsers users = null;
-            DRABETROAnnouncementTypeMatrix matrix = null;
-            Dynamics.AX.Application.DRABETROAnnouncementType type = null;
+            SDSAnnouncementTypeMatrix matrix = null;
+            Dynamics.AX.Application.SDSAnnouncementType type = null;
             HcmEmployment employment = null;
             HcmWorker worker = null;
             MPBenefitPoliciesMatrix matrix2 = null;
@@ -175,14 +175,14 @@ namespace Dynamics.AX.Application.Forms
                 MPBenefitPoliciesMatrixEligibleWorkersTmp tmp = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
                 MPBenefitPoliciesMatrixEligibleWorkersTmp tmp2 = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
                 users = new DRABETROAnnouncementTypeUsers();
-                matrix = new DRABETROAnnouncementTypeMatrix();
-                type = new Dynamics.AX.Application.DRABETROAnnouncementType();
+                matrix = new SDSAnnouncementTypeMatrix();
+                type = new Dynamics.AX.Application.SDSAnnouncementType();
                 utcdatetime datetime = DateTimeUtil.utcNow();
                 employment = new HcmEmployment();
                 worker = new HcmWorker();
                 type.Find(type.__tablehandle());
                 type.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.DRABETROAnnouncementType.__k_AnnouncementType_ID), new valueNode(announcementRecord.AnnouncementType), 18), type);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.SDSAnnouncementType.__k_AnnouncementType_ID), new valueNode(announcementRecord.AnnouncementType), 18), type);
                 type.EndFind();
                 if (type.AllCompany != NoYes.No)
                 {
@@ -238,8 +238,8 @@ namespace Dynamics.AX.Application.Forms
                     matrix.Search(matrix.__tablehandle());
                     matrix.FirstOnly();
                     matrix2.Join(0, matrix, matrix2.__tablehandle());
-                    binNode node6 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matrix, DRABETROAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(type.RecId), 18);
-                    fieldExpr targetMemberExpr = PredefinedFunctions.newFieldExpr(matrix, DRABETROAnnouncementTypeMatrix.__k_TargetMember_ID);
+                    binNode node6 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_DRABETROAnnouncementType_ID), new valueNode(type.RecId), 18);
+                    fieldExpr targetMemberExpr = PredefinedFunctions.newFieldExpr(matrix, SDSAnnouncementTypeMatrix.__k_TargetMember_ID);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node6, PredefinedFunctions.newBinNode(targetMemberExpr, PredefinedFunctions.newFieldExpr(matrix2, MPBenefitPoliciesMatrix.__k_MatrixId_ID), 18), 13), matrix2);
                     while (matrix.NextRec())
                     {

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Represents the primary table bound to this form.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.DRABETROBenefitsInfo _DRABETROBenefitsInfo;
+		private Dynamics.AX.Application.SDSBenefitsInfo _DRABETROBenefitsInfo;
 		public FormDataSource DRABETROBenefitsInfo_ds;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private Dynamics.AX.Application.DRABETROBenefitsInfo DRABETROBenefitsInfoRecord
+		private Dynamics.AX.Application.SDSBenefitsInfo DRABETROBenefitsInfoRecord
 		{
 			get
 			{
@@ -165,9 +165,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet fos = this.dataSource("DRABETROBenefitsInfo");
 					if(((object)fos) == null)
 					{
-						return new Dynamics.AX.Application.DRABETROBenefitsInfo();
+						return new Dynamics.AX.Application.SDSBenefitsInfo();
 					}
-					_DRABETROBenefitsInfo = fos.cursor() as Dynamics.AX.Application.DRABETROBenefitsInfo;
+					_DRABETROBenefitsInfo = fos.cursor() as Dynamics.AX.Application.SDSBenefitsInfo;
 				}
 				return _DRABETROBenefitsInfo;
 			}

@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
                         DRABETROBenefitsInfoSyncFormPart.importedPreHandler(prePostArgs);
                     }
                 }
-                result = Dynamics.AX.Application.DRABETROBenefitsInfo.imported();
+                result = Dynamics.AX.Application.SDSBenefitsInfo.imported();
                 if ((System.Object)DRABETROBenefitsInfoSyncFormPart.importedPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

@@ -17,7 +17,7 @@ public class DRABETROBusinessTripProjectAllocation : FormRun
     public static readonly int cub;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private global::Dynamics.AX.Application.DRABETROBusinessTripProjectAllocation _DRABETROBusinessTripProjectAllocation;
+    private global::Dynamics.AX.Application.SDSBusinessTripProjectAllocation _DRABETROBusinessTripProjectAllocation;
 
     public FormDataSource DRABETROBusinessTripProjectAllocation_ds;
 
@@ -181,7 +181,7 @@ public class DRABETROBusinessTripProjectAllocation : FormRun
     [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
     internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROBusinessTripProjectAllocation), (object)this);
 
-    private global::Dynamics.AX.Application.DRABETROBusinessTripProjectAllocation allocationRecord
+    private global::Dynamics.AX.Application.SDSBusinessTripProjectAllocation allocationRecord
     {
         get
         {
@@ -190,10 +190,10 @@ public class DRABETROBusinessTripProjectAllocation : FormRun
                 FormObjectSet formObjectSet = (FormObjectSet)this.dataSource((string)"DRABETROBusinessTripProjectAllocation");
                 if ((Object)formObjectSet == null)
                 {
-                    return new global::Dynamics.AX.Application.DRABETROBusinessTripProjectAllocation();
+                    return new global::Dynamics.AX.Application.SDSBusinessTripProjectAllocation();
                 }
 
-                _DRABETROBusinessTripProjectAllocation = (object)formObjectSet.cursor() as global::Dynamics.AX.Application.DRABETROBusinessTripProjectAllocation;
+                _DRABETROBusinessTripProjectAllocation = (object)formObjectSet.cursor() as global::Dynamics.AX.Application.SDSBusinessTripProjectAllocation;
             }
 
             return _DRABETROBusinessTripProjectAllocation;

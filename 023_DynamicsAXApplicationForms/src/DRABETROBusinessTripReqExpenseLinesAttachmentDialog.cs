@@ -8,7 +8,7 @@ using global::Dynamics.AX.Application;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
 
-        public DRABETROBusinessTripReqExpenseLines drabetroExpenseLine;
+        public SDSBusinessTripReqExpenseLines drabetroExpenseLine;
 
         public int callerRecordTableId;
 
@@ -28,7 +28,7 @@ using global::Dynamics.AX.Application;
 
         private void __InitFields()
         {
-            this.drabetroExpenseLine = new global::Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines();
+            this.drabetroExpenseLine = new global::Dynamics.AX.Application.SDSBusinessTripReqExpenseLines();
 
             return;
         }
@@ -448,16 +448,16 @@ using global::Dynamics.AX.Application;
                     Microsoft.Dynamics.Ax.Xpp.Common callerRecord = _args_record;
                     QueryBuildDataSource qbds = null;
                     base.init();
-                    if (form.callerRecordTableId == Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines.__k_DRABETROBusinessTripReqExpenseLinesId)
+                    if (form.callerRecordTableId == Dynamics.AX.Application.SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId)
                     {
-                        Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines _callerRecord;
+                        Dynamics.AX.Application.SDSBusinessTripReqExpenseLines _callerRecord;
                         if (!(callerRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            _callerRecord = (Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines)callerRecord.GetMapTable();
+                            _callerRecord = (Dynamics.AX.Application.SDSBusinessTripReqExpenseLines)callerRecord.GetMapTable();
                         }
                         else
                         {
-                            _callerRecord = new Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines();
+                            _callerRecord = new Dynamics.AX.Application.SDSBusinessTripReqExpenseLines();
                             _callerRecord.SetNullCursor();
                         };
                         form.drabetroExpenseLine = _callerRecord;
@@ -468,12 +468,12 @@ using global::Dynamics.AX.Application;
                         qbds = form.DocuRef_ds.query().dataSourceName("DocuRef");
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.drabetroExpenseLine))
                         {
-                            SysQuery.findOrCreateRange(qbds,  Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue( Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines.__k_DRABETROBusinessTripReqExpenseLinesId));
+                            SysQuery.findOrCreateRange(qbds,  Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue( Dynamics.AX.Application.SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId));
                             SysQuery.findOrCreateRange(qbds,  Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(form.drabetroExpenseLine.RecId));
                         }
                         else
                         {
-                            SysQuery.findOrCreateRange(qbds,  Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue( Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines.__k_DRABETROBusinessTripReqExpenseLinesId));
+                            SysQuery.findOrCreateRange(qbds,  Dynamics.AX.Application.DocuRef.__k_RefTableId_ID).value(Global.queryValue( Dynamics.AX.Application.SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId));
                             SysQuery.findOrCreateRange(qbds,  Dynamics.AX.Application.DocuRef.__k_RefRecId_ID).value(Global.queryValue(-1));
                         };
                     }
@@ -555,7 +555,7 @@ using global::Dynamics.AX.Application;
                     long callerRecRecId = 0L;
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(form.drabetroExpenseLine))
                     {
-                        callerRecordTableId =  Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines.__k_DRABETROBusinessTripReqExpenseLinesId;
+                        callerRecordTableId =  Dynamics.AX.Application.SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId;
                         callerRecRecId = form.drabetroExpenseLine.RecId;
                     };
                     if (Dynamics.AX.Application.MPApprovedAttachment.isAttachmentApproved(_docRef.RecId, callerRecordTableId, callerRecRecId))

@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
 					base.init();
 					// When the form is opened from the training request view, the data source is
 					// limited to the caller's RecId.
-					switch (element.args().dataset() == DRABETROTrainingRequestView.__k_DRABETROTrainingRequestViewId)
+					switch (element.args().dataset() == SDSTrainingRequestView.__k_SDSTrainingRequestViewId)
 					{
 						case true:
 							Common callerRecord = element.args().@record();
@@ -230,14 +230,14 @@ namespace Dynamics.AX.Application.Forms
 								callerRecord = new Common();
 								callerRecord.SetNullCursor();
 							}
-							DRABETROTrainingRequestView drabeTroTrainingRequestView;
+							SDSTrainingRequestView drabeTroTrainingRequestView;
 							if (callerRecord.GetType() != typeof(Common))
 							{
-								drabeTroTrainingRequestView = (DRABETROTrainingRequestView)callerRecord.GetMapTable();
+								drabeTroTrainingRequestView = (SDSTrainingRequestView)callerRecord.GetMapTable();
 							}
 							else
 							{
-								drabeTroTrainingRequestView = new DRABETROTrainingRequestView();
+								drabeTroTrainingRequestView = new SDSTrainingRequestView();
 								drabeTroTrainingRequestView.SetNullCursor();
 							}
 							queryBuildDataSource().addRange(65534).value(Global.queryValue(drabeTroTrainingRequestView.RecId));
@@ -442,14 +442,14 @@ namespace Dynamics.AX.Application.Forms
 					switch (form.fit.BusinessNature == DRABETROBusinessNature.Local ? 1 : form.fit.BusinessNature == DRABETROBusinessNature.National ? 1 : form.fit.BusinessNature == DRABETROBusinessNature.International ? 1 : 0)
 					{
 						case 1:
-							sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+							sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
 							query = (Query)new Query().VerifyKernelClass();
-							queryBuildDataSource = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
+							queryBuildDataSource = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
 							// The category range is created here, but its value is set only after
 							// the nature has been mapped to a category.
-							queryBuildRange = queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_Category_ID);
+							queryBuildRange = queryBuildDataSource.addRange(SDSBusinessTripType.__k_Category_ID);
 							// Inactive trip types are never offered.
-							queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+							queryBuildDataSource.addRange(SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
 							switch (form.fit.BusinessNature)
 							{
 								case DRABETROBusinessNature.Local:
@@ -473,10 +473,10 @@ namespace Dynamics.AX.Application.Forms
 							// OverseasBusinessTrip.
 							queryBuildRange.value(SysQuery.value(sDSBTCategory));
 							sysTableLookup.parmQuery(query);
-							sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-							sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-							sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-							sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+							sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+							sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+							sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+							sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
 							sysTableLookup.performFormLookup();
 							break;
 					}

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _MPWFPendingNameTmp_qr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROBusinessTripReqExpenseLines _DRABETROBusinessTripReqExpenseLines;
+        private SDSBusinessTripReqExpenseLines _DRABETROBusinessTripReqExpenseLines;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROBusinessTripReqExpenseLines_q;

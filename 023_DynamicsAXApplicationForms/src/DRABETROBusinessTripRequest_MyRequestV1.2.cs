@@ -528,11 +528,11 @@ namespace Dynamics.AX.Application.Forms
                     // control shows nothing.
                     if (form.DRABETROBusinessTripRequest.BusinessNature == Dynamics.AX.Application.DRABETROBusinessNature.Local || form.DRABETROBusinessTripRequest.BusinessNature == Dynamics.AX.Application.DRABETROBusinessNature.Mission)
                     {
-                        _sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+                        _sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
                         _q = new Query();
-                        tripTypeDataSource = _q.addDataSource(Dynamics.AX.Application.DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
-                        tripTypeDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
-                        categoryRange = tripTypeDataSource.addRange(Dynamics.AX.Application.DRABETROBusinessTripType.__k_Category_ID);
+                        tripTypeDataSource = _q.addDataSource(Dynamics.AX.Application.SDSBusinessTripType.__k_SDSBusinessTripTypeId);
+                        tripTypeDataSource.addRange(Dynamics.AX.Application.SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
+                        categoryRange = tripTypeDataSource.addRange(Dynamics.AX.Application.SDSBusinessTripType.__k_Category_ID);
                         if (form.DRABETROBusinessTripRequest.BusinessNature == Dynamics.AX.Application.DRABETROBusinessNature.Local)
                         {
                             _lparamCategory = Dynamics.AX.Application.SDSBTCategory.Local;
@@ -543,10 +543,10 @@ namespace Dynamics.AX.Application.Forms
                         }
                         categoryRange.value(Microsoft.Dynamics.Ax.Xpp.SysQuery.value(_lparamCategory));
                         _sysTableLookup.parmQuery(_q);
-                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROBusinessTripType.__k_Description_ID);
-                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROBusinessTripType.__k_Category_ID);
-                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROBusinessTripType.__k_CycleCategory_ID);
+                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSBusinessTripType.__k_Description_ID);
+                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSBusinessTripType.__k_Category_ID);
+                        _sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSBusinessTripType.__k_CycleCategory_ID);
                         _sysTableLookup.performFormLookup();
                     }
                 }

@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms {
 					Query query = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource queryBuildDataSource = null;
 					QueryBuildDataSource queryBuildDataSource2 = null;
-                    Dynamics.AX.Application.DRABETROBenefitsInfo worker = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    Dynamics.AX.Application.SDSBenefitsInfo worker = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 
                     queryBuildDataSource = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
                     // The per diem table is joined as a child of the destination group with its
@@ -257,9 +257,9 @@ namespace Dynamics.AX.Application.Forms {
                     // The grade is looked up for the request's Worker. When it is empty, an
                     // empty-string range is added instead of a grade range, so the query still
                     // carries a grade-side constraint rather than none.
-                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker)))
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker)))
                     {
-                        queryBuildDataSource2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
+                        queryBuildDataSource2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
                     }
                     else
                     {

@@ -313,15 +313,15 @@ namespace Dynamics.AX.Application.Forms
                 // so those header fields should be set before lines are created; values are
                 // truncated to the length of the MPExpenseGroup and CurrencyCode types so a longer
                 // header value still fits.
-                form.DRABETROBusinessTripReqExpenseLines.ExpenseGroup = EdtHelper.GetEdtStringTruncated(
+                form.SDSBusinessTripReqExpenseLines.ExpenseGroup = EdtHelper.GetEdtStringTruncated(
                     form.DRABETROBusinessTripRequest.ExpenseGroup, "MPExpenseGroup");
                 // New lines always start as Manual calculation, which is also the only type for
                 // which the ExpenseId lookup below opens a list.
-                form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType = Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual;
-                form.DRABETROBusinessTripReqExpenseLines.CurrencyCode = EdtHelper.GetEdtStringTruncated(
+                form.SDSBusinessTripReqExpenseLines.ExpenseCalcType = Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual;
+                form.SDSBusinessTripReqExpenseLines.CurrencyCode = EdtHelper.GetEdtStringTruncated(
                     form.DRABETROBusinessTripRequest.CurrencyCode, "CurrencyCode");
                 // The line number is assigned last, after the defaults are copied from the header.
-                form.DRABETROBusinessTripReqExpenseLines.setLineNum();
+                form.SDSBusinessTripReqExpenseLines.setLineNum();
             }
 
             public override int active()
@@ -393,11 +393,11 @@ namespace Dynamics.AX.Application.Forms
             {
                 // For lines whose calculation type is not Manual nothing is shown, because neither
                 // a custom nor the default lookup is called.
-                if (form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
+                if (form.SDSBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
                 {
                     // The header grade is passed so the manual expense list is limited by the
                     // grade on the trip request.
-                    form.DRABETROBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, form.DRABETROBusinessTripRequest.Grade);
+                    form.SDSBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, form.DRABETROBusinessTripRequest.Grade);
                 }
             }
 

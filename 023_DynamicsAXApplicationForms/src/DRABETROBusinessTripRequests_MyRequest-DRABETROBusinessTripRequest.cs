@@ -568,10 +568,10 @@ namespace Dynamics.AX.Application.Forms
      if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business || 
         form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
      {
-      sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId,_formControl);
+      sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId,_formControl);
       query = (Query)new Query().VerifyKernelClass();
-      queryBuildDataSource = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
-      queryBuildRange = queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_Category_ID);
+      queryBuildDataSource = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
+      queryBuildRange = queryBuildDataSource.addRange(SDSBusinessTripType.__k_Category_ID);
       if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business)
       {
        sDSBTCategory = SDSBTCategory.Business;
@@ -584,10 +584,10 @@ namespace Dynamics.AX.Application.Forms
       // requests only see Training trip types.
       queryBuildRange.value(SysQuery.value(sDSBTCategory));
       ((SysTableLookupBase)sysTableLookup).parmQuery(query);
-      sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-      sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-      sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-      sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+      sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+      sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+      sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+      sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
       sysTableLookup.performFormLookup();
      }
     }
@@ -694,16 +694,16 @@ namespace Dynamics.AX.Application.Forms
      Query query = (Query)new Query().VerifyKernelClass();
      QueryBuildDataSource queryBuildDataSource = null;
      QueryBuildRange queryBuildRange = null;
-     Dynamics.AX.Application.DRABETROBenefitsInfo drabeTroBenefitsInfo = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+     Dynamics.AX.Application.SDSBenefitsInfo drabeTroBenefitsInfo = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
      queryBuildDataSource = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
      // Grouping by City returns each city once, even when several grade and destination rows share
      // it.
      queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
      // Cities are limited by the worker's grade and the chosen destination country. Per-diem rows
      // exist per grade and destination.
-     if (string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))) == false)
+     if (string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))) == false)
      {
-      queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
+      queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
       queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.Destination);
      }
      else
@@ -873,24 +873,24 @@ namespace Dynamics.AX.Application.Forms
     {
      Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripRequests_MyRequest.xpp","Dynamics.AX.Application.Forms.DRABETROBusinessTripRequests_MyRequest+DestinationType::lookup",409);
      ifx = ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripRequests_MyRequest.lookup",1,"Brivanor");
-     SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripSetupView.__k_DRABETROBusinessTripSetupViewId,_formControl);
+     SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripSetupView.__k_SDSBusinessTripSetupViewId,_formControl);
      Query query = (Query)new Query().VerifyKernelClass();
      QueryBuildDataSource queryBuildDataSource = null;
      QueryBuildRange queryBuildRange = null;
-     Dynamics.AX.Application.DRABETROBenefitsInfo drabeTroBenefitsInfo = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
-     queryBuildDataSource = query.addDataSource(DRABETROBusinessTripSetupView.__k_DRABETROBusinessTripSetupViewId);
+     Dynamics.AX.Application.SDSBenefitsInfo drabeTroBenefitsInfo = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+     queryBuildDataSource = query.addDataSource(SDSBusinessTripSetupView.__k_SDSBusinessTripSetupViewId);
      // Destination groups are filtered by the worker's grade. With no grade, the same empty-string
      // range as in the City lookup is used instead.
-     if (string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))) == false)
+     if (string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))) == false)
      {
-      queryBuildDataSource.addRange(DRABETROBusinessTripSetupView.__k_Grade_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
+      queryBuildDataSource.addRange(SDSBusinessTripSetupView.__k_Grade_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker,Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
      }
      else
      {
       queryBuildDataSource.addRange(65534).value(SysQuery.valueEmptyString());
      }
      ((SysTableLookupBase)sysTableLookup).parmQuery(query);
-     sysTableLookup.addLookupfield(DRABETROBusinessTripSetupView.__k_DestinationGrpId_ID);
+     sysTableLookup.addLookupfield(SDSBusinessTripSetupView.__k_DestinationGrpId_ID);
      ((SysTableLookupBase)sysTableLookup).addLookupMethod("destinationGrpDes");
      sysTableLookup.performFormLookup();
     }

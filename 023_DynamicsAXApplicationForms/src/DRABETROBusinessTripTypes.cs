@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
 					enteredSubscribableContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripTypes.initValue", 1, "Brivanor");
 					
 					base.initValue();
-					form.DRABETROBusinessTripType.IncludeInMaxYearTripCount = !(form.DRABETROBusinessTripType.CycleCategory == SDSBTCycleCategory.TripHours);
+					form.SDSBusinessTripType.IncludeInMaxYearTripCount = !(form.SDSBusinessTripType.CycleCategory == SDSBTCycleCategory.TripHours);
 				}
 				finally
 				{
@@ -120,23 +120,23 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripTypes.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTripTypes+DRABETROBusinessTripType::changeDesign", 92);
 					enteredSubscribableContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripTypes.changeDesign", 1, "Brivanor");
 					
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ProjAllocationType_ID).visible(form.DRABETROBusinessTripType.Category == SDSBTCategory.TrainingCard);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_TrvExpType_ID).visible(form.DRABETROBusinessTripType.Category == SDSBTCategory.TrainingCard);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_PerdieemCover_ID).visible((form.DRABETROBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_CycleCategory_ID).visible((form.DRABETROBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_IncludeInMaxYearTripCount_ID).visible((form.DRABETROBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ProjAllocationType_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_TrvExpType_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_PerdieemCover_ID).visible((form.SDSBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_CycleCategory_ID).visible((form.SDSBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_IncludeInMaxYearTripCount_ID).visible((form.SDSBusinessTripType.TrvExpType != DRABETROTrvExpType.Revenue ? true : false) == true);
 				
-					if (form.DRABETROBusinessTripType.TrvExpType == DRABETROTrvExpType.Revenue)
+					if (form.SDSBusinessTripType.TrvExpType == DRABETROTrvExpType.Revenue)
 					{
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_PerdieemCover_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);	
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_CycleCategory_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);	
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_IncludeInMaxYearTripCount_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);			
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_PerdieemCover_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);	
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_CycleCategory_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);	
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_IncludeInMaxYearTripCount_ID).setValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No);			
 					}
 
-					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_OnlineTraining_ID).visible(form.DRABETROBusinessTripType.Category == SDSBTCategory.OnlineTraining);
-					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_MandatoryTrainingExpense_ID).visible(form.DRABETROBusinessTripType.Category == SDSBTCategory.OnlineTraining);
-					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_QuestionnaireGroupId_ID).visible((((form.DRABETROBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.DRABETROBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.DRABETROBusinessTripType.TrvExpType == DRABETROTrvExpType.Expense : false) : true)) == true);
-					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_QuestionnaireValidationStepName_ID).visible((((form.DRABETROBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.DRABETROBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.DRABETROBusinessTripType.TrvExpType == DRABETROTrvExpType.Expense : false) : true)) == true);
+					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_OnlineTraining_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.OnlineTraining);
+					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_MandatoryTrainingExpense_ID).visible(form.SDSBusinessTripType.Category == SDSBTCategory.OnlineTraining);
+					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_QuestionnaireGroupId_ID).visible((((form.SDSBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.SDSBusinessTripType.TrvExpType == DRABETROTrvExpType.Expense : false) : true)) == true);
+					form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_QuestionnaireValidationStepName_ID).visible((((form.SDSBusinessTripType.Category != SDSBTCategory.OnlineTraining) ? ((form.SDSBusinessTripType.Category == SDSBTCategory.TrainingCard) ? form.SDSBusinessTripType.TrvExpType == DRABETROTrvExpType.Expense : false) : true)) == true);
 				}
 				finally
 				{
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
 
 		}
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private DRABETROBusinessTripType _DRABETROBusinessTripType;
+		private SDSBusinessTripType _DRABETROBusinessTripType;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Query _DRABETROBusinessTripType_q;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -244,8 +244,8 @@ namespace Dynamics.AX.Application.Forms
 					enteredSubscribableContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripTypes.modified", 1, "Brivanor");
 					
 						base.modified();
-						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_BusinessTripMandatoryTravelDates_ID).allowEdit(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)form.DRABETROBusinessTripType.BusinessTripShowTravelDates));
-						if (form.DRABETROBusinessTripType.BusinessTripShowTravelDates == Microsoft.Dynamics.Ax.Xpp.NoYes.No) form.DRABETROBusinessTripType.BusinessTripMandatoryTravelDates = Microsoft.Dynamics.Ax.Xpp.NoYes.No;
+						form.DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_BusinessTripMandatoryTravelDates_ID).allowEdit(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)form.SDSBusinessTripType.BusinessTripShowTravelDates));
+						if (form.SDSBusinessTripType.BusinessTripShowTravelDates == Microsoft.Dynamics.Ax.Xpp.NoYes.No) form.SDSBusinessTripType.BusinessTripMandatoryTravelDates = Microsoft.Dynamics.Ax.Xpp.NoYes.No;
 				
 				}
 				finally
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application.Forms
 					const int equalOperator = 18;
 					const int orOperator = 14;
 					int counter = 0;
-					Dynamics.AX.Application.DRABETROBusinessTripType businessTrip = new Dynamics.AX.Application.DRABETROBusinessTripType();
+					Dynamics.AX.Application.SDSBusinessTripType businessTrip = new Dynamics.AX.Application.SDSBusinessTripType();
 					UnitofWork insertBusinessTripType = new UnitofWork();
 					string advanceBT = "BT-Advance";
 					string fullPaymentBT = "BT-Full payment";
@@ -387,8 +387,8 @@ namespace Dynamics.AX.Application.Forms
 						SDSBTCategory _category,
 						SDSBTCycleCategory _cycleCategory)
 					{
-						Dynamics.AX.Application.DRABETROBusinessTripType type; 
-						type = Dynamics.AX.Application.DRABETROBusinessTripType.find(_businessTripTypeId);
+						Dynamics.AX.Application.SDSBusinessTripType type; 
+						type = Dynamics.AX.Application.SDSBusinessTripType.find(_businessTripTypeId);
 						_businessTripTypeId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_businessTripTypeId, "DRABETROBusinessTripTypeId");
 						_description        = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_description, "Description");
 						
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft.Dynamics.Ax.Xpp.exprNode whereExpression = null;
 					foreach (string businessTripTypeId in new string[] { advanceBT, fullPaymentBT, planningBT, advanceTR, planningTR, returnTR, fullPaymentTR, returnBT })
 					{
-						Microsoft.Dynamics.Ax.Xpp.exprNode idEquals = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(businessTrip, Dynamics.AX.Application.DRABETROBusinessTripType.__k_BusinessTripTypeId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(businessTripTypeId), equalOperator);
+						Microsoft.Dynamics.Ax.Xpp.exprNode idEquals = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(businessTrip, Dynamics.AX.Application.SDSBusinessTripType.__k_BusinessTripTypeId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(businessTripTypeId), equalOperator);
 						if (whereExpression == null)
 						{
 							whereExpression = idEquals;
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application.Forms
 					bool _ret = false;
 					
 						_ret = base.modified();
-						form.DRABETROBusinessTripType.ThirdPartyReportDesignName = Global.strMin();
+						form.SDSBusinessTripType.ThirdPartyReportDesignName = Global.strMin();
 					
 					return _ret;
 				}
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application.Forms
 					enteredSubscribableContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripTypes.lookup", 1, "Brivanor");
 					
 						base.lookup();
-						if (form.DRABETROBusinessTripType.ThirdPartyReportName == Global.strMin())
+						if (form.SDSBusinessTripType.ThirdPartyReportName == Global.strMin())
 						{
 							throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("DRABETRO", "@DRABETRO4829")));
 						}
@@ -677,9 +677,9 @@ namespace Dynamics.AX.Application.Forms
 						_sysTableLookup.addLookupfield(RALRANORCustomReportDesignTmp.__k_DesignName_ID, true);
 						_sysTableLookup.setLabel("Design Name");
 						_sysTableLookup.parmQuery(_query);
-						if (form.DRABETROBusinessTripType.AllowThirdPartyReport != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+						if (form.SDSBusinessTripType.AllowThirdPartyReport != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 						{
-							_sysTableLookup.parmTmpBuffer(RALRANORCustomReportDesignTmp.geCustomDesignTmpTable(form.DRABETROBusinessTripType.ThirdPartyReportName));
+							_sysTableLookup.parmTmpBuffer(RALRANORCustomReportDesignTmp.geCustomDesignTmpTable(form.SDSBusinessTripType.ThirdPartyReportName));
 						}
 						_sysTableLookup.performFormLookup();
 				}
@@ -839,7 +839,7 @@ namespace Dynamics.AX.Application.Forms
 					bool _ret = false;
 					
 						_ret = base.modified();
-						form.DRABETROBusinessTripType.ThirdPartySecondaryReportDesignName = Global.strMin();
+						form.SDSBusinessTripType.ThirdPartySecondaryReportDesignName = Global.strMin();
 					
 					return _ret;
 				}
@@ -902,7 +902,7 @@ namespace Dynamics.AX.Application.Forms
 					enteredSubscribableContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROBusinessTripTypes.lookup", 1, "Brivanor");
 					
 						base.lookup();
-						if (form.DRABETROBusinessTripType.ThirdPartySecondaryReportName == Global.strMin())
+						if (form.SDSBusinessTripType.ThirdPartySecondaryReportName == Global.strMin())
 						{
 							throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("DRABETRO", "@DRABETRO4829")));
 						}
@@ -914,9 +914,9 @@ namespace Dynamics.AX.Application.Forms
 						_sysTableLookup.addLookupfield(RALRANORCustomReportDesignTmp.__k_DesignName_ID, true);
 						_sysTableLookup.setLabel("Design Name");
 						_sysTableLookup.parmQuery(_query);
-						if (form.DRABETROBusinessTripType.AllowThirdPartySecondaryReport != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+						if (form.SDSBusinessTripType.AllowThirdPartySecondaryReport != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
 						{
-							_sysTableLookup.parmTmpBuffer(RALRANORCustomReportDesignTmp.geCustomDesignTmpTable(form.DRABETROBusinessTripType.ThirdPartySecondaryReportName));
+							_sysTableLookup.parmTmpBuffer(RALRANORCustomReportDesignTmp.geCustomDesignTmpTable(form.SDSBusinessTripType.ThirdPartySecondaryReportName));
 						}
 						_sysTableLookup.performFormLookup();
 				}
@@ -972,12 +972,12 @@ namespace Dynamics.AX.Application.Forms
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripTypes.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTripTypes::enableThirdPartyReport", 15);
 				
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_AllowThirdPartyReport_ID).visible(true);
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_AllowPrintOnMobile_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartyReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartyReportName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartyReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartyReportDesignName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartyReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartyReportName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartyReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartyReportDesignName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartyReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_AllowThirdPartyReport_ID).visible(true);
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_AllowPrintOnMobile_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartyReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartyReportName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartyReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartyReportDesignName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartyReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartyReportName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartyReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartyReportDesignName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartyReport));
 			}
 			finally
 			{
@@ -990,12 +990,12 @@ namespace Dynamics.AX.Application.Forms
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBusinessTripTypes.xpp", "Dynamics.AX.Application.Forms.DRABETROBusinessTripTypes::enableThirdPartySecondaryReport", 28);
 				
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_AllowThirdPartySecondaryReport_ID).visible(true);
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_AllowSecondaryPrintOnMobile_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartySecondaryReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartySecondaryReportName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartySecondaryReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartySecondaryReportDesignName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartySecondaryReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartySecondaryReportName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartySecondaryReport));
-				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.DRABETROBusinessTripType.__k_ThirdPartySecondaryReportDesignName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)DRABETROBusinessTripType.AllowThirdPartySecondaryReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_AllowThirdPartySecondaryReport_ID).visible(true);
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_AllowSecondaryPrintOnMobile_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartySecondaryReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartySecondaryReportName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartySecondaryReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartySecondaryReportDesignName_ID).visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartySecondaryReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartySecondaryReportName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartySecondaryReport));
+				DRABETROBusinessTripType_ds.@object(Dynamics.AX.Application.SDSBusinessTripType.__k_ThirdPartySecondaryReportDesignName_ID).mandatory(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean((int)SDSBusinessTripType.AllowThirdPartySecondaryReport));
 			}
 			finally
 			{
@@ -1176,7 +1176,7 @@ namespace Dynamics.AX.Application.Forms
 				return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROBusinessTripTypes), this);
 			}
 		}
-		private DRABETROBusinessTripType DRABETROBusinessTripType
+		private SDSBusinessTripType SDSBusinessTripType
 		{
 			get
 			{
@@ -1184,8 +1184,8 @@ namespace Dynamics.AX.Application.Forms
 				{
 					FormObjectSet xppTable = this.dataSource("DRABETROBusinessTripType");
 				
-					if ( xppTable == null ) return new DRABETROBusinessTripType();
-					_DRABETROBusinessTripType = xppTable.cursor() as DRABETROBusinessTripType;
+					if ( xppTable == null ) return new SDSBusinessTripType();
+					_DRABETROBusinessTripType = xppTable.cursor() as SDSBusinessTripType;
 				}
 				return _DRABETROBusinessTripType;
 			}

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
         public DRABETROCourseParticipationTemp courseParticipationTemp;
-        public DRABETROCourseParticipationFillTemp courseParticipationFillTemp;
+        public SDSCourseParticipationFillTemp courseParticipationFillTemp;
         public MPSharedParameters mpSharedParameters;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private DRABETROCourseParticipationTemp _DRABETROCourseParticipationTemp;
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
 
                     this.FromDateControl.dateValue(PredefinedFunctions.Mkdate(1, 1, localYear));
                     this.ToDateControl.dateValue(PredefinedFunctions.Mkdate(31, 12, localYear));
-                    this.courseParticipationFillTemp = new DRABETROCourseParticipationFillTemp();
+                    this.courseParticipationFillTemp = new SDSCourseParticipationFillTemp();
                     this.courseParticipationTemp = this.courseParticipationFillTemp.fillTmpData(this.FromDateControl.dateValue(), this.ToDateControl.dateValue(), this.mpSharedParameters.BusinessUnitDImension, this.mpSharedParameters.DepartmentDimension);
                     this.DRABETROCourseParticipationTemp.linkPhysicalTableInstance(this.courseParticipationTemp);
 

@@ -1886,16 +1886,16 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETRODisciplinary_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.DRABETRODisciplinary_MyRequestV2+RequestId::lookup" /* Dynamics.AX.Application.Forms.DRABETRODisciplinary_MyRequestV2.RequestId.lookup */, 448);
                     _api = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETRODisciplinary_MyRequestV2.lookup", 1, "Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qbds1 = null;
-                    qbds1 = query.addDataSource(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
-                    qbds1.addRange(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID /* Dynamics.AX.Application.DRABETROGeneralRequest.GeneralNature */).value(SysQuery.value(form.DRABETROGeneralRequestTrans.GeneralNature));
-                    qbds1.addRange(Dynamics.AX.Application.DRABETROGeneralRequest.__k_InActive_ID /* Dynamics.AX.Application.DRABETROGeneralRequest.InActive */).value(SysQuery.value(NoYes.No /* 0 */));
+                    qbds1 = query.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
+                    qbds1.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID /* Dynamics.AX.Application.SDSGeneralRequest.GeneralNature */).value(SysQuery.value(form.DRABETROGeneralRequestTrans.GeneralNature));
+                    qbds1.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_InActive_ID /* Dynamics.AX.Application.SDSGeneralRequest.InActive */).value(SysQuery.value(NoYes.No /* 0 */));
                     ((SysTableLookupBase)sysTableLookup).parmQuery(query);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_RequestId_ID /* Dynamics.AX.Application.DRABETROGeneralRequest.RequestId */);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_Description_ID /* Dynamics.AX.Application.DRABETROGeneralRequest.Description */);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID /* Dynamics.AX.Application.DRABETROGeneralRequest.GeneralNature */);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID /* Dynamics.AX.Application.SDSGeneralRequest.RequestId */);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID /* Dynamics.AX.Application.SDSGeneralRequest.Description */);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID /* Dynamics.AX.Application.SDSGeneralRequest.GeneralNature */);
                     sysTableLookup.performFormLookup();
                 }
                 finally

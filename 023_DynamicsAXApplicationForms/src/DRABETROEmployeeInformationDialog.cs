@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
 
         public HcmEmployment employment;
 
-        public DRABETROGeneralRequest generalRequest;
+        public Dynamics.AX.Application.SDSGeneralRequest generalRequest;
 
         public FormStringControl PersonnelNumber;
 
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
 
             this.employment = new HcmEmployment();
 
-            this.generalRequest = new DRABETROGeneralRequest();
+            this.generalRequest = new Dynamics.AX.Application.SDSGeneralRequest();
         }
 
         public override int handle()
@@ -366,24 +366,24 @@ namespace Dynamics.AX.Application.Forms
                     t_PushTransactionScopeFlag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROEmployeeInformationDialog.lookup",
                                                                                            1,
                                                                                            @"Brivanor");
-                    SysTableLookup t_sysTableLookup = SysTableLookup.newParameters(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId,
+                    SysTableLookup t_sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId,
                                                                          (FormControl)this);
 
                     Query t_query = new Query();
 
                     QueryBuildDataSource t_queryBuildDataSource;
-                    t_queryBuildDataSource    = t_query.addDataSource(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
-                    t_queryBuildDataSource.addRange(DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(DRABETROGeneralNature.General));
+                    t_queryBuildDataSource    = t_query.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
+                    t_queryBuildDataSource.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(DRABETROGeneralNature.General));
                     if (!string.IsNullOrEmpty(form.egp.text()))
                     {
-                        t_queryBuildDataSource.addRange(DRABETROGeneralRequest.__k_RequestGroup_ID).value(Global.queryValue(DRABETRORequestGroup.find(form.egp.text()).RecId));
+                        t_queryBuildDataSource.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestGroup_ID).value(Global.queryValue(SDSRequestGroup.find(form.egp.text()).RecId));
                     }
 
                     t_sysTableLookup.parmQuery(t_query);
-                    t_sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_RequestId_ID);
-                    t_sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_Description_ID);
-                    t_sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_RequestGroup_ID);
-                    t_sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_GeneralNature_ID);
+                    t_sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    t_sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    t_sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestGroup_ID);
+                    t_sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     t_sysTableLookup.performFormLookup();
                 }
                 finally
@@ -461,10 +461,10 @@ namespace Dynamics.AX.Application.Forms
                     t_PushTransactionScopeFlag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROEmployeeInformationDialog.lookup",
                                                                                            1,
                                                                                            @"Brivanor");
-                    SysTableLookup t_sysTableLookup = SysTableLookup.newParameters(DRABETRORequestGroup.__k_DRABETRORequestGroupId,
+                    SysTableLookup t_sysTableLookup = SysTableLookup.newParameters(SDSRequestGroup.__k_SDSRequestGroupId,
                                                                          (FormControl)this);
-                    t_sysTableLookup.addLookupfield(DRABETRORequestGroup.__k_RequestGroupId_ID);
-                    t_sysTableLookup.addLookupfield(DRABETRORequestGroup.__k_Description_ID);
+                    t_sysTableLookup.addLookupfield(SDSRequestGroup.__k_RequestGroupId_ID);
+                    t_sysTableLookup.addLookupfield(SDSRequestGroup.__k_Description_ID);
                     t_sysTableLookup.performFormLookup();
                 }
                 finally

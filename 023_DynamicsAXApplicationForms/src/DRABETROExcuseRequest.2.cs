@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROExcuseRequestOvertimeLines DRABETROExcuseRequestOvertimeLines
+        private SDSExcuseRequestOvertimeLines SDSExcuseRequestOvertimeLines
         {
             get
             {
@@ -266,10 +266,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = dataSource("DRABETROExcuseRequestOvertimeLines");
                     if ((object)formObjectSet == null)
                     {
-                        return new DRABETROExcuseRequestOvertimeLines();
+                        return new SDSExcuseRequestOvertimeLines();
                     }
 
-                    _DRABETROExcuseRequestOvertimeLines = formObjectSet.cursor() as DRABETROExcuseRequestOvertimeLines;
+                    _DRABETROExcuseRequestOvertimeLines = formObjectSet.cursor() as SDSExcuseRequestOvertimeLines;
                 }
 
                 return _DRABETROExcuseRequestOvertimeLines;

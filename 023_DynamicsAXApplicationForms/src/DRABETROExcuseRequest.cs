@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
             MPCalculatedOvertimeForPeriod                           calOverPeriod = null;
             MPCalculatedOvertimeForPeriodHeader                     calOverPeriodHeader = null;
             Dynamics.AX.Application.DRABETROExcuseRequest                excRequest = null;
-            DRABETROExcuseRequestOvertimeLines                           excuseLines = null;
+            SDSExcuseRequestOvertimeLines                           excuseLines = null;
 
             const int opAnd = 13;
             const int opEqual = 18;
@@ -91,10 +91,10 @@ namespace Dynamics.AX.Application.Forms
                         tmpOvertimeMapAlt.insert(calOverPeriod.RecId, periodLookupTmp.RecId);
                     }
 
-                    excuseLines = new DRABETROExcuseRequestOvertimeLines();
+                    excuseLines = new SDSExcuseRequestOvertimeLines();
                     excuseLines.Search(excuseLines.__tablehandle());
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.DRABETROExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.RecId), opEqual), excuseLines);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.RecId), opEqual), excuseLines);
 
                     calOverPeriod.Join(0, excuseLines, calOverPeriod.__tablehandle());
 
@@ -102,9 +102,9 @@ namespace Dynamics.AX.Application.Forms
 
                     Microsoft.Dynamics.Ax.Xpp.binNode  lineWorkerCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(DRABETROExcuseRequestRecord.Worker), opEqual);
 
-                    lineFromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.DRABETROExcuseRequestOvertimeLines.__k_FromDate_ID), opEqual), opAnd);
+                    lineFromDateCond = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineWorkerCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_FromDate_ID), opEqual), opAnd);
 
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineFromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.DRABETROExcuseRequestOvertimeLines.__k_ToDate_ID), opEqual), opAnd), calOverPeriod);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(lineFromDateCond, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(calOverPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(excuseLines, Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.__k_ToDate_ID), opEqual), opAnd), calOverPeriod);
 
                     while (excuseLines.NextRec())
                     {

@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MPWFPendingNameTmp_qr;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DRABETROExcuseRequestOvertimeLines _DRABETROExcuseRequestOvertimeLines;
+        private SDSExcuseRequestOvertimeLines _DRABETROExcuseRequestOvertimeLines;
         public FormDataSource DRABETROExcuseRequestOvertimeLines_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DRABETROExcuseRequestOvertimeLines_q;
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application.Forms
 
 		/// <summary>
 		/// Populates the overtime lines in the 'Overtime Request
-		///         Details(DRABETROExcuseRequestOvertimeLines)' table.
+		///         Details(SDSExcuseRequestOvertimeLines)' table.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
 		public override void populateOvertimeLines()
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application.Forms
 
 		/// <summary>
 		/// Populates the overtime lines in the 'Overtime Request
-		///         Details(DRABETROExcuseRequestOvertimeLines)' table.
+		///         Details(SDSExcuseRequestOvertimeLines)' table.
 		/// </summary>
 		public void populateOvertimeLinesImpl()
 		{
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application.Forms
 						DailyOTGroup.visible(false);
 						PeriodOTGroup.visible(true);
 					}
-					object[] overtimeTotals=Dynamics.AX.Application.DRABETROExcuseRequestOvertimeLines.populateOvertimeLines(fjl);
+					object[] overtimeTotals=Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.populateOvertimeLines(fjl);
 					fjl.NoOfHours=Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(overtimeTotals,1));
 					fjl.CalculatedAmount=Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(overtimeTotals,2));
 					this.DRABETROExcuseRequestOvertimeLines_ds.executeQuery();

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
         private xArgs xArgs;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DRABETROExpensesGroup _DRABETROExpensesGroup;
+        private Dynamics.AX.Application.MPExpensesGroup _DRABETROExpensesGroup;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DRABETROExpensesGroup_q;
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _DRABETROExpensesGroup_qr;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DRABETROExpensesGroupLines _DRABETROExpensesGroupLines;
+        private MPExpensesGroupLines _DRABETROExpensesGroupLines;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DRABETROExpensesGroupLines_q;
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.DRABETROExpensesGroup DRABETROExpensesGroupRecord
+        private Dynamics.AX.Application.MPExpensesGroup DRABETROExpensesGroupRecord
         {
             get
             {
@@ -164,9 +164,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _DRABETROExpensesGroup_set = this.dataSource("DRABETROExpensesGroup");
                     if (_DRABETROExpensesGroup_set == null)
                     {
-                        return new Dynamics.AX.Application.DRABETROExpensesGroup();
+                        return new Dynamics.AX.Application.MPExpensesGroup();
                     }
-                    _DRABETROExpensesGroup = _DRABETROExpensesGroup_set.cursor() as Dynamics.AX.Application.DRABETROExpensesGroup;
+                    _DRABETROExpensesGroup = _DRABETROExpensesGroup_set.cursor() as Dynamics.AX.Application.MPExpensesGroup;
                 }
                 return _DRABETROExpensesGroup;
             }
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROExpensesGroupLines DRABETROExpensesGroupLines
+        private MPExpensesGroupLines MPExpensesGroupLines
         {
             get
             {
@@ -219,9 +219,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _DRABETROExpensesGroupLines_set = this.dataSource("DRABETROExpensesGroupLines");
                     if (_DRABETROExpensesGroupLines_set == null)
                     {
-                        return new DRABETROExpensesGroupLines();
+                        return new MPExpensesGroupLines();
                     }
-                    _DRABETROExpensesGroupLines = _DRABETROExpensesGroupLines_set.cursor() as DRABETROExpensesGroupLines;
+                    _DRABETROExpensesGroupLines = _DRABETROExpensesGroupLines_set.cursor() as MPExpensesGroupLines;
                 }
                 return _DRABETROExpensesGroupLines;
             }

@@ -17,9 +17,9 @@ public partial class DRABETROGeneralRequestGroup : FormRun
 
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> m__p_partialCallDepthTracking;
-    public Dynamics.AX.Application.DRABETROGeneralRequest generalRequest;
+    public Dynamics.AX.Application.SDSGeneralRequest generalRequest;
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-    private DRABETRORequestGroup _DRABETRORequestGroup;
+    private SDSRequestGroup _DRABETRORequestGroup;
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
     private Query _DRABETRORequestGroup_q;
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -61,7 +61,7 @@ public partial class DRABETROGeneralRequestGroup : FormRun
 
     private void __InitFields()
     {
-        generalRequest = new Dynamics.AX.Application.DRABETROGeneralRequest();
+        generalRequest = new Dynamics.AX.Application.SDSGeneralRequest();
     }
 
     public class DRABETROGeneralRequestGroupCoCHelper
@@ -169,7 +169,7 @@ public partial class DRABETROGeneralRequestGroup : FormRun
 
                 base.init();
 
-                if (args().dataset() == Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId)
+                if (args().dataset() == Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId)
                 {
                     Microsoft.Dynamics.Ax.Xpp.Common record = args().@record();
                     if (record == null)
@@ -180,11 +180,11 @@ public partial class DRABETROGeneralRequestGroup : FormRun
 
                     if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        generalRequest = (Dynamics.AX.Application.DRABETROGeneralRequest)record.GetMapTable();
+                        generalRequest = (Dynamics.AX.Application.SDSGeneralRequest)record.GetMapTable();
                     }
                     else
                     {
-                        generalRequest = new Dynamics.AX.Application.DRABETROGeneralRequest();
+                        generalRequest = new Dynamics.AX.Application.SDSGeneralRequest();
                         generalRequest.SetNullCursor();
                     }
                 }
@@ -278,7 +278,7 @@ public partial class DRABETROGeneralRequestGroup : FormRun
         }
     }
 
-    private DRABETRORequestGroup DRABETRORequestGroup
+    private SDSRequestGroup SDSRequestGroup
     {
         get
         {
@@ -287,9 +287,9 @@ public partial class DRABETROGeneralRequestGroup : FormRun
                 FormObjectSet cur = this.dataSource("DRABETRORequestGroup");
                 if (cur == null)
                 {
-                    return new DRABETRORequestGroup();
+                    return new SDSRequestGroup();
                 }
-                _DRABETRORequestGroup = cur.cursor() as DRABETRORequestGroup;
+                _DRABETRORequestGroup = cur.cursor() as SDSRequestGroup;
             }
             return _DRABETRORequestGroup;
         }

@@ -404,8 +404,8 @@ namespace Dynamics.AX.Application.Forms
         {
             bool                                            ret = false;
             XppPrePostArgs                                  xppPrePostArgs = null;
-            Dynamics.AX.Application.DRABETROReportTemplateSetup  templateSetup = null;
-            Dynamics.AX.Application.DRABETROGeneralRequest       generalRequest = null;
+            Dynamics.AX.Application.MPReportTemplateSetup  templateSetup = null;
+            Dynamics.AX.Application.SDSGeneralRequest       generalRequest = null;
 
             try
             {
@@ -420,8 +420,8 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                generalRequest = new Dynamics.AX.Application.DRABETROGeneralRequest();
-                templateSetup = new Dynamics.AX.Application.DRABETROReportTemplateSetup();
+                generalRequest = new Dynamics.AX.Application.SDSGeneralRequest();
+                templateSetup = new Dynamics.AX.Application.MPReportTemplateSetup();
 
                 // Only the first matching template setup is read, so a request whose report has
                 // several setups uses whichever comes first.
@@ -433,11 +433,11 @@ namespace Dynamics.AX.Application.Forms
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(generalRequest, Dynamics.AX.Application.DRABETROGeneralRequest.__k_ReportID_ID),
-                            PredefinedFunctions.newFieldExpr(templateSetup, Dynamics.AX.Application.DRABETROReportTemplateSetup.__k_ReportID_ID),
+                            PredefinedFunctions.newFieldExpr(generalRequest, Dynamics.AX.Application.SDSGeneralRequest.__k_ReportID_ID),
+                            PredefinedFunctions.newFieldExpr(templateSetup, Dynamics.AX.Application.MPReportTemplateSetup.__k_ReportID_ID),
                             EqualOperator),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(generalRequest, Dynamics.AX.Application.DRABETROGeneralRequest.__k_RequestId_ID),
+                            PredefinedFunctions.newFieldExpr(generalRequest, Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID),
                             new valueNode(fja.RequestId),
                             EqualOperator),
                         AndOperator),

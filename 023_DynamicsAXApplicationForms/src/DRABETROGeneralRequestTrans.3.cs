@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROGeneralRequestMedicalDependent DRABETROGeneralRequestMedicalDependent
+        private SDSGeneralRequestMedicalDependent SDSGeneralRequestMedicalDependent
         {
             get
             {
@@ -480,9 +480,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet buffer = this.dataSource("DRABETROGeneralRequestMedicalDependent");
                     if ((object)buffer == null)
                     {
-                        return new DRABETROGeneralRequestMedicalDependent();
+                        return new SDSGeneralRequestMedicalDependent();
                     }
-                    _DRABETROGeneralRequestMedicalDependent = buffer.cursor() as DRABETROGeneralRequestMedicalDependent;
+                    _DRABETROGeneralRequestMedicalDependent = buffer.cursor() as SDSGeneralRequestMedicalDependent;
                 }
                 return _DRABETROGeneralRequestMedicalDependent;
             }

@@ -271,12 +271,12 @@ namespace Dynamics.AX.Application.Forms
                     // Defaults to false so that editing stays locked unless the request setting
                     // says otherwise.
                     bool allowEdit = false;
-                    Dynamics.AX.Application.DRABETROGeneralRequest request = new Dynamics.AX.Application.DRABETROGeneralRequest();
+                    Dynamics.AX.Application.SDSGeneralRequest request = new Dynamics.AX.Application.SDSGeneralRequest();
                     // The request settings are looked up from the current record's RequestId each
                     // time, so changing RequestId changes editability at once. If no request
                     // matches, find returns an empty buffer whose flag is not Yes, and editing is
                     // refused.
-                    request = Dynamics.AX.Application.DRABETROGeneralRequest.find(form.fja.RequestId);
+                    request = Dynamics.AX.Application.SDSGeneralRequest.find(form.fja.RequestId);
                     // Only an explicit Yes allows editing; every other value of the request's flag
                     // yields false.
                     allowEdit = request.AllowEditServiceValue == NoYes.Yes ? true : false;

@@ -326,15 +326,15 @@ namespace Dynamics.AX.Application.Forms
                     
                     Query query;
                     // Group lookup. It lists active request groups and returns the group id.
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETRORequestGroup.__k_DRABETRORequestGroupId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSRequestGroup.__k_SDSRequestGroupId, _formControl);
                     query = new Query();
-                    queryBuildDataSource = query.addDataSource(DRABETRORequestGroup.__k_DRABETRORequestGroupId);
-                    queryBuildRange = queryBuildDataSource.addRange(DRABETRORequestGroup.__k_InActive_ID);
+                    queryBuildDataSource = query.addDataSource(SDSRequestGroup.__k_SDSRequestGroupId);
+                    queryBuildRange = queryBuildDataSource.addRange(SDSRequestGroup.__k_InActive_ID);
                     // Inactive groups are left out of the pick list. A group that is already
                     // stored on a record is not rechecked here.
                     queryBuildRange.value(Global.queryValue(NoYes.No));
-                    sysTableLookup.addLookupfield(DRABETRORequestGroup.__k_RequestGroupId_ID, true);
-                    sysTableLookup.addLookupfield(DRABETRORequestGroup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(SDSRequestGroup.__k_RequestGroupId_ID, true);
+                    sysTableLookup.addLookupfield(SDSRequestGroup.__k_Description_ID);
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.performFormLookup();
                 }
@@ -455,16 +455,16 @@ namespace Dynamics.AX.Application.Forms
                                                                                                                          @"Brivanor");
                     // Request lookup. It lists active requests of the current nature, narrowed to
                     // the chosen group when one is set.
-                    SysTableLookup lookup = SysTableLookup.newParameters(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+                    SysTableLookup lookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                     
                     Query query1 = new Query();
                     
                     QueryBuildDataSource qbds_generalReq = null;
                     
-                    qbds_generalReq = query1.addDataSource(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
+                    qbds_generalReq = query1.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
                     // Only requests of the same general nature as the current record are offered.
-                    qbds_generalReq.addRange(DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.fja.GeneralNature));
-                    qbds_generalReq.addRange(DRABETROGeneralRequest.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+                    qbds_generalReq.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.fja.GeneralNature));
+                    qbds_generalReq.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_InActive_ID).value(Global.queryValue(NoYes.No));
                     // The group filter is added only when a group is chosen. With no group, every
                     // active request of the current nature is listed.
                     if (!(string.IsNullOrEmpty(form.fja.RequestGroupId)))
@@ -472,13 +472,13 @@ namespace Dynamics.AX.Application.Forms
                         // Requests store the group by RecId, so the group id is resolved to its
                         // record first. An id that does not exist gives RecId 0, which then
                         // matches only requests with no group.
-                        qbds_generalReq.addRange(DRABETROGeneralRequest.__k_RequestGroup_ID).value(Global.queryValue(DRABETRORequestGroup.find(form.fja.RequestGroupId).RecId));
+                        qbds_generalReq.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestGroup_ID).value(Global.queryValue(SDSRequestGroup.find(form.fja.RequestGroupId).RecId));
                     }
                     lookup.parmQuery(query1);
-                    lookup.addLookupfield(DRABETROGeneralRequest.__k_RequestId_ID);
-                    lookup.addLookupfield(DRABETROGeneralRequest.__k_Description_ID);
-                    lookup.addLookupfield(DRABETROGeneralRequest.__k_RequestGroup_ID);
-                    lookup.addLookupfield(DRABETROGeneralRequest.__k_GeneralNature_ID);
+                    lookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    lookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    lookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestGroup_ID);
+                    lookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     lookup.performFormLookup();
                 }
                 finally
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application.Forms
                                                                                                                          @"Brivanor");
                     // Recipients are listed for the current request. With no request chosen, the
                     // shared lookup receives an empty id.
-                    DRABETROReportSendTo.lookupSendTo(_formControl, form.fja.RequestId);
+                    Dynamics.AX.Application.SDSReportSendTo.lookupSendTo(_formControl, form.fja.RequestId);
                 }
                 finally
                 {
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application.Forms
             public override void modified()
             {
                 bool xppListenerPushedInCurrentFrame = false;
-                DRABETROReportSendTo drabeTroReportSendTo_sendTo = null;
+                Dynamics.AX.Application.SDSReportSendTo drabeTroReportSendTo_sendTo = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROGeneralRequestTrans.xpp",
@@ -685,20 +685,20 @@ namespace Dynamics.AX.Application.Forms
                                                                                                                          @"Brivanor");
                     // The buffer is created before base.modified() so the finally block always has
                     // something to dispose once this line has run.
-                    drabeTroReportSendTo_sendTo = new DRABETROReportSendTo();
+                    drabeTroReportSendTo_sendTo = new Dynamics.AX.Application.SDSReportSendTo();
                     base.modified();
                     // The buffer is set up as a first-only select before the where clause is
                     // attached. The next two lines then run the query against this same buffer.
                     drabeTroReportSendTo_sendTo.Find(drabeTroReportSendTo_sendTo.__tablehandle());
                     drabeTroReportSendTo_sendTo.FirstOnly();
                     
-                    DRABETROReportSendTo localCopySTTable = drabeTroReportSendTo_sendTo;
+                    Dynamics.AX.Application.SDSReportSendTo localCopySTTable = drabeTroReportSendTo_sendTo;
                     // Looks up the recipient by its Arabic description, because that is the value
                     // stored in SendTo. Only the first matching row is read, so if two recipients
                     // share a description the English name comes from whichever row the database
                     // returns first. If no row matches, the buffer stays empty and SendToEn is
                     // cleared.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(localCopySTTable, DRABETROReportSendTo.__k_DescriptionAr_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.fja.SendTo), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), drabeTroReportSendTo_sendTo);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(localCopySTTable, Dynamics.AX.Application.SDSReportSendTo.__k_DescriptionAr_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.fja.SendTo), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), drabeTroReportSendTo_sendTo);
                     drabeTroReportSendTo_sendTo.EndFind();
                     // The English description is cut to the length of the Name type before it is
                     // stored, so a long description is silently truncated instead of failing the

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _DRABETROGeneralRequestTrans_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private DRABETROGeneralRequestMedicalDependent _DRABETROGeneralRequestMedicalDependent;
+		private SDSGeneralRequestMedicalDependent _DRABETROGeneralRequestMedicalDependent;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _DRABETROGeneralRequestMedicalDependent_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

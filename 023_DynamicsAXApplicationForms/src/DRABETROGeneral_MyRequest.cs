@@ -362,20 +362,20 @@ namespace Dynamics.AX.Application.Forms
 
 			public override void lookup(FormControl _formControl, string _filterStr)
 			{
-				SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+				SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
 
 				Query _query = new Query();
 				QueryBuildDataSource qbds;
 
-				qbds = _query.addDataSource(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
+				qbds = _query.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
 				// The request type list only offers types whose nature matches the current record.
 				// Changing the nature narrows the choices on the next lookup.
-				qbds.addRange(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.DRABETROGeneralRequestTrans.GeneralNature));
+				qbds.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.DRABETROGeneralRequestTrans.GeneralNature));
 
 				sysTableLookup.parmQuery(_query);
-				sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_RequestId_ID);
-				sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_Description_ID);
-				sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID);
+				sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+				sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+				sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
 				sysTableLookup.performFormLookup();
 			}
 		}

@@ -202,33 +202,33 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 bool publisherScopeEntered = false;
-                Dynamics.AX.Application.DRABETROVisaBookingType type = null;
+                Dynamics.AX.Application.SDSVisaBookingType type = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROLeaveRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROLeaveRequest+VisaExistID::lookup", 1099u);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROLeaveRequest.lookup", 1, "Brivanor");
-                    type = new Dynamics.AX.Application.DRABETROVisaBookingType();
+                    type = new Dynamics.AX.Application.SDSVisaBookingType();
                     // The booking type is read first, with firstOnly on VisaBookingID, only to
                     // confirm that the current record's visa booking exists. If nothing is found
                     // RecId stays 0 and a warning is shown in place of the lookup.
                     type.Find(type.__tablehandle());
                     type.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.DRABETROVisaBookingType.__k_VisaBookingID_ID), new valueNode(form.fju.VisaBookingID), 18), type);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.SDSVisaBookingType.__k_VisaBookingID_ID), new valueNode(form.fju.VisaBookingID), 18), type);
                     type.EndFind();
                     if (type.RecId != 0)
                     {
-                        SysTableLookup lookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROVisaExitType.__k_DRABETROVisaExitTypeId, _formControl);
+                        SysTableLookup lookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSVisaExitType.__k_SDSVisaExitTypeId, _formControl);
                         Query query = (Query)new Query().VerifyKernelClass();
                         QueryBuildDataSource queryBuildDataSource = null;
                         QueryBuildRange queryBuildRange = null;
-                        queryBuildDataSource = query.addDataSource(Dynamics.AX.Application.DRABETROVisaExitType.__k_DRABETROVisaExitTypeId);
-                        queryBuildRange = queryBuildDataSource.addRange(Dynamics.AX.Application.DRABETROVisaExitType.__k_BookingType_ID);
+                        queryBuildDataSource = query.addDataSource(Dynamics.AX.Application.SDSVisaExitType.__k_SDSVisaExitTypeId);
+                        queryBuildRange = queryBuildDataSource.addRange(Dynamics.AX.Application.SDSVisaExitType.__k_BookingType_ID);
                         // The booking type id is wrapped in asterisks, so BookingType matches any
                         // exit type whose value contains the id. One exit type can then serve
                         // several booking types, but an id that is a substring of another id also
                         // matches.
                         queryBuildRange.value(PredefinedFunctions.strfmt("*%1*", type.VisaBookingID));
-                        lookup.addLookupfield(Dynamics.AX.Application.DRABETROVisaExitType.__k_VisaExistID_ID);
+                        lookup.addLookupfield(Dynamics.AX.Application.SDSVisaExitType.__k_VisaExistID_ID);
                         lookup.parmQuery(query);
                         lookup.performFormLookup();
                     }
@@ -302,17 +302,17 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 bool publisherScopeEntered = false;
-                Dynamics.AX.Application.DRABETROVisaBookingType type = null;
+                Dynamics.AX.Application.SDSVisaBookingType type = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROLeaveRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROLeaveRequest+VisaPeriodID::lookup", 1141u);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROLeaveRequest.lookup", 1, "Brivanor");
-                    type = new Dynamics.AX.Application.DRABETROVisaBookingType();
+                    type = new Dynamics.AX.Application.SDSVisaBookingType();
                     // The same existence check as the visa exit lookup, this time against the visa
                     // booking on the current record.
                     type.Find(type.__tablehandle());
                     type.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.DRABETROVisaBookingType.__k_VisaBookingID_ID), new valueNode(form.fju.VisaBookingID), 18), type);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(type, Dynamics.AX.Application.SDSVisaBookingType.__k_VisaBookingID_ID), new valueNode(form.fju.VisaBookingID), 18), type);
                     type.EndFind();
                     if (type.RecId != 0)
                     {

@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 // The absence reference offers transactions of the end-of-service payout type.
-                DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.EOSPayoutTrans);
+                SDSReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.EOSPayoutTrans);
             }
 
         }
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The transaction type chosen here decides which third-party transactions the
                 // field can pick from.
-                DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.ThirdPartySalaryAdvanceTrans);
+                SDSReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.ThirdPartySalaryAdvanceTrans);
             }
 
         }
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 // The leave encashment reference offers only leave encashment transactions.
-                DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.LeaveEncashmentTrans);
+                SDSReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.LeaveEncashmentTrans);
             }
 
         }
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application.Forms
                 // This passes the same third-party salary advance transaction type as the advance
                 // salary leave reference, not a leave request type, so both fields offer the same
                 // list.
-                DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.ThirdPartySalaryAdvanceTrans);
+                SDSReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.ThirdPartySalaryAdvanceTrans);
             }
 
         }
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup([In] FormControl _formControl, [In] string _filterStr)
             {
                 // The leave return reference offers only leave return transactions.
-                DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.LeaveReturnTrans);
+                SDSReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.LeaveReturnTrans);
             }
 
         }
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 // Unlike the other reference fields, this lookup uses the leave setup list and
                 // takes no transaction type.
-                DRABETROReferenceLookup.leaveSetup(_formControl, _filterStr);
+                SDSReferenceLookup.leaveSetup(_formControl, _filterStr);
             }
 
             /// <summary>

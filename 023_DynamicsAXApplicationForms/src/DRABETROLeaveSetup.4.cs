@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 				// The transaction lookups on this form differ only in the transaction type they
 				// pass.
-				DRABETROReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.EncashmentTicket);
+				SDSReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.EncashmentTicket);
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
 
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
-				DRABETROReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.EncashmentTicket);
+				SDSReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.EncashmentTicket);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
 				// This lookup passes the unpaid leave transaction type.
-				DRABETROReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.UnpaidReconService);
+				SDSReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.UnpaidReconService);
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
 				// This lookup passes the visa addition transaction type.
-				DRABETROReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.VisaReqAddition);
+				SDSReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.VisaReqAddition);
 			}
 		}
 
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
 				// This lookup passes the visa cost transaction type.
-				DRABETROReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.VisaCost);
+				SDSReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.VisaCost);
 			}
 		}
 
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application.Forms
 			public override void lookup([In]FormControl _formControl, [In]string _filterStr)
 			{
 				// This lookup passes the visa deduction transaction type.
-				DRABETROReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.VisaReqDeduc);
+				SDSReferenceLookup.transactionSetup(_formControl,_filterStr,MPTransactionTypeWorker.VisaReqDeduc);
 			}
 		}
 

@@ -31,21 +31,21 @@ namespace Dynamics.AX.Application.Forms
                     // Clearing first keeps ranges from piling up across refreshes. Ranges on
                     // different fields are combined with AND, so only rows matching table, record
                     // and worker at once are shown.
-                    query().dataSourceTable(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_DRABETRODependentReqDetailsId).clearRanges();
+                    query().dataSourceTable(Dynamics.AX.Application.SDSDependentReqDetails.__k_SDSDependentReqDetailsId).clearRanges();
                     // The RefTableId and RefRecId pair identifies the owning leave request, and
                     // both are needed because RefRecId alone is not tied to one table. The ranges
                     // are hidden, so the user cannot see or remove them.
-                    status = query().dataSourceTable(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_DRABETRODependentReqDetailsId).addRange(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_RefTableId_ID);
+                    status = query().dataSourceTable(Dynamics.AX.Application.SDSDependentReqDetails.__k_SDSDependentReqDetailsId).addRange(Dynamics.AX.Application.SDSDependentReqDetails.__k_RefTableId_ID);
                     status.value(Global.queryValue(Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId));
                     status.status((int)RangeStatus.Hidden);
 
-                    refRecId = query().dataSourceTable(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_DRABETRODependentReqDetailsId).addRange(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_RefRecId_ID);
+                    refRecId = query().dataSourceTable(Dynamics.AX.Application.SDSDependentReqDetails.__k_SDSDependentReqDetailsId).addRange(Dynamics.AX.Application.SDSDependentReqDetails.__k_RefRecId_ID);
                     refRecId.value(Global.queryValue(form.DRABETROLeaveRequest.RecId));
                     refRecId.status((int)RangeStatus.Hidden);
 
                     // The Worker range also narrows the result. If the dependent rows were stored
                     // with a different worker than the request, they would not be shown.
-                    worker = query().dataSourceTable(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_DRABETRODependentReqDetailsId).addRange(Dynamics.AX.Application.DRABETRODependentReqDetails.__k_Worker_ID);
+                    worker = query().dataSourceTable(Dynamics.AX.Application.SDSDependentReqDetails.__k_SDSDependentReqDetailsId).addRange(Dynamics.AX.Application.SDSDependentReqDetails.__k_Worker_ID);
                     worker.value(Global.queryValue(form.DRABETROLeaveRequest.Worker));
                     worker.status((int)RangeStatus.Hidden);
 
@@ -94,9 +94,9 @@ namespace Dynamics.AX.Application.Forms
                     // These three assignments must match the RefTableId, RefRecId and Worker
                     // ranges set in executeQuery. Otherwise a newly created dependent row would
                     // drop out of the grid on the next requery.
-                    form.DRABETRODependentReqDetails.RefRecId = form.DRABETROLeaveRequest.RecId;
-                    form.DRABETRODependentReqDetails.RefTableId = Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId;
-                    form.DRABETRODependentReqDetails.Worker = form.DRABETROLeaveRequest.Worker;
+                    form.SDSDependentReqDetails.RefRecId = form.DRABETROLeaveRequest.RecId;
+                    form.SDSDependentReqDetails.RefTableId = Dynamics.AX.Application.DRABETROLeaveRequest.__k_DRABETROLeaveRequestId;
+                    form.SDSDependentReqDetails.Worker = form.DRABETROLeaveRequest.Worker;
                 }
                 finally
                 {

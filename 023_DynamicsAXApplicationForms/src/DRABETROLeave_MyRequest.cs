@@ -538,19 +538,19 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETRODependentReqDetails DRABETRODependentReqDetails
+        private SDSDependentReqDetails SDSDependentReqDetails
         {
             get
             {
-                DRABETRODependentReqDetails result;
+                SDSDependentReqDetails result;
                 if ((result = this._DRABETRODependentReqDetails) == null)
                 {
                     FormObjectSet formObjectSet = this.dataSource("DRABETRODependentReqDetails");
                     if (formObjectSet == null)
                     {
-                        return new DRABETRODependentReqDetails();
+                        return new SDSDependentReqDetails();
                     }
-                    this._DRABETRODependentReqDetails = (formObjectSet.cursor() as DRABETRODependentReqDetails);
+                    this._DRABETRODependentReqDetails = (formObjectSet.cursor() as SDSDependentReqDetails);
                     result = this._DRABETRODependentReqDetails;
                 }
                 return result;

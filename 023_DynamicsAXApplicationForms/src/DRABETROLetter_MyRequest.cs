@@ -1318,13 +1318,13 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROLetter_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROLetter_MyRequest+RequestId::lookup", 230u);
                     flag = ManagedSessionState.EnterPublisherScope("form:DRABETROLetter_MyRequest.lookup", 1, "Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                     Query query = (Query)((XppObjectBase)new Query()).VerifyKernelClass();
-                    query.addDataSource(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId).addRange(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.DRABETROGeneralRequestTrans.GeneralNature));
+                    query.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId).addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.DRABETROGeneralRequestTrans.GeneralNature));
                     ((SysTableLookupBase)sysTableLookup).parmQuery(query);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_RequestId_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_Description_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

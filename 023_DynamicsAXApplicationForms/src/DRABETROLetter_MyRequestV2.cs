@@ -728,8 +728,8 @@ namespace Dynamics.AX.Application.Forms
         {
             System.Boolean inPublisherScope = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default (Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            global::Dynamics.AX.Application.DRABETROGeneralRequest generalRequest = default (global::Dynamics.AX.Application.DRABETROGeneralRequest);
-            global::Dynamics.AX.Application.DRABETROReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.DRABETROReportTemplateSetup);
+            global::Dynamics.AX.Application.SDSGeneralRequest generalRequest = default (global::Dynamics.AX.Application.SDSGeneralRequest);
+            global::Dynamics.AX.Application.MPReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.MPReportTemplateSetup);
 
             try
             {
@@ -746,8 +746,8 @@ namespace Dynamics.AX.Application.Forms
                         showLookupForSendToPre(prePostArgs);
                 }
 
-                generalRequest = new global::Dynamics.AX.Application.DRABETROGeneralRequest();
-                drabetroReportTemplate = new global::Dynamics.AX.Application.DRABETROReportTemplateSetup();
+                generalRequest = new global::Dynamics.AX.Application.SDSGeneralRequest();
+                drabetroReportTemplate = new global::Dynamics.AX.Application.MPReportTemplateSetup();
 
                 drabetroReportTemplate.Find(drabetroReportTemplate.__tablehandle());
                 drabetroReportTemplate.FirstOnly();
@@ -757,12 +757,12 @@ namespace Dynamics.AX.Application.Forms
                     (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                     (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
-                    DRABETROGeneralRequest.__k_ReportID_ID), 
+                    Dynamics.AX.Application.SDSGeneralRequest.__k_ReportID_ID), 
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabetroReportTemplate, 
-                    DRABETROReportTemplateSetup.__k_ReportID_ID), equalOperator),
+                    Dynamics.AX.Application.MPReportTemplateSetup.__k_ReportID_ID), equalOperator),
                     (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
-                    DRABETROGeneralRequest.__k_RequestId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
+                    Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(this.DRABETROGeneralRequestTrans.RequestId), equalOperator),
                         andOperator), generalRequest);
 
@@ -1760,8 +1760,8 @@ namespace Dynamics.AX.Application.Forms
             public override void __n416a95b7536fb2a20e03c9e0()
             {
                 System.Boolean inPublisherScope = false;
-                global::Dynamics.AX.Application.DRABETROGeneralRequest generalRequest = default (global::Dynamics.AX.Application.DRABETROGeneralRequest);
-                global::Dynamics.AX.Application.DRABETROReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.DRABETROReportTemplateSetup);
+                global::Dynamics.AX.Application.SDSGeneralRequest generalRequest = default (global::Dynamics.AX.Application.SDSGeneralRequest);
+                global::Dynamics.AX.Application.MPReportTemplateSetup drabetroReportTemplate = default (global::Dynamics.AX.Application.MPReportTemplateSetup);
 
                 try
                 {
@@ -1770,8 +1770,8 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROLetter_MyRequestV2.selectionChanged", 1, 
                         "Brivanor");
 
-                    generalRequest = new global::Dynamics.AX.Application.DRABETROGeneralRequest();
-                    drabetroReportTemplate = new global::Dynamics.AX.Application.DRABETROReportTemplateSetup();
+                    generalRequest = new global::Dynamics.AX.Application.SDSGeneralRequest();
+                    drabetroReportTemplate = new global::Dynamics.AX.Application.MPReportTemplateSetup();
 
                     base.selectionChanged();
 
@@ -1782,12 +1782,12 @@ namespace Dynamics.AX.Application.Forms
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
-                        DRABETROGeneralRequest.__k_ReportID_ID), 
+                        Dynamics.AX.Application.SDSGeneralRequest.__k_ReportID_ID), 
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabetroReportTemplate, 
-                        DRABETROReportTemplateSetup.__k_ReportID_ID), equalOperator),
+                        Dynamics.AX.Application.MPReportTemplateSetup.__k_ReportID_ID), equalOperator),
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(generalRequest, 
-                        DRABETROGeneralRequest.__k_RequestId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
+                        Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
                             new Microsoft.Dynamics.Ax.Xpp.valueNode(this.form.DRABETROGeneralRequestTrans.RequestId), equalOperator),
                             andOperator), generalRequest);
                     drabetroReportTemplate.EndFind();
@@ -2170,18 +2170,18 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROLetter_MyRequestV2.lookup", 1, 
                         "Brivanor");
 
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                     Query query = (Query)(new Query()).VerifyKernelClass();
                     QueryBuildDataSource q1Ds = null;
 
-                    q1Ds = query.addDataSource(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
-                    q1Ds.addRange(DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(this.form.DRABETROGeneralRequestTrans.GeneralNature));
-                    q1Ds.addRange(DRABETROGeneralRequest.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
+                    q1Ds = query.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
+                    q1Ds.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(this.form.DRABETROGeneralRequestTrans.GeneralNature));
+                    q1Ds.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
 
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_RequestId_ID);
-                    sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_Description_ID);
-                    sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_GeneralNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally
@@ -2283,7 +2283,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROLetter_MyRequestV2.lookup", 1, 
                         "Brivanor");
 
-                    global::Dynamics.AX.Application.DRABETROReportSendTo.lookupSendTo(_formControl, this.form.DRABETROGeneralRequestTrans.RequestId);
+                    global::Dynamics.AX.Application.SDSReportSendTo.lookupSendTo(_formControl, this.form.DRABETROGeneralRequestTrans.RequestId);
                 }
                 finally
                 {
@@ -2298,7 +2298,7 @@ namespace Dynamics.AX.Application.Forms
             public override void modified()
             {
                 System.Boolean inPublisherScope = false;
-                global::Dynamics.AX.Application.DRABETROReportSendTo reportSendTo = default (global::Dynamics.AX.Application.DRABETROReportSendTo);
+                global::Dynamics.AX.Application.SDSReportSendTo reportSendTo = default (global::Dynamics.AX.Application.SDSReportSendTo);
 
                 try
                 {
@@ -2307,7 +2307,7 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROLetter_MyRequestV2.modified", 1, 
                         "Brivanor");
 
-                    reportSendTo = new global::Dynamics.AX.Application.DRABETROReportSendTo();
+                    reportSendTo = new global::Dynamics.AX.Application.SDSReportSendTo();
 
                     base.modified();
 
@@ -2317,7 +2317,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(reportSendTo, 
-                        DRABETROReportSendTo.__k_DescriptionAr_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
+                        Dynamics.AX.Application.SDSReportSendTo.__k_DescriptionAr_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(this.form.DRABETROGeneralRequestTrans.SendTo), equalOperator),
                         reportSendTo);
 

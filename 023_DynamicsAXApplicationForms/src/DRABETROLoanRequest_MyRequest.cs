@@ -683,8 +683,8 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROLoanRequest_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROLoanRequest_MyRequest::updateDesign", 182u);
                 lastInsideRetailTransaction = ManagedSessionState.EnterPublisherScope("form:DRABETROLoanRequest_MyRequest.updateDesign", 1, "Brivanor");
                 if (updateDesignPre != null || updateDesignPost != null) { xppPrePostArgs = new XppPrePostArgs(this); if (updateDesignPre != null) { updateDesignPre(xppPrePostArgs); } }
-                Dynamics.AX.Application.DRABETROLoanSetup DRABETROLoanSetup = Dynamics.AX.Application.DRABETROLoanSetup.find(this.DRABETROLoanRequest.LoanType);
-                this.DRABETROLoanRequest_ds.@object(Dynamics.AX.Application.DRABETROLoanRequest.__k_DeductionStartDate_ID).allowEdit(DRABETROLoanSetup.InstallmentStartNextMonth == NoYes.No);
+                Dynamics.AX.Application.SDSLoanSetup SDSLoanSetup = Dynamics.AX.Application.SDSLoanSetup.find(this.DRABETROLoanRequest.LoanType);
+                this.DRABETROLoanRequest_ds.@object(Dynamics.AX.Application.DRABETROLoanRequest.__k_DeductionStartDate_ID).allowEdit(SDSLoanSetup.InstallmentStartNextMonth == NoYes.No);
                 if (updateDesignPost != null) { xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post); updateDesignPost(xppPrePostArgs); }
             }
             finally

@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HrmCourseAttendee_qr;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DRABETROCourseInvitee _DRABETROCourseInvitee;
+        private Dynamics.AX.Application.SDSCourseInvitee _DRABETROCourseInvitee;
 
         public FormDataSource DRABETROCourseInvitee_ds;
 
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 HRMCourseAttendee courseAttendee = new HRMCourseAttendee();
-                Dynamics.AX.Application.DRABETROCourseInvitee courseInvitee = new Dynamics.AX.Application.DRABETROCourseInvitee();
+                Dynamics.AX.Application.SDSCourseInvitee courseInvitee = new Dynamics.AX.Application.SDSCourseInvitee();
                 HRMCourseTable courseTable = new HRMCourseTable();
                 bool recordCreated = false;
                 if (ddf.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROMassCreateCourseAttendeeAction_Values.Registered)
@@ -332,8 +332,8 @@ namespace Dynamics.AX.Application.Forms
                     {
                         ((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee).Find(courseInvitee.__tablehandle());
                         ((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee).FirstOnly();
-                        Microsoft.Dynamics.Ax.Xpp.binNode inviteePersonMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee, Dynamics.AX.Application.DRABETROCourseInvitee.__k_Person_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(worker.Person), 18);
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)inviteePersonMatch, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee, Dynamics.AX.Application.DRABETROCourseInvitee.__k_hrmCourseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dde.text()), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee);
+                        Microsoft.Dynamics.Ax.Xpp.binNode inviteePersonMatch = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee, Dynamics.AX.Application.SDSCourseInvitee.__k_Person_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(worker.Person), 18);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)inviteePersonMatch, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee, Dynamics.AX.Application.SDSCourseInvitee.__k_hrmCourseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(dde.text()), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee))
                         {
@@ -431,8 +431,8 @@ namespace Dynamics.AX.Application.Forms
                 courseAttendeeDS.relations(true);
                 courseAttendeeDS.fetchMode(0);
                 courseAttendeeDS.enabled(false);
-                courseInviteeDS = hcmWorkerDS.addDataSource(Dynamics.AX.Application.DRABETROCourseInvitee.__k_DRABETROCourseInviteeId);
-                courseInviteeRange = courseInviteeDS.addRange(Dynamics.AX.Application.DRABETROCourseInvitee.__k_hrmCourseId_ID);
+                courseInviteeDS = hcmWorkerDS.addDataSource(Dynamics.AX.Application.SDSCourseInvitee.__k_SDSCourseInviteeId);
+                courseInviteeRange = courseInviteeDS.addRange(Dynamics.AX.Application.SDSCourseInvitee.__k_hrmCourseId_ID);
                 courseInviteeDS.joinMode(1);
                 courseInviteeDS.relations(true);
                 courseInviteeDS.fetchMode(0);
@@ -1236,7 +1236,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.DRABETROCourseInvitee DRABETROCourseInvitee
+        private Dynamics.AX.Application.SDSCourseInvitee SDSCourseInvitee
         {
             get
             {
@@ -1245,9 +1245,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("DRABETROCourseInvitee");
                     if ((object)formDataSource == null)
                     {
-                        return new Dynamics.AX.Application.DRABETROCourseInvitee();
+                        return new Dynamics.AX.Application.SDSCourseInvitee();
                     }
-                    _DRABETROCourseInvitee = (object)formDataSource.cursor() as Dynamics.AX.Application.DRABETROCourseInvitee;
+                    _DRABETROCourseInvitee = (object)formDataSource.cursor() as Dynamics.AX.Application.SDSCourseInvitee;
                 }
                 return _DRABETROCourseInvitee;
             }
@@ -1513,7 +1513,7 @@ namespace Dynamics.AX.Application.Forms
                     string status = "";
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)_hcmWorker) && !string.IsNullOrEmpty(((FormControl)form.dde).valueStr()))
                     {
-                        Dynamics.AX.Application.DRABETROCourseInvitee courseInvitee = Dynamics.AX.Application.DRABETROCourseInvitee.find(((FormControl)form.dde).valueStr(), _hcmWorker.Person);
+                        Dynamics.AX.Application.SDSCourseInvitee courseInvitee = Dynamics.AX.Application.SDSCourseInvitee.find(((FormControl)form.dde).valueStr(), _hcmWorker.Person);
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)courseInvitee))
                         {
                             status = "Invited";

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _MPWFPendingNameTmp_qr;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROExcuseRequestOvertimeLines _DRABETROExcuseRequestOvertimeLines;
+        private SDSExcuseRequestOvertimeLines _DRABETROExcuseRequestOvertimeLines;
         public FormDataSource DRABETROExcuseRequestOvertimeLines_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROExcuseRequestOvertimeLines_q;
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
         public object[] getOTPeriodsFromRecordImpl()
         {
             XppPrePostArgs xppPrePostArgs_ = null;
-            DRABETROExcuseRequestOvertimeLines drabeTroExcuseRequestOvertimeLines = null;
+            SDSExcuseRequestOvertimeLines drabeTroExcuseRequestOvertimeLines = null;
             MPCalculatedOvertimeForPeriod mPCalculatedOvertimeForPeriod = null;
             bool ssPublisherScopeEntered = false;
             object[] returnValue;
@@ -236,17 +236,17 @@ namespace Dynamics.AX.Application.Forms
                     if (getOTPeriodsFromRecordPreHandler != null)
                         getOTPeriodsFromRecordPreHandler(xppPrePostArgs_);
                 }
-                drabeTroExcuseRequestOvertimeLines = new DRABETROExcuseRequestOvertimeLines();
+                drabeTroExcuseRequestOvertimeLines = new SDSExcuseRequestOvertimeLines();
                 object[] otPeriods = ContainerHelper.connull;
                 object[] otNames = ContainerHelper.connull;
                 object[] otMonthNames = ContainerHelper.connull;
                 mPCalculatedOvertimeForPeriod = new MPCalculatedOvertimeForPeriod();
                 drabeTroExcuseRequestOvertimeLines.Search(drabeTroExcuseRequestOvertimeLines.__tablehandle());
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, DRABETROExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new valueNode(this.DRABETROExcuseRequest.RecId), 18), drabeTroExcuseRequestOvertimeLines);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_RefExcuseRequest_ID), new valueNode(this.DRABETROExcuseRequest.RecId), 18), drabeTroExcuseRequestOvertimeLines);
                 mPCalculatedOvertimeForPeriod.Join(0, drabeTroExcuseRequestOvertimeLines, mPCalculatedOvertimeForPeriod.__tablehandle());
                 binNode workerMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_Worker_ID), new valueNode(this.DRABETROExcuseRequest.Worker), 18);
-                binNode fromDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, DRABETROExcuseRequestOvertimeLines.__k_FromDate_ID), 18);
-                binNode toDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, DRABETROExcuseRequestOvertimeLines.__k_ToDate_ID), 18);
+                binNode fromDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_FromDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_FromDate_ID), 18);
+                binNode toDateMatch = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mPCalculatedOvertimeForPeriod, MPCalculatedOvertimeForPeriod.__k_ToDate_ID), PredefinedFunctions.newFieldExpr(drabeTroExcuseRequestOvertimeLines, SDSExcuseRequestOvertimeLines.__k_ToDate_ID), 18);
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(workerMatch, fromDateMatch, 13), toDateMatch, 13), mPCalculatedOvertimeForPeriod);
                 while (drabeTroExcuseRequestOvertimeLines.NextRec())
                 {

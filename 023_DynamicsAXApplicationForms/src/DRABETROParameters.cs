@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
           // The publisher scope is only left when it was entered. The flag keeps an exception
           // thrown before entry from causing an unmatched leave.
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.lookup", 1, "Brivanor");
-          DRABETROReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.Deduction);
+          SDSReferenceLookup.transactionSetup(_formControl, _filterStr, MPTransactionTypeWorker.Deduction);
         }
         finally
         {
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
         {
           Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters+ThirdPartyReference_TravelExp_Claim::lookup", 371U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.lookup", 1, "Brivanor");
-          DRABETROReferenceLookup.transactionSetup_TravelExp(_formControl, _filterStr, MPTransactionTypeWorker.TravelExpense, MPTrvExpType_Values.Claim);
+          SDSReferenceLookup.transactionSetup_TravelExp(_formControl, _filterStr, MPTransactionTypeWorker.TravelExpense, MPTrvExpType_Values.Claim);
         }
         finally
         {
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
         {
           Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters+ThirdPartyReference_TravelTrip::lookup", 386U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.lookup", 1, "Brivanor");
-          DRABETROReferenceLookup.transactionSetup_TravelExp(_formControl, _filterStr, MPTransactionTypeWorker.TravelExpense, MPTrvExpType_Values.Trip);
+          SDSReferenceLookup.transactionSetup_TravelExp(_formControl, _filterStr, MPTransactionTypeWorker.TravelExpense, MPTrvExpType_Values.Trip);
         }
         finally
         {
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
         {
           Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters+ThirdPartyReference_Travel_Training::lookup", 401U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.lookup", 1, "Brivanor");
-          DRABETROReferenceLookup.transactionSetup_TravelExp(_formControl, _filterStr, MPTransactionTypeWorker.TravelExpense, MPTrvExpType_Values.Training);
+          SDSReferenceLookup.transactionSetup_TravelExp(_formControl, _filterStr, MPTransactionTypeWorker.TravelExpense, MPTrvExpType_Values.Training);
         }
         finally
         {
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application.Forms
           this.form.eic.colorScheme(2);
           // Default colour rows are seeded each time the data source is initialised. Whether rows
           // that already exist are kept depends on initDefaultData.
-          Dynamics.AX.Application.DRABETROGanttColorTable.initDefaultData();
+          Dynamics.AX.Application.SDSGanttColorTable.initDefaultData();
         }
         finally
         {
@@ -677,8 +677,8 @@ namespace Dynamics.AX.Application.Forms
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.setColor", 1, "Brivanor");
           // The colour value is stored first. setRGB then fills the RGB fields from it, so that
           // both forms of the colour match before the write.
-          this.form.DRABETROGanttColorTable.color = _color;
-          this.form.DRABETROGanttColorTable.setRGB();
+          this.form.SDSGanttColorTable.color = _color;
+          this.form.SDSGanttColorTable.setRGB();
           // The record is written before refreshColorView, because the repaint reads from the data
           // source's cached rows.
           this.form.DRABETROGanttColorTable_ds.write();
@@ -711,18 +711,18 @@ namespace Dynamics.AX.Application.Forms
         {
           Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROParameters.xpp", "Dynamics.AX.Application.Forms.DRABETROParameters+DRABETROGanttColorTable::refreshColorView", 526U);
           flag = ManagedSessionState.EnterPublisherScope("form:DRABETROParameters.refreshColorView", 1, "Brivanor");
-          DRABETROGanttColorTable drabetroGanttColorTable = new DRABETROGanttColorTable();
+          SDSGanttColorTable drabetroGanttColorTable = new SDSGanttColorTable();
           Microsoft.Dynamics.Ax.Xpp.Common first = this.form.DRABETROGanttColorTable_ds.getFirst();
-          DRABETROGanttColorTable _table;
+          SDSGanttColorTable _table;
           // A row of exactly type Common means there is no row. It gets a null cursor instead of a
           // cast, and that cast would fail otherwise.
           if ((object) first.GetType() != (object) typeof (Microsoft.Dynamics.Ax.Xpp.Common))
           {
-            _table = (DRABETROGanttColorTable) first.GetMapTable();
+            _table = (SDSGanttColorTable) first.GetMapTable();
           }
           else
           {
-            _table = new DRABETROGanttColorTable();
+            _table = new SDSGanttColorTable();
             _table.SetNullCursor();
           }
           drabetroGanttColorTable = _table;
@@ -734,17 +734,17 @@ namespace Dynamics.AX.Application.Forms
             // Only the row that matches the current record's RecId has its cached display option
             // cleared, so displayOption can repaint it with the new colour. The other rows keep
             // their cached options.
-            if (((Microsoft.Dynamics.Ax.Xpp.Common) drabetroGanttColorTable).RecId == ((Microsoft.Dynamics.Ax.Xpp.Common) this.form.DRABETROGanttColorTable).RecId)
+            if (((Microsoft.Dynamics.Ax.Xpp.Common) drabetroGanttColorTable).RecId == ((Microsoft.Dynamics.Ax.Xpp.Common) this.form.SDSGanttColorTable).RecId)
               this.form.DRABETROGanttColorTable_ds.clearDisplayOption((Microsoft.Dynamics.Ax.Xpp.Common) drabetroGanttColorTable);
             Microsoft.Dynamics.Ax.Xpp.Common next = this.form.DRABETROGanttColorTable_ds.getNext();
-            DRABETROGanttColorTable _table2;
+            SDSGanttColorTable _table2;
             if ((object) next.GetType() != (object) typeof (Microsoft.Dynamics.Ax.Xpp.Common))
             {
-              _table2 = (DRABETROGanttColorTable) next.GetMapTable();
+              _table2 = (SDSGanttColorTable) next.GetMapTable();
             }
             else
             {
-              _table2 = new DRABETROGanttColorTable();
+              _table2 = new SDSGanttColorTable();
               _table2.SetNullCursor();
             }
             drabetroGanttColorTable = _table2;

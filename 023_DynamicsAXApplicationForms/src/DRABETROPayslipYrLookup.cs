@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application.Forms
         
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPostHandler;
         
-        private DRABETROPayslipYrLookUpView DRABETROPayslipYrLookUpView
+        private SDSPayslipYrLookUpView SDSPayslipYrLookUpView
         {
             get
             {
@@ -290,9 +290,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet datasource = this.dataSource("DRABETROPayslipYrLookUpView");
                     if ((datasource == null))
                     {
-                        return new DRABETROPayslipYrLookUpView();
+                        return new SDSPayslipYrLookUpView();
                     }
-                    this._DRABETROPayslipYrLookUpView = datasource.cursor() as DRABETROPayslipYrLookUpView;
+                    this._DRABETROPayslipYrLookUpView = datasource.cursor() as SDSPayslipYrLookUpView;
                 }
                 return this._DRABETROPayslipYrLookUpView;
             }
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainStacks;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DRABETROPayslipYrLookUpView _DRABETROPayslipYrLookUpView;
+        private SDSPayslipYrLookUpView _DRABETROPayslipYrLookUpView;
         
         public FormDataSource DRABETROPayslipYrLookUpView_ds;
         

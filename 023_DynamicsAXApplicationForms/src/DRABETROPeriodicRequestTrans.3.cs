@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using DRABETROPeriodicRequestTable = Dynamics.AX.Application.DRABETROPeriodicRequest;
+using DRABETROPeriodicRequestTable = Dynamics.AX.Application.SDSPeriodicRequest;
 
 namespace Dynamics.AX.Application.Forms
 {

@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            bool hideHeaderAttachment = Dynamics.AX.Application.DRABETROPeriodicRequest.find(this.DRABETROPeriodicRequestTransRecord.RequestId).HideHeaderAttachment == NoYes.Yes;
+            bool hideHeaderAttachment = Dynamics.AX.Application.SDSPeriodicRequest.find(this.DRABETROPeriodicRequestTransRecord.RequestId).HideHeaderAttachment == NoYes.Yes;
 
             attachButton.visible(!hideHeaderAttachment);
 
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROPeriodicRequestTransWorkers DRABETROPeriodicRequestTransWorkers
+        private SDSPeriodicRequestTransWorkers SDSPeriodicRequestTransWorkers
         {
             get
             {
@@ -475,9 +475,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("DRABETROPeriodicRequestTransWorkers");
                     if (formDataSource == null)
                     {
-                        return new Dynamics.AX.Application.DRABETROPeriodicRequestTransWorkers();
+                        return new Dynamics.AX.Application.SDSPeriodicRequestTransWorkers();
                     }
-                    _DRABETROPeriodicRequestTransWorkers = formDataSource.cursor() as Dynamics.AX.Application.DRABETROPeriodicRequestTransWorkers;
+                    _DRABETROPeriodicRequestTransWorkers = formDataSource.cursor() as Dynamics.AX.Application.SDSPeriodicRequestTransWorkers;
                 }
                 return _DRABETROPeriodicRequestTransWorkers;
             }
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROPeriodicRequestTransDependents DRABETROPeriodicRequestTransDependents
+        private SDSPeriodicRequestTransDependents SDSPeriodicRequestTransDependents
         {
             get
             {
@@ -530,9 +530,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formDataSource = this.dataSource("DRABETROPeriodicRequestTransDependents");
                     if (formDataSource == null)
                     {
-                        return new Dynamics.AX.Application.DRABETROPeriodicRequestTransDependents();
+                        return new Dynamics.AX.Application.SDSPeriodicRequestTransDependents();
                     }
-                    _DRABETROPeriodicRequestTransDependents = formDataSource.cursor() as Dynamics.AX.Application.DRABETROPeriodicRequestTransDependents;
+                    _DRABETROPeriodicRequestTransDependents = formDataSource.cursor() as Dynamics.AX.Application.SDSPeriodicRequestTransDependents;
                 }
                 return _DRABETROPeriodicRequestTransDependents;
             }

@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROTasksStatusDialog.xpp","Dynamics.AX.Application.Forms.DRABETROTasksStatusDialog+Submit::clicked",(uint)75);
                     edts = ManagedSessionState.EnterPublisherScope("form:DRABETROTasksStatusDialog.clicked",1,"Brivanor");
-                DRABETROTasksStatusLog eLog = new DRABETROTasksStatusLog();
+                SDSTasksStatusLog eLog = new SDSTasksStatusLog();
                 base.clicked();
     
                 eLog.Clear();

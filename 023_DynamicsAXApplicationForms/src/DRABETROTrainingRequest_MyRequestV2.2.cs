@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource qbds = null;
                     QueryBuildDataSource qbds1 = null;
                     QueryBuildRange qbr = null;
-                    DRABETROBenefitsInfo DRABETROBenefitsInfo = DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    SDSBenefitsInfo SDSBenefitsInfo = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                     MPDestinationGroup = new MPDestinationGroup();
                     qbds = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
                     qbds1 = qbds.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
@@ -89,9 +89,9 @@ namespace Dynamics.AX.Application.Forms
                     // getGrade is called twice with the same worker and benefits record; the first
                     // call only decides whether a grade exists, the second supplies the range
                     // value.
-                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, DRABETROBenefitsInfo)))
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, SDSBenefitsInfo)))
                     {
-                        qbds1.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, DRABETROBenefitsInfo));
+                        qbds1.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, SDSBenefitsInfo));
                     }
                     else
                     {

@@ -542,13 +542,13 @@ namespace Dynamics.AX.Application.Forms
                     // nature nothing is shown when the user opens the dropdown.
                     if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Domestic || form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
                     {
-                        sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+                        sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
                         query = new Query();
-                        querybuilddatasource = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
+                        querybuilddatasource = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
                         // The category range is created here, but its value is set only after the
                         // nature is checked below. Inactive types are always excluded.
-                        querybuildrange = querybuilddatasource.addRange(DRABETROBusinessTripType.__k_Category_ID);
-                        querybuilddatasource.addRange(DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+                        querybuildrange = querybuilddatasource.addRange(SDSBusinessTripType.__k_Category_ID);
+                        querybuilddatasource.addRange(SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
                         if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Domestic)
                         {
                             Sdsbtcategory = SDSBTCategory.Domestic;
@@ -566,10 +566,10 @@ namespace Dynamics.AX.Application.Forms
                         sysTableLookup.parmQuery(query);
                         // The category and cycle category are shown next to the id and description
                         // so the filtered list can be checked at a glance.
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
                         sysTableLookup.performFormLookup();
                     }
                 }

@@ -1484,10 +1484,10 @@ namespace Dynamics.AX.Application.Forms
 					// control shows nothing.
 					if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.None || form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
 					{
-						lookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+						lookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
 						query = (Query)new Query().VerifyKernelClass();
-						dses = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
-						range = dses.addRange(DRABETROBusinessTripType.__k_Category_ID);
+						dses = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
+						range = dses.addRange(SDSBusinessTripType.__k_Category_ID);
 
 						if(form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.None)
 						{
@@ -1500,10 +1500,10 @@ namespace Dynamics.AX.Application.Forms
 						}
 						range.value(SysQuery.value(catg));
 						lookup.parmQuery(query);
-						lookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-						lookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-						lookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-						lookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+						lookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+						lookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+						lookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+						lookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
 						lookup.performFormLookup();
 					}
 				}
@@ -1605,7 +1605,7 @@ namespace Dynamics.AX.Application.Forms
 					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
-					DRABETROBenefitsInfo benefits = DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// Grouping by city gives one entry per city, even when the per diem table
 					// holds several rows for it.
@@ -1614,9 +1614,9 @@ namespace Dynamics.AX.Application.Forms
 					// Without a grade for the worker, the range on field id 65534 against an empty
 					// string is meant to return no rows, so no city is offered that the per diem
 					// table does not cover.
-					if(!string.IsNullOrEmpty(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
+					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 						// Cities are limited to the chosen destination country. If Destination is
 						// empty, the range value is empty too.
 						qbds.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.Destination);
@@ -1702,15 +1702,15 @@ namespace Dynamics.AX.Application.Forms
 					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
-					DRABETROBenefitsInfo benefits = DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// Grouping by country gives one entry per country, whatever number of per diem
 					// rows it has.
 					qbds.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
 
-					if(!string.IsNullOrEmpty(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
+					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 					}
 					else
 					{
@@ -1793,13 +1793,13 @@ namespace Dynamics.AX.Application.Forms
 					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
-					DRABETROBenefitsInfo benefits = DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					qbds.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
 
-					if(!string.IsNullOrEmpty(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
+					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 						// Departure cities are limited to the chosen FromDestination country, in
 						// the same way the City lookup uses Destination.
 						qbds.addRange(MPGradeDestPerdiem.__k_Country_ID).value(form.DRABETROBusinessTripRequest.FromDestination);
@@ -1885,13 +1885,13 @@ namespace Dynamics.AX.Application.Forms
 					SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 					Query queryBuild = (Query)new Query().VerifyKernelClass();
 					QueryBuildDataSource qbds = null;
-					DRABETROBenefitsInfo benefits = DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+					SDSBenefitsInfo benefits = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 					qbds = queryBuild.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					qbds.addGroupByField(MPGradeDestPerdiem.__k_Country_ID);
 
-					if(!string.IsNullOrEmpty(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
+					if(!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits)))
 					{
-						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
+						qbds.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefits));
 					}
 					else
 					{

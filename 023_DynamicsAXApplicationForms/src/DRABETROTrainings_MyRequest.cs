@@ -1170,10 +1170,10 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                 SDSBTCategory category = SDSBTCategory.Business;
                 if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business ? true : form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training)
                 {
-                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_DRABETROBusinessTripTypeId, _formControl);
+                    sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_SDSBusinessTripTypeId, _formControl);
                     query = new Query().VerifyKernelClass() as Query;
-                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_DRABETROBusinessTripTypeId);
-                    queryBuildRange = queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_Category_ID);
+                    queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_SDSBusinessTripTypeId);
+                    queryBuildRange = queryBuildDataSource.addRange(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_Category_ID);
                     if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Business)
                     {
                         category = SDSBTCategory.Business;
@@ -1184,10 +1184,10 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                     }
                     queryBuildRange.value(SysQuery.value(category));
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_BusinessTripTypeId_ID);
-                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_Description_ID);
-                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_Category_ID);
-                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.DRABETROBusinessTripType.@__k_CycleCategory_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_BusinessTripTypeId_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_Description_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_Category_ID);
+                    sysTableLookup.addLookupfield(global::Dynamics.AX.Application.SDSBusinessTripType.@__k_CycleCategory_ID);
                     sysTableLookup.performFormLookup();
                 }
             }
@@ -1282,12 +1282,12 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                 SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId, _formControl);
                 Query query = new Query().VerifyKernelClass() as Query;
                 QueryBuildDataSource queryBuildDataSource = null;
-                var benefitsInfo = global::Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                var benefitsInfo = global::Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                 queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId);
                 queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_City_ID);
-                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo)))
+                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo)))
                 {
-                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo));
                     queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Destination_ID).value(form.DRABETROBusinessTripRequest.Destination);
                 }
                 else
@@ -1369,12 +1369,12 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                 SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId, _formControl);
                 Query query = new Query().VerifyKernelClass() as Query;
                 QueryBuildDataSource queryBuildDataSource = null;
-                var benefitsInfo = global::Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                var benefitsInfo = global::Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                 queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId);
                 queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Destination_ID);
-                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, global::Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))))
+                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, global::Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker))))
                 {
-                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, global::Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, global::Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker)));
                 }
                 else
                 {
@@ -1455,12 +1455,12 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                 SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId, _formControl);
                 Query query = new Query().VerifyKernelClass() as Query;
                 QueryBuildDataSource queryBuildDataSource = null;
-                var benefitsInfo = global::Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                var benefitsInfo = global::Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                 queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId);
                 queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_City_ID);
-                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo)))
+                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo)))
                 {
-                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo));
                     queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Destination_ID).value(form.DRABETROBusinessTripRequest.FromDestination);
                 }
                 else
@@ -1542,12 +1542,12 @@ public partial class DRABETROTrainings_MyRequest : FormRun
                 SysTableLookup sysTableLookup = SysTableLookup.newParameters(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId, _formControl);
                 Query query = new Query().VerifyKernelClass() as Query;
                 QueryBuildDataSource queryBuildDataSource = null;
-                var benefitsInfo = global::Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                var benefitsInfo = global::Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                 queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_DRABETROBusinessTripSetupId);
                 queryBuildDataSource.addGroupByField(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Destination_ID);
-                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo)))
+                if (!String.IsNullOrEmpty(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo)))
                 {
-                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo));
+                    queryBuildDataSource.addRange(global::Dynamics.AX.Application.DRABETROBusinessTripSetup.__k_Grade_ID).value(global::Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefitsInfo));
                 }
                 else
                 {

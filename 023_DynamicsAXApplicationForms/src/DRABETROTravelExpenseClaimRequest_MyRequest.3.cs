@@ -556,14 +556,14 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
                     // no lookup opens, and the control does not fall back to the default lookup.
                     if (!(form.DRABETROBusinessTripRequest.BusinessNature != DRABETROBusinessNature.internalEducation ? form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.externalEducation :  true) ? form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.BusinessTrip  : true)
                     {
-                        sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+                        sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
                         query = new Query();
-                        queryBuildDataSource = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
+                        queryBuildDataSource = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
                         // The Category range is added empty here and gets its value only after the
                         // nature checks below. Any path that skips the final value call would
                         // leave the range blank and the category unfiltered.
-                        queryBuildRange = queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_Category_ID);
-                        queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+                        queryBuildRange = queryBuildDataSource.addRange(SDSBusinessTripType.__k_Category_ID);
+                        queryBuildDataSource.addRange(SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
                         if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.internalEducation)
                         {
                             sDSBTCategory = SDSBTCategory.InternalEducation;
@@ -577,7 +577,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
                             // Only business trips are also narrowed by travel expense type.
                             // Education natures are filtered by category and the inactive flag
                             // alone.
-                            queryBuildRange_2 = queryBuildDataSource.addRange(DRABETROBusinessTripType.__k_TrvExpType_ID);
+                            queryBuildRange_2 = queryBuildDataSource.addRange(SDSBusinessTripType.__k_TrvExpType_ID);
                             queryBuildRange_2.value(SysQuery.value(DRABETROTrvExpType.BusinessTrip));
                             sDSBTCategory = SDSBTCategory.BusinessTrip;
                         }
@@ -586,10 +586,10 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
                         // follows the current BusinessNature.
                         queryBuildRange.value(SysQuery.value(sDSBTCategory));
                         ((SysTableLookupBase)sysTableLookup).parmQuery(query);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
                         sysTableLookup.performFormLookup();
                     }
 

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application.Forms
                 Query               query;
                 QueryBuildDataSource qbds, qbds2;
                 QueryBuildRange     qbr;
-                DRABETROBenefitsInfo     worker;
+                SDSBenefitsInfo     worker;
                 MPDestinationGroup  destination;
 
                 lookup = SysTableLookup.newParameters(MPDestinationGroup.__k_MPDestinationGroupId, _formControl);
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
                 qbds   = null;
                 qbds2  = null;
                 qbr    = null;
-                worker = DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                worker = SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                 destination    = new MPDestinationGroup();
 
                 qbds = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
@@ -142,9 +142,9 @@ namespace Dynamics.AX.Application.Forms
 
                 // The grade is looked up twice with the same arguments, once to test and once to
                 // use as the range value.
-                if (!string.IsNullOrEmpty(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker)))
+                if (!string.IsNullOrEmpty(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker)))
                 {
-                    qbds2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
+                    qbds2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, worker));
                 }
                 else
                 {

@@ -70,9 +70,9 @@ namespace Dynamics.AX.Application.Forms
                     scopeEntered = ManagedSessionState.EnterPublisherScope("form:DRABETROTravelExpenseClaimRequest_MyRequest.lookup", 1, "Brivanor");
                     // The custom expense lookup is offered only for lines whose calculation type
                     // is Manual; for every other type this override shows no lookup at all.
-                    if (form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
+                    if (form.SDSBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
                     {
-                        form.DRABETROBusinessTripReqExpenseLines.travelExpenseClaimLookup_Manual(_formControl);
+                        form.SDSBusinessTripReqExpenseLines.travelExpenseClaimLookup_Manual(_formControl);
                     }
                 }
                 finally

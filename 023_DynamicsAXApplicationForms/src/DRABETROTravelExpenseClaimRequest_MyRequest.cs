@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _MPWFPendingNameTmp_qr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROBusinessTripReqExpenseLines _DRABETROBusinessTripReqExpenseLines;
+        private SDSBusinessTripReqExpenseLines _DRABETROBusinessTripReqExpenseLines;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROBusinessTripReqExpenseLines_q;
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application.Forms
                 Dynamics.AX.Application.DRABETROBusinessTripRequest request = this.DRABETROBusinessTripRequest;
                 // If the request has no trip type, find returns an empty buffer. Its flags read as
                 // No, so the travel dates group is hidden and the travel dates are not mandatory.
-                DRABETROBusinessTripType tripType = DRABETROBusinessTripType.find(request.BusinessTripTypeId);
+                SDSBusinessTripType tripType = SDSBusinessTripType.find(request.BusinessTripTypeId);
                 DRABETROBusinessNature nature = request.BusinessNature;
                 SDSBTCycleCategory category = request.CycleCategory;
 

@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private DRABETROBusinessTripReqExpenseLines DRABETROBusinessTripReqExpenseLines
+        private SDSBusinessTripReqExpenseLines SDSBusinessTripReqExpenseLines
         {
             get
             {
@@ -393,9 +393,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("DRABETROBusinessTripReqExpenseLines");
                     if (null == formObjectSet)
                     {
-                        return new DRABETROBusinessTripReqExpenseLines();
+                        return new SDSBusinessTripReqExpenseLines();
                     }
-                    _DRABETROBusinessTripReqExpenseLines = formObjectSet.cursor() as DRABETROBusinessTripReqExpenseLines;
+                    _DRABETROBusinessTripReqExpenseLines = formObjectSet.cursor() as SDSBusinessTripReqExpenseLines;
                 }
                 return _DRABETROBusinessTripReqExpenseLines;
             }

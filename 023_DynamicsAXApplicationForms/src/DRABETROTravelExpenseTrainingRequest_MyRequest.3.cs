@@ -501,16 +501,16 @@ namespace Dynamics.AX.Application.Forms
                     // opened and the control shows nothing.
                     if (((form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.BusinessTrip || form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training) || form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.TravelExpense))
                     {
-                        sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+                        sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
                         query = new Query();
 
-                        qbds = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
+                        qbds = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
                         // The category range is added here but gets its value further down, after
                         // the nature has mapped it to a trip type category: business trip to Trip,
                         // training to Training, travel expense to TravelExpense.
-                        qbr1 = qbds.addRange(DRABETROBusinessTripType.__k_Category_ID);
+                        qbr1 = qbds.addRange(SDSBusinessTripType.__k_Category_ID);
                         // Only active trip types are offered.
-                        qbds.addRange(DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+                        qbds.addRange(SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
 
                         if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.BusinessTrip)
                         {
@@ -525,17 +525,17 @@ namespace Dynamics.AX.Application.Forms
                             category = SDSBTCategory.TravelExpense;
                             // For travel expense, the offered types are also limited to those
                             // whose expense type is training.
-                            qbr2 = qbds.addRange(DRABETROBusinessTripType.__k_TrvExpType_ID);
+                            qbr2 = qbds.addRange(SDSBusinessTripType.__k_TrvExpType_ID);
                             qbr2.value(SysQuery.value(DRABETROTrvExpType.Training));
-                            qbds.addRange(DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+                            qbds.addRange(SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
                         }
                         qbr1.value(SysQuery.value(category));
 
                         sysTableLookup.parmQuery(query);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-                        sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+                        sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
                         sysTableLookup.performFormLookup();
                     }
                 }

@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange qbr_Grade = null;
                     // The benefits record is fetched once and passed to getGrade, so the grade is
                     // read from it rather than fetched again.
-                    Dynamics.AX.Application.DRABETROBenefitsInfo drabeTroBenefitsInfoTable = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    Dynamics.AX.Application.SDSBenefitsInfo drabeTroBenefitsInfoTable = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                     qbds_Dest = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
                     qbds_Grade = qbds_Dest.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
                     // Joins MPGradeDestPerdiem through the table relations, so the grade range
@@ -302,10 +302,10 @@ namespace Dynamics.AX.Application.Forms
                     qbds_Grade.joinMode(JoinMode.OuterJoin);
                     // The grade is looked up twice with the same arguments, once for the test and
                     // once for the value. Both calls must stay in step if one is changed.
-                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabeTroBenefitsInfoTable)))
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabeTroBenefitsInfoTable)))
                     {
                         qbr_Grade = qbds_Grade.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID);
-                        qbr_Grade.value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabeTroBenefitsInfoTable));
+                        qbr_Grade.value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabeTroBenefitsInfoTable));
                     }
                     else
                     {

@@ -218,21 +218,21 @@ namespace Dynamics.AX.Application.Forms
 
                 // A new expense line copies its expense group and currency from the current trip
                 // request header. The header record must be selected before a line is created.
-                form.DRABETROBusinessTripReqExpenseLines.ExpenseGroup = form.DRABETROBusinessTripRequest.ExpenseGroup;
+                form.SDSBusinessTripReqExpenseLines.ExpenseGroup = form.DRABETROBusinessTripRequest.ExpenseGroup;
                 // New lines start as Manual, and the CurrencyCode lookup is only offered for
                 // Manual lines.
-                form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType = Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual;
-                form.DRABETROBusinessTripReqExpenseLines.CurrencyCode = form.DRABETROBusinessTripRequest.CurrencyCode;
+                form.SDSBusinessTripReqExpenseLines.ExpenseCalcType = Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual;
+                form.SDSBusinessTripReqExpenseLines.CurrencyCode = form.DRABETROBusinessTripRequest.CurrencyCode;
                 // This must run after CurrencyCode is set, so any field logic keyed on the
                 // currency sees the new trip currency. It must run before ExchRate is written, so
                 // whatever modifiedField sets for the rate is then replaced by the trip's rate.
-                form.DRABETROBusinessTripReqExpenseLines.modifiedField(Dynamics.AX.Application.DRABETROBusinessTripReqExpenseLines.__k_CurrencyCode_ID);
+                form.SDSBusinessTripReqExpenseLines.modifiedField(Dynamics.AX.Application.SDSBusinessTripReqExpenseLines.__k_CurrencyCode_ID);
                 // The rate from ExchangeRateHelper is divided by 100 before it is stored on the
                 // line. A returned 350 is stored as 3.5. Because ammount is an int, the result is
                 // a true division only if exchRate returns a real number.
-                form.DRABETROBusinessTripReqExpenseLines.ExchRate = ExchangeRateHelper.exchRate(form.DRABETROBusinessTripRequest.CurrencyCode) / ammount;
+                form.SDSBusinessTripReqExpenseLines.ExchRate = ExchangeRateHelper.exchRate(form.DRABETROBusinessTripRequest.CurrencyCode) / ammount;
                 // The line number is assigned last, once the other defaults are in place.
-                form.DRABETROBusinessTripReqExpenseLines.setLineNum();
+                form.SDSBusinessTripReqExpenseLines.setLineNum();
             }
 
             [DebuggerHidden]
@@ -348,9 +348,9 @@ namespace Dynamics.AX.Application.Forms
             {
                 // The currency lookup opens only for Manual lines. For other calculation types,
                 // nothing opens.
-                if (form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
+                if (form.SDSBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
                 {
-                    form.DRABETROBusinessTripReqExpenseLines.expenseLookup_CurrencyCode(_formControl);
+                    form.SDSBusinessTripReqExpenseLines.expenseLookup_CurrencyCode(_formControl);
                 }
             }
 

@@ -68,11 +68,11 @@ namespace Dynamics.AX.Application.Forms
                     // The custom lookup opens only for lines with the Manual calculation type. For
                     // any other type nothing runs and base.lookup is not called, so no lookup list
                     // appears.
-                    if(form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
+                    if(form.SDSBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
                     {
                         // The expense list is filtered by the grade on the header request, so the
                         // header must carry a grade before a manual line can be given an expense.
-                        form.DRABETROBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, form.DRABETROBusinessTripRequest.Grade);
+                        form.SDSBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, form.DRABETROBusinessTripRequest.Grade);
                     }
                 }
                 finally

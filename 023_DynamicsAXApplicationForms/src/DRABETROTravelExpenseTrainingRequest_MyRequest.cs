@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _MPWFPendingNameTmp_qr;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DRABETROBusinessTripReqExpenseLines _DRABETROBusinessTripReqExpenseLines;
+        private SDSBusinessTripReqExpenseLines _DRABETROBusinessTripReqExpenseLines;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _DRABETROBusinessTripReqExpenseLines_q;
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 MPParameters mpprm = MPParameters.find();
-                DRABETROBusinessTripType businessTripType = DRABETROBusinessTripType.find(this.DRABETROBusinessTripRequest.BusinessTripTypeId);
+                SDSBusinessTripType businessTripType = SDSBusinessTripType.find(this.DRABETROBusinessTripRequest.BusinessTripTypeId);
                 this.expenseLineDesign();
                 this.Bottom_YearBalance.visible(CastHelper.ToBoolean(DRABETROParameters.find().ShowYearTripBalance));
                 this.DRABETROBusinessTripRequest_DestinationGrpId1.visible(mpprm.DestinationGroupAsInfo == NoYes.No);

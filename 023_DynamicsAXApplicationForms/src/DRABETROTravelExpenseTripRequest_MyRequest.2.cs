@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
 					Query query = new Query().VerifyKernelClass();
 					QueryBuildDataSource queryBuildDataSource1 = null;
 					QueryBuildDataSource queryBuildDataSource2 = null;
-					Dynamics.AX.Application.DRABETROBenefitsInfo benefit = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+					Dynamics.AX.Application.SDSBenefitsInfo benefit = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 					queryBuildDataSource1 = query.addDataSource(MPDestinationGroup.__k_MPDestinationGroupId);
 					queryBuildDataSource2 = queryBuildDataSource1.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 					// The per diem source joins through the table relations and uses an outer
@@ -236,8 +236,8 @@ namespace Dynamics.AX.Application.Forms
 					queryBuildDataSource2.joinMode(((int)JoinMode.OuterJoin));
 					// getGrade runs twice with the same arguments: once for this test and once for
 					// the range value.
-					if (!String.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit))) {
-						queryBuildDataSource2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit));
+					if (!String.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit))) {
+						queryBuildDataSource2.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, benefit));
 					}
 					else {
 						// No grade for the worker: the range value is the query's empty-string

@@ -105,12 +105,12 @@ namespace Dynamics.AX.Application.Forms
                     // A custom lookup is shown only when the expense line's calculation type is
                     // Manual. For any other type, base.lookup is not called either, so no lookup
                     // opens at all.
-                    if (form.DRABETROBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
+                    if (form.SDSBusinessTripReqExpenseLines.ExpenseCalcType == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual)
                     {
                         // The list of expenses is narrowed to the grade on the trip request
                         // header, so the header's Grade must be set before the line lookup means
                         // anything.
-                        form.DRABETROBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, form.DRABETROBusinessTripRequest.Grade);
+                        form.SDSBusinessTripReqExpenseLines.expenseLookup_Manual(_formControl, form.DRABETROBusinessTripRequest.Grade);
                     }
                 }
                 finally

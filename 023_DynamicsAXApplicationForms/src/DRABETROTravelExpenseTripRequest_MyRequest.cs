@@ -273,13 +273,13 @@ namespace Dynamics.AX.Application.Forms
                     || form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Training
                     || form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Transportation)
                 {
-                    sysTableLookup = SysTableLookup.newParameters(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId, _formControl);
+                    sysTableLookup = SysTableLookup.newParameters(SDSBusinessTripType.__k_SDSBusinessTripTypeId, _formControl);
                     query = new Query();
-                    qbds = query.addDataSource(DRABETROBusinessTripType.__k_DRABETROBusinessTripTypeId);
+                    qbds = query.addDataSource(SDSBusinessTripType.__k_SDSBusinessTripTypeId);
                     // The range is created here but its value is only set after the nature checks
                     // below, once the category is known.
-                    category = qbds.addRange(DRABETROBusinessTripType.__k_Category_ID);
-                    qbds.addRange(DRABETROBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
+                    category = qbds.addRange(SDSBusinessTripType.__k_Category_ID);
+                    qbds.addRange(SDSBusinessTripType.__k_InActive_ID).value(Global.queryValue(NoYes.No));
 
                     if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Travel)
                     {
@@ -295,17 +295,17 @@ namespace Dynamics.AX.Application.Forms
                     if (form.DRABETROBusinessTripRequest.BusinessNature == DRABETROBusinessNature.Transportation)
                     {
                         tempCategory = SDSBTCategory.Transportation;
-                        typeOfReq = qbds.addRange(DRABETROBusinessTripType.__k_TrvExpType_ID);
+                        typeOfReq = qbds.addRange(SDSBusinessTripType.__k_TrvExpType_ID);
                         typeOfReq.value(SysQuery.value(DRABETROTrvExpType.Standard));
                     }
 
                     category.value(SysQuery.value(tempCategory));
 
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_BusinessTripTypeId_ID);
-                    sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Description_ID);
-                    sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_Category_ID);
-                    sysTableLookup.addLookupfield(DRABETROBusinessTripType.__k_CycleCategory_ID);
+                    sysTableLookup.addLookupfield(SDSBusinessTripType.__k_BusinessTripTypeId_ID);
+                    sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Description_ID);
+                    sysTableLookup.addLookupfield(SDSBusinessTripType.__k_Category_ID);
+                    sysTableLookup.addLookupfield(SDSBusinessTripType.__k_CycleCategory_ID);
                     sysTableLookup.performFormLookup();
                 }
             }

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms {
         public QueryBuildRange qbrRight;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DRABETROUserGroupInfo _DRABETROUserGroupInfo;
+        private Dynamics.AX.Application.SDSUserGroupInfo _DRABETROUserGroupInfo;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DRABETROUserGroupInfo_q;
@@ -248,11 +248,11 @@ namespace Dynamics.AX.Application.Forms {
                         toTab = CastHelper.ObjectToInt(prePostArgs.getArg("toTab"));
                     }
                 }
-                userGroupId = PredefinedFunctions.Substr(this.DRABETROUserGroupInfo.UserGroupId, 1, 10);
+                userGroupId = PredefinedFunctions.Substr(this.SDSUserGroupInfo.UserGroupId, 1, 10);
                 if (toTab == 2) {
                     sysListPanel.parmDataRangeValue(string.IsNullOrEmpty(userNameFilterValue) ? "*" : userNameFilterValue);
-                    sysListPanel.parmRelationRangeValue(this.DRABETROUserGroupInfo.UserGroupId);
-                    sysListPanel.parmRelationRangeRecId(this.DRABETROUserGroupInfo.RecId);
+                    sysListPanel.parmRelationRangeValue(this.SDSUserGroupInfo.UserGroupId);
+                    sysListPanel.parmRelationRangeRecId(this.SDSUserGroupInfo.RecId);
                     sysListPanel.fill();
                 }
                 if (tabChangedPostHandler != null) {
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application.Forms {
                 while (FormListViewLeft.getColumn(0) != null) {
                     FormListViewLeft.deleteColumn(0);
                 }
-                if (!TrueFalseHelper.TrueFalse(this.DRABETROUserGroupInfo)) {
+                if (!TrueFalseHelper.TrueFalse(this.SDSUserGroupInfo)) {
                     FormListViewLeft.visible(false);
                     FormListViewRight.visible(false);
                     return;
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application.Forms {
                 userGroupList.Join(3, person, userGroupList.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), PredefinedFunctions.newFieldExpr(userInfo, DRABETROUserInfo.__k_AppUserId_ID), 18),
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(this.DRABETROUserGroupInfo.UserGroupId), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(this.SDSUserGroupInfo.UserGroupId), 18),
                     13), userGroupList);
 
                 while (userInfo.NextRec()) {
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application.Forms {
                 while (FormListViewRight.getColumn(0) != null) {
                     FormListViewRight.deleteColumn(0);
                 }
-                if (!TrueFalseHelper.TrueFalse(this.DRABETROUserGroupInfo)) {
+                if (!TrueFalseHelper.TrueFalse(this.SDSUserGroupInfo)) {
                     FormListViewRight.visible(false);
                     return;
                 }
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application.Forms {
                 userGroupList.Join(2, person, userGroupList.__tablehandle());
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                     PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_AppUserId_ID), PredefinedFunctions.newFieldExpr(userInfo, DRABETROUserInfo.__k_AppUserId_ID), 18),
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(this.DRABETROUserGroupInfo.UserGroupId), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(this.SDSUserGroupInfo.UserGroupId), 18),
                     13), userGroupList);
 
                 while (userInfo.NextRec()) {
@@ -648,14 +648,14 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
 
-        private Dynamics.AX.Application.DRABETROUserGroupInfo DRABETROUserGroupInfo {
+        private Dynamics.AX.Application.SDSUserGroupInfo SDSUserGroupInfo {
             get {
                 if (_DRABETROUserGroupInfo == null) {
                     FormObjectSet objectSet = this.dataSource("DRABETROUserGroupInfo");
                     if (objectSet == null) {
-                        return new Dynamics.AX.Application.DRABETROUserGroupInfo();
+                        return new Dynamics.AX.Application.SDSUserGroupInfo();
                     }
-                    _DRABETROUserGroupInfo = objectSet.cursor() as Dynamics.AX.Application.DRABETROUserGroupInfo;
+                    _DRABETROUserGroupInfo = objectSet.cursor() as Dynamics.AX.Application.SDSUserGroupInfo;
                 }
                 return _DRABETROUserGroupInfo;
             }
@@ -823,9 +823,9 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+DRABETROUserGroupInfo::validateWrite", 264u);
                     inScope = ManagedSessionState.EnterPublisherScope("form:DRABETROUserGroupInfoSelect.validateWrite", 1, PublisherName);
-                    string sUserGroupId = PredefinedFunctions.dellspc(form.DRABETROUserGroupInfo.UserGroupId);
+                    string sUserGroupId = PredefinedFunctions.dellspc(form.SDSUserGroupInfo.UserGroupId);
                     string sAfterLTrim = PredefinedFunctions.delrspc(sUserGroupId);
-                    form.DRABETROUserGroupInfo.UserGroupId = EdtHelper.GetEdtStringTruncated(sAfterLTrim, "DRABETROUserGroupId");
+                    form.SDSUserGroupInfo.UserGroupId = EdtHelper.GetEdtStringTruncated(sAfterLTrim, "DRABETROUserGroupId");
                     ret = base.validateWrite();
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+DRABETROUserGroupInfo::validateWrite", 264u);
@@ -943,7 +943,7 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+DRABETROUserInfoLeft::executeQuery", 303u);
                     inScope = ManagedSessionState.EnterPublisherScope("form:DRABETROUserGroupInfoSelect.executeQuery", 1, PublisherName);
-                    form.qbrRight.value(Global.queryValue(form.DRABETROUserGroupInfo.UserGroupId));
+                    form.qbrRight.value(Global.queryValue(form.SDSUserGroupInfo.UserGroupId));
                     base.executeQuery();
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+DRABETROUserInfoLeft::executeQuery", 303u);
@@ -1032,7 +1032,7 @@ namespace Dynamics.AX.Application.Forms {
                 try {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+DRABETROUserInfoRight::executeQuery", 331u);
                     inScope = ManagedSessionState.EnterPublisherScope("form:DRABETROUserGroupInfoSelect.executeQuery", 1, PublisherName);
-                    form.qbrLeft.value(Global.queryValue(form.DRABETROUserGroupInfo.UserGroupId));
+                    form.qbrLeft.value(Global.queryValue(form.SDSUserGroupInfo.UserGroupId));
                     base.executeQuery();
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+DRABETROUserInfoRight::executeQuery", 331u);
@@ -1184,7 +1184,7 @@ namespace Dynamics.AX.Application.Forms {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+UserGroups::allowPageDeactivate", 379u);
                     inScope = ManagedSessionState.EnterPublisherScope("form:DRABETROUserGroupInfoSelect.allowPageDeactivate", 1, PublisherName);
                     bool __returnValue = base.allowPageDeactivate();
-                    if (form.DRABETROUserGroupInfo.RecId == 0L) {
+                    if (form.SDSUserGroupInfo.RecId == 0L) {
                         if (form.DRABETROUserGroupInfo_ds.validateWrite()) {
                             form.DRABETROUserGroupInfo_ds.write();
                         } else {
@@ -1412,14 +1412,14 @@ namespace Dynamics.AX.Application.Forms {
                         } else {
                             drabeTroUserGroupList_usr_add.Clear();
                             drabeTroUserGroupList_usr_add.AppUserId = EdtHelper.GetEdtStringTruncated(drabeTroUserInfoLeft_l.AppUserId, "DRABETROUserId");
-                            drabeTroUserGroupList_usr_add.UserGroupId = EdtHelper.GetEdtStringTruncated(form.DRABETROUserGroupInfo.UserGroupId, "DRABETROUserGroupId");
+                            drabeTroUserGroupList_usr_add.UserGroupId = EdtHelper.GetEdtStringTruncated(form.SDSUserGroupInfo.UserGroupId, "DRABETROUserGroupId");
                             drabeTroUserGroupList_usr_add.Insert();
                             movedCount++;
                         }
                         drabeTroUserInfoLeft_l = asUserInfo(multi.getNext());
                     }
                     element.updateListViews();
-                    Global.info(PredefinedFunctions.strfmt("Moved %1 users to group %2", new object[] { movedCount, form.DRABETROUserGroupInfo.UserGroupId }));
+                    Global.info(PredefinedFunctions.strfmt("Moved %1 users to group %2", new object[] { movedCount, form.SDSUserGroupInfo.UserGroupId }));
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+FormButtonFwd::clicked", 494u);
                     if (inScope) {
@@ -1481,7 +1481,7 @@ namespace Dynamics.AX.Application.Forms {
                         drabeTroUserGroupList_usr_del.Find(drabeTroUserGroupList_usr_del.__tablehandle());
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroUserGroupList_usr_del, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(drabeTroUserInfoRight_l.AppUserId), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroUserGroupList_usr_del, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(form.DRABETROUserGroupInfo.UserGroupId), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(drabeTroUserGroupList_usr_del, DRABETROUserGroupList.__k_UserGroupId_ID), new valueNode(form.SDSUserGroupInfo.UserGroupId), 18),
                             13), drabeTroUserGroupList_usr_del);
                         drabeTroUserGroupList_usr_del.DeleteAll();
                         removedCount++;
@@ -1489,7 +1489,7 @@ namespace Dynamics.AX.Application.Forms {
                     }
                     PredefinedFunctions.ttscommit();
                     element.updateListViews();
-                    Global.info(PredefinedFunctions.strfmt("Removed %1 users from group ! %2", new object[] { removedCount, form.DRABETROUserGroupInfo.UserGroupId }));
+                    Global.info(PredefinedFunctions.strfmt("Removed %1 users from group ! %2", new object[] { removedCount, form.SDSUserGroupInfo.UserGroupId }));
                 } finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceUri, "Dynamics.AX.Application.Forms.DRABETROUserGroupInfoSelect+FormButtonBack::clicked", 547u);
                     if (inScope) {

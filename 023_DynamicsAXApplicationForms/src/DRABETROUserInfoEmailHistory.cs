@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms {
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		public static readonly  int csf;
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.DRABETROUserInfoEmailHistory _DRABETROUserInfoEmailHistory;
+		private Dynamics.AX.Application.SDSUserInfoEmailHistory _DRABETROUserInfoEmailHistory;
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		private Query _DRABETROUserInfoEmailHistory_q;
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms {
 		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject (typeof (DRABETROUserInfoEmailHistory), this); } }
 
-		private Dynamics.AX.Application.DRABETROUserInfoEmailHistory EmailHistoryRecord
+		private Dynamics.AX.Application.SDSUserInfoEmailHistory EmailHistoryRecord
 		{
 			get
 {
@@ -139,8 +139,8 @@ namespace Dynamics.AX.Application.Forms {
 				{
 					FormObjectSet qds = dataSource ("DRABETROUserInfoEmailHistory");
 					if (qds == null)
-						return new Dynamics.AX.Application.DRABETROUserInfoEmailHistory();
-					_DRABETROUserInfoEmailHistory = qds.cursor () as Dynamics.AX.Application.DRABETROUserInfoEmailHistory;
+						return new Dynamics.AX.Application.SDSUserInfoEmailHistory();
+					_DRABETROUserInfoEmailHistory = qds.cursor () as Dynamics.AX.Application.SDSUserInfoEmailHistory;
 				}
 				return _DRABETROUserInfoEmailHistory;
 			}
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application.Forms {
 							recordObject.SetNullCursor ();
 						}
 						Dynamics.AX.Application.DRABETROUserInfo drabeTroUserInfo = recordObject;
-						queryBuildDataSource ().addRange (Dynamics.AX.Application.DRABETROUserInfoEmailHistory.__k_AppUserId_ID).value (Global.queryValue (drabeTroUserInfo.@AppUserId));
+						queryBuildDataSource ().addRange (Dynamics.AX.Application.SDSUserInfoEmailHistory.__k_AppUserId_ID).value (Global.queryValue (drabeTroUserInfo.@AppUserId));
 					}
 				}
 				finally {

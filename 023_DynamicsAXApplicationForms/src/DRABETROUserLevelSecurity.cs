@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application.Forms
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Dictionary<string, Stack<int>> cocCallStacks;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private Dynamics.AX.Application.DRABETROUserLevelSecurity _DRABETROUserLevelSecurity;
+    private Dynamics.AX.Application.SDSUserLevelSecurity _DRABETROUserLevelSecurity;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Query _DRABETROUserLevelSecurity_q;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -508,11 +508,11 @@ namespace Dynamics.AX.Application.Forms
         }
         if (this.userLevelSecurity.AllDepartments != NoYes.No)
         {
-          this.DRABETROUserLevelSecurity_ds.@object(Dynamics.AX.Application.DRABETROUserLevelSecurity.__k_Department_ID).enabled(false);
+          this.DRABETROUserLevelSecurity_ds.@object(Dynamics.AX.Application.SDSUserLevelSecurity.__k_Department_ID).enabled(false);
           this.userLevelSecurity.Department = 0L;
         }
         else
-          this.DRABETROUserLevelSecurity_ds.@object(Dynamics.AX.Application.DRABETROUserLevelSecurity.__k_Department_ID).enabled(true);
+          this.DRABETROUserLevelSecurity_ds.@object(Dynamics.AX.Application.SDSUserLevelSecurity.__k_Department_ID).enabled(true);
         if (DRABETROUserLevelSecurity.postHandler == null)
           return;
         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application.Forms
       }
     }
 
-    private Dynamics.AX.Application.DRABETROUserLevelSecurity userLevelSecurity
+    private Dynamics.AX.Application.SDSUserLevelSecurity userLevelSecurity
     {
       get
       {
@@ -632,8 +632,8 @@ namespace Dynamics.AX.Application.Forms
         {
           FormObjectSet formObjectSet = this.dataSource((object) "DRABETROUserLevelSecurity");
           if (formObjectSet == null)
-            return new Dynamics.AX.Application.DRABETROUserLevelSecurity();
-          this._DRABETROUserLevelSecurity = formObjectSet.cursor() as Dynamics.AX.Application.DRABETROUserLevelSecurity;
+            return new Dynamics.AX.Application.SDSUserLevelSecurity();
+          this._DRABETROUserLevelSecurity = formObjectSet.cursor() as Dynamics.AX.Application.SDSUserLevelSecurity;
         }
         return this._DRABETROUserLevelSecurity;
       }

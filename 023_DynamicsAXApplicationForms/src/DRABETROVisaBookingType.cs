@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource DRABETROVisaBookingType_ds;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DRABETROVisaBookingType _DRABETROVisaBookingType;
+        private Dynamics.AX.Application.SDSVisaBookingType _DRABETROVisaBookingType;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _DRABETROVisaBookingType_q;
@@ -179,15 +179,15 @@ namespace Dynamics.AX.Application.Forms
 
         #region explicit locals
         //<locDeclaration>
-        private Dynamics.AX.Application.DRABETROVisaBookingType DRABETROVisaBookingTypeRecord
+        private Dynamics.AX.Application.SDSVisaBookingType DRABETROVisaBookingTypeRecord
         {
             get
             {
                 if (_DRABETROVisaBookingType == null)
                 {
                     FormObjectSet tmpData = this.dataSource("DRABETROVisaBookingType");
-                    if (tmpData == null) return new Dynamics.AX.Application.DRABETROVisaBookingType();
-                    _DRABETROVisaBookingType = tmpData.cursor() as Dynamics.AX.Application.DRABETROVisaBookingType;
+                    if (tmpData == null) return new Dynamics.AX.Application.SDSVisaBookingType();
+                    _DRABETROVisaBookingType = tmpData.cursor() as Dynamics.AX.Application.SDSVisaBookingType;
                 }
                 return _DRABETROVisaBookingType;
             }

@@ -2183,16 +2183,16 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROVisa_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROVisa_MyRequest+RequestId::lookup", 448);
                     originalEnterPublisherScopeValue_lookup = ManagedSessionState.EnterPublisherScope("form:DRABETROVisa_MyRequest.lookup", 1, "Brivanor");
 
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
                     Query lookupQuery = new Query();
-                    QueryBuildDataSource requestDataSource = lookupQuery.addDataSource(DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
+                    QueryBuildDataSource requestDataSource = lookupQuery.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
                     // Only request ids of the same general nature as the current record are
                     // offered. For records on this form that nature is Visa.
-                    requestDataSource.addRange(DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.DRABETROGeneralRequestTrans.GeneralNature));
+                    requestDataSource.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue(form.DRABETROGeneralRequestTrans.GeneralNature));
                     ((SysTableLookupBase)sysTableLookup).parmQuery(lookupQuery);
-                    sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_RequestId_ID);
-                    sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_Description_ID);
-                    sysTableLookup.addLookupfield(DRABETROGeneralRequest.__k_GeneralNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally
@@ -2272,7 +2272,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROVisa_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROVisa_MyRequest+SendTo::lookup", 476);
                     originalEnterPublisherScopeValue_lookup = ManagedSessionState.EnterPublisherScope("form:DRABETROVisa_MyRequest.lookup", 1, "Brivanor");
 
-                    DRABETROReportSendTo.lookupSendTo(_formControl, form.DRABETROGeneralRequestTrans.RequestId);
+                    Dynamics.AX.Application.SDSReportSendTo.lookupSendTo(_formControl, form.DRABETROGeneralRequestTrans.RequestId);
                 }
                 finally
                 {
@@ -2287,13 +2287,13 @@ namespace Dynamics.AX.Application.Forms
             public override void modified()
             {
                 bool originalEnterPublisherScopeValue_modified = false;
-                DRABETROReportSendTo reportSendTo = null;
+                Dynamics.AX.Application.SDSReportSendTo reportSendTo = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROVisa_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROVisa_MyRequest+SendTo::modified", 489);
                     originalEnterPublisherScopeValue_modified = ManagedSessionState.EnterPublisherScope("form:DRABETROVisa_MyRequest.modified", 1, "Brivanor");
 
-                    reportSendTo = new DRABETROReportSendTo();
+                    reportSendTo = new Dynamics.AX.Application.SDSReportSendTo();
                     base.modified();
 
                     ((xpp.Common)reportSendTo).Find(reportSendTo.__tablehandle());
@@ -2303,7 +2303,7 @@ namespace Dynamics.AX.Application.Forms
                     // row matches, the buffer stays empty and SendToEn becomes an empty string.
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(reportSendTo, DRABETROReportSendTo.__k_DescriptionAr_ID),
+                            PredefinedFunctions.newFieldExpr(reportSendTo, Dynamics.AX.Application.SDSReportSendTo.__k_DescriptionAr_ID),
                             new valueNode(form.DRABETROGeneralRequestTrans.SendTo),
                             18),
                         reportSendTo);
@@ -2395,18 +2395,18 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup(FormControl _formControl, string _filterStr)
             {
                 bool originalEnterPublisherScopeValue_lookup = false;
-                DRABETROVisaBookingType bookingType = null;
+                SDSVisaBookingType bookingType = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROVisa_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROVisa_MyRequest+VisaExistID::lookup", 552);
                     originalEnterPublisherScopeValue_lookup = ManagedSessionState.EnterPublisherScope("form:DRABETROVisa_MyRequest.lookup", 1, "Brivanor");
 
-                    bookingType = new DRABETROVisaBookingType();
+                    bookingType = new SDSVisaBookingType();
                     ((xpp.Common)bookingType).Find(bookingType.__tablehandle());
                     ((xpp.Common)bookingType).FirstOnly();
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(bookingType, DRABETROVisaBookingType.__k_VisaBookingID_ID),
+                            PredefinedFunctions.newFieldExpr(bookingType, SDSVisaBookingType.__k_VisaBookingID_ID),
                             new valueNode(form.DRABETROGeneralRequestTrans.VisaBookingID),
                             18),
                         bookingType);
@@ -2418,16 +2418,16 @@ namespace Dynamics.AX.Application.Forms
                     // field.
                     if (TrueFalseHelper.TrueFalse(((xpp.Common)bookingType).RecId))
                     {
-                        SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROVisaExitType.__k_DRABETROVisaExitTypeId, _formControl);
+                        SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSVisaExitType.__k_SDSVisaExitTypeId, _formControl);
                         Query lookupQuery = new Query();
-                        QueryBuildDataSource exitTypeDataSource = lookupQuery.addDataSource(DRABETROVisaExitType.__k_DRABETROVisaExitTypeId);
-                        QueryBuildRange bookingTypeRange = exitTypeDataSource.addRange(DRABETROVisaExitType.__k_BookingType_ID);
+                        QueryBuildDataSource exitTypeDataSource = lookupQuery.addDataSource(Dynamics.AX.Application.SDSVisaExitType.__k_SDSVisaExitTypeId);
+                        QueryBuildRange bookingTypeRange = exitTypeDataSource.addRange(Dynamics.AX.Application.SDSVisaExitType.__k_BookingType_ID);
                         // The booking type's Description is wrapped as a "*text*" range value.
                         // This matches exit types whose BookingType contains the description
                         // anywhere, not only as an exact match. For example, a description of
                         // Single gives the range "*Single*".
                         bookingTypeRange.value(PredefinedFunctions.strfmt("*%1*", new object[] { bookingType.Description }));
-                        sysTableLookup.addLookupfield(DRABETROVisaExitType.__k_VisaExistID_ID);
+                        sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSVisaExitType.__k_VisaExistID_ID);
                         ((SysTableLookupBase)sysTableLookup).parmQuery(lookupQuery);
                         sysTableLookup.performFormLookup();
                     }
@@ -2484,18 +2484,18 @@ namespace Dynamics.AX.Application.Forms
             public override void lookup(FormControl _formControl, string _filterStr)
             {
                 bool originalEnterPublisherScopeValue_lookup = false;
-                DRABETROVisaBookingType bookingType = null;
+                SDSVisaBookingType bookingType = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROVisa_MyRequest.xpp", "Dynamics.AX.Application.Forms.DRABETROVisa_MyRequest+VisaPeriodID::lookup", 595);
                     originalEnterPublisherScopeValue_lookup = ManagedSessionState.EnterPublisherScope("form:DRABETROVisa_MyRequest.lookup", 1, "Brivanor");
 
-                    bookingType = new DRABETROVisaBookingType();
+                    bookingType = new SDSVisaBookingType();
                     ((xpp.Common)bookingType).Find(bookingType.__tablehandle());
                     ((xpp.Common)bookingType).FirstOnly();
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(bookingType, DRABETROVisaBookingType.__k_VisaBookingID_ID),
+                            PredefinedFunctions.newFieldExpr(bookingType, SDSVisaBookingType.__k_VisaBookingID_ID),
                             new valueNode(form.DRABETROGeneralRequestTrans.VisaBookingID),
                             18),
                         bookingType);

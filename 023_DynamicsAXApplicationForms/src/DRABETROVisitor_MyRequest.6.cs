@@ -608,23 +608,23 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROVisitor_MyRequest.xpp" ,"Dynamics.AX.Application.Forms.DRABETROVisitor_MyRequest+RequestId::lookup",308);
                     traceEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROVisitor_MyRequest.lookup" ,1 /*XppInjectionPoints*/, "Brivanor" );
-                    // The lookup reads DRABETROGeneralRequest and shows id, description and
+                    // The lookup reads SDSGeneralRequest and shows id, description and
                     // nature.
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId, _formControl);
 
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource queryBuildDataSource1 = null;
                     QueryBuildDataSource queryBuildDataSource = null;
 
-                    queryBuildDataSource1 = query.addDataSource(Dynamics.AX.Application.DRABETROGeneralRequest.__k_DRABETROGeneralRequestId);
+                    queryBuildDataSource1 = query.addDataSource(Dynamics.AX.Application.SDSGeneralRequest.__k_SDSGeneralRequestId);
 
                     // Only requests with the same nature as the current line are offered, which is
                     // Visitor for lines created here.
-                    queryBuildDataSource1.addRange(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue( form.DRABETROGeneralRequestTrans.GeneralNature));
+                    queryBuildDataSource1.addRange(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID).value(Global.queryValue( form.DRABETROGeneralRequestTrans.GeneralNature));
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_RequestId_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_Description_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROGeneralRequest.__k_GeneralNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_RequestId_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSGeneralRequest.__k_GeneralNature_ID);
                     sysTableLookup.performFormLookup();
                     return;
                 }

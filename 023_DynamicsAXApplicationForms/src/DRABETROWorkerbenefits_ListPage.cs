@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int FormRunClassId;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.DRABETROBenefitsInfo _DRABETROBenefitsInfo;
+        private Dynamics.AX.Application.SDSBenefitsInfo _DRABETROBenefitsInfo;
 
         public FormDataSource DRABETROBenefitsInfo_ds;
 
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.DRABETROBenefitsInfo DRABETROBenefitsInfo
+        private Dynamics.AX.Application.SDSBenefitsInfo SDSBenefitsInfo
         {
             get
             {
@@ -215,10 +215,10 @@ namespace Dynamics.AX.Application.Forms
                     );
                     if (_dsDRABETROBenefitsInfo == null)
                     {
-                        return new Dynamics.AX.Application.DRABETROBenefitsInfo();
+                        return new Dynamics.AX.Application.SDSBenefitsInfo();
                     }
                     _DRABETROBenefitsInfo =
-                        _dsDRABETROBenefitsInfo.cursor() as Dynamics.AX.Application.DRABETROBenefitsInfo;
+                        _dsDRABETROBenefitsInfo.cursor() as Dynamics.AX.Application.SDSBenefitsInfo;
                 }
                 return _DRABETROBenefitsInfo;
             }

@@ -62,8 +62,8 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup                  sysTableLookup;
                     Query                           query;
                     QueryBuildDataSource            queryBuildDataSource;
-                    Dynamics.AX.Application.DRABETROBenefitsInfo drabetroBenefitsInfo;
-                    drabetroBenefitsInfo                 = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    Dynamics.AX.Application.SDSBenefitsInfo drabetroBenefitsInfo;
+                    drabetroBenefitsInfo                 = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                     sysTableLookup                  = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
                     query                           = new Query();
                     queryBuildDataSource            = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
@@ -73,9 +73,9 @@ namespace Dynamics.AX.Application.Forms
 
                     // getGrade is called twice with the same arguments: once to test for an empty
                     // grade, and once to supply the range value.
-                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
                     {
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
                     }
                     else
                     {

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class SDSWorkerbanks_listpage : Microsoft.Dynamics.Ax.Xpp.FormRun
     {
-        private Dynamics.AX.Application.SDSBankInfo SDSBankInfo
+        private Dynamics.AX.Application.DRABETROBankInfo DRABETROBankInfo
         {
             get
             {
@@ -39,9 +39,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet ds = this.dataSource("SDSBankInfo");
                     if (ds == null)
                     {
-                        return new Dynamics.AX.Application.SDSBankInfo();
+                        return new Dynamics.AX.Application.DRABETROBankInfo();
                     }
-                    this._SDSBankInfo = ds.cursor() as Dynamics.AX.Application.SDSBankInfo;
+                    this._SDSBankInfo = ds.cursor() as Dynamics.AX.Application.DRABETROBankInfo;
                 }
                 return this._SDSBankInfo;
             }
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int clu;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        SDSBankInfo _SDSBankInfo;
+        DRABETROBankInfo _SDSBankInfo;
         public FormDataSource SDSBankInfo_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Query _SDSBankInfo_q;

@@ -61,16 +61,16 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup                  sysTableLookup;
                     Query                           query;
                     QueryBuildDataSource            queryBuildDataSource;
-                    Dynamics.AX.Application.DRABETROBenefitsInfo drabetroBenefitsInfo;
-                    drabetroBenefitsInfo                 = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    Dynamics.AX.Application.SDSBenefitsInfo drabetroBenefitsInfo;
+                    drabetroBenefitsInfo                 = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
 		            sysTableLookup  = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
 		            query           = new Query();
 		            queryBuildDataSource = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
 		            queryBuildDataSource.addGroupByField(MPGradeDestPerdiem.__k_City_ID);
 
-                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
                     {
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
                         // Cities are limited to the country chosen in FromDestination, so that
                         // field should be filled first. An empty FromDestination gives a range
                         // with an empty value.

@@ -62,8 +62,8 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup                      sysTableLookup;
                     Query                               query;
                     QueryBuildDataSource                queryBuildDataSource;
-                    Dynamics.AX.Application.DRABETROBenefitsInfo drabetroBenefitsInfo;
-                    drabetroBenefitsInfo         = Dynamics.AX.Application.DRABETROBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
+                    Dynamics.AX.Application.SDSBenefitsInfo drabetroBenefitsInfo;
+                    drabetroBenefitsInfo         = Dynamics.AX.Application.SDSBenefitsInfo.find(form.DRABETROBusinessTripRequest.Worker);
                     sysTableLookup          = SysTableLookup.newParameters(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId, _formControl);
                     query                   = new Query();
                     queryBuildDataSource    = query.addDataSource(MPGradeDestPerdiem.__k_MPGradeDestPerdiemId);
@@ -71,9 +71,9 @@ namespace Dynamics.AX.Application.Forms
 
                     // The grade is looked up for the request's worker, so requests filed on behalf
                     // of others use that person's grade.
-                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
+                    if (!string.IsNullOrEmpty(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo)))
                     {
-                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.DRABETROBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
+                        queryBuildDataSource.addRange(MPGradeDestPerdiem.__k_MPGradeId_ID).value(Dynamics.AX.Application.SDSBenefitsInfo.getGrade(form.DRABETROBusinessTripRequest.Worker, drabetroBenefitsInfo));
                     }
                     else
                     {

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application.Forms
                 Query query;
                 QueryBuildDataSource queryBuildDataSource;
                 Dynamics.AX.Application.SDSLeaveSetup sDSLeaveSetup;
-                SDSLeaveSetupTmp sDSLeaveSetupTmp;
+                DRABETROLeaveSetupTmp sDSLeaveSetupTmp;
                 MPWorkerAllowedLeaves mPWorkerAllowedLeaves = null;
 
                 try
@@ -35,11 +35,11 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSRemoteWork_MyRequest.xpp", "Dynamics.AX.Application.Forms.SDSRemoteWork_MyRequest+LeaveTypeId::lookup", 720u);
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:SDSRemoteWork_MyRequest.lookup", 1, "Brivanor");
 
-                    sysTableLookup = SysTableLookup.newParameters(SDSLeaveSetupTmp.__k_SDSLeaveSetupTmpId, _formControl);
+                    sysTableLookup = SysTableLookup.newParameters(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId, _formControl);
                     query = new Query();
                     queryBuildDataSource = null;
                     sDSLeaveSetup = new Dynamics.AX.Application.SDSLeaveSetup();
-                    sDSLeaveSetupTmp = new SDSLeaveSetupTmp();
+                    sDSLeaveSetupTmp = new DRABETROLeaveSetupTmp();
                     // The temporary buffer starts with a null cursor and is filled row by row
                     // below before it is handed to the lookup.
                     sDSLeaveSetupTmp.SetNullCursor();
@@ -140,13 +140,13 @@ namespace Dynamics.AX.Application.Forms
                     }
                     // The query points at the temporary table; its rows come from the buffer
                     // passed to parmTmpBuffer, not from the database.
-                    queryBuildDataSource = query.addDataSource(SDSLeaveSetupTmp.__k_SDSLeaveSetupTmpId);
+                    queryBuildDataSource = query.addDataSource(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId);
                     // LeaveTypeId is the return field, so the chosen row writes its id back to the
                     // control.
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_LeaveTypeId_ID, true);
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_Description_ID);
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_TranslatedText_ID);
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_LeaveCategory_ID);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_LeaveTypeId_ID, true);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_Description_ID);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_TranslatedText_ID);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_LeaveCategory_ID);
                     sysTableLookup.parmQuery(query);
                     sysTableLookup.parmTmpBuffer(sDSLeaveSetupTmp);
                     sysTableLookup.performFormLookup();

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _HcmPersonIdentificationNumber_qr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MELRATORManagerLineReportingPositionsView _MELRATORManagerLineReportingPositionsView;
+        private MPManagerLineReportingPositionsView _MELRATORManagerLineReportingPositionsView;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MELRATORManagerLineReportingPositionsView_q;
@@ -1333,7 +1333,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private MELRATORManagerLineReportingPositionsView MELRATORManagerLineReportingPositionsView
+        private MPManagerLineReportingPositionsView MPManagerLineReportingPositionsView
         {
             get
             {
@@ -1342,9 +1342,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = dataSource("MELRATORManagerLineReportingPositionsView");
                     if (formObjectSet == null)
                     {
-                        return new MELRATORManagerLineReportingPositionsView();
+                        return new MPManagerLineReportingPositionsView();
                     }
-                    _MELRATORManagerLineReportingPositionsView = (formObjectSet.cursor() as MELRATORManagerLineReportingPositionsView);
+                    _MELRATORManagerLineReportingPositionsView = (formObjectSet.cursor() as MPManagerLineReportingPositionsView);
                 }
                 return _MELRATORManagerLineReportingPositionsView;
             }
@@ -2405,9 +2405,9 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MELRATORWorkerBasicDetailsListPage.xpp", "Dynamics.AX.Application.Forms.MELRATORWorkerBasicDetailsListPage+MELRATORManagerLineReportingPositionsView::init", 395u);
                     managedSessionEventListenerEntered = ManagedSessionState.EnterPublisherScope("form:MELRATORWorkerBasicDetailsListPage.init", 1, "Brivanor");
                     base.init();
-                    queryBuildDataSource().addLink(MELRATORWorkerBasicDetails.__k_Position_ID, MELRATORManagerLineReportingPositionsView.__k_ReportingPosition_ID);
+                    queryBuildDataSource().addLink(MELRATORWorkerBasicDetails.__k_Position_ID, MPManagerLineReportingPositionsView.__k_ReportingPosition_ID);
                     queryBuildDataSource().fetchMode(0);
-                    MELRATORManagerLineReportingPositionsView.applyAsOfDateTimeQueryRange(queryBuildDataSource(), DateTimeUtil.utcNow());
+                    MPManagerLineReportingPositionsView.applyAsOfDateTimeQueryRange(queryBuildDataSource(), DateTimeUtil.utcNow());
                 }
                 finally
                 {

@@ -53,7 +53,7 @@ public partial class MELRATORWorkerDiscussionScoreInquiry : FormRun, SysIFilterC
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)] private Query _HcmPersonIdentificationNumber_q;
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)] private QueryRun _HcmPersonIdentificationNumber_qr;
 
-    [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)] private MELRATORManagerLineReportingPositionsView _MELRATORManagerLineReportingPositionsView;
+    [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)] private MPManagerLineReportingPositionsView _MELRATORManagerLineReportingPositionsView;
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)] private Query _MELRATORManagerLineReportingPositionsView_q;
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)] private QueryRun _MELRATORManagerLineReportingPositionsView_qr;
 
@@ -1167,7 +1167,7 @@ internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtens
     private HcmPersonIdentificationNumber HcmPersonIdentificationNumber { get { if (_HcmPersonIdentificationNumber == null) { FormObjectSet dataSource = this.dataSource(@"HcmPersonIdentificationNumber"); if (dataSource == null) { return new HcmPersonIdentificationNumber(); } _HcmPersonIdentificationNumber = dataSource.cursor() as HcmPersonIdentificationNumber; } return _HcmPersonIdentificationNumber; } set { _HcmPersonIdentificationNumber = value; } }
     private Query HcmPersonIdentificationNumber_q { get { if (_HcmPersonIdentificationNumber_q == null) { _HcmPersonIdentificationNumber_q = ((FormDataSource) this.dataSource(@"HcmPersonIdentificationNumber")).query() as Query; } return _HcmPersonIdentificationNumber_q; } set { _HcmPersonIdentificationNumber_q = value; } }
     private QueryRun HcmPersonIdentificationNumber_qr { get { if (_HcmPersonIdentificationNumber_qr == null) { _HcmPersonIdentificationNumber_qr = ((FormDataSource) this.dataSource(@"HcmPersonIdentificationNumber")).queryRun() as QueryRun; } return _HcmPersonIdentificationNumber_qr; } set { _HcmPersonIdentificationNumber_qr = value; } }
-    private MELRATORManagerLineReportingPositionsView MELRATORManagerLineReportingPositionsView { get { if (_MELRATORManagerLineReportingPositionsView == null) { FormObjectSet dataSource = this.dataSource(@"MELRATORManagerLineReportingPositionsView"); if (dataSource == null) { return new MELRATORManagerLineReportingPositionsView(); } _MELRATORManagerLineReportingPositionsView = dataSource.cursor() as MELRATORManagerLineReportingPositionsView; } return _MELRATORManagerLineReportingPositionsView; } set { _MELRATORManagerLineReportingPositionsView = value; } }
+    private MPManagerLineReportingPositionsView MPManagerLineReportingPositionsView { get { if (_MELRATORManagerLineReportingPositionsView == null) { FormObjectSet dataSource = this.dataSource(@"MELRATORManagerLineReportingPositionsView"); if (dataSource == null) { return new MPManagerLineReportingPositionsView(); } _MELRATORManagerLineReportingPositionsView = dataSource.cursor() as MPManagerLineReportingPositionsView; } return _MELRATORManagerLineReportingPositionsView; } set { _MELRATORManagerLineReportingPositionsView = value; } }
     private Query MELRATORManagerLineReportingPositionsView_q { get { if (_MELRATORManagerLineReportingPositionsView_q == null) { _MELRATORManagerLineReportingPositionsView_q = ((FormDataSource) this.dataSource(@"MELRATORManagerLineReportingPositionsView")).query() as Query; } return _MELRATORManagerLineReportingPositionsView_q; } set { _MELRATORManagerLineReportingPositionsView_q = value; } }
     private QueryRun MELRATORManagerLineReportingPositionsView_qr { get { if (_MELRATORManagerLineReportingPositionsView_qr == null) { _MELRATORManagerLineReportingPositionsView_qr = ((FormDataSource) this.dataSource(@"MELRATORManagerLineReportingPositionsView")).queryRun() as QueryRun; } return _MELRATORManagerLineReportingPositionsView_qr; } set { _MELRATORManagerLineReportingPositionsView_qr = value; } }
     private DirPerson DirPersonBasicDetails { get { if (_DirPersonBasicDetails == null) { FormObjectSet dataSource = this.dataSource(@"DirPersonBasicDetails"); if (dataSource == null) { return new DirPerson(); } _DirPersonBasicDetails = dataSource.cursor() as DirPerson; } return _DirPersonBasicDetails; } set { _DirPersonBasicDetails = value; } }
@@ -1869,9 +1869,9 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(xppSourcePath + "AxForm_MELRATORWorkerDiscussionScoreInquiry.xpp", "Dynamics.AX.Application.Forms.MELRATORWorkerDiscussionScoreInquiry+MELRATORManagerLineReportingPositionsView::init", 406u);
                 publisherScope_IsEntered = ManagedSessionState.EnterPublisherScope(@"form:MELRATORWorkerDiscussionScoreInquiry.init", 1, @"Brivanor");
                 base.init();
-                this.queryBuildDataSource().addLink(Dynamics.AX.Application.MELRATORWorkerBasicDetails.__k_Position_ID, Dynamics.AX.Application.MELRATORManagerLineReportingPositionsView.__k_ReportingPosition_ID);
+                this.queryBuildDataSource().addLink(Dynamics.AX.Application.MELRATORWorkerBasicDetails.__k_Position_ID, Dynamics.AX.Application.MPManagerLineReportingPositionsView.__k_ReportingPosition_ID);
                 this.queryBuildDataSource().fetchMode(0);
-                Dynamics.AX.Application.MELRATORManagerLineReportingPositionsView.applyAsOfDateTimeQueryRange(this.queryBuildDataSource(), DateTimeUtil.utcNow());
+                Dynamics.AX.Application.MPManagerLineReportingPositionsView.applyAsOfDateTimeQueryRange(this.queryBuildDataSource(), DateTimeUtil.utcNow());
             }
             finally
             {

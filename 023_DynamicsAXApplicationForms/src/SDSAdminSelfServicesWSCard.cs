@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
             SDSEosRequest sDSEosRequest = null;
             SDSPeriodicRequestTrans sDSPeriodicRequestTrans = null;
             SDSUserInfo sDSUserInfo = null;
-            SDSUserDevice sDSUserDevice = null;
+            DRABETROUserDevice sDSUserDevice = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSAdminSelfServicesWSCard.xpp", "Dynamics.AX.Application.Forms.SDSAdminSelfServicesWSCard::onFilterChanged", 0x7e);
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                 sDSEosRequest = new SDSEosRequest();
                 sDSPeriodicRequestTrans = new SDSPeriodicRequestTrans();
                 sDSUserInfo = new SDSUserInfo();
-                sDSUserDevice = new SDSUserDevice();
+                sDSUserDevice = new DRABETROUserDevice();
                 decimal num = 0M;
                 if (EqualHelper.Equal(this.args().parmEnum(), SDSAdminSelfServicesAnalysisType_Values.LeaveRequest))
                 {
@@ -279,10 +279,10 @@ namespace Dynamics.AX.Application.Forms
                     sDSUserInfo.Join(0, sDSUserDevice, sDSUserInfo.__tablehandle());
                     SDSUserInfo userInfo3 = sDSUserInfo;
                     fieldExpr expr52 = PredefinedFunctions.newFieldExpr(userInfo3, (int) SDSUserInfo.__k_Worker_ID);
-                    SDSUserDevice device3 = sDSUserDevice;
-                    binNode node52 = PredefinedFunctions.newBinNode(expr52, PredefinedFunctions.newFieldExpr(device3, (int) SDSUserDevice.__k_Worker_ID), 0x12);
-                    SDSUserDevice device4 = sDSUserDevice;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node52, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(device4, (int) SDSUserDevice.__k_DevicePlatform_ID), new valueNode(2), 0x12), 13), sDSUserInfo);
+                    DRABETROUserDevice device3 = sDSUserDevice;
+                    binNode node52 = PredefinedFunctions.newBinNode(expr52, PredefinedFunctions.newFieldExpr(device3, (int) DRABETROUserDevice.__k_Worker_ID), 0x12);
+                    DRABETROUserDevice device4 = sDSUserDevice;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node52, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(device4, (int) DRABETROUserDevice.__k_DevicePlatform_ID), new valueNode(2), 0x12), 13), sDSUserInfo);
                     sDSUserDevice.EndFind();
                     this.deductionsValueControl.value((int) sDSUserDevice.RecId);
                 }
@@ -296,10 +296,10 @@ namespace Dynamics.AX.Application.Forms
                     sDSUserInfo.Join(0, sDSUserDevice, sDSUserInfo.__tablehandle());
                     SDSUserInfo info5 = sDSUserInfo;
                     fieldExpr expr51 = PredefinedFunctions.newFieldExpr(info5, (int) SDSUserInfo.__k_Worker_ID);
-                    SDSUserDevice device = sDSUserDevice;
-                    binNode node51 = PredefinedFunctions.newBinNode(expr51, PredefinedFunctions.newFieldExpr(device, (int) SDSUserDevice.__k_Worker_ID), 0x12);
-                    SDSUserDevice device2 = sDSUserDevice;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node51, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(device2, (int) SDSUserDevice.__k_DevicePlatform_ID), new valueNode(1), 0x12), 13), sDSUserInfo);
+                    DRABETROUserDevice device = sDSUserDevice;
+                    binNode node51 = PredefinedFunctions.newBinNode(expr51, PredefinedFunctions.newFieldExpr(device, (int) DRABETROUserDevice.__k_Worker_ID), 0x12);
+                    DRABETROUserDevice device2 = sDSUserDevice;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node51, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(device2, (int) DRABETROUserDevice.__k_DevicePlatform_ID), new valueNode(1), 0x12), 13), sDSUserInfo);
                     sDSUserDevice.EndFind();
                     this.deductionsValueControl.value((int) sDSUserDevice.RecId);
                 }

@@ -13,7 +13,7 @@ public partial class SDSAnnouncement : FormRun, MPIFilterMatrix
         /// resource node data for the five known emojis, or a packed symbol image reference for any
         /// other value, so the caller always receives image data.
         /// </summary>
-        public Object[] displayEmoji([In] SDSAnnouncementUserResponse _response)
+        public Object[] displayEmoji([In] DRABETROAnnouncementUserResponse _response)
         {
             // Starts as an empty container; every branch below overwrites it, so an empty
             // container is never returned.

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _SDSAnnouncementType_qr;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private SDSAnnouncementTypeUsers _SDSAnnouncementTypeUsers;
+        private DRABETROAnnouncementTypeUsers _SDSAnnouncementTypeUsers;
         public FormDataSource SDSAnnouncementTypeUsers_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _SDSAnnouncementTypeUsers_q;
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
         public MPBenefitPoliciesMatrixEligibleWorkersTmp dea()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _xppPrePostArgsInstance = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            SDSAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers = null;
+            DRABETROAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers = null;
             SDSAnnouncementTypeMatrix _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix = null;
             Dynamics.AX.Application.SDSAnnouncementType _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType = null;
             HcmEmployment _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment = null;
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application.Forms
                 MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmpFilter = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
                 MPBenefitPoliciesMatrixEligibleWorkersTmp _MPBenefitPoliciesMatrixEligibleWorkersTmp = new MPBenefitPoliciesMatrixEligibleWorkersTmp();
                 Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _currentDate = DateTimeUtil.utcNow();
-                _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers = new SDSAnnouncementTypeUsers();
+                _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers = new DRABETROAnnouncementTypeUsers();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeMatrix = new SDSAnnouncementTypeMatrix();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType = new Dynamics.AX.Application.SDSAnnouncementType();
                 _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmEmployment = new HcmEmployment();
@@ -247,13 +247,13 @@ namespace Dynamics.AX.Application.Forms
 
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers).Join(2, _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker, _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers.__tablehandle());
 
-                    SDSAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers;
+                    DRABETROAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers;
 
-                    Microsoft.Dynamics.Ax.Xpp.binNode _usersTypeNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1, SDSAnnouncementTypeUsers.__k_SDSAnnouncementType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType.RecId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode _usersTypeNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_1, DRABETROAnnouncementTypeUsers.__k_SDSAnnouncementType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementType.RecId), 18);
 
-                    SDSAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_2 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers;
+                    DRABETROAnnouncementTypeUsers _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_2 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers;
 
-                    Microsoft.Dynamics.Ax.Xpp.fieldExpr _targetWorkerExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_2, SDSAnnouncementTypeUsers.__k_TargetWorker_ID);
+                    Microsoft.Dynamics.Ax.Xpp.fieldExpr _targetWorkerExpr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_MPBenefitPoliciesMatrixEligibleWorkersTmp_SDSAnnouncementTypeUsers_2, DRABETROAnnouncementTypeUsers.__k_TargetWorker_ID);
 
                     HcmWorker _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker_2 = _MPBenefitPoliciesMatrixEligibleWorkersTmp_HcmWorker;
 
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
 
                 QueryRun queryRun = null;
                 HcmWorker _SDSAnnouncementType_HcmWorker = new HcmWorker();
-                SDSAnnouncementTypeUsers _SDSAnnouncementType_SDSAnnouncementTypeUsers = new SDSAnnouncementTypeUsers();
+                DRABETROAnnouncementTypeUsers _SDSAnnouncementType_SDSAnnouncementTypeUsers = new DRABETROAnnouncementTypeUsers();
 
                 SysOperationProgress progress = null;
                 queryRun = (QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new Args(null, query));
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSAnnouncementTypeUsers SDSAnnouncementTypeUsers
+        private DRABETROAnnouncementTypeUsers DRABETROAnnouncementTypeUsers
         {
             get
             {
@@ -681,9 +681,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet _formObjectSet = this.dataSource(@"SDSAnnouncementTypeUsers");
                     if (_formObjectSet == null)
                     {
-                        return new SDSAnnouncementTypeUsers();
+                        return new DRABETROAnnouncementTypeUsers();
                     }
-                    _SDSAnnouncementTypeUsers = _formObjectSet.cursor() as SDSAnnouncementTypeUsers;
+                    _SDSAnnouncementTypeUsers = _formObjectSet.cursor() as DRABETROAnnouncementTypeUsers;
                 }
                 return _SDSAnnouncementTypeUsers;
             }

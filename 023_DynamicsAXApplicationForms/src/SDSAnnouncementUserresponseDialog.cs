@@ -27,10 +27,10 @@ namespace Dynamics.AX.Application.Forms
         public QueryBuildDataSource responseDS;
         public QueryBuildRange responseDSIsReadRange;
 
-        public SDSAnnouncementUserResponse SDSAnnouncementUserResponse;
+        public DRABETROAnnouncementUserResponse DRABETROAnnouncementUserResponse;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSAnnouncement _SDSAnnouncement;
+        private Dynamics.AX.Application.DRABETROAnnouncement _SDSAnnouncement;
         public FormDataSource SDSAnnouncement_ds;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.SDSAnnouncementUserResponse = new SDSAnnouncementUserResponse();
+            this.DRABETROAnnouncementUserResponse = new DRABETROAnnouncementUserResponse();
         }
 
         public override int handle()
@@ -249,32 +249,32 @@ namespace Dynamics.AX.Application.Forms
                 heartButton.toggleValue(0);
                 happyButton.toggleValue(0);
                 unhappyButton.toggleValue(0);
-                if (this.SDSAnnouncementUserResponse.ResponseEmoji
+                if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
                     == SDSAnnouncementUserResponseEmoji.Like)
                 {
                     likeButton.toggleValue(1);
                 }
-                else if (this.SDSAnnouncementUserResponse.ResponseEmoji
+                else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
                          == SDSAnnouncementUserResponseEmoji.Dislike)
                 {
                     dislikeButton.toggleValue(1);
                 }
-                else if (this.SDSAnnouncementUserResponse.ResponseEmoji
+                else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
                          == SDSAnnouncementUserResponseEmoji.Heart)
                 {
                     heartButton.toggleValue(1);
                 }
-                else if (this.SDSAnnouncementUserResponse.ResponseEmoji
+                else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
                          == SDSAnnouncementUserResponseEmoji.Happy)
                 {
                     happyButton.toggleValue(1);
                 }
-                else if (this.SDSAnnouncementUserResponse.ResponseEmoji
+                else if (this.DRABETROAnnouncementUserResponse.ResponseEmoji
                          == SDSAnnouncementUserResponseEmoji.Unhappy)
                 {
                     unhappyButton.toggleValue(1);
                 }
-                commentsControl.text(this.SDSAnnouncementUserResponse.Comments);
+                commentsControl.text(this.DRABETROAnnouncementUserResponse.Comments);
                 if (toggleEmojiResponsePostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -402,9 +402,9 @@ namespace Dynamics.AX.Application.Forms
                     unhappyButton.toggleValue(1);
                 }
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(
-                    (Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse))
+                    (Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse))
                 {
-                    this.SDSAnnouncementUserResponse.ResponseEmoji = selectedEmoji;
+                    this.DRABETROAnnouncementUserResponse.ResponseEmoji = selectedEmoji;
                 }
                 if (updateToggleBtnValuePostHandler != null)
                 {
@@ -478,11 +478,11 @@ namespace Dynamics.AX.Application.Forms
                         setToggleBtnValuePreHandler(eventArgs);
                     }
                 }
-                likeButton.visible(this.SDSAnnouncement.LikeButtonValue == 1);
-                dislikeButton.visible(this.SDSAnnouncement.UnlikeButtonValue == 1);
-                heartButton.visible(this.SDSAnnouncement.HeartButtonValue == 1);
-                happyButton.visible(this.SDSAnnouncement.HappyButtonValue == 1);
-                unhappyButton.visible(this.SDSAnnouncement.UnhappyButtonValue == 1);
+                likeButton.visible(this.DRABETROAnnouncement.LikeButtonValue == 1);
+                dislikeButton.visible(this.DRABETROAnnouncement.UnlikeButtonValue == 1);
+                heartButton.visible(this.DRABETROAnnouncement.HeartButtonValue == 1);
+                happyButton.visible(this.DRABETROAnnouncement.HappyButtonValue == 1);
+                unhappyButton.visible(this.DRABETROAnnouncement.UnhappyButtonValue == 1);
                 if (setToggleBtnValuePostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -555,17 +555,17 @@ namespace Dynamics.AX.Application.Forms
                 formQuery = (Query)(new Query().VerifyKernelClass());
                 annoucementDS =
                     formQuery.addDataSource(
-                        Dynamics.AX.Application.SDSAnnouncement.__k_SDSAnnouncementId);
-                Dynamics.AX.Application.SDSAnnouncement announcement = new Dynamics.AX.Application.SDSAnnouncement();
+                        Dynamics.AX.Application.DRABETROAnnouncement.__k_DRABETROAnnouncementId);
+                Dynamics.AX.Application.DRABETROAnnouncement announcement = new Dynamics.AX.Application.DRABETROAnnouncement();
                 ((Microsoft.Dynamics.Ax.Xpp.Common)announcement).Search(announcement.__tablehandle());
-                Dynamics.AX.Application.SDSAnnouncement announcementField = announcement;
+                Dynamics.AX.Application.DRABETROAnnouncement announcementField = announcement;
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                     (Microsoft.Dynamics.Ax.Xpp.exprNode)
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(
                             (Microsoft.Dynamics.Ax.Xpp.Common)announcementField,
-                            Dynamics.AX.Application.SDSAnnouncement.__k_IsActive_ID),
+                            Dynamics.AX.Application.DRABETROAnnouncement.__k_IsActive_ID),
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 18),
                     (Microsoft.Dynamics.Ax.Xpp.Common)announcement);
@@ -581,17 +581,17 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 responseDS = annoucementDS.addDataSource(
-                    (object)Dynamics.AX.Application.SDSAnnouncementUserResponse.
-                    __k_SDSAnnouncementUserResponseId);
+                    (object)Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
+                    __k_DRABETROAnnouncementUserResponseId);
                 responseDS.relations(true);
                 responseDS.fetchMode(0);
                 responseDS.addRange(
-                              Dynamics.AX.Application.SDSAnnouncementUserResponse.
+                              Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
                               __k_Worker_ID).value(
                               Global.queryValue(
                                   (object)HcmWorkerLookup.currentWorker()));
                 responseDSIsReadRange = responseDS.addRange(
-                    Dynamics.AX.Application.SDSAnnouncementUserResponse.__k_IsRead_ID);
+                    Dynamics.AX.Application.DRABETROAnnouncementUserResponse.__k_IsRead_ID);
                 if (initQueryPostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -700,23 +700,23 @@ namespace Dynamics.AX.Application.Forms
                          "xppSource://Source/OBBEVIA\\AxForm_SDSAnnouncementUserResponseDialog.xpp",
                          "Dynamics.AX.Application.Forms.SDSAnnouncementUserResponseDialog::updateUserResponse",
                          157u);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse).Find(
-                    this.SDSAnnouncementUserResponse.__tablehandle());
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse).FirstOnly
+                ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse).Find(
+                    this.DRABETROAnnouncementUserResponse.__tablehandle());
+                ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse).FirstOnly
                     ();
-                SDSAnnouncementUserResponse announcementResponse = this.SDSAnnouncementUserResponse;
+                DRABETROAnnouncementUserResponse announcementResponse = this.DRABETROAnnouncementUserResponse;
                 Microsoft.Dynamics.Ax.Xpp.binNode announcementCondition =
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(
                             (Microsoft.Dynamics.Ax.Xpp.Common)announcementResponse,
-                            Dynamics.AX.Application.SDSAnnouncementUserResponse.
+                            Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
                             __k_SDSAnnouncement_ID),
                         (Microsoft.Dynamics.Ax.Xpp.exprNode)
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncement)
+                            ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncement)
                             .RecId), 18);
-                SDSAnnouncementUserResponse workerResponse = this.SDSAnnouncementUserResponse;
+                DRABETROAnnouncementUserResponse workerResponse = this.DRABETROAnnouncementUserResponse;
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
                     (Microsoft.Dynamics.Ax.Xpp.exprNode)
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
@@ -726,25 +726,25 @@ namespace Dynamics.AX.Application.Forms
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)
                             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(
                                 (Microsoft.Dynamics.Ax.Xpp.Common)workerResponse,
-                                Dynamics.AX.Application.SDSAnnouncementUserResponse.
+                                Dynamics.AX.Application.DRABETROAnnouncementUserResponse.
                                 __k_Worker_ID),
                             (Microsoft.Dynamics.Ax.Xpp.exprNode)
                             new Microsoft.Dynamics.Ax.Xpp.valueNode(
                                 HcmWorkerLookup.currentWorker()), 18), 13),
-                    (Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse).EndFind
+                    (Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse);
+                ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse).EndFind
                     ();
-                if (((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse)
+                if (((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse)
                     .RecId == 0L)
                 {
-                    this.SDSAnnouncementUserResponse.SDSAnnouncement =
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncement).RecId;
-                    this.SDSAnnouncementUserResponse.Worker = HcmWorkerLookup.currentWorker
+                    this.DRABETROAnnouncementUserResponse.DRABETROAnnouncement =
+                        ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncement).RecId;
+                    this.DRABETROAnnouncementUserResponse.Worker = HcmWorkerLookup.currentWorker
                         ();
-                    this.SDSAnnouncementUserResponse.ResponseDateTime =
+                    this.DRABETROAnnouncementUserResponse.ResponseDateTime =
                         DateTimeUtil.utcNow();
-                    this.SDSAnnouncementUserResponse.IsRead = Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse)
+                    this.DRABETROAnnouncementUserResponse.IsRead = Microsoft.Dynamics.Ax.Xpp.NoYes.Yes;
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse)
                         .Insert();
                 }
                 toggleEmojiResponse();
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application.Forms
                     dataObject =
                         (FormDataObject)(
                             SDSAnnouncement_ds.@object(
-                                Dynamics.AX.Application.SDSAnnouncement.__k_AllowedComment_ID
+                                Dynamics.AX.Application.DRABETROAnnouncement.__k_AllowedComment_ID
                             ));
                     if (dataObject != null)
                     {
@@ -793,7 +793,7 @@ namespace Dynamics.AX.Application.Forms
                     dataObject =
                         (FormDataObject)(
                             SDSAnnouncement_ds.@object(
-                                Dynamics.AX.Application.SDSAnnouncement.__k_AllowedEmotions_ID)
+                                Dynamics.AX.Application.DRABETROAnnouncement.__k_AllowedEmotions_ID)
                         );
                     if (dataObject != null)
                     {
@@ -803,8 +803,8 @@ namespace Dynamics.AX.Application.Forms
                         (FormDataObject)(
                             SDSAnnouncement_ds.@object(
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(
-                                    Dynamics.AX.Application.SDSAnnouncement.
-                                    __k_SDSAnnouncementId, "AllowedMember")));
+                                    Dynamics.AX.Application.DRABETROAnnouncement.
+                                    __k_DRABETROAnnouncementId, "AllowedMember")));
                     if (dataObject != null)
                     {
                         dataObject.allowEdit(false);
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application.Forms
                     dataObject =
                         (FormDataObject)(
                             SDSAnnouncement_ds.@object(
-                                Dynamics.AX.Application.SDSAnnouncement.__k_AnnouncementNo_ID));
+                                Dynamics.AX.Application.DRABETROAnnouncement.__k_AnnouncementNo_ID));
                     if (dataObject != null)
                     {
                         dataObject.allowEdit(false);
@@ -1028,7 +1028,7 @@ namespace Dynamics.AX.Application.Forms
             => Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(
                 typeof(SDSAnnouncementUserResponseDialog), (object)this);
 
-        private Dynamics.AX.Application.SDSAnnouncement SDSAnnouncement
+        private Dynamics.AX.Application.DRABETROAnnouncement DRABETROAnnouncement
         {
             get
             {
@@ -1037,10 +1037,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSourceObject = base.dataSource("SDSAnnouncement");
                     if (null == dataSourceObject)
                     {
-                        return new Dynamics.AX.Application.SDSAnnouncement();
+                        return new Dynamics.AX.Application.DRABETROAnnouncement();
                     }
                     _SDSAnnouncement =
-                        (object)dataSourceObject.cursor() as Dynamics.AX.Application.SDSAnnouncement;
+                        (object)dataSourceObject.cursor() as Dynamics.AX.Application.DRABETROAnnouncement;
                 }
                 return _SDSAnnouncement;
             }
@@ -1303,8 +1303,8 @@ namespace Dynamics.AX.Application.Forms
                     base.init();
                     bool calledWithAnnouncement;
                     if (!(element.args()
-                          .dataset() == Dynamics.AX.Application.SDSAnnouncement.
-                          __k_SDSAnnouncementId))
+                          .dataset() == Dynamics.AX.Application.DRABETROAnnouncement.
+                          __k_DRABETROAnnouncementId))
                     {
                         calledWithAnnouncement = false;
                     }
@@ -1322,8 +1322,8 @@ namespace Dynamics.AX.Application.Forms
                     if (calledWithAnnouncement)
                     {
                         QueryBuildRange recIdRange = query().dataSourceTable(
-                                                         Dynamics.AX.Application.SDSAnnouncement.
-                                                         __k_SDSAnnouncementId).addRange(65534);
+                                                         Dynamics.AX.Application.DRABETROAnnouncement.
+                                                         __k_DRABETROAnnouncementId).addRange(65534);
                         Microsoft.Dynamics.Ax.Xpp.Common
                             announcementRecord = element.args().@record();
                         if (announcementRecord == null)
@@ -1518,12 +1518,12 @@ namespace Dynamics.AX.Application.Forms
                     element.updateUserResponse();
                     form.AnnouncementEmojis1.visible(
                         Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(
-                            (int)(form.SDSAnnouncement.AllowedEmotions)));
+                            (int)(form.DRABETROAnnouncement.AllowedEmotions)));
                     form.UserCommentGroup.visible(
                         Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(
-                            (int)(form.SDSAnnouncement.AllowedComment)));
-                    if (form.SDSAnnouncement.AllowedEmotions == Microsoft.Dynamics.Ax.Xpp.NoYes.No
-                        && form.SDSAnnouncement.AllowedComment == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                            (int)(form.DRABETROAnnouncement.AllowedComment)));
+                    if (form.DRABETROAnnouncement.AllowedEmotions == Microsoft.Dynamics.Ax.Xpp.NoYes.No
+                        && form.DRABETROAnnouncement.AllowedComment == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                     {
                         form.okButton.text(
                             Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS",
@@ -1762,14 +1762,14 @@ namespace Dynamics.AX.Application.Forms
                                                               Dynamics.AX.Application.DocuRef.
                                                               __k_RefTableId_ID).value(
                         Global.queryValue((object)
-                                          Dynamics.AX.Application.SDSAnnouncement.
-                                          __k_SDSAnnouncementId));
+                                          Dynamics.AX.Application.DRABETROAnnouncement.
+                                          __k_DRABETROAnnouncementId));
                     SysQuery.findOrCreateRange(queryBuildDataSource(),
                                                               Dynamics.AX.Application.DocuRef.
                                                               __k_RefRecId_ID).value(
                         Global.queryValue((object)
                                           ((Microsoft.Dynamics.Ax.Xpp.Common)
-                                           form.SDSAnnouncement).RecId));
+                                           form.DRABETROAnnouncement).RecId));
                     base.executeQuery();
                 }
                 finally
@@ -2191,7 +2191,7 @@ namespace Dynamics.AX.Application.Forms
                                  "form:SDSAnnouncementUserResponseDialog.modified", 1,
                                  "Brivanor");
                     bool isModified = base.modified();
-                    form.SDSAnnouncementUserResponse.Comments =
+                    form.DRABETROAnnouncementUserResponse.Comments =
                         Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.text(),
                                                                                   "Notes");
                     result = isModified;
@@ -2334,7 +2334,7 @@ namespace Dynamics.AX.Application.Forms
                                  "form:SDSAnnouncementUserResponseDialog.clicked", 1,
                                  "Brivanor");
                     string uploadedFile = DocumentFileHelper.getDocumentFromUser(
-                        (Microsoft.Dynamics.Ax.Xpp.Common)form.SDSAnnouncement, "",
+                        (Microsoft.Dynamics.Ax.Xpp.Common)form.DRABETROAnnouncement, "",
                         (DocumentUploadStyle)1);
                     if (!string.IsNullOrEmpty(uploadedFile))
                     {
@@ -2690,13 +2690,13 @@ namespace Dynamics.AX.Application.Forms
                                  "Brivanor");
                     base.clicked();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(
-                        (Microsoft.Dynamics.Ax.Xpp.Common)form.SDSAnnouncementUserResponse)
+                        (Microsoft.Dynamics.Ax.Xpp.Common)form.DRABETROAnnouncementUserResponse)
                     )
                     {
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)form.SDSAnnouncementUserResponse)
+                        ((Microsoft.Dynamics.Ax.Xpp.Common)form.DRABETROAnnouncementUserResponse)
                             .selectForUpdate(true);
-                        ((Microsoft.Dynamics.Ax.Xpp.Common)form.SDSAnnouncementUserResponse)
+                        ((Microsoft.Dynamics.Ax.Xpp.Common)form.DRABETROAnnouncementUserResponse)
                             .Update();
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                         Microsoft.Dynamics.Ax.Xpp.XppObjectBase

@@ -9,28 +9,28 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int csg;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSDependentInfo _SDSDependentInfo;
-        private Dynamics.AX.Application.SDSDependentInfo SDSDependentInfoRecord
+        private Dynamics.AX.Application.DRABETRODependentInfo _SDSDependentInfo;
+        private Dynamics.AX.Application.DRABETRODependentInfo SDSDependentInfoRecord
         {
             get
             {
-                Dynamics.AX.Application.SDSDependentInfo result;
-                if ((Dynamics.AX.Application.SDSDependentInfo)this._SDSDependentInfo == null)
+                Dynamics.AX.Application.DRABETRODependentInfo result;
+                if ((Dynamics.AX.Application.DRABETRODependentInfo)this._SDSDependentInfo == null)
                 {
                     FormObjectSet formObjectSet = (FormObjectSet)base.dataSource("SDSDependentInfo");
                     if ((FormObjectSet)formObjectSet == null)
                     {
-                        result = new Dynamics.AX.Application.SDSDependentInfo();
+                        result = new Dynamics.AX.Application.DRABETRODependentInfo();
                         return result;
                     }
-                    this._SDSDependentInfo = ((FormDataSource)formObjectSet).cursor() as Dynamics.AX.Application.SDSDependentInfo;
+                    this._SDSDependentInfo = ((FormDataSource)formObjectSet).cursor() as Dynamics.AX.Application.DRABETRODependentInfo;
                 }
                 result = this._SDSDependentInfo;
                 return result;
             }
             set
             {
-                Dynamics.AX.Application.SDSDependentInfo sDSDependentInfo = value;
+                Dynamics.AX.Application.DRABETRODependentInfo sDSDependentInfo = value;
                 this._SDSDependentInfo = sDSDependentInfo;
             }
         }

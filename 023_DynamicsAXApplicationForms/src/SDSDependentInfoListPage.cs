@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]public static readonly int classId;
 
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private Dynamics.AX.Application.SDSDependentInfo _SDSDependentInfo;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private Dynamics.AX.Application.DRABETRODependentInfo _SDSDependentInfo;
 		public FormDataSource SDSDependentInfo_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private Query _SDSDependentInfo_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private QueryRun _SDSDependentInfo_qr;
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application.Forms
 		#region Init Datasource
 		
 
-		private Dynamics.AX.Application.SDSDependentInfo SDSDependentInfo
+		private Dynamics.AX.Application.DRABETRODependentInfo DRABETRODependentInfo
 		{
 			get
 			{
@@ -264,9 +264,9 @@ namespace Dynamics.AX.Application.Forms
 					var @_FormObjectSet = this.dataSource(@"SDSDependentInfo");
 					if(@_FormObjectSet == null)
 					{
-						 return new Dynamics.AX.Application.SDSDependentInfo();
+						 return new Dynamics.AX.Application.DRABETRODependentInfo();
 					}
-					_SDSDependentInfo = @_FormObjectSet.cursor() as Dynamics.AX.Application.SDSDependentInfo;
+					_SDSDependentInfo = @_FormObjectSet.cursor() as Dynamics.AX.Application.DRABETRODependentInfo;
 				}
 				return _SDSDependentInfo;
 			}set

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
                         ImportedPre(prePostArgs);
                     }
                 }
-                result = Dynamics.AX.Application.SDSDependentInfo.imported();
+                result = Dynamics.AX.Application.DRABETRODependentInfo.imported();
                 if (ImportedPost != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

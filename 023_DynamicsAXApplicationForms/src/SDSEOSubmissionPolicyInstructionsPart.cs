@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _SDSEosSetup_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSPolicies _SDSPolicies;
+		private DRABETROPolicies _SDSPolicies;
 		public FormDataSource SDSPolicies_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _SDSPolicies_q;
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private SDSPolicies SDSPolicies
+		private DRABETROPolicies DRABETROPolicies
 		{
 			get
 			{
@@ -229,9 +229,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = (FormObjectSet)(base.dataSource("SDSPolicies"));
 					if (formObjectSet == null)
 					{
-						return new SDSPolicies();
+						return new DRABETROPolicies();
 					}
-					this._SDSPolicies = formObjectSet.cursor() as SDSPolicies;
+					this._SDSPolicies = formObjectSet.cursor() as DRABETROPolicies;
 				}
 				return this._SDSPolicies;
 			}

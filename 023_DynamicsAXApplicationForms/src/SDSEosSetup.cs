@@ -499,14 +499,14 @@ namespace Dynamics.AX.Application.Forms
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSEosSetup.xpp", "Dynamics.AX.Application.Forms.SDSEosSetup+PolicyCode::lookup", 81u);
 					managedScopePublished = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSEosSetup.lookup", 1, "Brivanor");
-					SysTableLookup val = SysTableLookup.newParameters(SDSPolicies.__k_SDSPoliciesId, (FormControl)(object)_formControl);
+					SysTableLookup val = SysTableLookup.newParameters(DRABETROPolicies.__k_DRABETROPoliciesId, (FormControl)(object)_formControl);
 					Query query = (Query)(object)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Query()).VerifyKernelClass();
-					QueryBuildDataSource queryBuildDataSource = query.addDataSource(SDSPolicies.__k_SDSPoliciesId);
-					((QueryBuildDataSource)queryBuildDataSource).addRange(SDSPolicies.__k_PolicyNature_ID).value(Global.@queryValue((object)SDSPolicyNature.EndOfService));
+					QueryBuildDataSource queryBuildDataSource = query.addDataSource(DRABETROPolicies.__k_DRABETROPoliciesId);
+					((QueryBuildDataSource)queryBuildDataSource).addRange(DRABETROPolicies.__k_PolicyNature_ID).value(Global.@queryValue((object)SDSPolicyNature.EndOfService));
 					((SysTableLookupBase)val).parmQuery(query);
-					((SysTableLookupBase)val).addLookupfield(SDSPolicies.__k_PolicyCode_ID);
-					((SysTableLookupBase)val).addLookupfield(SDSPolicies.__k_PolicyNature_ID);
-					((SysTableLookupBase)val).addLookupfield(SDSPolicies.__k_ViewOnApp_ID);
+					((SysTableLookupBase)val).addLookupfield(DRABETROPolicies.__k_PolicyCode_ID);
+					((SysTableLookupBase)val).addLookupfield(DRABETROPolicies.__k_PolicyNature_ID);
+					((SysTableLookupBase)val).addLookupfield(DRABETROPolicies.__k_ViewOnApp_ID);
 					((SysTableLookupBase)val).performFormLookup();
 				}
 				finally

@@ -1,6 +1,6 @@
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
-using ExcuseSetupTable = Dynamics.AX.Application.SDSExcuseSetup;
+using ExcuseSetupTable = Dynamics.AX.Application.DRABETROExcuseSetup;
 
 namespace Dynamics.AX.Application.Forms
 {
@@ -371,15 +371,15 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSPolicies.__k_SDSPoliciesId, _formControl);
+                SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROPolicies.__k_DRABETROPoliciesId, _formControl);
                 Query query = new Query();
-                QueryBuildDataSource queryBuildDataSource = query.addDataSource(SDSPolicies.__k_SDSPoliciesId);
+                QueryBuildDataSource queryBuildDataSource = query.addDataSource(DRABETROPolicies.__k_DRABETROPoliciesId);
                 // Offers only policies whose nature is Excuse.
-                queryBuildDataSource.addRange(SDSPolicies.__k_PolicyNature_ID).value(Global.queryValue(SDSPolicyNature.Excuse));
+                queryBuildDataSource.addRange(DRABETROPolicies.__k_PolicyNature_ID).value(Global.queryValue(SDSPolicyNature.Excuse));
                 sysTableLookup.parmQuery(query);
-                sysTableLookup.addLookupfield(SDSPolicies.__k_PolicyCode_ID);
-                sysTableLookup.addLookupfield(SDSPolicies.__k_PolicyNature_ID);
-                sysTableLookup.addLookupfield(SDSPolicies.__k_ViewOnApp_ID);
+                sysTableLookup.addLookupfield(DRABETROPolicies.__k_PolicyCode_ID);
+                sysTableLookup.addLookupfield(DRABETROPolicies.__k_PolicyNature_ID);
+                sysTableLookup.addLookupfield(DRABETROPolicies.__k_ViewOnApp_ID);
                 sysTableLookup.performFormLookup();
             }
         }

@@ -1437,7 +1437,7 @@ namespace Dynamics.AX.Application.Forms
                     form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_OnBehalfOf_ID).visible((SDSParameters.find().RequestOnBehalfOf != NoYes.No) ? (form.teamMembers > 1) : false);
                     form.SDSExcuseRequest_ds.@object(SDSExcuseRequest.__k_IsCompensatory_ID).visible((form.SDSExcuseRequest.ExcuseNature != SDSExcuseNature.OverTime) ? (form.SDSExcuseRequest.ExcuseNature == SDSExcuseNature.Excuse) : true);
                     form.CompensationTab.visible(CastHelper.ToBoolean((int)form.SDSExcuseRequest.IsCompensatory));
-                    SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(form.SDSExcuseRequest.ExcuseId);
+                    DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(form.SDSExcuseRequest.ExcuseId);
                     MPAttendanceSummary attSumRec = MPAttendanceSummary.findAttSumByWorkerDate(form.SDSExcuseRequest.Worker, form.SDSExcuseRequest.TransDate);
                     if (TrueFalseHelper.TrueFalse((Common)excuseSetup) ? form.SDSExcuseRequest.allowEdit() : false)
                     {
@@ -1688,23 +1688,23 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSExcuse_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.SDSExcuse_MyRequestV2+ExcuseId::lookup", 602u);
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSExcuse_MyRequestV2.lookup", 1, "Brivanor");
-                    SysTableLookup lookup = SysTableLookup.newParameters(SDSExcuseSetup.__k_SDSExcuseSetupId, _formControl);
+                    SysTableLookup lookup = SysTableLookup.newParameters(DRABETROExcuseSetup.__k_DRABETROExcuseSetupId, _formControl);
                     Query query = (Query)((XppObjectBase)new Query()).VerifyKernelClass();
                     QueryBuildDataSource qbd = null;
                     QueryBuildRange qbr = null;
                     QueryBuildRange qbr2 = null;
-                    qbd = query.addDataSource(SDSExcuseSetup.__k_SDSExcuseSetupId);
-                    qbd.addRange(SDSExcuseSetup.__k_InActive_ID).value(Global.queryValue((object)NoYes.No));
-                    qbr = qbd.addRange(SDSExcuseSetup.__k_ExcuseNature_ID);
+                    qbd = query.addDataSource(DRABETROExcuseSetup.__k_DRABETROExcuseSetupId);
+                    qbd.addRange(DRABETROExcuseSetup.__k_InActive_ID).value(Global.queryValue((object)NoYes.No));
+                    qbr = qbd.addRange(DRABETROExcuseSetup.__k_ExcuseNature_ID);
                     qbr.value(Global.queryValue((object)form.SDSExcuseRequest.ExcuseNature));
                     qbr.status((int)RangeStatus.Hidden);
-                    qbr2 = qbd.addRange(SDSExcuseSetup.__k_TimeCorrection_ID);
+                    qbr2 = qbd.addRange(DRABETROExcuseSetup.__k_TimeCorrection_ID);
                     qbr2.value(Global.queryValue((object)NoYes.No));
                     qbr2.status((int)RangeStatus.Hidden);
                     ((SysTableLookupBase)lookup).parmQuery(query);
-                    lookup.addLookupfield(SDSExcuseSetup.__k_ExcuseId_ID);
-                    lookup.addLookupfield(SDSExcuseSetup.__k_Description_ID);
-                    lookup.addLookupfield(SDSExcuseSetup.__k_ExcuseNature_ID);
+                    lookup.addLookupfield(DRABETROExcuseSetup.__k_ExcuseId_ID);
+                    lookup.addLookupfield(DRABETROExcuseSetup.__k_Description_ID);
+                    lookup.addLookupfield(DRABETROExcuseSetup.__k_ExcuseNature_ID);
                     lookup.performFormLookup();
                 }
                 finally
@@ -1740,7 +1740,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override bool validate()
             {
-                SDSExcuseSetup excuseSetup = default(SDSExcuseSetup);
+                DRABETROExcuseSetup excuseSetup = default(DRABETROExcuseSetup);
                 bool publisherScope = false;
                 bool result;
                 try
@@ -1749,14 +1749,14 @@ namespace Dynamics.AX.Application.Forms
                     publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSExcuse_MyRequestV2.validate", 1, "Brivanor");
                     bool ret = false;
                     ret = base.validate();
-                    excuseSetup = new SDSExcuseSetup();
+                    excuseSetup = new DRABETROExcuseSetup();
                     result = ret;
                     if (!string.IsNullOrEmpty(form.SDSExcuseRequest.ExcuseId))
                     {
                         ((Common)excuseSetup).Find(excuseSetup.__tablehandle());
                         ((Common)excuseSetup).FirstOnly();
-                        SDSExcuseSetup excuseSetUp = excuseSetup;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common)excuseSetUp, SDSExcuseSetup.__k_ExcuseId_ID), new valueNode(form.SDSExcuseRequest.ExcuseId), 18), (Common)excuseSetup);
+                        DRABETROExcuseSetup excuseSetUp = excuseSetup;
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr((Common)excuseSetUp, DRABETROExcuseSetup.__k_ExcuseId_ID), new valueNode(form.SDSExcuseRequest.ExcuseId), 18), (Common)excuseSetup);
                         ((Common)excuseSetup).EndFind();
                         if (TrueFalseHelper.TrueFalse((Common)excuseSetup) ? (excuseSetup.ExcuseNature != form.SDSExcuseRequest.ExcuseNature) : true)
                         {

@@ -884,16 +884,16 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSGeneralRequest.xpp", "Dynamics.AX.Application.Forms.SDSGeneralRequest+PolicyCode::lookup", 199);
                     __esetting = ManagedSessionState.EnterPublisherScope("form:SDSGeneralRequest.lookup", 1, "Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSPolicies.__k_SDSPoliciesId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROPolicies.__k_DRABETROPoliciesId, _formControl);
                     Query _query = (Query)new Query().VerifyKernelClass();
 
                     QueryBuildDataSource queryBuildDataSource;
-                    queryBuildDataSource = _query.addDataSource(Dynamics.AX.Application.SDSPolicies.__k_SDSPoliciesId);
-                    queryBuildDataSource.addRange(Dynamics.AX.Application.SDSPolicies.__k_PolicyNature_ID).value(Global.queryValue(Dynamics.AX.Application.SDSPolicyNature.Exclusion));
+                    queryBuildDataSource = _query.addDataSource(Dynamics.AX.Application.DRABETROPolicies.__k_DRABETROPoliciesId);
+                    queryBuildDataSource.addRange(Dynamics.AX.Application.DRABETROPolicies.__k_PolicyNature_ID).value(Global.queryValue(Dynamics.AX.Application.SDSPolicyNature.Exclusion));
                     sysTableLookup.parmQuery(_query);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSPolicies.__k_PolicyCode_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSPolicies.__k_PolicyNature_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSPolicies.__k_ViewOnApp_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROPolicies.__k_PolicyCode_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROPolicies.__k_PolicyNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROPolicies.__k_ViewOnApp_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

@@ -240,14 +240,14 @@ namespace Dynamics.AX.Application.Forms
                 // gets the same warning as for exit types.
                 if (type.RecId != 0)
                 {
-                    sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSVisaPeriods.__k_SDSVisaPeriodsId, _formControl);
+                    sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROVisaPeriods.__k_DRABETROVisaPeriodsId, _formControl);
 
-                    qbds = query.addDataSource(Dynamics.AX.Application.SDSVisaPeriods.__k_SDSVisaPeriodsId);
-                    qbr = qbds.addRange(Dynamics.AX.Application.SDSVisaPeriods.__k_BookingType_ID);
+                    qbds = query.addDataSource(Dynamics.AX.Application.DRABETROVisaPeriods.__k_DRABETROVisaPeriodsId);
+                    qbr = qbds.addRange(Dynamics.AX.Application.DRABETROVisaPeriods.__k_BookingType_ID);
                     // This uses the same wildcard match on the booking type description as the
                     // exit-type lookup.
                     qbr.value(PredefinedFunctions.strfmt("*%1*", new object[] { type.Description }));
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSVisaPeriods.__k_VisaPeriodID_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROVisaPeriods.__k_VisaPeriodID_ID);
 
                     sysTableLookup.parmQuery(query);
 

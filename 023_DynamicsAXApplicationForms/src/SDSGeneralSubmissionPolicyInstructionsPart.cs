@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _SDSGeneralRequest_qr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSPolicies _SDSPolicies;
+        private DRABETROPolicies _SDSPolicies;
 
         public FormDataSource SDSPolicies_ds;
 
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSPolicies SDSPolicies
+        private DRABETROPolicies DRABETROPolicies
         {
             get
             {
@@ -260,9 +260,9 @@ namespace Dynamics.AX.Application.Forms
                     _ds = dataSource(@"SDSPolicies");
                     if (_ds == null)
                     {
-                        return new SDSPolicies();
+                        return new DRABETROPolicies();
                     }
-                    _SDSPolicies = _ds.cursor() as SDSPolicies;
+                    _SDSPolicies = _ds.cursor() as DRABETROPolicies;
                 }
                 return _SDSPolicies;
             }

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int ClassId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSIdentificationInfo _SDSIdentificationInfo;
+        private Dynamics.AX.Application.DRABETROIdentificationInfo _SDSIdentificationInfo;
         public FormDataSource SDSIdentificationInfo_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _SDSIdentificationInfo_q;
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.SDSIdentificationInfo SDSIdentificationInfoRecord
+        private Dynamics.AX.Application.DRABETROIdentificationInfo SDSIdentificationInfoRecord
         {
             get
             {
@@ -177,10 +177,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSourceSet = this.dataSource((System.Object)"SDSIdentificationInfo");
                     if ((System.Object)dataSourceSet == null)
                     {
-                        return new Dynamics.AX.Application.SDSIdentificationInfo();
+                        return new Dynamics.AX.Application.DRABETROIdentificationInfo();
                     }
 
-                    _SDSIdentificationInfo = (System.Object)dataSourceSet.cursor() as Dynamics.AX.Application.SDSIdentificationInfo;
+                    _SDSIdentificationInfo = (System.Object)dataSourceSet.cursor() as Dynamics.AX.Application.DRABETROIdentificationInfo;
                 }
 
                 return _SDSIdentificationInfo;

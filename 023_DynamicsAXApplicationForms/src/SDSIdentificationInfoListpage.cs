@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
 		public static readonly int formRunClassId;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.SDSIdentificationInfo _SDSIdentificationInfo;
+		private Dynamics.AX.Application.DRABETROIdentificationInfo _SDSIdentificationInfo;
 
 		public FormDataSource SDSIdentificationInfo_ds;
 
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private Dynamics.AX.Application.SDSIdentificationInfo SDSIdentificationInfo
+		private Dynamics.AX.Application.DRABETROIdentificationInfo DRABETROIdentificationInfo
 		{
 			get
 			{
@@ -133,9 +133,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = dataSource("SDSIdentificationInfo");
 					if (formObjectSet == null)
 					{
-						return new Dynamics.AX.Application.SDSIdentificationInfo();
+						return new Dynamics.AX.Application.DRABETROIdentificationInfo();
 					}
-					_SDSIdentificationInfo = formObjectSet.cursor() as Dynamics.AX.Application.SDSIdentificationInfo;
+					_SDSIdentificationInfo = formObjectSet.cursor() as Dynamics.AX.Application.DRABETROIdentificationInfo;
 				}
 				return _SDSIdentificationInfo;
 			}

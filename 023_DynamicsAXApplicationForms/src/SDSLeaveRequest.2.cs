@@ -111,12 +111,12 @@ namespace Dynamics.AX.Application.Forms
                 {
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:SDSLeaveRequest.lookup", 1, "Brivanor");
 
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSLeaveSetupTmp.__k_SDSLeaveSetupTmpId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId, _formControl);
                     Query query = new Query();
                     QueryBuildDataSource queryBuildDataSource;
 
                     Dynamics.AX.Application.SDSLeaveSetup leaveSetup = new Dynamics.AX.Application.SDSLeaveSetup();
-                    SDSLeaveSetupTmp leaveSetupTmp = new SDSLeaveSetupTmp();
+                    DRABETROLeaveSetupTmp leaveSetupTmp = new DRABETROLeaveSetupTmp();
                     ((Common)leaveSetupTmp).SetNullCursor();
                     workerAllowedLeaves = new MPWorkerAllowedLeaves();
 
@@ -251,14 +251,14 @@ namespace Dynamics.AX.Application.Forms
 
                     // The query names only the temporary table. Its rows come from the buffer
                     // passed in below, not from the database.
-                    queryBuildDataSource = query.addDataSource(SDSLeaveSetupTmp.__k_SDSLeaveSetupTmpId);
+                    queryBuildDataSource = query.addDataSource(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId);
 
                     // The true flag marks LeaveTypeId as the value returned to the control when a
                     // row is picked.
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_LeaveTypeId_ID, true);
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_Description_ID);
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_TranslatedText_ID);
-                    sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_LeaveCategory_ID);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_LeaveTypeId_ID, true);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_Description_ID);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_TranslatedText_ID);
+                    sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_LeaveCategory_ID);
                     sysTableLookup.parmQuery(query);
                     // The buffer filled in the loop must be handed over, or the lookup would open
                     // on an empty table.

@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application.Forms
                 _SDSLeaveRequest_qr = value;
             }
         }
-        private SDSUnpostedLeaveRequest SDSUnpostedLeaveRequest
+        private DRABETROUnpostedLeaveRequest DRABETROUnpostedLeaveRequest
         {
             get
             {
@@ -148,10 +148,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet objset = dataSource(@"SDSUnpostedLeaveRequest");
                     if (objset == null)
                     {
-                        return new SDSUnpostedLeaveRequest();
+                        return new DRABETROUnpostedLeaveRequest();
                     }
 
-                    _SDSUnpostedLeaveRequest = objset.cursor() as SDSUnpostedLeaveRequest;
+                    _SDSUnpostedLeaveRequest = objset.cursor() as DRABETROUnpostedLeaveRequest;
                 }
 
                 return _SDSUnpostedLeaveRequest;
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application.Forms
                 _MPWFPendingNameTmp_qr = value;
             }
         }
-        private SDSWorkerLoanEquipmentsView SDSWorkerLoanEquipmentsView
+        private DRABETROWorkerLoanEquipmentsView DRABETROWorkerLoanEquipmentsView
         {
             get
             {
@@ -260,10 +260,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet objset = dataSource(@"SDSWorkerLoanEquipmentsView");
                     if (objset == null)
                     {
-                        return new SDSWorkerLoanEquipmentsView();
+                        return new DRABETROWorkerLoanEquipmentsView();
                     }
 
-                    _SDSWorkerLoanEquipmentsView = objset.cursor() as SDSWorkerLoanEquipmentsView;
+                    _SDSWorkerLoanEquipmentsView = objset.cursor() as DRABETROWorkerLoanEquipmentsView;
                 }
 
                 return _SDSWorkerLoanEquipmentsView;

@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.SDSWorkerLoanEquipmentsView SDSWorkerLoanEquipmentsView
+        private Dynamics.AX.Application.DRABETROWorkerLoanEquipmentsView DRABETROWorkerLoanEquipmentsView
         {
             get
             {
@@ -488,9 +488,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet tmpFormObjSetSDSWorkerLoanEquipmentsView = ((FormObjectSet)(this.dataSource(@"SDSWorkerLoanEquipmentsView")));
                     if (tmpFormObjSetSDSWorkerLoanEquipmentsView == null)
                     {
-                        return new SDSWorkerLoanEquipmentsView();
+                        return new DRABETROWorkerLoanEquipmentsView();
                     }
-                    _SDSWorkerLoanEquipmentsView = tmpFormObjSetSDSWorkerLoanEquipmentsView.cursor() as SDSWorkerLoanEquipmentsView;
+                    _SDSWorkerLoanEquipmentsView = tmpFormObjSetSDSWorkerLoanEquipmentsView.cursor() as DRABETROWorkerLoanEquipmentsView;
                 }
 
                 return _SDSWorkerLoanEquipmentsView;

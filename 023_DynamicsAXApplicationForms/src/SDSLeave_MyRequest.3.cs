@@ -16,10 +16,10 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSLeaveSetupTmp.__k_SDSLeaveSetupTmpId, _formControl);
+                SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId, _formControl);
                 Query query = new Query();
                 Dynamics.AX.Application.SDSLeaveSetup leaveSetup = new Dynamics.AX.Application.SDSLeaveSetup();
-                SDSLeaveSetupTmp leaveSetupTmp = new SDSLeaveSetupTmp();
+                DRABETROLeaveSetupTmp leaveSetupTmp = new DRABETROLeaveSetupTmp();
                 leaveSetupTmp.SetNullCursor();
                 MPWorkerAllowedLeaves workerAllowedLeaves = new MPWorkerAllowedLeaves();
 
@@ -103,11 +103,11 @@ namespace Dynamics.AX.Application.Forms
                     leaveSetupTmp.Insert();
                 }
 
-                query.addDataSource(SDSLeaveSetupTmp.__k_SDSLeaveSetupTmpId);
-                sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_LeaveTypeId_ID, true);
-                sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_Description_ID);
-                sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_TranslatedText_ID);
-                sysTableLookup.addLookupfield(SDSLeaveSetupTmp.__k_LeaveCategory_ID);
+                query.addDataSource(DRABETROLeaveSetupTmp.__k_DRABETROLeaveSetupTmpId);
+                sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_LeaveTypeId_ID, true);
+                sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_Description_ID);
+                sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_TranslatedText_ID);
+                sysTableLookup.addLookupfield(DRABETROLeaveSetupTmp.__k_LeaveCategory_ID);
                 sysTableLookup.parmQuery(query);
                 sysTableLookup.parmTmpBuffer(leaveSetupTmp);
                 sysTableLookup.performFormLookup();

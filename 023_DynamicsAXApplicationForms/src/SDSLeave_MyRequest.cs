@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _SDSDependentReqDetails_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSUnpostedLeaveRequest _SDSUnpostedLeaveRequest;
+		private DRABETROUnpostedLeaveRequest _SDSUnpostedLeaveRequest;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _SDSUnpostedLeaveRequest_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _MPWFPendingNameTmp_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSWorkerLoanEquipmentsView _SDSWorkerLoanEquipmentsView;
+		private DRABETROWorkerLoanEquipmentsView _SDSWorkerLoanEquipmentsView;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _SDSWorkerLoanEquipmentsView_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

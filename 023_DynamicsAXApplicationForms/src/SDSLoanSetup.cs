@@ -642,7 +642,7 @@ namespace Dynamics.AX.Application.Forms
                     
                     createdTracerScopeForFormPublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSLoanSetup.lookup", 1, "Brivanor");
                     
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSPolicies.__k_SDSPoliciesId,
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROPolicies.__k_DRABETROPoliciesId,
                         _formControl);
                     
                     
@@ -651,15 +651,15 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildDataSource queryBuildDataSource = null;
                 
                     queryBuildDataSource =
-                        query.addDataSource(SDSPolicies.__k_SDSPoliciesId);
+                        query.addDataSource(DRABETROPolicies.__k_DRABETROPoliciesId);
                 
-                    queryBuildDataSource.addRange(Dynamics.AX.Application.SDSPolicies.__k_PolicyNature_ID).value(Global.queryValue(SDSPolicyNature.LoanPolicy));
+                    queryBuildDataSource.addRange(Dynamics.AX.Application.DRABETROPolicies.__k_PolicyNature_ID).value(Global.queryValue(SDSPolicyNature.LoanPolicy));
                 
                     sysTableLookup.parmQuery(query);
                     
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSPolicies.__k_PolicyCode_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSPolicies.__k_PolicyNature_ID);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSPolicies.__k_ViewOnApp_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROPolicies.__k_PolicyCode_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROPolicies.__k_PolicyNature_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROPolicies.__k_ViewOnApp_ID);
 
                     sysTableLookup.performFormLookup();
                 }

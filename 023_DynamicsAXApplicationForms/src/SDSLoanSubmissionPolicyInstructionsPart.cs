@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
 		private QueryRun _SDSLoanSetup_qr;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private SDSPolicies _SDSPolicies;
+		private DRABETROPolicies _SDSPolicies;
 
 		public FormDataSource SDSPolicies_ds;
 
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application.Forms
 			set => _SDSLoanSetup_qr = value;
 		}
 
-		private SDSPolicies SDSPolicies
+		private DRABETROPolicies DRABETROPolicies
 		{
 			get
 			{
@@ -109,10 +109,10 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = dataSource("SDSPolicies");
 					if (formObjectSet == null)
 					{
-						return new SDSPolicies();
+						return new DRABETROPolicies();
 					}
 
-					_SDSPolicies = formObjectSet.cursor() as SDSPolicies;
+					_SDSPolicies = formObjectSet.cursor() as DRABETROPolicies;
 				}
 
 				return _SDSPolicies;

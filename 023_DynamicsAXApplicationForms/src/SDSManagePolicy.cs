@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __cocNextDelegateCounter;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSPolicies _SDSPolicies;
+        private Dynamics.AX.Application.DRABETROPolicies _SDSPolicies;
         public FormDataSource SDSPolicies_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSPolicies_q;
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.SDSPolicies SDSPolicies
+        private Dynamics.AX.Application.DRABETROPolicies DRABETROPolicies
         {
             get
             {
@@ -265,10 +265,10 @@ namespace Dynamics.AX.Application.Forms
 
                     if (dataSource == null)
                     {
-                        return new Dynamics.AX.Application.SDSPolicies();
+                        return new Dynamics.AX.Application.DRABETROPolicies();
                     }
 
-                    this._SDSPolicies = dataSource.cursor() as Dynamics.AX.Application.SDSPolicies;
+                    this._SDSPolicies = dataSource.cursor() as Dynamics.AX.Application.DRABETROPolicies;
                 }
 
                 return this._SDSPolicies;

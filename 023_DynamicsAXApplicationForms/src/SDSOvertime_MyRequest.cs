@@ -1080,14 +1080,14 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSOvertime_MyRequest.xpp", "Dynamics.AX.Application.Forms.SDSOvertime_MyRequest+ExcuseId::lookup", 240);
                     flag = ManagedSessionState.EnterPublisherScope("form:SDSOvertime_MyRequest.lookup", 1, "Brivanor");
-                    SysTableLookup _this = SysTableLookup.newParameters(Dynamics.AX.Application.SDSExcuseSetup.__k_SDSExcuseSetupId, _formControl);
+                    SysTableLookup _this = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROExcuseSetup.__k_DRABETROExcuseSetupId, _formControl);
                     Query query = (Query) new Query().VerifyKernelClass();
-                    QueryBuildDataSource _this2 = query.addDataSource(Dynamics.AX.Application.SDSExcuseSetup.__k_SDSExcuseSetupId);
-                    _this2.addRange(Dynamics.AX.Application.SDSExcuseSetup.__k_ExcuseNature_ID).value(Global.queryValue(this.form.SDSExcuseRequest.ExcuseNature));
+                    QueryBuildDataSource _this2 = query.addDataSource(Dynamics.AX.Application.DRABETROExcuseSetup.__k_DRABETROExcuseSetupId);
+                    _this2.addRange(Dynamics.AX.Application.DRABETROExcuseSetup.__k_ExcuseNature_ID).value(Global.queryValue(this.form.SDSExcuseRequest.ExcuseNature));
                     _this.parmQuery(query);
-                    _this.addLookupfield(Dynamics.AX.Application.SDSExcuseSetup.__k_ExcuseId_ID);
-                    _this.addLookupfield(Dynamics.AX.Application.SDSExcuseSetup.__k_Description_ID);
-                    _this.addLookupfield(Dynamics.AX.Application.SDSExcuseSetup.__k_ExcuseNature_ID);
+                    _this.addLookupfield(Dynamics.AX.Application.DRABETROExcuseSetup.__k_ExcuseId_ID);
+                    _this.addLookupfield(Dynamics.AX.Application.DRABETROExcuseSetup.__k_Description_ID);
+                    _this.addLookupfield(Dynamics.AX.Application.DRABETROExcuseSetup.__k_ExcuseNature_ID);
                     _this.performFormLookup();
                 }
                 finally

@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
                         SDSOvertime_MyRequestV2.edo(coc_By);
                     }
                 }
-                if (SDSExcuseSetup.find(this.SDSExcuseRequest.ExcuseId).CalculateOvertimePerAttendanceLog != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
+                if (DRABETROExcuseSetup.find(this.SDSExcuseRequest.ExcuseId).CalculateOvertimePerAttendanceLog != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                 {
                     object[] outObj = Dynamics.AX.Application.SDSExcuseRequestOvertimeLines.populateOvertimeLines(SDSExcuseRequest);
                     this.SDSExcuseRequest.NoOfHours = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(outObj, 1));

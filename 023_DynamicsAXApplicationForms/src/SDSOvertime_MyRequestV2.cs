@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
                 // the lookup shows no periods.
                 if (TrueFalseHelper.TrueFalse(this.SDSExcuseRequest.ExcuseId))
                 {
-                    SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(this.SDSExcuseRequest.ExcuseId);
+                    DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(this.SDSExcuseRequest.ExcuseId);
 
                     // Without back-dating days configured, the window starts today, so only
                     // periods starting today or later are listed.

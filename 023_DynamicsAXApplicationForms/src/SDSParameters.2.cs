@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSSingleSignOn SDSSingleSignOn
+        private DRABETROSingleSignOn DRABETROSingleSignOn
         {
             get
             {
@@ -379,9 +379,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("SDSSingleSignOn");
                     if (formObjectSet == null)
                     {
-                        return new SDSSingleSignOn();
+                        return new DRABETROSingleSignOn();
                     }
-                    this._SDSSingleSignOn = (formObjectSet.cursor() as SDSSingleSignOn);
+                    this._SDSSingleSignOn = (formObjectSet.cursor() as DRABETROSingleSignOn);
                 }
                 return this._SDSSingleSignOn;
             }
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSRequestTransMailList SDSRequestTransMailList
+        private DRABETRORequestTransMailList DRABETRORequestTransMailList
         {
             get
             {
@@ -489,9 +489,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("SDSRequestTransMailList");
                     if (formObjectSet == null)
                     {
-                        return new SDSRequestTransMailList();
+                        return new DRABETRORequestTransMailList();
                     }
-                    this._SDSRequestTransMailList = (formObjectSet.cursor() as SDSRequestTransMailList);
+                    this._SDSRequestTransMailList = (formObjectSet.cursor() as DRABETRORequestTransMailList);
                 }
                 return this._SDSRequestTransMailList;
             }
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSProfileCustomTable SDSProfileCustomTable
+        private DRABETROProfileCustomTable DRABETROProfileCustomTable
         {
             get
             {
@@ -709,9 +709,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("SDSProfileCustomTable");
                     if (formObjectSet == null)
                     {
-                        return new SDSProfileCustomTable();
+                        return new DRABETROProfileCustomTable();
                     }
-                    this._SDSProfileCustomTable = (formObjectSet.cursor() as SDSProfileCustomTable);
+                    this._SDSProfileCustomTable = (formObjectSet.cursor() as DRABETROProfileCustomTable);
                 }
                 return this._SDSProfileCustomTable;
             }

@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (form.SDSUIPermission.RequestTableType == SDSRequestTableType.ModifyRequestType)
                     {
-                        dictMethod = new SysDictMethod(UtilElementType.ClassInstanceMethod, SDSModifyRequestHeaderDC.__k_SDSModifyRequestHeaderDCId, form.SDSUIPermission.HideControl);
+                        dictMethod = new SysDictMethod(UtilElementType.ClassInstanceMethod, DRABETROModifyRequestHeaderDC.__k_DRABETROModifyRequestHeaderDCId, form.SDSUIPermission.HideControl);
                         dataMemberAttribute = (DataMemberAttribute)dictMethod.Getattribute("DataMemberAttribute");
                         if (dataMemberAttribute != null)
                         {
@@ -404,29 +404,29 @@ namespace Dynamics.AX.Application.Forms
                     
                     // Profile types not named in this chain get no temp buffer before the lookup
                     // opens.
-                    if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.BankInfo)
+                    if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.BankInfo)
                     {
                         sysTableLookup.parmTmpBuffer(SDSMethodNameTmp.initMethodLookup("SDSPersonBankDC"));
                     }
-                    else if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.IdentificationInfo)
+                    else if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.IdentificationInfo)
                     {
                         sysTableLookup.parmTmpBuffer(SDSMethodNameTmp.initMethodLookup("SDSPersonIdentificationDC"));
                     }
-                    else if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.BenefitsInfo)
+                    else if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.BenefitsInfo)
                     {
                         sysTableLookup.parmTmpBuffer(SDSMethodNameTmp.initMethodLookup("SDSBenefitsInfoDC"));
                     }
-                    else if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.HrPersonHistory)
+                    else if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.HrPersonHistory)
                     {
                         // History and settings sections are built from the profile type itself
                         // instead of a contract class name.
                         sysTableLookup.parmTmpBuffer(SDSMethodNameTmp.initProfileLookup(SDSProfileType.HrPersonHistory));
                     }
-                    else if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.HrPersonSettingsTable)
+                    else if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.HrPersonSettingsTable)
                     {
                         sysTableLookup.parmTmpBuffer(SDSMethodNameTmp.initProfileLookup(SDSProfileType.HrPersonSettingsTable));
                     }
-                    else if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.DependentInfo)
+                    else if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.DependentInfo)
                     {
                         sysTableLookup.parmTmpBuffer(SDSMethodNameTmp.initMethodLookup("SDSPersonDependentDC"));
                     }

@@ -36,48 +36,48 @@ namespace Dynamics.AX.Application.Forms
                 // that type's data contract class, and the DataMember name found becomes
                 // HideControl, cut to the Description length. A name with no DataMember attribute
                 // leaves HideControl unchanged.
-                if (form.SDSProfileCustomTable.ProfileType == SDSProfileType.SDSPersonIdentification)
+                if (form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.SDSPersonIdentification)
                 {
                     // The method is looked up by the name typed into Description, so that text
                     // must match an instance method on the contract.
-                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, SDSPersonIdentificationDC.__k_SDSPersonIdentificationDCId, form.SDSProfileCustomTable.Description);
+                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, DRABETROPersonIdentificationDC.__k_DRABETROPersonIdentificationDCId, form.DRABETROProfileCustomTable.Description);
                     DataMemberAttribute dataMemberAttribute = (DataMemberAttribute)viewMethodLabel.Getattribute("DataMemberAttribute");
                     if (dataMemberAttribute != null)
                     {
-                        this.form.SDSProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
+                        this.form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
                     }
                 }
 
-                if(form.SDSProfileCustomTable.ProfileType == SDSProfileType.SDSPersonBank)
+                if(form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.SDSPersonBank)
                 {
-                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, SDSPersonBankDC.__k_SDSPersonBankDCId, form.SDSProfileCustomTable.Description);
+                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, SDSPersonBankDC.__k_SDSPersonBankDCId, form.DRABETROProfileCustomTable.Description);
                     DataMemberAttribute dataMemberAttribute = (DataMemberAttribute)viewMethodLabel.Getattribute("DataMemberAttribute");
                     if (dataMemberAttribute != null)
                     {
-                        form.SDSProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
+                        form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
                     }
                 }
 
-                if (form.SDSProfileCustomTable.ProfileType == SDSProfileType.SDSPersonDependent)
+                if (form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.SDSPersonDependent)
                 {
-                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, SDSPersonDependentDC.__k_SDSPersonDependentDCId, form.SDSProfileCustomTable.Description);
+                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, SDSPersonDependentDC.__k_SDSPersonDependentDCId, form.DRABETROProfileCustomTable.Description);
                     DataMemberAttribute dataMemberAttribute = (DataMemberAttribute)viewMethodLabel.Getattribute("DataMemberAttribute");
                     if (dataMemberAttribute != null)
                     {
-                        form.SDSProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
+                        form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
                     }
                 }
 
                 // All shares the personal-info contract. These checks are separate ifs, not
                 // else-ifs, but each tests one ProfileType value against a different type, so at
                 // most one branch runs.
-                if (form.SDSProfileCustomTable.ProfileType == SDSProfileType.All || form.SDSProfileCustomTable.ProfileType == SDSProfileType.SDSPersonalInfo)
+                if (form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.All || form.DRABETROProfileCustomTable.ProfileType == SDSProfileType.DRABETROPersonalInfo)
                 {
-                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, sdsPersonalInfoDC.__k_sdsPersonalInfoDCId, form.SDSProfileCustomTable.Description);
+                    viewMethodLabel = new SysDictMethod(UtilElementType.ClassInstanceMethod, sdsPersonalInfoDC.__k_sdsPersonalInfoDCId, form.DRABETROProfileCustomTable.Description);
                     DataMemberAttribute dataMemberAttribute = (DataMemberAttribute)viewMethodLabel.Getattribute("DataMemberAttribute");
                     if (dataMemberAttribute != null)
                     {
-                        form.SDSProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
+                        form.DRABETROProfileCustomTable.HideControl = EdtHelper.GetEdtStringTruncated(dataMemberAttribute.Name(), "Description");   
                     }
                 }
 

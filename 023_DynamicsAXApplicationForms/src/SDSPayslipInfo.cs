@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int bsg;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSPayslipInfo _SDSPayslipInfo;
+        private Dynamics.AX.Application.DRABETROPayslipInfo _SDSPayslipInfo;
         public FormDataSource SDSPayslipInfo_ds;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
 			get { return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.Forms.SDSPayslipInfo), this); }
 		}
 
-        private Dynamics.AX.Application.SDSPayslipInfo payslipInfo
+        private Dynamics.AX.Application.DRABETROPayslipInfo payslipInfo
         {
             get
             {
@@ -184,10 +184,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = (FormObjectSet)this.dataSource("SDSPayslipInfo");
                     if (formObjectSet == null)
                     {
-                        return new Dynamics.AX.Application.SDSPayslipInfo();
+                        return new Dynamics.AX.Application.DRABETROPayslipInfo();
                     }
 
-                    this._SDSPayslipInfo = (object)((FormDataSource)formObjectSet).cursor() as Dynamics.AX.Application.SDSPayslipInfo;
+                    this._SDSPayslipInfo = (object)((FormDataSource)formObjectSet).cursor() as Dynamics.AX.Application.DRABETROPayslipInfo;
                 }
 
                 return this._SDSPayslipInfo;

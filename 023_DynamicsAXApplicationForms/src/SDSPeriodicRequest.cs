@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _SDSPeriodicRequest_qr;
         private SDSPeriodicRequest_DataSource SDSPeriodicRequest_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSPeriodicRequestGradeValidation _SDSPeriodicRequestGradeValidation;
+        private DRABETROPeriodicRequestGradeValidation _SDSPeriodicRequestGradeValidation;
         public FormDataSource SDSPeriodicRequestGradeValidation_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSPeriodicRequestGradeValidation_q;
@@ -229,9 +229,9 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         /// <summary>
-        /// Represents the 'SDSPeriodicRequestGradeValidation' data source for the form.
+        /// Represents the 'DRABETROPeriodicRequestGradeValidation' data source for the form.
         /// </summary>
-        private SDSPeriodicRequestGradeValidation SDSPeriodicRequestGradeValidation
+        private DRABETROPeriodicRequestGradeValidation DRABETROPeriodicRequestGradeValidation
         {
             get
             {
@@ -240,9 +240,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet ds = this.dataSource(@"SDSPeriodicRequestGradeValidation");
                     if (ds == null)
                     {
-                        return new SDSPeriodicRequestGradeValidation();
+                        return new DRABETROPeriodicRequestGradeValidation();
                     }
-                    this._SDSPeriodicRequestGradeValidation = ds.cursor() as SDSPeriodicRequestGradeValidation;
+                    this._SDSPeriodicRequestGradeValidation = ds.cursor() as DRABETROPeriodicRequestGradeValidation;
                 }
                 
                 return this._SDSPeriodicRequestGradeValidation;
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         /// <summary>
-        /// Represents the 'SDSPeriodicRequestGradeValidation' data source's query for the form.
+        /// Represents the 'DRABETROPeriodicRequestGradeValidation' data source's query for the form.
         /// <br/>
         /// </summary>
         private Query SDSPeriodicRequestGradeValidation_q
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         /// <summary>
-        /// Represents the 'SDSPeriodicRequestGradeValidation' data source's query run for the form.
+        /// Represents the 'DRABETROPeriodicRequestGradeValidation' data source's query run for the form.
         /// <br/>
         /// </summary>
         private QueryRun SDSPeriodicRequestGradeValidation_qr
@@ -1198,15 +1198,15 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSPeriodicRequest.xpp", @"Dynamics.AX.Application.Forms.SDSPeriodicRequest+PolicyCode::lookup", 282u);
                     _needToLeavePublisherScope = ManagedSessionState.EnterPublisherScope(@"form:SDSPeriodicRequest.lookup", 1, @"Brivanor");
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(SDSPolicies.__k_SDSPoliciesId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(DRABETROPolicies.__k_DRABETROPoliciesId, _formControl);
                     Query query = (Query)new Query().VerifyKernelClass();
                     QueryBuildDataSource qbdsSDSPolicies = null;
-                    qbdsSDSPolicies = query.addDataSource(SDSPolicies.__k_SDSPoliciesId);
-                    qbdsSDSPolicies.addRange(SDSPolicies.__k_PolicyNature_ID).value(Global.queryValue(SDSPolicyNature.QualifyingPolicy));
+                    qbdsSDSPolicies = query.addDataSource(DRABETROPolicies.__k_DRABETROPoliciesId);
+                    qbdsSDSPolicies.addRange(DRABETROPolicies.__k_PolicyNature_ID).value(Global.queryValue(SDSPolicyNature.QualifyingPolicy));
                     sysTableLookup.parmQuery(query);
-                    sysTableLookup.addLookupfield(SDSPolicies.__k_PolicyCode_ID);
-                    sysTableLookup.addLookupfield(SDSPolicies.__k_PolicyNature_ID);
-                    sysTableLookup.addLookupfield(SDSPolicies.__k_ViewOnApp_ID);
+                    sysTableLookup.addLookupfield(DRABETROPolicies.__k_PolicyCode_ID);
+                    sysTableLookup.addLookupfield(DRABETROPolicies.__k_PolicyNature_ID);
+                    sysTableLookup.addLookupfield(DRABETROPolicies.__k_ViewOnApp_ID);
                     sysTableLookup.performFormLookup();
                 }
                 finally

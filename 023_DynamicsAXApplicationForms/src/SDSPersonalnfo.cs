@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int bel;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.SDSPersonalInfo _SDSPersonalInfo;
+        private global::Dynamics.AX.Application.DRABETROPersonalInfo _SDSPersonalInfo;
         public global::Dynamics.AX.Application.FormDataSource SDSPersonalInfo_ds;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private global::Dynamics.AX.Application.SDSPersonalInfo SDSPersonalInfo
+        private global::Dynamics.AX.Application.DRABETROPersonalInfo DRABETROPersonalInfo
         {
             get
             {
@@ -182,9 +182,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSourceObject = this.dataSource("SDSPersonalInfo");
                     if (dataSourceObject == null)
                     {
-                        return new global::Dynamics.AX.Application.SDSPersonalInfo();
+                        return new global::Dynamics.AX.Application.DRABETROPersonalInfo();
                     }
-                    this._SDSPersonalInfo = dataSourceObject.cursor() as global::Dynamics.AX.Application.SDSPersonalInfo;
+                    this._SDSPersonalInfo = dataSourceObject.cursor() as global::Dynamics.AX.Application.DRABETROPersonalInfo;
                 }
                 return this._SDSPersonalInfo;
             }

@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSUnpostedLeaveRequest SDSUnpostedLeaveRequest
+        private DRABETROUnpostedLeaveRequest DRABETROUnpostedLeaveRequest
         {
             get
             {
@@ -463,10 +463,10 @@ namespace Dynamics.AX.Application.Forms
                     
                     if (formObjectSet == null)
                     {
-                        return new SDSUnpostedLeaveRequest();
+                        return new DRABETROUnpostedLeaveRequest();
                     }
                     
-                    _SDSUnpostedLeaveRequest = formObjectSet.cursor() as SDSUnpostedLeaveRequest;
+                    _SDSUnpostedLeaveRequest = formObjectSet.cursor() as DRABETROUnpostedLeaveRequest;
                 }
                 
                 return _SDSUnpostedLeaveRequest;
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSWorkerLoanEquipmentsView SDSWorkerLoanEquipmentsView
+        private DRABETROWorkerLoanEquipmentsView DRABETROWorkerLoanEquipmentsView
         {
             get
             {
@@ -599,10 +599,10 @@ namespace Dynamics.AX.Application.Forms
                     
                     if (formObjectSet == null)
                     {
-                        return new SDSWorkerLoanEquipmentsView();
+                        return new DRABETROWorkerLoanEquipmentsView();
                     }
                     
-                    _SDSWorkerLoanEquipmentsView = formObjectSet.cursor() as SDSWorkerLoanEquipmentsView;
+                    _SDSWorkerLoanEquipmentsView = formObjectSet.cursor() as DRABETROWorkerLoanEquipmentsView;
                 }
                 
                 return _SDSWorkerLoanEquipmentsView;

@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application.Forms
 
         #endregion
 
-        #region class SDSUnpostedLeaveRequest
+        #region class DRABETROUnpostedLeaveRequest
 
         private class SDSUnpostedLeaveRequestDataSource : FormDataSource
         {
@@ -236,13 +236,13 @@ namespace Dynamics.AX.Application.Forms
                     // exactly one LeaveReqId range exists per run.
                     if (form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.AnnualAsset)
                     {
-                        queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.SDSUnpostedLeaveRequest.__k_LeaveReqId_ID);
+                        queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROUnpostedLeaveRequest.__k_LeaveReqId_ID);
                         queryBuildRange.value(Global.queryValue(form.SDSLeaveRequest.LeaveReqRefId));
                         queryBuildRange.status((int)RangeStatus.Hidden);
                     }
                     else
                     {
-                        queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.SDSUnpostedLeaveRequest.__k_LeaveReqId_ID);
+                        queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROUnpostedLeaveRequest.__k_LeaveReqId_ID);
                         queryBuildRange.value(Global.queryValue(form.SDSLeaveRequest.LeaveReqId));
                         queryBuildRange.status((int)RangeStatus.Hidden);
                     }
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application.Forms
                     // This DetailType range is always added. The ranges added below on the same
                     // field are combined with it by OR, so they can only widen the result and
                     // never narrow it.
-                    queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.SDSUnpostedLeaveRequest.__k_DetailType_ID);
+                    queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROUnpostedLeaveRequest.__k_DetailType_ID);
                     queryBuildRange.value(Global.queryValue(-1));
                     queryBuildRange.status((int)RangeStatus.Hidden);
 
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Annual || form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Sick || form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Unpaid)
                         {
-                            queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.SDSUnpostedLeaveRequest.__k_DetailType_ID);
+                            queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROUnpostedLeaveRequest.__k_DetailType_ID);
                             queryBuildRange.value(Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Leave));
                             queryBuildRange.status((int)RangeStatus.Hidden);
                         }
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         if (form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Annual || form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.Tickets || form.SDSLeaveRequest.LeaveReqNature == SDSLeaveReqNature.AnnualTicket)
                         {
-                            queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.SDSUnpostedLeaveRequest.__k_DetailType_ID);
+                            queryBuildRange = queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROUnpostedLeaveRequest.__k_DetailType_ID);
                             queryBuildRange.value(Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.SDSUnpostedLeaveDetailType_Values.Ticket));
                             queryBuildRange.status((int)RangeStatus.Hidden);
                         }
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
 
         #endregion
 
-        #region class SDSWorkerLoanEquipmentsView
+        #region class DRABETROWorkerLoanEquipmentsView
 
         private class SDSWorkerLoanEquipmentsViewDataSource : FormDataSource
         {
@@ -429,14 +429,14 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSRemoteWork_MyRequest.xpp", "Dynamics.AX.Application.Forms.SDSRemoteWork_MyRequest+SDSWorkerLoanEquipmentsView::executeQuery", 969u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSRemoteWork_MyRequest.executeQuery", 1, "Brivanor");
-                    QueryBuildDataSource loanDataSource = query().dataSourceTable(Dynamics.AX.Application.SDSWorkerLoanEquipmentsView.__k_SDSWorkerLoanEquipmentsViewId);
+                    QueryBuildDataSource loanDataSource = query().dataSourceTable(Dynamics.AX.Application.DRABETROWorkerLoanEquipmentsView.__k_DRABETROWorkerLoanEquipmentsViewId);
                     QueryBuildRange workerRange = null;
                     QueryBuildRange returnDateRange = null;
                     // Cleared on each run so the ranges always follow the currently selected
                     // request's worker.
                     loanDataSource.clearRanges();
-                    workerRange = loanDataSource.addRange(Dynamics.AX.Application.SDSWorkerLoanEquipmentsView.__k_WorkerRecId_ID);
-                    returnDateRange = loanDataSource.addRange(Dynamics.AX.Application.SDSWorkerLoanEquipmentsView.__k_ActualReturnDate_ID);
+                    workerRange = loanDataSource.addRange(Dynamics.AX.Application.DRABETROWorkerLoanEquipmentsView.__k_WorkerRecId_ID);
+                    returnDateRange = loanDataSource.addRange(Dynamics.AX.Application.DRABETROWorkerLoanEquipmentsView.__k_ActualReturnDate_ID);
                     workerRange.value(Global.queryValue(form.SDSLeaveRequest.Worker));
                     // Locked ranges remain visible to the user but cannot be edited or removed, so
                     // the list cannot be widened to other workers.
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application.Forms
                     // The base jumpRef is not called, so the default navigation is replaced
                     // entirely. The target is taken from the Loan value of the current loan view
                     // row, not from this control's own value.
-                    Dynamics.AX.Application.SDSWorkerLoanEquipmentsView.peformJumpRef(form.SDSWorkerLoanEquipmentsView.Loan);
+                    Dynamics.AX.Application.DRABETROWorkerLoanEquipmentsView.peformJumpRef(form.DRABETROWorkerLoanEquipmentsView.Loan);
                 }
                 finally
                 {

@@ -61,9 +61,9 @@ namespace Dynamics.AX.Application.Forms
                     Dynamics.AX.Application.SysTableLookup sysTableLookup = null;
                     QueryBuildDataSource qbds = null;
                     Query query = (Query)(new Query()).VerifyKernelClass();
-                    qbds = query.addDataSource(Dynamics.AX.Application.SDSLetterReportDesignTmp.__k_SDSLetterReportDesignTmpId);
-                    sysTableLookup = Dynamics.AX.Application.SysTableLookup.newParameters(Dynamics.AX.Application.SDSLetterReportDesignTmp.__k_SDSLetterReportDesignTmpId, this, true);
-                    sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSLetterReportDesignTmp.__k_DesignName_ID, true);
+                    qbds = query.addDataSource(Dynamics.AX.Application.DRABETROLetterReportDesignTmp.__k_DRABETROLetterReportDesignTmpId);
+                    sysTableLookup = Dynamics.AX.Application.SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROLetterReportDesignTmp.__k_DRABETROLetterReportDesignTmpId, this, true);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROLetterReportDesignTmp.__k_DesignName_ID, true);
                     sysTableLookup.setLabel("Design Name");
                     sysTableLookup.parmQuery(query);
                     // For a third-party source, only designs of the chosen ThirdPartyReportName
@@ -71,11 +71,11 @@ namespace Dynamics.AX.Application.Forms
                     // name is passed through as it stands.
                     if (form.reportTemplateSetup.ReportDesignSource == global::Dynamics.AX.Application.ExtensibleEnumValues.MPReportDesignSource_Values.ThirdPartyReport)
                     {
-                        sysTableLookup.parmTmpBuffer(Dynamics.AX.Application.SDSLetterReportDesignTmp.getReportDesignTmpTable(form.reportTemplateSetup.ThirdPartyReportName));
+                        sysTableLookup.parmTmpBuffer(Dynamics.AX.Application.DRABETROLetterReportDesignTmp.getReportDesignTmpTable(form.reportTemplateSetup.ThirdPartyReportName));
                     }
                     else
                     {
-                        sysTableLookup.parmTmpBuffer(Dynamics.AX.Application.SDSLetterReportDesignTmp.getReportDesignTmpTable());
+                        sysTableLookup.parmTmpBuffer(Dynamics.AX.Application.DRABETROLetterReportDesignTmp.getReportDesignTmpTable());
                     }
 
                     sysTableLookup.performFormLookup();

@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // An empty or unknown request type yields an empty record, so every swap flag
                 // below is false.
-                Dynamics.AX.Application.SDSShiftRequestType requestType = Dynamics.AX.Application.SDSShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
+                Dynamics.AX.Application.DRABETROShiftRequestType requestType = Dynamics.AX.Application.DRABETROShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
                 bool isDaySwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Day;
                 bool isShiftSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
                 bool isMixSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Mix;
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSShiftRequestTable.xpp", @"Dynamics.AX.Application.Forms.SDSShiftRequestTable::setSDSShiftRequestSwapLinesDesign", 279);
-                Dynamics.AX.Application.SDSShiftRequestType requestType = Dynamics.AX.Application.SDSShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
+                Dynamics.AX.Application.DRABETROShiftRequestType requestType = Dynamics.AX.Application.DRABETROShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
                 bool isDaySwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Day;
                 bool isShiftSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
                 bool isMixSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Mix;
@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSShiftRequestTable.xpp", @"Dynamics.AX.Application.Forms.SDSShiftRequestTable::PopulateShiftTimingTable_Swap", 289);
-                Dynamics.AX.Application.SDSShiftRequestType requestType = Dynamics.AX.Application.SDSShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
+                Dynamics.AX.Application.DRABETROShiftRequestType requestType = Dynamics.AX.Application.DRABETROShiftRequestType.find(this.shiftRequestTable.ShiftRequestTypeId);
                 bool isShiftSwap = requestType.ShiftSwapNature == SDSShiftSwapNature._Shift;
                 this.PopulateShiftTimingTable(this.SDSShiftRequestSwapLines.FromDate, this.SDSShiftRequestSwapLines.ToDate, this.SDSShiftRequestSwapLines.Worker, isShiftSwap, this.SDSShiftRequestSwapLines);
             }
@@ -2367,7 +2367,7 @@ namespace Dynamics.AX.Application.Forms
                     QueryBuildRange filterRange = null;
                     SysTableLookup tableLookup = null;
                     lookupQuery = (Query)new Query().VerifyKernelClass();
-                    typeDataSource = lookupQuery.addDataSource(Dynamics.AX.Application.SDSShiftRequestType.__k_SDSShiftRequestTypeId);
+                    typeDataSource = lookupQuery.addDataSource(Dynamics.AX.Application.DRABETROShiftRequestType.__k_DRABETROShiftRequestTypeId);
                     // The expression is placed on the DataAreaId field because expression ranges
                     // must sit on some field. The whole parenthesized string acts as the where
                     // clause.
@@ -2386,11 +2386,11 @@ namespace Dynamics.AX.Application.Forms
                     filterRange.value(PredefinedFunctions.strfmt(filterFormat, filterArgs));
                     // The final true argument makes the lookup return the Id field, which is also
                     // marked as the return field below.
-                    tableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSShiftRequestType.__k_SDSShiftRequestTypeId, _formControl, true);
+                    tableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROShiftRequestType.__k_DRABETROShiftRequestTypeId, _formControl, true);
                     tableLookup.parmQuery(lookupQuery);
-                    tableLookup.addLookupfield(Dynamics.AX.Application.SDSShiftRequestType.__k_Id_ID, true);
-                    tableLookup.addLookupfield(Dynamics.AX.Application.SDSShiftRequestType.__k_Description_ID);
-                    tableLookup.addLookupfield(Dynamics.AX.Application.SDSShiftRequestType.__k_ShiftNature_ID);
+                    tableLookup.addLookupfield(Dynamics.AX.Application.DRABETROShiftRequestType.__k_Id_ID, true);
+                    tableLookup.addLookupfield(Dynamics.AX.Application.DRABETROShiftRequestType.__k_Description_ID);
+                    tableLookup.addLookupfield(Dynamics.AX.Application.DRABETROShiftRequestType.__k_ShiftNature_ID);
                     tableLookup.performFormLookup();
                 }
                 finally

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
 		public static readonly int classId;
 		
 		[DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.SDSStagingTable _SDSStagingTable;
+		private Dynamics.AX.Application.DRABETROStagingTable _SDSStagingTable;
 		public FormDataSource SDSStagingTable_ds;
 		
 		[DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
 				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSStagingTable), this);
 			}
 		}
-		private Dynamics.AX.Application.SDSStagingTable SDSStagingTableCursor
+		private Dynamics.AX.Application.DRABETROStagingTable SDSStagingTableCursor
 		{
 			
 			get
@@ -152,11 +152,11 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet formObjectSet = this.dataSource((object)"SDSStagingTable");
 					if (formObjectSet == null)
 					{
-						return new Dynamics.AX.Application.SDSStagingTable();
+						return new Dynamics.AX.Application.DRABETROStagingTable();
 					}
 					else
 					{
-						_SDSStagingTable = formObjectSet.cursor() as Dynamics.AX.Application.SDSStagingTable;
+						_SDSStagingTable = formObjectSet.cursor() as Dynamics.AX.Application.DRABETROStagingTable;
 						return _SDSStagingTable;
 					}
 				}

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callInstanceVariables;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SDSAnnouncementUserResponse _SDSAnnouncementUserResponse;
+        private DRABETROAnnouncementUserResponse _SDSAnnouncementUserResponse;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSAnnouncementUserResponse_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
                 image = null;
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this.SDSAnnouncementUserResponse).Reread();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)this.DRABETROAnnouncementUserResponse).Reread();
                 savedRetryCount = PredefinedFunctions.SwapOutRetryCount();
                 tryStartResult = PredefinedFunctions.TryStart(out tryId);
                 try
@@ -205,9 +205,9 @@ namespace Dynamics.AX.Application.Forms
                     {
                         PredefinedFunctions.EnterTryBlock();
                         image = (Image)new Image().VerifyKernelClass();
-                        if (TrueFalseHelper.TrueFalse((object[])this.SDSAnnouncementUserResponse.Image))
+                        if (TrueFalseHelper.TrueFalse((object[])this.DRABETROAnnouncementUserResponse.Image))
                         {
-                            image.setData((object[])this.SDSAnnouncementUserResponse.Image);
+                            image.setData((object[])this.DRABETROAnnouncementUserResponse.Image);
                         }
                         Images.image(image);
                     }
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             throw;
                         }
-                        Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS19312"), new object[] { this.SDSAnnouncementUserResponse }));
+                        Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS19312"), new object[] { this.DRABETROAnnouncementUserResponse }));
                     }
                 }
                 finally
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private SDSAnnouncementUserResponse SDSAnnouncementUserResponse
+        private DRABETROAnnouncementUserResponse DRABETROAnnouncementUserResponse
         {
             get
             {
@@ -355,9 +355,9 @@ namespace Dynamics.AX.Application.Forms
                 {
                     FormObjectSet objSet = this.dataSource("SDSAnnouncementUserResponse");
                     if (objSet == null)
-                        return new SDSAnnouncementUserResponse();
+                        return new DRABETROAnnouncementUserResponse();
                     else
-                        _SDSAnnouncementUserResponse = objSet.cursor() as SDSAnnouncementUserResponse;
+                        _SDSAnnouncementUserResponse = objSet.cursor() as DRABETROAnnouncementUserResponse;
                 }
                 return _SDSAnnouncementUserResponse;
             }
@@ -613,10 +613,10 @@ namespace Dynamics.AX.Application.Forms
                     _traceControl_ = ManagedSessionState.EnterPublisherScope("form:SDSStoriesImages.clicked", 1, "Brivanor");
                     base.clicked();
 
-                    if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)form.SDSAnnouncementUserResponse))
+                    if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)form.DRABETROAnnouncementUserResponse))
                     {
-                        form.SDSAnnouncementUserResponse.Image = ContainerHelper.connull;
-                        form.SDSAnnouncementUserResponse.Update();
+                        form.DRABETROAnnouncementUserResponse.Image = ContainerHelper.connull;
+                        form.DRABETROAnnouncementUserResponse.Update();
                     }
                     element.showLogo();
                 }
@@ -689,11 +689,11 @@ namespace Dynamics.AX.Application.Forms
 
                     if (fileUploadResult != null && fileUploadResult.getUploadStatus())
                     {
-                        form.SDSAnnouncementUserResponse.Image = ImageReference.GetPackedBinaryData(fileUploadResult.getDownloadUrl());
+                        form.DRABETROAnnouncementUserResponse.Image = ImageReference.GetPackedBinaryData(fileUploadResult.getDownloadUrl());
 
-                        if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)form.SDSAnnouncementUserResponse))
+                        if (TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)form.DRABETROAnnouncementUserResponse))
                         {
-                            form.SDSAnnouncementUserResponse.Update();
+                            form.DRABETROAnnouncementUserResponse.Update();
                         }
                     }
                     element.showLogo();

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int classId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.SDSUserDevice _SDSUserDevice;
+        private global::Dynamics.AX.Application.DRABETROUserDevice _SDSUserDevice;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _SDSUserDevice_q;
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSUserDevice), this);
 
-        private global::Dynamics.AX.Application.SDSUserDevice SDSUserDeviceCursor
+        private global::Dynamics.AX.Application.DRABETROUserDevice SDSUserDeviceCursor
         {
             get
             {
@@ -41,10 +41,10 @@ namespace Dynamics.AX.Application.Forms
                     var dataSource = this.dataSource("SDSUserDevice");
                     if (dataSource is null)
                     {
-                        return new global::Dynamics.AX.Application.SDSUserDevice();
+                        return new global::Dynamics.AX.Application.DRABETROUserDevice();
                     }
 
-                    _SDSUserDevice = dataSource.cursor() as global::Dynamics.AX.Application.SDSUserDevice;
+                    _SDSUserDevice = dataSource.cursor() as global::Dynamics.AX.Application.DRABETROUserDevice;
                 }
 
                 return _SDSUserDevice;
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms
                         }
 
                         SDSUserInfo sDSUserInfo2 = sDSUserInfo;
-                        queryBuildDataSource().addRange(global::Dynamics.AX.Application.SDSUserDevice.__k_Worker_ID).value(global::Dynamics.AX.Application.Global.queryValue(sDSUserInfo2.Worker));
+                        queryBuildDataSource().addRange(global::Dynamics.AX.Application.DRABETROUserDevice.__k_Worker_ID).value(global::Dynamics.AX.Application.Global.queryValue(sDSUserInfo2.Worker));
                     }
                 }
                 finally
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application.Forms
                         ? EqualHelper.Equal(element.args().parmEnum(), Dynamics.AX.Application.ExtensibleEnumValues.SDSAdminSelfServicesAnalysisType_Values.AndroidUsers)
                         : false)
                     {
-                        queryBuildRange = queryBuildDataSource().addRange(global::Dynamics.AX.Application.SDSUserDevice.__k_DevicePlatform_ID);
+                        queryBuildRange = queryBuildDataSource().addRange(global::Dynamics.AX.Application.DRABETROUserDevice.__k_DevicePlatform_ID);
                         queryBuildRange.value(global::Dynamics.AX.Application.Global.queryValue(SDSDevicePlatform.Android));
                         queryBuildRange.status((int)RangeStatus.Hidden);
                     }
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application.Forms
                         ? EqualHelper.Equal(element.args().parmEnum(), Dynamics.AX.Application.ExtensibleEnumValues.SDSAdminSelfServicesAnalysisType_Values.IOSUsers)
                         : false)
                     {
-                        queryBuildRange = queryBuildDataSource().addRange(global::Dynamics.AX.Application.SDSUserDevice.__k_DevicePlatform_ID);
+                        queryBuildRange = queryBuildDataSource().addRange(global::Dynamics.AX.Application.DRABETROUserDevice.__k_DevicePlatform_ID);
                         queryBuildRange.value(global::Dynamics.AX.Application.Global.queryValue(SDSDevicePlatform.IOS));
                         queryBuildRange.status((int)RangeStatus.Hidden);
                     }

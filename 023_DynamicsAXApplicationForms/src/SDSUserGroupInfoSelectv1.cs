@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
             [In] SysListPanelRelationTable _listViewHandler)
         {
             XppPrePostArgs prePostArgs = default;
-            SDSUserGroupList sdsUserGroupList = default;
+            DRABETROUserGroupList sdsUserGroupList = default;
             bool inScope = false;
             bool retVal;
 
@@ -345,12 +345,12 @@ namespace Dynamics.AX.Application.Forms
                 {
                     if (Dynamics.AX.Application.SDSParameters.find().EnableMultiIUserGroup == Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                     {
-                        sdsUserGroupList = new SDSUserGroupList();
+                        sdsUserGroupList = new DRABETROUserGroupList();
                         sdsUserGroupList.Find(sdsUserGroupList.__tablehandle());
                         sdsUserGroupList.FirstOnly();
-                        SDSUserGroupList validate = sdsUserGroupList;
+                        DRABETROUserGroupList validate = sdsUserGroupList;
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(validate, SDSUserGroupList.__k_AppUserId_ID), new valueNode(_userId),
+                            PredefinedFunctions.newFieldExpr(validate, DRABETROUserGroupList.__k_AppUserId_ID), new valueNode(_userId),
                             BinOp.equalTo), sdsUserGroupList);
                         sdsUserGroupList.EndFind();
                         if (TrueFalseHelper.TrueFalse(sdsUserGroupList.RecId))
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
         private void updateListLeftView()
         {
             SDSUserInfo sdsUserInfo = default;
-            SDSUserGroupList sdsUserGroupList = default;
+            DRABETROUserGroupList sdsUserGroupList = default;
             HcmWorker hcmWorker = default;
             DirPerson dirPerson = default;
 
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application.Forms
                 FormListViewLeft.addColumn(2, (FormListColumn)new FormListColumn("Worker name", 0, 200).VerifyKernelClass());
 
                 sdsUserInfo = new SDSUserInfo();
-                sdsUserGroupList = new SDSUserGroupList();
+                sdsUserGroupList = new DRABETROUserGroupList();
                 hcmWorker = new HcmWorker();
                 FormListItem userListItemLeft_WorkerName = null;
                 int rowLeftCounter = 0;
@@ -539,14 +539,14 @@ namespace Dynamics.AX.Application.Forms
                     dirPerson);
                 
                 sdsUserGroupList.Join(3, dirPerson, sdsUserGroupList.__tablehandle());
-                SDSUserGroupList validate3 = sdsUserGroupList;
+                DRABETROUserGroupList validate3 = sdsUserGroupList;
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(validate3, SDSUserGroupList.__k_AppUserId_ID),
+                            PredefinedFunctions.newFieldExpr(validate3, DRABETROUserGroupList.__k_AppUserId_ID),
                             PredefinedFunctions.newFieldExpr(sdsUserInfo, SDSUserInfo.__k_AppUserId_ID), BinOp.equalTo),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(validate3, SDSUserGroupList.__k_UserGroupId_ID),
+                            PredefinedFunctions.newFieldExpr(validate3, DRABETROUserGroupList.__k_UserGroupId_ID),
                             new valueNode(SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
                 
                 while (sdsUserInfo.NextRec())
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application.Forms
         private void updateListRightView()
         {
             SDSUserInfo sdsUserInfo = default;
-            SDSUserGroupList sdsUserGroupList = default;
+            DRABETROUserGroupList sdsUserGroupList = default;
             HcmWorker hcmWorker = default;
             DirPerson dirPerson = default;
             FormListItem userListItemRight_WorkerName;
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application.Forms
                 FormListViewRight.addColumn(2, (FormListColumn)new FormListColumn("Worker name", 0, 200).VerifyKernelClass());
 
                 sdsUserInfo = new SDSUserInfo();
-                sdsUserGroupList = new SDSUserGroupList();
+                sdsUserGroupList = new DRABETROUserGroupList();
                 hcmWorker = new HcmWorker();
                 userListItemRight_WorkerName = null;
                 rowRightCounter = 0;
@@ -637,14 +637,14 @@ namespace Dynamics.AX.Application.Forms
                     dirPerson);
                 
                 sdsUserGroupList.Join(2, dirPerson, sdsUserGroupList.__tablehandle());
-                SDSUserGroupList validate7 = sdsUserGroupList;
+                DRABETROUserGroupList validate7 = sdsUserGroupList;
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(validate7, SDSUserGroupList.__k_AppUserId_ID),
+                            PredefinedFunctions.newFieldExpr(validate7, DRABETROUserGroupList.__k_AppUserId_ID),
                             PredefinedFunctions.newFieldExpr(sdsUserInfo, SDSUserInfo.__k_AppUserId_ID), BinOp.equalTo),
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(validate7, SDSUserGroupList.__k_UserGroupId_ID),
+                            PredefinedFunctions.newFieldExpr(validate7, DRABETROUserGroupList.__k_UserGroupId_ID),
                             new valueNode(SDSUserGroupInfo.UserGroupId), BinOp.equalTo), BinOp.and), sdsUserGroupList);
                 while (sdsUserInfo.NextRec())
                 {
@@ -1381,11 +1381,11 @@ namespace Dynamics.AX.Application.Forms
                         "Dynamics.AX.Application.Forms.SDSUserGroupInfoSelectv1+SDSUserInfoLeft::init", 309U);
                     cls = ManagedSessionState.EnterPublisherScope("form:SDSUserGroupInfoSelectv1.init", 1, "Brivanor");
                     base.init();
-                    QueryBuildDataSource qbds = this.queryBuildDataSource().addDataSource(SDSUserGroupList.__k_SDSUserGroupListId);
+                    QueryBuildDataSource qbds = this.queryBuildDataSource().addDataSource(DRABETROUserGroupList.__k_DRABETROUserGroupListId);
                     qbds.relations(false);
-                    qbds.addLink(SDSUserInfo.__k_AppUserId_ID, SDSUserGroupList.__k_AppUserId_ID);
+                    qbds.addLink(SDSUserInfo.__k_AppUserId_ID, DRABETROUserGroupList.__k_AppUserId_ID);
                     qbds.joinMode((int)Dynamics.AX.Application.JoinMode.ExistsJoin);
-                    form.qbrRight = qbds.addRange(SDSUserGroupList.__k_UserGroupId_ID);
+                    form.qbrRight = qbds.addRange(DRABETROUserGroupList.__k_UserGroupId_ID);
                 }
 
                 finally
@@ -1506,11 +1506,11 @@ namespace Dynamics.AX.Application.Forms
                         "Dynamics.AX.Application.Forms.SDSUserGroupInfoSelectv1+SDSUserInfoRight::init", 337U);
                     cls = ManagedSessionState.EnterPublisherScope("form:SDSUserGroupInfoSelectv1.init", 1, "Brivanor");
                     base.init();
-                    QueryBuildDataSource qbds = this.queryBuildDataSource().addDataSource(SDSUserGroupList.__k_SDSUserGroupListId);
+                    QueryBuildDataSource qbds = this.queryBuildDataSource().addDataSource(DRABETROUserGroupList.__k_DRABETROUserGroupListId);
                     qbds.relations(false);
-                    qbds.addLink(SDSUserInfo.__k_AppUserId_ID, SDSUserGroupList.__k_AppUserId_ID);
+                    qbds.addLink(SDSUserInfo.__k_AppUserId_ID, DRABETROUserGroupList.__k_AppUserId_ID);
                     qbds.joinMode((int)Dynamics.AX.Application.JoinMode.OuterJoin);
-                    form.qbrLeft = qbds.addRange(SDSUserGroupList.__k_UserGroupId_ID);
+                    form.qbrLeft = qbds.addRange(DRABETROUserGroupList.__k_UserGroupId_ID);
                 }
 
                 finally
@@ -2043,7 +2043,7 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 bool cls = false;
-                SDSUserGroupList sdsUserGroupList, sdsUserGroupList1 = default;
+                DRABETROUserGroupList sdsUserGroupList, sdsUserGroupList1 = default;
                 int movedCount;
 
                 try
@@ -2052,8 +2052,8 @@ namespace Dynamics.AX.Application.Forms
                         "Dynamics.AX.Application.Forms.SDSUserGroupInfoSelectv1+FormButtonFwd::clicked", 494U);
                     cls = ManagedSessionState.EnterPublisherScope("form:SDSUserGroupInfoSelectv1.clicked", 1, "Brivanor");
                     base.clicked();
-                    sdsUserGroupList = new SDSUserGroupList();
-                    sdsUserGroupList1 = new SDSUserGroupList();
+                    sdsUserGroupList = new DRABETROUserGroupList();
+                    sdsUserGroupList1 = new DRABETROUserGroupList();
                     movedCount = 0;
                     MultiSelectionHelper mainRecord = MultiSelectionHelper.construct();
                     mainRecord.parmDatasource(form.SDSUserInfoLeft_ds);
@@ -2072,7 +2072,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         sdsUserGroupList1.Find(sdsUserGroupList1.__tablehandle());
                         sdsUserGroupList1.FirstOnly();
-                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdsUserGroupList1, SDSUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(selectedUser.AppUserId), Microsoft.Dynamics.Ax.Xpp.BinOp.equalTo), sdsUserGroupList1);
+                        Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdsUserGroupList1, DRABETROUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(selectedUser.AppUserId), Microsoft.Dynamics.Ax.Xpp.BinOp.equalTo), sdsUserGroupList1);
                         sdsUserGroupList1.EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(sdsUserGroupList1.RecId))
                         {
@@ -2163,7 +2163,7 @@ namespace Dynamics.AX.Application.Forms
             public override void clicked()
             {
                 bool cls = false;
-                SDSUserGroupList sdsUserGroupList = default;
+                DRABETROUserGroupList sdsUserGroupList = default;
 
                 try
                 {
@@ -2171,7 +2171,7 @@ namespace Dynamics.AX.Application.Forms
                         "Dynamics.AX.Application.Forms.SDSUserGroupInfoSelectv1+FormButtonBack::clicked", 547U);
                     cls = ManagedSessionState.EnterPublisherScope("form:SDSUserGroupInfoSelectv1.clicked", 1, "Brivanor");
                     base.clicked();
-                    sdsUserGroupList = new SDSUserGroupList();
+                    sdsUserGroupList = new DRABETROUserGroupList();
                     MultiSelectionHelper mainRecord = MultiSelectionHelper.construct();
                     mainRecord.parmDatasource(form.SDSUserInfoRight_ds);
                     int iRowsAffected = 0;
@@ -2191,8 +2191,8 @@ namespace Dynamics.AX.Application.Forms
                     {
                         sdsUserGroupList.Find(sdsUserGroupList.__tablehandle());
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdsUserGroupList, SDSUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(selectedUser.AppUserId), Microsoft.Dynamics.Ax.Xpp.BinOp.equalTo),
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdsUserGroupList, SDSUserGroupList.__k_UserGroupId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.SDSUserGroupInfo.UserGroupId), Microsoft.Dynamics.Ax.Xpp.BinOp.equalTo),
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdsUserGroupList, DRABETROUserGroupList.__k_AppUserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(selectedUser.AppUserId), Microsoft.Dynamics.Ax.Xpp.BinOp.equalTo),
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(sdsUserGroupList, DRABETROUserGroupList.__k_UserGroupId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.SDSUserGroupInfo.UserGroupId), Microsoft.Dynamics.Ax.Xpp.BinOp.equalTo),
                             Microsoft.Dynamics.Ax.Xpp.BinOp.and), sdsUserGroupList);
                         sdsUserGroupList.DeleteAll();
                         iRowsAffected++;

@@ -381,14 +381,14 @@ namespace Dynamics.AX.Application.Forms
             {
                 bool ret = base.modified();
 
-                SDSUserGroupList sDSUserGroupList = new SDSUserGroupList();
+                DRABETROUserGroupList sDSUserGroupList = new DRABETROUserGroupList();
                 ((Common)sDSUserGroupList).Find(sDSUserGroupList.__tablehandle());
                 // The delete is limited to rows whose AppUserId equals the current user's, using
                 // the operator value held in EqualsOperator. Without this filter, DeleteAll would
                 // remove every user's group rows.
                 PredefinedFunctions.Where(
                     (exprNode)PredefinedFunctions.newBinNode(
-                        (exprNode)PredefinedFunctions.newFieldExpr(sDSUserGroupList, SDSUserGroupList.__k_AppUserId_ID),
+                        (exprNode)PredefinedFunctions.newFieldExpr(sDSUserGroupList, DRABETROUserGroupList.__k_AppUserId_ID),
                         new valueNode(form.SDSUserInfo.AppUserId),
                         EqualsOperator),
                     sDSUserGroupList);

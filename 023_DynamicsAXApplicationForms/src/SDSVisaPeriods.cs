@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         public static readonly int classId;
         public SysLookupMultiSelectCtrl sysLookupMultiSelectCtrl;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.SDSVisaPeriods _SDSVisaPeriods;
+        private Dynamics.AX.Application.DRABETROVisaPeriods _SDSVisaPeriods;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private Query _SDSVisaPeriods_q;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application.Forms
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSVisaPeriods), this);
             }
         }
-        private Dynamics.AX.Application.SDSVisaPeriods SDSVisaPeriodsBuffer
+        private Dynamics.AX.Application.DRABETROVisaPeriods SDSVisaPeriodsBuffer
         {
             get
             {
@@ -184,11 +184,11 @@ namespace Dynamics.AX.Application.Forms
 
                     if (_fds == null)
                     {
-                        return new Dynamics.AX.Application.SDSVisaPeriods();
+                        return new Dynamics.AX.Application.DRABETROVisaPeriods();
                     }
                     else
                     {
-                        _SDSVisaPeriods = _fds.cursor() as Dynamics.AX.Application.SDSVisaPeriods;
+                        _SDSVisaPeriods = _fds.cursor() as Dynamics.AX.Application.DRABETROVisaPeriods;
                     }
                 }
                 return this._SDSVisaPeriods;

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public readonly static int FormRunClassId;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel _SDSWorkItemAssignedToMeDataModel;
+		private Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel _SDSWorkItemAssignedToMeDataModel;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Query _SDSWorkItemAssignedToMeDataModel_q;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private QueryRun _SDSWorkItemAssignedToMeDataElement_qr;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel _SDSWorkItemAssignedToMeDataModel_Child;
+		private Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel _SDSWorkItemAssignedToMeDataModel_Child;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Query _SDSWorkItemAssignedToMeDataModel_Child_q;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private QueryRun _SDSWorkItemAssignedToMeDataElement_ChildLine_qr;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private SDSWorkItemAssignedToMeDataRelation _SDSWorkItemAssignedToMeDataRelation;
+		private DRABETROWorkItemAssignedToMeDataRelation _SDSWorkItemAssignedToMeDataRelation;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Query _SDSWorkItemAssignedToMeDataRelation_q;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 		private xArgs xArgs;
 		private static System.Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 	
-		private Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel DataModelRecord
+		private Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel DataModelRecord
 		{
 		    get
 		    {
@@ -57,9 +57,9 @@ namespace Dynamics.AX.Application.Forms
 		            // later call tries the data source again.
 		            if (SDSWorkItemAssignedToMeDataModel == null)
 		            {
-		                return new Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel();
+		                return new Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel();
 		            }
-		            _SDSWorkItemAssignedToMeDataModel = (Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel)(SDSWorkItemAssignedToMeDataModel.cursor() as Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel);
+		            _SDSWorkItemAssignedToMeDataModel = (Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel)(SDSWorkItemAssignedToMeDataModel.cursor() as Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel);
 		        }
 		        return _SDSWorkItemAssignedToMeDataModel;
 		    }
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
 		    set {_SDSWorkItemAssignedToMeDataElement_qr=value;}
 		}
 		
-		private Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel SDSWorkItemAssignedToMeDataModel_Child
+		private Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel SDSWorkItemAssignedToMeDataModel_Child
 		{
 		    get
 		    {
@@ -153,9 +153,9 @@ namespace Dynamics.AX.Application.Forms
 		            // source is absent.
 		            if (SDSWorkItemAssignedToMeDataModel_Child == null)
 		            {
-		                return new Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel();
+		                return new Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel();
 		            }
-		            _SDSWorkItemAssignedToMeDataModel_Child = (Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel)(SDSWorkItemAssignedToMeDataModel_Child.cursor() as Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel);
+		            _SDSWorkItemAssignedToMeDataModel_Child = (Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel)(SDSWorkItemAssignedToMeDataModel_Child.cursor() as Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel);
 		        }
 		        return _SDSWorkItemAssignedToMeDataModel_Child;
 		    }
@@ -238,19 +238,19 @@ namespace Dynamics.AX.Application.Forms
 		    set {_SDSWorkItemAssignedToMeDataElement_ChildLine_qr=value;}
 		}
 		
-		private SDSWorkItemAssignedToMeDataRelation SDSWorkItemAssignedToMeDataRelation
+		private DRABETROWorkItemAssignedToMeDataRelation DRABETROWorkItemAssignedToMeDataRelation
 		{
 		    get
 		    {
 		        if (_SDSWorkItemAssignedToMeDataRelation == null)
 		        {
-		            FormObjectSet SDSWorkItemAssignedToMeDataRelation = this.dataSource("SDSWorkItemAssignedToMeDataRelation");
+		            FormObjectSet DRABETROWorkItemAssignedToMeDataRelation = this.dataSource("SDSWorkItemAssignedToMeDataRelation");
 		            // Same uncached fallback for the relation buffer.
-		            if (SDSWorkItemAssignedToMeDataRelation == null)
+		            if (DRABETROWorkItemAssignedToMeDataRelation == null)
 		            {
-		                return new Dynamics.AX.Application.SDSWorkItemAssignedToMeDataRelation();
+		                return new Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataRelation();
 		            }
-		            _SDSWorkItemAssignedToMeDataRelation = (Dynamics.AX.Application.SDSWorkItemAssignedToMeDataRelation)(SDSWorkItemAssignedToMeDataRelation.cursor() as Dynamics.AX.Application.SDSWorkItemAssignedToMeDataRelation);
+		            _SDSWorkItemAssignedToMeDataRelation = (Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataRelation)(DRABETROWorkItemAssignedToMeDataRelation.cursor() as Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataRelation);
 		        }
 		        return _SDSWorkItemAssignedToMeDataRelation;
 		    }
@@ -263,8 +263,8 @@ namespace Dynamics.AX.Application.Forms
 		    {
 		        if (_SDSWorkItemAssignedToMeDataRelation_q == null)
 		        {
-		            FormObjectSet SDSWorkItemAssignedToMeDataRelation = this.dataSource("SDSWorkItemAssignedToMeDataRelation");
-		            _SDSWorkItemAssignedToMeDataRelation_q = (Query)((FormDataSource)SDSWorkItemAssignedToMeDataRelation).query() as Query;
+		            FormObjectSet DRABETROWorkItemAssignedToMeDataRelation = this.dataSource("SDSWorkItemAssignedToMeDataRelation");
+		            _SDSWorkItemAssignedToMeDataRelation_q = (Query)((FormDataSource)DRABETROWorkItemAssignedToMeDataRelation).query() as Query;
 		        }
 		        return _SDSWorkItemAssignedToMeDataRelation_q;
 		    }
@@ -277,8 +277,8 @@ namespace Dynamics.AX.Application.Forms
 		    {
 		        if (_SDSWorkItemAssignedToMeDataRelation_qr == null)
 		        {
-		            FormObjectSet SDSWorkItemAssignedToMeDataRelation = this.dataSource("SDSWorkItemAssignedToMeDataRelation");
-		            _SDSWorkItemAssignedToMeDataRelation_qr = (QueryRun)((FormDataSource)SDSWorkItemAssignedToMeDataRelation).queryRun() as QueryRun;
+		            FormObjectSet DRABETROWorkItemAssignedToMeDataRelation = this.dataSource("SDSWorkItemAssignedToMeDataRelation");
+		            _SDSWorkItemAssignedToMeDataRelation_qr = (QueryRun)((FormDataSource)DRABETROWorkItemAssignedToMeDataRelation).queryRun() as QueryRun;
 		        }
 		        return _SDSWorkItemAssignedToMeDataRelation_qr;
 		    }
@@ -331,11 +331,11 @@ namespace Dynamics.AX.Application.Forms
 		    // renamed table would still match.
 		    if (EqualHelper.Equal(this.DataModelRecord.TableName, PredefinedFunctions.Tableid2name(PurchTable.__k_PurchTableId)) || EqualHelper.Equal(this.DataModelRecord.TableName, PredefinedFunctions.Tableid2name(PurchReqTable.__k_PurchReqTableId)))
 		    {
-		        SDSWorkItemAssignedToMeDataModel_ds.@object(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_ShowTotal_ID).visible(true);
+		        SDSWorkItemAssignedToMeDataModel_ds.@object(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_ShowTotal_ID).visible(true);
 		    }
 		    else
 		    {
-		        SDSWorkItemAssignedToMeDataModel_ds.@object(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_ShowTotal_ID).visible(false);
+		        SDSWorkItemAssignedToMeDataModel_ds.@object(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_ShowTotal_ID).visible(false);
 		    }
 		
 		    // ShowDimension is offered only when the child line field is exactly "LedgerDimension"
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application.Forms
 		            // The header grid shows only models whose ParentTableName is empty, which are
 		            // the top-level models. Models with a parent table are reached through the
 		            // _Child data source instead.
-		            this.queryBuildDataSource().addRange(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_ParentTableName_ID).value(SysQuery.valueEmptyString());
+		            this.queryBuildDataSource().addRange(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_ParentTableName_ID).value(SysQuery.valueEmptyString());
 		        }
 		        finally
 		        {
@@ -911,11 +911,11 @@ namespace Dynamics.AX.Application.Forms
 		            base.initValue();
 		            // The relation inherits the child model's parent table. The value is truncated
 		            // to the TableName type length so an overlong name cannot overflow the field.
-		            form.SDSWorkItemAssignedToMeDataRelation.ParentTableName = EdtHelper.GetEdtStringTruncated(form.SDSWorkItemAssignedToMeDataModel_Child.ParentTableName, "TableName");
+		            form.DRABETROWorkItemAssignedToMeDataRelation.ParentTableName = EdtHelper.GetEdtStringTruncated(form.SDSWorkItemAssignedToMeDataModel_Child.ParentTableName, "TableName");
 		            // Calling modifiedField runs the table's own field-change logic, as if the
 		            // user had typed the value. Without it, anything that depends on
 		            // ParentTableName would not be refreshed.
-		            form.SDSWorkItemAssignedToMeDataRelation.modifiedField(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataRelation.__k_ParentTableName_ID);
+		            form.DRABETROWorkItemAssignedToMeDataRelation.modifiedField(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataRelation.__k_ParentTableName_ID);
 		        }
 		        finally
 		        {
@@ -956,7 +956,7 @@ namespace Dynamics.AX.Application.Forms
 		            // The parent-side field lookup lists fields of ParentTableName, converted to a
 		            // table id. If the name is empty or unknown, the id passed on comes from
 		            // Tablename2id unchanged.
-		            form.SDSWorkItemAssignedToMeDataRelation.lookupTableField((FormStringControl)_formControl, PredefinedFunctions.Tablename2id(form.SDSWorkItemAssignedToMeDataRelation.ParentTableName));
+		            form.DRABETROWorkItemAssignedToMeDataRelation.lookupTableField((FormStringControl)_formControl, PredefinedFunctions.Tablename2id(form.DRABETROWorkItemAssignedToMeDataRelation.ParentTableName));
 		        }
 		        finally
 		        {
@@ -996,7 +996,7 @@ namespace Dynamics.AX.Application.Forms
 		            publisherScope = ManagedSessionState.EnterPublisherScope("form:SDSWorkItemAssignedToMeDataModel.lookup", 1, "Brivanor");
 		            // The child-side field lookup lists fields of the relation's own TableName.
 		            // The two lookups must stay on different tables.
-		            form.SDSWorkItemAssignedToMeDataRelation.lookupTableField((FormStringControl)_formControl, PredefinedFunctions.Tablename2id(form.SDSWorkItemAssignedToMeDataRelation.TableName));
+		            form.DRABETROWorkItemAssignedToMeDataRelation.lookupTableField((FormStringControl)_formControl, PredefinedFunctions.Tablename2id(form.DRABETROWorkItemAssignedToMeDataRelation.TableName));
 		        }
 		        finally
 		        {
@@ -1040,14 +1040,14 @@ namespace Dynamics.AX.Application.Forms
 		        
 		            Query query = new Query();
 		            
-		            qbds = query.addDataSource(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_SDSWorkItemAssignedToMeDataModelId);
+		            qbds = query.addDataSource(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_SDSWorkItemAssignedToMeDataModelId);
 		            // Only models that use lines (NeedLine = Yes) can be chosen as a parent table.
 		            // That is what ties child models to a header that has line tables.
-		            qbds.addRange(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_NeedLine_ID).value(Global.queryValue(NoYes.Yes));
+		            qbds.addRange(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_NeedLine_ID).value(Global.queryValue(NoYes.Yes));
 		            // Lookup rows come from the model table itself, so the chosen value is an
 		            // existing model's TableName.
-		            sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_SDSWorkItemAssignedToMeDataModelId, _formControl, true);
-		            sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSWorkItemAssignedToMeDataModel.__k_TableName_ID, true);
+		            sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_SDSWorkItemAssignedToMeDataModelId, _formControl, true);
+		            sysTableLookup.addLookupfield(Dynamics.AX.Application.DRABETROWorkItemAssignedToMeDataModel.__k_TableName_ID, true);
 		            sysTableLookup.parmQuery(query);
 		            sysTableLookup.performFormLookup();
 		        }

@@ -519,6 +519,7 @@ namespace Microsoft.Dynamics.AX.Xpp.Cls.MR.Analysis { internal static class Name
 namespace Microsoft.Dynamics.AX.Xpp.Cls.MR.Runtime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Xpp.Cls.MR.Runtime.Table { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Xpp.Cls.MR.Runtime.Work { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Xpp.Cls.MR.Workflow { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Xpp.Cls.Net { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Xpp.Cls.Net.Http { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Xpp.Cls.Net.Http.Headers { internal static class NamespaceAnchor { } }
@@ -896,6 +897,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Pattern { internal static class 
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Reference { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Runtime.Clr { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Runtime.View { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Workflow { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngineSdk { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngineSdk.Classes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsExtensionService { internal static class NamespaceAnchor { } }
@@ -1188,6 +1190,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Warehouse { internal static class NamespaceA
 namespace Microsoft.Dynamics.Ax.Xpp.Wcf { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.WebServices { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.WinForms { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Workflow { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.WorkflowEngineIntegration { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.WorkflowEngineIntegration.AxEntityRuntime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Wrappers { internal static class NamespaceAnchor { } }

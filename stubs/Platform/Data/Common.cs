@@ -978,6 +978,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 this.insert();
                 return;
             }
+            if (CommonChainOfCommandManager.HasExtensions(this, "insert"))
+            {
+                CommonChainOfCommandManager.Call(this, "insert", null, a => { this.Insert(); return null; });
+                return;
+            }
             this.RaiseEvent(global::Dynamics.AX.Application.DataEventType.Inserting);
             this.__doInsert();
             this.RaiseEvent(global::Dynamics.AX.Application.DataEventType.Inserted);
@@ -1065,6 +1070,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 this.update();
                 return;
             }
+            if (CommonChainOfCommandManager.HasExtensions(this, "update"))
+            {
+                CommonChainOfCommandManager.Call(this, "update", null, a => { this.Update(); return null; });
+                return;
+            }
             this.RaiseEvent(global::Dynamics.AX.Application.DataEventType.Updating);
             this.__doUpdate();
             this.RaiseEvent(global::Dynamics.AX.Application.DataEventType.Updated);
@@ -1086,6 +1096,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (this.ShouldDispatch("delete", 0))
             {
                 this.delete();
+                return;
+            }
+            if (CommonChainOfCommandManager.HasExtensions(this, "delete"))
+            {
+                CommonChainOfCommandManager.Call(this, "delete", null, a => { this.Delete(); return null; });
                 return;
             }
             this.RaiseEvent(global::Dynamics.AX.Application.DataEventType.Deleting);
@@ -1134,6 +1149,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 return this.validateWrite();
             }
+            if (CommonChainOfCommandManager.HasExtensions(this, "validateWrite"))
+            {
+                return (bool)CommonChainOfCommandManager.Call(this, "validateWrite", null, a => this.Validatewrite());
+            }
             this.RaiseValidate(global::Dynamics.AX.Application.DataEventType.ValidatingWrite, true);
             return this.RaiseValidate(global::Dynamics.AX.Application.DataEventType.ValidatedWrite, true);
         }
@@ -1166,6 +1185,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 return this.validateField(fieldId);
             }
+            if (CommonChainOfCommandManager.HasExtensions(this, "validateField"))
+            {
+                return (bool)CommonChainOfCommandManager.Call(this, "validateField", new object[] { fieldId }, a => this.Validatefield((int)a[0]));
+            }
             this.RaiseValidateField(global::Dynamics.AX.Application.DataEventType.ValidatingField, fieldId, true);
             return this.RaiseValidateField(global::Dynamics.AX.Application.DataEventType.ValidatedField, fieldId, true);
         }
@@ -1183,6 +1206,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 this.modifiedField(fieldId);
                 return;
             }
+            if (CommonChainOfCommandManager.HasExtensions(this, "modifiedField"))
+            {
+                CommonChainOfCommandManager.Call(this, "modifiedField", new object[] { fieldId }, a => { this.Modifiedfield((int)a[0]); return null; });
+                return;
+            }
             this.RaiseModifyField(global::Dynamics.AX.Application.DataEventType.ModifyingField, fieldId);
             this.RaiseModifyField(global::Dynamics.AX.Application.DataEventType.ModifiedField, fieldId);
         }
@@ -1198,6 +1226,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (this.ShouldDispatch("initValue", 0))
             {
                 this.initValue();
+                return;
+            }
+            if (CommonChainOfCommandManager.HasExtensions(this, "initValue"))
+            {
+                CommonChainOfCommandManager.Call(this, "initValue", null, a => { this.Initvalue(); return null; });
                 return;
             }
             this.RaiseEvent(global::Dynamics.AX.Application.DataEventType.InitializingRecord);

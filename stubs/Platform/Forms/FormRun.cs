@@ -132,6 +132,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormRunCoCHelper.Start("run", this, f => f.RunCore(), FormRunCoCHelper.runList.ConvertAll(d => (Delegate)d), FormRunCoCHelper.runTypeList);
         }
 
+        // The run class that opened the form (the caller in its args), as the dialog form of a run class has it.
+        public virtual global::Dynamics.AX.Application.Runbase runBase()
+        {
+            var formArgs = this.args();
+            return formArgs == null ? null : formArgs.caller() as global::Dynamics.AX.Application.Runbase;
+        }
+
         public override void close()
         {
             if (FormRunCoCHelper.closeList.Count == 0)

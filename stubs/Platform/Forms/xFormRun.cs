@@ -579,9 +579,40 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return false;
         }
 
-        public virtual Common getActiveWorkflowConfiguration()
+        // The parts of a workflow drop dialog form (WorkflowIDropDialog); none headless unless the form says otherwise.
+        public virtual void setCaption(string _caption)
+        {
+        }
+
+        public virtual FormFunctionButtonControl getPromotedActionButton1()
         {
             return null;
+        }
+
+        public virtual FormFunctionButtonControl getPromotedActionButton2()
+        {
+            return null;
+        }
+
+        public virtual FormMenuButtonControl getOverflowMenuButton()
+        {
+            return null;
+        }
+
+        public virtual FormStaticTextControl getInstructionTextControl()
+        {
+            return null;
+        }
+
+        // The enabled configuration of the design's workflow type for the first data source's record (none without a workflow type).
+        public virtual Common getActiveWorkflowConfiguration()
+        {
+            string workflowType = this.design() == null ? "" : this.design().workflowType();
+            if (string.IsNullOrEmpty(workflowType) || DataSources.Count == 0)
+            {
+                return null;
+            }
+            return global::Dynamics.AX.Application.Workflow.findWorkflowConfigurationToActivate(DataSources[0].cursor(), workflowType);
         }
     }
 }

@@ -27,5 +27,45 @@ namespace Dynamics.AX.Application
             get { return (long)this.Field(__k_PersonParty_ID); }
             set { this.FieldSet(value, __k_PersonParty_ID); }
         }
+
+        public static DirPersonUser find(string _user, bool _forUpdate = false)
+        {
+            DirPersonUser record = new DirPersonUser();
+            if (!string.IsNullOrEmpty(_user))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_User_ID), new valueNode(_user), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
+        public static DirPersonUser findParty(long _party, bool _forUpdate = false)
+        {
+            DirPersonUser record = new DirPersonUser();
+            if (_party != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_PersonParty_ID), new valueNode(_party), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
+        // The row of the current user.
+        public static DirPersonUser current()
+        {
+            return DirPersonUser.find(PredefinedFunctions.curusrid());
+        }
+
+        // The name of the user's person.
+        public static string userId2Name(string _user)
+        {
+            return DirPartyTable.getName(DirPersonUser.find(_user).PersonParty);
+        }
     }
 }

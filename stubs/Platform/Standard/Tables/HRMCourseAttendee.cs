@@ -55,5 +55,16 @@ namespace Dynamics.AX.Application
             get { return (long)this.Field(__k_DefaultDimension_ID); }
             set { this.FieldSet(value, __k_DefaultDimension_ID); }
         }
+
+        public static HRMCourseAttendee find(string _hrmCourseId, long _person, bool _forUpdate = false)
+        {
+            HRMCourseAttendee record = new HRMCourseAttendee();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_hrmCourseId_ID), new valueNode(_hrmCourseId), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Person_ID), new valueNode(_person), 18), 13), record);
+            record.EndFind();
+            return record;
+        }
     }
 }

@@ -118,5 +118,33 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_Configuration_ID); }
             set { this.FieldSet(value, __k_Configuration_ID); }
         }
+
+        public static HRMCourseTable find(string _hrmCourseId, bool _forUpdate = false)
+        {
+            HRMCourseTable record = new HRMCourseTable();
+            if (!string.IsNullOrEmpty(_hrmCourseId))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_hrmCourseId_ID), new valueNode(_hrmCourseId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
+        public static HRMCourseTable findByRecId(long _recId, bool _forUpdate = false)
+        {
+            HRMCourseTable record = new HRMCourseTable();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_HRMCourseTableId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }

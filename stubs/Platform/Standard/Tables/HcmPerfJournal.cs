@@ -111,5 +111,19 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_EntryId_ID); }
             set { this.FieldSet(value, __k_EntryId_ID); }
         }
+
+        public static HcmPerfJournal find(long _recId, bool _forUpdate = false)
+        {
+            HcmPerfJournal record = new HcmPerfJournal();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_HcmPerfJournalId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }

@@ -77,9 +77,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_CompanyId_ID); }
         }
 
-        public string Id
+        public System.Guid Id
         {
-            get { return (string)this.Field(__k_Id_ID); }
+            get { return (System.Guid)this.Field(__k_Id_ID); }
             set { this.FieldSet(value, __k_Id_ID); }
         }
 
@@ -159,6 +159,40 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_NotificationId_ID); }
             set { this.FieldSet(value, __k_NotificationId_ID); }
+        }
+
+        public static WorkflowWorkItemTable find(System.Guid _id, bool _forUpdate = false)
+        {
+            WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
+            workItem.selectForUpdate(_forUpdate);
+            return WorkflowStandInEngine.FindFirst(workItem, __k_Id_ID, _id);
+        }
+
+        public static WorkflowWorkItemTable findRecId(long _recId, bool _forUpdate = false)
+        {
+            WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
+            workItem.selectForUpdate(_forUpdate);
+            return WorkflowStandInEngine.FindFirst(workItem, DbTables.RecIdField, _recId);
+        }
+
+        public static WorkflowWorkItemTable findByCorrelationId(System.Guid _correlationId)
+        {
+            return WorkflowStandInEngine.FindFirst(new WorkflowWorkItemTable(), __k_CorrelationId_ID, _correlationId);
+        }
+
+        public WorkflowElementTable workflowElementTable()
+        {
+            return WorkflowElementTable.find(this.ElementId);
+        }
+
+        public WorkflowVersionTable workflowVersionTable()
+        {
+            return WorkflowStandInEngine.FindFirst(new WorkflowVersionTable(), WorkflowVersionTable.__k_ConfigurationId_ID, this.ConfigurationId);
+        }
+
+        public string userName()
+        {
+            return this.UserId;
         }
     }
 }

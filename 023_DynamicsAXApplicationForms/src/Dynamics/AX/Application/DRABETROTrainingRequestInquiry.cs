@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             public static readonly int dsj;
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private DRABETROTrainingRequestView _DRABETROTrainingRequestView;
+            private SDSTrainingRequestView _DRABETROTrainingRequestView;
 
             public FormDataSource DRABETROTrainingRequestView_ds;
 
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private DRABETROTrainingRequestView DRABETROTrainingRequestView
+            private SDSTrainingRequestView SDSTrainingRequestView
             {
                 get
                 {
@@ -47,8 +47,8 @@ namespace Dynamics.AX.Application
                     {
                         FormObjectSet tmp = this.dataSource("DRABETROTrainingRequestView") as FormObjectSet;
                         if (tmp == null)
-                            return new DRABETROTrainingRequestView();
-                        _DRABETROTrainingRequestView = tmp.cursor() as DRABETROTrainingRequestView;
+                            return new SDSTrainingRequestView();
+                        _DRABETROTrainingRequestView = tmp.cursor() as SDSTrainingRequestView;
                     }
                     return _DRABETROTrainingRequestView;
                 }
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROTrainingRequestInquiry.xpp", "Dynamics.AX.Application.Forms.DRABETROTrainingRequestInquiry+DRABETROTrainingRequestView_WorkerName::jumpRef", 18);
                         xppSecuritySuspended = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROTrainingRequestInquiry.jumpRef", 1, "Brivanor");
                         {
-                            long _recId = ((Microsoft.Dynamics.Ax.Xpp.Common)HcmWorker.findByPersonnelNumber(form.DRABETROTrainingRequestView.PersonnelNumber)).RecId;
+                            long _recId = ((Microsoft.Dynamics.Ax.Xpp.Common)HcmWorker.findByPersonnelNumber(form.SDSTrainingRequestView.PersonnelNumber)).RecId;
                             if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_recId)) HcmWorker.jumpRef(_recId, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)this);
                         }
                     }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             public static readonly int cdw;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private DRABETROAllowanceDeductionInfo _DRABETROAllowanceDeductionInfo;
+            private SDSAllowanceDeductionInfo _DRABETROAllowanceDeductionInfo;
             public FormDataSource DRABETROAllowanceDeductionInfo_ds;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            private DRABETROAllowanceDeductionInfo DRABETROAllowanceDeductionInfo
+            private SDSAllowanceDeductionInfo SDSAllowanceDeductionInfo
             {
                 get
                 {
@@ -170,9 +170,9 @@ namespace Dynamics.AX.Application
                         FormObjectSet formObjectSet = base.dataSource("DRABETROAllowanceDeductionInfo");
                         if (formObjectSet == null)
                         {
-                            return new DRABETROAllowanceDeductionInfo();
+                            return new SDSAllowanceDeductionInfo();
                         }
-                        _DRABETROAllowanceDeductionInfo = formObjectSet.cursor() as DRABETROAllowanceDeductionInfo;
+                        _DRABETROAllowanceDeductionInfo = formObjectSet.cursor() as SDSAllowanceDeductionInfo;
                     }
                     return _DRABETROAllowanceDeductionInfo;
                 }

@@ -1,0 +1,40 @@
+namespace Dynamics.AX.Application
+{
+    // The model's enum DRABETROWorkflowState, with the values its code uses.
+    public enum DRABETROWorkflowState
+    {
+        Draft,
+        NotSubmitted,
+        Submitted,
+        InReview,
+        Returned,
+        ChangeRequested,
+        Rejected,
+        Approved,
+        Completed,
+        Canceled,
+        Cancelled,
+        TransIsInitial,
+        CheckSuccessful,
+        NoneValue,
+        RequestRejected,
+        Denied,
+        AfterApprovalRelease,
+        Saved,
+        ChangeRequest,
+        ApprovalPending,
+        Pending,
+        Abandoned,
+        ProcessOnlyAbandoned,
+        None,
+        Posted,
+        ReviewCompleted,
+        Draft_w_Amendement,
+        CancelState,
+        Initiate,
+        WorkflowSubmitted,
+        Cancel,
+        WorkflowReject,
+        WorkflowStart,
+    }
+}

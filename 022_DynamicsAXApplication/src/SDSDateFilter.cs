@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    // The model's enum SDSDateFilter, with the values its code uses.
+    public enum SDSDateFilter
+    {
+        TODAY,
+        LAST_15_DAYS,
+        LAST_30_DAYS,
+        LAST_60_DAYS,
+        ALL,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    // The model's enum DRABETROAnnouncementUserResponseEmoji, with the values its code uses.
+    public enum DRABETROAnnouncementUserResponseEmoji
+    {
+        Like,
+        Heart,
+        Happy,
+        Unhappy,
+        Unlike,
+        Dislike,
+    }
+}

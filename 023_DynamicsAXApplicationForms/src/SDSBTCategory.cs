@@ -1,0 +1,42 @@
+namespace Dynamics.AX.Application
+{
+    // The model's enum SDSBTCategory, with the values its code uses.
+    public enum SDSBTCategory
+    {
+        BusinessTrip,
+        Training,
+        OnlineTraining,
+        Business,
+        TravelExpense,
+        TrainingCard,
+        Mission,
+        Leave,
+        ExpenseClaims,
+        Employee,
+        Customer,
+        Official,
+        Internal,
+        Local,
+        TravelTrip,
+        Domestic,
+        LocalTransportation,
+        Trip,
+        InternalEducation,
+        Accommodation,
+        Subsistence,
+        Conference,
+        InternalTraining,
+        External,
+        OnSite,
+        Transportation,
+        Foreign,
+        DomesticBusinessTrip,
+        OverseasBusinessTrip,
+        Course,
+        TravelingGeneralAreas,
+        ExternalEducation,
+        ExtraWork,
+        AnnualLeave,
+        FieldTrip,
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the host platform: the control of a running form that shows a data source record's attachments.
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class DocumentViewer : FormControl
+    {
+    }
+}

@@ -1,0 +1,70 @@
+// Stand-in for the host platform: the standard table DirPartyLocation, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class DirPartyLocation : Common
+    {
+        public static readonly int __k_DirPartyLocationId = PredefinedFunctions.Tablename2id("DirPartyLocation");
+        public static readonly int __k_Party_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyLocationId, "Party");
+        public static readonly int __k_Location_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyLocationId, "Location");
+        public static readonly int __k_IsPostalAddress_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyLocationId, "IsPostalAddress");
+        public static readonly int __k_IsPrimary_ID = PredefinedFunctions.Fieldname2id(__k_DirPartyLocationId, "IsPrimary");
+
+        public DirPartyLocation() : base(__k_DirPartyLocationId) { }
+
+        public override Common makeRecord() { return new DirPartyLocation(); }
+
+        public override int __tablehandle() { return __k_DirPartyLocationId; }
+
+        public long Party
+        {
+            get { return (long)this.Field(__k_Party_ID); }
+            set { this.FieldSet(value, __k_Party_ID); }
+        }
+
+        public long Location
+        {
+            get { return (long)this.Field(__k_Location_ID); }
+            set { this.FieldSet(value, __k_Location_ID); }
+        }
+
+        public NoYes IsPostalAddress
+        {
+            get { return (NoYes)this.Field(__k_IsPostalAddress_ID); }
+            set { this.FieldSet(value, __k_IsPostalAddress_ID); }
+        }
+
+        public NoYes IsPrimary
+        {
+            get { return (NoYes)this.Field(__k_IsPrimary_ID); }
+            set { this.FieldSet(value, __k_IsPrimary_ID); }
+        }
+
+        public static DirPartyLocation selectRecId(long _recId, bool _forUpdate = false)
+        {
+            DirPartyLocation record = new DirPartyLocation();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_DirPartyLocationId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
+        public static DirPartyLocation findByPartyLocation(long _party, long _location, bool _forUpdate = false)
+        {
+            DirPartyLocation record = new DirPartyLocation();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Party_ID), new valueNode(_party), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Location_ID), new valueNode(_location), 18), 13), record);
+            record.EndFind();
+            return record;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in for the host platform: the standard table HRMParameters, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class HRMParameters : Common
+    {
+        public static readonly int __k_HRMParametersId = PredefinedFunctions.Tablename2id("HRMParameters");
+        public static readonly int __k_unsolictedRecruitingId_ID = PredefinedFunctions.Fieldname2id(__k_HRMParametersId, "unsolictedRecruitingId");
+
+        public HRMParameters() : base(__k_HRMParametersId) { }
+
+        public override Common makeRecord() { return new HRMParameters(); }
+
+        public override int __tablehandle() { return __k_HRMParametersId; }
+
+        public string unsolictedRecruitingId
+        {
+            get { return (string)this.Field(__k_unsolictedRecruitingId_ID); }
+            set { this.FieldSet(value, __k_unsolictedRecruitingId_ID); }
+        }
+
+        // The parameter row of the company, created when there is none.
+        public static HRMParameters find(bool _forUpdate = false)
+        {
+            HRMParameters record = new HRMParameters();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            record.EndFind();
+            if (record.RecId == 0)
+            {
+                record = new HRMParameters();
+                record.insert();
+            }
+            return record;
+        }
+    }
+}

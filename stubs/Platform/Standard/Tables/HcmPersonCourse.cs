@@ -1,0 +1,73 @@
+// Stand-in for the host platform: the standard table HcmPersonCourse, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class HcmPersonCourse : Common
+    {
+        public static readonly int __k_HcmPersonCourseId = PredefinedFunctions.Tablename2id("HcmPersonCourse");
+        public static readonly int __k_Person_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "Person");
+        public static readonly int __k_CourseId_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "CourseId");
+        public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "Description");
+        public static readonly int __k_Location_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "Location");
+        public static readonly int __k_StartDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "StartDate");
+        public static readonly int __k_EndDate_ID = PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "EndDate");
+
+        public HcmPersonCourse() : base(__k_HcmPersonCourseId) { }
+
+        public override Common makeRecord() { return new HcmPersonCourse(); }
+
+        public override int __tablehandle() { return __k_HcmPersonCourseId; }
+
+        public long Person
+        {
+            get { return (long)this.Field(__k_Person_ID); }
+            set { this.FieldSet(value, __k_Person_ID); }
+        }
+
+        public string CourseId
+        {
+            get { return (string)this.Field(__k_CourseId_ID); }
+            set { this.FieldSet(value, __k_CourseId_ID); }
+        }
+
+        public string Description
+        {
+            get { return (string)this.Field(__k_Description_ID); }
+            set { this.FieldSet(value, __k_Description_ID); }
+        }
+
+        public string Location
+        {
+            get { return (string)this.Field(__k_Location_ID); }
+            set { this.FieldSet(value, __k_Location_ID); }
+        }
+
+        public Date StartDate
+        {
+            get { return (Date)this.Field(__k_StartDate_ID); }
+            set { this.FieldSet(value, __k_StartDate_ID); }
+        }
+
+        public Date EndDate
+        {
+            get { return (Date)this.Field(__k_EndDate_ID); }
+            set { this.FieldSet(value, __k_EndDate_ID); }
+        }
+
+        public static HcmPersonCourse find(long _recId, bool _forUpdate = false)
+        {
+            HcmPersonCourse record = new HcmPersonCourse();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_HcmPersonCourseId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+    }
+}

@@ -1,0 +1,74 @@
+// Stand-in for the host platform: the standard table HcmPosition, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class HcmPosition : Common
+    {
+        public static readonly int __k_HcmPositionId = PredefinedFunctions.Tablename2id("HcmPosition");
+        public static readonly int __k_PositionId_ID = PredefinedFunctions.Fieldname2id(__k_HcmPositionId, "PositionId");
+
+        public HcmPosition() : base(__k_HcmPositionId) { }
+
+        public override Common makeRecord() { return new HcmPosition(); }
+
+        public override int __tablehandle() { return __k_HcmPositionId; }
+
+        public string PositionId
+        {
+            get { return (string)this.Field(__k_PositionId_ID); }
+            set { this.FieldSet(value, __k_PositionId_ID); }
+        }
+
+        public static HcmPosition find(long _recId, bool _forUpdate = false)
+        {
+            HcmPosition record = new HcmPosition();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_HcmPositionId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
+        public static HcmPosition findByPosition(string _positionId, bool _forUpdate = false)
+        {
+            HcmPosition record = new HcmPosition();
+            if (!string.IsNullOrEmpty(_positionId))
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_PositionId_ID), new valueNode(_positionId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+
+        // The position this one reports to now (from the position hierarchy), 0 when none.
+        public static long getReportsToPosition(long _position)
+        {
+            Common hierarchy = DbTables.NewBuffer(PredefinedFunctions.Tablename2id("HcmPositionHierarchy"));
+            hierarchy.Find(hierarchy.__tablehandle());
+            hierarchy.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(hierarchy, PredefinedFunctions.Fieldname2id(hierarchy.__tablehandle(), "Position")), new valueNode(_position), 18), hierarchy);
+            hierarchy.EndFind();
+            return hierarchy.RecId == 0 ? 0 : System.Convert.ToInt64(hierarchy.getFieldValue("ParentPosition") ?? 0L);
+        }
+
+        // Opens nothing headless.
+        public static void jumpRef(long _position, object _caller)
+        {
+        }
+
+        // The description of the position now.
+        public string description()
+        {
+            return HcmPositionDetail.findByPosition(this.RecId).Description;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+// Stand-in for the host platform: the standard table LogisticsAddressCity, with the fields the model uses.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+    public partial class LogisticsAddressCity : Common
+    {
+        public static readonly int __k_LogisticsAddressCityId = PredefinedFunctions.Tablename2id("LogisticsAddressCity");
+        public static readonly int __k_Name_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCityId, "Name");
+        public static readonly int __k_Description_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCityId, "Description");
+        public static readonly int __k_CountryRegionId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCityId, "CountryRegionId");
+        public static readonly int __k_StateId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCityId, "StateId");
+        public static readonly int __k_CountyId_ID = PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCityId, "CountyId");
+
+        public LogisticsAddressCity() : base(__k_LogisticsAddressCityId) { }
+
+        public override Common makeRecord() { return new LogisticsAddressCity(); }
+
+        public override int __tablehandle() { return __k_LogisticsAddressCityId; }
+
+        public string Name
+        {
+            get { return (string)this.Field(__k_Name_ID); }
+            set { this.FieldSet(value, __k_Name_ID); }
+        }
+
+        public string Description
+        {
+            get { return (string)this.Field(__k_Description_ID); }
+            set { this.FieldSet(value, __k_Description_ID); }
+        }
+
+        public string CountryRegionId
+        {
+            get { return (string)this.Field(__k_CountryRegionId_ID); }
+            set { this.FieldSet(value, __k_CountryRegionId_ID); }
+        }
+
+        public string StateId
+        {
+            get { return (string)this.Field(__k_StateId_ID); }
+            set { this.FieldSet(value, __k_StateId_ID); }
+        }
+
+        public string CountyId
+        {
+            get { return (string)this.Field(__k_CountyId_ID); }
+            set { this.FieldSet(value, __k_CountyId_ID); }
+        }
+
+        public static LogisticsAddressCity find(long _recId, bool _forUpdate = false)
+        {
+            LogisticsAddressCity record = new LogisticsAddressCity();
+            if (_recId != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, PredefinedFunctions.Fieldname2id(__k_LogisticsAddressCityId, "RecId")), new valueNode(_recId), 18), record);
+                record.EndFind();
+            }
+            return record;
+        }
+    }
+}

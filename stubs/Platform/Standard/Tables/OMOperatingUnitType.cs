@@ -1,0 +1,20 @@
+// Stand-in for the host platform: the standard extensible enum OMOperatingUnitType, with the values the model uses.
+namespace Dynamics.AX.Application
+{
+    public enum OMOperatingUnitType
+    {
+        OMBusinessUnit = 1,
+        OMCostCenter,
+        OMDepartment,
+    }
+}
+
+namespace Dynamics.AX.Application.ExtensibleEnumValues
+{
+    public static class OMOperatingUnitType_Values
+    {
+        public const OMOperatingUnitType OMBusinessUnit = OMOperatingUnitType.OMBusinessUnit;
+        public const OMOperatingUnitType OMCostCenter = OMOperatingUnitType.OMCostCenter;
+        public const OMOperatingUnitType OMDepartment = OMOperatingUnitType.OMDepartment;
+    }
+}

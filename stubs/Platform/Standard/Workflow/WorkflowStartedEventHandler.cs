@@ -1,0 +1,7 @@
+// Stand-in for the host platform: the workflow-type handler of the started event (started(WorkflowEventArgs)); the stand-in workflow engine calls the handler's methods by name.
+namespace Dynamics.AX.Application
+{
+    public interface WorkflowStartedEventHandler
+    {
+    }
+}
