@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void lookupTableField(FormStringControl _control, int _refTableId)
+        public void lookupTableField(FormStringControl _control, int _refTableId)
         {
             if (DRABETROWorkItemAssignedToMeDataModelCoCHelper.lookupTableFieldList.Count > 0)
             {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void lookupTable(FormStringControl _control)
+        public void lookupTable(FormStringControl _control)
         {
             if (DRABETROWorkItemAssignedToMeDataModelCoCHelper.lookupTableList.Count > 0)
             {
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalPurchaseAmount(string _purchId)
+        public decimal totalPurchaseAmount(string _purchId)
         {
             if (DRABETROWorkItemAssignedToMeDataModelCoCHelper.totalPurchaseAmountList.Count > 0)
             {
@@ -871,7 +871,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalPurchReqAmount(string _purchReqId)
+        public decimal totalPurchReqAmount(string _purchReqId)
         {
             if (DRABETROWorkItemAssignedToMeDataModelCoCHelper.totalPurchReqAmountList.Count > 0)
             {

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         private const string LookupTableFieldScope = "table:DRABETROWorkItemAssignedToMeDataRelation.lookupTableField";
 
         [DebuggerHidden]
-        public override void lookupTableField(FormStringControl _control, int _refTableId)
+        public void lookupTableField(FormStringControl _control, int _refTableId)
         {
             // With no chain-of-command handlers registered, the stack bookkeeping is skipped and
             // the body runs directly.

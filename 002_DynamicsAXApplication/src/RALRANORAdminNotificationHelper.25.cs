@@ -1,4 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;

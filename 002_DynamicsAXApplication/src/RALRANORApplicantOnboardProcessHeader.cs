@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
         }
 
         [Hookable(false)]
-        public override bool doesEmployeeHaveActivePosition()
+        public bool doesEmployeeHaveActivePosition()
         {
             bool callWasTracked = false;
             try
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override long getPersonRecId()
+        public long getPersonRecId()
         {
             if (RALRANORApplicantOnboardProcessHeaderCoCHelper.getPersonRecIdList.Count <= 0)
             {
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
         public delegate long getPersonRecIdDelegate(RALRANORApplicantOnboardProcessHeader _processHeader);
 
         [Hookable(false)]
-        public override bool doesEmployeeReportToManager()
+        public bool doesEmployeeReportToManager()
         {
             bool callWasTracked = false;
             try

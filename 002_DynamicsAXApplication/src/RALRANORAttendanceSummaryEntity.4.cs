@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        protected override void __readComputedColumns__()
+        protected void __readComputedColumns__()
         {
             RALRANORAttendanceSummaryEntity attendanceSummaryEntity = (RALRANORAttendanceSummaryEntity)null;
             try

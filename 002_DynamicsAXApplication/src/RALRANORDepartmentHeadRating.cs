@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override MPAnnualBonusTarget getRelevantBonusTarget()
+        public MPAnnualBonusTarget getRelevantBonusTarget()
         {
             if ((RALRANORDepartmentHeadRating.RALRANORDepartmentHeadRatingCoCHelper.getRelevantBonusTargetList.Count > 0))
             {

@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override string dispPersonneNumber()
+        public string dispPersonneNumber()
         {
           if (RALRANORDepartmentHeadRatingLineCoCHelper.dispPersonneNumberList.Count == 0)
           {
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override string dispDepartmentHeadName()
+        public string dispDepartmentHeadName()
         {
           if (RALRANORDepartmentHeadRatingLineCoCHelper.dispDepartmentHeadNameList.Count == 0)
           {
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override long getDepartmentHead()
+        public long getDepartmentHead()
         {
           if (RALRANORDepartmentHeadRatingLineCoCHelper.getDepartmentHeadList.Count == 0)
           {

@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool updateWorkflowButtonForLineVisibility()
+        public bool updateWorkflowButtonForLineVisibility()
         {
             if (RALRANORDiscussionLineCoCHelper.updateWorkflowButtonForLineVisibilityList.Count > 0)
             {

@@ -297,7 +297,7 @@ public class RALRANORDiscussionTypeConfig : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [System.Diagnostics.DebuggerHiddenAttribute]
-    public override bool enableEmployeeRating()
+    public bool enableEmployeeRating()
     {
         if (RALRANORDiscussionTypeConfig.RALRANORDiscussionTypeConfigCoCHelper.enableEmployeeRatingList.Count > 0)
         {
@@ -373,7 +373,7 @@ public class RALRANORDiscussionTypeConfig : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [System.Diagnostics.DebuggerHiddenAttribute]
-    public override bool enableManagerRating()
+    public bool enableManagerRating()
     {
         if (RALRANORDiscussionTypeConfig.RALRANORDiscussionTypeConfigCoCHelper.enableManagerRatingList.Count > 0)
         {

@@ -862,7 +862,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate validateReplaceValuePostHandler;
 
         [DebuggerHidden]
-        public override bool validateReplaceValue()
+        public bool validateReplaceValue()
         {
             Stack<int> stack = null;
             bool result;
@@ -1085,7 +1085,7 @@ namespace Dynamics.AX.Application
             return methodResult;
         }
         [DebuggerHidden]
-        public override bool checkLineCount()
+        public bool checkLineCount()
         {
             Stack<int> stack = null;
             bool result;
@@ -1172,7 +1172,7 @@ namespace Dynamics.AX.Application
             return methodResult;
         }
         [DebuggerHidden]
-        public override bool showTotal()
+        public bool showTotal()
         {
             Stack<int> stack = null;
             bool result;

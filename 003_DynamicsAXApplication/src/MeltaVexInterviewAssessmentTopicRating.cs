@@ -1602,7 +1602,7 @@ this.FieldSet(value, MeltaVexInterviewAssessmentTopicRating.__k_DefAnswer_ID);
         }
 
         [DebuggerHidden]
-        public override string displayTopicDescription()
+        public string displayTopicDescription()
         {
             if (MeltaVexInterviewAssessmentTopicRating.MeltaVexInterviewAssessmentTopicRatingCoCHelper.displayTopicDescriptionList.Count > 0)
             {
@@ -1667,7 +1667,7 @@ this.FieldSet(value, MeltaVexInterviewAssessmentTopicRating.__k_DefAnswer_ID);
         }
 
         [DebuggerHidden]
-        public override decimal getTeamScore()
+        public decimal getTeamScore()
         {
             if (MeltaVexInterviewAssessmentTopicRating.MeltaVexInterviewAssessmentTopicRatingCoCHelper.getTeamScoreList.Count > 0)
             {
@@ -1732,7 +1732,7 @@ this.FieldSet(value, MeltaVexInterviewAssessmentTopicRating.__k_DefAnswer_ID);
         }
 
         [DebuggerHidden]
-        public override string getAllRatingDescription()
+        public string getAllRatingDescription()
         {
             if (MeltaVexInterviewAssessmentTopicRating.MeltaVexInterviewAssessmentTopicRatingCoCHelper.getAllRatingDescriptionList.Count > 0)
             {

@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
         /// date.
         /// </summary>
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override MPWorkerTmp getWorkers(
+        public MPWorkerTmp getWorkers(
                     [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate,
                     [In] long _refPerson,
                     [In][DefaultParameterValue(true)] bool _isStartingPoint,

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		#pragma warning disable 1591
-		public override MPWorkerTmp getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, string _hrmApplication, bool __parm_3_default = true, bool __parm_4_default = true)
+		public MPWorkerTmp getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, string _hrmApplication, bool __parm_3_default = true, bool __parm_4_default = true)
 		{ 
 #pragma warning restore 1591
 			if(__parm_3_default)

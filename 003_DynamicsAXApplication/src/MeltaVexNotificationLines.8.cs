@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
@@ -12,7 +13,7 @@ namespace Dynamics.AX.Application
   public partial class MeltaVexNotificationLines : Common
   {
     [DebuggerHidden]
-    public override bool isDateValidForStage([In] AxShared.Date _refDate, [In] bool _isReminder)
+    public bool isDateValidForStage([In] AxShared.Date _refDate, [In] bool _isReminder)
     {
       // With no chain-of-command wrappers registered, the body runs directly and the trace stack
       // is never touched.
@@ -87,7 +88,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override Decimal getCompletedGoalPercent([In] HcmDiscussion _review)
+    public Decimal getCompletedGoalPercent([In] HcmDiscussion _review)
     {
       if (MeltaVexNotificationLines.MeltaVexNotificationLinesCoCHelper.getCompletedGoalPercentList.Count <= 0)
         return this.dwt(_review);
@@ -197,7 +198,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override object[] isRatingStageInValidForNotification(
+    public object[] isRatingStageInValidForNotification(
       [In] long _worker,
       [In] HcmDiscussion _review)
     {

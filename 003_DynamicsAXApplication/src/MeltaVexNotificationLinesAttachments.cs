@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string getNumOfAttachments()
+        public string getNumOfAttachments()
         {
             if ((MeltaVexNotificationLinesAttachments.MeltaVexNotificationLinesAttachmentsCoCHelper.getNumOfAttachmentsList.Count <= 0))
             {

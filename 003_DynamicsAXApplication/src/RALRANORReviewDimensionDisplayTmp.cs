@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public override void populateTablex([In] string filterTableName, [In] string filterColumnName, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate, [In] [DefaultParameterValue(true)] bool overrideWithEmptyFilterTableName, [In] [DefaultParameterValue(true)] bool overrideWithWorkerFilterColumnName, [In] [DefaultParameterValue(true)] bool overrideWithTodaysAsOnDate)
+		public void populateTablex([In] string filterTableName, [In] string filterColumnName, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate, [In] [DefaultParameterValue(true)] bool overrideWithEmptyFilterTableName, [In] [DefaultParameterValue(true)] bool overrideWithWorkerFilterColumnName, [In] [DefaultParameterValue(true)] bool overrideWithTodaysAsOnDate)
 		{
 			if (overrideWithEmptyFilterTableName)
 			{
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue1()
+		public string dispDimensionValue1()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue1List.Count > 0))
 			{
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue2()
+		public string dispDimensionValue2()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue2List.Count > 0))
 			{
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue3()
+		public string dispDimensionValue3()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue3List.Count > 0))
 			{
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue4()
+		public string dispDimensionValue4()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue4List.Count > 0))
 			{
@@ -907,7 +907,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue5()
+		public string dispDimensionValue5()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue5List.Count > 0))
 			{
@@ -982,7 +982,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue6()
+		public string dispDimensionValue6()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue6List.Count > 0))
 			{
@@ -1057,7 +1057,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue7()
+		public string dispDimensionValue7()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue7List.Count > 0))
 			{
@@ -1132,7 +1132,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string dispDimensionValue8()
+		public string dispDimensionValue8()
 		{
 			if (!(RALRANORReviewDimensionDisplayTmp.RALRANORReviewDimensionDisplayTmpCoCHelper.dispDimensionValue8List.Count > 0))
 			{
@@ -1403,7 +1403,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public override void populateTable([In] string filterTableName, [In] string filterColumnName, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate, [In] [DefaultParameterValue(true)] bool overrideWithEmptyFilterTableName, [In] [DefaultParameterValue(true)] bool overrideWithWorkerFilterColumnName, [In] [DefaultParameterValue(true)] bool overrideWithTodaysAsOnDate)
+		public void populateTable([In] string filterTableName, [In] string filterColumnName, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate, [In] [DefaultParameterValue(true)] bool overrideWithEmptyFilterTableName, [In] [DefaultParameterValue(true)] bool overrideWithWorkerFilterColumnName, [In] [DefaultParameterValue(true)] bool overrideWithTodaysAsOnDate)
 		{
 			if (overrideWithEmptyFilterTableName)
 			{

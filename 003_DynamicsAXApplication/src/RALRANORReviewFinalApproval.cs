@@ -592,7 +592,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (RALRANORReviewFinalApprovalCoCHelper.canSubmitList.Count <= 0)
             {
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override void takeActionIfRequired()
+        public void takeActionIfRequired()
         {
             if (RALRANORReviewFinalApprovalCoCHelper.takeActionIfRequiredList.Count <= 0)
             {
@@ -938,7 +938,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override void commitReviewCEOScores()
+        public void commitReviewCEOScores()
         {
             if (RALRANORReviewFinalApprovalCoCHelper.commitReviewCEOScoresList.Count <= 0)
             {
@@ -1051,7 +1051,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override bool validateForWFSubmission()
+        public bool validateForWFSubmission()
         {
             if (RALRANORReviewFinalApprovalCoCHelper.validateForWFSubmissionList.Count <= 0)
             {
@@ -1220,7 +1220,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden()]
-        public override void addExistingReviews()
+        public void addExistingReviews()
         {
             if (RALRANORReviewFinalApprovalCoCHelper.addExistingReviewsList.Count <= 0)
             {

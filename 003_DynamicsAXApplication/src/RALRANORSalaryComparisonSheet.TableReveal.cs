@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
         #region Methods
 
         [DebuggerHidden]
-        public override void calcAll()
+        public void calcAll()
         {
             // With no chain-of-command extensions registered, the base implementation runs
             // directly and no position stack is created.
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             if (RALRANORSalaryComparisonSheetCoCHelper.showDocHandIconList.Count <= 0)
             {

@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void createShiftAssignments()
+        public void createShiftAssignments()
         {
             if (RALRANORShiftCopyTmpCoCHelper.createShiftAssignmentsList.Count <= 0)
             {

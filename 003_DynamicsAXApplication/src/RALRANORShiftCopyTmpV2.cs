@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate publishBulkShiftToShiftRequestPost;
 
         [DebuggerHidden]
-        public override void createShiftAssignments()
+        public void createShiftAssignments()
         {
             if (RALRANORShiftCopyTmpV2CoCHelper.createShiftAssignmentsList.Count <= 0)
             {

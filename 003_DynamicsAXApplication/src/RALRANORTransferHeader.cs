@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override void updateWorkflowState([In] MPWorkflowState _workflowState)
+        public void updateWorkflowState([In] MPWorkflowState _workflowState)
         {
             if (RALRANORTransferHeader.RALRANORTransferHeaderCoCHelper.updateWorkflowStateList.Count <= 0)
             {
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (RALRANORTransferHeader.RALRANORTransferHeaderCoCHelper.allowEditList.Count <= 0)
             {
@@ -797,7 +797,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool hasLines()
+        public bool hasLines()
         {
             if (RALRANORTransferHeader.RALRANORTransferHeaderCoCHelper.hasLinesList.Count <= 0)
             {
@@ -878,7 +878,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool validateWorkers()
+        public bool validateWorkers()
         {
             if (RALRANORTransferHeader.RALRANORTransferHeaderCoCHelper.validateWorkersList.Count <= 0)
             {
@@ -1051,7 +1051,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override void calculateBeforeWFSubmit()
+        public void calculateBeforeWFSubmit()
         {
             if (RALRANORTransferHeader.RALRANORTransferHeaderCoCHelper.calculateBeforeWFSubmitList.Count <= 0)
             {
@@ -1125,7 +1125,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool checkMandaory()
+        public bool checkMandaory()
         {
             if (RALRANORTransferHeader.RALRANORTransferHeaderCoCHelper.checkMandaoryList.Count <= 0)
             {

@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override RALRANORTransferTrans RALRANORTransferTrans()
+    	public RALRANORTransferTrans RALRANORTransferTrans()
     	{
     		if (RALRANORTransferLinesCoCHelper.RALRANORTransferTransList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -643,7 +643,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispNewGradeLevel()
+    	public System.String dispNewGradeLevel()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewGradeLevelList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispNewGradeId()
+    	public System.String dispNewGradeId()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewGradeIdList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -771,7 +771,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispNewGradeScaleId()
+    	public System.String dispNewGradeScaleId()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewGradeScaleIdList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -835,7 +835,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispNewPaymentMethod()
+    	public System.String dispNewPaymentMethod()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewPaymentMethodList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -899,7 +899,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.Int32 dispNewNumTickets()
+    	public System.Int32 dispNewNumTickets()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewNumTicketsList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispLeaveGrp()
+    	public System.String dispLeaveGrp()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispLeaveGrpList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1027,7 +1027,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispEosSetup()
+    	public System.String dispEosSetup()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispEosSetupList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1091,7 +1091,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.Int32 dispContractPeriod()
+    	public System.Int32 dispContractPeriod()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispContractPeriodList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1155,7 +1155,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispContractType()
+    	public System.String dispContractType()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispContractTypeList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1219,7 +1219,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispPositionID()
+    	public System.String dispPositionID()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispPositionIDList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1283,7 +1283,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispPaygroup()
+    	public System.String dispPaygroup()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispPaygroupList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1347,7 +1347,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispSubPaygroup()
+    	public System.String dispSubPaygroup()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispSubPaygroupList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1411,7 +1411,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispNewCurrencyCode()
+    	public System.String dispNewCurrencyCode()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewCurrencyCodeList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();
@@ -1475,7 +1475,7 @@ namespace Dynamics.AX.Application
     	}
 
     	[System.Diagnostics.DebuggerHidden]
-    	public override System.String dispNewSponsorId()
+    	public System.String dispNewSponsorId()
     	{
     		if (RALRANORTransferLinesCoCHelper.dispNewSponsorIdList.Count > 0){
     			System.Collections.Generic.Stack<int> __recursionCounter = new System.Collections.Generic.Stack<int>();

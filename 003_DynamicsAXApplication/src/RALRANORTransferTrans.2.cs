@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override RALRANORTransferWorkers RALRANORTransferWorkers()
+        public RALRANORTransferWorkers RALRANORTransferWorkers()
         {
             // When chain-of-command extensions are registered, the call is routed through them;
             // otherwise the base logic in efx runs directly.
@@ -634,7 +634,7 @@ finally
         /// and otherwise go to egb.
         /// </summary>
         [DebuggerHidden()]
-        public override void updateEmployeeGrade()
+        public void updateEmployeeGrade()
         {
             if (RALRANORTransferTransCoCHelper.updateEmployeeGradeList.Count > 0)
             {

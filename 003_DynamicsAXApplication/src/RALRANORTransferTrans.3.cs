@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkGradeBenefit()
+        public bool checkGradeBenefit()
         {
             if (RALRANORTransferTrans.RALRANORTransferTransCoCHelper.checkGradeBenefitList.Count <= 0)
             {
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        public override bool checkAmtAsPerGradeBenefit([In] bool _setAmounts, [In(), DefaultParameterValue(true)] bool e)
+        public bool checkAmtAsPerGradeBenefit([In] bool _setAmounts, [In(), DefaultParameterValue(true)] bool e)
         {
             // When e is true, any value passed for _setAmounts is ignored and treated as false.
             if (e)

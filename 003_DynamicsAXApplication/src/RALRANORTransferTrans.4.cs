@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
         /// from egl counts nested calls so that egm runs only when the outermost call leaves.
         /// </summary>
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override bool checkTicketAsPerGradeBenefit([System.Runtime.InteropServices.In] bool _setTicket, [System.Runtime.InteropServices.In, DefaultParameterValue(true)] bool e)
+        public bool checkTicketAsPerGradeBenefit([System.Runtime.InteropServices.In] bool _setTicket, [System.Runtime.InteropServices.In, DefaultParameterValue(true)] bool e)
         {
             if (e)
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool initFromLegalContract()
+        public bool initFromLegalContract()
         {
             if (Dynamics.AX.Application.RALRANORTransferTrans.RALRANORTransferTransCoCHelper.initFromLegalContractList.Count <= 0)
             {
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
         /// through chain-of-command extensions in the same way as the other entry points.
         /// </summary>
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override bool iniFromBenefitWorkerHeader([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _currentContractValidTo, [System.Runtime.InteropServices.In] bool _onlyCalculation, [System.Runtime.InteropServices.In, DefaultParameterValue(true)] bool e, [System.Runtime.InteropServices.In, DefaultParameterValue(true)] bool @as)
+        public bool iniFromBenefitWorkerHeader([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _currentContractValidTo, [System.Runtime.InteropServices.In] bool _onlyCalculation, [System.Runtime.InteropServices.In, DefaultParameterValue(true)] bool e, [System.Runtime.InteropServices.In, DefaultParameterValue(true)] bool @as)
         {
             if (e)
             {

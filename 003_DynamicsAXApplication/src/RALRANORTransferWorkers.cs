@@ -2440,7 +2440,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void setWorkerDetails()
+        public void setWorkerDetails()
         {
             if (RALRANORTransferWorkersCoCHelper.setWorkerDetailsList.Count > 0)
             {
@@ -2468,7 +2468,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override RALRANORTransferHeader RALRANORTransferHeader()
+        public RALRANORTransferHeader RALRANORTransferHeader()
         {
             if (RALRANORTransferWorkersCoCHelper.RALRANORTransferHeaderList.Count > 0)
             {
@@ -2556,7 +2556,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void calcMPTransferLines()
+        public void calcMPTransferLines()
         {
             if (RALRANORTransferWorkersCoCHelper.calcMPTransferLinesList.Count > 0)
             {
@@ -2663,7 +2663,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void generateTrans()
+        public void generateTrans()
         {
             if (RALRANORTransferWorkersCoCHelper.generateTransList.Count > 0)
             {
@@ -2691,7 +2691,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void setBenefitLines()
+        public void setBenefitLines()
         {
             if (RALRANORTransferWorkersCoCHelper.setBenefitLinesList.Count > 0)
             {
@@ -2719,7 +2719,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void updateTransLines()
+        public void updateTransLines()
         {
             if (RALRANORTransferWorkersCoCHelper.updateTransLinesList.Count > 0)
             {
@@ -2747,7 +2747,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public override void updateTotals([In] bool _commitToDB, [In] [DefaultParameterValue(true)] bool _commitToDBIsDefault)
+        public void updateTotals([In] bool _commitToDB, [In] [DefaultParameterValue(true)] bool _commitToDBIsDefault)
         {
             if (_commitToDBIsDefault == true)
             {
@@ -2780,7 +2780,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override decimal sumOldAmt()
+        public decimal sumOldAmt()
         {
             if (RALRANORTransferWorkersCoCHelper.sumOldAmtList.Count > 0)
             {
@@ -2812,7 +2812,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override decimal sumNewAmt()
+        public decimal sumNewAmt()
         {
             if (RALRANORTransferWorkersCoCHelper.sumNewAmtList.Count > 0)
             {
@@ -2932,7 +2932,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkEmploymentStatus()
+        public bool checkEmploymentStatus()
         {
             if (RALRANORTransferWorkersCoCHelper.checkEmploymentStatusList.Count > 0)
             {
@@ -2964,7 +2964,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkPendingPayCycle()
+        public bool checkPendingPayCycle()
         {
             if (RALRANORTransferWorkersCoCHelper.checkPendingPayCycleList.Count > 0)
             {
@@ -2996,7 +2996,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkPendingTransactions()
+        public bool checkPendingTransactions()
         {
             if (RALRANORTransferWorkersCoCHelper.checkPendingTransactionsList.Count > 0)
             {
@@ -3028,7 +3028,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkMandaory()
+        public bool checkMandaory()
         {
             if (RALRANORTransferWorkersCoCHelper.checkMandaoryList.Count > 0)
             {

@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-		public override RALRANORSponsorshipType sponsorType()
+		public RALRANORSponsorshipType sponsorType()
 		{
 			if (RALRANORWorkerLegalStatus.RALRANORWorkerLegalStatusCoCHelper.sponsorTypeList.Count > 0)
 			{

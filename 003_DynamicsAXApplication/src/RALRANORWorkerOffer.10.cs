@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override bool isWorkflowUserPermittedToEdit()
+		public bool isWorkflowUserPermittedToEdit()
 		{
 			// With no chain-of-command extensions registered, the plain body runs directly and the
 			// nesting stack is never touched.
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int64 getHiringManager()
+		public System.Int64 getHiringManager()
 		{
 			if (RALRANORWorkerOfferCoCHelper.getHiringManagerList.Count <= 0)
 			{
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void initFromParam()
+		public void initFromParam()
 		{
 			if (RALRANORWorkerOfferCoCHelper.initFromParamList.Count <= 0)
 			{
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int64 getRecruiter()
+		public System.Int64 getRecruiter()
 		{
 			if (RALRANORWorkerOfferCoCHelper.getRecruiterList.Count <= 0)
 			{
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int64 getAlternateContract()
+		public System.Int64 getAlternateContract()
 		{
 			if (RALRANORWorkerOfferCoCHelper.getAlternateContractList.Count <= 0)
 			{
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override OMOperatingUnit getDepartment()
+		public OMOperatingUnit getDepartment()
 		{
 			if (RALRANORWorkerOfferCoCHelper.getDepartmentList.Count <= 0)
 			{
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void sendEmail()
+		public void sendEmail()
 		{
 			// Without registered extensions the base body dkh runs; otherwise the extension chain
 			// runs through fsh, using the same nesting stack handling as the other wrappers.

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string updateEmailWithBenefits([In] string _emailContent)
+        public string updateEmailWithBenefits([In] string _emailContent)
         {
             // When chain-of-command extensions are registered, the call goes through them, and the
             // flow-control stack tracks nesting. Otherwise the base implementation runs directly.
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getElectronicAddress([In] long _person, [In] LogisticsElectronicAddressMethodType _type)
+        public string getElectronicAddress([In] long _person, [In] LogisticsElectronicAddressMethodType _type)
         {
             // Same dispatch as for updateEmailWithBenefits: registered extensions first, otherwise
             // the base implementation.
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getEmailPlaceHolderValues([In] string _placeHolder)
+        public string getEmailPlaceHolderValues([In] string _placeHolder)
         {
             // Same dispatch pattern; the base implementation is MPGetEmailPlaceHolderValues.
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.getEmailPlaceHolderValuesList.Count > 0)

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     public partial class RALRANORWorkerOffer
     {
         [DebuggerHidden()]
-        public override string getTranslatedText()
+        public string getTranslatedText()
         {
             // Registered extensions take over the call through the chain-of-command helper; the
             // overlay stack tracks nesting so the stack entry is dropped only when the outermost
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 string translatedText = PredefinedFunctions.GetNullString();
                 // If no insurance level matches MedicalInsuranceID, this buffer is empty, its
                 // RecId is 0, and the translation lookup below will find nothing.
-                RALRANORMedicalnsuranceLevels mPMedicalnsuranceLevels = RALRANORMedicalnsuranceLevels.find(this.MedicalInsuranceID);
+                MPMedicalnsuranceLevels mPMedicalnsuranceLevels = MPMedicalnsuranceLevels.find(this.MedicalInsuranceID);
                 translator.Find(translator.__tablehandle());
                 translator.FirstOnly();
                 MPTranslator translator2 = translator;
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 // five must match for a row to be returned.
                 binNode node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator2, MPTranslator.__k_RefRecId_ID), new valueNode(mPMedicalnsuranceLevels.RecId), 18);
                 MPTranslator translator3 = translator;
-                node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator3, MPTranslator.__k_RefTableId_ID), new valueNode(RALRANORMedicalnsuranceLevels.__k_RALRANORMedicalnsuranceLevelsId), 18), 13);
+                node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator3, MPTranslator.__k_RefTableId_ID), new valueNode(MPMedicalnsuranceLevels.__k_MPMedicalnsuranceLevelsId), 18), 13);
                 MPTranslator translator4 = translator;
                 node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator4, MPTranslator.__k_LanguageId_ID), new valueNode(((Info)XppObjectBase.GetInfologVar()).language()), 18), 13);
                 MPTranslator translator5 = translator;
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
         /// </returns>
         [DebuggerHidden()]
         [SysClientCacheDataMethodAttribute(true)]
-        public override Date getFirstOfferDate()
+        public Date getFirstOfferDate()
         {
             // Extensions registered for this method replace the default first offer date
             // calculation.
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
         /// </returns>
         [DebuggerHidden()]
         [SysClientCacheDataMethodAttribute(true)]
-        public override Date getLastOfferDate()
+        public Date getLastOfferDate()
         {
             // Extensions registered for this method replace the default that reads the stored
             // field.
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
         /// A value of type <c>boolean</c>.
         /// </returns>
         [DebuggerHidden()]
-        public override bool canedit()
+        public bool canedit()
         {
             // Extensions registered for editability decide it here, bypassing the workflow state
             // test.
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string getCurrentWorkflowStepName()
+        public string getCurrentWorkflowStepName()
         {
             // When no extension is registered, the call goes to the before_ method for the
             // workflow step name.

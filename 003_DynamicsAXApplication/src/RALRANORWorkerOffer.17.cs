@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getCurrentWorkflowManualDescisionName()
+        public string getCurrentWorkflowManualDescisionName()
         {
             // With no chain-of-command extensions registered, the implementation runs directly and
             // no invocation stack is touched.
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean isWorkflowItemAssignedToCurrentUser()
+        public System.Boolean isWorkflowItemAssignedToCurrentUser()
         {
             // Same dispatch as above: the extension chain is used only when at least one extension
             // is registered.

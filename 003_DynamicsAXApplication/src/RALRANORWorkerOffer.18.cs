@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
 
         #region NextMethodCallImplementation
         [System.Diagnostics.DebuggerHidden()]
-        public override int  offerStatusFromJobPortal()
+        public int  offerStatusFromJobPortal()
         {
             // When chain-of-command wrappers are registered, the call goes through the wrapper
             // chain; otherwise the implementation runs directly. The call-depth stack tracks

@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             // When chain-of-command extensions are registered, the call goes through them. A
             // per-method counter stack tracks nesting and is removed once the outermost call
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string AnnualLeave()
+        public string AnnualLeave()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.AnnualLeaveList.Count > 0)
             {
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override decimal basicPerc()
+        public decimal basicPerc()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.basicPercList.Count > 0)
             {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool canConvertOffer()
+        public bool canConvertOffer()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canConvertOfferList.Count > 0)
             {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool canPrintOffer()
+        public bool canPrintOffer()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canPrintOfferList.Count > 0)
             {
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canSubmitList.Count > 0)
             {
@@ -764,7 +764,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void updateOfferAmounts()
+        public void updateOfferAmounts()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.updateOfferAmountsList.Count > 0)
             {

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
         /// GradeId matches no grade, find returns an empty buffer and the fields take its empty
         /// values.
         /// </summary>
-        protected override void updateOfferFromGrade()
+        protected void updateOfferFromGrade()
         {
             try
             {
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             // When chain-of-command extensions are registered, the call goes through the helper
             // and its per-record call stack. Otherwise the original body runs directly.
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void WFModified()
+        public void WFModified()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.WFModifiedList.Count > 0)
             {
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override System.String workingCalendarDesc()
+        public System.String workingCalendarDesc()
         {
             System.String ret;
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.workingCalendarDescList.Count > 0)

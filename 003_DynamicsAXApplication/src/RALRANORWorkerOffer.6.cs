@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.allowDeleteList.Count <= 0)
             {

@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
 }
 
 		[DebuggerHidden]
-		public override void updateOfferFromApplication()
+		public void updateOfferFromApplication()
 		{
 			// Chain-of-command wrappers, when registered, run in place of the direct
 			// implementation. The call stack is released only when the outermost call unwinds, so
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void splitGrossSalary()
+		public void splitGrossSalary()
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.splitGrossSalaryList.Count > 0)
 			{

@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string name()
+		public string name()
 		{
 			// With no chain-of-command wrappers registered, the call goes straight to the base
 			// logic and the call-chain stack is never touched.
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string nameAr()
+		public string nameAr()
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.nameArList.Count <= 0)
 			{
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string offerDescription()
+		public string offerDescription()
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.offerDescriptionList.Count <= 0)
 			{
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override decimal parmbasicPerc(int _tableId, long _recId)
+		public decimal parmbasicPerc(int _tableId, long _recId)
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.parmbasicPercList.Count <= 0)
 			{
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string passport()
+		public string passport()
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.passportList.Count <= 0)
 			{
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override object[] showDocHandIcon()
+		public object[] showDocHandIcon()
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.showDocHandIconList.Count <= 0)
 			{
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override object[] getOfferAmounts()
+		public object[] getOfferAmounts()
 		{
 			if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.getOfferAmountsList.Count <= 0)
 			{

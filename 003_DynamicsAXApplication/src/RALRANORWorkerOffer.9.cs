@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             return publishResult;
         }
         [DebuggerHidden]
-        public override bool checkBudget()
+        public bool checkBudget()
         {
             // With no chain-of-command extensions registered, the method body runs directly;
             // otherwise the helper walks the chain, and the iterator stack tracks nesting so the
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             return publishResult;
         }
         [DebuggerHidden]
-        public override string citizenship()
+        public string citizenship()
         {
             var activeHandlers = RALRANORWorkerOfferCoCHelper.citizenshipList;
             if (activeHandlers.Count <= 0)
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
             return publishResult;
         }
         [DebuggerHidden]
-        public override HcmWorker GetCreatedWorker()
+        public HcmWorker GetCreatedWorker()
         {
             var activeHandlers = RALRANORWorkerOfferCoCHelper.GetCreatedWorkerList;
             if (activeHandlers.Count <= 0)
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
             return publishResult;
         }
         [DebuggerHidden]
-        public override HcmWorker getWorker(long _recId)
+        public HcmWorker getWorker(long _recId)
         {
             var activeHandlers = RALRANORWorkerOfferCoCHelper.getWorkerList;
             if (activeHandlers.Count <= 0)
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
             return publishResult;
         }
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             var activeHandlers = RALRANORWorkerOfferCoCHelper.getWorkflowWorkItemForCurrentUserList;
             if (activeHandlers.Count <= 0)
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
             return publishResult;
         }
         [DebuggerHidden]
-        public override decimal grossSal()
+        public decimal grossSal()
         {
             var activeHandlers = RALRANORWorkerOfferCoCHelper.grossSalList;
             if (activeHandlers.Count <= 0)

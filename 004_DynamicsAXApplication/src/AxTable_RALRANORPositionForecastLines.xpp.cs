@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
     /// Runs the CoC chain for 'validateGradeIncPrcnt'.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    public override bool validateGradeIncPrcnt()
+    public bool validateGradeIncPrcnt()
     {
             // With no chain-of-command handlers registered, the body runs directly and no call
             // stack is created for this instance.
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
     /// Runs the CoC chain for 'checkWorkerCategory'.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    public override bool checkWorkerCategory()
+    public bool checkWorkerCategory()
     {
             // With no chain-of-command handlers registered, the body runs directly and no call
             // stack is created for this instance.

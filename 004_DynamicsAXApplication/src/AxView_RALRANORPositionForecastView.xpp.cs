@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string JobName()
+        public string JobName()
         {
             if (Dynamics.AX.Application.RALRANORPositionForecastView.RALRANORPositionForecastViewCoCHelper.JobNameList.Count > 0)
             {

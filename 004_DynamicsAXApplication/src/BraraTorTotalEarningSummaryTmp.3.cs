@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     {
         
         [DebuggerHiddenAttribute()]
-        public override decimal grossSalary()
+        public decimal grossSalary()
         {
             // The extension chain runs only when handlers are registered; otherwise the base body
             // is called directly.
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHiddenAttribute()]
-        public override decimal dispTotalPension()
+        public decimal dispTotalPension()
         {
             if ((BraraTorTotalEarningSummaryTmpCoCHelper.dispTotalPensionList.Count > 0))
             {

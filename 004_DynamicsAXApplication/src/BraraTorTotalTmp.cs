@@ -2396,7 +2396,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override decimal grossSalary()
+        public decimal grossSalary()
         {
             if (BraraTorTotalTmp.BraraTorTotalTmpCoCHelper.grossSalaryList.Count <= 0)
             {

@@ -508,7 +508,7 @@ public static JALROVIKParameters find([In]bool
 		}
 		
 		[DebuggerHidden()]
-public override string makePasswordType()
+public string makePasswordType()
 		{
 			if (JALROVIKParametersCoCHelper.makePasswordTypeList.Count > 0)
 			{

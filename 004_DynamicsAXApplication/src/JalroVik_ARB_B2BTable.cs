@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override object[] showDocHandIcon()
+		public object[] showDocHandIcon()
 		{
 			if (Dynamics.AX.Application.JalroVik_ARB_B2BTable.JalroVik_ARB_B2BTableCoCHelper.showDocHandIconList.Count <= 0)
 			{

@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string getCompanyPhoto()
+		public string getCompanyPhoto()
 		{
 			if (MeltaVexCompanyLogoCoCHelper.getCompanyPhotoList.Count <= 0)
 			{

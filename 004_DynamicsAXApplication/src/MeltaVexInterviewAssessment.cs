@@ -1018,7 +1018,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     /// unwinds the stack in finally, even if an extension throws.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    public override long getRecruiter()
+    public long getRecruiter()
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.getRecruiterList.Count > 0)
         {
@@ -1493,7 +1493,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     [System.Diagnostics.DebuggerHidden]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override void commitTeamRatings([System.Runtime.InteropServices.In] long _worker, [System.Runtime.InteropServices.In] string _comment, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultComment)
+    public void commitTeamRatings([System.Runtime.InteropServices.In] long _worker, [System.Runtime.InteropServices.In] string _comment, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultComment)
     {
         if (_useDefaultComment)
         {
@@ -1619,7 +1619,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     /// before the body.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    public override void updateExecutionScore()
+    public void updateExecutionScore()
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.updateExecutionScoreList.Count > 0)
         {
@@ -1689,7 +1689,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override decimal getTempScoreOfWorker([System.Runtime.InteropServices.In] long _worker)
+    public decimal getTempScoreOfWorker([System.Runtime.InteropServices.In] long _worker)
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.getTempScoreOfWorkerList.Count > 0)
         {
@@ -1807,7 +1807,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override int notCompletedRatings([System.Runtime.InteropServices.In] long _worker)
+    public int notCompletedRatings([System.Runtime.InteropServices.In] long _worker)
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.notCompletedRatingsList.Count > 0)
         {
@@ -2062,7 +2062,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     /// Public entry point for the interim score shown on the form.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    public override decimal dispGetInterimScore()
+    public decimal dispGetInterimScore()
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.dispGetInterimScoreList.Count > 0)
         {
@@ -2174,7 +2174,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     [System.Diagnostics.DebuggerHidden]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public override System.String dispGetInterimScoreDesc([System.Runtime.InteropServices.In] decimal _score, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useStoredScore)
+    public System.String dispGetInterimScoreDesc([System.Runtime.InteropServices.In] decimal _score, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useStoredScore)
     {
         if (_useStoredScore)
         {
@@ -2404,7 +2404,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override Microsoft.Dynamics.Ax.Xpp.NoYes dispAssessmentFound()
+    public Microsoft.Dynamics.Ax.Xpp.NoYes dispAssessmentFound()
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.dispAssessmentFoundList.Count > 0)
         {
@@ -2485,7 +2485,7 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override System.String getAllRatingComments([System.Runtime.InteropServices.In] long _recid)
+    public System.String getAllRatingComments([System.Runtime.InteropServices.In] long _recid)
     {
         if (MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.getAllRatingCommentsList.Count > 0)
         {

@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override WorkflowUserList getWorkflowUserListForWorker(
+		public WorkflowUserList getWorkflowUserListForWorker(
 								[In]long _worker)
 		{
 			if (RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.getWorkflowUserListForWorkerList.Count <= 0)
@@ -842,7 +842,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override void deleteLinesThatNotAllowedForStep()
+		public void deleteLinesThatNotAllowedForStep()
 		{
 			if (RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.deleteLinesThatNotAllowedForStepList.Count <= 0)
 			{
@@ -991,7 +991,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override void updateNotificationCategory()
+		public void updateNotificationCategory()
 		{
 			if (RALRANORNotificationGroup.RALRANORNotificationGroupCoCHelper.updateNotificationCategoryList.Count <= 0)
 			{

@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkTarget()
+		public bool checkTarget()
 		{
 			bool result;
 			if (RALRANORNotificationGroupLines.RALRANORNotificationGroupLinesCoCHelper.checkTargetList.Count > 0)

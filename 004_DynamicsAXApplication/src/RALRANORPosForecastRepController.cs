@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void prePromptModifyContract()
+        protected override void prePromptModifyContract()
         {
             if (RALRANORPosForecastRepController.RALRANORPosForecastRepControllerCoCHelper.prePromptModifyContractList.Count > 0)
             {

@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.allowDeleteList.Count > 0)
             {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.allowEditList.Count > 0)
             {
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool canConvert()
+        public bool canConvert()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.canConvertList.Count > 0)
             {
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.canSubmitList.Count > 0)
             {
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.getWorkflowWorkItemForCurrentUserList.Count > 0)
             {
@@ -798,7 +798,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool hasLines()
+        public bool hasLines()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.hasLinesList.Count > 0)
             {
@@ -949,7 +949,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override NoYes isConverted()
+        public NoYes isConverted()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.isConvertedList.Count > 0)
             {
@@ -1031,7 +1031,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.isWorkflowUserPermittedToEditList.Count > 0)
             {
@@ -1188,7 +1188,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override int numOfPositions()
+        public int numOfPositions()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.numOfPositionsList.Count > 0)
             {
@@ -1270,7 +1270,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override decimal totalValue()
+        public decimal totalValue()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.totalValueList.Count > 0)
             {
@@ -1347,7 +1347,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void updateWorkflowState(
+        public void updateWorkflowState(
             [In] MPWorkflowState _workflowState)
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.updateWorkflowStateList.Count > 0)
@@ -1415,7 +1415,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool validateDates()
+        public bool validateDates()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.validateDatesList.Count > 0)
             {
@@ -1813,7 +1813,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string getCurrentWorkflowStepName()
+        public string getCurrentWorkflowStepName()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.getCurrentWorkflowStepNameList.Count > 0)
             {
@@ -1915,7 +1915,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool isWorkflowItemAssignedToCurrentUser()
+        public bool isWorkflowItemAssignedToCurrentUser()
         {
             if (RALRANORPositionForecastHead.RALRANORPositionForecastHeadCoCHelper.isWorkflowItemAssignedToCurrentUserList.Count > 0)
             {

@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void generateFromGrade()
+        public void generateFromGrade()
         {
             // When extensions are registered, the call goes through the helper instead of the body
             // directly. The frame stack counts nested calls to this method.
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void initFromForecastHead()
+        public void initFromForecastHead()
         {
             // Same dispatch as generateFromGrade: registered extensions take the call, otherwise
             // the body runs.
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Dynamics.AX.Application.MPTransactionTypeWorker getTransactionTypeWorker([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPForecastExpenseSourceType _forecastExpenseType)
+        public Dynamics.AX.Application.MPTransactionTypeWorker getTransactionTypeWorker([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPForecastExpenseSourceType _forecastExpenseType)
         {
             // Same dispatch. The helper's return value is passed back to the caller.
             if ((Dynamics.AX.Application.RALRANORPositionForecastLines.RALRANORPositionForecastLinesCoCHelper.getTransactionTypeWorkerList.Count>0))

@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool updateFormToDateFromPosition([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        public bool updateFormToDateFromPosition([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             // When chain-of-command extensions are registered, they run in place of the core
             // method. The call stack tracks nesting, so the registration is released only when the
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override string JobName()
+        public string JobName()
         {
             if (RALRANORPositionForecastLinesCoCHelper.JobNameList.Count > 0 )
             {

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHiddenAttribute()]
-        public override Dynamics.AX.Application.RALRANORPositionForecastHead RALRANORPositionForecastHead([System.Runtime.InteropServices.In] bool _forUpdate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _forUpdateIsDefault)
+        public Dynamics.AX.Application.RALRANORPositionForecastHead RALRANORPositionForecastHead([System.Runtime.InteropServices.In] bool _forUpdate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _forUpdateIsDefault)
         {
             // When the caller omitted _forUpdate, it is forced to false, so a default call never
             // selects the header for update.
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHiddenAttribute()]
-        public override System.Decimal OriginalCTC()
+        public System.Decimal OriginalCTC()
         {
             if (0 >= RALRANORPositionForecastLinesCoCHelper.OriginalCTCList.Count)
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHiddenAttribute()]
-        public override bool splitRecord([System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate)
+        public bool splitRecord([System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate)
         {
             if (0 >= RALRANORPositionForecastLinesCoCHelper.splitRecordList.Count)
             {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHiddenAttribute()]
-        public override bool validateDates()
+        public bool validateDates()
         {
             if (0 >= RALRANORPositionForecastLinesCoCHelper.validateDatesList.Count)
             {
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHiddenAttribute()]
-        public override bool validateWorker()
+        public bool validateWorker()
         {
             if (0 >= RALRANORPositionForecastLinesCoCHelper.validateWorkerList.Count)
             {

@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int remainingNumberOfPositions()
+        public int remainingNumberOfPositions()
         {
             if (RALRANORPositionForecastLinesViewCoCHelper.remainingNumberOfPositionsList.Count > 0)
             {

@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
         /// also has a legal commitment covering the window end. Each such worker gets one promotion
         /// line, created or refreshed, and the header totals are then recomputed.
         /// </summary>
-        public override void recalculateAmount(string _payGroupVal = "")
+        public void recalculateAmount(string _payGroupVal = "")
         {
             RALRANORPromotionLine promotionLine = new RALRANORPromotionLine();
             HcmEmployment hcmEmployment = new HcmEmployment();
@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
         /// when no MPPromotionWFType workflow is configured. Even then, the workflow user check
         /// below must also pass.
         /// </summary>
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             bool ret = WorkflowState == MPWorkflowState.Draft
                 || WorkflowState == MPWorkflowState.ChangeRequested
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
         /// Each count aggregate arrives in the RecId field of the buffer, and each sum arrives in
         /// the summed field. When no line matches, the counts and sums are zero.
         /// </summary>
-        public override void updateSummaryFields()
+        public void updateSummaryFields()
         {
             RALRANORPromotionLine percentLines = new RALRANORPromotionLine();
             RALRANORPromotionLine allLines = new RALRANORPromotionLine();
@@ -796,7 +796,7 @@ namespace Dynamics.AX.Application
         /// ReturnDocument or RequestChange for this header may edit. In every other state the check
         /// passes.
         /// </summary>
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             bool ret = false;
             WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application
         /// This returns the first pending work item for this header that is assigned to the current
         /// user. If there is none, it returns an empty buffer.
         /// </summary>
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
 
@@ -851,7 +851,7 @@ namespace Dynamics.AX.Application
         /// This returns the number of promotion lines under this header. It is 0 when there are
         /// none.
         /// </summary>
-        public override int dispNoOfWorkers()
+        public int dispNoOfWorkers()
         {
             RALRANORPromotionLine promotionLine = new RALRANORPromotionLine();
 
@@ -868,7 +868,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The icon is returned as a packed container, which the form uses as the display value.
         /// </summary>
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             ImageReference imageReference = null;
             object[] ret = ContainerHelper.connull;
@@ -890,7 +890,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             WorkflowState = _workflowState;
         }
@@ -900,7 +900,7 @@ namespace Dynamics.AX.Application
         /// when any line has a non-empty ErrorMessage and no FinanceImpactPercentOverride set; a
         /// line whose override is set does not block, even if it has an error.
         /// </summary>
-        public override bool workflowValide()
+        public bool workflowValide()
         {
             RALRANORPromotionLine promotionLine = new RALRANORPromotionLine();
 
@@ -982,7 +982,7 @@ namespace Dynamics.AX.Application
         /// header is created lazily on its first line, so no batch exists when there are no
         /// matching lines.
         /// </summary>
-        public override void createIncrementTransactions()
+        public void createIncrementTransactions()
         {
             RALRANORPromotionLine promotionLine = new RALRANORPromotionLine();
             MPIncrementHeader incrementHeader = new MPIncrementHeader();
@@ -1115,7 +1115,7 @@ namespace Dynamics.AX.Application
         /// This asks every line of the header to generate its email and reports how many lines
         /// returned true.
         /// </summary>
-        public override void generateEmails()
+        public void generateEmails()
         {
             RALRANORPromotionLine promotionLine = new RALRANORPromotionLine();
             int emailCount = 0;

@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             if (RALRANORPromotionHeaderGradeChangeWF.RALRANORPromotionHeaderGradeChangeWFCoCHelper.AllowEditList.Count == 0)
             {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if (RALRANORPromotionHeaderGradeChangeWF.RALRANORPromotionHeaderGradeChangeWFCoCHelper.isWorkflowUserPermittedToEditList.Count == 0)
             {
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (RALRANORPromotionHeaderGradeChangeWF.RALRANORPromotionHeaderGradeChangeWFCoCHelper.getWorkflowWorkItemForCurrentUserList.Count == 0)
             {
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateWorkflowState([In] MPWorkflowState _workflowState)
+        public void updateWorkflowState([In] MPWorkflowState _workflowState)
         {
             if (RALRANORPromotionHeaderGradeChangeWF.RALRANORPromotionHeaderGradeChangeWFCoCHelper.updateWorkflowStateList.Count == 0)
             {
@@ -815,7 +815,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool workflowValide()
+        public bool workflowValide()
         {
             if (RALRANORPromotionHeaderGradeChangeWF.RALRANORPromotionHeaderGradeChangeWFCoCHelper.workflowValideList.Count == 0)
             {

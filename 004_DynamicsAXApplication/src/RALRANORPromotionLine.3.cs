@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override global::Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD(
+        public global::Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD(
             [In()] MPPromotionCriteria _criteria)
         {
             // If any chain-of-command extensions are registered, the call is routed through them
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        public override void initFromWorker(
+        public void initFromWorker(
             [In()] bool _promotedFlag,
             [In()][DefaultParameterValue(((bool)(true)))] bool XppOptionalParamMask2)
         {

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getTotalExperience([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmEmployment _emp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        public decimal getTotalExperience([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmEmployment _emp, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
         {
             // With chain-of-command extensions registered, the call goes through the helper, and
             // the default logic runs only if the chain reaches it. The stack counts nested calls,
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal timeSinceLastPromotion([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        public decimal timeSinceLastPromotion([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
         {
             // The same nesting count as the other wrappers applies, so the call state is kept
             // until the outermost timeSinceLastPromotion call returns.
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getDefaultQsScore([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria)
+        public decimal getDefaultQsScore([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _criteria)
         {
             // The extension chain is used whenever any extension is registered. The default
             // scoring in doGetDefaultQsScore then runs only if the chain calls it.
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getRating([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _target, [System.Runtime.InteropServices.In] long _discussionType, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _to)
+        public object[] getRating([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPPromotionCriteria _target, [System.Runtime.InteropServices.In] long _discussionType, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _to)
         {
             // getRating follows the same wrapper pattern, and the state for this name is removed
             // only after the last nested call finishes.

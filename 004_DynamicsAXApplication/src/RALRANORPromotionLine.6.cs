@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             // With no chain-of-command extensions registered, the base body runs directly.
             // Otherwise the extension chain is entered through the helper.

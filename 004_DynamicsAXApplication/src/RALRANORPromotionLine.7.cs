@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         {
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void updateLastChangeHistory()
+        public void updateLastChangeHistory()
         {
             // When chain-of-command extensions are registered, the call is routed through them.
             // The per-method call stack is pushed before the call and popped in finally, and the

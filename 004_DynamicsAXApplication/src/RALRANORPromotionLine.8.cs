@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 		/// A Boolean value that indicates if an email message was created.
 		/// </returns>
 		[System.Diagnostics.DebuggerHidden]
-		public override bool generateEmail()
+		public bool generateEmail()
 		{
 			// With no extensions registered for generateEmail, the base body runs directly and no
 			// chain stack is created.

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public override long sendEmail(bool _resend, bool _resendIsDefault = true)
+		public long sendEmail(bool _resend, bool _resendIsDefault = true)
 		{
 			if (_resendIsDefault)
 			{
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override SysEmailStatus getStatus()
+		public SysEmailStatus getStatus()
 		{
 			if (RALRANORPromotionLineEmailMessageCoCHelper.getStatusList.Count > 0)
 			{

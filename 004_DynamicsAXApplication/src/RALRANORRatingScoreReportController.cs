@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden]
-		public override void prePromptModifyContract()
+		protected override void prePromptModifyContract()
 		{
 			if (RALRANORRatingScoreReportController.RALRANORRatingScoreReportControllerCoCHelper.prePromptModifyContractList.Count <= 0)
 			{

@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
             return recRes;
         }
         [DebuggerHidden()]
-        public override string getApplicantType()
+        public string getApplicantType()
         {
             if ((RALRANORRecruitApplicantNationalityViewCoCHelper.getApplicantTypeList.Count > 0))
             {

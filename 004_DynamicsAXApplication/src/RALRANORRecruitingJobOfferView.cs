@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
         /// calls each keep their own position.
         /// </summary>
         [DebuggerHidden]
-        public override string getHiringManager()
+        public string getHiringManager()
         {
             if (RALRANORRecruitingJobOfferViewCoCHelper.getHiringManagerList.Count <= 0)
             {
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
         /// "getSLADays".
         /// </summary>
         [DebuggerHidden]
-        public override long getSLADays()
+        public long getSLADays()
         {
             if (RALRANORRecruitingJobOfferViewCoCHelper.getSLADaysList.Count <= 0)
             {
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
         /// Dispatch follows the same chain-of-command pattern, keyed by "defaultRow".
         /// </summary>
         [DebuggerHidden]
-        public override void defaultRow()
+        public void defaultRow()
         {
             if (RALRANORRecruitingJobOfferViewCoCHelper.defaultRowList.Count <= 0)
             {
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
         /// Dispatch follows the same chain-of-command pattern, keyed by "getRecruiterName".
         /// </summary>
         [DebuggerHidden]
-        public override string getRecruiterName()
+        public string getRecruiterName()
         {
             if (RALRANORRecruitingJobOfferViewCoCHelper.getRecruiterNameList.Count <= 0)
             {

@@ -1519,7 +1519,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int noOfRecruitingProject()
+        public int noOfRecruitingProject()
         {
             if (RALRANORRecruitingProjectViewCoCHelper.noOfRecruitingProjectList.Count > 0)
             {
@@ -1598,7 +1598,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int noOfAllRecruitingProject()
+        public int noOfAllRecruitingProject()
         {
             if (RALRANORRecruitingProjectViewCoCHelper.noOfAllRecruitingProjectList.Count > 0)
             {

@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
         /// calls the body directly and skips the cost of the stack.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override bool canDelete( )
+        public bool canDelete( )
         {
             if (RALRANORRecruitingRequestCoCHelper.canDeleteList.Count <= 0)
             {
@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application
         /// handling as canDelete.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override bool canedit( )
+        public bool canedit( )
         {
             if (RALRANORRecruitingRequestCoCHelper.caneditList.Count <= 0)
             {
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application
         /// methods above.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override string getCurrentWorkflowStepName( )
+        public string getCurrentWorkflowStepName( )
         {
             if (RALRANORRecruitingRequestCoCHelper.getCurrentWorkflowStepNameList.Count <= 0)
             {
@@ -955,7 +955,7 @@ namespace Dynamics.AX.Application
         /// methods above.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWorkflowItemAssignedToCurrentUser( )
+        public bool isWorkflowItemAssignedToCurrentUser( )
         {
             if (RALRANORRecruitingRequestCoCHelper.isWorkflowItemAssignedToCurrentUserList.Count <= 0)
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     public  partial class RALRANORRecruitingRequest : Common
     {
         [System.Diagnostics.DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (RALRANORRecruitingRequestCoCHelper.canSubmitList.Count > 0)
             {
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkBudget()
+        public bool checkBudget()
         {
             if (RALRANORRecruitingRequestCoCHelper.checkBudgetList.Count > 0)
             {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void convertToProject()
+        public void convertToProject()
         {
             if (RALRANORRecruitingRequestCoCHelper.convertToProjectList.Count > 0)
             {
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string displayContactPersonAlternateName()
+        public string displayContactPersonAlternateName()
         {
             if (RALRANORRecruitingRequestCoCHelper.displayContactPersonAlternateNameList.Count > 0)
             {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string displayContactPersonAlternatePhone()
+        public string displayContactPersonAlternatePhone()
         {
             if (RALRANORRecruitingRequestCoCHelper.displayContactPersonAlternatePhoneList.Count > 0)
             {
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string displayContactPersonName()
+        public string displayContactPersonName()
         {
             if (RALRANORRecruitingRequestCoCHelper.displayContactPersonNameList.Count > 0)
             {
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string displayContactPersonPhone()
+        public string displayContactPersonPhone()
         {
             if (RALRANORRecruitingRequestCoCHelper.displayContactPersonPhoneList.Count > 0)
             {
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void getNewNum()
+        public void getNewNum()
         {
             if (RALRANORRecruitingRequestCoCHelper.getNewNumList.Count > 0)
             {
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (RALRANORRecruitingRequestCoCHelper.getWorkflowWorkItemForCurrentUserList.Count > 0)
             {

@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool isWorkflowUserPermittedToEdit()
+		public bool isWorkflowUserPermittedToEdit()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.isWorkflowUserPermittedToEditList.Count > 0)
 			{
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string previewPaneTitle()
+		public string previewPaneTitle()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.previewPaneTitleList.Count > 0)
 			{
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override object[] showDocHandIcon()
+		public object[] showDocHandIcon()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.showDocHandIconList.Count > 0)
 			{
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void updateWorkflowState(MPWorkflowState _workflowState)
+		public void updateWorkflowState(MPWorkflowState _workflowState)
 		{
 			if (RALRANORRecruitingRequestCoCHelper.updateWorkflowStateList.Count > 0)
 			{

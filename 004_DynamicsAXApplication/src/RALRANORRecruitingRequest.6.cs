@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
         /// </para>
         /// </returns>
         [DebuggerHidden]
-        public override int numberOfOnBoardWorkers()
+        public int numberOfOnBoardWorkers()
         {
             // With no extensions registered, the count comes straight from the record's own
             // implementation.

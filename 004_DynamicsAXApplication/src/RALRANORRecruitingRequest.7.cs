@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
         /// chain, which reaches the base logic; otherwise the base method runs directly.
         /// </summary>
         [DebuggerHidden]
-        public override int numberOfVacantpositions()
+        public int numberOfVacantpositions()
         {
             if (RALRANORRecruitingRequestCoCHelper.numberOfVacantpositionsList.Count > 0)
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         /// Same chain-of-command dispatch as numberOfVacantpositions, for remainingVacant.
         /// </summary>
         [DebuggerHidden]
-        public override int remainingVacant()
+        public int remainingVacant()
         {
             if (RALRANORRecruitingRequestCoCHelper.remainingVacantList.Count > 0)
             {
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
         /// Same chain-of-command dispatch, for numberOfPositions.
         /// </summary>
         [DebuggerHidden]
-        public override int numberOfPositions()
+        public int numberOfPositions()
         {
             if (RALRANORRecruitingRequestCoCHelper.numberOfPositionsList.Count > 0)
             {

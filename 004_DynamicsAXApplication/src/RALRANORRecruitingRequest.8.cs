@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override NoYes exceedBudget()
+		public NoYes exceedBudget()
 		{
 			// When chain-of-command extensions are registered, the call goes through the helper
 			// flow. Otherwise it calls the stub directly.
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 
 		[DebuggerHidden]
 		[SysClientCacheDataMethodAttribute(true)]
-		public override object[] mpDisplayBudgetStatusImage()
+		public object[] mpDisplayBudgetStatusImage()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.mpDisplayBudgetStatusImageList.Count > 0)
 			{
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool allowDelete()
+		public bool allowDelete()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.allowDeleteList.Count > 0)
 			{
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool allowEdit()
+		public bool allowEdit()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.allowEditList.Count > 0)
 			{

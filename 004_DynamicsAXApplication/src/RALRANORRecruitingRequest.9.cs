@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORRecruitingRequest).TypeHandle.Value, 1), (object)value);
 	}
 	[System.Diagnostics.DebuggerHidden]
-	public override bool allowCancel()
+	public bool allowCancel()
 	{
 		// With no chain-of-command extensions registered, the plain body runs directly and no
 		// call-depth tracking is done.
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
 		}
 	}
 	[System.Diagnostics.DebuggerHidden]
-	public override string dispPositionDesc()
+	public string dispPositionDesc()
 	{
 		if (RALRANORRecruitingRequestCoCHelper.dispPositionDescList.Count <= 0)
 		{
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 		}
 	}
 	[System.Diagnostics.DebuggerHidden]
-	public override string dispPositionDescAr()
+	public string dispPositionDescAr()
 	{
 		if (RALRANORRecruitingRequestCoCHelper.dispPositionDescArList.Count <= 0)
 		{
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 		}
 	}
 	[System.Diagnostics.DebuggerHidden]
-	public override bool hasAttachment()
+	public bool hasAttachment()
 	{
 		if (RALRANORRecruitingRequestCoCHelper.hasAttachmentList.Count <= 0)
 		{
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
 		}
 	}
 	[System.Diagnostics.DebuggerHidden]
-	public override int noOfAttachments()
+	public int noOfAttachments()
 	{
 		if (RALRANORRecruitingRequestCoCHelper.noOfAttachmentsList.Count <= 0)
 		{

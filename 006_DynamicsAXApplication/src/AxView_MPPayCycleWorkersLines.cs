@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
             
         /// <summary><see cref="AxView_MPPayCycleWorkersLines.xpp_MPPayCycleWorkersLines_workerName"></see>.</summary>
-        public override string workerName()
+        public string workerName()
         {
                 if ((MPPayCycleWorkersLinesCoCHelper.workerNameList.Count > 0))
                 {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		private const int OperatorAnd = 13;
 		private const int InnerJoin = 0;
 
-		public override decimal getTotalExperience(
+		public decimal getTotalExperience(
 			MPPromotionCriteria    _criteria,
 			HcmEmployment           _emp,
 			Date                    _refDate
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
 			
 			return experience ;
 		}
-		public override decimal timeSinceLastPromotion(Date _refDate)
+		public decimal timeSinceLastPromotion(Date _refDate)
 		{
 			int totalDaysInYear = 360;
 			int months = PredefinedFunctions.intvno(_refDate,this.LastPromotionDate,MonthInterval);
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 			
 			return timeSincePromotion;
 		}
-		public override decimal getDefaultQsScore(MPPromotionCriteria _criteria)
+		public decimal getDefaultQsScore(MPPromotionCriteria _criteria)
 		{
 			decimal sum = 0;
 			int precision = 100;

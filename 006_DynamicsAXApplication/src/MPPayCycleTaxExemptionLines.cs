@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHiddenAttribute]
-        public override object[] getExemptionAmount(long _worker, HcmPersonGender _gender, decimal _taxableAmt, AxShared.Date _refDate)
+        public object[] getExemptionAmount(long _worker, HcmPersonGender _gender, decimal _taxableAmt, AxShared.Date _refDate)
         {
             if (MPPayCycleTaxExemptionLinesCoCHelper.getExemptionAmountList.Count > 0)
             {

@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
         /// otherwise goes through the extension chain using a named call stack.
         /// </summary>
         [DebuggerHidden]
-        public override object[] getTaxableAmount(
+        public object[] getTaxableAmount(
             long _worker,
             Date _stDate,
             Date _endDate

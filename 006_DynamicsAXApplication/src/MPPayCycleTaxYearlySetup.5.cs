@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     public partial class MPPayCycleTaxYearlySetup : Common
     {
         [DebuggerHidden()]
-        public override object[] getTaxableAmountForPaycycleWorkerRecord([In] long _paycycleWorker, [In] Date _refDate)
+        public object[] getTaxableAmountForPaycycleWorkerRecord([In] long _paycycleWorker, [In] Date _refDate)
         {
              // With no registered extensions, run the standard calculation directly and skip all
              // entry/exit tracking.

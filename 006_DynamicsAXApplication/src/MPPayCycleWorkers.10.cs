@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
     }
     
     [System.Diagnostics.DebuggerHidden]
-    public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date
       getAdvanceSalaryNonLeaveReturnDate()
       {
 

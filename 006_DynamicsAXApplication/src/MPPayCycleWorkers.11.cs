@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
         /// helper chain, which is expected to reach checkAdvanceSalaryLeaveReturnImpl.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkAdvanceSalaryLeaveReturn()
+        public bool checkAdvanceSalaryLeaveReturn()
         {
             if (MPPayCycleWorkersCoCHelper.checkAdvanceSalaryLeaveReturnList.Count > 0)
             {

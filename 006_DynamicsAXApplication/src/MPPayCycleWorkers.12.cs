@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal voucherBal()
+        public decimal voucherBal()
         {
             // When chain-of-command extensions are registered, the call goes through the helper. A
             // per-instance call stack is pushed so nested calls to the same method share it. The
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal dispCTC_Net()
+        public decimal dispCTC_Net()
         {
             // Same dispatch as voucherBal: extensions first when any are registered, otherwise the
             // base logic.

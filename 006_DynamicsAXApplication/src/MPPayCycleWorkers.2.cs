@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override System.Object[] BudgetStateIcon()
+		public System.Object[] BudgetStateIcon()
 		{
 			if(MPPayCycleWorkersCoCHelper.BudgetStateIconList.Count <= 0) return BudgetStateIcon_IMPL();
 			System.Collections.Generic.Stack<int> fun_p = null;
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Diagnostics.DebuggerHidden()]
-		public override void CalculateDetails([In] decimal _manualAdj, [In][DefaultParameterValueAttribute(true)] bool _manualAdjIsDefault)
+		public void CalculateDetails([In] decimal _manualAdj, [In][DefaultParameterValueAttribute(true)] bool _manualAdjIsDefault)
 		{
 			int defaultManualAdj = 0;
 			if(_manualAdjIsDefault)

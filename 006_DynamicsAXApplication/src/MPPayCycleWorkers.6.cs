@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             // Extension wrappers, when registered, run instead of the base body. They reach
             // showDocHandIcon_orig through the chain, not directly.
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override void updateTotals([System.Runtime.InteropServices.In] bool showwarning, [System.Runtime.InteropServices.In] long _updateFromPaycycleWorker, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool showwarningDefaulted, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool updateFromPaycycleWorkerDefaulted)
+        public void updateTotals([System.Runtime.InteropServices.In] bool showwarning, [System.Runtime.InteropServices.In] long _updateFromPaycycleWorker, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool showwarningDefaulted, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool updateFromPaycycleWorkerDefaulted)
         {
             // The Defaulted flags override the passed values, so a caller that omits arguments
             // always gets showwarning = true and the current record's RecId.
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPPayCycleWorkers getRefDatePaycycleWorkerRecord([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        public MPPayCycleWorkers getRefDatePaycycleWorkerRecord([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
         {
             if (MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.getRefDatePaycycleWorkerRecordList.Count > 0)
             {

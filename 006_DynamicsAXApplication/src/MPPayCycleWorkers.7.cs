@@ -130,7 +130,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
     /// Returns the net salary of the worker in the pay cycle covering the day before the current pay cycle starts.
     /// </summary>
         [DebuggerHidden]
-        public override decimal getPrevMonthNetSalary()
+        public decimal getPrevMonthNetSalary()
         {
             // When chain-of-command extensions are registered, the call goes through them, and
             // they reach the original code through the helper. Without extensions the original
@@ -377,7 +377,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-                    public override bool validateFieldValue([In] string _fieldName, [In] int _arrayIndex, [In] bool _useDefaultArrayIndex = true)
+                    public bool validateFieldValue([In] string _fieldName, [In] int _arrayIndex, [In] bool _useDefaultArrayIndex = true)
         {
             // When the default is used, the array index is forced to 1 before extensions see it,
             // whatever value the caller passed.
@@ -479,7 +479,7 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-            public override bool ValidateWorker([In] bool _showMsg, [In] bool _useDefaultShowMsg = true)
+            public bool ValidateWorker([In] bool _showMsg, [In] bool _useDefaultShowMsg = true)
         {
             // When the default is in effect, messages are always shown, whatever _showMsg says.
             // Callers have to pass false for _useDefaultShowMsg to suppress messages.

@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
 		/// extensions, the base logic runs directly.
 		/// </summary>
 		[DebuggerHidden]
-		public override bool IsSalaryCalculationMandatoryForOnBoardChecklist()
+		public bool IsSalaryCalculationMandatoryForOnBoardChecklist()
 		{
 			if ( global::Dynamics.AX.Application.MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.IsSalaryCalculationMandatoryForOnBoardChecklistList.Count > 0 )
 			{
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
 		/// run once, for the outermost call.
 		/// </summary>
 		[DebuggerHidden]
-		public override bool checkMandatoryLeaveReturn()
+		public bool checkMandatoryLeaveReturn()
 		{
 			if ( global::Dynamics.AX.Application.MPPayCycleWorkers.MPPayCycleWorkersCoCHelper.checkMandatoryLeaveReturnList.Count > 0 )
 			{

@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Date getAdvLeaveReturnWithPendingPaycycles()
+        public Date getAdvLeaveReturnWithPendingPaycycles()
         {
             // When no extension is registered for this method, the core implementation runs
             // directly and the call-stack bookkeeping below is skipped.

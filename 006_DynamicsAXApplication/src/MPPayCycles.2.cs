@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
     }
     
     [System.Diagnostics.DebuggerHidden]
-    public override ErrorTolerance budgetStatus()
+    public ErrorTolerance budgetStatus()
     {
       // When chain-of-command extensions are registered, the helper runs the chain, and
       // budgetStatus_orig is reached only through it. The stack depth makes sure the data-method
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
     }
     
     [System.Diagnostics.DebuggerHidden]
-    public override bool canPost()
+    public bool canPost()
     {
       if (MPPayCyclesCoCHelper.canPostList.Count > 0)
       {
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
       return returnToBC;
     }
     [System.Diagnostics.DebuggerHidden]
-    public override bool canRev()
+    public bool canRev()
     {
       if (MPPayCyclesCoCHelper.canRevList.Count > 0)
       {
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
     }
     
     [System.Diagnostics.DebuggerHidden]
-    public override void checkBudget()
+    public void checkBudget()
     {
       if (MPPayCyclesCoCHelper.checkBudgetList.Count > 0)
       {

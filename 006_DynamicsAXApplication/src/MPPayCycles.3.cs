@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
         /// Method <c>getAnyPaidLine</c>
         /// </summary>
         [DebuggerHidden]
-        public override MPPayCycleLines getAnyPaidLine()
+        public MPPayCycleLines getAnyPaidLine()
         {
             // With no chain-of-command extensions registered the base logic runs directly,
             // skipping the call-stack bookkeeping.
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
         /// Method <c>fullyPaid</c>
         /// </summary>
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes fullyPaid()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes fullyPaid()
         {
             // Same dispatch as getAnyPaidLine: base logic runs directly unless extensions are
             // registered.

@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string PaygroupDescription()
+        public string PaygroupDescription()
         {
             // With no extensions registered, the call goes straight to the base body. Otherwise it
             // runs through the extension chain, and a per-method depth stack tracks re-entry.
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden()]
-        public override PayrollPayPeriod PayrollPayPeriod([In] bool _forUpdate, [In, DefaultParameterValue(true)] bool _getOriginalTable)
+        public PayrollPayPeriod PayrollPayPeriod([In] bool _forUpdate, [In, DefaultParameterValue(true)] bool _getOriginalTable)
         {
             // Asking for the original table always turns off the update lock. A locked read
             // happens only when this flag is false.
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void setDates()
+        public void setDates()
         {
             if (MPPayCyclesCoCHelper.setDatesList.Count <= 0)
             {
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override NoYes processInBatchEdit([In] bool _set, [In] NoYes _val)
+        public NoYes processInBatchEdit([In] bool _set, [In] NoYes _val)
         {
             if (MPPayCyclesCoCHelper.processInBatchEditList.Count <= 0)
             {

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
       return payCycles;
     }
 
-    public override bool AllowEdit()
+    public bool AllowEdit()
     {
       // Editing is refused as soon as the cycle is posted or fully paid; the workflow checks below
       // are reached only when both are No.
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
       return ret;
     }
 
-    public override bool canSubmit()
+    public bool canSubmit()
     {
       // Only NotSubmitted and Returned may be submitted; ChangeRequested and Rejected still allow
       // editing but not submitting.
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
       return this.canSubmit();
     }
 
-    public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+    public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
     {
       WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
       workItem.Find(workItem.__tablehandle());
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
       return workItem;
     }
 
-    public override bool isWorkflowUserPermittedToEdit()
+    public bool isWorkflowUserPermittedToEdit()
     {
       bool ret = false;
       WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
         /// stack tracks nesting depth while the extension chain runs.
         /// </summary>
         [DebuggerHidden]
-        public override int getPaygroupWorkerCount()
+        public int getPaygroupWorkerCount()
         {
             if (MPPayCyclesCoCHelper.getPaygroupWorkerCountList.Count <= 0)
             {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
         /// registered.
         /// </summary>
         [DebuggerHidden]
-        public override int getWorkersinMessageLogCount()
+        public int getWorkersinMessageLogCount()
         {
             if (MPPayCyclesCoCHelper.getWorkersinMessageLogCountList.Count <= 0)
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
         /// Same dispatch as the other instance methods.
         /// </summary>
         [DebuggerHidden]
-        public override bool showSubPayGroup()
+        public bool showSubPayGroup()
         {
             if (MPPayCyclesCoCHelper.showSubPayGroupList.Count <= 0)
             {

@@ -683,7 +683,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override object[] BudgetStateIcon()
+        public object[] BudgetStateIcon()
         {
             if (MPPayCyclesCoCHelper.BudgetStateIconList.Count > 0)
             {

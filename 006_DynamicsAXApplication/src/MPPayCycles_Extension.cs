@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// the body runs directly and no chain bookkeeping happens. Otherwise the helper runs the
         /// registered extensions, which lead back to grossAccrualDynamicsCop.
         /// </summary>
-        public override decimal grossAccrual()
+        public decimal grossAccrual()
         {
             if (MPPayCyclesCoCHelper.grossAccrualList.Count <= 0)
             {
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
         /// This is the chain-of-command wrapper for grossCTC. It follows the same direct-call and
         /// chain rules as grossAccrual.
         /// </summary>
-        public override decimal grossCTC()
+        public decimal grossCTC()
         {
             if (MPPayCyclesCoCHelper.grossCTCList.Count <= 0)
             {
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// This is the chain-of-command wrapper for grossTotal, the gross in company currency.
         /// </summary>
-        public override decimal grossTotal()
+        public decimal grossTotal()
         {
             if (MPPayCyclesCoCHelper.grossTotalList.Count <= 0)
             {
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// This is the chain-of-command wrapper for grossTotalCurr, the gross in pay currency.
         /// </summary>
-        public override decimal grossTotalCurr()
+        public decimal grossTotalCurr()
         {
             if (MPPayCyclesCoCHelper.grossTotalCurrList.Count <= 0)
             {
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
         /// Get Net total of a schedule.
         /// </summary>
         /// <returns>A real value that is total net salary of employee.</returns>
-        public override decimal netTotal()
+        public decimal netTotal()
         {
             if (MPPayCyclesCoCHelper.netTotalList.Count <= 0)
             {
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// This is the chain-of-command wrapper for netTotalCurr, the net in pay currency.
         /// </summary>
-        public override decimal netTotalCurr()
+        public decimal netTotalCurr()
         {
             if (MPPayCyclesCoCHelper.netTotalCurrList.Count <= 0)
             {
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
         /// calls numOfWorkersDynamicsCop directly. Otherwise it goes through the helper with the
         /// same chain bookkeeping as the other methods.
         /// </summary>
-        public override int numOfWorkers()
+        public int numOfWorkers()
         {
             if (MPPayCyclesCoCHelper.numOfWorkersList.Count <= 0)
             {

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 {
     public class MPPayslipController : SrsReportRunController
     {
-        public override void prePromptModifyContract()
+        protected override void prePromptModifyContract()
         {
         }
         protected override void preRunModifyContract()

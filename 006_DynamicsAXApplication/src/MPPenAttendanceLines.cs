@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string delay()
+        public string delay()
         {
             if (MPPenAttendanceLinesCoCHelper.delayList.Count <= 0)
             {
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string earlyLLeave()
+        public string earlyLLeave()
         {
             if (MPPenAttendanceLinesCoCHelper.earlyLLeaveList.Count <= 0)
             {

@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool canEditNumOfHours()
+		public bool canEditNumOfHours()
 		{
 			bool result;
 			if (MPPenaltyCodes.MPPenaltyCodesCoCHelper.canEditNumOfHoursList.Count <= 0)
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override Date getFromDate(Date trDate)
+		public Date getFromDate(Date trDate)
 		{
 			Date result;
 			if (MPPenaltyCodes.MPPenaltyCodesCoCHelper.getFromDateList.Count <= 0)

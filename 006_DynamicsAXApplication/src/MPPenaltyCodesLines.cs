@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string showDescription()
+		public string showDescription()
 		{
 			if (MPPenaltyCodesLines.MPPenaltyCodesLinesCoCHelper.showDescriptionList.Count <= 0)
 			{

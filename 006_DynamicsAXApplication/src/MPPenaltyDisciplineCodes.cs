@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string translateText()
+        public string translateText()
         {
             if (MPPenaltyDisciplineCodesCoCHelper.translateTextList.Count > 0)
             {

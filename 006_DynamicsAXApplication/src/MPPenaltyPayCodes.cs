@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getTranslatedText()
+        public string getTranslatedText()
         {
             if ((MPPenaltyPayCodesCoCHelper.getTranslatedTextList.Count > 0))
             {

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application {
         public delegate string aqu();
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date calculateNextStartDate() {
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date calculateNextStartDate() {
             if ((MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.calculateNextStartDateList.Count <= 0)) {
                 return this.hfv();
             }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date calculateNextCutoffDate() {
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date calculateNextCutoffDate() {
             if ((MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.calculateNextCutoffDateList.Count <= 0)) {
                 return this.hfw();
             }
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override int calculatePaymentDelay([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstPaymentDate) {
+        public int calculatePaymentDelay([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstPaymentDate) {
             if ((MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.calculatePaymentDelayList.Count <= 0)) {
                 return this.hfx(_startDate, _firstPaymentDate);
             }
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public override void generatePayPeriods([System.Runtime.InteropServices.In()] int _numberOfPeriods, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstPaymentDate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstCutoff, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isCutoffStartedProvided) {
+        public void generatePayPeriods([System.Runtime.InteropServices.In()] int _numberOfPeriods, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstPaymentDate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstCutoff, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isCutoffStartedProvided) {
             if (_isCutoffStartedProvided) {
                 _firstCutoff = _startDate;
             }
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool isFirstOrLastPayPeriod([System.Runtime.InteropServices.In()] Dynamics.AX.Application.MPPenaltyPayPeriod _payPeriod) {
+        public bool isFirstOrLastPayPeriod([System.Runtime.InteropServices.In()] Dynamics.AX.Application.MPPenaltyPayPeriod _payPeriod) {
             if ((MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.isFirstOrLastPayPeriodList.Count <= 0)) {
                 return this.hfz(_payPeriod);
             }
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Futures setupFutures([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate) {
+        public Futures setupFutures([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate) {
             if ((MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.setupFuturesList.Count <= 0)) {
                 return this.hgb(_startDate);
             }

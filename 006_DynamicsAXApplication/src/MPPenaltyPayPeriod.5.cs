@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateSemiMonthlyPeriodDates()
+        public bool validateSemiMonthlyPeriodDates()
         {
             if (MPPenaltyPayPeriodCoCHelper.validateSemiMonthlyPeriodDatesList.Count > 0)
             {

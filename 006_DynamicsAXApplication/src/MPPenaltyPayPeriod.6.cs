@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// depth stack tracks how deeply nested the calls are.
         /// </summary>
         [DebuggerHidden]
-        public override bool validateNonSemiMonthlyPeriodDates([In] RenroVelPayCycle _payCycle, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _payCycleStartDate)
+        public bool validateNonSemiMonthlyPeriodDates([In] RenroVelPayCycle _payCycle, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _payCycleStartDate)
         {
             if (MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.validateNonSemiMonthlyPeriodDatesList.Count > 0)
             {
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
         /// rules as validateNonSemiMonthlyPeriodDates.
         /// </summary>
         [DebuggerHidden]
-        public override bool hasPriorAdjacentPeriod()
+        public bool hasPriorAdjacentPeriod()
         {
             if (MPPenaltyPayPeriod.MPPenaltyPayPeriodCoCHelper.hasPriorAdjacentPeriodList.Count > 0)
             {

@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override bool canEdit(bool _stateReason, bool _useDefault)
+        public bool canEdit(bool _stateReason, bool _useDefault)
         {
             if (_useDefault)
             {
@@ -949,7 +949,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override NoYes IsPaid(bool _showWarning, bool _useDefault)
+        public NoYes IsPaid(bool _showWarning, bool _useDefault)
         {
             if (_useDefault)
             {
@@ -1043,7 +1043,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string isUsedInPaycycle()
+        public string isUsedInPaycycle()
         {
             if (MPPenaltyTableCoCHelper.isUsedInPaycycleList.Count <= 0)
             {
@@ -1148,7 +1148,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string referredPaycycleNames()
+        public string referredPaycycleNames()
         {
             if (MPPenaltyTableCoCHelper.referredPaycycleNamesList.Count <= 0)
             {
@@ -1375,7 +1375,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override bool notReferredInPaycycle(bool _showWarning, bool _useDefault)
+        public bool notReferredInPaycycle(bool _showWarning, bool _useDefault)
         {
             if (_useDefault)
             {

@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
   }
   
   [DebuggerHiddenAttribute]
-  public override string getCurrPaymentIdRef()
+  public string getCurrPaymentIdRef()
   {
     if(MPPeriodicPaymentHeaderCoCHelper.getCurrPaymentIdRefList.Count <= 0) return this.fbu();
     global::System.Collections.Generic.Stack<int> callStack = default (global::System.Collections.Generic.Stack<int>);

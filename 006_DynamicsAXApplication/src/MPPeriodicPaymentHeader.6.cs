@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes isPaid()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes isPaid()
         {
             // With no extensions registered, isPaid runs the core body directly.
             if ((MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.isPaidList.Count <= 0))
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden()]
-        public override int noOfClosedAllocations([System.Runtime.InteropServices.InAttribute()]
+        public int noOfClosedAllocations([System.Runtime.InteropServices.InAttribute()]
         Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValue(true)]
         bool _optionalGenerated)
         {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden()]
-        public override decimal getClosedAllocationsAmount([System.Runtime.InteropServices.InAttribute()]
+        public decimal getClosedAllocationsAmount([System.Runtime.InteropServices.InAttribute()]
         Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValue(true)]
         bool _optionalGenerated)
         {
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden()]
-        public override decimal differenceInCostedAmount([System.Runtime.InteropServices.InAttribute()]
+        public decimal differenceInCostedAmount([System.Runtime.InteropServices.InAttribute()]
         Dynamics.AX.Application.MPPayCycleWorkers _payWorker, [System.Runtime.InteropServices.InAttribute()]
         string _benefitId, [System.Runtime.InteropServices.InAttribute()]
         Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValue(true)]

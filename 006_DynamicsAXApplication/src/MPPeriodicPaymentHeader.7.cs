@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
-        public override int noOfAllocationRemaining([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
+        public int noOfAllocationRemaining([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
         {
             // When the optional date is not supplied, the date is treated as dateMax, so every
             // allocation up to the end counts as a candidate for closing.
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
         /// Junction method for MPPeriodicPaymentHeader.CoC_getPaycycleId
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getPaycycleId()
+        public string getPaycycleId()
         {
             if (Dynamics.AX.Application.MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.getPaycycleIdList.Count > 0)
             {

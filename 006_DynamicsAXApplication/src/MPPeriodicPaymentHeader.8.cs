@@ -5,6 +5,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     public partial class MPPeriodicPaymentHeader : Common
     {
@@ -151,7 +152,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] getAmountToAdjust([In] long _worker, [In] MPPayCycleWorkers _payWorker, [In] string _workerTransId)
+        public object[] getAmountToAdjust([In] long _worker, [In] MPPayCycleWorkers _payWorker, [In] string _workerTransId)
         {
             // With no chain-of-command extensions registered, this calls the base logic directly.
             if (MPPeriodicPaymentHeaderCoCHelper.getAmountToAdjustList.Count <= 0)
@@ -334,7 +335,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override decimal getTotalAdjustmentAmount(
+        public decimal getTotalAdjustmentAmount(
             [In] AxShared.Date _refDate,
             [In] MPPayCycleWorkers _payWorker,
             [In] string _benefit,

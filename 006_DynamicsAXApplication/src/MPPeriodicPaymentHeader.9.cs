@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
         /// Chain-of-command entry point. With no registered wrappers it goes straight to fci.
         /// </summary>
         [DebuggerHidden]
-        public override decimal perMonthAmtCur()
+        public decimal perMonthAmtCur()
         {
             if (MPPeriodicPaymentHeader.MPPeriodicPaymentHeaderCoCHelper.perMonthAmtCurList.Count <= 0)
             {

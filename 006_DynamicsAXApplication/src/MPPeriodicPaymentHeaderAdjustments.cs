@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
@@ -510,7 +511,7 @@ namespace Dynamics.AX.Application
 
         #region perMonthAmtCur
         [DebuggerHidden]
-        public override decimal perMonthAmtCur()
+        public decimal perMonthAmtCur()
         {
             if (MPPeriodicPaymentHeaderAdjustmentsCoCHelper.perMonthAmtCurList.Count <= 0)
             {
@@ -575,7 +576,7 @@ namespace Dynamics.AX.Application
 
         #region getPaymentRef
         [DebuggerHidden]
-        public override string getPaymentRef()
+        public string getPaymentRef()
         {
             if (MPPeriodicPaymentHeaderAdjustmentsCoCHelper.getPaymentRefList.Count <= 0)
             {
@@ -658,7 +659,7 @@ namespace Dynamics.AX.Application
 
         #region getPaymentOrigin
         [DebuggerHidden]
-        public override MPOrigin getPaymentOrigin()
+        public MPOrigin getPaymentOrigin()
         {
             if (MPPeriodicPaymentHeaderAdjustmentsCoCHelper.getPaymentOriginList.Count <= 0)
             {

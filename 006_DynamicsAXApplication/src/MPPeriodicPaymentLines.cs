@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application
 	using System.Diagnostics;
 	using System.Runtime.InteropServices;
 	using Microsoft.Dynamics.Ax.Xpp;
+	using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 	using Microsoft.Dynamics.AX.XppExecutionTraces;
 	using Microsoft.Dynamics.Ax.Xpp.AxShared;
 	
@@ -571,7 +572,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHiddenAttribute()]
-		public override string getPaycycleId()
+		public string getPaycycleId()
 		{
 			if (Dynamics.AX.Application.MPPeriodicPaymentLines.MPPeriodicPaymentLinesCoCHelper.getPaycycleIdList.Count <= 0)
 			{
@@ -675,7 +676,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHiddenAttribute()]
-		public override Microsoft.Dynamics.Ax.Xpp.NoYes isPaid()
+		public Microsoft.Dynamics.Ax.Xpp.NoYes isPaid()
 		{
 			if (Dynamics.AX.Application.MPPeriodicPaymentLines.MPPeriodicPaymentLinesCoCHelper.isPaidList.Count <= 0)
 			{

@@ -871,7 +871,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPPersonalInfoEssDocumentLifeCycle DocumentLifeCycle()
+        public MPPersonalInfoEssDocumentLifeCycle DocumentLifeCycle()
         {
             if (MPPersonalInfoEssCoCHelper.DocumentLifeCycleList.Count <= 0)
             {
@@ -1334,7 +1334,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getWorkflowPendingName()
+        public string getWorkflowPendingName()
         {
             if (MPPersonalInfoEssCoCHelper.getWorkflowPendingNameList.Count <= 0)
             {

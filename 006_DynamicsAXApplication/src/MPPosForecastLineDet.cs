@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
         #endregion
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal remainingAmt()
+        public decimal remainingAmt()
         {
             if (MPPosForecastLineDetCoCHelper.remainingAmtList.Count > 0)
             {

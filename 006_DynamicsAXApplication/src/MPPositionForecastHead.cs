@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
             return record;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.allowDeleteList.Count <= 0))
             {
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.allowEditList.Count <= 0))
             {
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool canConvert()
+        public bool canConvert()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.canConvertList.Count <= 0))
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.canSubmitList.Count <= 0))
             {
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.getWorkflowWorkItemForCurrentUserList.Count <= 0))
             {
@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool hasLines()
+        public bool hasLines()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.hasLinesList.Count <= 0))
             {
@@ -872,7 +872,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes isConverted()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes isConverted()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.isConvertedList.Count <= 0))
             {
@@ -950,7 +950,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.isWorkflowUserPermittedToEditList.Count <= 0))
             {
@@ -1110,7 +1110,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override int numOfPositions()
+        public int numOfPositions()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.numOfPositionsList.Count <= 0))
             {
@@ -1186,7 +1186,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal totalValue()
+        public decimal totalValue()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.totalValueList.Count <= 0))
             {
@@ -1260,7 +1260,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override void updateWorkflowState([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkflowState _workflowState)
+        public void updateWorkflowState([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkflowState _workflowState)
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.updateWorkflowStateList.Count <= 0))
             {
@@ -1324,7 +1324,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool validateDates()
+        public bool validateDates()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.validateDatesList.Count <= 0))
             {
@@ -1704,7 +1704,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override string getCurrentWorkflowStepName()
+        public string getCurrentWorkflowStepName()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.getCurrentWorkflowStepNameList.Count <= 0))
             {
@@ -1799,7 +1799,7 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override bool isWorkflowItemAssignedToCurrentUser()
+        public bool isWorkflowItemAssignedToCurrentUser()
         {
             if ((MPPositionForecastHead.MPPositionForecastHeadCoCHelper.isWorkflowItemAssignedToCurrentUserList.Count <= 0))
             {

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal CTC()
+        public decimal CTC()
         {
             // With no chain-of-command extensions registered, the method goes straight to the core
             // logic and builds no call stack.
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void deleteDetails()
+        public void deleteDetails()
         {
             if (MPPositionForecastLines.MPPositionForecastLinesCoCHelper.deleteDetailsList.Count <= 0)
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void generateDetails()
+        public void generateDetails()
         {
             if (MPPositionForecastLines.MPPositionForecastLinesCoCHelper.generateDetailsList.Count <= 0)
             {

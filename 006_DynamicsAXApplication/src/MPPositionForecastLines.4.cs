@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Generate all benefits except accruals based on grade
         /// </summary>
-        public override void generateFromGrade()
+        public void generateFromGrade()
         {
             // Operator codes passed to newBinNode when the query condition is built. The same
             // values are used for the join condition below.
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Initialize values from position forecast head
         /// </summary>
-        public override void initFromForecastHead()
+        public void initFromForecastHead()
         {
             // Without a forecast id there is no head to copy dates from, and the line is left
             // unchanged.
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Initialize the dimension from department if default dimension setup is present
         /// </summary>
-        public override void initDimensionFromDepartment()
+        public void initDimensionFromDepartment()
         {
             RALRANORForecastDefaultDimensionSetup ralranorForecastDefaultDimensionSetup = new RALRANORForecastDefaultDimensionSetup();
             // The default dimension is only reset and looked up for CURRENT lines. Other lines
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Initialize values from the worker's legal commitment.
         /// </summary>
-        public override void initFromWorker()
+        public void initFromWorker()
         {
             MPLegalCommitment mpLegalCommitment = new MPLegalCommitment();
             HcmWorker worker = HcmWorker.find(this.HcmWorkerRecId);

@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string JobName()
+		public string JobName()
 		{
 			if (MPPositionForecastLinesCoCHelper.JobNameList.Count <= 0)
 			{
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public override MPPositionForecastHead MPPositionForecastHead([In] bool _forUpdate, [In][DefaultParameterValue(true)] bool _optimized)
+		public MPPositionForecastHead MPPositionForecastHead([In] bool _forUpdate, [In][DefaultParameterValue(true)] bool _optimized)
 		{
 			// An optimized lookup never asks for an update lock, whatever the caller passed.
 			if (_optimized)
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override decimal OriginalCTC()
+		public decimal OriginalCTC()
 		{
 			if (MPPositionForecastLinesCoCHelper.OriginalCTCList.Count <= 0)
 			{
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool splitRecord([In] Date trDate)
+		public bool splitRecord([In] Date trDate)
 		{
 			if (MPPositionForecastLinesCoCHelper.splitRecordList.Count <= 0)
 			{
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool validateDates()
+		public bool validateDates()
 		{
 			if (MPPositionForecastLinesCoCHelper.validateDatesList.Count <= 0)
 			{
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool validateWorker()
+		public bool validateWorker()
 		{
 			if (MPPositionForecastLinesCoCHelper.validateWorkerList.Count <= 0)
 			{

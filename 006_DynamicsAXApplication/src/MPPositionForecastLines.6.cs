@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateGradeIncPrcnt()
+        public bool validateGradeIncPrcnt()
         {
             if(MPPositionForecastLinesCoCHelper.validateGradeIncPrcntList.Count <= 0)
             {
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkWorkerCategory()
+        public bool checkWorkerCategory()
         {
             if(MPPositionForecastLinesCoCHelper.checkWorkerCategoryList.Count <= 0)
             {

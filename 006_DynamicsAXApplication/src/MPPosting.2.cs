@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string ledgerAccountName()
+        public string ledgerAccountName()
         {
             // With no chain-of-command extensions registered, the body runs directly and the
             // per-method depth stack is never created.
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string ledgerOffsetAccountName()
+        public string ledgerOffsetAccountName()
         {
             if (MPPosting.MPPostingCoCHelper.ledgerOffsetAccountNameList.Count <= 0)
             {
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkBTPostingType([In] MPBTPostingType _btPostingType, [In] MPTransactionTypeAll _transType)
+        public bool checkBTPostingType([In] MPBTPostingType _btPostingType, [In] MPTransactionTypeAll _transType)
         {
             if (MPPosting.MPPostingCoCHelper.checkBTPostingTypeList.Count <= 0)
             {

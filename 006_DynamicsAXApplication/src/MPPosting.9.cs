@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string dispDisplayPayCode()
+        public string dispDisplayPayCode()
         {
             // Same dispatch pattern as above. The per-method call stack is fetched by name and
             // released when the depth returns to zero.

@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[System.Diagnostics.DebuggerHidden]
-		public override bool isOffsetMandatory()
+		public bool isOffsetMandatory()
 		{
 			if (MPPostingCoCHelper.isOffsetMandatoryList.Count > 0)
 			{
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[System.Diagnostics.DebuggerHidden]
-		public override bool isOffsetRequired()
+		public bool isOffsetRequired()
 		{
 			if (MPPostingCoCHelper.isOffsetRequiredList.Count > 0)
 			{
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[System.Diagnostics.DebuggerHidden]
-		public override bool isPayCodeRequired()
+		public bool isPayCodeRequired()
 		{
 			if (MPPostingCoCHelper.isPayCodeRequiredList.Count > 0)
 			{

@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] getCriterialPercents(string _gradeId)
+        public object[] getCriterialPercents(string _gradeId)
         {
             if ((MPPromotionCriteriaCoCHelper.getCriterialPercentsList.Count <= 0))
             {

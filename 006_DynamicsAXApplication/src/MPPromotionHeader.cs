@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
             return mPPromotionHeader;
         }
 
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             bool AllowEdit = true;
 
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
             return AllowEdit;
         }
 
-        public override void recalculateAmount()
+        public void recalculateAmount()
         {
             RALRANORPromotionLine prevSTSPL = new RALRANORPromotionLine();
             RALRANORPromotionLine prevPL = new RALRANORPromotionLine();
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
             workerCount.EndFind();
         }
 
-        public override void updateSummaryFields()
+        public void updateSummaryFields()
         {
             RALRANORPromotionLine workerCount = new RALRANORPromotionLine();
 
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
         /// review work item on it may edit. In any other state this check always allows editing and
         /// leaves the gate to AllowEdit.
         /// </summary>
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             bool ret = false;
             WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
         /// Returns an empty buffer when the current user has no pending work item for this batch
         /// record. Callers test it for truth before reading Type.
         /// </summary>
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             WorkflowWorkItemTable workItem = new WorkflowWorkItemTable();
 
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
         /// Counts all lines of the batch, whatever their type, by reading the count aggregate back
         /// through RecId.
         /// </summary>
-        public override int dispNoOfWorkers()
+        public int dispNoOfWorkers()
         {
             RALRANORPromotionLine workerCount = new RALRANORPromotionLine();
 
@@ -536,7 +536,7 @@ namespace Dynamics.AX.Application
         /// Returns a null container only if no image could be built. Otherwise it returns the
         /// packed symbol.
         /// </summary>
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             ImageReference image = null;
             object[] result = ContainerHelper.connull;
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             this.WorkflowState = _workflowState;
         }
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
         /// error message and FinanceImpactPercentOverride is not set; an override lets an erroneous
         /// line pass.
         /// </summary>
-        public override bool workflowValide()
+        public bool workflowValide()
         {
             RALRANORPromotionLine workerCount = new RALRANORPromotionLine();
 
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
             RALRANORPromotionHeaderGradeChangeWF.findOrCreateForHeader(RecId);
         }
 
-        public override void createIncrementTransactions()
+        public void createIncrementTransactions()
         {
             RALRANORPromotionLine workers = new RALRANORPromotionLine();
             MPIncrementHeader incHeader = new MPIncrementHeader();

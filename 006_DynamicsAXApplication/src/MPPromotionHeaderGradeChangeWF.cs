@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
             return _retVal;
         }
         [DebuggerHidden()]
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             if (MPPromotionHeaderGradeChangeWFCoCHelper.AllowEditList.Count <= 0)
             {
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
             return _retVal;
         }
         [DebuggerHidden()]
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if (MPPromotionHeaderGradeChangeWFCoCHelper.isWorkflowUserPermittedToEditList.Count <= 0)
             {
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
             return _retVal;
         }
         [DebuggerHidden()]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (MPPromotionHeaderGradeChangeWFCoCHelper.getWorkflowWorkItemForCurrentUserList.Count <= 0)
             {
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
             return _retVal;
         }
         [DebuggerHidden()]
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             if (MPPromotionHeaderGradeChangeWFCoCHelper.updateWorkflowStateList.Count <= 0)
             {
@@ -815,7 +815,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden()]
-        public override bool workflowValide()
+        public bool workflowValide()
         {
             if (MPPromotionHeaderGradeChangeWFCoCHelper.workflowValideList.Count <= 0)
             {

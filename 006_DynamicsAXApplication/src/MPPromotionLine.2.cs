@@ -798,7 +798,7 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
     [
     System.Diagnostics.DebuggerHidden()
     ]
-    public override Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD([In] MPPromotionCriteria _criteria)
+    public Microsoft.Dynamics.Ax.Xpp.NoYes isWorkerPhD([In] MPPromotionCriteria _criteria)
     {
         {
             // Chain of command: when extensions are registered, the helper runs them and they
@@ -971,7 +971,7 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
     System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     System.Diagnostics.DebuggerHidden()
     ]
-    public override void initFromWorker([In] bool _promotedFlag, [In][DefaultParameterValue(true)] bool _promotedFlag_OptCtrl)
+    public void initFromWorker([In] bool _promotedFlag, [In][DefaultParameterValue(true)] bool _promotedFlag_OptCtrl)
     {
         {
             // The OptCtrl flag set to true means the caller omitted _promotedFlag, so the default

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         public void __initFromWorker([System.Runtime.InteropServices.InAttribute()] bool _promotedFlag, [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] [System.Runtime.InteropServices.InAttribute()] bool _refresh)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
-            Dynamics.AX.Application.RALRANORAnnualRatingCeilingLine _RALRANORAnnualRatingCeilingLine;
+            Dynamics.AX.Application.MPAnnualRatingCeilingLine _RALRANORAnnualRatingCeilingLine;
             Dynamics.AX.Application.HcmWorkerPrimaryPositionAssignmentView _HcmWorkerPrimaryPositionAssignmentView;
             Dynamics.AX.Application.HcmPositionDetail _HcmPositionDetail;
             Dynamics.AX.Application.RALRANORDepartmentHeadRatingLine _RALRANORDepartmentHeadRatingLine;
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
             // ErrorMessage is cleared first, so only the latest problem is kept.
             ralranorPromotionHeader = Dynamics.AX.Application.RALRANORPromotionHeader.findRecId(this.RefRecId);
             this.ErrorMessage = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated("", "Description");
-            _RALRANORAnnualRatingCeilingLine = new Dynamics.AX.Application.RALRANORAnnualRatingCeilingLine();
+            _RALRANORAnnualRatingCeilingLine = new Dynamics.AX.Application.MPAnnualRatingCeilingLine();
             if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(ralranorPromotionHeader))
             {
                 this.ErrorMessage = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("Promotion header not found for worker ! %1 for date ! %2", Dynamics.AX.Application.HcmWorker.find(this.Worker).PersonnelNumber, ralranorPromotionHeader.TransDate), "Description");

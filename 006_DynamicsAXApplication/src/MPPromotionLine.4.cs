@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
         ///    A packed red cross image when an error message is set; otherwise, a packed green check image.
         /// </returns>
         [DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             // With no chain-of-command extensions registered, this call goes straight to the base
             // logic and skips the wrapping bookkeeping.
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateLastChangeHistory()
+        public void updateLastChangeHistory()
         {
             // When no extensions are registered the call runs gnu directly. Otherwise, the same
             // nesting counter as the other wrappers applies.

@@ -795,7 +795,7 @@ else
 			/// true if the record can be deleted; otherwise, false.
 			/// </returns>
 			[System.Diagnostics.DebuggerHidden()]
-			public override  
+			public 
 		bool canDelete()
 		{
 			// When no extension is registered for this method, the base logic runs directly.
@@ -880,7 +880,7 @@ return result;
 			/// true if the record can be edited; otherwise, false.
 			/// </returns>
 			[System.Diagnostics.DebuggerHidden()]
-			public override  
+			public 
 		bool canedit()
 		{
 			// Same dispatch as canDelete. With no extension registered, canedit_thunk gives the
@@ -957,7 +957,7 @@ return result;
 			/// workflow step name
 			/// </returns>
 			[System.Diagnostics.DebuggerHidden()]
-			public override  
+			public 
 		System.String getCurrentWorkflowStepName()
 		{
 			// Same dispatch as canDelete. With extensions registered, each link in the chain can
@@ -1082,7 +1082,7 @@ return result;
 			/// true if the work item is assinged to the user.
 			/// </returns>
 			[System.Diagnostics.DebuggerHidden()]
-			public override  
+			public 
 		bool isWorkflowItemAssignedToCurrentUser()
 		{
 			// Same dispatch as canDelete, applied to the pending work item check.
@@ -1158,7 +1158,7 @@ return result;
 			///true if the record can be submitted, false otherwise;
 			/// </returns>
 			[System.Diagnostics.DebuggerHidden()]
-			public override  
+			public 
 		bool canSubmit()
 		{
 			// Same dispatch as canDelete. With no extension registered, canSubmit_thunk is called.

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
 		/// <c>true</c> if the budget check is not used; otherwise, the result of the check.
 		/// </returns>
 		[DebuggerHidden]
-		public override bool checkBudget()
+		public bool checkBudget()
 		{
 			// Same routing as the other overrides: registered extensions run first, and hxl is the
 			// base implementation.
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 		/// Converts a recruiting request to a recruiting project.
 		/// </summary>
 		[DebuggerHidden]
-		public override void convertToProject()
+		public void convertToProject()
 		{
 			if(@MPRecruitingRequestCoCHelper.convertToProjectList.Count > 0)
 			{
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
 		/// Gets the alternate contact worker name for the recruiting request.
 		/// </summary>
 		[DebuggerHidden]
-		public override string displayContactPersonAlternateName()
+		public string displayContactPersonAlternateName()
 		{
 			if(@MPRecruitingRequestCoCHelper.displayContactPersonAlternateNameList.Count > 0)
 			{
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
 		/// Gets the alternate contact worker's phone for a recruiting request.
 		/// </summary>
 		[DebuggerHidden]
-		public override string displayContactPersonAlternatePhone()
+		public string displayContactPersonAlternatePhone()
 		{
 			if(@MPRecruitingRequestCoCHelper.displayContactPersonAlternatePhoneList.Count > 0)
 			{
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
 		/// Gets the hiring manager name for a recruiting request.
 		/// </summary>
 		[DebuggerHidden]
-		public override string displayContactPersonName()
+		public string displayContactPersonName()
 		{
 			if(@MPRecruitingRequestCoCHelper.displayContactPersonNameList.Count > 0)
 			{
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 		/// Gets the hiring manager phone for a recruiting request.
 		/// </summary>
 		[DebuggerHidden]
-		public override string displayContactPersonPhone()
+		public string displayContactPersonPhone()
 		{
 			if(@MPRecruitingRequestCoCHelper.displayContactPersonPhoneList.Count > 0)
 			{
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
 		/// Obtains the next number in the sequence of numbers for a recruiting request.
 		/// </summary>
 		[DebuggerHidden]
-		public override void getNewNum()
+		public void getNewNum()
 		{
 			if(@MPRecruitingRequestCoCHelper.getNewNumList.Count > 0)
 			{
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
 		/// Gets the workflow work item associated with this recruiting request and assigned to the current user.
 		/// </summary>
 		[DebuggerHidden]
-		public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+		public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
 		{
 			if(@MPRecruitingRequestCoCHelper.getWorkflowWorkItemForCurrentUserList.Count > 0)
 			{

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
         /// The method's entry is released through hyw only after the outermost call unwinds, so
         /// nested calls share one frame.
         /// </summary>
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if ((MPRecruitingRequestCoCHelper.isWorkflowUserPermittedToEditList.Count <= 0))
             {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public override string previewPaneTitle()
+        public string previewPaneTitle()
         {
             if ((MPRecruitingRequestCoCHelper.previewPaneTitleList.Count <= 0))
             {
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             if ((MPRecruitingRequestCoCHelper.showDocHandIconList.Count <= 0))
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             if ((MPRecruitingRequestCoCHelper.updateWorkflowStateList.Count <= 0))
             {

@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override int numberOfOnBoardWorkers()
+        public int numberOfOnBoardWorkers()
         {
             if (Application.MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfOnBoardWorkersList.Count > 0)
             {

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// re-entrant calls on the same method can be tracked.
         /// </summary>
         [DebuggerHidden]
-        public override int numberOfVacantpositions()
+        public int numberOfVacantpositions()
         {
             // The registration list is checked on every call, so extensions that are registered
             // later take effect without any other change here.
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int remainingVacant()
+        public int remainingVacant()
         {
             if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.remainingVacantList.Count <= 0)
             {
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int numberOfPositions()
+        public int numberOfPositions()
         {
             if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.numberOfPositionsList.Count <= 0)
             {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override NoYes exceedBudget()
+        public NoYes exceedBudget()
         {
             if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.exceedBudgetList.Count <= 0)
             {
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override object[] mpDisplayBudgetStatusImage()
+        public object[] mpDisplayBudgetStatusImage()
         {
             if (MPRecruitingRequest.MPRecruitingRequestCoCHelper.mpDisplayBudgetStatusImageList.Count <= 0)
             {

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             // With no extension handlers registered, the chain bookkeeping is skipped and the base
             // implementation is called directly.

@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttscommit();
         }
 
-        public override string getStatus()
+        public string getStatus()
         {
             // A Status stored on the history row wins over the live outgoing e-mail state. Rows
             // written with an empty status fall back to the SysOutgoingEmailTable entry found by
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
         /// from the same source. When no source exists it returns the minimum date-time rather than
         /// a null value.
         /// </summary>
-        public override utcdatetime getStusDateTime()
+        public utcdatetime getStusDateTime()
         {
             if (!string.IsNullOrEmpty(this.Status))
             {

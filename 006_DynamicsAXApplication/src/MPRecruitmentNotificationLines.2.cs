@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
         /// A worker.
         /// </returns>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod(), System.Diagnostics.DebuggerHidden()]
-        public override MPWorkerTmp getWorkers(AxShared.Date _refDate, long _refPerson, bool _noRefDate = true, bool _forAllWorkers = true)
+        public MPWorkerTmp getWorkers(AxShared.Date _refDate, long _refPerson, bool _noRefDate = true, bool _forAllWorkers = true)
         {
             // Defaults run before extensions, so handlers see today's date and a zero person when
             // these flags are true.

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethod()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DebuggerHidden()]
-		public override MPWorkerTmp getWorkersForApplication([In()] Date _refDate, [In()] string _hrmApplication, [In()] [DefaultParameterValue(true)] bool e, [In()] [DefaultParameterValue(true)] bool @as)
+		public MPWorkerTmp getWorkersForApplication([In()] Date _refDate, [In()] string _hrmApplication, [In()] [DefaultParameterValue(true)] bool e, [In()] [DefaultParameterValue(true)] bool @as)
 		{
 			if (e)
 			{

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 		/// calls the base body directly without touching the call stack.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool isDateValidForStage(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, bool _isReminder)
+		public bool isDateValidForStage(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, bool _isReminder)
 		{		
 			if (Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isDateValidForStageList.Count <= 0)
 			{
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override decimal getCompletedGoalPercent(HcmDiscussion _review)
+		public decimal getCompletedGoalPercent(HcmDiscussion _review)
 		{		
 			if (Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.getCompletedGoalPercentList.Count <= 0)
 			{
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override object[] isRatingStageInValidForNotification(long _worker, HcmDiscussion _review)
+		public object[] isRatingStageInValidForNotification(long _worker, HcmDiscussion _review)
 		{		
 			if (Dynamics.AX.Application.MPRecruitmentNotificationLines.MPRecruitmentNotificationLinesCoCHelper.isRatingStageInValidForNotificationList.Count <= 0)
 			{

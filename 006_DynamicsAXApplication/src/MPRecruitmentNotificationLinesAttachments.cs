@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Builds a display text for the number of documents attached to this row.
         /// </summary>
-        public override string getNumOfAttachments()
+        public string getNumOfAttachments()
         {
             DocuRef     docuRef = new DocuRef();
 

@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
 		#region Methods and delegates
 		
 		[DebuggerHidden()]
-		public override decimal EvaluateColumn(
+		public decimal EvaluateColumn(
 			[In]string paycycle,
 			[In]long worker)
 		{
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHidden()]
-		public override string StrCalc(
+		public string StrCalc(
 			)
 		{
 			if (MPReportColumnDetCoCHelper.StrCalcList.Count > 0)

@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal EvaluateColumn([In] string paycycle, [In] long worker)
+        public decimal EvaluateColumn([In] string paycycle, [In] long worker)
         {
             decimal result;
             if (MPReportColumnsCoCHelper.EvaluateColumnList.Count <= 0)
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal EvaluateColumn_2([In] string paycycle, [In] long worker)
+        public decimal EvaluateColumn_2([In] string paycycle, [In] long worker)
         {
             decimal result;
             if (MPReportColumnsCoCHelper.EvaluateColumn_2List.Count <= 0)

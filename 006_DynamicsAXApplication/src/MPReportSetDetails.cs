@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override string colDesc()
+        public string colDesc()
         {
             if (MPReportSetDetailsCoCHelper.colDescList.Count <= 0)
             {
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override DebitCredit debCred()
+        public DebitCredit debCred()
         {
             if (MPReportSetDetailsCoCHelper.debCredList.Count <= 0)
             {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal EvaluateColumn(
+        public decimal EvaluateColumn(
         [In] string paycycle,
         [In] long worker)
         {

@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
         public delegate decimal ___k_MPResheduledPaycycleDeduction_dispDedPercent_Delegate(MPResheduledPaycycleDeduction _table);
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal dispDedPercent()
+        public decimal dispDedPercent()
         {
             if (MPResheduledPaycycleDeductionCoCHelper.dispDedPercentList.Count == 0)
             {

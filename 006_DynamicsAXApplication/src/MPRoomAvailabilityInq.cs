@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
         private Dictionary<string, Stack<int> > methodCallStacks;
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initFromRoom([In]MPRooms room, [In]Date asOf)
+        public void initFromRoom([In]MPRooms room, [In]Date asOf)
         {
             if (MPRoomAvailabilityInqCoCHelper.initFromRoomList.Count > 0)
             {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             if (MPRoomAvailabilityInqCoCHelper.showDocHandIconList.Count > 0)
             {

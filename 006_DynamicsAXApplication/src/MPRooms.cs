@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override int occupation(Microsoft.Dynamics.Ax.Xpp.AxShared.Date __asof, bool __todayIfNullDate = true)
+        public int occupation(Microsoft.Dynamics.Ax.Xpp.AxShared.Date __asof, bool __todayIfNullDate = true)
         {
             int retval;
 

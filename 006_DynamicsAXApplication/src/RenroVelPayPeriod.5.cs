@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
         /// True if pay period table record is semi-monthly; otherwise, false.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateSemiMonthlyPeriodDates()
+        public bool validateSemiMonthlyPeriodDates()
         {
             if (RenroVelPayPeriodCoCHelper.validateSemiMonthlyPeriodDatesList.Count > 0)
             {
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
         /// True if pay period table record is non semi-monthly; otherwise, false.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateNonSemiMonthlyPeriodDates([System.Runtime.InteropServices.In] RenroVelPayCycle _payCycle,
+        public bool validateNonSemiMonthlyPeriodDates([System.Runtime.InteropServices.In] RenroVelPayCycle _payCycle,
         [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _payCycleStartDate)
         {
             if (RenroVelPayPeriodCoCHelper.validateNonSemiMonthlyPeriodDatesList.Count > 0)
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
         /// True if pay period table record is adjacent to a prior pay period; otherwise, false.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override bool hasPriorAdjacentPeriod()
+        public bool hasPriorAdjacentPeriod()
         {
             if (RenroVelPayPeriodCoCHelper.hasPriorAdjacentPeriodList.Count > 0)
             {

@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application.Forms
   }
  }
  [DebuggerHidden()]
- public override void setWorkflowbutton()
+ public void setWorkflowbutton()
  {
   if(MPEssDirectDepositFormPartCoCHelper.setWorkflowbuttonList.Count>0)
   {
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
   }
  }
  [DebuggerHidden()]
- public override void refreshWorkflowIcon()
+ public void refreshWorkflowIcon()
  {
   if(MPEssDirectDepositFormPartCoCHelper.refreshWorkflowIconList.Count>0)
   {
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application.Forms
   }
  }
  [DebuggerHidden()]
- public override void refreshFormCallback()
+ public void refreshFormCallback()
  {
   if(MPEssDirectDepositFormPartCoCHelper.refreshFormCallbackList.Count>0)
   {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
   }
  }
  [DebuggerHidden()]
- public override void setInProcessVisibility()
+ public void setInProcessVisibility()
  {
   if(MPEssDirectDepositFormPartCoCHelper.setInProcessVisibilityList.Count>0)
   {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
   }
  }
  [DebuggerHidden()]
- public override long setDirPersonCallerRecId()
+ public long setDirPersonCallerRecId()
  {
   if(MPEssDirectDepositFormPartCoCHelper.setDirPersonCallerRecIdList.Count>0)
   {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application.Forms
   return returnVal;
  }
  [DebuggerHidden()]
- public override void setContentModificationVisibility()
+ public void setContentModificationVisibility()
  {
   if(MPEssDirectDepositFormPartCoCHelper.setContentModificationVisibilityList.Count>0)
   {
@@ -637,7 +637,7 @@ namespace Dynamics.AX.Application.Forms
   }
  }
  [DebuggerHidden()]
- public override void showHideMessageBar()
+ public void showHideMessageBar()
  {
   if(MPEssDirectDepositFormPartCoCHelper.showHideMessageBarList.Count>0)
   {
@@ -710,7 +710,7 @@ namespace Dynamics.AX.Application.Forms
  [EditorBrowsable(EditorBrowsableState.Never)]
  [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
  [DebuggerHidden()]
- public override void refreshCallerDataSourceAndPosition([In]
+ public void refreshCallerDataSourceAndPosition([In]
   Microsoft.Dynamics.Ax.Xpp.Common _record,[In]
   [DefaultParameterValue(true)]
   bool useCallerDataSource)

@@ -1018,7 +1018,7 @@ namespace Dynamics.AX.Application.Forms
 	}
 
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-	public override void displayDimensionControls2()
+	public void displayDimensionControls2()
 	{
 
 
@@ -1132,7 +1132,7 @@ namespace Dynamics.AX.Application.Forms
 	}
 
 	[System.Diagnostics.DebuggerHiddenAttribute()]
-	public override void displayDimensionNameControls2()
+	public void displayDimensionNameControls2()
 	{
 
 

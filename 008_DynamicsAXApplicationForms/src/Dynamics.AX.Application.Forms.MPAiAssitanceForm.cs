@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string displayValues()
+        public string displayValues()
         {
             if (MPAiAssitanceForm.MPAiAssitanceFormCoCHelper.displayValuesList.Count > 0)
             {

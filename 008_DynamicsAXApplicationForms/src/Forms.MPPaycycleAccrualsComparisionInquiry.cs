@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
     {
         #region IL_RefreshData
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MPPaycycleAccrualsComparisionInquiryCoCHelper.refreshDataList.Count <= 0)
             {
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application.Forms
        
         #region setCurrentList
         [DebuggerHidden]
-        public override void setCurrentList(object[] _c)
+        public void setCurrentList(object[] _c)
         {
             if (MPPaycycleAccrualsComparisionInquiryCoCHelper.setCurrentListList.Count <= 0)
             {
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region getCurrentList
         [DebuggerHidden]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (MPPaycycleAccrualsComparisionInquiryCoCHelper.getCurrentListList.Count <= 0)
             {

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPAccrPaymAddLines : FormRun
     {
         [DebuggerHidden]
-        public override bool checkNetPaymentForPhase(
+        public bool checkNetPaymentForPhase(
                                     [In] global::Dynamics.AX.Application.MPAccrPaymHeader _header, 
                                     [In] MPPayCycleWorkers _paycycleWorker, 
                                     [In] MPSalaryPaymentOption _paymentOption)

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
             return table;
         }
 
-        public override void fillDSWithoutQueryPrompt()
+        public void fillDSWithoutQueryPrompt()
         {
             #region X++ Pre / Post Handler Code
             XppPrePostArgs MPAccrPaymAddLines_Args = null;
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override void InvertSelection()
+        public void InvertSelection()
         {
             #region X++ Pre / Post Handler Code
             XppPrePostArgs MPAccrPaymAddLines_Args = null;
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application.Forms
             #endregion
         }
 
-        public override void updateQuery()
+        public void updateQuery()
         {
             #region X++ Pre / Post Handler Code
             XppPrePostArgs MPAccrPaymAddLines_Args = null;
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application.Forms
             #endregion
         }
 
-        public override void UpdateSelectAll(bool selectAll)
+        public void UpdateSelectAll(bool selectAll)
         {
             #region X++ Pre / Post Handler Code
             XppPrePostArgs MPAccrPaymAddLines_Args = null;

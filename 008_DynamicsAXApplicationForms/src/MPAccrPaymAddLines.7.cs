@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
                 this.executeQuery1231253788913();
             }
 
-            public override void executeQuery1231253788913()
+            public void executeQuery1231253788913()
             {
                 bool ManagedSessionStateEntered = false;
                 try
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
                 this.executeQuery1231253788913();
             }
 
-            public override void executeQuery1231253788913()
+            public void executeQuery1231253788913()
             {
                 bool ManagedSessionStateEntered = false;
                 try
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.active1231253788961();
             }
 
-            public override int active1231253788961()
+            public int active1231253788961()
             {
                 bool ManagedSessionStateEntered = false;
                 try

@@ -125,7 +125,7 @@ try{
 nextStack=((MPAccrPaymAddLines)this).getNextCallStack("closeOk");nextStack.Push(0);Dynamics.AX.Application.Forms.MPAccrPaymAddLines.MPAccrPaymAddLinesCoCHelper.callCloseOk(this);}
 finally{nextStack.Pop();if(nextStack.Count<=0){((MPAccrPaymAddLines)this).removeNextCallStack("closeOk");}
 }}[System.Diagnostics.DebuggerHidden()]
-public override void closeOk_old()
+public void closeOk_old()
 {if(Dynamics.AX.Application.Forms.MPAccrPaymAddLines.MPAccrPaymAddLinesCoCHelper.closeOk_oldList.Count<=0){((MPAccrPaymAddLines)this).closeOk_oldImplementation();return;}
 
 System.Collections.Generic.Stack<int> nextStack=default(System.Collections.Generic.Stack<int>);
@@ -174,7 +174,7 @@ Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTrace
 
 if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:MPAccrPaymAddLines.closeOk_old",1,"Brivanor");}
 }}[System.Diagnostics.DebuggerHidden()]
-public override MPTransactionTypeAll convTransType(MPTransactionTypePaym transTypePaym)
+public MPTransactionTypeAll convTransType(MPTransactionTypePaym transTypePaym)
 {if(Dynamics.AX.Application.Forms.MPAccrPaymAddLines.MPAccrPaymAddLinesCoCHelper.convTransTypeList.Count<=0){return((MPAccrPaymAddLines)this).convTransTypeImplementation(transTypePaym);}
 
 System.Collections.Generic.Stack<int> nextStack=default(System.Collections.Generic.Stack<int>);
@@ -292,7 +292,7 @@ Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTrace
 #pragma warning restore 618
 }
 }[System.Diagnostics.DebuggerHidden()]
-public override bool isPaycycleLineIncluded(Dynamics.AX.Application.MPAccrPaymHeader _header,MPPayCycleWorkers _paycycleWorker,long _paycycleLineRecId)
+public bool isPaycycleLineIncluded(Dynamics.AX.Application.MPAccrPaymHeader _header,MPPayCycleWorkers _paycycleWorker,long _paycycleLineRecId)
 {if(Dynamics.AX.Application.Forms.MPAccrPaymAddLines.MPAccrPaymAddLinesCoCHelper.isPaycycleLineIncludedList.Count<=0){return((MPAccrPaymAddLines)this).isPaycycleLineIncludedImplementation(_header,_paycycleWorker,_paycycleLineRecId);}
 
 System.Collections.Generic.Stack<int> nextStack=default(System.Collections.Generic.Stack<int>);

@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPAccrPaymListCoCHelper.updateDesList.Count <= 0)
             {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             if (MPAccrPaymListCoCHelper.updateQueryValList.Count <= 0)
             {

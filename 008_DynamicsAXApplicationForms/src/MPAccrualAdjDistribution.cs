@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application.Forms{
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void refreshTmpData()
+        public void refreshTmpData()
         {
             if (Dynamics.AX.Application.Forms.MPAccrualAdjDistribution.MPAccrualAdjDistributionCoCHelper.refreshTmpDataList.Count == 0)
             {

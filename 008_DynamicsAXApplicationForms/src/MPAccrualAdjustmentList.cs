@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void clearAccrualTypeRange()
+        public void clearAccrualTypeRange()
         {
             if (MPAccrualAdjustmentListCoCHelper.clearAccrualTypeRangeList.Count <= 0)
             {
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void clearDateRanges()
+        public void clearDateRanges()
         {
             if (MPAccrualAdjustmentListCoCHelper.clearDateRangesList.Count <= 0)
             {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (MPAccrualAdjustmentListCoCHelper.updateDesignList.Count <= 0)
             {

@@ -100,7 +100,7 @@ public class MPAiAssitancefrmCopy: FormRun
     public static XppPrePostDelegate updateDeliveryTabPostHandler = null;
 
     [System.Diagnostics.DebuggerHidden()]
-    public override void updateDeliveryTab([System.Runtime.InteropServices.In()] SysLookupMultiSelectCtrl _rolesCtrl)
+    public void updateDeliveryTab([System.Runtime.InteropServices.In()] SysLookupMultiSelectCtrl _rolesCtrl)
     {
         if (MPAiAssitancefrmCopy.MPAiAssitancefrmCopyCoCHelper.updateDeliveryTabList.Count > 0)
         {
@@ -180,7 +180,7 @@ public class MPAiAssitancefrmCopy: FormRun
     [System.Diagnostics.DebuggerHidden()]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-    public override SysLookupMultiSelectCtrl parmRolesCtrl([System.Runtime.InteropServices.In()] SysLookupMultiSelectCtrl _rolesCtrl, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
+    public SysLookupMultiSelectCtrl parmRolesCtrl([System.Runtime.InteropServices.In()] SysLookupMultiSelectCtrl _rolesCtrl, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _set)
     {
         if (_set)
         {

@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()] 
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPAllocationKeysCoCHelper.updateDesList.Count > 0)
             {

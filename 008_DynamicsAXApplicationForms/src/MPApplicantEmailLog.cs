@@ -742,7 +742,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override void resetEmailSend()
+            public void resetEmailSend()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("resetEmailSend", "OutgoingEmail", "MPApplicantEmailLog"))
                 {
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application.Forms
             /// with getFirstSelection/getNext until toOutgoingEmail returns an empty cursor. With
             /// nothing selected, the loop body never runs and only the refresh at the end happens.
             /// </summary>
-            public override void __n9577f1e2e678054cc778278b()
+            public void __n9577f1e2e678054cc778278b()
             {
                 bool publisherScopeEntered = false;
 

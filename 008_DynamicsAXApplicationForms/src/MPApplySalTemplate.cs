@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void CalcDet()
+        public void CalcDet()
         {
             if (MPApplySalTemplate.MPApplySalTemplateCoCHelper.CalcDetList.Count > 0)
             {

@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPAppraisalCycleActionCoCHelper.enableDisableList.Count <= 0)
             {
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateStatuses()
+        public void updateStatuses()
         {
             if (MPAppraisalCycleActionCoCHelper.updateStatusesList.Count <= 0)
             {

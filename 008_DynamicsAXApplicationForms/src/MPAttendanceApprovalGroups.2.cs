@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MPAttendanceApprovalGroups
     {
-        public override void enableDisable()
+        public void enableDisable()
         {
             // The approver field is editable and required only for approver-based groups; every
             // other type locks it and lifts the requirement.

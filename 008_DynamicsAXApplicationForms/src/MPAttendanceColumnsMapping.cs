@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
 		public delegate void initNextDelegate(MPAttendanceColumnsMapping p0);
 
 		[DebuggerHidden()]
-		public override void GenerateExcelTemplate()
+		public void GenerateExcelTemplate()
 		{
 			if(MPAttendanceColumnsMappingCoCHelper.GenerateExcelTemplateList.Count > 0)
 			{

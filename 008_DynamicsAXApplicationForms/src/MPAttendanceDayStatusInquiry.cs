@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCutoffDates([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        public object[] getCutoffDates([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.getCutoffDatesList.Count <= 0)
             {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int invertColor([System.Runtime.InteropServices.In] int _color)
+        public int invertColor([System.Runtime.InteropServices.In] int _color)
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.invertColorList.Count <= 0)
             {
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void fillMatrixData()
+        public void fillMatrixData()
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.fillMatrixDataList.Count <= 0)
             {
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void buildNewMatrix()
+        public void buildNewMatrix()
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.buildNewMatrixList.Count <= 0)
             {
@@ -870,7 +870,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getCode([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPAttStatus _status)
+        public string getCode([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPAttStatus _status)
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.getCodeList.Count <= 0)
             {
@@ -962,7 +962,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Dynamics.AX.Application.MPAttStatus getStatus([System.Runtime.InteropServices.In] int _col, [System.Runtime.InteropServices.In] int _row)
+        public Dynamics.AX.Application.MPAttStatus getStatus([System.Runtime.InteropServices.In] int _col, [System.Runtime.InteropServices.In] int _row)
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.getStatusList.Count <= 0)
             {
@@ -1068,7 +1068,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.List getTeamWorkers([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPInquiryFor inqueryFrom)
+        public Microsoft.Dynamics.Ax.Xpp.List getTeamWorkers([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPInquiryFor inqueryFrom)
         {
             if (MPAttendanceDayStatusInquiryCoCHelper.getTeamWorkersList.Count <= 0)
             {
@@ -1339,7 +1339,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override void autoFitWorksheet([System.Runtime.InteropServices.In] OfficeOpenXml.ExcelWorksheet _worksheet, [System.Runtime.InteropServices.In] object[] _skipColumns, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultSkipColumns)
+        public void autoFitWorksheet([System.Runtime.InteropServices.In] OfficeOpenXml.ExcelWorksheet _worksheet, [System.Runtime.InteropServices.In] object[] _skipColumns, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultSkipColumns)
         {
             if (_useDefaultSkipColumns)
             {
@@ -2229,7 +2229,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public override FormControl editControl([System.Runtime.InteropServices.In] int _Column, [System.Runtime.InteropServices.In] int _Row)
+            public FormControl editControl([System.Runtime.InteropServices.In] int _Column, [System.Runtime.InteropServices.In] int _Row)
             {
                 bool scopeEntered = false;
                 FormControl result;

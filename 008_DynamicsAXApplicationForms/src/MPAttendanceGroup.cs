@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void enableDisableFlds()
+        public void enableDisableFlds()
         {
             if (global::Dynamics.AX.Application.Forms.MPAttendanceGroup.MPAttendanceGroupCoCHelper.enableDisableFldsList.Count > 0)
             {

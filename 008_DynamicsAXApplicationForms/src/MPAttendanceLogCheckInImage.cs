@@ -283,7 +283,7 @@ Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://S
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute]
-        public override void showLogo()
+        public void showLogo()
         {
             if (AxClass.MPAttendanceLogCheckInImageCoCHelper.showLogoList.Count > 0)
             {

@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
         /// Displays the columns for dimension attributes according to the currently selected dimension attribute set.
         /// </summary>
         [DebuggerHidden]
-        public override void displayDimensionValueColumns()
+        public void displayDimensionValueColumns()
         {
             if (MPAttendanceMonthSummaryListPageCoCHelper.displayDimensionValueColumnsList.Count <= 0)
             {
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         /// <c>FormStringControl</c> with the corresponding control name.
         /// </returns>
-        protected override FormStringControl getDimensionAttributeControl(int _dimHierLevel)
+        protected FormStringControl getDimensionAttributeControl(int _dimHierLevel)
         {
             // Levels one to nine are zero-padded to two digits, so level 3 resolves to
             // DimensionAttributeValue03 and level 10 to DimensionAttributeValue10; a level whose

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (MPAttendanceMonthSummaryListPageCoCHelper.getCurrentListList.Count == 0)
             {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void setCurrentList([In] object[] _packedClass)
+        public void setCurrentList([In] object[] _packedClass)
         {
             if (MPAttendanceMonthSummaryListPageCoCHelper.setCurrentListList.Count == 0)
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override object[] getCutoffDates([In] Date _transDate)
+        public object[] getCutoffDates([In] Date _transDate)
         {
             if (MPAttendanceMonthSummaryListPageCoCHelper.getCutoffDatesList.Count == 0)
             {

@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden()]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPAttendanceSetup.MPAttendanceSetupCoCHelper.enableDisableList.Count > 0)
             {

@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application.Forms
             }
     
             [DebuggerHidden]
-            public override System.String editShiftsDescription(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiShiftIds)
+            public System.String editShiftsDescription(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiShiftIds)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editShiftsDescription", "MPAttendanceSpecialDaySchedules", "MPAttendanceSpecialDaySchedules"))
                 {
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n20214b98dca2acca30a75d64(_set, _shcedule, _multiShiftIds);
             }
 
-            public override System.String __n20214b98dca2acca30a75d64(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiShiftIds)
+            public System.String __n20214b98dca2acca30a75d64(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiShiftIds)
             {
             bool extensionContextInternalUseOnlyTracker_Scope = false;
             try
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override System.String editPayGroupDescriptions(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiPayGroup)
+            public System.String editPayGroupDescriptions(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiPayGroup)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editPayGroupDescriptions", "MPAttendanceSpecialDaySchedules", "MPAttendanceSpecialDaySchedules"))
                 {
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n40383bed18376ca24c38fd64(_set, _shcedule, _multiPayGroup);
             }
 
-            public override System.String __n40383bed18376ca24c38fd64(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiPayGroup)
+            public System.String __n40383bed18376ca24c38fd64(bool _set, Dynamics.AX.Application.MPAttendanceSpecialDaySchedules _shcedule, System.String _multiPayGroup)
             {
             bool extensionContextInternalUseOnlyTracker_Scope = false;
             try

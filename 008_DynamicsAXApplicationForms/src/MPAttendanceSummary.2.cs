@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             // When no chain-of-command extensions are registered, the base body runs directly.
             // Otherwise the chain runs under a call-depth stack, and the method entry is popped
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setCurrentList([In] object[] _lists)
+        public void setCurrentList([In] object[] _lists)
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.setCurrentListList.Count <= 0 /* IsEmpty */)
             {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.getCurrentListList.Count <= 0 /* IsEmpty */)
             {
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void formQueryExecute()
+        public void formQueryExecute()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.formQueryExecuteList.Count <= 0 /* IsEmpty */)
             {
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateQueryFilter()
+        public void updateQueryFilter()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.updateQueryFilterList.Count <= 0 /* IsEmpty */)
             {

@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void maskDefaultTime()
+        public void maskDefaultTime()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.maskDefaultTimeList.Count <= 0)
             {
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [System.Diagnostics.DebuggerHidden]
-        public override void rePopulateDimensionTmpTable()
+        public void rePopulateDimensionTmpTable()
         {
             if (Dynamics.AX.Application.Forms.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.rePopulateDimensionTmpTableList.Count <= 0)
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
             /// Display value for the actual login time. A value of zero or less is shown as
             /// 00:00:00 and is not formatted.
             /// </summary>
-            public override string __n591088e1e03eabbc2c28d559(Dynamics.AX.Application.MPAttendanceSummary _summary)
+            public string __n591088e1e03eabbc2c28d559(Dynamics.AX.Application.MPAttendanceSummary _summary)
             {
                 bool __publisherScope = false;
                 try

@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void displayDimensionControls()
+        public void displayDimensionControls()
         {
             if(MPAttendanceSummaryCoCHelper.displayDimensionControlsList.Count <= 0)
             {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void displayDimensionNameControls()
+        public void displayDimensionNameControls()
         {
             if(MPAttendanceSummaryCoCHelper.displayDimensionNameControlsList.Count <= 0)
             {
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void setShiftIdVisibility()
+        public void setShiftIdVisibility()
         {
             if(MPAttendanceSummaryCoCHelper.setShiftIdVisibilityList.Count <= 0)
             {
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override object[] getFilterDateValues()
+        public object[] getFilterDateValues()
         {
             if(MPAttendanceSummaryCoCHelper.getFilterDateValuesList.Count <= 0)
             {
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application.Forms
             return _rv;
         }
         [DebuggerHidden]
-        public override object[] getCutoffDates([In] Date _transDate)
+        public object[] getCutoffDates([In] Date _transDate)
         {
             if(MPAttendanceSummaryCoCHelper.getCutoffDatesList.Count <= 0)
             {

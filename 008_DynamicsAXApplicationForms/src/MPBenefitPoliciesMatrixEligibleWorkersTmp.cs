@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MPBenefitPoliciesMatrixEligibleWorkersTmpCoCHelper.refreshDataList.Count <= 0)
             {

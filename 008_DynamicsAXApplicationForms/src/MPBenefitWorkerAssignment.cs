@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application.Forms
             CalculatedTaxYearly = (FormStringControl)base.control(this.controlId("CalculatedTaxYearly"));
         }
 
-        public override DateEffectivenessPaneController getDateEffectivenessController()
+        public DateEffectivenessPaneController getDateEffectivenessController()
         {
             return dePaneController;
         }

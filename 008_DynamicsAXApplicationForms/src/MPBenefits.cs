@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void UpdateDes()
+        public void UpdateDes()
         {
             if (MPBenefitsCoCHelper.UpdateDesList.Count <= 0)
             {

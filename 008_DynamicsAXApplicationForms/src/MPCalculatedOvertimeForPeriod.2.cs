@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application.Forms
             return MPAttendanceSummCnt;
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public  override NumberSeqFormHandler numberSeqFormHandlerx()
+        public  NumberSeqFormHandler numberSeqFormHandlerx()
         {
             if((Dynamics.AX.Application.Forms.MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.numberSeqFormHandlerxList).Count <= 0 ) {
                 return cot();

@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override object[] getFilterDateValues()
+        public object[] getFilterDateValues()
         {
             if (MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getFilterDateValuesList.Count <= 0)
             {
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application.Forms
             return retValue;
         }
         [DebuggerHidden]
-        public override object[] getCutoffDates([In] Date _transDate)
+        public object[] getCutoffDates([In] Date _transDate)
         {
             if (MPCalculatedOvertimeForPeriod.MPCalculatedOvertimeForPeriodCoCHelper.getCutoffDatesList.Count <= 0)
             {

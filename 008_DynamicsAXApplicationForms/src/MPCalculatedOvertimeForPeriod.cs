@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.enableDisableList.Count > 0)
             {
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getRangeText([In] int _time)
+        public string getRangeText([In] int _time)
         {
             if (MPCalculatedOvertimeForPeriodCoCHelper.getRangeTextList.Count > 0)
             {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override int getAttendanceSummCountLines([In] bool _showAll, [In] MPAttStatus _attStatus, [In][DefaultParameterValue(true)] bool _attStatusDefaulted)
+        public int getAttendanceSummCountLines([In] bool _showAll, [In] MPAttStatus _attStatus, [In][DefaultParameterValue(true)] bool _attStatusDefaulted)
         {
             if (_attStatusDefaulted)
             {

@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override void openMaintainPositionVersions()
+        public void openMaintainPositionVersions()
         {
             if (MPContracts_MyInquiry.MPContracts_MyInquiryCoCHelper.openMaintainPositionVersionsList.Count <= 0)
             {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override DateEffectivenessPaneController getDateEffectivenessController()
+        public DateEffectivenessPaneController getDateEffectivenessController()
         {
             if (MPContracts_MyInquiry.MPContracts_MyInquiryCoCHelper.getDateEffectivenessControllerList.Count <= 0)
             {

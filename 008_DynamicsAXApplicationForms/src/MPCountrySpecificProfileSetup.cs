@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPCountrySpecificProfileSetupCoCHelper.enableDisableList.Count > 0)
             {

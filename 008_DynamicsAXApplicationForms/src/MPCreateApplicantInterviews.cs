@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshInterviewMmebers()
+        public void refreshInterviewMmebers()
         {
             if(MPCreateApplicantInterviews.MPCreateApplicantInterviewsCoCHelper.refreshInterviewMmebersList.Count > 0) {
             Stack<int> stack = default (Stack<int>);

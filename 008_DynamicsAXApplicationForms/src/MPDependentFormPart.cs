@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshFormCallback()
+        public void refreshFormCallback()
         {
             if (MPDependentFormPartCoCHelper.refreshFormCallbackList.Count <= 0)
             {
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void refreshCallerDataSourceAndPosition([In] Common _record, [In] bool _recordOmitted = true)
+        public void refreshCallerDataSourceAndPosition([In] Common _record, [In] bool _recordOmitted = true)
         {
             // With no record passed in, an empty record with a null cursor stands in. Its table
             // type matches neither dependent table, so the Impl body falls through to a full
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setInProcessVisibility()
+        public void setInProcessVisibility()
         {
             if (MPDependentFormPartCoCHelper.setInProcessVisibilityList.Count <= 0)
             {
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshWorkflowIcon()
+        public void refreshWorkflowIcon()
         {
             if (MPDependentFormPartCoCHelper.refreshWorkflowIconList.Count <= 0)
             {
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setWorkflowbutton()
+        public void setWorkflowbutton()
         {
             if (MPDependentFormPartCoCHelper.setWorkflowbuttonList.Count <= 0)
             {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setContentModificationVisibility()
+        public void setContentModificationVisibility()
         {
             if (MPDependentFormPartCoCHelper.setContentModificationVisibilityList.Count <= 0)
             {
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Int64 getDirPersonCallerRecId()
+        public Int64 getDirPersonCallerRecId()
         {
             if (MPDependentFormPartCoCHelper.getDirPersonCallerRecIdList.Count <= 0)
             {
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Int64 setDirPersonCallerRecId()
+        public Int64 setDirPersonCallerRecId()
         {
             if (MPDependentFormPartCoCHelper.setDirPersonCallerRecIdList.Count <= 0)
             {

@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void updateDesc()
+        public void updateDesc()
         {
             if (Dynamics.AX.Application.Forms.MPDependents.MPDependentsCoCHelper.updateDescList.Count <= 0)
             {

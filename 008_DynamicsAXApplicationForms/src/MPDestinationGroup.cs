@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setFieldAccess()
+        public void setFieldAccess()
         {
             if (MPDestinationGroupCoCHelper.setFieldAccessList.Count > 0)
             {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void setCurrentList([System.Runtime.InteropServices.In] object[] c)
+        public void setCurrentList([System.Runtime.InteropServices.In] object[] c)
         {
             if (MPDestinationGroupCoCHelper.setCurrentListList.Count > 0)
             {

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override void updateDes()
+    public void updateDes()
     {
       if (MPDocumentNotificationSetup.MPDocumentNotificationSetupCoCHelper.updateDesList.Count <= 0)
       {

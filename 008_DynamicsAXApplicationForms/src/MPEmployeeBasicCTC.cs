@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MPEmployeeBasicCTC.MPEmployeeBasicCTCCoCHelper.refreshDataList.Count == 0)
             {
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void initializeControls()
+        public void initializeControls()
         {
             if (MPEmployeeBasicCTC.MPEmployeeBasicCTCCoCHelper.initializeControlsList.Count == 0)
             {

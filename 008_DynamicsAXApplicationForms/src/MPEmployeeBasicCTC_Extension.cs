@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override Dynamics.AX.Application.MPEmployeeBasicCTCTmp populateTempTable([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPEmployeeBasicCTCTmp _tmp, [System.Runtime.InteropServices.In] long _dimAttributeRecId, [System.Runtime.InteropServices.In] System.Boolean _showPayDimension, [System.Runtime.InteropServices.In] System.Boolean _useDefaultDimAttributeRecId = true, [System.Runtime.InteropServices.In] System.Boolean _useDefaultShowPayDimension = true)
+        public Dynamics.AX.Application.MPEmployeeBasicCTCTmp populateTempTable([System.Runtime.InteropServices.In] Dynamics.AX.Application.MPEmployeeBasicCTCTmp _tmp, [System.Runtime.InteropServices.In] long _dimAttributeRecId, [System.Runtime.InteropServices.In] System.Boolean _showPayDimension, [System.Runtime.InteropServices.In] System.Boolean _useDefaultDimAttributeRecId = true, [System.Runtime.InteropServices.In] System.Boolean _useDefaultShowPayDimension = true)
         {
             // The flag means the caller omitted the argument, so the passed value is ignored and
             // replaced by the default of 0.

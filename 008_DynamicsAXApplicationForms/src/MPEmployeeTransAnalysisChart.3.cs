@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void getEOSTransactions(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool c = true)
+        public void getEOSTransactions(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool c = true)
         {
             // When c is true the caller left out the types table, so a fresh empty buffer with a
             // null cursor is used in its place.

@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms {
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override string getCategory([In] long _workerRecId, [In] long _TransactionDimRecId, [DefaultParameterValue(true)][In] bool _isTransactionDimDefault)
+        public string getCategory([In] long _workerRecId, [In] long _TransactionDimRecId, [DefaultParameterValue(true)][In] bool _isTransactionDimDefault)
         {
             // With the default of true, the caller's dimension id is discarded before any handler
             // or base logic sees it.

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
         /// The name of the dimension value, or a default label when there is none.
         /// </returns>
         [DebuggerHidden]
-        public override string getEmployeeDimension(long _dimensionAttribute, long _defDimension)
+        public string getEmployeeDimension(long _dimensionAttribute, long _defDimension)
         {
             // With no extensions registered, the method body runs directly, without the depth
             // tracking.
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
         /// Record with populated data.
         /// </returns>
         [DebuggerHidden]
-        public override MPEmployeeTransAnalysisTmp populateData(MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool _useDefaultTransTypes = true)
+        public MPEmployeeTransAnalysisTmp populateData(MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, bool _useDefaultTransTypes = true)
         {
             // When the default is asked for, the passed buffer is replaced by an empty cursor, so
             // a caller's buffer is ignored unless this flag is false.

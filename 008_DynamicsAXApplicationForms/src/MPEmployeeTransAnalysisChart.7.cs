@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application.Forms
         /// on the given control.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void TransactionTypeaMultiSelectLookup([In] FormControl _formControl)
+        public void TransactionTypeaMultiSelectLookup([In] FormControl _formControl)
         {
             if (MPEmployeeTransAnalysisChartCoCHelper.TransactionTypeaMultiSelectLookupList.Count > 0)
             {

@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void fillEOSTypes([In] MPEOSTypesTmp _mpEOSTypesTmp)
+        public void fillEOSTypes([In] MPEOSTypesTmp _mpEOSTypesTmp)
         {
             if (MPEmployeeTransAnalysisChart.MPEmployeeTransAnalysisChartCoCHelper.fillEOSTypesList.Count > 0)
             {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application.Forms
         /// _canCallBase is true.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override void getWorkerTransactionsHeader([In] MPEmployeeTransAnalysisTmp _chartTable, [In] MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, [In, DefaultParameterValue(true)] bool _canCallBase)
+        public void getWorkerTransactionsHeader([In] MPEmployeeTransAnalysisTmp _chartTable, [In] MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp, [In, DefaultParameterValue(true)] bool _canCallBase)
         {
             if (_canCallBase)
             {

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void initTmpCompanyFilter()
+        public void initTmpCompanyFilter()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.initTmpCompanyFilterList.Count <= 0)
             {
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override MPEmployeeTransAnalysisTmp getTmpData()
+        public MPEmployeeTransAnalysisTmp getTmpData()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.getTmpDataList.Count <= 0)
                 return this.getTmpDataCore();
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getCompanyFilter()
+        public string getCompanyFilter()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.getCompanyFilterList.Count <= 0)
                 return this.getCompanyFilterCore();
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override SysIFilter parmFilter()
+        public SysIFilter parmFilter()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.parmFilterList.Count <= 0)
                 return this.parmFilterCore();
@@ -678,7 +678,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override CostICostSelectPeriodStorage getPeriodStorage()
+        public CostICostSelectPeriodStorage getPeriodStorage()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.getPeriodStorageList.Count <= 0)
                 return this.getPeriodStorageCore();
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override SysFilterChangeEvent parmChangeEvent()
+        public SysFilterChangeEvent parmChangeEvent()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.parmChangeEventList.Count <= 0)
                 return this.parmChangeEventCore();
@@ -782,7 +782,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateWorkspaceParameters()
+        public void updateWorkspaceParameters()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.updateWorkspaceParametersList.Count <= 0)
             {
@@ -884,7 +884,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object[] multiFilterCreateContainersForCompany([In] string _company)
+        public object[] multiFilterCreateContainersForCompany([In] string _company)
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.multiFilterCreateContainersForCompanyList.Count <= 0)
                 return this.multiFilterCreateContainersForCompanyCore(_company);
@@ -958,7 +958,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateMultiCompanyCtrl()
+        public void updateMultiCompanyCtrl()
         {
             if (MPEmployeeTransAnalysisWSCopyCoCHelper.updateMultiCompanyCtrlList.Count <= 0)
             {

@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void calcEOS()
+        public void calcEOS()
         {
             if (MPEoSSetupsCoCHelper.calcEOSList.Count <= 0)
             {
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void calcWorkingPeriod()
+        public void calcWorkingPeriod()
         {
             if (MPEoSSetupsCoCHelper.calcWorkingPeriodList.Count <= 0)
             {
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPEoSSetupsCoCHelper.updateDesList.Count <= 0)
             {

@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (MPGradeDestPerdiemCoCHelper.updateDesignList.Count > 0)
             {

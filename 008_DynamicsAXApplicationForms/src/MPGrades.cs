@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPGrades.MPGradesCoCHelper.updateDesList.Count > 0)
             {

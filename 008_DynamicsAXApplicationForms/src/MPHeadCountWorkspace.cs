@@ -30,17 +30,17 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
     public FormPartControl TotalFemaleTile;
     public FormTabPageControl SummarySectionCopy1;
 
-    public override HcmWorkspaceSummarySectionRefreshHelper getSummarySectionRefreshHelper()
+    public HcmWorkspaceSummarySectionRefreshHelper getSummarySectionRefreshHelper()
     {
         return summarySectionRefreshHelper;
     }
 
-    public override SysFilterChangeEvent parmChangeEvent()
+    public SysFilterChangeEvent parmChangeEvent()
     {
         return changeEvent;
     }
 
-    public override void updateCompanyTmpFilter()
+    public void updateCompanyTmpFilter()
     {
         // Selecting the buffer's current table instance before DeleteAll clears the rows the tiles
         // read through getCompanyFilter, rather than some other instance of the temp table.
@@ -59,7 +59,7 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
         }
     }
 
-    public override SysIFilter parmFilter()
+    public SysIFilter parmFilter()
     {
         SysIFilter filter = SysFilterFactory.createEmptyFilter();
 
@@ -79,7 +79,7 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
         return filter;
     }
 
-    public override CostICostSelectPeriodStorage getPeriodStorage()
+    public CostICostSelectPeriodStorage getPeriodStorage()
     {
         return viewModel;
     }
@@ -89,7 +89,7 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
     /// CompanyInfo RecIds and company ids, with matching positions. Entries are split on
     /// semicolons, in the same format companyFilterValue stores.
     /// </summary>
-    public override object[] multiFilterCreateContainersForCompany(string _company)
+    public object[] multiFilterCreateContainersForCompany(string _company)
     {
         object[] recIds = ContainerHelper.connull;
         object[] companyIds = ContainerHelper.connull;
@@ -110,7 +110,7 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
         return makeContainer(recIds, companyIds);
     }
 
-    public override void updateMultiCompanyCtrl()
+    public void updateMultiCompanyCtrl()
     {
         object[] companies = ContainerHelper.connull;
 
@@ -175,7 +175,7 @@ public class MPHeadCountWorkspace : FormRun, SysIFilterProvider, CostICostSelect
         return base.task(_task);
     }
 
-    public override MPFilterIdTemp getCompanyFilter()
+    public MPFilterIdTemp getCompanyFilter()
     {
         return tmpCompanyFilter;
     }

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
         /// filter selection, letting registered chain-of-command wrappers run first.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getCategoryByPositionDetail(HcmPositionDetail _posDetail)
+        public string getCategoryByPositionDetail(HcmPositionDetail _posDetail)
         {
             // Chain-of-command wrappers are registered for this method, so the call goes through
             // the helper, which runs them and, where they call next, reaches
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application.Forms
         /// default dimension, letting registered wrappers run first.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getEmployeeDimension(long _dimensionAttribute, long _defDimension)
+        public string getEmployeeDimension(long _dimensionAttribute, long _defDimension)
         {
             // When wrappers are registered, they run through the helper with the same depth
             // tracking as getCategoryByPositionDetail. Otherwise the original body is called
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application.Forms
         /// first.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override void fillTmpTableDirect(MPHeadCountWorkspaceChartDataTmp chartTable)
+        public void fillTmpTableDirect(MPHeadCountWorkspaceChartDataTmp chartTable)
         {
             // When wrappers are registered, the call runs through the helper with depth tracking.
             // Otherwise the original fill runs directly.

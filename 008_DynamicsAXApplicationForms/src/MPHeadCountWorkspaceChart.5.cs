@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Returns the chart data, running any registered extensions of this method first.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		public override MPHeadCountWorkspaceChartDataTmp populateData()
+		public MPHeadCountWorkspaceChartDataTmp populateData()
 		{
 			// With no registered extensions, the built-in data is returned directly and no call
 			// depth is tracked.

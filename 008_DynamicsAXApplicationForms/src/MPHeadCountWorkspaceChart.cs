@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override string getCategory(HcmWorker _worker)
+		public string getCategory(HcmWorker _worker)
 		{
 			if (MPHeadCountWorkspaceChartCoCHelper.getCategoryList.Count <= 0)
 			{

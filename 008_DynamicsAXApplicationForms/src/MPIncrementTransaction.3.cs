@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateCalcNewAmts()
+        public void updateCalcNewAmts()
         {
             // This follows the same pattern for updateCalcNewAmts.
             if (MPIncrementTransaction.MPIncrementTransactionCoCHelper.updateCalcNewAmtsList.Count <= 0)

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void getBenefitPerline()
+        public void getBenefitPerline()
         {
             if (MPIncrementTransaction.MPIncrementTransactionCoCHelper.getBenefitPerlineList.Count <= 0)
             {
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void AddEmployeeGroup()
+        public void AddEmployeeGroup()
         {
             if (MPIncrementTransaction.MPIncrementTransactionCoCHelper.AddEmployeeGroupList.Count <= 0)
             {
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean isWorkerTeamMember([System.Runtime.InteropServices.In] System.Int64 _selectedWorker)
+        public System.Boolean isWorkerTeamMember([System.Runtime.InteropServices.In] System.Int64 _selectedWorker)
         {
             if (MPIncrementTransaction.MPIncrementTransactionCoCHelper.isWorkerTeamMemberList.Count <= 0)
             {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void enabledisable()
+        public void enabledisable()
         {
             if (MPIncrementTransaction.MPIncrementTransactionCoCHelper.enabledisableList.Count <= 0)
             {

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (Dynamics.AX.Application.Forms.MPInsuranceCards.MPInsuranceCardsCoCHelper.updateDesList.Count == 0)
             {

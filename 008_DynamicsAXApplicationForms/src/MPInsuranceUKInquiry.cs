@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override int payCycleMonth([In] MPInsuranceUKView _payCycles)
+            public int payCycleMonth([In] MPInsuranceUKView _payCycles)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("payCycleMonth", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application.Forms
                 return __ne689af4e3e03865d3ee8037b(_payCycles);
             }
 
-            public override int __ne689af4e3e03865d3ee8037b([In] MPInsuranceUKView _payCycles)
+            public int __ne689af4e3e03865d3ee8037b([In] MPInsuranceUKView _payCycles)
             {
                 bool flag = default;
                 int result;
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal insuranceAmountPercent([In] long _payWokrer, [In] string _payCycleid, [In] NoYes _isAccrual, [In] bool _getAmount, [In][DefaultParameterValue(true)] bool _getAmountDefault)
+            public decimal insuranceAmountPercent([In] long _payWokrer, [In] string _payCycleid, [In] NoYes _isAccrual, [In] bool _getAmount, [In][DefaultParameterValue(true)] bool _getAmountDefault)
             {
                 if (_getAmountDefault)
                 {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application.Forms
                 return __ne23ba94b51ebcc4c03965728(_payWokrer, _payCycleid, _isAccrual, _getAmount, _getAmountDefault);
             }
 
-            public override decimal __ne23ba94b51ebcc4c03965728([In] long _payWokrer, [In] string _payCycleid, [In] NoYes _isAccrual, [In] bool _getAmount, [In][DefaultParameterValue(true)] bool _getAmountDefault)
+            public decimal __ne23ba94b51ebcc4c03965728([In] long _payWokrer, [In] string _payCycleid, [In] NoYes _isAccrual, [In] bool _getAmount, [In][DefaultParameterValue(true)] bool _getAmountDefault)
             {
                 MPPayCycleLines mPPayCycleLines = default;
                 MPBenefitWorkerAssignment mPBenefitWorkerAssignment = default;
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal employeePercent([In] MPInsuranceUKView _payWokrer)
+            public decimal employeePercent([In] MPInsuranceUKView _payWokrer)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("employeePercent", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n3ee7f2aada15f126ad4ac3f3(_payWokrer);
             }
 
-            public override decimal __n3ee7f2aada15f126ad4ac3f3([In] MPInsuranceUKView _payWokrer)
+            public decimal __n3ee7f2aada15f126ad4ac3f3([In] MPInsuranceUKView _payWokrer)
             {
                 bool flag = default;
                 try
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal companyPercent([In] MPInsuranceUKView _payWokrer)
+            public decimal companyPercent([In] MPInsuranceUKView _payWokrer)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("companyPercent", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n97f65b56e1e78c881ef5586f(_payWokrer);
             }
 
-            public override decimal __n97f65b56e1e78c881ef5586f([In] MPInsuranceUKView _payWokrer)
+            public decimal __n97f65b56e1e78c881ef5586f([In] MPInsuranceUKView _payWokrer)
             {
                 bool flag = default;
                 try
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal employeeInsuranceAmount([In] MPInsuranceUKView _payWokrer)
+            public decimal employeeInsuranceAmount([In] MPInsuranceUKView _payWokrer)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("employeeInsuranceAmount", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n3298191be23c995f275bef32(_payWokrer);
             }
 
-            public override decimal __n3298191be23c995f275bef32([In] MPInsuranceUKView _payWokrer)
+            public decimal __n3298191be23c995f275bef32([In] MPInsuranceUKView _payWokrer)
             {
                 bool flag = default;
                 try
@@ -675,7 +675,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal companyInsuranceAmount([In] MPInsuranceUKView _payWokrer)
+            public decimal companyInsuranceAmount([In] MPInsuranceUKView _payWokrer)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("companyInsuranceAmount", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n69e29cbcf064b57c1e547cfa(_payWokrer);
             }
 
-            public override decimal __n69e29cbcf064b57c1e547cfa([In] MPInsuranceUKView _payWokrer)
+            public decimal __n69e29cbcf064b57c1e547cfa([In] MPInsuranceUKView _payWokrer)
             {
                 bool flag = default;
                 try
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal pensionEarning([In] MPInsuranceUKView _payWokrer)
+            public decimal pensionEarning([In] MPInsuranceUKView _payWokrer)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("pensionEarning", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -715,7 +715,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n590de884d41fe655b4443737(_payWokrer);
             }
 
-            public override decimal __n590de884d41fe655b4443737([In] MPInsuranceUKView _payWokrer)
+            public decimal __n590de884d41fe655b4443737([In] MPInsuranceUKView _payWokrer)
             {
                 MPPayCycleLines mPPayCycleLines = default;
                 MPBenefitWorkerAssignment mPBenefitWorkerAssignment = default;
@@ -793,7 +793,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string email([In] MPInsuranceUKView _worker)
+            public string email([In] MPInsuranceUKView _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("email", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nbe564df0bd55468bee6bcb2d(_worker);
             }
 
-            public override string __nbe564df0bd55468bee6bcb2d([In] MPInsuranceUKView _worker)
+            public string __nbe564df0bd55468bee6bcb2d([In] MPInsuranceUKView _worker)
             {
                 bool flag = default;
                 try
@@ -824,7 +824,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string address([In] MPInsuranceUKView _worker)
+            public string address([In] MPInsuranceUKView _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("address", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -834,7 +834,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nbdb62173430303c13e6cc1e7(_worker);
             }
 
-            public override string __nbdb62173430303c13e6cc1e7([In] MPInsuranceUKView _worker)
+            public string __nbdb62173430303c13e6cc1e7([In] MPInsuranceUKView _worker)
             {
                 bool flag = default;
                 try
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string postalCode([In] MPInsuranceUKView _worker)
+            public string postalCode([In] MPInsuranceUKView _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("postalCode", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nd6e108f1ad6ca1d9a29b9bb9(_worker);
             }
 
-            public override string __nd6e108f1ad6ca1d9a29b9bb9([In] MPInsuranceUKView _worker)
+            public string __nd6e108f1ad6ca1d9a29b9bb9([In] MPInsuranceUKView _worker)
             {
                 bool flag = default;
                 try
@@ -885,7 +885,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string title([In] MPInsuranceUKView _worker)
+            public string title([In] MPInsuranceUKView _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("title", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n494524bd9c7cf55456b1307a(_worker);
             }
 
-            public override string __n494524bd9c7cf55456b1307a([In] MPInsuranceUKView _worker)
+            public string __n494524bd9c7cf55456b1307a([In] MPInsuranceUKView _worker)
             {
                 DirNameAffix dirNameAffix = default;
                 bool flag = default;
@@ -933,7 +933,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getPayCode([In] MPInsuranceUKView _insuranceUKView)
+            public string getPayCode([In] MPInsuranceUKView _insuranceUKView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getPayCode", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -943,7 +943,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n8f2192d0d4a18458b2c75da5(_insuranceUKView);
             }
 
-            public override string __n8f2192d0d4a18458b2c75da5([In] MPInsuranceUKView _insuranceUKView)
+            public string __n8f2192d0d4a18458b2c75da5([In] MPInsuranceUKView _insuranceUKView)
             {
                 bool flag = default;
                 try
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getERCode([In] MPInsuranceUKView _insuranceUKView)
+            public string getERCode([In] MPInsuranceUKView _insuranceUKView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getERCode", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -973,7 +973,7 @@ namespace Dynamics.AX.Application.Forms
                 return __ne8cfe2b892a7202770a500bd(_insuranceUKView);
             }
 
-            public override string __ne8cfe2b892a7202770a500bd([In] MPInsuranceUKView _insuranceUKView)
+            public string __ne8cfe2b892a7202770a500bd([In] MPInsuranceUKView _insuranceUKView)
             {
                 bool flag = default;
                 try
@@ -993,7 +993,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getSchemeCode([In] MPInsuranceUKView _insuranceUKView)
+            public string getSchemeCode([In] MPInsuranceUKView _insuranceUKView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getSchemeCode", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -1003,7 +1003,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n59d3570dfdabf2bc4db7bc70(_insuranceUKView);
             }
 
-            public override string __n59d3570dfdabf2bc4db7bc70([In] MPInsuranceUKView _insuranceUKView)
+            public string __n59d3570dfdabf2bc4db7bc70([In] MPInsuranceUKView _insuranceUKView)
             {
                 bool flag = default;
                 try
@@ -1023,7 +1023,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getPayReq([In] MPInsuranceUKView _insuranceUKView)
+            public string getPayReq([In] MPInsuranceUKView _insuranceUKView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getPayReq", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -1033,7 +1033,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n8ff588a9957e2d66a046707c(_insuranceUKView);
             }
 
-            public override string __n8ff588a9957e2d66a046707c([In] MPInsuranceUKView _insuranceUKView)
+            public string __n8ff588a9957e2d66a046707c([In] MPInsuranceUKView _insuranceUKView)
             {
                 bool flag = default;
                 try
@@ -1053,7 +1053,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getSalSacrifice([In] MPInsuranceUKView _insuranceUKView)
+            public string getSalSacrifice([In] MPInsuranceUKView _insuranceUKView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getSalSacrifice", "MPInsuranceUKView", "MPInsuranceUKInquiry"))
                 {
@@ -1063,7 +1063,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n2a63860e95c9411e4f0d4adb(_insuranceUKView);
             }
 
-            public override string __n2a63860e95c9411e4f0d4adb([In] MPInsuranceUKView _insuranceUKView)
+            public string __n2a63860e95c9411e4f0d4adb([In] MPInsuranceUKView _insuranceUKView)
             {
                 bool flag = default;
                 try

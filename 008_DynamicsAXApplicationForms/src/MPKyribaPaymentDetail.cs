@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application.Forms
 
 	
 	[DebuggerHidden]
-	public override void changeDesign()
+	public void changeDesign()
 	{
 		if (MPKyribaPaymentDetailCoCHelper.changeDesignList.Count>0)
 		{

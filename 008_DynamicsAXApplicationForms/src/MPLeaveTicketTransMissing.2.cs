@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPTransHeaderTmp getMPTransHeaderTmp([In]Dynamics.AX.Application.MPTransMissingType _type)
+        public MPTransHeaderTmp getMPTransHeaderTmp([In]Dynamics.AX.Application.MPTransMissingType _type)
         {
             // Without chain-of-command extensions the body runs directly, skipping the call-stack
             // bookkeeping.
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void getDuplicateTransReference()
+        public void getDuplicateTransReference()
         {
             // Same pattern as getMPTransHeaderTmp. With no extensions registered, the body runs
             // directly and returns without touching the call-stack level.

@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms {
         /// the original body when none are registered.
         /// </summary>
         [global::System.Diagnostics.DebuggerHidden()]
-        public override void getZeroValueTransReference() {
+        public void getZeroValueTransReference() {
             // With no extension registered, the original body runs directly and no chain-depth
             // tracking is set up.
             if ((MPLeaveTicketTransMissingCoCHelper.getZeroValueTransReferenceList.Count == 0)) {

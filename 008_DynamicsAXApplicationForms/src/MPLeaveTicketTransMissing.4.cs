@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void getMissingTransReference()
+        public void getMissingTransReference()
         {
             // When chain-of-command extensions are registered the call is routed through them with
             // a per-method call depth; otherwise the base behaviour runs directly.

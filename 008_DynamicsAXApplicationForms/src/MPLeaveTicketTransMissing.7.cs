@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application.Forms
         /// This rebuilds leave and ticket rows from posted pay-cycle lines of one pay-cycle worker
         /// line. _isLeave and _isTicket choose which kinds are handled, and both may be set.
         /// </summary>
-        public override void reProcessPaycycle(
+        public void reProcessPaycycle(
             long _refRecid,
             bool _isTicket,
             bool _isLeave)

@@ -1398,7 +1398,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (Dynamics.AX.Application.Forms.MPLeaveTypes.MPLeaveTypesCoCHelper.updateDesList.Count > 0)
             {

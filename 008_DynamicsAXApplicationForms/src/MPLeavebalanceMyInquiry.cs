@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void constructBalances()
+        public void constructBalances()
         {
             if (MPLeavebalanceMyInquiry.MPLeavebalanceMyInquiryCoCHelper.constructBalancesList.Count > 0)
             {
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void insertLeaveBalance([In]Dynamics.AX.Application.MPLeavesBalances localBalance, [In]long workerRecId)
+        public void insertLeaveBalance([In]Dynamics.AX.Application.MPLeavesBalances localBalance, [In]long workerRecId)
         {
             if (MPLeavebalanceMyInquiry.MPLeavebalanceMyInquiryCoCHelper.insertLeaveBalanceList.Count > 0)
             {

@@ -1,4 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System;
 using System.Collections.Generic;
@@ -858,7 +859,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void constructBalances()
+		public void constructBalances()
 		{
 			if (MPLeavesBalancesCoCHelper.constructBalancesList.Count <= 0)
 			{

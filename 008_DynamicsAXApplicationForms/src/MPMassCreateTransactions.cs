@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions;
 		}
 
-		public override MPAmtCalc editAmtType(bool _set, MPAmtCalc _amtType)
+		public MPAmtCalc editAmtType(bool _set, MPAmtCalc _amtType)
 		{
 			if (_set)
 			{
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
 		/// the value on the runbase when _set is true, refresh control states, then return the
 		/// stored value so the control shows what was actually kept.
 		/// </summary>
-		public override string editCalcId(bool _set, string _calcId)
+		public string editCalcId(bool _set, string _calcId)
 		{
 			_calcId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_calcId, "MPCalculationId");
 			if (_set)
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmcalcId();
 		}
 
-		public override string editDescription(bool _set, string _Description)
+		public string editDescription(bool _set, string _Description)
 		{
 			_Description = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_Description, "Description");
 			if (_set)
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmDescription();
 		}
 
-		public override decimal editNumberOfDays(bool _set, decimal _NumberOfDays)
+		public decimal editNumberOfDays(bool _set, decimal _NumberOfDays)
 		{
 			if (_set)
 			{
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmnumOfDays();
 		}
 
-		public override decimal editNumberOfHours(bool _set, decimal _numOfHours)
+		public decimal editNumberOfHours(bool _set, decimal _numOfHours)
 		{
 			if (_set)
 			{
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmNumOfHours();
 		}
 
-		public override int editNumberOfInst(bool _set, int _NumberOfinst)
+		public int editNumberOfInst(bool _set, int _NumberOfinst)
 		{
 			if (_set)
 			{
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmnumOfInstallements();
 		}
 
-		public override decimal editNumberOfTicket(bool _set, decimal _NumberOfTic)
+		public decimal editNumberOfTicket(bool _set, decimal _NumberOfTic)
 		{
 			if (_set)
 			{
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmnumOfTickets();
 		}
 
-		public override decimal edittransAmt(bool _set, decimal _transAmt)
+		public decimal edittransAmt(bool _set, decimal _transAmt)
 		{
 			if (_set)
 			{
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmtransAmt();
 		}
 
-		public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date editTransDate(bool _set, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _TransDate)
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date editTransDate(bool _set, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _TransDate)
 		{
 			if (_set)
 			{
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application.Forms
 			return massCreateTransactions.parmtransDate();
 		}
 
-		public override string edittransType(bool _set, string _transType)
+		public string edittransType(bool _set, string _transType)
 		{
 			_transType = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_transType, "MPTransTypeId");
 			if (_set)
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
 		/// gives an empty setup record: the calculation ID is empty and no worker-type branch
 		/// matches.
 		/// </summary>
-		public override void updateDes()
+		public void updateDes()
 		{
 			MPTransactionsSetup mPTransactionsSetup = MPTransactionsSetup.find(massCreateTransactions.parmtransType());
 			MPTransactionTypeWorker transactionTypeWorker = mPTransactionsSetup.TransTypeWorker;

@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override void saveChangesIfRequired()
+        public void saveChangesIfRequired()
         {
             bool entered = false;
             XppPrePostArgs prePostArgs = null;

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
 	{
 	    private partial class HRCCompTmpGridCompanyRatesDataSource : FormDataSource
 	    {
-	        public override void initValueImplementation()
+	        public void initValueImplementation()
 	        {
 	            bool inPublisherScope = false;
 	            try
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application.Forms
 	            createImplementation(_append, _useDefaultAppend);
 	        }
 
-	        public override void createImplementation(bool _append, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultAppend)
+	        public void createImplementation(bool _append, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultAppend)
 	        {
 	            bool inPublisherScope = false;
 	            try

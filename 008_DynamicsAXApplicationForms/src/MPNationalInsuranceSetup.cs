@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
         #endregion
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if(MPNationalInsuranceSetup.MPNationalInsuranceSetupCoCHelper.updateDesList.Count > 0)
             {

@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshTmpData()
+        public void refreshTmpData()
         {
             if (MPOBDistributionCoCHelper.refreshTmpDataList.Count <= 0)
             {

@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the chain of command for <c>refreshData</c>, or the form's own implementation when no extension is registered.
         /// </summary>
         [DebuggerHidden]
-        public override void refreshData(long _header)
+        public void refreshData(long _header)
         {
             if (MPOBTotalsCoCHelper.refreshDataList.Count <= 0)
             {
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the chain of command for <c>updateAccrType</c>, or the form's own implementation when no extension is registered.
         /// </summary>
         [DebuggerHidden]
-        public override void updateAccrType(int i, string text, bool visible)
+        public void updateAccrType(int i, string text, bool visible)
         {
             if (MPOBTotalsCoCHelper.updateAccrTypeList.Count <= 0)
             {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the chain of command for <c>updateSumAmount</c>, or the form's own implementation when no extension is registered.
         /// </summary>
         [DebuggerHidden]
-        public override void updateSumAmount(int i, decimal amount, bool visible)
+        public void updateSumAmount(int i, decimal amount, bool visible)
         {
             if (MPOBTotalsCoCHelper.updateSumAmountList.Count <= 0)
             {
@@ -548,7 +548,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the chain of command for <c>updateTotalWorkers</c>, or the form's own implementation when no extension is registered.
         /// </summary>
         [DebuggerHidden]
-        public override void updateTotalWorkers(int i, int workers, bool visible)
+        public void updateTotalWorkers(int i, int workers, bool visible)
         {
             if (MPOBTotalsCoCHelper.updateTotalWorkersList.Count <= 0)
             {
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the chain of command for <c>updateCalculatedAmt</c>, or the form's own implementation when no extension is registered.
         /// </summary>
         [DebuggerHidden]
-        public override void updateCalculatedAmt(int i, decimal amount, bool visible)
+        public void updateCalculatedAmt(int i, decimal amount, bool visible)
         {
             if (MPOBTotalsCoCHelper.updateCalculatedAmtList.Count <= 0)
             {
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application.Forms
         /// Runs the chain of command for <c>updateVarianceAmt</c>, or the form's own implementation when no extension is registered.
         /// </summary>
         [DebuggerHidden]
-        public override void updateVarianceAmt(int i, decimal amount, bool visible)
+        public void updateVarianceAmt(int i, decimal amount, bool visible)
         {
             if (MPOBTotalsCoCHelper.updateVarianceAmtList.Count <= 0)
             {

@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             // Same fast path as numberSeqFormHandler. With no chain entries, updateDesCore runs
             // with no stack bookkeeping.

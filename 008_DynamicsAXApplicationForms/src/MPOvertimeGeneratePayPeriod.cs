@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden()]
-        public override void updateOKButtonStatus()
+        public void updateOKButtonStatus()
         {
             if ((global::Dynamics.AX.Application.Forms.MPOvertimeGeneratePayPeriod.MPOvertimeGeneratePayPeriodCoCHelper.updateOKButtonStatusList.Count > 0))
             {

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void enableDisableFields()
+        public void enableDisableFields()
         {
             if (MPOvertimeProfilesCoCHelper.enableDisableFieldsList.Count > 0)
             {

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void testCLientConenction()
+        public void testCLientConenction()
         {
             // When no chain-of-command extensions are registered, the body runs directly;
             // otherwise the extension chain is entered and reaches the Impl body through
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPParametersCoCHelper.updateDesList.Count <= 0)
             {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void changeDesignKyribaControl()
+        public void changeDesignKyribaControl()
         {
             if (MPParametersCoCHelper.changeDesignKyribaControlList.Count <= 0)
             {
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateMapControl()
+        public void updateMapControl()
         {
             if (MPParametersCoCHelper.updateMapControlList.Count <= 0)
             {

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
             populateEmplOffBoardingChecklist();
         }
 
-        public override void populateEmplOffBoardingChecklist()
+        public void populateEmplOffBoardingChecklist()
         {
             // The multi-select lookup on the off-boarding checklist control is driven by the
             // MPOffBoardingChecklistQry query, and template id and name are the fields shown and
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
             this.parmEmployeeOffBoardChecklistMultiselCtrl(this.multiSelectCtrlEmployeeOffBoard);
         }
 
-        public override SysLookupMultiSelectCtrl parmEmployeeOffBoardChecklistMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectCtrlEmployeeOffBoard, bool useDefault = true)
+        public SysLookupMultiSelectCtrl parmEmployeeOffBoardChecklistMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectCtrlEmployeeOffBoard, bool useDefault = true)
         {
             // With useDefault true, which is the default, the argument is ignored and the current
             // field value is kept. populateEmplOffBoardingChecklist relies on this, because it
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
         /// Displays the dimension selection lookup.
         /// </summary>
         /// <param name = "_ctrl">The referenced attribute control.</param>
-        public override void lookupDim(FormStringControl _ctrl)
+        public void lookupDim(FormStringControl _ctrl)
         {
             // Builds a lookup of dimension attributes that returns the DimensionAttribute id into
             // the given control and shows name and type columns.
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
         /// Number Sequence Generation functionality
         /// * Sets the Same As fields visible or hidden
         /// </summary>
-        public override void numberSeqPostInit()
+        public void numberSeqPostInit()
         {
             AllowSameAs.visible(numberSeqApplicationModule.sameAsActive());
             // The label follows the checkbox, so both are shown or hidden together according to
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
         /// Number Sequence Generation functionality
         /// * Called upon to initialize number sequence generation module, scope and controls
         /// </summary>
-        public override void numberSeqPreInit()
+        public void numberSeqPreInit()
         {
             // Form initialisation never runs the number sequence setup directly.
             runExecuteDirect = false;

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string editPayingCompany([System.Runtime.InteropServices.In] bool     _set,
+        public string editPayingCompany([System.Runtime.InteropServices.In] bool     _set,
                                                  [System.Runtime.InteropServices.In] string   _payingCompany)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editPayingCompanyList.Count > 0)
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string editPaymentAccount([System.Runtime.InteropServices.In] bool     _set,
+        public string editPaymentAccount([System.Runtime.InteropServices.In] bool     _set,
                                                   [System.Runtime.InteropServices.In] string   _LedgerAccount)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editPaymentAccountList.Count > 0)
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPPaymentMethod editPaymentMethod([System.Runtime.InteropServices.In] bool                _set,
+        public MPPaymentMethod editPaymentMethod([System.Runtime.InteropServices.In] bool                _set,
                                                           [System.Runtime.InteropServices.In] MPPaymentMethod   _PaymMethod)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editPaymentMethodList.Count > 0)
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override NoYes editOneJourForAll([System.Runtime.InteropServices.In] bool    _set,
+        public NoYes editOneJourForAll([System.Runtime.InteropServices.In] bool    _set,
                                                 [System.Runtime.InteropServices.In] NoYes   _oneJour)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editOneJourForAllList.Count > 0)
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override NoYes editSingleLineJournal([System.Runtime.InteropServices.In] bool    _set,
+        public NoYes editSingleLineJournal([System.Runtime.InteropServices.In] bool    _set,
                                                     [System.Runtime.InteropServices.In] NoYes   _singleLineJournal)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editSingleLineJournalList.Count > 0)
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override NoYes editSummarizeOffset([System.Runtime.InteropServices.In] bool    _set,
+        public NoYes editSummarizeOffset([System.Runtime.InteropServices.In] bool    _set,
                                                   [System.Runtime.InteropServices.In] NoYes   _oneJour)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editSummarizeOffsetList.Count > 0)
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override NoYes editSummarizeWorker([System.Runtime.InteropServices.In] bool    _set,
+        public NoYes editSummarizeWorker([System.Runtime.InteropServices.In] bool    _set,
                                                   [System.Runtime.InteropServices.In] NoYes   _oneJour)
         {
             if(MPPayAccrPaym.MPPayAccrPaymCoCHelper.editSummarizeWorkerList.Count > 0)

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (Dynamics.AX.Application.Forms.MPPayCycleTaxYearlySetup.MPPayCycleTaxYearlySetupCoCHelper.updateDesList.Count > 0)
             {

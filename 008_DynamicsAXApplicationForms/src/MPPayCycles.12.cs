@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public override void lookupxx()
+            public void lookupxx()
             {
                 // The lookup lists only workers in the current company.
                 HcmWorkerLookup workerLookup = HcmWorkerLookup.newWorkersInCurrentCompany();

@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override void enableDisableSubPayGroup()
+        public void enableDisableSubPayGroup()
         {
             // With no chain-of-command extensions registered the base body runs directly;
             // otherwise the helper walks the extensions, and the context stack tracks nesting so
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override void enabledWF()
+        public void enabledWF()
         {
             if ((Dynamics.AX.Application.Forms.MPPayCycles.MPPayCyclesCoCHelper.enabledWFList.Count <= 0))
             {

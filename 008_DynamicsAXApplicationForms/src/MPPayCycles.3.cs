@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setTitle()
+        public void setTitle()
         {
             if (MPPayCyclesCoCHelper.setTitleList.Count <= 0)
             {
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPPayCyclesCoCHelper.updateDesList.Count <= 0)
             {
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool isPaycycleInBatch()
+        public bool isPaycycleInBatch()
         {
             if (MPPayCyclesCoCHelper.isPaycycleInBatchList.Count <= 0)
             {

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Updates the posting status query range from the selected submission status.
         /// </summary>
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             // Same chain-of-command dispatch as canSubmitToWorkflow: the original runs directly
             // when no extension is registered.
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
         /// The specific transation number to open.  This is the string which is
         /// shown on the form
         /// </param>
-        public override void refTransNumjumpRef(MPTransactionTypeAll _type, string _refTransNum)
+        public void refTransNumjumpRef(MPTransactionTypeAll _type, string _refTransNum)
         {
             // Same chain-of-command dispatch; extensions receive both arguments and may reach the
             // original through next.

@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public override void peformJumpRef(string leaveTypeId)
+            public void peformJumpRef(string leaveTypeId)
             {
                 MenuFunction menu;
                 Args args = new Args();

@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void AddEmployeeGroup()
+        public void AddEmployeeGroup()
         {
             if (MPPayCyclesCoCHelper.AddEmployeeGroupList.Count <= 0)
             {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         public FormComboBoxControl editPaymentMethod_TrainingControl;
         public FormStringControl editPaymentAccount_TrainingControl;
 
-        public override void buildTitleText()
+        public void buildTitleText()
         {
             string title = PredefinedFunctions.GetNullString();
 
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application.Forms
         /// Display and edit method: with _set false it only returns the stored account, so reads
         /// never change payEmplTransaction.
         /// </summary>
-        public override string editPaymentAccount(bool _set, string _LedgerAccount)
+        public string editPaymentAccount(bool _set, string _LedgerAccount)
         {
             // Input is cut to the LedgerAccount string length before it is stored, so an over-long
             // account is truncated rather than rejected.
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
             return payEmplTransaction.parmPaymentAccount();
         }
 
-        public override MPPaymentMethod editPaymentMethod(bool _set, MPPaymentMethod _PaymMethod)
+        public MPPaymentMethod editPaymentMethod(bool _set, MPPaymentMethod _PaymMethod)
         {
             if (_set)
             {
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
             return payEmplTransaction.parmPaymentMethod();
         }
 
-        public override string editPaymentAccount_Training(bool _set, string _LedgerAccount)
+        public string editPaymentAccount_Training(bool _set, string _LedgerAccount)
         {
             // Truncated the same way as the pay account, to the LedgerAccount length.
             _LedgerAccount = EdtHelper.GetEdtStringTruncated(_LedgerAccount, "LedgerAccount");
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
             return payEmplTransaction.parmPaymentAccount_Training();
         }
 
-        public override MPPaymentMethod editPaymentMethod_Training(bool _set, MPPaymentMethod _PaymMethod)
+        public MPPaymentMethod editPaymentMethod_Training(bool _set, MPPaymentMethod _PaymMethod)
         {
             if (_set)
             {

@@ -72,7 +72,7 @@ public class MPPayEmplTransaction_MultiLoan : FormRun
     }
 
     [DebuggerHidden()]
-    public override void buildTitleText()
+    public void buildTitleText()
     {
         if (MPPayEmplTransaction_MultiLoanCoCHelper.buildTitleTextList.Count > 0)
         {
@@ -223,7 +223,7 @@ public class MPPayEmplTransaction_MultiLoan : FormRun
     }
 
     [DebuggerHidden()]
-    public override string editPaymentAccount(bool _set, string _LedgerAccount)
+    public string editPaymentAccount(bool _set, string _LedgerAccount)
     {
         if (MPPayEmplTransaction_MultiLoanCoCHelper.editPaymentAccountList.Count > 0)
         {
@@ -308,7 +308,7 @@ public class MPPayEmplTransaction_MultiLoan : FormRun
     }
 
     [DebuggerHidden()]
-    public override MPPaymentMethod editPaymentMethod(bool _set, MPPaymentMethod _PaymMethod)
+    public MPPaymentMethod editPaymentMethod(bool _set, MPPaymentMethod _PaymMethod)
     {
         if (MPPayEmplTransaction_MultiLoanCoCHelper.editPaymentMethodList.Count > 0)
         {

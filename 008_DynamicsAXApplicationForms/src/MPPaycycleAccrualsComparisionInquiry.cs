@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override BraraTorTotalTmp populateTempTable([In] string _payCycleID, [In] BraraTorTotalTmp _tmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] bool _dimAttributeRecIdIsDefault = true, [In] bool _showPayDimensionIsDefault = true)
+        public BraraTorTotalTmp populateTempTable([In] string _payCycleID, [In] BraraTorTotalTmp _tmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] bool _dimAttributeRecIdIsDefault = true, [In] bool _showPayDimensionIsDefault = true)
         {
             if (_dimAttributeRecIdIsDefault)
             {

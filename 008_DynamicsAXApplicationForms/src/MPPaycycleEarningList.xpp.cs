@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms {
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override void refreshData()
+            public void refreshData()
             {
                 if (((MPPaycycleEarningList.MPPaycycleEarningListCoCHelper.refreshDataList?.Count ?? 0) <= 0))
                 {
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application.Forms {
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override void initializeControls()
+            public void initializeControls()
             {
                 if (((MPPaycycleEarningList.MPPaycycleEarningListCoCHelper.initializeControlsList?.Count ?? 0) <= 0))
                 {

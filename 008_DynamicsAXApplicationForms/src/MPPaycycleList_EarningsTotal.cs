@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void refreshData()
+		public void refreshData()
 		{
 			if (MPPaycycleList_EarningsTotalCoCHelper.refreshDataList.Count > 0)
 			{
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void initializeControls()
+		public void initializeControls()
 		{
 			if (MPPaycycleList_EarningsTotalCoCHelper.initializeControlsList.Count > 0)
 			{

@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             // Same chain-of-command dispatch as init; the branches are only written in the
             // opposite order.

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms {
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public override BraraTorTotalTmp populateTempTable([System.Runtime.InteropServices.InAttribute()] string _payCycleID, [System.Runtime.InteropServices.InAttribute()] BraraTorTotalTmp _tmp, [System.Runtime.InteropServices.InAttribute()] long _dimAttributeRecId, [System.Runtime.InteropServices.InAttribute()] bool _showPayDimension, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __OptionalParameter1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __OptionalParameter2) {
+        public BraraTorTotalTmp populateTempTable([System.Runtime.InteropServices.InAttribute()] string _payCycleID, [System.Runtime.InteropServices.InAttribute()] BraraTorTotalTmp _tmp, [System.Runtime.InteropServices.InAttribute()] long _dimAttributeRecId, [System.Runtime.InteropServices.InAttribute()] bool _showPayDimension, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __OptionalParameter1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool __OptionalParameter2) {
             if (__OptionalParameter1) {
                 _dimAttributeRecId = 0L;
             }

@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setControls()
+        public void setControls()
         {
             if (MPPaycycleTotalsFormCoCHelper.setControlsList.Count <= 0)
             {

@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
 		// Has to figure out which updateQueryVal to call, either the Original or the one someone setup hooks on.
 		[DebuggerHidden]
 		
-		public override void updateQueryVal()
+		public void updateQueryVal()
 		{
 			if (MPPaycycle_ListCoCHelper.updateQueryValList.Count <= 0)
 			{

@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             if (MPPaycyleAnalysisWorkspacePaycycleFormPart.MPPaycyleAnalysisWorkspacePaycycleFormPartCoCHelper.updateQueryValList.Count > 0)
             {
@@ -780,7 +780,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override void enabledWF()
+            public void enabledWF()
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"enabledWF", @"MPPayCycles", @"MPPaycyleAnalysisWorkspacePaycycleFormPart"))
                 {
@@ -793,7 +793,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override void __na55ef54f3ac01a4e8b4e6ad7()
+            public void __na55ef54f3ac01a4e8b4e6ad7()
             {
                 bool suc = false;
                 Dynamics.AX.Application.MPPayCycleVouchers payVocuher = default(Dynamics.AX.Application.MPPayCycleVouchers);

@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms
         /// We return the category of a worker here. This metod is called for individual workers by the chart.
         /// </returns>
         [DebuggerHidden]
-        public override string getCategory([In] long _workerRecId)
+        public string getCategory([In] long _workerRecId)
         {
             if (MPPaycyleManagementWorkspaceChartCoCHelper.getCategoryList.Count > 0)
             {
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application.Forms
         /// The name of the dimension value, or a default label when none is found.
         /// </returns>
         [DebuggerHidden]
-        public override string getEmployeeDimension([In] long _dimensionAttribute, [In] long _defDimension)
+        public string getEmployeeDimension([In] long _dimensionAttribute, [In] long _defDimension)
         {
             if (MPPaycyleManagementWorkspaceChartCoCHelper.getEmployeeDimensionList.Count > 0)
             {
@@ -885,7 +885,7 @@ namespace Dynamics.AX.Application.Forms
         /// values combo (RealValue) and the number of workers (IntValue).
         /// </returns>
         [DebuggerHidden]
-        public override MPPaycyleManagementWorkspaceChartDataTmp populateData()
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData()
         {
             if (MPPaycyleManagementWorkspaceChartCoCHelper.populateDataList.Count > 0)
             {

@@ -1366,7 +1366,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 			}
 
-			public override FormControl editControl([In] int _Column, [In] int _Row)
+			public FormControl editControl([In] int _Column, [In] int _Row)
 			{
 				bool scopeEntered = false;
 				try
@@ -1863,7 +1863,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void updateDes()
+		public void updateDes()
 		{
 			if (MPPenaltyCodesCoCHelper.updateDesList.Count <= 0)
 			{
@@ -1937,7 +1937,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override object[] giveFromAndToInstanceValues([In] string _splitStr)
+		public object[] giveFromAndToInstanceValues([In] string _splitStr)
 		{
 			if (MPPenaltyCodesCoCHelper.giveFromAndToInstanceValuesList.Count <= 0)
 			{
@@ -2011,7 +2011,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override string getWarningText()
+		public string getWarningText()
 		{
 			if (MPPenaltyCodesCoCHelper.getWarningTextList.Count <= 0)
 			{
@@ -2073,7 +2073,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void buildNewMatrix()
+		public void buildNewMatrix()
 		{
 			if (MPPenaltyCodesCoCHelper.buildNewMatrixList.Count <= 0)
 			{

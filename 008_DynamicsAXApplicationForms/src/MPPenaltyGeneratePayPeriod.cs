@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void updateOKButtonStatus()
+		public void updateOKButtonStatus()
 		{
 			if (MPPenaltyGeneratePayPeriodCoCHelper.updateOKButtonStatusList.Count > 0)
 			{

@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
         /// Enables or disables elements on the form.
         /// </summary>
         [DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPPenaltyGroup.MPPenaltyGroupCoCHelper.enableDisableList.Count > 0)
             {

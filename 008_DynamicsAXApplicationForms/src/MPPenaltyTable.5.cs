@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden()]
-            public override int dispNoOfWorkers([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public int dispNoOfWorkers([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispNoOfWorkers", "MPPenaltyTable", "MPPenaltyTable")) 
                 {
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application.Forms
             /// penalty's RecId, one row per worker month. The count comes back in the RecId field
             /// of the aggregate buffer, and a penalty with no rows yields zero.
             /// </summary>
-            public override int __n2769ed3463e92f1be3d9c48c([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public int __n2769ed3463e92f1be3d9c48c([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 Dynamics.AX.Application.MPWorkerMonthPenalty mpWorkerMonthPenalty = default(Dynamics.AX.Application.MPWorkerMonthPenalty);
                 int ret = default(int);
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
                 return ret;
             }
             [System.Diagnostics.DebuggerHidden()]
-            public override decimal dispDeductionAmount([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public decimal dispDeductionAmount([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispDeductionAmount", "MPPenaltyTable", "MPPenaltyTable")) 
                 {
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
             /// Sums DeductionAmount over all penalty lines under every worker-month row of the
             /// given penalty.
             /// </summary>
-            public override decimal __ndf173273279a73f1d65edcae([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public decimal __ndf173273279a73f1d65edcae([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 Dynamics.AX.Application.MPWorkerMonthPenalty mpWorkerMonthPenalty = default(Dynamics.AX.Application.MPWorkerMonthPenalty);
                 Dynamics.AX.Application.MPWorkerPenaltyLines mpWorkerPenaltyLines = default(Dynamics.AX.Application.MPWorkerPenaltyLines);
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
                 return ret;
             }
             [System.Diagnostics.DebuggerHidden()]
-            public override decimal dispPenaltyAmount([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public decimal dispPenaltyAmount([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyAmount", "MPPenaltyTable", "MPPenaltyTable")) 
                 {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application.Forms
             /// penalty. The join and filter match dispDeductionAmount, so both columns cover the
             /// same set of lines.
             /// </summary>
-            public override decimal __n2d9af5923ce13efa1ca3a8d7([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public decimal __n2d9af5923ce13efa1ca3a8d7([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 Dynamics.AX.Application.MPWorkerMonthPenalty mpWorkerMonthPenalty = default(Dynamics.AX.Application.MPWorkerMonthPenalty);
                 Dynamics.AX.Application.MPWorkerPenaltyLines mpWorkerPenaltyLines = default(Dynamics.AX.Application.MPWorkerPenaltyLines);
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                 return ret;
             }
             [System.Diagnostics.DebuggerHidden()]
-            public override decimal dispTotalAmount([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public decimal dispTotalAmount([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispTotalAmount", "MPPenaltyTable", "MPPenaltyTable")) 
                 {
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
             /// example, penalty sums of 150.00 and deduction sums of 50.00 show 200.00, the same as
             /// the other two columns added together.
             /// </summary>
-            public override decimal __n4f511f58204481af982f3e07([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
+            public decimal __n4f511f58204481af982f3e07([In()] Dynamics.AX.Application.MPPenaltyTable _penaltyTable)
             {
                 Dynamics.AX.Application.MPWorkerMonthPenalty mpWorkerMonthPenalty = default(Dynamics.AX.Application.MPWorkerMonthPenalty);
                 Dynamics.AX.Application.MPWorkerPenaltyLines mpWorkerPenaltyLines = default(Dynamics.AX.Application.MPWorkerPenaltyLines);

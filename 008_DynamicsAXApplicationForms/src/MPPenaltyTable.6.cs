@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
             /// CastHelper before it is returned.
             /// </summary>
             [DebuggerHidden]
-            public override string getPolicyLineDesc(MPWorkerPenaltyLines _line)
+            public string getPolicyLineDesc(MPWorkerPenaltyLines _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getPolicyLineDesc", "MPWorkerPenaltyLines", "MPPenaltyTable"))
                 {
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application.Forms
             /// through CastHelper.ObjectToReal.
             /// </summary>
             [DebuggerHidden]
-            public override decimal dispPenaltyAmount(MPPenAttendanceLines _record)
+            public decimal dispPenaltyAmount(MPPenAttendanceLines _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyAmount", "MPPenAttendanceAbsenceLines", "MPPenaltyTable"))
                 {
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application.Forms
             /// turned into NoYes through an int conversion.
             /// </summary>
             [DebuggerHidden]
-            public override NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
+            public NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPenaltyIsWarning", "MPPenAttendanceAbsenceLines", "MPPenaltyTable"))
                 {
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application.Forms
             /// CastHelper.ObjectToReal conversion as the penalty amount.
             /// </summary>
             [DebuggerHidden]
-            public override decimal dispDeductionAmount(MPPenAttendanceLines _record)
+            public decimal dispDeductionAmount(MPPenAttendanceLines _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispDeductionAmount", "MPPenAttendanceAbsenceLines", "MPPenaltyTable"))
                 {

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class AbsenceLinesDataSource : FormDataSource
         {
-            public override decimal dispDeductionAmount(MPPenAttendanceLines _record)
+            public decimal dispDeductionAmount(MPPenAttendanceLines _record)
             {
                 // The third argument NoYes.Yes selects the deduction entry for this attendance
                 // summary; the amount shown is that entry's PenaltyAmount.
@@ -60,19 +60,19 @@ namespace Dynamics.AX.Application.Forms
                 qbdsTemp.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.Warning));
             }
 
-            public override decimal dispPenaltyAmount(MPPenAttendanceLines _record)
+            public decimal dispPenaltyAmount(MPPenAttendanceLines _record)
             {
                 // Looked up per displayed line by the line's attendance summary RecId, so every
                 // row costs one lookup.
                 return MPWorkerDisciplinaryPenaltyRelatedInfo.findByRefTransaction(_record.MPAttendanceSummaryRecId, MPPenaltyType.Warning).PenaltyAmount;
             }
 
-            public override NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
+            public NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
             {
                 return MPWorkerDisciplinaryPenaltyRelatedInfo.findByRefTransaction(_record.MPAttendanceSummaryRecId, MPPenaltyType.Warning).IsWarning;
             }
 
-            public override decimal dispDeductionAmount(MPPenAttendanceLines _record)
+            public decimal dispDeductionAmount(MPPenAttendanceLines _record)
             {
                 // Same lookup as the penalty amount but with NoYes.Yes, which returns the
                 // deduction entry instead.
@@ -121,17 +121,17 @@ namespace Dynamics.AX.Application.Forms
                 qbdsTemp.addRange(Dynamics.AX.Application.MPPenaltyCodes.__k_MPPenaltyType_ID).value(Global.queryValue(MPPenaltyType.EarlyLeave));
             }
 
-            public override decimal dispPenaltyAmount(MPPenAttendanceLines _record)
+            public decimal dispPenaltyAmount(MPPenAttendanceLines _record)
             {
                 return MPWorkerDisciplinaryPenaltyRelatedInfo.findByRefTransaction(_record.MPAttendanceSummaryRecId, MPPenaltyType.EarlyLeave).PenaltyAmount;
             }
 
-            public override NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
+            public NoYes dispPenaltyIsWarning(MPPenAttendanceLines _record)
             {
                 return MPWorkerDisciplinaryPenaltyRelatedInfo.findByRefTransaction(_record.MPAttendanceSummaryRecId, MPPenaltyType.EarlyLeave).IsWarning;
             }
 
-            public override decimal dispDeductionAmount(MPPenAttendanceLines _record)
+            public decimal dispDeductionAmount(MPPenAttendanceLines _record)
             {
                 // NoYes.Yes picks the deduction entry; without it this would show the plain
                 // penalty amount.

@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application.Forms
             /// Every cell of the hours matrix is read-only and right-aligned. Columns 0 and 1 use
             /// the heading control; every later column uses the Instance control.
             /// </summary>
-            public override FormControl editControl(
+            public FormControl editControl(
                 int _Column,
                 int _Row)
             {

@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPPenaltyTable.MPPenaltyTableCoCHelper.enableDisableList.Count <= 0)
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string getRangeText([System.Runtime.InteropServices.In] string _penaltyCode, [System.Runtime.InteropServices.In] int _time)
+        public string getRangeText([System.Runtime.InteropServices.In] string _penaltyCode, [System.Runtime.InteropServices.In] int _time)
         {
             if (MPPenaltyTable.MPPenaltyTableCoCHelper.getRangeTextList.Count <= 0)
                 return this.getRangeTextImpl(_penaltyCode, _time);
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application.Forms
             return rangeText;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void buildHrsMatrix([System.Runtime.InteropServices.In] MPWorkerPenaltyLines _penaltyLine)
+        public void buildHrsMatrix([System.Runtime.InteropServices.In] MPWorkerPenaltyLines _penaltyLine)
         {
             if (MPPenaltyTable.MPPenaltyTableCoCHelper.buildHrsMatrixList.Count <= 0)
             {

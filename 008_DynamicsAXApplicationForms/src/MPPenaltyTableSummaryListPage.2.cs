@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
             xSysLastValue.saveLast(this);
         }
 
-        public override void displayDimensionValueColumns()
+        public void displayDimensionValueColumns()
         {
             DimensionAttribute dimensionAttribute = new DimensionAttribute();
             DimensionAttributeSetItem dimensionAttributeSetItem = new DimensionAttributeSetItem();
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override FormStringControl getDimensionAttributeControl(int _dimHierLevel)
+        public FormStringControl getDimensionAttributeControl(int _dimHierLevel)
         {
             FormDesign formDesign = this.design();
 
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
             base.init();
         }
 
-        public override void removeGridDynmicControls()
+        public void removeGridDynmicControls()
         {
             // A map keyed by control id keeps each id once, so no control is removed twice. Ids
             // are collected first and removed afterwards, so controlCount and controlNum are not

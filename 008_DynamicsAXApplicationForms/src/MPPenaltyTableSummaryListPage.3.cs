@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         private const int OperatorEqual = 18;
         private const int OperatorGreaterOrEqual = 21;
 
-        public override void initializeControl()
+        public void initializeControl()
         {
             Query query;
             QueryBuildDataSource qbd;
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void populateTempTable()
+        public void populateTempTable()
         {
             // When no chain-of-command extension is registered, the standard body runs directly.
             if (MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.populateTempTableList.Count <= 0)
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override MPPenaltyTableSummaryTmp populateTempTable_local(
+        public MPPenaltyTableSummaryTmp populateTempTable_local(
             [In] MPPenaltyTableSummaryTmp _tmp,
             [In] bool groupByPaygroupParam,
             [In] long _dimAttributeRecId,

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCutoffDates([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        public object[] getCutoffDates([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
         {
             if (MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.getCutoffDatesList.Count <= 0)
             {
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.getCurrentListList.Count <= 0)
             {
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setCurrentList([System.Runtime.InteropServices.In] object[] c)
+        public void setCurrentList([System.Runtime.InteropServices.In] object[] c)
         {
             if (MPPenaltyTableSummaryListPage.MPPenaltyTableSummaryListPageCoCHelper.setCurrentListList.Count <= 0)
             {

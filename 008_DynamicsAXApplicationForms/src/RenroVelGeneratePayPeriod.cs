@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateOKButtonStatus()
+        public void updateOKButtonStatus()
         {
             if (RenroVelGeneratePayPeriodCoCHelper.updateOKButtonStatusList.Count <= 0)
             {

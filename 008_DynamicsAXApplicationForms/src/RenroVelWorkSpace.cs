@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override SysIFilter parmFilter()
+        public SysIFilter parmFilter()
         {
             if (RenroVelWorkSpace.RenroVelWorkSpaceCoCHelper.parmFilterList.Count > 0)
             {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override SysFilterChangeEvent parmChangeEvent()
+        public SysFilterChangeEvent parmChangeEvent()
         {
             if (RenroVelWorkSpace.RenroVelWorkSpaceCoCHelper.parmChangeEventList.Count > 0)
             {

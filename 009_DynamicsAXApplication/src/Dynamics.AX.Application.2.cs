@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string disOvertimeHrs()
+        public string disOvertimeHrs()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.disOvertimeHrsList.Count <= 0)
             {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string disNetovertimeHrs()
+        public string disNetovertimeHrs()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.disNetovertimeHrsList.Count <= 0)
             {
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispStandardHrs()
+        public string dispStandardHrs()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispStandardHrsList.Count <= 0)
             {
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispActualWorkingHrs()
+        public string dispActualWorkingHrs()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispActualWorkingHrsList.Count <= 0)
             {
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispDelayHrs()
+        public string dispDelayHrs()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispDelayHrsList.Count <= 0)
             {
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispElHours()
+        public string dispElHours()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispElHoursList.Count <= 0)
             {
@@ -808,7 +808,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispDelayAndElHours()
+        public string dispDelayAndElHours()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispDelayAndElHoursList.Count <= 0)
             {
@@ -869,7 +869,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispPermissibleOvertime()
+        public string dispPermissibleOvertime()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispPermissibleOvertimeList.Count <= 0)
             {
@@ -937,7 +937,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispAllowedOvertimeHrs()
+        public string dispAllowedOvertimeHrs()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispAllowedOvertimeHrsList.Count <= 0)
             {
@@ -1106,7 +1106,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateTotals()
+        public void updateTotals()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.updateTotalsList.Count <= 0)
             {
@@ -1207,7 +1207,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispTotalHours()
+        public string dispTotalHours()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispTotalHoursList.Count <= 0)
             {
@@ -1372,7 +1372,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispTitle()
+        public string dispTitle()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.dispTitleList.Count <= 0)
             {
@@ -1433,7 +1433,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isReferredInPaycycle()
+        public bool isReferredInPaycycle()
         {
             if (MPCalculatedOvertimeForPeriodHeaderCoCHelper.isReferredInPaycycleList.Count <= 0)
             {

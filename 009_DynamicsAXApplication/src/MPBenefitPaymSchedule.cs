@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The deleteSoft
         /// </summary>
-        public override void deleteSoft([System.Runtime.InteropServices.In] bool _skipVersionChangeCheck, [System.Runtime.InteropServices.In] [DefaultParameterValueAttribute(true)] bool _useDefault)
+        public void deleteSoft([System.Runtime.InteropServices.In] bool _skipVersionChangeCheck, [System.Runtime.InteropServices.In] [DefaultParameterValueAttribute(true)] bool _useDefault)
         {
             if (_useDefault)
             {

@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void ActivatePolicy()
+        public void ActivatePolicy()
         {
             if (MPBenefitPolicies.MPBenefitPoliciesCoCHelper.ActivatePolicyList.Count <= 0)
             {
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool CanActivatePolicy()
+        public bool CanActivatePolicy()
         {
             if (MPBenefitPolicies.MPBenefitPoliciesCoCHelper.CanActivatePolicyList.Count <= 0)
             {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initFromBenefit()
+        public void initFromBenefit()
         {
             if (MPBenefitPolicies.MPBenefitPoliciesCoCHelper.initFromBenefitList.Count <= 0)
             {
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Dynamics.AX.Application.MPBenefits MPBenefits()
+        public Dynamics.AX.Application.MPBenefits MPBenefits()
         {
             if (MPBenefitPolicies.MPBenefitPoliciesCoCHelper.MPBenefitsList.Count <= 0)
             {
@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWokerExcludedFromPolicy ([In()] long _worker, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In() , DefaultParameterValue(true)] bool callDefaults1, [In() , DefaultParameterValue(true)] bool callDefaults2)
+        public bool isWokerExcludedFromPolicy ([In()] long _worker, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In() , DefaultParameterValue(true)] bool callDefaults1, [In() , DefaultParameterValue(true)] bool callDefaults2)
         {
             if (callDefaults1)
             {
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override Dynamics.AX.Application.MPBenefitPoliciesAmounts getBenefitAmount ([In()] long _worker, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In()] long _refIncWorkerRecId, [In()] long _refTfTransRecId, [In() , DefaultParameterValue(true)] bool callDefaults1, [In() , DefaultParameterValue(true)] bool callDefaults2, [In() , DefaultParameterValue(true)] bool callDefaults3, [In() , DefaultParameterValue(true)] bool callDefaults4)
+        public Dynamics.AX.Application.MPBenefitPoliciesAmounts getBenefitAmount ([In()] long _worker, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In()] long _refIncWorkerRecId, [In()] long _refTfTransRecId, [In() , DefaultParameterValue(true)] bool callDefaults1, [In() , DefaultParameterValue(true)] bool callDefaults2, [In() , DefaultParameterValue(true)] bool callDefaults3, [In() , DefaultParameterValue(true)] bool callDefaults4)
         {
             if (callDefaults1)
             {
@@ -978,7 +978,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override Dynamics.AX.Application.MPBenefitPoliciesAmounts getPolicyAmount ([In()] long _worker, [In()] string _benefitId, [In()] string _calculationId, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In() , DefaultParameterValue(true)] bool callDefaults1, [In() , DefaultParameterValue(true)] bool callDefaults2)
+        public Dynamics.AX.Application.MPBenefitPoliciesAmounts getPolicyAmount ([In()] long _worker, [In()] string _benefitId, [In()] string _calculationId, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In() , DefaultParameterValue(true)] bool callDefaults1, [In() , DefaultParameterValue(true)] bool callDefaults2)
         {
             if (callDefaults1)
             {

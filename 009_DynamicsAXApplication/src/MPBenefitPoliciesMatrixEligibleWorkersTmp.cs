@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string PersonnelNumber()
+        public string PersonnelNumber()
         {
             if (MPBenefitPoliciesMatrixEligibleWorkersTmpCoCHelper.PersonnelNumberList.Count <= 0)
             {

@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool isWorkerEligible(
+        public bool isWorkerEligible(
                 [In] long _workerRecId, 
                 [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, 
                 [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, 
@@ -932,7 +932,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string DisplayValue()
+        public string DisplayValue()
         {
             if (MPBenefitPoliciesMatrixLines.MPBenefitPoliciesMatrixLinesCoCHelper.DisplayValueList.Count <= 0)
             {
@@ -1180,7 +1180,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool checkNoFormat()
+        public bool checkNoFormat()
         {
             if (MPBenefitPoliciesMatrixLines.MPBenefitPoliciesMatrixLinesCoCHelper.checkNoFormatList.Count <= 0)
             {
@@ -1285,7 +1285,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool validateWithNumOfValue([In] long _worker, [In] decimal _valTocheck)
+        public bool validateWithNumOfValue([In] long _worker, [In] decimal _valTocheck)
         {
             if (MPBenefitPoliciesMatrixLines.MPBenefitPoliciesMatrixLinesCoCHelper.validateWithNumOfValueList.Count <= 0)
             {

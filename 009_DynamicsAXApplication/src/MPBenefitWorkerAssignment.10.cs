@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerHidden()]
         // Wrapper for the wrapped instance method checkOverlappingPolicy, body just calls current or next method in chain.
-        public override bool checkOverlappingPolicy()
+        public bool checkOverlappingPolicy()
         {
             // With no extensions registered, the implementation runs directly, as with
             // validateDelete.

@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
             return returnStmt4;
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void restoreCalculatedValues()
+        public void restoreCalculatedValues()
         {
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.restoreCalculatedValuesList.Count > 0)
             {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void calculateOtherBenefitCalculatedValues()
+        public void calculateOtherBenefitCalculatedValues()
         {
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.calculateOtherBenefitCalculatedValuesList.Count > 0)
             {
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal PeriodicValue()
+        public decimal PeriodicValue()
         {
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.PeriodicValueList.Count > 0)
             {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
             return returnStmt10;
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string PeriodicPeriodSTr()
+        public string PeriodicPeriodSTr()
         {
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.PeriodicPeriodSTrList.Count > 0)
             {
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
             return returnStmt12;
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.hasAttachmentList.Count > 0)
             {

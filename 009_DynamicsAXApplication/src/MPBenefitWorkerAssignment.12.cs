@@ -102,7 +102,7 @@ EqualOperator),
     }
 
     [DebuggerHidden]
-    public override int noOfAttachments()
+    public int noOfAttachments()
     {
         // When extensions are registered, the call goes through the helper chain instead of
         // straight to the Impl method. The pushed entry is popped in finally even if the chain
@@ -203,7 +203,7 @@ EqualOperator),
     }
 
     [DebuggerHidden]
-    public override string dispNationalInsureanceCategory()
+    public string dispNationalInsureanceCategory()
     {
         if (MPBenefitWorkerAssignmentCoCHelper.dispNationalInsureanceCategoryList.Count>0)
         {
@@ -265,7 +265,7 @@ EqualOperator),
     }
 
     [DebuggerHidden]
-    public override string resolveInsuranceCategory()
+    public string resolveInsuranceCategory()
     {
         if (MPBenefitWorkerAssignmentCoCHelper.resolveInsuranceCategoryList.Count>0)
         {
@@ -340,7 +340,7 @@ EqualOperator),
     }
 
     [DebuggerHidden]
-    public override string isRelatedToInsurance()
+    public string isRelatedToInsurance()
     {
         if (MPBenefitWorkerAssignmentCoCHelper.isRelatedToInsuranceList.Count>0)
         {

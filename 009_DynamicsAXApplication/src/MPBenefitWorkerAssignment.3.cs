@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     public partial class MPBenefitWorkerAssignment : Common
     {
         [DebuggerHidden]
-        public override decimal DailyValue()
+        public decimal DailyValue()
         {
             // When no chain-of-command wrappers are registered, the body runs directly, with no
             // depth tracking.
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             return _decimal;
         }
         [DebuggerHidden]
-        public override decimal getDependentEducationAmount(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        public decimal getDependentEducationAmount(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             if (MPBenefitWorkerAssignmentCoCHelper.getDependentEducationAmountList.Count <= 0)
             {
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             return _decimal;
         }
         [DebuggerHidden]
-        public override decimal getPeriodicAmountCur()
+        public decimal getPeriodicAmountCur()
         {
             if (MPBenefitWorkerAssignmentCoCHelper.getPeriodicAmountCurList.Count <= 0)
             {
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
             return _decimal;
         }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override decimal GetBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, decimal _addBasic, Map _benefitAmounts, [Optional, DefaultParameterValue(true)] bool _addBasicIsDefault, [Optional, DefaultParameterValue(true)] bool _benefitAmountsIsDefault)
+        public decimal GetBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, decimal _addBasic, Map _benefitAmounts, [Optional, DefaultParameterValue(true)] bool _addBasicIsDefault, [Optional, DefaultParameterValue(true)] bool _benefitAmountsIsDefault)
         {
             int num = 0;
             // The IsDefault flags take priority over the passed values: a flagged _addBasic
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             return _decimal;
         }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override decimal GetIncrementedBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId, long _refTfTransRecId, [Optional, DefaultParameterValue(true)] bool _refTfTransRecIdIsDefault)
+        public decimal GetIncrementedBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId, long _refTfTransRecId, [Optional, DefaultParameterValue(true)] bool _refTfTransRecIdIsDefault)
         {
             // When the flag is set, _refTfTransRecId is forced to 0 whatever value was passed.
             if (_refTfTransRecIdIsDefault)

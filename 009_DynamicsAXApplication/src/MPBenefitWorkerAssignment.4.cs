@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     public partial class MPBenefitWorkerAssignment : Common
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override decimal GetCompanyPension([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] decimal _addBasic, [In] Microsoft.Dynamics.Ax.Xpp.Map _benefitAmountsMap, [In] bool skipAddBasic = true, [In] bool skipBenefitAmountsMap = true)
+        public decimal GetCompanyPension([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] decimal _addBasic, [In] Microsoft.Dynamics.Ax.Xpp.Map _benefitAmountsMap, [In] bool skipAddBasic = true, [In] bool skipBenefitAmountsMap = true)
         {
             // Parameters flagged as skipped take their defaults: zero extra basic and no amounts
             // map.
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override decimal GetWorkerPension([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] long _refIncWorkerRecId, [In] decimal _addBasic, [In] Microsoft.Dynamics.Ax.Xpp.Map _benefitAmounts, [In] long _refTfTransRecId, [In] bool skipRefIncWorkerRecId = true, [In] bool skipAddBasic = true, [In] bool skipBenefitAmounts = true, [In] bool skipRefTfTransRecId = true)
+        public decimal GetWorkerPension([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] long _refIncWorkerRecId, [In] decimal _addBasic, [In] Microsoft.Dynamics.Ax.Xpp.Map _benefitAmounts, [In] long _refTfTransRecId, [In] bool skipRefIncWorkerRecId = true, [In] bool skipAddBasic = true, [In] bool skipBenefitAmounts = true, [In] bool skipRefTfTransRecId = true)
         {
             // Skipped reference ids become zero, which the callee treats as no increment or
             // transfer reference.
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPGosiRanges getGosiRangeSlab([In] long _worker, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _gosiJoiningDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate2, [In] MPBenefits _mpBenefits)
+        public MPGosiRanges getGosiRangeSlab([In] long _worker, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _gosiJoiningDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate2, [In] MPBenefits _mpBenefits)
         {
             if (MPBenefitWorkerAssignmentCoCHelper.getGosiRangeSlabList.Count > 0)
             {

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initFromBenefit()
+        public void initFromBenefit()
         {
             // When chain-of-command extensions are registered they run instead of Base, and the
             // per-method call stack is released once the outermost call returns.
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initFromBenefitWorkerAssignment(MPBenefitWorkerAssignment bwa)
+        public void initFromBenefitWorkerAssignment(MPBenefitWorkerAssignment bwa)
         {
             if (MPBenefitWorkerAssignmentCoCHelper.initFromBenefitWorkerAssignmentList.Count > 0)
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg, Decimal prevAmount, Dynamics.AX.Application.MPAppRange preferredRange, long _refIncWorkerRecId, long _refTrWorkerRecId,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool e,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool i,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool by,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool @do)
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg, Decimal prevAmount, Dynamics.AX.Application.MPAppRange preferredRange, long _refIncWorkerRecId, long _refTrWorkerRecId,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool e,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool i,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool by,[System.Runtime.InteropServices.DefaultParameterValue(true)] bool @do)
         {
             // Each flag being true means the caller omitted that argument, so its default replaces
             // whatever value was passed.
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initFromHireDetails(RALRANOROfferDetails offDet, long _workerRecId)
+        public void initFromHireDetails(RALRANOROfferDetails offDet, long _workerRecId)
         {
             if (MPBenefitWorkerAssignmentCoCHelper.initFromHireDetailsList.Count > 0)
             {
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initFromOfferDetails(RALRANOROfferDetails offDet)
+        public void initFromOfferDetails(RALRANOROfferDetails offDet)
         {
             // Without extensions, the offer-details copy is done by gmj.
             if (MPBenefitWorkerAssignmentCoCHelper.initFromOfferDetailsList.Count > 0)

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden]
-		public override void initFromWorker()
+		public void initFromWorker()
 		{
 			// Extensions that wrap this method run in its place when any are registered. The
 			// counter keeps track of nested calls so the chain is left only when the outermost
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden]
-		public override bool isEligibleForPayment(Microsoft.Dynamics.Ax.Xpp.AxShared.Date transDate)
+		public bool isEligibleForPayment(Microsoft.Dynamics.Ax.Xpp.AxShared.Date transDate)
 		{
 			if (MPBenefitWorkerAssignmentCoCHelper.isEligibleForPaymentList.Count > 0)
 			{

@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override decimal MonthlyValue(long _refIncWorkerRecId, long _refTfTransRecId, bool useDefaultRefIncWorkerRecId = true, bool useDefaultRefTfTransRecId = true)
+        public decimal MonthlyValue(long _refIncWorkerRecId, long _refTfTransRecId, bool useDefaultRefIncWorkerRecId = true, bool useDefaultRefTfTransRecId = true)
         {
             // The use-default flags replace the passed values with 0. A caller must clear a flag
             // for its record ids to be used.
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override MPBenefits MPBenefits()
+        public MPBenefits MPBenefits()
         {
             if (MPBenefitWorkerAssignmentCoCHelper.MPBenefitsList.Count > 0)
             {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string name()
+        public string name()
         {
             if (MPBenefitWorkerAssignmentCoCHelper.nameList.Count > 0)
             {
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateAndCreateArrearTrans(bool fromUpdate, int _refTableId, string _refTransNum, bool useDefaultFromUpdate = true, bool useDefaultRefTableId = true, bool useDefaultRefTransNum = true)
+        public bool validateAndCreateArrearTrans(bool fromUpdate, int _refTableId, string _refTransNum, bool useDefaultFromUpdate = true, bool useDefaultRefTableId = true, bool useDefaultRefTransNum = true)
         {
             // When the default flags are set, the values become: not from update, table id 0, and
             // an empty number.

@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override PaymSched paymSched()
+        public PaymSched paymSched()
         {
             // When no extension wraps this method, the base logic runs directly without touching
             // the wrapper stack.
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void updateContractTotals()
+        public void updateContractTotals()
         {
             // When no extension wraps updateContractTotals, the base logic runs directly.
             if (MPBenefitWorkerAssignment.MPBenefitWorkerAssignmentCoCHelper.updateContractTotalsList.Count <= 0)
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public override bool ValidateGradeBenefit(
+        public bool ValidateGradeBenefit(
             MPGradeBenefits grdBenefit,
             long _refIncWorkerRecId,
             decimal _monthlyValue,

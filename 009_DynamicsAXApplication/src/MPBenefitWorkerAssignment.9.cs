@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkUserRole_Restricted()
+        public bool checkUserRole_Restricted()
         {
             // With no extensions registered, the base role check runs directly.
             if (MPBenefitWorkerAssignmentCoCHelper.checkUserRole_RestrictedList.Count == 0)
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validArrearTrans()
+        public bool validArrearTrans()
         {
             if (MPBenefitWorkerAssignmentCoCHelper.validArrearTransList.Count == 0)
             {

@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override System.Decimal AnnualValue()
+        public System.Decimal AnnualValue()
         {
             // When no chain-of-command extension is registered, the body runs directly and no
             // per-method stack is created.

@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPTransactionTypeAll PaycycleTransType()
+        public MPTransactionTypeAll PaycycleTransType()
         {
             if (MPBenefitsCoCHelper.PaycycleTransTypeList.Count > 0)
             {
@@ -1217,7 +1217,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int totalLine()
+        public int totalLine()
         {
             if (MPBenefitsCoCHelper.totalLineList.Count <= 0)
             {
@@ -1297,7 +1297,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalAmt()
+        public decimal totalAmt()
         {
             if (MPBenefitsCoCHelper.totalAmtList.Count <= 0)
             {
@@ -1461,7 +1461,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getTranslatedText()
+        public string getTranslatedText()
         {
             if (MPBenefitsCoCHelper.getTranslatedTextList.Count <= 0)
             {
@@ -1545,7 +1545,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getTranslatedTextAr()
+        public string getTranslatedTextAr()
         {
             if (MPBenefitsCoCHelper.getTranslatedTextArList.Count <= 0)
             {

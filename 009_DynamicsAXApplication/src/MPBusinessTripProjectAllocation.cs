@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateDimensionFromParam()
+        public void updateDimensionFromParam()
         {
             if (MPBusinessTripProjectAllocationCoCHelper.updateDimensionFromParamList.Count <= 0)
             {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPWorkerTransHeader TravelExpTrans()
+        public MPWorkerTransHeader TravelExpTrans()
         {
             if (MPBusinessTripProjectAllocationCoCHelper.TravelExpTransList.Count <= 0)
             {

@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void expenseLookup_Manual(FormControl _ctrl, string _gradeId)
+        public void expenseLookup_Manual(FormControl _ctrl, string _gradeId)
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.expenseLookup_ManualList.Count > 0)
             {
@@ -762,7 +762,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkExpenseAmount()
+        public bool checkExpenseAmount()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.checkExpenseAmountList.Count > 0)
             {
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkTicketPrice()
+        public bool checkTicketPrice()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.checkTicketPriceList.Count > 0)
             {
@@ -862,7 +862,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override decimal getMaxTicketAmount()
+        public decimal getMaxTicketAmount()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.getMaxTicketAmountList.Count > 0)
             {
@@ -1003,7 +1003,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void setLineNum()
+        public void setLineNum()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.setLineNumList.Count > 0)
             {
@@ -1293,7 +1293,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void updateHeaderTotal()
+        public void updateHeaderTotal()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.updateHeaderTotalList.Count > 0)
             {
@@ -1555,7 +1555,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void travelExpenseClaimLookup_Manual(FormControl _ctrl)
+        public void travelExpenseClaimLookup_Manual(FormControl _ctrl)
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.travelExpenseClaimLookup_ManualList.Count > 0)
             {
@@ -1660,7 +1660,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool allowEditExchangeRate()
+        public bool allowEditExchangeRate()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.allowEditExchangeRateList.Count > 0)
             {
@@ -1747,7 +1747,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool allowEditCurrencyCode()
+        public bool allowEditCurrencyCode()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.allowEditCurrencyCodeList.Count > 0)
             {
@@ -1834,7 +1834,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void expenseLookup_CurrencyCode(FormControl _ctrl)
+        public void expenseLookup_CurrencyCode(FormControl _ctrl)
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.expenseLookup_CurrencyCodeList.Count > 0)
             {
@@ -1930,7 +1930,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool allowedVariance()
+        public bool allowedVariance()
         {
             if (MPBusinessTripReqExpenseLines.MPBusinessTripReqExpenseLinesCoCHelper.allowedVarianceList.Count > 0)
             {

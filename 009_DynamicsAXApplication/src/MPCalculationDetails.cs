@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string StrCalc()
+        public string StrCalc()
         {
             if (MPCalculationDetails.MPCalculationDetailsCoCHelper.StrCalcList.Count > 0)
             {

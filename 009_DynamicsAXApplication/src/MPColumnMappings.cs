@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
 		private Dictionary<string,Stack<int>> cocTable;
 
 		[DebuggerHidden]
-		public override void GenerateExcelTemplate()
+		public void GenerateExcelTemplate()
 		{
 			if (MPColumnMappingsCoCHelper.GenerateExcelTemplateList.Count == 0)
 			{
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initLookupsPostDelegate;
 
 		[DebuggerHidden]
-		public override void initLookups()
+		public void initLookups()
 		{
 			if (MPColumnMappingsCoCHelper.initLookupsList.Count == 0)
 			{
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tableNamePostDelegate;
 
 		[DebuggerHidden]
-		public override string tableName()
+		public string tableName()
 		{
 			if (MPColumnMappingsCoCHelper.tableNameList.Count == 0)
 			{
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateColumnsMappingPostDelegate;
 
 		[DebuggerHidden]
-		public override bool validateColumnsMapping()
+		public bool validateColumnsMapping()
 		{
 			if (MPColumnMappingsCoCHelper.validateColumnsMappingList.Count == 0)
 			{
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate workerColumnIdPostDelegate;
 
 		[DebuggerHidden]
-		public override int workerColumnId()
+		public int workerColumnId()
 		{
 			if (MPColumnMappingsCoCHelper.workerColumnIdList.Count == 0)
 			{
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate disciplinaryWorkerColumnIdPostDelegate;
 
 		[DebuggerHidden]
-		public override int disciplinaryWorkerColumnId()
+		public int disciplinaryWorkerColumnId()
 		{
 			if (MPColumnMappingsCoCHelper.disciplinaryWorkerColumnIdList.Count == 0)
 			{

@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override string translateText()
+        public string translateText()
         {
             if (Dynamics.AX.Application.MPContractType.MPContractTypeCoCHelper.translateTextList.Count > 0)
             {
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override string translateText_Ar()
+        public string translateText_Ar()
         {
             if (Dynamics.AX.Application.MPContractType.MPContractTypeCoCHelper.translateText_ArList.Count > 0)
             {

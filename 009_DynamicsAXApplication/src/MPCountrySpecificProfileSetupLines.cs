@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 		/// is kept per record in methodStacks, not in session state.
 		/// </summary>
 		[DebuggerHidden]
-		public override string workerName()
+		public string workerName()
 		{
 			if (MPCountrySpecificProfileSetupLinesCoCHelper.workerNameList.Count <= 0)
 			{

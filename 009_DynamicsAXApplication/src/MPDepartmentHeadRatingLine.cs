@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispPersonneNumber()
+        public string dispPersonneNumber()
         {
             if (MPDepartmentHeadRatingLineCoCHelper.dispPersonneNumberList.Count <= 0)
             {
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override string dispDepartmentHeadName()
+        public string dispDepartmentHeadName()
         {
             if (MPDepartmentHeadRatingLineCoCHelper.dispDepartmentHeadNameList.Count <= 0)
             {
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override long getDepartmentHead()
+        public long getDepartmentHead()
         {
             if (MPDepartmentHeadRatingLineCoCHelper.getDepartmentHeadList.Count <= 0)
             {

@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
         /// This method updates gender field value when employee relation change according to predefiend marital status.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void updateGenderFromRelationship()
+        public void updateGenderFromRelationship()
         {
             if (MPDependentsCoCHelper.updateGenderFromRelationshipList.Count > 0)
             {
@@ -1785,7 +1785,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean hasAttachment()
+        public System.Boolean hasAttachment()
         {
             if (MPDependentsCoCHelper.hasAttachmentList.Count > 0)
             {
@@ -1886,7 +1886,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 noOfAttachments()
+        public System.Int32 noOfAttachments()
         {
             if (MPDependentsCoCHelper.noOfAttachmentsList.Count > 0)
             {
@@ -2097,7 +2097,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 getDependentAge()
+        public System.Int32 getDependentAge()
         {
             if (MPDependentsCoCHelper.getDependentAgeList.Count > 0)
             {

@@ -1182,7 +1182,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPDependentsEssDocumentLifeCycle DocumentLifeCycle()
+        public MPDependentsEssDocumentLifeCycle DocumentLifeCycle()
         {
             if (MPDependentsEssCoCHelper.DocumentLifeCycleList.Count <= 0)
             {
@@ -1476,7 +1476,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (MPDependentsEssCoCHelper.hasAttachmentList.Count <= 0)
             {
@@ -1560,7 +1560,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if (MPDependentsEssCoCHelper.noOfAttachmentsList.Count <= 0)
             {

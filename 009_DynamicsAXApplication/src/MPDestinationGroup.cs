@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override System.String getTranslatedText()
+        public System.String getTranslatedText()
         {
             if (Dynamics.AX.Application.MPDestinationGroup.MPDestinationGroupCoCHelper.getTranslatedTextList.Count <= 0)
                 return this.getTranslatedTextOriginal();

@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string shortName()
+        public string shortName()
         {
             Stack<int>
                 activeIndices;
@@ -741,7 +741,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool isTicketSourceCustom()
+        public bool isTicketSourceCustom()
         {
             Stack<int>
                 activeIndices;
@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getMaxAllowedTicketAmount(int _ticketClassValue)
+        public decimal getMaxAllowedTicketAmount(int _ticketClassValue)
         {
             Stack<int>
                 activeIndices;
@@ -955,7 +955,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateDuplicates()
+        public bool validateDuplicates()
         {
             Stack<int>
                 activeIndices;
@@ -1036,7 +1036,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date getValidFrom()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date getValidFrom()
         {
             Stack<int>
                 activeIndices;

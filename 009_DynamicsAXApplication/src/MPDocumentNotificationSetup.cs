@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date dueDate()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date dueDate()
         {
             if (MPDocumentNotificationSetup.MPDocumentNotificationSetupCoCHelper.dueDateList.Count > 0)
             {

@@ -1360,7 +1360,7 @@ namespace Dynamics.AX.Application
     #pragma warning disable 108
 
     [DebuggerHidden]
-    public override global::Dynamics.AX.Application.MPESSWorkerBankAccountDocumentLifeCycle DocumentLifeCycle()
+    public global::Dynamics.AX.Application.MPESSWorkerBankAccountDocumentLifeCycle DocumentLifeCycle()
     #pragma warning restore 108
     {
         if (MPESSWorkerBankAccount.MPESSWorkerBankAccountCoCHelper.DocumentLifeCycleList.Count <= 0)
@@ -1914,7 +1914,7 @@ namespace Dynamics.AX.Application
     #pragma warning disable 108
 
     [DebuggerHidden]
-    public override bool hasAttachment()
+    public bool hasAttachment()
     #pragma warning restore 108
     {
         if (MPESSWorkerBankAccount.MPESSWorkerBankAccountCoCHelper.hasAttachmentList.Count <= 0)
@@ -1996,7 +1996,7 @@ namespace Dynamics.AX.Application
     #pragma warning disable 108
 
     [DebuggerHidden]
-    public override int noOfAttachments()
+    public int noOfAttachments()
     #pragma warning restore 108
     {
         if (MPESSWorkerBankAccount.MPESSWorkerBankAccountCoCHelper.noOfAttachmentsList.Count <= 0)

@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 		public delegate string TranslateTextDelegate(MPEmplLeaveGroupLeavesView _this);
 		
 		[DebuggerHidden]
-		public override string translateText()
+		public string translateText()
 		{
 			if (MPEmplLeaveGroupLeavesViewCoCHelper.translateTextList.Count <= 0)
 			{

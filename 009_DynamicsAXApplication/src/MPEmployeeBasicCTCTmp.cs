@@ -2286,7 +2286,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal grossSalary()
+        public decimal grossSalary()
         {
             if (MPEmployeeBasicCTCTmpCoCHelper.grossSalaryList.Count <= 0)
             {

@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override decimal dispBonusAmount()
+    public decimal dispBonusAmount()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.dispBonusAmountList.Count > 0)
       {
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
             }
 
   [DebuggerHidden]
-  public override void updateSummaryFields()
+  public void updateSummaryFields()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.updateSummaryFieldsList.Count > 0)
       {
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
             }
 
     [DebuggerHidden]
-    public override int dispNoOfWorkers()
+    public int dispNoOfWorkers()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.dispNoOfWorkersList.Count > 0)
       {
@@ -852,7 +852,7 @@ namespace Dynamics.AX.Application
             }
 
   [DebuggerHidden]
-  public override void recalculateAmount()
+  public void recalculateAmount()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.recalculateAmountList.Count > 0)
       {
@@ -1052,7 +1052,7 @@ namespace Dynamics.AX.Application
             }
 
   [DebuggerHidden]
-  public override void covertToGroupTrans()
+  public void covertToGroupTrans()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.covertToGroupTransList.Count > 0)
       {
@@ -1188,7 +1188,7 @@ namespace Dynamics.AX.Application
             }
 
   [DebuggerHidden]
-  public override void updateWorkflowState([In] MPWorkflowState _workflowState)
+  public void updateWorkflowState([In] MPWorkflowState _workflowState)
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.updateWorkflowStateList.Count > 0)
       {
@@ -1433,7 +1433,7 @@ namespace Dynamics.AX.Application
             }
 
   [DebuggerHidden]
-  public override bool AllowEdit()
+  public bool AllowEdit()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.AllowEditList.Count > 0)
       {
@@ -1514,7 +1514,7 @@ namespace Dynamics.AX.Application
             }
 
   [DebuggerHidden]
-  public override bool workflowValide()
+  public bool workflowValide()
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.workflowValideList.Count > 0)
       {
@@ -1617,7 +1617,7 @@ namespace Dynamics.AX.Application
             }
 
     [DebuggerHidden]
-    public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser() 
+    public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser() 
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.getWorkflowWorkItemForCurrentUserList.Count > 0)
       {
@@ -1711,7 +1711,7 @@ namespace Dynamics.AX.Application
             }
 
     [DebuggerHidden]
-    public override bool isWorkflowUserPermittedToEdit() 
+    public bool isWorkflowUserPermittedToEdit() 
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.isWorkflowUserPermittedToEditList.Count > 0)
       {
@@ -1872,7 +1872,7 @@ namespace Dynamics.AX.Application
             }
 
     [DebuggerHidden]
-    public override object[] VarianceIcon() 
+    public object[] VarianceIcon() 
     {
       if (MPEmployeeWeightedRatingAndBonus.MPEmployeeWeightedRatingAndBonusCoCHelper.VarianceIconList.Count > 0)
       {

@@ -1562,7 +1562,7 @@ namespace Dynamics.AX.Application
                         ErrorMessage = EdtHelper.GetEdtStringTruncated("", "Description");
 
 
-                        RALRANORAnnualRatingCeilingLine ratingCeilingLine = new RALRANORAnnualRatingCeilingLine();
+                        MPAnnualRatingCeilingLine ratingCeilingLine = new MPAnnualRatingCeilingLine();
                         HcmEmployment employment = new HcmEmployment();
                         dimAttrSetItem = new DimensionAttributeValueSetItem();
                         DimensionAttributeValue dimAttrVal = new DimensionAttributeValue();
@@ -1789,7 +1789,7 @@ namespace Dynamics.AX.Application
                                     TrueFalseHelper.TrueFalse(ralraNorGradeBonusFactorsLine.BusinessUnit) ? PredefinedFunctions.strfmt("D%1%", new object[] { PredefinedFunctions.ObjectToString(ralraNorGradeBonusFactorsLine.BusinessUnit) }) : "",
                                     TrueFalseHelper.TrueFalse(ralraNorGradeBonusFactorsLine.Company) ? PredefinedFunctions.strfmt("C%1%", new object[] { PredefinedFunctions.ObjectToString(ralraNorGradeBonusFactorsLine.Company) }) : "" });
 
-                                ratingCeilingLine = RALRANORAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(Worker, IsDirectReportee, Rating,
+                                ratingCeilingLine = MPAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(Worker, IsDirectReportee, Rating,
                                     ralraNorEmployeeWeightedRatingAndBonus.TransDate);
 
                                 if (!TrueFalseHelper.TrueFalse(ratingCeilingLine))
@@ -2360,7 +2360,7 @@ namespace Dynamics.AX.Application
 
                         deptHeadRatingLine = new RALRANORDepartmentHeadRatingLine();
                         deptHeadRating = new RALRANORDepartmentHeadRating();
-                        RALRANORAnnualRatingCeilingLine ratingCeilingLine = new RALRANORAnnualRatingCeilingLine();
+                        MPAnnualRatingCeilingLine ratingCeilingLine = new MPAnnualRatingCeilingLine();
 
                         hcmDiscussion.Search(hcmDiscussion.__tablehandle());
                         binNode discussionTypeNode = PredefinedFunctions.newBinNode(
@@ -2467,7 +2467,7 @@ namespace Dynamics.AX.Application
                                 DepartmentRating = deptHeadRatingLine.DepartmentRating;
                                 CompanyRating = deptHeadRatingLine.CompanyRating;
 
-                                ratingCeilingLine = RALRANORAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(Worker, IsDirectReportee, actualRating, _transDate);
+                                ratingCeilingLine = MPAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(Worker, IsDirectReportee, actualRating, _transDate);
                                 if (!TrueFalseHelper.TrueFalse(ratingCeilingLine))
                                 {
                                     ErrorMessage = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("Rating ceiling line not found for worker ! %1 for date ! %2",

@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal exchangeRate()
+        public decimal exchangeRate()
         {
             if (MPExchRateVarianceCoCHelper.exchangeRateList.Count <= 0)
             {
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void insertCurrencyCode()
+        public void insertCurrencyCode()
         {
             if (MPExchRateVarianceCoCHelper.insertCurrencyCodeList.Count <= 0)
             {
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool exist()
+        public bool exist()
         {
             if (MPExchRateVarianceCoCHelper.existList.Count <= 0)
             {

@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
 		public static XppPrePostDelegate ghd;
 		public static XppPrePostDelegate ghe;
 		[DebuggerHidden]
-		public override bool isExpenseCycleExcluded([In]int _expenseCycle)
+		public bool isExpenseCycleExcluded([In]int _expenseCycle)
 		{
 			if(Dynamics.AX.Application.MPExpensesGroupLines.MPExpensesGroupLinesCoCHelper.isExpenseCycleExcludedList.Count > 0)
 			{
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
 		public static XppPrePostDelegate ghf;
 		public static XppPrePostDelegate ghg;
 		[DebuggerHidden]
-		public override decimal getMaxAmount([In]int _totalDays)
+		public decimal getMaxAmount([In]int _totalDays)
 		{
 			if(Dynamics.AX.Application.MPExpensesGroupLines.MPExpensesGroupLinesCoCHelper.getMaxAmountList.Count > 0)
 			{
@@ -853,7 +853,7 @@ namespace Dynamics.AX.Application
 		public static XppPrePostDelegate ghh;
 		public static XppPrePostDelegate ghi;
 		[DebuggerHidden]
-		public override string getInitCurrencyCode([In]string _bussReq)
+		public string getInitCurrencyCode([In]string _bussReq)
 		{
 			if(Dynamics.AX.Application.MPExpensesGroupLines.MPExpensesGroupLinesCoCHelper.getInitCurrencyCodeList.Count > 0)
 			{

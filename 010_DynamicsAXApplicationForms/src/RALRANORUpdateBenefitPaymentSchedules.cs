@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string editDateCode([In] bool _set, [In] string _DateCode)
+        public string editDateCode([In] bool _set, [In] string _DateCode)
         {
             if (RALRANORUpdateBenefitPaymentSchedulesCoCHelper.editDateCodeList.Count > 0)
             {
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Date editFromDate([In] bool _set, [In] Date _FromDate)
+        public Date editFromDate([In] bool _set, [In] Date _FromDate)
         {
             if (RALRANORUpdateBenefitPaymentSchedulesCoCHelper.editFromDateList.Count > 0)
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Date editToDate([In] bool _set, [In] Date _ToDate)
+        public Date editToDate([In] bool _set, [In] Date _ToDate)
         {
             if (RALRANORUpdateBenefitPaymentSchedulesCoCHelper.editToDateList.Count > 0)
             {

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void displayDimensionControls()
+		public void displayDimensionControls()
 		{
 			if (RALRANORWorkerIdentificationFormCoCHelper.displayDimensionControlsList.Count <= 0)
 			{
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void displayDimensionNameControls()
+		public void displayDimensionNameControls()
 		{
 			if (RALRANORWorkerIdentificationFormCoCHelper.displayDimensionNameControlsList.Count <= 0)
 			{

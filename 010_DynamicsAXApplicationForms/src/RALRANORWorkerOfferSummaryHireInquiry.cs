@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override Date getSubmittedByDate([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
+            public Date getSubmittedByDate([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getSubmittedByDate", "RALRANORWorkerOfferSummaryHireView", "RALRANORWorkerOfferSummaryHireInquiry"))
                 {
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
 
-            public override Date __n5189f5867885b69b61ac92c5([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
+            public Date __n5189f5867885b69b61ac92c5([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
                 HRMApplication hrmApplication = default(HRMApplication);
                 RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override Date getLastApprovedByDate([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
+            public Date getLastApprovedByDate([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getLastApprovedByDate", "RALRANORWorkerOfferSummaryHireView", "RALRANORWorkerOfferSummaryHireInquiry"))
                 {
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__ncbea9fe6714071b613857274(_workerOfferSummaryHireView);
             }
 
-            public override Date __ncbea9fe6714071b613857274([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
+            public Date __ncbea9fe6714071b613857274([In] RALRANORWorkerOfferSummaryHireView _workerOfferSummaryHireView)
             {
                 HRMApplication hrmApplication = default(HRMApplication);
                 RALRANORWorkerOffer workerOffer = default(RALRANORWorkerOffer);

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
         #region Class delegates
 
         [DebuggerHidden]
-        public override void updateWorkerData()
+        public void updateWorkerData()
         {
             if (RALRANORWorkerRelationFieldTableCoCHelper.updateWorkerDataList.Count > 0)
             {

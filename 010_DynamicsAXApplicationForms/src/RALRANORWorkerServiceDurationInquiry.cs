@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
             return formDesign;
         }
 
-        public override void refreshData()
+        public void refreshData()
         {
             // The populate call gets the current buffer and its result is stored back, so later
             // reads and the data source's query use the refilled table.

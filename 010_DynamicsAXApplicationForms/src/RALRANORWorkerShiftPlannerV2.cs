@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override object[] getCutoffDates(Date _transDate)
+        public object[] getCutoffDates(Date _transDate)
         {
             if (RALRANORWorkerShiftPlannerV2.RALRANORWorkerShiftPlannerV2CoCHelper.getCutoffDatesList.Count > 0)
             {
@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override void setDates()
+        public void setDates()
         {
             if (RALRANORWorkerShiftPlannerV2.RALRANORWorkerShiftPlannerV2CoCHelper.setDatesList.Count > 0)
             {
@@ -1028,7 +1028,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override void setCurrentList(object[] c)
+        public void setCurrentList(object[] c)
         {
             if (RALRANORWorkerShiftPlannerV2.RALRANORWorkerShiftPlannerV2CoCHelper.setCurrentListList.Count > 0)
             {
@@ -1098,7 +1098,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (RALRANORWorkerShiftPlannerV2.RALRANORWorkerShiftPlannerV2CoCHelper.getCurrentListList.Count > 0)
             {

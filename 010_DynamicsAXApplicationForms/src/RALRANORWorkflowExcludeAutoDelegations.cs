@@ -541,7 +541,7 @@ public partial class RALRANORWorkflowExcludeAutoDelegations : FormRun
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethodAttribute]
 	[System.Diagnostics.DebuggerHidden]
-	public override SysLookupMultiSelectCtrl parmDataAreaMultiSelectCtrl(SysLookupMultiSelectCtrl _multiSelectLookupCtrl = default, bool _multiSelectLookupCtrlSpecified = true)
+	public SysLookupMultiSelectCtrl parmDataAreaMultiSelectCtrl(SysLookupMultiSelectCtrl _multiSelectLookupCtrl = default, bool _multiSelectLookupCtrlSpecified = true)
 	{
 		if (_multiSelectLookupCtrlSpecified)
 		{
@@ -623,7 +623,7 @@ public partial class RALRANORWorkflowExcludeAutoDelegations : FormRun
 	}
 
 	[System.Diagnostics.DebuggerHidden]
-	public override void setCtrlLookupValues(SysLookupMultiSelectCtrl _ctrl, string _setValue)
+	public void setCtrlLookupValues(SysLookupMultiSelectCtrl _ctrl, string _setValue)
 	{
 		if (Dynamics.AX.Application.Forms.RALRANORWorkflowExcludeAutoDelegations.RALRANORWorkflowExcludeAutoDelegationsCoCHelper.setCtrlLookupValuesList.Count <= 0)
 		{

@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void displayDimensionControls()
+        public void displayDimensionControls()
         {
             if (WorkerBasicDetailsListPage.WorkerBasicDetailsListPageCoCHelper.displayDimensionControlsList.Count <= 0)
             {
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void displayDimensionNameControls()
+        public void displayDimensionNameControls()
         {
             if (WorkerBasicDetailsListPage.WorkerBasicDetailsListPageCoCHelper.displayDimensionNameControlsList.Count <= 0)
             {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void displayDimensionControls2()
+        public void displayDimensionControls2()
         {
             if (WorkerBasicDetailsListPage.WorkerBasicDetailsListPageCoCHelper.displayDimensionControls2List.Count <= 0)
             {
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void displayDimensionNameControls2()
+        public void displayDimensionNameControls2()
         {
             if (WorkerBasicDetailsListPage.WorkerBasicDetailsListPageCoCHelper.displayDimensionNameControls2List.Count <= 0)
             {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         
         private partial class MPWorkerBasicDetails : FormDataSource
         {
-            public override decimal __n1ba4efc5fa86e52d5f2c7c1a([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
+            public decimal __n1ba4efc5fa86e52d5f2c7c1a([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
             {
                 bool isScopeInitialized = false;
                 decimal returnValue;
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public override decimal Allowances([InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
+            public decimal Allowances([InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
             {
                 // When an extension wraps Allowances, control goes through the extension chain,
                 // which ends at the local body. Otherwise the local body is called directly. The
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __n8fda55ef1c54cd6960cec028(_worker);
             }
-            public override decimal __n8fda55ef1c54cd6960cec028([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
+            public decimal __n8fda55ef1c54cd6960cec028([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
             {
                 bool isScopeInitialized = false;
                 decimal returnValue;
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public override decimal basicSalary([InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
+            public decimal basicSalary([InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
             {
                 // The same chain-of-command dispatch is used here for basicSalary.
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("basicSalary", "MPWorkerBasicDetails", "WorkerBasicDetailsListPage"))
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __na5b56a4d4e96e10a8fde0125(_worker);
             }
-            public override decimal __na5b56a4d4e96e10a8fde0125([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
+            public decimal __na5b56a4d4e96e10a8fde0125([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
             {
                 bool isScopeInitialized = false;
                 decimal returnValue;
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidFromDate([InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidFromDate([InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidFromDate", "HcmEmployment", "WorkerBasicDetailsListPage"))
                 {
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __n8fad03c538319bf938ef7934(_emp);
             }
-            public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date __n8fad03c538319bf938ef7934([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __n8fad03c538319bf938ef7934([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
             {
                 bool isScopeInitialized = false;
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date returnValue;
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidToDate([InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidToDate([InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidToDate", "HcmEmployment", "WorkerBasicDetailsListPage"))
                 {
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __na941d2636c46a39b2990c5d5(_emp);
             }
-            public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date __na941d2636c46a39b2990c5d5([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __na941d2636c46a39b2990c5d5([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.HcmEmployment _emp)
             {
                 bool isScopeInitialized = false;
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date returnValue;
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            public override Dynamics.AX.Application.HcmPersonMaritalStatus getMaritalStatus([InAttribute()] Dynamics.AX.Application.DirPerson _person)
+            public Dynamics.AX.Application.HcmPersonMaritalStatus getMaritalStatus([InAttribute()] Dynamics.AX.Application.DirPerson _person)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getMaritalStatus", "DirPerson", "WorkerBasicDetailsListPage"))
                 {
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return __n0825c2649368eb354dba6031(_person);
             }
-            public override Dynamics.AX.Application.HcmPersonMaritalStatus __n0825c2649368eb354dba6031([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DirPerson _person)
+            public Dynamics.AX.Application.HcmPersonMaritalStatus __n0825c2649368eb354dba6031([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DirPerson _person)
             {
                 bool isScopeInitialized = false;
                 Dynamics.AX.Application.HcmPersonMaritalStatus returnValue;

@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.String getPrams() {
+        public System.String getPrams() {
             if (RALRANORPositionForecastCoCHelper.getPramsList.Count <= 0) {
                 return getPramsImpl();
             }
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void lineModified() {
+        public void lineModified() {
             if (RALRANORPositionForecastCoCHelper.lineModifiedList.Count <= 0) {
                 lineModifiedImpl();
                 return;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setTitle() {
+        public void setTitle() {
             if (RALRANORPositionForecastCoCHelper.setTitleList.Count <= 0) {
                 setTitleImpl();
                 return;
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDes() {
+        public void updateDes() {
             if (RALRANORPositionForecastCoCHelper.updateDesList.Count <= 0) {
                 updateDesImpl();
                 return;
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshDS() {
+        public void refreshDS() {
             if (RALRANORPositionForecastCoCHelper.refreshDSList.Count <= 0) {
                 refreshDSImpl();
                 return;

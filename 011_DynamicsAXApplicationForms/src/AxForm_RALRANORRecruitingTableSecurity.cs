@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
     [System.Diagnostics.DebuggerHidden()]
-    public override void enableDisableFields()
+    public void enableDisableFields()
     {
         if (RALRANORRecruitingTableSecurityCoCHelper.enableDisableFieldsList.Count > 0)
         {
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override string dispPositionDescription(
+            public string dispPositionDescription(
         [System.Runtime.InteropServices.In]Dynamics.AX.Application.RALRANORRecruitingTableSecurity            _tbl
         )
             {
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n2d4a9be4ae52b4fe801661be(_tbl);
             }
 
-            public override string __n2d4a9be4ae52b4fe801661be(
+            public string __n2d4a9be4ae52b4fe801661be(
         [System.Runtime.InteropServices.In]Dynamics.AX.Application.RALRANORRecruitingTableSecurity            _tbl
         )
             {
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override string dispWorkerId(
+            public string dispWorkerId(
         [System.Runtime.InteropServices.In]Dynamics.AX.Application.RALRANORRecruitingTableSecurity            _tbl
         )
             {
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n13a0b9fa3a977125467e71cc(_tbl);
             }
 
-            public override string __n13a0b9fa3a977125467e71cc(
+            public string __n13a0b9fa3a977125467e71cc(
         [System.Runtime.InteropServices.In]Dynamics.AX.Application.RALRANORRecruitingTableSecurity            _tbl
         )
             {
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override string dispWorkerName(
+            public string dispWorkerName(
         [System.Runtime.InteropServices.In]Dynamics.AX.Application.RALRANORRecruitingTableSecurity            _tbl
         )
             {
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n2a27392ee6c70138652a13b1(_tbl);
             }
 
-            public override string __n2a27392ee6c70138652a13b1(
+            public string __n2a27392ee6c70138652a13b1(
         [System.Runtime.InteropServices.In]Dynamics.AX.Application.RALRANORRecruitingTableSecurity            _tbl
         )
             {

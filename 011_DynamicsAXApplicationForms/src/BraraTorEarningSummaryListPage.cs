@@ -85,7 +85,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 	}
 
 	[DebuggerHidden]
-	public override void displayDimensionValueColumns()
+	public void displayDimensionValueColumns()
 	{
 		if (BraraTorEarningSummaryListPageCoCHelper.displayDimensionValueColumnsList.Count > 0)
 		{
@@ -250,7 +250,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 	}
 
 	[DebuggerHidden]
-	public override MPPaycycleEarningsParams getEarningsParameters()
+	public MPPaycycleEarningsParams getEarningsParameters()
 	{
 		if (BraraTorEarningSummaryListPageCoCHelper.getEarningsParametersList.Count > 0)
 		{
@@ -516,7 +516,7 @@ public partial class BraraTorEarningSummaryListPage : FormRun
 	}
 
 	[DebuggerHidden]
-	public override void populateTempTable()
+	public void populateTempTable()
 	{
 		if (BraraTorEarningSummaryListPageCoCHelper.populateTempTableList.Count > 0)
 		{

@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application.Forms
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
-        public override void refresh(bool _execDSQuery, [DefaultParameterValue(true)]bool useDefaultExecDSQuery)
+        public void refresh(bool _execDSQuery, [DefaultParameterValue(true)]bool useDefaultExecDSQuery)
         {
             if (useDefaultExecDSQuery)
             {
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void displayDimensionControls()
+        public void displayDimensionControls()
         {
             if (BraraTorTotalEarningListWithDifferenceCoCHelper.displayDimensionControlsList.Count <= 0)
             {
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void displayDimensionNameControls()
+        public void displayDimensionNameControls()
         {
             if (BraraTorTotalEarningListWithDifferenceCoCHelper.displayDimensionNameControlsList.Count <= 0)
             {
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void initializeControls()
+        public void initializeControls()
         {
             if (BraraTorTotalEarningListWithDifferenceCoCHelper.initializeControlsList.Count <= 0)
             {
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override MPPaycycleTotalEarningsParam getEarningsParameters()
+        public MPPaycycleTotalEarningsParam getEarningsParameters()
         {
             if (BraraTorTotalEarningListWithDifferenceCoCHelper.getEarningsParametersList.Count <= 0)
             {

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void displayDimensionValueColumns()
+        public void displayDimensionValueColumns()
         {
             if(BraraTorTotalEarningSummaryTmpCoCHelper.displayDimensionValueColumnsList.Count > 0)
             {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override MPPaycycleTotalEarningsParam getEarningsParameters()
+        public MPPaycycleTotalEarningsParam getEarningsParameters()
         {
             if(BraraTorTotalEarningSummaryTmpCoCHelper.getEarningsParametersList.Count > 0)
             {
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void populateTempTable()
+        public void populateTempTable()
         {
             if(BraraTorTotalEarningSummaryTmpCoCHelper.populateTempTableList.Count > 0)
             {
@@ -939,7 +939,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 __Pre__init();
             }
-            public override void __Pre__init()
+            public void __Pre__init()
             {
                bool __ETWCallEnded = false;
                 try
@@ -1047,7 +1047,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 __Pre__displayOption(_record,_options);
             }
-            public override  void __Pre__displayOption([In]Common _record, [In]FormRowDisplayOption _options)
+            public void __Pre__displayOption([In]Common _record, [In]FormRowDisplayOption _options)
             {
                 bool __ETWCallEnded = false;
                 try

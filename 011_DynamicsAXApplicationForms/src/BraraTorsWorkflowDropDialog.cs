@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getRecord()
+        public Microsoft.Dynamics.Ax.Xpp.Common getRecord()
         {
             if (BraraTorsWorkflowDropDialog.BraraTorsWorkflowDropDialogCoCHelper.getRecordList.Count > 0)
             {
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common loadWorkflowConfiguration()
+        public Microsoft.Dynamics.Ax.Xpp.Common loadWorkflowConfiguration()
         {
             if (BraraTorsWorkflowDropDialog.BraraTorsWorkflowDropDialogCoCHelper.loadWorkflowConfigurationList.Count > 0)
             {
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormRun getCallingForm()
+        public FormRun getCallingForm()
         {
             if (BraraTorsWorkflowDropDialog.BraraTorsWorkflowDropDialogCoCHelper.getCallingFormList.Count > 0)
             {
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowWorkItem()
+        public Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowWorkItem()
         {
             if (BraraTorsWorkflowDropDialog.BraraTorsWorkflowDropDialogCoCHelper.getActiveWorkflowWorkItemList.Count > 0)
             {
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowTrackingStatus()
+        public Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowTrackingStatus()
         {
             if (BraraTorsWorkflowDropDialog.BraraTorsWorkflowDropDialogCoCHelper.getActiveWorkflowTrackingStatusList.Count > 0)
             {

@@ -1385,7 +1385,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override string getShift(int _wk, WeekDays _wkDays)
+		public string getShift(int _wk, WeekDays _wkDays)
 		{
 			if (RALRANORShiftCopyFrmV2CoCHelper.getShiftList.Count <= 0)
 			{
@@ -1534,7 +1534,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override int findWeek(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
+		public int findWeek(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
 		{
 			if (RALRANORShiftCopyFrmV2CoCHelper.findWeekList.Count <= 0)
 			{
@@ -1605,7 +1605,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void validateOff()
+		public void validateOff()
 		{
 			if (RALRANORShiftCopyFrmV2CoCHelper.validateOffList.Count <= 0)
 			{

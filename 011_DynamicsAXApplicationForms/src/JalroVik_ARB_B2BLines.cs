@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden ]
-        public override void changeDesign()
+        public void changeDesign()
         {
             if (Dynamics.AX.Application.Forms.JalroVik_ARB_B2BLines.JalroVik_ARB_B2BLinesCoCHelper.changeDesignList.Count > 0)
             {

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void  changeDesign()
+        public void  changeDesign()
         {
             if (JalroVik_ARB_B2BTableCoCHelper.changeDesignList.Count > 0)
             {

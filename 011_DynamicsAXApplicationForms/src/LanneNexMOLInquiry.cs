@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [SysClientCacheDataMethodAttribute, DebuggerHidden]
-        public override object[] getMOLImageTrue()
+        public object[] getMOLImageTrue()
         {
             if (LanneNexMOLInquiryCoCHelper.getMOLImageTrueList.Count > 0)
             {
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, SysClientCacheDataMethodAttribute, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public override object[] getMOLImageFalse([In] bool _status, [In, DefaultParameterValue(true)] bool p2)
+        public object[] getMOLImageFalse([In] bool _status, [In, DefaultParameterValue(true)] bool p2)
         {
             if (p2)
             {

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void numberSeqPreInit()
+        public void numberSeqPreInit()
         {
             if (LanneNexsParametersCoCHelper.numberSeqPreInitList.Count <= 0)
             {

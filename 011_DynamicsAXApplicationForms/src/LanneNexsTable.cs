@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void openPdfInDefaultViewer(string _base64String)
+        public void openPdfInDefaultViewer(string _base64String)
         {
             if (LanneNexsTableCoCHelper.openPdfInDefaultViewerList.Count > 0) // CoC subscriptions mechanism
             {
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (LanneNexsTableCoCHelper.updateDesignList.Count > 0) // CoC subscriptions mechanism
             {

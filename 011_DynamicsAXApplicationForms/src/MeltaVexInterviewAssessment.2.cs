@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected override FormTabPageControl defaultTabPageControl([In] FormTabControl _tabControl, [In] string _tabPageControlName, [In] string _caption)
+        protected FormTabPageControl defaultTabPageControl([In] FormTabControl _tabControl, [In] string _tabPageControlName, [In] string _caption)
         {
             // When chain-of-command extensions are registered, the call goes through them.
             // Otherwise it goes straight to the implementation.
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected override FormTabPageControl addGoalTemplateTabPageControlToTab([In] FormTabControl _tabControl, [In] int _sequenceNumber, [In] HcmGoalTemplate _topic, [In] long _topicRef)
+        protected FormTabPageControl addGoalTemplateTabPageControlToTab([In] FormTabControl _tabControl, [In] int _sequenceNumber, [In] HcmGoalTemplate _topic, [In] long _topicRef)
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.addGoalTemplateTabPageControlToTabList.Count > 0)
             {
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected override FormTabPageControl addTopicTabPageControlToTab([In] FormTabControl _tabControl, [In] int _sequenceNumber, [In] HcmTopic _topic, [In] long _topicRef)
+        protected FormTabPageControl addTopicTabPageControlToTab([In] FormTabControl _tabControl, [In] int _sequenceNumber, [In] HcmTopic _topic, [In] long _topicRef)
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.addTopicTabPageControlToTabList.Count > 0)
             {

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
             return _tabPage;
         }
 
-        protected override FormButtonGroupControl defaultButtonGroupControl(FormActionPaneControl _actionPane, string _buttonGroupControlName)
+        protected FormButtonGroupControl defaultButtonGroupControl(FormActionPaneControl _actionPane, string _buttonGroupControlName)
         {
             // Extensions registered for this method replace the direct call; with none registered,
             // the inner version runs.
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
             return _formButtonGroupControl;
         }
 
-        protected override FormActionPaneControl defaultActionPainControl(FormTabPageControl _tabPage, string _actionPainControlName)
+        protected FormActionPaneControl defaultActionPainControl(FormTabPageControl _tabPage, string _actionPainControlName)
         {
             if (MeltaVexInterviewAssessmentCoCHelper.defaultActionPainControlList.Count > 0)
             {
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
             return _actionPane;
         }
 
-        protected override void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _topicRecId)
+        protected void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _topicRecId)
         {
             if (MeltaVexInterviewAssessmentCoCHelper.addTopicCommentsActionPaneToTabPageList.Count > 0)
             {
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
             this.defaultRemoveCommentFunctionButton(_topicActionButtonGroup, PredefinedFunctions.strfmt(HcmTopicControlNames.TopicRemoveCommentsButton, new object[] { PredefinedFunctions.int2str(_sequenceNumber) }), PredefinedFunctions.strfmt("%1", new object[] { _topicRecId }));
         }
 
-        protected override FormCommandButtonControl defaultAddCommentCommandButton(FormButtonGroupControl _topicActionButtonGroup, string _commandButtonControlName, string _parameters)
+        protected FormCommandButtonControl defaultAddCommentCommandButton(FormButtonGroupControl _topicActionButtonGroup, string _commandButtonControlName, string _parameters)
         {
             if (MeltaVexInterviewAssessmentCoCHelper.defaultAddCommentCommandButtonList.Count > 0)
             {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
             return _commandButtonControl;
         }
 
-        public override void addNewTopicCommentControlForComment(HcmTopicComment _comment)
+        public void addNewTopicCommentControlForComment(HcmTopicComment _comment)
         {
             if (MeltaVexInterviewAssessmentCoCHelper.addNewTopicCommentControlForCommentList.Count > 0)
             {
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, HcmTopicComment _comment)
+        public void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, HcmTopicComment _comment)
         {
             if (MeltaVexInterviewAssessmentCoCHelper.addTopicCommentToTabPageList.Count > 0)
             {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         /// interview currently on the form, through the MPInterviewAssessment field. The result is
         /// null when no such record exists.
         /// </summary>
-        protected override FormControl findPreviousCommentControlToTopicCommentMELRATOR([System.Runtime.InteropServices.In] HcmTopicComment _comment)
+        protected FormControl findPreviousCommentControlToTopicCommentMELRATOR([System.Runtime.InteropServices.In] HcmTopicComment _comment)
         {
             HcmTopicComment topicComment = default;
             FormControl result = default;
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void deleteSelectedTopicComments([System.Runtime.InteropServices.In] object[] _commentsToDelete)
+        public void deleteSelectedTopicComments([System.Runtime.InteropServices.In] object[] _commentsToDelete)
         {
             // Each public override follows the same pattern. When the CoC helper has registered
             // wrappers, the call goes through the helper. Otherwise it goes straight to the
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        protected override FormFunctionButtonControl defaultRemoveCommentFunctionButton([System.Runtime.InteropServices.In] FormButtonGroupControl _topicActionButtonGroup, [System.Runtime.InteropServices.In] string _functionButtonControlName, [System.Runtime.InteropServices.In] string _parameters)
+        protected FormFunctionButtonControl defaultRemoveCommentFunctionButton([System.Runtime.InteropServices.In] FormButtonGroupControl _topicActionButtonGroup, [System.Runtime.InteropServices.In] string _functionButtonControlName, [System.Runtime.InteropServices.In] string _parameters)
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.defaultRemoveCommentFunctionButtonList.Count > 0)
             {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        protected override FormStaticTextControl defaultStaticTextControl([System.Runtime.InteropServices.In] FormTabPageControl _tabPage, [System.Runtime.InteropServices.In] string _staticTextControlName, [System.Runtime.InteropServices.In] string _text)
+        protected FormStaticTextControl defaultStaticTextControl([System.Runtime.InteropServices.In] FormTabPageControl _tabPage, [System.Runtime.InteropServices.In] string _staticTextControlName, [System.Runtime.InteropServices.In] string _text)
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.defaultStaticTextControlList.Count > 0)
             {
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        protected override FormStaticTextControl addStaticTextControlToTabPage([System.Runtime.InteropServices.In] FormTabPageControl _tabPage, [System.Runtime.InteropServices.In] int _sequenceNumber, [System.Runtime.InteropServices.In] string _text)
+        protected FormStaticTextControl addStaticTextControlToTabPage([System.Runtime.InteropServices.In] FormTabPageControl _tabPage, [System.Runtime.InteropServices.In] int _sequenceNumber, [System.Runtime.InteropServices.In] string _text)
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.addStaticTextControlToTabPageList.Count > 0)
             {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override HrmInterviewStatus getCurrentWorkerExecutionStatus()
+        public HrmInterviewStatus getCurrentWorkerExecutionStatus()
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.getCurrentWorkerExecutionStatusList.Count > 0)
             {

@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string displayNationality(HRMApplication _application)
+            public string displayNationality(HRMApplication _application)
             {
                 HcmApplicant hcmApplicant = new HcmApplicant();
                 try
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string displayDegree(HRMApplication _application)
+            public string displayDegree(HRMApplication _application)
             {
                 HcmApplicant hcmApplicant = new HcmApplicant();
                 try
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string displayMediaSource(HRMApplication _application)
+            public string displayMediaSource(HRMApplication _application)
             {
                 // An unknown or empty media id returns the description of an empty buffer.
                 return HRMMedia.find(_application.hrmMediaId).description;
@@ -121,19 +121,19 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public override string displayTopicDescription(HcmTopicRating _topicRating)
+            public string displayTopicDescription(HcmTopicRating _topicRating)
             {
                 return HcmTopicRef.findTopicDescription(_topicRating.TopicRefRecId);
             }
 
-            public override decimal displayTotalScore(HcmTopicRating _topicRating)
+            public decimal displayTotalScore(HcmTopicRating _topicRating)
             {
                 // Totals are taken over all ratings attached to the current header record, not
                 // just the row passed in.
                 return HcmTopicRating.calculateTotalRatingScore(form.efp.RecId, form.efp.TableId);
             }
 
-            public override decimal displayAverageScore(HcmTopicRating _topicRating)
+            public decimal displayAverageScore(HcmTopicRating _topicRating)
             {
                 return HcmTopicRating.calculateAverageRatingScore(form.efp.RecId, form.efp.TableId);
             }

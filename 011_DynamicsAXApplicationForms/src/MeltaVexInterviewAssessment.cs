@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshRatingTabControl([System.Runtime.InteropServices.In] long _topicRefId)
+        public void refreshRatingTabControl([System.Runtime.InteropServices.In] long _topicRefId)
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.refreshRatingTabControlList.Count > 0)
             {
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void reviseTitle()
+        public void reviseTitle()
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.reviseTitleList.Count > 0)
             {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentCoCHelper.refreshDataList.Count > 0)
             {

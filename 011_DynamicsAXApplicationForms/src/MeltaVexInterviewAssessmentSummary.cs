@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if ((MeltaVexInterviewAssessmentSummaryCoCHelper.refreshDataList.Count <= 0))
             {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override RALRANORTopicRatingTmp initControls([In] RALRANORTopicRatingTmp _ratingTmp)
+        public RALRANORTopicRatingTmp initControls([In] RALRANORTopicRatingTmp _ratingTmp)
         {
             if ((MeltaVexInterviewAssessmentSummaryCoCHelper.initControlsList.Count <= 0))
             {
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void deletePrevInitControls()
+        public void deletePrevInitControls()
         {
             if ((MeltaVexInterviewAssessmentSummaryCoCHelper.deletePrevInitControlsList.Count <= 0))
             {
@@ -2163,7 +2163,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] displayImage([In] RALRANORTopicRatingTmp _rating)
+            public object[] displayImage([In] RALRANORTopicRatingTmp _rating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "RALRANORTopicRatingTmp", "MeltaVexInterviewAssessmentSummary"))
                 {
@@ -2173,7 +2173,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n4f903b6da5d522234d9382a5(_rating);
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5([In] RALRANORTopicRatingTmp _rating)
+            public object[] __n4f903b6da5d522234d9382a5([In] RALRANORTopicRatingTmp _rating)
             {
                 bool flag = false;
                 try

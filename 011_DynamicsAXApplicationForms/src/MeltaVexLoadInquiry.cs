@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override int getWeightPercentage([System.Runtime.InteropServices.In] RALRANORRecruitingProjectView _view)
+            public int getWeightPercentage([System.Runtime.InteropServices.In] RALRANORRecruitingProjectView _view)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"getWeightPercentage", @"RALRANORRecruitingProjectView", @"MeltaVexLoadInquiry"))
                 {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nd377022ca4477d72802a449e(_view);
             }
 
-            public override int __nd377022ca4477d72802a449e([System.Runtime.InteropServices.In] RALRANORRecruitingProjectView _view)
+            public int __nd377022ca4477d72802a449e([System.Runtime.InteropServices.In] RALRANORRecruitingProjectView _view)
             {
                 bool inPublisherScope = false;
                 try

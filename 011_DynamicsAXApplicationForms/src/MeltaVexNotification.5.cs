@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
             /// comes first so that RecId and the template and design refreshes all read the newly
             /// active line, not the previous one.
             /// </summary>
-            public override int _active()
+            public int _active()
             {
                 bool inPublisherScope = false;
                 try
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
                 _init();
             }
 
-            public override void _init()
+            public void _init()
             {
                 bool inPublisherScope = false;
                 try
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
             /// each row.
             /// </summary>
             [SysClientCacheDataMethodAttribute(true)]
-            public override MeltaVexStep editRecruitmentStepCommon(bool _set, MeltaVexNotificationLines _line, MeltaVexStep _val)
+            public MeltaVexStep editRecruitmentStepCommon(bool _set, MeltaVexNotificationLines _line, MeltaVexStep _val)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editRecruitmentStepCommon", "MeltaVexNotificationLinesCommon", "MeltaVexNotification"))
                 {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
                 return _editRecruitmentStepCommon(_set, _line, _val);
             }
 
-            public override MeltaVexStep _editRecruitmentStepCommon(bool _set, MeltaVexNotificationLines _line, MeltaVexStep _val)
+            public MeltaVexStep _editRecruitmentStepCommon(bool _set, MeltaVexNotificationLines _line, MeltaVexStep _val)
             {
                 bool inPublisherScope = false;
                 try
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
                 return _active();
             }
 
-            public override int _active()
+            public int _active()
             {
                 bool inPublisherScope = false;
                 try
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
                 _init();
             }
 
-            public override void _init()
+            public void _init()
             {
                 bool inPublisherScope = false;
                 try
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
                 return _active();
             }
 
-            public override int _active()
+            public int _active()
             {
                 bool inPublisherScope = false;
                 try
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application.Forms
                 _init();
             }
 
-            public override void _init()
+            public void _init()
             {
                 bool inPublisherScope = false;
                 try
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
                 return _active();
             }
 
-            public override int _active()
+            public int _active()
             {
                 bool inPublisherScope = false;
                 try
@@ -496,7 +496,7 @@ namespace Dynamics.AX.Application.Forms
                 _init();
             }
 
-            public override void _init()
+            public void _init()
             {
                 bool inPublisherScope = false;
                 try

@@ -689,7 +689,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 			}
 			[System.Diagnostics.DebuggerHidden()]
-			public override string dispWorkerPersonnelNumber([In] MeltaVexNotificationExcludedWorkers _excluded)
+			public string dispWorkerPersonnelNumber([In] MeltaVexNotificationExcludedWorkers _excluded)
 			{
 				if(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispWorkerPersonnelNumber","MeltaVexNotificationExcludedWorkers","MeltaVexNotification"))
 				{
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application.Forms
 					return this.__n392d4134ac3d64ce0c0bb749(_excluded);
 				}
 			}
-			public override string __n392d4134ac3d64ce0c0bb749([In] MeltaVexNotificationExcludedWorkers _excluded)
+			public string __n392d4134ac3d64ce0c0bb749([In] MeltaVexNotificationExcludedWorkers _excluded)
 			{
 				// Both buffers are disposed in the finally block, so they are declared before the
 				// try and start as null; the null-conditional dispose covers a failure before they
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application.Forms
 				return personnelNumber;
 			}
 			[System.Diagnostics.DebuggerHidden()]
-			public override string dispWorkerName([In] MeltaVexNotificationExcludedWorkers _excluded)
+			public string dispWorkerName([In] MeltaVexNotificationExcludedWorkers _excluded)
 			{
 				if(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispWorkerName","MeltaVexNotificationExcludedWorkers","MeltaVexNotification"))
 				{

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
             /// primary position is the excluded row's position. FirstOnly means only one name is
             /// returned even when several workers hold that position as primary.
             /// </summary>
-            public override string __n2a27392ee6c70138652a13b1([In] MeltaVexNotificationExcludedWorkers _excluded)
+            public string __n2a27392ee6c70138652a13b1([In] MeltaVexNotificationExcludedWorkers _excluded)
             {
                 HcmWorkerPrimaryPositionAssignmentView hcmWorkerPrimaryPositionAssignmentView = null;
                 bool inPublisherScope = false;

@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if(MeltaVexNotificationCoCHelper.updateDesignList.Count <= 0)
             {
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override string parmHTMLContent([In] string _htmlContent, [In][DefaultParameterValue(true)] bool _set)
+        public string parmHTMLContent([In] string _htmlContent, [In][DefaultParameterValue(true)] bool _set)
         {
             if(_set)
             {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshLinesData()
+        public void refreshLinesData()
         {
             if(MeltaVexNotificationCoCHelper.refreshLinesDataList.Count <= 0)
             {

@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override object[] getThumbnail([System.Runtime.InteropServices.In()] DocuRef _docuRef)
+            public object[] getThumbnail([System.Runtime.InteropServices.In()] DocuRef _docuRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef", "MeltaVexNotificationLinesAttachmentsDialog"))
                 {
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n44f6045ca3632c7940b216ab(_docuRef);
             }
 
-            public override object[] __n44f6045ca3632c7940b216ab([System.Runtime.InteropServices.In()] DocuRef _docuRef)
+            public object[] __n44f6045ca3632c7940b216ab([System.Runtime.InteropServices.In()] DocuRef _docuRef)
             {
                 bool m_fPublisherScopeEntered = false;
                 object[] result;
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override string approvalStatus([System.Runtime.InteropServices.In()] DocuRef _docRef)
+            public string approvalStatus([System.Runtime.InteropServices.In()] DocuRef _docRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("approvalStatus", "DocuRef", "MeltaVexNotificationLinesAttachmentsDialog"))
                 {
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n8635c826f60f2baa3c95c555(_docRef);
             }
 
-            public override string __n8635c826f60f2baa3c95c555([System.Runtime.InteropServices.In()] DocuRef _docRef)
+            public string __n8635c826f60f2baa3c95c555([System.Runtime.InteropServices.In()] DocuRef _docRef)
             {
                 bool m_fPublisherScopeEntered = false;
                 string result;
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("uploadDocumentToLine", "UploadDocument", "MeltaVexNotificationLinesAttachmentsDialog"))
                 {
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc24167d47b95233c1f5e2060();
             }
 
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 bool m_fPublisherScopeEntered = false;
                 string result;
@@ -804,7 +804,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override void displayDocumentInBrowser([System.Runtime.InteropServices.In()] DocuValue _docuValue)
+            public void displayDocumentInBrowser([System.Runtime.InteropServices.In()] DocuValue _docuValue)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceipt", "MeltaVexNotificationLinesAttachmentsDialog"))
                 {
@@ -815,7 +815,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nf84d1ca4238c32635229660d(_docuValue);
             }
 
-            public override void __nf84d1ca4238c32635229660d([System.Runtime.InteropServices.In()] DocuValue _docuValue)
+            public void __nf84d1ca4238c32635229660d([System.Runtime.InteropServices.In()] DocuValue _docuValue)
             {
                 bool m_fPublisherScopeEntered = false;
 
@@ -961,7 +961,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public override bool detachDocsFromLine([System.Runtime.InteropServices.In()] long docuRefRecId, [System.Runtime.InteropServices.In()] bool skipExpenseLineUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSkipExpenseLineUpdate)
+            public bool detachDocsFromLine([System.Runtime.InteropServices.In()] long docuRefRecId, [System.Runtime.InteropServices.In()] bool skipExpenseLineUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSkipExpenseLineUpdate)
             {
                 if (useDefaultSkipExpenseLineUpdate)
                 {
@@ -975,7 +975,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbd7fb17ecbd45c787f22dd59(docuRefRecId, skipExpenseLineUpdate, useDefaultSkipExpenseLineUpdate);
             }
 
-            public override bool __nbd7fb17ecbd45c787f22dd59([System.Runtime.InteropServices.In()] long docuRefRecId, [System.Runtime.InteropServices.In()] bool skipExpenseLineUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSkipExpenseLineUpdate)
+            public bool __nbd7fb17ecbd45c787f22dd59([System.Runtime.InteropServices.In()] long docuRefRecId, [System.Runtime.InteropServices.In()] bool skipExpenseLineUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSkipExpenseLineUpdate)
             {
                 bool m_fPublisherScopeEntered = false;
                 bool result;

@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms {
             }
             
             [System.Diagnostics.DebuggerHidden]
-            public override int getDimensionViewId([System.Runtime.InteropServices.In()] OMOperatingUnitType _omOperatingUnitType) {
+            public int getDimensionViewId([System.Runtime.InteropServices.In()] OMOperatingUnitType _omOperatingUnitType) {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getDimensionViewId", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry")) {
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "getDimensionViewId", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry");
                     object[] tempChainMethodArguments = new object[] {
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application.Forms {
                 return this.__n165842587cde43895050c09f(_omOperatingUnitType);
             }
 
-            public override int __n165842587cde43895050c09f([System.Runtime.InteropServices.In()] OMOperatingUnitType _omOperatingUnitType) {
+            public int __n165842587cde43895050c09f([System.Runtime.InteropServices.In()] OMOperatingUnitType _omOperatingUnitType) {
                 bool tempSessionExceptionScopeVariable = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MeltaVexRequestsInquiry.xpp", @"Dynamics.AX.Application.Forms.MeltaVexRequestsInquiry+RALRANORRecruitingRequestsView::getDimensionViewId", 27);
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application.Forms {
             }
             
             [System.Diagnostics.DebuggerHidden]
-            public override string getDepartmentFD([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
+            public string getDepartmentFD([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getDepartmentFD", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry")) {
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "getDepartmentFD", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry");
                     object[] tempChainMethodArguments = new object[] {
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application.Forms {
                 return this.__n926f6ee9a3e330e3231b6db6(_requestView);
             }
 
-            public override string __n926f6ee9a3e330e3231b6db6([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
+            public string __n926f6ee9a3e330e3231b6db6([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
                 DimensionAttribute dimAttribute = null;
                 DimensionAttributeValueSetItemView dimAttributeValSetItemView = null;
                 HcmEmployment hcmEmployment = null;
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application.Forms {
             }
             
             [System.Diagnostics.DebuggerHidden]
-            public override string getBusinessUnitFD([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
+            public string getBusinessUnitFD([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getBusinessUnitFD", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry")) {
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "getBusinessUnitFD", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry");
                     object[] tempChainMethodArguments = new object[] {
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application.Forms {
                 return this.__n3e07c1c6a2e5ad92a73ae274(_requestView);
             }
 
-            public override string __n3e07c1c6a2e5ad92a73ae274([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
+            public string __n3e07c1c6a2e5ad92a73ae274([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
                 DimensionAttribute dimAttribute = null;
                 DimensionAttributeValueSetItemView dimAttributeValSetItemView = null;
                 HcmEmployment hcmEmployment = null;
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application.Forms {
             }
             
             [System.Diagnostics.DebuggerHidden]
-            public override string getProjectFD([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
+            public string getProjectFD([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getProjectFD", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry")) {
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "getProjectFD", "RALRANORRecruitingRequestsView", "MeltaVexRequestsInquiry");
                     object[] tempChainMethodArguments = new object[] {
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application.Forms {
                 return this.__n88cf317da5af3530778d9cf2(_requestView);
             }
 
-            public override string __n88cf317da5af3530778d9cf2([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
+            public string __n88cf317da5af3530778d9cf2([System.Runtime.InteropServices.In()] RALRANORRecruitingRequestsView _requestView) {
                 DimensionAttribute dimAttribute = null;
                 DimensionAttributeValueSetItemView dimAttributeValSetItemView = null;
                 HcmEmployment hcmEmployment = null;

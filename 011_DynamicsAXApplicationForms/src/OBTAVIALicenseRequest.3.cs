@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
         public delegate string GetModulesDelegate(OBTAVIALicenseRequest p0);
 
         [DebuggerHidden]
-        public override string getModules()
+        public string getModules()
         {
             // Without wrappers the body is called directly and no call stack is made.
             if (OBTAVIALicenseRequestCoCHelper.getModulesList.Count > 0)

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
 		public delegate void InitDelegate(RALRANORAnnualBonusTarget instance);
 		
 		[DebuggerHidden()]
-		public override void updateDesign()
+		public void updateDesign()
 		{
 			if (RALRANORAnnualBonusTargetCoCHelper.updateDesignList.Count > 0)
 			{

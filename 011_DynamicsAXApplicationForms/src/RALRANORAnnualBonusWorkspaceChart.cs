@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getCategory(long _workerRecId)
+        public string getCategory(long _workerRecId)
         {
             if (RALRANORAnnualBonusWorkspaceChartCoCHelper.getCategoryList.Count <= 0)
             {
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getEmployeeDimension(long _dimensionAttribute, long _defDimension)
+        public string getEmployeeDimension(long _dimensionAttribute, long _defDimension)
         {
             if (RALRANORAnnualBonusWorkspaceChartCoCHelper.getEmployeeDimensionList.Count <= 0)
             {
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override RALRANORAnnualBonusCycleWorkspaceChartDataTmp populateData()
+        public RALRANORAnnualBonusCycleWorkspaceChartDataTmp populateData()
         {
             if (RALRANORAnnualBonusWorkspaceChartCoCHelper.populateDataList.Count <= 0)
             {
@@ -809,7 +809,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override RALRANORAnnualBonusCycleWSPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORAnnualBonusCycleWSPrevYearChartDataTmp populatePrevYearData()
         {
             if (RALRANORAnnualBonusWorkspaceChartCoCHelper.populatePrevYearDataList.Count <= 0)
             {

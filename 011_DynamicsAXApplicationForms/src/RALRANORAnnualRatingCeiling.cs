@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
 		public String htmlContent = "";
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.RALRANORAnnualRatingCeiling _RALRANORAnnualRatingCeiling;
+		private Dynamics.AX.Application.MPAnnualRatingCeiling _RALRANORAnnualRatingCeiling;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _RALRANORAnnualRatingCeiling_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _RALRANORAnnualRatingCeilingSlabs_qr;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private RALRANORAnnualRatingCeilingLine _RALRANORAnnualRatingCeilingLine;
+		private MPAnnualRatingCeilingLine _RALRANORAnnualRatingCeilingLine;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Query _RALRANORAnnualRatingCeilingLine_q;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[DebuggerHidden()]
-		public override void updateDesign()
+		public void updateDesign()
 		{
 			if (RALRANORAnnualRatingCeilingCoCHelper.updateDesignList.Count > 0)
 			{
@@ -141,8 +141,8 @@ namespace Dynamics.AX.Application.Forms
 					preEventHandlerRALRANORAnnualRatingCeilingupdateDesign(xPrePostEventArgsRALRANORAnnualRatingCeilingupdateDesign);
 				}
 
-				RALRANORAnnualRatingCeilingLine_ds.@object(RALRANORAnnualRatingCeilingLine.__k_WorkerAssignmentValue_ID).enabled(RALRANORAnnualRatingCeilingLine.WorkerAssignment != ExtensibleEnumValues.RALRANORWorkerAssignment_Values.All && RALRANORAnnualRatingCeilingLine.WorkerAssignment != ExtensibleEnumValues.RALRANORWorkerAssignment_Values.DirectReportee);
-				RALRANORAnnualRatingCeilingLine_ds.@object(RALRANORAnnualRatingCeilingLine.__k_SelectedDataArea_ID).enabled(RALRANORAnnualRatingCeilingLine.AllSelectedLegalEntity == ExtensibleEnumValues.RALRANORAllSelectedLegalEntity_Values.Select);
+				RALRANORAnnualRatingCeilingLine_ds.@object(MPAnnualRatingCeilingLine.__k_WorkerAssignmentValue_ID).enabled(MPAnnualRatingCeilingLine.WorkerAssignment != ExtensibleEnumValues.RALRANORWorkerAssignment_Values.All && MPAnnualRatingCeilingLine.WorkerAssignment != ExtensibleEnumValues.RALRANORWorkerAssignment_Values.DirectReportee);
+				RALRANORAnnualRatingCeilingLine_ds.@object(MPAnnualRatingCeilingLine.__k_SelectedDataArea_ID).enabled(MPAnnualRatingCeilingLine.AllSelectedLegalEntity == ExtensibleEnumValues.RALRANORAllSelectedLegalEntity_Values.Select);
 
 				if (postEventHandlerRALRANORAnnualRatingCeilingupdateDesign != null)
 				{
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerHidden()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
-		public override string parmHTMLContent([In]string _htmlContent, [In][DefaultParameterValue(true)]bool forceRet)
+		public string parmHTMLContent([In]string _htmlContent, [In][DefaultParameterValue(true)]bool forceRet)
 		{
 			if (forceRet)
 			{
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
 			return ret;
 		}
 		[DebuggerHidden()]
-		public override void refreshLinesData()
+		public void refreshLinesData()
 		{
 			if (RALRANORAnnualRatingCeilingCoCHelper.refreshLinesDataList.Count > 0)
 			{
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
 			FormDataSource tempDs;
 			HRCCompTmpGrid tempGrid;
 			MPAnnualRatingCeilingSlabs slab = null;
-			RALRANORAnnualRatingCeilingLine line2 = null;
+			MPAnnualRatingCeilingLine line2 = null;
 			MPGrades mpg = null;
 
 			try
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
 				tempDs = HRCTmpGridRates_ds;
 				tempGrid = HRCTmpGridRates;
 				slab = new MPAnnualRatingCeilingSlabs();
-				line2 = new RALRANORAnnualRatingCeilingLine();
+				line2 = new MPAnnualRatingCeilingLine();
 				HRCCompTmpGrid gridRow = new HRCCompTmpGrid();
 				int i = 0, lineNum = 0;
 				Boolean firstRecord = true;
@@ -338,16 +338,16 @@ namespace Dynamics.AX.Application.Forms
 					slab);
 				((Common)line2).Join(1, slab, line2.__tablehandle());
 				binNode lineCondition = PredefinedFunctions.newBinNode(
-					PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_RefRecId_ID),
+					PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_RefRecId_ID),
 					new valueNode(((Common)RALRANORAnnualRatingCeilingBuffer).RecId), OperatorEqual);
 				lineCondition = PredefinedFunctions.newBinNode(lineCondition,
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
+						PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
 						PredefinedFunctions.newFieldExpr(slab, PredefinedFunctions.Fieldname2id(slab.__tablehandle(), "RecId")), OperatorEqual),
 					OperatorAnd);
 				lineCondition = PredefinedFunctions.newBinNode(lineCondition,
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_WorkerAssignment_ID),
+						PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_WorkerAssignment_ID),
 						new valueNode((int)ExtensibleEnumValues.RALRANORWorkerAssignment_Values.DirectReportee), OperatorEqual),
 					OperatorAnd);
 				PredefinedFunctions.Where(lineCondition, line2);
@@ -390,21 +390,21 @@ namespace Dynamics.AX.Application.Forms
 						slab);
 					((Common)line2).Join(1, slab, line2.__tablehandle());
 					binNode gradeCondition = PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_RefRecId_ID),
+						PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_RefRecId_ID),
 						new valueNode(((Common)RALRANORAnnualRatingCeilingBuffer).RecId), OperatorEqual);
 					gradeCondition = PredefinedFunctions.newBinNode(gradeCondition,
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
+							PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
 							PredefinedFunctions.newFieldExpr(slab, PredefinedFunctions.Fieldname2id(slab.__tablehandle(), "RecId")), OperatorEqual),
 						OperatorAnd);
 					gradeCondition = PredefinedFunctions.newBinNode(gradeCondition,
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_WorkerAssignment_ID),
+							PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_WorkerAssignment_ID),
 							new valueNode((int)ExtensibleEnumValues.RALRANORWorkerAssignment_Values.Grade), OperatorEqual),
 						OperatorAnd);
 					gradeCondition = PredefinedFunctions.newBinNode(gradeCondition,
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_WorkerAssignmentValue_ID),
+							PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_WorkerAssignmentValue_ID),
 							new valueNode(mpg.GradeId), OperatorEqual),
 						OperatorAnd);
 					PredefinedFunctions.Where(gradeCondition, line2);
@@ -461,8 +461,8 @@ namespace Dynamics.AX.Application.Forms
 				XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAnnualRatingCeiling.xpp", "Dynamics.AX.Application.Forms.RALRANORAnnualRatingCeiling::saveTmpGridRates", 215);
 				tempGrid = HRCTmpGridRates;
 				slab = new MPAnnualRatingCeilingSlabs();
-				RALRANORAnnualRatingCeilingLine line2 = new RALRANORAnnualRatingCeilingLine();
-				RALRANORAnnualRatingCeilingLine line = new RALRANORAnnualRatingCeilingLine();
+				MPAnnualRatingCeilingLine line2 = new MPAnnualRatingCeilingLine();
+				MPAnnualRatingCeilingLine line = new MPAnnualRatingCeilingLine();
 				int i = 0;
 				MPGrades mpg = new MPGrades();
 				RALRANORWorkerAssignment type = ExtensibleEnumValues.RALRANORWorkerAssignment_Values.DirectReportee;
@@ -489,21 +489,21 @@ namespace Dynamics.AX.Application.Forms
 						slab);
 					((Common)line2).Join(1, slab, line2.__tablehandle());
 					binNode lineCondition = PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_RefRecId_ID),
+						PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_RefRecId_ID),
 						new valueNode(((Common)RALRANORAnnualRatingCeilingBuffer).RecId), OperatorEqual);
 					lineCondition = PredefinedFunctions.newBinNode(lineCondition,
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_WorkerAssignment_ID),
+							PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_WorkerAssignment_ID),
 							new valueNode((int)type), OperatorEqual),
 						OperatorAnd);
 					lineCondition = PredefinedFunctions.newBinNode(lineCondition,
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_WorkerAssignmentValue_ID),
+							PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_WorkerAssignmentValue_ID),
 							new valueNode(mpg.GradeId), OperatorEqual),
 						OperatorAnd);
 					lineCondition = PredefinedFunctions.newBinNode(lineCondition,
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(line2, RALRANORAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
+							PredefinedFunctions.newFieldExpr(line2, MPAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
 							PredefinedFunctions.newFieldExpr(slab, PredefinedFunctions.Fieldname2id(slab.__tablehandle(), "RecId")), OperatorEqual),
 						OperatorAnd);
 					PredefinedFunctions.Where(lineCondition, line2);
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(RALRANORAnnualRatingCeiling), this);
 
-		private Dynamics.AX.Application.RALRANORAnnualRatingCeiling RALRANORAnnualRatingCeilingBuffer
+		private Dynamics.AX.Application.MPAnnualRatingCeiling RALRANORAnnualRatingCeilingBuffer
 		{
 			get
 			{
@@ -703,9 +703,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSource = this.dataSource("RALRANORAnnualRatingCeiling");
 					if (dataSource == null)
 					{
-						return new Dynamics.AX.Application.RALRANORAnnualRatingCeiling();
+						return new Dynamics.AX.Application.MPAnnualRatingCeiling();
 					}
-					_RALRANORAnnualRatingCeiling = dataSource.cursor() as Dynamics.AX.Application.RALRANORAnnualRatingCeiling;
+					_RALRANORAnnualRatingCeiling = dataSource.cursor() as Dynamics.AX.Application.MPAnnualRatingCeiling;
 				}
 				return _RALRANORAnnualRatingCeiling;
 			}
@@ -798,7 +798,7 @@ namespace Dynamics.AX.Application.Forms
 				_RALRANORAnnualRatingCeilingSlabs_qr = value;
 			}
 		}
-		private RALRANORAnnualRatingCeilingLine RALRANORAnnualRatingCeilingLine
+		private MPAnnualRatingCeilingLine MPAnnualRatingCeilingLine
 		{
 			get
 			{
@@ -807,9 +807,9 @@ namespace Dynamics.AX.Application.Forms
 					FormObjectSet dataSource = this.dataSource("RALRANORAnnualRatingCeilingLine");
 					if (dataSource == null)
 					{
-						return new RALRANORAnnualRatingCeilingLine();
+						return new MPAnnualRatingCeilingLine();
 					}
-					_RALRANORAnnualRatingCeilingLine = dataSource.cursor() as RALRANORAnnualRatingCeilingLine;
+					_RALRANORAnnualRatingCeilingLine = dataSource.cursor() as MPAnnualRatingCeilingLine;
 				}
 				return _RALRANORAnnualRatingCeilingLine;
 			}
@@ -1037,17 +1037,17 @@ namespace Dynamics.AX.Application.Forms
 			public override void __nedf5550e2b3a412e32b4d4bc()
 			{
 				Boolean found = false;
-				RALRANORAnnualRatingCeilingLine orphanLine = null;
+				MPAnnualRatingCeilingLine orphanLine = null;
 				try
 				{
 					XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAnnualRatingCeiling.xpp", "Dynamics.AX.Application.Forms.RALRANORAnnualRatingCeiling+RALRANORAnnualRatingCeiling::init", 261);
 					found = ManagedSessionState.EnterPublisherScope("form:RALRANORAnnualRatingCeiling.init", 1, "Brivanor");
-					orphanLine = new RALRANORAnnualRatingCeilingLine();
+					orphanLine = new MPAnnualRatingCeilingLine();
 					PredefinedFunctions.ttsbegin();
 					((Common)orphanLine).Find(orphanLine.__tablehandle());
 					PredefinedFunctions.Where(
 						PredefinedFunctions.newBinNode(
-							PredefinedFunctions.newFieldExpr(orphanLine, RALRANORAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
+							PredefinedFunctions.newFieldExpr(orphanLine, MPAnnualRatingCeilingLine.__k_SlabsRefRecId_ID),
 							new valueNode(0), 18),
 						orphanLine);
 					((Common)orphanLine).DeleteAll();
@@ -1319,8 +1319,8 @@ namespace Dynamics.AX.Application.Forms
 					XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORAnnualRatingCeiling.xpp", "Dynamics.AX.Application.Forms.RALRANORAnnualRatingCeiling+RALRANORAnnualRatingCeilingLine::init", 355);
 					found = ManagedSessionState.EnterPublisherScope("form:RALRANORAnnualRatingCeiling.init", 1, "Brivanor");
 					base.init();
-					queryBuildDataSource().addSortField(RALRANORAnnualRatingCeilingLine.__k_AllSelectedLegalEntity_ID);
-					queryBuildDataSource().addSortField(RALRANORAnnualRatingCeilingLine.__k_RatingLevel_ID, SortOrder.Descending);
+					queryBuildDataSource().addSortField(MPAnnualRatingCeilingLine.__k_AllSelectedLegalEntity_ID);
+					queryBuildDataSource().addSortField(MPAnnualRatingCeilingLine.__k_RatingLevel_ID, SortOrder.Descending);
 				}
 				finally
 				{

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
 
         /// <exclude/>
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (RALRANORAnnualRatingCeilingInquiryCoCHelper.refreshDataList.Count > 0)
             {
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override RALRANORAnnualRatingCeilingInquiryTmp populateTempTable(System.Int64 _dimAttributeRecId, System.Boolean _showPayDimension, System.Boolean _showDimensionDetails, System.Boolean _reportInContractCurrency, System.Boolean _dimAttributeRecIdDefaultValueUsed = true, System.Boolean _showPayDimensionDefaultValueUsed = true, System.Boolean _showDimensionDetailsDefaultValueUsed = true, System.Boolean _reportInContractCurrencyDefaultValueUsed = true)
+        public RALRANORAnnualRatingCeilingInquiryTmp populateTempTable(System.Int64 _dimAttributeRecId, System.Boolean _showPayDimension, System.Boolean _showDimensionDetails, System.Boolean _reportInContractCurrency, System.Boolean _dimAttributeRecIdDefaultValueUsed = true, System.Boolean _showPayDimensionDefaultValueUsed = true, System.Boolean _showDimensionDetailsDefaultValueUsed = true, System.Boolean _reportInContractCurrencyDefaultValueUsed = true)
         {
             if (_dimAttributeRecIdDefaultValueUsed)
             {

@@ -1115,7 +1115,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 getRequestType()
+        public System.Int32 getRequestType()
         {
             if (Dynamics.AX.Application.Forms.RALRANORAppExtensionMappingLookup.RALRANORAppExtensionMappingLookupCoCHelper.getRequestTypeList.Count > 0)
             {

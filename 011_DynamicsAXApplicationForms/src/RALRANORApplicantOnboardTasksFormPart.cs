@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getOverdueImageControl()
+        public FormControl getOverdueImageControl()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getOverdueImageControlList.Count <= 0)
             {
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getAssignedToControl()
+        public FormControl getAssignedToControl()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getAssignedToControlList.Count <= 0)
             {
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getResolvedByControl()
+        public FormControl getResolvedByControl()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getResolvedByControlList.Count <= 0)
             {
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getResolvedDateControl()
+        public FormControl getResolvedDateControl()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getResolvedDateControlList.Count <= 0)
             {
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormComboBoxControl getTaskStatusFilterControl()
+        public FormComboBoxControl getTaskStatusFilterControl()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getTaskStatusFilterControlList.Count <= 0)
             {
@@ -503,7 +503,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormComboBoxControl getTaskDueDateFilterControl()
+        public FormComboBoxControl getTaskDueDateFilterControl()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getTaskDueDateFilterControlList.Count <= 0)
             {
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormDataSource getProcessTaskDataSource()
+        public FormDataSource getProcessTaskDataSource()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.getProcessTaskDataSourceList.Count <= 0)
             {
@@ -625,7 +625,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshFormPart()
+        public void refreshFormPart()
         {
             if (RALRANORApplicantOnboardTasksFormPartCoCHelper.refreshFormPartList.Count <= 0)
             {

@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application.Forms
             /// Reports existing data only when the basket has it and neither the address view nor
             /// the contact view currently has a location selected.
             /// </summary>
-            public override bool enterprisePortalDataExists()
+            public bool enterprisePortalDataExists()
             {
                 if (form.HRMApplicationBasket.epDataExists()
                     && form.HcmApplicationBasketLocationView.Location == 0 && form.HcmApplicationBasketLocationViewContactInfo.Location == 0)
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application.Forms
             /// <param name="_formControl">
             /// Элемент управления, для которой вызывается метод.
             /// </param>
-            public override void performFormLookup(xFormRun _form, FormControl _formControl)
+            public void performFormLookup(xFormRun _form, FormControl _formControl)
             {
                 // The lookup form comes from HRMApplication, which supplies the recruitment
                 // choices for the field.
@@ -895,7 +895,7 @@ namespace Dynamics.AX.Application.Forms
                 return ret;
             }
 
-            public override void updateButtons()
+            public void updateButtons()
             {
                 // The address actions are usable only while a real address row, with a non-zero
                 // RecId, is selected.
@@ -942,7 +942,7 @@ namespace Dynamics.AX.Application.Forms
                 this.updateButtons();
             }
 
-            public override void deactivate()
+            public void deactivate()
             {
                 Dynamics.AX.Application.LogisticsPostalAddress.findByLocation(form.HcmApplicationBasketLocationView.Location).deactivate(form.HRMApplicationBasket);
                 form.HcmApplicationBasketLocationView_ds.research();
@@ -1050,7 +1050,7 @@ namespace Dynamics.AX.Application.Forms
                 return ret;
             }
 
-            public override void updateButtons()
+            public void updateButtons()
             {
                 bool tmpBool;
                 // The contact actions are enabled only while a saved contact row is selected.

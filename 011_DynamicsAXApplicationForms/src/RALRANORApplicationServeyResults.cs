@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application.Forms
         /// taskbar.
         /// </remarks>
         [DebuggerHidden]
-        public override void setButtons()
+        public void setButtons()
         {
             if (RALRANORApplicationServeyResultsCoCHelper.setButtonsList.Count <= 0)
             {

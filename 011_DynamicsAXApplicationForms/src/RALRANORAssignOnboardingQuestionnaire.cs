@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getFixedLenghText(string refValue, int len)
+        public string getFixedLenghText(string refValue, int len)
         {
             if (RALRANORAssignOnboardingQuestionnaireCoCHelper.getFixedLenghTextList.Count <= 0)
             {

@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [DebuggerHidden()]
-            public override void updateRanges([In] QueryBuildDataSource qbds, [In] TalteLorFor inqueryFrom)
+            public void updateRanges([In] QueryBuildDataSource qbds, [In] TalteLorFor inqueryFrom)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("updateRanges", "MPAttendanceSummary", "RALRANORAttendanceDaySummary_MyInquiry"))
                 {
@@ -1238,7 +1238,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void formQueryExecute()
+        public void formQueryExecute()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.formQueryExecuteList.Count > 0)
             {
@@ -1288,7 +1288,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override object[] getCutoffDates([In] Date _transDate)
+        public object[] getCutoffDates([In] Date _transDate)
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.getCutoffDatesList.Count > 0)
             {
@@ -1418,7 +1418,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void setCurrentList([In] object[] _arg1)
+        public void setCurrentList([In] object[] _arg1)
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.setCurrentListList.Count > 0)
             {
@@ -1481,7 +1481,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.getCurrentListList.Count > 0)
             {
@@ -1542,7 +1542,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void updateQueryFilter()
+        public void updateQueryFilter()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.updateQueryFilterList.Count > 0)
             {
@@ -1709,7 +1709,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             if (RALRANORAttendanceDaySummary_MyInquiryCoCHelper.updateQueryValList.Count > 0)
             {

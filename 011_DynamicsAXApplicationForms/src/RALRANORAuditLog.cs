@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Restricts the audit log to the company, the process type and the worker of the calling record.
         /// </summary>
-        public override void initializeQuery()
+        public void initializeQuery()
         {
             XppPrePostArgs XppPrePostArgs_Instance = null;
 

@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application.Forms
         }
         [System.Diagnostics.DebuggerHidden()]
         
-        public override void updateDesign()
+        public void updateDesign()
         {
             System.Collections.Generic.Stack<int> iteratorNext = null;
             // Without registered extensions the implementation runs directly and no iterator state

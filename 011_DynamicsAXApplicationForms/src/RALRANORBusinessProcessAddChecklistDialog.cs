@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application.Forms
         /// </returns>
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormComboBoxControl getProcessTypeFilter()
+        public FormComboBoxControl getProcessTypeFilter()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getProcessTypeFilterList.Count <= 0 ) return getProcessTypeFilterImpl();
             Stack<int> stack = null;
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormStringControl getHrmApplicationIdCtrl()
+        public FormStringControl getHrmApplicationIdCtrl()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getHrmApplicationIdCtrlList.Count <= 0 ) return getHrmApplicationIdCtrlImpl();
             Stack<int> stack = null;
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormDateControl getProcessTargetDate()
+        public FormDateControl getProcessTargetDate()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getProcessTargetDateList.Count <= 0 ) return getProcessTargetDateImpl();
             Stack<int> stack = null;
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override HcmWorker getWorker()
+        public HcmWorker getWorker()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getWorkerList.Count <= 0 ) return getWorkerImpl();
             Stack<int> stack = null;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override HcmApplicant getApplicant()
+        public HcmApplicant getApplicant()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getApplicantList.Count <= 0 ) return getApplicantImpl();
             Stack<int> stack = null;
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override string getApplicationId()
+        public string getApplicationId()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getApplicationIdList.Count <= 0 ) return getApplicationIdImpl();
             Stack<int> stack = null;
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormCommandButtonControl getOkButton()
+        public FormCommandButtonControl getOkButton()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getOkButtonList.Count <= 0 ) return getOkButtonImpl();
             Stack<int> stack = null;
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormDataSource getAvailableChecklistTemplateDataSource()
+        public FormDataSource getAvailableChecklistTemplateDataSource()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getAvailableChecklistTemplateDataSourceList.Count <= 0 ) return getAvailableChecklistTemplateDataSourceImpl();
             Stack<int> stack = null;
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormDataSource getSelectedChecklistTemplateDataSource()
+        public FormDataSource getSelectedChecklistTemplateDataSource()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getSelectedChecklistTemplateDataSourceList.Count <= 0 ) return getSelectedChecklistTemplateDataSourceImpl();
             Stack<int> stack = null;
@@ -645,7 +645,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormButtonControl getAddButton()
+        public FormButtonControl getAddButton()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getAddButtonList.Count <= 0 ) return getAddButtonImpl();
             Stack<int> stack = null;
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application.Forms
     
         [CompilerGenerated]
         [DebuggerHidden]
-        public override FormButtonControl getRemoveButton()
+        public FormButtonControl getRemoveButton()
         {
             if (RALRANORBusinessProcessAddChecklistDialogCoCHelper.getRemoveButtonList.Count <= 0 ) return getRemoveButtonImpl();
             Stack<int> stack = null;

@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override Dynamics.AX.Application.DateEffectivenessPaneController getDateEffectivenessController()
+		public Dynamics.AX.Application.DateEffectivenessPaneController getDateEffectivenessController()
 		{
 			if (RALRANORContract_MyInquiry.RALRANORContract_MyInquiryCoCHelper.getDateEffectivenessControllerList.Count > 0)
 			{
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override void openMaintainPositionVersions()
+		public void openMaintainPositionVersions()
 		{
 			if (RALRANORContract_MyInquiry.RALRANORContract_MyInquiryCoCHelper.openMaintainPositionVersionsList.Count > 0)
 			{
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[System.Diagnostics.DebuggerHidden()]
-			public override void updateRanges(QueryBuildDataSource qbds, Dynamics.AX.Application.TalteLorFor inqueryFrom)
+			public void updateRanges(QueryBuildDataSource qbds, Dynamics.AX.Application.TalteLorFor inqueryFrom)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("updateRanges", "MPLegalCommitment", "RALRANORContract_MyInquiry"))
 				{
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
-			public override void __na7312c264f7134e8e71493cb(QueryBuildDataSource qbds, Dynamics.AX.Application.TalteLorFor inqueryFrom)
+			public void __na7312c264f7134e8e71493cb(QueryBuildDataSource qbds, Dynamics.AX.Application.TalteLorFor inqueryFrom)
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_RALRANORContract_MyInquiry.xpp", "Dynamics.AX.Application.Forms.RALRANORContract_MyInquiry+MPLegalCommitment::updateRanges", 131u);
 				System.Boolean __publisherContributionRegistered = ManagedSessionState.EnterPublisherScope("form:RALRANORContract_MyInquiry.updateRanges", 1, "Brivanor");

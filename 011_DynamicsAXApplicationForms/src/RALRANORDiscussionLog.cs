@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void populateObjectives()
+        public void populateObjectives()
         {
             if (RALRANORDiscussionLogCoCHelper.populateObjectivesList.Count > 0)
             {
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void populateTopics()
+        public void populateTopics()
         {
             if (RALRANORDiscussionLogCoCHelper.populateTopicsList.Count > 0)
             {

@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getVersionNumber(
+            public string getVersionNumber(
                 [In]bool _set, 
                 [In]Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping _record, 
                 [In]string _val)
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nfcfa4417a0b2557639c03eca(_set, _record, _val);
             }
 
-            public override string __nfcfa4417a0b2557639c03eca(
+            public string __nfcfa4417a0b2557639c03eca(
                 [In]bool _set, 
                 [In]Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping _record, 
                 [In]string _val)
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getInstanceNumber(
+            public string getInstanceNumber(
                 [In]bool _set, 
                 [In]Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping _record, 
                 [In]string _instance)
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n504681988044fa498b9e030d(_set, _record, _instance);
             }
 
-            public override string __n504681988044fa498b9e030d(
+            public string __n504681988044fa498b9e030d(
                 [In]bool _set, 
                 [In]Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping _record, 
                 [In]string _instance)
@@ -854,7 +854,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string getWorkflowSequenceNumber(
+            public string getWorkflowSequenceNumber(
                 [In]Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping _record)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"getWorkflowSequenceNumber", @"RALRANORDiscussionTypeWFStatusMapping", @"RALRANORDiscussionTypeWFStatusMapping"))
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nf672123f4e88a45a5f937153(_record);
             }
 
-            public override string __nf672123f4e88a45a5f937153(
+            public string __nf672123f4e88a45a5f937153(
                 [In]Dynamics.AX.Application.RALRANORDiscussionTypeWFStatusMapping _record)
             {
                 Dynamics.AX.Application.WorkflowTrackingStatusTable trackingStatus = default(Dynamics.AX.Application.WorkflowTrackingStatusTable);

@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getRecord()
+        public Microsoft.Dynamics.Ax.Xpp.Common getRecord()
         {
             if (RALRANORDiscussionWorkflowDropDialogCoCHelper.getRecordList.Count <= 0)
             {
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common loadWorkflowConfiguration()
+        public Microsoft.Dynamics.Ax.Xpp.Common loadWorkflowConfiguration()
         {
             if (RALRANORDiscussionWorkflowDropDialogCoCHelper.loadWorkflowConfigurationList.Count <= 0)
             {
@@ -780,7 +780,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override FormRun getCallingForm()
+        public FormRun getCallingForm()
         {
             if (RALRANORDiscussionWorkflowDropDialogCoCHelper.getCallingFormList.Count <= 0)
             {
@@ -848,7 +848,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowWorkItem()
+        public Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowWorkItem()
         {
             if (RALRANORDiscussionWorkflowDropDialogCoCHelper.getActiveWorkflowWorkItemList.Count <= 0)
             {
@@ -925,7 +925,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowTrackingStatus()
+        public Microsoft.Dynamics.Ax.Xpp.Common getActiveWorkflowTrackingStatus()
         {
             if (RALRANORDiscussionWorkflowDropDialogCoCHelper.getActiveWorkflowTrackingStatusList.Count <= 0)
             {

@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void populateTempTable()
+        public void populateTempTable()
         {
             if (RALRANOREmplLoanInstallmentsTrackInquiryCoCHelper.populateTempTableList.Count > 0)
             {

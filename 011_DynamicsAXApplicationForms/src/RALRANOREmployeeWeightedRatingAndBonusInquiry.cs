@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void refreshData()
+        public void refreshData()
         {
             if (RALRANOREmployeeWeightedRatingAndBonusInquiry.RALRANOREmployeeWeightedRatingAndBonusInquiryCoCHelper.refreshDataList.Count > 0)
             {
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override RALRANOREmployeeWeightedRatingAndBonusLineTmp populateTempTable([In] System.Int64 _dimAttributeRecId, [In] System.Boolean _showPayDimension, [In] System.Boolean _showDimensionDetails, [In] System.Boolean _reportInContractCurrency, [In][DefaultParameterValueAttribute(true)] System.Boolean _dimAttributeRecIdIsDefault, [In][DefaultParameterValueAttribute(true)] System.Boolean _showPayDimensionIsDefault, [In][DefaultParameterValueAttribute(true)] System.Boolean _showDimensionDetailsIsDefault, [In][DefaultParameterValueAttribute(true)] System.Boolean _reportInContractCurrencyIsDefault)
+        public RALRANOREmployeeWeightedRatingAndBonusLineTmp populateTempTable([In] System.Int64 _dimAttributeRecId, [In] System.Boolean _showPayDimension, [In] System.Boolean _showDimensionDetails, [In] System.Boolean _reportInContractCurrency, [In][DefaultParameterValueAttribute(true)] System.Boolean _dimAttributeRecIdIsDefault, [In][DefaultParameterValueAttribute(true)] System.Boolean _showPayDimensionIsDefault, [In][DefaultParameterValueAttribute(true)] System.Boolean _showDimensionDetailsIsDefault, [In][DefaultParameterValueAttribute(true)] System.Boolean _reportInContractCurrencyIsDefault)
         {
             if (_dimAttributeRecIdIsDefault) { _dimAttributeRecId = 0; };
             if (_showPayDimensionIsDefault) { _showPayDimension = true; };

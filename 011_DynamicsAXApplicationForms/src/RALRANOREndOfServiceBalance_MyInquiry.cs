@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override void populateData()
+        public void populateData()
         {
             if (RALRANOREndOfServiceBalance_MyInquiry.RALRANOREndOfServiceBalance_MyInquiryCoCHelper.populateDataList.Count <= 0)
             {
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override MPWorkerEoSStatus getWorkerEOSStatus([In] MPWorkerEoSStatus _MPWorkerEoSStatus, [In] Date _transDate)
+        public MPWorkerEoSStatus getWorkerEOSStatus([In] MPWorkerEoSStatus _MPWorkerEoSStatus, [In] Date _transDate)
         {
             if (RALRANOREndOfServiceBalance_MyInquiry.RALRANOREndOfServiceBalance_MyInquiryCoCHelper.getWorkerEOSStatusList.Count <= 0)
             {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override void insertEosStatusRecord([In] MPWorkerEoSStatus _MPWorkerEoSStatus, [In] long workerRecid, [In] Date _transDate, [In] MPEoSTypes eosTypes)
+        public void insertEosStatusRecord([In] MPWorkerEoSStatus _MPWorkerEoSStatus, [In] long workerRecid, [In] Date _transDate, [In] MPEoSTypes eosTypes)
         {
             if (RALRANOREndOfServiceBalance_MyInquiry.RALRANOREndOfServiceBalance_MyInquiryCoCHelper.insertEosStatusRecordList.Count <= 0)
             {

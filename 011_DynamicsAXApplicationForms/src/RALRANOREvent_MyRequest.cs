@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void showImage()
+        public void showImage()
         {
             if (RALRANOREvent_MyRequest.RALRANOREvent_MyRequestCoCHelper.showImageList.Count > 0)
             {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void changeDesignForEventProcess()
+        public void changeDesignForEventProcess()
         {
             if (RALRANOREvent_MyRequest.RALRANOREvent_MyRequestCoCHelper.changeDesignForEventProcessList.Count > 0)
             {
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool isWorkerTeamMember(long _selectedWorker)
+        public bool isWorkerTeamMember(long _selectedWorker)
         {
             if (RALRANOREvent_MyRequest.RALRANOREvent_MyRequestCoCHelper.isWorkerTeamMemberList.Count > 0)
             {

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (RALRANORGradeBonusFactorsCoCHelper.updateDesignList.Count > 0)
             {
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
-        public override string parmHTMLContent(string _htmlContent = "", bool useCurrentValue = true)
+        public string parmHTMLContent(string _htmlContent = "", bool useCurrentValue = true)
         {
             if (useCurrentValue)
             {
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override void refreshLinesData()
+        public void refreshLinesData()
         {
             if (RALRANORGradeBonusFactorsCoCHelper.refreshLinesDataList.Count > 0)
             {

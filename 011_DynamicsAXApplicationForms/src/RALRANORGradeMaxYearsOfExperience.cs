@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHiddenAttribute()]
-        public override Query getGradeIdLookupQuery()
+        public Query getGradeIdLookupQuery()
         {
 		    // This follows the same chain-of-command pattern as init, using a separate stack keyed
 		    // by method name.
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application.Forms
 			[
                 DebuggerHiddenAttribute()
             ]
-			public override string editGradeIds([In] bool _set, [In] MPPromotionCriteriaDetail _criteriaDetails, [In] string _value)
+			public string editGradeIds([In] bool _set, [In] MPPromotionCriteriaDetail _criteriaDetails, [In] string _value)
 			{
                 // A registered extension of editGradeIds replaces the direct call and receives the
                 // same three arguments.
@@ -772,7 +772,7 @@ namespace Dynamics.AX.Application.Forms
                 }
 			}
 
-			public override string __n3ed02f25d2ecced16ba95159([In] bool _set, [In] MPPromotionCriteriaDetail _criteriaDetails, [In] string _value)
+			public string __n3ed02f25d2ecced16ba95159([In] bool _set, [In] MPPromotionCriteriaDetail _criteriaDetails, [In] string _value)
 			{
 				bool returnEventState = false;
 				string result;

@@ -7,7 +7,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 public partial class RALRANORHiringSummaryRecruitApplicantsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
 {
-    public override void fillTmpTableDirect( [In] RALRANORHiringSummaryWorkspaceChartDataTmp chartTable ) 
+    public void fillTmpTableDirect( [In] RALRANORHiringSummaryWorkspaceChartDataTmp chartTable ) 
     {
         // With no chain-of-command extensions registered, the method calls the base implementation
         // directly and skips the call-stack bookkeeping.
@@ -361,7 +361,7 @@ public partial class RALRANORHiringSummaryRecruitApplicantsChart : FormRun, SysI
         }
     }
 
-    public override void fillPrevYearTmpTableDirect( [In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable ) 
+    public void fillPrevYearTmpTableDirect( [In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable ) 
     {
         // This follows the same chain-of-command dispatch as fillTmpTableDirect, with its own
         // extension list and call stack.

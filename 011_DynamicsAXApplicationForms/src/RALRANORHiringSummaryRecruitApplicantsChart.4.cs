@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden()]
-        public override RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
+        public RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
         {
             Stack<int> nestingStack = default(Stack<int>);
             // When chain-of-command extensions are registered, the call goes through them. A

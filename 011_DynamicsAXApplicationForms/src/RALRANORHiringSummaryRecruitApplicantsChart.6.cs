@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class RALRANORHiringSummaryRecruitApplicantsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [System.Diagnostics.DebuggerHidden]
-        public override RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
         {
             // With no extensions registered, the chart's own logic runs directly and no call depth
             // is tracked.

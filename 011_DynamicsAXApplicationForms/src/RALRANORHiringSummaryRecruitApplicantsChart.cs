@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms {
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
-		public override string getCategory([In]string _hrmApplicationId, [In]string _hcmApplicantId, [In]string _citizenship, [In, DefaultParameterValueAttribute(true)]bool useDefaultCitizenship) {
+		public string getCategory([In]string _hrmApplicationId, [In]string _hcmApplicantId, [In]string _citizenship, [In, DefaultParameterValueAttribute(true)]bool useDefaultCitizenship) {
 			if(useDefaultCitizenship) {
 				_citizenship = "";
 			}

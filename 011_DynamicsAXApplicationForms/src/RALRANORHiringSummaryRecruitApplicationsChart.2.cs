@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [global::System.Diagnostics.DebuggerHidden]
-        public override string getCategory(long _ApplicantRecId, string _hrmApplicationId)
+        public string getCategory(long _ApplicantRecId, string _hrmApplicationId)
         {
             // With an empty category list, the call skips the chain-tracking path and goes to
             // callNextGetCategory.

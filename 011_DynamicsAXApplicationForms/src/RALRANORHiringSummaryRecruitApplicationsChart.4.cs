@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [System.Diagnostics.DebuggerHidden]
-        public override Dynamics.AX.Application.HrmApplicationStatus getApplicationStatus(
+        public Dynamics.AX.Application.HrmApplicationStatus getApplicationStatus(
         [In]string _hrmApplicationId)
         {
             // When extensions are registered for this method, the call goes through the helper,
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void fillTmpTableDirect(
+        public void fillTmpTableDirect(
         [In]RALRANORHiringSummaryWorkspaceChartDataTmp chartTable)
         {
             // Same chain dispatch as getApplicationStatus: registered extensions fill the

@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
         /// called directly.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void fillPrevYearTmpTableDirect([In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
+        public void fillPrevYearTmpTableDirect([In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
         {
             if (RALRANORHiringSummaryRecruitApplicationsChart.RALRANORHiringSummaryRecruitApplicationsChartCoCHelper.fillPrevYearTmpTableDirectList.Count > 0)
             {

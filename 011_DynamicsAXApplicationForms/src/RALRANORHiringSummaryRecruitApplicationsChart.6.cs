@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
+        public RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
         {
             if ((RALRANORHiringSummaryRecruitApplicationsChart.RALRANORHiringSummaryRecruitApplicationsChartCoCHelper.populateDataList.Count > 0))
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         /// otherwise the standard implementation directly.
         /// </summary>
         [DebuggerHidden]
-        public override RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
         {
             // With no registered extensions there is no chain to track, so the core method runs
             // without touching the per-method call stack.

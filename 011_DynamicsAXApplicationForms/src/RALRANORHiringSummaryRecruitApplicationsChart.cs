@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        override public string getReasonCodeCategory(string _hrmApplicationId)
+        public string getReasonCodeCategory(string _hrmApplicationId)
         {
             if (RALRANORHiringSummaryRecruitApplicationsChartCoCHelper.getReasonCodeCategoryList.Count <= 0)
             {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        override public string getMediaCategory(string _hrmApplicationId)
+        public string getMediaCategory(string _hrmApplicationId)
         {
             if (RALRANORHiringSummaryRecruitApplicationsChartCoCHelper.getMediaCategoryList.Count <= 0)
             {

@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void fillPrevYearTmpTableDirect([In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
+        public void fillPrevYearTmpTableDirect([In] RALRANORHiringSummaryPrevYearChartDataTmp chartTable)
         {
             // When no extension is registered, the base behaviour runs directly and no execution
             // stack is pushed.

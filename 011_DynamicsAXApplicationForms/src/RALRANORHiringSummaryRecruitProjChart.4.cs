@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
         {
             RALRANORHiringSummaryPrevYearChartDataTmp ret;
             // When extensions are registered for this method, the call goes through the chain.

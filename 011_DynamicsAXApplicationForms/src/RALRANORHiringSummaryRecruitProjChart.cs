@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override string getCategory([In] string _hrmRecruitingId)
+    public string getCategory([In] string _hrmRecruitingId)
     {
       if (RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.getCategoryList.Count <= 0)
         return this.internalGetCategory(_hrmRecruitingId);
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override string getRecruitmentProjectStatus([In] string _hrmRecruitingId)
+    public string getRecruitmentProjectStatus([In] string _hrmRecruitingId)
     {
       if (RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.getRecruitmentProjectStatusList.Count <= 0)
         return this.internalGetRecruitmentProjectStatus(_hrmRecruitingId);
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override void fillTmpTableDirect([In] RALRANORHiringSummaryWorkspaceChartDataTmp chartTable)
+    public void fillTmpTableDirect([In] RALRANORHiringSummaryWorkspaceChartDataTmp chartTable)
     {
       if (RALRANORHiringSummaryRecruitProjChart.RALRANORHiringSummaryRecruitProjChartCoCHelper.fillTmpTableDirectList.Count <= 0)
       {

@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getRecruitmentReqStatus(long _recId)
+        public string getRecruitmentReqStatus(long _recId)
         {
             // With no registered chain entries, the Impl method is called directly and no
             // run-level bookkeeping is done.

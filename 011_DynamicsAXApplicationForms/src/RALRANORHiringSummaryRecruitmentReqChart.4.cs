@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
         /// Method declaration for method populateData
         /// </summary>
         [DebuggerHidden]
-        public override RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
+        public RALRANORHiringSummaryWorkspaceChartDataTmp populateData()
         {
             // With no chain-of-command extensions registered, the base logic runs directly and no
             // call-stack tracking is done.

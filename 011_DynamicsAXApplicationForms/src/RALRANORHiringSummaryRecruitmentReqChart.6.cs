@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         /// RALRANORHiringSummaryPrevYearChartDataTmp
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
+        public RALRANORHiringSummaryPrevYearChartDataTmp populatePrevYearData()
         {
             // With no extension registered, the chain bookkeeping is skipped entirely and the
             // form's default data comes straight back.

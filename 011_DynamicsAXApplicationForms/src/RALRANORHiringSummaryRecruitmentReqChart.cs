@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getCategory([In] long _recruitingReqRecId)
+        public string getCategory([In] long _recruitingReqRecId)
         {
             if (RALRANORHiringSummaryRecruitmentReqChartCoCHelper.getCategoryList.Count > 0)
             {

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method getSummarySectionRefreshHelper
         [DebuggerHidden]
-        public override HcmWorkspaceSummarySectionRefreshHelper getSummarySectionRefreshHelper()
+        public HcmWorkspaceSummarySectionRefreshHelper getSummarySectionRefreshHelper()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.getSummarySectionRefreshHelperList .Count <= 0)
             {
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method parmChangeEvent
         [DebuggerHidden]
-        public override SysFilterChangeEvent parmChangeEvent()
+        public SysFilterChangeEvent parmChangeEvent()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.parmChangeEventList .Count <= 0)
             {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method updateCompanyTmpFilter
         [DebuggerHidden]
-        public override void updateCompanyTmpFilter()
+        public void updateCompanyTmpFilter()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.updateCompanyTmpFilterList .Count <= 0)
             {
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method parmFilter
         [DebuggerHidden]
-        public override SysIFilter parmFilter()
+        public SysIFilter parmFilter()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.parmFilterList .Count <= 0)
             {
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method getPeriodStorage
         [DebuggerHidden]
-        public override CostICostSelectPeriodStorage getPeriodStorage()
+        public CostICostSelectPeriodStorage getPeriodStorage()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.getPeriodStorageList .Count <= 0)
             {
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method multiFilterCreateContainersForCompany
         [DebuggerHidden]
-        public override object[] multiFilterCreateContainersForCompany([In]string _company)
+        public object[] multiFilterCreateContainersForCompany([In]string _company)
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.multiFilterCreateContainersForCompanyList .Count <= 0)
             {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method updateMultiCompanyCtrl
         [DebuggerHidden]
-        public override void updateMultiCompanyCtrl()
+        public void updateMultiCompanyCtrl()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.updateMultiCompanyCtrlList .Count <= 0)
             {
@@ -795,7 +795,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region Method getCompanyFilter
         [DebuggerHidden]
-        public override MPFilterIdTemp getCompanyFilter()
+        public MPFilterIdTemp getCompanyFilter()
         {
             if (RALRANORHiringSummaryWorkspace.RALRANORHiringSummaryWorkspaceCoCHelper.getCompanyFilterList .Count <= 0)
             {

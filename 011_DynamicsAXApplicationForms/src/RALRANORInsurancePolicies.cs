@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void enrollDependents()
+        public void enrollDependents()
         {
             if (Dynamics.AX.Application.Forms.RALRANORInsurancePolicies.RALRANORInsurancePoliciesCoCHelper.enrollDependentsList.Count <= 0)
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void enrollWorkers()
+        public void enrollWorkers()
         {
             if (Dynamics.AX.Application.Forms.RALRANORInsurancePolicies.RALRANORInsurancePoliciesCoCHelper.enrollWorkersList.Count <= 0)
             {
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void updateRes()
+        public void updateRes()
         {
             if (Dynamics.AX.Application.Forms.RALRANORInsurancePolicies.RALRANORInsurancePoliciesCoCHelper.updateResList.Count <= 0)
             {

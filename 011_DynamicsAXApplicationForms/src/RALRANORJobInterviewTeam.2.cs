@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPersonnelNumberId([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
+            public string dispPersonnelNumberId([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPersonnelNumberId", "RALRANORInterviewTeamMembers", "RALRANORJobInterviewTeam"))
                 {
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application.Forms
             /// Returns the personnel number of the worker assigned to the member's position, or an
             /// empty value when none is found.
             /// </summary>
-            public override string __n8894ce8dda1e30eee4e1ee7f([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
+            public string __n8894ce8dda1e30eee4e1ee7f([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
             {
                 bool __xppInstrumented = false;
                 Dynamics.AX.Application.HcmPositionWorkerAssignment _assginment = default(Dynamics.AX.Application.HcmPositionWorkerAssignment);
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispWorkerName([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
+            public string dispWorkerName([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispWorkerName", "RALRANORInterviewTeamMembers", "RALRANORJobInterviewTeam"))
                 {
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// Returns the name of the worker assigned to the member's position.
             /// </summary>
-            public override string __n2a27392ee6c70138652a13b1([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
+            public string __n2a27392ee6c70138652a13b1([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
             {
                 bool __xppInstrumented = false;
                 Dynamics.AX.Application.HcmPositionWorkerAssignment _assginment = default(Dynamics.AX.Application.HcmPositionWorkerAssignment);
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDescription([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
+            public string dispPositionDescription([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDescription", "RALRANORInterviewTeamMembers", "RALRANORJobInterviewTeam"))
                 {
@@ -677,7 +677,7 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// Returns the description of the member's position.
             /// </summary>
-            public override string __n2d4a9be4ae52b4fe801661be([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
+            public string __n2d4a9be4ae52b4fe801661be([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.RALRANORJobInterviewTeamMembers _teamMembers)
             {
                 bool __xppInstrumented = false;
                 Dynamics.AX.Application.HcmPositionDetail _positionDetail = default(Dynamics.AX.Application.HcmPositionDetail);

@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
 
         /// <summary>Called from RALRANORInterviewTeamMembers_ds</summary>
         [DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (RALRANORJobInterviewTeamCoCHelper.enableDisableList.Count == 0)
             {

@@ -14,7 +14,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application.Forms
 {
-    using static Microsoft.Dynamics.Ax.Xpp.AxShared;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     [CompilerTypeAttribute((CompilerElementType)1)]
     public partial class RALRANORManagerCalendarV2 : FormRun
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden()]
-        public override void applyFiltersToCalendar()
+        public void applyFiltersToCalendar()
         {
             if (RALRANORManagerCalendarV2.RALRANORManagerCalendarV2CoCHelper.applyFiltersToCalendarList.Count > 0)
             {
@@ -815,7 +815,7 @@ namespace Dynamics.AX.Application.Forms
             return __result;
         }
         [DebuggerHidden()]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (RALRANORManagerCalendarV2.RALRANORManagerCalendarV2CoCHelper.getCurrentListList.Count > 0)
             {
@@ -880,7 +880,7 @@ namespace Dynamics.AX.Application.Forms
             return __result;
         }
         [DebuggerHidden()]
-        public override void setCurrentList([In] object[] _c)
+        public void setCurrentList([In] object[] _c)
         {
             if (RALRANORManagerCalendarV2.RALRANORManagerCalendarV2CoCHelper.setCurrentListList.Count > 0)
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int HandleNo;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.RALRANORMedicalnsuranceLevels _MPMedicalnsuranceLevels;
+        private Dynamics.AX.Application.MPMedicalnsuranceLevels _MPMedicalnsuranceLevels;
         public FormDataSource MPMedicalnsuranceLevels_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _MPMedicalnsuranceLevels_q;
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.RALRANORMedicalnsuranceLevels RALRANORMedicalnsuranceLevels
+        private Dynamics.AX.Application.MPMedicalnsuranceLevels MPMedicalnsuranceLevels
         {
             get
             {
@@ -157,9 +157,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSourceSet = this.dataSource("MPMedicalnsuranceLevels");
                     if (dataSourceSet == null)
                     {
-                        return new Dynamics.AX.Application.RALRANORMedicalnsuranceLevels();
+                        return new Dynamics.AX.Application.MPMedicalnsuranceLevels();
                     }
-                    this._MPMedicalnsuranceLevels = dataSourceSet.cursor() as Dynamics.AX.Application.RALRANORMedicalnsuranceLevels;
+                    this._MPMedicalnsuranceLevels = dataSourceSet.cursor() as Dynamics.AX.Application.MPMedicalnsuranceLevels;
                 }
                 return this._MPMedicalnsuranceLevels;
             }

@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
 			/// otherwise the local body runs.
 			/// </summary>
 			[DebuggerHidden]
-			public override string dispPositionDescription([In] RALRANORNotificationGroupLines _groupLines)
+			public string dispPositionDescription([In] RALRANORNotificationGroupLines _groupLines)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDescription", "RALRANORNotificationGroupLines", "RALRANORNotificationGroup"))
 				{
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Returns the description of the position whose PositionId equals the line's LineId.
 			/// Lines that do not target a position get an empty string.
 			/// </summary>
-			public override string __n2d4a9be4ae52b4fe801661be([In] RALRANORNotificationGroupLines _groupLines)
+			public string __n2d4a9be4ae52b4fe801661be([In] RALRANORNotificationGroupLines _groupLines)
 			{
 				HcmPosition hcmPosition = null;
 				HcmPositionDetail hcmPositionDetail = null;

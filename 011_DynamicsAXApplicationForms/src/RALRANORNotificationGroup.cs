@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void fillListViews([In] FormListControl _listControl)
+        public void fillListViews([In] FormListControl _listControl)
         {
             if (RALRANORNotificationGroupCoCHelper.fillListViewsList.Count <= 0)
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void updateRecruitmentStepCtrl()
+        public void updateRecruitmentStepCtrl()
         {
             if (RALRANORNotificationGroupCoCHelper.updateRecruitmentStepCtrlList.Count <= 0)
             {

@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override void wait(bool _modal, bool _builderData = true)
+        public void wait(bool _modal, bool _builderData = true)
         {
             if (_builderData)
             {
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override void updateRanges(QueryBuildDataSource qbds, TalteLorFor inqueryFrom)
+            public void updateRanges(QueryBuildDataSource qbds, TalteLorFor inqueryFrom)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("updateRanges", "SDSPayCycleInfoView", "RALRANORPayslip_MyInquiry"))
                 {
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__na7312c264f7134e8e71493cb(qbds, inqueryFrom);
             }
 
-            public override void __na7312c264f7134e8e71493cb(QueryBuildDataSource qbds, TalteLorFor inqueryFrom)
+            public void __na7312c264f7134e8e71493cb(QueryBuildDataSource qbds, TalteLorFor inqueryFrom)
             {
                 bool performPublishCalled = false;
                 try

@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void populateTempTable()
+        public void populateTempTable()
         {
             #region Coc Code
 
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override BraraTorAccrualSummaryTmp populateTempTableInline([In] BraraTorAccrualSummaryTmp _tmp, [In] Date fromDate, [In] Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [@DefaultParameterValue(true)] [In] bool useDefaultGroupByPaygroup, [@DefaultParameterValue(true)] [In] bool useDefaultDimAttributeRecId, [@DefaultParameterValue(true)] [In] bool useDefaultGroupBy, [@DefaultParameterValue(true)] [In] bool useDefaultReportInContractCurrency, [@DefaultParameterValue(true)] [In] bool useDefaultIncludeUnpostedPaycycles)
+        public BraraTorAccrualSummaryTmp populateTempTableInline([In] BraraTorAccrualSummaryTmp _tmp, [In] Date fromDate, [In] Date toDate, [In] bool groupByPaygroup, [In] long _dimAttributeRecId, [In] MPInquiryWithDetailsGroupBy _groupBy, [In] bool _reportInContractCurrency, [In] bool _includeUnpostedPaycycles, [@DefaultParameterValue(true)] [In] bool useDefaultGroupByPaygroup, [@DefaultParameterValue(true)] [In] bool useDefaultDimAttributeRecId, [@DefaultParameterValue(true)] [In] bool useDefaultGroupBy, [@DefaultParameterValue(true)] [In] bool useDefaultReportInContractCurrency, [@DefaultParameterValue(true)] [In] bool useDefaultIncludeUnpostedPaycycles)
         {
             // Each useDefault flag replaces the passed value with its default: group by pay group,
             // dimension zero, group by worker, contract currency and unposted pay cycles included.

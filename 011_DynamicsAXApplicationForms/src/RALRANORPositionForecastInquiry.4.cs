@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
 			public fh(IntPtr _a, object _f) : base(_a) { form = (RALRANORPositionForecastInquiry)_f; element = form; }
 			public fh() {}
 			public fh(IntPtr _a) : base(_a) {}
-			[DebuggerHidden] public override decimal TotalPension([In] BraraTorAccrualSummaryTmp _obj)
+			[DebuggerHidden] public decimal TotalPension([In] BraraTorAccrualSummaryTmp _obj)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("TotalPension", "BraraTorAccrualSummaryTmp", "RALRANORPositionForecastInquiry"))
 				{
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application.Forms
 				return __n94b5607a8528b8edb5555de6(_obj);
 			}
 
-			public override decimal __n94b5607a8528b8edb5555de6([In] BraraTorAccrualSummaryTmp _obj)
+			public decimal __n94b5607a8528b8edb5555de6([In] BraraTorAccrualSummaryTmp _obj)
 			{
 				bool scope = false;
 				try

@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void displayDimensionValueColumns()
+        public void displayDimensionValueColumns()
         {
             // When chain-of-command extensions are registered, the call is routed through the
             // helper, which reaches displayDimensionValueColumnsImpl at the end of the chain. The
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override MPPaycycleAccrualsParams getAccrualsParameters()
+        public MPPaycycleAccrualsParams getAccrualsParameters()
         {
             if (RALRANORPositionForecastInquiryCoCHelper.getAccrualsParametersList.Count > 0)
             {

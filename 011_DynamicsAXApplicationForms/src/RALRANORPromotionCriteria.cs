@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override System.Object[] GradeIds_createContainers()
+        public System.Object[] GradeIds_createContainers()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.GradeIds_createContainersList.Count > 0)
             {
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override System.Object[] MPPHIds_createContainers()
+        public System.Object[] MPPHIds_createContainers()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.MPPHIds_createContainersList.Count > 0)
             {
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateGradeIdsCtrl()
+        public void updateGradeIdsCtrl()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.updateGradeIdsCtrlList.Count > 0)
             {
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateMPEducationCtrl()
+        public void updateMPEducationCtrl()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.updateMPEducationCtrlList.Count > 0)
             {
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override System.Object[] getPhdsFromRecord([System.Runtime.InteropServices.InAttribute] long _criteria)
+        public System.Object[] getPhdsFromRecord([System.Runtime.InteropServices.InAttribute] long _criteria)
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.getPhdsFromRecordList.Count > 0)
             {
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Query getGradeIdLookupQuery()
+        public Query getGradeIdLookupQuery()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.getGradeIdLookupQueryList.Count > 0)
             {
@@ -683,7 +683,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Query getMPEducationLookupQuery()
+        public Query getMPEducationLookupQuery()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.getMPEducationLookupQueryList.Count > 0)
             {
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Query getHcmEducationLevelLookupQuery()
+        public Query getHcmEducationLevelLookupQuery()
         {
             if (RALRANORPromotionCriteria.RALRANORPromotionCriteriaCoCHelper.getHcmEducationLevelLookupQueryList.Count > 0)
             {
@@ -1762,7 +1762,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override System.String editPhdssDescription([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
+            public System.String editPhdssDescription([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editPhdssDescription", "RALRANORPromotionCriteria", "RALRANORPromotionCriteria"))
                 {
@@ -1774,7 +1774,7 @@ namespace Dynamics.AX.Application.Forms
                     return this.__nc0bf158b2f389c2fe3d09b4b(_set, _criteria, _multiIds);
                 }
             }
-            public override System.String __nc0bf158b2f389c2fe3d09b4b([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
+            public System.String __nc0bf158b2f389c2fe3d09b4b([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] Dynamics.AX.Application.MPPromotionCriteria _criteria, [System.Runtime.InteropServices.InAttribute] System.String _multiIds)
             {
                 bool publisherScope_2 = false;
                 System.String returnValue;
@@ -1839,7 +1839,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [DebuggerHidden]
-            public override System.String editGradeIds([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] MPPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
+            public System.String editGradeIds([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] MPPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editGradeIds", "RALRANORPromotionCriteriaDetail", "RALRANORPromotionCriteria"))
                 {
@@ -1851,7 +1851,7 @@ namespace Dynamics.AX.Application.Forms
                     return this.__n3ed02f25d2ecced16ba95159(_set, _criteriaDetails, _value);
                 }
             }
-            public override System.String __n3ed02f25d2ecced16ba95159([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] MPPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
+            public System.String __n3ed02f25d2ecced16ba95159([System.Runtime.InteropServices.InAttribute] System.Boolean _set, [System.Runtime.InteropServices.InAttribute] MPPromotionCriteriaDetail _criteriaDetails, [System.Runtime.InteropServices.InAttribute] System.String _value)
             {
                 bool publisherScope_3 = false;
                 System.String returnValue;
@@ -2122,7 +2122,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [DebuggerHidden]
-            public override void lookupxx([System.Runtime.InteropServices.InAttribute] FormControl _formControl, [System.Runtime.InteropServices.InAttribute] System.String _filterStr)
+            public void lookupxx([System.Runtime.InteropServices.InAttribute] FormControl _formControl, [System.Runtime.InteropServices.InAttribute] System.String _filterStr)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("lookupxx", "RALRANORPromotionCriteriaDetail.Grades", "RALRANORPromotionCriteria"))
                 {
@@ -2134,7 +2134,7 @@ namespace Dynamics.AX.Application.Forms
                     this.__n5fca85f7b92b3134d55a045e(_formControl, _filterStr);
                 }
             }
-            public override void __n5fca85f7b92b3134d55a045e([System.Runtime.InteropServices.InAttribute] FormControl _formControl, [System.Runtime.InteropServices.InAttribute] System.String _filterStr)
+            public void __n5fca85f7b92b3134d55a045e([System.Runtime.InteropServices.InAttribute] FormControl _formControl, [System.Runtime.InteropServices.InAttribute] System.String _filterStr)
             {
                 bool publisherScope_8 = false;
                 try

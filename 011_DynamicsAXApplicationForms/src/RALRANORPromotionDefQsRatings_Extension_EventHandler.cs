@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
         public FormActionPaneControl TopicsActionPane;
         public FormGridControl HcmTopicRatingGrid;
 
-        public override void updateDesign()
+        public void updateDesign()
         {
             MELRATORRatingDistribution MELRATORRatingDistribution = new MELRATORRatingDistribution();
             MELRATORParameters MELRATORParameters = MELRATORParameters.find();

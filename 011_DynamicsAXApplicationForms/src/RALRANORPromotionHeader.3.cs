@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms
             }
     
             [DebuggerHidden]
-            public override decimal dispTotalCashAnnual()
+            public decimal dispTotalCashAnnual()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispTotalCashAnnual", @"RALRANORPromotionHeader", @"RALRANORPromotionHeader"))
                 {

@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application.Forms
 
         private partial class PromotionHeaderDataSource : FormDataSource
         {
-            public override decimal __nea0f3994c0f73a69ffbe939a()
+            public decimal __nea0f3994c0f73a69ffbe939a()
             {
                 bool flag = false; decimal result;
 
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal dispMeritCashAnnual()
+            public decimal dispMeritCashAnnual()
             {
                 // When a chain-of-command extension exists for this method, the call goes through
                 // the extension chain and the result is cast back to a real. Otherwise the local
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n045dcfbddac38df08f98b289();
             }
 
-            public override decimal __n045dcfbddac38df08f98b289()
+            public decimal __n045dcfbddac38df08f98b289()
             {
                 bool flag = false; decimal result;
 
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal dispPromotionCashAnnual()
+            public decimal dispPromotionCashAnnual()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPromotionCashAnnual", "RALRANORPromotionHeader", "RALRANORPromotionHeader"))
                 {
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n537f87db6d907fc77504bf22();
             }
 
-            public override decimal __n537f87db6d907fc77504bf22()
+            public decimal __n537f87db6d907fc77504bf22()
             {
                 bool flag = false; decimal result;
 
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal dispAdjustToMinCashAnnual()
+            public decimal dispAdjustToMinCashAnnual()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispAdjustToMinCashAnnual", "RALRANORPromotionHeader", "RALRANORPromotionHeader"))
                 {
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__naf780bece9188318d3558c12();
             }
 
-            public override decimal __naf780bece9188318d3558c12()
+            public decimal __naf780bece9188318d3558c12()
             {
                 bool flag = false; decimal result;
 
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal dispPolicyCashAnnual()
+            public decimal dispPolicyCashAnnual()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPolicyCashAnnual", "RALRANORPromotionHeader", "RALRANORPromotionHeader"))
                 {
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n13bcf1b9551ef6d8c6fa94bc();
             }
 
-            public override decimal __n13bcf1b9551ef6d8c6fa94bc()
+            public decimal __n13bcf1b9551ef6d8c6fa94bc()
             {
                 bool flag = false; decimal result;
 

@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application.Forms
             /// The topic text is looked up from the topic reference on each row rather than stored
             /// on the rating.
             /// </summary>
-            public override string displayTopicDescription(HcmTopicRating _topicRating)
+            public string displayTopicDescription(HcmTopicRating _topicRating)
             {
                 return HcmTopicRef.findTopicDescription(_topicRating.TopicRefRecId);
             }
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
             /// Otherwise the typed Factor field is used. If the rating level is not found, the
             /// value comes from whatever find returns for an empty buffer.
             /// </summary>
-            public override decimal displayRatingLevelVal(HcmTopicRating _topicRating)
+            public decimal displayRatingLevelVal(HcmTopicRating _topicRating)
             {
                 string fieldName = "Factor";
                 if (form.parameters.LinkWithMELRATORModule != NoYes.No)

@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateHtmlTemplate([In] MELRATORProspectNotificationsTmp MELRATORProspectNotificationsTmp)
+        public void updateHtmlTemplate([In] MELRATORProspectNotificationsTmp MELRATORProspectNotificationsTmp)
         {
             if (RALRANORPromotionLineEmailMessageDisplayCoCHelper.updateHtmlTemplateList.Count <= 0)
             {

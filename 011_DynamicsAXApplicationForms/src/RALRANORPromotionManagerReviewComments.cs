@@ -284,7 +284,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable entry point that shows the Add comment action pane when the discussion has no
     /// comments yet. The dispatch follows the same rules as init.
     /// </summary>
-    public override void showOrAddManagerComments()
+    public void showOrAddManagerComments()
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.showOrAddManagerCommentsList.Count > 0)
         {
@@ -374,7 +374,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     // Remarks:
     //     Adds the control for the comment to the comments tab page, using the comment's
     //     sequence number.
-    public override void addNewTopicCommentControlForComment(Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
+    public void addNewTopicCommentControlForComment(Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addNewTopicCommentControlForCommentList.Count > 0)
         {
@@ -468,7 +468,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     //
     //   _comment:
     //     The topic's comment object
-    protected override void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
+    protected void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addTopicCommentToTabPageList.Count > 0)
         {
@@ -518,7 +518,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable entry point for the pane that holds the Add comment button. _review is the
     /// discussion RecId and is handed to the button as its parameter.
     /// </summary>
-    protected override void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _review)
+    protected void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _review)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addTopicCommentsActionPaneToTabPageList.Count > 0)
         {
@@ -569,7 +569,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable factory for a remove button that opens the HcmTopicCommentDelete display menu
     /// item. The caller's _parameters string is passed through unchanged.
     /// </summary>
-    protected override FormFunctionButtonControl defaultRemoveCommentFunctionButton(FormButtonGroupControl _topicActionButtonGroup, string _functionButtonControlName, string _parameters)
+    protected FormFunctionButtonControl defaultRemoveCommentFunctionButton(FormButtonGroupControl _topicActionButtonGroup, string _functionButtonControlName, string _parameters)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.defaultRemoveCommentFunctionButtonList.Count > 0)
         {
@@ -624,7 +624,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable factory for the Add comment button. Extensions may replace the whole button, but
     /// the default wires the click to AddButton_Clicked.
     /// </summary>
-    protected override FormCommandButtonControl defaultAddCommentCommandButton(FormButtonGroupControl _topicActionButtonGroup, string _commandButtonControlName, string _parameters)
+    protected FormCommandButtonControl defaultAddCommentCommandButton(FormButtonGroupControl _topicActionButtonGroup, string _commandButtonControlName, string _parameters)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.defaultAddCommentCommandButtonList.Count > 0)
         {
@@ -678,7 +678,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable factory for an action pane added to a tab page. The name is given by the caller,
     /// so it must be unique on that page.
     /// </summary>
-    protected override FormActionPaneControl defaultActionPainControl(FormTabPageControl _tabPage, string _actionPainControlName)
+    protected FormActionPaneControl defaultActionPainControl(FormTabPageControl _tabPage, string _actionPainControlName)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.defaultActionPainControlList.Count > 0)
         {
@@ -726,7 +726,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// <summary>
     /// Wrappable factory for a button group inside an action pane.
     /// </summary>
-    protected override FormButtonGroupControl defaultButtonGroupControl(FormActionPaneControl _actionPane, string _buttonGroupControlName)
+    protected FormButtonGroupControl defaultButtonGroupControl(FormActionPaneControl _actionPane, string _buttonGroupControlName)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.defaultButtonGroupControlList.Count > 0)
         {
@@ -774,7 +774,7 @@ public class RALRANORPromotionManagerReviewComments : FormRun
     /// Wrappable entry point that builds the full control group for one comment and returns its
     /// outer group. The dispatch follows the same rules as init.
     /// </summary>
-    public override FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
+    public FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, Dynamics.AX.Application.MPPromotionManagerReviewComments _comment, FormControl _commentGroupToInsertAfter)
     {
         if (RALRANORPromotionManagerReviewCommentsCoCHelper.addImagedCommentGroupList.Count > 0)
         {

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Shows the worker's stored photo, falling back to the generic person symbol when
 			/// there is no image record or the image is empty.
 			/// </summary>
-			public override object[] displayImage()
+			public object[] displayImage()
 			{
 				object[] image;
 				HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(form.MELRATORCompetencyAssignmentLink.Worker).Person);
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
 			/// that worker. The worker buffer is returned rather than disposed, and is empty when
 			/// any step of the chain finds nothing.
 			/// </summary>
-			public override HcmWorker getAssignedWorker([In] MELRATORCompetencyAssignmentLink _link)
+			public HcmWorker getAssignedWorker([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				HcmPosition position = new HcmPosition();
 				HcmPositionWorkerAssignment assignment = new HcmPositionWorkerAssignment();
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Returns the description from the position detail of the first position matching the
 			/// link's PositionId, or an empty value when none exists.
 			/// </summary>
-			public override string getPositionDesc([In] MELRATORCompetencyAssignmentLink _link)
+			public string getPositionDesc([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				HcmPosition position = new HcmPosition();
 				HcmPositionDetail positionDetail = new HcmPositionDetail();
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
-			public override string getPositionDescAr([In] MELRATORCompetencyAssignmentLink _link)
+			public string getPositionDescAr([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				HcmPosition position = new HcmPosition();
 				HcmPositionDetail positionDetail = new HcmPositionDetail();
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Resolves the department as the operating unit referenced by the position detail's
 			/// Department field.
 			/// </summary>
-			public override string getDepartment([In] MELRATORCompetencyAssignmentLink _link)
+			public string getDepartment([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				HcmPosition position = new HcmPosition();
 				HcmPositionDetail positionDetail = new HcmPositionDetail();
@@ -164,12 +164,12 @@ namespace Dynamics.AX.Application.Forms
 			/// Both worker lookups go through the form's data source, so each call repeats the
 			/// assignment query.
 			/// </summary>
-			public override string getAssignedWorkerPersonnelNumber([In] MELRATORCompetencyAssignmentLink _link)
+			public string getAssignedWorkerPersonnelNumber([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				return form.MELRATORCompetencyAssignmentLink_ds.getAssignedWorker(_link).PersonnelNumber;
 			}
 
-			public override string getAssignedWorkerName([In] MELRATORCompetencyAssignmentLink _link)
+			public string getAssignedWorkerName([In] MELRATORCompetencyAssignmentLink _link)
 			{
 				return form.MELRATORCompetencyAssignmentLink_ds.getAssignedWorker(_link).name();
 			}

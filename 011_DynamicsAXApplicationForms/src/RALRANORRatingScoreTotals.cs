@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Each tab is shown only when its data source cursor holds at least one record, so an
 		/// empty category disappears instead of showing an empty grid.
 		/// </summary>
-		public override void updateControls()
+		public void updateControls()
 		{
 			GoalsObjectivesTabPage.visible(HcmGoalObjectives.RecordCollectionSize() != 0);
 			TopicsTechnicalsTabPage.visible(this.HcmTopic.RecordCollectionSize() != 0);
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
 		/// line from that record. With no active discussion, only the main title is cleared and the
 		/// other texts keep their last values.
 		/// </summary>
-		public override void updateTitleField()
+		public void updateTitleField()
 		{
 			if (TrueFalseHelper.TrueFalse(this.HcmDiscussion))
 			{
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
 		/// the given goal type under the current discussion. It returns 0 when no rating matches,
 		/// because a sum with no rows leaves the field empty.
 		/// </summary>
-		public override decimal goalEmployeeTotal([In] MELRATORGoalType _goalType)
+		public decimal goalEmployeeTotal([In] MELRATORGoalType _goalType)
 		{
 			HcmGoal goal = new HcmGoal();
 			HcmTopicRef topicRef = new HcmTopicRef();
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
 		/// <summary>
 		/// Same query as goalEmployeeTotal, but sums the manager score.
 		/// </summary>
-		public override decimal goalManagerTotal([In] MELRATORGoalType _goalType)
+		public decimal goalManagerTotal([In] MELRATORGoalType _goalType)
 		{
 			HcmGoal goal = new HcmGoal();
 			HcmTopicRef topicRef = new HcmTopicRef();
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application.Forms
 		/// on topic type or target table. Goal ratings are therefore included too, and an empty
 		/// result gives 0.
 		/// </summary>
-		public override decimal competencyEmployeeTotal()
+		public decimal competencyEmployeeTotal()
 		{
 			HcmTopicRef topicRef = new HcmTopicRef();
 			HcmTopicRating rating = new HcmTopicRating();
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application.Forms
 		/// <summary>
 		/// Manager counterpart of competencyEmployeeTotal, using the same unfiltered scope.
 		/// </summary>
-		public override decimal competencyManagerTotal()
+		public decimal competencyManagerTotal()
 		{
 			HcmTopicRef topicRef = new HcmTopicRef();
 			HcmTopicRating rating = new HcmTopicRating();

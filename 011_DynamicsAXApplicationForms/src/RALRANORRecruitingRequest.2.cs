@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public override SysLookupMultiSelectCtrl parmApplicantOnBoardChecklistMultiselCtrl([In] SysLookupMultiSelectCtrl _multiSelectCtrlApplicantOnBoard, [In] bool _set = true)
+		public SysLookupMultiSelectCtrl parmApplicantOnBoardChecklistMultiselCtrl([In] SysLookupMultiSelectCtrl _multiSelectCtrlApplicantOnBoard, [In] bool _set = true)
 		{
 			if (_set)
 			{
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application.Forms
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public override SysLookupMultiSelectCtrl parmNationalityMultiselCtrl([In] SysLookupMultiSelectCtrl _multiSelectNationality, [In] bool _set = true)
+		public SysLookupMultiSelectCtrl parmNationalityMultiselCtrl([In] SysLookupMultiSelectCtrl _multiSelectNationality, [In] bool _set = true)
 		{
 			if (_set)
 			{
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void configureForManagerSelfService()
+		public void configureForManagerSelfService()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.configureForManagerSelfServiceList.Count > 0)
 			{
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override object[] PositionIds_createContainers()
+		public object[] PositionIds_createContainers()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.PositionIds_createContainersList.Count > 0)
 			{
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void updatePositionIdsCtrl()
+		public void updatePositionIdsCtrl()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.updatePositionIdsCtrlList.Count > 0)
 			{
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override Query getPositionIdLookupQuery()
+		public Query getPositionIdLookupQuery()
 		{
 			if (RALRANORRecruitingRequestCoCHelper.getPositionIdLookupQueryList.Count > 0)
 			{
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void updateRequestStatus([In] MeltaVexRequestsStatus _requestStatus)
+		public void updateRequestStatus([In] MeltaVexRequestsStatus _requestStatus)
 		{
 			if (RALRANORRecruitingRequestCoCHelper.updateRequestStatusList.Count > 0)
 			{

@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDesc([In] MPRecruitingRequestPositions _reqPositions)
+            public string dispPositionDesc([In] MPRecruitingRequestPositions _reqPositions)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDesc", "RALRANORRecruitingRequestPositions", "RALRANORRecruitingRequest"))
                 {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n71207ccb065bcf526ab9409e(_reqPositions);
             }
 
-            public override string __n71207ccb065bcf526ab9409e([In] MPRecruitingRequestPositions _reqPositions)
+            public string __n71207ccb065bcf526ab9409e([In] MPRecruitingRequestPositions _reqPositions)
             {
                 bool flag = false;
                 string str;
@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDescAr([In] MPRecruitingRequestPositions _reqPositions)
+            public string dispPositionDescAr([In] MPRecruitingRequestPositions _reqPositions)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDescAr", "RALRANORRecruitingRequestPositions", "RALRANORRecruitingRequest"))
                 {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc8d0062d81054b75487cccbe(_reqPositions);
             }
 
-            public override string __nc8d0062d81054b75487cccbe([In] MPRecruitingRequestPositions _reqPositions)
+            public string __nc8d0062d81054b75487cccbe([In] MPRecruitingRequestPositions _reqPositions)
             {
                 bool flag = false;
                 string str;
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPositionDepartment([In] MPRecruitingRequestPositions _reqPositions)
+            public string dispPositionDepartment([In] MPRecruitingRequestPositions _reqPositions)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPositionDepartment", "RALRANORRecruitingRequestPositions", "RALRANORRecruitingRequest"))
                 {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbca5b4b92af59da63b393d93(_reqPositions);
             }
 
-            public override string __nbca5b4b92af59da63b393d93([In] MPRecruitingRequestPositions _reqPositions)
+            public string __nbca5b4b92af59da63b393d93([In] MPRecruitingRequestPositions _reqPositions)
             {
                 bool flag = false;
                 string str;

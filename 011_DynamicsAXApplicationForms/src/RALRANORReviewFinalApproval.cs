@@ -879,7 +879,7 @@ namespace Dynamics.AX.Application.Forms {
             }
             
             [DebuggerHidden()]
-            public override object[] displayImage([System.Runtime.InteropServices.In()] HcmDiscussion _line) {
+            public object[] displayImage([System.Runtime.InteropServices.In()] HcmDiscussion _line) {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"displayImage", @"HcmDiscussion", @"RALRANORReviewFinalApproval")) {
                     FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, @"displayImage", @"HcmDiscussion", @"RALRANORReviewFinalApproval");
                     return CastHelper.ObjectToContainer(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod(@"displayImage", new object[] {
@@ -888,7 +888,7 @@ namespace Dynamics.AX.Application.Forms {
                 return this.__n4f903b6da5d522234d9382a5(_line);
             }
             
-            public override object[] __n4f903b6da5d522234d9382a5([System.Runtime.InteropServices.In()] HcmDiscussion _line) {
+            public object[] __n4f903b6da5d522234d9382a5([System.Runtime.InteropServices.In()] HcmDiscussion _line) {
                 bool __activityVisibility = false;
                 try {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORReviewFinalApproval.xpp", @"Dynamics.AX.Application.Forms.RALRANORReviewFinalApproval+HcmDiscussion::displayImage", 186);

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// Both branches return 0, so the status shown does not depend on DiffAmt.
         /// </summary>
-        public override int ComparisonStatus()
+        public int ComparisonStatus()
         {
             if (DiffAmt != 0)
             {
@@ -121,12 +121,12 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override decimal Difference()
+        public decimal Difference()
         {
             return DiffAmt;
         }
 
-        public override void fillData()
+        public void fillData()
         {
             int zero = 0;
             string Filename = PredefinedFunctions.GetNullString();
@@ -210,22 +210,22 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override decimal PaycycleAmount()
+        public decimal PaycycleAmount()
         {
             return PaycycleTotal;
         }
 
-        public override int PaycycleLn()
+        public int PaycycleLn()
         {
             return PaycycleLines;
         }
 
-        public override decimal SheetAmount()
+        public decimal SheetAmount()
         {
             return SheetTotal;
         }
 
-        public override int Sheetln()
+        public int Sheetln()
         {
             return SheetLines;
         }

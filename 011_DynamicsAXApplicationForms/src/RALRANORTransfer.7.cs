@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application.Forms
 			{
 			}
 
-			protected override void initialize()
+			protected void initialize()
 			{
 				bool publisherScopeEntered = false;
 				try

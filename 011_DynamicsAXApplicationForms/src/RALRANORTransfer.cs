@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application.Forms {
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void updateCalcNewAmts() {
+        public void updateCalcNewAmts() {
             if (RALRANORTransferCoCHelper.updateCalcNewAmtsList.
                 Count > 0) {
                 System.Collections.Generic.

@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
         {
             if (TALVOVANEligibilityRule.TALVOVANEligibilityRuleCoCHelper.getMatrixFilterList.Count <= 0)
             {
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (TALVOVANEligibilityRule.TALVOVANEligibilityRuleCoCHelper.updateDesignList.Count <= 0)
             {
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (TALVOVANEligibilityRule.TALVOVANEligibilityRuleCoCHelper.refreshDataList.Count <= 0)
             {

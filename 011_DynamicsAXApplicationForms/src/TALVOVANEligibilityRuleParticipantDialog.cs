@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application.Forms
         //      }
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (TALVOVANEligibilityRuleParticipantDialogCoCHelper.updateDesignList.Count > 0)
             {
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application.Forms
         //      }
         [System.Diagnostics.DebuggerHidden]
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
-        public override void okEnabled(FormDataSource _dataSource)
+        public void okEnabled(FormDataSource _dataSource)
         {
             if (TALVOVANEligibilityRuleParticipantDialogCoCHelper.okEnabledList.Count > 0)
             {

@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void refreshQuestionnaireList()
+        public void refreshQuestionnaireList()
         {
             if (TALVOVANMyQuestionnairesCoCHelper.refreshQuestionnaireListList.Count > 0)
             {

@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
         
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (SDSBenefitsInfoCoCHelper.hasAttachmentList.Count > 0)
             {
@@ -801,7 +801,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
         
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if (SDSBenefitsInfoCoCHelper.noOfAttachmentsList.Count > 0)
             {

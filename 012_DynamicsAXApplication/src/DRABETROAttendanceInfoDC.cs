@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public static DRABETROAttendanceInfoDC newTableFromRecord([System.Runtime.InteropServices.In]DRABETROAttendanceLog _attendanceLog)
+		public static DRABETROAttendanceInfoDC newTableFromRecord([System.Runtime.InteropServices.In]SDSAttendanceLog _attendanceLog)
 		{
 			if (DRABETROAttendanceInfoDC.DRABETROAttendanceInfoDCCoCHelper.newTableFromRecordList.Count > 0)
 			{
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
 				return DRABETROAttendanceInfoDC.newTableFromRecordOriginal(_attendanceLog);
 		}
 
-		public static DRABETROAttendanceInfoDC newTableFromRecordOriginal([System.Runtime.InteropServices.In]DRABETROAttendanceLog _attendanceLog)
+		public static DRABETROAttendanceInfoDC newTableFromRecordOriginal([System.Runtime.InteropServices.In]SDSAttendanceLog _attendanceLog)
 		{
 			DRABETROAttendanceInfoDC result;
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preArgs = null;
@@ -713,11 +713,11 @@ namespace Dynamics.AX.Application
 						Microsoft.Dynamics.Ax.Xpp.Common tmpCommon;
 						if ((tmpObject != null) && (tmpObject.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) && (((tmpCommon = tmpObject as Microsoft.Dynamics.Ax.Xpp.Common) != null)))
 						{
-							_attendanceLog = (DRABETROAttendanceLog)tmpCommon.GetMapTable();
+							_attendanceLog = (SDSAttendanceLog)tmpCommon.GetMapTable();
 						}
 						else
 						{
-							_attendanceLog = new DRABETROAttendanceLog();
+							_attendanceLog = new SDSAttendanceLog();
 							_attendanceLog.SetNullCursor();
 						}
 					}
@@ -1221,7 +1221,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public static DRABETROAttendanceInfoDC nextNewTableFromRecord(DRABETROAttendanceInfoDC instance, DRABETROAttendanceLog arg0)
+			public static DRABETROAttendanceInfoDC nextNewTableFromRecord(DRABETROAttendanceInfoDC instance, SDSAttendanceLog arg0)
 			{
 				System.Collections.Generic.Stack<int> chainStack = DRABETROAttendanceInfoDC.newTableFromRecordChainStack();
 				if ((chainStack != null) && (newTableFromRecordList != null) && (chainStack.Count != 0))
@@ -1263,7 +1263,7 @@ namespace Dynamics.AX.Application
 		public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ParmTransDateChain(DRABETROAttendanceInfoDC _thisArg, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate);
 		public delegate long ParmWorkerRecIdChain(DRABETROAttendanceInfoDC _thisArg, long _workerRecId);
 		public delegate DRABETROAttendanceInfoDC ConstructChain();
-		public delegate DRABETROAttendanceInfoDC NewTableFromRecordChain(DRABETROAttendanceLog _attendanceLog);
+		public delegate DRABETROAttendanceInfoDC NewTableFromRecordChain(SDSAttendanceLog _attendanceLog);
 		public delegate DRABETROAttendanceInfoDC NewTableFromRecord_MpLogChain(MPAttendanceLog _attendanceLog);
 	}
 }

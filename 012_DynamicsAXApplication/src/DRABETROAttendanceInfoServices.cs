@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public virtual DRABETROAttendanceInfoDC getAttendance([In] DRABETROAttendanceLog _attendnaceLog, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public virtual DRABETROAttendanceInfoDC getAttendance([In] SDSAttendanceLog _attendnaceLog, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             if (languageIdOmitted)
             {
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROAttendanceInfoDC getAttendanceImpl([In] DRABETROAttendanceLog _attendnaceLog, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public DRABETROAttendanceInfoDC getAttendanceImpl([In] SDSAttendanceLog _attendnaceLog, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
@@ -106,11 +106,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.Common logArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_attendnaceLog"));
                         if (logArg != null && logArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            _attendnaceLog = (DRABETROAttendanceLog)logArg.GetMapTable();
+                            _attendnaceLog = (SDSAttendanceLog)logArg.GetMapTable();
                         }
                         else
                         {
-                            _attendnaceLog = new DRABETROAttendanceLog();
+                            _attendnaceLog = new SDSAttendanceLog();
                             _attendnaceLog.SetNullCursor();
                         }
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]
-        public virtual DRABETROAttendanceInfoListDC getAttendanceList([In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public virtual SDSAttendanceInfoListDC getAttendanceList([In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             if (languageIdOmitted)
             {
@@ -395,10 +395,10 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROAttendanceInfoListDC getAttendanceListImpl([In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public SDSAttendanceInfoListDC getAttendanceListImpl([In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             bool inPublisherScope = false;
-            DRABETROAttendanceInfoListDC result;
+            SDSAttendanceInfoListDC result;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             try
             {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROAttendanceInfoListDC attendanceInfoList = DRABETROAttendanceInfoListDC.construct();
+                SDSAttendanceInfoListDC attendanceInfoList = SDSAttendanceInfoListDC.construct();
                 DRABETROAttendanceInfoDC attendanceInfo = null;
                 MPAttendanceLog attendanceLog = new MPAttendanceLog();
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postGetAttendanceList(xppPrePostArgs);
-                    result = ((DRABETROAttendanceInfoListDC)xppPrePostArgs.getReturnValue());
+                    result = ((SDSAttendanceInfoListDC)xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public virtual DRABETROManagersTeamList getManagersTeamList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public virtual SDSManagersTeamList getManagersTeamList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             if (languageIdOmitted)
             {
@@ -497,11 +497,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROManagersTeamList getManagersTeamListImpl([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public SDSManagersTeamList getManagersTeamListImpl([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROManagersTeamList result;
+            SDSManagersTeamList result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttendanceInfoServices.xpp", "Dynamics.AX.Application.DRABETROAttendanceInfoServices::getManagersTeamList", 150);
@@ -518,13 +518,13 @@ namespace Dynamics.AX.Application
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROManagersTeamList teamList = new DRABETROManagersTeamList();
+                SDSManagersTeamList teamList = new SDSManagersTeamList();
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()).language(_LanguageId);
                 teamList.parmpersonnelNoList(new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.String));
                 teamList.parmnameList(new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.String));
                 teamList.parmworkerRecIdList(new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.Int64));
-                teamList = DRABETROAttendanceLog.addManagersTeamList(teamList, _workerRecid);
+                teamList = SDSAttendanceLog.addManagersTeamList(teamList, _workerRecid);
                 result = teamList;
                 if ((postGetManagersTeamList != null))
                 {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postGetManagersTeamList(xppPrePostArgs);
-                    result = ((DRABETROManagersTeamList)xppPrePostArgs.getReturnValue());
+                    result = ((SDSManagersTeamList)xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual DRABETROAttendanceCardDC getLatestTime([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public virtual SDSAttendanceCardDC getLatestTime([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             if (languageIdOmitted)
             {
@@ -731,13 +731,13 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public DRABETROAttendanceCardDC getLatestTimeImpl([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public SDSAttendanceCardDC getLatestTimeImpl([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             MPAttendanceLog checkInLog = null;
             MPAttendanceLog checkOutLog = null;
             bool inPublisherScope = false;
-            DRABETROAttendanceCardDC result;
+            SDSAttendanceCardDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttendanceInfoServices.xpp", "Dynamics.AX.Application.DRABETROAttendanceInfoServices::getLatestTime", 225);
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROAttendanceCardDC attendanceCard = DRABETROAttendanceCardDC.construct();
+                SDSAttendanceCardDC attendanceCard = SDSAttendanceCardDC.construct();
                 checkInLog = new MPAttendanceLog();
                 checkOutLog = new MPAttendanceLog();
                 bool checkInMissing = false;
@@ -794,7 +794,7 @@ namespace Dynamics.AX.Application
                     {
                         checkOutMissing = true;
                     }
-                    attendanceCard = DRABETROAttendanceCardDC.newTableFromRecord(checkInLog.DateTimeExecuted, checkOutLog.DateTimeExecuted, checkInMissing, checkOutMissing);
+                    attendanceCard = SDSAttendanceCardDC.newTableFromRecord(checkInLog.DateTimeExecuted, checkOutLog.DateTimeExecuted, checkInMissing, checkOutMissing);
                 }
                 result = attendanceCard;
                 if ((postGetLatestTime != null))
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postGetLatestTime(xppPrePostArgs);
-                    result = ((DRABETROAttendanceCardDC)xppPrePostArgs.getReturnValue());
+                    result = ((SDSAttendanceCardDC)xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -933,7 +933,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual DRABETROAttendanceLocationDC getWorkerLocation([In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public virtual SDSAttendanceLocationDC getWorkerLocation([In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             if (languageIdOmitted)
             {
@@ -961,11 +961,11 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public DRABETROAttendanceLocationDC getWorkerLocationImpl([In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
+        public SDSAttendanceLocationDC getWorkerLocationImpl([In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROAttendanceLocationDC result;
+            SDSAttendanceLocationDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROAttendanceInfoServices.xpp", "Dynamics.AX.Application.DRABETROAttendanceInfoServices::getWorkerLocation", 275);
@@ -986,7 +986,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROAttendanceLocationDC attendanceLocation = null;
+                SDSAttendanceLocationDC attendanceLocation = null;
                 DRABETROAttendanceIntgServices intgServices = new DRABETROAttendanceIntgServices();
                 _dataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -1005,7 +1005,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     postGetWorkerLocation(xppPrePostArgs);
-                    result = ((DRABETROAttendanceLocationDC)xppPrePostArgs.getReturnValue());
+                    result = ((SDSAttendanceLocationDC)xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1063,7 +1063,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<Type> getWorkerLocationTypeList = new System.Collections.Generic.List<Type>(4);
 
             [DebuggerHidden]
-            public static DRABETROAttendanceInfoDC nextGetAttendance(DRABETROAttendanceInfoServices instance, DRABETROAttendanceLog _attendnaceLog, string _LanguageId, bool languageIdOmitted)
+            public static DRABETROAttendanceInfoDC nextGetAttendance(DRABETROAttendanceInfoServices instance, SDSAttendanceLog _attendnaceLog, string _LanguageId, bool languageIdOmitted)
             {
                 Stack<int> stack = instance.getChainStack("getAttendance");
                 if (stack != null && getAttendanceList != null && stack.Count != 0)
@@ -1147,7 +1147,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROAttendanceInfoListDC nextGetAttendanceList(DRABETROAttendanceInfoServices instance, long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, string _LanguageId, bool languageIdOmitted)
+            public static SDSAttendanceInfoListDC nextGetAttendanceList(DRABETROAttendanceInfoServices instance, long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, string _LanguageId, bool languageIdOmitted)
             {
                 Stack<int> stack = instance.getChainStack("getAttendanceList");
                 if (stack != null && getAttendanceListList != null && stack.Count != 0)
@@ -1175,7 +1175,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROManagersTeamList nextGetManagersTeamList(DRABETROAttendanceInfoServices instance, long _workerRecid, string _LanguageId, bool languageIdOmitted)
+            public static SDSManagersTeamList nextGetManagersTeamList(DRABETROAttendanceInfoServices instance, long _workerRecid, string _LanguageId, bool languageIdOmitted)
             {
                 Stack<int> stack = instance.getChainStack("getManagersTeamList");
                 if (stack != null && getManagersTeamListList != null && stack.Count != 0)
@@ -1259,7 +1259,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROAttendanceCardDC nextGetLatestTime(DRABETROAttendanceInfoServices instance, long _workerRecid, string _dataAreaId, string _LanguageId, bool languageIdOmitted)
+            public static SDSAttendanceCardDC nextGetLatestTime(DRABETROAttendanceInfoServices instance, long _workerRecid, string _dataAreaId, string _LanguageId, bool languageIdOmitted)
             {
                 Stack<int> stack = instance.getChainStack("getLatestTime");
                 if (stack != null && getLatestTimeList != null && stack.Count != 0)
@@ -1315,7 +1315,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROAttendanceLocationDC nextGetWorkerLocation(DRABETROAttendanceInfoServices instance, long _workerRecid, MPLocationType _locationType, string _dataAreaId, string _LanguageId, bool languageIdOmitted)
+            public static SDSAttendanceLocationDC nextGetWorkerLocation(DRABETROAttendanceInfoServices instance, long _workerRecid, MPLocationType _locationType, string _dataAreaId, string _LanguageId, bool languageIdOmitted)
             {
                 Stack<int> stack = instance.getChainStack("getWorkerLocation");
                 if (stack != null && getWorkerLocationList != null && stack.Count != 0)
@@ -1347,17 +1347,17 @@ namespace Dynamics.AX.Application
 
         public delegate DRABETROServiceMessageDC CreateMPAttendanceLogHandler([In] DRABETROAttendanceInfoServices _instance, [In] MPAttendanceLogDC _attendanceLogDC, [In] string _dataAreaId, [In] string _LanguageId);
 
-        public delegate DRABETROAttendanceInfoDC GetAttendanceHandler([In] DRABETROAttendanceInfoServices _instance, [In] DRABETROAttendanceLog _attendnaceLog, [In] string _LanguageId);
+        public delegate DRABETROAttendanceInfoDC GetAttendanceHandler([In] DRABETROAttendanceInfoServices _instance, [In] SDSAttendanceLog _attendnaceLog, [In] string _LanguageId);
 
-        public delegate DRABETROAttendanceInfoListDC GetAttendanceListHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _LanguageId);
+        public delegate SDSAttendanceInfoListDC GetAttendanceListHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [In] string _LanguageId);
 
         public delegate MPAttendanceLogDC GetLatestMPAttendanceLogHandler([In] DRABETROAttendanceInfoServices _instance, [In] string _dataAreaId, [In] string _LanguageId);
 
-        public delegate DRABETROAttendanceCardDC GetLatestTimeHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId);
+        public delegate SDSAttendanceCardDC GetLatestTimeHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId);
 
-        public delegate DRABETROManagersTeamList GetManagersTeamListHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] string _LanguageId);
+        public delegate SDSManagersTeamList GetManagersTeamListHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] string _LanguageId);
 
-        public delegate DRABETROAttendanceLocationDC GetWorkerLocationHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId);
+        public delegate SDSAttendanceLocationDC GetWorkerLocationHandler([In] DRABETROAttendanceInfoServices _instance, [In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId);
 
         public delegate DRABETROServiceStatusDC ShowAttendanceCardHandler([In] DRABETROAttendanceInfoServices _instance);
 

@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
         if ((DRABETROBankInfoCoCHelper.hasAttachmentList.Count > 0))
         {
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
         if ((DRABETROBankInfoCoCHelper.noOfAttachmentsList.Count > 0))
         {

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
         public string airportFrom;
         public string airportTo;
         public string ticketClass;
-        public DRABETROBenefitsAllowDedListDC benefitsAllowDedListDC;
+        public SDSBenefitsAllowDedListDC benefitsAllowDedListDC;
         public string contractType;
         public int periodLength;
         public string levelId;
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                 return instance.parmBasicSalary_original(arg0, _useFieldValue);
             }
             [DebuggerHidden]
-            public static DRABETROBenefitsAllowDedListDC InvokeParmbenefitsAllowDedListDC(DRABETROBenefitsInfoDC instance, DRABETROBenefitsAllowDedListDC arg0, bool _useFieldValue)
+            public static SDSBenefitsAllowDedListDC InvokeParmbenefitsAllowDedListDC(DRABETROBenefitsInfoDC instance, SDSBenefitsAllowDedListDC arg0, bool _useFieldValue)
             {
                 Stack<int> stack = instance.pushAspect("parmbenefitsAllowDedListDC");
                 Stack<int> stack2 = (stack != null && parmbenefitsAllowDedListDCList != null && stack.Count != 0) ? stack : null;
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application
                 return instance.parmTotalDeduction_original(arg0, _useFieldValue);
             }
             [DebuggerHidden]
-            public static DRABETROBenefitsInfoDC InvokeNewFromTableRecord(DRABETROBenefitsInfoDC instance, DRABETROBenefitsInfo arg0)
+            public static DRABETROBenefitsInfoDC InvokeNewFromTableRecord(DRABETROBenefitsInfoDC instance, SDSBenefitsInfo arg0)
             {
                 Stack<int> aspect = DRABETROBenefitsInfoDC.newFromTableRecordAspect();
                 Stack<int> stack = (aspect != null && newFromTableRecordList != null && aspect.Count != 0) ? aspect : null;
@@ -1264,7 +1264,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual DRABETROBenefitsAllowDedListDC parmbenefitsAllowDedListDC([In] [Optional] DRABETROBenefitsAllowDedListDC _benefitsAllowDedListDC, [In] [Optional] [DefaultParameterValue(true)] bool _useFieldValue)
+        public virtual SDSBenefitsAllowDedListDC parmbenefitsAllowDedListDC([In] [Optional] SDSBenefitsAllowDedListDC _benefitsAllowDedListDC, [In] [Optional] [DefaultParameterValue(true)] bool _useFieldValue)
         {
             if (_useFieldValue)
             {
@@ -1293,11 +1293,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public DRABETROBenefitsAllowDedListDC parmbenefitsAllowDedListDC_original([In] DRABETROBenefitsAllowDedListDC _benefitsAllowDedListDC, [In] [DefaultParameterValue(true)] bool _useFieldValue)
+        public SDSBenefitsAllowDedListDC parmbenefitsAllowDedListDC_original([In] SDSBenefitsAllowDedListDC _benefitsAllowDedListDC, [In] [DefaultParameterValue(true)] bool _useFieldValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool setting = default(bool);
-            DRABETROBenefitsAllowDedListDC result;
+            SDSBenefitsAllowDedListDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((@"xppSource://Source/OBBEVIA\AxClass_DRABETROBenefitsInfoDC.xpp"), (@"Dynamics.AX.Application.DRABETROBenefitsInfoDC::parmbenefitsAllowDedListDC"), 74u);
@@ -1309,7 +1309,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg((@"_benefitsAllowDedListDC"), (object)_benefitsAllowDedListDC);
                         parmbenefitsAllowDedListDCPreHandler(xppPrePostArgs);
-                        _benefitsAllowDedListDC = (DRABETROBenefitsAllowDedListDC)xppPrePostArgs.getArg((@"_benefitsAllowDedListDC"));
+                        _benefitsAllowDedListDC = (SDSBenefitsAllowDedListDC)xppPrePostArgs.getArg((@"_benefitsAllowDedListDC"));
                     }
                 }
                 this.benefitsAllowDedListDC = _benefitsAllowDedListDC;
@@ -1320,7 +1320,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     parmbenefitsAllowDedListDCPostHandler(xppPrePostArgs);
-                    result = (DRABETROBenefitsAllowDedListDC)xppPrePostArgs.getReturnValue();
+                    result = (SDSBenefitsAllowDedListDC)xppPrePostArgs.getReturnValue();
                 }
             }
             finally
@@ -2763,7 +2763,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static DRABETROBenefitsInfoDC newFromTableRecord([In] DRABETROBenefitsInfo _benefitsInfo)
+        public static DRABETROBenefitsInfoDC newFromTableRecord([In] SDSBenefitsInfo _benefitsInfo)
         {
             if (DRABETROBenefitsInfoDC.DRABETROBenefitsInfoDCCoCHelper.newFromTableRecordList.Count <= 0)
             {
@@ -2788,7 +2788,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static DRABETROBenefitsInfoDC newFromTableRecord_original([In] DRABETROBenefitsInfo _benefitsInfo)
+        public static DRABETROBenefitsInfoDC newFromTableRecord_original([In] SDSBenefitsInfo _benefitsInfo)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool setting = default(bool);
@@ -2805,14 +2805,14 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg((@"_benefitsInfo"), (object)_benefitsInfo);
                         newFromTableRecordPreHandler(xppPrePostArgs);
                         Common common = CastHelper.ObjectToCommon(xppPrePostArgs.getArg((@"_benefitsInfo"))) as Common;
-                        DRABETROBenefitsInfo drabeTroBenefitsInfo;
+                        SDSBenefitsInfo drabeTroBenefitsInfo;
                         if (common != null && common.GetType() != typeof(Common))
                         {
-                            drabeTroBenefitsInfo = (DRABETROBenefitsInfo)common.GetMapTable();
+                            drabeTroBenefitsInfo = (SDSBenefitsInfo)common.GetMapTable();
                         }
                         else
                         {
-                            drabeTroBenefitsInfo = new DRABETROBenefitsInfo();
+                            drabeTroBenefitsInfo = new SDSBenefitsInfo();
                             drabeTroBenefitsInfo.SetNullCursor();
                         }
                         _benefitsInfo = drabeTroBenefitsInfo;
@@ -2821,7 +2821,7 @@ namespace Dynamics.AX.Application
                 DRABETROBenefitsInfoDC result2 = construct();
                 result2.parmContractStartDate(_benefitsInfo.ContractStartDate, false);
                 result2.parmContractEndDate(_benefitsInfo.ContractEndDate, false);
-                result2.parmGrade(DRABETROBenefitsInfo.getGrade(_benefitsInfo.Worker, _benefitsInfo), false);
+                result2.parmGrade(SDSBenefitsInfo.getGrade(_benefitsInfo.Worker, _benefitsInfo), false);
                 result2.parmSalaryScale(_benefitsInfo.SalaryScale, false);
                 result2.parmPayGroup(_benefitsInfo.PayGroup, false);
                 result2.parmBasicSalary(_benefitsInfo.BasicSalary, false);
@@ -2833,11 +2833,11 @@ namespace Dynamics.AX.Application
                 result2.parmAirportTo(_benefitsInfo.AirportTo, false);
                 result2.parmPeriodLength(_benefitsInfo.ContractPeriod, false);
                 result2.parmContractType(_benefitsInfo.ContractType, false);
-                result2.parmScaleId(DRABETROBenefitsInfo.getGradeScaleId(_benefitsInfo.Worker, _benefitsInfo), false);
-                result2.parmLevelId(DRABETROBenefitsInfo.getGradeLevelId(_benefitsInfo.Worker, _benefitsInfo), false);
+                result2.parmScaleId(SDSBenefitsInfo.getGradeScaleId(_benefitsInfo.Worker, _benefitsInfo), false);
+                result2.parmLevelId(SDSBenefitsInfo.getGradeLevelId(_benefitsInfo.Worker, _benefitsInfo), false);
                 result2.parmNoOfAttachment(_benefitsInfo.noOfAttachments(), false);
                 result2.parmHasAttachment(_benefitsInfo.hasAttachment(), false);
-                result2.parmTableId(DRABETROBenefitsInfo.__k_DRABETROBenefitsInfoId, false);
+                result2.parmTableId(SDSBenefitsInfo.__k_SDSBenefitsInfoId, false);
                 result2.parmRecId(_benefitsInfo.RecId, false);
                 result = result2;
                 if (newFromTableRecordPostHandler != null)
@@ -2965,7 +2965,7 @@ namespace Dynamics.AX.Application
         public delegate string ParmAirportToWrapper(DRABETROBenefitsInfoDC p0, string p1);
         public delegate string ParmAnnualLeaveWrapper(DRABETROBenefitsInfoDC p0, string p1);
         public delegate decimal ParmBasicSalaryWrapper(DRABETROBenefitsInfoDC p0, decimal p1);
-        public delegate DRABETROBenefitsAllowDedListDC ParmbenefitsAllowDedListDCWrapper(DRABETROBenefitsInfoDC p0, DRABETROBenefitsAllowDedListDC p1);
+        public delegate SDSBenefitsAllowDedListDC ParmbenefitsAllowDedListDCWrapper(DRABETROBenefitsInfoDC p0, SDSBenefitsAllowDedListDC p1);
         public delegate utcdatetime ParmContractEndDateWrapper(DRABETROBenefitsInfoDC p0, utcdatetime p1);
         public delegate utcdatetime ParmContractStartDateWrapper(DRABETROBenefitsInfoDC p0, utcdatetime p1);
         public delegate string ParmContractTypeWrapper(DRABETROBenefitsInfoDC p0, string p1);
@@ -2985,7 +2985,7 @@ namespace Dynamics.AX.Application
         public delegate decimal ParmGrossSalaryWrapper(DRABETROBenefitsInfoDC p0, decimal p1);
         public delegate decimal ParmNetSalaryWrapper(DRABETROBenefitsInfoDC p0, decimal p1);
         public delegate decimal ParmTotalDeductionWrapper(DRABETROBenefitsInfoDC p0, decimal p1);
-        public delegate DRABETROBenefitsInfoDC NewFromTableRecordWrapper(DRABETROBenefitsInfo p0);
+        public delegate DRABETROBenefitsInfoDC NewFromTableRecordWrapper(SDSBenefitsInfo p0);
         public delegate DRABETROBenefitsInfoDC NewFromTablePayrollWrapper(MPLegalCommitment p0);
 
         [DataMember(Name = "Airport from")]
@@ -3046,7 +3046,7 @@ namespace Dynamics.AX.Application
 
         [DataMember(Name = "Benefits allowances deductions list")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROBenefitsAllowDedListDC __k_parmbenefitsAllowDedListDC
+        public virtual SDSBenefitsAllowDedListDC __k_parmbenefitsAllowDedListDC
         {
             get
             {

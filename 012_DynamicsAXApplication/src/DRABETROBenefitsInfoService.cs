@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public virtual DRABETROBenefitsAllowDedListDC getAllowanceDeductionCostList(
+        public virtual SDSBenefitsAllowDedListDC getAllowanceDeductionCostList(
             [System.Runtime.InteropServices.InAttribute()] long _workerRecid, 
             [System.Runtime.InteropServices.InAttribute()] string _LanguageId, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useImplicitLanguageId)
@@ -85,13 +85,13 @@ namespace Dynamics.AX.Application
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROBenefitsAllowDedListDC getAllowanceDeductionCostListImpl(
+        public SDSBenefitsAllowDedListDC getAllowanceDeductionCostListImpl(
             [System.Runtime.InteropServices.InAttribute()] long _workerRecid, 
             [System.Runtime.InteropServices.InAttribute()] string _LanguageId, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _useImplicitLanguageId)
         {
             bool _trace = false;
-            DRABETROBenefitsAllowDedListDC _resultVar;
+            SDSBenefitsAllowDedListDC _resultVar;
             XppPrePostArgs _prePostArguments = null;
             try
             {
@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(_prePostArguments.getArg("_LanguageId"));
                     }
                 }
-                DRABETROBenefitsAllowDedListDC drabeTroBenefitsAllowDedListDC = DRABETROBenefitsAllowDedListDC.construct();
-                DRABETROBenefitsAllowDedDC drabeTroBenefitsAllowDedDC = null;
+                SDSBenefitsAllowDedListDC drabeTroBenefitsAllowDedListDC = SDSBenefitsAllowDedListDC.construct();
+                SDSBenefitsAllowDedDC drabeTroBenefitsAllowDedDC = null;
                 MPBenefitWorkerAssignment mPBenefitWorkerAssignment = new MPBenefitWorkerAssignment();
                 Date _effectiveDate = DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone());
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tableVar_321, MPBenefitWorkerAssignment.__k_Worker_ID), new valueNode(_workerRecid), 18), ((Common)(mPBenefitWorkerAssignment)));
                 while(mPBenefitWorkerAssignment.NextRec())
                 {
-                    drabeTroBenefitsAllowDedDC = DRABETROBenefitsAllowDedDC.newFromTablePayroll(mPBenefitWorkerAssignment);
+                    drabeTroBenefitsAllowDedDC = SDSBenefitsAllowDedDC.newFromTablePayroll(mPBenefitWorkerAssignment);
                     drabeTroBenefitsAllowDedListDC.addBenefitsAllowDedList(drabeTroBenefitsAllowDedDC);
                 }
                 _resultVar = drabeTroBenefitsAllowDedListDC;
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                     _prePostArguments.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _prePostArguments.setReturnValue(_resultVar);
                     DRABETROBenefitsInfoService.postGetAllowanceDeductionCostList(_prePostArguments);
-                    _resultVar = (DRABETROBenefitsAllowDedListDC)_prePostArguments.getReturnValue();
+                    _resultVar = (SDSBenefitsAllowDedListDC)_prePostArguments.getReturnValue();
                 }
             }
             finally
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate DRABETROBenefitsAllowDedListDC GetAllowanceDeductionCostListDelegate(DRABETROBenefitsInfoService _p0, long _p1, string _p2);
+        public delegate SDSBenefitsAllowDedListDC GetAllowanceDeductionCostListDelegate(DRABETROBenefitsInfoService _p0, long _p1, string _p2);
 
         public delegate DRABETROBenefitsInfoDC GetBenefitsAndAllowDeduListDelegate(DRABETROBenefitsInfoService _p0, long _p1, string _p2);
 
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> getBenefitsInfoTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [System.Diagnostics.DebuggerHidden()]
-            public static DRABETROBenefitsAllowDedListDC nextGetAllowanceDeductionCostList(
+            public static SDSBenefitsAllowDedListDC nextGetAllowanceDeductionCostList(
                     DRABETROBenefitsInfoService _instance, 
                     long _arg0, 
                     string _arg1, 

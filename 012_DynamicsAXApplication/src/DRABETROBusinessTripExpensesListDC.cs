@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addExpenseToList([In] DRABETROBusinessTripExpensesDC _businessTripExpensesDC)
+        public virtual void addExpenseToList([In] SDSBusinessTripExpensesDC _businessTripExpensesDC)
         {
             if (DRABETROBusinessTripExpensesListDCCoCHelper.addExpenseToListList.Count > 0)
             {
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 this.addExpenseToListImpl(_businessTripExpensesDC);
         }
 
-        public void addExpenseToListImpl([In] DRABETROBusinessTripExpensesDC _businessTripExpensesDC)
+        public void addExpenseToListImpl([In] SDSBusinessTripExpensesDC _businessTripExpensesDC)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg(@"_businessTripExpensesDC", _businessTripExpensesDC);
                         addExpenseToListPreHandler(args);
-                        _businessTripExpensesDC = (DRABETROBusinessTripExpensesDC)args.getArg(@"_businessTripExpensesDC");
+                        _businessTripExpensesDC = (SDSBusinessTripExpensesDC)args.getArg(@"_businessTripExpensesDC");
                     }
                 }
                 expenseList.addEnd(_businessTripExpensesDC);
@@ -314,15 +314,15 @@ namespace Dynamics.AX.Application
         }
 
         [DataMember(Name = "parmExpenseList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<DRABETROBusinessTripExpensesDC> __k_parmExpenseList
+        public virtual List<SDSBusinessTripExpensesDC> __k_parmExpenseList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<DRABETROBusinessTripExpensesDC>(this.parmExpenseList());
+                return List.XppCollectionToDotNetCollection<SDSBusinessTripExpensesDC>(this.parmExpenseList());
             }
             set
             {
-                this.parmExpenseList(List.DotNetCollectionToXppCollection<DRABETROBusinessTripExpensesDC>(value, Types.Class));
+                this.parmExpenseList(List.DotNetCollectionToXppCollection<SDSBusinessTripExpensesDC>(value, Types.Class));
             }
         }
 
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
             public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static void addExpenseToListNext(DRABETROBusinessTripExpensesListDC instance, DRABETROBusinessTripExpensesDC arg0)
+            public static void addExpenseToListNext(DRABETROBusinessTripExpensesListDC instance, SDSBusinessTripExpensesDC arg0)
             {
                 var cocStack = instance.getCocStack("addExpenseToList");
                 if (cocStack != null && addExpenseToListList != null && cocStack.Count != 0)
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        public delegate void AddExpenseToListDelegate(DRABETROBusinessTripExpensesListDC p0, DRABETROBusinessTripExpensesDC p1);
+        public delegate void AddExpenseToListDelegate(DRABETROBusinessTripExpensesListDC p0, SDSBusinessTripExpensesDC p1);
         public delegate DRABETROBusinessTripExpensesListDC ConstructDelegate();
         public delegate List ParmExpenseListDelegate(DRABETROBusinessTripExpensesListDC p0, List p1);
     }

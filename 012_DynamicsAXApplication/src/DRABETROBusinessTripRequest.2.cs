@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateDestinationCity()
+        public bool validateDestinationCity()
         {
             // With no chain-of-command extensions registered, the base logic runs directly with no
             // call stack bookkeeping.
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMaxYearTripDays()
+        public bool checkMaxYearTripDays()
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.checkMaxYearTripDaysList.Count <= 0)
             {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryAttachment_Mobile([In] DRABETROBusinessTripType _setup)
+        public override bool checkMandatoryAttachment_Mobile([In] SDSBusinessTripType _setup)
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
             {
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override bool validateWrite([In] bool _fromMobile, [In] bool _fromMobileIsDefault = true)
+        public bool validateWrite([In] bool _fromMobile, [In] bool _fromMobileIsDefault = true)
         {
             // When the caller relied on the default, _fromMobile is forced to false before either
             // the base logic or the extension chain sees it.

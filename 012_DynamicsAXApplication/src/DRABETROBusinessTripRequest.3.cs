@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override CompanyInfo companyInfo()
+		public CompanyInfo companyInfo()
 		{
 			// With no chain-of-command extensions registered, the core runs directly. Otherwise
 			// the call goes through the extension chain, and the stack tracks nested calls so the
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		protected override void mergeWorkerDimensionDefault()
+		protected void mergeWorkerDimensionDefault()
 		{
 			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.mergeWorkerDimensionDefaultList.Count <= 0)
 			{
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		protected override void mergeProjectDimensionDefault()
+		protected void mergeProjectDimensionDefault()
 		{
 			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.mergeProjectDimensionDefaultList.Count <= 0)
 			{
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override long getWorkerDefaultDimension()
+		public long getWorkerDefaultDimension()
 		{
 			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getWorkerDefaultDimensionList.Count <= 0)
 			{
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override long currentWorkerDefaultDimension()
+		public long currentWorkerDefaultDimension()
 		{
 			if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.currentWorkerDefaultDimensionList.Count <= 0)
 			{

@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override void setDimension()
+        public void setDimension()
         {
             if (DRABETROBusinessTripRequestCoCHelper.setDimensionList.Count > 0)
             {
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             return copiedDimension;
         }
         [DebuggerHidden]
-        public override void convertBusinessTripToTransEmail([In] DRABETROBusinessTripRequest _request)
+        public void convertBusinessTripToTransEmail([In] DRABETROBusinessTripRequest _request)
         {
             if (DRABETROBusinessTripRequestCoCHelper.convertBusinessTripToTransEmailList.Count > 0)
             {
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override bool linkedWithModifyRequest()
+        public bool linkedWithModifyRequest()
         {
             if (DRABETROBusinessTripRequestCoCHelper.linkedWithModifyRequestList.Count > 0)
             {

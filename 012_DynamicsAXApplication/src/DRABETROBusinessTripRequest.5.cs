@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string Getdepartment()
+        public string Getdepartment()
         {
             // With no chain-of-command extension registered, the base implementation is called
             // directly. Otherwise the per-method context stack tracks nesting, so the chain runs
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string GetDivision()
+        public string GetDivision()
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.GetDivisionList.Count <= 0)
             {
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getRejectedWorkflowComments()
+        public string getRejectedWorkflowComments()
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.getRejectedWorkflowCommentsList.Count <= 0)
             {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Guid createWFDelegation()
+        public Guid createWFDelegation()
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.createWFDelegationList.Count <= 0)
             {
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void validateDelegation()
+        public void validateDelegation()
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.validateDelegationList.Count <= 0)
             {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void deleteWFDelegation()
+        public void deleteWFDelegation()
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.deleteWFDelegationList.Count <= 0)
             {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
         }
 
         private bool checkMandatoryTrainingExpenses(
-                        [In]DRABETROBusinessTripType _tripType)
+                        [In]SDSBusinessTripType _tripType)
         {
             bool ret;
 
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override DRABETROBusinessTripRequest updateSLAVariance([In] DRABETROBusinessTripRequest _request)
+        public DRABETROBusinessTripRequest updateSLAVariance([In] DRABETROBusinessTripRequest _request)
         {
             if (DRABETROBusinessTripRequest.DRABETROBusinessTripRequestCoCHelper.updateSLAVarianceList.Count <= 0)
             {

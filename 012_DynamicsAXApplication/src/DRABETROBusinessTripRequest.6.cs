@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         public delegate bool beh(DRABETROBusinessTripRequest p0);
         public delegate bool bei(DRABETROBusinessTripRequest p0);
         public delegate bool bew(DRABETROBusinessTripRequest p0);
-        public delegate bool bex(DRABETROBusinessTripRequest p0, DRABETROBusinessTripType p1);
+        public delegate bool bex(DRABETROBusinessTripRequest p0, SDSBusinessTripType p1);
         public delegate System.Boolean bdj(DRABETROBusinessTripRequest p0);
         public delegate void bfe(DRABETROBusinessTripRequest p0, long p1, SDSWorkflowState p2, bool p3);
         public delegate bool bfg(DRABETROBusinessTripRequest p0);

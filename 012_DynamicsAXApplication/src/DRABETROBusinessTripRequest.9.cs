@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         public delegate object[] bgx(long _employeeRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dateStart, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dateEnd);
         public delegate string bgb(DRABETROBusinessTripRequest _request, string subject);
-        public delegate decimal bgc(DRABETROBusinessTripRequest _request, DRABETROBusinessTripType _businessTripType);
+        public delegate decimal bgc(DRABETROBusinessTripRequest _request, SDSBusinessTripType _businessTripType);
         public delegate string bgz(DRABETROBusinessTripRequest _request);
         public delegate string bgp(DRABETROBusinessTripRequest _request, long _recId, string _workflowTemplate);
         public delegate decimal bgd(DRABETROBusinessTripRequest _request);

@@ -4,6 +4,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.Serialization;
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.Xpp.AxShared;
 
     public partial class DRABETROBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DRABETROCreateEditDC createEditDC = null;
-                DRABETROBusinessTripReqExpenseLines expLines = new DRABETROBusinessTripReqExpenseLines();
+                SDSBusinessTripReqExpenseLines expLines = new SDSBusinessTripReqExpenseLines();
                 DRABETROBusinessTripRequest businessTrip = new DRABETROBusinessTripRequest();
                 string descrption = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 bool isSuccess = false;
@@ -59,18 +59,18 @@ namespace Dynamics.AX.Application
                     expLines.Find(expLines.__tablehandle());
                     expLines.FirstOnly();
                     expLines.ForUpdate();
-                    DRABETROBusinessTripReqExpenseLines expenseLineTable = expLines;
+                    SDSBusinessTripReqExpenseLines expenseLineTable = expLines;
                     Microsoft.Dynamics.Ax.Xpp.binNode bNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(expenseLineTable, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(expenseLineTable.__tablehandle(), "RecId")), new valueNode(_expenseLineDC.parmRecid()), 18);
-                    DRABETROBusinessTripReqExpenseLines expenseLineTable_1 = expLines;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(bNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(expenseLineTable_1, DRABETROBusinessTripReqExpenseLines.__k_ExpenseCalcType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual), 18), 13), expLines);
+                    SDSBusinessTripReqExpenseLines expenseLineTable_1 = expLines;
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(bNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(expenseLineTable_1, SDSBusinessTripReqExpenseLines.__k_ExpenseCalcType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual), 18), 13), expLines);
                     expLines.EndFind();
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(expLines.RecId))
                     {
                         expLines.AmountCur = _expenseLineDC.parmAmount();
-                        expLines.modifiedField(DRABETROBusinessTripReqExpenseLines.__k_AmountCur_ID);
+                        expLines.modifiedField(SDSBusinessTripReqExpenseLines.__k_AmountCur_ID);
                         expLines.CurrencyCode = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_expenseLineDC.parmCurrency(), "CurrencyCode");
-                        expLines.modifiedField(DRABETROBusinessTripReqExpenseLines.__k_CurrencyCode_ID);
+                        expLines.modifiedField(SDSBusinessTripReqExpenseLines.__k_CurrencyCode_ID);
                         expLines.ExchRate = _expenseLineDC.parmExchRate();
                         expLines.ExpenseGroup = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(businessTrip.ExpenseGroup, "MPExpenseGroup"); // inherit the value
                         expLines.ClaimDate = _expenseLineDC.parmClaimDate();
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                     }
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
                 }
-                createEditDC = DRABETROCreateEditDC.newTableFromRecord(DRABETROBusinessTripReqExpenseLines.__k_DRABETROBusinessTripReqExpenseLinesId, expLines.RecId, descrption, isSuccess);
+                createEditDC = DRABETROCreateEditDC.newTableFromRecord(SDSBusinessTripReqExpenseLines.__k_SDSBusinessTripReqExpenseLinesId, expLines.RecId, descrption, isSuccess);
                 result = createEditDC;
                 if ((object)(fhe) != null)
                 {
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                     message = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(SysLabel.labelId2String2("@DRABETRO565", _languageId), messageField_1), "Description");
                 }
                 
-                DRABETROBusinessTripReqExpenseLines expenseLineTable = new DRABETROBusinessTripReqExpenseLines();
+                SDSBusinessTripReqExpenseLines expenseLineTable = new SDSBusinessTripReqExpenseLines();
                 businessTrip = new DRABETROBusinessTripRequest();
                 DRABETROServiceMessageDC sdsservicemessageDC_p0 = null;
                 if ((MPGlobal.checkESSConfigurationKey() == false))
@@ -228,10 +228,10 @@ namespace Dynamics.AX.Application
                     expenseLineTable.Find(expenseLineTable.__tablehandle());
                     expenseLineTable.FirstOnly();
                     expenseLineTable.ForUpdate();
-                    DRABETROBusinessTripReqExpenseLines expenseLineTable_1 = expenseLineTable;
+                    SDSBusinessTripReqExpenseLines expenseLineTable_1 = expenseLineTable;
                     Microsoft.Dynamics.Ax.Xpp.binNode bNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(expenseLineTable_1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(expenseLineTable_1.__tablehandle(), "RecId")), new valueNode(_expenseLineRecid), 18);
-                    DRABETROBusinessTripReqExpenseLines expenseLineTable_2 = expenseLineTable;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(bNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(expenseLineTable_2, DRABETROBusinessTripReqExpenseLines.__k_ExpenseCalcType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual), 18), 13), expenseLineTable);
+                    SDSBusinessTripReqExpenseLines expenseLineTable_2 = expenseLineTable;
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(bNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(expenseLineTable_2, SDSBusinessTripReqExpenseLines.__k_ExpenseCalcType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROExpenseCalcType_Values.Manual), 18), 13), expenseLineTable);
                     expenseLineTable.EndFind();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(expenseLineTable.RecId))
                     {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public virtual Dynamics.AX.Application.DRABETROServiceRealDC getExpenseLineTotal([In()] long _businessTripRecid, [In()] string _dataAreaid)
+        public virtual Dynamics.AX.Application.SDSServiceRealDC getExpenseLineTotal([In()] long _businessTripRecid, [In()] string _dataAreaid)
         {
             if ((DRABETROBusinessTripRequestServices.DRABETROBusinessTripRequestServicesCoCHelper.getExpenseLineTotalList.Count != 0))
             {
@@ -299,11 +299,11 @@ namespace Dynamics.AX.Application
             return this.fjx(_businessTripRecid, _dataAreaid);
         }
         
-        public Dynamics.AX.Application.DRABETROServiceRealDC fjx([In()] long _businessTripRecid, [In()] string _dataAreaid)
+        public Dynamics.AX.Application.SDSServiceRealDC fjx([In()] long _businessTripRecid, [In()] string _dataAreaid)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;
-            DRABETROServiceRealDC result = default(DRABETROServiceRealDC);
+            SDSServiceRealDC result = default(SDSServiceRealDC);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROBusinessTripRequestServices.xpp", "Dynamics.AX.Applicati" +
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                         _dataAreaid = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaid"));
                     }
                 }
-                DRABETROServiceRealDC sdsservicerealDC_p0 = null;
+                SDSServiceRealDC sdsservicerealDC_p0 = null;
                 DRABETROBusinessTripRequest businessTrip = new DRABETROBusinessTripRequest();
                 decimal expenseLineTotal = new decimal(0);
 
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                     businessTrip = DRABETROBusinessTripRequest.findRecId(_businessTripRecid);
                     expenseLineTotal = businessTrip.getLineTotal();
                 }
-                sdsservicerealDC_p0 = DRABETROServiceRealDC.newTableFromRecord(expenseLineTotal);
+                sdsservicerealDC_p0 = SDSServiceRealDC.newTableFromRecord(expenseLineTotal);
                 result = sdsservicerealDC_p0;
                 if ((object)(fhi) != null)
                 {
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     fhi(prePostArgs);
-                    result = ((Dynamics.AX.Application.DRABETROServiceRealDC)(prePostArgs.getReturnValue()));
+                    result = ((Dynamics.AX.Application.SDSServiceRealDC)(prePostArgs.getReturnValue()));
                 }
             }
             finally

@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
             /// is also the key used on the interceptor stack, so the two must match exactly.
             /// </summary>
             [DebuggerHiddenAttribute]
-            public static DRABETROBusinessTripRequestListDC getAllBusinessTripReqeust(DRABETROBusinessTripRequestServices instance, long _configId, string _pageNum, string _querystr, bool isAmountCoC)
+            public static SDSBusinessTripRequestListDC getAllBusinessTripReqeust(DRABETROBusinessTripRequestServices instance, long _configId, string _pageNum, string _querystr, bool isAmountCoC)
             {
                 var combinedStacks = instance.Aop_CallInstanceMethodInterceptorsListStack("getAllBusinessTripReqeust");
                 var @interceptorsListStackCallDepth = combinedStacks;
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
             /// type. isAmountCoC is passed only to the base fallback.
             /// </summary>
             [DebuggerHiddenAttribute]
-            public static DRABETROBusinessTripTypeListDC getAllBusinessTripType(DRABETROBusinessTripRequestServices instance, DRABETROBusinessNature _natureId, DRABETROTrvExpType _travelType, string _pageNum, string _querystr, bool isAmountCoC)
+            public static SDSBusinessTripTypeListDC getAllBusinessTripType(DRABETROBusinessTripRequestServices instance, DRABETROBusinessNature _natureId, DRABETROTrvExpType _travelType, string _pageNum, string _querystr, bool isAmountCoC)
             {
                 var combinedStacks = instance.Aop_CallInstanceMethodInterceptorsListStack("getAllBusinessTripType");
                 var @interceptorsListStackCallDepth = combinedStacks;
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
             /// separate from the one used by getAllBusinessTripReqeust.
             /// </summary>
             [DebuggerHiddenAttribute]
-            public static DRABETROBusinessTripRequestListDC getAllBusinessTripReqeustByNature(DRABETROBusinessTripRequestServices instance, long _configId, DRABETROBusinessNature _natureId, DRABETROTrvExpType _travelType, string _pageNum, string _querystr, bool isAmountCoC)
+            public static SDSBusinessTripRequestListDC getAllBusinessTripReqeustByNature(DRABETROBusinessTripRequestServices instance, long _configId, DRABETROBusinessNature _natureId, DRABETROTrvExpType _travelType, string _pageNum, string _querystr, bool isAmountCoC)
             {
                 var combinedStacks = instance.Aop_CallInstanceMethodInterceptorsListStack("getAllBusinessTripReqeustByNature");
                 var @interceptorsListStackCallDepth = combinedStacks;
@@ -834,7 +834,7 @@ namespace Dynamics.AX.Application
             /// request and the device; isAmountCoC goes only to the base fallback.
             /// </summary>
             [DebuggerHiddenAttribute]
-            public static DRABETROAlternateWorkerList getAlternateWorker(DRABETROBusinessTripRequestServices instance, long _configId, string _request, string _device, bool isAmountCoC)
+            public static SDSAlternateWorkerList getAlternateWorker(DRABETROBusinessTripRequestServices instance, long _configId, string _request, string _device, bool isAmountCoC)
             {
                 var combinedStacks = instance.Aop_CallInstanceMethodInterceptorsListStack("getAlternateWorker");
                 var @interceptorsListStackCallDepth = combinedStacks;

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
             DRABETROCountryListDC returnObj;
             XppPrePostArgs preHandlerArgs = default;
             DRABETROCountryListDC countryListDC;
-            DRABETROCountryDC countryDC;
-            DRABETROCityDC cityDC;
+            SDSCountryDC countryDC;
+            SDSCityDC cityDC;
             string prevCountryId;
             MPDestinationGroupLine destTypeGroupLine = default;
             MPGradeDestPerdiem gradePerdiem = default;
@@ -68,10 +68,10 @@ namespace Dynamics.AX.Application
                 try
                 {
                     MPParameters1 = MPParameters.find();
-                    DRABETROBenefitsInfo benefitInfo = DRABETROBenefitsInfo.find(_workerRecid);
+                    SDSBenefitsInfo benefitInfo = SDSBenefitsInfo.find(_workerRecid);
                     // The grade is truncated to the DRABETROGrade field length so it can be
                     // compared with MPGradeId.
-                    string workerGrade = EdtHelper.GetEdtStringTruncated(DRABETROBenefitsInfo.getGrade(_workerRecid, benefitInfo), @"DRABETROGrade");
+                    string workerGrade = EdtHelper.GetEdtStringTruncated(SDSBenefitsInfo.getGrade(_workerRecid, benefitInfo), @"DRABETROGrade");
                     destTypeGroupLine.Search(destTypeGroupLine.__tablehandle());
                     destGroup.Join(0, destTypeGroupLine, destGroup.__tablehandle());
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(destGroup, MPDestinationGroup.__k_DestinationGrpId_ID), PredefinedFunctions.newFieldExpr(destTypeGroupLine, MPDestinationGroupLine.__k_DestinationGrpId_ID), (int)BinaryOp.Equal), destGroup);
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                             // Descriptions are shown in English only when the infolog language is
                             // exactly "en-us". Any other language, including other English
                             // variants, gets the Arabic description.
-                            countryDC = DRABETROCountryDC.newTableFromRecord(destTypeGroupLine.Country, !EqualHelper.Equal(((xInfo)(Info)XppObjectBase.GetInfologVar()).language(), @"en-us") ? destTypeGroupLine.DescriptionAr : destTypeGroupLine.CountryDescription, destTypeGroupLine.DestinationGrpId, MPTranslator.translateText(destGroup.RecId, MPDestinationGroup.__k_MPDestinationGroupId, @"DestinationGrpId", destTypeGroupLine.DestinationGrpId));
+                            countryDC = SDSCountryDC.newTableFromRecord(destTypeGroupLine.Country, !EqualHelper.Equal(((xInfo)(Info)XppObjectBase.GetInfologVar()).language(), @"en-us") ? destTypeGroupLine.DescriptionAr : destTypeGroupLine.CountryDescription, destTypeGroupLine.DestinationGrpId, MPTranslator.translateText(destGroup.RecId, MPDestinationGroup.__k_MPDestinationGroupId, @"DestinationGrpId", destTypeGroupLine.DestinationGrpId));
                             countryDC.parmRetriveMaxTicketValue(MPParameters1.RetriveMaxTicketValue);
                             // The ticket limit comes from the destination group line, not from the
                             // grade per diem row that is joined above.
@@ -197,8 +197,8 @@ namespace Dynamics.AX.Application
             DRABETROCountryListDC returnObj;
             XppPrePostArgs preHandlerArgs = default;
             DRABETROCountryListDC countryListDC;
-            DRABETROCountryDC countryDC;
-            DRABETROCityDC cityDC;
+            SDSCountryDC countryDC;
+            SDSCityDC cityDC;
             string prevCountryId;
             MPTravelSource mPTravelSource = default;
             try
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                             }
                             // Only country ID and description are filled in here. The group fields
                             // are passed as empty strings.
-                            countryDC = DRABETROCountryDC.newTableFromRecord(mPTravelSource.CountryID, !EqualHelper.Equal(((xInfo)(Info)XppObjectBase.GetInfologVar()).language(), "en-us") ? mPTravelSource.CountryDescriptionAr : mPTravelSource.CountryDescription, "", "");
+                            countryDC = SDSCountryDC.newTableFromRecord(mPTravelSource.CountryID, !EqualHelper.Equal(((xInfo)(Info)XppObjectBase.GetInfologVar()).language(), "en-us") ? mPTravelSource.CountryDescriptionAr : mPTravelSource.CountryDescription, "", "");
                         }
                         if (TrueFalseHelper.TrueFalse(countryDC))
                         {
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Same wrapping as getFromCountryList, applied to the alternate worker lookup.
         /// </summary>
-        public virtual DRABETROAlternateWorkerList getAlternateWorker(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
+        public virtual SDSAlternateWorkerList getAlternateWorker(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
         {
             if (e)
             {
@@ -317,10 +317,10 @@ namespace Dynamics.AX.Application
         /// Returns the colleagues who can stand in for the worker. The lookup runs inside the
         /// requested company, and the language is passed through.
         /// </summary>
-        public DRABETROAlternateWorkerList fip(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
+        public SDSAlternateWorkerList fip(long _workerRecid, string _dataAreaid, string _LanguageId, bool e = true)
         {
             bool isLaunched = false;
-            DRABETROAlternateWorkerList returnObj;
+            SDSAlternateWorkerList returnObj;
             XppPrePostArgs preHandlerArgs = default;
             try
             {
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(preHandlerArgs.getArg("_LanguageId"));
                     }
                 }
-                DRABETROAlternateWorkerList altWorkers = new DRABETROAlternateWorkerList();
+                SDSAlternateWorkerList altWorkers = new SDSAlternateWorkerList();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)(Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                     preHandlerArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     preHandlerArgs.setReturnValue(returnObj);
                     fes(preHandlerArgs);
-                    returnObj = (DRABETROAlternateWorkerList)preHandlerArgs.getReturnValue();
+                    returnObj = (SDSAlternateWorkerList)preHandlerArgs.getReturnValue();
                 }
             }
             finally

@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
             return native_record;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string cityName()
+        public string cityName()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.cityNameList.Count <= 0)
             {
@@ -506,7 +506,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string shortName()
+        public string shortName()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.shortNameList.Count <= 0)
             {
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override MPWorkCalendar calcMethod()
+        public MPWorkCalendar calcMethod()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.calcMethodList.Count <= 0)
             {
@@ -865,7 +865,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal accomodationPercent()
+        public decimal accomodationPercent()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.accomodationPercentList.Count <= 0)
             {
@@ -1093,7 +1093,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal perDiem()
+        public decimal perDiem()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.perDiemList.Count <= 0)
             {
@@ -1153,7 +1153,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal mealPercent()
+        public decimal mealPercent()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.mealPercentList.Count <= 0)
             {
@@ -1213,7 +1213,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal transportationPercent()
+        public decimal transportationPercent()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.transportationPercentList.Count <= 0)
             {
@@ -1273,7 +1273,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int advancePercent()
+        public int advancePercent()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.advancePercentList.Count <= 0)
             {
@@ -1333,7 +1333,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int returnPercent()
+        public int returnPercent()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.returnPercentList.Count <= 0)
             {
@@ -1393,7 +1393,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal minAmount()
+        public decimal minAmount()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.minAmountList.Count <= 0)
             {
@@ -1453,7 +1453,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal maxAmount()
+        public decimal maxAmount()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.maxAmountList.Count <= 0)
             {
@@ -1513,7 +1513,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal maxTicketRate()
+        public decimal maxTicketRate()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.maxTicketRateList.Count <= 0)
             {
@@ -1573,7 +1573,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes removePublicHoliday()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes removePublicHoliday()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.removePublicHolidayList.Count <= 0)
             {
@@ -1633,7 +1633,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string perDiemCurrencyCode()
+        public string perDiemCurrencyCode()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.perDiemCurrencyCodeList.Count <= 0)
             {
@@ -1693,7 +1693,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int daysBeforeTravel()
+        public int daysBeforeTravel()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.daysBeforeTravelList.Count <= 0)
             {
@@ -1753,7 +1753,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int daysAfterReturn()
+        public int daysAfterReturn()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.daysAfterReturnList.Count <= 0)
             {
@@ -1813,7 +1813,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int maxBusinessTripDays()
+        public int maxBusinessTripDays()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.maxBusinessTripDaysList.Count <= 0)
             {
@@ -1873,7 +1873,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int maxTrainingDays()
+        public int maxTrainingDays()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.maxTrainingDaysList.Count <= 0)
             {
@@ -1933,7 +1933,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override int maxThisYearTripDays()
+        public int maxThisYearTripDays()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.maxThisYearTripDaysList.Count <= 0)
             {
@@ -1992,7 +1992,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string mpCalculationId()
+        public string mpCalculationId()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.mpCalculationIdList.Count <= 0)
             {
@@ -2052,7 +2052,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes IncludeATMTravelDays()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes IncludeATMTravelDays()
         {
             if (DRABETROBusinessTripSetup.DRABETROBusinessTripSetupCoCHelper.IncludeATMTravelDaysList.Count <= 0)
             {

@@ -41,18 +41,18 @@ namespace Dynamics.AX.Application
         {
             return __k_DRABETROChartServicesId;
         }
-        DRABETROChartListDC getDep(
+        SDSChartListDC getDep(
             DRABETROChartType _charType)
         {
             DRABETROLeaveRequest leaveReq = null;
             DRABETROExcuseRequest excuseReq = null;
-            DRABETROChartListDC charts;
+            SDSChartListDC charts;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROChartServices.xpp", "Dynamics.AX.Application.DRABETROChartServices::getDep", 38U);
                 {
-                    DRABETROChartListDC _chartsList_1 = DRABETROChartListDC.construct();
-                    DRABETROChartDC _list_1 = null;
+                    SDSChartListDC _chartsList_1 = SDSChartListDC.construct();
+                    SDSChartDC _list_1 = null;
                     leaveReq = new DRABETROLeaveRequest();
                     excuseReq = new DRABETROExcuseRequest();
                     DRABETROChartType _chartType_1 = _charType;
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                         leaveReq.Group(_fields_2);
                         while (leaveReq.NextRec())
                         {
-                            _list_1 = DRABETROChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(leaveReq.WorkflowState), (int)leaveReq.RecId);
+                            _list_1 = SDSChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(leaveReq.WorkflowState), (int)leaveReq.RecId);
                             _chartsList_1.addChartList(_list_1);
                         }
                     }
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         excuseReq.Group(_fields_4);
                         while (excuseReq.NextRec())
                         {
-                            _list_1 = DRABETROChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(excuseReq.WorkflowState), (int)excuseReq.RecId);
+                            _list_1 = SDSChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(excuseReq.WorkflowState), (int)excuseReq.RecId);
                             _chartsList_1.addChartList(_list_1);
                         }
                     }
@@ -110,18 +110,18 @@ namespace Dynamics.AX.Application
             }
             return charts;
         }
-        DRABETROChartListDC getExcusePeriod(
+        SDSChartListDC getExcusePeriod(
             Date _fromDate,
             Date _toDate,
             string _dateAreaId)
         {
-            DRABETROChartListDC charts;
+            SDSChartListDC charts;
             DRABETROExcuseRequest excuseReq = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROChartServices.xpp", "Dynamics.AX.Application.DRABETROChartServices::getExcusePeriod", 117U);
-                DRABETROChartListDC _chartsList = DRABETROChartListDC.construct();
-                DRABETROChartDC _list = null;
+                SDSChartListDC _chartsList = SDSChartListDC.construct();
+                SDSChartDC _list = null;
                 DRABETROChartPeriodTmp _tmpExcuse = new DRABETROChartPeriodTmp();
                 excuseReq = new DRABETROExcuseRequest();
                 Date _beginPeriod = Global.dateEndMth(_fromDate);
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                         _tmpExcuse.Order(_fields_2);
                         while (_tmpExcuse.NextRec())
                         {
-                            _list = DRABETROChartDC.newFromTableRecord(_tmpExcuse.Description, _tmpExcuse.NumberOf, PredefinedFunctions.Enum2Str(_tmpExcuse.Months), _tmpExcuse.Years);
+                            _list = SDSChartDC.newFromTableRecord(_tmpExcuse.Description, _tmpExcuse.NumberOf, PredefinedFunctions.Enum2Str(_tmpExcuse.Months), _tmpExcuse.Years);
                             _chartsList.addChartList(_list);
                         }
                     }
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden()]
-        public virtual DRABETROChartListDC getHRChartList(
+        public virtual SDSChartListDC getHRChartList(
             string _dataAreaId,
             DRABETROChartType _chartType,
             Date fromDate,
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROChartListDC getHRChartListImpl(
+        public SDSChartListDC getHRChartListImpl(
             string _dataAreaId,
             DRABETROChartType _chartType,
             Date fromDate,
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs _methodArgs = null;
             bool _managedSessionRestore = false;
-            DRABETROChartListDC _returnValue;
+            SDSChartListDC _returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROChartServices.xpp", "Dynamics.AX.Application.DRABETROChartServices::getHRChartList", 161U);
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                         toDate = CastHelper.ObjectToDate(_methodArgs.getArg("toDate"));
                     }
                 }
-                DRABETROChartListDC _return = null;
+                SDSChartListDC _return = null;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 System.IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId);
                 try
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                     _methodArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _methodArgs.setReturnValue(_returnValue);
                     DRABETROChartServices.__ke_MethodPostEvent(_methodArgs);
-                    _returnValue = (DRABETROChartListDC)_methodArgs.getReturnValue();
+                    _returnValue = (SDSChartListDC)_methodArgs.getReturnValue();
                 }
             }
             finally
@@ -348,18 +348,18 @@ namespace Dynamics.AX.Application
             }
             return _returnValue;
         }
-        DRABETROChartListDC getLeavePeriod(
+        SDSChartListDC getLeavePeriod(
             Date _fromDate,
             Date _toDate,
             string _dateAreaId)
         {
-            DRABETROChartListDC charts;
+            SDSChartListDC charts;
             DRABETROLeaveRequest leaveReq = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROChartServices.xpp", "Dynamics.AX.Application.DRABETROChartServices::getLeavePeriod", 244U);
-                DRABETROChartListDC _chartsList = DRABETROChartListDC.construct();
-                DRABETROChartDC _list = null;
+                SDSChartListDC _chartsList = SDSChartListDC.construct();
+                SDSChartDC _list = null;
                 DRABETROChartPeriodTmp _tmpLeave = new DRABETROChartPeriodTmp();
                 leaveReq = new DRABETROLeaveRequest();
                 Date _beginPeriod = Global.dateEndMth(_fromDate);
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                         _tmpLeave.Order(_fields_2);
                         while (_tmpLeave.NextRec())
                         {
-                            _list = DRABETROChartDC.newFromTableRecord(_tmpLeave.Description, _tmpLeave.NumberOf, PredefinedFunctions.Enum2Str(_tmpLeave.Months), _tmpLeave.Years);
+                            _list = SDSChartDC.newFromTableRecord(_tmpLeave.Description, _tmpLeave.NumberOf, PredefinedFunctions.Enum2Str(_tmpLeave.Months), _tmpLeave.Years);
                             _chartsList.addChartList(_list);
                         }
                     }
@@ -448,18 +448,18 @@ namespace Dynamics.AX.Application
             }
             return charts;
         }
-        DRABETROChartListDC getType(
+        SDSChartListDC getType(
             DRABETROChartType _charType)
         {
             DRABETROLeaveRequest leaveReq = null;
             DRABETROExcuseRequest excuseReq = null;
-            DRABETROChartListDC charts;
+            SDSChartListDC charts;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROChartServices.xpp", "Dynamics.AX.Application.DRABETROChartServices::getType", 281U);
                 {
-                    DRABETROChartListDC _chartsList_1 = DRABETROChartListDC.construct();
-                    DRABETROChartDC _list_1 = null;
+                    SDSChartListDC _chartsList_1 = SDSChartListDC.construct();
+                    SDSChartDC _list_1 = null;
                     leaveReq = new DRABETROLeaveRequest();
                     excuseReq = new DRABETROExcuseRequest();
                     DRABETROChartType _chartType_1 = _charType;
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
                         leaveReq.Group(_fields_2);
                         while (leaveReq.NextRec())
                         {
-                            _list_1 = DRABETROChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(leaveReq.WorkflowState), (int)leaveReq.RecId);
+                            _list_1 = SDSChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(leaveReq.WorkflowState), (int)leaveReq.RecId);
                             _chartsList_1.addChartList(_list_1);
                         }
                     }
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
                         excuseReq.Group(_fields_4);
                         while (excuseReq.NextRec())
                         {
-                            _list_1 = DRABETROChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(excuseReq.WorkflowState), (int)excuseReq.RecId);
+                            _list_1 = SDSChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(excuseReq.WorkflowState), (int)excuseReq.RecId);
                             _chartsList_1.addChartList(_list_1);
                         }
                     }
@@ -517,18 +517,18 @@ namespace Dynamics.AX.Application
             }
             return charts;
         }
-        DRABETROChartListDC getWF(
+        SDSChartListDC getWF(
             DRABETROChartType _charType)
         {
             DRABETROLeaveRequest leaveReq = null;
             DRABETROExcuseRequest excuseReq = null;
-            DRABETROChartListDC charts;
+            SDSChartListDC charts;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROChartServices.xpp", "Dynamics.AX.Application.DRABETROChartServices::getWF", 318U);
                 {
-                    DRABETROChartListDC _chartsList_1 = DRABETROChartListDC.construct();
-                    DRABETROChartDC _list_1 = null;
+                    SDSChartListDC _chartsList_1 = SDSChartListDC.construct();
+                    SDSChartDC _list_1 = null;
                     leaveReq = new DRABETROLeaveRequest();
                     excuseReq = new DRABETROExcuseRequest();
                     DRABETROChartType _chartType_1 = _charType;
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
                         leaveReq.Group(_fields_2);
                         while (leaveReq.NextRec())
                         {
-                            _list_1 = DRABETROChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(leaveReq.WorkflowState), (int)leaveReq.RecId);
+                            _list_1 = SDSChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(leaveReq.WorkflowState), (int)leaveReq.RecId);
                             _chartsList_1.addChartList(_list_1);
                         }
                     }
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                         excuseReq.Group(_fields_4);
                         while (excuseReq.NextRec())
                         {
-                            _list_1 = DRABETROChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(excuseReq.WorkflowState), (int)excuseReq.RecId);
+                            _list_1 = SDSChartDC.newFromTableRecord(PredefinedFunctions.Enum2Str(excuseReq.WorkflowState), (int)excuseReq.RecId);
                             _chartsList_1.addChartList(_list_1);
                         }
                     }
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             public static List<getHRChartListDelegate> getHRChartListList = new List<getHRChartListDelegate>(4);
             public static List<Type> getHRChartListTypeList = new List<Type>(4);
             [DebuggerHidden()]
-            public static DRABETROChartListDC __k_getHRChartList(
+            public static SDSChartListDC __k_getHRChartList(
                 DRABETROChartServices instance,
                 string _dataAreaId,
                 DRABETROChartType _chartType,
@@ -659,6 +659,6 @@ namespace Dynamics.AX.Application
                 return instance.getHRChartListImpl(_dataAreaId, _chartType, fromDate, toDate, _defaultFromDate, _defaultToDate);
             }
         }
-        public delegate DRABETROChartListDC getHRChartListDelegate(DRABETROChartServices _instance, string _dataAreaId, DRABETROChartType _chartType, Date fromDate, Date toDate);
+        public delegate SDSChartListDC getHRChartListDelegate(DRABETROChartServices _instance, string _dataAreaId, DRABETROChartType _chartType, Date fromDate, Date toDate);
     }
 }

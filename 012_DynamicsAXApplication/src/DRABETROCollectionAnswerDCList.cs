@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 	
 	
 		[global::System.Diagnostics.DebuggerHidden]
-		public virtual void addCollectionAnswerList([global::System.Runtime.InteropServices.In]DRABETROCollectionAnswerDC _collectionAnswerDC)
+		public virtual void addCollectionAnswerList([global::System.Runtime.InteropServices.In]SDSCollectionAnswerDC _collectionAnswerDC)
 		{
 			// With no registered wrappers, the original body is called directly and the
 			// per-instance call-stack bookkeeping is skipped.
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
-		public void __k_addCollectionAnswerListOriginal([global::System.Runtime.InteropServices.In]DRABETROCollectionAnswerDC _collectionAnswerDC)
+		public void __k_addCollectionAnswerListOriginal([global::System.Runtime.InteropServices.In]SDSCollectionAnswerDC _collectionAnswerDC)
 		{
 			bool XppSourceScopePresent = default(bool);
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = null;
@@ -126,13 +126,13 @@ namespace Dynamics.AX.Application
 						__k_addCollectionAnswerListOriginalPre(args);
 						// Reads the argument back because a pre handler may have replaced it
 						// through args. The appended object is whatever the handler left there.
-						_collectionAnswerDC = (DRABETROCollectionAnswerDC)args.getArg("_collectionAnswerDC");
+						_collectionAnswerDC = (SDSCollectionAnswerDC)args.getArg("_collectionAnswerDC");
 					}
 				}
 				// Appends at the end, so answers keep the order in which they were added.
 				// Duplicates are not checked and are kept. A pre handler may have swapped the
 				// answer object just before this.
-				collectionAnswerList.addEnd((DRABETROCollectionAnswerDC)_collectionAnswerDC);
+				collectionAnswerList.addEnd((SDSCollectionAnswerDC)_collectionAnswerDC);
 		
 				if(__k_addCollectionAnswerListOriginalPost != null)
 				{
@@ -411,18 +411,18 @@ namespace Dynamics.AX.Application
 	
 		[System.Runtime.Serialization.DataMember(Name = "parmCollectionAnswerList")]
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		public virtual global::System.Collections.Generic.List<DRABETROCollectionAnswerDC> __k_parmCollectionAnswerList
+		public virtual global::System.Collections.Generic.List<SDSCollectionAnswerDC> __k_parmCollectionAnswerList
 		{
 			get
 			{
-				return global::Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<global::Dynamics.AX.Application.DRABETROCollectionAnswerDC>(parmCollectionAnswerList());
+				return global::Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<global::Dynamics.AX.Application.SDSCollectionAnswerDC>(parmCollectionAnswerList());
 			}
 			set
 			{
 				// Because flag defaults to true, this call replaces the converted list with the
 				// current field. Assigning this property therefore leaves the stored list as it
 				// was.
-				parmCollectionAnswerList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<global::Dynamics.AX.Application.DRABETROCollectionAnswerDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+				parmCollectionAnswerList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<global::Dynamics.AX.Application.SDSCollectionAnswerDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
 			}
 		}
 		public class DRABETROCollectionAnswerDCListCoCHelper
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
 			public static System.Collections.Generic.List<System.Type> addCollectionAnswerListTypeList = new System.Collections.Generic.List<System.Type>(4);
 	
 			[global::System.Diagnostics.DebuggerHidden]
-			public static void addCollectionAnswerList_Wrapper(DRABETROCollectionAnswerDCList instance, DRABETROCollectionAnswerDC arg0)
+			public static void addCollectionAnswerList_Wrapper(DRABETROCollectionAnswerDCList instance, SDSCollectionAnswerDC arg0)
 			{
 				System.Collections.Generic.Stack<int> callStack = instance.__GetCallStack("addCollectionAnswerList");
 				if(callStack != null && addCollectionAnswerListList != null && callStack.Count > 0)
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
 				return global::Dynamics.AX.Application.DRABETROCollectionAnswerDCList.__k_constructOriginal();
 			}
 		}
-		public delegate void addCollectionAnswerList_Delegate(DRABETROCollectionAnswerDCList instance, DRABETROCollectionAnswerDC _collectionAnswerDC);
+		public delegate void addCollectionAnswerList_Delegate(DRABETROCollectionAnswerDCList instance, SDSCollectionAnswerDC _collectionAnswerDC);
 		public delegate Microsoft.Dynamics.Ax.Xpp.List parmCollectionAnswerList_Delegate(DRABETROCollectionAnswerDCList instance, Microsoft.Dynamics.Ax.Xpp.List _collectionAnswerList);
 		public delegate DRABETROCollectionAnswerDCList construct_Delegate();
 	}

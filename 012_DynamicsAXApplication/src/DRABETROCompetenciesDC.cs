@@ -11,10 +11,10 @@ namespace Dynamics.AX.Application
     public partial class DRABETROCompetenciesDC : XppObjectBase
     {
 
-        public DRABETROCompetencies_CertificatesListDC certificatesListDC;
-        public DRABETROCompetencies_CourseListDC courseListDC;
-        public DRABETROCompetencies_EducationListDC educationListDC;
-        public DRABETROCompetencies_PositionTrustListDC positionTrustListDC;
+        public SDSCompetencies_CertificatesListDC certificatesListDC;
+        public SDSCompetencies_CourseListDC courseListDC;
+        public SDSCompetencies_EducationListDC educationListDC;
+        public SDSCompetencies_PositionTrustListDC positionTrustListDC;
         public DRABETROCompetencies_ProfExpListDC profExpListDC;
         public DRABETROCompetencies_ProjectRoleListDC projectRoleListDC;
         public DRABETROCompetencies_SkillsListDC skillsListDC;
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Certification List")]
-        public virtual DRABETROCompetencies_CertificatesListDC parmCertificatesListDC([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public virtual SDSCompetencies_CertificatesListDC parmCertificatesListDC([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             if (_isDefault)
             {
@@ -135,11 +135,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROCompetencies_CertificatesListDC parmCertificatesListDCInner([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public SDSCompetencies_CertificatesListDC parmCertificatesListDCInner([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROCompetencies_CertificatesListDC result;
+            SDSCompetencies_CertificatesListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROCompetenciesDC.xpp", "Dynamics.AX.Application.DRABETROCompetenciesDC::parmCertificatesListDC", 22U);
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
                     {
                         prePostArgs.addArg("_certificatesListDC", _certificatesListDC);
                         DRABETROCompetenciesDC.parmCertificatesListDCPreHandler(prePostArgs);
-                        _certificatesListDC = (DRABETROCompetencies_CertificatesListDC)prePostArgs.getArg("_certificatesListDC");
+                        _certificatesListDC = (SDSCompetencies_CertificatesListDC)prePostArgs.getArg("_certificatesListDC");
                     }
                 }
 
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     DRABETROCompetenciesDC.parmCertificatesListDCPostHandler(prePostArgs);
-                    result = (DRABETROCompetencies_CertificatesListDC)prePostArgs.getReturnValue();
+                    result = (SDSCompetencies_CertificatesListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Course List")]
-        public virtual DRABETROCompetencies_CourseListDC parmCourseListDC([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public virtual SDSCompetencies_CourseListDC parmCourseListDC([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             if (_isDefault)
             {
@@ -214,11 +214,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROCompetencies_CourseListDC parmCourseListDCInner([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public SDSCompetencies_CourseListDC parmCourseListDCInner([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROCompetencies_CourseListDC result;
+            SDSCompetencies_CourseListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROCompetenciesDC.xpp", "Dynamics.AX.Application.DRABETROCompetenciesDC::parmCourseListDC", 30U);
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     {
                         prePostArgs.addArg("_courseListDC", _courseListDC);
                         DRABETROCompetenciesDC.parmCourseListDCPreHandler(prePostArgs);
-                        _courseListDC = (DRABETROCompetencies_CourseListDC)prePostArgs.getArg("_courseListDC");
+                        _courseListDC = (SDSCompetencies_CourseListDC)prePostArgs.getArg("_courseListDC");
                     }
                 }
 
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     DRABETROCompetenciesDC.parmCourseListDCPostHandler(prePostArgs);
-                    result = (DRABETROCompetencies_CourseListDC)prePostArgs.getReturnValue();
+                    result = (SDSCompetencies_CourseListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Educaiton List")]
-        public virtual DRABETROCompetencies_EducationListDC parmEducationListDC([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public virtual SDSCompetencies_EducationListDC parmEducationListDC([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             if (_isDefault)
             {
@@ -293,11 +293,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROCompetencies_EducationListDC parmEducationListDCInner([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public SDSCompetencies_EducationListDC parmEducationListDCInner([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROCompetencies_EducationListDC result;
+            SDSCompetencies_EducationListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROCompetenciesDC.xpp", "Dynamics.AX.Application.DRABETROCompetenciesDC::parmEducationListDC", 38U);
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                     {
                         prePostArgs.addArg("_educationListDC", _educationListDC);
                         DRABETROCompetenciesDC.parmEducationListDCPreHandler(prePostArgs);
-                        _educationListDC = (DRABETROCompetencies_EducationListDC)prePostArgs.getArg("_educationListDC");
+                        _educationListDC = (SDSCompetencies_EducationListDC)prePostArgs.getArg("_educationListDC");
                     }
                 }
 
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     DRABETROCompetenciesDC.parmEducationListDCPostHandler(prePostArgs);
-                    result = (DRABETROCompetencies_EducationListDC)prePostArgs.getReturnValue();
+                    result = (SDSCompetencies_EducationListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Position of Trust List")]
-        public virtual DRABETROCompetencies_PositionTrustListDC parmPositionTrustListDC([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public virtual SDSCompetencies_PositionTrustListDC parmPositionTrustListDC([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             if (_isDefault)
             {
@@ -372,11 +372,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public DRABETROCompetencies_PositionTrustListDC parmPositionTrustListDCInner([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
+        public SDSCompetencies_PositionTrustListDC parmPositionTrustListDCInner([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isDefault)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            DRABETROCompetencies_PositionTrustListDC result;
+            SDSCompetencies_PositionTrustListDC result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETROCompetenciesDC.xpp", "Dynamics.AX.Application.DRABETROCompetenciesDC::parmPositionTrustListDC", 46U);
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
                     {
                         prePostArgs.addArg("_positionTrustListDC", _positionTrustListDC);
                         DRABETROCompetenciesDC.parmPositionTrustListDCPreHandler(prePostArgs);
-                        _positionTrustListDC = (DRABETROCompetencies_PositionTrustListDC)prePostArgs.getArg("_positionTrustListDC");
+                        _positionTrustListDC = (SDSCompetencies_PositionTrustListDC)prePostArgs.getArg("_positionTrustListDC");
                     }
                 }
 
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     DRABETROCompetenciesDC.parmPositionTrustListDCPostHandler(prePostArgs);
-                    result = (DRABETROCompetencies_PositionTrustListDC)prePostArgs.getReturnValue();
+                    result = (SDSCompetencies_PositionTrustListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static DRABETROCompetenciesDC getCompetencies([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProfExpListDC _profExpListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProjectRoleListDC _projectRoleListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_SkillsListDC _skillsListDC)
+        public static DRABETROCompetenciesDC getCompetencies([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] SDSCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] SDSCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProfExpListDC _profExpListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProjectRoleListDC _projectRoleListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_SkillsListDC _skillsListDC)
         {
             if (DRABETROCompetenciesDC.DRABETROCompetenciesDCCoCHelper.getCompetenciesList.Count <= 0)
             {
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static DRABETROCompetenciesDC getCompetenciesInner([System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProfExpListDC _profExpListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProjectRoleListDC _projectRoleListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_SkillsListDC _skillsListDC)
+        public static DRABETROCompetenciesDC getCompetenciesInner([System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CertificatesListDC _certificatesListDC, [System.Runtime.InteropServices.InAttribute()] SDSCompetencies_CourseListDC _courseListDC, [System.Runtime.InteropServices.InAttribute()] SDSCompetencies_EducationListDC _educationListDC, [System.Runtime.InteropServices.InAttribute()] SDSCompetencies_PositionTrustListDC _positionTrustListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProfExpListDC _profExpListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_ProjectRoleListDC _projectRoleListDC, [System.Runtime.InteropServices.InAttribute()] DRABETROCompetencies_SkillsListDC _skillsListDC)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
@@ -771,10 +771,10 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_projectRoleListDC", _projectRoleListDC);
                         prePostArgs.addArg("_skillsListDC", _skillsListDC);
                         DRABETROCompetenciesDC.getCompetenciesPreHandler(prePostArgs);
-                        _certificatesListDC = (DRABETROCompetencies_CertificatesListDC)prePostArgs.getArg("_certificatesListDC");
-                        _courseListDC = (DRABETROCompetencies_CourseListDC)prePostArgs.getArg("_courseListDC");
-                        _educationListDC = (DRABETROCompetencies_EducationListDC)prePostArgs.getArg("_educationListDC");
-                        _positionTrustListDC = (DRABETROCompetencies_PositionTrustListDC)prePostArgs.getArg("_positionTrustListDC");
+                        _certificatesListDC = (SDSCompetencies_CertificatesListDC)prePostArgs.getArg("_certificatesListDC");
+                        _courseListDC = (SDSCompetencies_CourseListDC)prePostArgs.getArg("_courseListDC");
+                        _educationListDC = (SDSCompetencies_EducationListDC)prePostArgs.getArg("_educationListDC");
+                        _positionTrustListDC = (SDSCompetencies_PositionTrustListDC)prePostArgs.getArg("_positionTrustListDC");
                         _profExpListDC = (DRABETROCompetencies_ProfExpListDC)prePostArgs.getArg("_profExpListDC");
                         _projectRoleListDC = (DRABETROCompetencies_ProjectRoleListDC)prePostArgs.getArg("_projectRoleListDC");
                         _skillsListDC = (DRABETROCompetencies_SkillsListDC)prePostArgs.getArg("_skillsListDC");
@@ -885,7 +885,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="Certification List")]
-        public virtual DRABETROCompetencies_CertificatesListDC __k_parmCertificatesListDC
+        public virtual SDSCompetencies_CertificatesListDC __k_parmCertificatesListDC
         {
             get
             {
@@ -900,7 +900,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="Course List")]
-        public virtual DRABETROCompetencies_CourseListDC __k_parmCourseListDC
+        public virtual SDSCompetencies_CourseListDC __k_parmCourseListDC
         {
             get
             {
@@ -915,7 +915,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="Educaiton List")]
-        public virtual DRABETROCompetencies_EducationListDC __k_parmEducationListDC
+        public virtual SDSCompetencies_EducationListDC __k_parmEducationListDC
         {
             get
             {
@@ -930,7 +930,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="Position of Trust List")]
-        public virtual DRABETROCompetencies_PositionTrustListDC __k_parmPositionTrustListDC
+        public virtual SDSCompetencies_PositionTrustListDC __k_parmPositionTrustListDC
         {
             get
             {
@@ -1009,7 +1009,7 @@ namespace Dynamics.AX.Application
             public static List<GetCompetenciesDelegate> getCompetenciesList = new List<GetCompetenciesDelegate>(4);
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static DRABETROCompetencies_CertificatesListDC callNextParmCertificatesListDC(DRABETROCompetenciesDC instance, DRABETROCompetencies_CertificatesListDC arg0, bool isDefault)
+            public static SDSCompetencies_CertificatesListDC callNextParmCertificatesListDC(DRABETROCompetenciesDC instance, SDSCompetencies_CertificatesListDC arg0, bool isDefault)
             {
                 Stack<int> chainStack = instance.getChainStack("parmCertificatesListDC");
                 Stack<int> stack = chainStack;
@@ -1032,7 +1032,7 @@ namespace Dynamics.AX.Application
                         {
                             ParmCertificatesListDCDelegate next = parmCertificatesListDCList[position];
                             DRABETROCompetenciesDC target = instance;
-                            DRABETROCompetencies_CertificatesListDC value = arg0;
+                            SDSCompetencies_CertificatesListDC value = arg0;
                             Stack<int> positions = stack;
                             positions.Pop();
                             positions.Push(position + 1);
@@ -1045,7 +1045,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static DRABETROCompetencies_CourseListDC callNextParmCourseListDC(DRABETROCompetenciesDC instance, DRABETROCompetencies_CourseListDC arg0, bool isDefault)
+            public static SDSCompetencies_CourseListDC callNextParmCourseListDC(DRABETROCompetenciesDC instance, SDSCompetencies_CourseListDC arg0, bool isDefault)
             {
                 Stack<int> chainStack = instance.getChainStack("parmCourseListDC");
                 Stack<int> stack = chainStack;
@@ -1068,7 +1068,7 @@ namespace Dynamics.AX.Application
                         {
                             ParmCourseListDCDelegate next = parmCourseListDCList[position];
                             DRABETROCompetenciesDC target = instance;
-                            DRABETROCompetencies_CourseListDC value = arg0;
+                            SDSCompetencies_CourseListDC value = arg0;
                             Stack<int> positions = stack;
                             positions.Pop();
                             positions.Push(position + 1);
@@ -1081,7 +1081,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static DRABETROCompetencies_EducationListDC callNextParmEducationListDC(DRABETROCompetenciesDC instance, DRABETROCompetencies_EducationListDC arg0, bool isDefault)
+            public static SDSCompetencies_EducationListDC callNextParmEducationListDC(DRABETROCompetenciesDC instance, SDSCompetencies_EducationListDC arg0, bool isDefault)
             {
                 Stack<int> chainStack = instance.getChainStack("parmEducationListDC");
                 Stack<int> stack = chainStack;
@@ -1104,7 +1104,7 @@ namespace Dynamics.AX.Application
                         {
                             ParmEducationListDCDelegate next = parmEducationListDCList[position];
                             DRABETROCompetenciesDC target = instance;
-                            DRABETROCompetencies_EducationListDC value = arg0;
+                            SDSCompetencies_EducationListDC value = arg0;
                             Stack<int> positions = stack;
                             positions.Pop();
                             positions.Push(position + 1);
@@ -1117,7 +1117,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static DRABETROCompetencies_PositionTrustListDC callNextParmPositionTrustListDC(DRABETROCompetenciesDC instance, DRABETROCompetencies_PositionTrustListDC arg0, bool isDefault)
+            public static SDSCompetencies_PositionTrustListDC callNextParmPositionTrustListDC(DRABETROCompetenciesDC instance, SDSCompetencies_PositionTrustListDC arg0, bool isDefault)
             {
                 Stack<int> chainStack = instance.getChainStack("parmPositionTrustListDC");
                 Stack<int> stack = chainStack;
@@ -1140,7 +1140,7 @@ namespace Dynamics.AX.Application
                         {
                             ParmPositionTrustListDCDelegate next = parmPositionTrustListDCList[position];
                             DRABETROCompetenciesDC target = instance;
-                            DRABETROCompetencies_PositionTrustListDC value = arg0;
+                            SDSCompetencies_PositionTrustListDC value = arg0;
                             Stack<int> positions = stack;
                             positions.Pop();
                             positions.Push(position + 1);
@@ -1282,7 +1282,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static DRABETROCompetenciesDC callNextGetCompetencies(DRABETROCompetenciesDC instance, DRABETROCompetencies_CertificatesListDC arg0, DRABETROCompetencies_CourseListDC arg1, DRABETROCompetencies_EducationListDC arg2, DRABETROCompetencies_PositionTrustListDC arg3, DRABETROCompetencies_ProfExpListDC arg4, DRABETROCompetencies_ProjectRoleListDC arg5, DRABETROCompetencies_SkillsListDC arg6)
+            public static DRABETROCompetenciesDC callNextGetCompetencies(DRABETROCompetenciesDC instance, SDSCompetencies_CertificatesListDC arg0, SDSCompetencies_CourseListDC arg1, SDSCompetencies_EducationListDC arg2, SDSCompetencies_PositionTrustListDC arg3, DRABETROCompetencies_ProfExpListDC arg4, DRABETROCompetencies_ProjectRoleListDC arg5, DRABETROCompetencies_SkillsListDC arg6)
             {
                 Stack<int> chainStack = DRABETROCompetenciesDC.getGetCompetenciesChainStack();
                 Stack<int> stack = chainStack;
@@ -1292,10 +1292,10 @@ namespace Dynamics.AX.Application
                     if (position < getCompetenciesList.Count)
                     {
                         GetCompetenciesDelegate next = getCompetenciesList[position];
-                        DRABETROCompetencies_CertificatesListDC certificates = arg0;
-                        DRABETROCompetencies_CourseListDC courses = arg1;
-                        DRABETROCompetencies_EducationListDC education = arg2;
-                        DRABETROCompetencies_PositionTrustListDC positionTrust = arg3;
+                        SDSCompetencies_CertificatesListDC certificates = arg0;
+                        SDSCompetencies_CourseListDC courses = arg1;
+                        SDSCompetencies_EducationListDC education = arg2;
+                        SDSCompetencies_PositionTrustListDC positionTrust = arg3;
                         DRABETROCompetencies_ProfExpListDC profExp = arg4;
                         DRABETROCompetencies_ProjectRoleListDC projectRole = arg5;
                         DRABETROCompetencies_SkillsListDC skills = arg6;
@@ -1311,11 +1311,11 @@ namespace Dynamics.AX.Application
         }
 
         public delegate DRABETROCompetenciesDC ConstructDelegate();
-        public delegate DRABETROCompetenciesDC GetCompetenciesDelegate(DRABETROCompetencies_CertificatesListDC p0, DRABETROCompetencies_CourseListDC p1, DRABETROCompetencies_EducationListDC p2, DRABETROCompetencies_PositionTrustListDC p3, DRABETROCompetencies_ProfExpListDC p4, DRABETROCompetencies_ProjectRoleListDC p5, DRABETROCompetencies_SkillsListDC p6);
-        public delegate DRABETROCompetencies_CertificatesListDC ParmCertificatesListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_CertificatesListDC p1);
-        public delegate DRABETROCompetencies_CourseListDC ParmCourseListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_CourseListDC p1);
-        public delegate DRABETROCompetencies_EducationListDC ParmEducationListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_EducationListDC p1);
-        public delegate DRABETROCompetencies_PositionTrustListDC ParmPositionTrustListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_PositionTrustListDC p1);
+        public delegate DRABETROCompetenciesDC GetCompetenciesDelegate(SDSCompetencies_CertificatesListDC p0, SDSCompetencies_CourseListDC p1, SDSCompetencies_EducationListDC p2, SDSCompetencies_PositionTrustListDC p3, DRABETROCompetencies_ProfExpListDC p4, DRABETROCompetencies_ProjectRoleListDC p5, DRABETROCompetencies_SkillsListDC p6);
+        public delegate SDSCompetencies_CertificatesListDC ParmCertificatesListDCDelegate(DRABETROCompetenciesDC p0, SDSCompetencies_CertificatesListDC p1);
+        public delegate SDSCompetencies_CourseListDC ParmCourseListDCDelegate(DRABETROCompetenciesDC p0, SDSCompetencies_CourseListDC p1);
+        public delegate SDSCompetencies_EducationListDC ParmEducationListDCDelegate(DRABETROCompetenciesDC p0, SDSCompetencies_EducationListDC p1);
+        public delegate SDSCompetencies_PositionTrustListDC ParmPositionTrustListDCDelegate(DRABETROCompetenciesDC p0, SDSCompetencies_PositionTrustListDC p1);
         public delegate DRABETROCompetencies_ProfExpListDC ParmProfExpListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_ProfExpListDC p1);
         public delegate DRABETROCompetencies_ProjectRoleListDC ParmProjectRoleListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_ProjectRoleListDC p1);
         public delegate DRABETROCompetencies_SkillsListDC ParmSkillsListDCDelegate(DRABETROCompetenciesDC p0, DRABETROCompetencies_SkillsListDC p1);

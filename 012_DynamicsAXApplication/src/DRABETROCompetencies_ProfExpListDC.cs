@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public virtual void addToList([In] DRABETROCompetencies_ProfExpDC _profExpDC)
+		public virtual void addToList([In] SDSCompetencies_ProfExpDC _profExpDC)
 		{
 			if (DRABETROCompetencies_ProfExpListDC.DRABETROCompetencies_ProfExpListDCCoCHelper.addToListList.Count > 0)
 			{
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
 			this.addToListImpl(_profExpDC);
 		}
 
-		public void addToListImpl([In] DRABETROCompetencies_ProfExpDC _profExpDC)
+		public void addToListImpl([In] SDSCompetencies_ProfExpDC _profExpDC)
 		{
 			bool flag = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 					{
 						xppPrePostArgs.addArg("_profExpDC", _profExpDC);
 						DRABETROCompetencies_ProfExpListDC.preAddToList(xppPrePostArgs);
-						_profExpDC = (DRABETROCompetencies_ProfExpDC)xppPrePostArgs.getArg("_profExpDC");
+						_profExpDC = (SDSCompetencies_ProfExpDC)xppPrePostArgs.getArg("_profExpDC");
 					}
 				}
 				this.list.addEnd(_profExpDC);
@@ -339,15 +339,15 @@ namespace Dynamics.AX.Application
 
 		[System.Runtime.Serialization.DataMemberAttribute(Name = "parmList")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public virtual List<DRABETROCompetencies_ProfExpDC> __k_parmList
+		public virtual List<SDSCompetencies_ProfExpDC> __k_parmList
 		{
 			get
 			{
-				return List.XppCollectionToDotNetCollection<DRABETROCompetencies_ProfExpDC>(this.parmList());
+				return List.XppCollectionToDotNetCollection<SDSCompetencies_ProfExpDC>(this.parmList());
 			}
 			set
 			{
-				this.parmList(List.DotNetCollectionToXppCollection<DRABETROCompetencies_ProfExpDC>(value, Types.Class));
+				this.parmList(List.DotNetCollectionToXppCollection<SDSCompetencies_ProfExpDC>(value, Types.Class));
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
 			public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
 
 			[DebuggerHidden]
-			public static void addToListNext(DRABETROCompetencies_ProfExpListDC instance, DRABETROCompetencies_ProfExpDC arg0)
+			public static void addToListNext(DRABETROCompetencies_ProfExpListDC instance, SDSCompetencies_ProfExpDC arg0)
 			{
 				Stack<int> local = instance.getCocStack("addToList");
 				if (local != null && DRABETROCompetencies_ProfExpListDC.DRABETROCompetencies_ProfExpListDCCoCHelper.addToListList != null && local.Count != 0)
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
 
 		public delegate DRABETROCompetencies_ProfExpListDC ConstructDelegate();
 
-		public delegate void AddToListDelegate(DRABETROCompetencies_ProfExpListDC p0, DRABETROCompetencies_ProfExpDC p1);
+		public delegate void AddToListDelegate(DRABETROCompetencies_ProfExpListDC p0, SDSCompetencies_ProfExpDC p1);
 
 		public delegate List ParmListDelegate(DRABETROCompetencies_ProfExpListDC p0, List p1);
 	}

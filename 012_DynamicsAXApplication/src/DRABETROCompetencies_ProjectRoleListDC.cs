@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
             return _type == typeof(DRABETROCompetencies_ProjectRoleListDC);
         }
 
-        public delegate void addToListDelegate(DRABETROCompetencies_ProjectRoleListDC _instance, DRABETROCompetencies_ProjectRoleDC _projectRoleDC);
+        public delegate void addToListDelegate(DRABETROCompetencies_ProjectRoleListDC _instance, SDSCompetencies_ProjectRoleDC _projectRoleDC);
 
         public delegate Microsoft.Dynamics.Ax.Xpp.List parmListDelegate(DRABETROCompetencies_ProjectRoleListDC _instance, Microsoft.Dynamics.Ax.Xpp.List _list);
 
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
             public static global::System.Collections.Generic.List<constructDelegate> constructList = new global::System.Collections.Generic.List<constructDelegate>(4);
 
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            public static void addToList(DRABETROCompetencies_ProjectRoleListDC instance, DRABETROCompetencies_ProjectRoleDC _projectRoleDC)
+            public static void addToList(DRABETROCompetencies_ProjectRoleListDC instance, SDSCompetencies_ProjectRoleDC _projectRoleDC)
             {
                 // The stack top is the index of the next wrapper to run. The public addToList
                 // pushes 0 before the first call here, and each wrapper that calls next re-enters
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                         {
                             DRABETROCompetencies_ProjectRoleListDC.addToListDelegate del = DRABETROCompetencies_ProjectRoleListDC.DRABETROCompetencies_ProjectRoleListDCCoCHelper.addToListList[num];
                             DRABETROCompetencies_ProjectRoleListDC _instance = instance;
-                            DRABETROCompetencies_ProjectRoleDC _projectRoleDC2 = _projectRoleDC;
+                            SDSCompetencies_ProjectRoleDC _projectRoleDC2 = _projectRoleDC;
                             global::System.Collections.Generic.Stack<global::System.Int32> _callStack2 = _callStack;
                             _callStack2.Pop();
                             // The index advances before the wrapper is invoked. Its call to next
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
         }
         
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        public virtual void addToList(DRABETROCompetencies_ProjectRoleDC _projectRoleDC)
+        public virtual void addToList(SDSCompetencies_ProjectRoleDC _projectRoleDC)
         {
             // Fast path with no wrappers registered. No stack is allocated and the body is called
             // directly.
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void DRABETROCompetencies_ProjectRoleListDC__addToList(DRABETROCompetencies_ProjectRoleDC _projectRoleDC)
+        public void DRABETROCompetencies_ProjectRoleListDC__addToList(SDSCompetencies_ProjectRoleDC _projectRoleDC)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool flag = false;
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                         DRABETROCompetencies_ProjectRoleListDC.addToListPreHandler(xppPrePostArgs);
                         // A pre handler can swap the entry. The value it leaves in the args is the
                         // one that gets appended.
-                        _projectRoleDC = (DRABETROCompetencies_ProjectRoleDC)xppPrePostArgs.getArg("_projectRoleDC");
+                        _projectRoleDC = (SDSCompetencies_ProjectRoleDC)xppPrePostArgs.getArg("_projectRoleDC");
                     }
                 }
                 // Appends to the end, which keeps insertion order. A null entry or a duplicate is
@@ -523,21 +523,21 @@ namespace Dynamics.AX.Application
         
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmList")]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual global::System.Collections.Generic.List<DRABETROCompetencies_ProjectRoleDC> __k_parmList
+        public virtual global::System.Collections.Generic.List<SDSCompetencies_ProjectRoleDC> __k_parmList
         {
             get
             {
                 // Serialized form of the list. The X++ list read through parmList is converted to
                 // a .NET generic list of role entries, so services see a plain collection named
                 // parmList.
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROCompetencies_ProjectRoleDC>(this.parmList());
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSCompetencies_ProjectRoleDC>(this.parmList());
             }
 
             set
             {
                 // Converts the incoming .NET collection back into an X++ list typed for class
                 // objects before handing it to parmList.
-                this.parmList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<DRABETROCompetencies_ProjectRoleDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.parmList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<SDSCompetencies_ProjectRoleDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
             }
         }
     }

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         protected override bool __shouldCallNew(Type _type) { return _type == typeof(DRABETROCountryListDC); }
 
         [DebuggerHidden]
-        public virtual void addCountryToList([In] DRABETROCountryDC _countryDC)
+        public virtual void addCountryToList([In] SDSCountryDC _countryDC)
         {
             if (DRABETROCountryListDC.DRABETROCountryListDCCoCHelper.addCountryToListList.Count <= 0)
             {
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public void addCountryToListCore([In] DRABETROCountryDC _countryDC)
+        public void addCountryToListCore([In] SDSCountryDC _countryDC)
         {
 			bool enterPublisherScope = false;
 			XppPrePostArgs args = default(XppPrePostArgs);
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
 					{
 						args.addArg("_countryDC", _countryDC);
 						addCountryToListPreHandler(args);
-						_countryDC = (DRABETROCountryDC)args.getArg("_countryDC");
+						_countryDC = (SDSCountryDC)args.getArg("_countryDC");
 					}
 				}
 				countryList.addEnd(_countryDC);
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
             public static List<DRABETROCountryListDC.ConstructHandler> constructList = new List<DRABETROCountryListDC.ConstructHandler>(4);
 
             [DebuggerHidden]
-            public static void callAddCountryToListChain(DRABETROCountryListDC instance, DRABETROCountryDC arg0)
+            public static void callAddCountryToListChain(DRABETROCountryListDC instance, SDSCountryDC arg0)
             {
                 Stack<int> chainPos = instance.getChainPosition("addCountryToList");
                 Stack<int> handlerChainPos = chainPos;
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                         {
                             DRABETROCountryListDC.AddCountryToListHandler localstartEventHandler = DRABETROCountryListDC.DRABETROCountryListDCCoCHelper.addCountryToListList[handlerChain];
                             DRABETROCountryListDC callContext = instance;
-                            DRABETROCountryDC _countryDC_ = arg0;
+                            SDSCountryDC _countryDC_ = arg0;
                             Stack<int> _tempChainPos_ = chainPos;
                             _tempChainPos_.Pop();
                             _tempChainPos_.Push(handlerChain + 1);
@@ -444,22 +444,22 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddCountryToListHandler(DRABETROCountryListDC p0, DRABETROCountryDC p1);
+        public delegate void AddCountryToListHandler(DRABETROCountryListDC p0, SDSCountryDC p1);
 
         public delegate List ParmExpenseListHandler(DRABETROCountryListDC p0, List p1);
 
         public delegate DRABETROCountryListDC ConstructHandler();
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmExpenseList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<DRABETROCountryDC> __k_parmExpenseList
+        public virtual List<SDSCountryDC> __k_parmExpenseList
         {
 		    get
 		    {
-			    return List.XppCollectionToDotNetCollection<DRABETROCountryDC>(parmExpenseList());
+			    return List.XppCollectionToDotNetCollection<SDSCountryDC>(parmExpenseList());
 		    }
 		    set
 		    {
-			    parmExpenseList(List.DotNetCollectionToXppCollection<DRABETROCountryDC>(value, Types.Class));
+			    parmExpenseList(List.DotNetCollectionToXppCollection<SDSCountryDC>(value, Types.Class));
 		    }
         }
 

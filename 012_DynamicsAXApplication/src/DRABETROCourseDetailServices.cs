@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseDetailsDCList getOpenCourse([In] long _workerRecid, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseDetailsDCList getOpenCourse([In] long _workerRecid, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -106,13 +106,13 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseDetailsDCList getOpenCourseImpl([In] long _workerRecid, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseDetailsDCList getOpenCourseImpl([In] long _workerRecid, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs postArgs = null;
             HRMCourseAttendee openCourseAttendee = null;
             HRMCourseAttendee registeredAttendee = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseDetailsDCList result;
+            SDSCourseDetailsDCList result;
 
             try
             {
@@ -133,8 +133,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(postArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseDetailsDCList value = DRABETROCourseDetailsDCList.construct();
-                DRABETROCourseDetailsDC courseDetails = null;
+                SDSCourseDetailsDCList value = SDSCourseDetailsDCList.construct();
+                SDSCourseDetailsDC courseDetails = null;
                 HRMCourseTable openCourseTable = new HRMCourseTable();
                 HRMCourseTable registeredCourseTable = new HRMCourseTable();
                 openCourseAttendee = new HRMCourseAttendee();
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(openSameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(openCourseAttendee, HRMCourseAttendee.__k_Person_ID), new valueNode(HcmWorker.find(_workerRecid).Person), 18), 13), openCourseAttendee);
                     while (openCourseTable.NextRec())
                     {
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecordOpen(openCourseTable);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecordOpen(openCourseTable);
                         value.addCourseDetailsList(courseDetails);
                     }
 
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(confirmedPerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(confirmedAttendee, HRMCourseAttendee.__k_status_ID), new valueNode((int)ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Confirmation), 18), 13), confirmedAttendee);
                     while (confirmedAttendee.NextRec())
                     {
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecordConfirmation(confirmedAttendee);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecordConfirmation(confirmedAttendee);
                         value.addCourseDetailsList(courseDetails);
                     }
 
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(registeredPerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(registeredAttendee, HRMCourseAttendee.__k_status_ID), new valueNode((int)ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.Registered), 18), 13), registeredAttendee);
                     while (registeredCourseTable.NextRec())
                     {
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecord(registeredCourseTable);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecord(registeredCourseTable);
                         value.addCourseDetailsList(courseDetails);
                     }
 
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(waitingListPerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(waitingListAttendee, HRMCourseAttendee.__k_status_ID), new valueNode((int)ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.WaitingList), 18), 13), waitingListAttendee);
                     while (waitingListAttendee.NextRec())
                     {
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecordWaitingList(waitingListAttendee);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecordWaitingList(waitingListAttendee);
                         value.addCourseDetailsList(courseDetails);
                     }
 
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(dropOutPerson, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dropOutAttendee, HRMCourseAttendee.__k_status_ID), new valueNode((int)ExtensibleEnumValues.HrmCourseAttendeeStatus_Values.DropOut), 18), 13), dropOutAttendee);
                     while (dropOutAttendee.NextRec())
                     {
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecordAttendee(dropOutAttendee);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecordAttendee(dropOutAttendee);
                         value.addCourseDetailsList(courseDetails);
                     }
                 }
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
                     postArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     postArgs.setReturnValue(result);
                     getOpenCoursePostHandler(postArgs);
-                    result = (DRABETROCourseDetailsDCList)postArgs.getReturnValue();
+                    result = (SDSCourseDetailsDCList)postArgs.getReturnValue();
                 }
             }
             finally
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual DRABETROCourseDetailsDC getCourseInformation([In] long _workerRecid, [In] string _courseId, [In] string _dataAreaId)
+        public virtual SDSCourseDetailsDC getCourseInformation([In] long _workerRecid, [In] string _courseId, [In] string _dataAreaId)
         {
             if (DRABETROCourseDetailServicesCoCHelper.getCourseInformationList.Count <= 0)
             {
@@ -258,11 +258,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROCourseDetailsDC getCourseInformationImpl([In] long _workerRecid, [In] string _courseId, [In] string _dataAreaId)
+        public SDSCourseDetailsDC getCourseInformationImpl([In] long _workerRecid, [In] string _courseId, [In] string _dataAreaId)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseDetailsDC result;
+            SDSCourseDetailsDC result;
 
             try
             {
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                         _dataAreaId = CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaId"));
                     }
                 }
-                DRABETROCourseDetailsDC courseDetails = null;
+                SDSCourseDetailsDC courseDetails = null;
                 _courseId = EdtHelper.GetEdtStringTruncated(_courseId, "HrmCourseId");
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
 
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     HRMCourseTable courseTable = HRMCourseTable.find(_courseId);
-                    courseDetails = DRABETROCourseDetailsDC.newTableFromRecordInformation(_workerRecid, courseTable);
+                    courseDetails = SDSCourseDetailsDC.newTableFromRecordInformation(_workerRecid, courseTable);
                 }
                 finally
                 {
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getCourseInformationPostHandler(prePostArgs);
-                    result = (DRABETROCourseDetailsDC)prePostArgs.getReturnValue();
+                    result = (SDSCourseDetailsDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseDetailsDCList getRegistrationCanceledCourse([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseDetailsDCList getRegistrationCanceledCourse([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -355,11 +355,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseDetailsDCList getRegistrationCanceledCourseImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseDetailsDCList getRegistrationCanceledCourseImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseDetailsDCList result;
+            SDSCourseDetailsDCList result;
 
             try
             {
@@ -378,8 +378,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseDetailsDCList value = DRABETROCourseDetailsDCList.construct();
-                DRABETROCourseDetailsDC courseDetails = null;
+                SDSCourseDetailsDCList value = SDSCourseDetailsDCList.construct();
+                SDSCourseDetailsDC courseDetails = null;
                 HRMCourseTable courseTable = new HRMCourseTable();
                 HRMCourseAttendee courseAttendee;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
                         courseTable.FirstOnly();
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(courseTable, HRMCourseTable.__k_hrmCourseId_ID), new valueNode(courseAttendee.hrmCourseId), 18), courseTable);
                         courseTable.EndFind();
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecord(courseTable);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecord(courseTable);
                         value.addCourseDetailsList(courseDetails);
                     }
                 }
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getRegistrationCanceledCoursePostHandler(prePostArgs);
-                    result = (DRABETROCourseDetailsDCList)prePostArgs.getReturnValue();
+                    result = (SDSCourseDetailsDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseDetailsDCList getConfirmedCourses([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseDetailsDCList getConfirmedCourses([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -475,11 +475,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseDetailsDCList getConfirmedCoursesImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseDetailsDCList getConfirmedCoursesImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseDetailsDCList result;
+            SDSCourseDetailsDCList result;
 
             try
             {
@@ -498,8 +498,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseDetailsDCList value = DRABETROCourseDetailsDCList.construct();
-                DRABETROCourseDetailsDC courseDetails = null;
+                SDSCourseDetailsDCList value = SDSCourseDetailsDCList.construct();
+                SDSCourseDetailsDC courseDetails = null;
                 HRMCourseTable courseTable = new HRMCourseTable();
                 HRMCourseAttendee courseAttendee;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
                         courseTable.FirstOnly();
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(courseTable, HRMCourseTable.__k_hrmCourseId_ID), new valueNode(courseAttendee.hrmCourseId), 18), courseTable);
                         courseTable.EndFind();
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecord(courseTable);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecord(courseTable);
                         value.addCourseDetailsList(courseDetails);
                     }
                 }
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getConfirmedCoursesPostHandler(prePostArgs);
-                    result = (DRABETROCourseDetailsDCList)prePostArgs.getReturnValue();
+                    result = (SDSCourseDetailsDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseDetailsDCList getRegisteredCourse([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseDetailsDCList getRegisteredCourse([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -595,11 +595,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseDetailsDCList getRegisteredCourseImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseDetailsDCList getRegisteredCourseImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseDetailsDCList result;
+            SDSCourseDetailsDCList result;
 
             try
             {
@@ -618,8 +618,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseDetailsDCList value = DRABETROCourseDetailsDCList.construct();
-                DRABETROCourseDetailsDC courseDetails = null;
+                SDSCourseDetailsDCList value = SDSCourseDetailsDCList.construct();
+                SDSCourseDetailsDC courseDetails = null;
                 HRMCourseTable courseTable = new HRMCourseTable();
                 HRMCourseAttendee courseAttendee;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                         courseTable.FirstOnly();
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(courseTable, HRMCourseTable.__k_hrmCourseId_ID), new valueNode(courseAttendee.hrmCourseId), 18), courseTable);
                         courseTable.EndFind();
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecord(courseTable);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecord(courseTable);
                         value.addCourseDetailsList(courseDetails);
                     }
                 }
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getRegisteredCoursePostHandler(prePostArgs);
-                    result = (DRABETROCourseDetailsDCList)prePostArgs.getReturnValue();
+                    result = (SDSCourseDetailsDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseDetailsDCList getWaitingListCourses([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseDetailsDCList getWaitingListCourses([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -715,11 +715,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseDetailsDCList getWaitingListCoursesImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseDetailsDCList getWaitingListCoursesImpl([In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseDetailsDCList result;
+            SDSCourseDetailsDCList result;
 
             try
             {
@@ -738,8 +738,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseDetailsDCList value = DRABETROCourseDetailsDCList.construct();
-                DRABETROCourseDetailsDC courseDetails = null;
+                SDSCourseDetailsDCList value = SDSCourseDetailsDCList.construct();
+                SDSCourseDetailsDC courseDetails = null;
                 HRMCourseTable courseTable = new HRMCourseTable();
                 HRMCourseAttendee courseAttendee;
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application
                         courseTable.FirstOnly();
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(courseTable, HRMCourseTable.__k_hrmCourseId_ID), new valueNode(courseAttendee.hrmCourseId), 18), courseTable);
                         courseTable.EndFind();
-                        courseDetails = DRABETROCourseDetailsDC.newTableFromRecord(courseTable);
+                        courseDetails = SDSCourseDetailsDC.newTableFromRecord(courseTable);
                         value.addCourseDetailsList(courseDetails);
                     }
                 }
@@ -787,7 +787,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getWaitingListCoursesPostHandler(prePostArgs);
-                    result = (DRABETROCourseDetailsDCList)prePostArgs.getReturnValue();
+                    result = (SDSCourseDetailsDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -1430,7 +1430,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseInstructorDCList getCourseInstructorList([In] string _courseId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseInstructorDCList getCourseInstructorList([In] string _courseId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -1461,11 +1461,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseInstructorDCList getCourseInstructorListImpl([In] string _courseId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseInstructorDCList getCourseInstructorListImpl([In] string _courseId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseInstructorDCList result;
+            SDSCourseInstructorDCList result;
 
             try
             {
@@ -1486,8 +1486,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseInstructorDCList instructorList = DRABETROCourseInstructorDCList.construct();
-                DRABETROCourseInstructorDC courseInstructor = null;
+                SDSCourseInstructorDCList instructorList = SDSCourseInstructorDCList.construct();
+                SDSCourseInstructorDC courseInstructor = null;
                 HRMCourseTableInstructor courseTableInstructor = new HRMCourseTableInstructor();
                 _courseId = EdtHelper.GetEdtStringTruncated(_courseId, "HrmCourseId");
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -1500,7 +1500,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(courseTableInstructor, HRMCourseTableInstructor.__k_hrmCourseId_ID), new valueNode(_courseId), 18), courseTableInstructor);
                     while (courseTableInstructor.NextRec())
                     {
-                        courseInstructor = DRABETROCourseInstructorDC.newTableFromRecord(courseTableInstructor);
+                        courseInstructor = SDSCourseInstructorDC.newTableFromRecord(courseTableInstructor);
                         instructorList.addCourseInstructorList(courseInstructor);
                     }
                 }
@@ -1518,7 +1518,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getCourseInstructorListPostHandler(prePostArgs);
-                    result = (DRABETROCourseInstructorDCList)prePostArgs.getReturnValue();
+                    result = (SDSCourseInstructorDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -1535,7 +1535,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual DRABETROCourseHotelsDCList getCourseHotelsList([In] string _courseId, [In] string _locationId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public virtual SDSCourseHotelsDCList getCourseHotelsList([In] string _courseId, [In] string _locationId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             if (_isDefaultLanguage)
             {
@@ -1566,11 +1566,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseHotelsDCList getCourseHotelsListImpl([In] string _courseId, [In] string _locationId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
+        public SDSCourseHotelsDCList getCourseHotelsListImpl([In] string _courseId, [In] string _locationId, [In] string _dataAreaId, [In] string _languageId, [In] bool _isDefaultLanguage = true)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
-            DRABETROCourseHotelsDCList result;
+            SDSCourseHotelsDCList result;
 
             try
             {
@@ -1593,8 +1593,8 @@ namespace Dynamics.AX.Application
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
                 }
-                DRABETROCourseHotelsDCList hotelsList = DRABETROCourseHotelsDCList.construct();
-                DRABETROCourseHotelsDC courseHotel = null;
+                SDSCourseHotelsDCList hotelsList = SDSCourseHotelsDCList.construct();
+                SDSCourseHotelsDC courseHotel = null;
                 HRMCourseTableHotel courseTableHotel = new HRMCourseTableHotel();
                 _courseId = EdtHelper.GetEdtStringTruncated(_courseId, "HrmCourseId");
                 _locationId = EdtHelper.GetEdtStringTruncated(_locationId, "HrmCourseLocationId");
@@ -1609,7 +1609,7 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(sameCourse, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(courseTableHotel, HRMCourseTableHotel.__k_hrmCourseLocationId_ID), new valueNode(_locationId), 18), 13), courseTableHotel);
                     while (courseTableHotel.NextRec())
                     {
-                        courseHotel = DRABETROCourseHotelsDC.newTableFromRecord(courseTableHotel);
+                        courseHotel = SDSCourseHotelsDC.newTableFromRecord(courseTableHotel);
                         hotelsList.addCourseHotelsList(courseHotel);
                     }
                 }
@@ -1628,7 +1628,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getCourseHotelsListPostHandler(prePostArgs);
-                    result = (DRABETROCourseHotelsDCList)prePostArgs.getReturnValue();
+                    result = (SDSCourseHotelsDCList)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -2041,7 +2041,7 @@ namespace Dynamics.AX.Application
                     HRMCourseTable courseTable = HRMCourseTable.find(_CourseId);
                     if (TrueFalseHelper.TrueFalse(courseTable))
                     {
-                        DRABETROCourseReportContract reportContract = new DRABETROCourseReportContract();
+                        SDSCourseReportContract reportContract = new SDSCourseReportContract();
                         reportContract.parmRefRecid(courseTable.RecId);
 
                         SrsReportRunController controller = new SrsReportRunController();
@@ -2203,7 +2203,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDCList getOpenCourseNext(DRABETROCourseDetailServices instance, long _workerRecid, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseDetailsDCList getOpenCourseNext(DRABETROCourseDetailServices instance, long _workerRecid, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getOpenCourse"), getOpenCourseList, getOpenCourseTypeList, out handlerIndex))
@@ -2214,7 +2214,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDC getCourseInformationNext(DRABETROCourseDetailServices instance, long _workerRecid, string _courseId, string _dataAreaId)
+            public static SDSCourseDetailsDC getCourseInformationNext(DRABETROCourseDetailServices instance, long _workerRecid, string _courseId, string _dataAreaId)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getCourseInformation"), getCourseInformationList, getCourseInformationTypeList, out handlerIndex))
@@ -2225,7 +2225,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDCList getRegistrationCanceledCourseNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseDetailsDCList getRegistrationCanceledCourseNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getRegistrationCanceledCourse"), getRegistrationCanceledCourseList, getRegistrationCanceledCourseTypeList, out handlerIndex))
@@ -2236,7 +2236,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDCList getConfirmedCoursesNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseDetailsDCList getConfirmedCoursesNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getConfirmedCourses"), getConfirmedCoursesList, getConfirmedCoursesTypeList, out handlerIndex))
@@ -2247,7 +2247,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDCList getRegisteredCourseNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseDetailsDCList getRegisteredCourseNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getRegisteredCourse"), getRegisteredCourseList, getRegisteredCourseTypeList, out handlerIndex))
@@ -2258,7 +2258,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDCList getWaitingListCoursesNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseDetailsDCList getWaitingListCoursesNext(DRABETROCourseDetailServices instance, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getWaitingListCourses"), getWaitingListCoursesList, getWaitingListCoursesTypeList, out handlerIndex))
@@ -2346,7 +2346,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseInstructorDCList getCourseInstructorListNext(DRABETROCourseDetailServices instance, string _courseId, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseInstructorDCList getCourseInstructorListNext(DRABETROCourseDetailServices instance, string _courseId, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getCourseInstructorList"), getCourseInstructorListList, getCourseInstructorListTypeList, out handlerIndex))
@@ -2357,7 +2357,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseHotelsDCList getCourseHotelsListNext(DRABETROCourseDetailServices instance, string _courseId, string _locationId, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
+            public static SDSCourseHotelsDCList getCourseHotelsListNext(DRABETROCourseDetailServices instance, string _courseId, string _locationId, string _dataAreaId, string _languageId, bool _isDefaultLanguage)
             {
                 int handlerIndex;
                 if (tryAdvance(instance, instance.getCallStack("getCourseHotelsList"), getCourseHotelsListList, getCourseHotelsListTypeList, out handlerIndex))
@@ -2403,21 +2403,21 @@ namespace Dynamics.AX.Application
 
         public delegate ZensaTraBlobDC GenerateReportHandler(DRABETROCourseDetailServices p0, string p1, string p2, string p3);
         public delegate DRABETROCourseDescriptionDC GetAllCourseNotesHandler(DRABETROCourseDetailServices p0, string p1, HrmCourseNotesType p2, string p3);
-        public delegate DRABETROCourseDetailsDCList GetConfirmedCoursesHandler(DRABETROCourseDetailServices p0, string p1, string p2);
+        public delegate SDSCourseDetailsDCList GetConfirmedCoursesHandler(DRABETROCourseDetailServices p0, string p1, string p2);
         public delegate DRABETROCourseDescriptionDC GetCourseDescriptionHandler(DRABETROCourseDetailServices p0, string p1, string p2);
         public delegate DRABETROCourseInformationDC GetCourseDetailsHandler(DRABETROCourseDetailServices p0, long p1, string p2, string p3, string p4);
-        public delegate DRABETROCourseHotelsDCList GetCourseHotelsListHandler(DRABETROCourseDetailServices p0, string p1, string p2, string p3, string p4);
-        public delegate DRABETROCourseDetailsDC GetCourseInformationHandler(DRABETROCourseDetailServices p0, long p1, string p2, string p3);
-        public delegate DRABETROCourseInstructorDCList GetCourseInstructorListHandler(DRABETROCourseDetailServices p0, string p1, string p2, string p3);
+        public delegate SDSCourseHotelsDCList GetCourseHotelsListHandler(DRABETROCourseDetailServices p0, string p1, string p2, string p3, string p4);
+        public delegate SDSCourseDetailsDC GetCourseInformationHandler(DRABETROCourseDetailServices p0, long p1, string p2, string p3);
+        public delegate SDSCourseInstructorDCList GetCourseInstructorListHandler(DRABETROCourseDetailServices p0, string p1, string p2, string p3);
         public delegate DRABETROCourseDescriptionDC GetCourseObjectivesHandler(DRABETROCourseDetailServices p0, string p1, string p2);
         public delegate DRABETROCourseDescriptionDC GetCourseSubjectsHandler(DRABETROCourseDetailServices p0, string p1, string p2);
         public delegate DRABETROCourseLogisticsDC GetLogisticsHandler(DRABETROCourseDetailServices p0, string p1, string p2);
-        public delegate DRABETROCourseDetailsDCList GetOpenCourseHandler(DRABETROCourseDetailServices p0, long p1, string p2, string p3);
-        public delegate DRABETROCourseDetailsDCList GetRegisteredCourseHandler(DRABETROCourseDetailServices p0, string p1, string p2);
-        public delegate DRABETROCourseDetailsDCList GetRegistrationCanceledCourseHandler(DRABETROCourseDetailServices p0, string p1, string p2);
+        public delegate SDSCourseDetailsDCList GetOpenCourseHandler(DRABETROCourseDetailServices p0, long p1, string p2, string p3);
+        public delegate SDSCourseDetailsDCList GetRegisteredCourseHandler(DRABETROCourseDetailServices p0, string p1, string p2);
+        public delegate SDSCourseDetailsDCList GetRegistrationCanceledCourseHandler(DRABETROCourseDetailServices p0, string p1, string p2);
         public delegate DRABETROCourseDescriptionDC GetTargetAudienceHandler(DRABETROCourseDetailServices p0, string p1, string p2);
         public delegate DRABETROServiceBooleanDC GetUpdateRegistrationCancelStatusHandler(DRABETROCourseDetailServices p0, string p1, long p2, string p3, string p4);
         public delegate DRABETROServiceBooleanDC GetUpdateRegistrationStatusHandler(DRABETROCourseDetailServices p0, string p1, long p2, string p3, string p4);
-        public delegate DRABETROCourseDetailsDCList GetWaitingListCoursesHandler(DRABETROCourseDetailServices p0, string p1, string p2);
+        public delegate SDSCourseDetailsDCList GetWaitingListCoursesHandler(DRABETROCourseDetailServices p0, string p1, string p2);
     }
 }

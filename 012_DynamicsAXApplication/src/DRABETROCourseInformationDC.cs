@@ -157,7 +157,7 @@ public virtual DRABETROCourseDescriptionDC parmCourseDescription([In] DRABETROCo
         [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]
         [Attributes.DataMemberAttribute("courseInstructor")]
-public virtual DRABETROCourseInstructorDCList parmCourseInstructor([In] DRABETROCourseInstructorDCList _courseInstructor = default(DRABETROCourseInstructorDCList), [In] bool flag = true)
+public virtual SDSCourseInstructorDCList parmCourseInstructor([In] SDSCourseInstructorDCList _courseInstructor = default(SDSCourseInstructorDCList), [In] bool flag = true)
         {
             if (flag == true)
             {
@@ -187,11 +187,11 @@ public virtual DRABETROCourseInstructorDCList parmCourseInstructor([In] DRABETRO
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseInstructorDCList __original_parmCourseInstructor([In] DRABETROCourseInstructorDCList _courseInstructor = default(DRABETROCourseInstructorDCList), [In] bool flag = true)
+        public SDSCourseInstructorDCList __original_parmCourseInstructor([In] SDSCourseInstructorDCList _courseInstructor = default(SDSCourseInstructorDCList), [In] bool flag = true)
         {
             XppPrePostArgs event1 = null;
             bool enterPublisherScope = false;
-            DRABETROCourseInstructorDCList tmp_return;
+            SDSCourseInstructorDCList tmp_return;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROCourseInformationDC.xpp", "Dynamics.AX.Application.DRABETROCourseInformationDC::parmCourseInstructor", 31);
@@ -203,7 +203,7 @@ public virtual DRABETROCourseInstructorDCList parmCourseInstructor([In] DRABETRO
                     {
                         event1.addArg("_courseInstructor", _courseInstructor);
                         DRABETROCourseInformationDC.preHandlerparmCourseInstructor(event1);
-                        _courseInstructor = (DRABETROCourseInstructorDCList)event1.getArg("_courseInstructor");
+                        _courseInstructor = (SDSCourseInstructorDCList)event1.getArg("_courseInstructor");
                     }
                 }
                 courseInstructor = _courseInstructor;
@@ -214,7 +214,7 @@ public virtual DRABETROCourseInstructorDCList parmCourseInstructor([In] DRABETRO
                     event1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     event1.setReturnValue(tmp_return);
                     DRABETROCourseInformationDC.postHandlerparmCourseInstructor(event1);
-                    tmp_return = (DRABETROCourseInstructorDCList)event1.getReturnValue();
+                    tmp_return = (SDSCourseInstructorDCList)event1.getReturnValue();
                 }
             }
             finally
@@ -532,7 +532,7 @@ public virtual DRABETROCourseLogisticsDC parmLogistics([In] DRABETROCourseLogist
         [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]
         [Attributes.DataMemberAttribute("CourseDetails")]
-public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDetailsDC _courseDetails = default(DRABETROCourseDetailsDC), [In] bool flag = true)
+public virtual SDSCourseDetailsDC parmCourseDetails([In] SDSCourseDetailsDC _courseDetails = default(SDSCourseDetailsDC), [In] bool flag = true)
         {
             if (flag == true)
             {
@@ -562,11 +562,11 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public DRABETROCourseDetailsDC __original_parmCourseDetails([In] DRABETROCourseDetailsDC _courseDetails = default(DRABETROCourseDetailsDC), [In] bool flag = true)
+        public SDSCourseDetailsDC __original_parmCourseDetails([In] SDSCourseDetailsDC _courseDetails = default(SDSCourseDetailsDC), [In] bool flag = true)
         {
             XppPrePostArgs event1 = null;
             bool enterPublisherScope = false;
-            DRABETROCourseDetailsDC tmp_return;
+            SDSCourseDetailsDC tmp_return;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETROCourseInformationDC.xpp", "Dynamics.AX.Application.DRABETROCourseInformationDC::parmCourseDetails", 71);
@@ -578,7 +578,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
                     {
                         event1.addArg("_courseDetails", _courseDetails);
                         DRABETROCourseInformationDC.preHandlerparmCourseDetails(event1);
-                        _courseDetails = (DRABETROCourseDetailsDC)event1.getArg("_courseDetails");
+                        _courseDetails = (SDSCourseDetailsDC)event1.getArg("_courseDetails");
                     }
                 }
                 courseDetails = _courseDetails;
@@ -589,7 +589,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
                     event1.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     event1.setReturnValue(tmp_return);
                     DRABETROCourseInformationDC.postHandlerparmCourseDetails(event1);
-                    tmp_return = (DRABETROCourseDetailsDC)event1.getReturnValue();
+                    tmp_return = (SDSCourseDetailsDC)event1.getReturnValue();
                 }
             }
             finally
@@ -669,7 +669,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
         }
 
         [DebuggerHidden]
-        public static DRABETROCourseInformationDC newCustomTable([In] DRABETROCourseDetailsDC _courseDetails, [In] DRABETROCourseDescriptionDC _courseDescription, [In] DRABETROCourseDescriptionDC _targetAudience, [In] DRABETROCourseDescriptionDC _subjects, [In] DRABETROCourseDescriptionDC _objectives, [In] DRABETROCourseInstructorDCList _courseInstructor, [In] DRABETROCourseLogisticsDC _logistics)
+        public static DRABETROCourseInformationDC newCustomTable([In] SDSCourseDetailsDC _courseDetails, [In] DRABETROCourseDescriptionDC _courseDescription, [In] DRABETROCourseDescriptionDC _targetAudience, [In] DRABETROCourseDescriptionDC _subjects, [In] DRABETROCourseDescriptionDC _objectives, [In] SDSCourseInstructorDCList _courseInstructor, [In] DRABETROCourseLogisticsDC _logistics)
         {
             if (DRABETROCourseInformationDC.DRABETROCourseInformationDCCoCHelper.newCustomTableList.Count <= 0)
             {
@@ -695,7 +695,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
             }
         }
 
-        public static DRABETROCourseInformationDC __original_newCustomTable([In] DRABETROCourseDetailsDC _courseDetails, [In] DRABETROCourseDescriptionDC _courseDescription, [In] DRABETROCourseDescriptionDC _targetAudience, [In] DRABETROCourseDescriptionDC _subjects, [In] DRABETROCourseDescriptionDC _objectives, [In] DRABETROCourseInstructorDCList _courseInstructor, [In] DRABETROCourseLogisticsDC _logistics)
+        public static DRABETROCourseInformationDC __original_newCustomTable([In] SDSCourseDetailsDC _courseDetails, [In] DRABETROCourseDescriptionDC _courseDescription, [In] DRABETROCourseDescriptionDC _targetAudience, [In] DRABETROCourseDescriptionDC _subjects, [In] DRABETROCourseDescriptionDC _objectives, [In] SDSCourseInstructorDCList _courseInstructor, [In] DRABETROCourseLogisticsDC _logistics)
         {
             XppPrePostArgs event1 = null;
             bool enterPublisherScope = false;
@@ -718,12 +718,12 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
                         event1.addArg("_courseInstructor", _courseInstructor);
                         event1.addArg("_logistics", _logistics);
                         DRABETROCourseInformationDC.preHandlernewCustomTable(event1);
-                        _courseDetails = (DRABETROCourseDetailsDC)event1.getArg("_courseDetails");
+                        _courseDetails = (SDSCourseDetailsDC)event1.getArg("_courseDetails");
                         _courseDescription = (DRABETROCourseDescriptionDC)event1.getArg("_courseDescription");
                         _targetAudience = (DRABETROCourseDescriptionDC)event1.getArg("_targetAudience");
                         _subjects = (DRABETROCourseDescriptionDC)event1.getArg("_subjects");
                         _objectives = (DRABETROCourseDescriptionDC)event1.getArg("_objectives");
-                        _courseInstructor = (DRABETROCourseInstructorDCList)event1.getArg("_courseInstructor");
+                        _courseInstructor = (SDSCourseInstructorDCList)event1.getArg("_courseInstructor");
                         _logistics = (DRABETROCourseLogisticsDC)event1.getArg("_logistics");
                     }
                 }
@@ -766,12 +766,12 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
         public static readonly int __k_DRABETROCourseInformationDCId;
     
         public DRABETROCourseDescriptionDC courseDescription;
-        public DRABETROCourseInstructorDCList courseInstructor;
+        public SDSCourseInstructorDCList courseInstructor;
         public DRABETROCourseDescriptionDC targetAudience;
         public DRABETROCourseDescriptionDC objectives;
         public DRABETROCourseDescriptionDC subjects;
         public DRABETROCourseLogisticsDC logistics;
-        public DRABETROCourseDetailsDC courseDetails;
+        public SDSCourseDetailsDC courseDetails;
     
         public static XppPrePostDelegate preHandlerparmCourseDescription;
         public static XppPrePostDelegate postHandlerparmCourseDescription;
@@ -808,7 +808,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
 
         [DataMemberAttribute(Name = "courseInstructor")]
 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROCourseInstructorDCList __k_parmCourseInstructor
+        public virtual SDSCourseInstructorDCList __k_parmCourseInstructor
         {
             get
             {
@@ -878,7 +878,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
 
         [DataMemberAttribute(Name = "CourseDetails")]
 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROCourseDetailsDC __k_parmCourseDetails
+        public virtual SDSCourseDetailsDC __k_parmCourseDetails
         {
             get
             {
@@ -954,7 +954,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseInstructorDCList parmCourseInstructorImpl(DRABETROCourseInformationDC instance, DRABETROCourseInstructorDCList arg0, bool flag)
+            public static SDSCourseInstructorDCList parmCourseInstructorImpl(DRABETROCourseInformationDC instance, SDSCourseInstructorDCList arg0, bool flag)
             {
                 var cocStack = instance.__getCoCStack("parmCourseInstructor");
                 if (cocStack != null && parmCourseInstructorList != null)
@@ -1139,7 +1139,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseDetailsDC parmCourseDetailsImpl(DRABETROCourseInformationDC instance, DRABETROCourseDetailsDC arg0, bool flag)
+            public static SDSCourseDetailsDC parmCourseDetailsImpl(DRABETROCourseInformationDC instance, SDSCourseDetailsDC arg0, bool flag)
             {
                 var cocStack = instance.__getCoCStack("parmCourseDetails");
                 if (cocStack != null && parmCourseDetailsList != null)
@@ -1197,7 +1197,7 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
             }
 
             [DebuggerHidden]
-            public static DRABETROCourseInformationDC newCustomTableImpl(DRABETROCourseInformationDC instance, DRABETROCourseDetailsDC arg0, DRABETROCourseDescriptionDC arg1, DRABETROCourseDescriptionDC arg2, DRABETROCourseDescriptionDC arg3, DRABETROCourseDescriptionDC arg4, DRABETROCourseInstructorDCList arg5, DRABETROCourseLogisticsDC arg6)
+            public static DRABETROCourseInformationDC newCustomTableImpl(DRABETROCourseInformationDC instance, SDSCourseDetailsDC arg0, DRABETROCourseDescriptionDC arg1, DRABETROCourseDescriptionDC arg2, DRABETROCourseDescriptionDC arg3, DRABETROCourseDescriptionDC arg4, SDSCourseInstructorDCList arg5, DRABETROCourseLogisticsDC arg6)
             {
                 var cocStack = DRABETROCourseInformationDC.__getCoCStackOfStatic2();
                 if (cocStack != null && newCustomTableList != null)
@@ -1278,12 +1278,12 @@ public virtual DRABETROCourseDetailsDC parmCourseDetails([In] DRABETROCourseDeta
         }
 
         public delegate DRABETROCourseInformationDC constructChainDel();
-        public delegate DRABETROCourseInformationDC newCustomTableChainDel(DRABETROCourseDetailsDC p0, DRABETROCourseDescriptionDC p1, DRABETROCourseDescriptionDC p2, DRABETROCourseDescriptionDC p3, DRABETROCourseDescriptionDC p4, DRABETROCourseInstructorDCList p5, DRABETROCourseLogisticsDC p6);
+        public delegate DRABETROCourseInformationDC newCustomTableChainDel(SDSCourseDetailsDC p0, DRABETROCourseDescriptionDC p1, DRABETROCourseDescriptionDC p2, DRABETROCourseDescriptionDC p3, DRABETROCourseDescriptionDC p4, SDSCourseInstructorDCList p5, DRABETROCourseLogisticsDC p6);
 
 
         public delegate DRABETROCourseDescriptionDC parmCourseDescriptionChainDel(DRABETROCourseInformationDC p0, DRABETROCourseDescriptionDC p1);
-        public delegate DRABETROCourseDetailsDC parmCourseDetailsChainDel(DRABETROCourseInformationDC p0, DRABETROCourseDetailsDC p1);
-        public delegate DRABETROCourseInstructorDCList parmCourseInstructorChainDel(DRABETROCourseInformationDC p0, DRABETROCourseInstructorDCList p1);
+        public delegate SDSCourseDetailsDC parmCourseDetailsChainDel(DRABETROCourseInformationDC p0, SDSCourseDetailsDC p1);
+        public delegate SDSCourseInstructorDCList parmCourseInstructorChainDel(DRABETROCourseInformationDC p0, SDSCourseInstructorDCList p1);
         public delegate DRABETROCourseLogisticsDC parmLogisticsChainDel(DRABETROCourseInformationDC p0, DRABETROCourseLogisticsDC p1);
         public delegate DRABETROCourseDescriptionDC parmObjectivesChainDel(DRABETROCourseInformationDC p0, DRABETROCourseDescriptionDC p1);
         public delegate DRABETROCourseDescriptionDC parmSubjectsChainDel(DRABETROCourseInformationDC p0, DRABETROCourseDescriptionDC p1);

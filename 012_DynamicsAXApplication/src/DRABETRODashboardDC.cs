@@ -17,11 +17,11 @@ namespace Dynamics.AX.Application
 	[Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnly]
 	public class DRABETRODashboardDC : XppObjectBase
 	{
-		public delegate DRABETRODashboardDC GetDashboardDelegate(DRABETRODashboard_EmployeeDC p0, DRABETRODashboard_ManagerDC p1);
+		public delegate DRABETRODashboardDC GetDashboardDelegate(DRABETRODashboard_EmployeeDC p0, SDSDashboard_ManagerDC p1);
 
 		public delegate DRABETRODashboard_EmployeeDC ParmEmployeeDashboardDelegate(DRABETRODashboardDC p0, DRABETRODashboard_EmployeeDC p1);
 
-		public delegate DRABETRODashboard_ManagerDC ParmManagerDashboardDelegate(DRABETRODashboardDC p0, DRABETRODashboard_ManagerDC p1);
+		public delegate SDSDashboard_ManagerDC ParmManagerDashboardDelegate(DRABETRODashboardDC p0, SDSDashboard_ManagerDC p1);
 
 		public delegate DRABETRODashboard_HomeDC ParmHomeDashboardDelegate(DRABETRODashboardDC p0, DRABETRODashboard_HomeDC p1);
 
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static DRABETRODashboard_ManagerDC parmManagerDashboardNext(DRABETRODashboardDC instance, DRABETRODashboard_ManagerDC arg0, bool _useDefault)
+			public static SDSDashboard_ManagerDC parmManagerDashboardNext(DRABETRODashboardDC instance, SDSDashboard_ManagerDC arg0, bool _useDefault)
 			{
 				Stack<int> stack = instance.getCallStack("parmManagerDashboard");
 				if (stack != null && DRABETRODashboardDC.DRABETRODashboardDCCoCHelper.parmManagerDashboardList != null && stack.Count != 0)
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static DRABETRODashboardDC getDashboardNext(DRABETRODashboardDC instance, DRABETRODashboard_EmployeeDC arg0, DRABETRODashboard_ManagerDC arg1)
+			public static DRABETRODashboardDC getDashboardNext(DRABETRODashboardDC instance, DRABETRODashboard_EmployeeDC arg0, SDSDashboard_ManagerDC arg1)
 			{
 				Stack<int> stack = DRABETRODashboardDC.getGetDashboardCallStack();
 				if (stack != null && DRABETRODashboardDC.DRABETRODashboardDCCoCHelper.getDashboardList != null && stack.Count != 0)
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
 
 		public DRABETRODashboard_EmployeeDC employeeDashboard;
 
-		public DRABETRODashboard_ManagerDC managerDashboard;
+		public SDSDashboard_ManagerDC managerDashboard;
 
 		public DRABETRODashboard_HomeDC homeDashboard;
 
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Manager Dashboard")]
-		public virtual DRABETRODashboard_ManagerDC parmManagerDashboard([In] DRABETRODashboard_ManagerDC _managerDashboard, [In, DefaultParameterValue(true)] bool _useDefault)
+		public virtual SDSDashboard_ManagerDC parmManagerDashboard([In] SDSDashboard_ManagerDC _managerDashboard, [In, DefaultParameterValue(true)] bool _useDefault)
 		{
 			if (_useDefault)
 			{
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
 				return this.parmManagerDashboardBody(_managerDashboard, _useDefault);
 			}
 			Stack<int> stack = default(Stack<int>);
-			DRABETRODashboard_ManagerDC result;
+			SDSDashboard_ManagerDC result;
 			try
 			{
 				stack = this.getCallStack("parmManagerDashboard");
@@ -365,11 +365,11 @@ namespace Dynamics.AX.Application
 		}
 
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-		public DRABETRODashboard_ManagerDC parmManagerDashboardBody([In] DRABETRODashboard_ManagerDC _managerDashboard, [In, DefaultParameterValue(true)] bool _useDefault)
+		public SDSDashboard_ManagerDC parmManagerDashboardBody([In] SDSDashboard_ManagerDC _managerDashboard, [In, DefaultParameterValue(true)] bool _useDefault)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
-			DRABETRODashboard_ManagerDC drabeTroDashboard_ManagerDC;
+			SDSDashboard_ManagerDC drabeTroDashboard_ManagerDC;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardDC.xpp", "Dynamics.AX.Application.DRABETRODashboardDC::parmManagerDashboard", 27u);
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
 					{
 						xppPrePostArgs.addArg("_managerDashboard", _managerDashboard);
 						DRABETRODashboardDC.parmManagerDashboardPre(xppPrePostArgs);
-						_managerDashboard = (DRABETRODashboard_ManagerDC)xppPrePostArgs.getArg("_managerDashboard");
+						_managerDashboard = (SDSDashboard_ManagerDC)xppPrePostArgs.getArg("_managerDashboard");
 					}
 				}
 				this.managerDashboard = _managerDashboard;
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(drabeTroDashboard_ManagerDC);
 					DRABETRODashboardDC.parmManagerDashboardPost(xppPrePostArgs);
-					drabeTroDashboard_ManagerDC = (DRABETRODashboard_ManagerDC)xppPrePostArgs.getReturnValue();
+					drabeTroDashboard_ManagerDC = (SDSDashboard_ManagerDC)xppPrePostArgs.getReturnValue();
 				}
 			}
 			finally
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public static DRABETRODashboardDC getDashboard([In] DRABETRODashboard_EmployeeDC _employeeDashboard, [In] DRABETRODashboard_ManagerDC _managerDashboard)
+		public static DRABETRODashboardDC getDashboard([In] DRABETRODashboard_EmployeeDC _employeeDashboard, [In] SDSDashboard_ManagerDC _managerDashboard)
 		{
 			if (DRABETRODashboardDC.DRABETRODashboardDCCoCHelper.getDashboardList.Count <= 0)
 			{
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
-		public static DRABETRODashboardDC getDashboardBody([In] DRABETRODashboard_EmployeeDC _employeeDashboard, [In] DRABETRODashboard_ManagerDC _managerDashboard)
+		public static DRABETRODashboardDC getDashboardBody([In] DRABETRODashboard_EmployeeDC _employeeDashboard, [In] SDSDashboard_ManagerDC _managerDashboard)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			bool flag = false;
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
 						xppPrePostArgs.addArg("_managerDashboard", _managerDashboard);
 						DRABETRODashboardDC.getDashboardPre(xppPrePostArgs);
 						_employeeDashboard = (DRABETRODashboard_EmployeeDC)xppPrePostArgs.getArg("_employeeDashboard");
-						_managerDashboard = (DRABETRODashboard_ManagerDC)xppPrePostArgs.getArg("_managerDashboard");
+						_managerDashboard = (SDSDashboard_ManagerDC)xppPrePostArgs.getArg("_managerDashboard");
 					}
 				}
 				DRABETRODashboardDC drabeTroDashboardDC = DRABETRODashboardDC.construct();
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never), DataMember(Name = "Manager Dashboard")]
-		public virtual DRABETRODashboard_ManagerDC __k_parmManagerDashboard
+		public virtual SDSDashboard_ManagerDC __k_parmManagerDashboard
 		{
 			get
 			{

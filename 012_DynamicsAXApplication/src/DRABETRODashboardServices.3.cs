@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private int employeeMedicalInsurance([In] long _workerRecid)
         {
-            DRABETROMedicalInsurance inInsurance = null;
+            SDSMedicalInsurance inInsurance = null;
             try
             {
                 #region Xpp_Method_Start(RuntimeTracing)
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                 #endregion
                 var insItem = 0;
 
-                inInsurance = new DRABETROMedicalInsurance();
+                inInsurance = new SDSMedicalInsurance();
                 inInsurance.Find(inInsurance.__tablehandle());
 
                 FieldList inInsuranceFields;
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
 
                 // Every insurance record of the worker is counted, with no filter on state or
                 // period.
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inInsurance, DRABETROMedicalInsurance.__k_Worker_ID), new valueNode(_workerRecid), 18), inInsurance);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inInsurance, SDSMedicalInsurance.__k_Worker_ID), new valueNode(_workerRecid), 18), inInsurance);
                 inInsurance.EndFind();
 
                 insItem = CastHelper.ObjectToInt(inInsurance.RecId);

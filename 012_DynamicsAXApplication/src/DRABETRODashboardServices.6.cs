@@ -9,13 +9,13 @@ namespace Dynamics.AX.Application
 		/// Builds the manager dashboard record for one worker RecId from eleven separate counts. If
 		/// any count fails, no record is returned.
 		/// </summary>
-		private DRABETRODashboard_ManagerDC getManagerDashboard([In] long _workerRecid)
+		private SDSDashboard_ManagerDC getManagerDashboard([In] long _workerRecid)
 		{
-			DRABETRODashboard_ManagerDC TeResult;
+			SDSDashboard_ManagerDC TeResult;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::getManagerDashboard", 927u);
-				DRABETRODashboard_ManagerDC dc = DRABETRODashboard_ManagerDC.construct();
+				SDSDashboard_ManagerDC dc = SDSDashboard_ManagerDC.construct();
 				// Each count runs its own aggregate query, so the numbers are not read from one
 				// consistent snapshot. A request that changes between calls can be seen
 				// differently by two counts.
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 				// The factory takes totalCount first, which is a different order from the calls
 				// above. Keep the argument order aligned with the factory signature when adding a
 				// count.
-				dc = DRABETRODashboard_ManagerDC.getManagerDashboard(totalCount, leaveCount, generalCount, excuseCount, loanCount, eosCount, businessTripCount, disCount, transferCount, incentCount, recruitCount);
+				dc = SDSDashboard_ManagerDC.getManagerDashboard(totalCount, leaveCount, generalCount, excuseCount, loanCount, eosCount, businessTripCount, disCount, transferCount, incentCount, recruitCount);
 				TeResult = dc;
 			}
 			finally

@@ -210,33 +210,33 @@ namespace Dynamics.AX.Application
 		)
 		{
 			int size = 0;
-			DRABETROAttendanceLog DRABETROAttendanceLog = null;
+			SDSAttendanceLog SDSAttendanceLog = null;
 			int TmpReturn = 0;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::employeeAttendance", 74U);
-			DRABETROAttendanceLog = new DRABETROAttendanceLog();
-			DRABETROAttendanceLog.Find(DRABETROAttendanceLog.__tablehandle());
+			SDSAttendanceLog = new SDSAttendanceLog();
+			SDSAttendanceLog.Find(SDSAttendanceLog.__tablehandle());
 			FieldList fieldList4 = new FieldList();
-			int fieldId = PredefinedFunctions.Fieldname2id(DRABETROAttendanceLog.__tablehandle(), "RecId");
+			int fieldId = PredefinedFunctions.Fieldname2id(SDSAttendanceLog.__tablehandle(), "RecId");
 			fieldList4.Add(fieldId, AggregateType.Count);
-			DRABETROAttendanceLog.AggregationList(fieldList4);
-			DRABETROAttendanceLog DRABETROAttendanceLog1 = DRABETROAttendanceLog;
-			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(DRABETROAttendanceLog1, DRABETROAttendanceLog.__k_Worker_ID)
+			SDSAttendanceLog.AggregationList(fieldList4);
+			SDSAttendanceLog DRABETROAttendanceLog1 = SDSAttendanceLog;
+			PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(DRABETROAttendanceLog1, SDSAttendanceLog.__k_Worker_ID)
 			, new valueNode(_workerRecid)
 			, BinaryOp.Equal)
-			, DRABETROAttendanceLog);
-			DRABETROAttendanceLog.EndFind();
-			size = CastHelper.ObjectToInt(DRABETROAttendanceLog.RecId);
+			, SDSAttendanceLog);
+			SDSAttendanceLog.EndFind();
+			size = CastHelper.ObjectToInt(SDSAttendanceLog.RecId);
 			TmpReturn = size;
 			return TmpReturn;
 			}
 			finally
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::employeeAttendance", 74U);
-			if (DRABETROAttendanceLog != null)
+			if (SDSAttendanceLog != null)
 			{
-				DRABETROAttendanceLog.dispose();
+				SDSAttendanceLog.dispose();
 			}
 			}
 		} // end of method employeeAttendance

@@ -19,13 +19,13 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DRABETRODashboard_HomeDCId;
 
-        public DRABETROEmploymentVerification_VCardDC employmentVerification;
+        public SDSEmploymentVerification_VCardDC employmentVerification;
         public int workItemAssignedToMeCount;
-        public DRABETRODashboard_LeaveBalanceDC leaveBalance;
+        public SDSDashboard_LeaveBalanceDC leaveBalance;
         public int unReadCount;
         public DRABETROServiceStatusDC updateUserToken;
         public bool customFields;
-        public DRABETRODashboard_TaskManagementDC taskManagementDC;
+        public SDSDashboard_TaskManagementDC taskManagementDC;
         public int totalAttachmentsCount;
         public decimal grossSalary;
         public bool allowTimeCorrectionIn;
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             public static List<ParmEmploymentVerificationHandler> parmEmploymentVerificationList = new List<ParmEmploymentVerificationHandler>(4);
             public static List<Type> parmEmploymentVerificationTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static DRABETROEmploymentVerification_VCardDC callParmEmploymentVerification(DRABETRODashboard_HomeDC instance, DRABETROEmploymentVerification_VCardDC _employmentVerification, bool _getset)
+            public static SDSEmploymentVerification_VCardDC callParmEmploymentVerification(DRABETRODashboard_HomeDC instance, SDSEmploymentVerification_VCardDC _employmentVerification, bool _getset)
             {
                 Stack<int> stack = instance.getChainStack("parmEmploymentVerification");
                 if (stack != null && parmEmploymentVerificationList != null && stack.Count != 0)
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             public static List<ParmLeaveBalanceHandler> parmLeaveBalanceList = new List<ParmLeaveBalanceHandler>(4);
             public static List<Type> parmLeaveBalanceTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static DRABETRODashboard_LeaveBalanceDC callParmLeaveBalance(DRABETRODashboard_HomeDC instance, DRABETRODashboard_LeaveBalanceDC _leaveBalance, bool _getset)
+            public static SDSDashboard_LeaveBalanceDC callParmLeaveBalance(DRABETRODashboard_HomeDC instance, SDSDashboard_LeaveBalanceDC _leaveBalance, bool _getset)
             {
                 Stack<int> stack = instance.getChainStack("parmLeaveBalance");
                 if (stack != null && parmLeaveBalanceList != null && stack.Count != 0)
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
             public static List<ParmTaskManagementDCHandler> parmTaskManagementDCList = new List<ParmTaskManagementDCHandler>(4);
             public static List<Type> parmTaskManagementDCTypeList = new List<Type>(4);
             [DebuggerHidden]
-            public static DRABETRODashboard_TaskManagementDC callParmTaskManagementDC(DRABETRODashboard_HomeDC instance, DRABETRODashboard_TaskManagementDC _taskManagementDC, bool _getset)
+            public static SDSDashboard_TaskManagementDC callParmTaskManagementDC(DRABETRODashboard_HomeDC instance, SDSDashboard_TaskManagementDC _taskManagementDC, bool _getset)
             {
                 Stack<int> stack = instance.getChainStack("parmTaskManagementDC");
                 if (stack != null && parmTaskManagementDCList != null && stack.Count != 0)
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
             public static List<GetHomeDashboardHandler> getHomeDashboardList = new List<GetHomeDashboardHandler>(4);
 
             [DebuggerHidden]
-            public static DRABETRODashboard_HomeDC callGetHomeDashboard(DRABETRODashboard_HomeDC instance, DRABETROEmploymentVerification_VCardDC _employmentVerification, int _workItemAssignedToMeCount, DRABETRODashboard_LeaveBalanceDC _leaveBalance, int _unReadCount, DRABETROServiceStatusDC _updateUserToken, bool _customFields, DRABETRODashboard_TaskManagementDC _taskManagementDC, string _lastCheckinDate, string _minLogin, string _maxLogout, int _totalAttachmentsCount, decimal _grossSalary)
+            public static DRABETRODashboard_HomeDC callGetHomeDashboard(DRABETRODashboard_HomeDC instance, SDSEmploymentVerification_VCardDC _employmentVerification, int _workItemAssignedToMeCount, SDSDashboard_LeaveBalanceDC _leaveBalance, int _unReadCount, DRABETROServiceStatusDC _updateUserToken, bool _customFields, SDSDashboard_TaskManagementDC _taskManagementDC, string _lastCheckinDate, string _minLogin, string _maxLogout, int _totalAttachmentsCount, decimal _grossSalary)
             {
                 Stack<int> stack = DRABETRODashboard_HomeDC.HomeDashboardChainStack;
                 if (stack != null && getHomeDashboardList != null && stack.Count != 0)
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = "Employment Verification")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETROEmploymentVerification_VCardDC __k_parmEmploymentVerification
+        public virtual SDSEmploymentVerification_VCardDC __k_parmEmploymentVerification
         {
             get
             {
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = "LeaveBalance")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETRODashboard_LeaveBalanceDC __k_parmLeaveBalance
+        public virtual SDSDashboard_LeaveBalanceDC __k_parmLeaveBalance
         {
             get
             {
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMember(Name = "TaskManagement")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual DRABETRODashboard_TaskManagementDC __k_parmTaskManagementDC
+        public virtual SDSDashboard_TaskManagementDC __k_parmTaskManagementDC
         {
             get
             {
@@ -963,7 +963,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [DataMemberAttribute("Employment Verification")]
-        public virtual DRABETROEmploymentVerification_VCardDC parmEmploymentVerification([In] DRABETROEmploymentVerification_VCardDC _employmentVerification, [In] [DefaultParameterValue(true)] bool _getset)
+        public virtual SDSEmploymentVerification_VCardDC parmEmploymentVerification([In] SDSEmploymentVerification_VCardDC _employmentVerification, [In] [DefaultParameterValue(true)] bool _getset)
         {
             if (_getset)
                 _employmentVerification = employmentVerification;
@@ -989,11 +989,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public DRABETROEmploymentVerification_VCardDC parmEmploymentVerificationCore([In] DRABETROEmploymentVerification_VCardDC _employmentVerification, [In] [DefaultParameterValue(true)] bool _getset)
+        public SDSEmploymentVerification_VCardDC parmEmploymentVerificationCore([In] SDSEmploymentVerification_VCardDC _employmentVerification, [In] [DefaultParameterValue(true)] bool _getset)
         {
             XppPrePostArgs args = null;
             bool publisherExecutionContext = false;
-            DRABETROEmploymentVerification_VCardDC result;
+            SDSEmploymentVerification_VCardDC result;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboard_HomeDC.xpp", "Dynamics.AX.Application.DRABETRODashboard_HomeDC::parmEmploymentVerification", 53);
                 publisherExecutionContext = ManagedSessionState.EnterPublisherScope("class:DRABETRODashboard_HomeDC.parmEmploymentVerification", 1, "Brivanor");
@@ -1004,7 +1004,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_employmentVerification", _employmentVerification);
                         parmEmploymentVerificationPre(args);
-                        _employmentVerification =  (DRABETROEmploymentVerification_VCardDC)args.getArg("_employmentVerification");
+                        _employmentVerification =  (SDSEmploymentVerification_VCardDC)args.getArg("_employmentVerification");
                     }
                 }
 
@@ -1016,7 +1016,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     parmEmploymentVerificationPost(args);
-                    result =  (DRABETROEmploymentVerification_VCardDC)args.getReturnValue();
+                    result =  (SDSEmploymentVerification_VCardDC)args.getReturnValue();
                 }
             }
             finally {
@@ -1099,7 +1099,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [DataMemberAttribute("LeaveBalance")]
-        public virtual DRABETRODashboard_LeaveBalanceDC parmLeaveBalance([In] DRABETRODashboard_LeaveBalanceDC _leaveBalance, [In] [DefaultParameterValue(true)] bool _getset)
+        public virtual SDSDashboard_LeaveBalanceDC parmLeaveBalance([In] SDSDashboard_LeaveBalanceDC _leaveBalance, [In] [DefaultParameterValue(true)] bool _getset)
         {
             if (_getset)
                 _leaveBalance = leaveBalance;
@@ -1125,11 +1125,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public DRABETRODashboard_LeaveBalanceDC parmLeaveBalanceCore([In] DRABETRODashboard_LeaveBalanceDC _leaveBalance, [In] [DefaultParameterValue(true)] bool _getset)
+        public SDSDashboard_LeaveBalanceDC parmLeaveBalanceCore([In] SDSDashboard_LeaveBalanceDC _leaveBalance, [In] [DefaultParameterValue(true)] bool _getset)
         {
             XppPrePostArgs args = null;
             bool publisherExecutionContext = false;
-            DRABETRODashboard_LeaveBalanceDC result;
+            SDSDashboard_LeaveBalanceDC result;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboard_HomeDC.xpp", "Dynamics.AX.Application.DRABETRODashboard_HomeDC::parmLeaveBalance", 69);
                 publisherExecutionContext = ManagedSessionState.EnterPublisherScope("class:DRABETRODashboard_HomeDC.parmLeaveBalance", 1, "Brivanor");
@@ -1140,7 +1140,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_leaveBalance", _leaveBalance);
                         parmLeaveBalancePre(args);
-                        _leaveBalance =  (DRABETRODashboard_LeaveBalanceDC)args.getArg("_leaveBalance");
+                        _leaveBalance =  (SDSDashboard_LeaveBalanceDC)args.getArg("_leaveBalance");
                     }
                 }
 
@@ -1152,7 +1152,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     parmLeaveBalancePost(args);
-                    result =  (DRABETRODashboard_LeaveBalanceDC)args.getReturnValue();
+                    result =  (SDSDashboard_LeaveBalanceDC)args.getReturnValue();
                 }
             }
             finally {
@@ -1371,7 +1371,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [DataMemberAttribute("TaskManagement")]
-        public virtual DRABETRODashboard_TaskManagementDC parmTaskManagementDC([In] DRABETRODashboard_TaskManagementDC _taskManagementDC, [In] [DefaultParameterValue(true)] bool _getset)
+        public virtual SDSDashboard_TaskManagementDC parmTaskManagementDC([In] SDSDashboard_TaskManagementDC _taskManagementDC, [In] [DefaultParameterValue(true)] bool _getset)
         {
             if (_getset)
                 _taskManagementDC = taskManagementDC;
@@ -1397,11 +1397,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public DRABETRODashboard_TaskManagementDC parmTaskManagementDCCore([In] DRABETRODashboard_TaskManagementDC _taskManagementDC, [In] [DefaultParameterValue(true)] bool _getset)
+        public SDSDashboard_TaskManagementDC parmTaskManagementDCCore([In] SDSDashboard_TaskManagementDC _taskManagementDC, [In] [DefaultParameterValue(true)] bool _getset)
         {
             XppPrePostArgs args = null;
             bool publisherExecutionContext = false;
-            DRABETRODashboard_TaskManagementDC result;
+            SDSDashboard_TaskManagementDC result;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboard_HomeDC.xpp", "Dynamics.AX.Application.DRABETRODashboard_HomeDC::parmTaskManagementDC", 101);
                 publisherExecutionContext = ManagedSessionState.EnterPublisherScope("class:DRABETRODashboard_HomeDC.parmTaskManagementDC", 1, "Brivanor");
@@ -1412,7 +1412,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_taskManagementDC", _taskManagementDC);
                         parmTaskManagementDCPre(args);
-                        _taskManagementDC =  (DRABETRODashboard_TaskManagementDC)args.getArg("_taskManagementDC");
+                        _taskManagementDC =  (SDSDashboard_TaskManagementDC)args.getArg("_taskManagementDC");
                     }
                 }
 
@@ -1424,7 +1424,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     parmTaskManagementDCPost(args);
-                    result =  (DRABETRODashboard_TaskManagementDC)args.getReturnValue();
+                    result =  (SDSDashboard_TaskManagementDC)args.getReturnValue();
                 }
             }
             finally {
@@ -1721,7 +1721,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static DRABETRODashboard_HomeDC getHomeDashboard([In] DRABETROEmploymentVerification_VCardDC _employmentVerification, [In] int _workItemAssignedToMeCount, [In] DRABETRODashboard_LeaveBalanceDC _leaveBalance, [In] int _unReadCount, [In] DRABETROServiceStatusDC _updateUserToken, [In] bool _customFields, [In] DRABETRODashboard_TaskManagementDC _taskManagementDC, [In] string _lastCheckinDate, [In] string _minLogin, [In] string _maxLogout, [In] int _totalAttachmentsCount, [In] decimal _grossSalary)
+        public static DRABETRODashboard_HomeDC getHomeDashboard([In] SDSEmploymentVerification_VCardDC _employmentVerification, [In] int _workItemAssignedToMeCount, [In] SDSDashboard_LeaveBalanceDC _leaveBalance, [In] int _unReadCount, [In] DRABETROServiceStatusDC _updateUserToken, [In] bool _customFields, [In] SDSDashboard_TaskManagementDC _taskManagementDC, [In] string _lastCheckinDate, [In] string _minLogin, [In] string _maxLogout, [In] int _totalAttachmentsCount, [In] decimal _grossSalary)
         {
             if (DRABETRODashboard_HomeDC.DRABETRODashboard_HomeDCCoCHelper.getHomeDashboardList.Count > 0)
             {
@@ -1746,7 +1746,7 @@ namespace Dynamics.AX.Application
             return DRABETRODashboard_HomeDC.getHomeDashboardCore(_employmentVerification, _workItemAssignedToMeCount, _leaveBalance, _unReadCount, _updateUserToken, _customFields, _taskManagementDC, _lastCheckinDate, _minLogin, _maxLogout, _totalAttachmentsCount, _grossSalary);
         }
 
-        public static DRABETRODashboard_HomeDC getHomeDashboardCore([In] DRABETROEmploymentVerification_VCardDC _employmentVerification, [In] int _workItemAssignedToMeCount, [In] DRABETRODashboard_LeaveBalanceDC _leaveBalance, [In] int _unReadCount, [In] DRABETROServiceStatusDC _updateUserToken, [In] bool _customFields, [In] DRABETRODashboard_TaskManagementDC _taskManagementDC, [In] string _lastCheckinDate, [In] string _minLogin, [In] string _maxLogout, [In] int _totalAttachmentsCount, [In] decimal _grossSalary)
+        public static DRABETRODashboard_HomeDC getHomeDashboardCore([In] SDSEmploymentVerification_VCardDC _employmentVerification, [In] int _workItemAssignedToMeCount, [In] SDSDashboard_LeaveBalanceDC _leaveBalance, [In] int _unReadCount, [In] DRABETROServiceStatusDC _updateUserToken, [In] bool _customFields, [In] SDSDashboard_TaskManagementDC _taskManagementDC, [In] string _lastCheckinDate, [In] string _minLogin, [In] string _maxLogout, [In] int _totalAttachmentsCount, [In] decimal _grossSalary)
         {
             XppPrePostArgs args = null;
             bool publisherExecutionContext = false;
@@ -1772,13 +1772,13 @@ namespace Dynamics.AX.Application
                         args.addArg("_totalAttachmentsCount", _totalAttachmentsCount);
                         args.addArg("_grossSalary", _grossSalary);
                         getHomeDashboardPre(args);
-                        _employmentVerification =  (DRABETROEmploymentVerification_VCardDC)args.getArg("_employmentVerification");
+                        _employmentVerification =  (SDSEmploymentVerification_VCardDC)args.getArg("_employmentVerification");
                         _workItemAssignedToMeCount =  CastHelper.ObjectToInt(args.getArg("_workItemAssignedToMeCount"));
-                        _leaveBalance =  (DRABETRODashboard_LeaveBalanceDC)args.getArg("_leaveBalance");
+                        _leaveBalance =  (SDSDashboard_LeaveBalanceDC)args.getArg("_leaveBalance");
                         _unReadCount =  CastHelper.ObjectToInt(args.getArg("_unReadCount"));
                         _updateUserToken =  (DRABETROServiceStatusDC)args.getArg("_updateUserToken");
                         _customFields =  CastHelper.ToBoolean(args.getArg("_customFields"));
-                        _taskManagementDC =  (DRABETRODashboard_TaskManagementDC)args.getArg("_taskManagementDC");
+                        _taskManagementDC =  (SDSDashboard_TaskManagementDC)args.getArg("_taskManagementDC");
                         _lastCheckinDate =  CastHelper.ObjectToString(args.getArg("_lastCheckinDate"));
                         _minLogin =  CastHelper.ObjectToString(args.getArg("_minLogin"));
                         _maxLogout =  CastHelper.ObjectToString(args.getArg("_maxLogout"));
@@ -1910,7 +1910,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate getHomeDashboardPre;
         public static XppPrePostDelegate getHomeDashboardPost;
 
-        public delegate DRABETRODashboard_HomeDC GetHomeDashboardHandler(DRABETROEmploymentVerification_VCardDC _employmentVerification, int _workItemAssignedToMeCount, DRABETRODashboard_LeaveBalanceDC _leaveBalance, int _unReadCount, DRABETROServiceStatusDC _updateUserToken, bool _customFields, DRABETRODashboard_TaskManagementDC _taskManagementDC, string _lastCheckinDate, string _minLogin, string _maxLogout, int _totalAttachmentsCount, decimal _grossSalary);
+        public delegate DRABETRODashboard_HomeDC GetHomeDashboardHandler(SDSEmploymentVerification_VCardDC _employmentVerification, int _workItemAssignedToMeCount, SDSDashboard_LeaveBalanceDC _leaveBalance, int _unReadCount, DRABETROServiceStatusDC _updateUserToken, bool _customFields, SDSDashboard_TaskManagementDC _taskManagementDC, string _lastCheckinDate, string _minLogin, string _maxLogout, int _totalAttachmentsCount, decimal _grossSalary);
 
         public delegate bool ParmAllowTimeCorrectionInHandler(DRABETRODashboard_HomeDC instance, bool _allowTimeCorrectionIn);
 
@@ -1918,19 +1918,19 @@ namespace Dynamics.AX.Application
 
         public delegate bool ParmCustomFieldsHandler(DRABETRODashboard_HomeDC instance, bool _customFields);
 
-        public delegate DRABETROEmploymentVerification_VCardDC ParmEmploymentVerificationHandler(DRABETRODashboard_HomeDC instance, DRABETROEmploymentVerification_VCardDC _employmentVerification);
+        public delegate SDSEmploymentVerification_VCardDC ParmEmploymentVerificationHandler(DRABETRODashboard_HomeDC instance, SDSEmploymentVerification_VCardDC _employmentVerification);
 
         public delegate decimal ParmGrossSalaryHandler(DRABETRODashboard_HomeDC instance, decimal _grossSalary);
 
         public delegate string ParmLastAttendanceDateHandler(DRABETRODashboard_HomeDC instance, string _lastAttendanceDate);
 
-        public delegate DRABETRODashboard_LeaveBalanceDC ParmLeaveBalanceHandler(DRABETRODashboard_HomeDC instance, DRABETRODashboard_LeaveBalanceDC _leaveBalance);
+        public delegate SDSDashboard_LeaveBalanceDC ParmLeaveBalanceHandler(DRABETRODashboard_HomeDC instance, SDSDashboard_LeaveBalanceDC _leaveBalance);
 
         public delegate string ParmMaxCheckoutHandler(DRABETRODashboard_HomeDC instance, string _maxCheckout);
 
         public delegate string ParmMinCheckinHandler(DRABETRODashboard_HomeDC instance, string _minCheckin);
 
-        public delegate DRABETRODashboard_TaskManagementDC ParmTaskManagementDCHandler(DRABETRODashboard_HomeDC instance, DRABETRODashboard_TaskManagementDC _taskManagementDC);
+        public delegate SDSDashboard_TaskManagementDC ParmTaskManagementDCHandler(DRABETRODashboard_HomeDC instance, SDSDashboard_TaskManagementDC _taskManagementDC);
 
         public delegate int ParmTotalAttachmentsCountHandler(DRABETRODashboard_HomeDC instance, int _totalAttachmentsCount);
 

@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if ((DRABETRODependentInfo.DRABETRODependentInfoCoCHelper.hasAttachmentList.Count <= 0))
             {
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if ((DRABETRODependentInfo.DRABETRODependentInfoCoCHelper.noOfAttachmentsList.Count <= 0))
             {

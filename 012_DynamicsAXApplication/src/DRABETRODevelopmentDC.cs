@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         public DRABETROGoalDC goalDC;
         public DRABETROReviewsDC reviewsDC;
         public DRABETROJournalDC journalDC;
-        public DRABETROCourseDC courseDC;
+        public SDSCourseDC courseDC;
         public DRABETROQuestionnaireDetailDC questionnaireDetailDC;
 
         public static XppPrePostDelegate parmGoalDCPreEventHandler;
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Courses")]
-        public virtual Dynamics.AX.Application.DRABETROCourseDC parmCourseDC([In] DRABETROCourseDC _courseDC = null, [In] bool _applyChanges = true)
+        public virtual Dynamics.AX.Application.SDSCourseDC parmCourseDC([In] SDSCourseDC _courseDC = null, [In] bool _applyChanges = true)
         {
             if (_applyChanges == true)
             {
@@ -396,11 +396,11 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.DRABETROCourseDC parmCourseDC_s([In] DRABETROCourseDC _courseDC = null, [In] bool _applyChanges = true)
+        public Dynamics.AX.Application.SDSCourseDC parmCourseDC_s([In] SDSCourseDC _courseDC = null, [In] bool _applyChanges = true)
         {
          XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
          bool _ctx = false;
-         DRABETROCourseDC _result;
+         SDSCourseDC _result;
          try
          {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODevelopmentDC.xpp", "Dynamics.AX.Application.DRABETRODevelopmentDC::parmCourseDC", 45U);
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                {
                   XppPrePostArgs.addArg("_courseDC", _courseDC);
                   parmCourseDCPreEventHandler.Invoke(XppPrePostArgs);
-                  _courseDC = (DRABETROCourseDC) XppPrePostArgs.getArg("_courseDC");
+                  _courseDC = (SDSCourseDC) XppPrePostArgs.getArg("_courseDC");
                }
             
             }
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                XppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                XppPrePostArgs.setReturnValue(_result);
                parmCourseDCPostEventHandler.Invoke(XppPrePostArgs);
-               _result = (DRABETROCourseDC) XppPrePostArgs.getReturnValue();
+               _result = (SDSCourseDC) XppPrePostArgs.getReturnValue();
             }
          }
          finally
@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public static Dynamics.AX.Application.DRABETRODevelopmentDC newTableFromRecord([In] DRABETROGoalDC _goalDC, [In] DRABETROReviewsDC _reviewsDC, [In] DRABETROJournalDC _journalDC, [In] DRABETROCourseDC _courseDC, [In] Dynamics.AX.Application.DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
+        public static Dynamics.AX.Application.DRABETRODevelopmentDC newTableFromRecord([In] DRABETROGoalDC _goalDC, [In] DRABETROReviewsDC _reviewsDC, [In] DRABETROJournalDC _journalDC, [In] SDSCourseDC _courseDC, [In] Dynamics.AX.Application.DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
         {
             if (DRABETRODevelopmentDCCoCHelper.newTableFromRecordList.Count > 0)
             {
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static Dynamics.AX.Application.DRABETRODevelopmentDC newTableFromRecord_s([In] DRABETROGoalDC _goalDC, [In] DRABETROReviewsDC _reviewsDC, [In] DRABETROJournalDC _journalDC, [In] DRABETROCourseDC _courseDC, [In] Dynamics.AX.Application.DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
+        public static Dynamics.AX.Application.DRABETRODevelopmentDC newTableFromRecord_s([In] DRABETROGoalDC _goalDC, [In] DRABETROReviewsDC _reviewsDC, [In] DRABETROJournalDC _journalDC, [In] SDSCourseDC _courseDC, [In] Dynamics.AX.Application.DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
         {
          XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
          bool _ctx = false;
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                   _goalDC = (DRABETROGoalDC) XppPrePostArgs.getArg("_goalDC");
                   _reviewsDC = (DRABETROReviewsDC) XppPrePostArgs.getArg("_reviewsDC");
                   _journalDC = (DRABETROJournalDC) XppPrePostArgs.getArg("_journalDC");
-                  _courseDC = (DRABETROCourseDC) XppPrePostArgs.getArg("_courseDC");
+                  _courseDC = (SDSCourseDC) XppPrePostArgs.getArg("_courseDC");
                   _questionnaireDetailDC = (Dynamics.AX.Application.DRABETROQuestionnaireDetailDC) XppPrePostArgs.getArg("_questionnaireDetailDC");
                }
             
@@ -748,9 +748,9 @@ namespace Dynamics.AX.Application
         public delegate DRABETROGoalDC parmGoalDCDelegate(DRABETRODevelopmentDC _instance, DRABETROGoalDC _goalDC);
         public delegate DRABETROReviewsDC parmReviewsDCDelegate(DRABETRODevelopmentDC _instance, DRABETROReviewsDC _reviewsDC);
         public delegate DRABETROJournalDC parmJournalDCDelegate(DRABETRODevelopmentDC _instance, DRABETROJournalDC _journalDC);
-        public delegate DRABETROCourseDC parmCourseDCDelegate(DRABETRODevelopmentDC _instance, DRABETROCourseDC _courseDC);
+        public delegate SDSCourseDC parmCourseDCDelegate(DRABETRODevelopmentDC _instance, SDSCourseDC _courseDC);
         public delegate DRABETROQuestionnaireDetailDC parmQuestionnaireDetailDCDelegate(DRABETRODevelopmentDC _instance, DRABETROQuestionnaireDetailDC _questionnaireDetailDC);
-        public delegate DRABETRODevelopmentDC newTableFromRecordDelegate(DRABETROGoalDC _goalDC, DRABETROReviewsDC _reviewsDC, DRABETROJournalDC _journalDC, DRABETROCourseDC _courseDC, DRABETROQuestionnaireDetailDC _questionnaireDetailDC);
+        public delegate DRABETRODevelopmentDC newTableFromRecordDelegate(DRABETROGoalDC _goalDC, DRABETROReviewsDC _reviewsDC, DRABETROJournalDC _journalDC, SDSCourseDC _courseDC, DRABETROQuestionnaireDetailDC _questionnaireDetailDC);
 
 
         public class DRABETRODevelopmentDCCoCHelper
@@ -853,7 +853,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETROCourseDC parmCourseDC_s_Wrapper(Dynamics.AX.Application.DRABETRODevelopmentDC instance, Dynamics.AX.Application.DRABETROCourseDC arg0, bool arg1)
+            public static Dynamics.AX.Application.SDSCourseDC parmCourseDC_s_Wrapper(Dynamics.AX.Application.DRABETRODevelopmentDC instance, Dynamics.AX.Application.SDSCourseDC arg0, bool arg1)
             {
                 Stack<int> sc = instance._SkipCOCStack("parmCourseDC");
                 if (sc != null && parmCourseDCList != null && sc.Count != 0)
@@ -928,7 +928,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DRABETRODevelopmentDC newTableFromRecord_Wrapper(Dynamics.AX.Application.DRABETRODevelopmentDC instance, Dynamics.AX.Application.DRABETROGoalDC arg0, Dynamics.AX.Application.DRABETROReviewsDC arg1, Dynamics.AX.Application.DRABETROJournalDC arg2, Dynamics.AX.Application.DRABETROCourseDC arg3, Dynamics.AX.Application.DRABETROQuestionnaireDetailDC arg4)
+            public static Dynamics.AX.Application.DRABETRODevelopmentDC newTableFromRecord_Wrapper(Dynamics.AX.Application.DRABETRODevelopmentDC instance, Dynamics.AX.Application.DRABETROGoalDC arg0, Dynamics.AX.Application.DRABETROReviewsDC arg1, Dynamics.AX.Application.DRABETROJournalDC arg2, Dynamics.AX.Application.SDSCourseDC arg3, Dynamics.AX.Application.DRABETROQuestionnaireDetailDC arg4)
             {
                 Stack<int> currentTypeSkip = Dynamics.AX.Application.DRABETRODevelopmentDC.newTableFromRecordSkipCounter;
                 if (currentTypeSkip != null && newTableFromRecordList != null && currentTypeSkip.Count != 0)
@@ -997,7 +997,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "Courses")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual Dynamics.AX.Application.DRABETROCourseDC __k_parmCourseDC
+        public virtual Dynamics.AX.Application.SDSCourseDC __k_parmCourseDC
         {
             set
             {

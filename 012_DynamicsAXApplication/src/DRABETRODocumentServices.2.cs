@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             return (int)docuRef.RecId;
         }
 
-        public virtual DRABETRODocumentListDC getWorkerAttachmentDetailsList(DRABETROWorkerAttachmentType _attachmentType,
+        public virtual SDSDocumentListDC getWorkerAttachmentDetailsList(DRABETROWorkerAttachmentType _attachmentType,
                                                                         long _WorkerRecId,
                                                                         string _dataAreaId,
                                                                         string _languageId,

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         public delegate bool DelegateCheckMandatoryConfirmation(DRABETROEosRequest instance);
         public delegate void DelegateInsert(DRABETROEosRequest instance);
         public delegate void DelegateModifiedField(DRABETROEosRequest instance, int _id);
-        public delegate Date DelegateGetNoticePeriod(DRABETROEosRequest instance, DRABETROEosSetup _eosSetup);
+        public delegate Date DelegateGetNoticePeriod(DRABETROEosRequest instance, SDSEosSetup _eosSetup);
         public delegate bool DelegateValidateDelete(DRABETROEosRequest instance);
         public delegate bool DelegateCheckMandatoryAttachment_Mobile(DRABETROEosRequest instance);
         public delegate bool DelegateValidateWrite(DRABETROEosRequest instance, bool _insert);
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
             /// or from getNoticePeriodCore, and _eosSetup reaches both unchanged.
             /// </summary>
             [DebuggerHidden]
-            public static Date getNoticePeriod(DRABETROEosRequest instance, DRABETROEosSetup _eosSetup)
+            public static Date getNoticePeriod(DRABETROEosRequest instance, SDSEosSetup _eosSetup)
             {
                 System.Collections.Generic.Stack<int> coCDepthStack = instance.getCoCDepthStack("getNoticePeriod");
                 if (coCDepthStack != null && getNoticePeriodList != null && coCDepthStack.Count != 0)

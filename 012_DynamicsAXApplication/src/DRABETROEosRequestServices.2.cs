@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
             /// stack key and list name, so it must stay identical wherever the chain is registered.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROEosRequestListDC getAllEosReqeust(DRABETROEosRequestServices instance, long personnelNumber, string userContext, string partitionKey, bool useRuntime)
+            public static SDSEosRequestListDC getAllEosReqeust(DRABETROEosRequestServices instance, long personnelNumber, string userContext, string partitionKey, bool useRuntime)
             {
                 Stack<int> methodOverrideStack = instance.getMethodOverrideStack("getAllEosReqeust");
                 if (methodOverrideStack != null && getAllEosReqeustList != null && methodOverrideStack.Count != 0)
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             /// partitionKey.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROEosRequestIdIList getEosTypes(DRABETROEosRequestServices instance, string userContext, string partitionKey, bool useRuntime)
+            public static SDSEosRequestIdIList getEosTypes(DRABETROEosRequestServices instance, string userContext, string partitionKey, bool useRuntime)
             {
                 Stack<int> methodOverrideStack = instance.getMethodOverrideStack("getEosTypes");
                 if (methodOverrideStack != null && getEosTypesList != null && methodOverrideStack.Count != 0)
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             /// partitionKey parameter, either for the delegates or for the base method.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROEosRequestListDC getPendingWorkflowList(DRABETROEosRequestServices instance, long personnelNumber, string userContext, bool useRuntime)
+            public static SDSEosRequestListDC getPendingWorkflowList(DRABETROEosRequestServices instance, long personnelNumber, string userContext, bool useRuntime)
             {
                 Stack<int> methodOverrideStack = instance.getMethodOverrideStack("getPendingWorkflowList");
                 if (methodOverrideStack != null && getPendingWorkflowListList != null && methodOverrideStack.Count != 0)
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             /// and the base method.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPolicyDC getPolicyDetails(DRABETROEosRequestServices instance, string onBehalfOf, string userContext, string partitionKey, bool useRuntime)
+            public static SDSPolicyDC getPolicyDetails(DRABETROEosRequestServices instance, string onBehalfOf, string userContext, string partitionKey, bool useRuntime)
             {
                 Stack<int> methodOverrideStack = instance.getMethodOverrideStack("getPolicyDetails");
                 if (methodOverrideStack != null && getPolicyDetailsList != null && methodOverrideStack.Count != 0)
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
             /// getReasonCodesOriginal runs.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROEosRequestReasonCodeList getReasonCodes(DRABETROEosRequestServices instance, string userContext, string partitionKey, bool useRuntime)
+            public static SDSEosRequestReasonCodeList getReasonCodes(DRABETROEosRequestServices instance, string userContext, string partitionKey, bool useRuntime)
             {
                 Stack<int> methodOverrideStack = instance.getMethodOverrideStack("getReasonCodes");
                 if (methodOverrideStack != null && getReasonCodesList != null && methodOverrideStack.Count != 0)
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
             /// parameter, so the full argument set reaches every link.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROServiceDateDC getLastWorkingDate(DRABETROEosRequestServices instance, string serviceCode, long personnelNumber, string userContext, string partitionKey)
+            public static SDSServiceDateDC getLastWorkingDate(DRABETROEosRequestServices instance, string serviceCode, long personnelNumber, string userContext, string partitionKey)
             {
                 Stack<int> methodOverrideStack = instance.getMethodOverrideStack("getLastWorkingDate");
                 if (methodOverrideStack != null && getLastWorkingDateList != null && methodOverrideStack.Count != 0)
@@ -643,14 +643,14 @@ namespace Dynamics.AX.Application
         public delegate DRABETROCreateEditDC CreateEosRequest_WebDelegate(DRABETROEosRequestServices instance, DRABETROEosRequestDC eosRequestDC, string userContext, string partitionKey);
         public delegate DRABETROCreateEditDC EditEosRequestDelegate(DRABETROEosRequestServices instance, DRABETROEosRequestDC eosRequestDC, string userContext, string partitionKey);
         public delegate DRABETROCreateEditDC EditEosRequest_webDelegate(DRABETROEosRequestServices instance, DRABETROEosRequestDC eosRequestDC, string userContext, string partitionKey);
-        public delegate DRABETROEosRequestListDC GetAllEosReqeustDelegate(DRABETROEosRequestServices instance, long personnelNumber, string userContext, string partitionKey);
+        public delegate SDSEosRequestListDC GetAllEosReqeustDelegate(DRABETROEosRequestServices instance, long personnelNumber, string userContext, string partitionKey);
         public delegate DRABETROEosRequestDC GetEosReqeustDelegate(DRABETROEosRequestServices instance, string batchNumber, string userContext, string partitionKey);
         public delegate DRABETROEosRequestTypeDCList GetEosTypeInfoListDelegate(DRABETROEosRequestServices instance, string userContext, string partitionKey);
-        public delegate DRABETROEosRequestIdIList GetEosTypesDelegate(DRABETROEosRequestServices instance, string userContext, string partitionKey);
-        public delegate DRABETROServiceDateDC GetLastWorkingDateDelegate(DRABETROEosRequestServices instance, string serviceCode, long personnelNumber, string userContext, string partitionKey);
-        public delegate DRABETROEosRequestListDC GetPendingWorkflowListDelegate(DRABETROEosRequestServices instance, long personnelNumber, string userContext);
-        public delegate DRABETROPolicyDC GetPolicyDetailsDelegate(DRABETROEosRequestServices instance, string onBehalfOf, string userContext, string partitionKey);
-        public delegate DRABETROEosRequestReasonCodeList GetReasonCodesDelegate(DRABETROEosRequestServices instance, string userContext, string partitionKey);
+        public delegate SDSEosRequestIdIList GetEosTypesDelegate(DRABETROEosRequestServices instance, string userContext, string partitionKey);
+        public delegate SDSServiceDateDC GetLastWorkingDateDelegate(DRABETROEosRequestServices instance, string serviceCode, long personnelNumber, string userContext, string partitionKey);
+        public delegate SDSEosRequestListDC GetPendingWorkflowListDelegate(DRABETROEosRequestServices instance, long personnelNumber, string userContext);
+        public delegate SDSPolicyDC GetPolicyDetailsDelegate(DRABETROEosRequestServices instance, string onBehalfOf, string userContext, string partitionKey);
+        public delegate SDSEosRequestReasonCodeList GetReasonCodesDelegate(DRABETROEosRequestServices instance, string userContext, string partitionKey);
         public delegate DRABETROWorkflowApprovalWorkItemHistory GetWorkflowHistoryDelegate(DRABETROEosRequestServices instance, string eosBatchNumber, string userContext, string partitionKey);
         public delegate bool HasAccessToWorkItemDelegate(DRABETROEosRequestServices instance, Guid actionId);
         public delegate DRABETROServiceStatusDC IsMandatoryAttachmentDelegate(DRABETROEosRequestServices instance, string serviceCode, string userContext, string partitionKey);

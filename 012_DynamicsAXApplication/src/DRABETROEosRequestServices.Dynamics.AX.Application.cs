@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public DRABETROEosRequestListDC inr(
+        public SDSEosRequestListDC inr(
             [In] long _workerRecid, 
             [In] string _LanguageId, 
             [DefaultParameterValue(true)][In] bool e
@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             
             bool psn = false;
 
-            DRABETROEosRequestListDC getWorkflowList;
+            SDSEosRequestListDC getWorkflowList;
 
             try
             {
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                 // put back a value longer than the LanguageId field allows.
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
-                getWorkflowList = DRABETROEosRequestListDC.construct();
+                getWorkflowList = SDSEosRequestListDC.construct();
                 DRABETROEosRequestDC eosRequestDC = null;
                 DRABETROEosRequest eosRequest = new DRABETROEosRequest();
                 WorkflowWorkItemTable workflowWorkItemTable = new WorkflowWorkItemTable();
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     psm.setReturnValue(getWorkflowList);
                     imp(psm);
 
-                    getWorkflowList = (DRABETROEosRequestListDC)psm.getReturnValue();
+                    getWorkflowList = (SDSEosRequestListDC)psm.getReturnValue();
                 }
             }
             finally
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden]
-        public virtual DRABETROPolicyDC getPolicyDetails(
+        public virtual SDSPolicyDC getPolicyDetails(
             [In] string _policyCode, 
             [In] string _dataAreaid, 
             [In] string _LanguageId, 
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public DRABETROPolicyDC ins(
+        public SDSPolicyDC ins(
             [In] string _policyCode, 
             [In] string _dataAreaid, 
             [In] string _LanguageId, 
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
             
             bool psn = false;
 
-            DRABETROPolicyDC drabetroPolicyDC;
+            SDSPolicyDC drabetroPolicyDC;
             DRABETROPolicies drabeTroPolicies = null;
 
             try
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                drabetroPolicyDC = DRABETROPolicyDC.construct();
+                drabetroPolicyDC = SDSPolicyDC.construct();
                 drabeTroPolicies = new DRABETROPolicies();
                 // Arguments are truncated to their field sizes after the pre handler, since it may
                 // have changed them.
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
 
                     // The post handler may replace the policy object, and its result is what the
                     // caller gets.
-                    drabetroPolicyDC = (DRABETROPolicyDC)psm.getReturnValue();
+                    drabetroPolicyDC = (SDSPolicyDC)psm.getReturnValue();
                 }
             }
             finally
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden]
-        public virtual DRABETROEosRequestReasonCodeList getReasonCodes(
+        public virtual SDSEosRequestReasonCodeList getReasonCodes(
             [In] string _dataAreaid, 
             [In] string _LanguageId, 
             [DefaultParameterValue(true)][In] bool e
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public DRABETROEosRequestReasonCodeList inu(
+        public SDSEosRequestReasonCodeList inu(
             [In] string _dataAreaid, 
             [In] string _LanguageId, 
             [DefaultParameterValue(true)][In] bool e
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
             
             bool psn = false;
 
-            DRABETROEosRequestReasonCodeList drabetroEosRequestReasonCodeList;
+            SDSEosRequestReasonCodeList drabetroEosRequestReasonCodeList;
 
             try
             {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
 
                 HcmReasonCode hcmReasonCode;
 
-                drabetroEosRequestReasonCodeList = new DRABETROEosRequestReasonCodeList();
+                drabetroEosRequestReasonCodeList = new SDSEosRequestReasonCodeList();
                 hcmReasonCode = new HcmReasonCode();
                 // Truncation happens after the pre handler, which may have rewritten either
                 // argument.
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
                     imt(psm);
 
                     // The post handler's return value replaces the list handed back to the caller.
-                    drabetroEosRequestReasonCodeList = (DRABETROEosRequestReasonCodeList)psm.getReturnValue();
+                    drabetroEosRequestReasonCodeList = (SDSEosRequestReasonCodeList)psm.getReturnValue();
                 }
             }
             finally

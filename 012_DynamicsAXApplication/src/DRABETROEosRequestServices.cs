@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(args.getArg("_LanguageId"));
                     }
                 }
-                DRABETROEosSetup eosSetup = new DRABETROEosSetup();
+                SDSEosSetup eosSetup = new SDSEosSetup();
                 bool mandatoryAttachment = false;
                 DRABETROServiceStatusDC statusContract = null;
                 _eosTypeId = EdtHelper.GetEdtStringTruncated(_eosTypeId, "DRABETROEosType");
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                 IDisposable companyScope = PredefinedFunctions.changecompany(_dataAreaId);
                 try
                 {
-                    eosSetup = DRABETROEosSetup.find(_eosTypeId);
+                    eosSetup = SDSEosSetup.find(_eosTypeId);
                     mandatoryAttachment = CastHelper.ToBoolean((int)eosSetup.MandatoryAttachment);
                     statusContract = DRABETROServiceStatusDC.newTableFromRecord(mandatoryAttachment);
                     result = statusContract;

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
             (e == typeof(DRABETROEosRequestTypeDCList));
 
         [DebuggerHidden]
-        public virtual void addEosRequestTypeList([In] DRABETROEosRequestTypeDC _eosRequestTypeDC)
+        public virtual void addEosRequestTypeList([In] SDSEosRequestTypeDC _eosRequestTypeDC)
         {
             if (DRABETROEosRequestTypeDCListCoCHelper.addEosRequestTypeListList.Count > 0)
             {
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void addEosRequestTypeListCore([In] DRABETROEosRequestTypeDC _eosRequestTypeDC)
+        public void addEosRequestTypeListCore([In] SDSEosRequestTypeDC _eosRequestTypeDC)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_eosRequestTypeDC", _eosRequestTypeDC);
                         addEosRequestTypeListPreHandler(args);
-                        _eosRequestTypeDC = (DRABETROEosRequestTypeDC) args.getArg("_eosRequestTypeDC");
+                        _eosRequestTypeDC = (SDSEosRequestTypeDC) args.getArg("_eosRequestTypeDC");
                     }
                 }
                 this.eosRequestTypeList.addEnd(_eosRequestTypeDC);
@@ -311,10 +311,10 @@ namespace Dynamics.AX.Application
             ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROEosRequestTypeDCList), this);
 
         [System.Runtime.Serialization.DataMember(Name = "parmEosRequestTypeList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<DRABETROEosRequestTypeDC> __k_parmEosRequestTypeList
+        public virtual List<SDSEosRequestTypeDC> __k_parmEosRequestTypeList
         {
-            get => List.XppCollectionToDotNetCollection<DRABETROEosRequestTypeDC>(this.parmEosRequestTypeList());
-            set => this.parmEosRequestTypeList(List.DotNetCollectionToXppCollection<DRABETROEosRequestTypeDC>(value, Types.Class));
+            get => List.XppCollectionToDotNetCollection<SDSEosRequestTypeDC>(this.parmEosRequestTypeList());
+            set => this.parmEosRequestTypeList(List.DotNetCollectionToXppCollection<SDSEosRequestTypeDC>(value, Types.Class));
         }
 
         public class DRABETROEosRequestTypeDCListCoCHelper
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void nextAddEosRequestTypeList(DRABETROEosRequestTypeDCList instance, DRABETROEosRequestTypeDC arg0)
+            public static void nextAddEosRequestTypeList(DRABETROEosRequestTypeDCList instance, SDSEosRequestTypeDC arg0)
             {
                 Stack<int> stack = instance.getCocCallStack("addEosRequestTypeList");
                 Stack<int> stack2 = stack;
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                         {
                             DRABETROEosRequestTypeDCList.AddEosRequestTypeListDelegate next = addEosRequestTypeListList[num];
                             DRABETROEosRequestTypeDCList eosRequestTypeDCList = instance;
-                            DRABETROEosRequestTypeDC eosRequestTypeDC = arg0;
+                            SDSEosRequestTypeDC eosRequestTypeDC = arg0;
                             Stack<int> stack3 = stack2;
                             stack3.Pop();
                             stack3.Push(num + 1);
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddEosRequestTypeListDelegate(DRABETROEosRequestTypeDCList instance, DRABETROEosRequestTypeDC _eosRequestTypeDC);
+        public delegate void AddEosRequestTypeListDelegate(DRABETROEosRequestTypeDCList instance, SDSEosRequestTypeDC _eosRequestTypeDC);
 
         public delegate DRABETROEosRequestTypeDCList ConstructDelegate();
 

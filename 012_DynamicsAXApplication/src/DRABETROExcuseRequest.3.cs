@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// standard check runs.
         /// </summary>
         [DebuggerHidden()]
-        public override bool checkMaxHoursPerMonth(
+        public bool checkMaxHoursPerMonth(
                                                                      [In] DRABETROExcuseSetup _setup)
         {
             if (DRABETROExcuseRequestCoCHelper.checkMaxHoursPerMonthList.Count > 0)

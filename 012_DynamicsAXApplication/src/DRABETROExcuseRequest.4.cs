@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override int getMinLoginTimeFromAttendanceLog()
+        public int getMinLoginTimeFromAttendanceLog()
         {
             // The chain is walked only when extensions are registered; otherwise the base
             // implementation runs directly.

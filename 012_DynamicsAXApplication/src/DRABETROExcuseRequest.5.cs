@@ -149,7 +149,7 @@ public partial class DRABETROExcuseRequest : Common
 	}
 
 	[DebuggerHidden]
-	public override bool checkCompensatoryHours()
+	public bool checkCompensatoryHours()
 	{
 		if (DRABETROExcuseRequestCoCHelper.checkCompensatoryHoursList.Count <= 0)
 		{
@@ -221,7 +221,7 @@ public partial class DRABETROExcuseRequest : Common
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
 	[DebuggerHidden]
-	public override void lookupExcuseNature([In] FormControl _formControl, [In] NoYes isTimeCorrection, [DefaultParameterValue(true)] [In] bool _ParmDataUsed_1)
+	public void lookupExcuseNature([In] FormControl _formControl, [In] NoYes isTimeCorrection, [DefaultParameterValue(true)] [In] bool _ParmDataUsed_1)
 	{
 		if (_ParmDataUsed_1)
 		{
@@ -310,7 +310,7 @@ public partial class DRABETROExcuseRequest : Common
 	}
 
 	[DebuggerHidden]
-	public override void lookupPeriodicExcuse([In] FormControl _formControl)
+	public void lookupPeriodicExcuse([In] FormControl _formControl)
 	{
 		if (DRABETROExcuseRequestCoCHelper.lookupPeriodicExcuseList.Count <= 0)
 		{
@@ -421,7 +421,7 @@ public partial class DRABETROExcuseRequest : Common
 	}
 
 	[DebuggerHidden]
-	public override string getRejectedWorkflowComments()
+	public string getRejectedWorkflowComments()
 	{
 		if (DRABETROExcuseRequestCoCHelper.getRejectedWorkflowCommentsList.Count <= 0)
 		{

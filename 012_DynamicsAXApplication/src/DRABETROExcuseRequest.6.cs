@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMissingPunchAttendanceLog()
+        public bool checkMissingPunchAttendanceLog()
         {
             Stack<int> callStack = null;
 

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
         public delegate void bjv(DRABETROExcuseRequest p0);
         public delegate bool bjw(DRABETROExcuseRequest p0, decimal p1, SDSNotificationType p2);
         public delegate bool bjx(DRABETROExcuseRequest p0, DRABETROExcuseSetup p1);
-        public delegate bool bjy(DRABETROExcuseRequest p0, SDSExcuseSetup p1);
+        public delegate bool bjy(DRABETROExcuseRequest p0, DRABETROExcuseSetup p1);
         public delegate void bjz(DRABETROExcuseRequest p0);
         public delegate bool bka(DRABETROExcuseRequest p0);
         public delegate bool bkb(DRABETROExcuseRequest p0, bool p1, bool p2);

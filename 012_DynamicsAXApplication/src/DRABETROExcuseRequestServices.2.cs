@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getExcuseReqeust(arg0, arg1, arg2, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseTypeIdIList getExcuseTypeId(DRABETROExcuseRequestServices instance, string arg0, string arg1, bool flag)
+            public static SDSExcuseTypeIdIList getExcuseTypeId(DRABETROExcuseRequestServices instance, string arg0, string arg1, bool flag)
         {
             // The dispatch follows the same order as getExcuseReqeust, with its own stack keyed by
             // "getExcuseTypeId".
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getExcuseTypeId(arg0, arg1, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseTypeIdIList getExcuseTypeIdByNature(DRABETROExcuseRequestServices instance, DRABETROExcuseNature arg0, string arg1, string arg2, bool flag)
+            public static SDSExcuseTypeIdIList getExcuseTypeIdByNature(DRABETROExcuseRequestServices instance, DRABETROExcuseNature arg0, string arg1, string arg2, bool flag)
         {
             // This method has its own stack, keyed by "getExcuseTypeIdByNature", and the same
             // parallel list rule: entry i of the list and of the type list belong together.
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getExcuseTypeIdByNature(arg0, arg1, arg2, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseRequestListDC getPendingWorkflowList(DRABETROExcuseRequestServices instance, long arg0, string arg1, bool flag)
+            public static SDSExcuseRequestListDC getPendingWorkflowList(DRABETROExcuseRequestServices instance, long arg0, string arg1, bool flag)
         {
             // Stack keyed by "getPendingWorkflowList". The long and the string are forwarded to
             // extensions, and flag is not.
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getPendingWorkflowList(arg0, arg1, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseRequestListDC getPendingWorkflowListByNature(DRABETROExcuseRequestServices instance, long arg0, DRABETROExcuseNature arg1, string arg2, bool flag)
+            public static SDSExcuseRequestListDC getPendingWorkflowListByNature(DRABETROExcuseRequestServices instance, long arg0, DRABETROExcuseNature arg1, string arg2, bool flag)
         {
             // Stack keyed by "getPendingWorkflowListByNature". The rules for empty or null stacks
             // and lists are the same as above.
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getPendingWorkflowListByNature(arg0, arg1, arg2, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROPolicyDC getPolicyDetails(DRABETROExcuseRequestServices instance, string arg0, string arg1, string arg2, bool flag)
+            public static SDSPolicyDC getPolicyDetails(DRABETROExcuseRequestServices instance, string arg0, string arg1, string arg2, bool flag)
         {
             // Stack keyed by "getPolicyDetails"; entries of getPolicyDetailsList and
             // getPolicyDetailsTypeList are paired by index.
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getPolicyDetails(arg0, arg1, arg2, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseRequestReasonCodeList getReasonCodes(DRABETROExcuseRequestServices instance, string arg0, DRABETROExcuseNature arg1, string arg2, bool flag)
+            public static SDSExcuseRequestReasonCodeList getReasonCodes(DRABETROExcuseRequestServices instance, string arg0, DRABETROExcuseNature arg1, string arg2, bool flag)
         {
             // Stack keyed by "getReasonCodes"; the same dispatch rules apply.
             System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getReasonCodes");
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
             return instance.coc_isDailyBasis_And_isCompensatory(arg0, arg1, arg2, arg3, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROCompensatoryInfoDC getCompensatoryDetails(DRABETROExcuseRequestServices instance, long arg0, Date arg1, string arg2, decimal arg3, string arg4, string arg5, bool flag)
+            public static SDSCompensatoryInfoDC getCompensatoryDetails(DRABETROExcuseRequestServices instance, long arg0, Date arg1, string arg2, decimal arg3, string arg4, string arg5, bool flag)
         {
             // Stack keyed by "getCompensatoryDetails". All six values, including the Date and
             // decimal, go to extensions in the same order.
@@ -797,7 +797,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getExcuseSetupListForWorker(arg0, arg1, arg2, arg3, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROCheckLeaveTimesDC checkLatenessEarlyLeaveTimes(DRABETROExcuseRequestServices instance, string arg0, long arg1, Date arg2, string arg3, string arg4, long arg5, bool flag, bool secondFlag)
+            public static SDSCheckLeaveTimesDC checkLatenessEarlyLeaveTimes(DRABETROExcuseRequestServices instance, string arg0, long arg1, Date arg2, string arg3, string arg4, long arg5, bool flag, bool secondFlag)
         {
             // Stack keyed by "checkLatenessEarlyLeaveTimes". Extensions receive the six leading
             // values, not the two booleans.

@@ -111,7 +111,7 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
         }
 
         [DebuggerHidden]
-        public static DRABETROServiceRealDC invokeGetOTNumberOfHrs(DRABETROExcuseRequestServices instance, long _employeeRecId, string _companyId, Date _fromDate, Date _toDate, string _lang, string _otnumhr, bool _prev)
+        public static SDSServiceRealDC invokeGetOTNumberOfHrs(DRABETROExcuseRequestServices instance, long _employeeRecId, string _companyId, Date _fromDate, Date _toDate, string _lang, string _otnumhr, bool _prev)
         {
             Stack<int> lookupStack = instance.getChainOfCommandStack("getOTNumberOfHrs");
             Stack<int> stack = lookupStack;
@@ -164,7 +164,7 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
 
     public delegate DRABETROServiceBooleanDC RejectDelegate(DRABETROExcuseRequestServices _instance, Guid _wfTrackingRecId, long _employeeRecId, string _companyId, string _itemId);
 
-    public delegate DRABETROCheckLeaveTimesDC checkLatenessEarlyLeaveTimesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _leaveDate, string _timeFrom, string _timeTo, long _excludeEventId);
+    public delegate SDSCheckLeaveTimesDC checkLatenessEarlyLeaveTimesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _leaveDate, string _timeFrom, string _timeTo, long _excludeEventId);
 
     public delegate DRABETROCreateEditDC createExcuseRequestDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _userRequestType, string _itemId);
 
@@ -174,15 +174,15 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
 
     public delegate DRABETROCreateEditDC editExcuseRequest_webDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _companyId, string _itemId);
 
-    public delegate DRABETROExcuseRequestListDC getAllExcuseReqeustDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _statusId, string _companyId);
+    public delegate SDSExcuseRequestListDC getAllExcuseReqeustDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _statusId, string _companyId);
 
-    public delegate DRABETROExcuseRequestListDC getAllExcuseReqeustByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _lang, string _companyId);
+    public delegate SDSExcuseRequestListDC getAllExcuseReqeustByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _lang, string _companyId);
 
     public delegate DRABETROAttendanceLogLookUpList getAttendanceLogListDelegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _excuseDate, string _shiftId, string _lang);
 
-    public delegate DRABETROCompensatoryInfoDC getCompensatoryDetailsDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _excuseDate, string _compensationType, decimal _workingHours, string _companyId, string _lang);
+    public delegate SDSCompensatoryInfoDC getCompensatoryDetailsDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _excuseDate, string _compensationType, decimal _workingHours, string _companyId, string _lang);
 
-    public delegate DRABETROExcuse_CourseLocationListDC getExcuseCourseLocationDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
+    public delegate SDSExcuse_CourseLocationListDC getExcuseCourseLocationDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
 
     public delegate DRABETROExcuse_CourseTypeListDC getExcuseCourseTypeIdDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _lang);
 
@@ -192,15 +192,15 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
 
     public delegate DRABETROExcuseSetupDCList getExcuseSetupListForWorkerDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId, string _lang);
 
-    public delegate DRABETROExcuseTypeIdIList getExcuseTypeIdDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _type);
+    public delegate SDSExcuseTypeIdIList getExcuseTypeIdDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _type);
 
-    public delegate DRABETROExcuseTypeIdIList getExcuseTypeIdByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _companyId, string _excusetypeid);
+    public delegate SDSExcuseTypeIdIList getExcuseTypeIdByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _companyId, string _excusetypeid);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetOTNumberOfHrs; the trailing bool is not forwarded to
     /// handlers.
     /// </summary>
-    public delegate DRABETROServiceRealDC getOTNumberOfHrs_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _companyId, Date _fromDate, Date _toDate, string _lang, string _otnumhr);
+    public delegate SDSServiceRealDC getOTNumberOfHrs_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _companyId, Date _fromDate, Date _toDate, string _lang, string _otnumhr);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetOTPeriod_lookup; the trailing bool is not forwarded to
@@ -208,13 +208,13 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
     /// </summary>
     public delegate SDSOTPeriodLookupDCList getOTPeriod_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _companyId, string _lang, string _periodFrom2);
 
-    public delegate DRABETROExcuseRequestListDC getPendingWorkflowListDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _lang);
+    public delegate SDSExcuseRequestListDC getPendingWorkflowListDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _lang);
 
-    public delegate DRABETROExcuseRequestListDC getPendingWorkflowListByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId);
+    public delegate SDSExcuseRequestListDC getPendingWorkflowListByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId);
 
-    public delegate DRABETROPolicyDC getPolicyDetailsDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _excuseId, string _lang);
+    public delegate SDSPolicyDC getPolicyDetailsDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _excuseId, string _lang);
 
-    public delegate DRABETROExcuseRequestReasonCodeList getReasonCodesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, DRABETROExcuseNature _excuseNature, string _lang);
+    public delegate SDSExcuseRequestReasonCodeList getReasonCodesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, DRABETROExcuseNature _excuseNature, string _lang);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetShifts_lookup; the trailing bool is not forwarded to

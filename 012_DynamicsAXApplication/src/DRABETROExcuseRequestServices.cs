@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
             /// Returns a worker's requests through the handler chain. The stack key string must
             /// equal the method name for the chain to be found.
             /// </summary>
-            public static DRABETROExcuseRequestListDC getAllExcuseReqeust_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
+            public static SDSExcuseRequestListDC getAllExcuseReqeust_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
                 var stack = instance.GetCoCStack("getAllExcuseReqeust");
     
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Lists a worker's requests filtered by nature, through its own chain.
             /// </summary>
-            public static DRABETROExcuseRequestListDC getAllExcuseReqeustByNature_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,DRABETROExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
+            public static SDSExcuseRequestListDC getAllExcuseReqeustByNature_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,DRABETROExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
                 var stack = instance.GetCoCStack("getAllExcuseReqeustByNature");
     
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Lookup that takes only company and user. Handlers receive just those two values.
             /// </summary>
-            public static DRABETROExcuse_CourseLocationListDC getExcuseCourseLocation_Interceptor(DRABETROExcuseRequestServices instance,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
+            public static SDSExcuse_CourseLocationListDC getExcuseCourseLocation_Interceptor(DRABETROExcuseRequestServices instance,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
                 var stack = instance.GetCoCStack("getExcuseCourseLocation");
     

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 	[Dynamics.AX.Application.Attributes.DataContract]
 	public partial class DRABETROExcuse_CourseTypeListDC : XppObjectBase
 	{
-		public delegate void addToListDelegate(DRABETROExcuse_CourseTypeListDC p0, DRABETROExcuse_CourseTypeDC p1);
+		public delegate void addToListDelegate(DRABETROExcuse_CourseTypeListDC p0, SDSExcuse_CourseTypeDC p1);
 
 		public delegate List parmListDelegate(DRABETROExcuse_CourseTypeListDC p0, List p1);
 
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
 			public static List<constructDelegate> constructList = new List<constructDelegate>(4);
 
 			[DebuggerHidden]
-			public static void addToListNext(DRABETROExcuse_CourseTypeListDC instance, DRABETROExcuse_CourseTypeDC arg0)
+			public static void addToListNext(DRABETROExcuse_CourseTypeListDC instance, SDSExcuse_CourseTypeDC arg0)
 			{
 				System.Collections.Generic.Stack<int> counterStack = instance.getCounterStack("addToList");
 				System.Collections.Generic.Stack<int> stack = counterStack;
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
 						{
 							addToListDelegate addToListDelegate = addToListList[num];
 							DRABETROExcuse_CourseTypeListDC instance2 = instance;
-							DRABETROExcuse_CourseTypeDC arg2 = arg0;
+							SDSExcuse_CourseTypeDC arg2 = arg0;
 							System.Collections.Generic.Stack<int> stack2 = stack;
 							stack2.Pop();
 							stack2.Push(num + 1);
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public virtual void addToList([In] DRABETROExcuse_CourseTypeDC _courseTypeDC)
+		public virtual void addToList([In] SDSExcuse_CourseTypeDC _courseTypeDC)
 		{
 			if (DRABETROExcuse_CourseTypeListDCCoCHelper.addToListList.Count > 0)
 			{
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 			addToListOriginal(_courseTypeDC);
 		}
 
-		public void addToListOriginal([In] DRABETROExcuse_CourseTypeDC _courseTypeDC)
+		public void addToListOriginal([In] SDSExcuse_CourseTypeDC _courseTypeDC)
 		{
 			bool num = false;
 			XppPrePostArgs xppPrePostArgs = null;
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
 					{
 						xppPrePostArgs.addArg("_courseTypeDC", _courseTypeDC);
 						preAddToListHandler(xppPrePostArgs);
-						_courseTypeDC = (DRABETROExcuse_CourseTypeDC)xppPrePostArgs.getArg("_courseTypeDC");
+						_courseTypeDC = (SDSExcuse_CourseTypeDC)xppPrePostArgs.getArg("_courseTypeDC");
 					}
 				}
 				list.addEnd(_courseTypeDC);
@@ -443,11 +443,11 @@ namespace Dynamics.AX.Application
 
 		[DataMember(Name = "parmList")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public virtual List<DRABETROExcuse_CourseTypeDC> __k_parmList
+		public virtual List<SDSExcuse_CourseTypeDC> __k_parmList
 		{
 			get
 			{
-				return List.XppCollectionToDotNetCollection<DRABETROExcuse_CourseTypeDC>(parmList());
+				return List.XppCollectionToDotNetCollection<SDSExcuse_CourseTypeDC>(parmList());
 			}
 			set
 			{

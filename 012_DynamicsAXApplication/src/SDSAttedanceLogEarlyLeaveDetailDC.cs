@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSAttedanceLogEarlyLeaveDetailDCId;
 
-        public SDSAttedanceLog_EarlyLeaveDetailListDC attedanceLog_EarlyLeaveDetailList;
+        public DRABETROAttedanceLog_EarlyLeaveDetailListDC attedanceLog_EarlyLeaveDetailList;
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
         protected SDSAttedanceLogEarlyLeaveDetailDC()
@@ -91,13 +91,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSAttedanceLogEarlyLeaveDetailDC apc(SDSAttedanceLog_EarlyLeaveDetailListDC _p0);
+        public delegate SDSAttedanceLogEarlyLeaveDetailDC apc(DRABETROAttedanceLog_EarlyLeaveDetailListDC _p0);
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AttedanceLogEarlyLeaveDetailList")]
-        public virtual SDSAttedanceLog_EarlyLeaveDetailListDC parmAttedanceLog_EarlyLeaveDetailList(SDSAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList, bool _parmIsDefault = true)
+        public virtual DRABETROAttedanceLog_EarlyLeaveDetailListDC parmAttedanceLog_EarlyLeaveDetailList(DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList, bool _parmIsDefault = true)
         {
             if (_parmIsDefault)
             {
@@ -128,11 +128,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public SDSAttedanceLog_EarlyLeaveDetailListDC hlf(SDSAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList, bool _parmIsDefault = true)
+        public DRABETROAttedanceLog_EarlyLeaveDetailListDC hlf(DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList, bool _parmIsDefault = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs event_ppArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool _scopeStarted = false;
-            SDSAttedanceLog_EarlyLeaveDetailListDC return_result = default(SDSAttedanceLog_EarlyLeaveDetailListDC);
+            DRABETROAttedanceLog_EarlyLeaveDetailListDC return_result = default(DRABETROAttedanceLog_EarlyLeaveDetailListDC);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSAttedanceLogEarlyLeaveDetailDC.xpp", @"Dynamics.AX.Application.SDSAttedanceLogEarlyLeaveDetailDC::parmAttedanceLog_EarlyLeaveDetailList", 23U);
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
                     {
                         event_ppArgs.addArg("_attedanceLog_EarlyLeaveDetailList", _attedanceLog_EarlyLeaveDetailList);
                         hla(event_ppArgs);
-                        _attedanceLog_EarlyLeaveDetailList = (SDSAttedanceLog_EarlyLeaveDetailListDC)event_ppArgs.getArg("_attedanceLog_EarlyLeaveDetailList");
+                        _attedanceLog_EarlyLeaveDetailList = (DRABETROAttedanceLog_EarlyLeaveDetailListDC)event_ppArgs.getArg("_attedanceLog_EarlyLeaveDetailList");
                     }
                 }
 
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                     event_ppArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     event_ppArgs.setReturnValue(return_result);
                     hlb(event_ppArgs);
-                    return_result = (SDSAttedanceLog_EarlyLeaveDetailListDC)event_ppArgs.getReturnValue();
+                    return_result = (DRABETROAttedanceLog_EarlyLeaveDetailListDC)event_ppArgs.getReturnValue();
                 }
             }
             finally
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static SDSAttedanceLogEarlyLeaveDetailDC getAttedanceLogEarlyLeaveDetail(SDSAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
+        public static SDSAttedanceLogEarlyLeaveDetailDC getAttedanceLogEarlyLeaveDetail(DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
         {
             if (SDSAttedanceLogEarlyLeaveDetailDC.SDSAttedanceLogEarlyLeaveDetailDCCoCHelper.getAttedanceLogEarlyLeaveDetailList.Count > 0)
             {
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             return hlg(_attedanceLog_EarlyLeaveDetailList);
         }
 
-        public delegate SDSAttedanceLog_EarlyLeaveDetailListDC apb(SDSAttedanceLogEarlyLeaveDetailDC _p0, SDSAttedanceLog_EarlyLeaveDetailListDC _p1);
+        public delegate DRABETROAttedanceLog_EarlyLeaveDetailListDC apb(SDSAttedanceLogEarlyLeaveDetailDC _p0, DRABETROAttedanceLog_EarlyLeaveDetailListDC _p1);
 
         public class SDSAttedanceLogEarlyLeaveDetailDCCoCHelper
         {
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmAttedanceLog_EarlyLeaveDetailListTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static SDSAttedanceLog_EarlyLeaveDetailListDC mrr(SDSAttedanceLogEarlyLeaveDetailDC instance, SDSAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList, bool _parmIsDefault)
+            public static DRABETROAttedanceLog_EarlyLeaveDetailListDC mrr(SDSAttedanceLogEarlyLeaveDetailDC instance, DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList, bool _parmIsDefault)
             {
                 var _attedanceLog_EarlyLeaveDetailListDCIndexes = instance.hlh("parmAttedanceLog_EarlyLeaveDetailList");
                 var same__attedanceLog_EarlyLeaveDetailListDCIndexes = _attedanceLog_EarlyLeaveDetailListDCIndexes;
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
                             {
                                 SDSAttedanceLogEarlyLeaveDetailDC.apb chain_parmAttedanceLog_EarlyLeaveDetailList = parmAttedanceLog_EarlyLeaveDetailListList[index];
                                 SDSAttedanceLogEarlyLeaveDetailDC chainInstance_parmAttedanceLog_EarlyLeaveDetailList = instance;
-                                SDSAttedanceLog_EarlyLeaveDetailListDC chainTempArg__attedanceLog_EarlyLeaveDetailList = _attedanceLog_EarlyLeaveDetailList;
+                                DRABETROAttedanceLog_EarlyLeaveDetailListDC chainTempArg__attedanceLog_EarlyLeaveDetailList = _attedanceLog_EarlyLeaveDetailList;
                                 var same__attedanceLog_EarlyLeaveDetailListDCIndexes_tmp1 = same__attedanceLog_EarlyLeaveDetailListDCIndexes;
                                 same__attedanceLog_EarlyLeaveDetailListDCIndexes_tmp1.Pop();
                                 same__attedanceLog_EarlyLeaveDetailListDCIndexes_tmp1.Push(index + 1);
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<SDSAttedanceLogEarlyLeaveDetailDC.apc> getAttedanceLogEarlyLeaveDetailList = new System.Collections.Generic.List<SDSAttedanceLogEarlyLeaveDetailDC.apc>(4);
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static SDSAttedanceLogEarlyLeaveDetailDC mrs(SDSAttedanceLogEarlyLeaveDetailDC instance, SDSAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
+            public static SDSAttedanceLogEarlyLeaveDetailDC mrs(SDSAttedanceLogEarlyLeaveDetailDC instance, DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
             {
                 var getAttedanceLogEarlyLeaveDetailListIndexes = SDSAttedanceLogEarlyLeaveDetailDC.hlj();
                 var same_getAttedanceLogEarlyLeaveDetailListIndexes = getAttedanceLogEarlyLeaveDetailListIndexes;
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                         if (index < getAttedanceLogEarlyLeaveDetailList.Count)
                         {
                             SDSAttedanceLogEarlyLeaveDetailDC.apc chain_getAttedanceLogEarlyLeaveDetailList = getAttedanceLogEarlyLeaveDetailList[index];
-                            SDSAttedanceLog_EarlyLeaveDetailListDC chainTempArg__attedanceLog_EarlyLeaveDetailList = _attedanceLog_EarlyLeaveDetailList;
+                            DRABETROAttedanceLog_EarlyLeaveDetailListDC chainTempArg__attedanceLog_EarlyLeaveDetailList = _attedanceLog_EarlyLeaveDetailList;
                             var same_getAttedanceLogEarlyLeaveDetailListIndexes_tmp1 = same_getAttedanceLogEarlyLeaveDetailListIndexes;
                             same_getAttedanceLogEarlyLeaveDetailListIndexes_tmp1.Pop();
                             same_getAttedanceLogEarlyLeaveDetailListIndexes_tmp1.Push(index + 1);
@@ -305,9 +305,9 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMemberAttribute(Name = "AttedanceLogEarlyLeaveDetailList")]
-        public virtual SDSAttedanceLog_EarlyLeaveDetailListDC __k_parmAttedanceLog_EarlyLeaveDetailList { get => parmAttedanceLog_EarlyLeaveDetailList(null, true); set => parmAttedanceLog_EarlyLeaveDetailList(value, false); }
+        public virtual DRABETROAttedanceLog_EarlyLeaveDetailListDC __k_parmAttedanceLog_EarlyLeaveDetailList { get => parmAttedanceLog_EarlyLeaveDetailList(null, true); set => parmAttedanceLog_EarlyLeaveDetailList(value, false); }
 
-        public static SDSAttedanceLogEarlyLeaveDetailDC hlg(SDSAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
+        public static SDSAttedanceLogEarlyLeaveDetailDC hlg(DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs event_ppArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool _scopeStarted = false;
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                     {
                         event_ppArgs.addArg("_attedanceLog_EarlyLeaveDetailList", _attedanceLog_EarlyLeaveDetailList);
                         hlc(event_ppArgs);
-                        _attedanceLog_EarlyLeaveDetailList = (SDSAttedanceLog_EarlyLeaveDetailListDC)event_ppArgs.getArg("_attedanceLog_EarlyLeaveDetailList");
+                        _attedanceLog_EarlyLeaveDetailList = (DRABETROAttedanceLog_EarlyLeaveDetailListDC)event_ppArgs.getArg("_attedanceLog_EarlyLeaveDetailList");
                     }
                 }
 

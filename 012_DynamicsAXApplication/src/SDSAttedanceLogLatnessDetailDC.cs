@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSAttedanceLogLatnessDetailDCId;
-        public SDSAttedanceLog_LatnessDetailListDC attedanceLog_LatnessDetailList;
+        public DRABETROAttedanceLog_LatnessDetailListDC attedanceLog_LatnessDetailList;
         public static XppPrePostDelegate parmAttedanceLog_LatnessDetailListPreHandler;
         public static XppPrePostDelegate parmAttedanceLog_LatnessDetailListPostHandler;
         public static XppPrePostDelegate getAttedanceLogLatnessDetailPreHandler;
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("AttedanceLogLatnessList")]
-        public virtual SDSAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailList([In] SDSAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, [In, DefaultParameterValue(true)] bool useDefault)
+        public virtual DRABETROAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailList([In] DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, [In, DefaultParameterValue(true)] bool useDefault)
         {
             if (useDefault)
             {
@@ -113,11 +113,11 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailListInner([In] SDSAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, [In, DefaultParameterValue(true)] bool useDefault)
+        public DRABETROAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailListInner([In] DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, [In, DefaultParameterValue(true)] bool useDefault)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
-            SDSAttedanceLog_LatnessDetailListDC retVal;
+            DRABETROAttedanceLog_LatnessDetailListDC retVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttedanceLogLatnessDetailDC.xpp", "Dynamics.AX.Application.SDSAttedanceLogLatnessDetailDC::parmAttedanceLog_LatnessDetailList", 0x13);
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_attedanceLog_LatnessDetailList", _attedanceLog_LatnessDetailList);
                         parmAttedanceLog_LatnessDetailListPreHandler(args);
-                        _attedanceLog_LatnessDetailList = (SDSAttedanceLog_LatnessDetailListDC) args.getArg("_attedanceLog_LatnessDetailList");
+                        _attedanceLog_LatnessDetailList = (DRABETROAttedanceLog_LatnessDetailListDC) args.getArg("_attedanceLog_LatnessDetailList");
                     }
                 }
                 this.attedanceLog_LatnessDetailList = _attedanceLog_LatnessDetailList;
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(retVal);
                     parmAttedanceLog_LatnessDetailListPostHandler(args);
-                    retVal = (SDSAttedanceLog_LatnessDetailListDC) args.getReturnValue();
+                    retVal = (DRABETROAttedanceLog_LatnessDetailListDC) args.getReturnValue();
                 }
             }
             finally
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSAttedanceLogLatnessDetailDC getAttedanceLogLatnessDetail([In] SDSAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
+        public static SDSAttedanceLogLatnessDetailDC getAttedanceLogLatnessDetail([In] DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
         {
             if (SDSAttedanceLogLatnessDetailDCCoCHelper.getAttedanceLogLatnessDetailList.Count > 0)
             {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             return getAttedanceLogLatnessDetailInner(_attedanceLog_LatnessDetailList);
         }
 
-        public static SDSAttedanceLogLatnessDetailDC getAttedanceLogLatnessDetailInner([In] SDSAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
+        public static SDSAttedanceLogLatnessDetailDC getAttedanceLogLatnessDetailInner([In] DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_attedanceLog_LatnessDetailList", _attedanceLog_LatnessDetailList);
                         getAttedanceLogLatnessDetailPreHandler(args);
-                        _attedanceLog_LatnessDetailList = (SDSAttedanceLog_LatnessDetailListDC) args.getArg("_attedanceLog_LatnessDetailList");
+                        _attedanceLog_LatnessDetailList = (DRABETROAttedanceLog_LatnessDetailListDC) args.getArg("_attedanceLog_LatnessDetailList");
                     }
                 }
                 SDSAttedanceLogLatnessDetailDC localStagingClass = construct();
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.Serialization.DataMember(Name="AttedanceLogLatnessList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual SDSAttedanceLog_LatnessDetailListDC __k_parmAttedanceLog_LatnessDetailList
+        public virtual DRABETROAttedanceLog_LatnessDetailListDC __k_parmAttedanceLog_LatnessDetailList
         {
             get
             {
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
             public static List<SDSAttedanceLogLatnessDetailDC.GetAttedanceLogLatnessDetailHandler> getAttedanceLogLatnessDetailList = new List<SDSAttedanceLogLatnessDetailDC.GetAttedanceLogLatnessDetailHandler>(4);
 
             [DebuggerHidden]
-            public static SDSAttedanceLog_LatnessDetailListDC nextParmAttedanceLog_LatnessDetailList(SDSAttedanceLogLatnessDetailDC stagingRefObj, SDSAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, bool useDefault)
+            public static DRABETROAttedanceLog_LatnessDetailListDC nextParmAttedanceLog_LatnessDetailList(SDSAttedanceLogLatnessDetailDC stagingRefObj, DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, bool useDefault)
             {
                 Stack<int> stack = stagingRefObj.getParametersStack("parmAttedanceLog_LatnessDetailList");
                 if (((stack != null) && (parmAttedanceLog_LatnessDetailListList != null)) && (stack.Count != 0))
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
                         {
                             SDSAttedanceLogLatnessDetailDC.ParmAttedanceLog_LatnessDetailListHandler head = parmAttedanceLog_LatnessDetailListList[num];
                             SDSAttedanceLogLatnessDetailDC siblingRefObj = stagingRefObj;
-                            SDSAttedanceLog_LatnessDetailListDC arg0 = _attedanceLog_LatnessDetailList;
+                            DRABETROAttedanceLog_LatnessDetailListDC arg0 = _attedanceLog_LatnessDetailList;
                             Stack<int> parmAttedanceLog_LatnessDetailListParametersStack = stack;
                             parmAttedanceLog_LatnessDetailListParametersStack.Pop();
                             parmAttedanceLog_LatnessDetailListParametersStack.Push(num + 1);
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSAttedanceLogLatnessDetailDC nextGetAttedanceLogLatnessDetail(SDSAttedanceLogLatnessDetailDC stagingRefObj, SDSAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
+            public static SDSAttedanceLogLatnessDetailDC nextGetAttedanceLogLatnessDetail(SDSAttedanceLogLatnessDetailDC stagingRefObj, DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
             {
                 Stack<int> getAttedanceLogLatnessDetailListParametersStack = SDSAttedanceLogLatnessDetailDC.getStaticParametersStack();
                 if (((getAttedanceLogLatnessDetailListParametersStack != null) && (getAttedanceLogLatnessDetailList != null)) && (getAttedanceLogLatnessDetailListParametersStack.Count != 0))
@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
                     if (num < getAttedanceLogLatnessDetailList.Count)
                     {
                         SDSAttedanceLogLatnessDetailDC.GetAttedanceLogLatnessDetailHandler head = getAttedanceLogLatnessDetailList[num];
-                        SDSAttedanceLog_LatnessDetailListDC arg0 = _attedanceLog_LatnessDetailList;
+                        DRABETROAttedanceLog_LatnessDetailListDC arg0 = _attedanceLog_LatnessDetailList;
                         Stack<int> stack2 = getAttedanceLogLatnessDetailListParametersStack;
                         stack2.Pop();
                         stack2.Push(num + 1);
@@ -353,8 +353,8 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSAttedanceLogLatnessDetailDC GetAttedanceLogLatnessDetailHandler(SDSAttedanceLog_LatnessDetailListDC p0);
+        public delegate SDSAttedanceLogLatnessDetailDC GetAttedanceLogLatnessDetailHandler(DRABETROAttedanceLog_LatnessDetailListDC p0);
 
-        public delegate SDSAttedanceLog_LatnessDetailListDC ParmAttedanceLog_LatnessDetailListHandler(SDSAttedanceLogLatnessDetailDC p0, SDSAttedanceLog_LatnessDetailListDC p1);
+        public delegate DRABETROAttedanceLog_LatnessDetailListDC ParmAttedanceLog_LatnessDetailListHandler(SDSAttedanceLogLatnessDetailDC p0, DRABETROAttedanceLog_LatnessDetailListDC p1);
     }
 }

@@ -21,7 +21,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_SDSAttedanceLogOvertimeDetailDCId;
 
-    public SDSAttedanceLog_OvertimeDetailListDC attedanceLog_OvertimeDetailList;
+    public DRABETROAttedanceLog_OvertimeDetailListDC attedanceLog_OvertimeDetailList;
 
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate parmAttedanceLog_OvertimeDetailListPreDelegate;
     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate parmAttedanceLog_OvertimeDetailListPostDelegate;
@@ -89,7 +89,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
     [OptionalParameterGeneratedMethodAttribute()]
     [DebuggerHidden()]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute("AttedanceLog_OvertimeDetailList")]
-    public virtual SDSAttedanceLog_OvertimeDetailListDC parmAttedanceLog_OvertimeDetailList([In] SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList, [In] [DefaultParameterValue(true)]
+    public virtual DRABETROAttedanceLog_OvertimeDetailListDC parmAttedanceLog_OvertimeDetailList([In] DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList, [In] [DefaultParameterValue(true)]
         bool _useDefaultValue)
     {
         if (_useDefaultValue)
@@ -122,15 +122,15 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute()]
-    public SDSAttedanceLog_OvertimeDetailListDC parmAttedanceLog_OvertimeDetailListInternal(
-        [In] SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList, 
+    public DRABETROAttedanceLog_OvertimeDetailListDC parmAttedanceLog_OvertimeDetailListInternal(
+        [In] DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList, 
         [In] [DefaultParameterValue(true)]
         bool _useDefaultValue)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs original_xppPrePostArgsInstance = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
         bool isImplicitFlow = false;
 
-        SDSAttedanceLog_OvertimeDetailListDC original_result;
+        DRABETROAttedanceLog_OvertimeDetailListDC original_result;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSAttedanceLogOvertimeDetailDC.xpp", "Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC::parmAttedanceLog_OvertimeDetailList", 18U);
@@ -144,7 +144,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
                     original_xppPrePostArgsInstance.addArg("_attedanceLog_OvertimeDetailList", (object)_attedanceLog_OvertimeDetailList);
                     SDSAttedanceLogOvertimeDetailDC.parmAttedanceLog_OvertimeDetailListPreDelegate(original_xppPrePostArgsInstance);
                     
-                    _attedanceLog_OvertimeDetailList = (SDSAttedanceLog_OvertimeDetailListDC)original_xppPrePostArgsInstance.getArg("_attedanceLog_OvertimeDetailList");
+                    _attedanceLog_OvertimeDetailList = (DRABETROAttedanceLog_OvertimeDetailListDC)original_xppPrePostArgsInstance.getArg("_attedanceLog_OvertimeDetailList");
                 }
 
             }
@@ -160,7 +160,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
                 original_xppPrePostArgsInstance.setReturnValue((object)original_result);
                 SDSAttedanceLogOvertimeDetailDC.parmAttedanceLog_OvertimeDetailListPostDelegate(original_xppPrePostArgsInstance);
 
-                original_result = (SDSAttedanceLog_OvertimeDetailListDC)original_xppPrePostArgsInstance.getReturnValue();
+                original_result = (DRABETROAttedanceLog_OvertimeDetailListDC)original_xppPrePostArgsInstance.getReturnValue();
             }
 
         }
@@ -190,7 +190,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
 
     [DebuggerHidden()]
     public static SDSAttedanceLogOvertimeDetailDC getAttedanceLogOvertimeDetail(
-        [In] SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList)
+        [In] DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList)
     {
         if (global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.SDSAttedanceLogOvertimeDetailDCCoCHelper.getAttedanceLogOvertimeDetailList.Count <= 0)
         {
@@ -220,7 +220,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
     }
 
     public static SDSAttedanceLogOvertimeDetailDC getAttedanceLogOvertimeDetailInternal(
-        [In] SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList)
+        [In] DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs original_xppPrePostArgsInstance = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
         bool isImplicitFlow = false;
@@ -239,7 +239,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
                     original_xppPrePostArgsInstance.addArg("_attedanceLog_OvertimeDetailList", (object)_attedanceLog_OvertimeDetailList);
                     SDSAttedanceLogOvertimeDetailDC.getAttedanceLogOvertimeDetailPreDelegate(original_xppPrePostArgsInstance);
                     
-                    _attedanceLog_OvertimeDetailList = (SDSAttedanceLog_OvertimeDetailListDC)original_xppPrePostArgsInstance.getArg("_attedanceLog_OvertimeDetailList");
+                    _attedanceLog_OvertimeDetailList = (DRABETROAttedanceLog_OvertimeDetailListDC)original_xppPrePostArgsInstance.getArg("_attedanceLog_OvertimeDetailList");
                 }
 
             }
@@ -316,7 +316,7 @@ public partial class SDSAttedanceLogOvertimeDetailDC : Microsoft.Dynamics.Ax.Xpp
 
     [System.Runtime.Serialization.DataMemberAttribute(Name = "AttedanceLog_OvertimeDetailList")]
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public virtual SDSAttedanceLog_OvertimeDetailListDC __k_parmAttedanceLog_OvertimeDetailList
+    public virtual DRABETROAttedanceLog_OvertimeDetailListDC __k_parmAttedanceLog_OvertimeDetailList
     {
         get
         {

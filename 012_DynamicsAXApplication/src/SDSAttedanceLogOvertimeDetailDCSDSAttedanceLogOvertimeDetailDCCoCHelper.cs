@@ -29,9 +29,9 @@ public class SDSAttedanceLogOvertimeDetailDCCoCHelper
     public static System.Collections.Generic.List<Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.XppSharpUtilityDelegateParm_2> getAttedanceLogOvertimeDetailList = new System.Collections.Generic.List<Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.XppSharpUtilityDelegateParm_2>(4);
 
     [DebuggerHidden()]
-    public static SDSAttedanceLog_OvertimeDetailListDC parmAttedanceLog_OvertimeDetailListI(
+    public static DRABETROAttedanceLog_OvertimeDetailListDC parmAttedanceLog_OvertimeDetailListI(
         global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC _instance,
-        SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList, 
+        DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList, 
         bool _useDefaultValue)
     {
         // The per-method stack is created on demand if missing. This means the null check below
@@ -60,7 +60,7 @@ public class SDSAttedanceLogOvertimeDetailDCCoCHelper
                         {
                             Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.XppSharpUtilityDelegateParm_1 cocDelegate = global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.SDSAttedanceLogOvertimeDetailDCCoCHelper.parmAttedanceLog_OvertimeDetailListList[num];
                             global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC _tmp_instance1 = _instance;
-                            SDSAttedanceLog_OvertimeDetailListDC _tmp__attedanceLog_OvertimeDetailList2 = _attedanceLog_OvertimeDetailList;
+                            DRABETROAttedanceLog_OvertimeDetailListDC _tmp__attedanceLog_OvertimeDetailList2 = _attedanceLog_OvertimeDetailList;
                             System.Collections.Generic.Stack<int> nextStack = __currentStack;
                             nextStack.Pop();
                             // The stack top is replaced with the index of the next wrapper before
@@ -88,7 +88,7 @@ public class SDSAttedanceLogOvertimeDetailDCCoCHelper
     [DebuggerHidden()]
     public static Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC getAttedanceLogOvertimeDetailI(
         global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC _instance,
-        SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList)
+        DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList)
     {
         // The static chain position lives in a per-session slot. This keeps concurrent sessions
         // from sharing one position. The caller creates the slot and clears it when the outermost
@@ -108,7 +108,7 @@ public class SDSAttedanceLogOvertimeDetailDCCoCHelper
                         // Static wrappers take no instance, so no type filter applies and every
                         // registered wrapper runs in list order.
                         Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.XppSharpUtilityDelegateParm_2 cocDelegate1 = global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC.SDSAttedanceLogOvertimeDetailDCCoCHelper.getAttedanceLogOvertimeDetailList[num];
-                        SDSAttedanceLog_OvertimeDetailListDC _tmp__attedanceLog_OvertimeDetailList5 = _attedanceLog_OvertimeDetailList;
+                        DRABETROAttedanceLog_OvertimeDetailListDC _tmp__attedanceLog_OvertimeDetailList5 = _attedanceLog_OvertimeDetailList;
                         System.Collections.Generic.Stack<int> nextStack = __currentStack;
                         nextStack.Pop();
                         nextStack.Push(num + 1);
@@ -123,10 +123,10 @@ public class SDSAttedanceLogOvertimeDetailDCCoCHelper
 }
 
     public delegate Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC XppSharpUtilityDelegateParm_2(
-        SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList);
+        DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList);
 
-    public delegate SDSAttedanceLog_OvertimeDetailListDC XppSharpUtilityDelegateParm_1(
+    public delegate DRABETROAttedanceLog_OvertimeDetailListDC XppSharpUtilityDelegateParm_1(
         global::Dynamics.AX.Application.SDSAttedanceLogOvertimeDetailDC _instance,
-        SDSAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList);
+        DRABETROAttedanceLog_OvertimeDetailListDC _attedanceLog_OvertimeDetailList);
 }
 }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     public partial class SDSAttedanceLogPresentDetailDC
     {
         [DebuggerHidden]
-        public static SDSAttedanceLogPresentDetailDC getAttedanceLogPresentDetail(SDSAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC)
+        public static SDSAttedanceLogPresentDetailDC getAttedanceLogPresentDetail(DRABETROAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC)
         {
             // Static chain uses one session-wide stack instead of a per-instance one, since there
             // is no instance to hold it.
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
             return getAttedanceLogPresentDetail_Original(_attedanceLog_PresentDetailListDC);
         }
 
-        public static SDSAttedanceLogPresentDetailDC getAttedanceLogPresentDetail_Original(SDSAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC)
+        public static SDSAttedanceLogPresentDetailDC getAttedanceLogPresentDetail_Original(DRABETROAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC)
         {
             XppPrePostArgs callContext = null;
             bool flag = false;
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                     {
                         callContext.addArg("_attedanceLog_PresentDetailListDC", _attedanceLog_PresentDetailListDC);
                         getPresentDetailPreHandler(callContext);
-                        _attedanceLog_PresentDetailListDC = (SDSAttedanceLog_PresentDetailListDC)callContext.getArg("_attedanceLog_PresentDetailListDC");
+                        _attedanceLog_PresentDetailListDC = (DRABETROAttedanceLog_PresentDetailListDC)callContext.getArg("_attedanceLog_PresentDetailListDC");
                     }
                 }
 
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
             public static List<GetAttedanceLogPresentDetailDelegate> getAttedanceLogPresentDetailList = new List<GetAttedanceLogPresentDetailDelegate>(4);
 
             [DebuggerHidden]
-            public static SDSAttedanceLogPresentDetailDC nextGetAttedanceLogPresentDetail(SDSAttedanceLogPresentDetailDC instance, SDSAttedanceLog_PresentDetailListDC arg0)
+            public static SDSAttedanceLogPresentDetailDC nextGetAttedanceLogPresentDetail(SDSAttedanceLogPresentDetailDC instance, DRABETROAttedanceLog_PresentDetailListDC arg0)
             {
                 Stack<int> stack = SDSAttedanceLogPresentDetailDC.getStaticCallStack();
                 if (stack != null && getAttedanceLogPresentDetailList != null && stack.Count != 0)
@@ -116,6 +116,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSAttedanceLogPresentDetailDC GetAttedanceLogPresentDetailDelegate(SDSAttedanceLog_PresentDetailListDC p0);
+        public delegate SDSAttedanceLogPresentDetailDC GetAttedanceLogPresentDetailDelegate(DRABETROAttedanceLog_PresentDetailListDC p0);
     }
 }

@@ -14,6 +14,6 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Backing field for the serialized list; null until set through the parm method.
         /// </summary>
-        public SDSAttedanceLog_PresentDetailListDC attedanceLog_PresentDetailListDC;
+        public DRABETROAttedanceLog_PresentDetailListDC attedanceLog_PresentDetailListDC;
     }
 }

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 
         [DataMember(Name = "AttedanceLog_PresentDetailList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual SDSAttedanceLog_PresentDetailListDC __k_parmAttedanceLog_PresentDetailListDC
+        public virtual DRABETROAttedanceLog_PresentDetailListDC __k_parmAttedanceLog_PresentDetailListDC
         {
             get
             {

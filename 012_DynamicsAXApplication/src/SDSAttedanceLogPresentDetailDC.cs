@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual SDSAttedanceLog_PresentDetailListDC parmAttedanceLog_PresentDetailListDC(SDSAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC = null, bool _blkArg = true)
+        public virtual DRABETROAttedanceLog_PresentDetailListDC parmAttedanceLog_PresentDetailListDC(DRABETROAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC = null, bool _blkArg = true)
         {
             // With _blkArg true the call is a read: any passed value is discarded and the current
             // field value is fed through, so the assignment below rewrites the field with itself.
@@ -57,11 +57,11 @@ namespace Dynamics.AX.Application
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSAttedanceLog_PresentDetailListDC parmAttedanceLog_PresentDetailListDC_Original(SDSAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC = null, bool _blkArg = true)
+        public DRABETROAttedanceLog_PresentDetailListDC parmAttedanceLog_PresentDetailListDC_Original(DRABETROAttedanceLog_PresentDetailListDC _attedanceLog_PresentDetailListDC = null, bool _blkArg = true)
         {
             XppPrePostArgs callContext = null;
             bool flag = false;
-            SDSAttedanceLog_PresentDetailListDC result;
+            DRABETROAttedanceLog_PresentDetailListDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttedanceLogPresentDetailDC.xpp", "Dynamics.AX.Application.SDSAttedanceLogPresentDetailDC::parmAttedanceLog_PresentDetailListDC", 17u);
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                         parmPresentDetailListPreHandler(callContext);
                         // A pre handler may replace the argument; the replaced value, not the
                         // caller's, is what gets stored.
-                        _attedanceLog_PresentDetailListDC = (SDSAttedanceLog_PresentDetailListDC)callContext.getArg("_attedanceLog_PresentDetailListDC");
+                        _attedanceLog_PresentDetailListDC = (DRABETROAttedanceLog_PresentDetailListDC)callContext.getArg("_attedanceLog_PresentDetailListDC");
                     }
                 }
                 // Assigned for both reads and writes; for a read this is the current value, so the
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                     parmPresentDetailListPostHandler(callContext);
                     // A post handler may replace the returned value, but the field keeps what was
                     // assigned above.
-                    returnValue__ = (SDSAttedanceLog_PresentDetailListDC)callContext.getReturnValue();
+                    returnValue__ = (DRABETROAttedanceLog_PresentDetailListDC)callContext.getReturnValue();
                 }
 
                 result = returnValue__;
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmAttedanceLog_PresentDetailListDCTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static SDSAttedanceLog_PresentDetailListDC nextParmAttedanceLog_PresentDetailListDC(SDSAttedanceLogPresentDetailDC instance, SDSAttedanceLog_PresentDetailListDC arg0, bool blkArg0)
+            public static DRABETROAttedanceLog_PresentDetailListDC nextParmAttedanceLog_PresentDetailListDC(SDSAttedanceLogPresentDetailDC instance, DRABETROAttedanceLog_PresentDetailListDC arg0, bool blkArg0)
             {
                 var stack = instance.getInstanceCallStack("parmAttedanceLog_PresentDetailListDC");
                 if (stack != null && parmAttedanceLog_PresentDetailListDCList != null && stack.Count != 0)
@@ -167,6 +167,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSAttedanceLog_PresentDetailListDC ParmAttedanceLog_PresentDetailListDCDelegate(SDSAttedanceLogPresentDetailDC p0, SDSAttedanceLog_PresentDetailListDC p1);
+        public delegate DRABETROAttedanceLog_PresentDetailListDC ParmAttedanceLog_PresentDetailListDCDelegate(SDSAttedanceLogPresentDetailDC p0, DRABETROAttedanceLog_PresentDetailListDC p1);
     }
 }

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
         public Date fromdate;
         public Date toDate;
         public MPWorkflowState workflowStatus;
-        public SDSAbsentDateListDC absentDateList;
+        public DRABETROAbsentDateListDC absentDateList;
         public long workerRecId;
         public MPAttStatus absentType;
         public string transType;
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden, OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
         [Attributes.DataMemberAttribute("AbsentDateList")]
-        public virtual SDSAbsentDateListDC parmAbsentDateList(SDSAbsentDateListDC _absentDateList, bool p_IsDefault = true)
+        public virtual DRABETROAbsentDateListDC parmAbsentDateList(DRABETROAbsentDateListDC _absentDateList, bool p_IsDefault = true)
         {
             if (p_IsDefault == true)
             {
@@ -524,11 +524,11 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public SDSAbsentDateListDC parmAbsentDateListImpl(SDSAbsentDateListDC _absentDateList, bool p_IsDefault = true)
+        public DRABETROAbsentDateListDC parmAbsentDateListImpl(DRABETROAbsentDateListDC _absentDateList, bool p_IsDefault = true)
         {
             XppPrePostArgs __xpp_pre_post_args = default;
             bool __xpp_publisherResult = false;
-            SDSAbsentDateListDC __return_value;
+            DRABETROAbsentDateListDC __return_value;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttendanceAbsentDC.xpp", "Dynamics.AX.Application.SDSAttendanceAbsentDC::parmAbsentDateList", 73U);
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                     {
                         __xpp_pre_post_args.addArg("_absentDateList", _absentDateList);
                         parmAbsentDateListPreHandler(__xpp_pre_post_args);
-                        _absentDateList = (SDSAbsentDateListDC)__xpp_pre_post_args.getArg("_absentDateList");
+                        _absentDateList = (DRABETROAbsentDateListDC)__xpp_pre_post_args.getArg("_absentDateList");
                     }
                 }
 
@@ -553,7 +553,7 @@ namespace Dynamics.AX.Application
                     __xpp_pre_post_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xpp_pre_post_args.setReturnValue(__return_value);
                     parmAbsentDateListPostHandler(__xpp_pre_post_args);
-                    __return_value = (SDSAbsentDateListDC)__xpp_pre_post_args.getReturnValue();
+                    __return_value = (DRABETROAbsentDateListDC)__xpp_pre_post_args.getReturnValue();
                 }
             }
             finally
@@ -788,7 +788,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public static SDSAttendanceAbsentDC newFromTableRecord(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, SDSAbsentDateListDC _absentDateList, bool p_IsDefault = true)
+        public static SDSAttendanceAbsentDC newFromTableRecord(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, DRABETROAbsentDateListDC _absentDateList, bool p_IsDefault = true)
         {
             if (p_IsDefault == true)
             {
@@ -825,18 +825,18 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static SDSAttendanceAbsentDC newFromTableRecord(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate)
         {
-            SDSAbsentDateListDC p4 = default;
+            DRABETROAbsentDateListDC p4 = default;
             return SDSAttendanceAbsentDC.newFromTableRecord(_workerName, _employeePositionNamee, _fromdate, _toDate, p4, true);
         }
 
         [DebuggerHidden]
-        public static SDSAttendanceAbsentDC newFromTableRecord(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, SDSAbsentDateListDC _absentDateList)
+        public static SDSAttendanceAbsentDC newFromTableRecord(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, DRABETROAbsentDateListDC _absentDateList)
         {
             return SDSAttendanceAbsentDC.newFromTableRecord(_workerName, _employeePositionNamee, _fromdate, _toDate, _absentDateList, false);
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public static SDSAttendanceAbsentDC newFromTableRecordImpl(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, SDSAbsentDateListDC _absentDateList, bool p_IsDefault = true)
+        public static SDSAttendanceAbsentDC newFromTableRecordImpl(string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, DRABETROAbsentDateListDC _absentDateList, bool p_IsDefault = true)
         {
             XppPrePostArgs __xpp_pre_post_args = default;
             bool __xpp_publisherResult = false;
@@ -861,7 +861,7 @@ namespace Dynamics.AX.Application
                         _employeePositionNamee = CastHelper.ObjectToString(__xpp_pre_post_args.getArg("_employeePositionNamee"));
                         _fromdate = CastHelper.ObjectToDate(__xpp_pre_post_args.getArg("_fromdate"));
                         _toDate = CastHelper.ObjectToDate(__xpp_pre_post_args.getArg("_toDate"));
-                        _absentDateList = (SDSAbsentDateListDC)__xpp_pre_post_args.getArg("_absentDateList");
+                        _absentDateList = (DRABETROAbsentDateListDC)__xpp_pre_post_args.getArg("_absentDateList");
                     }
                 }
 
@@ -1033,7 +1033,7 @@ namespace Dynamics.AX.Application
         }
 
         [DataMember(Name = "AbsentDateList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual SDSAbsentDateListDC __k_parmAbsentDateList
+        public virtual DRABETROAbsentDateListDC __k_parmAbsentDateList
         {
             get
             {
@@ -1281,7 +1281,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSAbsentDateListDC callParmAbsentDateList(SDSAttendanceAbsentDC _instance, SDSAbsentDateListDC _absentDateList, bool p_IsDefault)
+            public static DRABETROAbsentDateListDC callParmAbsentDateList(SDSAttendanceAbsentDC _instance, DRABETROAbsentDateListDC _absentDateList, bool p_IsDefault)
             {
                 Stack<int> _stack_ = _instance.getCocStatementStack("parmAbsentDateList");
                 Stack<int> _localStatementStack_ = _stack_;
@@ -1412,7 +1412,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSAttendanceAbsentDC callNewFromTableRecord(SDSAttendanceAbsentDC _instance, string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, SDSAbsentDateListDC _absentDateList, bool p_IsDefault)
+            public static SDSAttendanceAbsentDC callNewFromTableRecord(SDSAttendanceAbsentDC _instance, string _workerName, string _employeePositionNamee, Date _fromdate, Date _toDate, DRABETROAbsentDateListDC _absentDateList, bool p_IsDefault)
             {
                 Stack<int> _stack_ = SDSAttendanceAbsentDC.getNewFromTableRecordCocStack();
                 Stack<int> _localStatementStack_ = _stack_;
@@ -1433,8 +1433,8 @@ namespace Dynamics.AX.Application
         }
 
         public delegate SDSAttendanceAbsentDC ConstructDelegate();
-        public delegate SDSAttendanceAbsentDC NewFromTableRecordDelegate(string p0, string p1, Date p2, Date p3, SDSAbsentDateListDC p4);
-        public delegate SDSAbsentDateListDC ParmAbsentDateListDelegate(SDSAttendanceAbsentDC p0, SDSAbsentDateListDC p1);
+        public delegate SDSAttendanceAbsentDC NewFromTableRecordDelegate(string p0, string p1, Date p2, Date p3, DRABETROAbsentDateListDC p4);
+        public delegate DRABETROAbsentDateListDC ParmAbsentDateListDelegate(SDSAttendanceAbsentDC p0, DRABETROAbsentDateListDC p1);
         public delegate MPAttStatus ParmAbsentTypeDelegate(SDSAttendanceAbsentDC p0, MPAttStatus p1);
         public delegate string ParmEmployeePositionNameDelegate(SDSAttendanceAbsentDC p0, string p1);
         public delegate Date ParmFromDateDelegate(SDSAttendanceAbsentDC p0, Date p1);

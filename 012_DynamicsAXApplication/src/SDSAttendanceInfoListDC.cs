@@ -64,15 +64,15 @@ namespace Dynamics.AX.Application
             return __k_SDSAttendanceInfoListDCId;
         }
         [DataMember(Name=@"parmAttendanceList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSAttendanceInfoDC> __k_parmAttendanceList
+        public virtual List<DRABETROAttendanceInfoDC> __k_parmAttendanceList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSAttendanceInfoDC>(this.parmAttendanceList()); 
+                return List.XppCollectionToDotNetCollection<DRABETROAttendanceInfoDC>(this.parmAttendanceList()); 
             }
             set
             {
-                this.parmAttendanceList(List.DotNetCollectionToXppCollection<SDSAttendanceInfoDC>(value, Types.Class), false);
+                this.parmAttendanceList(List.DotNetCollectionToXppCollection<DRABETROAttendanceInfoDC>(value, Types.Class), false);
             }
         }
         
@@ -82,10 +82,10 @@ namespace Dynamics.AX.Application
             return t == typeof(SDSAttendanceInfoListDC);
         }
 
-        public delegate void addAttendanceToListDelegate(SDSAttendanceInfoListDC thisx, SDSAttendanceInfoDC _attendanceInfoDC);
+        public delegate void addAttendanceToListDelegate(SDSAttendanceInfoListDC thisx, DRABETROAttendanceInfoDC _attendanceInfoDC);
 
         [DebuggerHidden]
-        public virtual void addAttendanceToList([In] SDSAttendanceInfoDC _attendanceInfoDC)
+        public virtual void addAttendanceToList([In] DRABETROAttendanceInfoDC _attendanceInfoDC)
         {
             if(SDSAttendanceInfoListDCCoCHelper.addAttendanceToListList.Count > (0))
             {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
         }
 
 
-public void addAttendanceToListCore([In] SDSAttendanceInfoDC _attendanceInfoDC)
+public void addAttendanceToListCore([In] DRABETROAttendanceInfoDC _attendanceInfoDC)
         {
             bool flag = false;
             XppPrePostArgs args = default(XppPrePostArgs);
@@ -129,7 +129,7 @@ public void addAttendanceToListCore([In] SDSAttendanceInfoDC _attendanceInfoDC)
                     {
                         args.addArg(@"_attendanceInfoDC", _attendanceInfoDC);
                         addAttendanceToListPreHandler(args);
-                        _attendanceInfoDC = (SDSAttendanceInfoDC) args.getArg(@"_attendanceInfoDC");
+                        _attendanceInfoDC = (DRABETROAttendanceInfoDC) args.getArg(@"_attendanceInfoDC");
                     }
                 }
                 this.attendanceList.addEnd(_attendanceInfoDC);
@@ -340,7 +340,7 @@ public void addAttendanceToListCore([In] SDSAttendanceInfoDC _attendanceInfoDC)
             public static List<constructDelegate> constructList = new List<constructDelegate>(4);
 
             [DebuggerHidden]
-            public static void addAttendanceToListNext(SDSAttendanceInfoListDC instance, SDSAttendanceInfoDC arg0)
+            public static void addAttendanceToListNext(SDSAttendanceInfoListDC instance, DRABETROAttendanceInfoDC arg0)
             {
                 Stack<int> methodStack = instance.getMethodStack("addAttendanceToList");
                 if (methodStack != null && addAttendanceToListList != null && methodStack.Count != 0)

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSAttendanceShiftHistoryListDC objShiftHistoryListDC = SDSAttendanceShiftHistoryListDC.construct();
-                SDSAttendanceShiftHistoryDC objShiftHistoryDC = null;
+                DRABETROAttendanceShiftHistoryDC objShiftHistoryDC = null;
                 // The language is truncated to the LanguageId length again because a pre handler
                 // can put back a longer string than the one it was given.
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     var _CheckOutTimeLocal = PredefinedFunctions.Time2str((DateTimeUtil.time(DateTimeUtil.applyTimeZoneOffset(_logCurrentTable_Mobile.CheckOutDateTime, DateTimeUtil.getCompanyTimeZone()))), 1, 2);
 
                     objShiftHistoryDC = 
-                        SDSAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail
+                        DRABETROAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail
                             (_transDateLocal, logTime, netTime, _CheckInTimeLocal, _CheckOutTimeLocal, workerName, _logCurrentTable_Mobile.CheckinAddress, PredefinedFunctions.strfmt("%1,%2", PredefinedFunctions.ObjectToString(_logCurrentTable_Mobile.LatitudeValue_CheckIn), PredefinedFunctions.ObjectToString(_logCurrentTable_Mobile.LongitudeValue_CheckIn)), enumLoacationType);
                     objShiftHistoryDC.parmKey(1);
                     objShiftHistoryListDC.addShiftHistoryToList(objShiftHistoryDC);

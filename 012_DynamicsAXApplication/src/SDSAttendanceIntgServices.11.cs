@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSAttendanceShiftHistoryListDC shiftHistoryListDC = SDSAttendanceShiftHistoryListDC.construct();
-				SDSAttendanceShiftHistoryDC shiftHistoryDC = null;
+				DRABETROAttendanceShiftHistoryDC shiftHistoryDC = null;
                 decimal Latitude;
                 decimal Logitude;
 				MPLocationType LocationType;
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
                         array1[1] = PredefinedFunctions.ObjectToString(Latitude);
 						 // Only the column matching the direction gets a time: an In row fills the
 						 // first time and an Out row fills the second, the other stays empty.
-						 shiftHistoryDC = SDSAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail(_transDate, EmployeeDetail, NetWorkingHours, loc_MPAttendanceLog_2.MPInOut != MPInOut.In ? "" : PredefinedFunctions.Time2str(loc_MPAttendanceLog_2.TimeOfDay,1,2), loc_MPAttendanceLog_2.MPInOut != MPInOut.Out ? "" : PredefinedFunctions.Time2str(loc_MPAttendanceLog_2.TimeOfDay,1,2), LocationDetail, loc_MPAttendanceLog_2.CheckinAddress, PredefinedFunctions.strfmt(strfmtVar2, array1), LocationType);
+						 shiftHistoryDC = DRABETROAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail(_transDate, EmployeeDetail, NetWorkingHours, loc_MPAttendanceLog_2.MPInOut != MPInOut.In ? "" : PredefinedFunctions.Time2str(loc_MPAttendanceLog_2.TimeOfDay,1,2), loc_MPAttendanceLog_2.MPInOut != MPInOut.Out ? "" : PredefinedFunctions.Time2str(loc_MPAttendanceLog_2.TimeOfDay,1,2), LocationDetail, loc_MPAttendanceLog_2.CheckinAddress, PredefinedFunctions.strfmt(strfmtVar2, array1), LocationType);
 						shiftHistoryDC.parmMPInOut(loc_MPAttendanceLog_2.MPInOut);
 						// NetWorkingHours is never changed inside the loop, so every entry carries
 						// the same formatted value.
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                     string strfmtVar3 = "%1,%2";
                     array2[0] = PredefinedFunctions.ObjectToString(Logitude);
                     array2[1] = PredefinedFunctions.ObjectToString(Latitude);
-					 shiftHistoryDC = SDSAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail(_transDate, EmployeeDetail, NetWorkingHours, PredefinedFunctions.Time2str(FromTime,1,2), "", LocationDetail, loc_MPAttendanceLog_2.CheckinAddress, PredefinedFunctions.strfmt(strfmtVar3, array2), LocationType);
+					 shiftHistoryDC = DRABETROAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail(_transDate, EmployeeDetail, NetWorkingHours, PredefinedFunctions.Time2str(FromTime,1,2), "", LocationDetail, loc_MPAttendanceLog_2.CheckinAddress, PredefinedFunctions.strfmt(strfmtVar3, array2), LocationType);
 					shiftHistoryDC.parmMPInOut(MPInOut.In);
 					shiftHistoryListDC.addShiftHistoryToList(shiftHistoryDC);
 					FromTime = 0;

@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSFaceRecognitionDC getWorkerAllowedLocationId_FaceRecognition([In]long _workerRecid, [In]decimal _currentLatitude, [In]decimal _currentLongitude, [In]MPLocationType _locationType, [In]string _dataAreaId, [In]string _LanguageId, [In, DefaultParameterValueAttribute(true)]bool e)
+        public virtual DRABETROFaceRecognitionDC getWorkerAllowedLocationId_FaceRecognition([In]long _workerRecid, [In]decimal _currentLatitude, [In]decimal _currentLongitude, [In]MPLocationType _locationType, [In]string _dataAreaId, [In]string _LanguageId, [In, DefaultParameterValueAttribute(true)]bool e)
         {
             // When e is true the caller's language is replaced with en-us, so the passed language
             // only takes effect when e is false.
@@ -236,12 +236,12 @@ namespace Dynamics.AX.Application
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSFaceRecognitionDC dua([In]long _workerRecid, [In]decimal _currentLatitude, [In]decimal _currentLongitude, [In]MPLocationType _locationType, [In]string _dataAreaId, [In]string _LanguageId, [In, DefaultParameterValueAttribute(true)]bool e)
+        public DRABETROFaceRecognitionDC dua([In]long _workerRecid, [In]decimal _currentLatitude, [In]decimal _currentLongitude, [In]MPLocationType _locationType, [In]string _dataAreaId, [In]string _LanguageId, [In, DefaultParameterValueAttribute(true)]bool e)
         {
             #region Debug
             XppPrePostArgs dtoPrePostArgs15 = null;
             bool _publisherProcessed = false;
-            SDSFaceRecognitionDC _result;
+            DRABETROFaceRecognitionDC _result;
             try
             {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSAttendanceIntgServices.xpp","Dynamics.AX.Application.SDSAttendanceIntgServices::getWorkerAllowedLocationId_FaceRecognition",1930U);
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             }
             #endregion
 
-            SDSFaceRecognitionDC  _result1 = null;
+            DRABETROFaceRecognitionDC  _result1 = null;
             MPAttendanceLocation    _xMPAttendanceLocation = new MPAttendanceLocation();
             HcmWorker     _xHcmWorker = new HcmWorker();
 
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                 // The photo, face-recognition flag and allowed location are returned together; the
                 // location call receives the original worker id and coordinates and runs in the
                 // same company scope.
-                _result1        = SDSFaceRecognitionDC.newTableFromRecord(
+                _result1        = DRABETROFaceRecognitionDC.newTableFromRecord(
                                                         SDSGlobal.getPhoto(_xHcmWorker.RecId), 
                                                         _xMPAttendanceLocation.AllowFaceRecognition, 
                                                         this.getWorkerAllowedLocationId(_workerRecid, _currentLatitude, _currentLongitude, _locationType,_dataAreaId,_LanguageId)
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                 dtoPrePostArgs15.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 dtoPrePostArgs15.setReturnValue(_result);
                 dso(dtoPrePostArgs15);
-                _result = (SDSFaceRecognitionDC)dtoPrePostArgs15.getReturnValue();
+                _result = (DRABETROFaceRecognitionDC)dtoPrePostArgs15.getReturnValue();
             }
             }
             finally

@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
 			public static List<getWorkerAllowedLocationTypesHandler> getWorkerAllowedLocationTypesList = new List<getWorkerAllowedLocationTypesHandler>(4);
 			public static List<Type> getWorkerAllowedLocationTypesTypeList = new List<Type>(4);
 			[System.Diagnostics.DebuggerHidden]
-			public static SDSNotesDC getLatestCheckinCheckOut_delNext(SDSAttendanceIntgServices instance, long personnelNumber, string date, string _sourceAddress, bool _callingFromMobile)
+			public static DRABETRONotesDC getLatestCheckinCheckOut_delNext(SDSAttendanceIntgServices instance, long personnelNumber, string date, string _sourceAddress, bool _callingFromMobile)
 			{
 				// The same dispatch applies to getLatestCheckinCheckOut_del; the date is passed
 				// through as a string.

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             /// in this helper follows the same pattern for its own method name and lists.
             /// </summary>
             [DebuggerHidden]
-            public static SDSNotesDC getLatestCheckinCheckOut(SDSAttendanceIntgServices instance, long arg0, string arg1, string arg2, bool e)
+            public static DRABETRONotesDC getLatestCheckinCheckOut(SDSAttendanceIntgServices instance, long arg0, string arg1, string arg2, bool e)
             {
                 Stack<int> stack;
                 // The stack from callInfoCache holds, on its top, the index of the next extension
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             /// arguments pass through unchanged to each extension.
             /// </summary>
             [DebuggerHidden]
-            public static SDSFaceRecognitionDC getWorkerAllowedLocationId_FaceRecognition(SDSAttendanceIntgServices instance, long arg0, decimal arg1, decimal arg2, MPLocationType arg3, string arg4, string arg5, bool e)
+            public static DRABETROFaceRecognitionDC getWorkerAllowedLocationId_FaceRecognition(SDSAttendanceIntgServices instance, long arg0, decimal arg1, decimal arg2, MPLocationType arg3, string arg4, string arg5, bool e)
             {
                 Stack<int> stack;
                 if ((stack = instance.callInfoCache("getWorkerAllowedLocationId_FaceRecognition")) != null && getWorkerAllowedLocationId_FaceRecognitionList != null && stack.Count != 0)

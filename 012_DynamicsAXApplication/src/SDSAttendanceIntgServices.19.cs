@@ -133,8 +133,8 @@ namespace Dynamics.AX.Application
         public delegate SDSCreateEditDC createTimeCorrectionRequestForCheckInChangeTimeDelegate(SDSAttendanceIntgServices _instance, RALRANORTimeCorrectionRequestDC _timeCorrectionRequestDC, string _longitude, string _latitude);
         public delegate object[] getAttendaceWorkingHoursAndCalculatedHoursDelegate(SDSAttendanceIntgServices _instance, long _workerRecid, Date _transDate);
         public delegate RALRANOREmployeeWorkingHoursDC getEmployeeCalculatedHoursForSelectedDayDelegate(SDSAttendanceIntgServices _instance, long _worker, string _transDate);
-        public delegate SDSNotesDC getNoteDelegate(SDSAttendanceIntgServices _instance, long _worker, string _transDate, string _source);
-        public delegate SDSNotesDC getNoteStaffDelegate(SDSAttendanceIntgServices _instance, long _worker, string _transDate, string _source);
+        public delegate DRABETRONotesDC getNoteDelegate(SDSAttendanceIntgServices _instance, long _worker, string _transDate, string _source);
+        public delegate DRABETRONotesDC getNoteStaffDelegate(SDSAttendanceIntgServices _instance, long _worker, string _transDate, string _source);
         public delegate MPAttendanceLogDC getShiftEmployeeLogEntryDelegate(SDSAttendanceIntgServices _instance, string _shiftDate, string _code);
         public delegate string getShiftGroupDelegate(SDSAttendanceIntgServices _instance, decimal _longitude, decimal _latitude, string _custAccount, MPResponseOutputType _outputType, string _code);
         public delegate object[] getShiftInOutTime_MobileDelegate(SDSAttendanceIntgServices _instance, long _worker, MPAttendanceLog_Mobile _attendanceLog_Mobile);
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
         public delegate SDSAttendanceShiftHistoryListDC getWorkerShiftsHistoryWeeklyAttendanceDelegate(SDSAttendanceIntgServices _instance, long _worker, Date _transDate, Date _transDateEnd, string _code);
         public delegate object[] getWorkingHoursSummaryDelegate(SDSAttendanceIntgServices _instance, long _workerRecid, Date _transDate, bool _callFromNotification);
         public delegate MPAttendanceAllowedLocationListDC getAllowedLocationsDelegate(SDSAttendanceIntgServices _instance, long _worker, decimal _longitude, decimal _latitude, MPLocationType _locationType, string _code, string _maxRadias);
-        public delegate SDSFaceRecognitionDC faceRecognitionDelegate(SDSAttendanceIntgServices _instance, long _worker, decimal _longitude, decimal _latitude, MPLocationType _locationType, string _file, string _filename);
+        public delegate DRABETROFaceRecognitionDC faceRecognitionDelegate(SDSAttendanceIntgServices _instance, long _worker, decimal _longitude, decimal _latitude, MPLocationType _locationType, string _file, string _filename);
         public delegate MPAttendanceAllowedLocationTypeListDC getAllowedLocationTypesDelegate(SDSAttendanceIntgServices _instance, long _worker, string _code, string _maxRadias);
         public delegate SDSAttendanceLocationDC getAttendanceLocationDelegate(SDSAttendanceIntgServices _instance, long _worker, MPLocationType _locationType, string _code, string _maxRadias);
         public delegate object[] getShiftTimesDelegate(SDSAttendanceIntgServices _instance, long _worker, Date _transDate);

@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public virtual SDSNotesDC getLatestCheckinCheckOut_del(
+        public virtual DRABETRONotesDC getLatestCheckinCheckOut_del(
             long _workerRecid,
             string _dataAreaId,
             string _LanguageId,

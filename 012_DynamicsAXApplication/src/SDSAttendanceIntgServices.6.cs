@@ -17,13 +17,13 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
-		public SDSNotesDC dts([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+		public DRABETRONotesDC dts([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
 			MPAttendanceLog logTable = null;
 			MPAttendanceLog attendLogs = null;
 			bool flag = false;
-			SDSNotesDC result;
+			DRABETRONotesDC result;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttendanceIntgServices.xpp", "Dynamics.AX.Application.SDSAttendanceIntgServices::getLatestCheckinCheckOut_del", 1024);
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 						_LanguageId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
 					}
 				}
-				SDSNotesDC result2 = null;
+				DRABETRONotesDC result2 = null;
 				logTable = new MPAttendanceLog();
 				string manualCheckin = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
 				string autoCheckout = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				result2 = SDSNotesDC.newFromTable(manualCheckin, autoCheckout, combinedCheckinAdd, checkinAdd);
+				result2 = DRABETRONotesDC.newFromTable(manualCheckin, autoCheckout, combinedCheckinAdd, checkinAdd);
 				result = result2;
 				// The post-handler gets the final arguments and may replace the returned object.
 				// Its return value wins.
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 					SDSAttendanceIntgServices.dry(xppPrePostArgs);
-					result = (SDSNotesDC)xppPrePostArgs.getReturnValue();
+					result = (DRABETRONotesDC)xppPrePostArgs.getReturnValue();
 				}
 			}
 			finally
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public virtual SDSNotesDC getLatestCheckinCheckOut([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+		public virtual DRABETRONotesDC getLatestCheckinCheckOut([In] long _workerRecid, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
 		{
 			// With the optional flag left at its default of true, the caller's language is
 			// replaced by "en-us". Only an explicit false keeps the passed language.

@@ -20,11 +20,11 @@ namespace Dynamics.AX.Application
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSNotesDC dtt(long _workerRecid, string _dataAreaId, string _LanguageId, [DefaultParameterValue(true)] bool e)
+        public DRABETRONotesDC dtt(long _workerRecid, string _dataAreaId, string _LanguageId, [DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            SDSNotesDC result;
+            DRABETRONotesDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttendanceIntgServices.xpp", "Dynamics.AX.Application.SDSAttendanceIntgServices::getLatestCheckinCheckOut", 1164u);
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSNotesDC notes = null;
+                DRABETRONotesDC notes = null;
                 MPAttendanceLog_Mobile logMobile = new MPAttendanceLog_Mobile();
                 string checkInTime = PredefinedFunctions.GetNullString();
                 string checkOutTime = PredefinedFunctions.GetNullString();
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                         showCheckOut = true;
                     }
 
-                    notes = SDSNotesDC.newFromTable(checkInTime, checkOutTime, checkInAddress, checkInCoordinates);
+                    notes = DRABETRONotesDC.newFromTable(checkInTime, checkOutTime, checkInAddress, checkInCoordinates);
                     // Notes5 is a comma-joined string of location type as an integer, location,
                     // account number and the auto-checkout details, so a comma inside any of these
                     // values shifts the fields the client splits out.
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dsa.Invoke(prePostArgs);
-                    result = (SDSNotesDC)prePostArgs.getReturnValue();
+                    result = (DRABETRONotesDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSAttendanceShiftHistoryListDC historyList = SDSAttendanceShiftHistoryListDC.construct();
-                SDSAttendanceShiftHistoryDC history = null;
+                DRABETROAttendanceShiftHistoryDC history = null;
                 Date currentDate = _fromDate;
 
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
                     // 08:45:00.
                     int workedSeconds = latestTime - earliestTime;
                     string workedTime = Global.time2StrHMS(workedSeconds);
-                    history = SDSAttendanceShiftHistoryDC.newFromTableShiftHistory(currentDate, workedTime, workedSeconds, "", "", "");
+                    history = DRABETROAttendanceShiftHistoryDC.newFromTableShiftHistory(currentDate, workedTime, workedSeconds, "", "", "");
                     historyList.addShiftHistoryToList(history);
                     currentDate = PlusHelper.Plus(currentDate, 1);
                 }

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 				SDSAttendanceShiftHistoryListDC lDSAttendanceShiftHistoryListDC = SDSAttendanceShiftHistoryListDC.construct();
-				SDSAttendanceShiftHistoryDC sDSAttendanceShiftHistoryDC = null;
+				DRABETROAttendanceShiftHistoryDC sDSAttendanceShiftHistoryDC = null;
 				mPAttendanceLog = new MPAttendanceLog();
 				MPAttendanceSummary mPAttendanceSummary = new MPAttendanceSummary();
 				Microsoft.Dynamics.Ax.Xpp.AxShared.Date transDate = _fromDate;
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
 					// 27900 seconds, which is already a whole minute, and 8.3342 hours becomes
 					// 30003.12 seconds, which rounds to 30000.
 					totalNetWorkingHrs += Microsoft.Dynamics.Ax.Xpp.CastHelper.RealToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Round(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(mPAttendanceSummary.MPNetWorkingHrs, 60), 60), (decimal)roundingSeconds));
-					sDSAttendanceShiftHistoryDC = SDSAttendanceShiftHistoryDC.newFromTableShiftHistory(transDate, noOfHrsStr, noOfHrs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.dellspc(Global.time2StrHM(Microsoft.Dynamics.Ax.Xpp.CastHelper.RealToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Round(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(mPAttendanceSummary.MPNetWorkingHrs, 60), 60), (decimal)roundingSeconds)))), Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(timeIn) ? Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Time2str(timeIn, 1, 2) : "", Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(timeOut) ? Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Time2str(timeOut, 1, 2) : "");
+					sDSAttendanceShiftHistoryDC = DRABETROAttendanceShiftHistoryDC.newFromTableShiftHistory(transDate, noOfHrsStr, noOfHrs, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.dellspc(Global.time2StrHM(Microsoft.Dynamics.Ax.Xpp.CastHelper.RealToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Round(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(Microsoft.Dynamics.Ax.Xpp.MultiplyHelper.Multiply(mPAttendanceSummary.MPNetWorkingHrs, 60), 60), (decimal)roundingSeconds)))), Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(timeIn) ? Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Time2str(timeIn, 1, 2) : "", Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(timeOut) ? Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Time2str(timeOut, 1, 2) : "");
 					// The correction helper returns a container whose layout is fixed by position.
 					// Slots 1 to 10 must keep the order read below: the two allow flags, the two
 					// in/out workflow states, the two corrected times, the three corrected or

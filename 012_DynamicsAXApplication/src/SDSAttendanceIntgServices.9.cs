@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
@@ -53,7 +54,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSAttendanceShiftHistoryListDC  dtyList = SDSAttendanceShiftHistoryListDC.construct();
-                SDSAttendanceShiftHistoryDC dtyLine = null;
+                DRABETROAttendanceShiftHistoryDC dtyLine = null;
                 _checkInTable = new MPAttendanceLog();
                 _checkOutTable = new MPAttendanceLog();
                 _checkInTable.Search( _checkInTable.__tablehandle() );
@@ -114,7 +115,7 @@ namespace Dynamics.AX.Application
                     // and location type come from the check-in row.
                     String _accountName     = PredefinedFunctions.strfmt( "%1 %2", new object[] { _checkOutTable.AccountNum, _checkOutTable.AccountName } );
 
-                    dtyLine                 = SDSAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail( _transDate,
+                    dtyLine                 = DRABETROAttendanceShiftHistoryDC.newFromTableShiftHistoryDetail( _transDate,
                                                                                                          _timeDiffString,
                                                                                                          _hrsDiff,
                                                                                                          Global.time2StrHMS(_checkInTime),

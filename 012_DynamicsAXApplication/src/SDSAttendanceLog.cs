@@ -205,13 +205,13 @@ namespace Dynamics.AX.Application
         /// Adds the worker's clock time for _transDate to the lookup lists according to the excuse
         /// setup. It returns the same list object it was given.
         /// </summary>
-        public static SDSAttendanceLogLookUpList addToList(SDSAttendanceLogLookUpList _logLookupList, string _excuseId, long _workerRecid, Date _transDate)
+        public static DRABETROAttendanceLogLookUpList addToList(DRABETROAttendanceLogLookUpList _logLookupList, string _excuseId, long _workerRecid, Date _transDate)
         {
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSAttendanceLog.xpp", "Dynamics.AX.Application.SDSAttendanceLog::addToList", 0x4f);
                 SDSAttendanceLog attLog = new SDSAttendanceLog();
-                SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(_excuseId);
+                DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(_excuseId);
                 // The id is truncated after the setup lookup, so the find above uses the value as
                 // passed in.
                 _excuseId = EdtHelper.GetEdtStringTruncated(_excuseId, "SDSExcuseId");
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_SDSAttendanceLog.xpp", "Dynamics.AX.Application.SDSAttendanceLog::populateTmpDate", 0x9e);
-                SDSExcuseSetup excuseSetup1 = SDSExcuseSetup.find(_excuseRequest.ExcuseId);
+                DRABETROExcuseSetup excuseSetup1 = DRABETROExcuseSetup.find(_excuseRequest.ExcuseId);
                 SDSAttendanceLog attLog = new SDSAttendanceLog();
                 SDSAttendanceLogLookupTmp logLookupTmp = new SDSAttendanceLogLookupTmp();
                 bool flag1 = excuseSetup1.showFromLookUp();

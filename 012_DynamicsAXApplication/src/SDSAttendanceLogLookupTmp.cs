@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static SDSAttendanceLogLookUpList addToListNext(SDSAttendanceLogLookupTmp instance, SDSAttendanceLogLookUpList arg0, string arg1, long arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
+            public static DRABETROAttendanceLogLookUpList addToListNext(SDSAttendanceLogLookupTmp instance, DRABETROAttendanceLogLookUpList arg0, string arg1, long arg2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg3)
             {
                 Stack<int> indexStack = SDSAttendanceLogLookupTmp.__addToListWrapperIndexStack;
                 
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                     {
                         AddToListWrapper winner = addToListList[top];
 
-                        SDSAttendanceLogLookUpList _logLookupList = arg0;
+                        DRABETROAttendanceLogLookUpList _logLookupList = arg0;
 
                         string _excuseId = arg1;
 
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
         
         public delegate void LookupTimeWrapper(SDSAttendanceLogLookupTmp p0, FormControl p1, SDSExcuseRequest p2);
 
-        public delegate SDSAttendanceLogLookUpList AddToListWrapper(SDSAttendanceLogLookUpList p0, string p1, long p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3);
+        public delegate DRABETROAttendanceLogLookUpList AddToListWrapper(DRABETROAttendanceLogLookUpList p0, string p1, long p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3);
 
         public  SDSAttendanceLogLookupTmp() : base(__k_SDSAttendanceLogLookupTmpId)
         /*
@@ -385,8 +385,8 @@ namespace Dynamics.AX.Application
                 query = ((Query)(new Query()).VerifyKernelClass());
                 QueryBuildDataSource logDataSource;
                 logDataSource = null;
-                SDSExcuseSetup excuseSetup;
-                excuseSetup = SDSExcuseSetup.find(_excuseRequest.ExcuseId);
+                DRABETROExcuseSetup excuseSetup;
+                excuseSetup = DRABETROExcuseSetup.find(_excuseRequest.ExcuseId);
                 bool  showFrom;
                 showFrom = excuseSetup.showFromLookUp();
                 bool  showTo;
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSAttendanceLogLookUpList  addToList([In] SDSAttendanceLogLookUpList  _logLookupList, [In] string  _excuseId, [In] long  _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date  _transDate)
+        public static DRABETROAttendanceLogLookUpList  addToList([In] DRABETROAttendanceLogLookUpList  _logLookupList, [In] string  _excuseId, [In] long  _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date  _transDate)
         {
             if (SDSAttendanceLogLookupTmpCoCHelper.addToListList.Count > 0)
             {
@@ -444,11 +444,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static SDSAttendanceLogLookUpList addToListBody([In] SDSAttendanceLogLookUpList  _logLookupList, [In] string  _excuseId, [In] long  _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date  _transDate)
+        public static DRABETROAttendanceLogLookUpList addToListBody([In] DRABETROAttendanceLogLookUpList  _logLookupList, [In] string  _excuseId, [In] long  _workerRecid, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date  _transDate)
         {
             XppPrePostArgs __xppPrePostArgs = null;
 
-            SDSAttendanceLogLookUpList __result;
+            DRABETROAttendanceLogLookUpList __result;
             SDSAttendanceLog attendanceLog = null;
             
             bool __isPublisherScopeEntered = false;
@@ -467,15 +467,15 @@ namespace Dynamics.AX.Application
                         __xppPrePostArgs.addArg("_workerRecid", _workerRecid);
                         __xppPrePostArgs.addArg("_transDate", _transDate);
                         addToListPreHandler(__xppPrePostArgs);
-                        _logLookupList = (SDSAttendanceLogLookUpList)__xppPrePostArgs.getArg("_logLookupList");
+                        _logLookupList = (DRABETROAttendanceLogLookUpList)__xppPrePostArgs.getArg("_logLookupList");
                         _excuseId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(__xppPrePostArgs.getArg("_excuseId"));
                         _workerRecid = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(__xppPrePostArgs.getArg("_workerRecid"));
                         _transDate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(__xppPrePostArgs.getArg("_transDate"));
                     }
                 }
                 attendanceLog = new SDSAttendanceLog();
-                SDSExcuseSetup excuseSetup;
-                excuseSetup = SDSExcuseSetup.find(_excuseId);
+                DRABETROExcuseSetup excuseSetup;
+                excuseSetup = DRABETROExcuseSetup.find(_excuseId);
                 _excuseId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_excuseId, "SDSExcuseId");
                 if (!excuseSetup.hasAttedanceLookUp())
                 {
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xppPrePostArgs.setReturnValue(__result);
                     addToListPostHandler(__xppPrePostArgs);
-                    __result = (SDSAttendanceLogLookUpList)__xppPrePostArgs.getReturnValue();
+                    __result = (DRABETROAttendanceLogLookUpList)__xppPrePostArgs.getReturnValue();
                 }
             }
             finally

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
 		public string employeePositionName;
 		public Date fromdate;
 		public Date toDate;
-		public SDSPresentDateListDC presentDateList;
+		public DRABETROPresentDateListDC presentDateList;
 		public long workerRecId;
 
 		[GeneratedCode("xppc", "7.0.0.0")]
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		[DataMemberAttribute(Name = @"PresentDateList")]
 		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-		public virtual SDSPresentDateListDC __k_parmPresentDateList
+		public virtual DRABETROPresentDateListDC __k_parmPresentDateList
 		{
 			[DebuggerHidden]
 			get
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
 		[Attributes.DataMemberAttribute(@"PresentDateList")]
-		public virtual SDSPresentDateListDC parmPresentDateList([In][Optional] SDSPresentDateListDC _presentDateList, [In][Optional][DefaultParameterValueAttribute(true)] bool _useCurrentValue)
+		public virtual DRABETROPresentDateListDC parmPresentDateList([In][Optional] DRABETROPresentDateListDC _presentDateList, [In][Optional][DefaultParameterValueAttribute(true)] bool _useCurrentValue)
 		{
 			if (_useCurrentValue)
 			{
@@ -654,11 +654,11 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
-		public SDSPresentDateListDC parmPresentDateList_ExecMethod([In] SDSPresentDateListDC _presentDateList, [In][DefaultParameterValueAttribute(true)] bool _useCurrentValue)
+		public DRABETROPresentDateListDC parmPresentDateList_ExecMethod([In] DRABETROPresentDateListDC _presentDateList, [In][DefaultParameterValueAttribute(true)] bool _useCurrentValue)
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool publisherScopeEntered = false;
-			SDSPresentDateListDC kernelReturnValue__;
+			DRABETROPresentDateListDC kernelReturnValue__;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSAttendancePresentDC.xpp", "Dynamics.AX.Application.SDSAttendancePresentDC::parmPresentDateList", 63u);
@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
 					{
 						args.addArg(@"_presentDateList", _presentDateList);
 						_pp_parmPresentDateList_Invocations(args);
-						_presentDateList = (SDSPresentDateListDC)args.getArg(@"_presentDateList");
+						_presentDateList = (DRABETROPresentDateListDC)args.getArg(@"_presentDateList");
 					}
 				}
 				presentDateList = _presentDateList;
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(kernelReturnValue__);
 					_po_parmPresentDateList_Invocations(args);
-					kernelReturnValue__ = (SDSPresentDateListDC)args.getReturnValue();
+					kernelReturnValue__ = (DRABETROPresentDateListDC)args.getReturnValue();
 				}
 			}
 			finally
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
 		public static XppPrePostDelegate _po_construct_Invocations;
 
 		[DebuggerHidden]
-		public static SDSAttendancePresentDC newFromTableRecord(string _workerName, string _employeePositionName, Date _fromdate, Date _toDate, SDSPresentDateListDC _sdsPresentDateListDC)
+		public static SDSAttendancePresentDC newFromTableRecord(string _workerName, string _employeePositionName, Date _fromdate, Date _toDate, DRABETROPresentDateListDC _sdsPresentDateListDC)
 		{
 			if (SDSAttendancePresentDCCoCHelper.newFromTableRecordList.Count > 0)
 			{
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public static SDSAttendancePresentDC newFromTableRecord_ExecMethod(string _workerName, string _employeePositionName, Date _fromdate, Date _toDate, SDSPresentDateListDC _sdsPresentDateListDC)
+		public static SDSAttendancePresentDC newFromTableRecord_ExecMethod(string _workerName, string _employeePositionName, Date _fromdate, Date _toDate, DRABETROPresentDateListDC _sdsPresentDateListDC)
 		{
 			XppPrePostArgs args = default(XppPrePostArgs);
 			bool publisherScopeEntered = false;
@@ -823,7 +823,7 @@ namespace Dynamics.AX.Application
 						_employeePositionName = CastHelper.ObjectToString(args.getArg(@"_employeePositionName"));
 						_fromdate = CastHelper.ObjectToDate(args.getArg(@"_fromdate"));
 						_toDate = CastHelper.ObjectToDate(args.getArg(@"_toDate"));
-						_sdsPresentDateListDC = (SDSPresentDateListDC)args.getArg(@"_sdsPresentDateListDC");
+						_sdsPresentDateListDC = (DRABETROPresentDateListDC)args.getArg(@"_sdsPresentDateListDC");
 					}
 				}
 				SDSAttendancePresentDC sdSAttendancePresentDC;
@@ -1073,7 +1073,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static global::Dynamics.AX.Application.SDSPresentDateListDC nah(SDSAttendancePresentDC instance, global::Dynamics.AX.Application.SDSPresentDateListDC arg0, bool useCurrentValue)
+			public static global::Dynamics.AX.Application.DRABETROPresentDateListDC nah(SDSAttendancePresentDC instance, global::Dynamics.AX.Application.DRABETROPresentDateListDC arg0, bool useCurrentValue)
 			{
 				Stack<int> methodCallStack = instance.SDSAttendancePresentDCCoCHelper__BackingStore(@"parmPresentDateList");
 				Stack<int> callStackCopy = methodCallStack;
@@ -1094,7 +1094,7 @@ namespace Dynamics.AX.Application
 						{
 							global::Dynamics.AX.Application.SDSAttendancePresentDC.parmPresentDateListDelegate parmPresentDateListTempDelegate = parmPresentDateListList[methodIndex];
 							global::Dynamics.AX.Application.SDSAttendancePresentDC __thisTemp = instance;
-							global::Dynamics.AX.Application.SDSPresentDateListDC _presentDateListTemp = arg0;
+							global::Dynamics.AX.Application.DRABETROPresentDateListDC _presentDateListTemp = arg0;
 							Stack<int> callStackCopyTemp = callStackCopy;
 							callStackCopyTemp.Pop();
 							callStackCopyTemp.Push(methodIndex + 1);
@@ -1128,7 +1128,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static SDSAttendancePresentDC naj(SDSAttendancePresentDC instance, string arg0, string arg1, Date arg2, Date arg3, SDSPresentDateListDC arg4)
+			public static SDSAttendancePresentDC naj(SDSAttendancePresentDC instance, string arg0, string arg1, Date arg2, Date arg3, DRABETROPresentDateListDC arg4)
 			{
 				Stack<int> methodCallStack = global::Dynamics.AX.Application.SDSAttendancePresentDC.newFromTableRecord_BackingStore;
 				Stack<int> callStackCopy = methodCallStack;
@@ -1142,7 +1142,7 @@ namespace Dynamics.AX.Application
 						string _employeePositionNameTemp = arg1;
 						Date _fromdateTemp = arg2;
 						Date _toDateTemp = arg3;
-						SDSPresentDateListDC _sdsPresentDateListDCTemp = arg4;
+						DRABETROPresentDateListDC _sdsPresentDateListDCTemp = arg4;
 						Stack<int> callStackCopyTemp = callStackCopy;
 						callStackCopyTemp.Pop();
 						callStackCopyTemp.Push(methodIndex + 1);
@@ -1203,10 +1203,10 @@ namespace Dynamics.AX.Application
 		}
 
 		public delegate SDSAttendancePresentDC constructDelegate();
-		public delegate SDSAttendancePresentDC newFromTableRecordDelegate(string p0, string p1, Date p2, Date p3, SDSPresentDateListDC p4);
+		public delegate SDSAttendancePresentDC newFromTableRecordDelegate(string p0, string p1, Date p2, Date p3, DRABETROPresentDateListDC p4);
 		public delegate string parmEmployeePositionNameDelegate(SDSAttendancePresentDC p0, string p1);
 		public delegate Date parmFromDateDelegate(SDSAttendancePresentDC p0, Date p1);
-		public delegate SDSPresentDateListDC parmPresentDateListDelegate(SDSAttendancePresentDC p0, SDSPresentDateListDC p1);
+		public delegate DRABETROPresentDateListDC parmPresentDateListDelegate(SDSAttendancePresentDC p0, DRABETROPresentDateListDC p1);
 		public delegate Date parmToDateDelegate(SDSAttendancePresentDC p0, Date p1);
 		public delegate long parmWorkerDelegate(SDSAttendancePresentDC p0, long p1);
 		public delegate string parmWorkerNameDelegate(SDSAttendancePresentDC p0, string p1);

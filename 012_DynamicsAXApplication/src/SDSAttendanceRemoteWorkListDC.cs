@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application {
         }
 
         [DebuggerHidden]
-        public virtual void remoteWorkList([In]SDSAttendanceRemoteWorkDC _remoteWorkDC) {
+        public virtual void remoteWorkList([In]DRABETROAttendanceRemoteWorkDC _remoteWorkDC) {
             if (SDSAttendanceRemoteWorkListDCCoCHelper.remoteWorkListList.Count <= 0) {
                 this.@__remoteWorkList(_remoteWorkDC);
                 return;
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application {
             }
         }
         
-        public void @__remoteWorkList([In]SDSAttendanceRemoteWorkDC _remoteWorkDC) {
+        public void @__remoteWorkList([In]DRABETROAttendanceRemoteWorkDC _remoteWorkDC) {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             try {
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application {
                     if (SDSAttendanceRemoteWorkListDC.remoteWorkListPreHandler != null) {
                         xppPrePostArgs.addArg("_remoteWorkDC", _remoteWorkDC);
                         SDSAttendanceRemoteWorkListDC.remoteWorkListPreHandler(xppPrePostArgs);
-                        _remoteWorkDC = (SDSAttendanceRemoteWorkDC)xppPrePostArgs.getArg("_remoteWorkDC");
+                        _remoteWorkDC = (DRABETROAttendanceRemoteWorkDC)xppPrePostArgs.getArg("_remoteWorkDC");
                     }
                 }
 
@@ -290,12 +290,12 @@ namespace Dynamics.AX.Application {
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmRemoteWorkList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSAttendanceRemoteWorkDC> __k_parmRemoteWorkList {
+        public virtual List<DRABETROAttendanceRemoteWorkDC> __k_parmRemoteWorkList {
             get {
-                return List.XppCollectionToDotNetCollection<SDSAttendanceRemoteWorkDC>(this.parmRemoteWorkList(null, true));
+                return List.XppCollectionToDotNetCollection<DRABETROAttendanceRemoteWorkDC>(this.parmRemoteWorkList(null, true));
             }
             set {
-                this.parmRemoteWorkList(List.DotNetCollectionToXppCollection<SDSAttendanceRemoteWorkDC>(value, Types.Class), false);
+                this.parmRemoteWorkList(List.DotNetCollectionToXppCollection<DRABETROAttendanceRemoteWorkDC>(value, Types.Class), false);
             }
         }
         
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application {
             public static List<constructInvoker> constructList = new List<constructInvoker>(4);
             
             [DebuggerHidden]
-            public static void __remoteWorkList(SDSAttendanceRemoteWorkListDC instance, SDSAttendanceRemoteWorkDC arg0) {
+            public static void __remoteWorkList(SDSAttendanceRemoteWorkListDC instance, DRABETROAttendanceRemoteWorkDC arg0) {
                 Stack<int> stack = instance.__XppPreConditionChainCounterControlStatistics("remoteWorkList");
                 Stack<int> stack2 = stack;
                 if (stack != null && SDSAttendanceRemoteWorkListDCCoCHelper.remoteWorkListList != null && stack2.Count != 0) {
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application {
                         else {
                             remoteWorkListInvoker arg2 = SDSAttendanceRemoteWorkListDCCoCHelper.remoteWorkListList[num];
                             SDSAttendanceRemoteWorkListDC arg3 = instance;
-                            SDSAttendanceRemoteWorkDC arg4 = arg0;
+                            DRABETROAttendanceRemoteWorkDC arg4 = arg0;
                             Stack<int> stack3 = stack2;
                             stack3.Pop();
                             stack3.Push(num + 1);
@@ -400,6 +400,6 @@ namespace Dynamics.AX.Application {
 
         public delegate List parmRemoteWorkListInvoker(SDSAttendanceRemoteWorkListDC p0, List p1);
 
-        public delegate void remoteWorkListInvoker(SDSAttendanceRemoteWorkListDC p0, SDSAttendanceRemoteWorkDC p1);
+        public delegate void remoteWorkListInvoker(SDSAttendanceRemoteWorkListDC p0, DRABETROAttendanceRemoteWorkDC p1);
     }
 }

@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addShiftHistoryToList([In] SDSAttendanceShiftHistoryDC _shiftHistoryDC)
+        public virtual void addShiftHistoryToList([In] DRABETROAttendanceShiftHistoryDC _shiftHistoryDC)
         {
             if (SDSAttendanceShiftHistoryListDCCoCHelper.addShiftHistoryToListList.Count > 0)
             {
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void __addShiftHistoryToList([In] SDSAttendanceShiftHistoryDC _shiftHistoryDC)
+        public void __addShiftHistoryToList([In] DRABETROAttendanceShiftHistoryDC _shiftHistoryDC)
         {
             bool flag = false;
             XppPrePostArgs __prePostArgs = null;
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                     {
                         __prePostArgs.addArg("_shiftHistoryDC", _shiftHistoryDC);
                         addShiftHistoryToListPre(__prePostArgs);
-                        _shiftHistoryDC = (SDSAttendanceShiftHistoryDC)__prePostArgs.getArg("_shiftHistoryDC");
+                        _shiftHistoryDC = (DRABETROAttendanceShiftHistoryDC)__prePostArgs.getArg("_shiftHistoryDC");
                     }
                 }
 
@@ -482,15 +482,15 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.Serialization.DataMember(Name = "parmshiftHistoryList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSAttendanceShiftHistoryDC> __k_parmshiftHistoryList
+        public virtual List<DRABETROAttendanceShiftHistoryDC> __k_parmshiftHistoryList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSAttendanceShiftHistoryDC>(this.parmshiftHistoryList());
+                return List.XppCollectionToDotNetCollection<DRABETROAttendanceShiftHistoryDC>(this.parmshiftHistoryList());
             }
             set
             {
-                this.parmshiftHistoryList(List.DotNetCollectionToXppCollection<SDSAttendanceShiftHistoryDC>(value, Types.Class));
+                this.parmshiftHistoryList(List.DotNetCollectionToXppCollection<DRABETROAttendanceShiftHistoryDC>(value, Types.Class));
             }
         }
 
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmNetWorkingHrsTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void addShiftHistoryToList(SDSAttendanceShiftHistoryListDC instance, SDSAttendanceShiftHistoryDC p0)
+            public static void addShiftHistoryToList(SDSAttendanceShiftHistoryListDC instance, DRABETROAttendanceShiftHistoryDC p0)
             {
                 Stack<int> stack = instance.__getCallCase("addShiftHistoryToList");
                 Stack<int> stack2 = stack;
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void addShiftHistoryToListDelegate(SDSAttendanceShiftHistoryListDC __this, SDSAttendanceShiftHistoryDC p0);
+        public delegate void addShiftHistoryToListDelegate(SDSAttendanceShiftHistoryListDC __this, DRABETROAttendanceShiftHistoryDC p0);
 
         public delegate SDSAttendanceShiftHistoryListDC constructDelegate();
 

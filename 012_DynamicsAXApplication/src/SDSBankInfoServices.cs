@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual SDSBankInfoListDC getAllBankInfoList([In] long _workerRecid)
+        public virtual DRABETROBankInfoListDC getAllBankInfoList([In] long _workerRecid)
         {
             if (SDSBankInfoServicesCoCHelper.getAllBankInfoListList.Count <= 0)
             {
@@ -70,10 +70,10 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SDSBankInfoListDC getAllBankInfoListBase([In] long _workerRecid)
+        public DRABETROBankInfoListDC getAllBankInfoListBase([In] long _workerRecid)
         {
             bool inPublisherScope = false;
-            SDSBankInfoListDC result;
+            DRABETROBankInfoListDC result;
             XppPrePostArgs prePostArgs = null;
             try
             {
@@ -90,8 +90,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSBankInfoListDC bankInfoList = SDSBankInfoListDC.construct();
-                SDSBankInfoDC bankInfo = null;
+                DRABETROBankInfoListDC bankInfoList = DRABETROBankInfoListDC.construct();
+                DRABETROBankInfoDC bankInfo = null;
                 MPESSWorkerBankAccount workerBankAccount = new MPESSWorkerBankAccount();
                 IDisposable companyScope = PredefinedFunctions.changecompany(GlobalSDS_Extension.getActiveLegalEntity(_workerRecid));
                 try
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                         workerBankAccount);
                     while (((Common)workerBankAccount).NextRec())
                     {
-                        bankInfo = SDSBankInfoDC.newFromTablePayroll(workerBankAccount);
+                        bankInfo = DRABETROBankInfoDC.newFromTablePayroll(workerBankAccount);
                         bankInfoList.addBankInfoToList(bankInfo);
                     }
                     result = bankInfoList;
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getAllBankInfoListPostHandler.Invoke(prePostArgs);
-                    result = (SDSBankInfoListDC)prePostArgs.getReturnValue();
+                    result = (DRABETROBankInfoListDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual SDSBankInfoDC getBankInfo([In] SDSBankInfo _bankInfo)
+        public virtual DRABETROBankInfoDC getBankInfo([In] DRABETROBankInfo _bankInfo)
         {
             if (SDSBankInfoServicesCoCHelper.getBankInfoList.Count <= 0)
             {
@@ -160,11 +160,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SDSBankInfoDC getBankInfoBase([In] SDSBankInfo _bankInfo)
+        public DRABETROBankInfoDC getBankInfoBase([In] DRABETROBankInfo _bankInfo)
         {
             XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
-            SDSBankInfoDC result;
+            DRABETROBankInfoDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSBankInfoServices.xpp", "Dynamics.AX.Application.SDSBankInfoServices::getBankInfo", 30u);
@@ -178,22 +178,22 @@ namespace Dynamics.AX.Application
                         getBankInfoPreHandler.Invoke(prePostArgs);
                         object bankInfoArg = CastHelper.ObjectToCommon(prePostArgs.getArg("_bankInfo"));
                         Common bankInfoCommon = bankInfoArg as Common;
-                        SDSBankInfo bankInfoRecord;
+                        DRABETROBankInfo bankInfoRecord;
                         if (bankInfoArg != null && bankInfoArg.GetType() != typeof(Common) && bankInfoCommon != null)
                         {
-                            bankInfoRecord = (SDSBankInfo)bankInfoCommon.GetMapTable();
+                            bankInfoRecord = (DRABETROBankInfo)bankInfoCommon.GetMapTable();
                         }
                         else
                         {
-                            bankInfoRecord = new SDSBankInfo();
+                            bankInfoRecord = new DRABETROBankInfo();
                             bankInfoRecord.SetNullCursor();
                         }
                         _bankInfo = bankInfoRecord;
                     }
                 }
 
-                SDSBankInfoDC bankInfo = null;
-                bankInfo = SDSBankInfoDC.newFromTableRecord(_bankInfo);
+                DRABETROBankInfoDC bankInfo = null;
+                bankInfo = DRABETROBankInfoDC.newFromTableRecord(_bankInfo);
                 result = bankInfo;
 
                 if (getBankInfoPostHandler != null)
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     getBankInfoPostHandler.Invoke(prePostArgs);
-                    result = (SDSBankInfoDC)prePostArgs.getReturnValue();
+                    result = (DRABETROBankInfoDC)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             public static List<SDSBankInfoServices.Del_getBankInfo> getBankInfoList = new System.Collections.Generic.List<SDSBankInfoServices.Del_getBankInfo>(4);
             public static List<Type> getBankInfoTypeList = new System.Collections.Generic.List<Type>(4);
             [DebuggerHidden]
-            public static SDSBankInfoListDC getAllBankInfoList(SDSBankInfoServices instance, long arg0)
+            public static DRABETROBankInfoListDC getAllBankInfoList(SDSBankInfoServices instance, long arg0)
             {
                 Stack<int> _executionCountd8t2 = instance.getAllBankInfoListExecutionCount("getAllBankInfoList");
                 Stack<int> _expr8t2 = _executionCountd8t2;
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                 return instance.getAllBankInfoListBase(arg0);
             }
             [DebuggerHidden]
-            public static SDSBankInfoDC getBankInfo(SDSBankInfoServices instance, SDSBankInfo arg0)
+            public static DRABETROBankInfoDC getBankInfo(SDSBankInfoServices instance, DRABETROBankInfo arg0)
             {
                 Stack<int> _executionCount70tk = instance.getAllBankInfoListExecutionCount("getBankInfo");
                 Stack<int> _expr70tk = _executionCount70tk;
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                         {
                             SDSBankInfoServices.Del_getBankInfo invoker_delegate_70tk = getBankInfoList[_i70tk];
                             SDSBankInfoServices thisParam_delegate_70tk = instance;
-                            SDSBankInfo _p0_2cc2_delegate_70tk = arg0;
+                            DRABETROBankInfo _p0_2cc2_delegate_70tk = arg0;
                             Stack<int> _expr270tk = _expr70tk;
                             _expr270tk.Pop();
                             _expr270tk.Push(_i70tk + 1);
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSBankInfoListDC Del_getAllBankInfoList(SDSBankInfoServices p0, long p1);
-        public delegate SDSBankInfoDC Del_getBankInfo(SDSBankInfoServices p0, SDSBankInfo p1);
+        public delegate DRABETROBankInfoListDC Del_getAllBankInfoList(SDSBankInfoServices p0, long p1);
+        public delegate DRABETROBankInfoDC Del_getBankInfo(SDSBankInfoServices p0, DRABETROBankInfo p1);
     }
 }

@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateDimensionFromParam()
+        public void updateDimensionFromParam()
         {
             if (SDSBusinessTripProjectAllocationCoCHelper.updateDimensionFromParamList.Count > 0)
             {
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override SDSBusinessTripRequest businessTripRequest()
+        public SDSBusinessTripRequest businessTripRequest()
         {
             if (SDSBusinessTripProjectAllocationCoCHelper.businessTripRequestList.Count > 0)
             {

@@ -1389,7 +1389,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void expenseLookup_Manual(FormControl _ctrl, System.String _gradeId)
+		public void expenseLookup_Manual(FormControl _ctrl, System.String _gradeId)
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.expenseLookup_ManualList.Count <= 0)
 			{
@@ -1522,7 +1522,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void travelExpenseClaimLookup_Manual(FormControl _ctrl)
+		public void travelExpenseClaimLookup_Manual(FormControl _ctrl)
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.travelExpenseClaimLookup_ManualList.Count <= 0)
 			{
@@ -1753,7 +1753,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Boolean checkExpenseAmount()
+		public System.Boolean checkExpenseAmount()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.checkExpenseAmountList.Count <= 0)
 				return this.checkExpenseAmount_Extension();
@@ -1773,7 +1773,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Boolean checkTicketPrice()
+		public System.Boolean checkTicketPrice()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.checkTicketPriceList.Count <= 0)
 				return this.checkTicketPrice_Extension();
@@ -1834,7 +1834,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public decimal getMaxTicketPrice()
+		public decimal getMaxTicketPrice()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.getMaxTicketPriceList.Count <= 0)
 				return this.getMaxTicketPrice_Extension();
@@ -1876,7 +1876,7 @@ namespace Dynamics.AX.Application
 				SDSBenefitsInfo benefitInfo = SDSBenefitsInfo.find(travelreq.Worker);
 				string grade = EdtHelper.GetEdtStringTruncated(SDSBenefitsInfo.getGrade(travelreq.Worker,benefitInfo),@"SDSGrade");
 				
-				SDSBusinessTripSetup busSetup = SDSBusinessTripSetup.find(grade,travelreq.DestinationGrpId,travelreq.Destination,travelreq.City);
+				DRABETROBusinessTripSetup busSetup = DRABETROBusinessTripSetup.find(grade,travelreq.DestinationGrpId,travelreq.Destination,travelreq.City);
 				
 				MPDestinationGroupLine destinationGroupLine = MPDestinationGroupLine.find(travelreq.DestinationGrpId,travelreq.Destination,travelreq.City,travelreq.FromDate,travelreq.ToDate);
 				
@@ -1961,7 +1961,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void setLineNum()
+		public void setLineNum()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.setLineNumList.Count <= 0)
 			{
@@ -2081,7 +2081,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void updateHeaderTotal()
+		public void updateHeaderTotal()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.updateHeaderTotalList.Count <= 0)
 			{
@@ -2245,7 +2245,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Boolean hasAttachment()
+		public System.Boolean hasAttachment()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.hasAttachmentList.Count <= 0)
 				return this.hasAttachment_Extension();
@@ -2319,7 +2319,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Int32 noOfAttachments()
+		public System.Int32 noOfAttachments()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.noOfAttachmentsList.Count <= 0)
 				return this.noOfAttachments_Extension();
@@ -2389,7 +2389,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Boolean allowEditExchangeRate()
+		public System.Boolean allowEditExchangeRate()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.allowEditExchangeRateList.Count <= 0)
 				return this.allowEditExchangeRate_Extension();
@@ -2462,7 +2462,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Boolean allowEditCurrencyCode()
+		public System.Boolean allowEditCurrencyCode()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.allowEditCurrencyCodeList.Count <= 0)
 				return this.allowEditCurrencyCode_Extension();
@@ -2535,7 +2535,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void expenseLookup_CurrencyCode(FormControl _ctrl)
+		public void expenseLookup_CurrencyCode(FormControl _ctrl)
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.expenseLookup_CurrencyCodeList.Count <= 0)
 			{
@@ -2721,7 +2721,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		override public System.Boolean allowedVariance()
+		public System.Boolean allowedVariance()
 		{
 			if (SDSBusinessTripReqExpenseLinesCoCHelper.allowedVarianceList.Count <= 0)
 				return this.allowedVariance_Extension();

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
         /// wrapper, and the base logic runs as checkRefAdvance_WL at the end of the chain.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkRefAdvance()
+        public bool checkRefAdvance()
         {
             if (SDSBusinessTripRequestCoCHelper.checkRefAdvanceList.Count > 0)
             {
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkRejectWithoutReference()
+        public bool checkRejectWithoutReference()
         {
             if (SDSBusinessTripRequestCoCHelper.checkRejectWithoutReferenceList.Count > 0)
             {
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkSetup()
+        public bool checkSetup()
         {
             if (SDSBusinessTripRequestCoCHelper.checkSetupList.Count > 0)
             {
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkTicketPrice()
+        public bool checkTicketPrice()
         {
             if (SDSBusinessTripRequestCoCHelper.checkTicketPriceList.Count > 0)
             {
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                 // request's Grade field. It is truncated to the SDSGrade length before it is used
                 // as a lookup key.
                 string edtStringTruncated = EdtHelper.GetEdtStringTruncated(SDSBenefitsInfo.getGrade(this.Worker, SDSBenefitsInfo.find(this.Worker)), "SDSGrade");
-                SDSBusinessTripSetup setup = SDSBusinessTripSetup.find(edtStringTruncated, this.DestinationGrpId, this.Destination, this.City);
+                DRABETROBusinessTripSetup setup = DRABETROBusinessTripSetup.find(edtStringTruncated, this.DestinationGrpId, this.Destination, this.City);
                 // The destination line lookup also takes the trip dates, so the applicable line
                 // can depend on FromDate and ToDate.
                 MPDestinationGroupLine line = MPDestinationGroupLine.find(this.DestinationGrpId, this.Destination, this.City, this.FromDate, this.ToDate);
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkValidateDate()
+        public bool checkValidateDate()
         {
             if (SDSBusinessTripRequestCoCHelper.checkValidateDateList.Count > 0)
             {

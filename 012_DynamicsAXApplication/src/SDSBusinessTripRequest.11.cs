@@ -43,7 +43,7 @@ public partial class SDSBusinessTripRequest : Common
         }
     }
     [DebuggerHidden()]
-    public override void iniTicketType()
+    public void iniTicketType()
     {
         // The chain-of-command helper runs only when extensions are registered. Otherwise the base
         // logic is called directly.
@@ -93,13 +93,13 @@ public partial class SDSBusinessTripRequest : Common
                 }
             }
             string _gradeRecId;
-            SDSBusinessTripSetup sDSBusinessTripSetup;
+            DRABETROBusinessTripSetup sDSBusinessTripSetup;
             object[] _ticketClassTypeValueList;
             // The grade comes from the worker's benefits record. It selects both the trip setup
             // and the ticket class.
             _gradeRecId = EdtHelper.GetEdtStringTruncated(((string)(SDSBenefitsInfo.getGrade((long)(this.Worker), SDSBenefitsInfo.find((long)(this.Worker))))), @"SDSGrade");
             // This setup buffer is looked up but not used further in this method.
-            sDSBusinessTripSetup = SDSBusinessTripSetup.find(((string)(_gradeRecId)), ((string)(this.DestinationGrpId)), ((string)(this.Destination)), ((string)(this.City)));
+            sDSBusinessTripSetup = DRABETROBusinessTripSetup.find(((string)(_gradeRecId)), ((string)(this.DestinationGrpId)), ((string)(this.Destination)), ((string)(this.City)));
             _ticketClassTypeValueList = this.mapTicketClassTypeValue(_gradeRecId);
             // qpeek position 1 is container slot 0, the ticket type. For a Business grade with a
             // limit of 1500, the container is [Business, 1500]. TicketType becomes Business and
@@ -126,7 +126,7 @@ public partial class SDSBusinessTripRequest : Common
         }
     }
     [DebuggerHidden()]
-    public override object[] mapTicketClassTypeValue([In] string _grade)
+    public object[] mapTicketClassTypeValue([In] string _grade)
     {
         if (SDSBusinessTripRequestCoCHelper.mapTicketClassTypeValueList.Count > 0)
         {
@@ -298,7 +298,7 @@ public partial class SDSBusinessTripRequest : Common
         }
     }
     [DebuggerHidden()]
-    public override void useBusinessTripRoundingMethod()
+    public void useBusinessTripRoundingMethod()
     {
         if (SDSBusinessTripRequestCoCHelper.useBusinessTripRoundingMethodList.Count > 0)
         {
@@ -447,7 +447,7 @@ public partial class SDSBusinessTripRequest : Common
         }
     }
     [DebuggerHidden()]
-    public override int getThisYearTripNoOfDays()
+    public int getThisYearTripNoOfDays()
     {
         if (SDSBusinessTripRequestCoCHelper.getThisYearTripNoOfDaysList.Count > 0)
         {

@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
         /// unwinds.
         /// </summary>
         [DebuggerHidden]
-        public override int getThisTripNoOfDays()
+        public int getThisTripNoOfDays()
         {
             if (SDSBusinessTripRequestCoCHelper.getThisTripNoOfDaysList.Count <= 0)
             {
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
 
         #region updateDimensionFromParam
         [DebuggerHidden]
-        public override void updateDimensionFromParam()
+        public void updateDimensionFromParam()
         {
             if (SDSBusinessTripRequestCoCHelper.updateDimensionFromParamList.Count <= 0)
             {
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
 
         #region updateProjectReferences
         [DebuggerHidden]
-        public override void updateProjectReferences()
+        public void updateProjectReferences()
         {
             if (SDSBusinessTripRequestCoCHelper.updateProjectReferencesList.Count <= 0)
             {

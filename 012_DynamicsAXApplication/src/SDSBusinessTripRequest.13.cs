@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 // setup, projTable, employ, idx and perDayAllow's initial value are computed for
                 // every field change, whatever branch is taken. Each lookup costs a query, even
                 // where the branch never reads it.
-                SDSBusinessTripSetup setup = SDSBusinessTripSetup.find(Grade, DestinationGrpId, Destination, City);
+                DRABETROBusinessTripSetup setup = DRABETROBusinessTripSetup.find(Grade, DestinationGrpId, Destination, City);
                 decimal perDayAllow = Zero;
                 decimal perDayTravelAllow = Zero;
                 object[] calcRetDays = ContainerHelper.connull;

@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
         /// are registered, and otherwise the extension chain runs inside the tracked call scope.
         /// </summary>
         [DebuggerHidden]
-        public override bool validateDestination() {
+        public bool validateDestination() {
             if (global::Dynamics.AX.Application.SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.validateDestinationList.Count <= 0) {
                 return this.juk();
             }

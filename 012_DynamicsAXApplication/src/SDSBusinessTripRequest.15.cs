@@ -55,20 +55,20 @@ namespace Dynamics.AX.Application
                 // whole FromDate to ToDate range.
                 if (((this.BusinessNature == SDSBusinessNature.SalesTrip) && (this.TrvExpType == SDSTrvExpType.MediEmerg)))
                 {
-                    ret = (ret ? SDSValidations.checkContrat(this.Worker, this.TransDate, this.TransDate) : false);
-                    ret = (ret ? SDSValidations.checkPeriod(this.Worker, this.TransDate, this.TransDate) : false);
+                    ret = (ret ? DRABETROValidations.checkContrat(this.Worker, this.TransDate, this.TransDate) : false);
+                    ret = (ret ? DRABETROValidations.checkPeriod(this.Worker, this.TransDate, this.TransDate) : false);
                 }
                 else
                 {
-                    ret = (ret ? SDSValidations.checkContrat(this.Worker, this.FromDate, this.ToDate) : false);
-                    ret = (ret ? SDSValidations.checkPeriod(this.Worker, this.FromDate, this.ToDate) : false);
+                    ret = (ret ? DRABETROValidations.checkContrat(this.Worker, this.FromDate, this.ToDate) : false);
+                    ret = (ret ? DRABETROValidations.checkPeriod(this.Worker, this.FromDate, this.ToDate) : false);
                 }
 
                 // The work calendar check applies only when the grade-destination per diem record
                 // uses WoTimeState. Any other calendar setting skips it.
                 if (_gradePerdiem.MPWorkCalendar == MPWorkCalendar.WoTimeState)
                 {
-                    ret = (ret ? SDSValidations.checkCalender(this.Worker, this.FromDate, this.ToDate) : false);
+                    ret = (ret ? DRABETROValidations.checkCalender(this.Worker, this.FromDate, this.ToDate) : false);
                 }
 
                 // MediEmerg requests skip the setup check, the leave overlap check, the zero per
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         /// extension chain while tracking nested calls on a per-object stack.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override System.Boolean isMandatoryAttachment()
+        public System.Boolean isMandatoryAttachment()
         {
             if (SDSBusinessTripRequestCoCHelper.isMandatoryAttachmentList.Count <= 0)
             {

@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
             return hasAccess;
         }
         [DebuggerHidden]
-        public override bool checkOnBehalfOf()
+        public bool checkOnBehalfOf()
         {
             if (SDSBusinessTripRequestCoCHelper.checkOnBehalfOfList.Count <= 0)
             {
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override bool checkTravelDates()
+        public bool checkTravelDates()
         {
             if (SDSBusinessTripRequestCoCHelper.checkTravelDatesList.Count <= 0)
             {

@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                 SDSBenefitsInfo _benefits = SDSBenefitsInfo.find(@_workerRecid);
                 // The grade is resolved from the worker's benefits record. The same grade and
                 // route keys feed both lookups, so both see any change made by a pre handler.
-                SDSBusinessTripSetup setup = SDSBusinessTripSetup.find(SDSBenefitsInfo.getGrade(@_workerRecid,
+                DRABETROBusinessTripSetup setup = DRABETROBusinessTripSetup.find(SDSBenefitsInfo.getGrade(@_workerRecid,
                     SDSBenefitsInfo.find(@_workerRecid)), @_destinationGrpId, @_destination, @_city);
                 MPGradeDestPerdiem findGradeDestPerdiem = MPGradeDestPerdiem.find(SDSBenefitsInfo.getGrade(@_workerRecid,
                     SDSBenefitsInfo.find(@_workerRecid)), @_fromDestination, @_destinationGrpId, @_destination, @_city);
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
         /// helper. Otherwise it runs the base logic in jva directly.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkReasonCode()
+        public bool checkReasonCode()
         {
             if (SDSBusinessTripRequestCoCHelper.checkReasonCodeList.Count > 0)
             {
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
         /// Wrapper with the same extension routing as checkReasonCode.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkAlternativeWorker()
+        public bool checkAlternativeWorker()
         {
             if (SDSBusinessTripRequestCoCHelper.checkAlternativeWorkerList.Count > 0)
             {
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
         /// Wrapper with the same extension routing as checkReasonCode.
         /// </summary>
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (SDSBusinessTripRequestCoCHelper.hasAttachmentList.Count > 0)
             {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         /// Wrapper with the same extension routing as checkReasonCode.
         /// </summary>
         [DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if (SDSBusinessTripRequestCoCHelper.noOfAttachmentsList.Count > 0)
             {

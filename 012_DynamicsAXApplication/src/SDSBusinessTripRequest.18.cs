@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowModifyReq()
+        public bool allowModifyReq()
         {
             // With no chain-of-command extensions registered, the call goes straight to the base
             // body and no per-method stack is created.
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override int totalBalanceTripDays()
+        public int totalBalanceTripDays()
         {
             if (SDSBusinessTripRequestCoCHelper.totalBalanceTripDaysList.Count <= 0)
             {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override string getBussExpLinesCurrency([In()] string _expCode)
+        public string getBussExpLinesCurrency([In()] string _expCode)
         {
             if (SDSBusinessTripRequestCoCHelper.getBussExpLinesCurrencyList.Count <= 0)
             {
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getBussTripAmountCurr([In()] SDSBusinessTripType _businessTripType)
+        public decimal getBussTripAmountCurr([In()] SDSBusinessTripType _businessTripType)
         {
             if (SDSBusinessTripRequestCoCHelper.getBussTripAmountCurrList.Count <= 0)
             {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getLineTotal()
+        public decimal getLineTotal()
         {
             if (SDSBusinessTripRequestCoCHelper.getLineTotalList.Count <= 0)
             {
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override int getMaxThisYearTripDays()
+        public int getMaxThisYearTripDays()
         {
             if (SDSBusinessTripRequestCoCHelper.getMaxThisYearTripDaysList.Count <= 0)
             {
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowCancel()
+        public bool allowCancel()
         {
             if (SDSBusinessTripRequestCoCHelper.allowCancelList.Count <= 0)
             {
@@ -804,7 +804,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override string getWorkerGrade()
+        public string getWorkerGrade()
         {
             if (SDSBusinessTripRequestCoCHelper.getWorkerGradeList.Count <= 0)
             {
@@ -890,7 +890,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkMandatoryComment()
+        public bool checkMandatoryComment()
         {
             if (SDSBusinessTripRequestCoCHelper.checkMandatoryCommentList.Count <= 0)
             {

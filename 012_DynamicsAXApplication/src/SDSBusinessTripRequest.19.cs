@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryConfirmation()
+        public bool checkMandatoryConfirmation()
         {
             // When no chain-of-command extension is registered for this method, the base logic
             // runs directly; otherwise the extension chain is entered and the base is reached
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isSameDayRatePercentage()
+        public bool isSameDayRatePercentage()
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.isSameDayRatePercentageList.Count)
             {
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal calculateSameDayRate([In] decimal _amount)
+        public decimal calculateSameDayRate([In] decimal _amount)
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.calculateSameDayRateList.Count)
             {
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void copyExpLinesAndProjAllocationsToTransaction([In] MPWorkerTransHeader _transHeader)
+        public void copyExpLinesAndProjAllocationsToTransaction([In] MPWorkerTransHeader _transHeader)
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.copyExpLinesAndProjAllocationsToTransactionList.Count)
             {
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkTravelExpHasAllocatedProject()
+        public bool checkTravelExpHasAllocatedProject()
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkTravelExpHasAllocatedProjectList.Count)
             {
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkNonExpenseClaim()
+        public bool checkNonExpenseClaim()
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkNonExpenseClaimList.Count)
             {
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryProjectId()
+        public bool checkMandatoryProjectId()
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkMandatoryProjectIdList.Count)
             {
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getDimensionDisplayValue([In] long _defaultDimension, [In] string _dimName)
+        public string getDimensionDisplayValue([In] long _defaultDimension, [In] string _dimName)
         {
             if (0 >= SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.getDimensionDisplayValueList.Count)
             {

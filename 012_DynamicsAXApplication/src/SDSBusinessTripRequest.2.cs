@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             // Extensions that wrap allowDelete are only entered when at least one is registered,
             // so with none the workflow check runs directly without the chain-of-command
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             // Same shortcut as allowDelete: with no registered wrappers for allowEdit, the base
             // body runs directly.

@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateQuestionnaire()
+        public bool validateQuestionnaire()
         {
             // With no chain-of-command extensions registered, the call goes straight to jwo.
             if (SDSBusinessTripRequestCoCHelper.validateQuestionnaireList.Count <= 0)

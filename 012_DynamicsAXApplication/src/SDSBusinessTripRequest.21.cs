@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
         /// tell it is inside this call.
         /// </summary>
         [DebuggerHidden]
-        public override string getCurrentWorkflowStepName()
+        public string getCurrentWorkflowStepName()
         {
             Stack<int> _callStack = null;
             if (SDSBusinessTripRequestCoCHelper.getCurrentWorkflowStepNameList.Count <= 0)
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
         /// getCurrentWorkflowStepName.
         /// </summary>
         [DebuggerHidden]
-        public override void setDistance()
+        public void setDistance()
         {
             Stack<int> _callStack = null;
             if (SDSBusinessTripRequestCoCHelper.setDistanceList.Count <= 0)

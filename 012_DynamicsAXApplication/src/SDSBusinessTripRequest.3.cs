@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool canSubmit()
+		public bool canSubmit()
 		{
 			// When no chain-of-command extensions are registered, the base body runs directly.
 			// Otherwise the per-method call stack tracks nesting, and the scope is released only
@@ -387,7 +387,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkAllowedMaxDays()
+		public bool checkAllowedMaxDays()
 		{
 			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkAllowedMaxDaysList.Count <= 0)
 			{
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkAttachment()
+		public bool checkAttachment()
 		{
 			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkAttachmentList.Count <= 0)
 			{
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkMandatoryAttachment()
+		public bool checkMandatoryAttachment()
 		{
 			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkMandatoryAttachmentList.Count <= 0)
 			{
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkCourseName()
+		public bool checkCourseName()
 		{
 			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkCourseNameList.Count <= 0)
 			{
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkCycleCategory()
+		public bool checkCycleCategory()
 		{
 			if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkCycleCategoryList.Count <= 0)
 			{

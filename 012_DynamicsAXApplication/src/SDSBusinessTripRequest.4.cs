@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkDocumnets()
+        public bool checkDocumnets()
         {
             // Routes through the chain-of-command extensions when any are registered. Otherwise
             // the base rule runs directly.
@@ -177,9 +177,9 @@ namespace Dynamics.AX.Application
                 SDSParameters psdsParameters = SDSParameters.find();
                 string grade = EdtHelper.GetEdtStringTruncated(SDSBenefitsInfo.getGrade(Worker, SDSBenefitsInfo.find(Worker)), "SDSGrade");
                 SDSBusinessTripType bus = SDSBusinessTripType.find(BusinessTripTypeId);
-                SDSIdentificationInfo psdsIdentificationInfo = new SDSIdentificationInfo();
-                SDSIdentificationInfo psdsIdentificationInfo1 = new SDSIdentificationInfo();
-                SDSIdentificationInfo psdsIdentificationInfo2 = new SDSIdentificationInfo();
+                DRABETROIdentificationInfo psdsIdentificationInfo = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo psdsIdentificationInfo1 = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo psdsIdentificationInfo2 = new DRABETROIdentificationInfo();
 
                 // With no departure date there is nothing to measure validity against, so all
                 // document checks are skipped and the method returns true.
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                     // rule is skipped entirely, including the missing-document error.
                     if ((bus.PassportValidity != NoYes.No) && TrueFalseHelper.TrueFalse(psdsParameters.DocPassportValidityDays) && !String.IsNullOrEmpty(psdsParameters.DocPassportType))
                     {
-                        psdsIdentificationInfo = SDSIdentificationInfo.findByIdentificationType(Worker, psdsParameters.DocPassportType);
+                        psdsIdentificationInfo = DRABETROIdentificationInfo.findByIdentificationType(Worker, psdsParameters.DocPassportType);
                         // Counts days inclusively, so an end date equal to FromDate counts as one
                         // day. With a 180-day minimum and an end date 179 days after FromDate, the
                         // count is 180 and passes; at 178 days it is 179 and throws.
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
 
                     if ((bus.IqamaValidity != NoYes.No) && TrueFalseHelper.TrueFalse(psdsParameters.DocIqamaValidityDays) && (!String.IsNullOrEmpty(psdsParameters.DocIqamaType)))
                     {
-                        psdsIdentificationInfo1 = SDSIdentificationInfo.findByIdentificationType(Worker, psdsParameters.DocIqamaType);
+                        psdsIdentificationInfo1 = DRABETROIdentificationInfo.findByIdentificationType(Worker, psdsParameters.DocIqamaType);
                         // Uses the same inclusive day count as the passport check. For example,
                         // with a 90-day minimum, an end date 89 days after departure still passes.
                         if ((TrueFalseHelper.TrueFalse(psdsIdentificationInfo1)) && (MinusHelper.Minus(psdsIdentificationInfo1.EndDate, FromDate) + 1 < psdsParameters.DocIqamaValidityDays))
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 
                     if ((bus.NationalIdValidity != NoYes.No) && TrueFalseHelper.TrueFalse(psdsParameters.DocNationalIdValidityDays) && (!String.IsNullOrEmpty(psdsParameters.DocNationalIdType)))
                     {
-                        psdsIdentificationInfo2 = SDSIdentificationInfo.findByIdentificationType(Worker, psdsParameters.DocNationalIdType);
+                        psdsIdentificationInfo2 = DRABETROIdentificationInfo.findByIdentificationType(Worker, psdsParameters.DocNationalIdType);
                         // Uses the same inclusive day count as the passport check, so one
                         // minimum-days setting behaves the same for every document type.
                         if ((TrueFalseHelper.TrueFalse(psdsIdentificationInfo2)) && (MinusHelper.Minus(psdsIdentificationInfo2.EndDate, FromDate) + 1 < psdsParameters.DocNationalIdValidityDays))
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkLoanedEquipment()
+        public bool checkLoanedEquipment()
         {
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkLoanedEquipmentList.Count > 0)
             {
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkNature()
+        public bool checkNature()
         {
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkNatureList.Count > 0)
             {

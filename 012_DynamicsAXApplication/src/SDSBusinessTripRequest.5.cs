@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool checkNoOverLapForLeave()
+		public bool checkNoOverLapForLeave()
 		{
 			if (SDSBusinessTripRequestCoCHelper.checkNoOverLapForLeaveList.Count > 0)
 			{

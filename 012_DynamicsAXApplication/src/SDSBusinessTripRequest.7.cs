@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     public partial class SDSBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [DebuggerHidden()]
-        public override bool checkNoOverLap()
+        public bool checkNoOverLap()
         {
             // With no handlers registered, the standard check runs directly and no depth tracking
             // takes place.

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         private const int QueryOperatorNotEqual = 19;
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkReturnDate()
+        public bool checkReturnDate()
         {
             // When no extension has registered for checkReturnDate, the body runs directly.
             // Otherwise the helper runs the extension chain, and that chain ends in jto.
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkPastDate()
+        public bool checkPastDate()
         {
             // Same dispatch as checkReturnDate: the body runs directly when no extension is
             // registered for checkPastDate.
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkPendingRequest()
+        public bool checkPendingRequest()
         {
             // Same dispatch as above, for checkPendingRequest.
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkPendingRequestList.Count <= 0)
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkPerdieemCover()
+        public bool checkPerdieemCover()
         {
             // Same dispatch as above, for checkPerdieemCover.
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkPerdieemCoverList.Count <= 0)
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkPerdiemAmount()
+        public bool checkPerdiemAmount()
         {
             // Same dispatch as above, for checkPerdiemAmount.
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkPerdiemAmountList.Count <= 0)
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
                 string grade = EdtHelper.GetEdtStringTruncated(SDSBenefitsInfo.getGrade(this.Worker, SDSBenefitsInfo.find(this.Worker)), "SDSGrade");
                 // The setup is looked up by grade, destination group, destination and city
                 // together. A change in any one of them can select a different rate.
-                SDSBusinessTripSetup tripSetup = SDSBusinessTripSetup.find(grade, this.DestinationGrpId, this.Destination, this.City);
+                DRABETROBusinessTripSetup tripSetup = DRABETROBusinessTripSetup.find(grade, this.DestinationGrpId, this.Destination, this.City);
                 if ((this.PerdeemAmount > tripSetup.perDiem()))
                 {
                     System.Object[] args = new System.Object[0];
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkPerdiemAmountZero()
+        public bool checkPerdiemAmountZero()
         {
             // Same dispatch as above, for checkPerdiemAmountZero.
             if (SDSBusinessTripRequest.SDSBusinessTripRequestCoCHelper.checkPerdiemAmountZeroList.Count <= 0)

@@ -359,11 +359,11 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// The expense lines are carried as a nested SDSBusinessTripExpensesListDC under "Expense
+        /// The expense lines are carried as a nested DRABETROBusinessTripExpensesListDC under "Expense
         /// line". What an absent list becomes depends on parmExpenseListDC.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never), System.Runtime.Serialization.DataMemberAttribute(Name = "Expense line")]
-        public virtual SDSBusinessTripExpensesListDC __k_parmExpenseListDC
+        public virtual DRABETROBusinessTripExpensesListDC __k_parmExpenseListDC
         {
             get
             {

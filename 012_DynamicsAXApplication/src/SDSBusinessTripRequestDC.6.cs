@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public virtual SDSBusinessTripExpensesListDC parmExpenseListDC([In] SDSBusinessTripExpensesListDC _expenseListDC, [In][DefaultParameterValue(true)] bool e)
+        public virtual DRABETROBusinessTripExpensesListDC parmExpenseListDC([In] DRABETROBusinessTripExpensesListDC _expenseListDC, [In][DefaultParameterValue(true)] bool e)
         {
             // With e true, the current expenseListDC replaces the argument, so the call returns
             // the existing list. Only e false installs a different list object, and that object
@@ -394,11 +394,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public SDSBusinessTripExpensesListDC parmExpenseListDCCore([In] SDSBusinessTripExpensesListDC _expenseListDC, [In][DefaultParameterValue(true)] bool e)
+        public DRABETROBusinessTripExpensesListDC parmExpenseListDCCore([In] DRABETROBusinessTripExpensesListDC _expenseListDC, [In][DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs prePostArgs = null;
             bool scopeEntered = false;
-            SDSBusinessTripExpensesListDC result;
+            DRABETROBusinessTripExpensesListDC result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppFileName, @"Dynamics.AX.Application.SDSBusinessTripRequestDC::parmExpenseListDC", 381u);
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                         // A direct reference cast is used here. If a handler puts an object of
                         // another type under this argument name, the cast throws an
                         // InvalidCastException before any assignment takes place.
-                        _expenseListDC = (SDSBusinessTripExpensesListDC)(prePostArgs.getArg(@"_expenseListDC"));
+                        _expenseListDC = (DRABETROBusinessTripExpensesListDC)(prePostArgs.getArg(@"_expenseListDC"));
                     }
                 }
                 // Only the reference is stored. Later changes made through the caller's list
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
                     hqj(prePostArgs);
                     // The return value is cast directly, so a post handler that returns a
                     // different type throws at this point.
-                    result = (SDSBusinessTripExpensesListDC)(prePostArgs.getReturnValue());
+                    result = (DRABETROBusinessTripExpensesListDC)(prePostArgs.getReturnValue());
                 }
             }
             finally

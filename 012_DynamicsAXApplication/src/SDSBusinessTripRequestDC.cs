@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date returnDate;
 
-        public SDSBusinessTripExpensesListDC expenseListDC;
+        public DRABETROBusinessTripExpensesListDC expenseListDC;
 
         public string businessTripTypeId;
 

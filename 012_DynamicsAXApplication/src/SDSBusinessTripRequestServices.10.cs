@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
             SDSLookupListDC lookupList;
             SDSLookUpDC lookup;
             SDSBenefitsInfo benefitsInfo = null;
-            SDSBusinessTripSetup benefitsTbl = null;
+            DRABETROBusinessTripSetup benefitsTbl = null;
             SDSParameters sdsParams;
             LogisticsAddressCountryRegion logisticsAddressCountryRegion;
             MPDestinationGroupLine destinatioGroupLine = null;
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 lookupList = new SDSLookupListDC();
                 lookup = null;
                 benefitsInfo = new SDSBenefitsInfo();
-                benefitsTbl = new SDSBusinessTripSetup();
+                benefitsTbl = new DRABETROBusinessTripSetup();
                 sdsParams = SDSParameters.find();
                 logisticsAddressCountryRegion = new LogisticsAddressCountryRegion();
                 destinatioGroupLine = new MPDestinationGroupLine();
@@ -473,16 +473,16 @@ namespace Dynamics.AX.Application
         /// licence check and no company switch here, so it runs in the caller's current company. A
         /// reference with no lines returns an empty list.
         /// </summary>
-        private SDSBusinessTripExpensesListDC getExpensesLines([System.Runtime.InteropServices.InAttribute()] long _refRecId)
+        private DRABETROBusinessTripExpensesListDC getExpensesLines([System.Runtime.InteropServices.InAttribute()] long _refRecId)
         {
-            SDSBusinessTripExpensesListDC result;
+            DRABETROBusinessTripExpensesListDC result;
             try
             {
                 #region Observer
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSBusinessTripRequestServices.xpp", "Dynamics.AX.Application.SDSBusinessTripRequestServices::getExpensesLines", 2223U);
                 #region xppSource
                 SDSBusinessTripExpenses businessTripExpenses = new SDSBusinessTripExpenses();
-                SDSBusinessTripExpensesListDC bustripExpensesList = SDSBusinessTripExpensesListDC.construct();
+                DRABETROBusinessTripExpensesListDC bustripExpensesList = DRABETROBusinessTripExpensesListDC.construct();
                 SDSBusinessTripExpensesDC tableFromRecord = null;
                 businessTripExpenses.Search(businessTripExpenses.__tablehandle());
                 // The filter ties the lines to the request through BusinessTripRequestReference.

@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             SDSPolicyDC SDSPolicyDCItem;
             XppPrePostArgs pre = null;
             SDSPolicyDC result;
-            SDSPolicies _bankTransactionsDS = default(SDSPolicies);
+            DRABETROPolicies _bankTransactionsDS = default(DRABETROPolicies);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSBusinessTripRequestServices.xpp", "Dynamics.AX.Application.SDSBusinessTripRequestServices::getPolicyDetails", 2897u);
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSPolicyDCItem = SDSPolicyDC.construct();
-                _bankTransactionsDS = new SDSPolicies();
+                _bankTransactionsDS = new DRABETROPolicies();
                 // The code is truncated to the SDSPolicyCode length after the pre-handler, so the
                 // value compared in the query fits the field.
                 _policyCode = EdtHelper.GetEdtStringTruncated(_policyCode, "SDSPolicyCode");
@@ -249,9 +249,9 @@ namespace Dynamics.AX.Application
                     _bankTransactionsDS.FirstOnly();
                     // Only policies whose PolicyNature equals 2 and whose PolicyCode equals
                     // _policyCode are matched.
-                    binNode natureNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_bankTransactionsDS, SDSPolicies.__k_PolicyNature_ID),
+                    binNode natureNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_bankTransactionsDS, DRABETROPolicies.__k_PolicyNature_ID),
                                                                 new valueNode(2), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(natureNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_bankTransactionsDS, SDSPolicies.__k_PolicyCode_ID),
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(natureNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_bankTransactionsDS, DRABETROPolicies.__k_PolicyCode_ID),
                                                                 new valueNode(_policyCode), 18), 13), _bankTransactionsDS);
                     _bankTransactionsDS.EndFind();
                     SDSPolicyDCItem.parmCommentsEn(_bankTransactionsDS.Comments_EN);
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual SDSBusinessTripRequestReasonCodeList getReasonCodes(string _dataAreaid, string _LanguageId, bool e = true)
+        public virtual DRABETROBusinessTripRequestReasonCodeList getReasonCodes(string _dataAreaid, string _LanguageId, bool e = true)
         {
             // As with getPolicyDetails, e being true forces en-us regardless of the language
             // passed in.
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 {
                     ledger_CoC_Stack = fkf("getReasonCodes");
                     ledger_CoC_Stack.Push(0);
-                    SDSBusinessTripRequestReasonCodeList _result = SDSBusinessTripRequestServicesCoCHelper.mcq(this, _dataAreaid, _LanguageId, e);
+                    DRABETROBusinessTripRequestReasonCodeList _result = SDSBusinessTripRequestServicesCoCHelper.mcq(this, _dataAreaid, _LanguageId, e);
                     return _result;
                 }
                 finally
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                SDSBusinessTripRequestReasonCodeList _result = getReasonCodesInner(_dataAreaid, _LanguageId, e);
+                DRABETROBusinessTripRequestReasonCodeList _result = getReasonCodesInner(_dataAreaid, _LanguageId, e);
                 return _result;
             }
         }
@@ -331,10 +331,10 @@ namespace Dynamics.AX.Application
         /// and translated texts.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSBusinessTripRequestReasonCodeList getReasonCodesInner(string _dataAreaid, string _LanguageId, bool e = true)
+        public DRABETROBusinessTripRequestReasonCodeList getReasonCodesInner(string _dataAreaid, string _LanguageId, bool e = true)
         {
             bool actionTracking = false;
-            SDSBusinessTripRequestReasonCodeList reasonCodeList;
+            DRABETROBusinessTripRequestReasonCodeList reasonCodeList;
             XppPrePostArgs pre = null;
             try
             {
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(pre.getArg("_LanguageId"));
                     }
                 }
-                SDSBusinessTripRequestReasonCodeList BankAccountTrans = new SDSBusinessTripRequestReasonCodeList();
+                DRABETROBusinessTripRequestReasonCodeList BankAccountTrans = new DRABETROBusinessTripRequestReasonCodeList();
                 HcmReasonCode _bankTransactionsDS = new HcmReasonCode();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                     // The post-handler may replace the returned list object.
                     pre.setReturnValue(reasonCodeList);
                     fga(pre);
-                    reasonCodeList = (SDSBusinessTripRequestReasonCodeList)pre.getReturnValue();
+                    reasonCodeList = (DRABETROBusinessTripRequestReasonCodeList)pre.getReturnValue();
                 }
             }
             finally

@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual SDSWorkflowApprovalWorkItemHistory getWorkflowHistory([In()] string _requestId, [In()] string _dataAreaid, [In()] string _LanguageId, [In(), DefaultParameterValue(true)] bool e)
+        public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In()] string _requestId, [In()] string _dataAreaid, [In()] string _LanguageId, [In(), DefaultParameterValue(true)] bool e)
         {
             // When the flag e is true the caller's language is replaced by "en-us" before any
             // extension or implementation runs, so _LanguageId only counts when e is false.

@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [global::System.Diagnostics.DebuggerHidden]
-        public virtual SDSNotesDC calcNoOfDays(
+        public virtual DRABETRONotesDC calcNoOfDays(
             [global::System.Runtime.InteropServices.In] global::System.Int64 _workerRecid,
             [global::System.Runtime.InteropServices.In] global::System.String _fromDestination,
             [global::System.Runtime.InteropServices.In] global::System.String _destinationGrpId,
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public SDSNotesDC calcNoOfDaysImpl(
+        public DRABETRONotesDC calcNoOfDaysImpl(
             [global::System.Runtime.InteropServices.In] global::System.Int64 _workerRecid,
             [global::System.Runtime.InteropServices.In] global::System.String _fromDestination,
             [global::System.Runtime.InteropServices.In] global::System.String _destinationGrpId,
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         {
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             global::System.Boolean managedClassScope = false;
-            SDSNotesDC ret = null;
+            DRABETRONotesDC ret = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSBusinessTripRequestServices.xpp", @"Dynamics.AX.Application.SDSBusinessTripRequestServices::calcNoOfDays", 3243u);
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                     // The day count and the per-night flag go back as formatted text in the first
                     // two fields. The caller has to parse them, and the last two fields are always
                     // empty.
-                    ret = SDSNotesDC.newFromTable(
+                    ret = DRABETRONotesDC.newFromTable(
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", new object[] { sysNoOfDays }),
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", new object[] { destinationPerdiem.CalculatePerNight }),
                         "",
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                     fgk(xppPrePostArgs);
                     // The result is cast back without a check, so a handler returning another type
                     // throws here.
-                    ret = (SDSNotesDC)xppPrePostArgs.getReturnValue();
+                    ret = (DRABETRONotesDC)xppPrePostArgs.getReturnValue();
                 }
             }
             finally

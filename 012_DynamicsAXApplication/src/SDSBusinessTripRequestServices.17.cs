@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        private void setLabelAndAssignedTo([In()] WorkflowTrackingCommentTable _trackingComment, [In()] SDSWorkflowApprovalWorkItemComment _workItemComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
+        private void setLabelAndAssignedTo([In()] WorkflowTrackingCommentTable _trackingComment, [In()] DRABETROWorkflowApprovalWorkItemComment _workItemComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
         {
             WorkflowTrackingArgumentTable trackingArgument = null;
             try

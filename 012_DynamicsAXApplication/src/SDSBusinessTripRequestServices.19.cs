@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSExpenseLineDCList sDSExpenseLineDCList = SDSExpenseLineDCList.construct();
-                Dynamics.AX.Application.SDSExpenseLineDC sDSExpenseLineDC = null;
+                Dynamics.AX.Application.DRABETROExpenseLineDC sDSExpenseLineDC = null;
                 SDSBusinessTripReqExpenseLines sDSBusinessTripReqExpenseLines = new SDSBusinessTripReqExpenseLines();
                 sDSBusinessTripRequest = new SDSBusinessTripRequest();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, (string)"DataAreaId");
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                     // applied.
                     while (sDSBusinessTripReqExpenseLines.NextRec())
                     {
-                        sDSExpenseLineDC = Dynamics.AX.Application.SDSExpenseLineDC.newTableFromRecord(sDSBusinessTripReqExpenseLines);
+                        sDSExpenseLineDC = Dynamics.AX.Application.DRABETROExpenseLineDC.newTableFromRecord(sDSBusinessTripReqExpenseLines);
                         sDSExpenseLineDCList.addexpenseLineList(sDSExpenseLineDC);
                     }
                 }
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSCreateEditDC createExpenseLine([In] Dynamics.AX.Application.SDSExpenseLineDC _expenseLineDC, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual SDSCreateEditDC createExpenseLine([In] Dynamics.AX.Application.DRABETROExpenseLineDC _expenseLineDC, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
         {
             // Note the lower-case code here versus the mixed-case one used for the expense list.
             if (e)
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public SDSCreateEditDC createExpenseLineImpl([In] Dynamics.AX.Application.SDSExpenseLineDC _expenseLineDC, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
+        public SDSCreateEditDC createExpenseLineImpl([In] Dynamics.AX.Application.DRABETROExpenseLineDC _expenseLineDC, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool prePostExecuting = false;
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                         prePostArgs.addArg("_dataAreaId", EdtHelper.GetEdtStringTruncated(_dataAreaId, (string)"DataAreaId"));
                         prePostArgs.addArg("_languageId", EdtHelper.GetEdtStringTruncated(_languageId, (string)"LanguageId"));
                         fhb(prePostArgs);
-                        _expenseLineDC = (Dynamics.AX.Application.SDSExpenseLineDC)prePostArgs.getArg("_expenseLineDC");
+                        _expenseLineDC = (Dynamics.AX.Application.DRABETROExpenseLineDC)prePostArgs.getArg("_expenseLineDC");
                         _dataAreaId = CastHelper.ObjectToString(prePostArgs.getArg("_dataAreaId"));
                         _languageId = CastHelper.ObjectToString(prePostArgs.getArg("_languageId"));
                     }
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public virtual SDSCreateEditDC editExpenseLine([In] Dynamics.AX.Application.SDSExpenseLineDC _expenseLineDC, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual SDSCreateEditDC editExpenseLine([In] Dynamics.AX.Application.DRABETROExpenseLineDC _expenseLineDC, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool e)
         {
             if (e)
             {

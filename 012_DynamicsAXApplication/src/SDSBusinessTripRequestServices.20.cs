@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 				}
 
 				SDSExpenseLineDCList _SDSExpenseLineDCList = SDSExpenseLineDCList.construct();
-				Dynamics.AX.Application.SDSExpenseLineDC _SDSExpenseLineDC = null;
+				Dynamics.AX.Application.DRABETROExpenseLineDC _SDSExpenseLineDC = null;
 				SDSBusinessTripProjectAllocation _SDSBusinessTripProjectAllocation = new SDSBusinessTripProjectAllocation();
 				_SDSBusinessTripRequest = new SDSBusinessTripRequest();
 				_dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
 					// returns them.
 					while (_SDSBusinessTripProjectAllocation.NextRec())
 					{
-						_SDSExpenseLineDC = Dynamics.AX.Application.SDSExpenseLineDC.newTableFromRecord_ProjAllocationLine(_SDSBusinessTripProjectAllocation);
+						_SDSExpenseLineDC = Dynamics.AX.Application.DRABETROExpenseLineDC.newTableFromRecord_ProjAllocationLine(_SDSBusinessTripProjectAllocation);
 						_SDSExpenseLineDCList.addexpenseLineList(_SDSExpenseLineDC);
 					}
 				}

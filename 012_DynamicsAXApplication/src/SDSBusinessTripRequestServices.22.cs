@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         public delegate SDSBusinessTripRequestListDC zc(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, bool p4);
         public delegate SDSBusinessTripTypeListDC zd(SDSBusinessTripRequestServices p0, SDSBusinessNature p1, SDSTrvExpType p2, string p3, string p4, bool p5);
         public delegate SDSBusinessTripRequestListDC ze(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, SDSTrvExpType p3, string p4, string p5, bool p6);
-        public delegate SDSCountryListDC zf(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, string p4, bool p5);
+        public delegate DRABETROCountryListDC zf(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, string p4, bool p5);
         public delegate void zg(SDSBusinessTripRequestServices p0);
         public delegate void zh(SDSBusinessTripRequestServices p0);
         public delegate void zi(SDSBusinessTripRequestServices p0);
@@ -37,12 +37,12 @@ namespace Dynamics.AX.Application
         public delegate SDSBTPerdiemAmountDC getPerdiemAmount_V2Delegate(SDSBusinessTripRequestServices p0, long p1, string p2, string p3, string p4, string p5, int p6, NoYes p7, NoYes p8, NoYes p9, string p10, SDSBTCycleCategory p11, SDSPerdieemCover p12, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p13, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p14, string p15, decimal p16, string p17, bool p18, decimal p19, string p20);
         public delegate SDSLookupListDC getPlanningReferenceReq_LookupDelegate(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, SDSTrvExpType p3, string p4, string p5);
         public delegate SDSPolicyDC getPolicyDetailsDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3);
-        public delegate SDSBusinessTripRequestReasonCodeList getReasonCodesDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
+        public delegate DRABETROBusinessTripRequestReasonCodeList getReasonCodesDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
         public delegate SDSLookupListDC getReasonCodes_LookupDelegate(SDSBusinessTripRequestServices p0, string p1, string p2);
         public delegate SDSLookupListDC getReferenceReq_LookupDelegate(SDSBusinessTripRequestServices p0, long p1, SDSBusinessNature p2, string p3, string p4);
-        public delegate SDSWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(SDSBusinessTripRequestServices p0, string p1, string p2, string p3);
         public delegate bool hasAccessToWorkItemDelegate(SDSBusinessTripRequestServices p0, Guid p1);
-        public delegate Dynamics.AX.Application.SDSNotesDC aad(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3, System.String p4, System.String p5, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p6, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p7, System.String p8, System.String p9);
+        public delegate Dynamics.AX.Application.DRABETRONotesDC aad(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, long p1, System.String p2, System.String p3, System.String p4, System.String p5, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p6, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p7, System.String p8, System.String p9);
         public delegate Dynamics.AX.Application.SDSServiceStatusDC aae(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.String p1, System.String p2, System.String p3);
         public delegate Dynamics.AX.Application.SDSServiceBooleanDC aaf(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, System.Guid p1, long p2, System.String p3, System.String p4);
         public delegate Dynamics.AX.Application.SDSServiceMessageDC aag(Dynamics.AX.Application.SDSBusinessTripRequestServices p0, Dynamics.AX.Application.SDSBusinessTripRequestDC p1, System.String p2, System.String p3);

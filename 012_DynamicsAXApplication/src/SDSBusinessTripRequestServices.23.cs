@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch pattern for reason codes within a company.
 			/// </summary>
 			[DebuggerHidden]
-			public static SDSBusinessTripRequestReasonCodeList getReasonCodes(SDSBusinessTripRequestServices instance, string reasonCode, string sdsCompanyId, bool throwToStudio)
+			public static DRABETROBusinessTripRequestReasonCodeList getReasonCodes(SDSBusinessTripRequestServices instance, string reasonCode, string sdsCompanyId, bool throwToStudio)
 			{
 				Stack<int> stack = instance.PreInvoke("getReasonCodes");
 				if (stack != null && getReasonCodesList != null && stack.Count > 0 && stack.Peek() < getReasonCodesList.Count)
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
 			/// Same dispatch pattern for workflow history by correlation id.
 			/// </summary>
 			[DebuggerHidden]
-			public static SDSWorkflowApprovalWorkItemHistory getWorkflowHistory(SDSBusinessTripRequestServices instance, string correlationId, string sdsCompanyId, string usedWorkItemId, bool throwToStudio)
+			public static DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(SDSBusinessTripRequestServices instance, string correlationId, string sdsCompanyId, string usedWorkItemId, bool throwToStudio)
 			{
 				Stack<int> stack = instance.PreInvoke("getWorkflowHistory");
 				if (stack != null && getWorkflowHistoryList != null && stack.Count > 0 && stack.Peek() < getWorkflowHistoryList.Count)

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             /// follows the same steps with its own handler list and type list.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.SDSNotesDC mcv(Dynamics.AX.Application.SDSBusinessTripRequestServices instance, long TrvId, System.String ModuleID, System.String MenuID, System.String LocaleID, System.String UserID, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOfDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asAtDateTime, System.String LanguageId, System.String CompanyId, bool e)
+            public static Dynamics.AX.Application.DRABETRONotesDC mcv(Dynamics.AX.Application.SDSBusinessTripRequestServices instance, long TrvId, System.String ModuleID, System.String MenuID, System.String LocaleID, System.String UserID, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOfDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asAtDateTime, System.String LanguageId, System.String CompanyId, bool e)
             {
                 // A null or empty stack, or a null handler list, skips all handlers and goes
                 // straight to the standard call.
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
             /// Same handler dispatch for createExpenseLine.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.SDSCreateEditDC mde(Dynamics.AX.Application.SDSBusinessTripRequestServices instance, Dynamics.AX.Application.SDSExpenseLineDC lineInfo, System.String moduleId, System.String companyId, bool e)
+            public static Dynamics.AX.Application.SDSCreateEditDC mde(Dynamics.AX.Application.SDSBusinessTripRequestServices instance, Dynamics.AX.Application.DRABETROExpenseLineDC lineInfo, System.String moduleId, System.String companyId, bool e)
             {
                 System.Collections.Generic.Stack<int> stack = instance.fkf("createExpenseLine");
                 if ((stack != null) && (createExpenseLineList != null) && (stack.Count != 0))
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             /// its own stack and lists, so the two chains never share a position.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.SDSCreateEditDC mdf(Dynamics.AX.Application.SDSBusinessTripRequestServices instance, Dynamics.AX.Application.SDSExpenseLineDC lineInfo, System.String moduleId, System.String companyId, bool e)
+            public static Dynamics.AX.Application.SDSCreateEditDC mdf(Dynamics.AX.Application.SDSBusinessTripRequestServices instance, Dynamics.AX.Application.DRABETROExpenseLineDC lineInfo, System.String moduleId, System.String companyId, bool e)
             {
                 System.Collections.Generic.Stack<int> stack = instance.fkf("editExpenseLine");
                 if ((stack != null) && (editExpenseLineList != null) && (stack.Count != 0))

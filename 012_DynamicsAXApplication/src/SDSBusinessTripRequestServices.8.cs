@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual SDSCountryListDC getToCountryList(long _workerRecid, string _fromCountry, string _dataAreaid, string _LanguageId, [DefaultParameterValue(true)] bool e)
+        public virtual DRABETROCountryListDC getToCountryList(long _workerRecid, string _fromCountry, string _dataAreaid, string _LanguageId, [DefaultParameterValue(true)] bool e)
         {
             // The language is forced to "en-us" whenever e is true.
             if (e)

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         {
             var enterScope1 = false;
             XppPrePostArgs args = null;
-            SDSAlternateWorkers _alternateWorker = null;
+            DRABETROAlternateWorkers _alternateWorker = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSBusinessTripRequestServices.xpp", "Dynamics.AX.Application.SDSBusinessTripRequestServices::getAlternateWorker_Lookup", 1877U);
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
                 SDSLookupListDC _rtn = new SDSLookupListDC();
                 SDSLookUpDC _LookUpDC = null;
     
-                _alternateWorker = new SDSAlternateWorkers();
+                _alternateWorker = new DRABETROAlternateWorkers();
            
                 HcmWorker hcmWorker = new HcmWorker();
                  
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                     // This keeps only the alternate-worker rows whose Worker equals the requested
                     // worker RecId. When no row matches, the loop does not run and an empty list
                     // is returned rather than null.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_alternateWorker, SDSAlternateWorkers.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), 18), _alternateWorker);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_alternateWorker, DRABETROAlternateWorkers.__k_Worker_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_workerRecid), 18), _alternateWorker);
                     
                     while (_alternateWorker.NextRec())
                     {

@@ -1026,7 +1026,7 @@ public class SDSBusinessTripType : Microsoft.Dynamics.Ax.Xpp.Common
     }
     
     [System.Diagnostics.DebuggerHidden()]
-    public override string translateText()
+    public string translateText()
     {
         if ((Dynamics.AX.Application.SDSBusinessTripType.SDSBusinessTripTypeCoCHelper.translateTextList.Count > 0))
         {
@@ -1112,7 +1112,7 @@ public class SDSBusinessTripType : Microsoft.Dynamics.Ax.Xpp.Common
     }
     
     [System.Diagnostics.DebuggerHidden()]
-    public override string getConfrimationTextEn()
+    public string getConfrimationTextEn()
     {
         if ((Dynamics.AX.Application.SDSBusinessTripType.SDSBusinessTripTypeCoCHelper.getConfrimationTextEnList.Count > 0))
         {
@@ -1189,7 +1189,7 @@ public class SDSBusinessTripType : Microsoft.Dynamics.Ax.Xpp.Common
     }
     
     [System.Diagnostics.DebuggerHidden()]
-    public override string getConfrimationTextAr()
+    public string getConfrimationTextAr()
     {
         if ((Dynamics.AX.Application.SDSBusinessTripType.SDSBusinessTripTypeCoCHelper.getConfrimationTextArList.Count > 0))
         {
@@ -1336,7 +1336,7 @@ public class SDSBusinessTripType : Microsoft.Dynamics.Ax.Xpp.Common
     }
     
     [System.Diagnostics.DebuggerHidden()]
-    public override bool checkMandatoryProjectId()
+    public bool checkMandatoryProjectId()
     {
         if ((Dynamics.AX.Application.SDSBusinessTripType.SDSBusinessTripTypeCoCHelper.checkMandatoryProjectIdList.Count > 0))
         {

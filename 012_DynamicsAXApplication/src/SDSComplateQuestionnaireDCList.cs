@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
             return _type_ == typeof(SDSComplateQuestionnaireDCList);
         }
         [DebuggerHidden]
-        public virtual void addComplateQuestionnaireList([In]SDSComplateQuestionnaireDC _questionnaireDC)
+        public virtual void addComplateQuestionnaireList([In]DRABETROComplateQuestionnaireDC _questionnaireDC)
         {
             if (SDSComplateQuestionnaireDCList.SDSComplateQuestionnaireDCListCoCHelper.addComplateQuestionnaireListList.Count > 0)
                 {
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                 this.expl__base_addComplateQuestionnaireList(_questionnaireDC);
             }
         }
-        public void expl__base_addComplateQuestionnaireList([In]SDSComplateQuestionnaireDC _questionnaireDC)
+        public void expl__base_addComplateQuestionnaireList([In]DRABETROComplateQuestionnaireDC _questionnaireDC)
         {
             bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                         {
                         args.addArg("_questionnaireDC", _questionnaireDC);
                         SDSComplateQuestionnaireDCList.addComplateQuestionnaireListPreHandler(args);
-                        _questionnaireDC = (SDSComplateQuestionnaireDC) args.getArg("_questionnaireDC");
+                        _questionnaireDC = (DRABETROComplateQuestionnaireDC) args.getArg("_questionnaireDC");
                     }
                 }
                 this.complateQuestionnaireList.addEnd(_questionnaireDC);
@@ -324,15 +324,15 @@ namespace Dynamics.AX.Application
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [System.Runtime.Serialization.DataMemberAttribute(Name = "parmComplatedQuestionnaireList")]
-        public virtual System.Collections.Generic.List<SDSComplateQuestionnaireDC> __k_parmComplatedQuestionnaireList
+        public virtual System.Collections.Generic.List<DRABETROComplateQuestionnaireDC> __k_parmComplatedQuestionnaireList
         {
             get
             {
-                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSComplateQuestionnaireDC>(this.parmComplatedQuestionnaireList());
+                return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROComplateQuestionnaireDC>(this.parmComplatedQuestionnaireList());
             }
             set
             {
-                this.parmComplatedQuestionnaireList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<SDSComplateQuestionnaireDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+                this.parmComplatedQuestionnaireList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<DRABETROComplateQuestionnaireDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
             }
         }
         public class SDSComplateQuestionnaireDCListCoCHelper
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> parmComplatedQuestionnaireListTypeList = new System.Collections.Generic.List<System.Type>(4);
             public static System.Collections.Generic.List<SDSComplateQuestionnaireDCList.ConstructDelegate> constructList = new System.Collections.Generic.List<SDSComplateQuestionnaireDCList.ConstructDelegate>(4);
             [DebuggerHidden]
-            public static void addComplateQuestionnaireListNext(SDSComplateQuestionnaireDCList _instance, SDSComplateQuestionnaireDC _questionnaireDC)
+            public static void addComplateQuestionnaireListNext(SDSComplateQuestionnaireDCList _instance, DRABETROComplateQuestionnaireDC _questionnaireDC)
             {
                 System.Collections.Generic.Stack<System.Int32> __addComplateQuestionnaireListMethodStack = _instance.__getMethodStack("addComplateQuestionnaireList");
                 System.Collections.Generic.Stack<System.Int32> __localMethodStack = __addComplateQuestionnaireListMethodStack;
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
                 return SDSComplateQuestionnaireDCList.expl__base_construct();
             }
         }
-        public delegate void AddComplateQuestionnaireListDelegate(SDSComplateQuestionnaireDCList p0, SDSComplateQuestionnaireDC p1);
+        public delegate void AddComplateQuestionnaireListDelegate(SDSComplateQuestionnaireDCList p0, DRABETROComplateQuestionnaireDC p1);
         public delegate SDSComplateQuestionnaireDCList ConstructDelegate();
         public delegate Microsoft.Dynamics.Ax.Xpp.List ParmComplatedQuestionnaireListDelegate(SDSComplateQuestionnaireDCList p0, Microsoft.Dynamics.Ax.Xpp.List p1);
     }

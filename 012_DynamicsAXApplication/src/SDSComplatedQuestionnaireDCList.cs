@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             public static List<Type> addComplatedQuestionnaireListTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void log(SDSComplatedQuestionnaireDCList instance, SDSComplatedQuestionnaireDC arg0)
+            public static void log(SDSComplatedQuestionnaireDCList instance, DRABETROComplatedQuestionnaireDC arg0)
             {
                 Stack<int> stackVariable = instance.getExtensionsIterationStack("addComplatedQuestionnaireList");
                 var localStackEnumerator = stackVariable;
@@ -172,14 +172,14 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void addComplatedQuestionnaireListCoCDelegate(global::Dynamics.AX.Application.SDSComplatedQuestionnaireDCList p0, global::Dynamics.AX.Application.SDSComplatedQuestionnaireDC p1);
+        public delegate void addComplatedQuestionnaireListCoCDelegate(global::Dynamics.AX.Application.SDSComplatedQuestionnaireDCList p0, global::Dynamics.AX.Application.DRABETROComplatedQuestionnaireDC p1);
 
         public delegate global::Dynamics.AX.Application.SDSComplatedQuestionnaireDCList constructCoCDelegate();
 
         public delegate List parmComplatedQuestionnaireListCoCDelegate(global::Dynamics.AX.Application.SDSComplatedQuestionnaireDCList p0, List p1);
 
         [DebuggerHidden]
-        public virtual void addComplatedQuestionnaireList([In] SDSComplatedQuestionnaireDC _questionnaireDC)
+        public virtual void addComplatedQuestionnaireList([In] DRABETROComplatedQuestionnaireDC _questionnaireDC)
         {
             if (global::Dynamics.AX.Application.SDSComplatedQuestionnaireDCList.SDSComplatedQuestionnaireDCListCoCHelper.addComplatedQuestionnaireListList.Count > 0)
             {
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> extensionStacks;
 
-        public void addComplatedQuestionnaireList_WrappedImplementation([In] SDSComplatedQuestionnaireDC _questionnaireDC)
+        public void addComplatedQuestionnaireList_WrappedImplementation([In] DRABETROComplatedQuestionnaireDC _questionnaireDC)
         {
             XppPrePostArgs xppPrePostArgs = null;
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSComplatedQuestionnaireDCList.xpp", @"Dynamics.AX.Application.SDSComplatedQuestionnaireDCList::addComplatedQuestionnaireList", (uint)7);
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_questionnaireDC",(object)_questionnaireDC);
                         SDSComplatedQuestionnaireDCList.addComplatedQuestionnaireListDelegate(xppPrePostArgs);
-                        _questionnaireDC=(SDSComplatedQuestionnaireDC)xppPrePostArgs.getArg("_questionnaireDC");
+                        _questionnaireDC=(DRABETROComplatedQuestionnaireDC)xppPrePostArgs.getArg("_questionnaireDC");
                     }
                 }
                 this.complatedQuestionnaireList.addEnd((object)_questionnaireDC);
@@ -457,16 +457,16 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name="parmComplatedQuestionnaireList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual System.Collections.Generic.List<Dynamics.AX.Application.SDSComplatedQuestionnaireDC> __k_parmComplatedQuestionnaireList
+        public virtual System.Collections.Generic.List<Dynamics.AX.Application.DRABETROComplatedQuestionnaireDC> __k_parmComplatedQuestionnaireList
         {
             get 
             {
-                return List.XppCollectionToDotNetCollection<Dynamics.AX.Application.SDSComplatedQuestionnaireDC>(this.parmComplatedQuestionnaireList());
+                return List.XppCollectionToDotNetCollection<Dynamics.AX.Application.DRABETROComplatedQuestionnaireDC>(this.parmComplatedQuestionnaireList());
             }
             
             set 
             {
-                this.parmComplatedQuestionnaireList(List.DotNetCollectionToXppCollection<Dynamics.AX.Application.SDSComplatedQuestionnaireDC>(value, Types.Class));
+                this.parmComplatedQuestionnaireList(List.DotNetCollectionToXppCollection<Dynamics.AX.Application.DRABETROComplatedQuestionnaireDC>(value, Types.Class));
             }
             
         }

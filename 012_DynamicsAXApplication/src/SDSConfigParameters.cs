@@ -1120,7 +1120,7 @@ namespace Dynamics.AX.Application
 		/// not touched, so they keep whatever the buffer held. Nothing is written to the database
 		/// here; the caller must insert or update the record afterwards.
 		/// </summary>
-		public override void EnableDisableAll(SDSPermission _noYes)
+		public void EnableDisableAll(SDSPermission _noYes)
 		{
 			this.Bank                          = _noYes;
 			this.Benefits                      = _noYes;

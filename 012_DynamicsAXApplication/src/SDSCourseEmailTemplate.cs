@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 		public static XppPrePostDelegate fillListViewsPreHandler;
 		public static XppPrePostDelegate fillListViewsPostHandler;
 		[DebuggerHidden]
-		public override void fillListViews(FormListControl _listControl)
+		public void fillListViews(FormListControl _listControl)
 		{
 			if (Dynamics.AX.Application.SDSCourseEmailTemplate.SDSCourseEmailTemplateCoCHelper.fillListViewsList.Count <= 0)
 			{

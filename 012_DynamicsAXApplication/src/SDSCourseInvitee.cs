@@ -185,7 +185,7 @@ ret.SetNullCursor();
 			}
 			return ret;
 		}
-		[System.Diagnostics.DebuggerHidden()]  public override bool hasRegistered()
+		[System.Diagnostics.DebuggerHidden()]  public bool hasRegistered()
 {
 if( SDSCourseInviteeCoCHelper.hasRegisteredList.Count <= 0 )
  {
@@ -254,7 +254,7 @@ if (courseAttendee != null)
  }
 }
 }
-		[System.Diagnostics.DebuggerHidden()]  public override string dispPersonnelNumber()
+		[System.Diagnostics.DebuggerHidden()]  public string dispPersonnelNumber()
 {
 if( SDSCourseInviteeCoCHelper.dispPersonnelNumberList.Count <= 0 )
  {

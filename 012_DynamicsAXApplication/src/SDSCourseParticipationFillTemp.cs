@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual SDSCourseParticipationTemp fillTmpData([In] Date _fromDate, [In] Date _toDate, [In] string _businessUnitDim, [In] string _departmentDim)
+        public virtual DRABETROCourseParticipationTemp fillTmpData([In] Date _fromDate, [In] Date _toDate, [In] string _businessUnitDim, [In] string _departmentDim)
         {
             // With no extensions registered, the body runs directly, without any pointer stack.
             if (SDSCourseParticipationFillTempCoCHelper.fillTmpDataList.Count <= 0)
@@ -88,11 +88,11 @@ namespace Dynamics.AX.Application
         /// matching view record. Pre and post handlers may replace the arguments and the returned
         /// buffer.
         /// </summary>
-        public SDSCourseParticipationTemp fillTmpDataInternal([In] Date _fromDate, [In] Date _toDate, [In] string _businessUnitDim, [In] string _departmentDim)
+        public DRABETROCourseParticipationTemp fillTmpDataInternal([In] Date _fromDate, [In] Date _toDate, [In] string _businessUnitDim, [In] string _departmentDim)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
-            SDSCourseParticipationTemp ret;
+            DRABETROCourseParticipationTemp ret;
 
             try
             {
@@ -120,11 +120,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSCourseParticipationsView courseParticipationsView = new SDSCourseParticipationsView();
-                SDSCourseParticipationTemp SDSCourseParticipationTemp = new SDSCourseParticipationTemp();
+                DRABETROCourseParticipationTemp DRABETROCourseParticipationTemp = new DRABETROCourseParticipationTemp();
                 // The temp buffer is cleared before each fill, so repeated calls on the same
                 // instance never carry over rows from an earlier range.
-                SDSCourseParticipationTemp.Find(SDSCourseParticipationTemp.__tablehandle());
-                SDSCourseParticipationTemp.DeleteAll();
+                DRABETROCourseParticipationTemp.Find(DRABETROCourseParticipationTemp.__tablehandle());
+                DRABETROCourseParticipationTemp.DeleteAll();
 
                 courseParticipationsView.Search(courseParticipationsView.__tablehandle());
                 courseParticipationsView.Index(SDSCourseParticipationsView.__k_CourseParticipationIdx_Idx_ID);
@@ -159,29 +159,29 @@ namespace Dynamics.AX.Application
                 {
                     // Clear resets every field, so values from the previous row cannot leak into
                     // fields the view leaves empty.
-                    SDSCourseParticipationTemp.Clear();
+                    DRABETROCourseParticipationTemp.Clear();
                     // String values are cut to the length of the named EDT before they are
                     // assigned, so a longer view value is truncated rather than rejected.
-                    SDSCourseParticipationTemp.PersonnelNum  = EdtHelper.GetEdtStringTruncated(courseParticipationsView.PersonnelNumber, "HcmPersonnelNumberId");
-                    SDSCourseParticipationTemp.Name          = EdtHelper.GetEdtStringTruncated(courseParticipationsView.Name,"Name");
-                    SDSCourseParticipationTemp.hrmCourseId   = EdtHelper.GetEdtStringTruncated(courseParticipationsView.hrmCourseId, "HrmCourseId");
+                    DRABETROCourseParticipationTemp.PersonnelNum  = EdtHelper.GetEdtStringTruncated(courseParticipationsView.PersonnelNumber, "HcmPersonnelNumberId");
+                    DRABETROCourseParticipationTemp.Name          = EdtHelper.GetEdtStringTruncated(courseParticipationsView.Name,"Name");
+                    DRABETROCourseParticipationTemp.hrmCourseId   = EdtHelper.GetEdtStringTruncated(courseParticipationsView.hrmCourseId, "HrmCourseId");
                     // The department and business unit descriptions are looked up per row, using
                     // the dimension names passed in by the caller.
-                    SDSCourseParticipationTemp.Department    = EdtHelper.GetEdtStringTruncated(courseParticipationsView.getDepartmentDescription(_departmentDim), "Name");
-                    SDSCourseParticipationTemp.CourseTypeId  = EdtHelper.GetEdtStringTruncated(courseParticipationsView.CourseTypeId, "HcmCourseTypeId");
-                    SDSCourseParticipationTemp.CertificateTypes = courseParticipationsView.CertificateType;
-                    SDSCourseParticipationTemp.RegistrationDate = courseParticipationsView.registrationDate;
-                    SDSCourseParticipationTemp.Locator          = courseParticipationsView.Locator;
-                    SDSCourseParticipationTemp.NotificationEmailSent = courseParticipationsView.NotificationEmailSent;
-                    SDSCourseParticipationTemp.NotificationLastEmailDatetime = courseParticipationsView.NotificationLastEmailDatetime;
-                    SDSCourseParticipationTemp.LegalEntity = courseParticipationsView.LegalEntity;
-                    SDSCourseParticipationTemp.status = courseParticipationsView.status;
-                    SDSCourseParticipationTemp.BusinessUnit  = EdtHelper.GetEdtStringTruncated(courseParticipationsView.getBusinessUnitDescription(_businessUnitDim), "Name");
-                    SDSCourseParticipationTemp.CourseTitle   = EdtHelper.GetEdtStringTruncated(courseParticipationsView.description, "HrmCourseDescription");
+                    DRABETROCourseParticipationTemp.Department    = EdtHelper.GetEdtStringTruncated(courseParticipationsView.getDepartmentDescription(_departmentDim), "Name");
+                    DRABETROCourseParticipationTemp.CourseTypeId  = EdtHelper.GetEdtStringTruncated(courseParticipationsView.CourseTypeId, "HcmCourseTypeId");
+                    DRABETROCourseParticipationTemp.CertificateTypes = courseParticipationsView.CertificateType;
+                    DRABETROCourseParticipationTemp.RegistrationDate = courseParticipationsView.registrationDate;
+                    DRABETROCourseParticipationTemp.Locator          = courseParticipationsView.Locator;
+                    DRABETROCourseParticipationTemp.NotificationEmailSent = courseParticipationsView.NotificationEmailSent;
+                    DRABETROCourseParticipationTemp.NotificationLastEmailDatetime = courseParticipationsView.NotificationLastEmailDatetime;
+                    DRABETROCourseParticipationTemp.LegalEntity = courseParticipationsView.LegalEntity;
+                    DRABETROCourseParticipationTemp.status = courseParticipationsView.status;
+                    DRABETROCourseParticipationTemp.BusinessUnit  = EdtHelper.GetEdtStringTruncated(courseParticipationsView.getBusinessUnitDescription(_businessUnitDim), "Name");
+                    DRABETROCourseParticipationTemp.CourseTitle   = EdtHelper.GetEdtStringTruncated(courseParticipationsView.description, "HrmCourseDescription");
 
-                    SDSCourseParticipationTemp.doInsert();
+                    DRABETROCourseParticipationTemp.doInsert();
                 }
-                ret = SDSCourseParticipationTemp;
+                ret = DRABETROCourseParticipationTemp;
 
                 if (SDSCourseParticipationFillTemp.fillTmpDataPost != null)
                 {
@@ -201,11 +201,11 @@ namespace Dynamics.AX.Application
                     // falls back to the null cursor.
                     if (tmpObject_target != null && tmpObject_target.GetType() != typeof(Common) && returnRecord != null)
                     {
-                        ret = (SDSCourseParticipationTemp)returnRecord.GetMapTable();
+                        ret = (DRABETROCourseParticipationTemp)returnRecord.GetMapTable();
                     }
                     else
                     {
-                        ret = new SDSCourseParticipationTemp();
+                        ret = new DRABETROCourseParticipationTemp();
                         ret.SetNullCursor();
                     }
                 }
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
             /// runs.
             /// </summary>
             [DebuggerHidden]
-            public static SDSCourseParticipationTemp nextFillTmpData(SDSCourseParticipationFillTemp instance, Date _fromDate, Date _toDate, string _businessUnitDim, string _departmentDim)
+            public static DRABETROCourseParticipationTemp nextFillTmpData(SDSCourseParticipationFillTemp instance, Date _fromDate, Date _toDate, string _businessUnitDim, string _departmentDim)
             {
                 Stack<int> pointerStack = instance.getStack("fillTmpData");
                 if (pointerStack != null && fillTmpDataList != null && pointerStack.Count != 0)
@@ -297,6 +297,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSCourseParticipationTemp SDSCourseParticipationFillTemp_fillTmpData_Delegate(SDSCourseParticipationFillTemp instance, Date _fromDate, Date _toDate, string _businessUnitDim, string _departmentDim);
+        public delegate DRABETROCourseParticipationTemp SDSCourseParticipationFillTemp_fillTmpData_Delegate(SDSCourseParticipationFillTemp instance, Date _fromDate, Date _toDate, string _businessUnitDim, string _departmentDim);
     }
 }

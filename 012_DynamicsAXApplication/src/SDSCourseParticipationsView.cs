@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getDepartmentDescription([In] string _dimensionName)
+        public string getDepartmentDescription([In] string _dimensionName)
         {
             if (SDSCourseParticipationsView.SDSCourseParticipationsViewCoCHelper.getDepartmentDescriptionList.Count > 0)
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getBusinessUnitDescription([In] string _dimensionName)
+        public string getBusinessUnitDescription([In] string _dimensionName)
         {
             if (SDSCourseParticipationsView.SDSCourseParticipationsViewCoCHelper.getBusinessUnitDescriptionList.Count > 0)
             {

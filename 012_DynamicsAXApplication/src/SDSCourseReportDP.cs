@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// The class variable holds the Report Table.
         /// </summary>
-        public SDSCourseReportTmp courseReportTmp;
+        public DRABETROCourseReportTmp courseReportTmp;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private  Dictionary<string, Stack<int>> cocStacks;
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
 
         private void __InitFields()
         {
-            courseReportTmp = new SDSCourseReportTmp();
+            courseReportTmp = new DRABETROCourseReportTmp();
         }
 
         public override int handle()
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden()]
         [SrsReportDataSetAttribute("SDSCourseReportTmp")]
-        public virtual SDSCourseReportTmp getSDSCourseReportTmp()
+        public virtual DRABETROCourseReportTmp getSDSCourseReportTmp()
         {
             if(SDSCourseReportDPCoCHelper.getSDSCourseReportTmpList.Count > 0)
             {
@@ -86,11 +86,11 @@ namespace Dynamics.AX.Application
             return getSDSCourseReportTmpOriginal();    
         }
 
-        public SDSCourseReportTmp getSDSCourseReportTmpOriginal()
+        public DRABETROCourseReportTmp getSDSCourseReportTmpOriginal()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool publisherScopeEntered =default(bool);
-            SDSCourseReportTmp result;
+            DRABETROCourseReportTmp result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSCourseReportDP.xpp", @"Dynamics.AX.Application.SDSCourseReportDP::getSDSCourseReportTmp", 12);
@@ -122,11 +122,11 @@ namespace Dynamics.AX.Application
                     Common returnedCommon = returnValue != null && returnValue.GetType() != typeof(Common) ? returnValue as Common : null;
                     if(returnedCommon != null)
                     {
-                        result = (SDSCourseReportTmp)returnedCommon.GetMapTable();
+                        result = (DRABETROCourseReportTmp)returnedCommon.GetMapTable();
                     }
                     else
                     {
-                        result = new SDSCourseReportTmp();
+                        result = new DRABETROCourseReportTmp();
                         result.SetNullCursor();
                     }
                 }
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             SDSCourseReportTemplateSetup reportTemplate = default(SDSCourseReportTemplateSetup);
-            SDSNationalities nationalities = default(SDSNationalities);
+            DRABETRONationalities nationalities = default(DRABETRONationalities);
             bool publisherScopeEntered =default(bool);
             try
             {
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
 
                 
                 #region line 106
-                nationalities = new SDSNationalities();
+                nationalities = new DRABETRONationalities();
                 #endregion
 
                 
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                 #region line 195
                 nationalities.Find(nationalities.__tablehandle());
                 nationalities.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nationalities, SDSNationalities.__k_countryregion_ID), new valueNode(HcmPersonPrivateDetails.findByPerson(DirPartyTable.currentParty()).NationalityCountryRegion), 18), nationalities);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(nationalities, DRABETRONationalities.__k_countryregion_ID), new valueNode(HcmPersonPrivateDetails.findByPerson(DirPartyTable.currentParty()).NationalityCountryRegion), 18), nationalities);
                 nationalities.EndFind();
                 #endregion
 
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
         
         public static XppPrePostDelegate insertCourseCertificatePostHandler;
 
-        public delegate SDSCourseReportTmp GetSDSCourseReportTmpDelegate(SDSCourseReportDP p0);
+        public delegate DRABETROCourseReportTmp GetSDSCourseReportTmpDelegate(SDSCourseReportDP p0);
 
         public delegate void InsertCourseCertificateDelegate(SDSCourseReportDP p0, HRMCourseTable p1);
 
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
             
             public static List<Type> getSDSCourseReportTmpTypeList = new List<Type>(4);
             [DebuggerHidden()]
-            public static SDSCourseReportTmp nextGetSDSCourseReportTmp(SDSCourseReportDP instance)
+            public static DRABETROCourseReportTmp nextGetSDSCourseReportTmp(SDSCourseReportDP instance)
             {
                 Stack<int> s = instance.cocStack("getSDSCourseReportTmp");
                 Stack<int> __cochs = s;

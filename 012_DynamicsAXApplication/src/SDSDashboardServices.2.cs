@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     public partial class SDSDashboardServices : XppObjectBase
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public SDSDashboard_HomeDC cpx([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _city, [In] string _country, [In] object[] _counts, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e, [In, DefaultParameterValue(true)] bool @as, [In, DefaultParameterValue(true)] bool by, [In, DefaultParameterValue(true)] bool @do, [In, DefaultParameterValue(true)] bool id, [In, DefaultParameterValue(true)] bool @if, [In, DefaultParameterValue(true)] bool @in, [In, DefaultParameterValue(true)] bool @is)
+        public DRABETRODashboard_HomeDC cpx([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _city, [In] string _country, [In] object[] _counts, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e, [In, DefaultParameterValue(true)] bool @as, [In, DefaultParameterValue(true)] bool by, [In, DefaultParameterValue(true)] bool @do, [In, DefaultParameterValue(true)] bool id, [In, DefaultParameterValue(true)] bool @if, [In, DefaultParameterValue(true)] bool @in, [In, DefaultParameterValue(true)] bool @is)
         {
             XppPrePostArgs xppEventArg = null;
             MPAttendanceLog _empLog = null;
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(xppEventArg.getArg("_LanguageId"));
                     }
                 }
-                SDSDashboard_HomeDC dc = null;
+                DRABETRODashboard_HomeDC dc = null;
                 // Truncation runs a second time because a pre handler can set values longer than
                 // the EDT allows. Values that were already short enough stay the same.
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
@@ -184,10 +184,10 @@ namespace Dynamics.AX.Application
                 // Two placeholders also match, so no punches yields "--:--" in and an empty out.
                 // The date is formatted with strfmt, so an empty TransDate gives the empty-date
                 // text.
-                dc = SDSDashboard_HomeDC.getHomeDashboard(verificationCard, num3, balance, num4, nc, customFieldsList, taskManagementDashboard, PredefinedFunctions.strfmt("%1", new object[] { _clockOut.TransDate }), _clockInTime, !EqualHelper.Equal(_clockInTime, _clockOutTime) ? _clockOutTime : "", num, this.employeeGrossSalary(_workerRecid));
+                dc = DRABETRODashboard_HomeDC.getHomeDashboard(verificationCard, num3, balance, num4, nc, customFieldsList, taskManagementDashboard, PredefinedFunctions.strfmt("%1", new object[] { _clockOut.TransDate }), _clockInTime, !EqualHelper.Equal(_clockInTime, _clockOutTime) ? _clockOutTime : "", num, this.employeeGrossSalary(_workerRecid));
                 dc.parmAllowTimeCorrectionIn(allowOut);
                 dc.parmAllowTimeCorrectionOut(isAllowLateArrival);
-                SDSDashboard_HomeDC local1 = dc;
+                DRABETRODashboard_HomeDC local1 = dc;
                 // The post handler receives the final argument values and the built result. It may
                 // return a different object, and that object is what the caller gets.
                 if (SDSDashboardServices.cpp != null)
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
                     xppEventArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEventArg.setReturnValue(local1);
                     SDSDashboardServices.cpp(xppEventArg);
-                    local1 = (SDSDashboard_HomeDC) xppEventArg.getReturnValue();
+                    local1 = (DRABETRODashboard_HomeDC) xppEventArg.getReturnValue();
                 }
                 return local1;
             }

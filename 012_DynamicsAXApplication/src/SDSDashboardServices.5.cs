@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
             /// matches, it falls through to the base body cpv.
             /// </summary>
             [DebuggerHidden]
-            public static SDSDashboardDC lix(SDSDashboardServices instance, long arg0, string arg1, string arg2, string arg3, SDSDevicePlatform arg4, string arg5, string arg6, string arg7, string arg8, string arg9, bool arg10, bool arg11, bool arg12, bool arg13, bool arg14)
+            public static DRABETRODashboardDC lix(SDSDashboardServices instance, long arg0, string arg1, string arg2, string arg3, SDSDevicePlatform arg4, string arg5, string arg6, string arg7, string arg8, string arg9, bool arg10, bool arg11, bool arg12, bool arg13, bool arg14)
             {
                 Stack<int> stack = instance.cqa(@"getDashboard");
                 Stack<int> stack2 = stack;

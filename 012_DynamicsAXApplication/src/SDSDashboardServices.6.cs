@@ -16,12 +16,12 @@ namespace Dynamics.AX.Application
         /// Extensions on the home dashboard receive every argument except the use-default flags,
         /// which stay with the standard logic.
         /// </summary>
-        public delegate SDSDashboard_HomeDC gd(SDSDashboardServices p0, System.Int64 p1, string p2, string p3, string p4, SDSDevicePlatform p5, string p6, string p7, string p8, string p9, string p10, string p11, object[] p12, string p13);
+        public delegate DRABETRODashboard_HomeDC gd(SDSDashboardServices p0, System.Int64 p1, string p2, string p3, string p4, SDSDevicePlatform p5, string p6, string p7, string p8, string p9, string p10, string p11, object[] p12, string p13);
 
         public partial class SDSDashboardServicesCoCHelper
         {
             [DebuggerHidden]
-            public static SDSDashboard_HomeDC liz(SDSDashboardServices instance, long arg0, string arg1, string arg2, string arg3, SDSDevicePlatform arg4, string arg5, string arg6, string arg7, string arg8, string arg9, string arg10, object[] arg11, string arg12, bool useDefault1, bool useDefault2, bool useDefault3, bool useDefault4, bool useDefault5, bool useDefault6, bool useDefault7, bool useDefault8)
+            public static DRABETRODashboard_HomeDC liz(SDSDashboardServices instance, long arg0, string arg1, string arg2, string arg3, SDSDevicePlatform arg4, string arg5, string arg6, string arg7, string arg8, string arg9, string arg10, object[] arg11, string arg12, bool useDefault1, bool useDefault2, bool useDefault3, bool useDefault4, bool useDefault5, bool useDefault6, bool useDefault7, bool useDefault8)
             {
                 // The stack is kept per method name, so chains for the dashboard, custom-field and
                 // service-period calls never share an index.
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSDashboardDC gb(SDSDashboardServices p0, long p1, string p2, string p3, string p4, SDSDevicePlatform p5, string p6, string p7, string p8, string p9, string p10);
+        public delegate DRABETRODashboardDC gb(SDSDashboardServices p0, long p1, string p2, string p3, string p4, SDSDevicePlatform p5, string p6, string p7, string p8, string p9, string p10);
 
         public delegate bool ge(SDSDashboardServices p0);
 

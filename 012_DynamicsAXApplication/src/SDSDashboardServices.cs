@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
-        public virtual Dynamics.AX.Application.SDSDashboardDC getDashboard([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool modelNameIsDefault, [In][DefaultParameterValue(true)] bool osVersionIsDefault, [In][DefaultParameterValue(true)] bool appVersionIsDefault, [In][DefaultParameterValue(true)] bool deviceNameIsDefault, [In][DefaultParameterValue(true)] bool languageIdIsDefault)
+        public virtual Dynamics.AX.Application.DRABETRODashboardDC getDashboard([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool modelNameIsDefault, [In][DefaultParameterValue(true)] bool osVersionIsDefault, [In][DefaultParameterValue(true)] bool appVersionIsDefault, [In][DefaultParameterValue(true)] bool deviceNameIsDefault, [In][DefaultParameterValue(true)] bool languageIdIsDefault)
         {
             if (modelNameIsDefault)
             {
@@ -74,11 +74,11 @@ namespace Dynamics.AX.Application
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod()]
-		public Dynamics.AX.Application.SDSDashboardDC getDashboardBody([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool modelNameIsDefault, [In][DefaultParameterValue(true)] bool osVersionIsDefault, [In][DefaultParameterValue(true)] bool appVersionIsDefault, [In][DefaultParameterValue(true)] bool deviceNameIsDefault, [In][DefaultParameterValue(true)] bool languageIdIsDefault)
+		public Dynamics.AX.Application.DRABETRODashboardDC getDashboardBody([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool modelNameIsDefault, [In][DefaultParameterValue(true)] bool osVersionIsDefault, [In][DefaultParameterValue(true)] bool appVersionIsDefault, [In][DefaultParameterValue(true)] bool deviceNameIsDefault, [In][DefaultParameterValue(true)] bool languageIdIsDefault)
         {
             XppPrePostArgs localArgs = default(XppPrePostArgs);
             bool enterPublisherScope = false;
-            SDSDashboardDC ret;
+            DRABETRODashboardDC ret;
 
             try
             {
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                         }
                     }
 
-                    Dynamics.AX.Application.SDSDashboardDC SDSDashboard = SDSDashboardDC.construct();
+                    Dynamics.AX.Application.DRABETRODashboardDC SDSDashboard = DRABETRODashboardDC.construct();
                     // Truncation is repeated after the pre-handler, because a handler may have set
                     // a longer value than the data type permits.
                     _dataAreaId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dataAreaId, @"DataAreaId");
@@ -169,8 +169,8 @@ namespace Dynamics.AX.Application
                         localArgs.setReturnValue(ret);
                         cpl(localArgs);
                         // The post-handler's return value is cast back, so a handler must return
-                        // an SDSDashboardDC or null.
-                        ret = (Dynamics.AX.Application.SDSDashboardDC)localArgs.getReturnValue();
+                        // an DRABETRODashboardDC or null.
+                        ret = (Dynamics.AX.Application.DRABETRODashboardDC)localArgs.getReturnValue();
                     }
                 }
             }
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod()]
 		[DebuggerHidden()]
-		public virtual Dynamics.AX.Application.SDSDashboard_HomeDC getDashboard_Home([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _city, [In] string _country, [In] object[] _counts, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool modelNameIsDefault, [In][DefaultParameterValue(true)] bool osVersionIsDefault, [In][DefaultParameterValue(true)] bool appVersionIsDefault, [In][DefaultParameterValue(true)] bool deviceNameIsDefault, [In][DefaultParameterValue(true)] bool cityIsDefault, [In][DefaultParameterValue(true)] bool countryIsDefault, [In][DefaultParameterValue(true)] bool countsIsDefault, [In][DefaultParameterValue(true)] bool languageIdIsDefault)
+		public virtual Dynamics.AX.Application.DRABETRODashboard_HomeDC getDashboard_Home([In] long _workerRecid, [In] string _dataAreaId, [In] string _deviceId, [In] string _appToken, [In] Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, [In] string _modelName, [In] string _OSVersion, [In] string _appVersion, [In] string _deviceName, [In] string _city, [In] string _country, [In] object[] _counts, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool modelNameIsDefault, [In][DefaultParameterValue(true)] bool osVersionIsDefault, [In][DefaultParameterValue(true)] bool appVersionIsDefault, [In][DefaultParameterValue(true)] bool deviceNameIsDefault, [In][DefaultParameterValue(true)] bool cityIsDefault, [In][DefaultParameterValue(true)] bool countryIsDefault, [In][DefaultParameterValue(true)] bool countsIsDefault, [In][DefaultParameterValue(true)] bool languageIdIsDefault)
 		{
 			if( modelNameIsDefault )
 			{

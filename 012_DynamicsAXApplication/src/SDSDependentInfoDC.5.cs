@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public static SDSDependentInfoDC newFormTableRecord(SDSDependentInfo _dependentInfo)
+        public static SDSDependentInfoDC newFormTableRecord(DRABETRODependentInfo _dependentInfo)
         {
             // Extensions registered on this method replace the direct call. Each entry pushes one
             // frame on the session-scoped stack, and the finally block pops it. The stack is set
@@ -97,11 +97,11 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Builds the record from an SDSDependentInfo row. A pre handler may swap the row. The post
+        /// Builds the record from an DRABETRODependentInfo row. A pre handler may swap the row. The post
         /// handler may replace the returned object outright, and callers receive whatever it leaves
         /// in the return value.
         /// </summary>
-        public static SDSDependentInfoDC newFormTableRecordFromSolution(SDSDependentInfo _dependentInfo)
+        public static SDSDependentInfoDC newFormTableRecordFromSolution(DRABETRODependentInfo _dependentInfo)
         {
             XppPrePostArgs args = null;
 
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 // TableId and RecId together identify the source row. A payroll record and an ESS
                 // record can share a RecId but carry different table ids, so the pair must be kept
                 // together.
-                return_val.parmTableId(SDSDependentInfo.__k_SDSDependentInfoId);
+                return_val.parmTableId(DRABETRODependentInfo.__k_DRABETRODependentInfoId);
                 return_val.parmRecId(_dependentInfo.RecId);
                 return return_val;
             }
@@ -146,11 +146,11 @@ namespace Dynamics.AX.Application
                     // buffer instead of failing. All copied fields then take default values.
                     if (dependentInfoArg != null && dependentInfoArg.GetType() != typeof(Common))
                     {
-                        _dependentInfo = (SDSDependentInfo)dependentInfoArg.GetMapTable();
+                        _dependentInfo = (DRABETRODependentInfo)dependentInfoArg.GetMapTable();
                     }
                     else
                     {
-                        _dependentInfo = new SDSDependentInfo();
+                        _dependentInfo = new DRABETRODependentInfo();
                         _dependentInfo.SetNullCursor();
                     }
                 }

@@ -580,12 +580,12 @@ namespace Dynamics.AX.Application
             }
             
             /// <summary>
-            /// Wrapper chain for building the record from an SDSDependentInfo row. The stack comes
+            /// Wrapper chain for building the record from an DRABETRODependentInfo row. The stack comes
             /// from a static source rather than from the instance, and there is no type filter, so
             /// every registered wrapper runs in order.
             /// </summary>
             [DebuggerHidden]
-            public static SDSDependentInfoDC lno(SDSDependentInfoDC instance, SDSDependentInfo value)
+            public static SDSDependentInfoDC lno(SDSDependentInfoDC instance, DRABETRODependentInfo value)
             {
                 Stack<int> stack;
                 // The instance argument is never read here. The wrappers and the base builder
@@ -675,7 +675,7 @@ namespace Dynamics.AX.Application
         
         public delegate SDSDependentInfoDC kw(MPDependents _);
         
-        public delegate SDSDependentInfoDC kv(SDSDependentInfo _);
+        public delegate SDSDependentInfoDC kv(DRABETRODependentInfo _);
         
         /// <summary>
         /// Signature of a wrapper around a NoYes accessor. The second parameter carries the value

@@ -147,7 +147,7 @@ public class SDSDependentInfoServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
     [System.Diagnostics.DebuggerHiddenAttribute]
-    public virtual Dynamics.AX.Application.SDSDependentInfoDC getDependentInfo([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSDependentInfo _dependentInfo)
+    public virtual Dynamics.AX.Application.SDSDependentInfoDC getDependentInfo([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DRABETRODependentInfo _dependentInfo)
     {
         if (SDSDependentInfoServices.SDSDependentInfoServicesCoCHelper.getDependentInfoList.Count > 0)
         {
@@ -173,7 +173,7 @@ public class SDSDependentInfoServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         }
     }
 
-    public Dynamics.AX.Application.SDSDependentInfoDC getDependentInfo_Original([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSDependentInfo _dependentInfo)
+    public Dynamics.AX.Application.SDSDependentInfoDC getDependentInfo_Original([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DRABETRODependentInfo _dependentInfo)
     {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
         bool publisher = false;
@@ -193,11 +193,11 @@ public class SDSDependentInfoServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
                     Microsoft.Dynamics.Ax.Xpp.Common dependentInfoArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(eventArgs.getArg("_dependentInfo")) as Microsoft.Dynamics.Ax.Xpp.Common;
                     if (dependentInfoArg != null && dependentInfoArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        _dependentInfo = (Dynamics.AX.Application.SDSDependentInfo)dependentInfoArg.GetMapTable();
+                        _dependentInfo = (Dynamics.AX.Application.DRABETRODependentInfo)dependentInfoArg.GetMapTable();
                     }
                     else
                     {
-                        _dependentInfo = new Dynamics.AX.Application.SDSDependentInfo();
+                        _dependentInfo = new Dynamics.AX.Application.DRABETRODependentInfo();
                         _dependentInfo.SetNullCursor();
                     }
                 }
@@ -297,7 +297,7 @@ public class SDSDependentInfoServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute]
-        public static Dynamics.AX.Application.SDSDependentInfoDC nextGetDependentInfo(Dynamics.AX.Application.SDSDependentInfoServices _this, Dynamics.AX.Application.SDSDependentInfo _dependentInfo)
+        public static Dynamics.AX.Application.SDSDependentInfoDC nextGetDependentInfo(Dynamics.AX.Application.SDSDependentInfoServices _this, Dynamics.AX.Application.DRABETRODependentInfo _dependentInfo)
         {
             System.Collections.Generic.Stack<int> varStack = _this.__hookhelper_getVarStack("getDependentInfo");
             System.Collections.Generic.Stack<int> varStack_idx = varStack;
@@ -329,6 +329,6 @@ public class SDSDependentInfoServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 
     public delegate Dynamics.AX.Application.SDSDependentInfoListDC getAllDependentInfoListDelegate(Dynamics.AX.Application.SDSDependentInfoServices _this, System.Int64 _workerRecid, string _dataAreaid, string _LanguageId);
 
-    public delegate Dynamics.AX.Application.SDSDependentInfoDC getDependentInfoDelegate(Dynamics.AX.Application.SDSDependentInfoServices _this, Dynamics.AX.Application.SDSDependentInfo _dependentInfo);
+    public delegate Dynamics.AX.Application.SDSDependentInfoDC getDependentInfoDelegate(Dynamics.AX.Application.SDSDependentInfoServices _this, Dynamics.AX.Application.DRABETRODependentInfo _dependentInfo);
 }
 }

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSDevelopmentDC afx(SDSDevelopmentServices p0, long p1, string p2, string p3);
+        public delegate DRABETRODevelopmentDC afx(SDSDevelopmentServices p0, long p1, string p2, string p3);
 
         /// <summary>
         /// Holds the chain-of-command delegates for getDevelopmentList and the type each was
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             public static List<Type> getDevelopmentListTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static SDSDevelopmentDC mio(SDSDevelopmentServices instance, long arg0, string arg1, string arg2)
+            public static DRABETRODevelopmentDC mio(SDSDevelopmentServices instance, long arg0, string arg1, string arg2)
             {
                 Stack<int> _cocStack = instance.getCocStack("getDevelopmentList") as Stack<int>;
                 Stack<int> stack = _cocStack;
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual SDSDevelopmentDC getDevelopmentList([In] long _workerRecid, [In] string _dataAreaId,
+        public virtual DRABETRODevelopmentDC getDevelopmentList([In] long _workerRecid, [In] string _dataAreaId,
                                                            [In] string _langaugeId)
         {
             // Only enters the chain-of-command path when at least one extension delegate is
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
         /// Builds the whole overview; pre-handlers may replace the arguments and post-handlers may
         /// replace the returned object.
         /// </summary>
-        public SDSDevelopmentDC geq([In] long _workerRecid, [In] string _dataAreaId, [In] string _langaugeId)
+        public DRABETRODevelopmentDC geq([In] long _workerRecid, [In] string _dataAreaId, [In] string _langaugeId)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSDevelopmentDC developmentDC = SDSDevelopmentDC.construct();
+                DRABETRODevelopmentDC developmentDC = DRABETRODevelopmentDC.construct();
                 _dataAreaId  = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _langaugeId = EdtHelper.GetEdtStringTruncated(_langaugeId, "LanguageId");
                 // Change language
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                     developmentDC.parmQuestionnaireDetailDC(getQuestionnaire(_workerRecid, _dataAreaId));
                 }
 
-                SDSDevelopmentDC returnObj = developmentDC;
+                DRABETRODevelopmentDC returnObj = developmentDC;
                 // The args object is always created when geo is set, since the earlier check
                 // covers either delegate being non-null.
                 if (geo != null)
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnObj);
                     geo(args);
-                    returnObj = (SDSDevelopmentDC) args.getReturnValue();
+                    returnObj = (DRABETRODevelopmentDC) args.getReturnValue();
                 }
 
                 return returnObj;
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
         /// Counts the worker's goals whose period contains today and returns that count with up to
         /// two linked journal activities.
         /// </summary>
-        private SDSGoalDC getGoals([In] long _workerRecid, [In] string _dataAreaId)
+        private DRABETROGoalDC getGoals([In] long _workerRecid, [In] string _dataAreaId)
         {
             HcmGoal hcmGoal = null;
             try
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/OBBEVIA\\AxClass_SDSDevelopmentServices.xpp",
                     "Dynamics.AX.Application.SDSDevelopmentServices::getGoals", 53u);
-                SDSGoalDC returnObj = null;
+                DRABETROGoalDC returnObj = null;
                 hcmGoal = new HcmGoal();
                 // Rebuilds today's date from its day, month and year parts, so the comparisons
                 // below use a plain date value.
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                     hcmGoal.EndFind();
                     // The aggregate is cast to int, so a result beyond the int range does not keep
                     // its value.
-                    returnObj = SDSGoalDC.newTableFromRecord((int) hcmGoal.RecId,
+                    returnObj = DRABETROGoalDC.newTableFromRecord((int) hcmGoal.RecId,
                                                              getGoalActivitiesList(_workerRecid, _dataAreaId));
                 }
 
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
         /// Reads the first discussion for the worker whose start and end dates include today; with
         /// no match the buffer stays empty and its default description and start date are returned.
         /// </summary>
-        private SDSReviewsDC getReviews([In] long _workerRecid, [In] string _dataAreaId)
+        private DRABETROReviewsDC getReviews([In] long _workerRecid, [In] string _dataAreaId)
         {
             HcmDiscussion hcmDiscussion = null;
             try
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/OBBEVIA\\AxClass_SDSDevelopmentServices.xpp",
                     "Dynamics.AX.Application.SDSDevelopmentServices::getReviews", 112u);
-                SDSReviewsDC returnObj = null;
+                DRABETROReviewsDC returnObj = null;
                 hcmDiscussion = new HcmDiscussion();
                 Date _today = PredefinedFunctions.Mkdate(PredefinedFunctions.Dayofmth(PredefinedFunctions.Today()),
                                                          PredefinedFunctions.Mthofyr(PredefinedFunctions.Today()),
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                                 PredefinedFunctions.newFieldExpr(hcmDiscussion, HcmDiscussion.__k_EndDate_ID),
                                 new valueNode(_today), 21), 13), hcmDiscussion);
                     hcmDiscussion.EndFind();
-                    returnObj = SDSReviewsDC.newTableFromRecord(hcmDiscussion.Description, hcmDiscussion.StartDate);
+                    returnObj = DRABETROReviewsDC.newTableFromRecord(hcmDiscussion.Description, hcmDiscussion.StartDate);
                 }
 
                 return returnObj;
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
         /// Counts performance journal entries for the worker's person record and adds up to two
         /// link descriptions.
         /// </summary>
-        private SDSJournalDC getjournal([In] long _workerRecid, [In] string _dataAreaId)
+        private DRABETROJournalDC getjournal([In] long _workerRecid, [In] string _dataAreaId)
         {
             HcmPerfJournal hcmPerfJournal = null;
             try
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/OBBEVIA\\AxClass_SDSDevelopmentServices.xpp",
                     "Dynamics.AX.Application.SDSDevelopmentServices::getjournal", 133u);
-                SDSJournalDC returnObj = null;
+                DRABETROJournalDC returnObj = null;
                 hcmPerfJournal = new HcmPerfJournal();
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 using (IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId))
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
                             new valueNode(HcmWorker.find(_workerRecid).Person), 18),
                         hcmPerfJournal);
                     hcmPerfJournal.EndFind();
-                    returnObj = SDSJournalDC.newTableFromRecord((int) hcmPerfJournal.RecId,
+                    returnObj = DRABETROJournalDC.newTableFromRecord((int) hcmPerfJournal.RecId,
                                                                 getPerformancejournal(_dataAreaId));
                 }
 
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
         /// Reads link descriptions across all journal entries in the company in RecId order; no
         /// worker filter is applied here.
         /// </summary>
-        private SDSJournalPerformanceDCList getPerformancejournal([In] string _dataAreaId)
+        private DRABETROJournalPerformanceDCList getPerformancejournal([In] string _dataAreaId)
         {
             HcmPerfJournal hcmPerfJournal = null;
             HcmPerfJournalLinks hcmPerfJournalLinks = null;
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/OBBEVIA\\AxClass_SDSDevelopmentServices.xpp",
                     "Dynamics.AX.Application.SDSDevelopmentServices::getPerformancejournal", 166u);
-                SDSJournalPerformanceDCList returnObj = SDSJournalPerformanceDCList.construct();
+                DRABETROJournalPerformanceDCList returnObj = DRABETROJournalPerformanceDCList.construct();
                 SDSJournalPerformanceDC journalPerformanceDC = null;
                 hcmPerfJournal = new HcmPerfJournal();
                 hcmPerfJournalLinks = new HcmPerfJournalLinks();
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
         /// Counts active questionnaires in the company, where active equals 1, and adds up to two
         /// collections with their question counts.
         /// </summary>
-        private SDSQuestionnaireDetailDC getQuestionnaire(
+        private DRABETROQuestionnaireDetailDC getQuestionnaire(
                                                    [In]
                                                    long _workerRecid,
                                                    [In]
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/OBBEVIA\\AxClass_SDSDevelopmentServices.xpp",
                     "Dynamics.AX.Application.SDSDevelopmentServices::getQuestionnaire", 218u);
-                SDSQuestionnaireDetailDC returnObj = null;
+                DRABETROQuestionnaireDetailDC returnObj = null;
                 kmCollection = new KMCollection();
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 using (IDisposable disposable = PredefinedFunctions.changecompany(_dataAreaId))
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application
                             new valueNode(1), 18), kmCollection);
                     kmCollection.EndFind();
                     // The aggregate count is cast to int before being passed on.
-                    returnObj = SDSQuestionnaireDetailDC.newTableFromRecord((int) kmCollection.RecId,
+                    returnObj = DRABETROQuestionnaireDetailDC.newTableFromRecord((int) kmCollection.RecId,
                                                                             getAnswerCollectionList(_dataAreaId));
                 }
 
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
         /// Lists collections in RecId order without filtering on active, stopping before the third
         /// so at most two are returned.
         /// </summary>
-        private SDSCollectionAnswerDCList getAnswerCollectionList([In] string _dataAreaId)
+        private DRABETROCollectionAnswerDCList getAnswerCollectionList([In] string _dataAreaId)
         {
             KMCollection kmCollection2 = null;
             try
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/OBBEVIA\\AxClass_SDSDevelopmentServices.xpp",
                     "Dynamics.AX.Application.SDSDevelopmentServices::getAnswerCollectionList", 247u);
-                SDSCollectionAnswerDCList returnObj = SDSCollectionAnswerDCList.construct();
+                DRABETROCollectionAnswerDCList returnObj = DRABETROCollectionAnswerDCList.construct();
                 SDSCollectionAnswerDC cadc = null;
                 kmCollection2 = new KMCollection();
                 int cnt = 0;

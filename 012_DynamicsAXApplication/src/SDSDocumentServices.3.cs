@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                             // use a lot of memory.
                             attachmentStream.CopyTo(memoryStream);
                             fileContent = Convert.ToBase64String(memoryStream.ToArray());
-                            result_ = SDSAttachFile.uploadFileToFileServer(fileName, fileType, filePath, fileContent);
+                            result_ = DRABETROAttachFile.uploadFileToFileServer(fileName, fileType, filePath, fileContent);
                         }
                     }
                 }

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application {
 						_languageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_languageId"));
 					}
 				}
-				SDSWorkerAttachmentTypeDC ddsworkerattachmenttypedc = null;
+				DRABETROWorkerAttachmentTypeDC ddsworkerattachmenttypedc = null;
 				SDSWorkerAttachmentTypeListDC ddsworkerattachmenttypelistdc = SDSWorkerAttachmentTypeListDC.construct();
 				docuRef = new DocuRef();
 				hcmWorker = new HcmWorker();
@@ -174,23 +174,23 @@ namespace Dynamics.AX.Application {
 				}
 				IDisposable key = PredefinedFunctions.changecompany(_dataAreaId);
 				try {
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Worker, getWorkerAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Worker, getWorkerAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Certificate, getCertificatesAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Certificate, getCertificatesAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Courses, getCoursesAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Courses, getCoursesAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Dependent, getDependentsAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Dependent, getDependentsAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Education, getEducationsAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Education, getEducationsAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Identification, getIdentificationsAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Identification, getIdentificationsAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Image, getImagesAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Image, getImagesAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.ProfessionalExperience, getProfessionalExpAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.ProfessionalExperience, getProfessionalExpAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
-					ddsworkerattachmenttypedc = SDSWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Bank, getBanksAttachmentsCount(_workerRecId));
+					ddsworkerattachmenttypedc = DRABETROWorkerAttachmentTypeDC.newFromTableRecord(ExtensibleEnumValues.SDSWorkerAttachmentType_Values.Bank, getBanksAttachmentsCount(_workerRecId));
 					ddsworkerattachmenttypelistdc.addWorkerAttachmentTypeList(ddsworkerattachmenttypedc);
 				} finally {
 					key?.Dispose();

@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSServiceBooleanDC booleanDC = null;
-                SDSSingleSignOn singleSignOn = new SDSSingleSignOn();
+                DRABETROSingleSignOn singleSignOn = new DRABETROSingleSignOn();
                 bool tagMatched = false;
                 // This label is the reply when scanning is turned off. In that case tagMatched
                 // stays false.
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     parameters = SDSParameters.find();
-                    singleSignOn = SDSSingleSignOn.find();
+                    singleSignOn = DRABETROSingleSignOn.find();
                     // When MSDefenderAzureBlob is No, no blob is read and the reply is false with
                     // the @SDS4499 message.
                     if ((singleSignOn.MSDefenderAzureBlob != NoYes.No))

@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                                     // folder path is passed as the complete URI.
                                     var stringFile = Convert.ToBase64String(memoryStream.ToArray());
                                     //Assign Table
-                                    _ZensaTraBlobTable = SDSAttachFile.uploadFileToFileServer(fileName, extensionName, completeURI, stringFile);
+                                    _ZensaTraBlobTable = DRABETROAttachFile.uploadFileToFileServer(fileName, extensionName, completeURI, stringFile);
 
                                 }
                             }
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
             public static List<Type> uploadAzureAccountSaSUrlTypeList = new List<Type>(4);
 
             [DebuggerHidden()]
-            public static SDSServiceNumberDC noOfAttachments(SDSDocumentServices instance, string _type, int _documentType, long _docRecid, string _essCode, bool _logToAYSLog)
+            public static DRABETROServiceNumberDC noOfAttachments(SDSDocumentServices instance, string _type, int _documentType, long _docRecid, string _essCode, bool _logToAYSLog)
             {
                 Stack<int> methodCallStack = instance.cocMethodsCallStackInfo_AddItemIfNotExists("noOfAttachments");
 

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public delegate int aoo(int P_0, long P_1);
 
-		public delegate SDSServiceNumberDC aol(SDSDocumentServices P_0, string P_1, int P_2, long P_3, string P_4);
+		public delegate DRABETROServiceNumberDC aol(SDSDocumentServices P_0, string P_1, int P_2, long P_3, string P_4);
 
 		public delegate SDSServiceBooleanDC aop(SDSDocumentServices P_0, SDSAttachmentWeb P_1, string P_2, int P_3, long P_4, string P_5);
 

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         private const int AndOperator       = 13;
         private const int CountAggregation  = 121;
 
-        public virtual SDSServiceNumberDC noOfAttachments(
+        public virtual DRABETROServiceNumberDC noOfAttachments(
             string                  _dataAreaId,
             int                     _tableId,
             long                    _refRecId,
@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         {
             DocuRef                 docuRef = new DocuRef();
             int                     count = 0;
-            SDSServiceNumberDC      response = null;
+            DRABETROServiceNumberDC      response = null;
 
             try
             {
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                 // top, and the sum is narrowed to int.
                 count = (int)(docuRef.RecId + this.includeChildTableAttachment(_tableId, _refRecId));
 
-                response = SDSServiceNumberDC.newTableFromRecord(count);
+                response = DRABETROServiceNumberDC.newTableFromRecord(count);
 
                 return response;
             }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSEmployeeInformationDPId;
 
-        public SDSEmployeeInformationTmp employeeInformationTmp;
+        public DRABETROEmployeeInformationTmp employeeInformationTmp;
 
         public static XppPrePostDelegate ggh;
         public static XppPrePostDelegate ggi;
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 
         private void __InitFields()
         {
-            this.employeeInformationTmp = new SDSEmployeeInformationTmp();
+            this.employeeInformationTmp = new DRABETROEmployeeInformationTmp();
         }
 
         public override int handle()
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHiddenAttribute, SrsReportDataSetAttribute("SDSEmployeeInformationTmp")]
-        public virtual SDSEmployeeInformationTmp getSDSEmployeeInformationTmp()
+        public virtual DRABETROEmployeeInformationTmp getSDSEmployeeInformationTmp()
         {
             if (SDSEmployeeInformationDPCoCHelper.getSDSEmployeeInformationTmpList.Count > 0)
             {
@@ -99,11 +99,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SDSEmployeeInformationTmp ggm()
+        public DRABETROEmployeeInformationTmp ggm()
         {
             XppPrePostArgs ggg_args = null;
             bool ggg_pushedScope = false;
-            SDSEmployeeInformationTmp SDSEmployeeInformationTmpReturn;
+            DRABETROEmployeeInformationTmp SDSEmployeeInformationTmpReturn;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSEmployeeInformationDP.xpp", @"Dynamics.AX.Application.SDSEmployeeInformationDP::getSDSEmployeeInformationTmp", 15u);
@@ -134,11 +134,11 @@ namespace Dynamics.AX.Application
                     // instead of a generic Common.
                     if (returnRecord != null && returnRecord.GetType() != typeof(Common))
                     {
-                        SDSEmployeeInformationTmpReturn = (SDSEmployeeInformationTmp)returnRecord.GetMapTable();
+                        SDSEmployeeInformationTmpReturn = (DRABETROEmployeeInformationTmp)returnRecord.GetMapTable();
                     }
                     else
                     {
-                        SDSEmployeeInformationTmp emptyRecord = new SDSEmployeeInformationTmp();
+                        DRABETROEmployeeInformationTmp emptyRecord = new DRABETROEmployeeInformationTmp();
                         emptyRecord.SetNullCursor();
                         SDSEmployeeInformationTmpReturn = emptyRecord;
                     }
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SDSEmployeeInformationTmp agi(SDSEmployeeInformationDP _instance);
+        public delegate DRABETROEmployeeInformationTmp agi(SDSEmployeeInformationDP _instance);
 
         public delegate void agj(SDSEmployeeInformationDP _instance);
 
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             public static List<Type> processReportTypeList = new List<Type>(4);
 
             [DebuggerHiddenAttribute]
-            public static SDSEmployeeInformationTmp miz(SDSEmployeeInformationDP _instance)
+            public static DRABETROEmployeeInformationTmp miz(SDSEmployeeInformationDP _instance)
             {
                 Stack<int> ggg_xppCocDepth = _instance.getCocDepth(@"getSDSEmployeeInformationTmp");
                 if (ggg_xppCocDepth != null && getSDSEmployeeInformationTmpList != null && ggg_xppCocDepth.Count != 0)

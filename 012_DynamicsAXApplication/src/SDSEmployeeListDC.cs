@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate void AddEmployeeListDelegate(SDSEmployeeListDC p0, SDSEmployeeDC p1);
+        public delegate void AddEmployeeListDelegate(SDSEmployeeListDC p0, DRABETROEmployeeDC p1);
 
         public delegate SDSEmployeeListDC ConstructDelegate();
 
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
             public static List<Type> parmEmployeeListTypeList = new List<Type>(4);
             public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
             [DebuggerHidden]
-            public static void nextAddEmployeeList(SDSEmployeeListDC instance, SDSEmployeeDC arg0)
+            public static void nextAddEmployeeList(SDSEmployeeListDC instance, DRABETROEmployeeDC arg0)
             {
                 var enumerator = instance.getCocStack("addEmployeeList");
                 var enumerator2 = enumerator;
@@ -181,11 +181,11 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         [System.Runtime.Serialization.DataMember(Name = "parmEmployeeList")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<SDSEmployeeDC> __k_parmEmployeeList
+        public virtual List<DRABETROEmployeeDC> __k_parmEmployeeList
         {
             get
             {
-                return List.XppCollectionToDotNetCollection<SDSEmployeeDC>(parmEmployeeList());
+                return List.XppCollectionToDotNetCollection<DRABETROEmployeeDC>(parmEmployeeList());
             }
             set
             {
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public virtual void addEmployeeList([In] SDSEmployeeDC _employeeDC)
+        public virtual void addEmployeeList([In] DRABETROEmployeeDC _employeeDC)
         {
             if (SDSEmployeeListDCCoCHelper.addEmployeeListList.Count <= 0)
             {
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void addEmployeeListImpl([In] SDSEmployeeDC _employeeDC)
+        public void addEmployeeListImpl([In] DRABETROEmployeeDC _employeeDC)
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArg = null;
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArg.addArg("_employeeDC", _employeeDC);
                         addEmployeeListPreHandler(xppPrePostArg);
-                        _employeeDC = (SDSEmployeeDC)xppPrePostArg.getArg("_employeeDC");
+                        _employeeDC = (DRABETROEmployeeDC)xppPrePostArg.getArg("_employeeDC");
                     }
                 }
                 employeeList.addEnd(_employeeDC);

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     [DataContractAttribute]
     public class SDSEmploymentVerification_VCardDC 
     {
-        public SDSPersonPhotoData personPhotoData;
+        public DRABETROPersonPhotoData personPhotoData;
         public SDSEmploymentVerificationDC employmentVerificationDC;
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
         /// Passes false explicitly; with the default true the arguments would be ignored and both
         /// fields would stay null.
         /// </summary>
-        public static SDSEmploymentVerification_VCardDC getEmploymentVerification_VCard(SDSPersonPhotoData _personPhotoData, SDSEmploymentVerificationDC _employmentVerificationDC)
+        public static SDSEmploymentVerification_VCardDC getEmploymentVerification_VCard(DRABETROPersonPhotoData _personPhotoData, SDSEmploymentVerificationDC _employmentVerificationDC)
         {
             SDSEmploymentVerification_VCardDC employmentVerification_VCardDC = SDSEmploymentVerification_VCardDC.construct();
             employmentVerification_VCardDC.parmPersonPhotoData(_personPhotoData, false);
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
         /// see that key; renaming the string changes the published shape.
         /// </summary>
         [Attributes.DataMemberAttribute("QRVcard")]
-        public virtual SDSPersonPhotoData parmPersonPhotoData(SDSPersonPhotoData _personPhotoData = null, bool _useCurrentValue = true)
+        public virtual DRABETROPersonPhotoData parmPersonPhotoData(DRABETROPersonPhotoData _personPhotoData = null, bool _useCurrentValue = true)
         {
             // Called with no arguments this is a pure getter: the stored value is read back and
             // reassigned to itself. Passing false stores the argument, including null.

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override bool checkMandatoryComment()
+        public bool checkMandatoryComment()
         {
             // With no chain-of-command extensions registered, the core method runs directly and no
             // chain state is kept.
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override bool checkMandatoryConfirmation()
+        public bool checkMandatoryConfirmation()
         {
             if (SDSEosRequest.SDSEosRequestCoCHelper.checkMandatoryConfirmationList.Count <= 0)
             {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date getNoticePeriod(SDSEosSetup _setup)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date getNoticePeriod(SDSEosSetup _setup)
         {
             if (SDSEosRequest.SDSEosRequestCoCHelper.getNoticePeriodList.Count <= 0)
             {
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override bool checkMandatoryAttachment_Mobile()
+        public bool checkMandatoryAttachment_Mobile()
         {
             if (SDSEosRequest.SDSEosRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
             {

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
-        public override bool validateWrite([In()] bool _fromMobile, [In()] [DefaultParameterValue(true)] bool useDefaultFromMobile)
+        public bool validateWrite([In()] bool _fromMobile, [In()] [DefaultParameterValue(true)] bool useDefaultFromMobile)
         {
             // When the caller relies on the default, _fromMobile is forced to false whatever was
             // passed in.
@@ -90,8 +90,8 @@ namespace Dynamics.AX.Application
                 // enforced before any of the business checks.
                 isValid = base.Validatewrite();
                 isValid = isValid ? this.validateEOCLastWorkingDate() : false;
-                isValid = isValid ? SDSValidations.checkContrat(Worker, LastWorkingDate) : false;
-                isValid = isValid ? SDSValidations.checkPeriod(Worker, LastWorkingDate) : false;
+                isValid = isValid ? DRABETROValidations.checkContrat(Worker, LastWorkingDate) : false;
+                isValid = isValid ? DRABETROValidations.checkPeriod(Worker, LastWorkingDate) : false;
                 isValid = isValid ? this.checkDocumnets() : false;
                 isValid = isValid ? this.checkLoanedEquipment() : false;
                 // The position title check breaks the pattern: it throws instead of returning
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool requestRaisedOnQiwa([In()] SDSParameters _parameter)
+        public bool requestRaisedOnQiwa([In()] SDSParameters _parameter)
         {
             if (SDSEosRequestCoCHelper.requestRaisedOnQiwaList.Count > 0)
             {
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool isMandatoryAttachment()
+        public bool isMandatoryAttachment()
         {
             if (SDSEosRequestCoCHelper.isMandatoryAttachmentList.Count > 0)
             {

@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkOnBehalfOf()
+        public bool checkOnBehalfOf()
         {
             if (SDSEosRequestCoCHelper.checkOnBehalfOfList.Count > 0)
             {
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (SDSEosRequestCoCHelper.hasAttachmentList.Count > 0)
             {

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         /// <c>int</c>: number of attachments.
         /// </returns>
         [DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             // With a chain-of-command extension registered, the call goes through the helper
             // chain. Otherwise the core body runs directly.
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void convertEosReqToTransEmail([In] SDSEosRequest _request)
+        public void convertEosReqToTransEmail([In] SDSEosRequest _request)
         {
             // Same chain-of-command dispatch as noOfAttachments. The method returns nothing, so
             // only the handler stack is managed.
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
         public void convertEosReqToTransEmailCore([In] SDSEosRequest _request)
         {            
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
-            SDSRequestTransMailList desc = null;
+            DRABETRORequestTransMailList desc = null;
             bool publisherScope = false;
 
             try
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                 SDSParameters sDSParameters;
                 sDSParameters = SDSParameters.find();
 
-                desc = new SDSRequestTransMailList();
+                desc = new DRABETRORequestTransMailList();
                 // The sender address is the SMTP user name from the system email parameters,
                 // truncated to the Email type length.
                 _notificationTo = EdtHelper.GetEdtStringTruncated(SysEmailParameters.find().SMTPUserName, "Email");
@@ -298,11 +298,11 @@ namespace Dynamics.AX.Application
                 if (sDSParameters.ConvertNotification != NoYes.No)
                 {
                     desc.Search(desc.__tablehandle());
-                    SDSRequestTransMailList _6 = desc;
-                    SDSRequestTransMailList _7 = desc;
+                    DRABETRORequestTransMailList _6 = desc;
+                    DRABETRORequestTransMailList _7 = desc;
                     // Selects list rows whose ConvertReqeustToTrans value is either of the two
                     // values compared here. Rows with any other value get no mail.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_6, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(3), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_7, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), desc);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_6, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(3), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_7, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18), 14), desc);
                     while (desc.NextRec())
                     {
                         // A recipient is stored as a position. The worker is whoever
@@ -344,14 +344,14 @@ namespace Dynamics.AX.Application
                                     Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS80635"), new object[] { hcmWorker.name() }));
                                     // Each successful send is logged in the mail history with the
                                     // request id so it can be traced per worker.
-                                    SDSRequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.EosReqId, "Sent", 0L, "Done", "EOS Request");
+                                    DRABETRORequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.EosReqId, "Sent", 0L, "Done", "EOS Request");
                                 }
                                 else
                                 {
                                     // The failure row is written before the throw so the attempt
                                     // is recorded. The throw then ends the loop, and later
                                     // recipients are not mailed in this call.
-                                    SDSRequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.EosReqId, "UnSend", 0L, "Failed", "EOS Request");
+                                    DRABETRORequestTransMailHistory.insertRecord(hcmWorker.RecId, hcmWorker.email(), _request.EosReqId, "UnSend", 0L, "Failed", "EOS Request");
 
                                     throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel("SDS", "@SDS4422")));
                                 }
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         ///  Determines if the record can be Canceled
         /// </summary>
         [DebuggerHidden]
-        public override bool allowCancel()
+        public bool allowCancel()
         {
             if (SDSEosRequest.SDSEosRequestCoCHelper.allowCancelList.Count > 0)
             {

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class SDSEosRequest : Common
     {
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkReasonCode()
+        public bool checkReasonCode()
         {
             // With no chain-of-command extensions registered, the base logic runs directly and
             // skips the reentrancy bookkeeping.
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
         /// Workflow Comments. Returns empty string if the request is not rejected.
         /// </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getRejectedWorkflowComments()
+        public string getRejectedWorkflowComments()
         {
             if (SDSEosRequestCoCHelper.getRejectedWorkflowCommentsList.Count == 0)
             {
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool restrictMultipleEosRequest()
+        public bool restrictMultipleEosRequest()
         {
             if (SDSEosRequestCoCHelper.restrictMultipleEosRequestList.Count == 0)
             {

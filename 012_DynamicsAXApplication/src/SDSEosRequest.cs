@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
 		/// true or false.
 		/// </returns>
 		[DebuggerHidden]
-		public override bool allowDelete()
+		public bool allowDelete()
 		{
             // When no chain-of-command extension is registered for this method, the body runs
             // directly and the call-depth bookkeeping is skipped.
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
 		/// true or false.
 		/// </returns>
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
 		{
             if (SDSEosRequest.SDSEosRequestCoCHelper.allowEditList.Count <= 0)
             {
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 		/// true or false.
 		/// </returns>
 		[DebuggerHidden]
-		public override bool canSubmit()
+		public bool canSubmit()
 		{
             if (SDSEosRequest.SDSEosRequestCoCHelper.canSubmitList.Count <= 0)
             {
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
 		/// true or false.
 		/// </returns>
 		[DebuggerHidden]
-		public override bool checkDocumnets()
+		public bool checkDocumnets()
 		{
             if (SDSEosRequest.SDSEosRequestCoCHelper.checkDocumnetsList.Count <= 0)
             {
@@ -670,15 +670,15 @@ namespace Dynamics.AX.Application
                 // The setup is read using this request's EosType. Its validity flags decide which
                 // document checks apply.
                 SDSEosSetup sDSEosSetup = SDSEosSetup.find(this.EosType);
-                SDSIdentificationInfo passportInfo = new SDSIdentificationInfo();
-                SDSIdentificationInfo iqamaInfo = new SDSIdentificationInfo();
-                SDSIdentificationInfo nationalIdInfo = new SDSIdentificationInfo();
+                DRABETROIdentificationInfo passportInfo = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo iqamaInfo = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo nationalIdInfo = new DRABETROIdentificationInfo();
                 // The passport rule applies only when all three hold: the EOS setup flag is set, a
                 // non-zero day limit is configured, and a document type is named. If any one is
                 // missing, the whole block is skipped without error.
                 if ((sDSEosSetup.PassportValidity != 0) && (sDSParameters.DocPassportValidityDays != 0) && ((sDSParameters.DocPassportType != null) && (sDSParameters.DocPassportType != "")))
                 {
-                    passportInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocPassportType);
+                    passportInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocPassportType);
                     // The day count includes both ends: an EndDate 29 days after TransDate gives
                     // 29 + 1 = 30. With DocPassportValidityDays set to 30 that passes; with 31 it
                     // throws. An EndDate earlier than TransDate gives zero or a negative count, so
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                 // first failure throws, so the user sees only one problem per attempt.
                 if ((sDSEosSetup.IqamaValidity != 0) && (sDSParameters.DocIqamaValidityDays != 0) && ((sDSParameters.DocIqamaType != null) && (sDSParameters.DocIqamaType != "")))
                 {
-                    iqamaInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocIqamaType);
+                    iqamaInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocIqamaType);
                     if (TrueFalseHelper.TrueFalse(iqamaInfo) && (MinusHelper.Minus(iqamaInfo.EndDate, this.TransDate) + 1 < sDSParameters.DocIqamaValidityDays))
                     {
                         throw XppExceptions.Throw((int)AifFault.fault(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS235"), new object[2]
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
                 // request and the type taken from the parameters.
                 if ((sDSEosSetup.NationalIdValidity != 0) && (sDSParameters.DocNationalIdValidityDays != 0) && ((sDSParameters.DocNationalIdType != null) && (sDSParameters.DocNationalIdType != "")))
                 {
-                    nationalIdInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocNationalIdType);
+                    nationalIdInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sDSParameters.DocNationalIdType);
                     if (TrueFalseHelper.TrueFalse(nationalIdInfo) && (MinusHelper.Minus(nationalIdInfo.EndDate, this.TransDate) + 1 < sDSParameters.DocNationalIdValidityDays))
                     {
                         throw XppExceptions.Throw((int)AifFault.fault(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SDS", "@SDS236"), new object[2]
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application
 		/// true or false.
 		/// </returns>
 		[DebuggerHidden]
-		public override bool checkLoanedEquipment()
+		public bool checkLoanedEquipment()
 		{
             if (SDSEosRequest.SDSEosRequestCoCHelper.checkLoanedEquipmentList.Count <= 0)
             {
@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application
         }
 
 		[DebuggerHidden]
-		public override bool checkMandatoryAttachment()
+		public bool checkMandatoryAttachment()
 		{
             // When no extension is registered, the body runs directly. Otherwise it goes through
             // the same depth tracking as the other overridable methods.

@@ -12,14 +12,14 @@ namespace Dynamics.AX.Application
         /// caller may not see the workflow; otherwise returns a history holding the correlation id
         /// and one comment entry per matching tracking row.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()] public SDSWorkflowApprovalWorkItemHistory inv([System.Runtime.InteropServices.In()] string _requestId, [System.Runtime.InteropServices.In()] string _dataAreaid, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()] public DRABETROWorkflowApprovalWorkItemHistory inv([System.Runtime.InteropServices.In()] string _requestId, [System.Runtime.InteropServices.In()] string _dataAreaid, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             WorkflowTrackingTable trackingTable = default(WorkflowTrackingTable);
             WorkflowTrackingStatusTable trackingStatusTable = default(WorkflowTrackingStatusTable);
             WorkflowTrackingStatusTable firstStatusTable = default(WorkflowTrackingStatusTable);
             bool enteredPublisherScope = false;
-            SDSWorkflowApprovalWorkItemHistory result;
+            DRABETROWorkflowApprovalWorkItemHistory result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSEosRequestServices.xpp", "Dynamics.AX.Application.SDSEosRequestServices::getWorkflowHistory", 1082);
@@ -51,8 +51,8 @@ namespace Dynamics.AX.Application
                 _LanguageId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((xInfo)((Info)(Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetInfologVar()))).language(_LanguageId);
                 Microsoft.Dynamics.Ax.Xpp.List commentList = null;
-                SDSWorkflowApprovalWorkItemComment workItemComment = null;
-                SDSWorkflowApprovalWorkItemHistory workItemHistory = null;
+                DRABETROWorkflowApprovalWorkItemComment workItemComment = null;
+                DRABETROWorkflowApprovalWorkItemHistory workItemHistory = null;
                 trackingTable = new WorkflowTrackingTable();
                 trackingStatusTable = new WorkflowTrackingStatusTable();
                 WorkflowTrackingCommentTable trackingCommentTable = new WorkflowTrackingCommentTable();
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        // The list stores class instances, one SDSWorkflowApprovalWorkItemComment
+                        // The list stores class instances, one DRABETROWorkflowApprovalWorkItemComment
                         // per tracking row, in the order the rows are read.
                         commentList = new Microsoft.Dynamics.Ax.Xpp.List(((Microsoft.Dynamics.Ax.Xpp.Types)(10)));
                         personInfoService = new DirPersonInfoService();
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                         {
                             // A new comment object is made for every row. Reusing one would leave
                             // every list entry pointing at the last row's values.
-                            workItemComment = new SDSWorkflowApprovalWorkItemComment();
+                            workItemComment = new DRABETROWorkflowApprovalWorkItemComment();
                             workItemComment.parmComment(trackingCommentTable.Comment);
                             workItemComment.parmUserId(trackingTable.User);
                             workItemComment.parmDateTime(trackingCommentTable.createdDateTime);
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                             workItemComment.parmUser(personInfoData.parmPersonName());
                             commentList.addEnd(workItemComment);
                         }
-                        workItemHistory = new SDSWorkflowApprovalWorkItemHistory();
+                        workItemHistory = new DRABETROWorkflowApprovalWorkItemHistory();
                         workItemHistory.parmCorrelationId(correlationId);
                         workItemHistory.parmComments(commentList);
                         result = workItemHistory;
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     imv(prePostArgs);
-                    result = ((SDSWorkflowApprovalWorkItemHistory)(prePostArgs.getReturnValue()));
+                    result = ((DRABETROWorkflowApprovalWorkItemHistory)(prePostArgs.getReturnValue()));
                 }
             }
             finally

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     public partial class SDSEosRequestServices : XppObjectBase
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        private void setLabelAndAssignedTo([In()] WorkflowTrackingCommentTable _trackingComment, [In()] SDSWorkflowApprovalWorkItemComment _workItemComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
+        private void setLabelAndAssignedTo([In()] WorkflowTrackingCommentTable _trackingComment, [In()] DRABETROWorkflowApprovalWorkItemComment _workItemComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
         {
             WorkflowTrackingArgumentTable _trackingArgument = null;
             try
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, System.Diagnostics.DebuggerHidden]
-        virtual public SDSEosRequestTypeDCList getEosTypeInfoList([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
+        virtual public DRABETROEosRequestTypeDCList getEosTypeInfoList([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
         {
             if (e)
             {
@@ -142,11 +142,11 @@ namespace Dynamics.AX.Application
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public SDSEosRequestTypeDCList inz([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
+        public DRABETROEosRequestTypeDCList inz([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
         {
             XppPrePostArgs _getEosTypeInfoListPrePostArgs = null;
             bool publisherEnterExited = false;
-            SDSEosRequestTypeDCList EosRequestTypeDCList;
+            DRABETROEosRequestTypeDCList EosRequestTypeDCList;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSEosRequestServices.xpp", "Dynamics.AX.Application.SDSEosRequestServices::getEosTypeInfoList", 1344);
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(_getEosTypeInfoListPrePostArgs.getArg(@"_LanguageId"));
                     }
                 }
-                SDSEosRequestTypeDCList _eosRequestTypeList = SDSEosRequestTypeDCList.construct();
+                DRABETROEosRequestTypeDCList _eosRequestTypeList = DRABETROEosRequestTypeDCList.construct();
                 SDSEosRequestTypeDC _eosRequestTypeDCList = null;
                 SDSEosSetup _eosSetup = new SDSEosSetup();
                 SDSParameters _parameters = new SDSParameters();
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                     ind(_getEosTypeInfoListPrePostArgs);
                     // ind may replace the return value. Whatever it leaves is what the caller
                     // receives.
-                    EosRequestTypeDCList = (SDSEosRequestTypeDCList)_getEosTypeInfoListPrePostArgs.getReturnValue();
+                    EosRequestTypeDCList = (DRABETROEosRequestTypeDCList)_getEosTypeInfoListPrePostArgs.getReturnValue();
                 }
             }
             finally
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
         public delegate bool axb(SDSEosRequestServices p0, System.Guid p1);
         public delegate void axc(SDSEosRequestServices p0);
         public delegate void axd(SDSEosRequestServices p0);
-        public delegate SDSEosRequestTypeDCList axe(SDSEosRequestServices p0, string p1, string p2, bool p3);
+        public delegate DRABETROEosRequestTypeDCList axe(SDSEosRequestServices p0, string p1, string p2, bool p3);
         public delegate SDSServiceDateDC axf(SDSEosRequestServices p0, string p1, long p2, string p3, string p4);
         public partial class SDSEosRequestServicesCoCHelper
         {

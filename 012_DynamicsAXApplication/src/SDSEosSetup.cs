@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
         /// must also be for the session language and the EosType field, and its source text must
         /// still equal the current EosType.
         /// </summary>
-        public override string translateText()
+        public string translateText()
         {
             MPTranslator    translator = new MPTranslator();
             string          ret;
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
         /// Returns the English text the employee must accept before submitting. Configured text
         /// wins; a null or empty field falls back to the built-in sentence.
         /// </summary>
-        public override string getConfrimationTextEn()
+        public string getConfrimationTextEn()
         {
             string ret;
 
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
         /// text first, the built-in text when the field is null or empty, and both cut to the
         /// Description255 length.
         /// </summary>
-        public override string getConfrimationTextAr()
+        public string getConfrimationTextAr()
         {
             string ret;
 

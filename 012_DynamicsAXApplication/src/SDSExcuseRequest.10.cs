@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
 
                 // The setup is read before the base call and before any branch changes ExcuseId.
                 // When ExcuseId itself changed, this already reflects the new value.
-                SDSExcuseSetup _excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup _excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
                 base.Modifiedfield(_fieldId);
                 if (_fieldId == __k_ExcuseId_ID)
@@ -44,13 +44,13 @@ namespace Dynamics.AX.Application
                     this.OverTimeDailyBasis = NoYes.No;
                     if (ExcuseNature == SDSExcuseNature.OverTime)
                     {
-                        this.OverTimeDailyBasis = SDSExcuseSetup.find(this.ExcuseId).OverTimeDailyBasis;
+                        this.OverTimeDailyBasis = DRABETROExcuseSetup.find(this.ExcuseId).OverTimeDailyBasis;
                     }
-                    this.UpdateAttendanceLog = SDSExcuseSetup.find(this.ExcuseId).hasAttedanceLookUp();
+                    this.UpdateAttendanceLog = DRABETROExcuseSetup.find(this.ExcuseId).hasAttedanceLookUp();
                     // The attendance lookup flag is set before the times are loaded from the log,
                     // so that load sees the new setup.
                     this.getFromAttendanceLog();
-                    this.IsCompensatory = SDSExcuseSetup.find(this.ExcuseId).IsCompensatory;
+                    this.IsCompensatory = DRABETROExcuseSetup.find(this.ExcuseId).IsCompensatory;
                     this.compensatoryCalculate();
                     // Hours and amount are recalculated only when both times are already present.
                     // Otherwise they wait for the time fields to change.
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void calculateAmountBasedOnNoOfHours()
+        public void calculateAmountBasedOnNoOfHours()
         {
             // With no chain-of-command extensions registered, the base logic runs directly.
             // Otherwise the chain runs and the call stack is tracked, so the chain ends only when
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
                 // The amount is left untouched, not cleared, when any guard fails: no worker, zero
                 // hours, a blank ExcuseId, or a setup that calculates overtime from the attendance
                 // log.
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal noOfHours()
+        public decimal noOfHours()
         {
             if (SDSExcuseRequestCoCHelper.noOfHoursList.Count <= 0)
             {
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal noOfHours_Shift()
+        public decimal noOfHours_Shift()
         {
             if (SDSExcuseRequestCoCHelper.noOfHours_ShiftList.Count <= 0)
             {
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkWithAttendanceSummary()
+        public bool checkWithAttendanceSummary()
         {
             if (SDSExcuseRequestCoCHelper.checkWithAttendanceSummaryList.Count <= 0)
             {
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkWithAttendanceSummary_Shift()
+        public bool checkWithAttendanceSummary_Shift()
         {
             if (SDSExcuseRequestCoCHelper.checkWithAttendanceSummary_ShiftList.Count <= 0)
             {
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkOvertimeEligiblity()
+        public bool checkOvertimeEligiblity()
         {
             if (SDSExcuseRequestCoCHelper.checkOvertimeEligiblityList.Count <= 0)
             {

@@ -108,7 +108,7 @@ public partial class SDSExcuseRequest : Common
             }
             // These are looked up once, before the field switch, from the current values of
             // ExcuseId, Worker, TransDate and AttendanceShiftRecId.
-            SDSExcuseSetup sdsexcuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+            DRABETROExcuseSetup sdsexcuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
             MPAttendanceSummary attendanceSummary = MPAttendanceSummary.findAttSumByWorkerDate(this.Worker, this.TransDate);
             MPAttendanceShiftLines attendanceShiftLines = MPAttendanceShiftLines.find(this.AttendanceShiftRecId);
             // The kernel field check runs first. Its result can then be replaced by the checks for
@@ -278,7 +278,7 @@ public partial class SDSExcuseRequest : Common
     }
 
     [DebuggerHidden]
-    public override bool checkMandatoryAttachment_Mobile([In] SDSExcuseSetup _setup)
+    public override bool checkMandatoryAttachment_Mobile([In] DRABETROExcuseSetup _setup)
     {
         if (SDSExcuseRequestCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
             return this.kns(_setup);
@@ -300,7 +300,7 @@ public partial class SDSExcuseRequest : Common
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [DebuggerHidden]
-    public override bool validateWrite([In] bool _fromMobile, [In, DefaultParameterValue(true)] bool _noReleasedCall)
+    public bool validateWrite([In] bool _fromMobile, [In, DefaultParameterValue(true)] bool _noReleasedCall)
     {
         // When the default flag is set, _fromMobile is forced to false, so callers that omit the
         // flag always get the non-mobile path.
@@ -324,7 +324,7 @@ public partial class SDSExcuseRequest : Common
     }
 
     [DebuggerHidden]
-    public override bool isMandatoryAttachment()
+    public bool isMandatoryAttachment()
     {
         if (SDSExcuseRequestCoCHelper.isMandatoryAttachmentList.Count <= 0)
             return this.knu();

@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public override void updateAttendanceExcuseLog(bool _updateExternal, bool _useDefaultValues = true)
+		public void updateAttendanceExcuseLog(bool _updateExternal, bool _useDefaultValues = true)
 		{
 			System.Collections.Generic.Stack<int> tmp1stack = null;
 			// When defaults apply, the caller's _updateExternal is ignored and treated as false.

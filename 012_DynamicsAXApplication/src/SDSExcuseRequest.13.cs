@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public override int getMinLoginTimeFromAttendanceLog_Shift([In] MPAttendanceShiftLines _shiftLines, [In, DefaultParameterValue(true)] bool e)
+        public int getMinLoginTimeFromAttendanceLog_Shift([In] MPAttendanceShiftLines _shiftLines, [In, DefaultParameterValue(true)] bool e)
         {
             // e is true when the caller omitted _shiftLines. In that case an empty null-cursor
             // buffer stands in, so the callee can always rely on a non-null argument.
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         /// directly.
         /// </summary>
         [DebuggerHidden]
-        public override bool isPunchIssueCaseInAttendanceLog()
+        public bool isPunchIssueCaseInAttendanceLog()
         {
             if (SDSExcuseRequestCoCHelper.isPunchIssueCaseInAttendanceLogList.Count <= 0)
             {
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
         /// Same dispatch pattern as above: the extension chain when registered, otherwise koc.
         /// </summary>
         [DebuggerHidden]
-        public override int getMaxLogoutTimeFromAttendanceLog()
+        public int getMaxLogoutTimeFromAttendanceLog()
         {
             if (SDSExcuseRequestCoCHelper.getMaxLogoutTimeFromAttendanceLogList.Count <= 0)
             {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override int getMaxLogoutTimeFromAttendanceLog_Shift([In] MPAttendanceShiftLines _shiftLines, [In, DefaultParameterValue(true)] bool e)
+        public int getMaxLogoutTimeFromAttendanceLog_Shift([In] MPAttendanceShiftLines _shiftLines, [In, DefaultParameterValue(true)] bool e)
         {
             // An omitted _shiftLines is replaced by an empty null-cursor buffer before dispatch,
             // in the same way as for the minimum-login variant.

@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void getFromAttendanceLog()
+        public void getFromAttendanceLog()
         {
             // When extensions are registered, the chain-of-command helper runs instead of the base
             // body; the stack tracks nesting depth for this method name.

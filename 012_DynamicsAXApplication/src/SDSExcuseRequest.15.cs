@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application
             MPAttendanceLog attendanceLog = default;
             MPAttendanceLog loginLog = default;
             MPAttendanceSummary attendanceSummary = default;
-            SDSExcuseSetup excuseSetup = default;
-            SDSExcuseSetup lateExcuseSetup = default;
+            DRABETROExcuseSetup excuseSetup = default;
+            DRABETROExcuseSetup lateExcuseSetup = default;
             MPAttendanceGroup attendanceGroup = default;
             MPAttendanceSpecialDaySchedules specialDaySchedule = default;
             WorkCalendarDateLine calendarDateLine = default;
@@ -41,8 +41,8 @@ namespace Dynamics.AX.Application
                 attendanceLog = new MPAttendanceLog();
                 loginLog = new MPAttendanceLog();
                 attendanceSummary = new MPAttendanceSummary();
-                excuseSetup = new SDSExcuseSetup();
-                lateExcuseSetup = new SDSExcuseSetup();
+                excuseSetup = new DRABETROExcuseSetup();
+                lateExcuseSetup = new DRABETROExcuseSetup();
                 attendanceGroup = new MPAttendanceGroup();
                 specialDaySchedule = new MPAttendanceSpecialDaySchedules();
                 MPAttendanceShiftLines shiftLine = MPAttendanceShiftLines.find(this.AttendanceShiftRecId);
@@ -78,14 +78,14 @@ namespace Dynamics.AX.Application
                     excuseSetup.FirstOnly();
                     Microsoft.Dynamics.Ax.Xpp.binNode earlyExcuseIdNode = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        excuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), 
+                        excuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(ExcuseId), 
                         equalOperator);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                         earlyExcuseIdNode, 
                         PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        excuseSetup, SDSExcuseSetup.__k_ExcuseCategory_ID), 
+                        excuseSetup, DRABETROExcuseSetup.__k_ExcuseCategory_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(2), 
                         equalOperator), 
                         andOperator), 
@@ -282,14 +282,14 @@ namespace Dynamics.AX.Application
                     lateExcuseSetup.FirstOnly();
                     Microsoft.Dynamics.Ax.Xpp.binNode lateExcuseIdNode = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        lateExcuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), 
+                        lateExcuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(ExcuseId), 
                         equalOperator);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                         lateExcuseIdNode, 
                         PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        lateExcuseSetup, SDSExcuseSetup.__k_ExcuseCategory_ID), 
+                        lateExcuseSetup, DRABETROExcuseSetup.__k_ExcuseCategory_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 
                         equalOperator), 
                         andOperator), 
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
                     excuseSetup.FirstOnly();
                     Microsoft.Dynamics.Ax.Xpp.binNode overtimeExcuseIdNode = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        excuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), 
+                        excuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(ExcuseId), 
                         equalOperator);
                     // This lookup filters on ExcuseNature, not ExcuseCategory, so it can match the
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                         overtimeExcuseIdNode, 
                         PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        excuseSetup, SDSExcuseSetup.__k_ExcuseNature_ID), 
+                        excuseSetup, DRABETROExcuseSetup.__k_ExcuseNature_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(1), 
                         equalOperator), 
                         andOperator), 
@@ -494,14 +494,14 @@ namespace Dynamics.AX.Application
                     excuseSetup.FirstOnly();
                     Microsoft.Dynamics.Ax.Xpp.binNode missingPunchExcuseIdNode = PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        excuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), 
+                        excuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(ExcuseId), 
                         equalOperator);
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
                         missingPunchExcuseIdNode, 
                         PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(
-                        excuseSetup, SDSExcuseSetup.__k_ExcuseCategory_ID), 
+                        excuseSetup, DRABETROExcuseSetup.__k_ExcuseCategory_ID), 
                         new Microsoft.Dynamics.Ax.Xpp.valueNode(3), 
                         equalOperator), 
                         andOperator), 

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         // Methods
     
         [DebuggerHidden()]
-        public override void getFromAttendanceLog_Shift()
+        public void getFromAttendanceLog_Shift()
         {
             // Chain-of-command wrappers are registered, so the call goes through the helper chain
             // instead of straight to the base logic.
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Int32 getDayLog([In] MPInOut _mpInOut)
+        public System.Int32 getDayLog([In] MPInOut _mpInOut)
         {
             if (SDSExcuseRequestCoCHelper.getDayLogList.Count > 0)
             {
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Int32 getDayLog_Shift([In] MPInOut _mpInOut)
+        public System.Int32 getDayLog_Shift([In] MPInOut _mpInOut)
         {
             if (SDSExcuseRequestCoCHelper.getDayLog_ShiftList.Count > 0)
             {
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Boolean isWeekEndDay([In] System.String _workerCalendar)
+        public System.Boolean isWeekEndDay([In] System.String _workerCalendar)
         {
             if (SDSExcuseRequestCoCHelper.isWeekEndDayList.Count > 0)
             {
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Boolean isWeekEndDay_Shift()
+        public System.Boolean isWeekEndDay_Shift()
         {
             if (SDSExcuseRequestCoCHelper.isWeekEndDay_ShiftList.Count > 0)
             {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Boolean checkOnBehalfOf()
+        public System.Boolean checkOnBehalfOf()
         {
             if (SDSExcuseRequestCoCHelper.checkOnBehalfOfList.Count > 0)
             {
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Boolean checkReasonCode()
+        public System.Boolean checkReasonCode()
         {
             if (SDSExcuseRequestCoCHelper.checkReasonCodeList.Count > 0)
             {
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
                 
                 System.Boolean ret = true;
         
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
         }
     
         [DebuggerHidden()]
-        public override System.Boolean hasAttachment()
+        public System.Boolean hasAttachment()
         {
             if (SDSExcuseRequestCoCHelper.hasAttachmentList.Count > 0)
             {

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override int noOfAttachments()
+		public int noOfAttachments()
 		{
 			// With no chain-of-command extensions registered the implementation runs directly,
 			// skipping the stack bookkeeping.
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void convertOverTimeReqToTransEmail(SDSExcuseRequest _request)
+		public void convertOverTimeReqToTransEmail(SDSExcuseRequest _request)
 		{
 			if (SDSExcuseRequestCoCHelper.convertOverTimeReqToTransEmailList.Count <= 0)
 			{

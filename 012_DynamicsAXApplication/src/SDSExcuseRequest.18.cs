@@ -13,14 +13,14 @@ public partial class SDSExcuseRequest
 	/// </summary>
 	public void koq(SDSExcuseRequest _request)
 	{
-		SDSRequestTransMailList mailList = null;
+		DRABETRORequestTransMailList mailList = null;
 		try
 		{
 			string subject = "";
 			string body = "";
 			bool sent = false;
 			SDSParameters parameters = SDSParameters.find();
-			mailList = new SDSRequestTransMailList();
+			mailList = new DRABETRORequestTransMailList();
 			string sender = EdtHelper.GetEdtStringTruncated(SysEmailParameters.find().SMTPUserName, "Email");
 			// The email language comes from the requesting worker's settings, not the recipient's,
 			// so every recipient gets the same language.
@@ -32,8 +32,8 @@ public partial class SDSExcuseRequest
 				mailList.FirstOnly();
 				PredefinedFunctions.Where(
 					PredefinedFunctions.newBinNode(
-						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(5), 18),
-						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailList, SDSRequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18),
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(5), 18),
+						PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(mailList, DRABETRORequestTransMailList.__k_ConvertReqeustToTrans_ID), new valueNode(0), 18),
 						14),
 					mailList);
 
@@ -107,7 +107,7 @@ public partial class SDSExcuseRequest
 							Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS80635"), new object[] { worker.name() }));
 							// History is written only after a successful send, so a failed send
 							// leaves no history row for that recipient.
-							SDSRequestTransMailHistory.insertRecord(worker.RecId, worker.email(), _request.ExcuseId, "Sent", 0L, "Done", "Excuse Request");
+							DRABETRORequestTransMailHistory.insertRecord(worker.RecId, worker.email(), _request.ExcuseId, "Sent", 0L, "Done", "Excuse Request");
 						}
 						else
 						{
@@ -144,7 +144,7 @@ public partial class SDSExcuseRequest
 	/// <summary>
 	/// Converts the utilized time in seconds to hours, for example 5400 / 3600 = 1.5.
 	/// </summary>
-	public override decimal utilizedExcuseHrs()
+	public decimal utilizedExcuseHrs()
 	{
 		int secondsPerHour = 3600;
 		return (decimal)this.utilizedExcuseTimes() / (decimal)secondsPerHour;
@@ -155,19 +155,19 @@ public partial class SDSExcuseRequest
 	/// attendance for the same worker, date and shift takes priority. Otherwise the requested
 	/// NoOfHours is used.
 	/// </summary>
-	public override int utilizedExcuseTimes()
+	public int utilizedExcuseTimes()
 	{
 		MPAttendanceSummary attendanceSummary = null;
-		SDSExcuseSetup excuseSetup = null;
+		DRABETROExcuseSetup excuseSetup = null;
 		try
 		{
 			attendanceSummary = new MPAttendanceSummary();
-			excuseSetup = new SDSExcuseSetup();
+			excuseSetup = new DRABETROExcuseSetup();
 
 			excuseSetup.Find(excuseSetup.__tablehandle());
 			excuseSetup.FirstOnly();
 			PredefinedFunctions.Where(
-				PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), new valueNode(this.ExcuseId), 18),
+				PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), new valueNode(this.ExcuseId), 18),
 				excuseSetup);
 			// If no setup row matches ExcuseId, the category keeps its default value and the
 			// method falls through to the NoOfHours calculation.
@@ -223,16 +223,16 @@ public partial class SDSExcuseRequest
 	/// Formats the utilized time as hours and minutes, only for early-leave and delay excuses. Any
 	/// other category, or a missing setup row, gives an empty string.
 	/// </summary>
-	public override string utilizedExcuseTimesStr()
+	public string utilizedExcuseTimesStr()
 	{
-		SDSExcuseSetup excuseSetup = null;
+		DRABETROExcuseSetup excuseSetup = null;
 		try
 		{
-			excuseSetup = new SDSExcuseSetup();
+			excuseSetup = new DRABETROExcuseSetup();
 			excuseSetup.Find(excuseSetup.__tablehandle());
 			excuseSetup.FirstOnly();
 			PredefinedFunctions.Where(
-				PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseId_ID), new valueNode(this.ExcuseId), 18),
+				PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseId_ID), new valueNode(this.ExcuseId), 18),
 				excuseSetup);
 			excuseSetup.EndFind();
 

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     public partial class SDSExcuseRequest : Common
     {
         [DebuggerHidden]
-        public override bool allowCancel()
+        public bool allowCancel()
         {
             // With no cancel extensions registered, the core check runs directly without touching
             // the per-method stack.

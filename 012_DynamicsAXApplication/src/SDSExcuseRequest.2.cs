@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
                 // always passes this check.
                 if (!TrueFalseHelper.TrueFalse(Comments))
                 {
-                    SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                    DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
                     // checkFailed posts the label as an error and returns false, so the request
                     // fails only when both the comment is empty and the setup requires one.
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMandatoryConfirmation()
+        public bool checkMandatoryConfirmation()
         {
             // When extensions wrap this method, the call is routed through the helper chain, which
             // is expected to reach checkMandatoryConfirmation_Base itself. Otherwise the base runs
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
 
                 bool isValid = true;
 
-                SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
                 // The confirmation text is only required when the request is not marked as
                 // confirmed and the setup's MandatoryComment is No.
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMaxallowedHr(decimal _maxallowedHrs, decimal _minAllowedHrs, SDSNotificationType _notificationType)
+        public bool checkMaxallowedHr(decimal _maxallowedHrs, decimal _minAllowedHrs, SDSNotificationType _notificationType)
         {
             // Extensions receive the same limits and notification type that the base check would
             // receive.
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool compensatoryValidation()
+        public bool compensatoryValidation()
         {
             if (SDSExcuseRequestCoCHelper.compensatoryValidationList.Count > 0)
             {
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
                 }
 
                 bool isValid = true;
-                SDSCompensatoryCalculate compBalObj = null;
+                DRABETROCompensatoryCalculate compBalObj = null;
 
                 // Validation runs only for compensatory requests that have a worker, a date and an
                 // excuse id. Otherwise the result is true.
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                 {
                     // The balance is validated against NoOfHours as currently stored on the
                     // record.
-                    compBalObj = SDSCompensatoryCalculate.createNewCalculation(this.Worker, this.TransDate, this.ExcuseId, this.NoOfHours);
+                    compBalObj = DRABETROCompensatoryCalculate.createNewCalculation(this.Worker, this.TransDate, this.ExcuseId, this.NoOfHours);
                     isValid = isValid ? compBalObj.validate() : false;
                 }
 
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void compensatoryCalculate()
+        public void compensatoryCalculate()
         {
             // When extensions exist, the helper chain replaces the direct base call. Nothing runs
             // after it in this wrapper.
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                SDSCompensatoryCalculate compBalObj = null;
+                DRABETROCompensatoryCalculate compBalObj = null;
                 // All calculated fields are cleared first, so a request that no longer qualifies
                 // keeps no figures from an earlier calculation.
                 this.CalcHrs = zeroValue;
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                     !(string.IsNullOrEmpty(this.ExcuseId)) &&
                      (ExcuseNature == SDSExcuseNature.Fullday || ExcuseNature == SDSExcuseNature.StHours))
                 {
-                    compBalObj = SDSCompensatoryCalculate.createNewCalculation(this.Worker, this.TransDate, this.ExcuseId, this.NoOfHours);
+                    compBalObj = DRABETROCompensatoryCalculate.createNewCalculation(this.Worker, this.TransDate, this.ExcuseId, this.NoOfHours);
                     compBalObj.run();
                     // The hours, units, leave type and both balances are all copied from the same
                     // calculation run, so they stay consistent with each other.
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMaxCasePerMonth(decimal _maxCasePerMonth, SDSNotificationType _notificationType)
+        public bool checkMaxCasePerMonth(decimal _maxCasePerMonth, SDSNotificationType _notificationType)
         {
             // The per-month limit and the notification type are passed unchanged to either the
             // extension chain or the base check.

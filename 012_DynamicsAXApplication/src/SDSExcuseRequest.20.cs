@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkCrossWithLeaveAndBusinessTripRequest()
+        public bool checkCrossWithLeaveAndBusinessTripRequest()
         {
             // With no chain-of-command extensions registered, this goes straight to the core
             // logic. Otherwise the stack from kps counts nested entries, and kpt runs only when
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                         kks(xppEventArgs);
                 }
                 ret = true;
-                Ax.SDSExcuseSetup recSetup = SDSExcuseSetup.find(ExcuseId);
+                Ax.DRABETROExcuseSetup recSetup = DRABETROExcuseSetup.find(ExcuseId);
                 leaveRequest = new SDSLeaveRequest();
                 businessTripRequest = new SDSBusinessTripRequest();
                 // If CrossLeaveAndBusinessTripRequest is not Yes, both lookups are skipped and the
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkGender()
+        public bool checkGender()
         {
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.checkGenderList.Count <= 0)
                 return checkGenderCore();
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                         kku(xppEventArgs);
                 }
                 ret = true;
-                Ax.SDSExcuseSetup recSetup = SDSExcuseSetup.find(ExcuseId);
+                Ax.DRABETROExcuseSetup recSetup = DRABETROExcuseSetup.find(ExcuseId);
                 Ax.HcmWorker recWorker = HcmWorker.find(Worker);
                 // If the worker or the private details are not found, the gender is read from an
                 // empty buffer. That value is then judged by the None and NonSpecific exclusions
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
         /// helper, with the same depth tracking as the other wrappers.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkDependentAge()
+        public bool checkDependentAge()
         {
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.checkDependentAgeList.Count <= 0)
                 return koz();

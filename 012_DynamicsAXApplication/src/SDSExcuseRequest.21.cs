@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
                 const int operatorNotEqual = 19;
 
                 bool canGoOn = true;
-                SDSExcuseSetup sdsExcuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup sdsExcuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
                 MPDependents mpDependents = new MPDependents();
 
                 // An AllowedDependentAge of zero means no limit, so the dependent lookup is
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
 
         #region Methods
         [DebuggerHidden]
-        public override bool checkCountryProfile()
+        public bool checkCountryProfile()
         {
             // With no registered extensions the original body runs directly, without the nesting
             // counter.
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                 // parameters. Otherwise the request passes.
                 if (MPParameters.find().EnableCountrySpecificProfileSetup != NoYes.No)
                 {
-                    SDSExcuseSetup sdsExcuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                    DRABETROExcuseSetup sdsExcuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
                     // An empty profile id on the setup means the excuse is not restricted by
                     // profile.
                     if (!EqualHelper.Equal(sdsExcuseSetup.CountrySpecificProfileId, ""))
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
 
         #region Methods
         [DebuggerHidden]
-        public override void setValuesBasedOnShift()
+        public void setValuesBasedOnShift()
         {
             if (SDSExcuseRequestCoCHelper.setValuesBasedOnShiftList.Count <= 0)
             {
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 }
                 #region Source code
 
-                SDSExcuseSetup sdsExcuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup sdsExcuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
                 // The setup texts are cut to the Str1260 length so the assignment cannot overflow
                 // the request field.
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
 
         #region Methods
         [DebuggerHidden]
-        public override bool isShiftWorker()
+        public bool isShiftWorker()
         {
             if (SDSExcuseRequestCoCHelper.isShiftWorkerList.Count <= 0)
             {
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override void setShiftLine(long _shiftLineRecId, bool _shiftLineRecIdIsDefault = true)
+        public void setShiftLine(long _shiftLineRecId, bool _shiftLineRecIdIsDefault = true)
         {
             // When the caller omitted the argument, any passed value is discarded and zero is
             // used. Zero means the shift line still has to be resolved.
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
 
                 // The weekday of TransDate is stored for use when the shift line is resolved.
                 context.wkDays = (WeekDays)PredefinedFunctions.DayOfWeek(this.TransDate);
-                context.excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                context.excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
                 // Login and logout start at zero for every call, so values from an earlier request
                 // are not carried over.
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 
         #region Methods
         [DebuggerHidden]
-        public override object[] eligibleShiftLineRecIds()
+        public object[] eligibleShiftLineRecIds()
         {
             // With no registered extensions the original list is returned directly.
             if (SDSExcuseRequestCoCHelper.eligibleShiftLineRecIdsList.Count <= 0)

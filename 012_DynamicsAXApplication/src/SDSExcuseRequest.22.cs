@@ -139,11 +139,11 @@ namespace Dynamics.AX.Application
         public virtual decimal dispRemainingMonthlyOT()
         {
             MPOvertimeGroup         overtimeGroup;
-            SDSExcuseSetup          excuseSetup;
+            DRABETROExcuseSetup          excuseSetup;
             decimal                 remainingMonthlyOT = 0;
             decimal                 ret;
 
-            excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+            excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
             overtimeGroup = MPOvertimeGroup.find(MPWorkerAttendanceSetup.find(this.Worker).OvertimeGroup);
 
@@ -168,11 +168,11 @@ namespace Dynamics.AX.Application
         public virtual decimal dispRemainingYearlyOT()
         {
             MPOvertimeGroup         overtimeGroup;
-            SDSExcuseSetup          excuseSetup;
+            DRABETROExcuseSetup          excuseSetup;
             decimal                 remainingMonthlyOT = 0;
             decimal                 ret;
 
-            excuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+            excuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
 
             overtimeGroup = MPOvertimeGroup.find(MPWorkerAttendanceSetup.find(this.Worker).OvertimeGroup);
 

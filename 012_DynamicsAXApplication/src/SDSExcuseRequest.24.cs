@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override object[] enableCtrlsForOTPeriod()
+        public object[] enableCtrlsForOTPeriod()
         {
             // Chained handlers are registered, so the chain helper runs them. The stack counts
             // nested entries so that kpt runs only when the outermost call leaves.
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                         klw(args);
                     }
                 }
-                SDSExcuseSetup sDSExcuseSetup = SDSExcuseSetup.find(ExcuseId);
+                DRABETROExcuseSetup sDSExcuseSetup = DRABETROExcuseSetup.find(ExcuseId);
                 var ret1 = false;
                 var ret2 = false;
                 var ret3 = false;
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override decimal consumedOTsForTimePeriod([In] Date _fromDate, [In] Date _toDate)
+        public decimal consumedOTsForTimePeriod([In] Date _fromDate, [In] Date _toDate)
         {
             if (SDSExcuseRequestCoCHelper.consumedOTsForTimePeriodList.Count > 0)
             {
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override bool checkOvertimeHours()
+        public bool checkOvertimeHours()
         {
             if (SDSExcuseRequestCoCHelper.checkOvertimeHoursList.Count > 0)
             {

@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
             public MPAttendanceShiftLines shiftLines;
             public MPAttendanceSummary attSummary;
             public WeekDays wkDays;
-            public SDSExcuseSetup excuseSetup;
+            public DRABETROExcuseSetup excuseSetup;
             public int login;
             public int logout;
             public SDSExcuseRequest excuseRequest;

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 		/// NotificationTypeMonthHrs is Error; otherwise it only posts an info message. The result
 		/// is always true unless a post handler replaces it.
 		/// </summary>
-		public bool checkMaxHoursPerMonth(SDSExcuseSetup _setup)
+		public bool checkMaxHoursPerMonth(DRABETROExcuseSetup _setup)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 			bool __result;
@@ -26,17 +26,17 @@ namespace Dynamics.AX.Application
 						__xppPrePostArgs.addArg(@"_setup", _setup);
 						this.checkMaxHoursPerMonthPreEventHandler(__xppPrePostArgs);
 						// A pre handler may replace _setup. If the argument comes back missing or
-						// as a bare Common, a null-cursor SDSExcuseSetup is used instead. That
+						// as a bare Common, a null-cursor DRABETROExcuseSetup is used instead. That
 						// empty buffer makes MaxHoursPerMonth falsy, so the limit checks are
 						// skipped.
 						Microsoft.Dynamics.Ax.Xpp.Common setupArg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__xppPrePostArgs.getArg(@"_setup")) as Microsoft.Dynamics.Ax.Xpp.Common;
 						if (setupArg != null && setupArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 						{
-							_setup = (SDSExcuseSetup)setupArg.GetMapTable();
+							_setup = (DRABETROExcuseSetup)setupArg.GetMapTable();
 						}
 						else
 						{
-							_setup = new SDSExcuseSetup();
+							_setup = new DRABETROExcuseSetup();
 							_setup.SetNullCursor();
 						}
 					}

@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
         /// Always returns true. A breach is reported either by throwing, when the setup asks for an
         /// error, or by an info message, in which case the save goes on.
         /// </summary>
-        public bool checkMaxHoursPerDay(SDSExcuseSetup _setup)
+        public bool checkMaxHoursPerDay(DRABETROExcuseSetup _setup)
         {
             bool                    ret;
             decimal                 totalSickCaseHrs;

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
 	public partial class SDSExcuseRequest : AxBc.Common
 	{
     [System.Diagnostics.DebuggerHidden]
-    public override bool checkOverLap()
+    public bool checkOverLap()
     {
         // With no chain-of-command extensions registered, the base body runs directly. Otherwise
         // the extension chain is entered and tracked on a per-method call stack.
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             // Late arrivals whose excuse setup has the ExcuseSetup category skip every overlap
             // check and always pass.
             if (ExcuseNature == SDSExcuseNature.Late &&
-                SDSExcuseSetup.find(ExcuseId).ExcuseCategory == SDSExcuseCategory.ExcuseSetup)
+                DRABETROExcuseSetup.find(ExcuseId).ExcuseCategory == SDSExcuseCategory.ExcuseSetup)
             {
                 ret = true;
             }
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
     [System.Diagnostics.DebuggerHidden]
-    public override bool checkOverLap_Shift([System.Runtime.InteropServices.In] bool _throwError, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
+    public bool checkOverLap_Shift([System.Runtime.InteropServices.In] bool _throwError, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
     {
         // When e is true, _throwError is forced to true. e defaults to true, so a caller relying
         // on the default always gets the throwing behaviour.

@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
         /// implementation.
         /// </summary>
         [global::System.Diagnostics.DebuggerHidden]
-        public override string NoOfHousStr()
+        public string NoOfHousStr()
         {
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.NoOfHousStrList.Count <= 0)
             {
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
         /// base logic directly.
         /// </summary>
         [global::System.Diagnostics.DebuggerHidden]
-        public override bool checkPastDate()
+        public bool checkPastDate()
         {
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.checkPastDateList.Count <= 0)
             {

@@ -16,7 +16,7 @@ using MPLegalCommitment = Dynamics.AX.Application.MPLegalCommitment;
 using MPWorker_Extension = Dynamics.AX.Application.MPWorker_Extension;
 using SDSExcuseNature = Dynamics.AX.Application.SDSExcuseNature;
 using SDSExcuseRequest = Dynamics.AX.Application.SDSExcuseRequest;
-using SDSExcuseSetup = Dynamics.AX.Application.SDSExcuseSetup;
+using DRABETROExcuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup;
 using SDSExcuseSetupGrades = Dynamics.AX.Application.SDSExcuseSetupGrades;
 using xInfo = Microsoft.Dynamics.BusinessPlatform.SharedTypes.xInfo;
 using Microsoft.Dynamics.AX.Data.Core;
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                     bool ok = true;
                     // The setup is looked up by ExcuseId without checking whether it was found. A
                     // missing setup gives an allowance of zero days.
-                    SDSExcuseSetup setup = SDSExcuseSetup.find(ExcuseId);
+                    DRABETROExcuseSetup setup = DRABETROExcuseSetup.find(ExcuseId);
 
                     AxShared.Date fromDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today();
                     // The earliest accepted date is today minus the setup's AllowedBackDatedDays.
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden()]
-            public override bool checkSameDetailRequest()
+            public bool checkSameDetailRequest()
             {
                 // With no chain-of-command extensions registered, the call goes straight to the
                 // base implementation. Otherwise the per-method call stack is pushed so the
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public override bool checkTiming([In] bool _checkFrom, [In] bool _checkTo, [In] bool fromOpt = true, [In] bool toOpt = true)
+            public bool checkTiming([In] bool _checkFrom, [In] bool _checkTo, [In] bool fromOpt = true, [In] bool toOpt = true)
             {
                 // When a flag is still marked as defaulted, the parameter is forced to false
                 // before dispatch. Callers that leave out a parameter therefore always get false,
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public override bool checkTiming_Shift([In] bool _checkFrom, [In] bool _checkTo, [In] bool fromOpt = true, [In] bool toOpt = true)
+            public bool checkTiming_Shift([In] bool _checkFrom, [In] bool _checkTo, [In] bool fromOpt = true, [In] bool toOpt = true)
             {
                 if (fromOpt)
                 {
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
                     DialogButton button = DialogButton.No;
                     // The confirmation is only asked for when the excuse setup requires it. In
                     // that case, answering No aborts the current operation with an error.
-                    SDSExcuseSetup setup = SDSExcuseSetup.find(this.ExcuseId);
+                    DRABETROExcuseSetup setup = DRABETROExcuseSetup.find(this.ExcuseId);
                     string confirmationText = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                     if ((setup.MandatoryConfirmation != NoYes.No)) {
                         string defaultText = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS4511");
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden()]
-            public override bool checkExcuseGradeValidation()
+            public bool checkExcuseGradeValidation()
             {
                 if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.checkExcuseGradeValidationList.Count <= 0)
                 {
@@ -424,11 +424,11 @@ namespace Dynamics.AX.Application
                     }
 
                     bool ok = true;
-                    SDSExcuseSetup setup = new SDSExcuseSetup();
+                    DRABETROExcuseSetup setup = new DRABETROExcuseSetup();
                     MPLegalCommitment commitment = new MPLegalCommitment();
                     if ((Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.Worker) && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(this.TransDate))
                      && !string.IsNullOrEmpty(this.ExcuseId)) {
-                        setup = SDSExcuseSetup.find(this.ExcuseId);
+                        setup = DRABETROExcuseSetup.find(this.ExcuseId);
                         // An ExcuseId with no setup record fails here, and the grade checks are
                         // skipped.
                         if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(setup)) {

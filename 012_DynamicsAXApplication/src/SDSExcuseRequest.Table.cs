@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
         public delegate Boolean validateTrainingDelegate(SDSExcuseRequest _sender);
         public delegate Boolean validateOvertimeDelegate(SDSExcuseRequest _sender);
         public delegate Boolean validateLeaveTypeDelegate(SDSExcuseRequest _sender);
-        public delegate Boolean setSetupFieldsVisibilityDelegate(SDSExcuseRequest _sender, SDSExcuseSetup _setup);
+        public delegate Boolean setSetupFieldsVisibilityDelegate(SDSExcuseRequest _sender, DRABETROExcuseSetup _setup);
         public delegate Boolean validateExcuseDatesDelegate(SDSExcuseRequest _sender);
         public delegate Boolean validateAttachmentDelegate(SDSExcuseRequest _sender);
         /// <summary>
@@ -727,8 +727,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         public delegate Boolean checkBalanceDelegate(SDSExcuseRequest _sender, Decimal _balance, SDSNotificationType _type);
         public delegate Boolean strLenDelegate(SDSExcuseRequest _sender, Decimal _str2len, SDSNotificationType _type);
-        public delegate Boolean validateReplacementWorkerDelegate(SDSExcuseRequest _sender, SDSExcuseSetup _setup);
-        public delegate Boolean validateNatureUsageDelegate(SDSExcuseRequest _sender, SDSExcuseSetup _setup);
+        public delegate Boolean validateReplacementWorkerDelegate(SDSExcuseRequest _sender, DRABETROExcuseSetup _setup);
+        public delegate Boolean validateNatureUsageDelegate(SDSExcuseRequest _sender, DRABETROExcuseSetup _setup);
         /// <summary>
         /// The two decimals arrive unnamed as _num1 and _num2, so the handler relies on the order
         /// in which the caller passes them.

@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             // When no extension has wrapped allowDelete, the body runs directly with no call-stack
             // bookkeeping.
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             // As with allowDelete, the extension path is used only when at least one extension is
             // registered.
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             // The extension path is taken only when at least one extension is registered.
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.canSubmitList.Count <= 0)
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkDocumnets()
+        public bool checkDocumnets()
         {
             // Extensions wrap the document check. Because the internal body throws on failure, an
             // extension sees exceptions rather than a false result.
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// This validates the worker's identity documents against the request's TransDate, using
         /// the day counts and document types from SDSParameters and the per-excuse switches from
-        /// SDSExcuseSetup.
+        /// DRABETROExcuseSetup.
         /// </summary>
         public bool checkDocumnetsInternal()
         {
@@ -435,16 +435,16 @@ namespace Dynamics.AX.Application
                 SDSParameters sdsparameters = SDSParameters.find();
                 // An unknown ExcuseId yields an empty setup buffer. Its flags then all read as No,
                 // so every document check is skipped.
-                SDSExcuseSetup sdsexcusesetup = SDSExcuseSetup.find(this.ExcuseId);
-                SDSIdentificationInfo sdsidentificationInfo = new SDSIdentificationInfo();
-                SDSIdentificationInfo sdsidentificationInfo2 = new SDSIdentificationInfo();
-                SDSIdentificationInfo sdsidentificationInfo3 = new SDSIdentificationInfo();
+                DRABETROExcuseSetup sdsexcusesetup = DRABETROExcuseSetup.find(this.ExcuseId);
+                DRABETROIdentificationInfo sdsidentificationInfo = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo sdsidentificationInfo2 = new DRABETROIdentificationInfo();
+                DRABETROIdentificationInfo sdsidentificationInfo3 = new DRABETROIdentificationInfo();
                 // The passport check runs only when the excuse setup asks for it, a nonzero day
                 // count is configured and a document type is set. If any one is missing, the
                 // passport is not looked at.
                 if (sdsexcusesetup.PassportValidity != NoYes.No && TrueFalseHelper.TrueFalse(sdsparameters.DocPassportValidityDays) && !string.IsNullOrEmpty(sdsparameters.DocPassportType))
                 {
-                    sdsidentificationInfo = SDSIdentificationInfo.findByIdentificationType(this.Worker, sdsparameters.DocPassportType);
+                    sdsidentificationInfo = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sdsparameters.DocPassportType);
                     // Minus gives the whole days from TransDate to EndDate, and the +1 counts both
                     // ends. For example, TransDate on the 1st and EndDate on the 10th give 9 + 1 =
                     // 10 days. With DocPassportValidityDays at 30 that is below 30, so the request
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
                 // +1 inclusive day count applies here too.
                 if (sdsexcusesetup.IqamaValidity != NoYes.No && TrueFalseHelper.TrueFalse(sdsparameters.DocIqamaValidityDays) && !string.IsNullOrEmpty(sdsparameters.DocIqamaType))
                 {
-                    sdsidentificationInfo2 = SDSIdentificationInfo.findByIdentificationType(this.Worker, sdsparameters.DocIqamaType);
+                    sdsidentificationInfo2 = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sdsparameters.DocIqamaType);
                     if (TrueFalseHelper.TrueFalse(sdsidentificationInfo2) && MinusHelper.Minus(sdsidentificationInfo2.EndDate, this.TransDate) + 1 < sdsparameters.DocIqamaValidityDays)
                     {
                         string text2 = LabelHelper.GetLabel("SDS", "@SDS235");
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                 // separate from the passport and residence permit ones.
                 if (sdsexcusesetup.IqamaValidity != NoYes.No && TrueFalseHelper.TrueFalse(sdsparameters.DocNationalIdValidityDays) && !string.IsNullOrEmpty(sdsparameters.DocNationalIdType))
                 {
-                    sdsidentificationInfo3 = SDSIdentificationInfo.findByIdentificationType(this.Worker, sdsparameters.DocNationalIdType);
+                    sdsidentificationInfo3 = DRABETROIdentificationInfo.findByIdentificationType(this.Worker, sdsparameters.DocNationalIdType);
                     if (TrueFalseHelper.TrueFalse(sdsidentificationInfo3) && MinusHelper.Minus(sdsidentificationInfo3.EndDate, this.TransDate) + 1 < sdsparameters.DocNationalIdValidityDays)
                     {
                         string text3 = LabelHelper.GetLabel("SDS", "@SDS236");
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkLoanedEquipment()
+        public bool checkLoanedEquipment()
         {
             // The extension path is taken only when at least one extension is registered.
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.checkLoanedEquipmentList.Count <= 0)
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool flag2 = true;
-                SDSExcuseSetup sdsexcusesetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup sdsexcusesetup = DRABETROExcuseSetup.find(this.ExcuseId);
                 // The loan table is keyed by person, not by worker, so the worker is resolved to
                 // its Person first.
                 HcmWorker hcmWorker = HcmWorker.find(this.Worker);
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryAttachment()
+        public bool checkMandatoryAttachment()
         {
             // The extension path is taken only when at least one extension is registered.
             if (SDSExcuseRequest.SDSExcuseRequestCoCHelper.checkMandatoryAttachmentList.Count <= 0)
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool flag2 = true;
-                SDSExcuseSetup sdsexcuseSetup = SDSExcuseSetup.find(this.ExcuseId);
+                DRABETROExcuseSetup sdsexcuseSetup = DRABETROExcuseSetup.find(this.ExcuseId);
                 HcmWorker hcmWorker = HcmWorker.find(this.Worker);
                 // Attachments are matched on company, table id and RecId. An unsaved request has
                 // RecId 0, so no attachment can be found and the check fails whenever an
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryComment()
+        public bool checkMandatoryComment()
         {
             // With no extensions registered, the comment check runs kmq directly. Otherwise it
             // goes through the same stack-balanced extension dispatch as the other checks.

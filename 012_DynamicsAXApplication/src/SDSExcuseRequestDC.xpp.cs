@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 // The setup lookup is used further down for the print, missing-punch and
                 // time-correction flags. If no setup row matches, its fields read as defaults, so
                 // printing is reported as No.
-                SDSExcuseSetup excuseSetup = SDSExcuseSetup.find(_excuseRequest.ExcuseId);
+                DRABETROExcuseSetup excuseSetup = DRABETROExcuseSetup.find(_excuseRequest.ExcuseId);
 
 
                 MPAttendanceShiftLines    attendanceShiftLines;

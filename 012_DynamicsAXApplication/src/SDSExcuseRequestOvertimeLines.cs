@@ -1270,7 +1270,7 @@ namespace Dynamics.AX.Application
                 object[] result = null;
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_request.RecId) && _request.ExcuseNature == SDSExcuseNature.TrainingRequest && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_request.TrainingFromDate, Global.dateNull()) && !Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_request.TrainingToDate, Global.dateNull()))
                 {
-                    if (SDSExcuseSetup.find(_request.ExcuseId).CalculateOvertimePerAttendanceLog == NoYes.No)
+                    if (DRABETROExcuseSetup.find(_request.ExcuseId).CalculateOvertimePerAttendanceLog == NoYes.No)
                     {
                         result = new object[2];
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(0, 1, result);
@@ -1283,7 +1283,7 @@ namespace Dynamics.AX.Application
                             throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SDS", "@SDS7262")));
                         }
 
-                        SDSExcuseSetup setUpExcuse = SDSExcuseSetup.find(_request.ExcuseId);
+                        DRABETROExcuseSetup setUpExcuse = DRABETROExcuseSetup.find(_request.ExcuseId);
 
                         decimal monthValueOfSalary = overtimeProfile.MPCalculations().GetValuePerMonth(_request.Worker, _request.TransDate, _request.TransDate);
                         Microsoft.Dynamics.Ax.Xpp.AxShared.Date calcOvertPeriodEndDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();

@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
 
 
                 bool hasAttendanceLogFlag = false;
-                SDSExcuseSetup sdsExcuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup sdsExcuseSetup = new DRABETROExcuseSetup();
                 SDSServiceStatusDC prepareResult = null;
                 // The inputs are truncated again here, because the pre handler may have put back
                 // values longer than the EDT allows, and the lookups below expect EDT-sized keys.
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application
                 // is undone when the using block ends, even if find throws.
                 using (PredefinedFunctions.changecompany(_dataAreaid))
                 {
-                    sdsExcuseSetup = SDSExcuseSetup
+                    sdsExcuseSetup = DRABETROExcuseSetup
                         .find
                            (
                                _excuseId
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
 
 
 
-                SDSExcuseSetup sdsExcuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup sdsExcuseSetup = new DRABETROExcuseSetup();
                 bool mandatoryAttachmentFlag = false;
                 SDSServiceStatusDC prepareResult = null;
                 // Inputs are truncated again after the pre handler, for the same reason as in
@@ -742,7 +742,7 @@ namespace Dynamics.AX.Application
 
                 using (PredefinedFunctions.changecompany(_dataAreaId))
                 {
-                    sdsExcuseSetup = SDSExcuseSetup
+                    sdsExcuseSetup = DRABETROExcuseSetup
                         .find
                            (
                                _excuseId
@@ -945,7 +945,7 @@ namespace Dynamics.AX.Application
 
 
 
-                SDSExcuseSetup sdsExcuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup sdsExcuseSetup = new DRABETROExcuseSetup();
                 string sdsAttachmentLookUpSatus = PredefinedFunctions.GetNullString();
                 bool isOTInDaily_And_isCompensatory = false;
                 bool isOTInDaily = false;
@@ -1004,7 +1004,7 @@ namespace Dynamics.AX.Application
                 }
                 using (PredefinedFunctions.changecompany(_dataAreaId))
                 {
-                    sdsExcuseSetup = SDSExcuseSetup
+                    sdsExcuseSetup = DRABETROExcuseSetup
                         .find
                            (
                                _excuseId

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSCompensatoryInfoDC _result = SDSCompensatoryInfoDC.construct();
-                SDSCompensatoryCalculate _sdsCompensatoryCalculation = null;
+                DRABETROCompensatoryCalculate _sdsCompensatoryCalculation = null;
                 _excuseId = EdtHelper.GetEdtStringTruncated(_excuseId, "SDSExcuseId");
                 _dataAreaId = EdtHelper.GetEdtStringTruncated(_dataAreaId, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                 }
                 using (IDisposable _context = PredefinedFunctions.changecompany(_dataAreaId))
                 {
-                    _sdsCompensatoryCalculation = SDSCompensatoryCalculate.createNewCalculation(_worker, _transDate, _excuseId, _actualHrs);
+                    _sdsCompensatoryCalculation = DRABETROCompensatoryCalculate.createNewCalculation(_worker, _transDate, _excuseId, _actualHrs);
                     _sdsCompensatoryCalculation.run();
                     _result.parmcalcHrs(_sdsCompensatoryCalculation.parmCalcHrs());
                     _result.parmcalcNoOfUnits(PredefinedFunctions.Decround(PredefinedFunctions.Abs(_sdsCompensatoryCalculation.parmCalNoOfUnits()), 2));
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        private void setLabelAndAssignedTo([In] WorkflowTrackingCommentTable _trackingComment, [In] SDSWorkflowApprovalWorkItemComment _workItemComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
+        private void setLabelAndAssignedTo([In] WorkflowTrackingCommentTable _trackingComment, [In] DRABETROWorkflowApprovalWorkItemComment _workItemComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
         {
             WorkflowTrackingArgumentTable _wFTrackingArgument = default(WorkflowTrackingArgumentTable);
             try

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool displayCommaSeparatedList = false;
-                SDSExcuseSetup excuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup excuseSetup = new DRABETROExcuseSetup();
                 SDSServiceStatusDC statusFromLookup = null;
                 _excuseId = EdtHelper.GetEdtStringTruncated(_excuseId, "SDSExcuseId");
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 {
                     // An unknown _excuseId gives an empty setup buffer, and the flag then comes
                     // from that empty record. No error is raised for a missing setup.
-                    excuseSetup = SDSExcuseSetup.find(_excuseId);
+                    excuseSetup = DRABETROExcuseSetup.find(_excuseId);
                     displayCommaSeparatedList = excuseSetup.showFromLookUp();
                     statusFromLookup = SDSServiceStatusDC.newTableFromRecord(displayCommaSeparatedList);
                     returnValue = statusFromLookup;
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 bool displayCommaSeparatedList = false;
-                SDSExcuseSetup excuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup excuseSetup = new DRABETROExcuseSetup();
                 SDSServiceStatusDC statusToLookup = null;
                 _excuseId = EdtHelper.GetEdtStringTruncated(_excuseId, "SDSExcuseId");
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int)AifFault.fault(LabelHelper.GetLabel("SDS", "@SDS4865"), LabelHelper.GetLabel("SDS", "@SDS4528")));
                 using (System.IDisposable companyScope = PredefinedFunctions.changecompany(_dataAreaid))
                 {
-                    excuseSetup = SDSExcuseSetup.find(_excuseId);
+                    excuseSetup = DRABETROExcuseSetup.find(_excuseId);
                     displayCommaSeparatedList = excuseSetup.showToLookUp();
                     statusToLookup = SDSServiceStatusDC.newTableFromRecord(displayCommaSeparatedList);
                     returnValue = statusToLookup;
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
-        public virtual SDSExcuseSetupDCList getExcuseSetupList( [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
+        public virtual DRABETROExcuseSetupDCList getExcuseSetupList( [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
         {
             // When the default flag is set, any language the caller passed is replaced with
             // "en-us". A caller who wants its own language must pass false.
@@ -225,11 +225,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSExcuseSetupDCList getExcuseSetupListOrig( [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
+        public DRABETROExcuseSetupDCList getExcuseSetupListOrig( [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
         {
             XppPrePostArgs   prepostargs = null;
             bool             enteredpublisherscope = false;
-            SDSExcuseSetupDCList returnValue;
+            DRABETROExcuseSetupDCList returnValue;
 
             try
             {
@@ -249,9 +249,9 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prepostargs.getArg("_LanguageId"));
                     }
                 }
-                SDSExcuseSetupDCList excuseSetupDCList = SDSExcuseSetupDCList.construct();
+                DRABETROExcuseSetupDCList excuseSetupDCList = DRABETROExcuseSetupDCList.construct();
                 SDSExcuseSetupDC excuseSetupDC = null;
-                SDSExcuseSetup excuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup excuseSetup = new DRABETROExcuseSetup();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
                 ((Info)(object)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                     // A nature with no setups returns an empty list, not null.
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseNature_ID),
+                            PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseNature_ID),
                             new valueNode((int)_nature),
                             18),
                         excuseSetup);
@@ -289,8 +289,8 @@ namespace Dynamics.AX.Application
                     prepostargs.setReturnValue(returnValue);
                     jad(prepostargs);
                     // A post handler may swap the whole list. The cast requires it to stay an
-                    // SDSExcuseSetupDCList.
-                    returnValue = (SDSExcuseSetupDCList) prepostargs.getReturnValue();
+                    // DRABETROExcuseSetupDCList.
+                    returnValue = (DRABETROExcuseSetupDCList) prepostargs.getReturnValue();
                 }
             }
             finally
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
-        public virtual SDSExcuseSetupDCList getExcuseSetupListForWorker( [In] long _worker,  [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
+        public virtual DRABETROExcuseSetupDCList getExcuseSetupListForWorker( [In] long _worker,  [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
         {
             if (_useDefaultLanguageId)
             {
@@ -344,11 +344,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public SDSExcuseSetupDCList getExcuseSetupListForWorkerOrig( [In] long _worker,  [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
+        public DRABETROExcuseSetupDCList getExcuseSetupListForWorkerOrig( [In] long _worker,  [In] SDSExcuseNature _nature,  [In] string _dataAreaid,  [In] string _LanguageId,  [In] [DefaultParameterValue(true)] bool _useDefaultLanguageId)
         {
             XppPrePostArgs   prepostargs = null;
             bool             enteredpublisherscope = false;
-            SDSExcuseSetupDCList returnValue;
+            DRABETROExcuseSetupDCList returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_SDSExcuseRequestServices.xpp", "Dynamics.AX.Application.SDSExcuseRequestServices::getExcuseSetupListForWorker", 1933);
@@ -369,9 +369,9 @@ namespace Dynamics.AX.Application
                         _LanguageId = CastHelper.ObjectToString(prepostargs.getArg("_LanguageId"));
                     }
                 }
-                SDSExcuseSetupDCList excuseSetupDCList = SDSExcuseSetupDCList.construct();
+                DRABETROExcuseSetupDCList excuseSetupDCList = DRABETROExcuseSetupDCList.construct();
                 SDSExcuseSetupDC excuseSetupDC = null;
-                SDSExcuseSetup excuseSetup = new SDSExcuseSetup();
+                DRABETROExcuseSetup excuseSetup = new DRABETROExcuseSetup();
                 HcmWorker workerLoc = new HcmWorker();
                 HcmPersonPrivateDetails personPrivateDetails = new HcmPersonPrivateDetails();
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -390,13 +390,13 @@ namespace Dynamics.AX.Application
                     excuseSetup.Search(excuseSetup.__tablehandle());
 
                     binNode natureMatches = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseNature_ID),
+                        PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseNature_ID),
                         new valueNode((int)_nature),
                         18);
                     binNode natureAndActive = PredefinedFunctions.newBinNode(
                         natureMatches,
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_InActive_ID),
+                            PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_InActive_ID),
                             new valueNode((int)NoYes.No),
                             18),
                         13);
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                     // the gender conditions are joined in.
                     binNode activeWithoutTimeCorrection = PredefinedFunctions.newBinNode(
                         natureAndActive,
-                        PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_TimeCorrection_ID)),
+                        PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_TimeCorrection_ID)),
                         13);
 
                     // The numeric codes passed to newBinNode (18, 19, 13, 14) choose how each pair
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                     // codes and this nesting, so change a code or regroup a node only together
                     // with the whole expression.
                     binNode natureCheck = PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseNature_ID),
+                        PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseNature_ID),
                         new valueNode((int)SDSExcuseNature.PraySpirit),
                         19);
                     // The worker's gender comes from the private-details record found for the
@@ -423,21 +423,21 @@ namespace Dynamics.AX.Application
                     binNode orWorkerGender = PredefinedFunctions.newBinNode(
                         natureCheck,
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_Gender_ID),
+                            PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_Gender_ID),
                             new valueNode((int)personPrivateDetails.Gender),
                             18),
                         14);
                     binNode orNonSpecificGender = PredefinedFunctions.newBinNode(
                         orWorkerGender,
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_Gender_ID),
+                            PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_Gender_ID),
                             new valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.HcmPersonGender_Values.NonSpecific),
                             18),
                         14);
                     binNode genderFilter = PredefinedFunctions.newBinNode(
                         orNonSpecificGender,
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_Gender_ID),
+                            PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_Gender_ID),
                             new valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.HcmPersonGender_Values.None),
                             18),
                         14);
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     prepostargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prepostargs.setReturnValue(returnValue);
                     jaf(prepostargs);
-                    returnValue = (SDSExcuseSetupDCList) prepostargs.getReturnValue();
+                    returnValue = (DRABETROExcuseSetupDCList) prepostargs.getReturnValue();
                 }
             }
             finally

@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
 				mPCalculatedOvertimeForPeriod = new MPCalculatedOvertimeForPeriod();
 				sDSExcuseRequest = new SDSExcuseRequest();
 				sDSExcuseRequestOvertimeLines = new SDSExcuseRequestOvertimeLines();
-				SDSExcuseSetup sDSExcuseSetup = new SDSExcuseSetup();
+				DRABETROExcuseSetup sDSExcuseSetup = new DRABETROExcuseSetup();
 				global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date dt = PredefinedFunctions.GetNullDate();
 				// Inputs are cut to their field lengths before use, so an overlong id or company
 				// code is matched on its truncated form rather than rejected.
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
 					}
 					else
 					{
-						sDSExcuseSetup = SDSExcuseSetup.find(_excuseId);
+						sDSExcuseSetup = DRABETROExcuseSetup.find(_excuseId);
 						dt = PredefinedFunctions.Today();
 						bool hasBackDatedDays = TrueFalseHelper.TrueFalse(sDSExcuseSetup.AllowedBackDatedDays);
 						if (hasBackDatedDays)

@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
 					excuseRequest.ExcuseReqId = EdtHelper.GetEdtStringTruncated(numberSeq.num(), "SDSExcuseReqId");
 					numberSeq.used();
 					PredefinedFunctions.ttscommit();
-					excuseRequest.ExcuseNature = SDSExcuseSetup.find(_contract.parmExcusetype()).ExcuseNature;
+					excuseRequest.ExcuseNature = DRABETROExcuseSetup.find(_contract.parmExcusetype()).ExcuseNature;
 					// modifiedField runs after each assignment so the table's field-change logic
 					// applies in this order; ExcuseNature and Worker are set before the fields
 					// that may depend on them.

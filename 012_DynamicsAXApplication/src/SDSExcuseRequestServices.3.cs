@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                     sdsExcuseRequest.FromTime = _contract.parmFromtime();
                     sdsExcuseRequest.modifiedField(SDSExcuseRequest.__k_FromTime_ID);
                     // add To time only if disable validation setting is disabled. If it is disabled then the api doesnt expect a value
-                    if (SDSExcuseSetup.find(sdsExcuseRequest.ExcuseId).DisableMissingPunchValidation == NoYes.No)
+                    if (DRABETROExcuseSetup.find(sdsExcuseRequest.ExcuseId).DisableMissingPunchValidation == NoYes.No)
                     {
                         sdsExcuseRequest.ToTime = _contract.parmToTime();
                         sdsExcuseRequest.modifiedField(SDSExcuseRequest.__k_ToTime_ID);

@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
-		public virtual SDSAttendanceLogLookUpList getAttendanceLogList([In]string _excuseId, [In]long _workerRecid, [In]Date _transDate, [In]string _dataAreaid, [In]string _LanguageId, [In][DefaultParameterValue(true)]bool e)
+		public virtual DRABETROAttendanceLogLookUpList getAttendanceLogList([In]string _excuseId, [In]long _workerRecid, [In]Date _transDate, [In]string _dataAreaid, [In]string _LanguageId, [In][DefaultParameterValue(true)]bool e)
 		{
 			// When the flag is true, any language passed in is overwritten with "en-us", so a
 			// caller wanting another language must pass false.
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
 				return jay(_excuseId, _workerRecid, _transDate, _dataAreaid, _LanguageId, e);
 			}
 			Stack<int> stack = null;
-			SDSAttendanceLogLookUpList result;
+			DRABETROAttendanceLogLookUpList result;
 			try
 			{
 				stack = jbx("getAttendanceLogList");
@@ -270,12 +270,12 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public SDSAttendanceLogLookUpList jay([In]string _excuseId, [In]long _workerRecid, [In]Date _transDate, [In]string _dataAreaid, [In]string _LanguageId, [In][DefaultParameterValue(true)]bool e)
+		public DRABETROAttendanceLogLookUpList jay([In]string _excuseId, [In]long _workerRecid, [In]Date _transDate, [In]string _dataAreaid, [In]string _LanguageId, [In][DefaultParameterValue(true)]bool e)
 		{
 			bool fl = false;
-			SDSAttendanceLogLookUpList r;
+			DRABETROAttendanceLogLookUpList r;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-			SDSAttendanceLogLookUpList sDSAttendanceLogLookUpList;
+			DRABETROAttendanceLogLookUpList sDSAttendanceLogLookUpList;
 			SDSAttendanceLog sDSAttendanceLog = null;
 			try
 			{
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
 						_LanguageId = CastHelper.ObjectToString(xppPrePostArgs.getArg("_LanguageId"));
 					}
 				}
-				sDSAttendanceLogLookUpList = new SDSAttendanceLogLookUpList();
+				sDSAttendanceLogLookUpList = new DRABETROAttendanceLogLookUpList();
 				sDSAttendanceLog = new SDSAttendanceLog();
 				_excuseId = EdtHelper.GetEdtStringTruncated(_excuseId, "SDSExcuseId");
 				_dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
 					// returned.
 					xppPrePostArgs.setReturnValue(sDSAttendanceLogLookUpList);
 					iyr(xppPrePostArgs);
-					r = (SDSAttendanceLogLookUpList)xppPrePostArgs.getReturnValue();
+					r = (DRABETROAttendanceLogLookUpList)xppPrePostArgs.getReturnValue();
 				}
 			}
 			finally

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         public virtual SDSExcuse_CourseLocationListDC getExcuseCourseLocation(string _dataAreaid, string _LanguageId = "en-us")
         {
             SDSExcuse_CourseLocationListDC courseLocationList = new SDSExcuse_CourseLocationListDC();
-            SDSExcuse_CourseLocationDC courseLocation = null;
+            DRABETROExcuse_CourseLocationDC courseLocation = null;
             HRMCourseLocation hrmCourseLocation = new HRMCourseLocation();
 
             ((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                 hrmCourseLocation.Search(hrmCourseLocation.__tablehandle());
                 while (hrmCourseLocation.NextRec())
                 {
-                    courseLocation = SDSExcuse_CourseLocationDC.newFromTableRecord(hrmCourseLocation);
+                    courseLocation = DRABETROExcuse_CourseLocationDC.newFromTableRecord(hrmCourseLocation);
                     courseLocationList.addToList(courseLocation);
                 }
             }
@@ -41,9 +41,9 @@ namespace Dynamics.AX.Application
             return courseLocationList;
         }
 
-        public virtual SDSExcuse_CourseTypeListDC getExcuseCourseTypeId(string _dataAreaid, string _LanguageId = "en-us")
+        public virtual DRABETROExcuse_CourseTypeListDC getExcuseCourseTypeId(string _dataAreaid, string _LanguageId = "en-us")
         {
-            SDSExcuse_CourseTypeListDC courseTypeList = new SDSExcuse_CourseTypeListDC();
+            DRABETROExcuse_CourseTypeListDC courseTypeList = new DRABETROExcuse_CourseTypeListDC();
             SDSExcuse_CourseTypeDC courseType = null;
             HcmCourseType hcmCourseType = new HcmCourseType();
 
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
         public virtual SDSExcuseTypeIdIList getExcuseTypeId(string _dataAreaid, string _LanguageId = "en-us")
         {
             SDSExcuseTypeIdIList excuseTypeList = new SDSExcuseTypeIdIList();
-            SDSExcuseSetup excuseSetup = new SDSExcuseSetup();
+            DRABETROExcuseSetup excuseSetup = new DRABETROExcuseSetup();
 
             ((Info)XppObjectBase.GetInfologVar()).language(_LanguageId);
 
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                 // Filters the setup rows on InActive against 0 before the loop reads them.
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_InActive_ID),
+                        PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_InActive_ID),
                         new valueNode(0),
                         18),
                     excuseSetup);

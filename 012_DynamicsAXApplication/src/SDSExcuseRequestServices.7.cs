@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                 }
 
                 SDSExcuseTypeIdIList    recordsList     = new SDSExcuseTypeIdIList();
-                SDSExcuseSetup          excuseSetup     = new SDSExcuseSetup();
+                DRABETROExcuseSetup          excuseSetup     = new DRABETROExcuseSetup();
 
                 // Truncation is repeated here because a pre handler may have written back a longer
                 // string than the EDT allows.
@@ -83,8 +83,8 @@ namespace Dynamics.AX.Application
                     // Only rows of the given nature whose InActive flag is 0 are returned, that
                     // is, only active types.
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_ExcuseNature_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_excuseNature), 18),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, SDSExcuseSetup.__k_InActive_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(0), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_ExcuseNature_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_excuseNature), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseSetup, DRABETROExcuseSetup.__k_InActive_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(0), 18),
                         13), excuseSetup);
                      while(excuseSetup.NextRec())
                         {

@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             SDSPolicyDC returnValue;
             XppPrePostArgs prePostArgs = null;
             SDSPolicyDC _policyInfo;
-            SDSPolicies _policies = null;
+            DRABETROPolicies _policies = null;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSExcuseRequestServices.xpp", @"Dynamics.AX.Application.SDSExcuseRequestServices::getPolicyDetails", 0x52f);
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 _policyInfo = SDSPolicyDC.construct();
-                _policies = new SDSPolicies();
+                _policies = new DRABETROPolicies();
                 _policyCode = EdtHelper.GetEdtStringTruncated(_policyCode, "SDSPolicyCode");
                 _dataAreaid = EdtHelper.GetEdtStringTruncated(_dataAreaid, "DataAreaId");
                 _LanguageId = EdtHelper.GetEdtStringTruncated(_LanguageId, "LanguageId");
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                     // Only policies of ESS documents nature are considered. When no policy
                     // matches, the cursor is empty and all four texts come back empty rather than
                     // raising an error.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_policies, SDSPolicies.__k_PolicyNature_ID), new valueNode((int) SDSPolicyNature.ESSDocuments), BinaryOp.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_policies, SDSPolicies.__k_PolicyCode_ID), new valueNode(_policyCode), BinaryOp.Equal), BinaryOp.And), _policies);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_policies, DRABETROPolicies.__k_PolicyNature_ID), new valueNode((int) SDSPolicyNature.ESSDocuments), BinaryOp.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_policies, DRABETROPolicies.__k_PolicyCode_ID), new valueNode(_policyCode), BinaryOp.Equal), BinaryOp.And), _policies);
                     _policies.EndFind();
                     _policyInfo.parmCommentsEn(_policies.Comments_EN);
                     _policyInfo.parmCommentsAr(_policies.Comments_AR);
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public virtual SDSWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
+        public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
         {
             if (e)
             {

@@ -28,10 +28,10 @@ namespace Dynamics.AX.Application
         ///     The language id of the current user
         /// </param>
         /// <returns>
-        ///     SDSWorkflowApprovalWorkItemHistory class of the selected request workflow
+        ///     DRABETROWorkflowApprovalWorkItemHistory class of the selected request workflow
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
-        public SDSWorkflowApprovalWorkItemHistory jbi(
+        public DRABETROWorkflowApprovalWorkItemHistory jbi(
             [In] string                                             _requestId, 
             [In] string                                             _LanguageId, 
             [In] bool                  _SetResultValue = true
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
             WorkflowTrackingStatusTable workflowTrackingStatusTable = null;
             WorkflowTrackingStatusTable workflowTrackingStatusTable1 = null;
             bool managedStackScopeStarted = false;
-            SDSWorkflowApprovalWorkItemHistory workflowApprovalWorkItemHistory = null;
+            DRABETROWorkflowApprovalWorkItemHistory workflowApprovalWorkItemHistory = null;
 
             try
             {
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
 
 
                 List workflowApprovalWorkItemCommentList = null;
-                SDSWorkflowApprovalWorkItemComment workflowApprovalWorkItemComment = null;
+                DRABETROWorkflowApprovalWorkItemComment workflowApprovalWorkItemComment = null;
                 workflowTrackingTable = new WorkflowTrackingTable();
                 workflowTrackingStatusTable = new WorkflowTrackingStatusTable();
                 WorkflowTrackingCommentTable workflowTrackingCommentTable = new WorkflowTrackingCommentTable();
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
                     // own creation time, not the tracking row's, becomes the entry's timestamp.
                     while (workflowTrackingTable.NextRec())
                     {
-                        workflowApprovalWorkItemComment = new SDSWorkflowApprovalWorkItemComment();
+                        workflowApprovalWorkItemComment = new DRABETROWorkflowApprovalWorkItemComment();
                         workflowApprovalWorkItemComment.parmComment(workflowTrackingCommentTable.Comment);
                         workflowApprovalWorkItemComment.parmUserId(workflowTrackingTable.User);
                         workflowApprovalWorkItemComment.parmDateTime(workflowTrackingCommentTable.createdDateTime);
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                     }
                     // When access is granted but no rows match, the history is still returned with
                     // an empty list and the correlation id.
-                    workflowApprovalWorkItemHistory = new SDSWorkflowApprovalWorkItemHistory();
+                    workflowApprovalWorkItemHistory = new DRABETROWorkflowApprovalWorkItemHistory();
                     workflowApprovalWorkItemHistory.parmCorrelationId(guidnull);
                     workflowApprovalWorkItemHistory.parmComments(workflowApprovalWorkItemCommentList);
                 }
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(workflowApprovalWorkItemHistory);
                     izl(xppPrePostArgs);
-                    workflowApprovalWorkItemHistory = (SDSWorkflowApprovalWorkItemHistory)xppPrePostArgs.getReturnValue();
+                    workflowApprovalWorkItemHistory = (DRABETROWorkflowApprovalWorkItemHistory)xppPrePostArgs.getReturnValue();
                 }
             }
             finally

@@ -67,7 +67,7 @@ public sealed class SDSExcuseRequest_Attendance : Microsoft.Dynamics.Ax.Xpp.XppO
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public object[] getFromAttendanceLogCore([System.Runtime.InteropServices.In] string _excuseId, [System.Runtime.InteropServices.In] long _worker, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In] string _languageId, [System.Runtime.InteropServices.In] long _shiftLineRecId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultLanguageId, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultShiftLineRecId) {
         Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
-        SDSExcuseSetup excuseSetup = null;
+        DRABETROExcuseSetup excuseSetup = null;
         int fromTime = 0;
         int toTime = 0;
         bool SDSExcuseRequest_Attendance__localInvocation = false;
@@ -91,7 +91,7 @@ public sealed class SDSExcuseRequest_Attendance : Microsoft.Dynamics.Ax.Xpp.XppO
                     _shiftLineRecId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(prePostArgs.getArg("_shiftLineRecId"));
                 }
             }
-            excuseSetup = new SDSExcuseSetup();
+            excuseSetup = new DRABETROExcuseSetup();
             HcmWorker HcmWorker_Obj = HcmWorker.find(_worker);
             if (HcmWorker_Obj == null) {
                 throw new System.NullReferenceException();
@@ -109,8 +109,8 @@ public sealed class SDSExcuseRequest_Attendance : Microsoft.Dynamics.Ax.Xpp.XppO
             SDSExcuseRequest_Obj.AttendanceShiftRecId = MPAttendanceShiftLines_Obj.RecId;
             excuseSetup.Find(excuseSetup.__tablehandle());
             excuseSetup.FirstOnly();
-            SDSExcuseSetup SDSExcuseSetup_1 = excuseSetup;
-            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)SDSExcuseSetup_1, SDSExcuseSetup.__k_ExcuseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_excuseId), 18), (Microsoft.Dynamics.Ax.Xpp.Common)excuseSetup);
+            DRABETROExcuseSetup SDSExcuseSetup_1 = excuseSetup;
+            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)SDSExcuseSetup_1, DRABETROExcuseSetup.__k_ExcuseId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_excuseId), 18), (Microsoft.Dynamics.Ax.Xpp.Common)excuseSetup);
             excuseSetup.EndFind();
             if (excuseSetup.ExcuseCategory == SDSExcuseCategory.PunchIssueCase && !SDSExcuseRequest_Obj.isPunchIssueCaseInAttendanceLog()) {
                 throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)AifFault.fault(SysLabel.labelId2String2("@SDS4549", _languageId), SysLabel.labelId2String2("@SDS4549", _languageId)));

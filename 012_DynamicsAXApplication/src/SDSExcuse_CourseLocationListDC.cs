@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 		
 		public delegate void addToListEvent(
 			SDSExcuse_CourseLocationListDC       p0,
-			SDSExcuse_CourseLocationDC                  p1);
+			DRABETROExcuse_CourseLocationDC                  p1);
 
 		public static  XppPrePostDelegate addToListPreHandler;
 
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 			[DebuggerHidden()]
 			public static void callAddToList(
 				SDSExcuse_CourseLocationListDC                      instance,
-				SDSExcuse_CourseLocationDC                              arg0)
+				DRABETROExcuse_CourseLocationDC                              arg0)
 			{
 				System.Collections.Generic.Stack<int> s;
 				s = instance.getCocStack("addToList");
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 
 		[DebuggerHidden()]
 		public virtual void addToList(
-			[In]              SDSExcuse_CourseLocationDC                                                       _courseLocationDC)
+			[In]              DRABETROExcuse_CourseLocationDC                                                       _courseLocationDC)
 		{
 			if (SDSExcuse_CourseLocationListDC.SDSExcuse_CourseLocationListDCCoCHelper.addToListList.Count > 0)
 			{
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
 		}
 
 		public void addToListImpl(
-			[In]              SDSExcuse_CourseLocationDC                                                       _courseLocationDC)
+			[In]              DRABETROExcuse_CourseLocationDC                                                       _courseLocationDC)
 		{
 			bool ___callPublish = false;
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
 					{
 						args.addArg("_courseLocationDC", _courseLocationDC);
 						addToListPreHandler(args);
-						_courseLocationDC = (SDSExcuse_CourseLocationDC)args.getArg("_courseLocationDC");
+						_courseLocationDC = (DRABETROExcuse_CourseLocationDC)args.getArg("_courseLocationDC");
 					}
 				}
 				list.addEnd(_courseLocationDC);
@@ -493,15 +493,15 @@ namespace Dynamics.AX.Application
 
 		[DataMember(Name = "parmList")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public virtual System.Collections.Generic.List<SDSExcuse_CourseLocationDC> __k_parmList
+		public virtual System.Collections.Generic.List<DRABETROExcuse_CourseLocationDC> __k_parmList
 		{
 			get
 			{
-				return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<SDSExcuse_CourseLocationDC>(this.parmList());
+				return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<DRABETROExcuse_CourseLocationDC>(this.parmList());
 			}
 			set
 			{
-				this.parmList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<SDSExcuse_CourseLocationDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
+				this.parmList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<DRABETROExcuse_CourseLocationDC>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class));
 			}
 		}
 	}

@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The personnel number of the worker.
         /// </returns>
-        public override string personnelNumber()
+        public string personnelNumber()
         {
             string result;
             XppPrePostArgs args = null;

@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
 		
 		//Instance methods
 		[DebuggerHidden()]
-		public override string displayEmoji()
+		public string displayEmoji()
 		{
 			if(DRABETROAnnouncementUserResponseCoCHelper.displayEmojiList.Count > 0)
 			{

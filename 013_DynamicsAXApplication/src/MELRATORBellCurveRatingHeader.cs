@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int dispTotalNoOfWorkers()
+        public int dispTotalNoOfWorkers()
         {
             if (MELRATORBellCurveRatingHeaderCoCHelper.dispTotalNoOfWorkersList.Count <= 0)
             {

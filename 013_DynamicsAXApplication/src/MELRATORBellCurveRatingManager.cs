@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void insertDefaultLines(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        public void insertDefaultLines(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.insertDefaultLinesList.Count <= 0)
             {
@@ -994,7 +994,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void updateRatingsLinesDiscussionReferences()
+        public void updateRatingsLinesDiscussionReferences()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.updateRatingsLinesDiscussionReferencesList.Count <= 0)
             {
@@ -1341,7 +1341,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override int dispTotalNoOfWorkers()
+        public int dispTotalNoOfWorkers()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.dispTotalNoOfWorkersList.Count <= 0)
             {
@@ -1428,7 +1428,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override int dispGetBellCurvePending()
+        public int dispGetBellCurvePending()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.dispGetBellCurvePendingList.Count <= 0)
             {
@@ -1533,7 +1533,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override int dispGetBellCurveAwaited()
+        public int dispGetBellCurveAwaited()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.dispGetBellCurveAwaitedList.Count <= 0)
             {
@@ -1727,7 +1727,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void updateWorkflowState(MELRATORWorkflowState _workflowState)
+        public void updateWorkflowState(MELRATORWorkflowState _workflowState)
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.updateWorkflowStateList.Count <= 0)
             {
@@ -1801,7 +1801,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool isWorkflowItemAssignedToUser()
+        public bool isWorkflowItemAssignedToUser()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.isWorkflowItemAssignedToUserList.Count <= 0)
             {
@@ -1876,7 +1876,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool checkWFSubmissionValidation()
+        public bool checkWFSubmissionValidation()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.checkWFSubmissionValidationList.Count <= 0)
             {
@@ -2076,7 +2076,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             if(MELRATORBellCurveRatingManagerCoCHelper.AllowEditList.Count <= 0)
             {

@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[global::System.Diagnostics.DebuggerHidden]
-		public override long getBellCurveAssignedPositionForWorker([global::System.Runtime.InteropServices.In] long _worker, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _withDefaultArg)
+		public long getBellCurveAssignedPositionForWorker([global::System.Runtime.InteropServices.In] long _worker, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _withDefaultArg)
 		{
 			if (_withDefaultArg)
 			{

@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [System.Diagnostics.DebuggerHidden()]
-    public override bool isWorkerEligible(
+    public bool isWorkerEligible(
         [System.Runtime.InteropServices.In()]
         long _workerRecId,
         [System.Runtime.InteropServices.In()]
@@ -752,7 +752,7 @@ namespace Dynamics.AX.Application
         }
 
     [System.Diagnostics.DebuggerHidden()]
-    public override string DisplayValue()
+    public string DisplayValue()
     {
         // CoC helper
         if (Dynamics.AX.Application.MELRATORBenefitPoliciesMatrixLines.MELRATORBenefitPoliciesMatrixLinesCoCHelper.DisplayValueList.Count > 0)

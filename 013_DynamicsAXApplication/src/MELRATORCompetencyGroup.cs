@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void deleteNonRelevantTopicTypeSkillsx()
+        public void deleteNonRelevantTopicTypeSkillsx()
         {
             if (MELRATORCompetencyGroup.MELRATORCompetencyGroupCoCHelper.deleteNonRelevantTopicTypeSkillsxList.Count > 0)
             {
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override int getSkillsCount()
+        public int getSkillsCount()
         {
             if (MELRATORCompetencyGroup.MELRATORCompetencyGroupCoCHelper.getSkillsCountList.Count > 0)
             {

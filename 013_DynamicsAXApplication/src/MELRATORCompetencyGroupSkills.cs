@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override string displaySkillDescription()
+        public string displaySkillDescription()
         {
             // The chain is entered only when at least one wrapper is registered. Otherwise the
             // body runs directly and no per-record stack is created.

@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispGoalHeadingId()
+        public string dispGoalHeadingId()
         {
             if (MELRATORDiscussionGoalsSummaryTmpCoCHelper.dispGoalHeadingIdList.Count <= 0)
             {
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispGoalLevel()
+        public string dispGoalLevel()
         {
             if (MELRATORDiscussionGoalsSummaryTmpCoCHelper.dispGoalLevelList.Count <= 0)
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispRatingModelId()
+        public string dispRatingModelId()
         {
             if (MELRATORDiscussionGoalsSummaryTmpCoCHelper.dispRatingModelIdList.Count <= 0)
             {
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override string editRatingModel([In] bool _set, [In] string _ratingModelId, [In, DefaultParameterValue(true)] bool _useDefaultSet, [In, DefaultParameterValue(true)] bool _useDefaultRatingModelId)
+        public string editRatingModel([In] bool _set, [In] string _ratingModelId, [In, DefaultParameterValue(true)] bool _useDefaultSet, [In, DefaultParameterValue(true)] bool _useDefaultRatingModelId)
         {
             if (_useDefaultSet)
             {
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override decimal editWeight([In] bool _set, [In] decimal _weight, [In, DefaultParameterValue(true)] bool _useDefaultSet, [In, DefaultParameterValue(true)] bool _useDefaultWeight)
+        public decimal editWeight([In] bool _set, [In] decimal _weight, [In, DefaultParameterValue(true)] bool _useDefaultSet, [In, DefaultParameterValue(true)] bool _useDefaultWeight)
         {
             int num = 0;
             if (_useDefaultSet)

@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
         #region Class instance methods
 
         [DebuggerHidden]
-        public override int getTopicsCount()
+        public int getTopicsCount()
         {
             if (MELRATORDiscussionGrievanceRequestCoCHelper.getTopicsCountList.Count <= 0)
             {
@@ -887,7 +887,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool canEdit()
+		public bool canEdit()
 		{
 			if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.canEditList.Count <= 0)
 			{
@@ -959,7 +959,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void updateWorkflowState([In] MELRATORWorkflowState _workflowState)
+		public void updateWorkflowState([In] MELRATORWorkflowState _workflowState)
 		{
 			if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.updateWorkflowStateList.Count <= 0)
 			{
@@ -1051,7 +1051,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-		public override HcmTopicRating findOverallTopicRating()
+		public HcmTopicRating findOverallTopicRating()
 		{
 			if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.findOverallTopicRatingList.Count <= 0)
 			{
@@ -1154,7 +1154,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void reviseScoreOnApproval()
+		public void reviseScoreOnApproval()
 		{
 			if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.reviseScoreOnApprovalList.Count <= 0)
 			{
@@ -1335,7 +1335,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool isWorkflowItemAssignedToUser()
+		public bool isWorkflowItemAssignedToUser()
 		{
 			if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.isWorkflowItemAssignedToUserList.Count <= 0)
 			{
@@ -1487,7 +1487,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void updateDiscussionScores()
+		public void updateDiscussionScores()
 		{
 			if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.updateDiscussionScoresList.Count <= 0)
 			{
@@ -1562,7 +1562,7 @@ namespace Dynamics.AX.Application
 		}
 
         [DebuggerHidden]
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             if (MELRATORDiscussionGrievanceRequestCoCHelper.AllowEditList.Count <= 0)
             {
@@ -1641,7 +1641,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (MELRATORDiscussionGrievanceRequestCoCHelper.getWorkflowWorkItemForCurrentUserList.Count <= 0)
             {

@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override MELRATORWorkerTmp getWorkers(
+        public MELRATORWorkerTmp getWorkers(
             [In]  Date _refDate,
             [In]  long _refWorker,
             [In][DefaultParameterValue(true)]  bool _useDefaultRefDate,
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application {
         }
         
         [DebuggerHidden]
-        public override bool isDateValidForStage(
+        public bool isDateValidForStage(
             [In]  Date _refDate,
             [In]  bool _isReminder
         ) {
@@ -691,7 +691,7 @@ namespace Dynamics.AX.Application {
             return output;
         }
         [DebuggerHidden]
-        public override decimal getCompletedGoalPercent(
+        public decimal getCompletedGoalPercent(
             [In]  HcmDiscussion _review
         ) {
             if (MELRATORDiscussionNotificationLinesCoCHelper.getCompletedGoalPercentList.Count <= 0) {
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application {
         }
 
         [DebuggerHidden]
-        public override object[] isRatingStageInValidForNotification(
+        public object[] isRatingStageInValidForNotification(
             [In]  long _worker,
             [In]  HcmDiscussion _review
         ) {

@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void populateTable([System.Runtime.InteropServices.InAttribute()] string filterTableName, [System.Runtime.InteropServices.InAttribute()] string filterColumnName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoEmpty, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoTrans)
+        public void populateTable([System.Runtime.InteropServices.InAttribute()] string filterTableName, [System.Runtime.InteropServices.InAttribute()] string filterColumnName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoEmpty, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoTrans)
         {
             if (NoEmpty)
             {
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue1()
+        public string dispDimensionValue1()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue1List.Count <= 0))
             {
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue2()
+        public string dispDimensionValue2()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue2List.Count <= 0))
             {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue3()
+        public string dispDimensionValue3()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue3List.Count <= 0))
             {
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue4()
+        public string dispDimensionValue4()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue4List.Count <= 0))
             {
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue5()
+        public string dispDimensionValue5()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue5List.Count <= 0))
             {
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue6()
+        public string dispDimensionValue6()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue6List.Count <= 0))
             {
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue7()
+        public string dispDimensionValue7()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue7List.Count <= 0))
             {
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDimensionValue8()
+        public string dispDimensionValue8()
         {
             if ((MELRATORFinDimensionDisplayTmp.MELRATORFinDimensionDisplayTmpCoCHelper.dispDimensionValue8List.Count <= 0))
             {

@@ -1,4 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System;
 using System.CodeDom.Compiler;
@@ -437,7 +438,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override HcmDiscussion getLinkedReviwforValues(
+		public HcmDiscussion getLinkedReviwforValues(
 			[In] Int64 _worker,
 			[In] AxShared.Date _endDate)
 		{
@@ -620,7 +621,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override HcmDiscussion getLinkedReviwforSatisfactions(
+		public HcmDiscussion getLinkedReviwforSatisfactions(
 			[In] Int64 _worker,
 			[In] AxShared.Date _endDate)
 		{
@@ -916,7 +917,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override String dispScheduleDesc()
+		public String dispScheduleDesc()
 		{
 			if (MELRATORHcmDiscussionTemplateSchedule.MELRATORHcmDiscussionTemplateScheduleCoCHelper.dispScheduleDescList.Count > 0)
 			{

@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispJobType()
+        public string dispJobType()
         {
             // When chain-of-command extensions are registered, the call is routed through them;
             // otherwise the base implementation runs directly.
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override int dispIncludedPositions()
+        public int dispIncludedPositions()
         {
             // Same dispatch as dispJobType: registered extensions run through the helper with
             // nesting tracked on the execution stack, otherwise the implementation is called

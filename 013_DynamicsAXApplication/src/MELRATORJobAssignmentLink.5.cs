@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
             return retval;
         }
         [DebuggerHidden()]
-        public override int dispExcludedPositions()
+        public int dispExcludedPositions()
         {
             #pragma warning disable 162
             // Without registered chain-of-command handlers the base implementation runs directly,

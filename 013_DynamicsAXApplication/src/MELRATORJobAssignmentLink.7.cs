@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string DisplayValue()
+        public string DisplayValue()
         {
             // The chain is set up only when some extension has registered a wrapper for
             // DisplayValue. Otherwise the base body runs directly and no stack is made.

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
         }
 
    [System.Diagnostics.DebuggerHidden]    
-   public override void populateCFData([In]MELRATORReviewCycle _reviewCycle)
+   public void populateCFData([In]MELRATORReviewCycle _reviewCycle)
         {
             if ((MELRATORMyReviewsTmpCoCHelper.populateCFDataList.Count > 0))
             {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
 
 
    [System.Diagnostics.DebuggerHidden]    
-   public override void populatePYData([In]MELRATORReviewCycle _reviewCycle)
+   public void populatePYData([In]MELRATORReviewCycle _reviewCycle)
         {
             if ((MELRATORMyReviewsTmpCoCHelper.populatePYDataList.Count > 0))
             {

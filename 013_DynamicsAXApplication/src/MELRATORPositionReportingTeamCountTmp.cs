@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override MELRATORPositionReportingTeamCountTmp populateTable()
+        public MELRATORPositionReportingTeamCountTmp populateTable()
         {
             if (MELRATORPositionReportingTeamCountTmpCoCHelper.populateTableList.Count <= 0)
                 return populateTableInner();
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden]
-        public override MELRATORPositionReportingTeamCountTmp populateTableWithRevisedCount([System.Runtime.InteropServices.In] long _refAdjAssignment, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        public MELRATORPositionReportingTeamCountTmp populateTableWithRevisedCount([System.Runtime.InteropServices.In] long _refAdjAssignment, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
         {
             if (MELRATORPositionReportingTeamCountTmpCoCHelper.populateTableWithRevisedCountList.Count <= 0)
                 return populateTableWithRevisedCountInner(_refAdjAssignment, _fromDate, _toDate);
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden]
-        public override MELRATORPositionReportingTeamCountTmp populateTableWithOwnerPositions([System.Runtime.InteropServices.In] long _refAdjAssignment, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.In] long _ownerPosition)
+        public MELRATORPositionReportingTeamCountTmp populateTableWithOwnerPositions([System.Runtime.InteropServices.In] long _refAdjAssignment, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.In] long _ownerPosition)
         {
             if (MELRATORPositionReportingTeamCountTmpCoCHelper.populateTableWithOwnerPositionsList.Count <= 0)
                 return populateTableWithOwnerPositionsInner(_refAdjAssignment, _fromDate, _toDate, _ownerPosition);
@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden]
-        public override int getTeamCountForOwnerPosition([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.In] long _refAdjAssignment, [System.Runtime.InteropServices.In] long _ownerPosition)
+        public int getTeamCountForOwnerPosition([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.In] long _refAdjAssignment, [System.Runtime.InteropServices.In] long _ownerPosition)
         {
             if (MELRATORPositionReportingTeamCountTmpCoCHelper.getTeamCountForOwnerPositionList.Count <= 0)
                 return getTeamCountForOwnerPositionInner(_fromDate, _toDate, _refAdjAssignment, _ownerPosition);

@@ -737,7 +737,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispDiscussionId()
+        public string dispDiscussionId()
         {
             if (MELRATORProspectNotificationsTmp.MELRATORProspectNotificationsTmpCoCHelper.dispDiscussionIdList.Count > 0)
             {

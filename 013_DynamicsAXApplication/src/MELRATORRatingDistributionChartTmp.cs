@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void populateData([In] long reviewActionRecId, [In] int _totalCount)
+        public void populateData([In] long reviewActionRecId, [In] int _totalCount)
         {
             if (MELRATORRatingDistributionChartTmp.MELRATORRatingDistributionChartTmpCoCHelper.populateDataList.Count <= 0)
             {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void populateDataWithSimulation([In] long _policy, [In] long reviewAction, [In] long _score)
+        public void populateDataWithSimulation([In] long _policy, [In] long reviewAction, [In] long _score)
         {
             if (MELRATORRatingDistributionChartTmp.MELRATORRatingDistributionChartTmpCoCHelper.populateDataWithSimulationList.Count <= 0)
             {
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int getSimulatedNoOfWorkers([In] long _policy, [In] long _reviewAction, [In] long _score)
+        public int getSimulatedNoOfWorkers([In] long _policy, [In] long _reviewAction, [In] long _score)
         {
             if (MELRATORRatingDistributionChartTmp.MELRATORRatingDistributionChartTmpCoCHelper.getSimulatedNoOfWorkersList.Count <= 0)
             {

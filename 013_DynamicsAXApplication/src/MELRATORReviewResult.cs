@@ -880,7 +880,7 @@ namespace Dynamics.AX.Application
         /// when this method is called.
         /// </returns>
         [DebuggerHidden()]
-        public override string dispActionDescription()
+        public string dispActionDescription()
         {
             if (MELRATORReviewResultCoCHelper.dispActionDescriptionList.Count <= 0)
             {

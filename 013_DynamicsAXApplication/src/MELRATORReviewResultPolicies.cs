@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void ActivatePolicy()
+        public void ActivatePolicy()
         {
             if (MELRATORReviewResultPoliciesCoCHelper.ActivatePolicyList.Count <= 0)
             {
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool CanActivatePolicy()
+        public bool CanActivatePolicy()
         {
             if (MELRATORReviewResultPoliciesCoCHelper.CanActivatePolicyList.Count <= 0)
             {

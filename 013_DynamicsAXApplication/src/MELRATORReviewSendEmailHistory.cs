@@ -608,7 +608,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getStatus()
+        public string getStatus()
         {
             if (MELRATORReviewSendEmailHistoryCoCHelper.getStatusList.Count <= 0)
             {
@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override utcdatetime getStusDateTime()
+        public utcdatetime getStusDateTime()
         {
             if (MELRATORReviewSendEmailHistoryCoCHelper.getStusDateTimeList.Count <= 0)
             {
@@ -1079,7 +1079,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispDiscussionId()
+        public string dispDiscussionId()
         {
             if (MELRATORReviewSendEmailHistoryCoCHelper.dispDiscussionIdList.Count <= 0)
             {

@@ -342,7 +342,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getStatus()
+        public string getStatus()
         {
             if (MELRATORSatisfactionSendEmailHistoryCoCHelper.getStatusList.Count > 0)
             {
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override utcdatetime getStusDateTime()
+        public utcdatetime getStusDateTime()
         {
             if (MELRATORSatisfactionSendEmailHistoryCoCHelper.getStusDateTimeList.Count > 0)
             {

@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispPositionDescription()
+        public string dispPositionDescription()
         {
             if(MELRATORTeamAssignmentCompetencyPositionsCoCHelper.dispPositionDescriptionList.Count > 0)
             {
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispPositionWorker()
+        public string dispPositionWorker()
         {
             if(MELRATORTeamAssignmentCompetencyPositionsCoCHelper.dispPositionWorkerList.Count > 0)
             {

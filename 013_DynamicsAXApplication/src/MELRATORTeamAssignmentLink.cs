@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
         /// A string that contains the description of the position.
         /// </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override string dispPositionDescription()
+        public string dispPositionDescription()
         {
             if ((MELRATORTeamAssignmentLinkCoCHelper.dispPositionDescriptionList.Count <= 0))
             {
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
         /// A string that is the name of the assigned employee/worker.
         /// </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override string dispPositionWorker()
+        public string dispPositionWorker()
         {
             if ((MELRATORTeamAssignmentLinkCoCHelper.dispPositionWorkerList.Count <= 0))
             {

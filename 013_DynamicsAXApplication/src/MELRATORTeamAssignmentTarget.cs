@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string DisplayValue()
+        public string DisplayValue()
         {
             if (global::Dynamics.AX.Application.MELRATORTeamAssignmentTarget.MELRATORTeamAssignmentTargetCoCHelper.DisplayValueList.Count > 0)
             {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int dispIncludedPositions()
+        public int dispIncludedPositions()
         {
             if (global::Dynamics.AX.Application.MELRATORTeamAssignmentTarget.MELRATORTeamAssignmentTargetCoCHelper.dispIncludedPositionsList.Count > 0)
             {
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateWritex()
+        public bool validateWritex()
         {
             if (global::Dynamics.AX.Application.MELRATORTeamAssignmentTarget.MELRATORTeamAssignmentTargetCoCHelper.validateWritexList.Count > 0)
             {
@@ -838,7 +838,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int dispExcludedPositions()
+        public int dispExcludedPositions()
         {
             if (global::Dynamics.AX.Application.MELRATORTeamAssignmentTarget.MELRATORTeamAssignmentTargetCoCHelper.dispExcludedPositionsList.Count > 0)
             {

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// The gross salary; zero unless an extension supplies a value.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override decimal grossSalary()
+        public decimal grossSalary()
         {
             // Extensions run only when at least one is registered; otherwise the base body runs
             // directly with no depth tracking.
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
         /// Name of the worker.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override string name()
+        public string name()
         {
             if (MELRATORWorkerBasicDetails.MELRATORWorkerBasicDetailsCoCHelper.nameList.Count > 0)
             {

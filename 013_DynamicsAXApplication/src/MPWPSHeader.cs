@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
         public    static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gwr;
         public    static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gws;
         [System.Diagnostics.DebuggerHidden()]
-        public override string getValue([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In()] MPWPSSetup _setup, [System.Runtime.InteropServices.In()] MPWPSFiles _file, [System.Runtime.InteropServices.In()] MPParameters _param, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dateDate)
+        public string getValue([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In()] MPWPSSetup _setup, [System.Runtime.InteropServices.In()] MPWPSFiles _file, [System.Runtime.InteropServices.In()] MPParameters _param, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dateDate)
         {
             string result;
             if (MPWPSHeader.MPWPSHeaderCoCHelper.getValueList.Count > 0)

@@ -2815,7 +2815,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override bool validateFieldValue([In] string _fieldName, [In] int _arrayIndex, [In, DefaultParameterValue(true)] bool _useDefaultValues)
+        public bool validateFieldValue([In] string _fieldName, [In] int _arrayIndex, [In, DefaultParameterValue(true)] bool _useDefaultValues)
         {
             if (_useDefaultValues)
             {

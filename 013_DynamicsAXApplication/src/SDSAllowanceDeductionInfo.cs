@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool hasAttachment()
+		public bool hasAttachment()
 		{
 			if (SDSAllowanceDeductionInfoCoCHelper.hasAttachmentList.Count > 0)
 			{
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override int noOfAttachments()
+		public int noOfAttachments()
 		{
 			if (SDSAllowanceDeductionInfoCoCHelper.noOfAttachmentsList.Count > 0)
 			{

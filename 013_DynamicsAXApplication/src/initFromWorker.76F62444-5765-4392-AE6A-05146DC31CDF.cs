@@ -656,7 +656,7 @@ namespace Dynamics.AX.Application
         public delegate void InitFromWorkerDelegate(MPWPSData _instance, long _worker);
 
         [DebuggerHidden]
-        public override void initFromWorker([In] long _worker)
+        public void initFromWorker([In] long _worker)
         //XppSource-Dynamics.AX.Application.MPWPSData.initFromWorker(long)
         {
             if (MPWPSDataCoCHelper.initFromWorkerList.Count > 0)

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean checkSameLoanType([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanSetup _loanSetup)
+        public System.Boolean checkSameLoanType([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanSetup _loanSetup)
         {
             // With no chain-of-command extensions registered, the body runs directly. Otherwise
             // the helper drives the chain, and the indent stack tracks nesting so the scope is
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean checkOtherUnPaidLoan([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanSetup _loanSetup)
+        public System.Boolean checkOtherUnPaidLoan([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanSetup _loanSetup)
         {
             if (Dynamics.AX.Application.SDSLoanRequest.SDSLoanRequestCoCHelper.checkOtherUnPaidLoanList.Count <= 0)
             {
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean checkMonthlyInstallments([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanSetup _loanSetup)
+        public System.Boolean checkMonthlyInstallments([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanSetup _loanSetup)
         {
             if (Dynamics.AX.Application.SDSLoanRequest.SDSLoanRequestCoCHelper.checkMonthlyInstallmentsList.Count <= 0)
             {
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
         /// directly.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override System.Decimal getLoanPolicyLinesCitizenship([System.Runtime.InteropServices.InAttribute()] System.Int64 _worker, [System.Runtime.InteropServices.InAttribute()] System.Int64 _loanPolicyRecId)
+        public System.Decimal getLoanPolicyLinesCitizenship([System.Runtime.InteropServices.InAttribute()] System.Int64 _worker, [System.Runtime.InteropServices.InAttribute()] System.Int64 _loanPolicyRecId)
         {
             if (Dynamics.AX.Application.SDSLoanRequest.SDSLoanRequestCoCHelper.getLoanPolicyLinesCitizenshipList.Count <= 0)
             {

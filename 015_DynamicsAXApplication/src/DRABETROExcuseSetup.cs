@@ -1018,7 +1018,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool hasAttedanceLookUp()
+        public bool hasAttedanceLookUp()
         {
             if (DRABETROExcuseSetup.DRABETROExcuseSetupCoCHelper.hasAttedanceLookUpList.Count <= 0)
             {
@@ -1161,7 +1161,7 @@ namespace Dynamics.AX.Application
         }        
 
         [DebuggerHidden]
-        public override bool showFromLookUp()
+        public bool showFromLookUp()
         {
             if (DRABETROExcuseSetup.DRABETROExcuseSetupCoCHelper.showFromLookUpList.Count <= 0)
             {
@@ -1231,7 +1231,7 @@ namespace Dynamics.AX.Application
         }        
 
         [DebuggerHidden]
-        public override bool showToLookUp()
+        public bool showToLookUp()
         {
             if (DRABETROExcuseSetup.DRABETROExcuseSetupCoCHelper.showToLookUpList.Count <= 0)
             {
@@ -1491,7 +1491,7 @@ namespace Dynamics.AX.Application
         }        
 
         [DebuggerHidden]
-        public override string translateText()
+        public string translateText()
         {
             if (DRABETROExcuseSetup.DRABETROExcuseSetupCoCHelper.translateTextList.Count <= 0)
             {

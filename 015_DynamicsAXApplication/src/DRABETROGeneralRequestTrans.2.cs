@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkOnBehalfOf()
+        public bool checkOnBehalfOf()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.checkOnBehalfOfList.Count <= 0)
             {
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkDocumnets()
+        public bool checkDocumnets()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.checkDocumnetsList.Count <= 0)
             {
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkLoanedEquipment()
+        public bool checkLoanedEquipment()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.checkLoanedEquipmentList.Count <= 0)
             {
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryAttachment()
+        public bool checkMandatoryAttachment()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.checkMandatoryAttachmentList.Count <= 0)
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
-        public override bool checkEmployeeSignature([In] string _msg, [In] [DefaultParameterValue(true)] bool useDefaults)
+        public bool checkEmployeeSignature([In] string _msg, [In] [DefaultParameterValue(true)] bool useDefaults)
         {
             // With useDefaults set, any message passed by the caller is dropped, so the default
             // label is used.
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryComment()
+        public bool checkMandatoryComment()
         {
             // This dispatch follows the same pattern as the other checks. It runs the core logic
             // directly unless extensions are chained.

@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             // When no chain-of-command extension is registered for this method, the base body runs
             // directly and no chain stack is created or touched.
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public DRABETROGeneralTransferWorkerAction getTransferWorkerActionFromRequestId()
+        public DRABETROGeneralTransferWorkerAction getTransferWorkerActionFromRequestId()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.getTransferWorkerActionFromRequestIdList.Count <= 0)
             {
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public DRABETROGeneralTransferWorkerAction getTransferWorkerAction()
+        public DRABETROGeneralTransferWorkerAction getTransferWorkerAction()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.getTransferWorkerActionList.Count <= 0)
             {
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public DRABETROGeneralReqMedicalCoveringType MedicalCoveringType()
+        public DRABETROGeneralReqMedicalCoveringType MedicalCoveringType()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.MedicalCoveringTypeList.Count <= 0)
             {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public string MedicalArabicPledge()
+        public string MedicalArabicPledge()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.MedicalArabicPledgeList.Count <= 0)
             {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public string MedicalEnglishPledge()
+        public string MedicalEnglishPledge()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.MedicalEnglishPledgeList.Count <= 0)
             {
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public bool checkReasonCode()
+        public bool checkReasonCode()
         {
             if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.checkReasonCodeList.Count <= 0)
             {
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        override public void doConvertDisciplinary()
+        public void doConvertDisciplinary()
         {
             // Same dispatch pattern as update: either jmh runs directly, or the extension chain is
             // entered with stack tracking.

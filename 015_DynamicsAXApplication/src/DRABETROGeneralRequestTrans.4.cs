@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
         /// the chain is left only when the outermost call unwinds.
         /// </summary>
         [DebuggerHidden()]
-        public override  string getMRNNumber()
+        public string getMRNNumber()
         {
             {
                 if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.getMRNNumberList.Count <= 0)
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override  string getRejectedWorkflowComments()
+        public string getRejectedWorkflowComments()
         {
             {
                 if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.getRejectedWorkflowCommentsList.Count <= 0)
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override  bool enablePayrolDeduction()
+        public bool enablePayrolDeduction()
         {
             {
                 if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.enablePayrolDeductionList.Count <= 0)
@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override  bool validateMedicalInsuranceCover()
+        public bool validateMedicalInsuranceCover()
         {
             {
                 if (DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.validateMedicalInsuranceCoverList.Count <= 0)

@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (Dynamics.AX.Application.DRABETROIdentificationInfo.DRABETROIdentificationInfoCoCHelper.hasAttachmentList.Count > 0)
             {
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if (Dynamics.AX.Application.DRABETROIdentificationInfo.DRABETROIdentificationInfoCoCHelper.noOfAttachmentsList.Count > 0)
             {

@@ -14,6 +14,8 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
+    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
+    using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 
     public partial class DRABETROIncent_Educ_RequestDC : XppObjectBase
     {

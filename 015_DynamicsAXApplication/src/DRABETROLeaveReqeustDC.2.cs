@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Dynamics.AX.Application.Attributes;
 

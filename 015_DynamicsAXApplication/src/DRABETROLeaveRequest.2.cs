@@ -14,14 +14,14 @@ namespace Dynamics.AX.Application
 			return DRABETROGlobal.allowEdit(WorkflowState);
 		}
 
-		public override decimal balanceRemaining()
+		public decimal balanceRemaining()
 		{
 			// Both unposted days and this request's own days are subtracted, so the result can go
 			// negative.
 			return LeaveBalance - NoOfUnPostedLeaveDays - NoOfLeaveDays;
 		}
 
-		public override void calcNumberOfDays()
+		public void calcNumberOfDays()
 		{
 			SDSLeaveDaysCalculate leaveDaysCalculate;
 
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public override bool canSubmit()
+		public bool canSubmit()
 		{
 			if (WorkflowState != DRABETROWorkflowState.NotSubmitted)
 			{
@@ -159,12 +159,12 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
-		public override bool checkAttachment()
+		public bool checkAttachment()
 		{
 			return true;
 		}
 
-		public override Date getNextWorkingDay(MPLegalCommitment _commitment, string _calenderId, Date _asOnDate, int _incValue)
+		public Date getNextWorkingDay(MPLegalCommitment _commitment, string _calenderId, Date _asOnDate, int _incValue)
 		{
 			Date nextDate = _asOnDate;
 			WorkCalendarDate workCalendarDate = new WorkCalendarDate();

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override bool isContinuousLeaveExistsForDay([In()] string _restrictLeaveType, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _continuityDt, [In()] bool _fwdChk, [In()] [DefaultParameterValue(true)] bool _continuityDtDefaulted, [In()] [DefaultParameterValue(true)] bool _fwdChkDefaulted)
+        public bool isContinuousLeaveExistsForDay([In()] string _restrictLeaveType, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, [In()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _continuityDt, [In()] bool _fwdChk, [In()] [DefaultParameterValue(true)] bool _continuityDtDefaulted, [In()] [DefaultParameterValue(true)] bool _fwdChkDefaulted)
         {
             // The Defaulted flags mark arguments the caller left out. The continuity date then
             // starts null, which turns off the adjoining check, and the check runs forward.
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool checkWeekendLeaveSetup()
+        public bool checkWeekendLeaveSetup()
         {
             // Same dispatch as above: the weekend setup check goes to the extension helper only
             // when extensions are registered, otherwise straight to the body.
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool checkContinousLeave()
+        public bool checkContinousLeave()
         {
             // Same dispatch pattern for the continuous leave check, with the context closed only
             // by the outermost call.
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool checkDocumnets()
+        public bool checkDocumnets()
         {
             // Same dispatch pattern for the documents check.
             if ((DRABETROLeaveRequest.DRABETROLeaveRequestCoCHelper.checkDocumnetsList.Count > 0))

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validtaeRestrictLeaveContinuity()
+        public bool validtaeRestrictLeaveContinuity()
         {
             // When extensions are registered, the call goes into the extension chain. The depth
             // stack is tracked per method so the chain state is cleared only when the outermost
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMandatoryAttachment_Mobile([In] DRABETROLeaveSetup _setup)
+        public bool checkMandatoryAttachment_Mobile([In] DRABETROLeaveSetup _setup)
         {
             if (DRABETROLeaveRequestCoCHelper.checkMandatoryAttachment_MobileList.Count > 0)
             {
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateWrite([In] bool _fromMobile, [In][DefaultParameterValue(true)] bool useDefaultValues)
+        public bool validateWrite([In] bool _fromMobile, [In][DefaultParameterValue(true)] bool useDefaultValues)
         {
             // When useDefaultValues is set, the caller omitted _fromMobile, so the method falls
             // back to false whatever value was passed in.

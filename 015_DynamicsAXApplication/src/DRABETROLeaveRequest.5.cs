@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMaxAllowedReqCount()
+        public bool checkMaxAllowedReqCount()
         {
             // Dispatch follows the same pattern as update: registered wrappers go through the
             // helper, otherwise kje runs.
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMaxDayPerReq()
+        public bool checkMaxDayPerReq()
         {
             // Dispatch follows the same pattern as the other wrappers: registered wrappers go
             // through the helper, otherwise kjf runs.

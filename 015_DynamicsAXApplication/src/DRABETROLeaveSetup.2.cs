@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
         /// mothod to display Leave Balance As Of
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override MPLeaveBalanceAsOf dispLeaveBalanceAsOf()
+        public MPLeaveBalanceAsOf dispLeaveBalanceAsOf()
         {
             // When no chain-of-command extension is registered, the base logic runs directly and
             // the stack handling is skipped.
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
         /// method which displays En text
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override string getConfrimationTextEn()
+        public string getConfrimationTextEn()
         {
             // Without registered extensions, the base text logic runs directly.
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.getConfrimationTextEnList.Count <= 0)
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
         /// displays the arabic text based on arabic text or Arabic english
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override string getConfrimationTextAr()
+        public string getConfrimationTextAr()
         {
             // Without registered extensions, the base Arabic text logic runs directly.
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.getConfrimationTextArList.Count <= 0)
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
         /// Remove public Holidays will be from the base table.
         /// </remarks>
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes dispMPRemovePublicHolidays()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes dispMPRemovePublicHolidays()
         {
             // Without registered extensions, the base flag lookup runs directly.
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPRemovePublicHolidaysList.Count <= 0)
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
         /// Remove weekends on return will be from the base table.
         /// </remarks>
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes dispMPRemoveWeekendOnReturn()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes dispMPRemoveWeekendOnReturn()
         {
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPRemoveWeekendOnReturnList.Count <= 0)
             {
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
         /// Remove RemoveFirstWeekend will be from the base table.
         /// </remarks>
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes dispMPRemoveFirstWeekend()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes dispMPRemoveFirstWeekend()
         {
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPRemoveFirstWeekendList.Count <= 0)
             {
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
         /// Remove MaxNegBalance will be from the base table.
         /// </remarks>
         [System.Diagnostics.DebuggerHidden]
-        public override decimal dispMPMaxLeaveNegBalance()
+        public decimal dispMPMaxLeaveNegBalance()
         {
             // Without registered extensions, the base balance lookup runs directly.
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPMaxLeaveNegBalanceList.Count <= 0)
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
         /// Remove MaxLeaveEncashmentNegBalance will be from the base table.
         /// </remarks>
         [System.Diagnostics.DebuggerHidden]
-        public override int dispMPMaxLeaveEncashmentNegBalance()
+        public int dispMPMaxLeaveEncashmentNegBalance()
         {
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPMaxLeaveEncashmentNegBalanceList.Count <= 0)
             {
@@ -707,7 +707,7 @@ namespace Dynamics.AX.Application
         /// This method to overwrite the old method workcalender.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override MPWorkCalendar dispMPWorkCalendar()
+        public MPWorkCalendar dispMPWorkCalendar()
         {
             // Without registered extensions, the base method runs directly.
             if (DRABETROLeaveSetup.DRABETROLeaveSetupCoCHelper.dispMPWorkCalendarList.Count <= 0)

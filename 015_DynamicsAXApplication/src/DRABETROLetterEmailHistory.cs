@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application {
         /// Reports the delivery state. A non-empty Status on this entry always wins over the
         /// outgoing e-mail queue. The queue is read only when Status is null or empty.
         /// </summary>
-        public override string getStatus() {
+        public string getStatus() {
             SysOutgoingEmailTable sysOutgoingEmailTable = new SysOutgoingEmailTable();
             if(!(string.IsNullOrEmpty(this.Status))){
                 return this.Status;
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application {
         /// DateTimeUtil.minValue() when no queue item matches, so callers can tell that no time is
         /// known.
         /// </summary>
-        public override utcdatetime getStusDateTime() {
+        public utcdatetime getStusDateTime() {
             SysOutgoingEmailTable sysOutgoingEmailTable = new SysOutgoingEmailTable();
             if(!(string.IsNullOrEmpty(this.Status))){
                 return this.StatusDatetime;

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateModifyReqStatusinSource()
+        public void updateModifyReqStatusinSource()
         {
             if(DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.updateModifyReqStatusinSourceList.Count <= 0) {
                 kso();
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override SDSModifyRequestLine lineHasPaid()
+        public SDSModifyRequestLine lineHasPaid()
         {
             if(DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.lineHasPaidList.Count <= 0) {
                 return ksp();
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool readyToApprove()
+        public bool readyToApprove()
         {
             if(DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.readyToApproveList.Count <= 0) {
                 return ksq();
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if(DRABETROModifyRequest.DRABETROModifyRequestCoCHelper.hasAttachmentList.Count <= 0) {
                 return ksr();

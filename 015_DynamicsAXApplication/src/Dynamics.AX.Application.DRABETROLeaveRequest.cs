@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// tracked, and releases the stack only when the outermost call unwinds.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkReasonCode()
+        public bool checkReasonCode()
         {
             // An empty extension list means no wrapper exists, so the stack bookkeeping is skipped
             // entirely.
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override bool checkFromToDateHolidayStatus(
+        public bool checkFromToDateHolidayStatus(
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendFromDt,
             [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendToDate,
             [In] string _leaveTypeId,
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkAlternativeWorker()
+        public bool checkAlternativeWorker()
         {
             if (DRABETROLeaveRequestCoCHelper.checkAlternativeWorkerList.Count <= 0)
             {
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string leaveReturnExists()
+        public string leaveReturnExists()
         {
             if (DRABETROLeaveRequestCoCHelper.leaveReturnExistsList.Count <= 0)
             {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (DRABETROLeaveRequestCoCHelper.hasAttachmentList.Count <= 0)
             {
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool linkedWithModifyRequest()
+        public bool linkedWithModifyRequest()
         {
             if (DRABETROLeaveRequestCoCHelper.linkedWithModifyRequestList.Count <= 0)
             {

@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void setColorFromRGB()
+        public void setColorFromRGB()
         {
             if (SDSGanttColorTable.SDSGanttColorTableCoCHelper.setColorFromRGBList.Count <= 0)
             {
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void setRGB()
+        public void setRGB()
         {
             if (SDSGanttColorTable.SDSGanttColorTableCoCHelper.setRGBList.Count <= 0)
             {

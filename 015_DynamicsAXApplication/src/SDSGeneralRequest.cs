@@ -1067,7 +1067,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string translateText()
+		public string translateText()
 		{
 		    if (SDSGeneralRequest.SDSGeneralRequestCoCHelper.translateTextList.Count <= 0)
 		    {
@@ -1388,7 +1388,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string getConfrimationTextEn()
+		public string getConfrimationTextEn()
 		{
 		    if (SDSGeneralRequest.SDSGeneralRequestCoCHelper.getConfrimationTextEnList.Count <= 0)
 		    {
@@ -1461,7 +1461,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string getConfrimationTextAr()
+		public string getConfrimationTextAr()
 		{
 		    if (SDSGeneralRequest.SDSGeneralRequestCoCHelper.getConfrimationTextArList.Count <= 0)
 		    {

@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkMandatoryConfirmation()
+        public bool checkMandatoryConfirmation()
         {
             // Chain-of-command wrappers run only when some are registered; otherwise the base
             // logic is called directly. The per-method call stack counts nested entries so that it
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkConfirmationText()
+        public bool checkConfirmationText()
         {
             if (SDSGeneralRequestTransCoCHelper.checkConfirmationTextList.Count <= 0)
             {

@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override void updateWorkflowState([In] SDSWorkflowState _workflowState)
+    public void updateWorkflowState([In] SDSWorkflowState _workflowState)
     {
       if (SDSGeneralRequestTransCoCHelper.updateWorkflowStateList.Count <= 0)
       {
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override bool doTransferWorker()
+    public bool doTransferWorker()
     {
       if (SDSGeneralRequestTransCoCHelper.doTransferWorkerList.Count <= 0)
         return this.doTransferWorkerImpl();
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override bool checkMandatoryAttachment_Mobile()
+    public bool checkMandatoryAttachment_Mobile()
     {
       if (SDSGeneralRequestTransCoCHelper.checkMandatoryAttachment_MobileList.Count <= 0)
         return this.jlq();
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
-    public override bool validateWrite([In] bool _fromMobile, [In] [DefaultParameterValue(true)] bool _useDefaultFromMobile)
+    public bool validateWrite([In] bool _fromMobile, [In] [DefaultParameterValue(true)] bool _useDefaultFromMobile)
     {
       // With _useDefaultFromMobile set, the caller's _fromMobile is ignored and the check runs as
       // non-mobile.
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override bool isMandatoryAttachment()
+    public bool isMandatoryAttachment()
     {
       if (SDSGeneralRequestTransCoCHelper.isMandatoryAttachmentList.Count <= 0)
         return this.jls();

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
     /// The number of attachments related to the given request
     /// </returns>
     [DebuggerHidden]
-    public override int noOfAttachments()
+    public int noOfAttachments()
     {
       // With no chain-of-command extensions registered the core body runs directly; otherwise the
       // call goes through the helper chain.
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
     /// An object of SDSGeneralRequestTrans.
     /// </param>
     [DebuggerHidden]
-    public override void convertDisciplinaryReqToTransEmail([In] SDSGeneralRequestTrans _request)
+    public void convertDisciplinaryReqToTransEmail([In] SDSGeneralRequestTrans _request)
     {
       // Same dispatch as above: the core body runs directly unless extensions are registered.
       if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.convertDisciplinaryReqToTransEmailList.Count <= 0)
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
     /// True if document printing is allowed or false if document printing is not allowed
     /// </returns>
     [DebuggerHidden]
-    public override bool allowPrint()
+    public bool allowPrint()
     {
       // Same dispatch as above for the print check.
       if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.allowPrintList.Count <= 0)
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
     /// True if document printing is allowed or false if document printing is not allowed
     /// </returns>
     [DebuggerHidden]
-    public override bool allowPrintWithoutAttestation()
+    public bool allowPrintWithoutAttestation()
     {
       // Same dispatch as above for the check without attestation.
       if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.allowPrintWithoutAttestationList.Count <= 0)

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// extension chain runs, and its innermost step is expected to reach jkv.
         /// </summary>
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.allowDeleteList.Count <= 0)
             {
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
         /// extensions, otherwise go through the chain with stack bookkeeping.
         /// </summary>
         [DebuggerHidden]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.hasAttachmentList.Count <= 0)
             {
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
         /// Same dispatch pattern as allowDelete, for allowEdit.
         /// </summary>
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.allowEditList.Count <= 0)
             {
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
         /// Same dispatch pattern as allowDelete, for allowCancel.
         /// </summary>
         [DebuggerHidden]
-        public override bool allowCancel()
+        public bool allowCancel()
         {
             if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.allowCancelList.Count <= 0)
             {
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
         /// Same dispatch pattern as allowDelete, for canSubmit.
         /// </summary>
         [DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (SDSGeneralRequestTrans.SDSGeneralRequestTransCoCHelper.canSubmitList.Count <= 0)
             {

@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkFieldAlphabetsEn()
+        public bool checkFieldAlphabetsEn()
         {
             if (SDSLabelSetup.SDSLabelSetupCoCHelper.checkFieldAlphabetsEnList.Count > 0)
             {

@@ -2,6 +2,7 @@
 
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.Ax.Xpp.TypeSystem;
 
 namespace Dynamics.AX.Application

@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
             System.Diagnostics.DebuggerHidden
         ]
-        public override int unpostedLeaves(
+        public int unpostedLeaves(
             [System.Runtime.InteropServices.In] long worker,
             [System.Runtime.InteropServices.In] string leaveType,
             [System.Runtime.InteropServices.In] Date asOfdate,

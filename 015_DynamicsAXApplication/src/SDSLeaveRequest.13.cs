@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-        public override decimal unpostedTickets(long worker, string leaveType, Date asOfdate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultAsOfdate)
+        public decimal unpostedTickets(long worker, string leaveType, Date asOfdate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultAsOfdate)
         {
             // When useDefaultAsOfdate is true the passed date is discarded and today's date is
             // used, even if the caller supplied one.
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkOnBehalfOf()
+        public bool checkOnBehalfOf()
         {
             if (SDSLeaveRequestCoCHelper.checkOnBehalfOfList.Count <= 0)
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkClosedPaycyle()
+        public bool checkClosedPaycyle()
         {
             // Without extensions the base check runs directly; with them the call goes through the
             // extension chain and the same nesting stack as above.

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkMinDayPerReq()
+        public bool checkMinDayPerReq()
         {
             // Without registered chain-of-command extensions the implementation runs directly.
             // Otherwise the call goes through the extension chain.
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkTravelDates()
+        public bool checkTravelDates()
         {
             if ((SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkTravelDatesList.Count == 0))
             {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void travelWithDependents()
+        public void travelWithDependents()
         {
             if ((SDSLeaveRequest.SDSLeaveRequestCoCHelper.travelWithDependentsList.Count == 0))
             {
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string getWorkflowType()
+        public string getWorkflowType()
         {
             if ((SDSLeaveRequest.SDSLeaveRequestCoCHelper.getWorkflowTypeList.Count == 0))
             {
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             if ((SDSLeaveRequest.SDSLeaveRequestCoCHelper.getWorkflowVersionTableList.Count == 0))
             {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if ((SDSLeaveRequest.SDSLeaveRequestCoCHelper.getWorkflowWorkItemForCurrentUserList.Count == 0))
             {

@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool allowCancel()
+		public bool allowCancel()
 		{
 			// Same dispatch as delete. Registered extensions go through the helper, and otherwise
 			// kjv runs directly.

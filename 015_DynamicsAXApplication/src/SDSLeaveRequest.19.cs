@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// unwinds.
         /// </summary>
         [DebuggerHidden()]
-        public override void createVisaTrans(SDSLeaveRequest request)
+        public void createVisaTrans(SDSLeaveRequest request)
         {
             if (SDSLeaveRequestCoCHelper.createVisaTransList.Count > 0)
             {
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override System.Boolean validateAnnualReturn()
+        public System.Boolean validateAnnualReturn()
         {
             if (SDSLeaveRequestCoCHelper.validateAnnualReturnList.Count > 0)
             {
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void getVisaActionType()
+        public void getVisaActionType()
         {
             if (SDSLeaveRequestCoCHelper.getVisaActionTypeList.Count > 0)
             {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override System.String getVisaTransactionType()
+        public System.String getVisaTransactionType()
         {
             if (SDSLeaveRequestCoCHelper.getVisaTransactionTypeList.Count > 0)
             {
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override System.Decimal getVisaBookingAmount()
+        public System.Decimal getVisaBookingAmount()
         {
             if (SDSLeaveRequestCoCHelper.getVisaBookingAmountList.Count > 0)
             {
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override System.String getWorkflowApprovalStepName()
+        public System.String getWorkflowApprovalStepName()
         {
             if (SDSLeaveRequestCoCHelper.getWorkflowApprovalStepNameList.Count > 0)
             {

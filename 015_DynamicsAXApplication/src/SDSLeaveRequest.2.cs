@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             // When no extension wraps allowDelete, the original runs directly and no
             // chain-of-command stack is entered. Extensions added at runtime change which path
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             // With no allowEdit extensions, allowEditOriginal is called straight away and the
             // chain helper is skipped.

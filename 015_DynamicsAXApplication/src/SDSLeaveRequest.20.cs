@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {

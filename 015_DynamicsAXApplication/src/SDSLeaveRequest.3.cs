@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override bool checkLeavePlanning()
+		public bool checkLeavePlanning()
 		{
 			bool result;
 			// With no chain-of-command extensions registered, the core runs directly. Otherwise
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override bool checkGender()
+		public bool checkGender()
 		{
 			bool result;
 			if (!(SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkGenderList.Count > 0))
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override bool checkLeaveBalance()
+		public bool checkLeaveBalance()
 		{
 			bool result;
 			if (!(SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkLeaveBalanceList.Count > 0))
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override bool checkAnnualLeaveBalanceConsumedForUnpaid()
+		public bool checkAnnualLeaveBalanceConsumedForUnpaid()
 		{
 			bool result;
 			if (!(SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkAnnualLeaveBalanceConsumedForUnpaidList.Count > 0))

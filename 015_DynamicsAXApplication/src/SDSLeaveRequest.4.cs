@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 	public partial class SDSLeaveRequest : Common
 	{
 		[DebuggerHidden]
-		public override bool checkleaveNoOverLap_AltWorker()
+		public bool checkleaveNoOverLap_AltWorker()
 		{
 			// When extensions are registered for this method, the call goes through the helper
 			// chain. Otherwise the base implementation runs directly.
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHidden]
-		public override bool checkleavePastDate()
+		public bool checkleavePastDate()
 		{
 			// This dispatch mirrors checkleaveNoOverLap_AltWorker: it uses the helper chain when
 			// extensions exist and falls back to khw otherwise.

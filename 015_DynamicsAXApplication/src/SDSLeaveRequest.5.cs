@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHiddenAttribute()]
-		public override bool checkLoanedEquipment()
+		public bool checkLoanedEquipment()
 		{
 			// When chain-of-command extensions are registered, the call goes through the helper
 			// chain; otherwise the base logic runs directly.
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHiddenAttribute()]
-		public override bool checkMandatoryAttachment()
+		public bool checkMandatoryAttachment()
 		{
 			// Same chain-of-command dispatch as checkLoanedEquipment; the stack depth is balanced
 			// in finally.
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHiddenAttribute()]
-		public override bool checkMandatoryComment()
+		public bool checkMandatoryComment()
 		{
 			// Same chain-of-command dispatch as the other checks.
 			if (SDSLeaveRequest.SDSLeaveRequestCoCHelper.checkMandatoryCommentList.Count > 0)
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHiddenAttribute()]
-		public override bool checkMandatoryConfirmation()
+		public bool checkMandatoryConfirmation()
 		{
 			// Same chain-of-command dispatch; without registered extensions the base confirmation
 			// check runs.
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHiddenAttribute()]
-		public override bool checkNationalityReligion()
+		public bool checkNationalityReligion()
 		{
 			// Same chain-of-command dispatch; without registered extensions the base nationality
 			// and religion check runs.

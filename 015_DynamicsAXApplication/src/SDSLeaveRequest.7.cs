@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public override void refreshUnpostedLeavesDS()
+		public void refreshUnpostedLeavesDS()
 		{
 			// When no chain-of-command extensions are registered, the body runs directly with no
 			// call-stack tracking.
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public override int noOfDays()
+		public int noOfDays()
 		{
 			if (SDSLeaveRequestCoCHelper.noOfDaysList.Count <= 0)
 			{
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
-		public override decimal ticketBalanceRemaining()
+		public decimal ticketBalanceRemaining()
 		{
 			if (SDSLeaveRequestCoCHelper.ticketBalanceRemainingList.Count <= 0)
 			{
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
-		public override void updateWorkflowState(SDSWorkflowState _workflowState)
+		public void updateWorkflowState(SDSWorkflowState _workflowState)
 		{
 			if (SDSLeaveRequestCoCHelper.updateWorkflowStateList.Count <= 0)
 			{

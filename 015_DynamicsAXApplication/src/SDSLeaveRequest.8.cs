@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool isMandatoryAttachment()
+		public bool isMandatoryAttachment()
 		{
 			// When nothing is registered in the helper list, the plain implementation runs
 			// directly.

@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string getCurrentWorkflowStepName()
+        public string getCurrentWorkflowStepName()
         {
             // With no chain of command extensions registered, the Impl method is called directly.
             // Otherwise the call goes through the helper chain.
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isWorkflowItemAssignedToCurrentUser()
+        public bool isWorkflowItemAssignedToCurrentUser()
         {
             if (SDSLeaveRequestCoCHelper.isWorkflowItemAssignedToCurrentUserList.Count == 0)
             {
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getMRNNumber()
+        public string getMRNNumber()
         {
             if (SDSLeaveRequestCoCHelper.getMRNNumberList.Count == 0)
             {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateLoanedItem()
+        public bool validateLoanedItem()
         {
             if (SDSLeaveRequestCoCHelper.validateLoanedItemList.Count == 0)
             {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkRelationShip()
+        public bool checkRelationShip()
         {
             if (SDSLeaveRequestCoCHelper.checkRelationShipList.Count == 0)
             {
@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Guid createWFDelegation()
+        public Guid createWFDelegation()
         {
             if (SDSLeaveRequestCoCHelper.createWFDelegationList.Count == 0)
             {
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void deleteWFDelegation()
+        public void deleteWFDelegation()
         {
             if (SDSLeaveRequestCoCHelper.deleteWFDelegationList.Count == 0)
             {
@@ -752,7 +752,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void validateDelegation()
+        public void validateDelegation()
         {
             if (SDSLeaveRequestCoCHelper.validateDelegationList.Count == 0)
             {
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getRejectedWorkflowComments()
+        public string getRejectedWorkflowComments()
         {
             if (SDSLeaveRequestCoCHelper.getRejectedWorkflowCommentsList.Count == 0)
             {

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// Method <c>noOfAttachments</c>.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             // With no extension handlers registered, the base count runs directly and the
             // call-stack bookkeeping is skipped.
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
         /// Method <c>convertLeaveReqToTransEmail</c>.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void convertLeaveReqToTransEmail(SDSLeaveRequest _request)
+        public void convertLeaveReqToTransEmail(SDSLeaveRequest _request)
         {
             // Same routing as the attachment count: with no registered handlers, the base
             // conversion runs directly.

@@ -1011,7 +1011,7 @@ namespace Dynamics.AX.Application
 		/// implementation when no extensions are registered.
 		/// </summary>
 		[DebuggerHidden]
-		public override string getTranslatedText()
+		public string getTranslatedText()
 		{
 			if ((SDSLeaveSetupCoCHelper.getTranslatedTextList.Count > 0))
 			{

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override global::System.Decimal getMaxTicketNegBalance()
+        public global::System.Decimal getMaxTicketNegBalance()
         {
             // With no chain-of-command extensions registered, the core logic in jpl runs directly
             // without any stack bookkeeping.
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override global::System.Decimal getMaxTicketEncashmentNegBalance()
+        public global::System.Decimal getMaxTicketEncashmentNegBalance()
         {
             if (SDSLeaveSetup.SDSLeaveSetupCoCHelper.getMaxTicketEncashmentNegBalanceList.Count <= 0)
             {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override global::System.Boolean showTicketBalanceControls()
+        public global::System.Boolean showTicketBalanceControls()
         {
             // Without registered extensions the query in jpn runs directly.
             if (SDSLeaveSetup.SDSLeaveSetupCoCHelper.showTicketBalanceControlsList.Count <= 0)
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override global::System.Boolean mandatoryAttachmentSupports(SDSLeaveReqNature _leaveReqNature)
+        public global::System.Boolean mandatoryAttachmentSupports(SDSLeaveReqNature _leaveReqNature)
         {
             // Without registered extensions the attachment check in jpo runs directly.
             if (SDSLeaveSetup.SDSLeaveSetupCoCHelper.mandatoryAttachmentSupportsList.Count <= 0)

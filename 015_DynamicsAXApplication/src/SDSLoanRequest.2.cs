@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             // With no chain-of-command extensions registered, the base body runs directly and no
             // call-stack bookkeeping is done.
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (SDSLoanRequestCoCHelper.allowEditList.Count <= 0)
             {
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (SDSLoanRequestCoCHelper.canSubmitList.Count <= 0)
             {
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkDocumnets()
+        public bool checkDocumnets()
         {
             if (SDSLoanRequestCoCHelper.checkDocumnetsList.Count <= 0)
             {
@@ -861,7 +861,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkLoanedEquipment()
+        public bool checkLoanedEquipment()
         {
             // Uses the same wrapper pattern as the other methods: the base body runs directly when
             // no extensions are registered. Otherwise a stack frame is pushed and then popped in

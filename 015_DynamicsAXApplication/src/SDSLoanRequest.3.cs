@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override bool checkMandatoryAttachment_Mobile(SDSLoanSetup _setup)
+        public bool checkMandatoryAttachment_Mobile(SDSLoanSetup _setup)
         {
             if (SDSLoanRequestCoCHelper.checkMandatoryAttachment_MobileList.Count == 0)
             {
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
-        public override bool validateWrite(bool _fromMobile, [DefaultParameterValue(true)] bool _fromMobileIsDefault)
+        public bool validateWrite(bool _fromMobile, [DefaultParameterValue(true)] bool _fromMobileIsDefault)
         {
             // When the caller omitted _fromMobile, the IsDefault flag is true and the value is
             // forced to false, whatever was passed in the first slot.
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override bool isMandatoryAttachment()
+        public bool isMandatoryAttachment()
         {
             if (SDSLoanRequestCoCHelper.isMandatoryAttachmentList.Count == 0)
             {

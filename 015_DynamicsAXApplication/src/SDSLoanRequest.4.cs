@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        public override bool checkOnBehalfOf()
+        public bool checkOnBehalfOf()
         {
             if (SDSLoanRequestCoCHelper.checkOnBehalfOfList.Count <= 0)
             {
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkClosedPaycyle()
+        public bool checkClosedPaycyle()
         {
             if (SDSLoanRequestCoCHelper.checkClosedPaycyleList.Count <= 0)
             {
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override Date getMaxPostedPaycycleDate()
+        public Date getMaxPostedPaycycleDate()
         {
             if (SDSLoanRequestCoCHelper.getMaxPostedPaycycleDateList.Count <= 0)
             {
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkDeductionDateWithPaycyle()
+        public bool checkDeductionDateWithPaycyle()
         {
             if (SDSLoanRequestCoCHelper.checkDeductionDateWithPaycyleList.Count <= 0)
             {

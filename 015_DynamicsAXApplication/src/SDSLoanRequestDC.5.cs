@@ -9,6 +9,8 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
+using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
+using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 
 namespace Dynamics.AX.Application
 {

@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string translateText()
+        public string translateText()
         {
             if (SDSLoanSetupCoCHelper.translateTextList.Count <= 0)
                 return translateText1();
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getConfrimationTextEn()
+        public string getConfrimationTextEn()
         {
             if (SDSLoanSetupCoCHelper.getConfrimationTextEnList.Count <= 0)
                 return getConfrimationTextEn1();
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getConfrimationTextAr()
+        public string getConfrimationTextAr()
         {
             if (SDSLoanSetupCoCHelper.getConfrimationTextArList.Count <= 0)
                 return getConfrimationTextAr1();

@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public override SDSLeaveReqNature getLeaveNature([In()] string _reqNature)
+		public SDSLeaveReqNature getLeaveNature([In()] string _reqNature)
 		{
 			if (SDSModifyRequestCoCHelper.getLeaveNatureList.Count <= 0)
 			{
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public override SDSModifyReqNatureTmp loadNature()
+		public SDSModifyReqNatureTmp loadNature()
 		{
 			if (SDSModifyRequestCoCHelper.loadNatureList.Count <= 0)
 			{
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool allowDelete()
+		public bool allowDelete()
 		{
 			if (SDSModifyRequestCoCHelper.allowDeleteList.Count <= 0)
 			{

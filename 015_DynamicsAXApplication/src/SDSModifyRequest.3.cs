@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             // When no chain-of-command extensions are registered, the call skips the call-stack
             // bookkeeping and goes straight to the wrappable body.
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (SDSModifyRequestCoCHelper.canSubmitList.Count <= 0)
             {

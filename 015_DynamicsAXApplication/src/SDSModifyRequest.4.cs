@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             // When extensions are registered, the call goes through the helper. A per-method stack
             // counts nested calls, and its entry is released only when the count drops to zero,
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] postAdditionTransactions([In] SDSModifyRequest _request, [In] string _transTypeId, [In] MPWorkerTransHeader _trans, [In] int _days, [In] decimal _amount)
+        public object[] postAdditionTransactions([In] SDSModifyRequest _request, [In] string _transTypeId, [In] MPWorkerTransHeader _trans, [In] int _days, [In] decimal _amount)
         {
             if (SDSModifyRequestCoCHelper.postAdditionTransactionsList.Count > 0)
             {

@@ -1175,6 +1175,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+        // The optional-parameter forms of process(_contract = null) that the services override.
+        public virtual void process()
+        {
+            this.process(default(LanneNexContract), true);
+        }
+
+        public virtual void process(LanneNexContract _contract, bool _omitContract)
+        {
+            this.process(_omitContract ? null : _contract);
+        }
+
         [DebuggerHiddenAttribute]
         public virtual void process(
             [

@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
       }
 
       [DebuggerHidden]
-    public override string makePasswordType()
+    public string makePasswordType()
     {
         if (LanneNexsParameters.LanneNexsParametersCoCHelper.makePasswordTypeList.Count > 0)
         {
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
       }
 
       [DebuggerHidden]
-    public override int totalServiceUsageCount()
+    public int totalServiceUsageCount()
     {
         if (LanneNexsParameters.LanneNexsParametersCoCHelper.totalServiceUsageCountList.Count > 0)
         {

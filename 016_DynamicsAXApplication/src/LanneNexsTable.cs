@@ -1569,7 +1569,7 @@ namespace Dynamics.AX.Application
         /// WorkflowVersionTable with Sequence No for the request
         /// </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             if ((LanneNexsTable.LanneNexsTableCoCHelper.getWorkflowVersionTableList.Count <= 0))
             {
@@ -1950,7 +1950,7 @@ namespace Dynamics.AX.Application
         /// True if record can be editted
         /// </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if ((LanneNexsTable.LanneNexsTableCoCHelper.allowEditList.Count <= 0))
             {

@@ -1043,7 +1043,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (OBTAVIAMobileAppConfigCoCHelper.allowEditList.Count > 0)
             {

@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string makePasswordType()
+        public string makePasswordType()
         {
             if (OBTAVIAParametersCoCHelper.makePasswordTypeList.Count <= 0)
             {

@@ -985,6 +985,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+        // The optional-parameter forms of process(_contract = null) that the services override.
+        public virtual void process()
+        {
+            this.process(default(OBTAVIADataContract), true);
+        }
+
+        public virtual void process(OBTAVIADataContract _contract, bool _omitContract)
+        {
+            this.process(_omitContract ? null : _contract);
+        }
+
         [DebuggerHidden]
         public virtual void process(OBTAVIADataContract _contract)
         {

@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
 
                     // The ceiling band is picked using the individual rating, not the blended
                     // WeightedRating.
-                    RALRANORAnnualRatingCeilingLine ratingCeilingLine = RALRANORAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(this.Worker, this.IsDirectReportee, this.Rating, employeeWeightedRatingAndBonus.TransDate);
+                    MPAnnualRatingCeilingLine ratingCeilingLine = MPAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(this.Worker, this.IsDirectReportee, this.Rating, employeeWeightedRatingAndBonus.TransDate);
 
                     if (!TrueFalseHelper.TrueFalse(ratingCeilingLine))
                     {
@@ -1423,7 +1423,7 @@ namespace Dynamics.AX.Application
                         this.DepartmentRating  = departmentHeadRatingLine.DepartmentRating;
                         this.CompanyRating     = departmentHeadRatingLine.CompanyRating;
 
-                        RALRANORAnnualRatingCeilingLine ratingCeilingLine = RALRANORAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(this.Worker, this.IsDirectReportee, ratingValue, _transDate);
+                        MPAnnualRatingCeilingLine ratingCeilingLine = MPAnnualRatingCeilingLine.findFirstRatingCeilingLineForWorker(this.Worker, this.IsDirectReportee, ratingValue, _transDate);
 
                         if (!TrueFalseHelper.TrueFalse(ratingCeilingLine))
                         {

@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void lookupDepartment([In] FormControl _formControl)
+        public void lookupDepartment([In] FormControl _formControl)
         {
             if (RALRANORForecastDefaultDimensionSetupCoCHelper.lookupDepartmentList.Count > 0)
             {

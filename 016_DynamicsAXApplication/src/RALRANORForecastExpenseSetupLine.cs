@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Opens a lookup over MPExpenses on the given control. ExpenseId is the only column shown.
         /// </summary>
-        public override void lookupExpenseId(FormControl _formControl)
+        public void lookupExpenseId(FormControl _formControl)
         {
             SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPExpenses.__k_MPExpensesId, _formControl);
 

@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override MPWorkerTmp getWorkers(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, long _refWorker, bool _refDate_IsDefaultValueUsed = true, bool _refWorker_IsDefaultValueUsed = true)
+        public MPWorkerTmp getWorkers(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, long _refWorker, bool _refDate_IsDefaultValueUsed = true, bool _refWorker_IsDefaultValueUsed = true)
         {
             if (_refDate_IsDefaultValueUsed)
             {
@@ -913,7 +913,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool isDateValidForStage(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, bool _isReminder)
+        public bool isDateValidForStage(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, bool _isReminder)
         {
             if (RALRANORGradeBonusFactorsLine.RALRANORGradeBonusFactorsLineCoCHelper.isDateValidForStageList.Count <= 0)
             {
@@ -983,7 +983,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getCompletedGoalPercent(HcmDiscussion _review)
+        public decimal getCompletedGoalPercent(HcmDiscussion _review)
         {
             if (RALRANORGradeBonusFactorsLine.RALRANORGradeBonusFactorsLineCoCHelper.getCompletedGoalPercentList.Count <= 0)
             {

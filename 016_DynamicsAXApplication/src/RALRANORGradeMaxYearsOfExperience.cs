@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCriterialPercents(string _gradeId)
+        public object[] getCriterialPercents(string _gradeId)
         {
             if (RALRANORGradeMaxYearsOfExperienceCoCHelper.getCriterialPercentsList.Count <= 0)
             {
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override RALRANORGradeMaxYearsOfExperienceLines getNextGrade(string _gradeId)
+        public RALRANORGradeMaxYearsOfExperienceLines getNextGrade(string _gradeId)
         {
             if (RALRANORGradeMaxYearsOfExperienceCoCHelper.getNextGradeList.Count <= 0)
             {

@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void calcWorkingPeriod([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastWorkdingDate)
+        public void calcWorkingPeriod([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastWorkdingDate)
         {
             if (STSEOSAccrualBalancesRptCoCHelper.calcWorkingPeriodList.Count > 0)
             {
@@ -1014,7 +1014,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date getLastEoSAdditionDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, DefaultParameterValue (true)] bool _onlyPastAddition)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date getLastEoSAdditionDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, DefaultParameterValue (true)] bool _onlyPastAddition)
         {
             if (_onlyPastAddition)
             {
@@ -1139,7 +1139,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int getEoSSalaryDays([In] MPLegalCommitment _commitment, [In] int _years)
+        public int getEoSSalaryDays([In] MPLegalCommitment _commitment, [In] int _years)
         {
             if (STSEOSAccrualBalancesRptCoCHelper.getEoSSalaryDaysList.Count <= 0)
             {

@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (STSHUBQRConfig.STSHUBQRConfigCoCHelper.allowEditList.Count <= 0)
             {

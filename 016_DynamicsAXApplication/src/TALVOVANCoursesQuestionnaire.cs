@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromQuestionnaire()
+        public void initFromQuestionnaire()
         {
             if (TALVOVANCoursesQuestionnaireCoCHelper.initFromQuestionnaireList.Count <= 0)
             {
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void setQuestionnaireExpiration([In]HRMCourseTable courseTable)
+        public void setQuestionnaireExpiration([In]HRMCourseTable courseTable)
         {
             if (TALVOVANCoursesQuestionnaireCoCHelper.setQuestionnaireExpirationList.Count <= 0)
             {

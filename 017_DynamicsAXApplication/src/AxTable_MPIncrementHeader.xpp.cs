@@ -14,7 +14,7 @@ public partial class MPIncrementHeader : Common
 	/// Turns the applied increment lines of one worker into new contract records in a single
 	/// transaction, and flags each processed line as applied.
 	/// </summary>
-	protected override MPLegalCommitment createNewConract(MPIncrementWorkers _workers)
+	protected MPLegalCommitment createNewConract(MPIncrementWorkers _workers)
 	{
 		int tryBlockLevel = 0;
 		MPLegalCommitment legalCommitment;
@@ -488,67 +488,67 @@ public partial class MPIncrementHeader : Common
         /// lists without a type list belong to static methods, which have no instance type to
         /// match.
         /// </summary>
-        public static List<MPIncrementHeader.apn> getWorkflowVersionTableList = new List<MPIncrementHeader.apn>(4);
+        public static List<MPIncrementHeader.getWorkflowVersionTableHandler> getWorkflowVersionTableList = new List<MPIncrementHeader.getWorkflowVersionTableHandler>(4);
 
         public static List<Type> getWorkflowVersionTableTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apo> getWorkflowWorkItemForCurrentUserList = new List<MPIncrementHeader.apo>(4);
+        public static List<MPIncrementHeader.getWorkflowWorkItemForCurrentUserHandler> getWorkflowWorkItemForCurrentUserList = new List<MPIncrementHeader.getWorkflowWorkItemForCurrentUserHandler>(4);
 
         public static List<Type> getWorkflowWorkItemForCurrentUserTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.app> hasLinesList = new List<MPIncrementHeader.app>(4);
+        public static List<MPIncrementHeader.hasLinesHandler> hasLinesList = new List<MPIncrementHeader.hasLinesHandler>(4);
 
         public static List<Type> hasLinesTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apq> isWorkflowUserPermittedToEditList = new List<MPIncrementHeader.apq>(4);
+        public static List<MPIncrementHeader.isWorkflowUserPermittedToEditHandler> isWorkflowUserPermittedToEditList = new List<MPIncrementHeader.isWorkflowUserPermittedToEditHandler>(4);
 
         public static List<Type> isWorkflowUserPermittedToEditTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apr> modifiedFieldList = new List<MPIncrementHeader.apr>(4);
+        public static List<MPIncrementHeader.modifiedFieldHandler> modifiedFieldList = new List<MPIncrementHeader.modifiedFieldHandler>(4);
 
         public static List<Type> modifiedFieldTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.aps> updateWorkflowStateList = new List<MPIncrementHeader.aps>(4);
+        public static List<MPIncrementHeader.updateWorkflowStateHandler> updateWorkflowStateList = new List<MPIncrementHeader.updateWorkflowStateHandler>(4);
 
         public static List<Type> updateWorkflowStateTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apt> validateDeleteList = new List<MPIncrementHeader.apt>(4);
+        public static List<MPIncrementHeader.validateDeleteHandler> validateDeleteList = new List<MPIncrementHeader.validateDeleteHandler>(4);
 
         public static List<Type> validateDeleteTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apu> findRecList = new List<MPIncrementHeader.apu>(4);
+        public static List<MPIncrementHeader.findRecHandler> findRecList = new List<MPIncrementHeader.findRecHandler>(4);
 
-        public static List<MPIncrementHeader.apv> findByIdList = new List<MPIncrementHeader.apv>(4);
+        public static List<MPIncrementHeader.findByIdHandler> findByIdList = new List<MPIncrementHeader.findByIdHandler>(4);
 
-        public static List<MPIncrementHeader.apw> getWorkflowPendingNameList = new List<MPIncrementHeader.apw>(4);
+        public static List<MPIncrementHeader.getWorkflowPendingNameHandler> getWorkflowPendingNameList = new List<MPIncrementHeader.getWorkflowPendingNameHandler>(4);
 
         public static List<Type> getWorkflowPendingNameTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apx> filterAssignedToList = new List<MPIncrementHeader.apx>(4);
+        public static List<MPIncrementHeader.filterAssignedToHandler> filterAssignedToList = new List<MPIncrementHeader.filterAssignedToHandler>(4);
 
-        public static List<MPIncrementHeader.apy> getPaycycleAffectedForArrearsList = new List<MPIncrementHeader.apy>(4);
+        public static List<MPIncrementHeader.getPaycycleAffectedForArrearsHandler> getPaycycleAffectedForArrearsList = new List<MPIncrementHeader.getPaycycleAffectedForArrearsHandler>(4);
 
         public static List<Type> getPaycycleAffectedForArrearsTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.apz> getIncrHeaderAffectedForArrearsList = new List<MPIncrementHeader.apz>(4);
+        public static List<MPIncrementHeader.getIncrHeaderAffectedForArrearsHandler> getIncrHeaderAffectedForArrearsList = new List<MPIncrementHeader.getIncrHeaderAffectedForArrearsHandler>(4);
 
-        public static List<MPIncrementHeader.aqa> budgetStatusList = new List<MPIncrementHeader.aqa>(4);
+        public static List<MPIncrementHeader.budgetStatusHandler> budgetStatusList = new List<MPIncrementHeader.budgetStatusHandler>(4);
 
         public static List<Type> budgetStatusTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.aqb> BudgetStateIconList = new List<MPIncrementHeader.aqb>(4);
+        public static List<MPIncrementHeader.BudgetStateIconHandler> BudgetStateIconList = new List<MPIncrementHeader.BudgetStateIconHandler>(4);
 
         public static List<Type> BudgetStateIconTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.aqc> updateTransLinesList = new List<MPIncrementHeader.aqc>(4);
+        public static List<MPIncrementHeader.updateTransLinesHandler> updateTransLinesList = new List<MPIncrementHeader.updateTransLinesHandler>(4);
 
         public static List<Type> updateTransLinesTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.aqd> getRetroTransCountList = new List<MPIncrementHeader.aqd>(4);
+        public static List<MPIncrementHeader.getRetroTransCountHandler> getRetroTransCountList = new List<MPIncrementHeader.getRetroTransCountHandler>(4);
 
         public static List<Type> getRetroTransCountTypeList = new List<Type>(4);
 
-        public static List<MPIncrementHeader.aqe> validateFieldList = new List<MPIncrementHeader.aqe>(4);
+        public static List<MPIncrementHeader.validateFieldHandler> validateFieldList = new List<MPIncrementHeader.validateFieldHandler>(4);
 
         public static List<Type> validateFieldTypeList = new List<Type>(4);
     }

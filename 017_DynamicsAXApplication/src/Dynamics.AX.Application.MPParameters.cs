@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
         [SysClientCacheDataMethodAttribute(true)]
-        public override int editCalcBackMonthSickUnpaidLeave([In()] bool _set, [In()] int _value, [In()][DefaultParameterValue(true)] bool _useDefaultSet, [In()][DefaultParameterValue(true)] bool _useDefaultValue)
+        public int editCalcBackMonthSickUnpaidLeave([In()] bool _set, [In()] int _value, [In()][DefaultParameterValue(true)] bool _useDefaultSet, [In()][DefaultParameterValue(true)] bool _useDefaultValue)
         {
             // The default flags are applied before dispatch, so extensions receive the normalized
             // values. With _useDefaultSet true the call is always a read, because _set is forced
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int editDeductPayforAdvLeaveDaysMoreThan([In()] bool @set, [In()] int _leaveDays)
+        public int editDeductPayforAdvLeaveDaysMoreThan([In()] bool @set, [In()] int _leaveDays)
         {
             if (MPParametersCoCHelper.editDeductPayforAdvLeaveDaysMoreThanList.Count <= 0)
             {

@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override void populateTable([global::System.Runtime.InteropServices.InAttribute()] string filterTableName, [global::System.Runtime.InteropServices.InAttribute()] string filterColumnName, [global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterTableNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterColumnNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverridden_asOnDateNull)
+        public void populateTable([global::System.Runtime.InteropServices.InAttribute()] string filterTableName, [global::System.Runtime.InteropServices.InAttribute()] string filterColumnName, [global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterTableNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterColumnNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverridden_asOnDateNull)
         {
             if (isOverriddenFilterTableNameNull)
             {
@@ -997,7 +997,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue1()
+        public string dispDimensionValue1()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue1List.Count <= 0))
             {
@@ -1076,7 +1076,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue2()
+        public string dispDimensionValue2()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue2List.Count <= 0))
             {
@@ -1155,7 +1155,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue3()
+        public string dispDimensionValue3()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue3List.Count <= 0))
             {
@@ -1234,7 +1234,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue4()
+        public string dispDimensionValue4()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue4List.Count <= 0))
             {
@@ -1313,7 +1313,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue5()
+        public string dispDimensionValue5()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue5List.Count <= 0))
             {
@@ -1392,7 +1392,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue6()
+        public string dispDimensionValue6()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue6List.Count <= 0))
             {
@@ -1471,7 +1471,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue7()
+        public string dispDimensionValue7()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue7List.Count <= 0))
             {
@@ -1550,7 +1550,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override string dispDimensionValue8()
+        public string dispDimensionValue8()
         {
             if ((Dynamics.AX.Application.MPFinDimensionDisplayTmp.MPFinDimensionDisplayTmpCoCHelper.dispDimensionValue8List.Count <= 0))
             {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public static Microsoft.Dynamics.Ax.Xpp.Common findRecord([System.Runtime.InteropServices.In()] int _tableId, [System.Runtime.InteropServices.In()] long _recId, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _clearCache)
+        public static Microsoft.Dynamics.Ax.Xpp.Common findRecordOriginal([System.Runtime.InteropServices.In()] int _tableId, [System.Runtime.InteropServices.In()] long _recId, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _clearCache)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default;
             bool flag = false;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPGlobal : XppObjectBase
     {
-        public static string numbersToArabicWords([In] decimal _num)
+        public static string numbersToArabicWords_Static([In] decimal _num)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;

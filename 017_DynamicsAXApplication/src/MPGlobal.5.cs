@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     { 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public static void attachFile(
+        public static void attachFileInternal(
             [In()] int _tableid,
             [In()] long _recid,
             [In()] string _dataAreaId,

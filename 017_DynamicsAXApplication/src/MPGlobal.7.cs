@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 		/// Fails only when the old type still has active workflows and the new type has none. If
 		/// the old type has no active workflows, it passes whatever the new type holds.
 		/// </summary>
-		public static bool validateMigrateWFConfiguration(string _oldWorkflowType, string _newWorkflowType)
+		public static bool cmh(string _oldWorkflowType, string _newWorkflowType)
 		{
 			XppPrePostArgs xppPrePostArg = null;
 			bool flag = default(bool);

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
         /// cut to 250 characters. If the currency code is unknown, Currency.find returns an empty
         /// record and the currency text is blank.
         /// </summary>
-        public static string convertAmountInWords(decimal _amount, string _currencyCode)
+        public static string convertAmountInWordsImpl(decimal _amount, string _currencyCode)
         {
             decimal decimalPart = 0;
             decimal wholePart = 0;

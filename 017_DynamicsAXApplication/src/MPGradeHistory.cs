@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
 
 	[System.Diagnostics.DebuggerHidden()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-	public override bool checkOverlap()
+	public bool checkOverlap()
 	{
 		if(Dynamics.AX.Application.MPGradeHistory.MPGradeHistoryCoCHelper.checkOverlapList.Count > 0)
 		{
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 	}
 	[System.Diagnostics.DebuggerHidden()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-	public override bool checkLastCommitmentGrade()
+	public bool checkLastCommitmentGrade()
 	{
 		if(Dynamics.AX.Application.MPGradeHistory.MPGradeHistoryCoCHelper.checkLastCommitmentGradeList.Count > 0)
 		{

@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {	[DebuggerTypeProxy(typeof(MPGradeMaxYearsOfExperience.MPGradeMaxYearsOfExperienceDebuggerProxy))]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.XppTableImplementation)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[Serializable]
 	public class MPGradeMaxYearsOfExperience : Common
 	{
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
 		}
 	
 		[DebuggerHidden]
-		public override object[] getCriterialPercents([In]string _gradeId)
+		public object[] getCriterialPercents([In]string _gradeId)
 		{
 			if (MPGradeMaxYearsOfExperience.MPGradeMaxYearsOfExperienceCoCHelper.getCriterialPercentsList.Count > 0)
 			{
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
 		}
 	
 		[DebuggerHidden]
-		public override RALRANORGradeMaxYearsOfExperienceLines getNextGrade([In]string _gradeId)
+		public RALRANORGradeMaxYearsOfExperienceLines getNextGrade([In]string _gradeId)
 		{
 			if (MPGradeMaxYearsOfExperience.MPGradeMaxYearsOfExperienceCoCHelper.getNextGradeList.Count > 0)
 			{

@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                                             ticketClass = MPTicketClass.FirstClass;
                                         }
                                         grade.TicketClass               =   ticketClass;
-                                        grade.MedicalInsuranceID        =   RALRANORMedicalnsuranceLevels.find(CastHelper.ObjectToString(range[i, 13].Value)).MedicalInsuranceID;
+                                        grade.MedicalInsuranceID        =   MPMedicalnsuranceLevels.find(CastHelper.ObjectToString(range[i, 13].Value)).MedicalInsuranceID;
                                         // When validation fails the row is silently skipped, the
                                         // counter is not increased, and the transaction still
                                         // commits. The benefit for that row is still processed
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                                             ticketClass = MPTicketClass.FirstClass;
                                         }
                                         grade.TicketClass               =   ticketClass;
-                                        grade.MedicalInsuranceID        =   RALRANORMedicalnsuranceLevels.find(CastHelper.ObjectToString(range[i, 13].Value)).MedicalInsuranceID;
+                                        grade.MedicalInsuranceID        =   MPMedicalnsuranceLevels.find(CastHelper.ObjectToString(range[i, 13].Value)).MedicalInsuranceID;
                                         if (grade.Validatewrite())
                                         {
                                             grade.doUpdate();
@@ -837,7 +837,7 @@ namespace Dynamics.AX.Application
                         cell.Value          = PredefinedFunctions.Enum2Str(grade.TicketClass);
                         cell                = null;
                         cell                = ranges[RowStart,13];
-                        cell.Value          = RALRANORMedicalnsuranceLevels.find(grade.MedicalInsuranceID).MedicalInsuranceID;
+                        cell.Value          = MPMedicalnsuranceLevels.find(grade.MedicalInsuranceID).MedicalInsuranceID;
                         cell                = null;
                         cell                = ranges[RowStart,14];
                         cell.Value          = MPBenefits.find(gradeBenefit.BenefitId).MPBenefitId;

@@ -8,7 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
 	[DebuggerTypeProxy(typeof(MPGradesSuccession.MPGradesSuccessionDebuggerProxy))]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Record)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[Serializable()]
 	public class MPGradesSuccession : Common
 	{

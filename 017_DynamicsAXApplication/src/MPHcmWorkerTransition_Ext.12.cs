@@ -8,9 +8,9 @@ namespace Dynamics.AX.Application
     {
         private const int OperatorAnd = 13;
         private const int OperatorEqual = 18;
-        private const int OperatorGreater = 21;
+        private const int OperatorGreater = 20;
 
-        public static bool updateHcmWorkerPrimaryPosition(long _hcmWorkerRecId, long _hcmPositionWorkerAssignmentRecId)
+        public static bool dwx(long _hcmWorkerRecId, long _hcmPositionWorkerAssignmentRecId)
         {
             int retryCount = 0;
             bool ret = true;

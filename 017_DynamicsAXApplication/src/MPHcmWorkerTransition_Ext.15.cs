@@ -6,101 +6,125 @@ namespace Dynamics.AX.Application
 
     public partial class MPHcmWorkerTransition_Ext : XppObjectBase
     {
-        public delegate long CreateWorkerByEmployeeIdHandler(MPHcmWorkerTransition_Ext p0, EmployeeIdIProvider_RU p1);
+        public delegate long tn(MPHcmWorkerTransition_Ext p0, EmployeeIdIProvider_RU p1);
 
-        public delegate long CreateWorkerForPersonHandler(MPHcmWorkerTransition_Ext p0, DirPersonName p1, string p2, EmployeeIdIProvider_RU p3);
+        public delegate long tp(MPHcmWorkerTransition_Ext p0, DirPersonName p1, string p2, EmployeeIdIProvider_RU p3);
 
-        public delegate bool InstanceCheckHandler1(MPHcmWorkerTransition_Ext p0);
+        public delegate bool tl(MPHcmWorkerTransition_Ext p0);
 
-        public delegate bool InstanceCheckHandler2(MPHcmWorkerTransition_Ext p0);
+        public delegate bool tq(MPHcmWorkerTransition_Ext p0);
 
-        public delegate bool InstanceCheckHandler3(MPHcmWorkerTransition_Ext p0);
+        public delegate bool tt(MPHcmWorkerTransition_Ext p0);
 
-        public delegate void EndWorkerEmploymentHandler(HcmEmployment p0, utcdatetime p1);
+        public delegate void vq(HcmEmployment p0, utcdatetime p1);
 
-        public delegate void RecIdActionHandler(MPHcmWorkerTransition_Ext p0, long p1);
+        public delegate void tm(MPHcmWorkerTransition_Ext p0, long p1);
 
-        public delegate string TextProviderHandler();
+        public delegate string uv();
 
-        public delegate bool InstanceCheckHandler4(MPHcmWorkerTransition_Ext p0);
+        public delegate bool um(MPHcmWorkerTransition_Ext p0);
 
-        public delegate bool InstanceCheckHandler5(MPHcmWorkerTransition_Ext p0);
+        public delegate bool un(MPHcmWorkerTransition_Ext p0);
 
-        public delegate long CreateWorkerWithEmploymentHandler(MPHcmWorkerTransition_Ext p0, DirPersonName p1, string p2, long p3, utcdatetime p4, utcdatetime p5, EmployeeIdIProvider_RU p6);
+        public delegate long tu(MPHcmWorkerTransition_Ext p0, DirPersonName p1, string p2, long p3, utcdatetime p4, utcdatetime p5, EmployeeIdIProvider_RU p6);
 
-        public delegate HcmEmployment EmploymentProviderHandler(MPHcmWorkerTransition_Ext p0);
+        public delegate HcmEmployment to(MPHcmWorkerTransition_Ext p0);
 
-        public delegate long CreateEmploymentV2Handler(HcmCreateEmploymentContract p0);
+        public delegate long ux(HcmCreateEmploymentContract p0);
 
-        public delegate long CreateHcmEmploymentHandler(long p0, long p1, HcmEmploymentType p2, utcdatetime p3, utcdatetime p4, EmployeeIdIProvider_RU p5);
+        public delegate long uw(long p0, long p1, HcmEmploymentType p2, utcdatetime p3, utcdatetime p4, EmployeeIdIProvider_RU p5);
 
-        public delegate long CreateHcmWorkerHandler(DirPersonName p0, string p1, long p2, HcmEmploymentType p3, utcdatetime p4, utcdatetime p5, EmployeeIdIProvider_RU p6);
+        public delegate long uz(DirPersonName p0, string p1, long p2, HcmEmploymentType p3, utcdatetime p4, utcdatetime p5, EmployeeIdIProvider_RU p6);
 
-        public delegate long CreateWorkerV2Handler(HcmCreateWorkerContract p0);
+        public delegate long uy(HcmCreateWorkerContract p0);
 
-        public delegate bool EndEmploymentV2Handler(HcmEndEmploymentContract p0);
+        public delegate bool vi(HcmEndEmploymentContract p0);
 
-        public delegate bool EndHcmEmploymentHandler(HcmEmployment p0, utcdatetime p1);
+        public delegate bool va(HcmEmployment p0, utcdatetime p1);
 
-        public delegate long HireHcmWorkerHandler(DirPersonName p0, string p1, long p2, utcdatetime p3, utcdatetime p4, utcdatetime p5, utcdatetime p6, long p7, HcmEmploymentType p8, EmployeeIdIProvider_RU p9);
+        public delegate long vd(DirPersonName p0, string p1, long p2, utcdatetime p3, utcdatetime p4, utcdatetime p5, utcdatetime p6, long p7, HcmEmploymentType p8, EmployeeIdIProvider_RU p9);
 
-        public delegate long HireHcmWorkerV2Handler(HcmHireNewWorkerContract p0);
+        public delegate long vb(HcmHireNewWorkerContract p0);
 
-        public delegate bool TerminateHcmWorkerHandler(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6, bool p7);
+        public delegate bool ve(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6, bool p7);
 
-        public delegate bool TerminateHcmWorkerWithTasksHandler(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6, bool p7, List p8);
+        public delegate bool vf(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6, bool p7, List p8);
 
-        public delegate bool UpdateEmploymentV2Handler(HcmUpdateEmploymentContract p0);
+        public delegate bool vh(HcmUpdateEmploymentContract p0);
 
-        public delegate bool UpdateHcmEmploymentHandler(HcmEmployment p0, utcdatetime p1, utcdatetime p2);
+        public delegate bool vg(HcmEmployment p0, utcdatetime p1, utcdatetime p2);
 
-        public delegate bool UpdateHcmEmploymentTermHandler(HcmEmploymentTerm p0, utcdatetime p1, utcdatetime p2);
+        public delegate bool vo(HcmEmploymentTerm p0, utcdatetime p1, utcdatetime p2);
 
-        public delegate bool TerminateWorkerHandler(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6);
+        public delegate bool tj(long p0, utcdatetime p1, utcdatetime p2, long p3, utcdatetime p4, bool p5, HcmWorkerCompBenefitTermination p6);
 
-        public delegate bool BooleanParmHandler1(MPHcmWorkerTransition_Ext p0, bool p1);
+        public delegate bool uh(MPHcmWorkerTransition_Ext p0, bool p1);
 
-        public delegate HcmEmployment EmploymentParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmployment p1);
+        public delegate HcmEmployment tv(MPHcmWorkerTransition_Ext p0, HcmEmployment p1);
 
-        public delegate HcmEmploymentDetail EmploymentDetailParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmploymentDetail p1);
+        public delegate HcmEmploymentDetail tw(MPHcmWorkerTransition_Ext p0, HcmEmploymentDetail p1);
 
-        public delegate utcdatetime DateTimeParmHandler1(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+        public delegate utcdatetime tx(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
 
-        public delegate long RecIdParmHandler1(MPHcmWorkerTransition_Ext p0, long p1);
+        public delegate long ty(MPHcmWorkerTransition_Ext p0, long p1);
 
-        public delegate HcmEmploymentTerm EmploymentTermParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmploymentTerm p1);
+        public delegate HcmEmploymentTerm tr(MPHcmWorkerTransition_Ext p0, HcmEmploymentTerm p1);
 
-        public delegate HcmEmploymentType EmploymentTypeParmHandler(MPHcmWorkerTransition_Ext p0, HcmEmploymentType p1);
+        public delegate HcmEmploymentType tz(MPHcmWorkerTransition_Ext p0, HcmEmploymentType p1);
 
-        public delegate utcdatetime DateTimeParmHandler2(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+        public delegate utcdatetime ua(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
 
-        public delegate long RecIdParmHandler2(MPHcmWorkerTransition_Ext p0, long p1);
+        public delegate long ub(MPHcmWorkerTransition_Ext p0, long p1);
 
-        public delegate long RecIdParmHandler3(MPHcmWorkerTransition_Ext p0, long p1);
+        public delegate long uc(MPHcmWorkerTransition_Ext p0, long p1);
 
-        public delegate utcdatetime DateTimeParmHandler3(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+        public delegate utcdatetime ud(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
 
-        public delegate utcdatetime DateTimeParmHandler4(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+        public delegate utcdatetime ue(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
 
-        public delegate long RecIdParmHandler4(MPHcmWorkerTransition_Ext p0, long p1);
+        public delegate long uf(MPHcmWorkerTransition_Ext p0, long p1);
 
-        public delegate long RecIdParmHandler5(MPHcmWorkerTransition_Ext p0, long p1);
+        public delegate long ug(MPHcmWorkerTransition_Ext p0, long p1);
 
-        public delegate bool BooleanParmHandler2(MPHcmWorkerTransition_Ext p0, bool p1);
+        public delegate bool ul(MPHcmWorkerTransition_Ext p0, bool p1);
 
-        public delegate List ListParmHandler(MPHcmWorkerTransition_Ext p0, List p1);
+        public delegate List uk(MPHcmWorkerTransition_Ext p0, List p1);
 
-        public delegate utcdatetime DateTimeParmHandler5(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+        public delegate utcdatetime ui(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
 
-        public delegate utcdatetime DateTimeParmHandler6(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
+        public delegate utcdatetime uj(MPHcmWorkerTransition_Ext p0, utcdatetime p1);
 
-        public delegate HcmWorkerCompBenefitTermination CompBenefitTerminationParmHandler(MPHcmWorkerTransition_Ext p0, HcmWorkerCompBenefitTermination p1);
+        public delegate HcmWorkerCompBenefitTermination ts(MPHcmWorkerTransition_Ext p0, HcmWorkerCompBenefitTermination p1);
 
-        public delegate void RemoveWorkerFutureEmploymentHandler(HcmEmployment p0);
+        public delegate void vr(HcmEmployment p0);
 
-        public delegate bool InstanceCheckHandler6(MPHcmWorkerTransition_Ext p0);
+        public delegate bool uo(MPHcmWorkerTransition_Ext p0);
 
-        public delegate bool InstanceCheckHandler7(MPHcmWorkerTransition_Ext p0);
+        public delegate bool up(MPHcmWorkerTransition_Ext p0);
+
+        public delegate bool tk(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool uq(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool ur(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool us(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool ut(MPHcmWorkerTransition_Ext instance);
+
+        public delegate void uu(MPHcmWorkerTransition_Ext instance, utcdatetime _originalValidFrom, utcdatetime _originalValidTo);
+
+        public delegate bool vj(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool vk(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool vl(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool vm(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool vn(MPHcmWorkerTransition_Ext instance);
+
+        public delegate bool vp(long arg0, long arg1);
 
         public partial class MPHcmWorkerTransition_ExtCoCHelper
         {

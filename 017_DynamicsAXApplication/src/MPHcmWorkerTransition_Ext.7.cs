@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// same worker and legal entity lies in the window opened by that move. If the end date
         /// stays the same or moves earlier, no query runs and the result is false.
         /// </summary>
-        protected bool hasOverlapSubsequentEmploymentRecord()
+        protected bool dvy()
         {
             HcmEmployment hcmEmploymentOverlapForAny = default(HcmEmployment);
             bool publisherScopeEntered = false;

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
 	[DebuggerTypeProxy(typeof(MPHiredLabour.MPHiredLabourDebuggerProxy))]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Record)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[Serializable()]
 	public class MPHiredLabour : Common
 	{

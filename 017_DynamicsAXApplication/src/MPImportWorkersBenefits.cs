@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.Ax.Xpp.Support;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 

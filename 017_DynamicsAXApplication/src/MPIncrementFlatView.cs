@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Returns the name of the worker.
         /// </returns>
-        public override string workerName()
+        public string workerName()
         {
             return HcmWorker.worker2Name(this.worker);
         }

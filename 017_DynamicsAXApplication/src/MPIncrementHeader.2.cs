@@ -153,7 +153,7 @@ canSubmitTmpRetVal = this.canSubmit();
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             // The same chain dispatch applies. An extension may replace or wrap the version
             // lookup.
@@ -236,7 +236,7 @@ canSubmitTmpRetVal = this.canSubmit();
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             // An extension may replace the work item lookup. The permission check below calls it
             // through this dispatch.
@@ -337,7 +337,7 @@ canSubmitTmpRetVal = this.canSubmit();
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool hasLines()
+        public bool hasLines()
         {
             // canSubmit calls hasLines through this dispatch, so an extension here also changes
             // whether a request can be submitted.
@@ -428,7 +428,7 @@ canSubmitTmpRetVal = this.canSubmit();
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if (MPIncrementHeaderCoCHelper.isWorkflowUserPermittedToEditList.Count <= 0)
             {
@@ -604,7 +604,7 @@ canSubmitTmpRetVal = this.canSubmit();
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateWorkflowState([In] MPWorkflowState _workflowState)
+        public void updateWorkflowState([In] MPWorkflowState _workflowState)
         {
             if (MPIncrementHeaderCoCHelper.updateWorkflowStateList.Count <= 0)
             {

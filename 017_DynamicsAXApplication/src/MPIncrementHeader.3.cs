@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string getWorkflowPendingName()
+        public string getWorkflowPendingName()
         {
             if(MPIncrementHeaderCoCHelper.getWorkflowPendingNameList.Count <=0)
             {
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override MPPayCyclesWithWorkers getPaycycleAffectedForArrears()
+        public MPPayCyclesWithWorkers getPaycycleAffectedForArrears()
         {
             if(MPIncrementHeaderCoCHelper.getPaycycleAffectedForArrearsList.Count <=0)
             {

@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override ErrorTolerance budgetStatus()
+        public ErrorTolerance budgetStatus()
         {
             if (MPIncrementHeaderCoCHelper.budgetStatusList.Count <= 0)
             {

@@ -1004,13 +1004,13 @@ set
             }
         }
 
-        public delegate void InstanceActionHandler(MPIncrementHeader p0);
+        public delegate void apk(MPIncrementHeader p0);
         public delegate object[] BudgetStateIconHandler(MPIncrementHeader p0);
-        public delegate bool InstanceCheckHandlerA(MPIncrementHeader p0);
-        public delegate bool InstanceCheckHandlerB(MPIncrementHeader p0);
+        public delegate bool aph(MPIncrementHeader p0);
+        public delegate bool api(MPIncrementHeader p0);
         public delegate ErrorTolerance budgetStatusHandler(MPIncrementHeader p0);
-        public delegate bool InstanceCheckHandlerC(MPIncrementHeader p0);
-        public delegate bool InstanceStringCheckHandler(MPIncrementHeader p0, string p1);
+        public delegate bool apl(MPIncrementHeader p0);
+        public delegate bool apm(MPIncrementHeader p0, string p1);
         /// <summary>
         /// Handler types for static methods take no record instance. Every instance dispatcher
         /// above passes the record as the first parameter.
@@ -1018,7 +1018,7 @@ set
         public delegate void filterAssignedToHandler();
         public delegate MPIncrementHeader findByIdHandler(string p0, bool p1);
         public delegate MPIncrementHeader findRecHandler(long p0, bool p1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes InstanceNoYesHandler(MPIncrementHeader p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes apj(MPIncrementHeader p0);
         public delegate MPIncrementHeader getIncrHeaderAffectedForArrearsHandler(string p0);
         public delegate MPPayCyclesWithWorkers getPaycycleAffectedForArrearsHandler(MPIncrementHeader p0);
         public delegate int getRetroTransCountHandler(MPIncrementHeader p0);

@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             if (MPIncrementHeader.MPIncrementHeaderCoCHelper.allowDeleteList.Count <= 0)
             {
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (MPIncrementHeader.MPIncrementHeaderCoCHelper.allowEditList.Count <= 0)
             {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override NoYes getAppliedStatus()
+        public NoYes getAppliedStatus()
         {
             if (MPIncrementHeader.MPIncrementHeaderCoCHelper.getAppliedStatusList.Count <= 0)
             {
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void ApproveAndCommit()
+        public void ApproveAndCommit()
         {
             if (MPIncrementHeader.MPIncrementHeaderCoCHelper.ApproveAndCommitList.Count <= 0)
             {
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (MPIncrementHeader.MPIncrementHeaderCoCHelper.canSubmitList.Count <= 0)
             {

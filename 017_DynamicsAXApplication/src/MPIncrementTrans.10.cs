@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// means changing both that string and the property, or the debugger will no longer find
         /// the field.
         /// </summary>
-        public class MPIncrementTransDebuggerProxy
+        public partial class MPIncrementTransDebuggerProxy
         {
             private MPIncrementTrans debuggedObject;
             /// <summary>

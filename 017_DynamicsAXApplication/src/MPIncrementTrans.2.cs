@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
         /// straight to the core body hbh. Otherwise the call runs through the extension chain.
         /// </summary>
         [DebuggerHidden]
-        public override MPIncrementTrans getIncremenBenefittWorkerAssignment([In] string benefitId)
+        public MPIncrementTrans getIncremenBenefittWorkerAssignment([In] string benefitId)
         {
             // A count of zero means no extension wraps this method, so the chain bookkeeping is
             // skipped entirely.
@@ -908,7 +908,7 @@ namespace Dynamics.AX.Application
         /// tracked per method name.
         /// </summary>
         [DebuggerHidden]
-        public override void updateEmployeeGrade()
+        public void updateEmployeeGrade()
         {
             // The early return matters: falling through would also run the chained path, executing
             // the grade update a second time.

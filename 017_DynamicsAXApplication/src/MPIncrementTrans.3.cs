@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkGradeBenefit()
+        public bool checkGradeBenefit()
         {
             // As with modifiedField, the core check runs directly when no extensions are
             // registered. Otherwise the extension chain is called inside a nesting counter.

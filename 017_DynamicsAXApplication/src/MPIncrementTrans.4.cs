@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// true if the check succeeds; otherwise, false.
         /// </returns>
-        public bool checkGradeBenefit()
+        public bool hbk()
         {
             XppPrePostArgs xppPrePostArgs = null;
 
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
         /// true if the check succeeds; otherwise, false.
         /// </returns>
         [DebuggerHidden]
-        public override bool checkOverlappingContracts()
+        public bool checkOverlappingContracts()
         {
             // Extensions wrapping this method run first. The stack keeps track of nesting so the
             // chain is left only when the outermost call returns.
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override bool checkAmtAsPerGradeBenefit([In] bool _setAmounts, [In] [DefaultParameterValue(true)] bool __optParam_1)
+        public bool checkAmtAsPerGradeBenefit([In] bool _setAmounts, [In] [DefaultParameterValue(true)] bool __optParam_1)
         {
             if (__optParam_1)
             {

@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateValidToDateOfBenefits([In] Date _validToDate)
+        public void updateValidToDateOfBenefits([In] Date _validToDate)
         {
             if (MPIncrementTrans.MPIncrementTransCoCHelper.updateValidToDateOfBenefitsList.Count <= 0)
             {

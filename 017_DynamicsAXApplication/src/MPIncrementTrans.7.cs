@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
         /// finally. It is released through hcc once its depth is back to zero.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void importBenefitPerLines()
+        public void importBenefitPerLines()
         {
             if (Dynamics.AX.Application.MPIncrementTrans.MPIncrementTransCoCHelper.importBenefitPerLinesList.Count <= 0)
             {

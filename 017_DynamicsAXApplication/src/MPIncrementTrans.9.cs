@@ -1,4 +1,5 @@
 using System;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
@@ -6,13 +7,6 @@ namespace Dynamics.AX.Application
     {
         public partial class MPIncrementTransDebuggerProxy
         {
-            /// <summary>
-            /// Proxy over one MPIncrementTrans record; every property reads through
-            /// GetDebuggerDisplay and writes through a setter on the same record, keyed by a field
-            /// name string, so each name here must match the record's field name exactly or the
-            /// read and write reach a different field or none.
-            /// </summary>
-            private MPIncrementTrans debuggedObject;
             /// <summary>
             /// The proxy holds the record itself, so values set here land on that live record
             /// instead of a copy.

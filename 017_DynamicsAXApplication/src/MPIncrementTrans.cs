@@ -3,9 +3,6 @@ namespace Dynamics.AX.Application
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [CompilerTypeAttribute(CompilerElementType.AxTable)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(MPIncrementTrans.MPIncrementTransDebuggerProxy))]
-    [System.Serializable]
     public partial class MPIncrementTrans : Common
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

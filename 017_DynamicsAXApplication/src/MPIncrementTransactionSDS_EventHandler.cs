@@ -11,7 +11,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerType()]
+    [CompilerType(CompilerElementType.Class)]
     public class MPIncrementTransactionSDS_EventHandler : XppObjectBase
     {
         

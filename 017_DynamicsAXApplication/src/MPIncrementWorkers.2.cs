@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override decimal grossSalaryServerOtherThenRevised([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate, [In] [DefaultParameterValue(true)] bool e)
+        public decimal grossSalaryServerOtherThenRevised([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate, [In] [DefaultParameterValue(true)] bool e)
         {
             if (e)
             {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override void updateTotals([In] bool _commitToDB, [In] [DefaultParameterValue(true)] bool e)
+        public void updateTotals([In] bool _commitToDB, [In] [DefaultParameterValue(true)] bool e)
         {
             if (e)
             {
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateTotals_ImportBenefitPerline()
+        public void updateTotals_ImportBenefitPerline()
         {
             // This follows the same dispatch pattern as the other overrides: the base body runs
             // directly when no extensions are registered.

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
     
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHidden]
-        public override Boolean validateFieldValue([In] String _fieldName, [In] Int32 _arrayIndex, [In] [DefaultParameterValue(true)] Boolean e)
+        public Boolean validateFieldValue([In] String _fieldName, [In] Int32 _arrayIndex, [In] [DefaultParameterValue(true)] Boolean e)
         {
             // When e is true the defaults apply and _arrayIndex is reset to 1.
             if (e)
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateTransLines()
+        public void updateTransLines()
         {
             // With extensions registered, the work is delegated to the helper; otherwise fpf runs
             // directly.
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHidden]
-        public override void generateLines([In] String _newGradeId, [In] [DefaultParameterValue(true)] Boolean e)
+        public void generateLines([In] String _newGradeId, [In] [DefaultParameterValue(true)] Boolean e)
         {
             // When e is true, _newGradeId takes its default and the value passed in is ignored.
             if (e)

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
         /// The generateLines() methods will initializes a new MPIncrementTrans record for contract and all benefit for
         /// each employee selected.
         /// </remarks>
-        public void generateLines(string _newGradeId, bool _option = true)
+        public void fpg(string _newGradeId, bool _option = true)
         {
             MPBenefits              benefits;
             MPLegalCommitment       contract;

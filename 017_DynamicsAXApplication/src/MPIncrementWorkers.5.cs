@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
-        public override decimal getIncValue(
+        public decimal getIncValue(
             MPIncrementHeader _header,
             bool _useDefaultHeader = true)
         {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateContractEndDate()
+        public bool validateContractEndDate()
         {
             if (MPIncrementWorkersCoCHelper.validateContractEndDateList.Count <= 0)
             {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes getAppliedStatus()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes getAppliedStatus()
         {
             if (MPIncrementWorkersCoCHelper.getAppliedStatusList.Count <= 0)
             {
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateNewContract()
+        public bool validateNewContract()
         {
             // With no extensions registered, the call goes straight to the local implementation
             // without any chain bookkeeping.

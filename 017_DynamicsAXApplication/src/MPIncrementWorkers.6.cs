@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         ///Validate new contract worker for InprogressLC
         ///</summary>
-        public bool validateNewContract()
+        public bool fpp()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -179,6 +179,15 @@ namespace Dynamics.AX.Application
         #endregion
         #endregion
 
+        public delegate MPIncrementHeader afc(MPIncrementWorkers instance, bool _multiple);
+        public delegate void afd(MPIncrementWorkers instance);
+        public delegate void afe(MPIncrementWorkers instance, int _fieldId);
+        public delegate object[] aff(MPIncrementWorkers instance);
+        public delegate decimal afg(MPIncrementWorkers instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date);
+        public delegate void afh(MPIncrementWorkers instance, bool _create);
+        public delegate void afi(MPIncrementWorkers instance);
+        public delegate void afl(MPIncrementWorkers instance);
+
         public partial class MPIncrementWorkersCoCHelper
         {
             /// <summary>
@@ -213,49 +222,49 @@ namespace Dynamics.AX.Application
 
             public static System.Collections.Generic.List<System.Type> updateTotals_ImportBenefitPerlineTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afj> validateFieldValueList = new System.Collections.Generic.List<MPIncrementWorkers.afj>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_validateFieldValue> validateFieldValueList = new System.Collections.Generic.List<MPIncrementWorkers.Del_validateFieldValue>(4);
 
             public static System.Collections.Generic.List<System.Type> validateFieldValueTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afk> findRecList = new System.Collections.Generic.List<MPIncrementWorkers.afk>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_find> findRecList = new System.Collections.Generic.List<MPIncrementWorkers.Del_find>(4);
 
             public static System.Collections.Generic.List<MPIncrementWorkers.afl> updateTransLinesList = new System.Collections.Generic.List<MPIncrementWorkers.afl>(4);
 
             public static System.Collections.Generic.List<System.Type> updateTransLinesTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afm> generateLinesList = new System.Collections.Generic.List<MPIncrementWorkers.afm>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.DEl_generateLines> generateLinesList = new System.Collections.Generic.List<MPIncrementWorkers.DEl_generateLines>(4);
 
             public static System.Collections.Generic.List<System.Type> generateLinesTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afn> getTeamWorkersList = new System.Collections.Generic.List<MPIncrementWorkers.afn>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_getTeamWorkers> getTeamWorkersList = new System.Collections.Generic.List<MPIncrementWorkers.Del_getTeamWorkers>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afo> getAmtPercentageList = new System.Collections.Generic.List<MPIncrementWorkers.afo>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_getAmtPercentage> getAmtPercentageList = new System.Collections.Generic.List<MPIncrementWorkers.Del_getAmtPercentage>(4);
 
             public static System.Collections.Generic.List<System.Type> getAmtPercentageTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afp> getIncValueList = new System.Collections.Generic.List<MPIncrementWorkers.afp>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_getIncValue> getIncValueList = new System.Collections.Generic.List<MPIncrementWorkers.Del_getIncValue>(4);
 
             public static System.Collections.Generic.List<System.Type> getIncValueTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afq> getRecordWithForWorkerWithBasicList = new System.Collections.Generic.List<MPIncrementWorkers.afq>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_getRecordWithForWorkerWithBasic> getRecordWithForWorkerWithBasicList = new System.Collections.Generic.List<MPIncrementWorkers.Del_getRecordWithForWorkerWithBasic>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afr> validateWriteList = new System.Collections.Generic.List<MPIncrementWorkers.afr>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_validateWrite> validateWriteList = new System.Collections.Generic.List<MPIncrementWorkers.Del_validateWrite>(4);
 
             public static System.Collections.Generic.List<System.Type> validateWriteTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afs> validateContractEndDateList = new System.Collections.Generic.List<MPIncrementWorkers.afs>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_validateContractEndDate> validateContractEndDateList = new System.Collections.Generic.List<MPIncrementWorkers.Del_validateContractEndDate>(4);
 
             public static System.Collections.Generic.List<System.Type> validateContractEndDateTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.aft> getAppliedStatusList = new System.Collections.Generic.List<MPIncrementWorkers.aft>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_getAppliedStatus> getAppliedStatusList = new System.Collections.Generic.List<MPIncrementWorkers.Del_getAppliedStatus>(4);
 
             public static System.Collections.Generic.List<System.Type> getAppliedStatusTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afu> validateFieldList = new System.Collections.Generic.List<MPIncrementWorkers.afu>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_validateField> validateFieldList = new System.Collections.Generic.List<MPIncrementWorkers.Del_validateField>(4);
 
             public static System.Collections.Generic.List<System.Type> validateFieldTypeList = new System.Collections.Generic.List<System.Type>(4);
 
-            public static System.Collections.Generic.List<MPIncrementWorkers.afv> validateNewContractList = new System.Collections.Generic.List<MPIncrementWorkers.afv>(4);
+            public static System.Collections.Generic.List<MPIncrementWorkers.Del_validateNewContract> validateNewContractList = new System.Collections.Generic.List<MPIncrementWorkers.Del_validateNewContract>(4);
 
             public static System.Collections.Generic.List<System.Type> validateNewContractTypeList = new System.Collections.Generic.List<System.Type>(4);
 

@@ -1,7 +1,6 @@
 using System;
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table), System.SerializableAttribute, System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPIncrementWorkers.MPIncrementWorkersDebuggerProxy))]
     public partial class MPIncrementWorkers : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -238,7 +237,7 @@ namespace Dynamics.AX.Application
             }
             return result;
         }        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, System.Diagnostics.DebuggerHidden]
-        public override MPIncrementHeader header([System.Runtime.InteropServices.In] bool _forupdate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _direct)
+        public MPIncrementHeader header([System.Runtime.InteropServices.In] bool _forupdate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _direct)
         {
             if (_direct)
             {
@@ -510,7 +509,7 @@ namespace Dynamics.AX.Application
             }
             return result;
         }        [System.Diagnostics.DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             if (MPIncrementWorkers.MPIncrementWorkersCoCHelper.showDocHandIconList.Count > 0)
             {

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.MPInsuranceUKView.MPInsuranceUKViewDebuggerProxy))]
-    [CompilerTypeAttribute(CompilerElementType.View)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [Serializable()]
     public class MPInsuranceUKView : Common
     {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
         #region Field Method wrappers
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getPayCode()
+        public string getPayCode()
         {
             if (MPInsuranceUKView.MPInsuranceUKViewCoCHelper.getPayCodeList.Count > 0)
             {
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string getERCode()
+        public string getERCode()
         {
             if (MPInsuranceUKView.MPInsuranceUKViewCoCHelper.getERCodeList.Count > 0)
             {
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string getSchemeCode()
+        public string getSchemeCode()
         {
             if (MPInsuranceUKView.MPInsuranceUKViewCoCHelper.getSchemeCodeList.Count > 0)
             {
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string getPayReq()
+        public string getPayReq()
         {
             if (MPInsuranceUKView.MPInsuranceUKViewCoCHelper.getPayReqList.Count > 0)
             {
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string getSalSacrifice()
+        public string getSalSacrifice()
         {
             if (MPInsuranceUKView.MPInsuranceUKViewCoCHelper.getSalSacrificeList.Count > 0)
             {

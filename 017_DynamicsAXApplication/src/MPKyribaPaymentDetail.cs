@@ -1712,7 +1712,7 @@ namespace Dynamics.AX.Application
         
         [DebuggerHidden()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        public override void checkMandatoryData([In()] MPSharedParameters _parameters)
+        public void checkMandatoryData([In()] MPSharedParameters _parameters)
         {
             if ((MPKyribaPaymentDetail.MPKyribaPaymentDetailCoCHelper.checkMandatoryDataList.Count <= 0))
             {

@@ -2,6 +2,7 @@ namespace Dynamics.AX.Application
 {
     using global::Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using System;
     using System.Diagnostics;

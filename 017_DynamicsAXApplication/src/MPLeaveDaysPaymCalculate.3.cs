@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         private const int QueryOperatorGreater = 20;
         private const int QueryOperatorGreaterOrEqual = 21;
 
-        public void CalculateAccrual()
+        public void CalculateAccrual_Orig()
         {
             XppPrePostArgs xppPrePostArgs = null;
 

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// <param name = "worker">Worker Number</param>
         /// <param name = "_toDate">To Date</param>
         /// <returns>List of leave type ids</returns>
-        public static List GetAllAnnualLeaves(long worker, Date _toDate)
+        public static List fsj(long worker, Date _toDate)
         {
             const int opAnd = 13;
             const int opLessOrEqual = 17;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// the number of days in that range. Only posted leave whose header is approved counts.
         /// _dummy and _dummy2 are not read in this body.
         /// </summary>
-        public static int LeavesConsumedInPeriod(
+        public static int LeavesConsumedInPeriodImpl(
             [In]long worker,
             [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date frDate,
             [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date tdate,

@@ -10,9 +10,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [Serializable]
-    [CompilerType(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(MPLeaveTrans.MPLeaveTransDebuggerProxy))]
     public partial class MPLeaveTrans : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHiddenAttribute]
-		public override decimal calcValForNumOfDays([In] decimal numofdays, [In] Date dt, [In] long worker)
+		public decimal calcValForNumOfDays([In] decimal numofdays, [In] Date dt, [In] long worker)
 		{
 			if (MPLeaveTypesCoCHelper.calcValForNumOfDaysList.Count > 0)
 			{
@@ -858,7 +858,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHiddenAttribute]
-		public override MPLeaveGroups LeaveGroup([In] bool _forUpdate, [In] bool _useDefaults = true)
+		public MPLeaveGroups LeaveGroup([In] bool _forUpdate, [In] bool _useDefaults = true)
 		{
 			if (_useDefaults)
 			{
@@ -1365,7 +1365,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHiddenAttribute]
-		public override string getTranslatedText()
+		public string getTranslatedText()
 		{
 			if (MPLeaveTypesCoCHelper.getTranslatedTextList.Count > 0)
 			{

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
 		/// next extension to try. A null or empty stack, or a null extension list, always falls
 		/// straight through to the base call at the end.
 		/// </summary>
-		public class MPLegalCommitmentCoCHelper
+		public partial class MPLegalCommitmentCoCHelper
 		{
 			[System.Diagnostics.DebuggerHidden]
 			public static string isw(MPLegalCommitment instance, string arg0, bool arg1)

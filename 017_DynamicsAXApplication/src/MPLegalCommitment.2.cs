@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public override
 		decimal
-		Allowances()
+		displayAllowances()
 		{
 			if (MPLegalCommitmentCoCHelper.AllowancesList.Count > 0)
 			{

@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
         [DebuggerHidden]
-        public override string getOtherCompensatoryLeaveType()
+        public string getOtherCompensatoryLeaveType()
         {
             // When extensions wrap this method, the call is routed through the helper chain;
             // otherwise the core body runs directly. The stack counts nested entries into the same
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPWorkCalendar GetAnnualLeaveTypeCalcMethod()
+        public MPWorkCalendar GetAnnualLeaveTypeCalcMethod()
         {
             // Routes through the extension chain when wrappers are registered, with the same
             // nested scope counting as the other wrapped methods.
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override decimal grossSalary()
+        public decimal grossSalary()
         {
             // Wrapped the same way; the core computation is reached only through the chain or the
             // else branch.
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromHire([In] RALRANORWorkerOffer offer, [In] long _workerRecid)
+        public void initFromHire([In] RALRANORWorkerOffer offer, [In] long _workerRecid)
         {
             // When wrappers exist, both arguments are passed through the chain unchanged by this
             // method.
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override void initFromOffer([In] RALRANORWorkerOffer offer)
+        public void initFromOffer([In] RALRANORWorkerOffer offer)
         {
             // Wrapped like initFromHire; only the offer is passed to the chain.
             if (MPLegalCommitmentCoCHelper.initFromOfferList.Count > 0)
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Date getMaxContractDate()
+        public Date getMaxContractDate()
         {
             // Routed through the extension chain when wrappers are registered, otherwise the core
             // date lookup runs.

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromWorker()
+        public void initFromWorker()
         {
             // When extensions are registered the call goes through the helper chain. The stack
             // counts nesting, so the entry is removed only when the outermost call returns and a
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void checkWorkerNationality()
+        public void checkWorkerNationality()
         {
             if (MPLegalCommitmentCoCHelper.checkWorkerNationalityList.Count > 0)
             {
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public override void insert(bool _fromContract,bool _useDefault = true)
+        public void insert(bool _fromContract,bool _useDefault = true)
         {
             // While _useDefault stays true, _fromContract is always forced to false. A caller must
             // pass _useDefault as false for _fromContract to take effect.
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateCountryProfile(string _profileId)
+        public void updateCountryProfile(string _profileId)
         {
             if (MPLegalCommitmentCoCHelper.updateCountryProfileList.Count > 0)
             {
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void refreshCallerDS()
+        public void refreshCallerDS()
         {
             if (MPLegalCommitmentCoCHelper.refreshCallerDSList.Count > 0)
             {

@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkUserRole_Restricted()
+        public bool checkUserRole_Restricted()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.checkUserRole_RestrictedList.Count <= 0)
                 return ghk();
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool checkEmploymentStatus()
+        public bool checkEmploymentStatus()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.checkEmploymentStatusList.Count <= 0)
                 return ghl();
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string workerName()
+        public string workerName()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.workerNameList.Count <= 0)
                 return ghm();
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override HcmWorker workerRecord()
+        public HcmWorker workerRecord()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.workerRecordList.Count <= 0)
                 return ghn();

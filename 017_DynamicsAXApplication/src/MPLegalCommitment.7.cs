@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
         ///  X++: public void initContractNum()
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override void initContractNum()
+        public void initContractNum()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.initContractNumList.Count > 0)
             {
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <returns> X++: boolean </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkMaxAllowedContractPeriod()
+        public bool checkMaxAllowedContractPeriod()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.checkMaxAllowedContractPeriodList.Count > 0)
             {
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <returns> X++: boolean </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.hasAttachmentList.Count > 0)
             {
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <returns> X++: int </returns>
         [System.Diagnostics.DebuggerHidden()]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if (MPLegalCommitment.MPLegalCommitmentCoCHelper.noOfAttachmentsList.Count > 0)
             {

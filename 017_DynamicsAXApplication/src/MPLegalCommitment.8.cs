@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPLegalCommitment : Common
 	{
-		public int noOfAttachments()
+		public int noOfAttachmentsInternal()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			DocuRef docuRef = null;
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override decimal getTotalDeduction()
+		public decimal getTotalDeduction()
 		{
 			Stack<int> stack = null;
 			// When any extension wraps this method the call goes through the helper chain, which
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string getPublicHolidayHeaderId()
+		public string getPublicHolidayHeaderId()
 		{
 			Stack<int> stack = null;
 			if (MPLegalCommitmentCoCHelper.getPublicHolidayHeaderIdList.Count > 0)
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override decimal getGetEmployeePensionShare()
+		public decimal getGetEmployeePensionShare()
 		{
 			Stack<int> stack = null;
 			if (MPLegalCommitmentCoCHelper.getGetEmployeePensionShareList.Count > 0)
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void getContractPeriodType()
+		public void getContractPeriodType()
 		{
 			Stack<int> stack = null;
 			if (MPLegalCommitmentCoCHelper.getContractPeriodTypeList.Count > 0)
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override Date GetAutoRenewalDate()
+		public Date GetAutoRenewalDate()
 		{
 			Stack<int> stack = null;
 			if (MPLegalCommitmentCoCHelper.GetAutoRenewalDateList.Count > 0)

@@ -9,9 +9,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPLegalCommitment.MPLegalCommitmentDebuggerProxy))]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [Serializable]
     public partial class MPLegalCommitment : Common
     {
         public static readonly int __k_MPLegalCommitmentId;
@@ -239,98 +236,84 @@ namespace Dynamics.AX.Application
         
         public string AllocationKey {
             get{ return (String) this.Field(__k_AllocationKey_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_AllocationKey_ID);}
         }
         
         
         public decimal Allowances {
             get{ return (decimal) this.Field(__k_Allowances_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_Allowances_ID);}
         }
         
         
         public decimal BasicSalary {
             get{ return (decimal) this.Field(__k_BasicSalary_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_BasicSalary_ID);}
         }
         
         
         public string ContractNum {
             get{ return (String) this.Field(__k_ContractNum_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_ContractNum_ID);}
         }
         
         
         public string CurrencyCode {
             get{ return (String) this.Field(__k_CurrencyCode_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_CurrencyCode_ID);}
         }
         
         
         public int EveryNumOfMonths {
             get{ return (int) this.Field(__k_EveryNumOfMonths_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_EveryNumOfMonths_ID);}
         }
         
         
         public string GradeId {
             get{ return (String) this.Field(__k_GradeId_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_GradeId_ID);}
         }
         
         
         public decimal GrossSalary {
             get{ return (decimal) this.Field(__k_GrossSalary_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_GrossSalary_ID);}
         }
         
         
         public string MPAirport {
             get{ return (String) this.Field(__k_MPAirport_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_MPAirport_ID);}
         }
         
         
         public MPAttendanceBase MPAttendanceBase {
             get{ return (MPAttendanceBase) this.Field(__k_MPAttendanceBase_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_MPAttendanceBase_ID);}
         }
         
         
         public string MPEmplLeaveGrp {
             get{ return (String) this.Field(__k_MPEmplLeaveGrp_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_MPEmplLeaveGrp_ID);}
         }
         
         
         public string MPEoSSetup {
             get{ return (String) this.Field(__k_MPEoSSetup_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_MPEoSSetup_ID);}
         }
         
         
         public string Notes {
             get{ return (String) this.Field(__k_Notes_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_Notes_ID);}
         }
         
         
         public int NumOfTickets {
             get{ return (int) this.Field(__k_NumOfTickets_ID); }
-            [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             set{ this.FieldSet((object) value, __k_NumOfTickets_ID);}
         }
         

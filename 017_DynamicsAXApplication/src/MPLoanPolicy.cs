@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
         /// independently.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override decimal getEosCompensation(long _worker, Date _refDate, [DefaultParameterValue(true)] bool _boolDate)
+        public decimal getEosCompensation(long _worker, Date _refDate, [DefaultParameterValue(true)] bool _boolDate)
         {
             if (_boolDate)
             {
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application
         /// Same per-instance dispatch as getEosCompensation, keyed by this method's name.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override Object[] getApplicableLoanPolicy(long _worker, Date _refDate, [DefaultParameterValue(true)] bool _boolDate)
+        public Object[] getApplicableLoanPolicy(long _worker, Date _refDate, [DefaultParameterValue(true)] bool _boolDate)
         {
             if (_boolDate)
             {
@@ -848,7 +848,7 @@ namespace Dynamics.AX.Application
         /// Same per-instance dispatch as getEosCompensation, keyed by this method's name.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override Object[] getApplicableLoanPolicyByLoanAmount(long _worker, decimal _loanAmount, Date _refDate, [DefaultParameterValue(true)] bool _boolDate)
+        public Object[] getApplicableLoanPolicyByLoanAmount(long _worker, decimal _loanAmount, Date _refDate, [DefaultParameterValue(true)] bool _boolDate)
         {
             if (_boolDate)
             {

@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
         /// How often the data is refreshed.
         /// </returns>
         [DebuggerHidden]
-        public override RefreshFrequency xds()
+        public RefreshFrequency xds()
         {
             if (MPMyCountryProfileRestrictedPositionsCoCHelper.xdsList.Count > 0)
                 {

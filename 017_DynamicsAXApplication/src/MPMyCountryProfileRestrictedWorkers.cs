@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override RefreshFrequency xds()
+        public RefreshFrequency xds()
         {
             RefreshFrequency result;
             if (MPMyCountryProfileRestrictedWorkers.MPMyCountryProfileRestrictedWorkersCoCHelper.xdsList.Count <= 0)

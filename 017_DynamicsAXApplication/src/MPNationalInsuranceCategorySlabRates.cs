@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal dispFromAmount()
+        public decimal dispFromAmount()
         {
             // With no registered extensions, bypass the stack bookkeeping and compute directly.
             if (MPNationalInsuranceCategorySlabRatesCoCHelper.dispFromAmountList.Count <= 0)
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal dispToAmount()
+        public decimal dispToAmount()
         {
             if (MPNationalInsuranceCategorySlabRatesCoCHelper.dispToAmountList.Count <= 0)
             {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispCategory()
+        public string dispCategory()
         {
             if (MPNationalInsuranceCategorySlabRatesCoCHelper.dispCategoryList.Count <= 0)
             {

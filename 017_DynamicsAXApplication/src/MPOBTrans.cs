@@ -322,7 +322,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override string getOffsetAccount()
+		public string getOffsetAccount()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.getOffsetAccountList.Count > 0)
 			{
@@ -408,7 +408,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override Dynamics.AX.Application.MPTransactionTypeAll GetPaycycleTrans()
+		public Dynamics.AX.Application.MPTransactionTypeAll GetPaycycleTrans()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.GetPaycycleTransList.Count > 0)
 			{
@@ -592,7 +592,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override decimal VariaceAmount()
+		public decimal VariaceAmount()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.VariaceAmountList.Count > 0)
 			{
@@ -656,7 +656,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override void updateCalculatedAmount()
+		public void updateCalculatedAmount()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.updateCalculatedAmountList.Count > 0)
 			{
@@ -738,7 +738,7 @@ else
 		[System.Diagnostics.DebuggerHiddenAttribute]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-		public override MPTransactionsSetup MPTransactionsSetup([In]bool _forUpdate, [In] [System.Runtime.InteropServices.DefaultParameterValue(true)]bool _calledFromExisting)
+		public MPTransactionsSetup MPTransactionsSetup([In]bool _forUpdate, [In] [System.Runtime.InteropServices.DefaultParameterValue(true)]bool _calledFromExisting)
 		{
 			if (_calledFromExisting)
 			{
@@ -820,7 +820,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override Dynamics.AX.Application.MPOpeningBalanceHeader OBHeader()
+		public Dynamics.AX.Application.MPOpeningBalanceHeader OBHeader()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.OBHeaderList.Count > 0)
 			{
@@ -894,7 +894,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override void calcWorkingPeriod([In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastWorkdingDate, [In]Dynamics.AX.Application.MPCalculateEoSTrans _calcEoSTrans)
+		public void calcWorkingPeriod([In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastWorkdingDate, [In]Dynamics.AX.Application.MPCalculateEoSTrans _calcEoSTrans)
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.calcWorkingPeriodList.Count > 0)
 			{
@@ -1080,7 +1080,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override void calculateCompensation()
+		public void calculateCompensation()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.calculateCompensationList.Count > 0)
 			{
@@ -1170,7 +1170,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override void calculateTicketAmount()
+		public void calculateTicketAmount()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.calculateTicketAmountList.Count > 0)
 			{
@@ -1245,7 +1245,7 @@ else
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute]
-		public override void calculateLeaveAmount()
+		public void calculateLeaveAmount()
 		{
 			if (Dynamics.AX.Application.MPOBTrans.MPOBTransCoCHelper.calculateLeaveAmountList.Count > 0)
 			{

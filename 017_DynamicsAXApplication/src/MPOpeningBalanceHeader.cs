@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application {
 			}
 		}
 		[DebuggerHidden()]
-		public override string mpGetAccount([In] long _valueCombinationRecId)
+		public string mpGetAccount([In] long _valueCombinationRecId)
 		{
 			if (Dynamics.AX.Application.MPOpeningBalanceHeader.MPOpeningBalanceHeaderCoCHelper.mpGetAccountList.Count > 0)
 			{
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application {
 			}
 		}
 		[DebuggerHidden()]
-		public override int NoOfWorkers()
+		public int NoOfWorkers()
 		{
 			if (Dynamics.AX.Application.MPOpeningBalanceHeader.MPOpeningBalanceHeaderCoCHelper.NoOfWorkersList.Count > 0)
 			{
@@ -891,7 +891,7 @@ namespace Dynamics.AX.Application {
 			}
 		}
 		[DebuggerHidden()]
-		public override decimal sumCurrAmounts()
+		public decimal sumCurrAmounts()
 		{
 			if (Dynamics.AX.Application.MPOpeningBalanceHeader.MPOpeningBalanceHeaderCoCHelper.sumCurrAmountsList.Count > 0)
 			{
@@ -969,7 +969,7 @@ namespace Dynamics.AX.Application {
 		}
 
 		[DebuggerHidden()]
-		public override decimal sumCalculatedAmounts()
+		public decimal sumCalculatedAmounts()
 		{
 			if (Dynamics.AX.Application.MPOpeningBalanceHeader.MPOpeningBalanceHeaderCoCHelper.sumCalculatedAmountsList.Count > 0)
 			{
@@ -1047,7 +1047,7 @@ namespace Dynamics.AX.Application {
 		}
 
 		[DebuggerHidden()]
-		public override decimal sumVarianceAmounts()
+		public decimal sumVarianceAmounts()
 		{
 			if (Dynamics.AX.Application.MPOpeningBalanceHeader.MPOpeningBalanceHeaderCoCHelper.sumVarianceAmountsList.Count > 0)
 			{

@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override Date calculateNextStartDate()
+		public Date calculateNextStartDate()
 		{
 			if (MPOvertimePayCycleCoCHelper.calculateNextStartDateList.Count <= 0)
 			{
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override Date calculateNextCutoffDate()
+		public Date calculateNextCutoffDate()
 		{
 			if (MPOvertimePayCycleCoCHelper.calculateNextCutoffDateList.Count <= 0)
 			{
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override int calculatePaymentDelay(Date _startDate, Date _firstPaymentDate)
+		public int calculatePaymentDelay(Date _startDate, Date _firstPaymentDate)
 		{
 			if (MPOvertimePayCycleCoCHelper.calculatePaymentDelayList.Count <= 0)
 			{
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public override void generatePayPeriods(int _numberOfPeriods, Date _startDate, Date _firstPaymentDate,
+		public void generatePayPeriods(int _numberOfPeriods, Date _startDate, Date _firstPaymentDate,
 				Date _firstCutoff, [DefaultParameterValue(true)] bool _useDefaultFirstCutoff)
 		{
 			if (_useDefaultFirstCutoff)
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool isFirstOrLastPayPeriod(MPOvertimePayPeriod _payPeriod)
+		public bool isFirstOrLastPayPeriod(MPOvertimePayPeriod _payPeriod)
 		{
 			if (MPOvertimePayCycleCoCHelper.isFirstOrLastPayPeriodList.Count <= 0)
 			{
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override Futures setupFutures(Date _startDate)
+		public Futures setupFutures(Date _startDate)
 		{
 			if (MPOvertimePayCycleCoCHelper.setupFuturesList.Count <= 0)
 			{

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
         /// Returns true only when the given date lies inside the given pay period. Handlers can
         /// alter the arguments before the check and the result after it.
         /// </summary>
-        public static bool isDateInPeriod(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, long _periodId)
+        public static bool gsn(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, long _periodId)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             RenroVelPayPeriod _recordBuffer = null;

@@ -14,7 +14,6 @@ using XI=Microsoft.Dynamics.Ax.Xpp.XppInfo;
 using XSB=Microsoft.Dynamics.Ax.Xpp.XppStorageBuffer;
 using Microsoft.Dynamics.AX.Framework;
 using Microsoft.Dynamics.AX.Framework.Reporting.Shared.DataParameters;
-using PXS=System.Diagnostics.PerformanceCounter;
 using Microsoft.Dynamics.Ax.Xpp.DBModel;
 using Microsoft.Dynamics.Ax.Xpp.DBModel.Internal;
 namespace Dynamics.AX.Application
@@ -37,7 +36,7 @@ namespace Dynamics.AX.Application
         /// Builds a query that finds the pay period matching the start and end dates typed into the
         /// reference control's filter. When no row matches, the returned buffer has RecId zero.
         /// </summary>
-        public static Common resolveReferencePayPeriodByPayCycle(FormReferenceControl _formReferenceControl, string _payCycleId)
+        public static Common resolveReferencePayPeriodByPayCycle_CoC(FormReferenceControl _formReferenceControl, string _payCycleId)
         {
             RenroVelPayPeriod payPeriod = new RenroVelPayPeriod();
             RenroVelPayCycle payCycle = new RenroVelPayCycle();

@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override decimal range()
+        public decimal range()
         {
             if (MPOvertimeTieredRatesLine.MPOvertimeTieredRatesLineCoCHelper.rangeList.Count <= 0)
             {

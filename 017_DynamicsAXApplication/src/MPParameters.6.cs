@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override decimal applyRounding(decimal _value)
+        public decimal applyRounding(decimal _value)
         {
             if ((MPParameters.MPParametersCoCHelper.applyRoundingList.Count > 0))
             {

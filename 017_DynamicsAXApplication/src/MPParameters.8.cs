@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// <param name = "calednar">calendar</param>
         /// <param name = "_workerRecid">employees record id</param>
         /// <returns>working days of the month depending on correct working days method</returns>
-        public static int NumOfDaysOfMonthLeaveAcrForEos(Date trDate, MPWorkCalendar wrkCalendar, string calednar, long _workerRecid)
+        public static int ffh(Date trDate, MPWorkCalendar wrkCalendar, string calednar, long _workerRecid, bool _default)
         {
             int                 numOfdays = 0;
 

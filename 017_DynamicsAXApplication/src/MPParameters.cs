@@ -2,9 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPParameters.MPParametersDebuggerProxy))]
     public partial class MPParameters : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

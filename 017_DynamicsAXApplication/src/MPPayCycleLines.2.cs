@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void AllocateLine()
+        public void AllocateLine()
         {
             // With no chain-of-command wrappers registered, the base logic runs directly.
             // Otherwise the wrapper helper runs and calls back into the base logic when the chain
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void checkBudget()
+        public void checkBudget()
         {
             if(MPPayCycleLinesCoCHelper.checkBudgetList.Count == 0)
             {
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPLegalCommitment LegalCommitment()
+        public MPLegalCommitment LegalCommitment()
         {
             MPLegalCommitment result;
             if(MPPayCycleLinesCoCHelper.LegalCommitmentList.Count == 0)
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPPayCycles Paycycle()
+        public MPPayCycles Paycycle()
         {
             MPPayCycles result;
             if(MPPayCycleLinesCoCHelper.PaycycleList.Count == 0)
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPPayCycleWorkers PaycycleWorker()
+        public MPPayCycleWorkers PaycycleWorker()
         {
             MPPayCycleWorkers result;
             if(MPPayCycleLinesCoCHelper.PaycycleWorkerList.Count == 0)
@@ -776,7 +776,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void peformJumpRef()
+        public void peformJumpRef()
         {
             if(MPPayCycleLinesCoCHelper.peformJumpRefList.Count == 0)
             {

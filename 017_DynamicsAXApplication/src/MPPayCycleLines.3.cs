@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private const int WhereOperatorEqual = 18;
 
-        public void peformJumpRef()
+        public void peformJumpRef_Origin()
         {
             XppPrePostArgs args = null;
             bool callHandlers = false;

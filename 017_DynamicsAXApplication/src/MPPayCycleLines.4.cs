@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override Date getAccrPaymentDate()
+        public Date getAccrPaymentDate()
         {
             // With no chain-of-command extensions registered, the base logic runs directly;
             // otherwise the helper runs the chain, and the call-depth stack keeps nested calls
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
             return paymentDate;
         }
         [DebuggerHidden()]
-        public override void updatePenaltyLinePostedStatus()
+        public void updatePenaltyLinePostedStatus()
         {
             // Same chain-of-command dispatch as getAccrPaymentDate, for a method with no return
             // value.

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateReferenceTransaction()
+        public void updateReferenceTransaction()
         {
             // With no chain-of-command extensions registered, the base implementation runs
             // directly and skips the stack bookkeeping.
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPBenefitWorkerAssignment wBenefit()
+        public MPBenefitWorkerAssignment wBenefit()
         {
             if (MPPayCycleLinesCoCHelper.wBenefitList.Count <= 0)
             {

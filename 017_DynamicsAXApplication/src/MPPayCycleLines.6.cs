@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden()]
         [SysClientCacheDataMethod(true)]
-        public override string getTranslator_PayCode()
+        public string getTranslator_PayCode()
         {
             // Runs the chain-of-command extensions when any are registered. The per-method stack
             // counts nesting so that re-entrant calls from extensions are not treated as the outer
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
 
         [DebuggerHidden()]
         [SysClientCacheDataMethod(true)]
-        public override string getTranslator_PayCodeAr()
+        public string getTranslator_PayCodeAr()
         {
             // Same dispatch as getTranslator_PayCode, with its own stack keyed by the method name.
             if (MPPayCycleLinesCoCHelper.getTranslator_PayCodeArList.Count > 0)

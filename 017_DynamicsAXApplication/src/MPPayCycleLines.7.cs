@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 
         private const Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen CalledAfter = (Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)1;
 
-        public string getTranslator_PayCodeAr()
+        public string getTranslator_PayCodeArCore()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default;
             Dynamics.AX.Application.MPPayCycleLines payCycleLinesBuffer = default;

@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Dynamics.AX.Application.MPWorkerTransHeader trans()
+        public Dynamics.AX.Application.MPWorkerTransHeader trans()
         {
             List<MPPayCycleLinesAccts.transDelegate> transList = MPPayCycleLinesAccts.MPPayCycleLinesAcctsCoCHelper.transList;
 
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Dynamics.AX.Application.MPTransactionsSetup transSetup()
+        public Dynamics.AX.Application.MPTransactionsSetup transSetup()
         {
             List<MPPayCycleLinesAccts.transSetupDelegate> transSetupList = MPPayCycleLinesAccts.MPPayCycleLinesAcctsCoCHelper.transSetupList;
 

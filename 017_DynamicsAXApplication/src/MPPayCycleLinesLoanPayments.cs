@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes isPosted()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes isPosted()
         {
             var isPostedList = MPPayCycleLinesLoanPaymentsCoCHelper.isPostedList;
             if (isPostedList.Count == 0)

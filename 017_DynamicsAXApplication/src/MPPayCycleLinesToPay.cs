@@ -788,7 +788,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void initFromPaycycleLine([In] MPPayCycleLinesToSelect pcl)
+        public void initFromPaycycleLine([In] MPPayCycleLinesToSelect pcl)
         {
             if ((MPPayCycleLinesToPayCoCHelper.initFromPaycycleLineList).Count <= 0)
             {
@@ -1306,7 +1306,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string getTranslator_PayCode()
+        public string getTranslator_PayCode()
         {
             if ((MPPayCycleLinesToPayCoCHelper.getTranslator_PayCodeList).Count <= 0)
             {
@@ -1441,7 +1441,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
-        public override MPAccrWorkers getAccrWorkers([In] MPAccrWorkers _relatedTable, [In] [DefaultParameterValueAttribute(true)] bool _hasRelatedTable)
+        public MPAccrWorkers getAccrWorkers([In] MPAccrWorkers _relatedTable, [In] [DefaultParameterValueAttribute(true)] bool _hasRelatedTable)
         {
             if (_hasRelatedTable)
             {

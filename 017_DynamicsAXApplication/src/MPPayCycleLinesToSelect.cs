@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
 		}
 
         [DebuggerHidden()]
-        public override void initFromPaycycleLine([In] MPPayCycleLines _pcl)
+        public void initFromPaycycleLine([In] MPPayCycleLines _pcl)
         {
             if (MPPayCycleLinesToSelect.MPPayCycleLinesToSelectCoCHelper.initFromPaycycleLineList.Count > 0)
             {
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void insertAccrTrans()
+        public void insertAccrTrans()
         {
             if (MPPayCycleLinesToSelect.MPPayCycleLinesToSelectCoCHelper.insertAccrTransList.Count > 0)
             {

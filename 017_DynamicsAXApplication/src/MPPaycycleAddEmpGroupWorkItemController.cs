@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// This service application is submitted to the service execution framework.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.ClassPublic), System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
+    [CompilerTypeAttribute(CompilerElementType.Class), System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
     public class MPPaycycleAddEmpGroupWorkItemController : SysOperationServiceController
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never), System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]

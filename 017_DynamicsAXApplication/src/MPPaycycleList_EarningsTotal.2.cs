@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public BraraTorTotalTmp populateTempTable(
+		public BraraTorTotalTmp dgt(
 			[In] string _payCycleID,
 			[In] BraraTorTotalTmp _tmp,
 			[In] long _dimAttributeRecId,

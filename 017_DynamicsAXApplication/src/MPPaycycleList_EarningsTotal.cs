@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerTypeAttribute(CompilerElementType.Class)]
     public partial class MPPaycycleList_EarningsTotal : MPPaycycleEarningList
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void updDesign()
+        public void updDesign()
         {
             if (MPTimesheetCoCHelper.updDesignList.Count > 0)
             {

@@ -1709,7 +1709,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void activeRecordChanged([In]Common _activeRecord)
+        public void activeRecordChanged([In]Common _activeRecord)
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.activeRecordChangedList.Count > 0)
             {
@@ -1794,7 +1794,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void cancelSearch()
+        public void cancelSearch()
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.cancelSearchList.Count > 0)
             {
@@ -1898,7 +1898,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void findNext()
+        public void findNext()
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.findNextList.Count > 0)
             {
@@ -1994,7 +1994,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void findPrevious()
+        public void findPrevious()
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.findPreviousList.Count > 0)
             {
@@ -2281,7 +2281,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshTree()
+        public void refreshTree()
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.refreshTreeList.Count > 0)
             {
@@ -2365,7 +2365,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showRecordForm([In]Common _common)
+        public void showRecordForm([In]Common _common)
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.showRecordFormList.Count > 0)
             {
@@ -2450,7 +2450,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void startSearch([In]string inputStr)
+        public void startSearch([In]string inputStr)
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.startSearchList.Count > 0)
             {
@@ -2563,7 +2563,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void handleSelectedNode([In]long _selectedNode)
+        public void handleSelectedNode([In]long _selectedNode)
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.handleSelectedNodeList.Count > 0)
             {
@@ -2630,7 +2630,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initControl()
+        public void initControl()
         {
             if (MELRATORBellCurveHierarchyViewCoCHelper.initControlList.Count > 0)
             {

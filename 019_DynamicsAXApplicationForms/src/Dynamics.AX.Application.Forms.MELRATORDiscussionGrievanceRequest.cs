@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
         
         #region UpdateDesign
         [DebuggerHidden()]
-        public override void updateDesign()
+        public void updateDesign()
         {
             // When chain-of-command extensions are registered, the call is routed through them and
             // they reach the core method themselves; the core is not called again here.
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
         
         #region ShowDiscussionlookupReference
         [DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.Common showDiscussionlookupReference([In()]FormReferenceControl _formReferenceControl)
+        public Microsoft.Dynamics.Ax.Xpp.Common showDiscussionlookupReference([In()]FormReferenceControl _formReferenceControl)
         {
             if(MELRATORDiscussionGrievanceRequestCoCHelper.showDiscussionlookupReferenceList.Count > 0)
             {
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application.Forms
         
         #region ShowRatinglookupReference
         [DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.Common showRatinglookupReference([In()]FormReferenceControl _formReferenceControl)
+        public Microsoft.Dynamics.Ax.Xpp.Common showRatinglookupReference([In()]FormReferenceControl _formReferenceControl)
         {
             if(MELRATORDiscussionGrievanceRequestCoCHelper.showRatinglookupReferenceList.Count > 0)
             {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application.Forms
         /// the core check decides.
         /// </summary>
         [DebuggerHidden()]
-        public override bool validateTopicRatingRange([In()]decimal _rangeValue)
+        public bool validateTopicRatingRange([In()]decimal _rangeValue)
         {
             if(MELRATORDiscussionGrievanceRequestCoCHelper.validateTopicRatingRangeList.Count > 0)
             {

@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override int excludedPositions([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
+            public int excludedPositions([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
             {
                 // When an extension wraps this display method, it runs through the extension
                 // chain; otherwise the form's own counting body runs.
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application.Forms
             /// included-position row tied to a link of a template with the caller's discussion
             /// type.
             /// </summary>
-            public override int __n9194805ce5973737c71a522a([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
+            public int __n9194805ce5973737c71a522a([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
             {
                 bool publisherScopeEntered = false;
                 MELRATORJobAssignmentIncludedPositions melraTorJobAssignmentIncludedPositions = null;
@@ -936,7 +936,7 @@ namespace Dynamics.AX.Application.Forms
             /// registered.
             /// </summary>
             [DebuggerHidden]
-            public override int includedPositions([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
+            public int includedPositions([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"includedPositions", @"MELRATORAddDeptGradeGpAssignmentDialogTmp", 
                     @"MELRATORAddDeptGradeGpAssignmentDialog"))
@@ -954,7 +954,7 @@ namespace Dynamics.AX.Application.Forms
             /// included-position row linked to a template of the caller's discussion type; it
             /// mirrors the excluded count, differing only in the exists join.
             /// </summary>
-            public override int __nabbcee27fd9434e7fbca207e([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
+            public int __nabbcee27fd9434e7fbca207e([In] MELRATORAddDeptGradeGpAssignmentDialogTmp _tmp)
             {
                 bool publisherScopeEntered = false;
                 MELRATORJobAssignmentIncludedPositions melraTorJobAssignmentIncludedPositions = null;

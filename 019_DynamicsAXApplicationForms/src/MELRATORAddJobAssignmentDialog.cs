@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application.Forms
       }
 
       [DebuggerHidden]
-      public override System.Int32 excludedPositions([In] HcmJob _job)
+      public System.Int32 excludedPositions([In] HcmJob _job)
       {
         if (global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("excludedPositions", "HcmJob", "MELRATORAddJobAssignmentDialog"))
         {
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application.Forms
           return __n9194805ce5973737c71a522a(_job);
         }            
       }
-      public override System.Int32 __n9194805ce5973737c71a522a([In] HcmJob _job)
+      public System.Int32 __n9194805ce5973737c71a522a([In] HcmJob _job)
       {
         sys.MELRATORJobAssignmentIncludedPositions _MELRATORJobAssignmentIncludedPositionsJob = default(sys.MELRATORJobAssignmentIncludedPositions);
         sys.MELRATORJobAssignmentLink _MELRATORJobAssignmentLink = default(sys.MELRATORJobAssignmentLink);
@@ -820,7 +820,7 @@ namespace Dynamics.AX.Application.Forms
         
       }
       [DebuggerHidden]
-      public override System.Int32 includedPositions([In] HcmJob _job)
+      public System.Int32 includedPositions([In] HcmJob _job)
       {
         if (global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("includedPositions", "HcmJob", "MELRATORAddJobAssignmentDialog"))
         {
@@ -832,7 +832,7 @@ namespace Dynamics.AX.Application.Forms
           return __nabbcee27fd9434e7fbca207e(_job);
         }            
       }
-      public override System.Int32 __nabbcee27fd9434e7fbca207e([In] HcmJob _job)
+      public System.Int32 __nabbcee27fd9434e7fbca207e([In] HcmJob _job)
       {
          sys.MELRATORJobAssignmentIncludedPositions _MELRATORJobAssignmentIncludedPositionsJob = default(sys.MELRATORJobAssignmentIncludedPositions);
         sys.MELRATORJobAssignmentLink _MELRATORJobAssignmentLink = default(sys.MELRATORJobAssignmentLink);

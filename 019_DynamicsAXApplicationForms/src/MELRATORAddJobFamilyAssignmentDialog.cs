@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden()]
-            public override int excludedPositions(HcmJobFamily _jobFamily)
+            public int excludedPositions(HcmJobFamily _jobFamily)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("excludedPositions", "HcmJobFamily", "MELRATORAddJobFamilyAssignmentDialog"))
                 {
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override int __n9194805ce5973737c71a522a(HcmJobFamily _jobFamily)
+            public int __n9194805ce5973737c71a522a(HcmJobFamily _jobFamily)
             {
                 var this_CoCSubscriptionHelper_HasSubscribers = false;
                 try
@@ -763,7 +763,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden()]
-            public override int includedPositions(HcmJobFamily _jobFamily)
+            public int includedPositions(HcmJobFamily _jobFamily)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("includedPositions", "HcmJobFamily", "MELRATORAddJobFamilyAssignmentDialog"))
                 {
@@ -776,7 +776,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override int __nabbcee27fd9434e7fbca207e(HcmJobFamily _jobFamily)
+            public int __nabbcee27fd9434e7fbca207e(HcmJobFamily _jobFamily)
             {
                 var this_CoCSubscriptionHelper_HasSubscribers = false;
                 try

@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void enableDisableLine()
+		public void enableDisableLine()
 		{
 			// When chain-of-command extensions are registered, the call goes through the helper
 			// chain instead of straight to the implementation. The last link in the chain reaches

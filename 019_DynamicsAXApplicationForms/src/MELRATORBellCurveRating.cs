@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool drillThroughClicked(Args _args, MenuFunction _mf)
+        public bool drillThroughClicked(Args _args, MenuFunction _mf)
         {
             // With no chain-of-command extensions registered, the body runs directly and no stack
             // bookkeeping happens.

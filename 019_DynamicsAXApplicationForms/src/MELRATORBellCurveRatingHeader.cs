@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public override object[] displayImage(HcmPositionWorkerAssignment _rating)
+			public object[] displayImage(HcmPositionWorkerAssignment _rating)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "HcmPositionWorkerAssignmentRatingManager", "MELRATORBellCurveRatingHeader")) {
 					FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "displayImage", "HcmPositionWorkerAssignmentRatingManager", "MELRATORBellCurveRatingHeader");
@@ -753,7 +753,7 @@ namespace Dynamics.AX.Application.Forms
 				return this.__n4f903b6da5d522234d9382a5(_rating);
 			}
 
-			public override object[] __n4f903b6da5d522234d9382a5(HcmPositionWorkerAssignment _rating)
+			public object[] __n4f903b6da5d522234d9382a5(HcmPositionWorkerAssignment _rating)
 			{
 				bool flag = false;
 				object[] result;
@@ -853,7 +853,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public override object[] displayImage(HcmPositionWorkerAssignment _rating)
+			public object[] displayImage(HcmPositionWorkerAssignment _rating)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "HcmPositionWorkerAssignmentRatingLines", "MELRATORBellCurveRatingHeader")) {
 					FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "displayImage", "HcmPositionWorkerAssignmentRatingLines", "MELRATORBellCurveRatingHeader");
@@ -862,7 +862,7 @@ namespace Dynamics.AX.Application.Forms
 				return this.__n4f903b6da5d522234d9382a5(_rating);
 			}
 
-			public override object[] __n4f903b6da5d522234d9382a5(HcmPositionWorkerAssignment _rating)
+			public object[] __n4f903b6da5d522234d9382a5(HcmPositionWorkerAssignment _rating)
 			{
 				bool flag = false;
 				object[] result;

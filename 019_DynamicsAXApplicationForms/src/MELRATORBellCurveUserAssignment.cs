@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshLinesData()
+        public void refreshLinesData()
         {
             if (MELRATORBellCurveUserAssignmentCoCHelper.refreshLinesDataList.Count > 0)
             {
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [DebuggerHidden()]
-            public override string dispOwnerPositionWorkerId(MELRATORBellCurveUserAssignmentLines _line)
+            public string dispOwnerPositionWorkerId(MELRATORBellCurveUserAssignmentLines _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispOwnerPositionWorkerId", "MELRATORBellCurveUserAssignmentLines", "MELRATORBellCurveUserAssignment"))
                 {
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string __nfa54a3f90bac7946ac58bcac(MELRATORBellCurveUserAssignmentLines _line)
+            public string __nfa54a3f90bac7946ac58bcac(MELRATORBellCurveUserAssignmentLines _line)
             {
                 bool dispOwnerPositionWorkerIdPublisherSessionScopeEntered = false;
                 string result;
@@ -729,7 +729,7 @@ namespace Dynamics.AX.Application.Forms
                 return result;
             }
             [DebuggerHidden()]
-            public override string dispOwnerPositionWorkerName(MELRATORBellCurveUserAssignmentLines _line)
+            public string dispOwnerPositionWorkerName(MELRATORBellCurveUserAssignmentLines _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispOwnerPositionWorkerName", "MELRATORBellCurveUserAssignmentLines", "MELRATORBellCurveUserAssignment"))
                 {
@@ -742,7 +742,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string __n3279a62a9e25c13e8075d444(MELRATORBellCurveUserAssignmentLines _line)
+            public string __n3279a62a9e25c13e8075d444(MELRATORBellCurveUserAssignmentLines _line)
             {
                 bool dispOwnerPositionWorkerNamePublisherSessionScopeEntered = false;
                 string result;
@@ -770,7 +770,7 @@ namespace Dynamics.AX.Application.Forms
                 return result;
             }
             [DebuggerHidden()]
-            public override string editReviewRatingActionId(bool @set, MELRATORBellCurveUserAssignmentLines _line, string _reviewRatingAction)
+            public string editReviewRatingActionId(bool @set, MELRATORBellCurveUserAssignmentLines _line, string _reviewRatingAction)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editReviewRatingActionId", "MELRATORBellCurveUserAssignmentLines", "MELRATORBellCurveUserAssignment"))
                 {
@@ -783,7 +783,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string __n889198d0119bc0a601050134(bool @set, MELRATORBellCurveUserAssignmentLines _line, string _reviewRatingAction)
+            public string __n889198d0119bc0a601050134(bool @set, MELRATORBellCurveUserAssignmentLines _line, string _reviewRatingAction)
             {
                 bool editReviewRatingActionIdPublisherSessionScopeEntered = false;
                 string result;
@@ -855,7 +855,7 @@ namespace Dynamics.AX.Application.Forms
                 return result;
             }
             [DebuggerHidden()]
-            public override string dispOwnerPositionDescription(MELRATORBellCurveUserAssignmentLines _line)
+            public string dispOwnerPositionDescription(MELRATORBellCurveUserAssignmentLines _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispOwnerPositionDescription", "MELRATORBellCurveUserAssignmentLines", "MELRATORBellCurveUserAssignment"))
                 {
@@ -868,7 +868,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string __n964e5d84fb59ebbe18359b93(MELRATORBellCurveUserAssignmentLines _line)
+            public string __n964e5d84fb59ebbe18359b93(MELRATORBellCurveUserAssignmentLines _line)
             {
                 bool dispOwnerPositionDescriptionPublisherSessionScopeEntered = false;
                 string result;

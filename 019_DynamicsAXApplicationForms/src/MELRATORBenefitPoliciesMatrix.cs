@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
         }
-        [DebuggerHidden]public override void updateEnumSerializer(){
+        [DebuggerHidden]public void updateEnumSerializer(){
             if (MELRATORBenefitPoliciesMatrixCoCHelper.updateEnumSerializerList.Count > 0)
             {
                 Stack<int> _stack = null;
@@ -197,7 +197,7 @@ Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:MELRATOR
 }
 			}
 		}
-[DebuggerHidden]public override void enableDisableCntrls(){
+[DebuggerHidden]public void enableDisableCntrls(){
             if (MELRATORBenefitPoliciesMatrixCoCHelper.enableDisableCntrlsList.Count > 0)
             {
                 Stack<int> _stack = null;

@@ -93,14 +93,14 @@ namespace Dynamics.AX.Application.Forms
         /// Rebuilding the rows alone does not show them. The query has to run again so the grid
         /// picks up the new data.
         /// </summary>
-        public override void refreshData()
+        public void refreshData()
         {
             MELRATORTopicRatingTmp ratingTmp = initControls(this.MELRATORTopicRatingTmp);
             this.MELRATORTopicRatingTmp = ratingTmp;
             MELRATORTopicRatingTmp_ds.executeQuery();
         }
 
-        public override MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp)
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp)
         {
             // A separate buffer collects one row per worker and the topic columns. This buffer is
             // then copied into the form's buffer as detail rows and as the average row, so it has
@@ -508,7 +508,7 @@ namespace Dynamics.AX.Application.Forms
             /// The worker's stored photo is shown. When the worker has no photo, the standard
             /// person symbol is used instead.
             /// </summary>
-            public override object[] displayImage(RatingTable _rating)
+            public object[] displayImage(RatingTable _rating)
             {
                 object[] image = Xpp.ContainerHelper.connull;
                 HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application.Forms
                 element.refreshData();
             }
 
-            public override object[] displayImage(MELRATORTopicRatingTmp _rating)
+            public object[] displayImage(MELRATORTopicRatingTmp _rating)
             {
                 object[] image = Xpp.ContainerHelper.connull;
                 HcmPersonImage personImage = HcmPersonImage.findByPerson(HcmWorker.find(_rating.Worker).Person);

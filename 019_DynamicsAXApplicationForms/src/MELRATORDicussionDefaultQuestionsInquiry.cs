@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void refreshData()
+		public void refreshData()
 		{
 			if (MELRATORDicussionDefaultQuestionsInquiry.MELRATORDicussionDefaultQuestionsInquiryCoCHelper.refreshDataList.Count <= 0)
 			{
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void initializeControls()
+		public void initializeControls()
 		{
 			if (MELRATORDicussionDefaultQuestionsInquiry.MELRATORDicussionDefaultQuestionsInquiryCoCHelper.initializeControlsList.Count <= 0)
 			{
@@ -1049,7 +1049,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void countControlJumpRef([In] FormRealControl _sender)
+		public void countControlJumpRef([In] FormRealControl _sender)
 		{
 			if (MELRATORDicussionDefaultQuestionsInquiry.MELRATORDicussionDefaultQuestionsInquiryCoCHelper.countControlJumpRefList.Count <= 0)
 			{
@@ -1394,7 +1394,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void displayDimensionControls2()
+		public void displayDimensionControls2()
 		{
 			if (MELRATORDicussionDefaultQuestionsInquiry.MELRATORDicussionDefaultQuestionsInquiryCoCHelper.displayDimensionControls2List.Count <= 0)
 			{
@@ -1478,7 +1478,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void displayDimensionNameControls2()
+		public void displayDimensionNameControls2()
 		{
 			if (MELRATORDicussionDefaultQuestionsInquiry.MELRATORDicussionDefaultQuestionsInquiryCoCHelper.displayDimensionNameControls2List.Count <= 0)
 			{

@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
 
         private static System.Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
-        public override void refreshData()
+        public void refreshData()
         {
             // Controls must be rebuilt before the data is filled, since both rely on the same
             // ordered grouping to assign ValueNN fields.
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
             base.init();
         }
 
-        public override void initializeControls()
+        public void initializeControls()
         {
             FormRealControl valueControl;
             FormBuildDataSource buildDataSource;
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms
         /// Opens the goal-status inquiry for the current row, passing discussion RecId, filter
         /// value and the clicked column's label joined by "!".
         /// </summary>
-        public override void countControlJumpRef(FormRealControl _sender)
+        public void countControlJumpRef(FormRealControl _sender)
         {
             FormRun callerFormRun = (FormRun)_sender.formRun();
             FormObjectSet formObjectSet = callerFormRun.dataSource("MELRATORDicussionGoalCategoryInquiry");
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application.Forms
         /// direct SQL on the physical table, then the topic count, lowest goal status and row
         /// total.
         /// </summary>
-        public override InquiryTable populateTempTable(InquiryTable _tmp)
+        public InquiryTable populateTempTable(InquiryTable _tmp)
         {
             UserConnection userConnection = new UserConnection();
             string fieldName = GetNullString();

@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] displayImage([In]Dynamics.AX.Application.MELRATORDiscussionFinalScoreHistory _history)
+            public object[] displayImage([In]Dynamics.AX.Application.MELRATORDiscussionFinalScoreHistory _history)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "MELRATORDiscussionFinalScoreHistory", "MELRATORDiscussionFinalScoreHistory"))
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n4f903b6da5d522234d9382a5(_history);
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5([In]Dynamics.AX.Application.MELRATORDiscussionFinalScoreHistory _history)
+            public object[] __n4f903b6da5d522234d9382a5([In]Dynamics.AX.Application.MELRATORDiscussionFinalScoreHistory _history)
             {
                 var flag1 = false;
                 try

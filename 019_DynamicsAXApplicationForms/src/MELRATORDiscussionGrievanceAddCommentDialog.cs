@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void addNewTopicCommentControlForComment(MELRATORReviewComments _comment)
+        public void addNewTopicCommentControlForComment(MELRATORReviewComments _comment)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addNewTopicCommentControlForCommentList.Count > 0)
             {
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected override void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, MELRATORReviewComments _comment)
+        protected void addTopicCommentToTabPage(FormTabPageControl _tabPageControl, int _sequenceNumber, MELRATORReviewComments _comment)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addTopicCommentToTabPageList.Count > 0)
             {
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        protected override void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _topicRatingRecId)
+        protected void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _topicRatingRecId)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addTopicCommentsActionPaneToTabPageList.Count > 0)
             {
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected override FormFunctionButtonControl defaultRemoveCommentFunctionButton(FormButtonGroupControl _topicActionButtonGroup, string _functionButtonControlName, string _parameters)
+        protected FormFunctionButtonControl defaultRemoveCommentFunctionButton(FormButtonGroupControl _topicActionButtonGroup, string _functionButtonControlName, string _parameters)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.defaultRemoveCommentFunctionButtonList.Count > 0)
             {
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        protected override FormCommandButtonControl defaultAddCommentCommandButton(FormButtonGroupControl _topicActionButtonGroup, string _commandButtonControlName, string _parameters)
+        protected FormCommandButtonControl defaultAddCommentCommandButton(FormButtonGroupControl _topicActionButtonGroup, string _commandButtonControlName, string _parameters)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.defaultAddCommentCommandButtonList.Count > 0)
             {
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        protected override FormActionPaneControl defaultActionPainControl(FormTabPageControl _tabPage, string _actionPainControlName)
+        protected FormActionPaneControl defaultActionPainControl(FormTabPageControl _tabPage, string _actionPainControlName)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.defaultActionPainControlList.Count > 0)
             {
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        protected override FormButtonGroupControl defaultButtonGroupControl(FormActionPaneControl _actionPane, string _buttonGroupControlName)
+        protected FormButtonGroupControl defaultButtonGroupControl(FormActionPaneControl _actionPane, string _buttonGroupControlName)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.defaultButtonGroupControlList.Count > 0)
             {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
+        public FormGroupControl addImagedCommentGroup(FormTabPageControl tabPageControl, int topicSequenceNumber, MELRATORReviewComments _comment, FormControl _commentGroupToInsertAfter)
         {
             if (MELRATORDiscussionGrievanceAddCommentDialogCoCHelper.addImagedCommentGroupList.Count > 0)
             {

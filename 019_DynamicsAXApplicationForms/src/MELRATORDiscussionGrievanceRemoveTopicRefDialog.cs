@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Form = Microsoft.Dynamics.Ax.Xpp.Form;
 using Microsoft.Dynamics.AX.Xpp;
 using Microsoft.Dynamics.Ax.Xpp;
 
@@ -452,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [DebuggerHidden]
-            public override string displayTopicDescription([In]HcmTopicRef _topicRef)
+            public string displayTopicDescription([In]HcmTopicRef _topicRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayTopicDescription", "HcmTopicRef", "MELRATORDiscussionGrievanceRemoveTopicRefDialog"))
                 {
@@ -465,7 +466,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string __nb5f6bdb4f66aec52d1a1da0f([In]HcmTopicRef _topicRef)
+            public string __nb5f6bdb4f66aec52d1a1da0f([In]HcmTopicRef _topicRef)
             {
                 bool publisherScopeEntered = false;
                 string topicDescription = null;
@@ -486,7 +487,7 @@ namespace Dynamics.AX.Application.Forms
                 return topicDescription;
             }
             [DebuggerHidden]
-            public override string displayTopicType([In]HcmTopicRef _topicRef)
+            public string displayTopicType([In]HcmTopicRef _topicRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayTopicType", "HcmTopicRef", "MELRATORDiscussionGrievanceRemoveTopicRefDialog"))
                 {
@@ -499,7 +500,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string __n254a39061fe958e9df87860b([In]HcmTopicRef _topicRef)
+            public string __n254a39061fe958e9df87860b([In]HcmTopicRef _topicRef)
             {
                 bool publisherScopeEntered = false;
                 string topicType = null;

@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshControlBuilder()
+        public void refreshControlBuilder()
         {
             if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.refreshControlBuilderList.Count <= 0)
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshGoalData()
+        public void refreshGoalData()
         {
             if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.refreshGoalDataList.Count <= 0)
             {
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshTopicTabCounts()
+        public void refreshTopicTabCounts()
         {
             if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.refreshTopicTabCountsList.Count <= 0)
             {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshTopicRatings()
+        public void refreshTopicRatings()
         {
             if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.refreshTopicRatingsList.Count <= 0)
             {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override HcmTopicsControlBuilder getTopicsControlBuilder()
+        public HcmTopicsControlBuilder getTopicsControlBuilder()
         {
             if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.getTopicsControlBuilderList.Count <= 0)
             {

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MELRATORDiscussionGrievanceRequest : FormRun, HcmITopicsFormRefreshable, HcmIGoalRefreshable
     {
         [DebuggerHidden]
-        public override void updateReviewRatingCommentCount([In] long _hcmTopicRating)
+        public void updateReviewRatingCommentCount([In] long _hcmTopicRating)
         {
             if (MELRATORDiscussionGrievanceRequestCoCHelper.updateReviewRatingCommentCountList.Count <= 0)
             {
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override HcmTopicOverall createOverAllTopicRatings([In] Common _parent)
+        public HcmTopicOverall createOverAllTopicRatings([In] Common _parent)
         {
             if (MELRATORDiscussionGrievanceRequestCoCHelper.createOverAllTopicRatingsList.Count <= 0)
             {

@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispEmployeeRatingDesc([In] HcmTopicRef _topicRating)
+            public string dispEmployeeRatingDesc([In] HcmTopicRef _topicRating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispEmployeeRatingDesc", "HcmTopicRef", "MELRATORDiscussionGrievanceRequest"))
                 {
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application.Forms
                 return __naae66d360105bbafd0f0b061(_topicRating);
             }
 
-            public override string __naae66d360105bbafd0f0b061([In] HcmTopicRef _topicRating)
+            public string __naae66d360105bbafd0f0b061([In] HcmTopicRef _topicRating)
             {
                 bool publisherScopeEntered = false;
                 string result;
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispManagerRatingDesc([In] HcmTopicRef _topicRating)
+            public string dispManagerRatingDesc([In] HcmTopicRef _topicRating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispManagerRatingDesc", "HcmTopicRef", "MELRATORDiscussionGrievanceRequest"))
                 {
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n421f3e402d1cb9c1aafa4111(_topicRating);
             }
 
-            public override string __n421f3e402d1cb9c1aafa4111([In] HcmTopicRef _topicRating)
+            public string __n421f3e402d1cb9c1aafa4111([In] HcmTopicRef _topicRating)
             {
                 bool publisherScopeEntered = false;
                 string result;
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal dispManagerRange([In] HcmTopicRef _topicRating)
+            public decimal dispManagerRange([In] HcmTopicRef _topicRating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispManagerRange", "HcmTopicRef", "MELRATORDiscussionGrievanceRequest"))
                 {
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n654326a7886b445a297f4824(_topicRating);
             }
 
-            public override decimal __n654326a7886b445a297f4824([In] HcmTopicRef _topicRating)
+            public decimal __n654326a7886b445a297f4824([In] HcmTopicRef _topicRating)
             {
                 bool publisherScopeEntered = false;
                 decimal result;
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal dispEmployeeRange([In] HcmTopicRef _topicRating)
+            public decimal dispEmployeeRange([In] HcmTopicRef _topicRating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispEmployeeRange", "HcmTopicRef", "MELRATORDiscussionGrievanceRequest"))
                 {
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n8b19ddc1383a69baa90e891f(_topicRating);
             }
 
-            public override decimal __n8b19ddc1383a69baa90e891f([In] HcmTopicRef _topicRating)
+            public decimal __n8b19ddc1383a69baa90e891f([In] HcmTopicRef _topicRating)
             {
                 bool publisherScopeEntered = false;
                 decimal result;
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string displayTopicDescription([In] HcmTopicRating _topicRating)
+            public string displayTopicDescription([In] HcmTopicRating _topicRating)
             {
                 // Topic descriptions go through the same extension dispatch, keyed on the
                 // HcmTopicRating data source.

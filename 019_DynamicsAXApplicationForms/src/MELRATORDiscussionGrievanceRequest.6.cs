@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
             /// Display method that shows the description of the topic referenced by this rating
             /// row.
             /// </summary>
-            public override string displayTopicDescription(Dynamics.AX.Application.HcmTopicRating _topicRating)
+            public string displayTopicDescription(Dynamics.AX.Application.HcmTopicRating _topicRating)
             {
                 bool publisherSessionResult = false;
                 System.String ret;
@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
             /// Display method giving the comment link text for one topic rating row, with the
             /// number of review comments attached to that row.
             /// </summary>
-            public override string dispAddCommentsText(Dynamics.AX.Application.HcmTopicRating _topicRating)
+            public string dispAddCommentsText(Dynamics.AX.Application.HcmTopicRating _topicRating)
             {
                 Dynamics.AX.Application.MELRATORReviewComments melraTorReviewComments = null;
                 bool publisherSessionResult = false;
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application.Forms
             /// its employee rating level, joined by " ! ", for example a range of 3.5 with a level
             /// described as Good gives "3.5 ! Good".
             /// </summary>
-            public override System.String dispEmployeeRatingDesc(Dynamics.AX.Application.HcmTopicRef _topicRating)
+            public System.String dispEmployeeRatingDesc(Dynamics.AX.Application.HcmTopicRef _topicRating)
             {
                 bool publisherSessionResult = false;
                 System.String ret;
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application.Forms
             /// final score text, joined by " ! ", taken from the discussion and not from the topic
             /// row.
             /// </summary>
-            public override System.String dispFinalRatingDesc(Dynamics.AX.Application.HcmTopicRef _topicRating)
+            public System.String dispFinalRatingDesc(Dynamics.AX.Application.HcmTopicRef _topicRating)
             {
                 bool publisherSessionResult = false;
                 System.String ret;
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application.Forms
             /// Returns the MELRATORManagerRange of the topic rating linked to the current HcmTopicRef
             /// row of the form; the field is read by name and cast to decimal.
             /// </summary>
-            public override System.Decimal dispManagerRange(Dynamics.AX.Application.HcmTopicRef _topicRating)
+            public System.Decimal dispManagerRange(Dynamics.AX.Application.HcmTopicRef _topicRating)
             {
                 bool publisherSessionResult = false;
                 System.Decimal ret;
@@ -423,7 +423,7 @@ namespace Dynamics.AX.Application.Forms
             /// Returns the MELRATOREmployeeRange of the topic rating linked to the current HcmTopicRef
             /// row of the form; the field is read by name and cast to decimal.
             /// </summary>
-            public override System.Decimal dispEmployeeRange(Dynamics.AX.Application.HcmTopicRef _topicRating)
+            public System.Decimal dispEmployeeRange(Dynamics.AX.Application.HcmTopicRef _topicRating)
             {
                 bool publisherSessionResult = false;
                 System.Decimal ret;

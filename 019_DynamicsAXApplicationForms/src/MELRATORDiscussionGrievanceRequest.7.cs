@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override string dispAddCommentsText(HcmTopicRating _topicRating)
+            public string dispAddCommentsText(HcmTopicRating _topicRating)
             {
                 string ret;
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispAddCommentsText", "HcmTopicRatingOverall", "MELRATORDiscussionGrievanceRequest"))
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
             /// Builds the comment link text for a topic rating, showing the aggregate of the
             /// MELRATORReviewComments rows whose TopicRatingRefRecId equals the rating's RecId.
             /// </summary>
-            public override string __ncaec9643bd21d202b74f26fa(HcmTopicRating _topicRating)
+            public string __ncaec9643bd21d202b74f26fa(HcmTopicRating _topicRating)
             {
                 #region Undo metadata inlining
                 MELRATORReviewComments _MELRATORReviewComments = null;
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override string displayTopicDescription(HcmTopicRating _topicRating)
+            public string displayTopicDescription(HcmTopicRating _topicRating)
             {
                 string ret;
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayTopicDescription", "HcmTopicRatingOverall", "MELRATORDiscussionGrievanceRequest"))
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
             /// Shows the description of the topic the rating refers to, looked up through
             /// TopicRefRecId.
             /// </summary>
-            public override string __nb5f6bdb4f66aec52d1a1da0f(HcmTopicRating _topicRating)
+            public string __nb5f6bdb4f66aec52d1a1da0f(HcmTopicRating _topicRating)
             {
                 bool _scopeExited = false;
                 string ret;

@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void onModifiedTopicRatingRange([In] bool _employeeRange, [In] decimal _ratedRange)
+        public void onModifiedTopicRatingRange([In] bool _employeeRange, [In] decimal _ratedRange)
         {
             // When chain-of-command extensions are registered, the call goes through them. The
             // counter stack tracks nesting so that the hook stack is removed only when the
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override HcmTopicRating getDiscussionTopicRating([In] HcmTopicRef _topicRef)
+        public HcmTopicRating getDiscussionTopicRating([In] HcmTopicRef _topicRef)
         {
             // This follows the same chain-of-command routing and stack bookkeeping as
             // onModifiedTopicRatingRange.

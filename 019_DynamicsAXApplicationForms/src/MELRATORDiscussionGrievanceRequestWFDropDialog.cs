@@ -970,7 +970,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Common getRecord()
+        public Common getRecord()
         {
             if (MELRATORDiscussionGrievanceRequestWFDropDialog.MELRATORDiscussionGrievanceRequestWFDropDialogCoCHelper.getRecordList.Count == 0)
             {
@@ -1105,7 +1105,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Common loadWorkflowConfiguration()
+        public Common loadWorkflowConfiguration()
         {
             if (MELRATORDiscussionGrievanceRequestWFDropDialog.MELRATORDiscussionGrievanceRequestWFDropDialogCoCHelper.loadWorkflowConfigurationList.Count == 0)
             {
@@ -1174,7 +1174,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override FormRun getCallingForm()
+        public FormRun getCallingForm()
         {
             if (MELRATORDiscussionGrievanceRequestWFDropDialog.MELRATORDiscussionGrievanceRequestWFDropDialogCoCHelper.getCallingFormList.Count == 0)
             {
@@ -1238,7 +1238,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Common getActiveWorkflowWorkItem()
+        public Common getActiveWorkflowWorkItem()
         {
             if (MELRATORDiscussionGrievanceRequestWFDropDialog.MELRATORDiscussionGrievanceRequestWFDropDialogCoCHelper.getActiveWorkflowWorkItemList.Count == 0)
             {
@@ -1307,7 +1307,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Common getActiveWorkflowTrackingStatus()
+        public Common getActiveWorkflowTrackingStatus()
         {
             if (MELRATORDiscussionGrievanceRequestWFDropDialog.MELRATORDiscussionGrievanceRequestWFDropDialogCoCHelper.getActiveWorkflowTrackingStatusList.Count == 0)
             {

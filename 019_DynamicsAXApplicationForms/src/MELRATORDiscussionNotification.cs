@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (Dynamics.AX.Application.Forms.MELRATORDiscussionNotification.MELRATORDiscussionNotificationCoCHelper.updateDesignList.Count > 0)
             {
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override string parmHTMLContent([In] string _htmlContent, [In, DefaultParameterValue(true)] bool flag)
+        public string parmHTMLContent([In] string _htmlContent, [In, DefaultParameterValue(true)] bool flag)
         {
             if (flag)
             {
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void refreshLinesData()
+        public void refreshLinesData()
         {
             if (Dynamics.AX.Application.Forms.MELRATORDiscussionNotification.MELRATORDiscussionNotificationCoCHelper.refreshLinesDataList.Count > 0)
             {
@@ -1533,7 +1533,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden()]
-            public override string dispWorkerPersonnelNumber([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
+            public string dispWorkerPersonnelNumber([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"dispWorkerPersonnelNumber", @"MELRATORDiscussionNotificationExcludedWorkers", @"MELRATORDiscussionNotification"))
                 {
@@ -1546,7 +1546,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override string __n392d4134ac3d64ce0c0bb749([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
+            public string __n392d4134ac3d64ce0c0bb749([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
             {
                 HcmWorkerPrimaryPositionAssignmentView positionView = default(HcmWorkerPrimaryPositionAssignmentView);
                 HcmWorker worker = default(HcmWorker);
@@ -1598,7 +1598,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden()]
-            public override string dispWorkerName([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
+            public string dispWorkerName([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"dispWorkerName", @"MELRATORDiscussionNotificationExcludedWorkers", @"MELRATORDiscussionNotification"))
                 {
@@ -1611,7 +1611,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override string __n2a27392ee6c70138652a13b1([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
+            public string __n2a27392ee6c70138652a13b1([In] Dynamics.AX.Application.MELRATORDiscussionNotificationExcludedWorkers _excluded)
             {
                 HcmWorkerPrimaryPositionAssignmentView positionView = default(HcmWorkerPrimaryPositionAssignmentView);
                 bool __xppSessionPublisherOnStackForMethod = false;

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MELRATORHcmDiscussionAllRatingDetailsInquiry : FormRun
     {
         [DebuggerHidden]
-        public override void emptyGroupControls([In] FormGroupControl grpControl)
+        public void emptyGroupControls([In] FormGroupControl grpControl)
         {
             if (MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.emptyGroupControlsList.Count <= 0)
             {
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setCurrentList([In] object [] c)
+        public void setCurrentList([In] object [] c)
         {
             if (MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.setCurrentListList.Count <= 0)
             {
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object [] getCurrentList()
+        public object [] getCurrentList()
         {
             if (MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.getCurrentListList.Count <= 0)
             {

@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override object[] displayImage(MELRATORTopicRatingTmp _rating)
+            public object[] displayImage(MELRATORTopicRatingTmp _rating)
             {
                 // When an extension wraps displayImage, the call goes through the chain-of-command
                 // manager, and the extensions decide the result. Otherwise the local body runs
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n4f903b6da5d522234d9382a5(_rating);
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5(MELRATORTopicRatingTmp _rating)
+            public object[] __n4f903b6da5d522234d9382a5(MELRATORTopicRatingTmp _rating)
             {
                 bool _EventInput_onDisplayImage_used = false;
 

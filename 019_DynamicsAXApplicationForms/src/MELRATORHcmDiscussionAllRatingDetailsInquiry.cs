@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshGridCols()
+        public void refreshGridCols()
         {
             if (0 >= MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.refreshGridColsList.Count)
             {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshData()
+        public void refreshData()
         {
             if (0 >= MELRATORHcmDiscussionAllRatingDetailsInquiry.MELRATORHcmDiscussionAllRatingDetailsInquiryCoCHelper.refreshDataList.Count)
             {
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
-        public override MELRATORTopicRatingTmp initControls([In] MELRATORTopicRatingTmp _ratingTmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In][DefaultParameterValue(true)] bool _useDefaultDimAttributeRecId, [In][DefaultParameterValue(true)] bool _useDefaultShowPayDimension)
+        public MELRATORTopicRatingTmp initControls([In] MELRATORTopicRatingTmp _ratingTmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In][DefaultParameterValue(true)] bool _useDefaultDimAttributeRecId, [In][DefaultParameterValue(true)] bool _useDefaultShowPayDimension)
         {
             if (_useDefaultDimAttributeRecId)
                 _dimAttributeRecId = 0L;

@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application.Forms
 
         #region User Defined Methods
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (System.Linq.Enumerable.Any<RefreshDataHandler>(MELRATORHcmDiscussionAllRatingInquiryCoCHelper.refreshDataList))
             {
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application.Forms
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override MELRATORTopicRatingTmp initControls([In] MELRATORTopicRatingTmp _ratingTmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In, DefaultParameterValue(true)] bool clearAttribute, [In, DefaultParameterValue(true)] bool clearShowPayDimension)
+        public MELRATORTopicRatingTmp initControls([In] MELRATORTopicRatingTmp _ratingTmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In, DefaultParameterValue(true)] bool clearAttribute, [In, DefaultParameterValue(true)] bool clearShowPayDimension)
         {
             if (clearAttribute)
             {
@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void emptyGroupControls([In] FormGroupControl grpControl)
+        public void emptyGroupControls([In] FormGroupControl grpControl)
         {
             if (System.Linq.Enumerable.Any<EmptyGroupControlsHandler>(MELRATORHcmDiscussionAllRatingInquiryCoCHelper.emptyGroupControlsList))
             {
@@ -979,7 +979,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override object[] displayImage([In] MELRATORTopicRatingTmp _rating)
+            public object[] displayImage([In] MELRATORTopicRatingTmp _rating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "MELRATORTopicRatingTmp", "MELRATORHcmDiscussionAllRatingInquiry"))
                 {
@@ -989,7 +989,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n4f903b6da5d522234d9382a5(_rating);
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5([In] MELRATORTopicRatingTmp _rating)
+            public object[] __n4f903b6da5d522234d9382a5([In] MELRATORTopicRatingTmp _rating)
             {
                 bool flag = false;
                 object[] resultValue;

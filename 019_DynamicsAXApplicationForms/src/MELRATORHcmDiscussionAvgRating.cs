@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void refreshData()
+		public void refreshData()
 		{
 			if (MELRATORHcmDiscussionAvgRating.MELRATORHcmDiscussionAvgRatingCoCHelper.refreshDataList.Count > 0)
 			{
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp)
+		public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp)
 		{
 			if (MELRATORHcmDiscussionAvgRating.MELRATORHcmDiscussionAvgRatingCoCHelper.initControlsList.Count > 0)
 			{
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void emptyGroupControls(FormGroupControl grpControl)
+		public void emptyGroupControls(FormGroupControl grpControl)
 		{
 			if (MELRATORHcmDiscussionAvgRating.MELRATORHcmDiscussionAvgRatingCoCHelper.emptyGroupControlsList.Count > 0)
 			{
@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public override System.Object[] displayImage(MELRATORTopicRatingTmp _rating)
+			public System.Object[] displayImage(MELRATORTopicRatingTmp _rating)
 			{
 				if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "MELRATORTopicRatingTmp", "MELRATORHcmDiscussionAvgRating"))
 				{
@@ -823,7 +823,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
-			public override System.Object[] __n4f903b6da5d522234d9382a5(MELRATORTopicRatingTmp _rating)
+			public System.Object[] __n4f903b6da5d522234d9382a5(MELRATORTopicRatingTmp _rating)
 			{
 				bool publisherScope = false;
 				System.Object[] returnValue;

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MELRATORHcmDiscussionTemplateRatingStatusInquiry : FormRun
     {
         [System.Diagnostics.DebuggerHidden]
-        public override void emptyGroupControls(FormGroupControl grpControl)
+        public void emptyGroupControls(FormGroupControl grpControl)
         {
             if (MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.emptyGroupControlsList.Count <= 0)
             {
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setCurrentList(object[] c)
+        public void setCurrentList(object[] c)
         {
             if (MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.setCurrentListList.Count <= 0)
             {
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application.Forms
         ///    Save information back to the caller from this form.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCurrentList()
+        public object[] getCurrentList()
         {
             if (MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.getCurrentListList.Count <= 0)
             {

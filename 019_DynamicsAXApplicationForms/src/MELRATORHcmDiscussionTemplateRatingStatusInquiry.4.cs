@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
-			public override object[] displayImage(MELRATORDiscussionRatingStatusTmp _rating)
+			public object[] displayImage(MELRATORDiscussionRatingStatusTmp _rating)
 			{
 				// When an extension wraps displayImage, the call is routed through the chain of
 				// command. The extension then reaches the local implementation through the next
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Returns the image container for a grid row. It is empty for the summary row, the
 			/// worker's stored image when there is one, and otherwise the person symbol.
 			/// </summary>
-			public override object[] __n4f903b6da5d522234d9382a5(MELRATORDiscussionRatingStatusTmp _rating)
+			public object[] __n4f903b6da5d522234d9382a5(MELRATORDiscussionRatingStatusTmp _rating)
 			{
 				bool publisherScopeEntered = false;
 				object[] result;

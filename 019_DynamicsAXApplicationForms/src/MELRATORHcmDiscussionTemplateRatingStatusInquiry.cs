@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void refreshGridCols()
+        public void refreshGridCols()
         {
             if (MELRATORHcmDiscussionTemplateRatingStatusInquiry.MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.refreshGridColsList.Count > 0)
             {
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MELRATORHcmDiscussionTemplateRatingStatusInquiry.MELRATORHcmDiscussionTemplateRatingStatusInquiryCoCHelper.refreshDataList.Count > 0)
             {
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
-        public override MELRATORDiscussionRatingStatusTmp initControls([In] MELRATORDiscussionRatingStatusTmp _ratingTmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] bool _useDefaultDimAttributeRecId = true, [In] bool _useDefaultShowPayDimension = true)
+        public MELRATORDiscussionRatingStatusTmp initControls([In] MELRATORDiscussionRatingStatusTmp _ratingTmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] bool _useDefaultDimAttributeRecId = true, [In] bool _useDefaultShowPayDimension = true)
         {
             if (_useDefaultDimAttributeRecId)
             {

@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[System.Diagnostics.DebuggerHidden]
-			public override decimal getTotalWeight()
+			public decimal getTotalWeight()
 			{
 				if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getTotalWeight", "RALRANORParentGoalTmp", "MELRATORHcmGoalAddKPI"))
 				{

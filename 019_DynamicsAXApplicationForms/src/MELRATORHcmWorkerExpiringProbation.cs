@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             [DebuggerHidden]
-            public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime displayProbationPeriod([System.Runtime.InteropServices.In] HcmWorker _worker)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime displayProbationPeriod([System.Runtime.InteropServices.In] HcmWorker _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayProbationPeriod", "HcmWorker", "MELRATORHcmWorkerExpiringProbation"))
                 {
@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application.Forms
             /// employment in the current company, with the first match only. If no employment
             /// matches, the buffer stays empty and the field's default value is returned.
             /// </summary>
-            public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime __ncf14205486a8a7092040742c([System.Runtime.InteropServices.In] HcmWorker _worker)
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime __ncf14205486a8a7092040742c([System.Runtime.InteropServices.In] HcmWorker _worker)
             {
                 HcmEmployment hcmEmployment = null;
                 HcmEmploymentEmployee hcmEmploymentEmployee = null;

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MELRATORMyCFReviewsChartCoCHelper.refreshDataList.Count > 0)
             {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshCFYData()
+        public void refreshCFYData()
         {
             if (MELRATORMyCFReviewsChartCoCHelper.refreshCFYDataList.Count > 0)
             {
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshPFYData()
+        public void refreshPFYData()
         {
             if (MELRATORMyCFReviewsChartCoCHelper.refreshPFYDataList.Count > 0)
             {

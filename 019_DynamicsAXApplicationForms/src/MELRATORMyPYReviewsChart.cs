@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application.Forms
         /// and executes the data source query again.
         ///</summary>
         [System.Diagnostics.DebuggerHidden()] 
-        public override void refreshData()
+        public void refreshData()
         {
             if (MELRATORMyPYReviewsChart.MELRATORMyPYReviewsChartCoCHelper.refreshDataList.Count <= 0)
             {

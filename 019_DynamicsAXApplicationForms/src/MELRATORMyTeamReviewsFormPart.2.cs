@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void refreshFormCallback()
+        public void refreshFormCallback()
         {
             {
                 if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.refreshFormCallbackList.Count>0) {
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void handleHierarchyUpdated()
+        public void handleHierarchyUpdated()
         {
             {
                 if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.handleHierarchyUpdatedList.Count>0) {

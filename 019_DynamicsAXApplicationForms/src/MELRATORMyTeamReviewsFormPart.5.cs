@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
             /// <returns>
             /// worker review count
             /// </returns>
-            public override decimal getReviewCount(HcmWorker _worker)
+            public decimal getReviewCount(HcmWorker _worker)
             {
                 // The count comes from the form-level helper, keyed by the worker's RecId, so this
                 // column and the visibility check in active use the same rule.
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application.Forms
             /// <returns>
             /// worker review Average Score
             /// </returns>
-            public override decimal getAverageScore(HcmWorker _worker)
+            public decimal getAverageScore(HcmWorker _worker)
             {
                 HcmDiscussion review = new HcmDiscussion();
                 decimal avgScore = 0;
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
             /// <returns>
             /// Return summary of the discussion
             /// </returns>
-            public override string getDiscussionSummary(HcmDiscussion _review)
+            public string getDiscussionSummary(HcmDiscussion _review)
             {
                 // The summary joins the discussion id, approval status and end date with " | "
                 // separators, in that order.
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application.Forms
             /// <returns>
             /// Return scores summary of the discussion
             /// </returns>
-            public override string getObjectivesScoreString(HcmDiscussion _review)
+            public string getObjectivesScoreString(HcmDiscussion _review)
             {
                 HcmTopicRef topicRef = new HcmTopicRef();
                 HcmGoal goal = new HcmGoal();
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application.Forms
             /// Gets the score string for Standards
             /// </Summary>
             /// <Parm name="_review">HcmDiscussion table record buffer.</Parm>
-            public override string getStandardScoreString(HcmDiscussion _review)
+            public string getStandardScoreString(HcmDiscussion _review)
             {
                 return __n1093a88613f9130b36e6bf64(_review);
             }

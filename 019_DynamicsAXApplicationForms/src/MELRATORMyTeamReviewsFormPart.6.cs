@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application.Forms
             /// Builds the "Standards" label by summing manager scores on ratings whose topic
             /// reference belongs to this review and points at a goal of type Standards.
             /// </summary>
-            public override string getStandardScoreString([In]HcmDiscussion _review)
+            public string getStandardScoreString([In]HcmDiscussion _review)
             {
                 HcmTopicRef topicRef = new HcmTopicRef();
                 HcmGoal goal = new HcmGoal();
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same shape as the standards query, but the reference targets HcmTopic rows whose
             /// MELRATORTopicType equals TechnicalTopicType instead of goals.
             /// </summary>
-            public override string getTechnicalScoreString([In]HcmDiscussion _review)
+            public string getTechnicalScoreString([In]HcmDiscussion _review)
             {
                 HcmTopicRef topicRef = new HcmTopicRef();
                 HcmTopic topic = new HcmTopic();
@@ -183,19 +183,19 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override string getSatisfactionScoreString([In]HcmDiscussion _review)
+            public string getSatisfactionScoreString([In]HcmDiscussion _review)
             {
                 return PredefinedFunctions.strfmt("Satisfaction: %1", new object[] { HcmDiscussionMELRATOR_Extension.getSatisfactionScoreStr(_review) });
             }
 
-            public override string getValuesScoreString([In]HcmDiscussion _review)
+            public string getValuesScoreString([In]HcmDiscussion _review)
             {
                 // Reads the field by name, so renaming MELRATORTotalValueCompetencyScore on the table
                 // breaks this only at run time; the cast expects the value to be a decimal.
                 return PredefinedFunctions.strfmt("Values: %1", new object[] { (decimal)((XppCommon)_review).getFieldValue("MELRATORTotalValueCompetencyScore") });
             }
 
-            public override string getFinalScoreString([In]HcmDiscussion _review)
+            public string getFinalScoreString([In]HcmDiscussion _review)
             {
                 return PredefinedFunctions.strfmt("Final score: %1", new object[] { HcmDiscussionMELRATOR_Extension.getTotalReviewScore(_review) });
             }

@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override bool isHierarchyModelBound()
+        public bool isHierarchyModelBound()
         {
             if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.isHierarchyModelBoundList.Count > 0)
             {
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override decimal getReviewCountForm([In] long _worker)
+        public decimal getReviewCountForm([In] long _worker)
         {
             if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.getReviewCountFormList.Count > 0)
             {
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void backToTeam()
+        public void backToTeam()
         {
             if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.backToTeamList.Count > 0)
             {
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showScoresOfWorker([In] long _worker)
+        public void showScoresOfWorker([In] long _worker)
         {
             if (MELRATORMyTeamReviewsFormPart.MELRATORMyTeamReviewsFormPartCoCHelper.showScoresOfWorkerList.Count > 0)
             {

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void lookupDim([System.Runtime.InteropServices.In] FormStringControl _ctrl)
+        public void lookupDim([System.Runtime.InteropServices.In] FormStringControl _ctrl)
         {
             if (Dynamics.AX.Application.Forms.MELRATORParameters.MELRATORParametersCoCHelper.lookupDimList.Count <= 0)
             {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (Dynamics.AX.Application.Forms.MELRATORParameters.MELRATORParametersCoCHelper.updateDesignList.Count <= 0)
             {

@@ -840,7 +840,7 @@ namespace Dynamics.AX.Application.Forms
         #region Method getCallerNotificationLines
 
         [DebuggerHidden]
-        public override MELRATORDiscussionNotificationLines getCallerNotificationLines()
+        public MELRATORDiscussionNotificationLines getCallerNotificationLines()
         {
             if (MELRATORProspectNotificationsCoCHelper.getCallerNotificationLinesList.Count <= 0)
                 return this._getCallerNotificationLines();
@@ -915,7 +915,7 @@ namespace Dynamics.AX.Application.Forms
         #region Method updateHtmlTemplate
 
         [DebuggerHidden]
-        public override void updateHtmlTemplate()
+        public void updateHtmlTemplate()
         {
             if (MELRATORProspectNotificationsCoCHelper.updateHtmlTemplateList.Count <= 0)
             {

@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateHtmlTemplate([In] MELRATORProspectNotificationsTmp MELRATORProspectNotificationsTmp)
+        public void updateHtmlTemplate([In] MELRATORProspectNotificationsTmp MELRATORProspectNotificationsTmp)
         {
             if (MELRATORProspectNotificationsShowMessageCoCHelper.updateHtmlTemplateList.Count <= 0)
             {

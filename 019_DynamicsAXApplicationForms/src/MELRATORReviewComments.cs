@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string displayTopicDescription(HcmTopicRef _line)
+            public string displayTopicDescription(HcmTopicRef _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"displayTopicDescription", @"HcmTopicRef", @"MELRATORReviewComments"))
                 {
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application.Forms
                     return __nb5f6bdb4f66aec52d1a1da0f(_line);
             }
 
-            public override string __nb5f6bdb4f66aec52d1a1da0f(HcmTopicRef _line)
+            public string __nb5f6bdb4f66aec52d1a1da0f(HcmTopicRef _line)
             {
                 bool _leaveScopes_3 = false;
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORReviewComments.xpp", @"Dynamics.AX.Application.Forms.MELRATORReviewComments+HcmTopicRef::displayTopicDescription", 27);
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override int getCommentsCount(HcmTopicRef _line)
+            public int getCommentsCount(HcmTopicRef _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"getCommentsCount", @"HcmTopicRef", @"MELRATORReviewComments"))
                 {
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application.Forms
                     return __n56f04103500838a08f260c98(_line);
             }
 
-            public override int __n56f04103500838a08f260c98(HcmTopicRef _line)
+            public int __n56f04103500838a08f260c98(HcmTopicRef _line)
             {
                 bool _leaveScopes_4 = false;
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORReviewComments.xpp", @"Dynamics.AX.Application.Forms.MELRATORReviewComments+HcmTopicRef::getCommentsCount", 32);
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string getRefTableName(HcmTopicRef _line)
+            public string getRefTableName(HcmTopicRef _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"getRefTableName", @"HcmTopicRef", @"MELRATORReviewComments"))
                 {
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application.Forms
                     return __n70e1764887ae4c45d27bb025(_line);
             }
 
-            public override string __n70e1764887ae4c45d27bb025(HcmTopicRef _line)
+            public string __n70e1764887ae4c45d27bb025(HcmTopicRef _line)
             {
                 bool _leaveScopes_5 = false;
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORReviewComments.xpp", @"Dynamics.AX.Application.Forms.MELRATORReviewComments+HcmTopicRef::getRefTableName", 37);
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override object[] displayImage(Dynamics.AX.Application.MELRATORReviewComments _line)
+            public object[] displayImage(Dynamics.AX.Application.MELRATORReviewComments _line)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"displayImage", @"MELRATORReviewComments", @"MELRATORReviewComments"))
                 {
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application.Forms
                     return __n4f903b6da5d522234d9382a5(_line);
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5(Dynamics.AX.Application.MELRATORReviewComments _line)
+            public object[] __n4f903b6da5d522234d9382a5(Dynamics.AX.Application.MELRATORReviewComments _line)
             {
                 bool _leaveScopes_7 = false;
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MELRATORReviewComments.xpp", @"Dynamics.AX.Application.Forms.MELRATORReviewComments+MELRATORReviewComments::displayImage", 93);

@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHidden()]
-        public override void enableDisableLine()
+        public void enableDisableLine()
         {
             if (MELRATORReviewRatingActionCoCHelper.enableDisableLineList.Count>0)
             {

@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string getTableName([In()] Dynamics.AX.Application.MELRATORReviewResult _result)
+            public string getTableName([In()] Dynamics.AX.Application.MELRATORReviewResult _result)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getTableName", "MELRATORReviewResult", "MELRATORReviewResult"))
                 {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc2be7c601f7caf59fa9a93d6(_result);
             }
             
-            public override string __nc2be7c601f7caf59fa9a93d6([In()] Dynamics.AX.Application.MELRATORReviewResult _result)
+            public string __nc2be7c601f7caf59fa9a93d6([In()] Dynamics.AX.Application.MELRATORReviewResult _result)
             {
                 global::System.Boolean __isTracingActivityEnabled = false;
                 try

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
         /// policies, so they follow the nature of the current header. The discussion type field is
         /// always hidden.
         /// </summary>
-        public override void updateDes()
+        public void updateDes()
         {
             ChartGroup.visible(reviewResultPolicy.PolicyNature == PolicyNatureValues.AllowedScore);
             this.MELRATORSimulateAllowedReviewRating.visible(reviewResultPolicy.PolicyNature == PolicyNatureValues.AllowedScore);

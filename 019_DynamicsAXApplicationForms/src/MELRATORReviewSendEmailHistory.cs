@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Form = Microsoft.Dynamics.Ax.Xpp.Form;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Framework.UI.WinForms.Controls;
 

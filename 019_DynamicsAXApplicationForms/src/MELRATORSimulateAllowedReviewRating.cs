@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] displayImage([In] Dynamics.AX.Application.MELRATORSimulateAllowedReviewRating _rating)
+            public object[] displayImage([In] Dynamics.AX.Application.MELRATORSimulateAllowedReviewRating _rating)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "MELRATORSimulateAllowedReviewRating", "MELRATORSimulateAllowedReviewRating"))
                 {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5([In] Dynamics.AX.Application.MELRATORSimulateAllowedReviewRating _rating)
+            public object[] __n4f903b6da5d522234d9382a5([In] Dynamics.AX.Application.MELRATORSimulateAllowedReviewRating _rating)
             {
                 bool managedSessionStarted = false;
 

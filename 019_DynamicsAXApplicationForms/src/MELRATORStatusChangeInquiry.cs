@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MELRATORStatusChangeInquiry.MELRATORStatusChangeInquiryCoCHelper.refreshDataList.Count > 0)
             {

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void updateControls()
+        public void updateControls()
         {
             if (MELRATORTeamAssignmentCoCHelper.updateControlsList.Count <= 0)
             {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void cleanupJob()
+        public void cleanupJob()
         {
             if (MELRATORTeamAssignmentCoCHelper.cleanupJobList.Count <= 0)
             {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class MPPersonalInfoEssAddressEntry : FormRun
 	{
 		[DebuggerHidden]
-		public override void refreshEssPersonalInfo(Common _record)
+		public void refreshEssPersonalInfo(Common _record)
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.refreshEssPersonalInfoList.Count > 0)
 			{

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Form = Microsoft.Dynamics.Ax.Xpp.Form;
 using Microsoft.Dynamics.Framework.UI.WinForms.Controls;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;

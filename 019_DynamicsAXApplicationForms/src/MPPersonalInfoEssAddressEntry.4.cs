@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application.Forms
 	
 
 		 [DebuggerHidden]
-		 public override object[] getThumbnail(DocuRef _docuRef)
+		 public object[] getThumbnail(DocuRef _docuRef)
 		 {
 			// When an extension wraps getThumbnail, the call goes through the chain of command,
 			// which then reaches the local body; otherwise the local body runs directly.
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		 }
 
-		 public override object[] __n44f6045ca3632c7940b216ab(DocuRef _docuRef)
+		 public object[] __n44f6045ca3632c7940b216ab(DocuRef _docuRef)
          {
             object[] ret;
             bool publisherScopeEntered = false;
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application.Forms
 		 
 		 #region Method approvalStatus
 		 [DebuggerHidden]
-		 public override string approvalStatus(DocuRef _docRef)
+		 public string approvalStatus(DocuRef _docRef)
 		 {
 			if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("approvalStatus", 
 															"DocuRef", 
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		 }
 
-		 public override string __n8635c826f60f2baa3c95c555(DocuRef _docRef)
+		 public string __n8635c826f60f2baa3c95c555(DocuRef _docRef)
          {
             bool publisherScopeEntered = false;
 			try

@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
             /// produces no document.
             /// </summary>
             [DebuggerHidden]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("uploadDocumentToLine", "UploadDocumentCopy1", "MPPersonalInfoEssAddressEntry"))
                 {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc24167d47b95233c1f5e2060();
             }
 
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 bool inPublisherScope = false;
                 try
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
             /// to the local implementation, which opens the attachment URL.
             /// </summary>
             [DebuggerHidden]
-            public override void displayDocumentInBrowser([In] DocuValue _docuValue)
+            public void displayDocumentInBrowser([In] DocuValue _docuValue)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceiptCopy1", "MPPersonalInfoEssAddressEntry"))
                 {
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nf84d1ca4238c32635229660d(_docuValue);
             }
 
-            public override void __nf84d1ca4238c32635229660d([In] DocuValue _docuValue)
+            public void __nf84d1ca4238c32635229660d([In] DocuValue _docuValue)
             {
                 bool inPublisherScope = false;
                 try
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application.Forms
             /// and method, otherwise runs the local body.
             /// </summary>
             [DebuggerHidden]
-            public override bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In][DefaultParameterValue(true)] bool _updTransDimen)
+            public bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In][DefaultParameterValue(true)] bool _updTransDimen)
             {
                 // When _updTransDimen is true the caller's skipExpenseLineUpdate is overridden to
                 // false before either path runs, so a chain-of-command extension also sees false.
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbd7fb17ecbd45c787f22dd59(docuRefRecId, skipExpenseLineUpdate, _updTransDimen);
             }
 
-            public override bool __nbd7fb17ecbd45c787f22dd59([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In] [DefaultParameterValue(true)] bool _updTransDimen)
+            public bool __nbd7fb17ecbd45c787f22dd59([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In] [DefaultParameterValue(true)] bool _updTransDimen)
             {
                 bool inPublisherScope = false;
                 try
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application.Forms
             /// null string.
             /// </summary>
             [DebuggerHidden]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("uploadDocumentToLine", "UploadDocument", "MPPersonalInfoEssAddressEntry"))
                 {
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc24167d47b95233c1f5e2060();
             }
 
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 bool inPublisherScope = false;
                 try
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application.Forms
             /// this partial class.
             /// </summary>
             [DebuggerHidden]
-            public override void displayDocumentInBrowser([In] DocuValue _docuValue)
+            public void displayDocumentInBrowser([In] DocuValue _docuValue)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceipt", "MPPersonalInfoEssAddressEntry"))
                 {

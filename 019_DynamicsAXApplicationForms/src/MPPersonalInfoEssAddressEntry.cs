@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void updateFldsOnCountryRegionId([In] string _countryRegionId)
+		public void updateFldsOnCountryRegionId([In] string _countryRegionId)
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.updateFldsOnCountryRegionIdList.Count > 0)
 			{
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override object[] getLocationRolesFromEss([In] string _roleIds)
+		public object[] getLocationRolesFromEss([In] string _roleIds)
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.getLocationRolesFromEssList.Count > 0)
 			{
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void initFromEss([In] MPPersonalInfoEss _ess)
+		public void initFromEss([In] MPPersonalInfoEss _ess)
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.initFromEssList.Count > 0)
 			{
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void enabledisableSubmitBtns()
+		public void enabledisableSubmitBtns()
 		{
 			if (MPPersonalInfoEssAddressEntryCoCHelper.enabledisableSubmitBtnsList.Count > 0)
 			{

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application.Forms
             /// This holds the body of the method. Tracing enter and exit and the publisher scope
             /// bracket it in try/finally, so the scope is left even when validation throws.
             /// </summary>
-            public override bool ___validateWrite()
+            public bool ___validateWrite()
             {
                 bool ldsExtensionEnabledState = false;
                 bool result;
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 this.___delete();
             }
-            public override void ___delete()
+            public void ___delete()
             {
                 bool ldsExtensionEnabledState = false;
                 try
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 this.___executeQuery();
             }
-            public override void ___executeQuery()
+            public void ___executeQuery()
             {
                 bool ldsExtensionEnabledState = false;
                 try

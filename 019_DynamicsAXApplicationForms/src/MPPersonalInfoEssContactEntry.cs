@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override object[] getLocationRolesFromEss([In()] string _roleIds)
+        public object[] getLocationRolesFromEss([In()] string _roleIds)
         {
             if ((MPPersonalInfoEssContactEntry.MPPersonalInfoEssContactEntryCoCHelper.getLocationRolesFromEssList.Count <= 0))
             {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void enabledisableSubmitBtns()
+        public void enabledisableSubmitBtns()
         {
             if ((MPPersonalInfoEssContactEntry.MPPersonalInfoEssContactEntryCoCHelper.enabledisableSubmitBtnsList.Count <= 0))
             {
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void refreshEssPersonalInfo([In()] Common _record)
+        public void refreshEssPersonalInfo([In()] Common _record)
         {
             if ((MPPersonalInfoEssContactEntry.MPPersonalInfoEssContactEntryCoCHelper.refreshEssPersonalInfoList.Count <= 0))
             {
@@ -851,7 +851,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden]
-        public override void enableFieldsOnType()
+        public void enableFieldsOnType()
         {
             if ((MPPersonalInfoEssContactEntry.MPPersonalInfoEssContactEntryCoCHelper.enableFieldsOnTypeList.Count <= 0))
             {
@@ -1836,7 +1836,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override object[] getThumbnail([In()] DocuRef _docuRef)
+            public object[] getThumbnail([In()] DocuRef _docuRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"getThumbnail", @"DocuRef", @"MPPersonalInfoEssContactEntry"))
                 {
@@ -1848,7 +1848,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n44f6045ca3632c7940b216ab(_docuRef);
             }
             
-            public override object[] __n44f6045ca3632c7940b216ab([In()] DocuRef _docuRef)
+            public object[] __n44f6045ca3632c7940b216ab([In()] DocuRef _docuRef)
             {
                 bool enteredPublisherScope = false;
                 try
@@ -1875,7 +1875,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string approvalStatus([In()] DocuRef _docRef)
+            public string approvalStatus([In()] DocuRef _docRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"approvalStatus", @"DocuRef", @"MPPersonalInfoEssContactEntry"))
                 {
@@ -1887,7 +1887,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n8635c826f60f2baa3c95c555(_docRef);
             }
             
-            public override string __n8635c826f60f2baa3c95c555([In()] DocuRef _docRef)
+            public string __n8635c826f60f2baa3c95c555([In()] DocuRef _docRef)
             {
                 bool enteredPublisherScope = false;
                 try
@@ -2111,7 +2111,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"uploadDocumentToLine", @"UploadDocumentCopy1", @"MPPersonalInfoEssContactEntry"))
                 {
@@ -2122,7 +2122,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc24167d47b95233c1f5e2060();
             }
             
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 bool enteredPublisherScope = false;
                 try
@@ -2208,7 +2208,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override void displayDocumentInBrowser([In()] DocuValue _docuValue)
+            public void displayDocumentInBrowser([In()] DocuValue _docuValue)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"displayDocumentInBrowser", @"OpenReceiptCopy1", @"MPPersonalInfoEssContactEntry"))
                 {
@@ -2221,7 +2221,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nf84d1ca4238c32635229660d(_docuValue);
             }
             
-            public override void __nf84d1ca4238c32635229660d([In()] DocuValue _docuValue)
+            public void __nf84d1ca4238c32635229660d([In()] DocuValue _docuValue)
             {
                 bool enteredPublisherScope = false;
                 try
@@ -2335,7 +2335,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override bool detachDocsFromLine([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
+            public bool detachDocsFromLine([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
             {
                 if (_forceUpdate)
                 {
@@ -2352,7 +2352,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbd7fb17ecbd45c787f22dd59(docuRefRecId, skipExpenseLineUpdate, _forceUpdate);
             }
             
-            public override bool __nbd7fb17ecbd45c787f22dd59([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
+            public bool __nbd7fb17ecbd45c787f22dd59([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
             {
                 bool enteredPublisherScope = false;
                 try
@@ -2440,7 +2440,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"uploadDocumentToLine", @"UploadDocument", @"MPPersonalInfoEssContactEntry"))
                 {
@@ -2451,7 +2451,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nc24167d47b95233c1f5e2060();
             }
             
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 bool enteredPublisherScope = false;
                 try
@@ -2537,7 +2537,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override void displayDocumentInBrowser([In()] DocuValue _docuValue)
+            public void displayDocumentInBrowser([In()] DocuValue _docuValue)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"displayDocumentInBrowser", @"OpenReceipt", @"MPPersonalInfoEssContactEntry"))
                 {
@@ -2550,7 +2550,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__nf84d1ca4238c32635229660d(_docuValue);
             }
             
-            public override void __nf84d1ca4238c32635229660d([In()] DocuValue _docuValue)
+            public void __nf84d1ca4238c32635229660d([In()] DocuValue _docuValue)
             {
                 bool enteredPublisherScope = false;
                 try
@@ -2664,7 +2664,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override bool detachDocsFromLine([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
+            public bool detachDocsFromLine([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
             {
                 if (_forceUpdate)
                 {
@@ -2681,7 +2681,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbd7fb17ecbd45c787f22dd59(docuRefRecId, skipExpenseLineUpdate, _forceUpdate);
             }
             
-            public override bool __nbd7fb17ecbd45c787f22dd59([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
+            public bool __nbd7fb17ecbd45c787f22dd59([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)
             {
                 bool enteredPublisherScope = false;
                 try

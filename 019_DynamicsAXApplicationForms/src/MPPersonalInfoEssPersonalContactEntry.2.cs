@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshEssPersonalInfo(Common _record)
+        public void refreshEssPersonalInfo(Common _record)
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.refreshEssPersonalInfoList.Count > 0)
             {
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void enableFieldsOnType()
+        public void enableFieldsOnType()
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.enableFieldsOnTypeList.Count > 0)
             {
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshAddressTab()
+        public void refreshAddressTab()
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.refreshAddressTabList.Count > 0)
             {

@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispLocationRoles([In] MPPersonalInfoEss _ess)
+            public string dispLocationRoles([In] MPPersonalInfoEss _ess)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispLocationRoles", "MPPersonalInfoEss", "MPPersonalInfoEssPersonalContactEntry"))
                 {
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application.Forms
             /// Display method that turns a request's stored role RecIds into a readable list of
             /// role names.
             /// </summary>
-            public override string __n250d6991417bf71d781d46f0([In] MPPersonalInfoEss _ess)
+            public string __n250d6991417bf71d781d46f0([In] MPPersonalInfoEss _ess)
             {
                 // The role buffer is declared outside the try block so the finally block can
                 // dispose it even if a lookup throws.
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string editRelationshipTypeDescription([In] bool _set, [In] string _relationshipTypeId)
+            public string editRelationshipTypeDescription([In] bool _set, [In] string _relationshipTypeId)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("editRelationshipTypeDescription", "MPPersonalInfoEss", "MPPersonalInfoEssPersonalContactEntry"))
                 {
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application.Forms
             /// Edit method that shows the relationship type description and, on set, stores the
             /// chosen type id on the request.
             /// </summary>
-            public override string __ncd04b707b4b35b3ee338e636([In] bool _set, [In] string _relationshipTypeId)
+            public string __ncd04b707b4b35b3ee338e636([In] bool _set, [In] string _relationshipTypeId)
             {
                 bool publisherScopeEntered = false;
                 string result;

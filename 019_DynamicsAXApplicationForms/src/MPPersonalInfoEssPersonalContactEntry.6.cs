@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispLocationRoles([In] MPPersonalInfoEss _ess)
+            public string dispLocationRoles([In] MPPersonalInfoEss _ess)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispLocationRoles", "MPPersonalInfoEssContact", "MPPersonalInfoEssPersonalContactEntry"))
                 {
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
             /// list of role names, keeping their order. For example, if "5;7" maps to roles named
             /// Home and Business, the result is "Home;Business".
             /// </summary>
-            public override string __n250d6991417bf71d781d46f0([In] MPPersonalInfoEss _ess)
+            public string __n250d6991417bf71d781d46f0([In] MPPersonalInfoEss _ess)
             {
                 LogisticsLocationRole logisticsLocationRole = null;
                 bool flag = false;
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] getThumbnail([In] DocuRef _docuRef)
+            public object[] getThumbnail([In] DocuRef _docuRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef", "MPPersonalInfoEssPersonalContactEntry"))
                 {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n44f6045ca3632c7940b216ab(_docuRef);
             }
 
-            public override object[] __n44f6045ca3632c7940b216ab([In] DocuRef _docuRef)
+            public object[] __n44f6045ca3632c7940b216ab([In] DocuRef _docuRef)
             {
                 bool flag = false;
 
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string approvalStatus([In] DocuRef _docRef)
+            public string approvalStatus([In] DocuRef _docRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("approvalStatus", "DocuRef", "MPPersonalInfoEssPersonalContactEntry"))
                 {
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application.Forms
             /// <summary>
             /// Always returns an empty string, so no approval state is shown for any attachment.
             /// </summary>
-            public override string __n8635c826f60f2baa3c95c555([In] DocuRef _docRef)
+            public string __n8635c826f60f2baa3c95c555([In] DocuRef _docRef)
             {
                 bool flag = false;
 

@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void createEssRecord()
+        public void createEssRecord()
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.createEssRecordList.Count <= 0)
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void enabledisableSubmitBtns()
+        public void enabledisableSubmitBtns()
         {
             if (MPPersonalInfoEssPersonalContactEntryCoCHelper.enabledisableSubmitBtnsList.Count <= 0)
             {

@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void refreshWorkflowIcon()
+        public void refreshWorkflowIcon()
         {
             // With no chain-of-command wrappers registered, the original body runs directly.
             // Otherwise the wrapper chain is entered and the helper is left to reach the original.
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setWorkflowbutton()
+        public void setWorkflowbutton()
         {
             if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.setWorkflowbuttonList.Count <= 0)
             {
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setContentModificationVisibility()
+        public void setContentModificationVisibility()
         {
             if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.setContentModificationVisibilityList.Count <= 0)
             {
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override long getDirPersonCallerRecId()
+        public long getDirPersonCallerRecId()
         {
             if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.getDirPersonCallerRecIdList.Count <= 0)
             {
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override long setDirPersonCallerRecId()
+        public long setDirPersonCallerRecId()
         {
             if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.setDirPersonCallerRecIdList.Count <= 0)
             {

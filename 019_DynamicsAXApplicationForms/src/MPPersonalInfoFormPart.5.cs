@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispLocationRoles([In] MPPersonalInfoEss _ess)
+            public string dispLocationRoles([In] MPPersonalInfoEss _ess)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispLocationRoles", "MPPersonalInfoEss", "MPPersonalInfoFormPart"))
                 {
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n250d6991417bf71d781d46f0(_ess);
             }
 
-            public override string __n250d6991417bf71d781d46f0([In] MPPersonalInfoEss _ess)
+            public string __n250d6991417bf71d781d46f0([In] MPPersonalInfoEss _ess)
             {
                 LogisticsLocationRole locationRole = null;
                 bool publisherScopeEntered = false;

@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-		public override void refreshFormCallback()
+		public void refreshFormCallback()
 		{
 			Stack<int> tracker = default(Stack<int>);
 			if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.refreshFormCallbackList.Count > 0) {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-		public override void refreshCallerDataSourceAndPosition([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _positioning)
+		public void refreshCallerDataSourceAndPosition([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _record, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _positioning)
 		{
 			if (_positioning) {
 				Microsoft.Dynamics.Ax.Xpp.Common _xppParameterDefaultValue_record = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-		public override void setInProcessVisibility()
+		public void setInProcessVisibility()
 		{
 			Stack<int> tracker = default(Stack<int>);
 			if (MPPersonalInfoFormPart.MPPersonalInfoFormPartCoCHelper.setInProcessVisibilityList.Count > 0) {

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         /// record is passed to each handler and finally to the base logic.
         /// </summary>
         [DebuggerHidden]
-        public override void setOffsetAccountEnabled(Dynamics.AX.Application.MPPosting _posting)
+        public void setOffsetAccountEnabled(Dynamics.AX.Application.MPPosting _posting)
         {
             if (MPPostingCoCHelper.setOffsetAccountEnabledList.Count <= 0)
             {

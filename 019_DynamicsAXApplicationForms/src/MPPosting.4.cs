@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         /// the booking posting type only for booking transaction postings.
         /// </summary>
         [DebuggerHidden]
-        public override void setPostingPaymentTypeEnabled()
+        public void setPostingPaymentTypeEnabled()
         {
             if (MPPostingCoCHelper.setPostingPaymentTypeEnabledList.Count <= 0)
             {

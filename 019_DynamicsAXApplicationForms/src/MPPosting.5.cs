@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         /// the travel expense code only for travel expense postings.
         /// </summary>
         [DebuggerHidden]
-        public override void setTravelExpenseCodeEnabled()
+        public void setTravelExpenseCodeEnabled()
         {
             if (MPPostingCoCHelper.setTravelExpenseCodeEnabledList.Count <= 0)
             {

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         /// pay code for the adjustment posting type on adjustment rows.
         /// </summary>
         [DebuggerHidden]
-        public override void setAdjustmentTypeEnabled()
+        public void setAdjustmentTypeEnabled()
         {
             if (MPPostingCoCHelper.setAdjustmentTypeEnabledList.Count <= 0)
             {

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         /// accrual payment types and hides the transaction type on accrual rows.
         /// </summary>
         [DebuggerHidden]
-        public override void setAccrualPaymentTypeEnabled()
+        public void setAccrualPaymentTypeEnabled()
         {
             if (MPPostingCoCHelper.setAccrualPaymentTypeEnabledList.Count <= 0)
             {

@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
         /// chain reaches updateDesignBody.
         /// </summary>
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (MPProjCalcGroupCoCHelper.updateDesignList.Count > 0)
             {
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void fillAccrualsForStaticLookup(MPProjCalcGroupAccrualsLookup _mpProjCalcGroupAccrualsLookup)
+        public void fillAccrualsForStaticLookup(MPProjCalcGroupAccrualsLookup _mpProjCalcGroupAccrualsLookup)
         {
             if (MPProjCalcGroupCoCHelper.fillAccrualsForStaticLookupList.Count > 0)
             {

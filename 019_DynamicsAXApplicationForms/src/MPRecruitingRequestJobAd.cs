@@ -779,7 +779,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void setSelectedValue(
+        public void setSelectedValue(
                                               string _selectedValue)
         {
             if (MPRecruitingRequestJobAd.MPRecruitingRequestJobAdCoCHelper.setSelectedValueList.Count > 0)

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Form = Microsoft.Dynamics.Ax.Xpp.Form;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 
@@ -164,7 +165,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateRes()
+        public void updateRes()
         {
             if (MPReportColumnsCoCHelper.updateResList.Count > 0)
             {

@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateRes()
+        public void updateRes()
         {
             if (MPReportSetupsCoCHelper.updateResList.Count > 0)
             {

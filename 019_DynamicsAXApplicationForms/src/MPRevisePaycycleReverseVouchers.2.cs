@@ -108,7 +108,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
 
         [DebuggerHidden]
-        public override decimal OrigVoucherSum([In] MPPayCycleVouchers _voucher)
+        public decimal OrigVoucherSum([In] MPPayCycleVouchers _voucher)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("OrigVoucherSum", "MPPayCycleVouchers", "MPRevisePaycycleReverseVouchers"))
             {
@@ -122,7 +122,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// Total of the original voucher lines. It is shown next to ReverseVoucherSum so the two
         /// can be compared.
         /// </summary>
-        public override decimal __n9defa10305145b09991e9aeb([In] MPPayCycleVouchers _voucher)
+        public decimal __n9defa10305145b09991e9aeb([In] MPPayCycleVouchers _voucher)
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::OrigVoucherSum", "form:MPRevisePaycycleReverseVouchers.OrigVoucherSum", 29);
             MPTrans mPTrans = new MPTrans();
@@ -134,7 +134,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
 
         [DebuggerHidden]
-        public override decimal ReverseVoucherSum([In] MPPayCycleVouchers _voucher)
+        public decimal ReverseVoucherSum([In] MPPayCycleVouchers _voucher)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("ReverseVoucherSum", "MPPayCycleVouchers", "MPRevisePaycycleReverseVouchers"))
             {
@@ -147,7 +147,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// <summary>
         /// Total of the reversal voucher lines. It is read in the same company as the header row.
         /// </summary>
-        public override decimal __n54f06c3547a383623179a82f([In] MPPayCycleVouchers _voucher)
+        public decimal __n54f06c3547a383623179a82f([In] MPPayCycleVouchers _voucher)
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::ReverseVoucherSum", "form:MPRevisePaycycleReverseVouchers.ReverseVoucherSum", 39);
             MPTrans mPTrans = new MPTrans();
@@ -159,7 +159,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         }
 
         [DebuggerHidden]
-        public override decimal Difference([In] MPPayCycleVouchers _voucher)
+        public decimal Difference([In] MPPayCycleVouchers _voucher)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("Difference", "MPPayCycleVouchers", "MPRevisePaycycleReverseVouchers"))
             {
@@ -174,7 +174,7 @@ public partial class MPRevisePaycycleReverseVouchers : FormRun
         /// opposite sign. For example, 1500.00 plus -1500.00 gives 0. A reversal posted with the
         /// same sign gives 1500.00 plus 1500.00, which is 3000.00.
         /// </summary>
-        public override decimal __n7fca4c64491db688b6e46104([In] MPPayCycleVouchers _voucher)
+        public decimal __n7fca4c64491db688b6e46104([In] MPPayCycleVouchers _voucher)
         {
             using var traceScope = new XppMethodScope("Dynamics.AX.Application.Forms.MPRevisePaycycleReverseVouchers+MPPayCycleVouchers::Difference", "form:MPRevisePaycycleReverseVouchers.Difference", 55);
             MPTrans _mPTrans = new MPTrans();

@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateData()
+        public void updateData()
         {
             if (MPRoomAvailabilityInq.MPRoomAvailabilityInqCoCHelper.updateDataList.Count <= 0)
             {

@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
         }
     
         [DebuggerHidden]
-        public override DateEffectivenessPaneController getDateEffectivenessController()
+        public DateEffectivenessPaneController getDateEffectivenessController()
         {
             if (MPTicketPrices.MPTicketPricesCoCHelper.getDateEffectivenessControllerList.Count <= 0)
                 return this.getDateEffectivenessControllerInternal();

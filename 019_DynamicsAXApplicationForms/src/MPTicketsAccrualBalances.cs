@@ -950,7 +950,7 @@ namespace Dynamics.AX.Application.Forms {
         #endregion
         #region Method constructBalances
         [DebuggerHidden]
-        public override void constructBalances()
+        public void constructBalances()
         {
             if (MPTicketsAccrualBalancesCoCHelper.constructBalancesList.Count <= 0) { constructBalancesImpl(); return; }
             System.Collections.Generic.Stack<int> stackT_3 = getCoCStack("constructBalances");
@@ -1513,7 +1513,7 @@ namespace Dynamics.AX.Application.Forms {
         #endregion
         #region Method displayDimensionControls
         [DebuggerHidden]
-        public override void displayDimensionControls()
+        public void displayDimensionControls()
         {
             if (MPTicketsAccrualBalancesCoCHelper.displayDimensionControlsList.Count <= 0) { displayDimensionControlsImpl(); return; }
             System.Collections.Generic.Stack<int> stackT_3 = getCoCStack("displayDimensionControls");
@@ -1591,7 +1591,7 @@ namespace Dynamics.AX.Application.Forms {
         #endregion
         #region Method displayDimensionNameControls
         [DebuggerHidden]
-        public override void displayDimensionNameControls()
+        public void displayDimensionNameControls()
         {
             if (MPTicketsAccrualBalancesCoCHelper.displayDimensionNameControlsList.Count <= 0) { displayDimensionNameControlsImpl(); return; }
             System.Collections.Generic.Stack<int> stackT_3 = getCoCStack("displayDimensionNameControls");

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Form = Microsoft.Dynamics.Ax.Xpp.Form;
 
 using Dynamics.AX.Application;
 

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
         /// directly.
         /// </summary>
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             #region Execute wrappers
             if (MPTransactionsSetupCoCHelper.updateDesList.Count <= 0)

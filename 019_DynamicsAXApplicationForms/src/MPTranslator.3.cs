@@ -134,7 +134,7 @@ public partial class MPTranslator
         }
 
         [DebuggerHidden]
-        public override string parentTitleFields([In] Common _record)
+        public string parentTitleFields([In] Common _record)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("parentTitleFields", "MPTranslator", "MPTranslator") == true)
             {
@@ -148,7 +148,7 @@ public partial class MPTranslator
         /// An empty string suppresses the parent record's title fields in the form caption. The
         /// caption comes from the form's init instead.
         /// </summary>
-        public override string __n427fd5432939e2922e11ccf2([In] Common _record)
+        public string __n427fd5432939e2922e11ccf2([In] Common _record)
         {
             bool publisherScope = false;
             try

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
         private Dictionary<string, Stack<int>> cocCallStacks;
 
         [System.Diagnostics.DebuggerHidden]
-        public override string filePathLookupTitle()
+        public string filePathLookupTitle()
         {
             // When no chain-of-command extension is registered, the base body is called directly
             // and no call stack is created.
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPWPSSetupCoCHelper.updateDesList.Count <= 0)
             {

@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         #region overridden methods
-        public override void refreshData()
+        public void refreshData()
         {
             // Positions the buffer on its own table handle so DeleteAll clears this form's
             // temporary instance rather than an unrelated one.

@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void constructBalances()
+		public void constructBalances()
 		{
 			if (MPWorkerAttStatusCoCHelper.constructBalancesList.Count > 0)
 			{

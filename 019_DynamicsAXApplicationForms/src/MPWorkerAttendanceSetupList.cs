@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void enableDisable()
+        public void enableDisable()
         {
             if (MPWorkerAttendanceSetupList.MPWorkerAttendanceSetupListCoCHelper.enableDisableList.Count <= 0)
             {

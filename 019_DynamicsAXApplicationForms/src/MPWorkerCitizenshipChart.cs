@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application.Forms
         /// created. Otherwise a stack entry starting at index 0 tracks progress through the
         /// extension chain for this call.
         /// </summary>
-        public override void refreshData()
+        public void refreshData()
         {
             if (MPWorkerCitizenshipChartCoCHelper.refreshDataList.Count <= 0)
             {

@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void getWorkerDimensionList()
+        public void getWorkerDimensionList()
         {
             if (MPWorkerDimensionFormPart.MPWorkerDimensionFormPartCoCHelper.getWorkerDimensionListList.Count <= 0)
             {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void setStaticsText()
+        public void setStaticsText()
         {
             if (MPWorkerDimensionFormPart.MPWorkerDimensionFormPartCoCHelper.setStaticsTextList.Count <= 0)
             {

@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public override void updateQuery([In] bool _noPrompt, [In, DefaultParameterValue(true)] bool _saveArgs__OptionalParameterGeneratedMethod)
+        public void updateQuery([In] bool _noPrompt, [In, DefaultParameterValue(true)] bool _saveArgs__OptionalParameterGeneratedMethod)
         {
             // When _saveArgs__OptionalParameterGeneratedMethod is true, the prompt is always
             // skipped, whatever _noPrompt was.
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void initializeControls()
+        public void initializeControls()
         {
             if (MPWorkerDistributionsStatisticsCoCHelper.initializeControlsList.Count > 0)
             {

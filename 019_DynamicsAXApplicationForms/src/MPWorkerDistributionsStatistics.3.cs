@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void populateTempTable([In] MPEmployeeBasicCTCTmp groupBytmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] [DefaultParameterValue(true)] bool _dimAttributeRecIdIsDefault, [In] [DefaultParameterValue(true)] bool _showPayDimensionIsDefault)
+        public void populateTempTable([In] MPEmployeeBasicCTCTmp groupBytmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] [DefaultParameterValue(true)] bool _dimAttributeRecIdIsDefault, [In] [DefaultParameterValue(true)] bool _showPayDimensionIsDefault)
         {
             // An omitted parameter is reset here to its declared default: 0 for the dimension
             // attribute and true for showing the pay dimension. The IsDefault flags are still

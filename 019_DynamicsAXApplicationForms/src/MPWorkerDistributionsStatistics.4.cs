@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class MPWorkerDistributionsStatistics : FormRun
     {
         [System.Diagnostics.DebuggerHidden]
-        public override void displayDimensionControls()
+        public void displayDimensionControls()
         {
             if (MPWorkerDistributionsStatisticsCoCHelper.displayDimensionControlsList.Count > 0)
             {
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void displayDimensionNameControls()
+        public void displayDimensionNameControls()
         {
             if (MPWorkerDistributionsStatisticsCoCHelper.displayDimensionNameControlsList.Count > 0)
             {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void addColumn([System.Runtime.InteropServices.In]
+        public void addColumn([System.Runtime.InteropServices.In]
         object[] data)
         {
             if (MPWorkerDistributionsStatisticsCoCHelper.addColumnList.Count > 0)
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void removeColumn([System.Runtime.InteropServices.In]
+        public void removeColumn([System.Runtime.InteropServices.In]
         object[] data)
         {
             if (MPWorkerDistributionsStatisticsCoCHelper.removeColumnList.Count > 0)
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override object[] getCriteriaData()
+        public object[] getCriteriaData()
         {
             if (MPWorkerDistributionsStatisticsCoCHelper.getCriteriaDataList.Count > 0)
             {

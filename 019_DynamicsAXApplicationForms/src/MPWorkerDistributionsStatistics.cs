@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void initSelectionList()
+        public void initSelectionList()
         {
             if (MPWorkerDistributionsStatistics.MPWorkerDistributionsStatisticsCoCHelper.initSelectionListList.Count > 0)
             {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void refreshData()
+        public void refreshData()
         {
             if (MPWorkerDistributionsStatistics.MPWorkerDistributionsStatisticsCoCHelper.refreshDataList.Count > 0)
             {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool disableQbds([System.Runtime.InteropServices.In] QueryBuildDataSource qbds)
+        public bool disableQbds([System.Runtime.InteropServices.In] QueryBuildDataSource qbds)
         {
             if (MPWorkerDistributionsStatistics.MPWorkerDistributionsStatisticsCoCHelper.disableQbdsList.Count > 0)
             {

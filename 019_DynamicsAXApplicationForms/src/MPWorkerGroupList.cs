@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override Common loadWorkflowConfiguration()
+		public Common loadWorkflowConfiguration()
 		{
 			if (MPWorkerGroupListCoCHelper.loadWorkflowConfigurationList.Count > 0)
 			{
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void updateDes()
+		public void updateDes()
 		{
 			if (MPWorkerGroupListCoCHelper.updateDesList.Count > 0)
 			{
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void updateQueryVal()
+		public void updateQueryVal()
 		{
 			if (MPWorkerGroupListCoCHelper.updateQueryValList.Count > 0)
 			{

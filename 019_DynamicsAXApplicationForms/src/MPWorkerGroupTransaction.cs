@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Toggle periodic benefit dates
 		/// </summary>
 		[DebuggerHidden]
-		public override void togglePeriodicBenefitDates()
+		public void togglePeriodicBenefitDates()
 		{
 			if (MPWorkerGroupTransactionCoCHelper.togglePeriodicBenefitDatesList.Count <= 0)
 			{
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Set all of the form buttons to their correct state.
 		/// </summary>
 		[DebuggerHidden]
-		public override void setButtons()
+		public void setButtons()
 		{
 			if (MPWorkerGroupTransactionCoCHelper.setButtonsList.Count <= 0)
 			{
@@ -741,7 +741,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Updates controls design (visibility, enabling, etc depending on buffers).
 		/// </summary>
 		[DebuggerHidden]
-		public override void updateDesign()
+		public void updateDesign()
 		{
 			if (MPWorkerGroupTransactionCoCHelper.updateDesignList.Count <= 0)
 			{
@@ -955,7 +955,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Append a filter on the main query whenever MPPosted is modified .
 		/// </summary>
 		[DebuggerHidden]
-		public override void updateQueryVal()
+		public void updateQueryVal()
 		{
 			if (MPWorkerGroupTransactionCoCHelper.updateQueryValList.Count <= 0)
 			{

@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string workername()
+        public string workername()
         {
             if(MPWorkerLegalEntityTransferCoCHelper.workernameList.Count <= 0)
             {

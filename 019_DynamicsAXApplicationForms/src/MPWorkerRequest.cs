@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Common loadWorkflowConfiguration()
+        public Common loadWorkflowConfiguration()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.loadWorkflowConfigurationList.Count > 0)
             {
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setTitle()
+        public void setTitle()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.setTitleList.Count > 0)
             {
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.updateDesList.Count > 0)
             {

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshData()
+        public void refreshData()
         {
             if(MPWorkerShiftAssignmentListPageTmp.MPWorkerShiftAssignmentListPageTmpCoCHelper.refreshDataList.Count > 0)
             {
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override MPWorkerShiftAssignmentTmp populateTempTable()
+        public MPWorkerShiftAssignmentTmp populateTempTable()
         {
             if(MPWorkerShiftAssignmentListPageTmp.MPWorkerShiftAssignmentListPageTmpCoCHelper.populateTempTableList.Count > 0)
             {

@@ -5,6 +5,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     public partial class MPWorkerTransHeader : FormRun

@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// The <c>initMessageBar</c> method.
         /// </summary>
-        public override void initMessageBar()
+        public void initMessageBar()
         {
             // When no chain-of-command extensions are registered, the body runs directly.
             // Otherwise the same stack pattern as init is used.
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>
         /// The <c>loadWorkflowConfiguration</c> method.
         /// </summary>
-        public override Common loadWorkflowConfiguration()
+        public Common loadWorkflowConfiguration()
         {
             // The return value comes from the chained call when extensions are registered. The
             // finally block still unwinds the call stack on return or on an exception.

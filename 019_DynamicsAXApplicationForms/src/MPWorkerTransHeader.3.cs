@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
 		
 		[System.Diagnostics.DebuggerHidden]
 		
-		public override void refTransNumjumpRef([In] MPWorkerEOSTransLines _eosLines)
+		public void refTransNumjumpRef([In] MPWorkerEOSTransLines _eosLines)
 		{
 			// When chain-of-command extensions are registered, the call goes through them with a
 			// per-method call-stack counter. The stack is released only when the outermost call

@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 			
 			[DebuggerHidden]
-			public override string dispHcmActionId()
+			public string dispHcmActionId()
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispHcmActionId", "Header", "MPWorkerTransHeader"))
 				{
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
 			/// Returns the ActionId of the HcmActionState whose RecId equals Header.ActionState.
 			/// When no row matches, it returns the empty buffer's ActionId.
 			/// </summary>
-			public override string __nb8bab3e8cb6a874acdb729ba()
+			public string __nb8bab3e8cb6a874acdb729ba()
 			{
 				HcmActionState hcmActionState = default(HcmActionState);
 				bool entered = false;
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 			
 			[DebuggerHidden]
-			public override string dispPayWithAccrualVal([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
+			public string dispPayWithAccrualVal([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
 			{
 				if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPayWithAccrualVal", "Header", "MPWorkerTransHeader"))
 				{

@@ -83,7 +83,7 @@ public virtual string dispPayWithAccrualValImpl([In] Dynamics.AX.Application.MPW
 
 
 [System.Diagnostics.DebuggerHidden]
-public override decimal leaveEncashmentRemaining([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
+public decimal leaveEncashmentRemaining([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
 {
 	// When an extension wraps this method, the call goes through the chain of command and the
 	// extension result is returned; otherwise the Impl method runs directly.
@@ -129,7 +129,7 @@ public virtual decimal leaveEncashmentRemainingImpl([In] Dynamics.AX.Application
 
 
 [System.Diagnostics.DebuggerHidden]
-public override int allowedNegativeEncashmentDays([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
+public int allowedNegativeEncashmentDays([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
 {
 	if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("allowedNegativeEncashmentDays", "Header", "MPWorkerTransHeader"))
 	{
@@ -216,7 +216,7 @@ public virtual void initImpl()
 
 
 [System.Diagnostics.DebuggerHidden]
-public override string dispLedgerJournalId([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
+public string dispLedgerJournalId([In] Dynamics.AX.Application.MPWorkerTransHeader _header)
 {
 	if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispLedgerJournalId", "Header", "MPWorkerTransHeader"))
 	{

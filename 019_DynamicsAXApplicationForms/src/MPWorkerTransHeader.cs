@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void performCurrencyLookup([In] FormControl _ctrl)
+        public void performCurrencyLookup([In] FormControl _ctrl)
         {
             if (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.performCurrencyLookupList.Count > 0)
             {
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void filterByDate()
+        public void filterByDate()
         {
             if (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.filterByDateList.Count > 0)
             {
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             if (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.updateQueryValList.Count > 0)
             {

@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void  setMessage()
+        public void  setMessage()
         {
             if ((MPWorkerTransHeaderCoCHelper.setMessageList.Count <= 0))
             {
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void  setTitle()
+        public void  setTitle()
         {
             if ((MPWorkerTransHeaderCoCHelper.setTitleList.Count <= 0))
             {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void  updateDes()
+        public void  updateDes()
         {
             if ((MPWorkerTransHeaderCoCHelper.updateDesList.Count <= 0))
             {
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void  getAllTransaction()
+        public void  getAllTransaction()
         {
             if ((MPWorkerTransHeaderCoCHelper.getAllTransactionList.Count <= 0))
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override void  expenseLineDesign()
+        public void  expenseLineDesign()
         {
             if ((MPWorkerTransHeaderCoCHelper.expenseLineDesignList.Count <= 0))
             {

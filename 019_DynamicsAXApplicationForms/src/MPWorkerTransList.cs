@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Microsoft.Dynamics.Ax.Xpp.Common loadWorkflowConfiguration()
+        public Microsoft.Dynamics.Ax.Xpp.Common loadWorkflowConfiguration()
         {
             if (MPWorkerTransList.MPWorkerTransListCoCHelper.loadWorkflowConfigurationList.Count <= 0)
                 return this.loadWorkflowConfigurationCore();
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void updateDes()
+        public void updateDes()
         {
             if (MPWorkerTransList.MPWorkerTransListCoCHelper.updateDesList.Count <= 0)
             {
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             if (MPWorkerTransList.MPWorkerTransListCoCHelper.updateQueryValList.Count <= 0)
             {

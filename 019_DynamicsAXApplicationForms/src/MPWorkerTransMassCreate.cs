@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Form = Microsoft.Dynamics.Ax.Xpp.Form;
 using System.Collections.Generic;
 using System.Collections;
 using System.CodeDom.Compiler;
@@ -248,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
         public delegate void MassImportEventHandler( MPWorkerTransMassCreate _instance );
 
         [DebuggerHidden()]
-        public override void convertToTrans()
+        public void convertToTrans()
         {
             if (MPWorkerTransMassCreateCoCHelper.convertToTransList.Count > 0)
             {
@@ -477,7 +478,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void MassCreate()
+        public void MassCreate()
         {
             if (MPWorkerTransMassCreateCoCHelper.MassCreateList.Count > 0)
             {
@@ -553,7 +554,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void MassImport()
+        public void MassImport()
         {
             if (MPWorkerTransMassCreateCoCHelper.MassImportList.Count > 0)
             {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     /// Dispatcher for the submit and resubmit button visibility. It follows the same call-stack
     /// protocol as numberSeqFormHandler.
     /// </summary>
-    public override void enabledisableSubmitBtns()
+    public void enabledisableSubmitBtns()
     {
       // With no extensions registered, the core body runs directly and no stack bookkeeping is
       // done.

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     /// Gate that lets the form open only from the New menu item, or from the Edit menu item with a
     /// dependents record as caller.
     /// </summary>
-    private protected override bool allowFormOpen()
+    private protected bool allowFormOpen()
     {
       bool ret;
       try

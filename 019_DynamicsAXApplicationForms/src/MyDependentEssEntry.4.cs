@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 {
   public partial class MyDependentEssEntry : FormRun
   {
-    public override void refreshEssDependents(Common _record)
+    public void refreshEssDependents(Common _record)
     {
       if (MyDependentEssEntry.MyDependentEssEntryCoCHelper.refreshEssDependentsList.Count <= 0)
       {

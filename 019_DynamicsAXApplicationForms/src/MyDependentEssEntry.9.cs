@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Dispatcher for the thumbnail display method.
       /// </summary>
-      public override object[] getThumbnail(DocuRef _docuRef)
+      public object[] getThumbnail(DocuRef _docuRef)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef", "MyDependentEssEntry"))
         {
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Returns an empty container when no attachment is current, so the grid shows no image.
       /// </summary>
-      public override object[] __n44f6045ca3632c7940b216ab(DocuRef _docuRef)
+      public object[] __n44f6045ca3632c7940b216ab(DocuRef _docuRef)
       {
         XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MyDependentEssEntry.xpp", "Dynamics.AX.Application.Forms.MyDependentEssEntry+DocuRef::getThumbnail", 335U);
         bool shouldLeaveScope = ManagedSessionState.EnterPublisherScope("form:MyDependentEssEntry.getThumbnail", 1, "Brivanor");
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Dispatcher for the approval status display method.
       /// </summary>
-      public override string approvalStatus(DocuRef _docRef)
+      public string approvalStatus(DocuRef _docRef)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("approvalStatus", "DocuRef", "MyDependentEssEntry"))
         {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
       /// Attachments are looked up against the approved dependent when the copy is linked to one,
       /// and against the copy itself otherwise.
       /// </summary>
-      public override string __n8635c826f60f2baa3c95c555(DocuRef _docRef)
+      public string __n8635c826f60f2baa3c95c555(DocuRef _docRef)
       {
         XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MyDependentEssEntry.xpp", "Dynamics.AX.Application.Forms.MyDependentEssEntry+DocuRef::approvalStatus", 356U);
         bool shouldLeaveScope = ManagedSessionState.EnterPublisherScope("form:MyDependentEssEntry.approvalStatus", 1, "Brivanor");

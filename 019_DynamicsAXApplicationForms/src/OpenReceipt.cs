@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Dispatcher for showing the document.
       /// </summary>
-      public override void displayDocumentInBrowser(DocuValue _docuValue)
+      public void displayDocumentInBrowser(DocuValue _docuValue)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceipt", "MyDependentEssEntry"))
         {
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Resolves the attachment that owns the value and opens its public URL.
       /// </summary>
-      public override void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
+      public void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
       {
         XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MyDependentEssEntry.xpp", "Dynamics.AX.Application.Forms.MyDependentEssEntry+OpenReceipt::displayDocumentInBrowser", 516U);
         bool shouldLeaveScope = ManagedSessionState.EnterPublisherScope("form:MyDependentEssEntry.displayDocumentInBrowser", 1, "Brivanor");

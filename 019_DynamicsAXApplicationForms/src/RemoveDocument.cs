@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Deletes every selected attachment one by one, then reloads the list once at the end.
       /// </summary>
-      private protected override void detachSelectedReceipts()
+      private protected void detachSelectedReceipts()
       {
         XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MyDependentEssEntry.xpp", "Dynamics.AX.Application.Forms.MyDependentEssEntry+RemoveDocument::detachSelectedReceipts", 549U);
         try
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application.Forms
       /// When _suppressPrompts is true, skipExpenseLineUpdate is forced to false before dispatch,
       /// and the chain receives neither flag.
       /// </summary>
-      public override bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate, bool _suppressPrompts = true)
+      public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate, bool _suppressPrompts = true)
       {
         if (_suppressPrompts)
           skipExpenseLineUpdate = false;
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application.Forms
       /// Deletes one attachment reference in its own transaction. Each selected row commits
       /// separately, so a failure leaves earlier deletions in place.
       /// </summary>
-      public override bool __nbd7fb17ecbd45c787f22dd59(long docuRefRecId, bool skipExpenseLineUpdate, bool _suppressPrompts = true)
+      public bool __nbd7fb17ecbd45c787f22dd59(long docuRefRecId, bool skipExpenseLineUpdate, bool _suppressPrompts = true)
       {
         XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MyDependentEssEntry.xpp", "Dynamics.AX.Application.Forms.MyDependentEssEntry+RemoveDocument::detachDocsFromLine", 565U);
         bool shouldLeaveScope = ManagedSessionState.EnterPublisherScope("form:MyDependentEssEntry.detachDocsFromLine", 1, "Brivanor");

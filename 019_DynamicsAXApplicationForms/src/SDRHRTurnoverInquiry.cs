@@ -98,7 +98,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
     }
 
     [System.Diagnostics.DebuggerHiddenAttribute()]
-    public override void refreshData()
+    public void refreshData()
     {
         bool __has_extension_method =  SDRHRTurnoverInquiryCoCHelper.refreshDataList.Count > 0;
         if (!__has_extension_method)
@@ -1071,7 +1071,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidFromDate(MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidFromDate(MELRATORWorkerBasicDetails _emp)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidFromDate", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1082,7 +1082,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__n8fad03c538319bf938ef7934(_emp);
         }
 
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date __n8fad03c538319bf938ef7934(MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __n8fad03c538319bf938ef7934(MELRATORWorkerBasicDetails _emp)
         {
             bool preRunMethod = false;
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date ret;
@@ -1111,7 +1111,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidToDate(MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidToDate(MELRATORWorkerBasicDetails _emp)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidToDate", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1122,7 +1122,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__na941d2636c46a39b2990c5d5(_emp);
         }
 
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date __na941d2636c46a39b2990c5d5(MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __na941d2636c46a39b2990c5d5(MELRATORWorkerBasicDetails _emp)
         {
             bool preRunMethod = false;
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date ret;
@@ -1151,7 +1151,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal grossSalary(MELRATORWorkerBasicDetails _worker)
+        public decimal grossSalary(MELRATORWorkerBasicDetails _worker)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("grossSalary", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1162,7 +1162,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__n1ba4efc5fa86e52d5f2c7c1a(_worker);
         }
 
-        public override decimal __n1ba4efc5fa86e52d5f2c7c1a(MELRATORWorkerBasicDetails _worker)
+        public decimal __n1ba4efc5fa86e52d5f2c7c1a(MELRATORWorkerBasicDetails _worker)
         {
             bool preRunMethod = false;
             decimal ret;
@@ -1185,7 +1185,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal Allowances(MELRATORWorkerBasicDetails _worker)
+        public decimal Allowances(MELRATORWorkerBasicDetails _worker)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("Allowances", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1196,7 +1196,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__n8fda55ef1c54cd6960cec028(_worker);
         }
 
-        public override decimal __n8fda55ef1c54cd6960cec028(MELRATORWorkerBasicDetails _worker)
+        public decimal __n8fda55ef1c54cd6960cec028(MELRATORWorkerBasicDetails _worker)
         {
             bool preRunMethod = false;
             decimal ret;
@@ -1219,7 +1219,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal dispAttritionPercent(MELRATORWorkerBasicDetails _record)
+        public decimal dispAttritionPercent(MELRATORWorkerBasicDetails _record)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispAttritionPercent", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1230,7 +1230,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__nba4c2722b1cb5efab53ec19f(_record);
         }
 
-        public override decimal __nba4c2722b1cb5efab53ec19f(MELRATORWorkerBasicDetails _record)
+        public decimal __nba4c2722b1cb5efab53ec19f(MELRATORWorkerBasicDetails _record)
         {
             bool preRunMethod = false;
             decimal ret;
@@ -1260,7 +1260,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string dispDepartmentName(MELRATORWorkerBasicDetails _record)
+        public string dispDepartmentName(MELRATORWorkerBasicDetails _record)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispDepartmentName", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1271,7 +1271,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__n5f6dd32fede3841b3bfdb0c8(_record);
         }
 
-        public override string __n5f6dd32fede3841b3bfdb0c8(MELRATORWorkerBasicDetails _record)
+        public string __n5f6dd32fede3841b3bfdb0c8(MELRATORWorkerBasicDetails _record)
         {
             bool preRunMethod = false;
             string ret;
@@ -1300,7 +1300,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal dispTurnOverPercent(MELRATORWorkerBasicDetails _record)
+        public decimal dispTurnOverPercent(MELRATORWorkerBasicDetails _record)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispTurnOverPercent", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1311,7 +1311,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__nf9f2d3de30df69a03e82286a(_record);
         }
 
-        public override decimal __nf9f2d3de30df69a03e82286a(MELRATORWorkerBasicDetails _record)
+        public decimal __nf9f2d3de30df69a03e82286a(MELRATORWorkerBasicDetails _record)
         {
             bool preRunMethod = false;
             decimal ret;
@@ -1341,7 +1341,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal dispRetentionPercent(MELRATORWorkerBasicDetails _record)
+        public decimal dispRetentionPercent(MELRATORWorkerBasicDetails _record)
         {
             bool __has_extension_method =  Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispRetentionPercent", nameof(MELRATORWorkerBasicDetails), nameof(SDRHRTurnoverInquiry));
             if (__has_extension_method)
@@ -1352,7 +1352,7 @@ public partial class SDRHRTurnoverInquiry : FormRun, SysIFilterConsumerForm
             return this.__nbc3b5dff6da54bd0bf40883f(_record);
         }
 
-        public override decimal __nbc3b5dff6da54bd0bf40883f(MELRATORWorkerBasicDetails _record)
+        public decimal __nbc3b5dff6da54bd0bf40883f(MELRATORWorkerBasicDetails _record)
         {
             bool preRunMethod = false;
             decimal ret;

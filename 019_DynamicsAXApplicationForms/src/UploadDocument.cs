@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Dispatcher for the upload.
       /// </summary>
-      public override string uploadDocumentToLine()
+      public string uploadDocumentToLine()
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("uploadDocumentToLine", "UploadDocument", "MyDependentEssEntry"))
         {
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application.Forms
       /// <summary>
       /// Attaches the file to the approved dependent when linked, and otherwise to the saved copy.
       /// </summary>
-      public override string __nc24167d47b95233c1f5e2060()
+      public string __nc24167d47b95233c1f5e2060()
       {
         XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MyDependentEssEntry.xpp", "Dynamics.AX.Application.Forms.MyDependentEssEntry+UploadDocument::uploadDocumentToLine", 494U);
         bool shouldLeaveScope = ManagedSessionState.EnterPublisherScope("form:MyDependentEssEntry.uploadDocumentToLine", 1, "Brivanor");

@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
         public delegate bool CanActivateHandler(MPAllocationKeys p0);
         
         [DebuggerHidden()]
-        public override void ActivateKey()
+        public void ActivateKey()
         {
             if (MPAllocationKeys.MPAllocationKeysCoCHelper.ActivateKeyList.Count > 0)
             {
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool canActivate()
+        public bool canActivate()
         {
             if (MPAllocationKeys.MPAllocationKeysCoCHelper.canActivateList.Count > 0)
             {
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override void DeActivateKey()
+        public void DeActivateKey()
         {
             if (MPAllocationKeys.MPAllocationKeysCoCHelper.DeActivateKeyList.Count > 0)
             {

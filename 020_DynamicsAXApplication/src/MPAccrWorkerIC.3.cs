@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         /// <summary />
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getBasic()
+        public decimal getBasic()
         {
             // When no chain-of-command extension is registered for getBasic, the body runs
             // directly and the call-depth stack is never touched.
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 
         /// <summary />
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getKyriba_Basic()
+        public decimal getKyriba_Basic()
         {
             if (MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_BasicList.Count <= 0)
             {
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 
         /// <summary />
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getDeductions()
+        public decimal getDeductions()
         {
             if (MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getDeductionsList.Count <= 0)
             {
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
 
         /// <summary />
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getKyriba_Deductions()
+        public decimal getKyriba_Deductions()
         {
             // When no extension exists, the deductions export amount comes straight from the base
             // body. Otherwise the helper runs the extension chain around it.

@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHidden]
-		public override decimal getFixedIncome()
+		public decimal getFixedIncome()
 		{
 			// Chain-of-command wrappers are registered, so the call goes through the wrapper
 			// chain. The per-method state stack tracks nesting, so re-entrant calls share one
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHidden]
-		public override decimal getHousing()
+		public decimal getHousing()
 		{
 			if (MPAccrWorkerICCoCHelper.getHousingList.Count > 0)
 			{
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerHidden]
-		public override decimal getKyriba_Housing()
+		public decimal getKyriba_Housing()
 		{
 			// This dispatches through registered wrappers when any exist. Otherwise it calls the
 			// implementation directly with no state tracking.

@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal getOtherEarnings()
+        public decimal getOtherEarnings()
         {
             System.Collections.Generic.Stack<int>    callStack = null;
             // Extension hooks run only when some are registered; otherwise the base lookup is

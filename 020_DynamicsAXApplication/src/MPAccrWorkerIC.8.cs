@@ -112,7 +112,7 @@ payCycleLinesToPay = new MPPayCycleLinesToPay();
         /// skips the reentrance bookkeeping and runs the base body directly.
         /// </summary>
         [DebuggerHidden]
-        public override String getKyriba_FreeText_2()
+        public String getKyriba_FreeText_2()
         {
             if (MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getKyriba_FreeText_2List.Count <= 0)
             {

@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHiddenAttribute]
-        public override decimal getDistributedAmountfromLeaveSalary(bool _getBasic, bool _getHousing, bool _getOtherExpenses)
+        public decimal getDistributedAmountfromLeaveSalary(bool _getBasic, bool _getHousing, bool _getOtherExpenses)
         {
             if (MPAccrWorkerIC.MPAccrWorkerICCoCHelper.getDistributedAmountfromLeaveSalaryList.Count > 0)
             {

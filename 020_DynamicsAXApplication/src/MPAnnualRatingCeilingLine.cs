@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
 		public static Dynamics.AX.Application.MPAnnualRatingCeilingLine doFindFirstRatingCeilingLineForWorker([In] long _worker, [In] Microsoft.Dynamics.Ax.Xpp.NoYes _directReportee, [In] decimal _ratingScore, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In, DefaultParameterValue(true)] bool _useDefaultRefDate)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            RALRANORAnnualRatingCeiling ceilingTable = null;
+            MPAnnualRatingCeiling ceilingTable = null;
             MPAnnualRatingCeilingSlabs ceilingSlabsTable = null;
 
             bool inPublisherScope = false;
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-                ceilingTable = new RALRANORAnnualRatingCeiling();
+                ceilingTable = new MPAnnualRatingCeiling();
                 ceilingSlabsTable = new MPAnnualRatingCeilingSlabs();
                 
 				Dynamics.AX.Application.MPAnnualRatingCeilingLine ratingLine = new Dynamics.AX.Application.MPAnnualRatingCeilingLine();
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 		private static void addRatingCeilingJoins(
 			Dynamics.AX.Application.MPAnnualRatingCeilingLine _ratingLine,
 			MPAnnualRatingCeilingSlabs _ceilingSlabsTable,
-			RALRANORAnnualRatingCeiling _ceilingTable,
+			MPAnnualRatingCeiling _ceilingTable,
 			decimal _ratingScore,
 			Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
 		{
@@ -609,12 +609,12 @@ namespace Dynamics.AX.Application
 				QueryEqual);
 			Microsoft.Dynamics.Ax.Xpp.exprNode fromDateMatch = binary(
 				ceilingMatch,
-				binary(fieldNode(_ceilingTable, RALRANORAnnualRatingCeiling.__k_FromDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_refDate), QueryLessOrEqual),
+				binary(fieldNode(_ceilingTable, MPAnnualRatingCeiling.__k_FromDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_refDate), QueryLessOrEqual),
 				QueryAnd);
 			Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(
 				binary(
 					fromDateMatch,
-					binary(fieldNode(_ceilingTable, RALRANORAnnualRatingCeiling.__k_ToDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_refDate), QueryGreaterOrEqual),
+					binary(fieldNode(_ceilingTable, MPAnnualRatingCeiling.__k_ToDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_refDate), QueryGreaterOrEqual),
 					QueryAnd),
 				_ceilingTable);
 		}

@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getStatus()
+        public string getStatus()
         {
             if (MPApplicantEmailLogCoCHelper.getStatusList.Count > 0) {
                 System.Collections.Generic.Stack<int> coCFlagHelper = default;
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getStusDateTime()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getStusDateTime()
         {
             if (MPApplicantEmailLogCoCHelper.getStusDateTimeList.Count > 0) {
                 System.Collections.Generic.Stack<int> coCFlagHelper = default;

@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
                 buffer);
         }
 
-        public override bool canDelete()
+        public bool canDelete()
         {
             bool ret = false;
 

@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override long getApproverWorker(long _worker)
+        public long getApproverWorker(long _worker)
         {
             if (MPAttendanceApprovalGroupsCoCHelper.getApproverWorkerList.Count <= 0)
             {

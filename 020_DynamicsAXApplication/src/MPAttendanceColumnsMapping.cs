@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
 			return record;
 		}
 		[DebuggerHidden]
-		public override Types DataType()
+		public Types DataType()
 		{
 			if (MPAttendanceColumnsMappingCoCHelper.DataTypeList.Count <= 0)
 			{
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override DictField dictField()
+		public DictField dictField()
 		{
 			if (MPAttendanceColumnsMappingCoCHelper.dictFieldList.Count <= 0)
 			{
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override MPMappedTable mappedTable()
+		public MPMappedTable mappedTable()
 		{
 			if (MPAttendanceColumnsMappingCoCHelper.mappedTableList.Count <= 0)
 			{
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		[DebuggerHidden]
-		public override int tableNumber()
+		public int tableNumber()
 		{
 			if (MPAttendanceColumnsMappingCoCHelper.tableNumberList.Count <= 0)
 			{

@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.Ax.Xpp.Attributes;
 using Microsoft.Dynamics.Ax.Xpp.Internal;
 namespace Dynamics.AX.Application

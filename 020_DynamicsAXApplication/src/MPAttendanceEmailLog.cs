@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string getStatus()
+		public string getStatus()
 		{
 			if (MPAttendanceEmailLogCoCHelper.getStatusList.Count <= 0)
 			{
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override utcdatetime getStusDateTime()
+		public utcdatetime getStusDateTime()
 		{
 			if (MPAttendanceEmailLogCoCHelper.getStusDateTimeList.Count <= 0)
 			{
@@ -856,7 +856,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override Date getTransDate()
+		public Date getTransDate()
 		{
 			if (MPAttendanceEmailLogCoCHelper.getTransDateList.Count <= 0)
 			{

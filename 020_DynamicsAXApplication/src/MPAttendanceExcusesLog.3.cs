@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int utilizedExcuseTimes()
+        public int utilizedExcuseTimes()
         {
             // When no extension is registered for this method, the base logic runs directly
             // without the chain bookkeeping.
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int netExcuseDelayHrs([In] int _startDay)
+        public int netExcuseDelayHrs([In] int _startDay)
         {
             // This uses the same chain dispatch as utilizedExcuseTimes. With no extensions
             // registered, the base calculation is called directly.
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int netExcuseEarlyHrs([In] int _endDay)
+        public int netExcuseEarlyHrs([In] int _endDay)
         {
             // This is the same dispatch pattern for the early-leave calculation.
             if (MPAttendanceExcusesLog.MPAttendanceExcusesLogCoCHelper.netExcuseEarlyHrsList.Count <= 0)
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string utilizedExcuseTimesStr()
+        public string utilizedExcuseTimesStr()
         {
             // This is the same dispatch pattern. The string form is produced by the registered
             // extension chain when one exists.

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [DebuggerHidden()]
-        public override int getTotalExcuseHrs()
+        public int getTotalExcuseHrs()
         {
             // When chain-of-command extensions are registered, the call is routed through the
             // helper. The per-method stack marks nesting depth, and its state is released only
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
             return result;
         }
         [DebuggerHidden()]
-        public override int getTotalExcuseHrs_Shift()
+        public int getTotalExcuseHrs_Shift()
         {
             // The same routing applies as in getTotalExcuseHrs, with a stack keyed to this
             // method's name.

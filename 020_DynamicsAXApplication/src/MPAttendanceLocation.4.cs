@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
 
         #region Overrides
         [System.Diagnostics.DebuggerHidden()]
-        public override MPAttendanceAllowedLocationListDC getVendorList(
+        public MPAttendanceAllowedLocationListDC getVendorList(
             [System.Runtime.InteropServices.InAttribute()] MPAttendanceAllowedLocationListDC _list,
             [System.Runtime.InteropServices.InAttribute()] string _dataAreaId,
             [System.Runtime.InteropServices.InAttribute()] string _city,

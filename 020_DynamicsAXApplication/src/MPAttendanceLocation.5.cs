@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override MPAttendanceAllowedLocationListDC getProjectList([In] MPAttendanceAllowedLocationListDC _list, [In] string _dataAreaId, [In] string _city, [In] string _state, [In] string _country, [In] string _zipcode, [In] MPLocationType _locationType, [In] string _accountNum, [In] string _locationId, [In] decimal _currentLatitude, [In] decimal _currentLongitude, [In] decimal _checkinRange, [In] decimal _checkOutRange, [In] NoYes _autoCheckOut, [In] MPUnitOfLength _unitOfLength, [In] NoYes _autoCheckIn)
+		public MPAttendanceAllowedLocationListDC getProjectList([In] MPAttendanceAllowedLocationListDC _list, [In] string _dataAreaId, [In] string _city, [In] string _state, [In] string _country, [In] string _zipcode, [In] MPLocationType _locationType, [In] string _accountNum, [In] string _locationId, [In] decimal _currentLatitude, [In] decimal _currentLongitude, [In] decimal _checkinRange, [In] decimal _checkOutRange, [In] NoYes _autoCheckOut, [In] MPUnitOfLength _unitOfLength, [In] NoYes _autoCheckIn)
 		{
 			// With no chain-of-command extensions registered, the call goes directly to the base
 			// implementation and no call-stack bookkeeping is done.

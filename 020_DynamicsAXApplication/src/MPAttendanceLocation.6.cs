@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override MPAttendanceAllowedLocationListDC getOMOperatingUnitList(MPAttendanceAllowedLocationListDC _list, string _dataAreaId, string _city, string _state, string _country, string _zipcode, MPLocationType _locationType, string _accountNum, string _locationId, decimal _currentLatitude, decimal _currentLongitude, decimal _checkinRange, decimal _checkOutRange, NoYes _autoCheckOut, MPUnitOfLength _unitOfLength, NoYes _autoCheckIn)
+		public MPAttendanceAllowedLocationListDC getOMOperatingUnitList(MPAttendanceAllowedLocationListDC _list, string _dataAreaId, string _city, string _state, string _country, string _zipcode, MPLocationType _locationType, string _accountNum, string _locationId, decimal _currentLatitude, decimal _currentLongitude, decimal _checkinRange, decimal _checkOutRange, NoYes _autoCheckOut, MPUnitOfLength _unitOfLength, NoYes _autoCheckIn)
 		{
 			// With no chain-of-command extensions registered, the call goes straight to the base
 			// body and no stack bookkeeping is done.

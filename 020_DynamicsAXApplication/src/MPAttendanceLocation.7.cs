@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkAutoCheckInAndCheckOut()
+        public bool checkAutoCheckInAndCheckOut()
         {
             // Fast path: with no chain-of-command extensions registered, the method body is called
             // directly and no reference counting is done.

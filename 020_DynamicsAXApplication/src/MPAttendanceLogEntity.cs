@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application

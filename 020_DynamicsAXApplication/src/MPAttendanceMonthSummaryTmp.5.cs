@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class MPAttendanceMonthSummaryTmp : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerHidden]
-        public override string dispLatenessHrs()
+        public string dispLatenessHrs()
         {
             // A count of zero means no extension wraps this method. Skipping the counter
             // bookkeeping then avoids allocating a dictionary for the record.
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string dispEarlyLeaveHrs()
+        public string dispEarlyLeaveHrs()
         {
             // No wrappers are registered, so the core runs directly without counter bookkeeping.
             if (MPAttendanceMonthSummaryTmpCoCHelper.dispEarlyLeaveHrsList.Count <= 0)
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string dispTotalHrs()
+        public string dispTotalHrs()
         {
             // No wrappers are registered, so the core runs directly without counter bookkeeping.
             if (MPAttendanceMonthSummaryTmpCoCHelper.dispTotalHrsList.Count <= 0)
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string dispOvertimeHrs()
+        public string dispOvertimeHrs()
         {
             // No wrappers are registered, so the core runs directly without counter bookkeeping.
             if (MPAttendanceMonthSummaryTmpCoCHelper.dispOvertimeHrsList.Count <= 0)

@@ -1197,7 +1197,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateRegularShift()
+        public bool validateRegularShift()
         {
             if (MPAttendanceShiftLines.MPAttendanceShiftLinesCoCHelper.validateRegularShiftList.Count > 0)
             {
@@ -1277,7 +1277,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateCrossShift()
+        public bool validateCrossShift()
         {
             if (MPAttendanceShiftLines.MPAttendanceShiftLinesCoCHelper.validateCrossShiftList.Count > 0)
             {
@@ -1349,7 +1349,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validateOverlaps()
+        public bool validateOverlaps()
         {
             if (MPAttendanceShiftLines.MPAttendanceShiftLinesCoCHelper.validateOverlapsList.Count > 0)
             {
@@ -1615,7 +1615,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override decimal dispTotalHrs()
+        public decimal dispTotalHrs()
         {
             if (MPAttendanceShiftLines.MPAttendanceShiftLinesCoCHelper.dispTotalHrsList.Count > 0)
             {
@@ -1680,7 +1680,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal evalOvertime(long worker, MPAttStatus status, decimal otHours, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate)
+        public decimal evalOvertime(long worker, MPAttStatus status, decimal otHours, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate)
         {
             if (MPAttendanceShiftLines.MPAttendanceShiftLinesCoCHelper.evalOvertimeList.Count > 0)
             {
@@ -1761,7 +1761,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal getOTAfterRates(MPAttStatus status, decimal otHours)
+        public decimal getOTAfterRates(MPAttStatus status, decimal otHours)
         {
             if (MPAttendanceShiftLines.MPAttendanceShiftLinesCoCHelper.getOTAfterRatesList.Count > 0)
             {

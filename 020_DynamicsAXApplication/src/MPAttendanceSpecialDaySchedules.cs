@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Checks that no other special schedule of the same calendar overlaps this one.
         /// </summary>
-        public override bool checkOverlapping()
+        public bool checkOverlapping()
         {
             MPAttendanceSpecialDaySchedules other = new MPAttendanceSpecialDaySchedules();
             int recIdFieldId;

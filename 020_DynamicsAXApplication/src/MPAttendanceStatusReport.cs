@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string delay()
+        public string delay()
         {
             if ((MPAttendanceStatusReport.MPAttendanceStatusReportCoCHelper.delayList.Count > 0))
             {
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string earlyLLeave()
+        public string earlyLLeave()
         {
             if ((MPAttendanceStatusReport.MPAttendanceStatusReportCoCHelper.earlyLLeaveList.Count > 0))
             {
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override void initForWorkerPeriod([In()] long workerrec, [In()] Date frdate, [In()] Date tod)
+        public void initForWorkerPeriod([In()] long workerrec, [In()] Date frdate, [In()] Date tod)
         {
             if ((MPAttendanceStatusReport.MPAttendanceStatusReportCoCHelper.initForWorkerPeriodList.Count > 0))
             {
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string overtime()
+        public string overtime()
         {
             if ((MPAttendanceStatusReport.MPAttendanceStatusReportCoCHelper.overtimeList.Count > 0))
             {
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden]
-        public override string working()
+        public string working()
         {
             if ((MPAttendanceStatusReport.MPAttendanceStatusReportCoCHelper.workingList.Count > 0))
             {

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     public partial class MPAttendanceSummary : Common
     {
@@ -15,7 +16,7 @@ namespace Dynamics.AX.Application
         private const int SortAscending = 1;
         private const int SecPerDay = 24 * 60 * 60;
 
-        public override string dayName()
+        public string dayName()
         {
             return PredefinedFunctions.DayName(PredefinedFunctions.DayOfWeek(this.TransDate));
         }
@@ -103,7 +104,7 @@ namespace Dynamics.AX.Application
         /// Counts excuse logs for this worker that either fall on this date or span it, with
         /// TransDate at or before this date and ToDate at or after it.
         /// </summary>
-        public override int getApprovedExcusesLogCount()
+        public int getApprovedExcusesLogCount()
         {
             MPAttendanceExcusesLog excuseLog = new MPAttendanceExcusesLog();
             excuseLog.Find(excuseLog.__tablehandle());
@@ -127,13 +128,13 @@ namespace Dynamics.AX.Application
             return (int)excuseLog.RecId;
         }
 
-        public override string dispAttendanceShiftId()
+        public string dispAttendanceShiftId()
         {
             return MPAttendanceShiftLines.find(this.AttendanceShiftsRecId).MPAttendanceShiftId;
         }
 
         // Calculates working hours without any company specific rounding rules
-        public override decimal getNetWorkingHours(int _login, int _logout)
+        public decimal getNetWorkingHours(int _login, int _logout)
         {
             MPAttendanceLog log;
             int factor = 3600;

@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override System.String netWorkingHrs()
+        public System.String netWorkingHrs()
         {
             // When chain-of-command extensions are registered, the call goes through them with a
             // per-method depth stack; otherwise the core logic runs directly.
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
-        public override void BTOutOfDaysCase()
+        public void BTOutOfDaysCase()
         {
             if (Dynamics.AX.Application.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.BTOutOfDaysCaseList.Count > 0)
             {
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override System.String displayLogin()
+        public System.String displayLogin()
         {
             if (Dynamics.AX.Application.MPAttendanceSummary.MPAttendanceSummaryCoCHelper.displayLoginList.Count > 0)
             {

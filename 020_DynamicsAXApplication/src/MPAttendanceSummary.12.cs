@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string displayLogOut()
+        public string displayLogOut()
         {
             // When chain-of-command extensions are registered, calls go through the helper. A
             // per-method calling-level stack is pushed before the call and popped in finally, and
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override decimal dispShiftWorkingHrs()
+        public decimal dispShiftWorkingHrs()
         {
             if (MPAttendanceSummaryCoCHelper.dispShiftWorkingHrsList.Count > 0)
             {
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.String dispLeaveType()
+        public System.String dispLeaveType()
         {
             if (MPAttendanceSummaryCoCHelper.dispLeaveTypeList.Count > 0)
             {
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.String dispTotalShortTime()
+        public System.String dispTotalShortTime()
         {
             if (MPAttendanceSummaryCoCHelper.dispTotalShortTimeList.Count > 0)
             {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.String dispLoginLocation()
+        public System.String dispLoginLocation()
         {
             if (MPAttendanceSummaryCoCHelper.dispLoginLocationList.Count > 0)
             {

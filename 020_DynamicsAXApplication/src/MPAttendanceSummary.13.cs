@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
         /// The calculated or retrieved value.
         /// </returns>
         [DebuggerHidden]
-        public override string dispLogoutLocation()
+        public string dispLogoutLocation()
         {
             // With no registered extensions, the base implementation runs directly and no
             // chain-depth state is created.
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
         /// The calculated or retrieved value.
         /// </returns>
         [DebuggerHidden]
-        public override string dispLoginLocationID()
+        public string dispLoginLocationID()
         {
             // With no registered extensions, the base implementation runs directly and no
             // chain-depth state is created.

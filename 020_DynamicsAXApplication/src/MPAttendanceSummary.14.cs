@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
         /// calls ejc directly.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override string dispLogoutLocationID()
+        public string dispLogoutLocationID()
         {
             if (MPAttendanceSummaryCoCHelper.dispLogoutLocationIDList.Count <= 0)
                 return this.ejc();

@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application
         }
 		#region Overlayering Code
        [DebuggerHidden]
-		public override int backgroundColor()
+		public int backgroundColor()
 		{
 			if (MPAttendanceSummaryCoCHelper.backgroundColorList.Count > 0)
 			{

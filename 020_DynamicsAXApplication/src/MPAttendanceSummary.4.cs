@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int loginTime()
+        public int loginTime()
         {
             // Chain-of-command extensions exist for this method, so the call goes through the
             // helper instead of straight to the _Orig body. The per-method stack counts nested
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int logouttime()
+        public int logouttime()
         {
             if (MPAttendanceSummaryCoCHelper.logouttimeList.Count > 0)
             {
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string overtime()
+        public string overtime()
         {
             if (MPAttendanceSummaryCoCHelper.overtimeList.Count > 0)
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string netOverTime()
+        public string netOverTime()
         {
             if (MPAttendanceSummaryCoCHelper.netOverTimeList.Count > 0)
             {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string approvedExcuseHours()
+        public string approvedExcuseHours()
         {
             if (MPAttendanceSummaryCoCHelper.approvedExcuseHoursList.Count > 0)
             {
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void reCalculateLine()
+        public void reCalculateLine()
         {
             if (MPAttendanceSummaryCoCHelper.reCalculateLineList.Count > 0)
             {

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         #pragma warning disable 1591, 108, 114, 162, 219, 414, 649, 659, 693, 1570, 1573, 1587, 1591, 1711, 1712, 3008, 3016, 4014
         
         [System.Diagnostics.DebuggerHidden]
-        public override System.String totalhr()
+        public System.String totalhr()
         {
             // When chain-of-command extensions are registered, the call goes through the helper.
             // The stack counts nested calls so that __endRun is called only when the outermost one

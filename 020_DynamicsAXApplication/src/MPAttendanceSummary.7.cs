@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateLineAndDayDetails()
+        public void updateLineAndDayDetails()
         {
             // Chain-of-command extensions are run through the helper when any are registered. The
             // core runs directly otherwise.

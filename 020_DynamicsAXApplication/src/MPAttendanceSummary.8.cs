@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateWorkflowState([In] Dynamics.AX.Application.MPWorkflowState _workflowState)
+        public void updateWorkflowState([In] Dynamics.AX.Application.MPWorkflowState _workflowState)
         {
             // Chain-of-command wrappers are registered, so the call goes through them; the push
             // and pop pair tracks nesting so the recursion marker is cleared only when the

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The paycycle worker.
         /// </returns>
-        public MPPayCycleWorkers existInPaycycleRef()
+        public MPPayCycleWorkers existInPaycycleRef_Orig()
         {
 
             XppPrePostArgs XppPrePostArgsVar = null;
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
         /// Force a record to perform calculations.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void forceCalc()
+        public void forceCalc()
         {
             // When chain-of-command extensions are registered, the call goes through the dispatch
             // chain and forceCalcImpl runs only if an extension calls next; otherwise the
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
         /// getQuerystrImpl when none exist.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override string getQuerystr()
+        public string getQuerystr()
         {
             if (MPWorkerTransHeaderCoCHelper.getQuerystrList.Count > 0)
             {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         /// The workflow version table.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             if (MPWorkerTransHeaderCoCHelper.getWorkflowVersionTableList.Count > 0)
             {

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
 	[DebuggerTypeProxy(typeof(MPSalaryReconciliatoin_JoinTermTmp.MPSalaryReconciliatoin_JoinTermTmpDebuggerProxy))]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxTable)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[System.Serializable]
 	public class MPSalaryReconciliatoin_JoinTermTmp : Microsoft.Dynamics.Ax.Xpp.Common
 	{

@@ -292,7 +292,7 @@ public class MPSendPayslipHistory : Common
         }
     }
     [DebuggerHidden]
-    public override string getStatus()
+    public string getStatus()
     {
         if(MPSendPayslipHistoryCoCHelper.getStatusList.Count <= 0)
         {
@@ -371,7 +371,7 @@ public class MPSendPayslipHistory : Common
         return text;
     }
     [DebuggerHidden]
-    public override utcdatetime getStusDateTime()
+    public utcdatetime getStusDateTime()
     {
         if(MPSendPayslipHistoryCoCHelper.getStusDateTimeList.Count <= 0)
         {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
 
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPTicketTrans.MPTicketTransDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType(CompilerElementType.NormalTable), System.SerializableAttribute()]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerType(CompilerElementType.Table), System.SerializableAttribute()]
     public class MPTicketTrans : Common
     {
         #region constants

@@ -1,6 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
     using System;
     using System.CodeDom.Compiler;

@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string AccDisp()
+        public string AccDisp()
         {
             if (MPTimesheetCoCHelper.AccDispList.Count <= 0)
             {
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void CalculatedPeriod_new()
+        public void CalculatedPeriod_new()
         {
             if (MPTimesheetCoCHelper.CalculatedPeriod_newList.Count <= 0)
             {
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void CalculatedPeriod_new_Old()
+        public void CalculatedPeriod_new_Old()
         {
             if (MPTimesheetCoCHelper.CalculatedPeriod_new_OldList.Count <= 0)
             {
@@ -1097,7 +1097,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string NormDisp()
+        public string NormDisp()
         {
             if (MPTimesheetCoCHelper.NormDispList.Count <= 0)
             {
@@ -1171,7 +1171,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string OTDisp()
+        public string OTDisp()
         {
             if (MPTimesheetCoCHelper.OTDispList.Count <= 0)
             {
@@ -1245,7 +1245,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string Time()
+        public string Time()
         {
             if (MPTimesheetCoCHelper.TimeList.Count <= 0)
             {
@@ -1397,7 +1397,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string totalTime()
+        public string totalTime()
         {
             if (MPTimesheetCoCHelper.totalTimeList.Count <= 0)
             {

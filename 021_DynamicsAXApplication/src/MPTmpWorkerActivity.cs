@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void populateData(utcdatetime startDateTime, utcdatetime currentDateTime, MPFilterIdTemp _tmpCompanyFilter)
+		public void populateData(utcdatetime startDateTime, utcdatetime currentDateTime, MPFilterIdTemp _tmpCompanyFilter)
 		{
 			if (MPTmpWorkerActivityCoCHelper.populateDataList.Count > 0)
 			{
@@ -1026,7 +1026,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override void populateCitizenData(utcdatetime startDateTime, utcdatetime currentDateTime, MPFilterIdTemp _tmpFilter)
+		public void populateCitizenData(utcdatetime startDateTime, utcdatetime currentDateTime, MPFilterIdTemp _tmpFilter)
 		{
 			if (MPTmpWorkerActivityCoCHelper.populateCitizenDataList.Count > 0)
 			{

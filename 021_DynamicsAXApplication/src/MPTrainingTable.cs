@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 {
 	
 	[DebuggerTypeProxy(typeof(MPTrainingTable.MPTrainingTableDebuggerProxy))]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxTable)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[System.Serializable]
 	public class MPTrainingTable : Microsoft.Dynamics.Ax.Xpp.Common
 	{
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden()]
-		public override string heading()
+		public string heading()
 		{
 			// Check if possible registered CoCs - if not, directly jump to base.heading()
 			if(MPTrainingTableCoCHelper.headingList.Count <= 0)

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// Table MPTrainingWorkerStatus
     /// </summary>
     [DebuggerTypeProxyAttribute(typeof(MPTrainingWorkerStatus.MPTrainingWorkerStatusDebuggerProxy))]
-    [CompilerType(CompilerElementType.MainTable)]
+    [CompilerType(CompilerElementType.Table)]
     [Serializable]
     public class MPTrainingWorkerStatus : Common
     {

@@ -1763,7 +1763,7 @@ namespace Dynamics.AX.Application
         public delegate MPTransactionTypeWorker getTransTypeDelegate(MPTransHeaderTmp _instance);
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPTransactionTypeWorker getTransType()
+        public MPTransactionTypeWorker getTransType()
         {
             if (MPTransHeaderTmpCoCHelper.getTransTypeList.Count > 0)
             {

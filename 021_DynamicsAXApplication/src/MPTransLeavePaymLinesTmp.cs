@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPWorkerTransHeader transHeader()
+        public MPWorkerTransHeader transHeader()
         {
             if (MPTransLeavePaymLinesTmpCoCHelper.transHeaderList.Count <= 0)
             {
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override void update([In] bool updateHeader, [In, DefaultParameterValue(true)] bool _useDefault)
+        public void update([In] bool updateHeader, [In, DefaultParameterValue(true)] bool _useDefault)
         {
             if ((_useDefault))
             {

@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
         /// get the transaction header for this record.
         /// </summary>
         [DebuggerHidden]
-        public override MPWorkerTransHeader transHeader()
+        public MPWorkerTransHeader transHeader()
         {
             if (MPTransLinesTmpCoCHelper.transHeaderList.Count > 0)
             {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 		/// Sums a worker's Salary and Allowance benefits for the whole calendar month containing
 		/// the last working day. Returns 0 when no assignment matches.
 		/// </summary>
-		public decimal getGrossSalaryCompleteMonth(Date _lastWorkingDay, long _workerRecid)
+		public decimal Base_Gen_getGrossSalaryCompleteMonth(Date _lastWorkingDay, long _workerRecid)
 		{
 			MPBenefitWorkerAssignment benefitWorkerAssignment = new MPBenefitWorkerAssignment();
 			decimal grossSalary = 0;

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// <param name = "_mainHeader">
         /// Of the <c>MPWorkerTransHeader</c> type.
         /// </param>
-        public void InsertLeaveLoanLinesTmp(MPWorkerTransHeader _mainHeader)
+        public void aqu(MPWorkerTransHeader _mainHeader)
         {
             // Reloads the header by the record ID held in MPWorkerTransRec of the passed header,
             // so the amount, type and date used below come from that record rather than from

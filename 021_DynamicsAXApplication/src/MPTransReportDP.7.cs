@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Changed sign
         /// </returns>
-        public int signChange([In]MPTransactionTypeAll _transType)
+        public int signChangeCore([In]MPTransactionTypeAll _transType)
         {
             int Sign;
             bool ItemEnter = false;

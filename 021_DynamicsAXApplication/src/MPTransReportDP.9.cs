@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>
             /// Extensions reached through this chain get the worker, the allowance and the date,
-            /// but not _flag. GetAllowancesDelegate has no parameter for it, so only the original
+            /// but not _flag. The delegate type ay has no parameter for it, so only the original
             /// method ever sees _flag. An extension that must behave differently depending on the
             /// flag cannot do so through this path.
             /// </summary>
@@ -573,42 +573,42 @@ namespace Dynamics.AX.Application
         /// Each delegate fixes the signature that extensions in the matching list must have. Its
         /// first parameter is always the report instance being routed.
         /// </summary>
-        public delegate string StringByNameAndRecIdDelegate(MPTransReportDP instance, string text, long recId);
-        public delegate void InsertEosLinesTmpDelegate(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
-        public delegate void InsertEosLinesTmpV2Delegate(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
-        public delegate void InsertLeaveLinesTmpDelegate(MPTransReportDP instance, MPWorkerTransLines lines);
-        public delegate void InsertLeaveLoanLinesTmpDelegate(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
-        public delegate void InsertMPTransHeaderTmpDelegate(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
-        public delegate void WFStatusDelegate(MPTransReportDP instance, long wFStatus);
+        public delegate string ae(MPTransReportDP instance, string text, long recId);
+        public delegate void ap(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
+        public delegate void aq(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
+        public delegate void au(MPTransReportDP instance, MPWorkerTransLines lines);
+        public delegate void av(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
+        public delegate void ax(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
+        public delegate void bc(MPTransReportDP instance, long wFStatus);
         /// <summary>
         /// Unlike the original getAllowances, this signature has no bool flag, which is why the
         /// dispatcher drops _flag before invoking an extension.
         /// </summary>
-        public delegate decimal GetAllowancesDelegate(MPTransReportDP instance, long workerRecId, string allowance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date lastCompDate);
-        public delegate decimal AmountByRecIdAndDateDelegate(MPTransReportDP instance, long recId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date date);
-        public delegate decimal AmountByDateAndRecIdDelegate(MPTransReportDP instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date date, long recId);
-        public delegate decimal AmountByDateAndRecIdAltDelegate(MPTransReportDP instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date date, long recId);
+        public delegate decimal ay(MPTransReportDP instance, long workerRecId, string allowance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date lastCompDate);
+        public delegate decimal af(MPTransReportDP instance, long recId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date date);
+        public delegate decimal ag(MPTransReportDP instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date date, long recId);
+        public delegate decimal ah(MPTransReportDP instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date date, long recId);
         /// <summary>
         /// These parameterless delegates return one of the report's temporary tables from the
-        /// instance. None of the dispatchers shown here use them.
+        /// instance; the table dispatchers in MPTransReportDPCoCHelper use them.
         /// </summary>
-        public delegate MPEosAdjustmentLinesTmp EosAdjustmentLinesTmpDelegate(MPTransReportDP instance);
-        public delegate MPTransHeaderDeductionsTmp TransHeaderDeductionsTmpDelegate(MPTransReportDP instance);
-        public delegate MPTransHeaderTmp TransHeaderTmpDelegate(MPTransReportDP instance);
-        public delegate MPTransLeavePaymLinesTmp TransLeavePaymLinesTmpDelegate(MPTransReportDP instance);
-        public delegate MPTransLinesTmp TransLinesTmpDelegate(MPTransReportDP instance);
-        public delegate MPTransWFStatusTmp TransWFStatusTmpDelegate(MPTransReportDP instance);
-        public delegate MPWorkerEosBenefitsTmp WorkerEosBenefitsTmpDelegate(MPTransReportDP instance);
-        public delegate void InsertEOSAccrualAdjustmentLinesDelegate(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
-        public delegate void InsertEosWorkerBenefitsDelegate(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
-        public delegate void InsertLoanLineTmpDelegate(MPTransReportDP instance, MPWorkerTransLines lines);
-        public delegate void InsertMPTransLeavePaymLinesTmpDelegate(MPTransReportDP instance, MPWorkerTransLeavePaymLines leavePaymLines);
+        public delegate MPEosAdjustmentLinesTmp al(MPTransReportDP instance);
+        public delegate MPTransHeaderDeductionsTmp ao(MPTransReportDP instance);
+        public delegate MPTransHeaderTmp ai(MPTransReportDP instance);
+        public delegate MPTransLeavePaymLinesTmp aj(MPTransReportDP instance);
+        public delegate MPTransLinesTmp ak(MPTransReportDP instance);
+        public delegate MPTransWFStatusTmp am(MPTransReportDP instance);
+        public delegate MPWorkerEosBenefitsTmp an(MPTransReportDP instance);
+        public delegate void ar(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
+        public delegate void at(MPTransReportDP instance, MPWorkerTransHeader wTransHeaders);
+        public delegate void aw(MPTransReportDP instance, MPWorkerTransLines lines);
+        public delegate void az(MPTransReportDP instance, MPWorkerTransLeavePaymLines leavePaymLines);
         /// <summary>
         /// The return types must match the dispatchers: void for the insert steps and the main run,
         /// int for signChange and decimal for getAllowances, because the dispatcher returns the
         /// extension's result as it is.
         /// </summary>
-        public delegate void ProcessReportDelegate(MPTransReportDP instance);
-        public delegate int SignChangeDelegate(MPTransReportDP instance, MPTransactionTypeAll type);
+        public delegate void ba(MPTransReportDP instance);
+        public delegate int bb(MPTransReportDP instance, MPTransactionTypeAll type);
     }
 }

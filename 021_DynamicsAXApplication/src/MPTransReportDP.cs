@@ -12,7 +12,7 @@ using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.ClassDeclaration)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     [SrsReportParameterAttribute(@"MPTransReportContract")]
     public partial class MPTransReportDP : SrsReportDataProviderPreProcessTempDB
     {

@@ -10,7 +10,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute(global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+	[CompilerTypeAttribute(global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[DebuggerTypeProxyAttribute(typeof(MPTransactionSetupEntity.MPTransactionSetupEntityDebuggerProxy))]
 	[System.Serializable]
 	public class MPTransactionSetupEntity : global::Microsoft.Dynamics.Ax.Xpp.Common

@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool CalculationMandatory()
+        public bool CalculationMandatory()
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.CalculationMandatoryList.Count <= 0))
             {
@@ -892,7 +892,7 @@ namespace Dynamics.AX.Application
         
         /// Converts the worker transaction type to the pay-cycle transaction type.
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Dynamics.AX.Application.MPTransactionTypeAll convertWorkerTransToPaycycleTrans()
+        public Dynamics.AX.Application.MPTransactionTypeAll convertWorkerTransToPaycycleTrans()
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.convertWorkerTransToPaycycleTransList.Count <= 0))
             {
@@ -1014,7 +1014,7 @@ namespace Dynamics.AX.Application
         /// Method to validate worker eligibility. 
         /// This method always return True; extensions can add more validation.
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool isworkerEligible(long worker)
+        public bool isworkerEligible(long worker)
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.isworkerEligibleList.Count <= 0))
             {
@@ -1082,7 +1082,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Dynamics.AX.Application.MPCalculations MPCalculations()
+        public Dynamics.AX.Application.MPCalculations MPCalculations()
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.MPCalculationsList.Count <= 0))
             {
@@ -1147,7 +1147,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Dynamics.AX.Application.MPTransactionSeqNum transSeq()
+        public Dynamics.AX.Application.MPTransactionSeqNum transSeq()
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.transSeqList.Count <= 0))
             {
@@ -1796,7 +1796,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override object[] checkLoanInstallmentsAsPerPolicy(long _worker, int _noOfInstallments, decimal _loanAmount, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool optional)
+        public object[] checkLoanInstallmentsAsPerPolicy(long _worker, int _noOfInstallments, decimal _loanAmount, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool optional)
         {
             if (optional)
             {
@@ -1936,7 +1936,7 @@ namespace Dynamics.AX.Application
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override object[] checkLoanAmountsAsPerPolicy(long _worker, decimal _amountCurr, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool optional)
+        public object[] checkLoanAmountsAsPerPolicy(long _worker, decimal _amountCurr, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool optional)
         {
             if (optional)
             {
@@ -2041,7 +2041,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string translateText()
+        public string translateText()
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.translateTextList.Count <= 0))
             {
@@ -2270,7 +2270,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool validatePaymentPayWithAccrual(Dynamics.AX.Application.MPPayment _mpPayment)
+        public bool validatePaymentPayWithAccrual(Dynamics.AX.Application.MPPayment _mpPayment)
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.validatePaymentPayWithAccrualList.Count <= 0))
             {
@@ -2354,7 +2354,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool validatePaymentAdvanceSalary(Dynamics.AX.Application.MPPayment _mpPayment)
+        public bool validatePaymentAdvanceSalary(Dynamics.AX.Application.MPPayment _mpPayment)
         {
             if ((MPTransactionsSetup.MPTransactionsSetupCoCHelper.validatePaymentAdvanceSalaryList.Count <= 0))
             {

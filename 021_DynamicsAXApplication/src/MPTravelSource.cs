@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string countryDescriptionAr()
+		public string countryDescriptionAr()
 		{
 			if (MPTravelSource.MPTravelSourceCoCHelper.countryDescriptionArList.Count > 0)
 			{
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string countryDescriptionEn()
+		public string countryDescriptionEn()
 		{
 			if (MPTravelSource.MPTravelSourceCoCHelper.countryDescriptionEnList.Count > 0)
 			{

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
             const int OpOr = 14;
             const int OpLessOrEqual = 17;
             const int OpEqual = 18;
-            const int OpNotEqual = 20;
+            const int OpNotEqual = 19;
             const int OpGreaterOrEqual = 21;
 
             MPPayCycleLines PaycycleLine = null;

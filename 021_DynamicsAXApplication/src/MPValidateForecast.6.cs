@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application
             // Operator codes passed to newBinNode when building the query ranges. They must match
             // the codes the query builder expects, or the where clauses compare the wrong way.
             const int opAnd = 13;
-            const int opLessOrEqual = 16;
+            const int opLessOrEqual = 17;
             const int opEqual = 18;
-            const int opGreaterOrEqual = 20;
+            const int opGreaterOrEqual = 21;
 
             HcmPositionDetailCommonView         positionDetails = null;
             HcmPositionDetailCommonView         validPositionDetails = null;

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// same index. The delegate at index i runs only for instances whose type is, or derives
         /// from, the type at index i. Entries are tried in list order.
         /// </summary>
-        public class MPValidateForecastCoCHelper
+        public partial class MPValidateForecastCoCHelper
         {
             /// <summary>
             /// DebuggerHidden keeps the debugger from stopping in these helpers, so stepping moves

@@ -548,7 +548,8 @@ namespace Dynamics.AX.Application
 
         #region Helper Delegate Types
 
-        public delegate FindDelegateResult FindDelegatePlaceholder();
+        public delegate void ModifiedFieldDelegate(MPWeekStartEnd instance, int arg0);
+        public delegate MPWeekStartEnd FindDelegate(string arg0);
         #endregion
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
@@ -320,7 +321,7 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 		[DebuggerHidden]
-		public override WeekDays dispWeekDay()
+		public WeekDays dispWeekDay()
 		{
 			if( MPWorkerAttendanceOffDaysCoCHelper.dispWeekDayList.Count > 0 )
 			{

@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string absencePenCode()
+        public string absencePenCode()
         {
             if (MPWorkerAttendanceSetupCoCHelper.absencePenCodeList.Count > 0)
             {
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes requireAttendance()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes requireAttendance()
         {
             if (MPWorkerAttendanceSetupCoCHelper.requireAttendanceList.Count > 0)
             {
@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string disciplinePenCode()
+        public string disciplinePenCode()
         {
             if (MPWorkerAttendanceSetupCoCHelper.disciplinePenCodeList.Count > 0)
             {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string delayPenCode()
+        public string delayPenCode()
         {
             if (MPWorkerAttendanceSetupCoCHelper.delayPenCodeList.Count > 0)
             {
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string earlyLeavePenCode()
+        public string earlyLeavePenCode()
         {
             if (MPWorkerAttendanceSetupCoCHelper.earlyLeavePenCodeList.Count > 0)
             {
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromOffer(RALRANORWorkerOffer offer)
+        public void initFromOffer(RALRANORWorkerOffer offer)
         {
             if (MPWorkerAttendanceSetupCoCHelper.initFromOfferList.Count > 0)
             {
@@ -750,7 +750,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string missingPPenCode()
+        public string missingPPenCode()
         {
             if (MPWorkerAttendanceSetupCoCHelper.missingPPenCodeList.Count > 0)
             {
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override decimal mpWorkingHours(long _worker, AxShared.Date _date, bool _workerIsDefault = true, bool _dateIsDefault = true)
+        public decimal mpWorkingHours(long _worker, AxShared.Date _date, bool _workerIsDefault = true, bool _dateIsDefault = true)
         {
             if (_workerIsDefault)
             {

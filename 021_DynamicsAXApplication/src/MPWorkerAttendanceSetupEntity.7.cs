@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application
 {
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerAttendanceSetupEntity.MPWorkerAttendanceSetupEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Entity)]
-    [System.SerializableAttribute()]
     public partial class MPWorkerAttendanceSetupEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

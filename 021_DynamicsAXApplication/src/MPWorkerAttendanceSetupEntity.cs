@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     [Serializable]
-    [CompilerType(CompilerElementType.TableView)]
+    [CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPWorkerAttendanceSetupEntity.MPWorkerAttendanceSetupEntityDebuggerProxy))]
     public partial class MPWorkerAttendanceSetupEntity : Common
     {

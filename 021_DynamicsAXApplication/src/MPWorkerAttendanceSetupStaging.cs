@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPWorkerAttendanceSetupStaging.MPWorkerAttendanceSetupStagingDebuggerProxy))]
     [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.MapClass)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     public class MPWorkerAttendanceSetupStaging : Common
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
   public class MPWorkerBankAccountHelper : XppObjectBase
   {
     private const int BinaryAnd = 13;
-    private const int BinaryGreater = 16;
+    private const int BinaryGreater = 20;
     private const int BinaryEqual = 18;
     private const int BinaryNotEqual = 19;
 

@@ -915,7 +915,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override decimal grossSalary()
+    public decimal grossSalary()
     {
         // Instance methods keep their chain position in a per-record dictionary keyed by method
         // name, not in the session value used by the static methods.
@@ -999,7 +999,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override string name()
+    public string name()
     {
         if (MPWorkerBasicDetailsCoCHelper.nameList.Count <= 0)
         {
@@ -1105,7 +1105,7 @@ namespace Dynamics.AX.Application
     }
 
     [DebuggerHidden]
-    public override string nameArabic()
+    public string nameArabic()
     {
         if (MPWorkerBasicDetailsCoCHelper.nameArabicList.Count <= 0)
         {

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.Serialization;
     using System.Collections.Generic;
 
-    [CompilerTypeAttribute(CompilerElementType.AxClass)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     [System.Runtime.Serialization.DataContractAttribute]
     [Dynamics.AX.Application.Attributes.DataContractAttribute]
     public partial class MPWorkerCTCContract : XppObjectBase, SysOperationValidatable

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerContractV2Entity.MPWorkerContractV2EntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.CoCAwareTable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.SerializableAttribute()]
     public class MPWorkerContractV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {

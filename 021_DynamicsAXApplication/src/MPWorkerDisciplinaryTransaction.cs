@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override NoYes isPaid()
+        public NoYes isPaid()
         {
             if (MPWorkerDisciplinaryTransactionCoCHelper.isPaidList.Count > 0)
             {
@@ -547,7 +547,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string dispPenaltyTransactionNumber()
+        public string dispPenaltyTransactionNumber()
         {
             if (MPWorkerDisciplinaryTransactionCoCHelper.dispPenaltyTransactionNumberList.Count > 0)
             {

@@ -282,7 +282,7 @@ public class MPWorkerEOSAccrualAdjustmentLines : Microsoft.Dynamics.Ax.Xpp.Commo
     public MPWorkerEOSAccrualAdjustmentLines data(){var tmp_response = base.data();MPWorkerEOSAccrualAdjustmentLines tmpMapBuf0;if(tmp_response.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)){tmpMapBuf0=((MPWorkerEOSAccrualAdjustmentLines)tmp_response.GetMapTable());}else{tmpMapBuf0=new MPWorkerEOSAccrualAdjustmentLines();tmpMapBuf0.SetNullCursor();}var tmp_response2=tmpMapBuf0 ;return tmp_response2;}
     public MPWorkerEOSAccrualAdjustmentLines data(Microsoft.Dynamics.Ax.Xpp.Common _callerRec){var tmp_response = base.data(_callerRec);MPWorkerEOSAccrualAdjustmentLines tmpMapBuf0;if(tmp_response.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)){tmpMapBuf0=((MPWorkerEOSAccrualAdjustmentLines)tmp_response.GetMapTable());}else{tmpMapBuf0=new MPWorkerEOSAccrualAdjustmentLines();tmpMapBuf0.SetNullCursor();}var tmp_response2=tmpMapBuf0 ;return tmp_response2;}
     [System.Diagnostics.DebuggerHidden]
-    public override decimal AdjustmentAmount()
+    public decimal AdjustmentAmount()
     {
         if (MPWorkerEOSAccrualAdjustmentLinesCoCHelper.AdjustmentAmountList.Count > 0)
         {
@@ -423,7 +423,7 @@ public class MPWorkerEOSAccrualAdjustmentLines : Microsoft.Dynamics.Ax.Xpp.Commo
         }
     }
     [System.Diagnostics.DebuggerHidden]
-    public override decimal dispFinalAmount()
+    public decimal dispFinalAmount()
     {
         if (MPWorkerEOSAccrualAdjustmentLinesCoCHelper.dispFinalAmountList.Count > 0)
         {

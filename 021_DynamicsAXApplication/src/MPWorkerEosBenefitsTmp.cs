@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// Table MPWorkerEosBenefitsTmp
     /// </summary>
     [DebuggerTypeProxyAttribute(typeof(MPWorkerEosBenefitsTmp.MPWorkerEosBenefitsTmpDebuggerProxy))]
-    [CompilerType(CompilerElementType.MainTable)]
+    [CompilerType(CompilerElementType.Table)]
     [Serializable]
     public class MPWorkerEosBenefitsTmp : Common
     {

@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.allowDeleteList.Count <= 0)
             {
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.allowEditList.Count <= 0)
             {
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool canPay()
+        public bool canPay()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.canPayList.Count <= 0)
             {
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool canPost()
+        public bool canPost()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.canPostList.Count <= 0)
             {
@@ -737,7 +737,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.canSubmitList.Count <= 0)
             {
@@ -929,7 +929,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getQuerystr()
+        public string getQuerystr()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.getQuerystrList.Count <= 0)
             {
@@ -1013,7 +1013,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string GetTransStr()
+        public string GetTransStr()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.GetTransStrList.Count <= 0)
             {
@@ -1088,7 +1088,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.getWorkflowVersionTableList.Count <= 0)
             {
@@ -1167,7 +1167,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.getWorkflowWorkItemForCurrentUserList.Count <= 0)
             {
@@ -1254,7 +1254,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool hasActiveWF()
+        public bool hasActiveWF()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.hasActiveWFList.Count <= 0)
             {
@@ -1405,7 +1405,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.isWorkflowUserPermittedToEditList.Count <= 0)
             {
@@ -1490,7 +1490,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int NumberOfTransactions()
+        public int NumberOfTransactions()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.NumberOfTransactionsList.Count <= 0)
             {
@@ -1576,7 +1576,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int NumberOfWorkers()
+        public int NumberOfWorkers()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.NumberOfWorkersList.Count <= 0)
             {
@@ -1666,7 +1666,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int showDocHandIcon()
+        public int showDocHandIcon()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.showDocHandIconList.Count <= 0)
             {
@@ -1755,7 +1755,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override decimal SumOfTransactions()
+        public decimal SumOfTransactions()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.SumOfTransactionsList.Count <= 0)
             {
@@ -1836,7 +1836,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateWorkflowState([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkflowState _workflowState)
+        public void updateWorkflowState([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkflowState _workflowState)
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.updateWorkflowStateList.Count <= 0)
             {
@@ -2348,7 +2348,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool canReverese()
+        public bool canReverese()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.canRevereseList.Count <= 0)
             {
@@ -2444,7 +2444,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override void createVoucher([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _trDateIsDefault)
+        public void createVoucher([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _trDateIsDefault)
         {
             if (_trDateIsDefault)
             {
@@ -2586,7 +2586,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool canCreateVoucher()
+        public bool canCreateVoucher()
         {
             if (Dynamics.AX.Application.MPWorkerGroupTransaction.MPWorkerGroupTransactionCoCHelper.canCreateVoucherList.Count <= 0)
             {

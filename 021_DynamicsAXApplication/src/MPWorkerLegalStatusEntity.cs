@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     [System.Serializable]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerLegalStatusEntity.MPWorkerLegalStatusEntityDebuggerProxy)), Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerLegalStatusEntity.MPWorkerLegalStatusEntityDebuggerProxy)), Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     public partial class MPWorkerLegalStatusEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 		/// of the worker's pay cycle. Errors are only reported and the record is not blocked, so
 		/// the caller should check the dates before writing.
 		/// </summary>
-		public void initFromWorkerDate([In] long worker, [In] Date dt)
+		public void faj([In] long worker, [In] Date dt)
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			RenroVelPayPeriod renroVelPayPeriod = default(RenroVelPayPeriod);
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public override bool isWorkerHasNoPaycycleInPeriod([In] bool _showWarning, [In][DefaultParameterValue(true)] bool e)
+		public bool isWorkerHasNoPaycycleInPeriod([In] bool _showWarning, [In][DefaultParameterValue(true)] bool e)
 		{
 			// The generated flag e is true when the caller omitted _showWarning, so the X++
 			// default false is applied here; the three-argument overloads pass true or false to

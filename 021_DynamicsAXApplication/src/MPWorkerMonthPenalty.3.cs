@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateWorkflowState([In] MPWorkflowState _workflowState)
+        public void updateWorkflowState([In] MPWorkflowState _workflowState)
         {
             // Extensions wrap the state change when any are registered. Otherwise the base body
             // runs directly.
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void refreshCallerDS()
+        public void refreshCallerDS()
         {
             if (MPWorkerMonthPenaltyCoCHelper.refreshCallerDSList.Count > 0)
             {
@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             // Extensions of the document hand icon take over when registered. Otherwise the base
             // result is returned.

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
         /// the outermost call unwinds. The same pattern applies to every wrapper below.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override bool hasPenaltyCases()
+        public bool hasPenaltyCases()
         {
             if (MPWorkerMonthPenaltyCoCHelper.hasPenaltyCasesList.Count <= 0)
             {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes IsPosted(bool _showWarning, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _showWarningOmitted)
+        public Microsoft.Dynamics.Ax.Xpp.NoYes IsPosted(bool _showWarning, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _showWarningOmitted)
         {
             if (_showWarningOmitted)
             {
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes IsPaid(bool _showWarning, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _showWarningOmitted)
+        public Microsoft.Dynamics.Ax.Xpp.NoYes IsPaid(bool _showWarning, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _showWarningOmitted)
         {
             if (_showWarningOmitted)
             {
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        public override bool notReferredInPaycycle(bool _showWarning, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _showWarningOmitted)
+        public bool notReferredInPaycycle(bool _showWarning, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _showWarningOmitted)
         {
             if (_showWarningOmitted)
             {
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool canRecalculate()
+        public bool canRecalculate()
         {
             if (MPWorkerMonthPenaltyCoCHelper.canRecalculateList.Count <= 0)
             {
@@ -692,7 +692,7 @@ namespace Dynamics.AX.Application
         /// Wrapper for notReferredInEOS; see the chain-of-command note on hasPenaltyCases.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override bool notReferredInEOS()
+        public bool notReferredInEOS()
         {
             if (MPWorkerMonthPenaltyCoCHelper.notReferredInEOSList.Count <= 0)
             {

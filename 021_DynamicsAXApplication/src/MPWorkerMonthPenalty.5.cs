@@ -27,6 +27,31 @@ namespace Dynamics.AX.Application
             }
         }
     
+        public delegate bool abw(MPWorkerMonthPenalty instance);
+        public delegate void abx(MPWorkerMonthPenalty instance);
+        public delegate bool aby(MPWorkerMonthPenalty instance);
+        public delegate bool abz(MPWorkerMonthPenalty instance);
+        public delegate void aca(MPWorkerMonthPenalty instance, MPPenaltyTable arg0);
+        public delegate void acb(MPWorkerMonthPenalty instance, long arg0, AxShared.Date arg1);
+        public delegate bool acc(MPWorkerMonthPenalty instance);
+        public delegate bool acd(MPWorkerMonthPenalty instance);
+        public delegate bool ace(MPWorkerMonthPenalty instance, bool arg0, bool arg1);
+        public delegate MPWorkerMonthPenalty acf(MPWorkerMonthPenalty instance, long arg0, AxShared.Date arg1, AxShared.Date arg2, bool arg3, bool arg4);
+        public delegate int acg(MPWorkerMonthPenalty instance, long arg0, AxShared.Date arg1, AxShared.Date arg2);
+        public delegate MPWorkerMonthPenalty ach(MPWorkerMonthPenalty instance, long arg0, bool arg1, bool arg2);
+        public delegate void aci(MPWorkerMonthPenalty instance, MPWorkflowState _workflowState);
+        public delegate void acj(MPWorkerMonthPenalty instance);
+        public delegate void ack(MPWorkerMonthPenalty instance);
+        public delegate object[] acl(MPWorkerMonthPenalty instance);
+        public delegate bool acm(MPWorkerMonthPenalty instance);
+        public delegate void acn(MPWorkerMonthPenalty instance, int _fieldId);
+        public delegate NoYes aco(MPWorkerMonthPenalty instance, bool _showWarning, bool _showWarningOmitted);
+        public delegate NoYes acp(MPWorkerMonthPenalty instance, bool _showWarning, bool _showWarningOmitted);
+        public delegate bool acq(MPWorkerMonthPenalty instance, bool _showWarning, bool _showWarningOmitted);
+        public delegate bool acr(MPWorkerMonthPenalty instance, int _fieldIdToCheck);
+        public delegate bool acs(MPWorkerMonthPenalty instance);
+        public delegate bool act(MPWorkerMonthPenalty instance);
+
         public partial class MPWorkerMonthPenaltyCoCHelper
         {
             /// <summary>

@@ -628,7 +628,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override bool canEdit()
+		public bool canEdit()
 		{
 			System.Collections.Generic.Stack<int> callStack = null;
 
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override void deleteDetails()
+		public void deleteDetails()
 		{
 			System.Collections.Generic.Stack<int> callStack = null;
 			if (0 >= MPWorkerMonthPenaltyCoCHelper.deleteDetailsList.Count)

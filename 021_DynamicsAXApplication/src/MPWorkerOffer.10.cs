@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A bool casted from the X++ <c>System.Boolean</c> returned by the X++ method <c>isWorkflowUserPermittedToEdit</c>.
         /// </returns>
-        public override bool isWorkflowUserPermittedToEdit()
+        public bool isWorkflowUserPermittedToEdit()
         {
             bool result;
             bool isApprover = false;
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A long casted from the X++ <c>System.Int64</c> returned by the X++ method <c>getHiringManager</c>.
         /// </returns>
-        public override Int64 getHiringManager()
+        public Int64 getHiringManager()
         {
             Int64 result;
 
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Represents the X++ <c>public</c> method <c>initFromParam</c>.
         /// </summary>
-        public override void initFromParam()
+        public void initFromParam()
         {
             // Each offer default is copied from the matching job-offer field in HR parameters;
             // string values are truncated to the target field length.
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A long casted from the X++ <c>System.Int64</c> returned by the X++ method <c>getRecruiter</c>.
         /// </returns>
-        public override Int64 getRecruiter()
+        public Int64 getRecruiter()
         {
             Int64 result;
 
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// A long casted from the X++ <c>System.Int64</c> returned by the X++ method <c>getAlternateContract</c>.
         /// </returns>
-        public override Int64 getAlternateContract()
+        public Int64 getAlternateContract()
         {
             Int64 result;
 
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// An <see cref="T:Dynamics.AX.Application.OMOperatingUnit" /> object casted from the X++ <c>Common</c> object returned by the X++ method <c>getDepartment</c>.
         /// </returns>
-        public override OMOperatingUnit getDepartment()
+        public OMOperatingUnit getDepartment()
         {
             OMOperatingUnit result;
 

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// distinct recipient across every notification line and group. _suspendEmailQueuing is not
         /// read here.
         /// </summary>
-        public static void sendEmailForRecruitingStep([In] HRMApplication _application, [In] MeltaVexStep _step, [In] int _sourceTableId, [In] Microsoft.Dynamics.Ax.Xpp.Common _source, [In] long _assignWorker, [In][DefaultParameterValue(true)] bool _suspendEmailQueuing)
+        public static void sendEmailForRecruitingStep__Original([In] HRMApplication _application, [In] MeltaVexStep _step, [In] int _sourceTableId, [In] Microsoft.Dynamics.Ax.Xpp.Common _source, [In] long _assignWorker, [In][DefaultParameterValue(true)] bool _suspendEmailQueuing)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             RALRANORNotificationGroup ralranorNotificationGroup = default(RALRANORNotificationGroup);

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 		private const int BinaryOperatorAnd = 13;
 		private const int BinaryOperatorEqual = 18;
 
-		public static long insertEmailQuee(
+		public static long insertEmailQuee_Orig(
 		[In] string _emailId,
 		[In] string _language,
 		[In] string _emailAddr,
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string updateEmailWithBenefits([In] string _emailContent)
+		public string updateEmailWithBenefits([In] string _emailContent)
 		{
 			// With no extensions registered, the internal implementation is called directly.
 			if (MPWorkerOfferCoCHelper.updateEmailWithBenefitsList.Count <= 0)
@@ -316,7 +316,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string getElectronicAddress([In] long _person, [In] LogisticsElectronicAddressMethodType _type)
+		public string getElectronicAddress([In] long _person, [In] LogisticsElectronicAddressMethodType _type)
 		{
 			// With no extensions registered, the address lookup is called directly.
 			if (MPWorkerOfferCoCHelper.getElectronicAddressList.Count <= 0)
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string getEmailPlaceHolderValues([In] string _placeHolder)
+		public string getEmailPlaceHolderValues([In] string _placeHolder)
 		{
 			// With no extensions registered, the call goes straight to the base implementation.
 			if (MPWorkerOfferCoCHelper.getEmailPlaceHolderValuesList.Count <= 0)

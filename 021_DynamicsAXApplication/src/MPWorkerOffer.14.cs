@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// Returns the text for one offer e-mail placeholder, matched by exact name. An unknown
         /// name gives an empty string, so a misspelled placeholder is blanked rather than reported.
         /// </summary>
-        public string getEmailPlaceHolderValues(string _placeHolder)
+        public string eho(string _placeHolder)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool publisherScopeEntered = false;

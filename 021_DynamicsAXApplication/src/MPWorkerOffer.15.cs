@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
             return caldesc;
         }
         [DebuggerHidden()]
-        public override bool isApplicantLocal()
+        public bool isApplicantLocal()
         {
             bool RetVal;
 
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override int getPendingOnBoardingTask()
+        public int getPendingOnBoardingTask()
         {
             int RecId;
 
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
             return RetVal;
         }
         [DebuggerHidden()]
-        public override string dispPositionDesc()
+        public string dispPositionDesc()
         {
             string RetVal;
 
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
             return RetVal;
         }
         [DebuggerHidden()]
-        public override string dispPositionDescAr()
+        public string dispPositionDescAr()
         {
             string RetVal;
 
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
             return RetVal;
         }
         [DebuggerHidden()]
-        public override string dispPositionDepartment()
+        public string dispPositionDepartment()
         {
             string RetVal;
 

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     
     public partial class MPWorkerOffer : Common
     {
-        public override string getTranslatedText()
+        public string getTranslatedText()
         {
             // When any chain-of-command extension is registered, the call goes through the helper.
             // Otherwise the local implementation runs directly.
@@ -66,14 +66,14 @@ namespace Dynamics.AX.Application
 				string translatedText = PredefinedFunctions.GetNullString();
 				// If no medical insurance level is found, its RecId and MedicalInsuranceID are
 				// empty, and the translation lookup uses those values.
-				RALRANORMedicalnsuranceLevels local_MedicalnsuranceLevels = RALRANORMedicalnsuranceLevels.find(this.MedicalInsuranceID);
+				MPMedicalnsuranceLevels local_MedicalnsuranceLevels = MPMedicalnsuranceLevels.find(this.MedicalInsuranceID);
                 local_translator.Find(local_translator.__tablehandle());
                 local_translator.FirstOnly();
 				MPTranslator translatorTbl = local_translator;
                 // A translation row must match all of these: the medical insurance level's RecId
                 // and table id, the current user's language, the field name "MedicalInsuranceID"
                 // and the level's untranslated id.
-                Microsoft.Dynamics.Ax.Xpp.binNode qbr_A = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(local_MedicalnsuranceLevels.RecId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Dynamics.AX.Application.RALRANORMedicalnsuranceLevels.__k_RALRANORMedicalnsuranceLevelsId), 18), 13);
+                Microsoft.Dynamics.Ax.Xpp.binNode qbr_A = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefRecId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(local_MedicalnsuranceLevels.RecId), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(translatorTbl, Dynamics.AX.Application.MPTranslator.__k_RefTableId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(Dynamics.AX.Application.MPMedicalnsuranceLevels.__k_MPMedicalnsuranceLevelsId), 18), 13);
                 MPTranslator outerJoin_translatorTbl = local_translator;
                 // The language comes from the infolog of the current session, so two users can get
                 // different text for the same offer.
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
         /// record is re-read.
         /// </summary>
         [SysClientCacheDataMethod(true)]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date getFirstOfferDate()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date getFirstOfferDate()
         {
             if ((MPWorkerOffer.MPWorkerOfferCoCHelper.getFirstOfferDateList.Count > 0))
             {
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
         }
         
         [SysClientCacheDataMethod(true)]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date getLastOfferDate()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date getLastOfferDate()
         {
             if ((MPWorkerOffer.MPWorkerOfferCoCHelper.getLastOfferDateList.Count > 0))
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
         /// Allows editing only for a permitted workflow user and only in an editable workflow
         /// state.
         /// </summary>
-        public override bool canedit()
+        public bool canedit()
         {
             if ((MPWorkerOffer.MPWorkerOfferCoCHelper.caneditList.Count > 0))
             {
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
         /// Goes through the chain-of-command helper when extensions exist. Otherwise it calls eib
         /// directly.
         /// </summary>
-        public override string getCurrentWorkflowStepName()
+        public string getCurrentWorkflowStepName()
         {
             if ((MPWorkerOffer.MPWorkerOfferCoCHelper.getCurrentWorkflowStepNameList.Count > 0))
             {

@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getCurrentWorkflowManualDescisionName()
+        public string getCurrentWorkflowManualDescisionName()
         {
             // The extension chain runs only when extensions are registered. The stack counts
             // nested entries, and the entry mark is removed only when the outermost call unwinds.
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isWorkflowItemAssignedToCurrentUser()
+        public bool isWorkflowItemAssignedToCurrentUser()
         {
             // Same chain-of-command guard as above, keyed by this method's name.
             if (MPWorkerOfferCoCHelper.isWorkflowItemAssignedToCurrentUserList.Count > 0)

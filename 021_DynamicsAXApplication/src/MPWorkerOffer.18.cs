@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// Returns the recruitment application that led to hiring the worker with RecId _worker. If
         /// neither pass finds a row, the returned buffer is empty.
         /// </summary>
-        public static HRMApplication getApplicationRelatedToWorker(long _worker)
+        public static HRMApplication getApplicationRelatedToWorkerImpl(long _worker)
         {
             XppPrePostArgs args = null;
             RALRANORWorkerOffer workerOffer = null;
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override int offerStatusFromJobPortal()
+        public int offerStatusFromJobPortal()
         {
             // With any chain-of-command extension registered, the call goes through
             // MPWorkerOfferCoCHelper.gzm. The per-method call stack tracks nesting depth across

@@ -1,11 +1,11 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
+    using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
     using System;
     using System.Diagnostics;
     using System.Security;
 
-    [Serializable, CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPWorkerOffer.MPWorkerOfferDebuggerProxy))]
     public partial class MPWorkerOffer : Common
     {

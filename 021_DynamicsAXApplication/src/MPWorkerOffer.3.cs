@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool AllowEdit()
+        public bool AllowEdit()
         {
             // With entries in AllowEditList, the call is routed through MPWorkerOfferCoCHelper
             // instead of AllowEditFunction. The per-method handler stack is pushed for the call.
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string AnnualLeave()
+        public string AnnualLeave()
         {
             // Same routing as AllowEdit, keyed on AnnualLeaveList.
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.AnnualLeaveList.Count > 0))
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal basicPerc()
+        public decimal basicPerc()
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.basicPercList.Count > 0))
             {
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool canConvertOffer()
+        public bool canConvertOffer()
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canConvertOfferList.Count > 0))
             {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool canPrintOffer()
+        public bool canPrintOffer()
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canPrintOfferList.Count > 0))
             {
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.canSubmitList.Count > 0))
             {
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        protected override void updateEmployeeGrade([System.Runtime.InteropServices.InAttribute()] bool _showDialog, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool defaultParam)
+        protected void updateEmployeeGrade([System.Runtime.InteropServices.InAttribute()] bool _showDialog, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool defaultParam)
         {
             Dynamics.AX.Application.MPOfferDetails mpOfferDetails = null;
             try
@@ -803,7 +803,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void updateOfferAmounts()
+        public void updateOfferAmounts()
         {
             // Same routing as AllowEdit, keyed on updateOfferAmountsList; nothing is returned.
             if ((Dynamics.AX.Application.MPWorkerOffer.MPWorkerOfferCoCHelper.updateOfferAmountsList.Count > 0))

@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             bool flag2;
             if (MPWorkerOfferCoCHelper.allowDeleteList.Count <= 0)
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override long getDepartmentManager()
+        public long getDepartmentManager()
         {
             long num;
             if (MPWorkerOfferCoCHelper.getDepartmentManagerList.Count <= 0)
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override long getDepartmentVP()
+        public long getDepartmentVP()
         {
             long num;
             if (MPWorkerOfferCoCHelper.getDepartmentVPList.Count <= 0)

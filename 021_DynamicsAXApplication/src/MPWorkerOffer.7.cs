@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void splitGrossSalary()
+        public void splitGrossSalary()
         {
             // This follows the same dispatch rule as modifiedField: direct body when no extensions
             // exist, helper chain otherwise.
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateOfferFromApplication()
+        public void updateOfferFromApplication()
         {
             // This follows the same dispatch rule as modifiedField.
             if (MPWorkerOfferCoCHelper.updateOfferFromApplicationList.Count <= 0)

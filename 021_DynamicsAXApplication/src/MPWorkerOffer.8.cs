@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         /// project, then copies the application's attachments across. The Pre handlers run before
         /// any field is touched, and the Post handlers run once the attachments are copied.
         /// </summary>
-        public void updateOfferFromApplication()
+        public void egn()
         {
             XppPrePostArgs postArgs = default(XppPrePostArgs);
 
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string name()
+        public string name()
         {
             // When chain-of-command extensions are registered, the call goes through the helper
             // and the base logic runs only if the chain reaches it. The per-method call stack lets
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
                 return result;
         }
         [DebuggerHidden]
-        public override string nameAr()
+        public string nameAr()
         {
             if (MPWorkerOfferCoCHelper.nameArList.Count > 0)
             {
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
         #region Methods
 
         [DebuggerHidden]
-        public override string offerDescription()
+        public string offerDescription()
         {
             if (MPWorkerOfferCoCHelper.offerDescriptionList.Count > 0)
             {
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal parmbasicPerc([In] int _tableId, [In] long _recId)
+        public decimal parmbasicPerc([In] int _tableId, [In] long _recId)
         {
             if (MPWorkerOfferCoCHelper.parmbasicPercList.Count > 0)
             {
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string passport()
+        public string passport()
         {
             if (MPWorkerOfferCoCHelper.passportList.Count > 0)
             {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] showDocHandIcon()
+        public object[] showDocHandIcon()
         {
             if (MPWorkerOfferCoCHelper.showDocHandIconList.Count > 0)
             {
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] getOfferAmounts()
+        public object[] getOfferAmounts()
         {
             if (MPWorkerOfferCoCHelper.getOfferAmountsList.Count > 0)
             {

@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override System.String getStatus()
+        public System.String getStatus()
         {
             if (MPWorkerOfferEmailLogCoCHelper.getStatusList.Count <= 0)
             {
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getStusDateTime()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getStusDateTime()
         {
             if (MPWorkerOfferEmailLogCoCHelper.getStusDateTimeList.Count <= 0)
             {

@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         public delegate string DescriptionDelegate(Dynamics.AX.Application.MPWorkerPenaltyLines _instance);
         
         [DebuggerHidden()]
-        public override string description()
+        public string description()
         {
             if (Dynamics.AX.Application.MPWorkerPenaltyLines.MPWorkerPenaltyLinesCoCHelper.descriptionList.Count <= 0)
             {

@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
 
         #region columnNumber(Int32)
         [DebuggerHidden()]
-        public override int columnNumber([In()] int _maxColumnNo)
+        public int columnNumber([In()] int _maxColumnNo)
         {
             if (MPWorkerReportSetupLinesCoCHelper.columnNumberList.Count <= 0)
                 return columnNumber_Base(_maxColumnNo);
@@ -255,7 +255,7 @@ namespace Dynamics.AX.Application
 
         #region getSalaryAnalysisevaluateColumn(str, Int64)
         [DebuggerHidden()]
-        public override decimal getSalaryAnalysisevaluateColumn([In()] string _paycycleId, [In()] long _worker)
+        public decimal getSalaryAnalysisevaluateColumn([In()] string _paycycleId, [In()] long _worker)
         {
             if (MPWorkerReportSetupLinesCoCHelper.getSalaryAnalysisevaluateColumnList.Count <= 0)
                 return getSalaryAnalysisevaluateColumn_Base(_paycycleId,_worker);

@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool allowEdit()
+        public bool allowEdit()
         {
             if ((MPWorkerRequestCoCHelper.allowEditList.Count > 0))
             {
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool amountEditable()
+        public bool amountEditable()
         {
             if ((MPWorkerRequestCoCHelper.amountEditableList.Count > 0))
             {

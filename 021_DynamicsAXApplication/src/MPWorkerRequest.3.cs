@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         ///    true if the amount is mandatory; otherwise, false.
         /// </returns>
         [DebuggerHidden]
-        public override bool amountMandatory()
+        public bool amountMandatory()
         {
             // With no wrapping extensions registered, the chain bookkeeping is skipped and the
             // body runs directly.
@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
         ///    true if the document can be generated; otherwise, false.
         /// </returns>
         [DebuggerHidden]
-        public override bool canGenerateDocument()
+        public bool canGenerateDocument()
         {
             if (MPWorkerRequestCoCHelper.canGenerateDocumentList.Count <= 0)
             {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
         ///    Returns true when in Draft mode or in Rejected mode.
         /// </remarks>
         [DebuggerHidden]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (MPWorkerRequestCoCHelper.canSubmitList.Count <= 0)
             {
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
         ///    The <c>WorkflowVersionTable</c> table buffer object for the workflow version.
         /// </returns>
         [DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             if (MPWorkerRequestCoCHelper.getWorkflowVersionTableList.Count <= 0)
             {
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (MPWorkerRequestCoCHelper.getWorkflowWorkItemForCurrentUserList.Count <= 0)
             {

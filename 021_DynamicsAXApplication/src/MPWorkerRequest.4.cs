@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool NeedsPassportAndVisaCheck()
+        public bool NeedsPassportAndVisaCheck()
         {
             // Chain-of-command dispatch. With no registered extensions, the base body dkr runs
             // directly. Otherwise a per-method call stack is pushed so the helper can walk the
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool NumOfDaysMandatory()
+        public bool NumOfDaysMandatory()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.NumOfDaysMandatoryList.Count <= 0)
             {
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool NumOfHoursMandatory()
+        public bool NumOfHoursMandatory()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.NumOfHoursMandatoryList.Count <= 0)
             {
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool NumOfTicketsMandatory()
+        public bool NumOfTicketsMandatory()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.NumOfTicketsMandatoryList.Count <= 0)
             {
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date OriginalLeaveFromDate()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date OriginalLeaveFromDate()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.OriginalLeaveFromDateList.Count <= 0)
             {
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date OriginalLeaveToDate()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date OriginalLeaveToDate()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.OriginalLeaveToDateList.Count <= 0)
             {
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override bool passportValid()
+        public bool passportValid()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.passportValidList.Count <= 0)
             {
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHidden()]
-        public override int showDocHandIcon()
+        public int showDocHandIcon()
         {
             if (MPWorkerRequest.MPWorkerRequestCoCHelper.showDocHandIconList.Count <= 0)
             {

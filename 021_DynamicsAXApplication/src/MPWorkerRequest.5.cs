@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
         /// helper chain; otherwise it goes straight to the Impl method.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             if (MPWorkerRequestCoCHelper.updateWorkflowStateList.Count > 0)
             {
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateFieldValue(string _fieldName, int _arrayIndex, bool _p__parmEdt = true)
+        public bool validateFieldValue(string _fieldName, int _arrayIndex, bool _p__parmEdt = true)
         {
             // When the flag keeps its default value, any array index passed in is replaced with 1.
             if (_p__parmEdt)
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
 
         #region MPWorkerRequestCoCHelper
         [System.Diagnostics.DebuggerHidden]
-        public override bool ValidateLeaveReturn()
+        public bool ValidateLeaveReturn()
         {
             if (MPWorkerRequestCoCHelper.ValidateLeaveReturnList.Count > 0)
             {
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
         }
         #region MPWorkerRequestCoCHelper
         [System.Diagnostics.DebuggerHidden]
-        public override bool ValidatePeriod()
+        public bool ValidatePeriod()
         {
             if (MPWorkerRequestCoCHelper.ValidatePeriodList.Count > 0)
             {
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
         /// extension is registered.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override bool visaValid()
+        public bool visaValid()
         {
             if (MPWorkerRequestCoCHelper.visaValidList.Count > 0)
             {

@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool wfCanEdit()
+        public bool wfCanEdit()
         {
             // With no chain-of-command extensions registered, the base logic runs directly;
             // otherwise the nesting stack keeps track of re-entrant calls through the extension
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool workerCanRequest()
+        public bool workerCanRequest()
         {
             if ((MPWorkerRequestCoCHelper.workerCanRequestList.Count <= 0))
             {

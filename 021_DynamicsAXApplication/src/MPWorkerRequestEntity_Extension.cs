@@ -3,8 +3,6 @@ namespace Dynamics.AX.Application
     using System;
 
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerRequestEntity.MPWorkerRequestEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType((Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table))]
-    [System.Serializable()]
     public partial class MPWorkerRequestEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

@@ -206,7 +206,7 @@ public partial class MPWorkerShiftAssignment : Microsoft.Dynamics.Ax.Xpp.Common
     }
     
     [System.Diagnostics.DebuggerHidden]
-    public override bool checktheWorkerOverlapOnFromDates()
+    public bool checktheWorkerOverlapOnFromDates()
     {
         // Registered chain-of-command extensions are routed through the helper. With none
         // registered, the base implementation runs directly.

@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checktheWorkerOverlapOn2Dates()
+        public bool checktheWorkerOverlapOn2Dates()
         {
             if (MPWorkerShiftAssignmentCoCHelper.checktheWorkerOverlapOn2DatesList.Count <= 0)
             {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool displayCheckSwapExist()
+        public bool displayCheckSwapExist()
         {
             // This display method follows the same wrapper pattern: direct call when no extension
             // exists, otherwise the call goes through the extension chain with nesting tracked per

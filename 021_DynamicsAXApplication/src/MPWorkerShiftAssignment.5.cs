@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// true if check swap exist
         /// </returns>
-        public bool displayCheckSwapExist()
+        public bool dvn()
         {
             // The pre/post arguments object is created only when a pre or post handler is
             // subscribed, so it stays null otherwise and is only touched under the same checks.
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
         /// Returns true on success.
         /// </returns>
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateAssignmentOverLap()
+        public bool validateAssignmentOverLap()
         {
             // Chain-of-command extensions are routed through the helper only when at least one is
             // registered; otherwise the body runs directly with no stack bookkeeping.

@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
         /// Calls the CoC chain when extensions are registered. The depth stack is kept per instance
         /// in duz and dropped when the outermost call returns.
         /// </summary>
-        public override bool checkEmployments()
+        public bool checkEmployments()
         {
             if ( MPWorkerShiftAssignmentCoCHelper.checkEmploymentsList.Count > 0 )
             {

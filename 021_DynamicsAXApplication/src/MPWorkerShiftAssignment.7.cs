@@ -41,6 +41,25 @@ namespace Dynamics.AX.Application
 
 		#region Chain of responsibility helper implementations
 
+		public delegate NumberSeq tu(MPWorkerShiftAssignment instance);
+		public delegate void tv(MPWorkerShiftAssignment instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate, long _workerRecId, string _remarks, string assignmentDuringDay, bool isCallFromDataStack);
+		public delegate void tw(MPWorkerShiftAssignment instance);
+		public delegate void tx(MPWorkerShiftAssignment instance);
+		public delegate void ty(MPWorkerShiftAssignment instance);
+		public delegate void tz(MPWorkerShiftAssignment instance, int _fieldId);
+		public delegate bool ua(MPWorkerShiftAssignment instance, int _fieldId);
+		public delegate bool ub(MPWorkerShiftAssignment instance);
+		public delegate bool uc(MPWorkerShiftAssignment instance);
+		public delegate bool ud(MPWorkerShiftAssignment instance);
+		public delegate bool ue(MPWorkerShiftAssignment instance);
+		public delegate MPWorkerShiftAssignment uf(MPWorkerShiftAssignment instance, string _codRecId, bool _byRecId, bool _forUpdate);
+		public delegate MPWorkerShiftAssignment ug(MPWorkerShiftAssignment instance, long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _assignmentDate);
+		public delegate bool uh(MPWorkerShiftAssignment instance);
+		public delegate bool ui(MPWorkerShiftAssignment instance);
+		public delegate bool uj(MPWorkerShiftAssignment instance, long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _assignmentDate);
+		public delegate string uk(MPWorkerShiftAssignment instance, long _workerRecId, string _shiftCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate);
+		public delegate string ul(MPWorkerShiftAssignment instance, long _workerRecId, string _shiftCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromAssignmentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toAssignmentDate);
+
 		public partial class MPWorkerShiftAssignmentCoCHelper
 		{
 
@@ -801,7 +820,7 @@ namespace Dynamics.AX.Application
 			/// Only the hook list is declared for this chain; no dispatch method for it appears in
 			/// this class.
 			/// </summary>
-			public static System.Collections.Generic.List<MPWorkerShiftAssignment.um> createShiftAssignment_V3List = new System.Collections.Generic.List<MPWorkerShiftAssignment.um>(4);
+			public static System.Collections.Generic.List<MPWorkerShiftAssignment.CreateShiftAssignment_V3Delegate> createShiftAssignment_V3List = new System.Collections.Generic.List<MPWorkerShiftAssignment.CreateShiftAssignment_V3Delegate>(4);
 
 			#endregion
 
@@ -811,7 +830,7 @@ namespace Dynamics.AX.Application
 			/// Hook and type lists are declared here for this chain, but no dispatch method for it
 			/// appears in this class.
 			/// </summary>
-			public static System.Collections.Generic.List<MPWorkerShiftAssignment.un> checkEmploymentsList = new System.Collections.Generic.List<MPWorkerShiftAssignment.un>(4);
+			public static System.Collections.Generic.List<MPWorkerShiftAssignment.CheckEmploymentsDelegate> checkEmploymentsList = new System.Collections.Generic.List<MPWorkerShiftAssignment.CheckEmploymentsDelegate>(4);
 			public static System.Collections.Generic.List<System.Type> checkEmploymentsTypeList = new System.Collections.Generic.List<Type>(4);
 
 			#endregion

@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-        public override Dynamics.AX.Application.NumberSeq NextNumberSeq()
+        public Dynamics.AX.Application.NumberSeq NextNumberSeq()
         {
             // When chain-of-command extensions are registered, the call goes through the helper.
             // Otherwise it goes straight to the internal body.
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void FindUpdateAlterShiftForWorker([In] Date _startDate, [In] Date _endDate, [In] long _hcmWorkerRecId, [In] string _shiftAssignmentId, [In] string _reference, [In, DefaultParameterValue(true)] bool __optional__reference)
+        public void FindUpdateAlterShiftForWorker([In] Date _startDate, [In] Date _endDate, [In] long _hcmWorkerRecId, [In] string _shiftAssignmentId, [In] string _reference, [In, DefaultParameterValue(true)] bool __optional__reference)
         {
             // When the caller leaves out the reference, it defaults to an empty string. As a
             // result no ChangeReference is written.

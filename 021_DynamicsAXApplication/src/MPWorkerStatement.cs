@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void initFromMPTrans([In] MPTrans trans)
+        public void initFromMPTrans([In] MPTrans trans)
         {
             if (MPWorkerStatementCoCHelper.initFromMPTransList.Count > 0)
             {

@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
     }
     
     [System.Diagnostics.DebuggerHiddenAttribute()]
-    public override void populateTableWithDates([In]long _worker, [In]Date _from, [In]Date _toDate)
+    public void populateTableWithDates([In]long _worker, [In]Date _from, [In]Date _toDate)
     {
         if (MPWorkerTmpCoCHelper.populateTableWithDatesList.Count > 0)
         {
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
     }
 
     [System.Diagnostics.DebuggerHiddenAttribute()]
-    public override void populateTableWithDatesAndAmount([In]long _worker, [In]string  _calcId, [In]Date _from, [In]Date _toDate)
+    public void populateTableWithDatesAndAmount([In]long _worker, [In]string  _calcId, [In]Date _from, [In]Date _toDate)
     {
         if (MPWorkerTmpCoCHelper.populateTableWithDatesAndAmountList.Count > 0)
         {

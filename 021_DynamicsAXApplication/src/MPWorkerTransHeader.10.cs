@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                 OperatorAnd);
         }
 
-        public void createLeavePaymLines(
+        public void frm(
             Date _leaveFromDate,
             Date _leaveToDate,
             MPLeaveDaysPaymCalculate _leaveCalc,

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
 			}
 		}
 		[DebuggerHidden]
-		public override bool existInPaycycle()
+		public bool existInPaycycle()
 		{
 			// Any registered chain-of-command extension takes over the call. Otherwise the base
 			// logic runs directly.
@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
 			return lRetValue;
 		}
 		[DebuggerHidden]
-		public override MPPayCycleWorkers existInPaycycleRef()
+		public MPPayCycleWorkers existInPaycycleRef()
 		{
 			// Same extension dispatch as existInPaycycle, with its own call-stack key.
 			if (MPWorkerTransHeaderCoCHelper.existInPaycycleRefList.Count > 0)

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         private const int QueryOperatorAnd   = 13;
 
         // Initialize the transaction from an employee request
-        public void initFromWorkerReq(MPWorkerRequest request)
+        public void initFromWorkerReq_Original(MPWorkerRequest request)
         {
             this.TransTypeId = request.TransTypeId;
             // Type defaults are applied before the request fields, so any of those fields that the

@@ -8,11 +8,6 @@ namespace Dynamics.AX.Application
         /// Each of these checks compares the worker transaction type on the linked transactions
         /// setup record, so they follow that setup rather than a field on this header.
         /// </summary>
-        public virtual bool isPeriodic()
-        {
-            return this.MPTransactionsSetup().TransTypeWorker == MPTransactionTypeWorker.Periodic;
-        }
-
         public virtual bool isLeaveReturn()
         {
             return this.MPTransactionsSetup().TransTypeWorker == MPTransactionTypeWorker.LeaveReturn;

@@ -10,11 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerTransHeader : Common
     {
-        private const int QueryOperatorAnd = 13;
         private const int QueryOperatorOr = 14;
-        private const int QueryOperatorLessOrEqual = 16;
-        private const int QueryOperatorEqual = 18;
-        private const int QueryOperatorGreaterOrEqual = 20;
 
         /// <summary>
         /// Returns false when the leave period overlaps a posted pay cycle of the same worker, and
@@ -123,7 +119,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void calculateLeaveEncashmentFields()
+        public void calculateLeaveEncashmentFields()
         {
             // When chain-of-command extensions are registered, the helper runs them and the base
             // body in fsr is not called directly here.
@@ -211,7 +207,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateAccrualAdjustmentInfo()
+        public void updateAccrualAdjustmentInfo()
         {
             if (MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoList.Count > 0)
             {

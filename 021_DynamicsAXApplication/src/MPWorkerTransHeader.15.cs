@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void updateEOS()
+        public void updateEOS()
         {
             // When chain-of-command extensions are registered, the call goes through the helper;
             // otherwise the body runs directly.
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void UpdateGratuityAccrual()
+        public void UpdateGratuityAccrual()
         {
             if (MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualList.Count > 0)
             {
@@ -495,7 +495,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public override MPTransactionsSetup MPTransactionsSetup(
+        public MPTransactionsSetup MPTransactionsSetup(
             [System.Runtime.InteropServices.In] bool _forUpdate,
             [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool silent)
         {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string Name()
+        public string Name()
         {
             // The Name call goes through the extension chain when one is registered; otherwise fsx
             // is called.

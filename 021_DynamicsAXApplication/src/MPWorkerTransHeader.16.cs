@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool NeedsPassportAndVisaCheck()
+        public bool NeedsPassportAndVisaCheck()
         {
             // Chain-of-command dispatch: when extensions are registered, the helper runs the chain
             // and the nesting stack makes sure the per-method state is cleared only when the
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool NumOfDaysMandatory()
+        public bool NumOfDaysMandatory()
         {
             if (MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryList.Count > 0)
             {
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool NumOfHoursMandatory()
+        public bool NumOfHoursMandatory()
         {
             if (MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryList.Count > 0)
             {
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool NumOfTicketsMandatory()
+        public bool NumOfTicketsMandatory()
         {
             if (MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryList.Count > 0)
             {
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Date OriginalLeaveFromDate()
+        public Date OriginalLeaveFromDate()
         {
             if (MPWorkerTransHeaderCoCHelper.OriginalLeaveFromDateList.Count > 0)
             {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Date OriginalLeaveToDate()
+        public Date OriginalLeaveToDate()
         {
             if (MPWorkerTransHeaderCoCHelper.OriginalLeaveToDateList.Count > 0)
             {
@@ -472,7 +472,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool passportValid()
+        public bool passportValid()
         {
             if (MPWorkerTransHeaderCoCHelper.passportValidList.Count > 0)
             {
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int showDocHandIcon()
+        public int showDocHandIcon()
         {
             if (MPWorkerTransHeaderCoCHelper.showDocHandIconList.Count > 0)
             {

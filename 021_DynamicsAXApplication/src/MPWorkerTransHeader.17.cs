@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool showGurantorInfo()
+        public bool showGurantorInfo()
         {
             // With no chain-of-command extensions registered, this goes straight to the base logic
             // and skips the per-method stack bookkeeping.
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal signedAmtMST()
+        public decimal signedAmtMST()
         {
             if (MPWorkerTransHeaderCoCHelper.signedAmtMSTList.Count <= 0)
             {
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalLoanInstallments()
+        public decimal totalLoanInstallments()
         {
             if (MPWorkerTransHeaderCoCHelper.totalLoanInstallmentsList.Count <= 0)
             {
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalLoanVal()
+        public decimal totalLoanVal()
         {
             if (MPWorkerTransHeaderCoCHelper.totalLoanValList.Count <= 0)
             {
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalOpenInstallments()
+        public decimal totalOpenInstallments()
         {
             if (MPWorkerTransHeaderCoCHelper.totalOpenInstallmentsList.Count <= 0)
             {
@@ -488,7 +488,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal totalPaidInstallments()
+        public decimal totalPaidInstallments()
         {
             if (MPWorkerTransHeaderCoCHelper.totalPaidInstallmentsList.Count <= 0)
             {
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public override void update()
         {
-            // update has no base body here. Without extensions it calls the base update logic
+            // Without extensions it calls the update body (ftm, MPWorkerTransHeader.CoC.cs)
             // directly. With extensions, the same depth-stack pattern as above wraps the chain
             // call, and the result is void.
             if (MPWorkerTransHeaderCoCHelper.updateList.Count <= 0)

@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
         System.Diagnostics.DebuggerHidden()
         ]
-    public override bool validateFieldValue(
+    public bool validateFieldValue(
         [In] string     _fieldName,
         [In] int        _arrayIndex,
         [In] [DefaultParameterValue(true)] bool _useDefaultArrayIndex)
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
         [
         System.Diagnostics.DebuggerHidden()
         ]
-        public override bool ValidateLeave( )
+        public bool ValidateLeave( )
         {
         switch (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateLeaveList.Count)
         {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
         [
         System.Diagnostics.DebuggerHidden()
         ]
-        public override bool ValidateLeaveReturn( )
+        public bool ValidateLeaveReturn( )
         {
         switch (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateLeaveReturnList.Count)
         {
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
         [
         System.Diagnostics.DebuggerHidden()
         ]
-        public override bool ValidateLeaveEncDays( )
+        public bool ValidateLeaveEncDays( )
         {
         switch (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateLeaveEncDaysList.Count)
         {

@@ -7,9 +7,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPWorkerTransHeader : Common
 	{
-		private const int QueryOperatorAnd = 13;
 		private const int QueryOperatorLessOrEqual = 17;
-		private const int QueryOperatorEqual = 18;
 		private const int QueryOperatorGreaterOrEqual = 21;
 		private const int QueryAggregateSum = 119;
 		private const int QueryOrderAscending = 0;
@@ -43,7 +41,7 @@ namespace Dynamics.AX.Application
 		}
 
 
-		public override bool visaValid()
+		public bool visaValid()
 		{
 			bool passValid = true;
 
@@ -132,7 +130,7 @@ namespace Dynamics.AX.Application
 		/// <returns>
 		/// work start date.
 		/// </returns>
-		public override Date workStartDate()
+		public Date workStartDate()
 		{
 			return MPWorker_Extension.employmentStartDate(HcmWorker.find(Worker));
 		}

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// falling inside a trip, and a trip starting inside the leave. Only the first clash found
         /// is reported.
         /// </summary>
-        public static bool checkAllBusinessTripNoOverLapForLeave(long _transRecId, long _worker, Date _frdate, Date _todate)
+        public static bool fuo(long _transRecId, long _worker, Date _frdate, Date _todate)
         {
             XppPrePostArgs __xppPrePostargs = null;
             MPWorkerTransHeader tripTable = null;

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 	    /// codes those helpers expect.
 	    /// </summary>
 	    private const int ExprAnd = 13;
-	    private const int ExprLessOrEqual = 16;
+	    private const int ExprLessOrEqual = 17;
 	    private const int ExprEqual = 18;
 	    private const int ExprNotEqual = 19;
 	    private const int JoinInner = 0;
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
 	    /// warning for each rule broken. _leaveRecId is excluded so that a record does not collide
 	    /// with itself when it is edited.
 	    /// </summary>
-	    public static bool LeavesAheadClear(long _leaveRecId, long worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date frdate, string leaveTypeId)
+	    public static bool LeavesAheadClearImpl(long _leaveRecId, long worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date frdate, string leaveTypeId)
 	    {
 	        bool ret = true;
 	        MPWorkerTransHeader workerTransHeader = new MPWorkerTransHeader();

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// posted leave tied to a leave request spanning the date. The third check runs only if the
         /// first two found nothing.
         /// </summary>
-        public static bool onLeaveOnDate(System.Int64 worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trdate)
+        public static bool onLeaveOnDateImpl(System.Int64 worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trdate)
         {
             // Operator, join and enum codes are passed as raw integers to the query builder; each
             // must match the value the runtime uses for that operator, join mode or enum element,

@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override decimal monthlyInstallment()
+		public decimal monthlyInstallment()
 		{
 			if (MPWorkerTransHeaderCoCHelper.monthlyInstallmentList.Count <= 0)
 			{
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool validateLoanClosedPaycyle()
+		public bool validateLoanClosedPaycyle()
 		{
 			if (MPWorkerTransHeaderCoCHelper.validateLoanClosedPaycyleList.Count <= 0)
 			{
@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool validateDeductionDateWithPaycyle()
+		public bool validateDeductionDateWithPaycyle()
 		{
 			if (MPWorkerTransHeaderCoCHelper.validateDeductionDateWithPaycyleList.Count <= 0)
 			{
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override bool validateTransDateWithPaycyle()
+		public bool validateTransDateWithPaycyle()
 		{
 			if (MPWorkerTransHeaderCoCHelper.validateTransDateWithPaycyleList.Count <= 0)
 			{

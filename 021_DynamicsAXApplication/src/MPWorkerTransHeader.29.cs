@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
-        public override object[] getNoOfLeaveDaysWithAmounts(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _workerRecId, 
+        public object[] getNoOfLeaveDaysWithAmounts(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _workerRecId, 
             string _calcId, 
             MPLeaveTypes _leaveType, 
             int _leaveDays, 
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
-        public override int getNoOfLeaveDays(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _workerRecId, 
+        public int getNoOfLeaveDays(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _workerRecId, 
             MPLeaveTypes _leaveType, 
             int _leaveDays, 
             Set _firstWeedEndDaysList, 
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
         /// counted stack. Otherwise it goes straight to fvg.
         /// </summary>
         [DebuggerHidden()]
-        public override bool hasActiveWF()
+        public bool hasActiveWF()
         {
             if (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hasActiveWFList.Count > 0)
             {

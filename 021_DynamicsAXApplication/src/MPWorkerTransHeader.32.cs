@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
     {
         #region Method updateDimensionFromParam
 
-        public void updateDimensionFromParam()
+        public void doUpdateDimensionFromParam()
         {
             #region Instrumentation
 
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
         #region Method dispIsTicketPaid
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes dispIsTicketPaid()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes dispIsTicketPaid()
         {
             // Chain-of-command dispatch. When extensions are registered, the index stack tracks
             // nesting depth, and it is cleared once the outermost call unwinds so a later call
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
         #region Method isLeaveAccrual
 
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes isLeaveAccrual()
+        public Microsoft.Dynamics.Ax.Xpp.NoYes isLeaveAccrual()
         {
             if (MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.isLeaveAccrualList.Count > 0)
             {

@@ -10,9 +10,6 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerTransHeader : Common
     {
-        private const int OperatorEqual = 18;
-        private const int OperatorAnd = 13;
-
         public static NoYes isLeaveAccrualFromTransTypeImpl(MPTransactionTypeAll _transType, string _payCode, string _refTransNum)
         {
             XppPrePostArgs prePostArgs = null;

@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validatePaymentPayWithAccrual()
+        public bool validatePaymentPayWithAccrual()
         {
             if (MPWorkerTransHeaderCoCHelper.validatePaymentPayWithAccrualList.Count <= 0)
             {
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool validatePaymentAdvanceSalary()
+        public bool validatePaymentAdvanceSalary()
         {
             if (MPWorkerTransHeaderCoCHelper.validatePaymentAdvanceSalaryList.Count <= 0)
             {
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkRelationShip()
+        public bool checkRelationShip()
         {
             if (MPWorkerTransHeaderCoCHelper.checkRelationShipList.Count <= 0)
             {

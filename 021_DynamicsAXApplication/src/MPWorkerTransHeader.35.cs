@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override decimal getBasicSalary()
+        public decimal getBasicSalary()
         {
             // With no chain-of-command extensions registered, the base logic runs directly and
             // skips the call-depth bookkeeping.
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden, SysClientCacheDataMethod(true)]
-        public override decimal getGrossSalary()
+        public decimal getGrossSalary()
         {
             if (MPWorkerTransHeaderCoCHelper.getGrossSalaryList.Count <= 0)
             {
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
-        public override void createVoucher([In] Date _trDate, [In] bool _isCronJob = true)
+        public void createVoucher([In] Date _trDate, [In] bool _isCronJob = true)
         {
             // For a scheduled run, any passed date is replaced by today before extensions see it,
             // so extensions and the base method get the same posting date.
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool canCreateVoucher()
+        public bool canCreateVoucher()
         {
             // The same pattern applies here: with no extensions, the base check is called
             // directly.
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isEligibleToCreateVoucher()
+        public bool isEligibleToCreateVoucher()
         {
             if (MPWorkerTransHeaderCoCHelper.isEligibleToCreateVoucherList.Count <= 0)
             {
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateSLAVariance()
+        public void updateSLAVariance()
         {
             // With no extensions, the base SLA variance update runs directly.
             if (MPWorkerTransHeaderCoCHelper.updateSLAVarianceList.Count <= 0)

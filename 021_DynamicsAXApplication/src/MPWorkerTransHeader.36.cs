@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         private const string SourceFile = "xppSource://Source/OBBEVIA\\AxTable_MPWorkerTransHeader.xpp";
         private const string Publisher = "Brivanor";
 
-        public void updateSLAVariance()
+        public void updateSLAVariance_Original()
         {
             bool inPublisherScope = false;
             XppPrePostArgs args = default(XppPrePostArgs);
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool showTicketBalanceControls()
+        public bool showTicketBalanceControls()
         {
             // With no chain-of-command extensions registered, the core runs directly and the enter
             // and leave bookkeeping is skipped.
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Date parmExchangeRateDate()
+        public Date parmExchangeRateDate()
         {
             // Same dispatch rule as the other overrides: without registered extensions, the core
             // runs directly.
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void activateWF()
+        public void activateWF()
         {
             // No core result is returned here, so an extension chain can only act through side
             // effects on the record.
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool validateDeductionStartDate()
+        public bool validateDeductionStartDate()
         {
             if (MPWorkerTransHeaderCoCHelper.validateDeductionStartDateList.Count <= 0)
             {

@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Date lastPayCycleDate()
+        public Date lastPayCycleDate()
         {
             // When extensions are registered, the call goes through the helper and a call-depth
             // stack. The stack is popped in finally, and the entry is released only once the

@@ -4,11 +4,9 @@ namespace Dynamics.AX.Application
 
     public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private const int OperatorAnd = 13;
-        private const int OperatorEqual = 18;
         private const int OperatorNotEqual = 19;
 
-        public override bool validateTrafficViolation()
+        public bool validateTrafficViolation()
         {
             MPParameters _parameters = MPParameters.find();
             MPWorkerTransHeader _workerTransHeader = new MPWorkerTransHeader();
@@ -109,7 +107,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public override bool validatePendingTransactions(MPParameters _parm)
+        public bool validatePendingTransactions(MPParameters _parm)
         {
             MPWorkerTransHeader _MPWorkerTransHeader = new MPWorkerTransHeader();
             int counter = 1;

@@ -3,13 +3,6 @@ namespace Dynamics.AX.Application
 public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
 {
     /// <summary>
-    /// Operator codes passed to newBinNode when building the query conditions below.
-    /// </summary>
-    private const int OperatorAnd   = 13;
-    private const int OperatorOr    = 14;
-    private const int OperatorEqual = 18;
-
-    /// <summary>
     /// Returns true when the end-of-service transaction may go ahead. It becomes false only when
     /// the Error setting is on and at least one open request is found. Pre and post event handlers
     /// can replace both the parameters and the result.

@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 
 		#region Method dispTicketAmt
 		[System.Diagnostics.DebuggerHidden()]
-		public override decimal dispTicketAmt()
+		public decimal dispTicketAmt()
 		{
 			// When chain-of-command extensions are registered, the call goes through the extension
 			// chain. The per-method stack marks the nesting depth, and the method's entry is
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
 
 		#region Method allowDelete
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool allowDelete()
+		public bool allowDelete()
 		{
 			if (MPWorkerTransHeaderCoCHelper.allowDeleteList.Count > 0)
 			{
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 
 		#region Method allowEdit
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool allowEdit()
+		public bool allowEdit()
 		{
 			if (MPWorkerTransHeaderCoCHelper.allowEditList.Count > 0)
 			{
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application
 
 		#region Method refreshCallerDS
 		[System.Diagnostics.DebuggerHidden()]
-		public override void refreshCallerDS()
+		public void refreshCallerDS()
 		{
 			if (MPWorkerTransHeaderCoCHelper.refreshCallerDSList.Count > 0)
 			{
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
 
 		#region Method amountEditable
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool amountEditable()
+		public bool amountEditable()
 		{
 			if (MPWorkerTransHeaderCoCHelper.amountEditableList.Count > 0)
 			{
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
 
 		#region Method amountMandatory
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool amountMandatory()
+		public bool amountMandatory()
 		{
 			if (MPWorkerTransHeaderCoCHelper.amountMandatoryList.Count > 0)
 			{
@@ -708,7 +708,7 @@ namespace Dynamics.AX.Application
 
 		#region Method calcNumberOfDays
 		[System.Diagnostics.DebuggerHidden()]
-		public override void calcNumberOfDays()
+		public void calcNumberOfDays()
 		{
 			if (MPWorkerTransHeaderCoCHelper.calcNumberOfDaysList.Count > 0)
 			{

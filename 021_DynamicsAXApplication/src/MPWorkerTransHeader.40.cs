@@ -16,7 +16,7 @@ public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
-    public override void handleAttTeamStatusTable([In] NoYes _delete, [In] Date _frDate, [In] Date _toDate, [In] long _worker, [In] NoYes _reversed, [In] string _transId, [In, DefaultParameterValue(true)] bool useDefaultDelete, [In, DefaultParameterValue(true)] bool useDefaultFrDate, [In, DefaultParameterValue(true)] bool useDefaultToDate, [In, DefaultParameterValue(true)] bool useDefaultWorker, [In, DefaultParameterValue(true)] bool useDefaultReversed, [In, DefaultParameterValue(true)] bool useDefaultTransId)
+    public void handleAttTeamStatusTable([In] NoYes _delete, [In] Date _frDate, [In] Date _toDate, [In] long _worker, [In] NoYes _reversed, [In] string _transId, [In, DefaultParameterValue(true)] bool useDefaultDelete, [In, DefaultParameterValue(true)] bool useDefaultFrDate, [In, DefaultParameterValue(true)] bool useDefaultToDate, [In, DefaultParameterValue(true)] bool useDefaultWorker, [In, DefaultParameterValue(true)] bool useDefaultReversed, [In, DefaultParameterValue(true)] bool useDefaultTransId)
     {
         // A set useDefault flag overrides whatever value was passed for that parameter.
         if (useDefaultDelete)
@@ -286,7 +286,7 @@ public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
     }
 
     [DebuggerHidden]
-    public override NoYes dispEOSJournalPosted()
+    public NoYes dispEOSJournalPosted()
     {
         if (Dynamics.AX.Application.MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.dispEOSJournalPostedList.Count > 0)
         {

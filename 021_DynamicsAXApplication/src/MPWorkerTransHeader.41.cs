@@ -5,8 +5,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPWorkerTransHeader.MPWorkerTransHeaderDebuggerProxy))]
     public partial class MPWorkerTransHeader : Common
     {

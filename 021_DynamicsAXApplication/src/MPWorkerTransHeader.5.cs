@@ -83,7 +83,7 @@ public partial class MPWorkerTransHeader : Common
 	}
 
 	[System.Diagnostics.DebuggerHidden]
-	public override void calcRetNumOfDays()
+	public void calcRetNumOfDays()
 	{
 		// With no chain-of-command extensions registered, the body runs directly. Otherwise the
 		// call-depth stack tracks nesting, and it is cleared when the outermost call unwinds,
@@ -287,7 +287,7 @@ public partial class MPWorkerTransHeader : Common
 	}
 
 	[System.Diagnostics.DebuggerHidden]
-	public override void CalculateAmounts()
+	public void CalculateAmounts()
 	{
 		if (MPWorkerTransHeaderCoCHelper.CalculateAmountsList.Count <= 0)
 		{
@@ -476,7 +476,7 @@ public partial class MPWorkerTransHeader : Common
 	}
 
 	[System.Diagnostics.DebuggerHidden]
-	public override decimal calcAmountBasedOnOvertimeNoOfHours()
+	public decimal calcAmountBasedOnOvertimeNoOfHours()
 	{
 		if (MPWorkerTransHeaderCoCHelper.calcAmountBasedOnOvertimeNoOfHoursList.Count <= 0)
 		{
@@ -554,7 +554,7 @@ public partial class MPWorkerTransHeader : Common
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 	[System.Diagnostics.DebuggerHidden]
-	public override object[] calculatePeriodicAmounts(bool _useEffectiveDate, bool _throwError, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useEffectiveDateSpecified, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _throwErrorSpecified)
+	public object[] calculatePeriodicAmounts(bool _useEffectiveDate, bool _throwError, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useEffectiveDateSpecified, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _throwErrorSpecified)
 	{
 		// When a Specified flag is true, its parameter is overwritten with the default: false for
 		// _useEffectiveDate and true for _throwError. The value passed in is used only when the

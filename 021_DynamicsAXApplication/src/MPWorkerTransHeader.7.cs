@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
         /// record are tracked. The stack is disposed once the outermost call finishes.
         /// </summary>
         [DebuggerHidden]
-        public override void calcWorkingPeriod()
+        public void calcWorkingPeriod()
         {
             if (MPWorkerTransHeaderCoCHelper.calcWorkingPeriodList.Count <= 0)
             {
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
         /// outermost call returns.
         /// </summary>
         [DebuggerHidden]
-        public override bool canAllocate()
+        public bool canAllocate()
         {
             if (MPWorkerTransHeaderCoCHelper.canAllocateList.Count <= 0)
             {
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
         /// outermost call returns.
         /// </summary>
         [DebuggerHidden]
-        public override bool canGenerateDocument()
+        public bool canGenerateDocument()
         {
             if (MPWorkerTransHeaderCoCHelper.canGenerateDocumentList.Count <= 0)
             {

@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool canPay()
+        public bool canPay()
         {
             // With no chain-of-command extensions registered, the base logic runs directly and the
             // stack bookkeeping is skipped.
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool zeroAmountCurWithOtherNonZeroTransAmtForEOS()
+        public bool zeroAmountCurWithOtherNonZeroTransAmtForEOS()
         {
             if (MPWorkerTransHeaderCoCHelper.zeroAmountCurWithOtherNonZeroTransAmtForEOSList.Count <= 0)
             {
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool zeroAmountTransactionForEOS()
+        public bool zeroAmountTransactionForEOS()
         {
             if (MPWorkerTransHeaderCoCHelper.zeroAmountTransactionForEOSList.Count <= 0)
             {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool canMultiPay()
+        public bool canMultiPay()
         {
             if (MPWorkerTransHeaderCoCHelper.canMultiPayList.Count <= 0)
             {

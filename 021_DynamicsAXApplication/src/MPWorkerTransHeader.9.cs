@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
-        public override bool canPost()
+        public bool canPost()
         {
             // With no chain-of-command extensions registered, the core logic runs directly and no
             // handler context is pushed.
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
-        public override bool canReverse()
+        public bool canReverse()
         {
             if (MPWorkerTransHeaderCoCHelper.canReverseList.Count <= 0)
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
-        public override bool canSubmit()
+        public bool canSubmit()
         {
             if (MPWorkerTransHeaderCoCHelper.canSubmitList.Count <= 0)
             {
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override bool checkCalender([In] long _workerRecid, [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate, [In][DefaultParameterValue(true)]bool e)
+        public bool checkCalender([In] long _workerRecid, [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate, [In][DefaultParameterValue(true)]bool e)
         {
             // When the caller omitted the to-date, it defaults to the null date. That selects the
             // single-date check further down.
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void createLeavePaymLines([In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveFromDate, [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveToDate, [In]MPLeaveDaysPaymCalculate _leaveCalc, [In][DefaultParameterValue(true)]bool e, [In][DefaultParameterValue(true)]bool @as, [In][DefaultParameterValue(true)]bool by)
+        public void createLeavePaymLines([In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveFromDate, [In]Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveToDate, [In]MPLeaveDaysPaymCalculate _leaveCalc, [In][DefaultParameterValue(true)]bool e, [In][DefaultParameterValue(true)]bool @as, [In][DefaultParameterValue(true)]bool by)
         {
             // Omitted leave dates default to the record's own LeaveFromDate and LeaveToDate. An
             // omitted calculator defaults to null.

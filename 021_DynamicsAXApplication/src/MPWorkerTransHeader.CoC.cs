@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         private const int AndOperator      = 13;
         private const int ExistsJoin       = 2;
 
-        public void update()
+        public void ftm()
         {
             MPGlobal.validateLicense();
             base.Update();
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public override void updateLeavePaymStatus()
+        public void updateLeavePaymStatus()
         {
             MPWorkerTransLeavePaymLines leavePaymLines = new MPWorkerTransLeavePaymLines();
 
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        public override void updateWorkflowState(MPWorkflowState _workflowState)
+        public void updateWorkflowState(MPWorkflowState _workflowState)
         {
             this.WorkflowState = _workflowState;
         }
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
         /// Always returns true for transactions that are not end of service. For end of service,
         /// all failures are reported before returning, except the pending-transaction check.
         /// </summary>
-        public override bool validateEoS()
+        public bool validateEoS()
         {
             bool                            returnBool = true;
             MPWorkerEOSTransLines           eosTransLines       = new MPWorkerEOSTransLines();

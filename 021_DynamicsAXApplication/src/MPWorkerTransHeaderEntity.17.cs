@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [System.Serializable]
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerTransHeaderEntity.MPWorkerTransHeaderEntityDebuggerProxy))]
     public partial class MPWorkerTransHeaderEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
@@ -164,6 +163,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public delegate void MethodInvoker(MPWorkerTransHeaderEntity instance);
 
         public class MPWorkerTransHeaderEntityCoCHelper
         {

@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application
 {
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerTransHeaderEntity.MPWorkerTransHeaderEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Serializable()]
     public partial class MPWorkerTransHeaderEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]

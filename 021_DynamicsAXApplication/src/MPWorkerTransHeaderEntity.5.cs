@@ -4,8 +4,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Diagnostics;
 
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(MPWorkerTransHeaderEntity.MPWorkerTransHeaderEntityDebuggerProxy))]
     public partial class MPWorkerTransHeaderEntity : Common
     {

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPWorkerTransHeaderEntity.MPWorkerTransHeaderEntityDebuggerProxy))]
-    [CompilerTypeAttribute(CompilerElementType.View)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [Serializable]
     public partial class MPWorkerTransHeaderEntity : Common
     {

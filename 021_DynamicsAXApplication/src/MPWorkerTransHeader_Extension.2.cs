@@ -11,11 +11,7 @@ namespace Dynamics.AX.Application
 {
     public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private const int OperatorAnd = 13;
-        private const int OperatorEqual = 18;
-        private const int OperatorGreaterOrEqual = 20;
-
-        public bool ValidateLeaveEncDays()
+        public bool fty()
         {
             bool doIt = true;
 

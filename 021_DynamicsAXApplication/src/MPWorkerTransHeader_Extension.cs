@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             // The helper chain is used only when extensions are registered. Otherwise the base
             // logic runs directly, with no counter stack involved.
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override void initFromMassCreate(MPWorkerTransMassCreate request)
+        public void initFromMassCreate(MPWorkerTransMassCreate request)
         {
             if (MPWorkerTransHeaderCoCHelper.initFromMassCreateList.Count > 0)
             {
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override void initFromTransType()
+        public void initFromTransType()
         {
             if (MPWorkerTransHeaderCoCHelper.initFromTransTypeList.Count > 0)
             {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override void useBusinessTripRoundingMethod()
+        public void useBusinessTripRoundingMethod()
         {
             if (MPWorkerTransHeaderCoCHelper.useBusinessTripRoundingMethodList.Count > 0)
             {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override void initTicketType()
+        public void initTicketType()
         {
             if (MPWorkerTransHeaderCoCHelper.initTicketTypeList.Count > 0)
             {
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override void initFromWorker()
+        public void initFromWorker()
         {
             if (MPWorkerTransHeaderCoCHelper.initFromWorkerList.Count > 0)
             {
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application
 
 
         [DebuggerHidden]
-        public override void initFromWorkerReq(MPWorkerRequest request)
+        public void initFromWorkerReq(MPWorkerRequest request)
         {
             if (MPWorkerTransHeaderCoCHelper.initFromWorkerReqList.Count > 0)
             {

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override NoYes journalStatus()
+        public NoYes journalStatus()
         {
             if (MPWorkerTransJournalsCoCHelper.journalStatusList.Count <= 0)
             {

@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool OverlapPaycycle()
+        public bool OverlapPaycycle()
         {
             if (MPWorkerTransLeavePaymLinesCoCHelper.OverlapPaycycleList.Count > 0)
             {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPWorkerTransHeader transHeader()
+        public MPWorkerTransHeader transHeader()
         {
             if (MPWorkerTransLeavePaymLinesCoCHelper.transHeaderList.Count > 0)
             {
@@ -516,7 +516,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void update([In] bool updateHeader, [In][DefaultParameterValue(true)] bool updateHeader_cpy)
+        public void update([In] bool updateHeader, [In][DefaultParameterValue(true)] bool updateHeader_cpy)
         {
             if (updateHeader_cpy)
             {

@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override MPWorkerTransHeader transHeader()
+        public MPWorkerTransHeader transHeader()
         {
             if (MPWorkerTransLinesCoCHelper.transHeaderList.Count > 0)
             {
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override Boolean checkLoanLineExistInPaycycle()
+        public Boolean checkLoanLineExistInPaycycle()
         {
             if (MPWorkerTransLinesCoCHelper.checkLoanLineExistInPaycycleList.Count > 0)
             {

@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override void initFromLine([In()] MPWorkerTransLines line)
+		public void initFromLine([In()] MPWorkerTransLines line)
 		{
 			if (MPWorkerTransLinesTmpCoCHelper.initFromLineList.Count <= 0)
 			{
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
 		}
 		
 		[System.Diagnostics.DebuggerHidden()]
-		public override MPWorkerTransHeader transHeader()
+		public MPWorkerTransHeader transHeader()
 		{
 			if (MPWorkerTransLinesTmpCoCHelper.transHeaderList.Count <= 0)
 			{

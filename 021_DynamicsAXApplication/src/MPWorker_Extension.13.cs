@@ -8,15 +8,14 @@ namespace Dynamics.AX.Application
     using Dynamics.AX.Application.Attributes;
     using Traces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
 
-    [ExtensionOf("HcmWorker")]
-    public sealed class MPWorker_Extension : XppObjectBase
+    public sealed partial class MPWorker_Extension : XppObjectBase
     {
         private const string SourceFile = "xppSource://Source/OBBEVIA\\AxClass_MPWorker_Extension.xpp";
 
         private const int AndOp = 13;
         private const int LessOrEqualOp = 17;
         private const int EqualOp = 18;
-        private const int GreaterOp = 21;
+        private const int GreaterOp = 20;
         private const int CountAggregation = 121;
 
         public static XppPrePostDelegate bpx;

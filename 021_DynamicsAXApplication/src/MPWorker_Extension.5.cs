@@ -1,13 +1,12 @@
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
+using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
     public sealed partial class MPWorker_Extension : XppObjectBase
     {
-        private const string SourceFile = "xppSource://Source/OBBEVIA\\AxClass_MPWorker_Extension.xpp";
-
         /// <summary>
         /// Sums the worker's monthly benefit amounts for one benefit nature as of a date.
         /// useDefaultDate replaces asOfDate with the first of the current month. Pre and post

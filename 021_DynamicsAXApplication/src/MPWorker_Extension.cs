@@ -135,14 +135,6 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate bpu;
         public static XppPrePostDelegate bpv;
         public static XppPrePostDelegate bpw;
-        public static XppPrePostDelegate bpx;
-        public static XppPrePostDelegate bpy;
-        public static XppPrePostDelegate bpz;
-        public static XppPrePostDelegate bqa;
-        public static XppPrePostDelegate bqb;
-        public static XppPrePostDelegate bqc;
-        public static XppPrePostDelegate bqd;
-        public static XppPrePostDelegate bqe;
 
         [DebuggerHidden]
         public MPWorker_Extension()

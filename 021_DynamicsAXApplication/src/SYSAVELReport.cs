@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
         /// and pension information from the <see cref="T:Dynamics.AX.Application.HcmWorker" /> worker.
         /// </remarks>
         [DebuggerHidden]
-        public override bool initFromWorker(HcmWorker _worker)
+        public bool initFromWorker(HcmWorker _worker)
         {
             if (SYSAVELReportCoCHelper.initFromWorkerList.Count <= 0)
             {

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
     using System;
 
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(DRABETROPayCycleInfoView.DRABETROPayCycleInfoViewDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.TableDeclaration)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [SerializableAttribute()]
     public class DRABETROPayCycleInfoView : Microsoft.Dynamics.Ax.Xpp.Common
     {
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
         public delegate decimal TotalEarningCurDelegate(Int64 p0, string p1, MPPayslipViewOption p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3);
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal totalDeduction()
+        public decimal totalDeduction()
         {
             if (DRABETROPayCycleInfoView.DRABETROPayCycleInfoViewCoCHelper.totalDeductionList.Count <= 0)
             {
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal totalEarning()
+        public decimal totalEarning()
         {
             if (DRABETROPayCycleInfoView.DRABETROPayCycleInfoViewCoCHelper.totalEarningList.Count <= 0)
             {
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override decimal netSalary()
+        public decimal netSalary()
         {
             if (DRABETROPayCycleInfoView.DRABETROPayCycleInfoViewCoCHelper.netSalaryList.Count <= 0)
             {

@@ -837,7 +837,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getTranslatedText()
+        public string getTranslatedText()
         {
             if (DRABETROPayslipInfoCoCHelper.getTranslatedTextList.Count > 0)
             {

@@ -12,9 +12,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The class <c>DRABETROPeriodicRequestDC</c>.
     /// </summary>
-    [System.Runtime.Serialization.DataContractAttribute(Name = @"PeriodicRequest")]
-    [DataContractAttribute(@"PeriodicRequest")]
-    [InternalUseOnlyAttribute]
     public partial class DRABETROPeriodicRequestDC : XppObjectBase
     {
         public string requestId;

@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override bool allowDelete()
+    public bool allowDelete()
     {
       // When no chain-of-command extensions are registered, the base rule runs directly. Otherwise
       // the helper walks the extension chain.
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override bool allowEdit()
+    public bool allowEdit()
     {
       if (DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.allowEditList.Count <= 0)
         return this.kvm();
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override bool allowCancel()
+    public bool allowCancel()
     {
       if (DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.allowCancelList.Count <= 0)
         return this.kvn();

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isAdditionTrans()
+        public bool isAdditionTrans()
         {
             // Without registered extensions, the implementation is called directly and no call
             // stack is kept.
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override object[] getSubmissionDates(
+        public object[] getSubmissionDates(
             [In]
             long _worker,
             [In]
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void convertPeriodicRequestToTransEmail(
+        public void convertPeriodicRequestToTransEmail(
             [In]
             DRABETROPeriodicRequestTrans _request)
         {

@@ -5,9 +5,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransDebuggerProxy))]
     public partial class DRABETROPeriodicRequestTrans : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -16,14 +13,8 @@ namespace Dynamics.AX.Application
         /// also be renamed in the matching string here, or the property silently shows the wrong or
         /// no value.
         /// </summary>
-        public class DRABETROPeriodicRequestTransDebuggerProxy
+        public partial class DRABETROPeriodicRequestTransDebuggerProxy
         {
-            /// <summary>
-            /// The record this proxy reads from and writes to. Edits made in the debugger go
-            /// straight into this buffer, not into a copy.
-            /// </summary>
-            private DRABETROPeriodicRequestTrans debuggedObject;
-
             public NoYes? Preapproval
             {
                 get

@@ -5,9 +5,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "DRABETROPersonCertificate")]
-    [Dynamics.AX.Application.Attributes.DataContractAttribute("DRABETROPersonCertificate")]
     public partial class DRABETROPersonCertificateDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]

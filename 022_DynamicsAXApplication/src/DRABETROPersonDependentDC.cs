@@ -1,8 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnly()]
-    [System.Runtime.Serialization.DataContract(Name = @"PersonDependent")]
-    [Dynamics.AX.Application.Attributes.DataContract(@"PersonDependent")]
     public partial class DRABETROPersonDependentDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

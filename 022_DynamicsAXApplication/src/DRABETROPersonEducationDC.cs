@@ -2,7 +2,6 @@ using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
 {
-    [DataContractAttribute("PersonEducation")]
     public partial class DRABETROPersonEducationDC
     {
         // Fields

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 	public partial class DRABETROPersonProfessionalDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
 	    #region Constructor, new
-		public static Dynamics.AX.Application.DRABETROPersonProfessionalDC newFromTableEssRecord(EssPersonProfessionalExperience _essPersonProfessionalExperience)
+		public static Dynamics.AX.Application.DRABETROPersonProfessionalDC newFromTableEssRecordImpl(EssPersonProfessionalExperience _essPersonProfessionalExperience)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 			bool anyPublisherSubscribed = false;

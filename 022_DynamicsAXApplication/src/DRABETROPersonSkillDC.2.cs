@@ -12,10 +12,6 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {
-    [DataContractAttribute("Skill")]
-    [CompilerTypeAttribute(CompilerElementType.Class)]
-    [InternalUseOnlyAttribute]
-    [System.Runtime.Serialization.DataContract(Name = "Skill")]
     public partial class DRABETROPersonSkillDC : XppObjectBase
     {
         /// <summary>

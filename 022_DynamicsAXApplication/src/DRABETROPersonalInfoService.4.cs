@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         private const int QueryOperatorAnd = 13;
         private const int QueryOperatorLessOrEqual = 17;
         private const int QueryOperatorEqual = 18;
-        private const int QueryOperatorGreater = 21;
+        private const int QueryOperatorGreater = 20;
         private const int QueryOrderAscending = 0;
 
         #region Get My Team list

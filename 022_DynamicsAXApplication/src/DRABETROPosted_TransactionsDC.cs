@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The document handles the data for the Dashboard service
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Code)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public class DRABETROPosted_TransactionsDC : XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -19,7 +19,7 @@ using Microsoft.Dynamics.Xpp.GlobalClass;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.None)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	[DataContract(Name = @"LeaveSetup")]
 	[Dynamics.AX.Application.Attributes.DataContract("LeaveSetup")]
 	[Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute()]

@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string getStatus()
+        public string getStatus()
         {
             if (DRABETRORequestTransMailHistoryCoCHelper.getStatusList.Count <= 0)
             {
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getStusDateTime()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getStusDateTime()
         {
             if (DRABETRORequestTransMailHistoryCoCHelper.getStusDateTimeList.Count <= 0)
             {

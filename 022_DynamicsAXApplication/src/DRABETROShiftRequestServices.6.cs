@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 		/// <para>
 		/// Check for the current user has access to the work item</para>
 		/// </summary>
-		public bool hasAccessToWorkItem([In] Guid _correlationId)
+		public bool hasAccessToWorkItem_Server([In] Guid _correlationId)
 		{
 			XppPrePostArgs _event = null;
 			bool publisherScopeEntered = false;

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     public partial class DRABETROShiftRequestSwapLines : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         [DebuggerHidden]
-        public override bool checkOverLapOff()
+        public bool checkOverLapOff()
         {
             // With no chain-of-command extensions registered, the body runs directly and the stack
             // bookkeeping is skipped.

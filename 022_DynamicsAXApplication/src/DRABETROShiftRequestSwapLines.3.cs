@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROShiftRequestSwapLines : Common
     {
-        public static void insertSwapDtls_Off(String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, Date _shiftEndDate, WeekDays _currOffDay, WeekDays _newOffDay, String _requestId, long _lineRecId, SDSShiftTimingTmp _DRABETROShiftTimingTmp, Date _oldOffDate, Date _newOffDate, String _curShiftId, String _newShiftId, bool useDefaultShiftTimingTmp = true, bool useDefaultOldOffDate = true, bool useDefaultNewOffDate = true, bool useDefaultCurShiftId = true, bool useDefaultNewShiftId = true)
+        public static void kzk(String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, Date _shiftEndDate, WeekDays _currOffDay, WeekDays _newOffDay, String _requestId, long _lineRecId, SDSShiftTimingTmp _DRABETROShiftTimingTmp, Date _oldOffDate, Date _newOffDate, String _curShiftId, String _newShiftId, bool useDefaultShiftTimingTmp = true, bool useDefaultOldOffDate = true, bool useDefaultNewOffDate = true, bool useDefaultCurShiftId = true, bool useDefaultNewShiftId = true)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             MPShiftSwapDetails swapDetails = default(MPShiftSwapDetails);

@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void getCurShift()
+        public void getCurShift()
         {
             if (DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.getCurShiftList.Count <= 0)
             {
@@ -338,7 +338,7 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
-        public override void checkOffDateValidity([In] Date _offDate, [In] bool _old, [In, DefaultParameterValue(true)] bool _oldIsDefault)
+        public void checkOffDateValidity([In] Date _offDate, [In] bool _old, [In, DefaultParameterValue(true)] bool _oldIsDefault)
         {
             // A caller that omits _old gets true, matching the declared default, before dispatch
             // to extensions or the implementation.

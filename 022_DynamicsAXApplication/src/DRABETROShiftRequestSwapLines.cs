@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
         /// Gets the ShiftSwapNature.
         /// </summary>
         [DebuggerHidden]
-        public override DRABETROShiftSwapNature getShiftSwapNature()
+        public DRABETROShiftSwapNature getShiftSwapNature()
         {
             // With no chain-of-command extensions registered, the core implementation is called
             // directly, and no reentrancy tracking is needed.
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
         /// Gets the Shift Swap Frequency.
         /// </summary>
         [DebuggerHidden]
-        public override DRABETROShiftSwapFrequency getShiftSwapFrequency()
+        public DRABETROShiftSwapFrequency getShiftSwapFrequency()
         {
             if (DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.getShiftSwapFrequencyList.Count <= 0)
             {
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
         /// Checks the shift Validity.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkShiftValidity()
+        public bool checkShiftValidity()
         {
             if (DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.checkShiftValidityList.Count <= 0)
             {
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
         /// Checks the off validity.
         /// </summary>
         [DebuggerHidden]
-        public override void checkOffValidity()
+        public void checkOffValidity()
         {
             if (DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.checkOffValidityList.Count <= 0)
             {
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
         /// Checks the over lap shift.
         /// </summary>
         [DebuggerHidden]
-        public override bool checkOverLapShift()
+        public bool checkOverLapShift()
         {
             if (DRABETROShiftRequestSwapLines.DRABETROShiftRequestSwapLinesCoCHelper.checkOverLapShiftList.Count <= 0)
             {

@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Creates the swap details for every line of the given shift request.
 		/// </summary>
-		public static void populateFromShiftRequest_swap(string _shiftRequestId)
+		public static void lei(string _shiftRequestId)
 		{
 			MPWorkerShiftAssignment workerShiftAssignment = new MPWorkerShiftAssignment();
 			DRABETROShiftRequestSwapLines shiftSwapLines = new DRABETROShiftRequestSwapLines();
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Determines whether the request can be edited in its current workflow state.
 		/// </summary>
-		public override bool allowEdit()
+		public bool allowEdit()
 		{
 			return DRABETROGlobal.allowEdit(this.WorkflowStatus);
 		}
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Checks that an attachment exists when the request type requires one.
 		/// </summary>
-		public override bool checkMandatoryAttachment()
+		public bool checkMandatoryAttachment()
 		{
 			bool ret = true;
 			DRABETROShiftRequestType shiftRequestType = DRABETROShiftRequestType.find(this.ShiftRequestTypeId);

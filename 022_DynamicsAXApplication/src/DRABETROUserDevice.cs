@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
             return response;
         }
 
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             // Deletion is blocked only when a stored row for this device and worker is flagged Yes
             // as an attendance device; any other row may be deleted.

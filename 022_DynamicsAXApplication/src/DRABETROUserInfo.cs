@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
 
         #region Overrides
         [DebuggerHidden]
-        public override bool checkAppUserID()
+        public bool checkAppUserID()
         {
             if (DRABETROUserInfoCoCHelper.checkAppUserIDList.Count > 0)
             {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [DebuggerHidden]
-        public override bool checkWorker()
+        public bool checkWorker()
         {
             if (DRABETROUserInfoCoCHelper.checkWorkerList.Count > 0)
             {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         [DebuggerHidden]
-        public override string domainName()
+        public string domainName()
         {
             if (DRABETROUserInfoCoCHelper.domainNameList.Count > 0)
             {

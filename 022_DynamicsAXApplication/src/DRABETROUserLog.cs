@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public override int onlineTime([In] Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime fromDateTime, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime toDateTime, [In][DefaultParameterValue(true)] bool useDefaultFromDateTime, [In][DefaultParameterValue(true)] bool useDefaultToDateTime)
+		public int onlineTime([In] Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime fromDateTime, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime toDateTime, [In][DefaultParameterValue(true)] bool useDefaultFromDateTime, [In][DefaultParameterValue(true)] bool useDefaultToDateTime)
 		{
 			if (useDefaultFromDateTime)
 			{
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override decimal onlineTimeHours()
+		public decimal onlineTimeHours()
 		{
 			if (DRABETROUserLogCoCHelper.onlineTimeHoursList.Count <= 0)
 			{
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[DebuggerHidden]
-		public override string onlineTimeStr()
+		public string onlineTimeStr()
 		{
 			if (DRABETROUserLogCoCHelper.onlineTimeStrList.Count <= 0)
 			{

@@ -23,7 +23,7 @@ using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
 
-    [CompilerTypeAttribute(CompilerElementType.Other)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class SDSNumSeqLoad : RunBaseBatch
     {
         

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
         /// query. Any other source gets a 0 entry from every mode branch that applies. The last
         /// parameter is not read here.
         /// </summary>
-        public static List   getAlternativeWorkersList( [In] SDSTeamWorkersListConsumer consumer, [In] TalteLorFor inqueryFrom, [In] long _refWorker, [In, DefaultParameterValue(true)] bool a)
+        public static List   getAlternativeWorkersListImpl( [In] SDSTeamWorkersListConsumer consumer, [In] TalteLorFor inqueryFrom, [In] long _refWorker, [In, DefaultParameterValue(true)] bool a)
         {
             const int opAnd = 13;
             const int opEqual = 18;

@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override string attachmentPathForBlob()
+        public string attachmentPathForBlob()
         {
             // When no chain-of-command extensions are registered, the base logic in lnc runs
             // directly and the chain state is never touched.
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override string reportPathForBlob(
+        public string reportPathForBlob(
                     [System.Runtime.InteropServices.InAttribute()] 
                     string _reportFor)
         {
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override Dynamics.AX.Application.MPDimensionSource dispBusinessTripDimensionSource()
+        public Dynamics.AX.Application.MPDimensionSource dispBusinessTripDimensionSource()
         {
             if (SDSParameters.SDSParametersCoCHelper.dispBusinessTripDimensionSourceList.Count <= 0)
             {
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override Dynamics.AX.Application.MPDimensionSource dispTrainingDimensionSource()
+        public Dynamics.AX.Application.MPDimensionSource dispTrainingDimensionSource()
         {
             if (SDSParameters.SDSParametersCoCHelper.dispTrainingDimensionSourceList.Count <= 0)
             {
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override string dispWorkerDimension()
+        public string dispWorkerDimension()
         {
             if (SDSParameters.SDSParametersCoCHelper.dispWorkerDimensionList.Count <= 0)
             {
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override string dispProjectDimension()
+        public string dispProjectDimension()
         {
             if (SDSParameters.SDSParametersCoCHelper.dispProjectDimensionList.Count <= 0)
             {
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override string makePasswordType()
+        public string makePasswordType()
         {
             if (SDSParameters.SDSParametersCoCHelper.makePasswordTypeList.Count <= 0)
             {

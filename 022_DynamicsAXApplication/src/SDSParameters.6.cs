@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// Opens a lookup of LanneNexSetup rows limited to one service nature, returning
         /// RequestTypeId into _control.
         /// </summary>
-        public void lookupMuqeemRequest(FormStringControl _control, MIROLINOprServiceType _oprServiceType)
+        public void lnj(FormStringControl _control, MIROLINOprServiceType _oprServiceType)
         {
             SysTableLookup sysTableLookup = SysTableLookup.newParameters(LanneNexSetup.__k_LanneNexSetupId, _control, true);
             QueryBuildDataSource     qbdsHROperationSetup;

@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal netSalary()
+        public decimal netSalary()
         {
             if (SDSPayslipInfoHeaderViewCoCHelper.netSalaryList.Count > 0)
             {
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal totalDeduction()
+        public decimal totalDeduction()
         {
             if (SDSPayslipInfoHeaderViewCoCHelper.totalDeductionList.Count > 0)
             {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override decimal totalEarning()
+        public decimal totalEarning()
         {
             if (SDSPayslipInfoHeaderViewCoCHelper.totalEarningList.Count > 0)
             {

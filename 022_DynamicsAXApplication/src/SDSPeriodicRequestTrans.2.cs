@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             // Instance methods keep their call-state stacks by method name through kwj and kwk.
             // The stack for a name is released when its count drops to zero.
@@ -552,7 +552,7 @@ namespace Dynamics.AX.Application
         /// Current logic will assume the workflow is still approving current record, and retrieve the work item record instead of pulling out records from WorkItemHistoryTable.
         /// </remarks>
         [DebuggerHidden]
-        public override WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
+        public WorkflowWorkItemTable getWorkflowWorkItemForCurrentUser()
         {
             if (SDSPeriodicRequestTransCoCHelper.getWorkflowWorkItemForCurrentUserList.Count <= 0)
             {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     public partial class SDSPeriodicRequestTrans : Common
     {
         [DebuggerHidden]
-        public override int getAmountOfRequestForPeriod([In] SDSPeriodicRequestSubmissionPeriod requestPeriod)
+        public int getAmountOfRequestForPeriod([In] SDSPeriodicRequestSubmissionPeriod requestPeriod)
         {
             // With no chain-of-command extensions registered, the base body runs directly without
             // any wrapping.
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool isPeriodicTransOverlapping([In] Date _fromDate, [In] Date _toDate)
+        public bool isPeriodicTransOverlapping([In] Date _fromDate, [In] Date _toDate)
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.isPeriodicTransOverlappingList.Count <= 0)
             {
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void updateLineTotals()
+        public void updateLineTotals()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.updateLineTotalsList.Count <= 0)
             {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void convertPeriodicReqToTrans()
+        public void convertPeriodicReqToTrans()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.convertPeriodicReqToTransList.Count <= 0)
             {

@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
         /// goes straight to the base logic.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool isMandatoryAttachment()
+        public bool isMandatoryAttachment()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.isMandatoryAttachmentList.Count <= 0)
             {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool isPeriodicBenefitRequest()
+        public bool isPeriodicBenefitRequest()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.isPeriodicBenefitRequestList.Count <= 0)
             {
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool checkMandaotoryAttachmeent()
+        public bool checkMandaotoryAttachmeent()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.checkMandaotoryAttachmeentList.Count <= 0)
             {
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.hasAttachmentList.Count <= 0)
             {
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             if (SDSPeriodicRequestTrans.SDSPeriodicRequestTransCoCHelper.noOfAttachmentsList.Count <= 0)
             {

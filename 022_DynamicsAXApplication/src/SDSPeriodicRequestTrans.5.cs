@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal getGradeBenefitAmount([In] MPGradeBenefits gradeBenefit, [In] SDSPeriodicRequestSubmissionPeriod requestPeriod)
+        public decimal getGradeBenefitAmount([In] MPGradeBenefits gradeBenefit, [In] SDSPeriodicRequestSubmissionPeriod requestPeriod)
         {
             Stack<int> stack = null;
 

@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override long getSubmissionPeriod()
+        public long getSubmissionPeriod()
         {
             // When chain-of-command extensions are registered, the call goes through the helper
             // with a per-method reentrancy stack; the stack entry is removed in finally and the
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryComment()
+        public bool checkMandatoryComment()
         {
             if (SDSPeriodicRequestTransCoCHelper.checkMandatoryCommentList.Count > 0)
             {
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkMandatoryConfirmation()
+        public bool checkMandatoryConfirmation()
         {
             if (SDSPeriodicRequestTransCoCHelper.checkMandatoryConfirmationList.Count > 0)
             {
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override decimal getPrevBalance()
+        public decimal getPrevBalance()
         {
             if (SDSPeriodicRequestTransCoCHelper.getPrevBalanceList.Count > 0)
             {
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkReasonCode()
+        public bool checkReasonCode()
         {
             if (SDSPeriodicRequestTransCoCHelper.checkReasonCodeList.Count > 0)
             {
@@ -644,7 +644,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getRejectedWorkflowComments()
+        public string getRejectedWorkflowComments()
         {
             if (SDSPeriodicRequestTransCoCHelper.getRejectedWorkflowCommentsList.Count > 0)
             {

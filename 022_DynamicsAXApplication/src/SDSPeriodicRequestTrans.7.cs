@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
 		/// RequestId, the request type must be active and the worker must be past probation; for
 		/// Worker, only the probation check applies.
 		/// </summary>
-		public bool validateField(int _fieldIdToCheck)
+		public bool kwh(int _fieldIdToCheck)
 		{
 			bool found = false;
 			bool ret;
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public override bool validatePledge(bool _showError, [DefaultParameterValue(true)] bool _showErrorIsDefault)
+		public bool validatePledge(bool _showError, [DefaultParameterValue(true)] bool _showErrorIsDefault)
 		{
 			if (_showErrorIsDefault)
 			{

@@ -826,7 +826,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override bool canSubmit()
+        public bool canSubmit()
         {
 
             if (SDSPeriodicRequestTransCoCHelper.canSubmitList.Count > 0)

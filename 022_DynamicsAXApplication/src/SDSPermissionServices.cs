@@ -11,7 +11,7 @@ using Microsoft.Dynamics.Ax.Xpp.Collaboration;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Type)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public class SDSPermissionServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

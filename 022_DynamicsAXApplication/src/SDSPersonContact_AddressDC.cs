@@ -11,7 +11,6 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [DataContract(Name="Person_Contact_Address"), Dynamics.AX.Application.Attributes.DataContract("Person_Contact_Address"), InternalUseOnly]
     public partial class SDSPersonContact_AddressDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         private const int BinOpAnd = 13;
         private const int BinOpLessOrEqual = 17;
         private const int BinOpEqual = 18;
-        private const int BinOpGreater = 21;
+        private const int BinOpGreater = 20;
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public SDSMyTeamListDC crb([In] string _dataAreaId, [In] RALRANOREmployeeDirectoryType _type, [In] int _pagingFrom, [In] int _pagingTo, [In] string _languageId, [In, DefaultParameterValue(true)] bool a, [In, DefaultParameterValue(true)] bool i, [In, DefaultParameterValue(true)] bool @as)

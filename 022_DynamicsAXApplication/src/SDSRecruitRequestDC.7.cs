@@ -13,6 +13,8 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
     using Microsoft.Dynamics.BusinessPlatform.SharedTypes.Services;
     using Dynamics.AX.Application.Attributes;
+    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
+    using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
     using Microsoft.Dynamics.Ax.Xpp.Services;
     
     public partial class SDSRecruitRequestDC : XppObjectBase

@@ -1,5 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared;
+using ReportingService = Microsoft.Dynamics.AX.Framework.Reporting.Shared.ReportingService;
 
 namespace Dynamics.AX.Application
 {

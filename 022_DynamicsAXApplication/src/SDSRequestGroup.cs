@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string getTranslatedText()
+        public string getTranslatedText()
         {
             if (SDSRequestGroupCoCHelper.getTranslatedTextList.Count > 0)
             {

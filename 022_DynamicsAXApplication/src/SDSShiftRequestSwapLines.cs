@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerHidden]
-        public override bool checkValues()
+        public bool checkValues()
         {
             if (SDSShiftRequestSwapLinesCoCHelper.checkValuesList.Count > 0)
             {

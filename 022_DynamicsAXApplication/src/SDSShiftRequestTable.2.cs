@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// Builds the active-worker lookup restricted to the requester's team and returns the
         /// worker RecIds that make up the filter.
         /// </summary>
-        public List initWorkerLookupFromMobile(long _hcmWorkerRecId, bool allowEdit = true)
+        public List lex(long _hcmWorkerRecId, bool allowEdit = true)
         {
             const int RecIdFieldId = 65534;
             XppPrePostArgs prePostArgs = null;
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool allowCancel()
+        public bool allowCancel()
         {
             // With chain-of-command extensions registered, the call goes through the helper chain;
             // the stack counts nesting depth so the chain state is released only when the
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override WorkflowVersionTable getWorkflowVersionTable()
+        public WorkflowVersionTable getWorkflowVersionTable()
         {
             if(SDSShiftRequestTableCoCHelper.getWorkflowVersionTableList.Count > 0)
             {
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string getRejectedWorkflowComments()
+        public string getRejectedWorkflowComments()
         {
             if(SDSShiftRequestTableCoCHelper.getRejectedWorkflowCommentsList.Count > 0)
             {

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 		/// <returns>
 		/// The created <c>SDSShiftRequestTable</c> record, or an empty buffer when validation fails.
 		/// </returns>
-		public static SDSShiftRequestTable createHeader(
+		public static SDSShiftRequestTable lfd(
 		SDSShiftNature _shiftNature,
 		string _typeId,
 		long _worker,

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class SDSShiftRequestTable : Common
     {
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkReasonCode()
+        public bool checkReasonCode()
         {
             // With no chain-of-command extensions registered the base logic runs directly and no
             // invocation stack is created.
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool checkMandatoryComment()
+        public bool checkMandatoryComment()
         {
             // Same dispatch as checkReasonCode: base logic directly when no extensions exist,
             // otherwise through the helper under a tracked invocation stack.
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void dialogButton()
+        public void dialogButton()
         {
             // A void method, so the direct path returns explicitly after running the base logic.
             if (SDSShiftRequestTable.SDSShiftRequestTableCoCHelper.dialogButtonList.Count <= 0)
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool allowDelete()
+        public bool allowDelete()
         {
             // Deletion checks go through the same extension dispatch; the returned value is the
             // final answer after any extensions.
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool hasAttachment()
+        public bool hasAttachment()
         {
             // Existence test for attached documents; it uses the same dispatch as the other
             // overrides.
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override int noOfAttachments()
+        public int noOfAttachments()
         {
             // Dispatch for the attachment count; with no extensions the count comes from the
             // aggregate select below.
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override bool isMandatoryAttachment()
+        public bool isMandatoryAttachment()
         {
             // Unlike the other overrides, only the extension path is shown here; the direct path
             // calls the base implementation.
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
-        public override List initWorkerLookupFromMobile([In()] long _hcmWorkerRecId, [In()][DefaultParameterValueAttribute(true)] bool _useDefaultWorkerRecId)
+        public List initWorkerLookupFromMobile([In()] long _hcmWorkerRecId, [In()][DefaultParameterValueAttribute(true)] bool _useDefaultWorkerRecId)
         {
             // When the default flag is set, any worker id passed in is discarded and 0 is
             // forwarded instead; callers wanting a specific worker must pass false.

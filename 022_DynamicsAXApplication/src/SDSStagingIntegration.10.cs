@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 
     public partial class SDSStagingIntegration : XppObjectBase
     {
-        public static TalteLorListDC inquiry_eosBalance(long _workerRecid, Date _transDate)
+        public static TalteLorListDC fvc(long _workerRecid, Date _transDate)
         {
             XppPrePostArgs args = default;
             int amount = 0;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public static void convertLeaveReqToTrans(
+        public static void fut(
             [global::System.Runtime.InteropServices.In()] long _refRecid, 
             [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
         {

@@ -1408,7 +1408,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override void EnableDisableAll([In] SDSPermission _noYes)
+        public void EnableDisableAll([In] SDSPermission _noYes)
         {
             Stack<int> __methodStack = default(Stack<int>);
 

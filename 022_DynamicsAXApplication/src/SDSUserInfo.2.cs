@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override int ulc()
+        public int ulc()
         {
             if ((SDSUserInfoCoCHelper.ulcList.Count > 0))
             {
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override bool checkLicenseCount()
+        public bool checkLicenseCount()
         {
             if ((SDSUserInfoCoCHelper.checkLicenseCountList.Count > 0))
             {

@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override bool isManager([System.Runtime.InteropServices.In] long _manangerWorkerRecid)
+		public bool isManager([System.Runtime.InteropServices.In] long _manangerWorkerRecid)
 		{
 			// Same extension dispatch pattern as validateField.
 			if (SDSUserInfoCoCHelper.isManagerList.Count <= 0)
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string getPrimaryDocument([System.Runtime.InteropServices.In] HcmWorker _worker)
+		public string getPrimaryDocument([System.Runtime.InteropServices.In] HcmWorker _worker)
 		{
 			if (SDSUserInfoCoCHelper.getPrimaryDocumentList.Count <= 0)
 			{

@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string getStatus()
+        public string getStatus()
         {
             if (SDSUserInfoEmailHistoryCoCHelper.getStatusList.Count <= 0)
             {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override utcdatetime getStusDateTime()
+        public utcdatetime getStusDateTime()
         {
             if (SDSUserInfoEmailHistoryCoCHelper.getStusDateTimeList.Count <= 0)
             {

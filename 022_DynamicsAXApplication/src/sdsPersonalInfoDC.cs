@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     ///  This DC help to manage the webservice where we need to expose few fields
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.BaseClass)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Class)]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute()]
     [System.Runtime.Serialization.DataContract(Name = @"PersonalInfo")]
     [AX.Application.Attributes.DataContractAttribute("PersonalInfo")]

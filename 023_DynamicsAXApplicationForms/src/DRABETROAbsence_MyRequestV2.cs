@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void showImage()
+		public void showImage()
 		{
 			if (DRABETROAbsence_MyRequestV2CoCHelper.showImageList.Count > 0)
 			{
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override bool isWorkerTeamMember([In] long _selectedWorker)
+		public bool isWorkerTeamMember([In] long _selectedWorker)
 		{
 			if (DRABETROAbsence_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count > 0)
 			{

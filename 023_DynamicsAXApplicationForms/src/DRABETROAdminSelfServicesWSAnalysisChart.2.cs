@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         /// it goes straight to the base implementation.
         /// </summary>
         [DebuggerHidden]
-        public override void getPeriodicBenefits(SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getPeriodicBenefits(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             if (DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getPeriodicBenefitsList.Count > 0)
             {
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
         /// it runs the base implementation directly.
         /// </summary>
         [DebuggerHidden]
-        public override void getShiftRequest(SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getShiftRequest(SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             if (DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getShiftRequestList.Count > 0)
             {

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROAdminSelfServicesWSAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         [DebuggerHidden]
-        public override void getUserDeviceDetails([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getUserDeviceDetails([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // With no chain-of-command extensions registered, the base body runs directly.
             // Otherwise the helper runs the chain, with a per-method index stack pushed around the
@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void getUserDetails([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getUserDetails([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // Same dispatch as getUserDeviceDetails: base body when the extension list is empty,
             // extension chain otherwise.
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getUserDetailsCategory([In] DRABETROUserInfo _drabetroUserInfo)
+        public string getUserDetailsCategory([In] DRABETROUserInfo _drabetroUserInfo)
         {
             // Same dispatch rule: the base body runs only when no extensions are registered.
             if (DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getUserDetailsCategoryList.Count <= 0)
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getUserDeviceInfo([In] Dynamics.AX.Application.DRABETROUserDevice _drabetroUserDevice)
+        public string getUserDeviceInfo([In] Dynamics.AX.Application.DRABETROUserDevice _drabetroUserDevice)
         {
             // Same dispatch rule: the base body runs only when no extensions are registered.
             if (DRABETROAdminSelfServicesWSAnalysisChartCoCHelper.getUserDeviceInfoList.Count <= 0)

@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void fillCategory([In] SDSAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
+        public void fillCategory([In] SDSAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
         {
             // Same dispatch as the other overrides: extensions through the helper if any are
             // registered, otherwise the intercept.

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override int active()
+        public int active()
         {
             if ((DRABETROAllowancesInfoSyncFormPart.DRABETROAllowancesInfoSyncFormPartCoCHelper.activeList.Count > 0))
             {
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override int imported()
+        public int imported()
         {
             if ((DRABETROAllowancesInfoSyncFormPart.DRABETROAllowancesInfoSyncFormPartCoCHelper.importedList.Count > 0))
             {
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override int remainingToImport()
+        public int remainingToImport()
         {
             if ((DRABETROAllowancesInfoSyncFormPart.DRABETROAllowancesInfoSyncFormPartCoCHelper.remainingToImportList.Count > 0))
             {
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHiddenAttribute()]
-        public override utcdatetime updatedLastTime()
+        public utcdatetime updatedLastTime()
         {
             if ((DRABETROAllowancesInfoSyncFormPart.DRABETROAllowancesInfoSyncFormPartCoCHelper.updatedLastTimeList.Count > 0))
             {

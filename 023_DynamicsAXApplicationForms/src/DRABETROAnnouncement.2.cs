@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
         /// Dispatches to registered extensions or to the original body, in the same way as init.
         /// </summary>
         [DebuggerHidden]
-        public override void UpdateToggleBtnValue()
+        public void UpdateToggleBtnValue()
         {
             if (DRABETROAnnouncementCoCHelper.UpdateToggleBtnValueList.Count > 0)
             {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application.Forms
         /// Dispatches to registered extensions or to the original body, in the same way as init.
         /// </summary>
         [DebuggerHidden]
-        public override void setToggleBtnValue()
+        public void setToggleBtnValue()
         {
             if (DRABETROAnnouncementCoCHelper.setToggleBtnValueList.Count > 0)
             {

@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden]
-            public override object[] getThumbnail(Dynamics.AX.Application.DocuRef _docuRef)
+            public object[] getThumbnail(Dynamics.AX.Application.DocuRef _docuRef)
             {
                 // When an extension wraps getThumbnail, it gets the first chance to produce the
                 // thumbnail container. Otherwise the body below runs.
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application.Forms
                 else
                     return __n44f6045ca3632c7940b216ab(_docuRef);
             }
-            public override object[] __n44f6045ca3632c7940b216ab(Dynamics.AX.Application.DocuRef _docuRef)
+            public object[] __n44f6045ca3632c7940b216ab(Dynamics.AX.Application.DocuRef _docuRef)
             {
                 bool inPublisherScope = false;
                 try
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden]
-            public override object[] displayImage(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
+            public object[] displayImage(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "DRABETROAnnouncementUserResponse", "DRABETROAnnouncement"))
                 {
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application.Forms
             /// Returns the responding worker's photo as an image container. If there is no photo,
             /// it returns the standard person symbol, so the image column never shows a blank.
             /// </summary>
-            public override object[] __n4f903b6da5d522234d9382a5(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
+            public object[] __n4f903b6da5d522234d9382a5(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
             {
                 bool inPublisherScope = false;
                 try
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden]
-            public override string nameEng(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
+            public string nameEng(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("nameEng", "DRABETROAnnouncementUserResponse", "DRABETROAnnouncement"))
                 {
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application.Forms
             /// Returns the worker's name for display, or an empty string when there is no response
             /// or the response has no worker.
             /// </summary>
-            public override string __n95bfac757aa172d8d97f6507(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
+            public string __n95bfac757aa172d8d97f6507(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
             {
                 bool inPublisherScope = false;
                 try
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             [System.Diagnostics.DebuggerHidden]
-            public override object[] displayEmoji(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
+            public object[] displayEmoji(Dynamics.AX.Application.DRABETROAnnouncementUserResponse _response)
             {
                 // When an extension wraps displayEmoji, it gets the first chance to build the
                 // emoji container. Otherwise the standard body runs.

@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
         {
             if (DRABETROAnnouncementCoCHelper.getMatrixFilterList.Count <= 0)
             {

@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setToggleBtnValue()
+        public void setToggleBtnValue()
         {
             if (DRABETROAnnouncementShowUserResponse.DRABETROAnnouncementShowUserResponseCoCHelper.setToggleBtnValueList.Count > 0)
             {
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void toggleEmojiResponse()
+        public void toggleEmojiResponse()
         {
             if (DRABETROAnnouncementShowUserResponse.DRABETROAnnouncementShowUserResponseCoCHelper.toggleEmojiResponseList.Count > 0)
             {
@@ -933,7 +933,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] statusLikeAnnouncement()
+            public object[] statusLikeAnnouncement()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("statusLikeAnnouncement", "DRABETROAnnouncement", "DRABETROAnnouncementShowUserResponse"))
                 {
@@ -946,7 +946,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override object[] __nd98a56ad2c046e4f6a5a8ff0()
+            public object[] __nd98a56ad2c046e4f6a5a8ff0()
             {
                 bool flag = false;
                 try
@@ -1147,7 +1147,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] displayImage([In] DRABETROAnnouncementUserResponse _response)
+            public object[] displayImage([In] DRABETROAnnouncementUserResponse _response)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayImage", "DRABETROAnnouncementUserResponse", "DRABETROAnnouncementShowUserResponse"))
                 {
@@ -1160,7 +1160,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override object[] __n4f903b6da5d522234d9382a5([In] DRABETROAnnouncementUserResponse _response)
+            public object[] __n4f903b6da5d522234d9382a5([In] DRABETROAnnouncementUserResponse _response)
             {
                 bool flag = false;
                 try
@@ -1191,7 +1191,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] displayEmoji([In] DRABETROAnnouncementUserResponse _response)
+            public object[] displayEmoji([In] DRABETROAnnouncementUserResponse _response)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayEmoji", "DRABETROAnnouncementUserResponse", "DRABETROAnnouncementShowUserResponse"))
                 {
@@ -1204,7 +1204,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override object[] __nb24e7f3ade8fdf2860e6197b([In] DRABETROAnnouncementUserResponse _response)
+            public object[] __nb24e7f3ade8fdf2860e6197b([In] DRABETROAnnouncementUserResponse _response)
             {
                 bool flag = false;
                 try
@@ -1374,7 +1374,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override object[] getThumbnail([In] DocuRef _docuRef)
+            public object[] getThumbnail([In] DocuRef _docuRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef", "DRABETROAnnouncementShowUserResponse"))
                 {
@@ -1387,7 +1387,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override object[] __n44f6045ca3632c7940b216ab([In] DocuRef _docuRef)
+            public object[] __n44f6045ca3632c7940b216ab([In] DocuRef _docuRef)
             {
                 bool flag = false;
                 try
@@ -2094,7 +2094,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In, DefaultParameterValue(true)] bool defaultRec)
+            public bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In, DefaultParameterValue(true)] bool defaultRec)
             {
                 if (defaultRec)
                 {
@@ -2111,7 +2111,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override bool __nbd7fb17ecbd45c787f22dd59([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In, DefaultParameterValue(true)] bool defaultRec)
+            public bool __nbd7fb17ecbd45c787f22dd59([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In, DefaultParameterValue(true)] bool defaultRec)
             {
                 bool flag = false;
                 try

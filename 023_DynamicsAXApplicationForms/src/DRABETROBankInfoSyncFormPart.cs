@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application.Forms
 		public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime UpdatedLastTimeDelegate(Dynamics.AX.Application.Forms.DRABETROBankInfoSyncFormPart p0);
 		
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int32 active()
+		public System.Int32 active()
 		{
 			if(DRABETROBankInfoSyncFormPart.DRABETROBankInfoSyncFormPartCoCHelper.activeList.Count > 0)
 			{
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application.Forms
 		public static XppPrePostDelegate importedPostHandler;
 
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int32 imported()
+		public System.Int32 imported()
 		{
 			if(DRABETROBankInfoSyncFormPart.DRABETROBankInfoSyncFormPartCoCHelper.importedList.Count > 0)
 			{
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application.Forms
 		public static XppPrePostDelegate remainingToImportPostHandler;
 
 		[System.Diagnostics.DebuggerHidden]
-		public override System.Int32 remainingToImport()
+		public System.Int32 remainingToImport()
 		{
 			if(DRABETROBankInfoSyncFormPart.DRABETROBankInfoSyncFormPartCoCHelper.remainingToImportList.Count > 0)
 			{
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application.Forms
 		public static XppPrePostDelegate updatedLastTimePostHandler;
 
 		[System.Diagnostics.DebuggerHidden]
-		public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
 		{
 			if(DRABETROBankInfoSyncFormPart.DRABETROBankInfoSyncFormPartCoCHelper.updatedLastTimeList.Count > 0)
 			{

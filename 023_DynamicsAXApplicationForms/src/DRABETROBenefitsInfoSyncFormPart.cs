@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 active()
+        public System.Int32 active()
         {
             if (DRABETROBenefitsInfoSyncFormPart.DRABETROBenefitsInfoSyncFormPartCoCHelper.activeList.Count <= 0) return activeBase();
             System.Collections.Generic.Stack<System.Int32> chainStack = default(System.Collections.Generic.Stack<System.Int32>);
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 imported()
+        public System.Int32 imported()
         {
             if (DRABETROBenefitsInfoSyncFormPart.DRABETROBenefitsInfoSyncFormPartCoCHelper.importedList.Count <= 0) return importedBase();
             System.Collections.Generic.Stack<System.Int32> chainStack = default(System.Collections.Generic.Stack<System.Int32>);
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 remainingToImport()
+        public System.Int32 remainingToImport()
         {
             if (DRABETROBenefitsInfoSyncFormPart.DRABETROBenefitsInfoSyncFormPartCoCHelper.remainingToImportList.Count <= 0) return remainingToImportBase();
             System.Collections.Generic.Stack<System.Int32> chainStack = default(System.Collections.Generic.Stack<System.Int32>);
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
         {
             if (DRABETROBenefitsInfoSyncFormPart.DRABETROBenefitsInfoSyncFormPartCoCHelper.updatedLastTimeList.Count <= 0) return updatedLastTimeBase();
             System.Collections.Generic.Stack<System.Int32> chainStack = default(System.Collections.Generic.Stack<System.Int32>);

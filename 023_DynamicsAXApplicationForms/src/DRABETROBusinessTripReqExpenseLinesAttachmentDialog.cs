@@ -497,7 +497,7 @@ using global::Dynamics.AX.Application;
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override object[] getThumbnail(
+            public object[] getThumbnail(
                         [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docuRef)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef", "DRABETROBusinessTripReqExpenseLinesAttachmentDialog"))
@@ -508,7 +508,7 @@ using global::Dynamics.AX.Application;
                 return this.__n44f6045ca3632c7940b216ab(_docuRef);
             }
 
-            public override object[] __n44f6045ca3632c7940b216ab(
+            public object[] __n44f6045ca3632c7940b216ab(
                         [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docuRef)
             {
                 bool __reentrancy = false;
@@ -531,7 +531,7 @@ using global::Dynamics.AX.Application;
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override string approvalStatus(
+            public string approvalStatus(
                         [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docRef)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("approvalStatus", "DocuRef", "DRABETROBusinessTripReqExpenseLinesAttachmentDialog"))
@@ -542,7 +542,7 @@ using global::Dynamics.AX.Application;
                 return this.__n8635c826f60f2baa3c95c555(_docRef);
             }
 
-            public override string __n8635c826f60f2baa3c95c555(
+            public string __n8635c826f60f2baa3c95c555(
                         [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuRef _docRef)
             {
                 bool __reentrancy = false;
@@ -694,7 +694,7 @@ using global::Dynamics.AX.Application;
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("uploadDocumentToLine", "UploadDocument", "DRABETROBusinessTripReqExpenseLinesAttachmentDialog"))
                 {
@@ -704,7 +704,7 @@ using global::Dynamics.AX.Application;
                 return this.__nc24167d47b95233c1f5e2060();
             }
 
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 bool __reentrancy = false;
                 string __result;
@@ -804,7 +804,7 @@ using global::Dynamics.AX.Application;
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override void displayDocumentInBrowser(
+            public void displayDocumentInBrowser(
                         [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuValue _docuValue)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceipt", "DRABETROBusinessTripReqExpenseLinesAttachmentDialog"))
@@ -816,7 +816,7 @@ using global::Dynamics.AX.Application;
                 this.__nf84d1ca4238c32635229660d(_docuValue);
             }
 
-            public override void __nf84d1ca4238c32635229660d(
+            public void __nf84d1ca4238c32635229660d(
                         [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocuValue _docuValue)
             {
                 bool __reentrancy = false;
@@ -958,7 +958,7 @@ using global::Dynamics.AX.Application;
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override bool detachDocsFromLine(
+            public bool detachDocsFromLine(
                         [System.Runtime.InteropServices.In] long docuRefRecId, 
                         [System.Runtime.InteropServices.In] bool skipExpenseLineUpdate = false,
                         [System.Runtime.InteropServices.In] bool showMultisege = true)
@@ -975,7 +975,7 @@ using global::Dynamics.AX.Application;
                 return this.__nbd7fb17ecbd45c787f22dd59(docuRefRecId, skipExpenseLineUpdate, showMultisege);
             }
 
-            public override bool __nbd7fb17ecbd45c787f22dd59(
+            public bool __nbd7fb17ecbd45c787f22dd59(
                         [System.Runtime.InteropServices.In] long docuRefRecId, 
                         [System.Runtime.InteropServices.In] bool skipExpenseLineUpdate,
                         [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool showMultisege)

@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROBusinessTripRequestCoCHelper.showImageList.Count > 0)
             {
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void changeDesign()
+        public void changeDesign()
         {
             if (DRABETROBusinessTripRequestCoCHelper.changeDesignList.Count > 0)
             {
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void performCurrencyLookup([In]FormControl _ctrl)
+        public void performCurrencyLookup([In]FormControl _ctrl)
         {
             if (DRABETROBusinessTripRequestCoCHelper.performCurrencyLookupList.Count > 0)
             {
@@ -700,7 +700,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void expenseLineDesign()
+        public void expenseLineDesign()
         {
             if (DRABETROBusinessTripRequestCoCHelper.expenseLineDesignList.Count > 0)
             {

@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 			[System.Diagnostics.DebuggerHidden()]
-			public override void changeDesign()
+			public void changeDesign()
 			{
 				if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("changeDesign", "DRABETROBusinessTripType", "DRABETROBusinessTripTypes"))
 				{

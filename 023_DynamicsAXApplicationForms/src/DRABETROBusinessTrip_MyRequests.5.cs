@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROBusinessTrip_MyRequests {
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             // With no wrappers registered, the form's own showImage body runs directly.
             if (DRABETROBusinessTrip_MyRequests.DRABETROBusinessTrip_MyRequestsCoCHelper.showImageList.Count <= 0)

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROBusinessTrip_MyRequests {
 
         [DebuggerHidden]
-        public override void changeDesign()
+        public void changeDesign()
         {
             // With no wrappers registered, the layout rules below run directly.
             if (DRABETROBusinessTrip_MyRequests.DRABETROBusinessTrip_MyRequestsCoCHelper.changeDesignList.Count <= 0)

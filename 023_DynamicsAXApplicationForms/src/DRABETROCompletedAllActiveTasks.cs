@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getOverdueImageControl()
+        public FormControl getOverdueImageControl()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getOverdueImageControlList.Count <= 0)
             {
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getAssignedToControl()
+        public FormControl getAssignedToControl()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getAssignedToControlList.Count <= 0)
             {
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getResolvedByControl()
+        public FormControl getResolvedByControl()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getResolvedByControlList.Count <= 0)
             {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormControl getResolvedDateControl()
+        public FormControl getResolvedDateControl()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getResolvedDateControlList.Count <= 0)
             {
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormComboBoxControl getTaskStatusFilterControl()
+        public FormComboBoxControl getTaskStatusFilterControl()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getTaskStatusFilterControlList.Count <= 0)
             {
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormComboBoxControl getTaskDueDateFilterControl()
+        public FormComboBoxControl getTaskDueDateFilterControl()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getTaskDueDateFilterControlList.Count <= 0)
             {
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormDataSource getProcessTaskDataSource()
+        public FormDataSource getProcessTaskDataSource()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.getProcessTaskDataSourceList.Count <= 0)
             {
@@ -566,7 +566,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshFormPart()
+        public void refreshFormPart()
         {
             if (DRABETROCompletedAllActiveTasksCoCHelper.refreshFormPartList.Count <= 0)
             {

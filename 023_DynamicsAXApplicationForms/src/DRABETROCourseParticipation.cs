@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
         ///     true if the validation was successful; otherwise, false.
         /// </returns>
         [DebuggerHidden]
-        public override bool validateDates()
+        public bool validateDates()
         {
             if (DRABETROCourseParticipationCoCHelper.validateDatesList.Count > 0)
             {

@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETRODisciplinary_MyRequestV2CoCHelper.showImageList.Count <= 0)
             {
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override bool isWorkerTeamMember([In] long _selectedWorker)
+        public bool isWorkerTeamMember([In] long _selectedWorker)
         {
             if (DRABETRODisciplinary_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count <= 0)
             {

@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Common getRecord()
+        public Common getRecord()
         {
             if (DRABETROEssWorkflowDropDialogCoCHelper.getRecordList.Count <= 0)
             {
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Common loadWorkflowConfiguration()
+        public Common loadWorkflowConfiguration()
         {
             if (DRABETROEssWorkflowDropDialogCoCHelper.loadWorkflowConfigurationList.Count <= 0)
             {
@@ -690,7 +690,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override FormRun getCallingForm()
+        public FormRun getCallingForm()
         {
             if (DRABETROEssWorkflowDropDialogCoCHelper.getCallingFormList.Count <= 0)
             {
@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Common getActiveWorkflowWorkItem()
+        public Common getActiveWorkflowWorkItem()
         {
             if (DRABETROEssWorkflowDropDialogCoCHelper.getActiveWorkflowWorkItemList.Count <= 0)
             {
@@ -821,7 +821,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override Common getActiveWorkflowTrackingStatus()
+        public Common getActiveWorkflowTrackingStatus()
         {
             if (DRABETROEssWorkflowDropDialogCoCHelper.getActiveWorkflowTrackingStatusList.Count <= 0)
             {

@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Enables or disables controls.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public override void enableDiableFields()
+		public void enableDiableFields()
 		{
 			if (DRABETROExcuseRequestCoCHelper.enableDiableFieldsList.Count <= 0)
 			{
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override void showImage()
+		public void showImage()
 		{
 			if (DRABETROExcuseRequestCoCHelper.showImageList.Count <= 0)
 			{
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application.Forms
 		/// Returns the time in string format.
 		/// </returns>
 		[System.Diagnostics.DebuggerHidden()]
-		public override string convertTimeToStr([System.Runtime.InteropServices.In] int _time)
+		public string convertTimeToStr([System.Runtime.InteropServices.In] int _time)
 		{
 			if (DRABETROExcuseRequestCoCHelper.convertTimeToStrList.Count <= 0)
 			{
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application.Forms
 		///         Details(SDSExcuseRequestOvertimeLines)' table.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden()]
-		public override void populateOvertimeLines()
+		public void populateOvertimeLines()
 		{
 			if (DRABETROExcuseRequestCoCHelper.populateOvertimeLinesList.Count <= 0)
 			{

@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROExcuse_MyRequestV3CoCHelper.showImageList.Count > 0)
             {

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application.Forms
         /// Sets the start date when the employee moves to another position.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void updatePosition()
+        public void updatePosition()
         {
             // When no chain-of-command extension is registered, the base logic runs directly.
             if (DRABETROGeneralRequestTransCoCHelper.updatePositionList.Count <= 0)
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
         /// .
         /// </param>
         [System.Diagnostics.DebuggerHidden]
-        public override void setJobx(FormReferenceControl _control, long _positionRecID)
+        public void setJobx(FormReferenceControl _control, long _positionRecID)
         {
             // When no extension is registered, the job is set directly.
             if (DRABETROGeneralRequestTransCoCHelper.setJobxList.Count <= 0)
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showLookupForSendTo()
+        public void showLookupForSendTo()
         {
             // When no extension is registered, the send-to lookup rules are applied directly.
             if (DRABETROGeneralRequestTransCoCHelper.showLookupForSendToList.Count <= 0)
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void changeDesignVisaProcess()
+        public void changeDesignVisaProcess()
         {
             // When no extension is registered, the visa field layout is applied directly.
             if (DRABETROGeneralRequestTransCoCHelper.changeDesignVisaProcessList.Count <= 0)
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application.Forms
         /// Performs the design changes of the Event
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void changeDesignForEventProcess()
+        public void changeDesignForEventProcess()
         {
             // When no extension is registered, ayl runs directly.
             if (DRABETROGeneralRequestTransCoCHelper.changeDesignForEventProcessList.Count <= 0)

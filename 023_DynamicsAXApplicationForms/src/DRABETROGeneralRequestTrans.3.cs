@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void changeDesignVisitorProcess()
+        public void changeDesignVisitorProcess()
         {
             if (DRABETROGeneralRequestTransCoCHelper.changeDesignVisitorProcessList.Count > 0)
             {

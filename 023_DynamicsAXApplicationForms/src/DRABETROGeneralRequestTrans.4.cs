@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override bool allowEditServiceValue()
+            public bool allowEditServiceValue()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("allowEditServiceValue", "DRABETROGeneralRequestTrans", "DRABETROGeneralRequestTrans"))
                 {
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
             /// Service values on this form may be edited only when the linked general request
             /// allows it.
             /// </summary>
-            public override bool FormDataSource_InterceptableMethod_341327AD2F09C39F552B4E632F177953()
+            public bool FormDataSource_InterceptableMethod_341327AD2F09C39F552B4E632F177953()
             {
                 bool enteredCoCScope = false;
                 try
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application.Forms
                 this.FormDataSource_InterceptableMethod_B59441514B318C76A1179D8DAFBC238C();
             }
 
-            public override void FormDataSource_InterceptableMethod_B59441514B318C76A1179D8DAFBC238C()
+            public void FormDataSource_InterceptableMethod_B59441514B318C76A1179D8DAFBC238C()
             {
                 bool enteredCoCScope = false;
                 try
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application.Forms
                 this.FormDataSource_InterceptableMethod_2D3942428A6392EC98DB91583E9A06E2();
             }
 
-            public override void FormDataSource_InterceptableMethod_2D3942428A6392EC98DB91583E9A06E2()
+            public void FormDataSource_InterceptableMethod_2D3942428A6392EC98DB91583E9A06E2()
             {
                 bool enteredCoCScope = false;
                 try
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.FormDataSource_InterceptableMethod_17607D3A28E39E75B08D87A1A2EB016F();
             }
 
-            public override bool FormDataSource_InterceptableMethod_17607D3A28E39E75B08D87A1A2EB016F()
+            public bool FormDataSource_InterceptableMethod_17607D3A28E39E75B08D87A1A2EB016F()
             {
                 bool enteredCoCScope = false;
                 try

@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[DebuggerHidden()]
-		public override void setButton()
+		public void setButton()
 		{
 			if(Dynamics.AX.Application.Forms.DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.setButtonList.Count <= 0)
 			{
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application.Forms
 			return returnValue4;
 		}
 		[DebuggerHidden()]
-		public override void updateMedicalSetupFields()
+		public void updateMedicalSetupFields()
 		{
 			if(Dynamics.AX.Application.Forms.DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.updateMedicalSetupFieldsList.Count <= 0)
 			{
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[DebuggerHidden()]
-		public override void updateTransportationFields()
+		public void updateTransportationFields()
 		{
 			if(Dynamics.AX.Application.Forms.DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.updateTransportationFieldsList.Count <= 0)
 			{
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[DebuggerHidden()]
-		public override void updateTransferActionBtn()
+		public void updateTransferActionBtn()
 		{
 			if(Dynamics.AX.Application.Forms.DRABETROGeneralRequestTrans.DRABETROGeneralRequestTransCoCHelper.updateTransferActionBtnList.Count <= 0)
 			{

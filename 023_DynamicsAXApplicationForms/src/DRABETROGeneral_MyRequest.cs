@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
 			return formNumberSeqHandler;
 		}
 
-		public override void showImage()
+		public void showImage()
 		{
 		}
 

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override int active()
+		public int active()
 		{
 			Stack<int> stack = default(Stack<int>);
 			if (DRABETROIdentificationInfoSyncFormPartCoCHelper.activeList.Count > 0)
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override int imported()
+		public int imported()
 		{
 			Stack<int> stack = default(Stack<int>);
 			if (DRABETROIdentificationInfoSyncFormPartCoCHelper.importedList.Count > 0)
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override int remainingToImport()
+		public int remainingToImport()
 		{
 			Stack<int> stack = default(Stack<int>);
 			if (DRABETROIdentificationInfoSyncFormPartCoCHelper.remainingToImportList.Count > 0)
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override utcdatetime updatedLastTime()
+		public utcdatetime updatedLastTime()
 		{
 			Stack<int> stack = default(Stack<int>);
 			if (DRABETROIdentificationInfoSyncFormPartCoCHelper.updatedLastTimeList.Count > 0)

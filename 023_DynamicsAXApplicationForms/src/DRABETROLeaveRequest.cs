@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void setButton()
+        public void setButton()
         {
             if (DRABETROLeaveRequestCoCHelper.setButtonList.Count > 0)
             {
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROLeaveRequestCoCHelper.showImageList.Count > 0)
             {
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void refreshUnpostedLeaves()
+        public void refreshUnpostedLeaves()
         {
             if (DRABETROLeaveRequestCoCHelper.refreshUnpostedLeavesList.Count > 0)
             {

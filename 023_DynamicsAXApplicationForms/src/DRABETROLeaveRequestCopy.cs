@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROLeaveRequestCopyCoCHelper.showImageList.Count <= 0)
             {

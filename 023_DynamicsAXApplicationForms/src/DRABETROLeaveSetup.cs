@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override void updateRestricContLeaveTypeCtrl()
+        public void updateRestricContLeaveTypeCtrl()
         {
             if (DRABETROLeaveSetupCoCHelper.updateRestricContLeaveTypeCtrlList.Count > 0)
             {
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden]
-        public override object[] createRestricContLeaveContainers()
+        public object[] createRestricContLeaveContainers()
         {
             if (DRABETROLeaveSetupCoCHelper.createRestricContLeaveContainersList.Count > 0)
             {

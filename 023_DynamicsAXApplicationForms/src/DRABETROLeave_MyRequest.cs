@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        protected override void initializeQuery()
+        protected void initializeQuery()
         {
             try
             {
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshUnpostedLeaves()
+        public void refreshUnpostedLeaves()
         {
             if (DRABETROLeave_MyRequest.DRABETROLeave_MyRequestCoCHelper.refreshUnpostedLeavesList.Count <= 0)
             {

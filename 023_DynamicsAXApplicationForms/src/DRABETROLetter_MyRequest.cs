@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROLetter_MyRequestCoCHelper.showImageList.Count <= 0)
             {

@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROLetter_MyRequestV2.DRABETROLetter_MyRequestV2CoCHelper.showImageList.Count > 0)
             {
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Boolean isWorkerTeamMember([System.Runtime.InteropServices.In] System.Int64 _selectedWorker)
+        public System.Boolean isWorkerTeamMember([System.Runtime.InteropServices.In] System.Int64 _selectedWorker)
         {
             if (DRABETROLetter_MyRequestV2.DRABETROLetter_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count > 0)
             {
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showLookupForSendTo()
+        public void showLookupForSendTo()
         {
             if (DRABETROLetter_MyRequestV2.DRABETROLetter_MyRequestV2CoCHelper.showLookupForSendToList.Count > 0)
             {

@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             System.Collections.Generic.Stack<int> _lsc__StartIndex;
             if (DRABETROLoanRequestCopyCoCHelper.showImageList.Count > 0)

@@ -444,7 +444,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROLoanRequest_MyRequestCoCHelper.showImageList.Count <= 0) { this.showImageCore(); return; }
             Stack<int> stack = null;
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override bool isWorkerTeamMember([In] long _selectedWorker)
+        public bool isWorkerTeamMember([In] long _selectedWorker)
         {
             if (DRABETROLoanRequest_MyRequestCoCHelper.isWorkerTeamMemberList.Count <= 0) return this.isWorkerTeamMemberCore(_selectedWorker);
             Stack<int> stack = null;
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDesign()
+        public void updateDesign()
         {
             if (DRABETROLoanRequest_MyRequestCoCHelper.updateDesignList.Count <= 0) { this.updateDesignCore(); return; }
             Stack<int> stack = null;

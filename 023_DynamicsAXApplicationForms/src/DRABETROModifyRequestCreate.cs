@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override bool isOnBhelafOf(long _workerRecid)
+        public bool isOnBhelafOf(long _workerRecid)
         {
             if (DRABETROModifyRequestCreateCoCHelper.isOnBhelafOfList.Count <= 0)
             {
@@ -1116,7 +1116,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate, bool useDefaultSkipExpenseLineUpdate = true)
+            public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate, bool useDefaultSkipExpenseLineUpdate = true)
             {
                 if (useDefaultSkipExpenseLineUpdate)
                 {
@@ -1130,7 +1130,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbd7fb17ecbd45c787f22dd59(docuRefRecId, skipExpenseLineUpdate, useDefaultSkipExpenseLineUpdate);
             }
 
-            public override bool __nbd7fb17ecbd45c787f22dd59(long docuRefRecId, bool skipExpenseLineUpdate, bool useDefaultSkipExpenseLineUpdate = true)
+            public bool __nbd7fb17ecbd45c787f22dd59(long docuRefRecId, bool skipExpenseLineUpdate, bool useDefaultSkipExpenseLineUpdate = true)
             {
                 bool publishedMethodCall = false;
                 bool returnResult;

@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool addAttendee([System.Runtime.InteropServices.In] HcmWorker worker, [System.Runtime.InteropServices.In] HcmEmployment employment)
+        public bool addAttendee([System.Runtime.InteropServices.In] HcmWorker worker, [System.Runtime.InteropServices.In] HcmEmployment employment)
         {
             if (DRABETROMultiWorkerSelectionDialog.DRABETROMultiWorkerSelectionDialogCoCHelper.addAttendeeList.Count <= 0)
             {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void initQuery()
+        public void initQuery()
         {
             if (DRABETROMultiWorkerSelectionDialog.DRABETROMultiWorkerSelectionDialogCoCHelper.initQueryList.Count <= 0)
             {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Query updateQuery()
+        public Query updateQuery()
         {
             if (DRABETROMultiWorkerSelectionDialog.DRABETROMultiWorkerSelectionDialogCoCHelper.updateQueryList.Count <= 0)
             {
@@ -1418,7 +1418,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override string dispPrimaryPositon([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string dispPrimaryPositon([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPrimaryPositon", "HcmWorker", "DRABETROMultiWorkerSelectionDialog"))
                 {
@@ -1455,7 +1455,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override string dispJob([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string dispJob([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispJob", "HcmWorker", "DRABETROMultiWorkerSelectionDialog"))
                 {
@@ -1492,7 +1492,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override string courseStatus([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
+            public string courseStatus([System.Runtime.InteropServices.In] HcmWorker _hcmWorker)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("courseStatus", "HcmWorker", "DRABETROMultiWorkerSelectionDialog"))
                 {

@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application.Forms
             }
         
             [System.Diagnostics.DebuggerHidden()]
-            public override string dispNoOfAttachments(
+            public string dispNoOfAttachments(
                         [System.Runtime.InteropServices.InAttribute()] 
                         HRMCourseTable _record)
             {
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override string __n5c44b5af0fd77077e0ba4c20(
+            public string __n5c44b5af0fd77077e0ba4c20(
                         [System.Runtime.InteropServices.InAttribute()] 
                         HRMCourseTable _record)
             {
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application.Forms
             }
         
             [System.Diagnostics.DebuggerHidden()]
-            public override object[] customerImage()
+            public object[] customerImage()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(@"customerImage", @"HRMCourseTable", @"DRABETROMyCancelledCourse"))
                 {
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override object[] __ne8b869f76a4e412c05de5d5f()
+            public object[] __ne8b869f76a4e412c05de5d5f()
             {
                 bool ___try = false;
                 try

@@ -131,7 +131,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 			}
 		}
 
-		public override string __n5c44b5af0fd77077e0ba4c20([System.Runtime.InteropServices.InAttribute()] HRMCourseTable _record)
+		public string __n5c44b5af0fd77077e0ba4c20([System.Runtime.InteropServices.InAttribute()] HRMCourseTable _record)
 		{
 			bool xppScopeEnteredForPublishers = false;
 
@@ -155,7 +155,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 			}
 		}
 
-		public override object[] __ne8b869f76a4e412c05de5d5f()
+		public object[] __ne8b869f76a4e412c05de5d5f()
 		{
 			bool xppScopeEnteredForPublishers = false;
 
@@ -238,7 +238,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string dispNoOfAttachments([System.Runtime.InteropServices.InAttribute()] HRMCourseTable _record)
+		public string dispNoOfAttachments([System.Runtime.InteropServices.InAttribute()] HRMCourseTable _record)
 		{
 			if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispNoOfAttachments", "HRMCourseTable", "DRABETROMyPendingApprovalCourses"))
             {
@@ -250,7 +250,7 @@ public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xp
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override object[] customerImage()
+		public object[] customerImage()
 		{
 			if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("customerImage", "HRMCourseTable", "DRABETROMyPendingApprovalCourses"))
             {

@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void refreshWeekendLookup()
+        public void refreshWeekendLookup()
         {
             if (DRABETROOvertime_MyRequestV2CoCHelper.refreshWeekendLookupList.Count > 0)
             {
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object[] getOTPeriodsFromRecord()
+        public object[] getOTPeriodsFromRecord()
         {
             if (DRABETROOvertime_MyRequestV2CoCHelper.getOTPeriodsFromRecordList.Count > 0)
             {
@@ -345,7 +345,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void enableDiableFields()
+        public void enableDiableFields()
         {
             if (DRABETROOvertime_MyRequestV2CoCHelper.enableDiableFieldsList.Count > 0)
             {
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROOvertime_MyRequestV2CoCHelper.showImageList.Count > 0)
             {

@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application.Forms
       }
 
       [DebuggerHidden]
-      public override void setColorFromRGB()
+      public void setColorFromRGB()
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("setColorFromRGB", "DRABETROGanttColorTable", "DRABETROParameters"))
         {
@@ -635,7 +635,7 @@ namespace Dynamics.AX.Application.Forms
           this.__n42f312e98b606905322141e4();
       }
 
-      public override void __n42f312e98b606905322141e4()
+      public void __n42f312e98b606905322141e4()
       {
         bool flag = false;
         try
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application.Forms
       }
 
       [DebuggerHidden]
-      public override void setColor([In] int _color)
+      public void setColor([In] int _color)
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("setColor", "DRABETROGanttColorTable", "DRABETROParameters"))
         {
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application.Forms
           this.__n900266f7a3530c384cbe6090(_color);
       }
 
-      public override void __n900266f7a3530c384cbe6090([In] int _color)
+      public void __n900266f7a3530c384cbe6090([In] int _color)
       {
         bool flag = false;
         try
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application.Forms
       }
 
       [DebuggerHidden]
-      public override void refreshColorView()
+      public void refreshColorView()
       {
         if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("refreshColorView", "DRABETROGanttColorTable", "DRABETROParameters"))
         {
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application.Forms
           this.__n882587f6cac823d20950d38e();
       }
 
-      public override void __n882587f6cac823d20950d38e()
+      public void __n882587f6cac823d20950d38e()
       {
         bool flag = false;
         try

@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROPeriodicExcuse_MyRequest.DRABETROPeriodicExcuse_MyRequestCoCHelper.showImageList.Count <= 0)
             {

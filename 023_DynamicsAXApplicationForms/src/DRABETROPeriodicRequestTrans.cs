@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
         #endregion
         #region Extended Data Source Methods
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWorkerTeamMember(long _selectedWorker)
+        public bool isWorkerTeamMember(long _selectedWorker)
         {
             if (Dynamics.AX.Application.Forms.DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.isWorkerTeamMemberList.Count > 0)
             {
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void hideHeaderAttachment()
+        public void hideHeaderAttachment()
         {
             if (Dynamics.AX.Application.Forms.DRABETROPeriodicRequestTrans.DRABETROPeriodicRequestTransCoCHelper.hideHeaderAttachmentList.Count > 0)
             {

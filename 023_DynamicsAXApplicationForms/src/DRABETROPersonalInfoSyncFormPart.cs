@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [DebuggerHidden]
-        public override int active() {
+        public int active() {
             // With no registered wrappers the chain is bypassed and no per-instance stack is
             // created.
             if (DRABETROPersonalInfoSyncFormPartCoCHelper.activeList.Count <= 0) {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [DebuggerHidden]
-        public override int imported() {
+        public int imported() {
             if (DRABETROPersonalInfoSyncFormPartCoCHelper.importedList.Count <= 0) {
                 return importedOriginal();
             }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [DebuggerHidden]
-        public override int remainingToImport() {
+        public int remainingToImport() {
             if (DRABETROPersonalInfoSyncFormPartCoCHelper.remainingToImportList.Count <= 0) {
                 return remainingToImportOriginal();
             }
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [DebuggerHidden]
-        public override utcdatetime updatedLastTime() {
+        public utcdatetime updatedLastTime() {
             if (DRABETROPersonalInfoSyncFormPartCoCHelper.updatedLastTimeList.Count <= 0) {
                 return updatedLastTimeOriginal();
             }

@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void showImage()
+		public void showImage()
 		{
 			if(DRABETROTraining_MyRequestsCoCHelper.showImageList.Count <= 0)
 			{
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden]
-		public override void changeDesign()
+		public void changeDesign()
 		{
 			if(DRABETROTraining_MyRequestsCoCHelper.changeDesignList.Count <= 0)
 			{

@@ -287,7 +287,7 @@ public partial class DRABETROTrainings_MyRequest : FormRun
     }
 
     [DebuggerHidden]
-    public override void showImage()
+    public void showImage()
     {
         if (DRABETROTrainings_MyRequestCoCHelper.showImageList.Count <= 0)
         {
@@ -344,7 +344,7 @@ public partial class DRABETROTrainings_MyRequest : FormRun
     }
 
     [DebuggerHidden]
-    public override void changeDesign()
+    public void changeDesign()
     {
         if (DRABETROTrainings_MyRequestCoCHelper.changeDesignList.Count <= 0)
         {

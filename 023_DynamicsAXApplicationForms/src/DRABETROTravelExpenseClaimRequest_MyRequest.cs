@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROTravelExpenseClaimRequest_MyRequestCoCHelper.showImageList.Count <= 0)
             {
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void changeDesign()
+        public void changeDesign()
         {
             if (DRABETROTravelExpenseClaimRequest_MyRequestCoCHelper.changeDesignList.Count <= 0)
             {
@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override bool isWorkerTeamMember([System.Runtime.InteropServices.In] long _selectedWorker)
+        public bool isWorkerTeamMember([System.Runtime.InteropServices.In] long _selectedWorker)
         {
             if (DRABETROTravelExpenseClaimRequest_MyRequestCoCHelper.isWorkerTeamMemberList.Count <= 0)
             {

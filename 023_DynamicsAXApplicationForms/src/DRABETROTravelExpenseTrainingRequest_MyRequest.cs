@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden()]
-        public override void showImage()
+        public void showImage()
         {
             if ((DRABETROTravelExpenseTrainingRequest_MyRequest.DRABETROTravelExpenseTrainingRequest_MyRequestCoCHelper.showImageList.Count <= 0))
             {
@@ -463,7 +463,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [DebuggerHidden()]
-        public override void changeDesign()
+        public void changeDesign()
         {
             if ((DRABETROTravelExpenseTrainingRequest_MyRequest.DRABETROTravelExpenseTrainingRequest_MyRequestCoCHelper.changeDesignList.Count <= 0))
             {

@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void tabChanged([In] int fromTab, [In] int toTab) {
+        public void tabChanged([In] int fromTab, [In] int toTab) {
             if (DRABETROUserGroupInfoSelectCoCHelper.tabChangedList.Count <= 0) {
                 tabChangedCore(fromTab, toTab);
                 return;
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application.Forms {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string userNameFilter([In] bool _set, [In] string _userName) {
+        public string userNameFilter([In] bool _set, [In] string _userName) {
             if (DRABETROUserGroupInfoSelectCoCHelper.userNameFilterList.Count <= 0) {
                 return userNameFilterCore(_set, _userName);
             }

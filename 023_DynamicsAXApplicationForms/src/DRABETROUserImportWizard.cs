@@ -90,16 +90,16 @@ namespace Dynamics.AX.Application.Forms
             base.run();
         }
 
-        public override void setTexts()
+        public void setTexts()
         {
         }
 
-        public override FormTabControl tab()
+        public FormTabControl tab()
         {
             return this.Tab;
         }
 
-        public override SysWizard wizard()
+        public SysWizard wizard()
         {
             return this.sysWizard;
         }

@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override void enableDisableFields()
+    public void enableDisableFields()
     {
       if (DRABETROUserLevelSecurity.DRABETROUserLevelSecurityCoCHelper.enableDisableFieldsList.Count <= 0)
       {

@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void calc()
+        public void calc()
         {
             if (DRABETROUserLog.DRABETROUserLogCoCHelper.calcList.Count > 0)
             {
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void calcUser([In] string userId)
+        public void calcUser([In] string userId)
         {
             if (DRABETROUserLog.DRABETROUserLogCoCHelper.calcUserList.Count > 0)
             {
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getClientType()
+        public string getClientType()
         {
             string result;
             if (DRABETROUserLog.DRABETROUserLogCoCHelper.getClientTypeList.Count > 0)
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string getType()
+        public string getType()
         {
             string result;
             if (DRABETROUserLog.DRABETROUserLogCoCHelper.getTypeList.Count > 0)
@@ -844,7 +844,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void printPreview()
+        public void printPreview()
         {
             if (DRABETROUserLog.DRABETROUserLogCoCHelper.printPreviewList.Count > 0)
             {

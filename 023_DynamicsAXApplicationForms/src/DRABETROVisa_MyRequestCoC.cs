@@ -773,7 +773,7 @@ namespace Dynamics.AX.Application.Forms
 
         }
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (DRABETROVisa_MyRequestCoCHelper.showImageList.Count <= 0)
             {
@@ -1062,7 +1062,7 @@ namespace Dynamics.AX.Application.Forms
 
         }
         [DebuggerHidden]
-        public override bool isWorkerTeamMember(Int64  _selectedWorker)
+        public bool isWorkerTeamMember(Int64  _selectedWorker)
         {
             if (DRABETROVisa_MyRequestCoCHelper.isWorkerTeamMemberList.Count <= 0)
             {

@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application.Forms
         /// The <c>HcmWorker</c> record id.
         /// </param>
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWorkerTeamMember([System.Runtime.InteropServices.In] long _selectedWorker)
+        public bool isWorkerTeamMember([System.Runtime.InteropServices.In] long _selectedWorker)
         {
             if (DRABETROVisitor_MyRequest.DRABETROVisitor_MyRequestCoCHelper.isWorkerTeamMemberList.Count > 0)
             {

@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setBankWorkflowbutton()
+        public void setBankWorkflowbutton()
         {
             if (DRABETROPendingPersonalDetailsCoCHelper.setBankWorkflowbuttonList.Count <= 0)
             {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setIdWorkflowbutton()
+        public void setIdWorkflowbutton()
         {
             if (DRABETROPendingPersonalDetailsCoCHelper.setIdWorkflowbuttonList.Count <= 0)
             {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void setDependentWorkflowbutton()
+        public void setDependentWorkflowbutton()
         {
             if (DRABETROPendingPersonalDetailsCoCHelper.setDependentWorkflowbuttonList.Count <= 0)
             {
@@ -1053,7 +1053,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string dispPersonnelNumber([In] EssPersonIdentificationNumber id)
+            public string dispPersonnelNumber([In] EssPersonIdentificationNumber id)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("dispPersonnelNumber", "EssPersonIdentificationNumber", "DRABETROPendingPersonalDetails"))
                 {
@@ -1067,7 +1067,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n7ac25e40b3eab68436ae3f18(id);
             }
 
-            public override string __n7ac25e40b3eab68436ae3f18([In] EssPersonIdentificationNumber id)
+            public string __n7ac25e40b3eab68436ae3f18([In] EssPersonIdentificationNumber id)
             {
                 bool flag = false;
                 string result;

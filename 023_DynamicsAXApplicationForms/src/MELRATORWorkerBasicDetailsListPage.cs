@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void displayDimensionControls2()
+        public void displayDimensionControls2()
         {
             if (MELRATORWorkerBasicDetailsListPageCoCHelper.displayDimensionControls2List.Count <= 0)
             {
@@ -731,7 +731,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void displayDimensionNameControls2()
+        public void displayDimensionNameControls2()
         {
             if (MELRATORWorkerBasicDetailsListPageCoCHelper.displayDimensionNameControls2List.Count <= 0)
             {
@@ -1742,7 +1742,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override Date EmplValidFromDate([In]MELRATORWorkerBasicDetails _emp)
+            public Date EmplValidFromDate([In]MELRATORWorkerBasicDetails _emp)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidFromDate", "MELRATORWorkerBasicDetails", "MELRATORWorkerBasicDetailsListPage"))
                 {
@@ -1756,7 +1756,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n8fad03c538319bf938ef7934(_emp);
             }
 
-            public override Date __n8fad03c538319bf938ef7934([In]MELRATORWorkerBasicDetails _emp)
+            public Date __n8fad03c538319bf938ef7934([In]MELRATORWorkerBasicDetails _emp)
             {
                 bool managedSessionEventListenerEntered = false;
                 Date result;
@@ -1785,7 +1785,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override Date EmplValidToDate([In]MELRATORWorkerBasicDetails _emp)
+            public Date EmplValidToDate([In]MELRATORWorkerBasicDetails _emp)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidToDate", "MELRATORWorkerBasicDetails", "MELRATORWorkerBasicDetailsListPage"))
                 {
@@ -1799,7 +1799,7 @@ namespace Dynamics.AX.Application.Forms
                 return __na941d2636c46a39b2990c5d5(_emp);
             }
 
-            public override Date __na941d2636c46a39b2990c5d5([In]MELRATORWorkerBasicDetails _emp)
+            public Date __na941d2636c46a39b2990c5d5([In]MELRATORWorkerBasicDetails _emp)
             {
                 bool managedSessionEventListenerEntered = false;
                 Date result;
@@ -1828,7 +1828,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal grossSalary([In]MELRATORWorkerBasicDetails _worker)
+            public decimal grossSalary([In]MELRATORWorkerBasicDetails _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("grossSalary", "MELRATORWorkerBasicDetails", "MELRATORWorkerBasicDetailsListPage"))
                 {
@@ -1842,7 +1842,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n1ba4efc5fa86e52d5f2c7c1a(_worker);
             }
 
-            public override decimal __n1ba4efc5fa86e52d5f2c7c1a([In]MELRATORWorkerBasicDetails _worker)
+            public decimal __n1ba4efc5fa86e52d5f2c7c1a([In]MELRATORWorkerBasicDetails _worker)
             {
                 bool managedSessionEventListenerEntered = false;
                 decimal result;
@@ -1865,7 +1865,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal Allowances([In]MELRATORWorkerBasicDetails _worker)
+            public decimal Allowances([In]MELRATORWorkerBasicDetails _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("Allowances", "MELRATORWorkerBasicDetails", "MELRATORWorkerBasicDetailsListPage"))
                 {
@@ -1879,7 +1879,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n8fda55ef1c54cd6960cec028(_worker);
             }
 
-            public override decimal __n8fda55ef1c54cd6960cec028([In]MELRATORWorkerBasicDetails _worker)
+            public decimal __n8fda55ef1c54cd6960cec028([In]MELRATORWorkerBasicDetails _worker)
             {
                 bool managedSessionEventListenerEntered = false;
                 decimal result;
@@ -1902,7 +1902,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override decimal basicSalary([In]MELRATORWorkerBasicDetails _worker)
+            public decimal basicSalary([In]MELRATORWorkerBasicDetails _worker)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("basicSalary", "MELRATORWorkerBasicDetails", "MELRATORWorkerBasicDetailsListPage"))
                 {
@@ -1916,7 +1916,7 @@ namespace Dynamics.AX.Application.Forms
                 return __na5b56a4d4e96e10a8fde0125(_worker);
             }
 
-            public override decimal __na5b56a4d4e96e10a8fde0125([In]MELRATORWorkerBasicDetails _worker)
+            public decimal __na5b56a4d4e96e10a8fde0125([In]MELRATORWorkerBasicDetails _worker)
             {
                 bool managedSessionEventListenerEntered = false;
                 decimal result;

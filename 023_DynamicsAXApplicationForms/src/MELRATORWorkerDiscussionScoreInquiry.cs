@@ -187,7 +187,7 @@ public partial class MELRATORWorkerDiscussionScoreInquiry : FormRun, SysIFilterC
         return result;
     }
     [DebuggerHidden]
-    public override void refreshData()
+    public void refreshData()
     {
         if (MELRATORWorkerDiscussionScoreInquiryCoCHelper.refreshDataList.Count > 0)
         {
@@ -646,7 +646,7 @@ public partial class MELRATORWorkerDiscussionScoreInquiry : FormRun, SysIFilterC
     }
 
     [DebuggerHidden]
-    public override void displayDimensionControls2()
+    public void displayDimensionControls2()
     {
         if (MELRATORWorkerDiscussionScoreInquiryCoCHelper.displayDimensionControls2List.Count > 0)
         {
@@ -734,7 +734,7 @@ public partial class MELRATORWorkerDiscussionScoreInquiry : FormRun, SysIFilterC
     }
 
     [DebuggerHidden]
-    public override void displayDimensionNameControls2()
+    public void displayDimensionNameControls2()
     {
         if (MELRATORWorkerDiscussionScoreInquiryCoCHelper.displayDimensionNameControls2List.Count > 0)
         {
@@ -1325,7 +1325,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
             }
         }
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidFromDate([In] MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidFromDate([In] MELRATORWorkerBasicDetails _emp)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidFromDate", "MELRATORWorkerBasicDetails", "MELRATORWorkerDiscussionScoreInquiry"))
             {
@@ -1337,7 +1337,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
                 return __n8fad03c538319bf938ef7934(_emp);
             }
         }
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date __n8fad03c538319bf938ef7934([In] MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __n8fad03c538319bf938ef7934([In] MELRATORWorkerBasicDetails _emp)
         {
             bool publisherScope_IsEntered = false;
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date result;
@@ -1365,7 +1365,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
             return result;
         }
         [DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidToDate([In] MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date EmplValidToDate([In] MELRATORWorkerBasicDetails _emp)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("EmplValidToDate", "MELRATORWorkerBasicDetails", "MELRATORWorkerDiscussionScoreInquiry"))
             {
@@ -1377,7 +1377,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
                 return __na941d2636c46a39b2990c5d5(_emp);
             }
         }
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.Date __na941d2636c46a39b2990c5d5([In] MELRATORWorkerBasicDetails _emp)
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __na941d2636c46a39b2990c5d5([In] MELRATORWorkerBasicDetails _emp)
         {
             bool publisherScope_IsEntered = false;
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date result;
@@ -1405,7 +1405,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
             return result;
         }
         [DebuggerHidden]
-        public override decimal grossSalary([In] MELRATORWorkerBasicDetails _worker)
+        public decimal grossSalary([In] MELRATORWorkerBasicDetails _worker)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("grossSalary", "MELRATORWorkerBasicDetails", "MELRATORWorkerDiscussionScoreInquiry"))
             {
@@ -1417,7 +1417,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
                 return __n1ba4efc5fa86e52d5f2c7c1a(_worker);
             }
         }
-        public override decimal __n1ba4efc5fa86e52d5f2c7c1a([In] MELRATORWorkerBasicDetails _worker)
+        public decimal __n1ba4efc5fa86e52d5f2c7c1a([In] MELRATORWorkerBasicDetails _worker)
         {
             bool publisherScope_IsEntered = false;
             decimal result;
@@ -1439,7 +1439,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
             return result;
         }
         [DebuggerHidden]
-        public override decimal Allowances([In] MELRATORWorkerBasicDetails _worker)
+        public decimal Allowances([In] MELRATORWorkerBasicDetails _worker)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("Allowances", "MELRATORWorkerBasicDetails", "MELRATORWorkerDiscussionScoreInquiry"))
             {
@@ -1451,7 +1451,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
                 return __n8fda55ef1c54cd6960cec028(_worker);
             }
         }
-        public override decimal __n8fda55ef1c54cd6960cec028([In] MELRATORWorkerBasicDetails _worker)
+        public decimal __n8fda55ef1c54cd6960cec028([In] MELRATORWorkerBasicDetails _worker)
         {
             bool publisherScope_IsEntered = false;
             decimal result;
@@ -1473,7 +1473,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
             return result;
         }
         [DebuggerHidden]
-        public override decimal basicSalary([In] MELRATORWorkerBasicDetails _worker)
+        public decimal basicSalary([In] MELRATORWorkerBasicDetails _worker)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("basicSalary", "MELRATORWorkerBasicDetails", "MELRATORWorkerDiscussionScoreInquiry"))
             {
@@ -1485,7 +1485,7 @@ private MELRATORWorkerDiscussionScoreInquiry element { get { return _element; } 
                 return __na5b56a4d4e96e10a8fde0125(_worker);
             }
         }
-        public override decimal __na5b56a4d4e96e10a8fde0125([In] MELRATORWorkerBasicDetails _worker)
+        public decimal __na5b56a4d4e96e10a8fde0125([In] MELRATORWorkerBasicDetails _worker)
         {
             bool publisherScope_IsEntered = false;
             decimal result;

@@ -669,7 +669,7 @@ public class MELRATORWorkflowStatus :
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override WorkflowStatusForm getWorkflowStatusForm()
+    public WorkflowStatusForm getWorkflowStatusForm()
     {
         if (MELRATORWorkflowStatusCoCHelper.getWorkflowStatusFormList.Count <= 0)
         {
@@ -917,7 +917,7 @@ public class MELRATORWorkflowStatus :
     }
 
     [System.Diagnostics.DebuggerHidden]
-    public override Microsoft.Dynamics.Ax.Xpp.List markedWorkflows()
+    public Microsoft.Dynamics.Ax.Xpp.List markedWorkflows()
     {
         if (MELRATORWorkflowStatusCoCHelper.markedWorkflowsList.Count <= 0)
         {
@@ -998,7 +998,7 @@ public class MELRATORWorkflowStatus :
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [System.Diagnostics.DebuggerHidden]
-    public override WorkflowStatusMode parmWorkflowStatusMode(WorkflowStatusMode _workflowStatusMode, System.Boolean __defaultvalue__arg0)
+    public WorkflowStatusMode parmWorkflowStatusMode(WorkflowStatusMode _workflowStatusMode, System.Boolean __defaultvalue__arg0)
     {
         if (__defaultvalue__arg0)
             _workflowStatusMode = workflowStatusMode;
@@ -1489,7 +1489,7 @@ public class MELRATORWorkflowStatus :
         { }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void restoreSelection()
+        public void restoreSelection()
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("restoreSelection", "WorkflowTrackingStatusTable", "MELRATORWorkflowStatus"))
             {
@@ -1500,7 +1500,7 @@ public class MELRATORWorkflowStatus :
             __n0f46895e904d0ebef8cd2ee0();
         }
 
-        public override void __n0f46895e904d0ebef8cd2ee0()
+        public void __n0f46895e904d0ebef8cd2ee0()
         {
             const string traceMethod = "Dynamics.AX.Application.Forms.MELRATORWorkflowStatus+WorkflowTrackingStatusTable::restoreSelection";
             System.Boolean inPublisherScope = false;
@@ -1790,7 +1790,7 @@ public class MELRATORWorkflowStatus :
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.Int32 trackingStatusImage(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public System.Int32 trackingStatusImage(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("trackingStatusImage", "WorkflowTrackingStatusTable", "MELRATORWorkflowStatus"))
             {
@@ -1802,7 +1802,7 @@ public class MELRATORWorkflowStatus :
             return __nf057c5eebf15311d5276eaeb(_workflowTrackingStatusTable);
         }
 
-        public override System.Int32 __nf057c5eebf15311d5276eaeb(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public System.Int32 __nf057c5eebf15311d5276eaeb(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             const string traceMethod = "Dynamics.AX.Application.Forms.MELRATORWorkflowStatus+WorkflowTrackingStatusTable::trackingStatusImage";
             System.Boolean inPublisherScope = false;
@@ -1834,7 +1834,7 @@ public class MELRATORWorkflowStatus :
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.String documentName(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public System.String documentName(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("documentName", "WorkflowTrackingStatusTable", "MELRATORWorkflowStatus"))
             {
@@ -1846,7 +1846,7 @@ public class MELRATORWorkflowStatus :
             return __n16c0eb6d783b0f2eccc2cb22(_workflowTrackingStatusTable);
         }
 
-        public override System.String __n16c0eb6d783b0f2eccc2cb22(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public System.String __n16c0eb6d783b0f2eccc2cb22(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             const string traceMethod = "Dynamics.AX.Application.Forms.MELRATORWorkflowStatus+WorkflowTrackingStatusTable::documentName";
             System.Boolean inPublisherScope = false;
@@ -1869,7 +1869,7 @@ public class MELRATORWorkflowStatus :
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes escalated(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public Microsoft.Dynamics.Ax.Xpp.NoYes escalated(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("escalated", "WorkflowTrackingStatusTable", "MELRATORWorkflowStatus"))
             {
@@ -1881,7 +1881,7 @@ public class MELRATORWorkflowStatus :
             return __ndde57e1ed6aae3e429583c8f(_workflowTrackingStatusTable);
         }
 
-        public override Microsoft.Dynamics.Ax.Xpp.NoYes __ndde57e1ed6aae3e429583c8f(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public Microsoft.Dynamics.Ax.Xpp.NoYes __ndde57e1ed6aae3e429583c8f(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             const string traceMethod = "Dynamics.AX.Application.Forms.MELRATORWorkflowStatus+WorkflowTrackingStatusTable::escalated";
             System.Boolean inPublisherScope = false;
@@ -1904,7 +1904,7 @@ public class MELRATORWorkflowStatus :
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override System.String documentId(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public System.String documentId(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("documentId", "WorkflowTrackingStatusTable", "MELRATORWorkflowStatus"))
             {
@@ -1916,7 +1916,7 @@ public class MELRATORWorkflowStatus :
             return __n0f9fcc4e94e2f98bdae3f7f2(_workflowTrackingStatusTable);
         }
 
-        public override System.String __n0f9fcc4e94e2f98bdae3f7f2(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        public System.String __n0f9fcc4e94e2f98bdae3f7f2(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
         {
             const string traceMethod = "Dynamics.AX.Application.Forms.MELRATORWorkflowStatus+WorkflowTrackingStatusTable::documentId";
             System.Boolean inPublisherScope = false;

@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void refreshData()
+        public void refreshData()
         {
             if ((MELRATORWorkforePlanningInquiry.MELRATORWorkforePlanningInquiryCoCHelper.refreshDataList.Count > 0))
             {
@@ -1348,7 +1348,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override Date EmplValidFromDate(
+            public Date EmplValidFromDate(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _emp)
             {
@@ -1365,7 +1365,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override Date __n8fad03c538319bf938ef7934(
+            public Date __n8fad03c538319bf938ef7934(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _emp)
             {
@@ -1396,7 +1396,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override Date EmplValidToDate(
+            public Date EmplValidToDate(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _emp)
             {
@@ -1413,7 +1413,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override Date __na941d2636c46a39b2990c5d5(
+            public Date __na941d2636c46a39b2990c5d5(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _emp)
             {
@@ -1444,7 +1444,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override decimal grossSalary(
+            public decimal grossSalary(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _worker)
             {
@@ -1461,7 +1461,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override decimal __n1ba4efc5fa86e52d5f2c7c1a(
+            public decimal __n1ba4efc5fa86e52d5f2c7c1a(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _worker)
             {
@@ -1487,7 +1487,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override decimal Allowances(
+            public decimal Allowances(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _worker)
             {
@@ -1504,7 +1504,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override decimal __n8fda55ef1c54cd6960cec028(
+            public decimal __n8fda55ef1c54cd6960cec028(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _worker)
             {
@@ -1530,7 +1530,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override decimal dispAttritionPercent(
+            public decimal dispAttritionPercent(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _record)
             {
@@ -1547,7 +1547,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override decimal __nba4c2722b1cb5efab53ec19f(
+            public decimal __nba4c2722b1cb5efab53ec19f(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _record)
             {
@@ -1580,7 +1580,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override string dispDepartmentName(
+            public string dispDepartmentName(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _record)
             {
@@ -1597,7 +1597,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override string __n5f6dd32fede3841b3bfdb0c8(
+            public string __n5f6dd32fede3841b3bfdb0c8(
                     [System.Runtime.InteropServices.InAttribute()] 
             Dynamics.AX.Application.MELRATORWorkerBasicDetails _record)
             {
@@ -1808,7 +1808,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override object[] displayImage(
+            public object[] displayImage(
                     [System.Runtime.InteropServices.InAttribute()] 
             HcmPositionWorkerAssignment _rating)
             {
@@ -1825,7 +1825,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override object[] __n4f903b6da5d522234d9382a5(
+            public object[] __n4f903b6da5d522234d9382a5(
                     [System.Runtime.InteropServices.InAttribute()] 
             HcmPositionWorkerAssignment _rating)
             {
@@ -1951,7 +1951,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public override object[] displayImage(
+            public object[] displayImage(
                     [System.Runtime.InteropServices.InAttribute()] 
             HcmPositionWorkerAssignment _rating)
             {
@@ -1968,7 +1968,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override object[] __n4f903b6da5d522234d9382a5(
+            public object[] __n4f903b6da5d522234d9382a5(
                     [System.Runtime.InteropServices.InAttribute()] 
             HcmPositionWorkerAssignment _rating)
             {

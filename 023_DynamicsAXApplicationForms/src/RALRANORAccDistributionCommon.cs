@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateRes()
+        public void updateRes()
         {
             if (RALRANORAccDistributionCommonCoCHelper.updateResList.Count <= 0)
             {

@@ -751,7 +751,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateDes()
+        public void updateDes()
         {
             // These are the same chain and stack rules as init, keyed by the name updateDes.
             if (RALRANORAccrAdjustmentList.RALRANORAccrAdjustmentListCoCHelper.updateDesList.Count <= 0)
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void updateQueryVal()
+        public void updateQueryVal()
         {
             // These are the same chain and stack rules as init, keyed by the name updateQueryVal.
             if (RALRANORAccrAdjustmentList.RALRANORAccrAdjustmentListCoCHelper.updateQueryValList.Count <= 0)

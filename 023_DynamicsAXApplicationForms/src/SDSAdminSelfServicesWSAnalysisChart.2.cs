@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void getLeaveRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getLeaveRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // With no chain-of-command extensions registered, the base logic runs directly.
             // Otherwise the helper runs the extension chain.
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void getLoanRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getLoanRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // Same dispatch as getLeaveRequest: with no registered extensions, bog runs directly.
             if (SDSAdminSelfServicesWSAnalysisChartCoCHelper.getLoanRequestList.Count <= 0)

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         /// ran.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getBusTripReqCategory([In()] Dynamics.AX.Application.SDSBusinessTripRequest _businessTripRequest)
+        public string getBusTripReqCategory([In()] Dynamics.AX.Application.SDSBusinessTripRequest _businessTripRequest)
         {
             // The registered extension list is checked on every call. An empty list means nothing
             // wraps the method, so the stack bookkeeping below is skipped.
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application.Forms
         /// bookkeeping as the trip method, keyed by its own method name.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getExcuseReqCategory([In()] Dynamics.AX.Application.SDSExcuseRequest _excuseRequest)
+        public string getExcuseReqCategory([In()] Dynamics.AX.Application.SDSExcuseRequest _excuseRequest)
         {
             if ((global::Dynamics.AX.Application.Forms.SDSAdminSelfServicesWSAnalysisChart.SDSAdminSelfServicesWSAnalysisChartCoCHelper.getExcuseReqCategoryList.Count > 0))
             {
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application.Forms
         /// there are any, and otherwise calls the base body directly.
         /// </summary>
         [System.Diagnostics.DebuggerHidden()]
-        public override string getLeaveReqCategory([In()] Dynamics.AX.Application.SDSLeaveRequest _leaveRequest)
+        public string getLeaveReqCategory([In()] Dynamics.AX.Application.SDSLeaveRequest _leaveRequest)
         {
             if ((global::Dynamics.AX.Application.Forms.SDSAdminSelfServicesWSAnalysisChart.SDSAdminSelfServicesWSAnalysisChartCoCHelper.getLeaveReqCategoryList.Count > 0))
             {

@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
         /// is expected to reach getGeneralReqCategoryBase.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string getGeneralReqCategory([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSGeneralRequestTrans _generalRequest)
+        public string getGeneralReqCategory([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSGeneralRequestTrans _generalRequest)
         {
                   #region CoC Method Stubs
                         if (SDSAdminSelfServicesWSAnalysisChartCoCHelper.getGeneralReqCategoryList.Count <= 0)
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application.Forms
         /// counter as the other entries.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string getLoanReqCategory([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanRequest _sdsLoanRequest)
+        public string getLoanReqCategory([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSLoanRequest _sdsLoanRequest)
         {
                   #region CoC Method Stubs
                         if (SDSAdminSelfServicesWSAnalysisChartCoCHelper.getLoanReqCategoryList.Count <= 0)
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application.Forms
         /// extensions, and otherwise routes through the extension chain.
         /// </summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override string getEOSReqCategory([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSEosRequest _sdsEosRequest)
+        public string getEOSReqCategory([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.SDSEosRequest _sdsEosRequest)
         {
                   #region CoC Method Stubs
                         if (SDSAdminSelfServicesWSAnalysisChartCoCHelper.getEOSReqCategoryList.Count <= 0)

@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override string getPeriodicBenefitsCategory(SDSPeriodicRequestTrans _sdsPeriodicRequestTrans)
+        public string getPeriodicBenefitsCategory(SDSPeriodicRequestTrans _sdsPeriodicRequestTrans)
         {
             // When chain-of-command extensions are registered, the call is routed through them.
             // Otherwise the base body runs directly.
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override string getShiftRequestCategory(SDSShiftRequestTable _sdsShiftRequestTable)
+        public string getShiftRequestCategory(SDSShiftRequestTable _sdsShiftRequestTable)
         {
             // Routed through registered extensions when there are any, as for the other category
             // methods.
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application.Forms
 
 
         [DebuggerHidden]
-        public override string getWorkerDetails(long _workerRecId)
+        public string getWorkerDetails(long _workerRecId)
         {
             // Worker lookups are routed through registered extensions when there are any. This
             // affects every chart grouped by worker.

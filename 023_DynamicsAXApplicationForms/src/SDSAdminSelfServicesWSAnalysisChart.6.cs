@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override SDSAdminSelfServicesAnalysisTmp populateData()
+        public SDSAdminSelfServicesAnalysisTmp populateData()
         {
             // When no chain-of-command extension is registered, the base body runs directly.
             // Otherwise the extension chain runs.

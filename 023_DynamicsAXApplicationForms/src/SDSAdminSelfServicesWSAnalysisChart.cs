@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void getEOSRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getEOSRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // With no chain-of-command extensions registered, the body runs directly. Otherwise
             // the helper calls the extensions, which reach the body through the chain.
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void getGeneralRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
+        public void getGeneralRequest([In] SDSAdminSelfServicesAnalysisTmp _chartTable)
         {
             // This uses the same dispatch as getEOSRequest: go direct when the extension list is
             // empty, otherwise go through the helper with depth tracking.

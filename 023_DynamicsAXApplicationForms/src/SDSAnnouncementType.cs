@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
+        public MPBenefitPoliciesMatrixEligibleWorkersTmp getMatrixFilter()
         {
             if (SDSAnnouncementTypeCoCHelper.getMatrixFilterList.Count <= 0)
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application.Forms
             return _retVal;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override void AddEmployeeGroup()
+        public void AddEmployeeGroup()
         {
             if (SDSAnnouncementTypeCoCHelper.AddEmployeeGroupList.Count <= 0)
             {

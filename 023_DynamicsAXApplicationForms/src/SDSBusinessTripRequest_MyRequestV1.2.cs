@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application.Forms
 		/// the implementation. The per-method stack counts nesting so the wrapper state is released
 		/// only when the outermost call returns.
 		/// </summary>
-		public override bool isWorkerTeamMember(long _selectedWorker)
+		public bool isWorkerTeamMember(long _selectedWorker)
 		{
 			if (SDSBusinessTripRequest_MyRequestV1CoCHelper.isWorkerTeamMemberList.Count <= 0)
 			{
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		public override void performCurrencyLookup(FormControl _ctrl)
+		public void performCurrencyLookup(FormControl _ctrl)
 		{
 			if (SDSBusinessTripRequest_MyRequestV1CoCHelper.performCurrencyLookupList.Count <= 0)
 			{
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		public override void expenseLineDesign()
+		public void expenseLineDesign()
 		{
 			if (SDSBusinessTripRequest_MyRequestV1CoCHelper.expenseLineDesignList.Count <= 0)
 			{

@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
             return numberSeqHandler;
         }
 
-        public override void showImage()
+        public void showImage()
         {
         }
 
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application.Forms
         /// and the parameter tables; call it again whenever BusinessNature, CycleCategory,
         /// PerdieemCover or BusinessTripTypeId changes, or the layout goes stale.
         /// </summary>
-        public override void changeDesign()
+        public void changeDesign()
         {
             SDSBusinessTripType businessTripType;
             MPParameters mpParameters;

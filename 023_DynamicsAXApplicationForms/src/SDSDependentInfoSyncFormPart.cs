@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int active()
+        public int active()
         {
             if (SDSDependentInfoSyncFormPart.SDSDependentInfoSyncFormPartCoCHelper.activeList.Count <= 0)
             {
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int imported()
+        public int imported()
         {
             if (SDSDependentInfoSyncFormPart.SDSDependentInfoSyncFormPartCoCHelper.importedList.Count <= 0)
             {
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override int remainingToImport()
+        public int remainingToImport()
         {
             if (SDSDependentInfoSyncFormPart.SDSDependentInfoSyncFormPartCoCHelper.remainingToImportList.Count <= 0)
             {
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
         {
             if (SDSDependentInfoSyncFormPart.SDSDependentInfoSyncFormPartCoCHelper.updatedLastTimeList.Count <= 0)
             {

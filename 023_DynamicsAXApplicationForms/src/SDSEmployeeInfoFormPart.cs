@@ -401,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override AxSharedProxy.Date joiningDate()
+            public AxSharedProxy.Date joiningDate()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("joiningDate", "HcmWorker", "SDSEmployeeInfoFormPart"))
                 {
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n59c5e86d47609f66a7b79f11();
             }
 
-            public override AxSharedProxy.Date __n59c5e86d47609f66a7b79f11()
+            public AxSharedProxy.Date __n59c5e86d47609f66a7b79f11()
             {
                 bool traceActivityScope = false;
                 AxSharedProxy.Date date;
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string nationality()
+            public string nationality()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("nationality", "HcmWorker", "SDSEmployeeInfoFormPart"))
                 {
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__n82a1974df40356aaf51a077d();
             }
 
-            public override string __n82a1974df40356aaf51a077d()
+            public string __n82a1974df40356aaf51a077d()
             {
                 bool traceActivityScope = false;
                 string str;
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
-            public override string email()
+            public string email()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("email", "HcmWorker", "SDSEmployeeInfoFormPart"))
                 {
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbe564df0bd55468bee6bcb2d();
             }
 
-            public override string __nbe564df0bd55468bee6bcb2d()
+            public string __nbe564df0bd55468bee6bcb2d()
             {
                 bool traceActivityScope = false;
                 string str;

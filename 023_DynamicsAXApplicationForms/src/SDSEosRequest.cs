@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public override void updateTransReferences()
+        public void updateTransReferences()
         {
             MPWorkerTransHeader workerTransHeader;
             MPTransactionsSetup transactionsSetup;
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application.Forms
             return ret;
         }
 
-        public override void showImage()
+        public void showImage()
         {
         }
 
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application.Forms
                 form.changeDesign();
             }
 
-            public override string dispHcmActionId()
+            public string dispHcmActionId()
             {
                 HcmActionState hcmActionState = new HcmActionState();
 

@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override object[] getThumbnail([System.Runtime.InteropServices.In]
+            public object[] getThumbnail([System.Runtime.InteropServices.In]
                 Dynamics.AX.Application.DocuRef _docuRef)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef",
@@ -498,7 +498,7 @@ namespace Dynamics.AX.Application.Forms
                 return __n44f6045ca3632c7940b216ab(_docuRef);
             }
 
-            public override object[] __n44f6045ca3632c7940b216ab([System.Runtime.InteropServices.In]
+            public object[] __n44f6045ca3632c7940b216ab([System.Runtime.InteropServices.In]
                 Dynamics.AX.Application.DocuRef _docuRef)
             {
                 bool __tracing = false;
@@ -585,7 +585,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public override void displayDocumentInBrowser([System.Runtime.InteropServices.In]
+            public void displayDocumentInBrowser([System.Runtime.InteropServices.In]
                 Dynamics.AX.Application.DocuValue _docuValue)
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceipt",
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application.Forms
                 __nf84d1ca4238c32635229660d(_docuValue);
             }
 
-            public override void __nf84d1ca4238c32635229660d([System.Runtime.InteropServices.In]
+            public void __nf84d1ca4238c32635229660d([System.Runtime.InteropServices.In]
                 Dynamics.AX.Application.DocuValue _docuValue)
             {
                 bool __tracing = false;

@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override string convertTimeToStr([In] int _time)
+        public string convertTimeToStr([In] int _time)
         {
             if (SDSExcuse_MyRequestV2CoCHelper.convertTimeToStrList.Count <= 0)
             {
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (SDSExcuse_MyRequestV2CoCHelper.showImageList.Count <= 0)
             {
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override bool isWorkerTeamMember([In] long _selectedWorker)
+        public bool isWorkerTeamMember([In] long _selectedWorker)
         {
             if (SDSExcuse_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count <= 0)
             {

@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void changeDesignPledge()
+        public void changeDesignPledge()
         {
             if (SDSGeneralRequestCoCHelper.changeDesignPledgeList.Count <= 0)
             {
@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void changeDesignVisitor()
+        public void changeDesignVisitor()
         {
             if (SDSGeneralRequestCoCHelper.changeDesignVisitorList.Count <= 0)
             {

@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-		public override void showImage()
+		public void showImage()
 		{
 			if (SDSGeneral_MyRequestV2CoCHelper.showImageList.Count <= 0)
 			{
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHiddenAttribute()]
-		public override bool isWorkerTeamMember(long _selectedWorker)
+		public bool isWorkerTeamMember(long _selectedWorker)
 		{
 			if (SDSGeneral_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count <= 0)
 			{

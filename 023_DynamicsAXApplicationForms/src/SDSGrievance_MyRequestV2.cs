@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override void showImage()
+    public void showImage()
     {
       if (SDSGrievance_MyRequestV2CoCHelper.showImageList.Count > 0)
       {
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application.Forms
     }
 
     [DebuggerHidden]
-    public override bool isWorkerTeamMember(long _selectedWorker)
+    public bool isWorkerTeamMember(long _selectedWorker)
     {
       if (SDSGrievance_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count > 0)
       {

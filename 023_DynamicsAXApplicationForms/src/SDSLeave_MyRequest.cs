@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
 			return numberSeqFormHandler;
 		}
 		[DebuggerHidden]
-		public override void showImage()
+		public void showImage()
 		{
 			if (SDSLeave_MyRequest.SDSLeave_MyRequestCoCHelper.showImageList.Count <= 0)
 			{
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[DebuggerHidden]
-		public override bool isWorkerTeamMember([In] long _selectedWorker)
+		public bool isWorkerTeamMember([In] long _selectedWorker)
 		{
 			if (SDSLeave_MyRequest.SDSLeave_MyRequestCoCHelper.isWorkerTeamMemberList.Count <= 0)
 			{
@@ -477,7 +477,7 @@ namespace Dynamics.AX.Application.Forms
 			return flag2;
 		}
 		[DebuggerHidden]
-		public override void checkLeaveCategoryVisibility()
+		public void checkLeaveCategoryVisibility()
 		{
 			if (SDSLeave_MyRequest.SDSLeave_MyRequestCoCHelper.checkLeaveCategoryVisibilityList.Count <= 0)
 			{

@@ -703,7 +703,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden()]
-		public override void setButton()
+		public void setButton()
 		{
 			if (SDSLoanRequestCoCHelper.setButtonList.Count > 0)
 			{
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden()]
-		public override void showImage()
+		public void showImage()
 		{
 			if (SDSLoanRequestCoCHelper.showImageList.Count > 0)
 			{
@@ -1054,7 +1054,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[DebuggerHidden()]
-		public override void updateDesign()
+		public void updateDesign()
 		{
 			if (SDSLoanRequestCoCHelper.updateDesignList.Count > 0)
 			{

@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void updateLoanPolicy()
+        public void updateLoanPolicy()
         {
             if (SDSLoanSetupCoCHelper.updateLoanPolicyList.Count > 0)
             {

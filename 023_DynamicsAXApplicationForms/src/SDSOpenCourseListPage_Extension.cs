@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 		[DebuggerHidden()]
-		public override bool isCourseOpenForRegistration()
+		public bool isCourseOpenForRegistration()
 		{
 			if (SDSOpenCourseListPageCoCHelper.isCourseOpenForRegistrationList.Count <= 0)
 			{

@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
 		[DebuggerHidden]
-		public override void showImage()
+		public void showImage()
 		{
 			if (SDSOvertime_MyRequestCoCHelper.showImageList.Count > 0)
 			{

@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void populateOvertimeLines()
+        public void populateOvertimeLines()
         {
             if (SDSOvertime_MyRequestV2.SDSOvertime_MyRequestV2CoCHelper.populateOvertimeLinesList.Count <= 0)
             {
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        protected override void initializeQuery()
+        protected void initializeQuery()
         {
             try
             {

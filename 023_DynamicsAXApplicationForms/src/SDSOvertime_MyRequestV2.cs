@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override MPOvertimePeriodSelectionLookupTmp fillTmpDateTable()
+        public MPOvertimePeriodSelectionLookupTmp fillTmpDateTable()
         {
             // This follows the same chain-of-command dispatch as run, but passes the temp-table
             // cursor back through the chain.
@@ -551,7 +551,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override bool isWorkerTeamMember(long _selectedWorker)
+        public bool isWorkerTeamMember(long _selectedWorker)
         {
             // This follows the same chain-of-command dispatch, forwarding the selected worker's
             // RecId.

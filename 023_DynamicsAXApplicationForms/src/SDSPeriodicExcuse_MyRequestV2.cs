@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showImage()
+        public void showImage()
         {
             if (SDSPeriodicExcuse_MyRequestV2CoCHelper.showImageList.Count > 0)
             {
@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override bool isWorkerTeamMember(
+        public bool isWorkerTeamMember(
             [In]
             long _selectedWorker)
         {

@@ -182,7 +182,7 @@ public partial class SDSPeriodicRequestTrans : FormRun
     /// This uses the same dispatch as close: extensions run through the chain helper, and otherwise
     /// the original runs directly.
     /// </summary>
-    public override long getSubmissionPeriod()
+    public long getSubmissionPeriod()
     {
         if (SDSPeriodicRequestTransCoCHelper.getSubmissionPeriodList.Count <= 0)
         {
@@ -323,7 +323,7 @@ public partial class SDSPeriodicRequestTrans : FormRun
         return result;
     }
 
-    public override void showImage()
+    public void showImage()
     {
         if (SDSPeriodicRequestTransCoCHelper.showImageList.Count <= 0)
         {
@@ -369,7 +369,7 @@ public partial class SDSPeriodicRequestTrans : FormRun
         }
     }
 
-    public override void updateDes()
+    public void updateDes()
     {
         if (SDSPeriodicRequestTransCoCHelper.updateDesList.Count <= 0)
         {

@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override object[] getThumbnail(DocuRef _docuRef)
+            public object[] getThumbnail(DocuRef _docuRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("getThumbnail", "DocuRef", "SDSPeriodicRequestTransAttachmentDialog"))
                 {
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override object[] __n44f6045ca3632c7940b216ab(DocuRef _docuRef)
+            public object[] __n44f6045ca3632c7940b216ab(DocuRef _docuRef)
             {
                 bool origTraceEnabled = false;
                 object[] result;
@@ -291,7 +291,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string approvalStatus(DocuRef _docRef)
+            public string approvalStatus(DocuRef _docRef)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("approvalStatus", "DocuRef", "SDSPeriodicRequestTransAttachmentDialog"))
                 {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override string __n8635c826f60f2baa3c95c555(DocuRef _docRef)
+            public string __n8635c826f60f2baa3c95c555(DocuRef _docRef)
             {
                 bool origTraceEnabled = false;
                 string result;
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override string uploadDocumentToLine()
+            public string uploadDocumentToLine()
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("uploadDocumentToLine", "UploadDocument", "SDSPeriodicRequestTransAttachmentDialog"))
                 {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override string __nc24167d47b95233c1f5e2060()
+            public string __nc24167d47b95233c1f5e2060()
             {
                 Dynamics.AX.Application.DocuRef docuRefBuffer = default(Dynamics.AX.Application.DocuRef);
                 bool origTraceEnabled = false;
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override void displayDocumentInBrowser(DocuValue _docuValue)
+            public void displayDocumentInBrowser(DocuValue _docuValue)
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenReceipt", "SDSPeriodicRequestTransAttachmentDialog"))
                 {
@@ -680,7 +680,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
+            public void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
             {
                 bool origTraceEnabled = false;
                 try
@@ -817,7 +817,7 @@ namespace Dynamics.AX.Application.Forms
             }
             
             [DebuggerHidden]
-            public override bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate = false, bool skipExpenseLineUpdateIsDefault = true)
+            public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate = false, bool skipExpenseLineUpdateIsDefault = true)
             {
                 if ((skipExpenseLineUpdateIsDefault))
                 {
@@ -834,7 +834,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public override bool __nbd7fb17ecbd45c787f22dd59(
+            public bool __nbd7fb17ecbd45c787f22dd59(
                         long docuRefRecId, 
                         bool skipExpenseLineUpdate, 
                         bool skipExpenseLineUpdateIsDefault = true)
@@ -942,7 +942,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override object[] getDocuRef([In()] Guid _fileId, [In()] int _tableId, [In()] long _refRecId)
+        public object[] getDocuRef([In()] Guid _fileId, [In()] int _tableId, [In()] long _refRecId)
         {
             if ((SDSPeriodicRequestTransAttachmentDialogCoCHelper.getDocuRefList.Count > 0))
             {

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application.Forms
             return formNumberSeqHandler;
         }
 
-        public override void showImage()
+        public void showImage()
         {
             Dynamics.AX.Application.Image image = null;
             decimal imageHeight = 0;
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application.Forms
         /// Returns true only when the worker's record id is one of the values in teamWorkers. The
         /// list must be filled before this is called. An empty list always gives false.
         /// </summary>
-        public override bool isWorkerTeamMember(long _selectedWorker)
+        public bool isWorkerTeamMember(long _selectedWorker)
         {
             var hcmHierY = new HcmPositionHierarchy();
             utcdatetime currentDateTime  = DateTimeUtil.utcNow();
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application.Forms
             return false;
         }
 
-        public override void checkLeaveCategoryVisibility()
+        public void checkLeaveCategoryVisibility()
         {
             Dynamics.AX.Application.SDSParameters param = Dynamics.AX.Application.SDSParameters.find();
             Dynamics.AX.Application.SDSLeaveSetup leaveSetupHeally = Dynamics.AX.Application.SDSLeaveSetup.find(this.SDSLeaveRequest.LeaveTypeId);

@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void showLogo()
+        public void showLogo()
         {
             if (SDSStoriesImagesCoCHelper.showLogoList.Count <= 0)
             {

@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void performCurrencyLookup(FormControl _ctrl)
+        public void performCurrencyLookup(FormControl _ctrl)
         {
             if (SDSTrainingRequest_MyRequestV2.SDSTrainingRequest_MyRequestV2CoCHelper.performCurrencyLookupList.Count > 0)
             {

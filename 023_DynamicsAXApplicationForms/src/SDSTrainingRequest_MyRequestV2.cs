@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override void showImage()
+		public void showImage()
 		{
 			if (SDSTrainingRequest_MyRequestV2CoCHelper.showImageList.Count <= 0)
 			{
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override void changeDesign()
+		public void changeDesign()
 		{
 			if (SDSTrainingRequest_MyRequestV2CoCHelper.changeDesignList.Count <= 0)
 			{
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application.Forms
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override bool isWorkerTeamMember(long _selectedWorker)
+		public bool isWorkerTeamMember(long _selectedWorker)
 		{
 			if (SDSTrainingRequest_MyRequestV2CoCHelper.isWorkerTeamMemberList.Count <= 0)
 			{

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
         /// rules as init.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void performCurrencyLookup(
+        public void performCurrencyLookup(
             [System.Runtime.InteropServices.In] FormControl _ctrl)
         {
             if (((SDSTravelExpenseClaimRequest_MyRequest.SDSTravelExpenseClaimRequest_MyRequestCoCHelper.performCurrencyLookupList)).Count > 0)
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application.Forms
         /// rules as init.
         /// </summary>
         [System.Diagnostics.DebuggerHidden]
-        public override void expenseLineDesign()
+        public void expenseLineDesign()
         {
             if (((SDSTravelExpenseClaimRequest_MyRequest.SDSTravelExpenseClaimRequest_MyRequestCoCHelper.expenseLineDesignList)).Count > 0)
             {

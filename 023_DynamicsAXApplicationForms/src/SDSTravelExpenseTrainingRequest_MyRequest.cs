@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application.Forms
         /// use in between team members
         /// </summary>
         [DebuggerHidden]
-        public override bool isWorkerTeamMember([In] long _selectedWorker)
+        public bool isWorkerTeamMember([In] long _selectedWorker)
         {
             // When extensions wrap this method, the call goes through the helper chain. The
             // skip-call stack tracks nesting, and it is cleared only when the outermost call
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void performCurrencyLookup([In] FormControl _ctrl)
+        public void performCurrencyLookup([In] FormControl _ctrl)
         {
             if (SDSTravelExpenseTrainingRequest_MyRequestCoCHelper.performCurrencyLookupList.Count > 0)
             {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void expenseLineDesign()
+        public void expenseLineDesign()
         {
             if (SDSTravelExpenseTrainingRequest_MyRequestCoCHelper.expenseLineDesignList.Count > 0)
             {

@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		public override void performCurrencyLookup(FormControl _ctrl)
+		public void performCurrencyLookup(FormControl _ctrl)
 		{
 			if (SDSTravelExpenseTripRequest_MyRequestCoCHelper.performCurrencyLookupList.Count <= 0)
 			{
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		public override void expenseLineDesign()
+		public void expenseLineDesign()
 		{
 			if (SDSTravelExpenseTripRequest_MyRequestCoCHelper.expenseLineDesignList.Count <= 0)
 			{

@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void showImage() {
+        public void showImage() {
             if (SDSTravelExpenseTripRequest_MyRequest.SDSTravelExpenseTripRequest_MyRequestCoCHelper.showImageList.Count <= 0) {
                 doShowImage();
             }
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override void changeDesign() {
+        public void changeDesign() {
             if (SDSTravelExpenseTripRequest_MyRequest.SDSTravelExpenseTripRequest_MyRequestCoCHelper.changeDesignList.Count <= 0) {
                 doChangeDesign();
             }
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden()]
-        public override bool isWorkerTeamMember([System.Runtime.InteropServices.In] long _selectedWorker) {
+        public bool isWorkerTeamMember([System.Runtime.InteropServices.In] long _selectedWorker) {
             if (SDSTravelExpenseTripRequest_MyRequest.SDSTravelExpenseTripRequest_MyRequestCoCHelper.isWorkerTeamMemberList.Count <= 0) {
                 return doIsWorkerTeamMember(_selectedWorker);
             }

@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override void tabChanged(
+        public void tabChanged(
             [In] System.Int32 fromTab,
             [In] System.Int32 toTab)
         {
@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [DebuggerHidden]
-        public override System.String userNameFilter(
+        public System.String userNameFilter(
             [In] System.Boolean _set,
             [In] System.String _userName)
         {

@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application.Forms
             /// unchanged. The scope is left only if entering it returned true, so an enter that did
             /// not start tracking is never paired with a leave.
             /// </summary>
-            public override int ____noConflictActive()
+            public int ____noConflictActive()
             {
                 bool publisherTrackingStarted = false;
                 int __AxSyntheticReturnValue;

@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override int activeUsers()
+        public int activeUsers()
         {
             if (SDSUserInfoSyncFormPartCoCHelper.activeUsersList.Count <= 0)
             {
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override int imported()
+        public int imported()
         {
             if (SDSUserInfoSyncFormPartCoCHelper.importedList.Count <= 0)
             {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override string remainingToImport()
+        public string remainingToImport()
         {
             if (SDSUserInfoSyncFormPartCoCHelper.remainingToImportList.Count <= 0)
             {
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
+        public global::Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime updatedLastTime()
         {
             if (SDSUserInfoSyncFormPartCoCHelper.updatedLastTimeList.Count <= 0)
             {
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [global::System.Diagnostics.DebuggerHidden()]
-        public override string licenseCount()
+        public string licenseCount()
         {
             if (SDSUserInfoSyncFormPartCoCHelper.licenseCountList.Count <= 0)
             {

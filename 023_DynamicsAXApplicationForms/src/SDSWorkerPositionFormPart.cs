@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
         private Dictionary<string, Stack<int>> callStacks;
 
         [DebuggerHidden]
-        public override void displayRecordNumber()
+        public void displayRecordNumber()
         {
             if (SDSWorkerPositionFormPart.SDSWorkerPositionFormPartCoCHelper.displayRecordNumberList.Count <= 0)
             {
@@ -376,7 +376,7 @@ namespace Dynamics.AX.Application.Forms
             private SDSWorkerPositionFormPart element;
 
             [DebuggerHidden]
-            public override string reportToPositionDes()
+            public string reportToPositionDes()
             {
                 if (Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("reportToPositionDes", "HcmPositionWorkerAssignment_Parent", "SDSWorkerPositionFormPart"))
                 {
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application.Forms
                 return this.__nbdbcbd5d9b50b65933e6dc50();
             }
 
-            public override string __nbdbcbd5d9b50b65933e6dc50()
+            public string __nbdbcbd5d9b50b65933e6dc50()
             {
                 bool inPublisherScope = false;
                 string result;

@@ -1363,5 +1363,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void decKernelEntryDepth()
         {
         }
+
+        // A data entity's writable data sources (names, comma-separated); entities override it.
+        public virtual string getDataEntityWritableDataSourceIds()
+        {
+            return "";
+        }
     }
 }

@@ -148,5 +148,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             FormRunCoCHelper.Start("close", this, f => f.CloseCore(), FormRunCoCHelper.closeList.ConvertAll(d => (Delegate)d), FormRunCoCHelper.closeTypeList);
         }
+
+        // The form's number sequence handler, which forms with number sequences override.
+        public virtual global::Dynamics.AX.Application.NumberSeqFormHandler numberSeqFormHandler()
+        {
+            return null;
+        }
     }
 }

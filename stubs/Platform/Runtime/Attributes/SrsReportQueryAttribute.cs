@@ -1,4 +1,4 @@
-// Stand-in for the host platform: the attribute SrsReportQueryAttribute (the query of a report data provider); it carries no behaviour here.
+// Stand-in for the host platform: the attribute SrsReportQueryAttribute (the query of a report data provider); the report run reads the name it carries.
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
@@ -6,6 +6,9 @@ namespace Dynamics.AX.Application.Attributes
     {
         public SrsReportQueryAttribute(string queryName)
         {
+            this.QueryName = queryName;
         }
+
+        public string QueryName { get; }
     }
 }

@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 /// through the extension chain, otherwise straight to the base body.
                 /// </summary>
                 [DebuggerHidden]
-                public override string displayLogin([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
+                public string displayLogin([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayLogin", "MPAttendanceSummary", "MPAttendanceSummary"))
                     {
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                 /// Formats the login time for display; a stored time of 0 or less is shown as the
                 /// fixed text "00:00:00".
                 /// </summary>
-                public override string __n32ddb84881f5ccd634925c05([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
+                public string __n32ddb84881f5ccd634925c05([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
                 {
                     if (_summary.Login > 0)
                     {
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
                 /// Same chain-of-command routing as displayLogin, for the logout time.
                 /// </summary>
                 [DebuggerHidden]
-                public override string displayLogOut([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
+                public string displayLogOut([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayLogOut", "MPAttendanceSummary", "MPAttendanceSummary"))
                     {
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                 /// Mirrors the login formatter; a logout of 0 or less shows "00:00:00" instead of a
                 /// formatted time.
                 /// </summary>
-                public override string __nd2d2bea23217597bea691f9b([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
+                public string __nd2d2bea23217597bea691f9b([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
                 {
                     if (_summary.Logout > 0)
                     {
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
                 /// Same chain-of-command routing, for the actual login time.
                 /// </summary>
                 [DebuggerHidden]
-                public override string displayActualLogin([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
+                public string displayActualLogin([In] Dynamics.AX.Application.MPAttendanceSummary _summary)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayActualLogin", "MPAttendanceSummary", "MPAttendanceSummary"))
                     {

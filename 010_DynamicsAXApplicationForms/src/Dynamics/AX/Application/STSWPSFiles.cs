@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden()]
-                public override void displayDocumentInBrowser(DocuValue _docuValue)
+                public void displayDocumentInBrowser(DocuValue _docuValue)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayDocumentInBrowser", "OpenFile", "STSWPSFiles"))
                     {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                public override void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
+                public void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
                 {
                     #region Src
 

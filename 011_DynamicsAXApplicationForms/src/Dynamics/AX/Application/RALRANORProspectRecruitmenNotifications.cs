@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             }
     
             [DebuggerHidden]
-            public override MeltaVexNotificationLines getCallerNotificationLines()
+            public MeltaVexNotificationLines getCallerNotificationLines()
             {
                 if (RALRANORProspectRecruitmenNotifications.RALRANORProspectRecruitmenNotificationsCoCHelper.getCallerNotificationLinesList.Count > 0)
                 {
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
             }
     
             [DebuggerHidden]
-            public override void updateHtmlTemplate()
+            public void updateHtmlTemplate()
             {
                 if (RALRANORProspectRecruitmenNotifications.RALRANORProspectRecruitmenNotificationsCoCHelper.updateHtmlTemplateList.Count > 0)
                 {

@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public override HcmWorker getAssignedWorker([In()] MELRATORCompetencyAssignmentLink _link)
+                public HcmWorker getAssignedWorker([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getAssignedWorker", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application
                     }
                     return __nc9cf27a641f73e824c3334dd(_link);
                 }
-                public override HcmWorker __nc9cf27a641f73e824c3334dd([In()] MELRATORCompetencyAssignmentLink _link)
+                public HcmWorker __nc9cf27a641f73e824c3334dd([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionWorkerAssignment hcmPositionWorkerAssignment = default(HcmPositionWorkerAssignment);
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public override string getPositionDesc([In()] MELRATORCompetencyAssignmentLink _link)
+                public string getPositionDesc([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getPositionDesc", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                     }
                     return __nb344176aed3629c6b82fd250(_link);
                 }
-                public override string __nb344176aed3629c6b82fd250([In()] MELRATORCompetencyAssignmentLink _link)
+                public string __nb344176aed3629c6b82fd250([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionDetail hcmPositionDetail = default(HcmPositionDetail);
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public override string getPositionDescAr([In()] MELRATORCompetencyAssignmentLink _link)
+                public string getPositionDescAr([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getPositionDescAr", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
                     }
                     return __n85a9bb06dcce8973a901ba98(_link);
                 }
-                public override string __n85a9bb06dcce8973a901ba98([In()] MELRATORCompetencyAssignmentLink _link)
+                public string __n85a9bb06dcce8973a901ba98([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionDetail hcmPositionDetail = default(HcmPositionDetail);
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public override string getDepartment([In()] MELRATORCompetencyAssignmentLink _link)
+                public string getDepartment([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getDepartment", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                     }
                     return __n129b5a98f88d023e3b367c83(_link);
                 }
-                public override string __n129b5a98f88d023e3b367c83([In()] MELRATORCompetencyAssignmentLink _link)
+                public string __n129b5a98f88d023e3b367c83([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     HcmPosition hcmPosition = default(HcmPosition);
                     HcmPositionDetail hcmPositionDetail = default(HcmPositionDetail);
@@ -568,7 +568,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public override string getAssignedWorkerPersonnelNumber([In()] MELRATORCompetencyAssignmentLink _link)
+                public string getAssignedWorkerPersonnelNumber([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getAssignedWorkerPersonnelNumber", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
                     }
                     return __nae890b76f7190b76113dd8d9(_link);
                 }
-                public override string __nae890b76f7190b76113dd8d9([In()] MELRATORCompetencyAssignmentLink _link)
+                public string __nae890b76f7190b76113dd8d9([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     bool __hadToEnterPublisherScope = false;
                     try
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                 }
 
                 [DebuggerHidden]
-                public override string getAssignedWorkerName([In()] MELRATORCompetencyAssignmentLink _link)
+                public string getAssignedWorkerName([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod((string)"getAssignedWorkerName", (string)"MELRATORCompetencyAssignmentLink", (string)"MELRATORReviewCompetencyTeam"))
                     {
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
                     }
                     return __n79e3ae012cb126ca93314dd7(_link);
                 }
-                public override string __n79e3ae012cb126ca93314dd7([In()] MELRATORCompetencyAssignmentLink _link)
+                public string __n79e3ae012cb126ca93314dd7([In()] MELRATORCompetencyAssignmentLink _link)
                 {
                     bool __hadToEnterPublisherScope = false;
                     try

@@ -1,0 +1,18 @@
+// Stand-in for the host platform: the base of the event arguments a StateMachine raises; it carries the machine's name.
+namespace Dynamics.AX.Application
+{
+    public class StateMachineEventArgs : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    {
+        private readonly string stateMachineName;
+
+        public StateMachineEventArgs(string _stateMachineName)
+        {
+            this.stateMachineName = _stateMachineName;
+        }
+
+        public string StateMachineName()
+        {
+            return this.stateMachineName;
+        }
+    }
+}
