@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
           if (delimPreHandler != null)
           delimPreHandler(args);
         }
-        switch (MPFileFormat)
+        switch (this.MPFileFormat)
         {
           case MPFileFormat.MPCSV:
           ret = ",";

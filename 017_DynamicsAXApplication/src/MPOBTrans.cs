@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
 	[System.Serializable]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[System.Diagnostics.DebuggerTypeProxyAttribute(typeof(MPOBTrans.MPOBTransDebuggerProxy))]
 	public partial class MPOBTrans : Microsoft.Dynamics.Ax.Xpp.Common
 	{

@@ -645,7 +645,6 @@ namespace Dynamics.AX.Application
                         // 근로 시작시점과 근로종료시점이  다른 날짜일 때 해당일의 근로시간을 뽑아 내는 과정이 필요.
                         val = CastHelper.ObjectToInt(DateTimeUtil.getDifference(OutDT, InDT));
 
-                        val = CastHelper.ObjectToInt(DateTimeUtil.getDifference(OutDT, InDT));
                         num4 = 86400;
 
                         if (num4 >= num2 && end >= num3)

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
             /// MPWorkerRequest, 2 is HcmWorker and 3 is MPWorkerTransHeader. Any other id goes to
             /// the extension hook, so data sources added elsewhere still get mapped.
             /// </summary>
-            protected override void mapDataSourceToMatchingRecord(in DataEntityDataSourceRuntimeContext _dataSourceCtx, in Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
+            protected override void mapDataSourceToMatchingRecord(DataEntityDataSourceRuntimeContext _dataSourceCtx, Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
             {
                     bool xppCallstackTrackingRegionEntered = false;
                     try
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             /// The check runs before any data source is touched, so no partial write can happen
             /// while the module is disabled.
             /// </summary>
-            protected override void validateConfigurationKeys(in DataEntityRuntimeContext _entityCtx)
+            protected override void validateConfigurationKeys(DataEntityRuntimeContext _entityCtx)
             {
                     bool xppCallstackTrackingRegionEntered = false;
                     try
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
             /// updated state. The result starts as true, so data source 1 and any unlisted id
             /// always count as changed and are always written.
             /// </summary>
-            protected override bool hasDataSourceRecordChanged(in int _dataSourceId, in Microsoft.Dynamics.Ax.Xpp.Common _originalRecord, in Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord)
+            protected override bool hasDataSourceRecordChanged(int _dataSourceId, Microsoft.Dynamics.Ax.Xpp.Common _originalRecord, Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord)
             {
                     bool xppCallstackTrackingRegionEntered = false;
                     try
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
             /// MPWorkerTransHeader sets the first one. Changing a flag therefore changes how that
             /// table is saved.
             /// </summary>
-            protected override void initializeDataSources(in DataEntityRuntimeContext _entityCtx)
+            protected override void initializeDataSources(DataEntityRuntimeContext _entityCtx)
             {
                     bool xppCallstackTrackingRegionEntered = false;
                     try

@@ -353,6 +353,30 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public delegate string vs(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, string arg0);
+        public delegate string vt(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, string arg0);
+        public delegate global::Dynamics.AX.Application.DRABETROSourceRequest vu(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, global::Dynamics.AX.Application.DRABETROSourceRequest arg0);
+        public delegate string vv(global::Dynamics.AX.Application.DRABETROPeriodicRequestDC instance, string arg0);
+        public delegate Date vw(DRABETROPeriodicRequestDC _instance, Date _requestDate);
+        public delegate string vx(DRABETROPeriodicRequestDC _instance, string _reasonCode);
+        public delegate int vz(DRABETROPeriodicRequestDC _instance, int _totalLines);
+        public delegate NoYes wa(DRABETROPeriodicRequestDC _instance, NoYes _converted);
+        public delegate long wb(DRABETROPeriodicRequestDC _instance, long _worker);
+        public delegate NoYes wc(DRABETROPeriodicRequestDC _instance, NoYes _onBehalfOf);
+        public delegate decimal wd(DRABETROPeriodicRequestDC _instance, decimal _amountTotal);
+        public delegate System.Decimal we(DRABETROPeriodicRequestDC _instance, System.Decimal _balance, bool useCurrentValue);
+        public delegate System.Decimal wf(DRABETROPeriodicRequestDC _instance, System.Decimal _balanceUsed, bool useCurrentValue);
+        public delegate System.Decimal wg(DRABETROPeriodicRequestDC _instance, System.Decimal _balanceRemaining, bool useCurrentValue);
+        public delegate System.String wh(DRABETROPeriodicRequestDC _instance, System.String _subBenefit, bool useCurrentValue);
+        public delegate Dynamics.AX.Application.DRABETROIncentiveRequestLineListDC wi(DRABETROPeriodicRequestDC _instance, Dynamics.AX.Application.DRABETROIncentiveRequestLineListDC _incentiveRequestLineListDC, bool useCurrentValue);
+        public delegate Dynamics.AX.Application.SDSEducationRequestLineListDC wj(DRABETROPeriodicRequestDC _instance, Dynamics.AX.Application.SDSEducationRequestLineListDC _educationRequestLineListDC, bool useCurrentValue);
+        public delegate System.Guid wk(DRABETROPeriodicRequestDC _instance, System.Guid _workItemInstanceId, bool useCurrentValue);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes wl(DRABETROPeriodicRequestDC _instance, Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment, bool useCurrentValue);
+        public delegate NoYes wm(DRABETROPeriodicRequestDC _instance, NoYes _allowDelete);
+        public delegate NoYes wn(DRABETROPeriodicRequestDC _instance, NoYes _allowEdit);
+        public delegate string wo(DRABETROPeriodicRequestDC _instance, string _attachmentfile);
+        public delegate string wp(DRABETROPeriodicRequestDC _instance, string _attachmentPhoto);
+
         public partial class DRABETROPeriodicRequestDCCoCHelper
         {
             /// <summary>

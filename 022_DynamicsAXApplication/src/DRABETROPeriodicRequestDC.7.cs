@@ -764,19 +764,19 @@ namespace Dynamics.AX.Application
         /// Signature for newTableFromRecord extensions. It takes no instance because the method
         /// returns a newly built contract.
         /// </summary>
-        public delegate DRABETROPeriodicRequestDC newTableFromRecordSignature(DRABETROPeriodicRequestTrans _a);
+        public delegate DRABETROPeriodicRequestDC xg(DRABETROPeriodicRequestTrans _a);
 
         /// <summary>
         /// Signature for newTableFromRecordV2 extensions. It matches the first version but is
         /// registered separately.
         /// </summary>
-        public delegate DRABETROPeriodicRequestDC newTableFromRecordV2Signature(DRABETROPeriodicRequestTrans _a);
+        public delegate DRABETROPeriodicRequestDC xh(DRABETROPeriodicRequestTrans _a);
 
         /// <summary>
         /// Parm extension signatures take the instance and the incoming value and return the value
         /// to use. The base method's extra bool is not part of the signature.
         /// </summary>
-        public delegate NoYes parmAllowCancelSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
+        public delegate NoYes wt(DRABETROPeriodicRequestDC _instance, NoYes _val);
 
         public delegate NoYes parmChkNewGuaranteeLetterSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
 
@@ -784,7 +784,7 @@ namespace Dynamics.AX.Application
 
         public delegate decimal parmCreditToInternalBankAccountSignature(DRABETROPeriodicRequestDC _instance, decimal _val);
 
-        public delegate string parmAssignedToSignature(DRABETROPeriodicRequestDC _instance, string _val);
+        public delegate string wr(DRABETROPeriodicRequestDC _instance, string _val);
 
         public delegate string parmBenefitMonthsYearsTextSignature(DRABETROPeriodicRequestDC _instance, string _val);
 
@@ -792,7 +792,7 @@ namespace Dynamics.AX.Application
         /// An extension of this shape receives the attachment object passed to parmAttachmentWeb
         /// and may return it or a different one.
         /// </summary>
-        public delegate DRABETROAttachmentWeb parmAttachmentWebSignature(DRABETROPeriodicRequestDC _instance, DRABETROAttachmentWeb _val);
+        public delegate DRABETROAttachmentWeb wq(DRABETROPeriodicRequestDC _instance, DRABETROAttachmentWeb _val);
 
         public delegate string parmChLoadSalaryToOtherBankAccountSignature(DRABETROPeriodicRequestDC _instance, string
             _val);
@@ -816,21 +816,21 @@ namespace Dynamics.AX.Application
         public delegate DRABETROIncentiveRequestLineListDC parmDRABETROIncentiveRequestLineListSignature(
             DRABETROPeriodicRequestDC _instance, DRABETROIncentiveRequestLineListDC _val);
 
-        public delegate int parmNoOfAttachmentSignature(DRABETROPeriodicRequestDC _instance, int _val);
+        public delegate int ws(DRABETROPeriodicRequestDC _instance, int _val);
 
         public delegate NoYes parmShowReportTypesSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
 
-        public delegate int parmPeriodSignature(DRABETROPeriodicRequestDC _instance, int _val);
+        public delegate int xa(DRABETROPeriodicRequestDC _instance, int _val);
 
-        public delegate Date parmPeriodicBenefitFromDateSignature(DRABETROPeriodicRequestDC _instance, Date _val);
+        public delegate Date ww(DRABETROPeriodicRequestDC _instance, Date _val);
 
-        public delegate Date parmPeriodicBenefitToDateSignature(DRABETROPeriodicRequestDC _instance, Date _val);
+        public delegate Date wx(DRABETROPeriodicRequestDC _instance, Date _val);
 
-        public delegate int parmPeriodicNumOfHoursSignature(DRABETROPeriodicRequestDC _instance, int _val);
+        public delegate int xd(DRABETROPeriodicRequestDC _instance, int _val);
 
-        public delegate int parmPeriodicNumberOfDaysSignature(DRABETROPeriodicRequestDC _instance, int _val);
+        public delegate int xc(DRABETROPeriodicRequestDC _instance, int _val);
 
-        public delegate DRABETROPeriodicRequestNature parmPeriodicRequestNatureSignature(DRABETROPeriodicRequestDC _instance, 
+        public delegate DRABETROPeriodicRequestNature xb(DRABETROPeriodicRequestDC _instance, 
             DRABETROPeriodicRequestNature _val);
 
         public delegate string parmPeriodSFBankAccountArSignature(DRABETROPeriodicRequestDC _instance, string _val);
@@ -839,13 +839,13 @@ namespace Dynamics.AX.Application
         /// The record id is a long and the table id below is an int, so their extensions use
         /// matching types.
         /// </summary>
-        public delegate long parmRecidSignature(DRABETROPeriodicRequestDC _instance, long _val);
+        public delegate long wu(DRABETROPeriodicRequestDC _instance, long _val);
 
         public delegate Date parmReportAsOfDateSignature(DRABETROPeriodicRequestDC _instance, Date _val);
 
         public delegate string parmRequestNoSignature(DRABETROPeriodicRequestDC _instance, string _val);
 
-        public delegate NoYes parmShowReportPrintSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
+        public delegate NoYes xf(DRABETROPeriodicRequestDC _instance, NoYes _val);
 
         public delegate DRABETROSourceRequest parmSourceRequestSignature(DRABETROPeriodicRequestDC _instance, DRABETROSourceRequest 
             _val);
@@ -854,7 +854,7 @@ namespace Dynamics.AX.Application
 
         public delegate int parmSubaccountSignature(DRABETROPeriodicRequestDC _instance, int _val);
 
-        public delegate int parmTableidSignature(DRABETROPeriodicRequestDC _instance, int _val);
+        public delegate int wv(DRABETROPeriodicRequestDC _instance, int _val);
 
         public delegate string parmTransactionDocNumSignature(DRABETROPeriodicRequestDC _instance, string _val);
 
@@ -865,15 +865,15 @@ namespace Dynamics.AX.Application
 
         public delegate long parmWFMessageParmRequestSignature(DRABETROPeriodicRequestDC _instance, long _val);
 
-        public delegate string parmWorkerNameArSignature(DRABETROPeriodicRequestDC _instance, string _val);
+        public delegate string wy(DRABETROPeriodicRequestDC _instance, string _val);
 
-        public delegate string parmWorkerNameEnSignature(DRABETROPeriodicRequestDC _instance, string _val);
+        public delegate string wz(DRABETROPeriodicRequestDC _instance, string _val);
 
         public delegate NoYes parmWorkflowApprovalSignature(DRABETROPeriodicRequestDC _instance, NoYes _val);
 
-        public delegate string parmWorkflowCommentSignature(DRABETROPeriodicRequestDC _instance, string _val);
+        public delegate string xe(DRABETROPeriodicRequestDC _instance, string _val);
 
-        public delegate DRABETROWorkflowState parmWorkflowStateSignature(DRABETROPeriodicRequestDC _instance, DRABETROWorkflowState 
+        public delegate DRABETROWorkflowState vy(DRABETROPeriodicRequestDC _instance, DRABETROWorkflowState 
             _val);
     }
 }

@@ -193,6 +193,23 @@ internal object __Extensions
         return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROPersonContact_AddressServices), this);
     }
 }
+public delegate DRABETROServiceBooleanDC Delegate_approve_4(DRABETROPersonContact_AddressServices __thisCall, Guid WorkflowId_1, long personId_1, string _xrmCallerId_1, string _LanguageId_1);
+public delegate DRABETROServiceMessageDC Delegate_cancel_4(DRABETROPersonContact_AddressServices __thisCall, MPPersonalInfoEssRecordType recordToRemove_1, long Id_1, long personId_1, string _xrmCallerId_1, string _LanguageId_1);
+public delegate DRABETROCreateEditDC Delegate_createPersonContact_Address_3(DRABETROPersonContact_AddressServices __thisCall, DRABETROPersonContact_AddressDC _dataContract_1, MPPersonalInfoEssRecordType _recordToAdd_1, string _dataAreaid_1, string _LanguageId_1);
+public delegate DRABETROServiceMessageDC Delegate_delete_2(DRABETROPersonContact_AddressServices __thisCall, long Id_1, string _xrmCallerId_1, string _LanguageId_1);
+public delegate DRABETROCreateEditDC Delegate_editPersonContact_Address_3(DRABETROPersonContact_AddressServices __thisCall, DRABETROPersonContact_AddressDC _dataContract_1, MPPersonalInfoEssRecordType _recordToAdd_1, string _dataAreaid_1, string _LanguageId_1);
+public delegate DRABETROLookupListDC Delegate_getCity_Lookup_2(DRABETROPersonContact_AddressServices __thisCall, string _dataAreaid_1, string _state_1, string _LanguageId_1);
+public delegate DRABETROLookupListDC Delegate_getCountryRegion_Lookup_2(DRABETROPersonContact_AddressServices __thisCall, string _dataAreaid_1, string _LanguageId_1);
+public delegate DRABETROLookupListDC Delegate_getDirRelationshipType_Lookup_1(DRABETROPersonContact_AddressServices _instance, string _dataAreaid, string _LanguageId);
+public delegate void Delegate_getDistrict_Lookup_2(DRABETROPersonContact_AddressServices _instance);
+public delegate DRABETROPersonContact_AddressListDC Delegate_getEssPendingList_3(DRABETROPersonContact_AddressServices __thisCall, long _personId_1, MPPersonalInfoEssRecordType recordToAdd_1, string _dataAreaid_1, string _LanguageId_1);
+public delegate DRABETROPersonContact_AddressListDC Delegate_getPendingWorkflowList_2(DRABETROPersonContact_AddressServices __thisCall, long personId_1, string _LanguageId_1);
+public delegate DRABETROPersonContact_AddressListDC Delegate_getPersonContact_AddressList_3(DRABETROPersonContact_AddressServices __thisCall, long _personId_1, MPPersonalInfoEssRecordType _recordToAdd_1, string _dataAreaid_1, string _LanguageId_1);
+public delegate void Delegate_getPurposeRole_Lookup_2(DRABETROPersonContact_AddressServices _instance);
+public delegate void Delegate_getState_Lookup_2(DRABETROPersonContact_AddressServices _instance);
+public delegate DRABETROLookupListDC Delegate_getZipCode_Lookup_2(DRABETROPersonContact_AddressServices __thisCall, string _dataAreaid_1, string _LanguageId_1);
+public delegate DRABETROServiceBooleanDC Delegate_reject_4(DRABETROPersonContact_AddressServices __thisCall, Guid WorkflowId_1, long personId_1, string _xrmCallerId_1, string _LanguageId_1);
+
 public partial class DRABETROPersonContact_AddressServicesCoCHelper
 {
     /// <summary>

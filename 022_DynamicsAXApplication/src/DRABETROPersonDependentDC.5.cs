@@ -20,23 +20,23 @@ namespace Dynamics.AX.Application
         public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmAllowDeleteDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
         public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmAllowEditDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
         public delegate long ParmWorkerDelegate(DRABETROPersonDependentDC param0, long param1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmMedInsuranceCoverDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmMedInsuranceCoverDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
         public delegate string ParmAttachmentfileDelegate(DRABETROPersonDependentDC param0, string param1);
         public delegate DRABETROAttachmentWeb ParmAttachmentWebDelegate(DRABETROPersonDependentDC param0, DRABETROAttachmentWeb param1);
-        public delegate HcmApprovalStatus ParmApprovalStatusDelegate(DRABETROPersonDependentDC param0, HcmApprovalStatus param1);
+        public delegate HcmApprovalStatus parmApprovalStatusDelegate(DRABETROPersonDependentDC param0, HcmApprovalStatus param1);
         public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmHasAttachmentDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
         public delegate int ParmNoOfAttachmentDelegate(DRABETROPersonDependentDC param0, int param1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmTicketCoverDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
-        public delegate string ParmCountryRegionShortNameDelegate(DRABETROPersonDependentDC param0, string param1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmTicketCoverDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
+        public delegate string parmCountryRegionShortNameDelegate(DRABETROPersonDependentDC param0, string param1);
         public delegate string ParmAssignedToDelegate(DRABETROPersonDependentDC param0, string param1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmCompletedDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
-        public delegate int ParmCountESSPendingDelegate(DRABETROPersonDependentDC param0, int param1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmCompletedDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
+        public delegate int parmCountESSPendingDelegate(DRABETROPersonDependentDC param0, int param1);
         public delegate DRABETROSourceRequest ParmSourceRequestDelegate(DRABETROPersonDependentDC param0, DRABETROSourceRequest param1);
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ParmSpecialNeedsdDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmSpecialNeedsdDelegate(DRABETROPersonDependentDC param0, Microsoft.Dynamics.Ax.Xpp.NoYes param1);
         public delegate string ParmString7Delegate(DRABETROPersonDependentDC param0, string param1);
         public delegate string ParmString5Delegate(DRABETROPersonDependentDC param0, string param1);
         public delegate string ParmString6Delegate(DRABETROPersonDependentDC param0, string param1);
-        public delegate MPDependentRelationShip ParmRelationshipDelegate(DRABETROPersonDependentDC param0, MPDependentRelationShip param1);
+        public delegate MPDependentRelationShip parmRelationShipDelegate(DRABETROPersonDependentDC param0, MPDependentRelationShip param1);
         public delegate System.Guid ParmGuidDelegate(DRABETROPersonDependentDC param0, System.Guid param1);
         public delegate string ParmString1Delegate(DRABETROPersonDependentDC param0, string param1);
         public delegate string ParmString2Delegate(DRABETROPersonDependentDC param0, string param1);
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
         /// Factory delegates take no instance, because they replace static constructors.
         /// </summary>
         public delegate DRABETROPersonDependentDC ConstructDelegate();
-        public delegate DRABETROPersonDependentDC NewFromTableEssRecordDelegate(MPDependentsEss param0);
+        public delegate DRABETROPersonDependentDC newFromTableEssRecordDelegate(MPDependentsEss param0);
         public delegate DRABETROPersonDependentDC NewFromTableRecordDelegate(MPDependents param0);
 
         public partial class DRABETROPersonDependentDCCoCHelper

@@ -165,6 +165,30 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmBirthDateDelegate(DRABETROPersonDependentDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+        public delegate string parmCountryRegionIdDelegate(DRABETROPersonDependentDC instance, string arg0);
+        public delegate string parmDependentIdDelegate(DRABETROPersonDependentDC instance, string arg0);
+        public delegate string parmDependentNumberDelegate(DRABETROPersonDependentDC instance, string arg0);
+        public delegate string parmGenderDelegate(DRABETROPersonDependentDC instance, string arg0);
+        public delegate string parmHijriBirthDateDelegate(DRABETROPersonDependentDC instance, string arg0);
+        public delegate string parmNameArDelegate(DRABETROPersonDependentDC instance, string arg0);
+        public delegate string parmNameEnDelegate(DRABETROPersonDependentDC instance, string arg0);
+
+        public delegate Dynamics.AX.Application.DRABETROPersonDependentDC constructDelegate();
+        public delegate Dynamics.AX.Application.DRABETROPersonDependentDC newFromTableRecordDelegate(MPDependents _p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowDeleteDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEditDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _p0);
+        public delegate string parmAssignedToDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, string _p0);
+        public delegate DRABETROAttachmentWeb parmAttachmentWebDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, DRABETROAttachmentWeb _p0);
+        public delegate string parmAttachmentfileDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, string _p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachmentDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, Microsoft.Dynamics.Ax.Xpp.NoYes _p0);
+        public delegate int parmNoOfAttachmentDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, int _p0);
+        public delegate long parmRecIdDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, long _p0);
+        public delegate DRABETROSourceRequest parmSourceTypeDelegate(DRABETROPersonDependentDC instance, DRABETROSourceRequest arg0);
+        public delegate int parmTableIdDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, int _p0);
+        public delegate System.Guid parmWorkItemInstanceIdDelegate(DRABETROPersonDependentDC instance, System.Guid arg0);
+        public delegate long parmWorkerDelegate(Dynamics.AX.Application.DRABETROPersonDependentDC instance, long _p0);
+
         public partial class DRABETROPersonDependentDCCoCHelper
         {
             /// <summary>

@@ -10,6 +10,41 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonSkillDC : XppObjectBase
     {
+        public delegate long btc(DRABETROPersonSkillDC instance, long arg0);
+        public delegate long btd(DRABETROPersonSkillDC instance, long arg0);
+        public delegate decimal bte(DRABETROPersonSkillDC instance, decimal arg0);
+        public delegate NoYes btf(DRABETROPersonSkillDC instance, NoYes arg0);
+        public delegate long btg(DRABETROPersonSkillDC instance, long arg0);
+        public delegate long bth(DRABETROPersonSkillDC instance, long arg0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date bti(DRABETROPersonSkillDC instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0);
+        public delegate HrmSkillLevelType btj(DRABETROPersonSkillDC instance, HrmSkillLevelType arg0);
+        public delegate long btk(DRABETROPersonSkillDC instance, long arg0);
+        public delegate int btl(DRABETROPersonSkillDC instance, int arg0);
+        public delegate long btm(DRABETROPersonSkillDC instance, long arg0);
+        public delegate Guid btn(DRABETROPersonSkillDC instance, Guid arg0);
+        public delegate NoYes bto(DRABETROPersonSkillDC instance, NoYes arg0);
+        public delegate NoYes btp(DRABETROPersonSkillDC instance, NoYes arg0);
+        public delegate HcmApprovalStatus btq(DRABETROPersonSkillDC _instance, HcmApprovalStatus _approvalStatus);
+        public delegate string btr(DRABETROPersonSkillDC _instance, string _attachmentfile);
+        public delegate DRABETROAttachmentWeb bts(DRABETROPersonSkillDC _instance, DRABETROAttachmentWeb _attachmentWeb);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes btt(DRABETROPersonSkillDC _instance, Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment);
+        public delegate int btu(DRABETROPersonSkillDC _instance, int _personSkillRecVersion);
+        public delegate string btv(DRABETROPersonSkillDC _instance, string _skillID);
+        public delegate string btw(DRABETROPersonSkillDC _instance, string _ratingModelId);
+        public delegate long btx(DRABETROPersonSkillDC _instance, long _ratingLevelExaminer);
+        public delegate int bty(DRABETROPersonSkillDC _instance, int _noOfAttachment);
+        public delegate string btz(DRABETROPersonSkillDC _instance, string _description);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes bua(DRABETROPersonSkillDC _instance, Microsoft.Dynamics.Ax.Xpp.NoYes _allowCancel);
+        public delegate string bub(DRABETROPersonSkillDC _instance, string _ratingLevelId);
+        public delegate DRABETROSourceRequest buc(DRABETROPersonSkillDC _instance, DRABETROSourceRequest _sourceType);
+        public delegate string bud(DRABETROPersonSkillDC _instance, string _assignedTo);
+        public delegate NoYes bue(DRABETROPersonSkillDC _instance, NoYes _val);
+        public delegate int buf(DRABETROPersonSkillDC _instance, int _val);
+        public delegate int bug(DRABETROPersonSkillDC _instance, int _val);
+        public delegate void buh(DRABETROPersonSkillDC _instance);
+        public delegate void bui(DRABETROPersonSkillDC _instance);
+        public delegate DRABETROPersonSkillDC buj(DRABETROPersonSkillDC _instance, HcmPersonSkill _hcmPersonSkill);
+
         public partial class DRABETROPersonSkillDCCoCHelper
         {
             public static List<DRABETROPersonSkillDC.btc> parmWorkerList = new List<DRABETROPersonSkillDC.btc>(4);

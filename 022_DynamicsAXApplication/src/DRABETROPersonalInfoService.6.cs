@@ -12,6 +12,41 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROPersonalInfoService : XppObjectBase
 	{
+		public delegate void createJoiningInformationInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void createSubmitInformationInvoker(DRABETROPersonalInfoService _instance);
+		public delegate DRABETROServiceMessageDC deleteAllNotificationInvoker(DRABETROPersonalInfoService target, long recipient, string date);
+		public delegate DRABETROServiceMessageDC deleteNotificationInvoker(DRABETROPersonalInfoService target, string messageID, string date);
+		public delegate DRABETROServiceMessageDC deleteNotificationOptionInvoker(DRABETROPersonalInfoService target, long recipient, DRABETRODateFilter dateFilter);
+		public delegate void deleteSignatureInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void deleteWorkerImageInvoker(DRABETROPersonalInfoService _instance);
+		public delegate RALRANORActiveEmployeeDCList getActiveEmployeeListInvoker(DRABETROPersonalInfoService instance);
+		public delegate SDSAddressDC getAddressInvoker(DRABETROPersonalInfoService target, DirPartyPostalAddressView addressView);
+		public delegate SDSAddressListDC getAllAddressListInvoker(DRABETROPersonalInfoService target, long recipient);
+		public delegate void getAllEmployeesInvoker(DRABETROPersonalInfoService _instance);
+		public delegate DRABETROPersonalLoanListDC getAllLoanedEquipListInvoker(DRABETROPersonalInfoService target, long recipient, bool isPersonal, bool isGroup);
+		public delegate DRABETROCompetenciesDC getCompetenciesInvoker(DRABETROPersonalInfoService target, long recipient, string isMore);
+		public delegate DRABETROPersonalInfoContactDC getContactInvoker(DRABETROPersonalInfoService target, LogisticsElectronicAddress logisticElecAddress);
+		public delegate SDSPersonalInfoContactList getContactListInvoker(DRABETROPersonalInfoService target, HcmWorker worker);
+		public delegate RALRANOREmergencyContactListDC getEmergencyContactsInvoker(DRABETROPersonalInfoService instance, long personnelNumber, string locale, string directoryPartyRecId);
+		public delegate SDSMyTeamListDC getEmployeeDirectoryInvoker(DRABETROPersonalInfoService _instance, string _dataAreaId, RALRANOREmployeeDirectoryType _type, int _pagingFrom, int _pagingTo, string _languageId, bool _pagingFromDefaulted, bool _pagingToDefaulted, bool _languageIdDefaulted);
+		public delegate void getEmploymentVerificationInvoker(DRABETROPersonalInfoService _instance);
+		public delegate DRABETROJobDetailsDC getJobdetailsInvoker(DRABETROPersonalInfoService target, long recipient);
+		public delegate SDSManagersTeamList getManagersTeamListInvoker(DRABETROPersonalInfoService target, long recipient);
+		public delegate SDSMedicalInsuranceListDC getMedicalInsuranceListInvoker(DRABETROPersonalInfoService target, long recipient, string insuranceType, string language, bool isPersonal);
+		public delegate SDSMyTeamListDC getMyTeamListInvoker(DRABETROPersonalInfoService _instance, long _managerWorkerRecId);
+		public delegate void getMyTeamList_V2Invoker(DRABETROPersonalInfoService _instance);
+		public delegate SDSNotificationListDC getNotificationListInvoker(DRABETROPersonalInfoService _instance, long _workerRecid, string _dataAreaId, string _LanguageId, bool _useDefaultLanguageId);
+		public delegate drabetroPersonalInfoDC getOnePersonalInfoInvoker(DRABETROPersonalInfoService _instance, long _workerRecid);
+		public delegate void getPersonPhotoInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void getReasonCode_lookupInvoker(DRABETROPersonalInfoService _instance);
+		public delegate STSQRCodeParkingDC saveQRCodeParkingInvoker(DRABETROPersonalInfoService instance, string token, string pin, string userId);
+		public delegate void storiesLineInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void updateNotificationReadToUnreadInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void updateNotificationUnreadToReadInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void uploadSignatureImageInvoker(DRABETROPersonalInfoService _instance);
+		public delegate void uploadWorkerImageInvoker(DRABETROPersonalInfoService _instance);
+		public delegate bool validateQRCodeParkingInvoker(DRABETROPersonalInfoService instance, string token, string pin);
+
 		public partial class DRABETROPersonalInfoServiceCoCHelper
 		{
 			/// <summary>

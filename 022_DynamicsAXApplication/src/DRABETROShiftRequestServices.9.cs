@@ -5,6 +5,35 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public delegate DRABETROServiceMessageDC changeRequestDelegate(DRABETROShiftRequestServices theInstance, System.Guid arg0, System.Int64 arg1, System.String arg2, System.String arg3);
+        public delegate void createShiftRequestLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate DRABETROCreateEditDC createShiftRequest_WebDelegate(DRABETROShiftRequestServices theInstance, DRABETROShiftRequestTableDC arg0, System.String arg1, System.String arg2);
+        public delegate void createShiftSwapLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate void deleteShiftRequestLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate void deleteShiftRequestSwapLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate void editShiftRequestLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate void editShiftRequestSwapLines_WebDelegate(DRABETROShiftRequestServices _instance);
+        public delegate DRABETROCreateEditDC editShiftRequest_WebDelegate(DRABETROShiftRequestServices theInstance, DRABETROShiftRequestTableDC arg0, System.String arg1, System.String arg2);
+        public delegate void getAllShiftRequestListByNatureDelegate(DRABETROShiftRequestServices _instance);
+        public delegate DRABETROShiftRequestTableDCList getAllShiftRequestListDelegate(DRABETROShiftRequestServices _instance, long _workerRecid, string _dataAreaid, string _languageId);
+        public delegate DRABETROLookupListDC getAttendanceShift_LookupDelegate(DRABETROShiftRequestServices _instance, long _workerRecId, string _dataAreaId, string _languageId);
+        public delegate DRABETROShiftRequestTableDCList getPendingWorkflowListByNatureDelegate(DRABETROShiftRequestServices theInstance, System.Int64 arg0, Dynamics.AX.Application.DRABETROShiftNature arg1, System.String arg2);
+        public delegate DRABETROLookupListDC getReasonCode_LookupDelegate(DRABETROShiftRequestServices theInstance, System.String arg0, System.String arg1);
+        public delegate DRABETROShiftRequestTableDC getShiftReqeustbyDelegate(DRABETROShiftRequestServices theInstance, System.Int64 arg0, System.String arg1, System.String arg2);
+        public delegate DRABETROLookupListDC getShiftRequestId_LookupDelegate(DRABETROShiftRequestServices theInstance, Dynamics.AX.Application.DRABETROShiftNature arg0, System.String arg1, System.String arg2);
+        public delegate SDSShiftRequestTypeDCList getShiftRequestTypeListDelegate(DRABETROShiftRequestServices theInstance, Dynamics.AX.Application.DRABETROShiftNature arg0, System.String arg1, System.String arg2);
+        public delegate DRABETROShiftRequestWorkerList getShiftRequesterLineWorkerListDelegate(DRABETROShiftRequestServices _instance, long _requesterHeaderWorker, string _dataAreaid, string _LanguageId);
+        public delegate DRABETROShiftRequestWorkerList getShiftRequesterWorkerListDelegate(DRABETROShiftRequestServices _instance, string _dataAreaid, string _LanguageId);
+        public delegate void getShiftTimingListDelegate(DRABETROShiftRequestServices _instance);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(DRABETROShiftRequestServices _instance, string _shiftRequestId, string _LanguageId);
+        public delegate bool hasAccessToWorkItemDelegate(DRABETROShiftRequestServices theInstance, System.Guid arg0);
+        public delegate DRABETROCreateEditDC submitShiftRequestToWFDelegate(DRABETROShiftRequestServices theInstance, System.Int64 arg0, System.String arg1, System.String arg2);
+
+        public delegate DRABETROServiceBooleanDC approveDelegate(DRABETROShiftRequestServices theInstance, System.Guid arg0, System.Int64 arg1, System.String arg2, System.String arg3);
+        public delegate DRABETROServiceMessageDC cancelDelegate(DRABETROShiftRequestServices theInstance, System.String arg0, System.Int64 arg1, System.String arg2, System.String arg3);
+        public delegate DRABETROServiceBooleanDC deleteDelegate(DRABETROShiftRequestServices theInstance, System.String arg0, System.String arg1, System.String arg2);
+        public delegate DRABETROServiceBooleanDC rejectDelegate(DRABETROShiftRequestServices theInstance, System.Guid arg0, System.Int64 arg1, System.String arg2, System.String arg3);
+
         public partial class DRABETROShiftRequestServicesCoCHelper {
             /// <summary>
             /// Each operation has a pair of static lists, a delegate list and a type list, that are

@@ -217,6 +217,25 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROShiftRequestSwapLines), this); } }
 
+        public delegate void CheckOffDateValidityHandler(DRABETROShiftRequestSwapLines _instance, Date _offDate, bool _old);
+        public delegate void CheckOffValidityHandler(DRABETROShiftRequestSwapLines instance);
+        public delegate bool CheckOverLapOffHandler(DRABETROShiftRequestSwapLines _instance);
+        public delegate bool CheckOverLapShiftHandler(DRABETROShiftRequestSwapLines _instance);
+        public delegate bool CheckShiftValidityHandler(DRABETROShiftRequestSwapLines instance);
+        public delegate bool CheckValuesHandler(DRABETROShiftRequestSwapLines instance);
+        public delegate void ExistHandler(DRABETROShiftRequestSwapLines _instance);
+        public delegate DRABETROShiftRequestSwapLines FindRecIdHandler(DRABETROShiftRequestSwapLines _instance, long _recId, bool _forUpdate, bool _internalCall);
+        public delegate void GenerateTmpHandler(DRABETROShiftRequestSwapLines _instance);
+        public delegate void GetCurShiftHandler(DRABETROShiftRequestSwapLines _instance);
+        public delegate DRABETROShiftSwapFrequency GetShiftSwapFrequencyHandler(DRABETROShiftRequestSwapLines instance);
+        public delegate DRABETROShiftSwapNature GetShiftSwapNatureHandler(DRABETROShiftRequestSwapLines instance);
+        public delegate void InitValueHandler(DRABETROShiftRequestSwapLines _instance);
+        public delegate void InsertSwapDtlsHandler(DRABETROShiftRequestSwapLines _instance, String _assignmentId, long _worker, Date _lnFromDate, Date _lnToDate, WeekDays _currOffDay, WeekDays _newOffDay, Date _oldOffDate, Date _newOffDate, DRABETROShiftSwapNature _swapNature, String _currShiftId, String _newShiftId, long _lineRecId, SDSShiftTimingTmp _DRABETROShiftTimingTmp, Date _newSwapDt, bool useDefaultCurrOffDay, bool useDefaultNewOffDay, bool useDefaultOldOffDate, bool useDefaultNewOffDate, bool useDefaultSwapNature, bool useDefaultCurrShiftId, bool useDefaultNewShiftId, bool useDefaultLineRecId, bool useDefaultShiftTimingTmp, bool useDefaultNewSwapDt);
+        public delegate void InsertSwapDtlsOffHandler(DRABETROShiftRequestSwapLines _instance, string _assignmentId, long _worker, global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lnFromDate, global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lnToDate, global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _shiftEndDate, WeekDays _currOffDay, WeekDays _newOffDay, string _requestId, long _lineRecId, SDSShiftTimingTmp _DRABETROShiftTimingTmp, global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _oldOffDate, global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _newOffDate, string _curShiftId, string _newShiftId);
+        public delegate void ModifiedFieldHandler(DRABETROShiftRequestSwapLines instance, int _fieldId);
+        public delegate bool ValidateFieldHandler(DRABETROShiftRequestSwapLines instance, int _fieldId);
+        public delegate bool ValidateWriteHandler(DRABETROShiftRequestSwapLines instance);
+
         public partial class DRABETROShiftRequestSwapLinesCoCHelper
         {
             /// <summary>

@@ -13,6 +13,36 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROShiftRequestTable : Microsoft.Dynamics.Ax.Xpp.Common
 	{
+		public delegate DRABETROShiftRequestTable boo(long first, bool second);
+		public delegate DRABETROShiftRequestTable bop(string first, bool second);
+		public delegate void boq(long first, DRABETROWorkflowState second, bool third);
+		public delegate System.String bor(string value);
+		public delegate Boolean bot(DRABETROShiftRequestTable current, string comment);
+		public delegate Boolean bou(DRABETROShiftRequestTable current);
+		public delegate Boolean bov(DRABETROShiftRequestTable current);
+		public delegate Boolean box(DRABETROShiftRequestTable current);
+		public delegate Boolean boy(DRABETROShiftRequestTable current);
+		public delegate void boz(DRABETROShiftRequestTable current);
+		public delegate Boolean bpa(DRABETROShiftRequestTable current);
+		public delegate void bph(DRABETROShiftRequestTable _instance);
+		public delegate void bpi(DRABETROShiftRequestTable _instance);
+		public delegate void bpj(DRABETROShiftRequestTable _instance);
+		public delegate void bpm(DRABETROShiftRequestTable _instance);
+		public delegate void bpn(DRABETROShiftRequestTable _instance);
+		public delegate void bpo(DRABETROShiftRequestTable _instance);
+		public delegate void bpp(DRABETROShiftRequestTable _instance);
+
+		public delegate void bos(string value);
+		public delegate Boolean bow(DRABETROShiftRequestTable current);
+		public delegate Boolean bpb(DRABETROShiftRequestTable current);
+		public delegate System.Int32 bpc(DRABETROShiftRequestTable current);
+		public delegate Boolean bpd(DRABETROShiftRequestTable current);
+		public delegate void bpe(DRABETROShiftRequestTable current);
+		public delegate void bpf(DRABETROShiftRequestTable _instance);
+		public delegate void bpg(DRABETROShiftRequestTable _instance);
+		public delegate void bpk(DRABETROShiftRequestTable _instance);
+		public delegate void bpl(DRABETROShiftRequestTable _instance);
+
 		public partial class DRABETROShiftRequestTableCoCHelper 
 		{
 			 /// <summary>

@@ -8,15 +8,30 @@ namespace Dynamics.AX.Application
 {
     // The model's cryptography for user-profile secrets (self-service passwords, identification numbers):
     // a deterministic AES cipher, so that the same plain text always gives the same stored text and
-    // decrypt(encrypt(x)) == x.
+    // decrypt(encrypt(x)) == x. The key is an installation's setting: MPAYROLL_PROFILE_KEY.
     [CompilerType(CompilerElementType.Class)]
     public class SDSBaseCryptography_Userprofile : SDSBaseCryptography
     {
         public static readonly int __k_SDSBaseCryptography_UserprofileId;
 
-        private static readonly byte[] key = SHA256.HashData(Encoding.UTF8.GetBytes("SDSBaseCryptography_Userprofile.key"));
+        private static byte[] Key()
+        {
+            using (SHA256 sha = SHA256.Create())
+            {
+                return sha.ComputeHash(Encoding.UTF8.GetBytes(Environment.GetEnvironmentVariable("MPAYROLL_PROFILE_KEY") ?? ""));
+            }
+        }
 
-        private static readonly byte[] iv = MD5.HashData(Encoding.UTF8.GetBytes("SDSBaseCryptography_Userprofile.iv"));
+        private static ICryptoTransform Transform(bool _encrypt)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                byte[] key = Key();
+                byte[] iv = new byte[16];
+                Array.Copy(key, 16, iv, 0, 16);
+                return _encrypt ? aes.CreateEncryptor(key, iv) : aes.CreateDecryptor(key, iv);
+            }
+        }
 
         static SDSBaseCryptography_Userprofile()
         {
@@ -38,11 +53,10 @@ namespace Dynamics.AX.Application
             {
                 return "";
             }
-            using (Aes aes = Aes.Create())
+            byte[] plain = Encoding.UTF8.GetBytes(_plainText);
+            using (ICryptoTransform transform = Transform(true))
             {
-                aes.Key = key;
-                byte[] plain = Encoding.UTF8.GetBytes(_plainText);
-                return Convert.ToBase64String(aes.EncryptCbc(plain, iv));
+                return Convert.ToBase64String(transform.TransformFinalBlock(plain, 0, plain.Length));
             }
         }
 
@@ -52,11 +66,10 @@ namespace Dynamics.AX.Application
             {
                 return "";
             }
-            using (Aes aes = Aes.Create())
+            byte[] cipher = Convert.FromBase64String(_cipherText);
+            using (ICryptoTransform transform = Transform(false))
             {
-                aes.Key = key;
-                byte[] plain = aes.DecryptCbc(Convert.FromBase64String(_cipherText), iv);
-                return Encoding.UTF8.GetString(plain);
+                return Encoding.UTF8.GetString(transform.TransformFinalBlock(cipher, 0, cipher.Length));
             }
         }
     }

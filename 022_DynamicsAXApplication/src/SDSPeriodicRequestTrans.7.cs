@@ -340,6 +340,46 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public delegate bool blw(SDSPeriodicRequestTrans _instance);
+		public delegate bool blx(SDSPeriodicRequestTrans _instance, string _workflowType);
+		public delegate SDSPeriodicRequestTrans bly(SDSPeriodicRequestTrans _instance, long _recId, bool _forUpdate);
+		public delegate SDSPeriodicRequestTrans blz(SDSPeriodicRequestTrans _instance, string _transId, bool _forUpdate);
+		public delegate void bma(SDSPeriodicRequestTrans _instance, long _recid, SDSWorkflowState _wfStatus, bool _sendNotification);
+		public delegate WorkflowVersionTable bmb(SDSPeriodicRequestTrans _instance);
+		public delegate WorkflowWorkItemTable bmc(SDSPeriodicRequestTrans _instance);
+		public delegate void bmd(SDSPeriodicRequestTrans _instance, int _fieldId);
+		public delegate void bme(SDSPeriodicRequestTrans _instance);
+		public delegate void bmf(SDSPeriodicRequestTrans _instance);
+		public delegate void bmg(SDSPeriodicRequestTrans _instance);
+		public delegate int bmh(SDSPeriodicRequestTrans _instance, SDSPeriodicRequestSubmissionPeriod requestPeriod);
+		public delegate bool bmi(SDSPeriodicRequestTrans _instance, Date _fromDate, Date _toDate);
+		public delegate void bmj(SDSPeriodicRequestTrans _instance);
+		public delegate void bmk(SDSPeriodicRequestTrans _instance);
+		public delegate void bml(SDSPeriodicRequestTrans _instance);
+		public delegate void bmm(SDSPeriodicRequestTrans _instance);
+		public delegate void bmn(SDSPeriodicRequestTrans _instance);
+		public delegate void bmo(SDSPeriodicRequestTrans _instance);
+		public delegate bool bmp(SDSPeriodicRequestTrans _instance);
+		public delegate bool bmq(SDSPeriodicRequestTrans _instance);
+		public delegate bool bmr(SDSPeriodicRequestTrans _instance);
+		public delegate long bms(SDSPeriodicRequestTrans _instance, long _recId, int _refTableId);
+		public delegate bool bmt(SDSPeriodicRequestTrans _instance);
+		public delegate int bmu(SDSPeriodicRequestTrans _instance);
+		public delegate void bmv(SDSPeriodicRequestTrans _instance);
+		public delegate void bmw(SDSPeriodicRequestTrans _instance);
+		public delegate void bmx(SDSPeriodicRequestTrans _instance, SDSPeriodicRequestTrans _request);
+		public delegate decimal bmy(SDSPeriodicRequestTrans _instance, MPGradeBenefits gradeBenefit, SDSPeriodicRequestSubmissionPeriod requestPeriod);
+		public delegate long bmz(SDSPeriodicRequestTrans _instance);
+		public delegate bool bna(SDSPeriodicRequestTrans _instance);
+		public delegate bool bnb(SDSPeriodicRequestTrans _instance);
+		public delegate decimal bnc(SDSPeriodicRequestTrans _instance);
+		public delegate void bnd(SDSPeriodicRequestTrans _instance);
+		public delegate void bne(SDSPeriodicRequestTrans _instance);
+		public delegate bool bnf(SDSPeriodicRequestTrans _instance);
+		public delegate string bng(SDSPeriodicRequestTrans _instance);
+		public delegate bool bnh(SDSPeriodicRequestTrans _instance, int _fieldIdToCheck);
+		public delegate bool bni(SDSPeriodicRequestTrans _instance, bool _showError);
+
 		public partial class SDSPeriodicRequestTransCoCHelper
 		{
 			/// <summary>

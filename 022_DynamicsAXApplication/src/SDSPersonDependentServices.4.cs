@@ -317,6 +317,22 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
                 typeof(SDSPersonDependentServices), this);
         }
     }
+    public delegate SDSPersonDependentDC ov(SDSPersonDependentServices target, long argument0, string argument1, string argument2);
+    public delegate SDSPersonDependentDC ow(SDSPersonDependentServices target, long argument0, string argument1, string argument2);
+    public delegate SDSCreateEditDC ox(SDSPersonDependentServices target, SDSPersonDependentDC argument0, string argument1, string argument2);
+    public delegate SDSCreateEditDC oy(SDSPersonDependentServices target, SDSPersonDependentDC argument0, string argument1, string argument2);
+    public delegate SDSCreateEditDC oz(SDSPersonDependentServices target, SDSPersonDependentDC argument0, string argument1, string argument2);
+    public delegate SDSCreateEditDC pa(SDSPersonDependentServices target, SDSPersonDependentDC argument0, string argument1, string argument2);
+    public delegate string pb(SDSPersonDependentServices target, Microsoft.Dynamics.Ax.Xpp.AxShared.Date argument0, string argument1, string argument2);
+    public delegate DRABETROPersonDependentListDC pc(SDSPersonDependentServices target, long argument0, string argument1, string argument2);
+    public delegate SDSPersonDependentDC pe(SDSPersonDependentServices instance, long _dependentPartyNumber, bool f);
+    public delegate DRABETROPersonDependentListDC pf(SDSPersonDependentServices instance, long _partyNumber, string _editType);
+    public delegate SDSLookupListDC pg(SDSPersonDependentServices instance, string _callType, string _countryRegionID);
+    public delegate SDSServiceMessageDC ph(SDSPersonDependentServices instance, long _workflowID, long _itemID, string _commentString, string _stateString);
+    public delegate SDSServiceMessageDC pi(SDSPersonDependentServices instance, long _recordID, string _sourceCode, string _action);
+    public delegate SDSServiceStatusDC pj(SDSPersonDependentServices instance, string _type, string _action);
+    public delegate DRABETROPersonDependentListDC pk(SDSPersonDependentServices instance, long _partyNumber, int _count, string _xmlPartyNumber, string _xmlWorkerList);
+
     /// <summary>
     /// CoC class for SDSPersonDependentServices
     /// </summary>

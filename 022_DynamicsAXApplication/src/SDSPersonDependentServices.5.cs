@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
         public delegate Dynamics.AX.Application.SDSCreateEditDC editExistingDependentDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, Dynamics.AX.Application.SDSPersonDependentDC _sDSPersonDependentDC, string _correlationId, string _leaveRequestCorrelationId);
         public delegate Dynamics.AX.Application.SDSPersonDependentDC generateDependentDataEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _editType, string _objectStateString);
         public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC getCompletedDependentListEmergencyDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
-        public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC getCompletedDependentListDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
+        public delegate Dynamics.AX.Application.DRABETROPersonDependentListDC pd( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, long _partyNumber, string _employeeID, string _workerID);
         public delegate Dynamics.AX.Application.SDSLookupListDC getCountryRegion_LookupDelegate( Dynamics.AX.Application.SDSPersonDependentServices _sDSPersonDependentServices, string _callType, string _countryRegionID);
         /// <summary>
         /// The second delegate argument here is a flag named _contactPersonId, carried through as

@@ -15,6 +15,35 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPersonProfessionalDC : XppObjectBase
     {
+        public delegate HrmBlankYesNo alx(SDSPersonProfessionalDC target, HrmBlankYesNo value);
+        public delegate string aly(SDSPersonProfessionalDC target, string value);
+        public delegate string alz(SDSPersonProfessionalDC target, string value);
+        public delegate string ama(SDSPersonProfessionalDC target, string value);
+        public delegate Date amb(SDSPersonProfessionalDC target, Date value);
+        public delegate string amc(SDSPersonProfessionalDC target, string value);
+        public delegate long amd(SDSPersonProfessionalDC target, long value);
+        public delegate long ame(SDSPersonProfessionalDC target, long value);
+        public delegate string amf(SDSPersonProfessionalDC target, string value);
+        public delegate Date amg(SDSPersonProfessionalDC target, Date value);
+        public delegate string amh(SDSPersonProfessionalDC target, string value);
+        public delegate int ami(SDSPersonProfessionalDC target, int value);
+        public delegate NoYes amj(SDSPersonProfessionalDC target, NoYes value);
+        public delegate NoYes amk(SDSPersonProfessionalDC target, NoYes value);
+        public delegate long aml(SDSPersonProfessionalDC target, long value);
+        public delegate HcmApprovalStatus amm(SDSPersonProfessionalDC _instance, HcmApprovalStatus _approvalStatus, bool useCurrentValue);
+        public delegate long amn(SDSPersonProfessionalDC _instance, long _personProfessionalExperienceRecId, bool useCurrentValue);
+        public delegate int amo(SDSPersonProfessionalDC _instance, int _personProfessionalExperienceRecVersion, bool useCurrentValue);
+        public delegate NoYes amp(SDSPersonProfessionalDC _instance, NoYes _allowCancel, bool useCurrentValue);
+        public delegate SDSSourceRequest amq(SDSPersonProfessionalDC _instance, SDSSourceRequest _sourceType, bool useCurrentValue);
+        public delegate string amr(SDSPersonProfessionalDC _instance, string _val);
+        public delegate string ams(SDSPersonProfessionalDC _instance, string _val);
+        public delegate string amt(SDSPersonProfessionalDC _instance, string _val);
+        public delegate string amu(SDSPersonProfessionalDC _instance, string _val);
+        public delegate string amv(SDSPersonProfessionalDC _instance, string _val);
+        public delegate void amw(SDSPersonProfessionalDC _instance);
+        public delegate void amx(SDSPersonProfessionalDC _instance);
+        public delegate void amy(SDSPersonProfessionalDC _instance);
+
         public partial class SDSPersonProfessionalDCCoCHelper
         {
             /// <summary>

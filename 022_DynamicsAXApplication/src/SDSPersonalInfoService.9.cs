@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 		/// _languageId is only truncated and passed to the handlers.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-		public RALRANOREmergencyContactListDC getEmergencyContacts(long _workerRecId, string _dataAreaId, string _languageId, bool _emgContactOnly = true)
+		public RALRANOREmergencyContactListDC crc(long _workerRecId, string _dataAreaId, string _languageId, bool _emgContactOnly = true)
 		{
 			XppPrePostArgs __s = null;
 			HcmEmergencyContactsView emgContactView = null;

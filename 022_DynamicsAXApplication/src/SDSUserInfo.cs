@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
     /// </summary>
     [Serializable()]
     [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(Dynamics.AX.Application.SDSUserInfo.SDSUserInfoDebuggerProxy))]
     public partial class SDSUserInfo : Common
     {
         public void modifiedFieldInternal([In()] int _fieldId)

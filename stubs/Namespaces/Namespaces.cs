@@ -1290,6 +1290,7 @@ namespace Microsoft.Dynamics.Dimensions { internal static class NamespaceAnchor 
 namespace Microsoft.Dynamics.Directory { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Directory.BusinessLogic { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.ETW { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.FormAdaptor { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormCommon.XppBase { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormModeling.Meta { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.FormSystem { internal static class NamespaceAnchor { } }

@@ -1365,9 +1365,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         // A data entity's writable data sources (names, comma-separated); entities override it.
-        public virtual string getDataEntityWritableDataSourceIds()
+        protected internal virtual string getDataEntityWritableDataSourceIds()
         {
             return "";
+        }
+
+        // A data entity buffer: the data source record its fields were just read from (the mapping has copied them already).
+        public void fromViewDataSource(int _dataSourceId, Common _dataSource)
+        {
+        }
+
+        // A data entity buffer: whether a field's data source validation is skipped; never here.
+        public bool skipDataSourceValidateField(int _fieldId)
+        {
+            return false;
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the host platform: the database operation a data entity is doing.
-namespace Microsoft.Dynamics.Ax.Xpp
+namespace Dynamics.AX.Application
 {
     public enum DataEntityDatabaseOperation
     {

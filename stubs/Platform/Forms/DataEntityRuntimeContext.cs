@@ -1,8 +1,9 @@
 // Stand-in for the host platform: the runtime state of a data entity while it is written (the operation, the entity record, its persister, its data sources' contexts by name, custom properties).
 using System;
 using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
 
-namespace Microsoft.Dynamics.Ax.Xpp
+namespace Dynamics.AX.Application
 {
     /// <summary>
     /// Made by an entity's insert, update or delete and handed to its persister; the code that

@@ -69,6 +69,12 @@ namespace Dynamics.AX.Application
             return true;
         }
 
+        // How a valid-time-state data source is updated; 0, the plain update, here.
+        protected virtual int getValidTimeStateUpdateModeForDataSource(DataEntityRuntimeContext _entityCtx, int _dataSourceId, string _dataSourceName)
+        {
+            return 0;
+        }
+
         // ---- Called by the generated persister ----
 
         // A data source's id within the entity, 1, 2, ... in the order the persister first names them.

@@ -21,6 +21,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public void mapEntityFieldToDataSourceField(DataEntityDatabaseOperation _operation, Common _source, int _sourceFieldId, Common _target, int _targetFieldId, EntityKeyFieldWriteMode _keyFieldWriteMode)
+        {
+            this.mapEntityFieldToDataSourceField(_operation, _source, _sourceFieldId, _target, _targetFieldId);
+        }
+
         // Copies a data source field onto the entity record.
         public void mapDataSourceFieldToEntityField(Common _dataSource, int _dataSourceFieldId, Common _entity, int _entityFieldId, bool _skipIfNotSet = false)
         {
@@ -67,6 +72,10 @@ namespace Dynamics.AX.Application
         // The record that would conflict with writing the data source; none here.
         public Common detectConflictForDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
+            if (_dataSourceCtx != null)
+            {
+                _dataSourceCtx.ConflictDetection = true;
+            }
             return NoRecord();
         }
 
