@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [Serializable]
-    public class Common
+    public partial class Common
     {
         private static readonly Dictionary<string, bool> OverrideCache = new Dictionary<string, bool>();
         private static MethodInfo currentUserMethod;

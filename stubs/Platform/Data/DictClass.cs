@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class DictClass
+    public partial class DictClass
     {
         private readonly int classId;
         private readonly System.Type classType;

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class DictEnum
+    public partial class DictEnum
     {
         private readonly int enumId;
         private readonly System.Type enumType;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the data dictionary's view of a table field (name, type), read off the table class's property.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class DictField
+    public partial class DictField
     {
         private readonly int tableId;
         private readonly int fieldId;

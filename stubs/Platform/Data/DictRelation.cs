@@ -2,7 +2,7 @@
 // relation metadata: a relation is found only where a reference field is named after the other table (see QueryRun).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class DictRelation
+    public partial class DictRelation
     {
         private readonly int tableId;
         private int externTableId;

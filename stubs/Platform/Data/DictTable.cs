@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class DictTable
+    public partial class DictTable
     {
         private readonly int tableId;
 

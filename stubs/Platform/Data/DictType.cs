@@ -2,7 +2,7 @@
 // metadata, so the base type is read off the type's name as the naming convention gives it (…RecId Int64, …Id String ...).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class DictType
+    public partial class DictType
     {
         private readonly int typeId;
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FieldList : IEnumerable
+    public partial class FieldList : IEnumerable
     {
         internal sealed class Entry
         {

@@ -8,7 +8,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class MemoryDatabase
+    public static partial class MemoryDatabase
     {
         // Every *.json file of the folder is one table (file name = table name) holding an array of
         // records, field name -> value. "DataAreaId" picks the company (else the session company);

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a cursor that holds no record.
 namespace Microsoft.Dynamics.AX.DataAccess.Kernel
 {
-    public class NullCursor : ICursor
+    public partial class NullCursor : ICursor
     {
     }
 }

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Query
+    public partial class Query
     {
         private const string PackTag = "Query";
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class QueryBuildDataSource
+    public partial class QueryBuildDataSource
     {
         private readonly Query owner;
         private readonly QueryBuildDataSource parent;

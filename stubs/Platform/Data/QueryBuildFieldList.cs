@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class QueryBuildFieldList
+    public partial class QueryBuildFieldList
     {
         private readonly QueryBuildDataSource dataSource;
         private bool isDynamic;

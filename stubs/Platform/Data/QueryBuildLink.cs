@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a link of a query data source to its parent (the parent's field equals the data source's field).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class QueryBuildLink
+    public partial class QueryBuildLink
     {
         private readonly QueryBuildDataSource dataSource;
         private readonly int parentFieldId;

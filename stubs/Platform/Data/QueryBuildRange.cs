@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class QueryBuildRange
+    public partial class QueryBuildRange
     {
         private readonly QueryBuildDataSource dataSource;
         private readonly int fieldId;

@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class QueryRun
+    public partial class QueryRun
     {
         private Query runQuery;
         private readonly Dictionary<int, Common> cursors = new Dictionary<int, Common>();

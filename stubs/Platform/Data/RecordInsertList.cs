@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class RecordInsertList
+    public partial class RecordInsertList
     {
         private readonly int tableId;
         private readonly bool skipInsertMethod;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class RecordSortedList
+    public partial class RecordSortedList
     {
         private readonly int tableId;
         private int[] sortFields = new int[0];

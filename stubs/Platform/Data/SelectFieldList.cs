@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the select list of an insert_recordset source, fields (with aggregates) and constant values in order.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class SelectFieldList : FieldList
+    public partial class SelectFieldList : FieldList
     {
         public SelectFieldList()
         {

@@ -2,7 +2,7 @@
 // fieldId 0, one per field), filled from the data dictionary of the in-memory database and kept once for all companies.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class SqlDictionary : Common
+    public partial class SqlDictionary : Common
     {
         public static readonly int __k_SqlDictionaryId = PredefinedFunctions.Tablename2id("SqlDictionary");
         public static readonly int __k_tabId_ID = PredefinedFunctions.Fieldname2id(__k_SqlDictionaryId, "tabId");

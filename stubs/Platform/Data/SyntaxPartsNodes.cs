@@ -2,7 +2,7 @@
 // names some generated code uses; the values are the codes newBinNode, FieldList.Add and Join take.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class SyntaxPartsNodes
+    public static partial class SyntaxPartsNodes
     {
         public enum BinaryOperator
         {
@@ -29,7 +29,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class SysDictBind_Kernel_Nodehelper
+    public static partial class SysDictBind_Kernel_Nodehelper
     {
         public enum BinaryOp
         {

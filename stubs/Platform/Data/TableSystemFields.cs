@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the debugger view of a buffer's system fields.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class TableSystemFields
+    public partial class TableSystemFields
     {
         private readonly Common buffer;
 

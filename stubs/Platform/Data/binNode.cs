@@ -2,7 +2,7 @@
 // with the operator enums the generated code passes to newBinNode (each value is the operator code).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class binNode : exprNode
+    public partial class binNode : exprNode
     {
         private readonly exprNode left;
         private readonly exprNode right;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a node of the expression tree a select's where clause is built from.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class exprNode
+    public partial class exprNode
     {
         public exprNode()
         {

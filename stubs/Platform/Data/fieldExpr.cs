@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a field of a table buffer in a select's expression tree.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class fieldExpr : exprNode
+    public partial class fieldExpr : exprNode
     {
         private readonly Common buffer;
         private readonly int fieldId;

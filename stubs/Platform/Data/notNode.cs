@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the negation (!) of a node in a select's expression tree.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class notNode : exprNode
+    public partial class notNode : exprNode
     {
         private readonly exprNode operand;
 

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a constant in a select's expression tree.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class valueNode : exprNode
+    public partial class valueNode : exprNode
     {
         private readonly object value;
 

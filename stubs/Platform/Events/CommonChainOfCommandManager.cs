@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class CommonChainOfCommandManager
+    public static partial class CommonChainOfCommandManager
     {
         private sealed class Registration
         {

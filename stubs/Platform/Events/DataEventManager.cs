@@ -5,7 +5,7 @@ using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class DataEventManager
+    public static partial class DataEventManager
     {
         private static readonly object Sync = new object();
         private static readonly Dictionary<string, List<Action<Common, DataEventArgs>>> Handlers = new Dictionary<string, List<Action<Common, DataEventArgs>>>(StringComparer.OrdinalIgnoreCase);

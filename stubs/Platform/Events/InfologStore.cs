@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class InfologStore
+    public static partial class InfologStore
     {
         [ThreadStatic]
         private static List<(string Level, string Text)> lines;

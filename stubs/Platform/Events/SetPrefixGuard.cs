@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class SetPrefixGuard : IDisposable
+    public partial class SetPrefixGuard : IDisposable
     {
         private readonly int depth;
         private bool disposed;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: turns an X++ exception kind (throw error(...), throw Exception::UpdateConflict ...) into the .NET exception that is thrown.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class XppExceptions
+    public static partial class XppExceptions
     {
         // The code writes "throw XppExceptions.Throw((int)Global.error(text))": Throw builds the
         // exception and the caller throws it. An error carries the text of the error message that

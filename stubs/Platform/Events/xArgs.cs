@@ -3,7 +3,7 @@ using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class xArgs : XppObjectBase
+    public partial class xArgs : XppObjectBase
     {
         private string argsName = "";
         private object argsObject;

@@ -3,7 +3,7 @@ using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class xMenuFunction : XppObjectBase
+    public partial class xMenuFunction : XppObjectBase
     {
         private readonly string menuItemName;
         private readonly MenuItemType menuItemType;

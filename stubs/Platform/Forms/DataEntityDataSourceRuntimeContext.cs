@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DataEntityDataSourceRuntimeContext : XppObjectBase
+    public partial class DataEntityDataSourceRuntimeContext : XppObjectBase
     {
         private readonly int dsId;
         private readonly string dsName;

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     /// Made by an entity's insert, update or delete and handed to its persister; the code that
     /// writes the entity's data sources adds their contexts (AddRuntimeContext) as it goes.
     /// </summary>
-    public class DataEntityRuntimeContext : XppObjectBase
+    public partial class DataEntityRuntimeContext : XppObjectBase
     {
         private readonly DataEntityDatabaseOperation operation;
         private readonly Common entityRecord;

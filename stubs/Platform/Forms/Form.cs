@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Form : XppObjectBase
+    public partial class Form : XppObjectBase
     {
         internal xFormRun owner;
         private string formName;

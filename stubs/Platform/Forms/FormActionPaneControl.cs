@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormActionPaneControl : FormControl
+    public partial class FormActionPaneControl : FormControl
     {
         public FormActionPaneControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormActionPaneTabControl : FormControl
+    public partial class FormActionPaneTabControl : FormControl
     {
         public FormActionPaneTabControl()
         {

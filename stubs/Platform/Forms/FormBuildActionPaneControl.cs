@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a ActionPane control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildActionPaneControl : FormBuildControl
+    public partial class FormBuildActionPaneControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a ActionPaneTab control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildActionPaneTabControl : FormBuildControl
+    public partial class FormBuildActionPaneTabControl : FormBuildControl
     {
     }
 }

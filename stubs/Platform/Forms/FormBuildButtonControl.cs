@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Button control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildButtonControl : FormBuildControl
+    public partial class FormBuildButtonControl : FormBuildControl
     {
         public virtual void registerOverrideMethod(string _methodName, string _handlerMethodName, object _handlerObject = null)
         {

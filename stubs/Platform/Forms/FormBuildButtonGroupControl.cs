@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a ButtonGroup control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildButtonGroupControl : FormBuildControl
+    public partial class FormBuildButtonGroupControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a CheckBox control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildCheckBoxControl : FormBuildControl
+    public partial class FormBuildCheckBoxControl : FormBuildControl
     {
     }
 }

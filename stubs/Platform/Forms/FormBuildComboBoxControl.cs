@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a ComboBox control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildComboBoxControl : FormBuildControl
+    public partial class FormBuildComboBoxControl : FormBuildControl
     {
     }
 }

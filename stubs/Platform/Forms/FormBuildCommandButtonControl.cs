@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a CommandButton control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildCommandButtonControl : FormBuildControl
+    public partial class FormBuildCommandButtonControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Container control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildContainerControl : FormBuildControl
+    public partial class FormBuildContainerControl : FormBuildControl
     {
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildControl : XppObjectBase
+    public partial class FormBuildControl : XppObjectBase
     {
         internal Form buildForm;
         internal string controlName;

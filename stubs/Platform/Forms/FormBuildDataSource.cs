@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildDataSource : FormBuildObjectSet
+    public partial class FormBuildDataSource : FormBuildObjectSet
     {
         private readonly string dsName;
         private readonly int dsId;

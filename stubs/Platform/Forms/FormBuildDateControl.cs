@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Date control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildDateControl : FormBuildControl
+    public partial class FormBuildDateControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a DateTime control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildDateTimeControl : FormBuildControl
+    public partial class FormBuildDateTimeControl : FormBuildControl
     {
     }
 }

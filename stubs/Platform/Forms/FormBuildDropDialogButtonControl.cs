@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a DropDialogButton control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildDropDialogButtonControl : FormBuildControl
+    public partial class FormBuildDropDialogButtonControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a FunctionButton control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildFunctionButtonControl : FormBuildControl
+    public partial class FormBuildFunctionButtonControl : FormBuildControl
     {
     }
 }

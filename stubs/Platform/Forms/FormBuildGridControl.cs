@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Grid control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildGridControl : FormBuildControl
+    public partial class FormBuildGridControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Group control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildGroupControl : FormBuildControl
+    public partial class FormBuildGroupControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Int control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildIntControl : FormBuildControl
+    public partial class FormBuildIntControl : FormBuildControl
     {
     }
 }

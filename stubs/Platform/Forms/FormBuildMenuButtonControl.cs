@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a MenuButton control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildMenuButtonControl : FormBuildControl
+    public partial class FormBuildMenuButtonControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the build side of a form's record set (the base of FormBuildDataSource).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildObjectSet : XppObjectBase
+    public partial class FormBuildObjectSet : XppObjectBase
     {
         public virtual int id()
         {

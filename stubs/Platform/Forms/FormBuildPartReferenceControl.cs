@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a PartReference control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildPartReferenceControl : FormBuildContainerControl
+    public partial class FormBuildPartReferenceControl : FormBuildContainerControl
     {
         public virtual string targetName() { return Get("targetName", string.Empty); }
         public virtual string targetName(string _value) { return Set("targetName", _value); }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Real control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildRealControl : FormBuildControl
+    public partial class FormBuildRealControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a ReferenceGroup control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildReferenceGroupControl : FormBuildControl
+    public partial class FormBuildReferenceGroupControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a SegmentedEntry control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildSegmentedEntryControl : FormBuildControl
+    public partial class FormBuildSegmentedEntryControl : FormBuildControl
     {
         public virtual int referenceField() { return Get("referenceField", 0); }
         public virtual int referenceField(int _value) { return Set("referenceField", _value); }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a StaticText control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildStaticTextControl : FormBuildControl
+    public partial class FormBuildStaticTextControl : FormBuildControl
     {
     }
 }

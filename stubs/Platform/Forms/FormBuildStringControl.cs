@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a String control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildStringControl : FormBuildControl
+    public partial class FormBuildStringControl : FormBuildControl
     {
         public virtual int displayLength() { return Get("displayLength", 0); }
         public virtual int displayLength(int _value) { return Set("displayLength", _value); }

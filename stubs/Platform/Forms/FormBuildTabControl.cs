@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Tab control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildTabControl : FormBuildControl
+    public partial class FormBuildTabControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a TabPage control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildTabPageControl : FormBuildControl
+    public partial class FormBuildTabPageControl : FormBuildControl
     {
     }
 }

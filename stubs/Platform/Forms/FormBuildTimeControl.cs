@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Time control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildTimeControl : FormBuildControl
+    public partial class FormBuildTimeControl : FormBuildControl
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a Window control of a form's design as code builds it.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormBuildWindowControl : FormBuildControl
+    public partial class FormBuildWindowControl : FormBuildControl
     {
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormButtonControl : FormControl
+    public partial class FormButtonControl : FormControl
     {
         public FormButtonControl()
         {

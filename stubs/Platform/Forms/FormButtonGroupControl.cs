@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormButtonGroupControl : FormControl
+    public partial class FormButtonGroupControl : FormControl
     {
         public FormButtonGroupControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormCheckBoxControl : FormControl
+    public partial class FormCheckBoxControl : FormControl
     {
         public FormCheckBoxControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormComboBoxControl : FormControl
+    public partial class FormComboBoxControl : FormControl
     {
         public FormComboBoxControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormCommandButtonControl : FormButtonControl
+    public partial class FormCommandButtonControl : FormButtonControl
     {
         public FormCommandButtonControl()
         {

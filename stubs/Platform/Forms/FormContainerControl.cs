@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormContainerControl : FormControl
+    public partial class FormContainerControl : FormControl
     {
         public FormContainerControl()
         {

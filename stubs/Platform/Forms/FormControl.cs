@@ -11,7 +11,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// (by addDataField, or by the name DataSource_Field the form designer gives bound
     /// controls), read from and written to the data source's current record.
     /// </summary>
-    public class FormControl : FormObject
+    public partial class FormControl : FormObject
     {
         public static readonly int __k_FormControlId;
 

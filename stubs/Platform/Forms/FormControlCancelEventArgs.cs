@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form control event a subscriber can cancel (validating).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormControlCancelEventArgs : FormControlEventArgs
+    public partial class FormControlCancelEventArgs : FormControlEventArgs
     {
         private bool cancelled;
 

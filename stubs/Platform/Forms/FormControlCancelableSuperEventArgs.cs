@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a control event whose subscriber can stop the control's own behaviour (lookup, jumpRef ...).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormControlCancelableSuperEventArgs : FormControlEventArgs
+    public partial class FormControlCancelableSuperEventArgs : FormControlEventArgs
     {
         private bool superCallCancelled;
 

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form control event.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormControlEventArgs : System.EventArgs
+    public partial class FormControlEventArgs : System.EventArgs
     {
     }
 }

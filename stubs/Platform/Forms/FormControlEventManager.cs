@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class FormControlEventManager
+    public static partial class FormControlEventManager
     {
         private static readonly Dictionary<string, List<FormControlEventHandler>> handlers = new Dictionary<string, List<FormControlEventHandler>>(StringComparer.OrdinalIgnoreCase);
 

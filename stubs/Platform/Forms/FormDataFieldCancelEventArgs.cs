@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form data field event a subscriber can cancel (validating).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDataFieldCancelEventArgs : FormDataFieldEventArgs
+    public partial class FormDataFieldCancelEventArgs : FormDataFieldEventArgs
     {
         private bool cancelled;
 

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form data field event.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDataFieldEventArgs : System.EventArgs
+    public partial class FormDataFieldEventArgs : System.EventArgs
     {
     }
 }

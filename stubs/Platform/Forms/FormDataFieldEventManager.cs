@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class FormDataFieldEventManager
+    public static partial class FormDataFieldEventManager
     {
         private static readonly Dictionary<string, List<FormDataFieldEventHandler>> handlers = new Dictionary<string, List<FormDataFieldEventHandler>>(StringComparer.OrdinalIgnoreCase);
 

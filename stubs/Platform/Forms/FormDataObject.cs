@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDataObject : FormObject
+    public partial class FormDataObject : FormObject
     {
         internal FormDataSource dataSourceOwner;
         internal int fieldId;

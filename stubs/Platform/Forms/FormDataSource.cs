@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// fetched records and copies the current one into the one cursor buffer the form reads
     /// (forms cache that buffer, so it stays the same object while the position moves).
     /// </summary>
-    public class FormDataSource : FormObjectSet
+    public partial class FormDataSource : FormObjectSet
     {
         internal xFormRun owner;
         internal string dsName;

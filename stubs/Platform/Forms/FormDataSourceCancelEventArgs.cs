@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form data source event a subscriber can cancel (validating write or delete).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDataSourceCancelEventArgs : FormDataSourceEventArgs
+    public partial class FormDataSourceCancelEventArgs : FormDataSourceEventArgs
     {
         private bool cancelled;
 

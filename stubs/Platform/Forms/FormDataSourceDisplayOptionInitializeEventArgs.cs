@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a data source's display-option initialisation event (the row and its display option).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDataSourceDisplayOptionInitializeEventArgs : FormDataSourceEventArgs
+    public partial class FormDataSourceDisplayOptionInitializeEventArgs : FormDataSourceEventArgs
     {
         private readonly Common eventRecord;
         private readonly FormRowDisplayOption option;

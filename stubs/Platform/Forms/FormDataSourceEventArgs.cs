@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form data source event.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDataSourceEventArgs : System.EventArgs
+    public partial class FormDataSourceEventArgs : System.EventArgs
     {
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class FormDataSourceEventManager
+    public static partial class FormDataSourceEventManager
     {
         private static readonly Dictionary<string, List<FormDataSourceEventHandler>> handlers = new Dictionary<string, List<FormDataSourceEventHandler>>(StringComparer.OrdinalIgnoreCase);
 

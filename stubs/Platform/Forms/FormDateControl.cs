@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDateControl : FormControl
+    public partial class FormDateControl : FormControl
     {
         public FormDateControl()
         {

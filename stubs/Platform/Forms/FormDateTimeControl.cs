@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDateTimeControl : FormControl
+    public partial class FormDateTimeControl : FormControl
     {
         public FormDateTimeControl()
         {

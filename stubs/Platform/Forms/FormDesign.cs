@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDesign : FormControl
+    public partial class FormDesign : FormControl
     {
         public FormDesign()
         {

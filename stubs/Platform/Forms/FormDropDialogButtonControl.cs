@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormDropDialogButtonControl : FormFunctionButtonControl
+    public partial class FormDropDialogButtonControl : FormFunctionButtonControl
     {
         public FormDropDialogButtonControl()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a form event.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormEventArgs : System.EventArgs
+    public partial class FormEventArgs : System.EventArgs
     {
     }
 }

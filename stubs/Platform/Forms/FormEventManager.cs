@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class FormEventManager
+    public static partial class FormEventManager
     {
         private static readonly Dictionary<string, List<FormEventHandler>> handlers = new Dictionary<string, List<FormEventHandler>>(StringComparer.OrdinalIgnoreCase);
 

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormFunctionButtonControl : FormButtonControl
+    public partial class FormFunctionButtonControl : FormButtonControl
     {
         public FormFunctionButtonControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormGridControl : FormControl
+    public partial class FormGridControl : FormControl
     {
         public FormGridControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormGroupControl : FormControl
+    public partial class FormGroupControl : FormControl
     {
         public FormGroupControl()
         {

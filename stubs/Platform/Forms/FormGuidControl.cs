@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormGuidControl : FormControl
+    public partial class FormGuidControl : FormControl
     {
         public FormGuidControl()
         {

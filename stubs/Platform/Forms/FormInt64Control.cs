@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormInt64Control : FormControl
+    public partial class FormInt64Control : FormControl
     {
         public FormInt64Control()
         {

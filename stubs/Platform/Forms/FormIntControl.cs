@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormIntControl : FormControl
+    public partial class FormIntControl : FormControl
     {
         public FormIntControl()
         {

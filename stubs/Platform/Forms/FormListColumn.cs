@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a column of a list view.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormListColumn : XppObjectBase
+    public partial class FormListColumn : XppObjectBase
     {
         private string columnText;
         private int columnWidth;

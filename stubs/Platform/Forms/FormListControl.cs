@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormListControl : FormControl
+    public partial class FormListControl : FormControl
     {
         public FormListControl()
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormListItem : XppObjectBase
+    public partial class FormListItem : XppObjectBase
     {
         private int index = -1;
         private int sub;

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormMenuButtonControl : FormButtonControl
+    public partial class FormMenuButtonControl : FormButtonControl
     {
         public FormMenuButtonControl()
         {

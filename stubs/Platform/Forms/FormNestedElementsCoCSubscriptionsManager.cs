@@ -11,7 +11,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// name run in registration order, each reaching the next through MakeCoCNextCall; the last
     /// next call runs the element's own method. Arguments are passed with the element first.
     /// </summary>
-    public static class FormNestedElementsCoCSubscriptionsManager
+    public static partial class FormNestedElementsCoCSubscriptionsManager
     {
         private sealed class Subscription
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: an object of a running form that holds a value (the base of its controls).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormObject : XppObjectBase
+    public partial class FormObject : XppObjectBase
     {
         internal object heldValue;
 

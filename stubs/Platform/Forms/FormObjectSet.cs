@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>The record set side of a form data source; FormDataSource holds the working implementation.</summary>
-    public abstract class FormObjectSet : XppObjectBase
+    public abstract partial class FormObjectSet : XppObjectBase
     {
         protected FormObjectSet()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a link a display method observes so the form refreshes it; headless there is nothing to refresh.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormObservableLink : XppObjectBase
+    public partial class FormObservableLink : XppObjectBase
     {
         public virtual void observe()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormPartReferenceControl : FormPartControl
+    public partial class FormPartReferenceControl : FormPartControl
     {
         public FormPartReferenceControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormProgressControl : FormControl
+    public partial class FormProgressControl : FormControl
     {
         public FormProgressControl()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a property of an extensible control; it holds its value or binding.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormProperty : XppObjectBase
+    public partial class FormProperty : XppObjectBase
     {
         private object propertyValue;
 

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormRadioControl : FormComboBoxControl
+    public partial class FormRadioControl : FormComboBoxControl
     {
         public FormRadioControl()
         {

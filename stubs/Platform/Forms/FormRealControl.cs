@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormRealControl : FormControl
+    public partial class FormRealControl : FormControl
     {
         public FormRealControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormReferenceControl : FormReferenceGroupControl
+    public partial class FormReferenceControl : FormReferenceGroupControl
     {
         public FormReferenceControl()
         {

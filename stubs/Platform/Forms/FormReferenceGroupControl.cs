@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormReferenceGroupControl : FormControl
+    public partial class FormReferenceGroupControl : FormControl
     {
         public FormReferenceGroupControl()
         {

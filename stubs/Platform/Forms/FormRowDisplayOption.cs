@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormRowDisplayOption : XppObjectBase
+    public partial class FormRowDisplayOption : XppObjectBase
     {
         private int back;
         private int textColour;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormRun : xFormRun
+    public partial class FormRun : xFormRun
     {
         public delegate void __nae808e9a855daeedbeec113b(FormRun _this);
 
@@ -17,7 +17,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// chain-of-command registrations): the lists of extension methods, the form classes each
         /// applies to, and the "next" calls the extensions make.
         /// </summary>
-        public class FormRunCoCHelper
+        public partial class FormRunCoCHelper
         {
             public static List<__nae808e9a855daeedbeec113b> initList = new List<__nae808e9a855daeedbeec113b>();
             public static List<System.Type> initTypeList = new List<System.Type>();

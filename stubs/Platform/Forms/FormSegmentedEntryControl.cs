@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormSegmentedEntryControl : FormControl
+    public partial class FormSegmentedEntryControl : FormControl
     {
         public FormSegmentedEntryControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormStaticTextControl : FormControl
+    public partial class FormStaticTextControl : FormControl
     {
         public FormStaticTextControl()
         {

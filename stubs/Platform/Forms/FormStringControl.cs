@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormStringControl : FormControl
+    public partial class FormStringControl : FormControl
     {
         public FormStringControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTabControl : FormControl
+    public partial class FormTabControl : FormControl
     {
         public FormTabControl()
         {

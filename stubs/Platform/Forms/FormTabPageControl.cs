@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTabPageControl : FormControl
+    public partial class FormTabPageControl : FormControl
     {
         public FormTabPageControl()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a cell of a table control; it holds its data.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTableCell : XppObjectBase
+    public partial class FormTableCell : XppObjectBase
     {
         private object cellData;
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTableControl : FormControl
+    public partial class FormTableControl : FormControl
     {
         private readonly Dictionary<long, FormTableCell> cells = new Dictionary<long, FormTableCell>();
 

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTemplateControl : FormControl
+    public partial class FormTemplateControl : FormControl
     {
         public FormTemplateControl()
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTimeControl : FormControl
+    public partial class FormTimeControl : FormControl
     {
         public FormTimeControl()
         {

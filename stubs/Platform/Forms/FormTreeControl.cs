@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTreeControl : FormControl
+    public partial class FormTreeControl : FormControl
     {
         public FormTreeControl()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: an item of a tree view.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormTreeItem : XppObjectBase
+    public partial class FormTreeItem : XppObjectBase
     {
         private int index;
         private string itemText;

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormWindowControl : FormControl
+    public partial class FormWindowControl : FormControl
     {
         public FormWindowControl()
         {

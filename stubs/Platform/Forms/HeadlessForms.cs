@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// form's Initialized subscribers) and run() (each data source's executeQuery), and returns
     /// the form, ready for its data sources and controls to be read or driven.
     /// </summary>
-    public static class HeadlessForms
+    public static partial class HeadlessForms
     {
         /// <summary>
         /// Opens the form class named formClassName ("X" is looked up as

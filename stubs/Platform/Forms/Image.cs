@@ -1,7 +1,7 @@
 // Stand-in for the host platform: an image (its bytes, as code sets them).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Image : XppObjectBase
+    public partial class Image : XppObjectBase
     {
         private object imageData;
 

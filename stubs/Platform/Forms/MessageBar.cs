@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a message shown in a form's message bar; headless it holds its type and text.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class MessageBar
+    public partial class MessageBar
     {
         public MessageBarType MessageBarType { get; set; }
 

@@ -11,7 +11,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// record current; close(). Form-level Initialized, Closing subscribers run around these
     /// (see HeadlessForms.Open).
     /// </summary>
-    public class xFormRun : XppObjectBase
+    public partial class xFormRun : XppObjectBase
     {
         private xArgs formArgs;
         private Form buildForm;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ Array class (1-based, grows as written).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Array
+    public partial class Array
     {
         private readonly System.Collections.Generic.List<object> items = new System.Collections.Generic.List<object>();
         private readonly Types type;

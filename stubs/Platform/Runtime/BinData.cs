@@ -4,7 +4,7 @@ using System.IO;
 
 namespace Dynamics.AX.Application
 {
-    public class BinData : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class BinData : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         private byte[] data = new byte[0];
 

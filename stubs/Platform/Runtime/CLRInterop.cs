@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class CLRInterop
+    public partial class CLRInterop
     {
         [ThreadStatic] private static Exception lastException;
 

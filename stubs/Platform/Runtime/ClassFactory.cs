@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class ClassFactory : XppObjectBase
+    public partial class ClassFactory : XppObjectBase
     {
         // A new object of the class with the id (as className2Id gave it), made with its parameterless constructor.
         public object createClass(int classId)

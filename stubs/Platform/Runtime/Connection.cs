@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the session's database connection for direct SQL statements.
 namespace Dynamics.AX.Application
 {
-    public class Connection : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class Connection : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         public new Connection VerifyKernelClass()
         {

@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace Microsoft.Dynamics.AX.Framework.Workflow.Runtime
 {
-    public static class CultureHelper
+    public static partial class CultureHelper
     {
         public static string ToString(object value, string language)
         {

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    public class DateTimeUtil
+    public partial class DateTimeUtil
     {
         public static utcdatetime newDateTime(Date date, int time)
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class EdtArray<T>
+    public partial class EdtArray<T>
     {
         private readonly List<T> values = new List<T>();
 

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: extended data type string limits; with no metadata at hand no length is cut.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class EdtHelper
+    public static partial class EdtHelper
     {
         public static string GetEdtStringTruncated(string value, string edtName)
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ == operator on values of any type.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class EqualHelper
+    public static partial class EqualHelper
     {
         public static bool Equal(object left, object right)
         {

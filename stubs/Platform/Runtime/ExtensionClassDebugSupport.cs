@@ -1,7 +1,7 @@
 // Stand-in for the host platform: what a debugger shows of the extension classes on an object; none are listed here.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class ExtensionClassDebugSupport
+    public static partial class ExtensionClassDebugSupport
     {
         public static object GetExtensionsOnObject(System.Type extendedType, object instance)
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ > operator on values of any type.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class GreaterThanHelper
+    public static partial class GreaterThanHelper
     {
         public static bool GreaterThan(object left, object right)
         {

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
         ClrInterop = 0,
     }
 
-    public class InteropPermission : Microsoft.Dynamics.Ax.Xpp.CodeAccessPermission
+    public partial class InteropPermission : Microsoft.Dynamics.Ax.Xpp.CodeAccessPermission
     {
         public InteropPermission(InteropKind kind)
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ Label class; a label id reads as itself in every language.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Label
+    public partial class Label
     {
         private readonly string language;
 

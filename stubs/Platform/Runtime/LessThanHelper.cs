@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ < operator on values of any type.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class LessThanHelper
+    public static partial class LessThanHelper
     {
         public static bool LessThan(object left, object right)
         {

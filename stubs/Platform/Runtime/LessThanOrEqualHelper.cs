@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ <= operator on values of any type.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class LessThanOrEqualHelper
+    public static partial class LessThanOrEqualHelper
     {
         public static bool LessThanOrEqual(object left, object right)
         {

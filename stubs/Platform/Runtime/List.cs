@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class List
+    public partial class List
     {
         internal readonly System.Collections.Generic.List<object> Items = new System.Collections.Generic.List<object>();
         private readonly Types type;

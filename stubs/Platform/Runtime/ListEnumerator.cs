@@ -1,7 +1,7 @@
 // Stand-in for the host platform: enumerator over an X++ List (moveNext before the first current).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class ListEnumerator
+    public partial class ListEnumerator
     {
         private readonly List list;
         private int position = -1;

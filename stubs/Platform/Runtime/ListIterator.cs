@@ -1,7 +1,7 @@
 // Stand-in for the host platform: iterator over an X++ List (more / value / next).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class ListIterator
+    public partial class ListIterator
     {
         private readonly List list;
         private int position;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class ManagedSessionState
+    public static partial class ManagedSessionState
     {
         public enum CallerPublisherLayer
         {

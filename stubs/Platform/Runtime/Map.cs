@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Map
+    public partial class Map
     {
         internal readonly SortedDictionary<object, object> Items = new SortedDictionary<object, object>(XppCompare.Comparer);
         private readonly Types keyType;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class MapEnumerator
+    public partial class MapEnumerator
     {
         private readonly System.Collections.Generic.List<KeyValuePair<object, object>> items;
         private int position = -1;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class MapIterator
+    public partial class MapIterator
     {
         private readonly Map map;
         private System.Collections.Generic.List<KeyValuePair<object, object>> items;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the execution-trace events the generated code writes; nothing is traced here.
 namespace Microsoft.Dynamics.AX.XppExecutionTraces
 {
-    public static class Microsoft_Dynamics_AX_XppExecutionTraces
+    public static partial class Microsoft_Dynamics_AX_XppExecutionTraces
     {
         public static void WriteEventXppMethodEnter(string source, string method, long line)
         {

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class MinusHelper
+    public static partial class MinusHelper
     {
         public static int Minus(Date left, Date right) { return left - right; }
         public static Date Minus(Date date, int days) { return date.AddDays(-days); }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ * operator.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class MultiplyHelper
+    public static partial class MultiplyHelper
     {
         public static int Multiply(int left, int right) { return left * right; }
         public static long Multiply(long left, long right) { return left * right; }

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class PlusHelper
+    public static partial class PlusHelper
     {
         public static string Plus(string left, string right) { return (left ?? "") + (right ?? ""); }
         public static string Plus(string left, object right) { return (left ?? "") + PredefinedFunctions.ObjectToString(right); }

@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         private static readonly string[] SearchedNamespaces = { "Dynamics.AX.Application.Forms", "Dynamics.AX.Application", "Microsoft.Dynamics.Ax.Xpp" };
         private static readonly Dictionary<string, System.Type> typeCache = new Dictionary<string, System.Type>(StringComparer.OrdinalIgnoreCase);

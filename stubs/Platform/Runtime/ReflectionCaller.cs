@@ -1,7 +1,7 @@
 // Stand-in for the host platform: calls methods of an object by name (X++ late binding).
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class ReflectionCaller
+    public partial class ReflectionCaller
     {
         private readonly object target;
 

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    public class ResultSet : XppObjectBase
+    public partial class ResultSet : XppObjectBase
     {
         public bool next()
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the X++ Session class; everything runs on the server here.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Session : xSession
+    public partial class Session : xSession
     {
         public new Session VerifyKernelClass()
         {

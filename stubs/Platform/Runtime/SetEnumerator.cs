@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class SetEnumerator
+    public partial class SetEnumerator
     {
         private readonly System.Collections.Generic.List<object> items;
         private int position = -1;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: permission to run a direct SQL statement (granted; not checked here).
 namespace Dynamics.AX.Application
 {
-    public class SqlStatementExecutePermission : Microsoft.Dynamics.Ax.Xpp.CodeAccessPermission
+    public partial class SqlStatementExecutePermission : Microsoft.Dynamics.Ax.Xpp.CodeAccessPermission
     {
         public SqlStatementExecutePermission(string statement)
         {

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a direct SQL statement; the stand-in has no SQL database, so updates change nothing and queries read no rows.
 namespace Dynamics.AX.Application
 {
-    public class Statement : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class Statement : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         public int executeUpdate(string statement)
         {

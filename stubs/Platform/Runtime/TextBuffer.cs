@@ -4,7 +4,7 @@ using System.Text;
 
 namespace Dynamics.AX.Application
 {
-    public class TextBuffer : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class TextBuffer : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         private readonly StringBuilder text = new StringBuilder();
 

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class TrueFalseHelper
+    public static partial class TrueFalseHelper
     {
         public static bool TrueFalse(bool value) { return value; }
         public static bool TrueFalse(int value) { return value != 0; }

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a separate database connection with its own transactions (one store here).
 namespace Dynamics.AX.Application
 {
-    public class UserConnection : Connection
+    public partial class UserConnection : Connection
     {
         public new UserConnection VerifyKernelClass()
         {

@@ -3,7 +3,7 @@ using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class XppObjectBase
+    public partial class XppObjectBase
     {
         private static readonly ClassFactory classFactory = new ClassFactory();
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class XppPrePostArgs
+    public partial class XppPrePostArgs
     {
         private readonly object thisObject;
         private readonly List<string> names = new List<string>();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class XppSessionStaticVariableHelper
+    public static partial class XppSessionStaticVariableHelper
     {
         private static readonly Dictionary<KeyValuePair<long, int>, int> keys = new Dictionary<KeyValuePair<long, int>, int>();
         private static readonly Dictionary<long, object> values = new Dictionary<long, object>();

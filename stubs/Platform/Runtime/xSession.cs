@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class xSession : XppObjectBase
+    public partial class xSession : XppObjectBase
     {
         private static readonly utcdatetime loginTime = new utcdatetime(System.DateTime.UtcNow);
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Application : xApplication
+    public partial class Application : xApplication
     {
         // Makes the company the session's current one (curext()).
         public void setDefaultCompany(string _dataAreaId, bool _refreshMainWindow = true)

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Args : xArgs
+    public partial class Args : xArgs
     {
         private string argsParm = "";
         private int argsParmEnum;

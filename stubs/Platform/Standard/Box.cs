@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         Ok = 3
     }
 
-    public static class Box
+    public static partial class Box
     {
         // The answer every question box gives, when the host sets one (a stand-in setting);
         // null: each box answers the default button its caller names.

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DataArea : Common
+    public partial class DataArea : Common
     {
         public static readonly int __k_DataAreaId = PredefinedFunctions.Tablename2id("DataArea");
         public static readonly int __k_id_ID = PredefinedFunctions.Fieldname2id(__k_DataAreaId, "id");

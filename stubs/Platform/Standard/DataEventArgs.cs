@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments a table event handler receives (the base of the validate and modify-field arguments).
 namespace Dynamics.AX.Application
 {
-    public class DataEventArgs
+    public partial class DataEventArgs
     {
         public DataEventArgs()
         {

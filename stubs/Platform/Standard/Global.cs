@@ -9,7 +9,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    public class Global
+    public partial class Global
     {
         private static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     public delegate void InfoLogMessageAddHandler(InfoLogMessageAddEventArgs _eventArgs);
 
-    public class Info : xInfo
+    public partial class Info : xInfo
     {
         // Subscribers hear of every message added (007 subscribes a trace logger).
         public static event InfoLogMessageAddHandler onInfoLogMessageAdd;

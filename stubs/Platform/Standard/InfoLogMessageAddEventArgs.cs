@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class InfoLogMessageAddEventArgs
+    public partial class InfoLogMessageAddEventArgs
     {
         public XppExceptionType exception;
 

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class MenuFunction : xMenuFunction
+    public partial class MenuFunction : xMenuFunction
     {
         public MenuFunction(string _menuItemName, MenuItemType _menuItemType)
             : base(_menuItemName, _menuItemType)

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the metadata of an installed model (its layer and version), as the model reads it for its about box.
 namespace Microsoft.Dynamics.AX.Metadata.MetaModel
 {
-    public class ModelInfo
+    public partial class ModelInfo
     {
         public int Layer { get; set; }
 

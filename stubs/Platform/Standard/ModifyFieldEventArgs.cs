@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a modifyingField/modifiedField table event: the field that changed.
 namespace Dynamics.AX.Application
 {
-    public class ModifyFieldEventArgs : DataEventArgs
+    public partial class ModifyFieldEventArgs : DataEventArgs
     {
         private readonly int fieldId;
 

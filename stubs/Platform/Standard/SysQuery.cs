@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public static class SysQuery
+    public static partial class SysQuery
     {
         public static string value(object _value)
         {

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class UserInfo : Common
+    public partial class UserInfo : Common
     {
         public static readonly int __k_UserInfoId = PredefinedFunctions.Tablename2id("UserInfo");
         public static readonly int __k_id_ID = PredefinedFunctions.Fieldname2id(__k_UserInfoId, "id");

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a validating/validated table event; a handler reads and may change the validation result.
 namespace Dynamics.AX.Application
 {
-    public class ValidateEventArgs : DataEventArgs
+    public partial class ValidateEventArgs : DataEventArgs
     {
         private bool validateResult;
 

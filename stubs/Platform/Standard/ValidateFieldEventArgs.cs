@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the arguments of a validatingField/validatedField table event: the field and the validation result.
 namespace Dynamics.AX.Application
 {
-    public class ValidateFieldEventArgs : ValidateEventArgs
+    public partial class ValidateFieldEventArgs : ValidateEventArgs
     {
         private readonly int fieldId;
 

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class xInfo : XppObjectBase
+    public partial class xInfo : XppObjectBase
     {
         [System.ThreadStatic]
         private static string currentLanguage;

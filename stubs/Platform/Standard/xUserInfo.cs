@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class xUserInfo : XppObjectBase
+    public partial class xUserInfo : XppObjectBase
     {
         // The user's UserInfo record. The session user always exists: when the table holds no
         // record for them, a buffer (not stored) carries their id as id, name and network alias.

@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class DataEventHandlerAttribute : Attribute
+    public partial class DataEventHandlerAttribute : Attribute
     {
         public DataEventHandlerAttribute(string tableName, DataEventType eventType)
         {

@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class FormControlEventHandlerAttribute : Attribute
+    public partial class FormControlEventHandlerAttribute : Attribute
     {
         // The event is one of the form event type enums, taken as it is written.
         public FormControlEventHandlerAttribute(string elementName, object eventType)

@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class FormDataFieldEventHandlerAttribute : Attribute
+    public partial class FormDataFieldEventHandlerAttribute : Attribute
     {
         // The event is one of the form event type enums, taken as it is written.
         public FormDataFieldEventHandlerAttribute(string elementName, object eventType)

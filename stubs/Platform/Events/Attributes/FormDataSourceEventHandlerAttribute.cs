@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class FormDataSourceEventHandlerAttribute : Attribute
+    public partial class FormDataSourceEventHandlerAttribute : Attribute
     {
         // The event is one of the form event type enums, taken as it is written.
         public FormDataSourceEventHandlerAttribute(string elementName, object eventType)

@@ -4,7 +4,7 @@ using System;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class PostHandlerAttribute : Attribute
+    public partial class PostHandlerAttribute : Attribute
     {
         public PostHandlerAttribute()
         {

@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class PostHandlerForAttribute : Attribute
+    public partial class PostHandlerForAttribute : Attribute
     {
         public PostHandlerForAttribute(string elementName, string methodName)
         {

@@ -4,7 +4,7 @@ using System;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public class PreHandlerAttribute : Attribute
+    public partial class PreHandlerAttribute : Attribute
     {
         public PreHandlerAttribute()
         {

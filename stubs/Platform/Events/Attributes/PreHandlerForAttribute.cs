@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class PreHandlerForAttribute : Attribute
+    public partial class PreHandlerForAttribute : Attribute
     {
         public PreHandlerForAttribute(string elementName, string methodName)
         {

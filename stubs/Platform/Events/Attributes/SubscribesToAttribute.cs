@@ -4,7 +4,7 @@ using System;
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public class SubscribesToAttribute : Attribute
+    public partial class SubscribesToAttribute : Attribute
     {
         public SubscribesToAttribute(string elementName, string delegateName)
         {

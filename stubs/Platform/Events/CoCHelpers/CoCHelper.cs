@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp.CoCHelpers
 {
-    public static class CoCHelper
+    public static partial class CoCHelper
     {
         [ThreadStatic]
         private static Dictionary<string, Stack<int>> invocationCounts;

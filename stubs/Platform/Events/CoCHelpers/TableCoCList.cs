@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp.CoCHelpers
 {
-    public class TableCoCList<TDelegate> : List<TDelegate> where TDelegate : Delegate
+    public partial class TableCoCList<TDelegate> : List<TDelegate> where TDelegate : Delegate
     {
         private readonly Type tableType;
         private readonly string methodName;

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class AifCollectionTypeAttribute : System.Attribute
+    public sealed partial class AifCollectionTypeAttribute : System.Attribute
     {
         public AifCollectionTypeAttribute(string name, Types itemType, params string[] itemTypeNames)
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class BusinessEventsAttribute : System.Attribute
+    public sealed partial class BusinessEventsAttribute : System.Attribute
     {
         public BusinessEventsAttribute(string contractClass, string name, string description, string category)
         {

@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class CompilerTypeAttribute : System.Attribute
+    public sealed partial class CompilerTypeAttribute : System.Attribute
     {
         public CompilerTypeAttribute()
         {

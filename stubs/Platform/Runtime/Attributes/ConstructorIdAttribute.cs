@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class ConstructorIdAttribute : System.Attribute
+    public sealed partial class ConstructorIdAttribute : System.Attribute
     {
         public ConstructorIdAttribute(int id)
         {

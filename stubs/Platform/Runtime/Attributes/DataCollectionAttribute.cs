@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class DataCollectionAttribute : System.Attribute
+    public sealed partial class DataCollectionAttribute : System.Attribute
     {
         public DataCollectionAttribute(Types itemType, string itemTypeName)
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class ExtensionOfAttribute : System.Attribute
+    public sealed partial class ExtensionOfAttribute : System.Attribute
     {
         public ExtensionOfAttribute(string extendedName)
         {

@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class FormCommandAttribute : System.Attribute
+    public sealed partial class FormCommandAttribute : System.Attribute
     {
         public FormCommandAttribute(string command)
         {

@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class FormControlAttribute : System.Attribute
+    public sealed partial class FormControlAttribute : System.Attribute
     {
         public FormControlAttribute(string name, string buildClass, string runtimeClass)
         {

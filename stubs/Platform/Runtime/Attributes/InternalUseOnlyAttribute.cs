@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.BusinessPlatform.SharedTypes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class InternalUseOnlyAttribute : System.Attribute
+    public sealed partial class InternalUseOnlyAttribute : System.Attribute
     {
         public InternalUseOnlyAttribute()
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SrsReportNameAttribute : System.Attribute
+    public sealed partial class SrsReportNameAttribute : System.Attribute
     {
         public SrsReportNameAttribute(string reportName)
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SrsReportParameterAttribute : System.Attribute
+    public sealed partial class SrsReportParameterAttribute : System.Attribute
     {
         public SrsReportParameterAttribute(string contractClass)
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SrsReportQueryAttribute : System.Attribute
+    public sealed partial class SrsReportQueryAttribute : System.Attribute
     {
         public SrsReportQueryAttribute(string queryName)
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SysFilterExtensionAttribute : System.Attribute
+    public sealed partial class SysFilterExtensionAttribute : System.Attribute
     {
         public SysFilterExtensionAttribute(object queryableType, object valueType, string name)
         {

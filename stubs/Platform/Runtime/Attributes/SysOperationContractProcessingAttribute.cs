@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SysOperationContractProcessingAttribute : System.Attribute
+    public sealed partial class SysOperationContractProcessingAttribute : System.Attribute
     {
         public SysOperationContractProcessingAttribute(string uiBuilderClass)
         {

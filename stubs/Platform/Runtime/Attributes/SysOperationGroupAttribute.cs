@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SysOperationGroupAttribute : System.Attribute
+    public sealed partial class SysOperationGroupAttribute : System.Attribute
     {
         public SysOperationGroupAttribute(string name, string label, string order)
         {

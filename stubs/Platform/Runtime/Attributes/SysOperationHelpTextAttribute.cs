@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SysOperationHelpTextAttribute : System.Attribute
+    public sealed partial class SysOperationHelpTextAttribute : System.Attribute
     {
         public SysOperationHelpTextAttribute(string helpText)
         {

@@ -2,7 +2,7 @@
 namespace Dynamics.AX.Application.Attributes
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class SysOperationLabelAttribute : System.Attribute
+    public sealed partial class SysOperationLabelAttribute : System.Attribute
     {
         public SysOperationLabelAttribute(string label)
         {

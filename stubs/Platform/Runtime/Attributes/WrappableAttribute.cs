@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class WrappableAttribute : System.Attribute
+    public sealed partial class WrappableAttribute : System.Attribute
     {
         public WrappableAttribute()
         {

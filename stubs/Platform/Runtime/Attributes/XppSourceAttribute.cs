@@ -2,7 +2,7 @@
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed class XppSourceAttribute : System.Attribute
+    public sealed partial class XppSourceAttribute : System.Attribute
     {
         public XppSourceAttribute(string source, int line)
         {

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class HcmWorkerLookup
+    public partial class HcmWorkerLookup
     {
         // The person linked to the current user (DirPersonUser), 0 when there is none.
         public static long currentPerson()

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public class SysQueryRangeUtil
+    public partial class SysQueryRangeUtil
     {
         public static string lessThanUtcNow()
         {

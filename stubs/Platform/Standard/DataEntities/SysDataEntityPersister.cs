@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    public class SysDataEntityPersister : DataEntityPersister
+    public partial class SysDataEntityPersister : DataEntityPersister
     {
         // The date-time range a persister reads valid-time-state data sources over.
         public static readonly utcdatetime minimumDateTime = DateTimeUtil.minValue();

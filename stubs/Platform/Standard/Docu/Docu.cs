@@ -6,7 +6,7 @@ using Microsoft.Dynamics.AX.Framework.FileManagement;
 
 namespace Dynamics.AX.Application
 {
-    public class Docu : XppObjectBase
+    public partial class Docu : XppObjectBase
     {
         // Copies the attachments of one record to another (the copies share the files).
         public static void clone(Common _fromRecord, Common _toRecord)

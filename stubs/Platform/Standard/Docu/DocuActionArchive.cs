@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocuActionArchive : XppObjectBase
+    public partial class DocuActionArchive : XppObjectBase
     {
         internal DocuTypeGroup typeGroup = DocuTypeGroup.File;
 

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocuFileSave : XppObjectBase
+    public partial class DocuFileSave : XppObjectBase
     {
         // No one to ask: the file is saved under the name and extension given.
         public static DocuFileSaveResult promptForSaveLocation(string _fileName, string _fileExtension, object _fileFilter = null, string _dialogCaption = null)

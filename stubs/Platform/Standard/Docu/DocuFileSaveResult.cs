@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocuFileSaveResult : XppObjectBase
+    public partial class DocuFileSaveResult : XppObjectBase
     {
         private DocuFileSaveAction action = DocuFileSaveAction.None;
         private string openParameters = "";

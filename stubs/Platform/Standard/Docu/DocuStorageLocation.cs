@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocuStorageLocation : XppObjectBase
+    public partial class DocuStorageLocation : XppObjectBase
     {
     }
 }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class DocuTypeGroup_Values
+    public static partial class DocuTypeGroup_Values
     {
         public const DocuTypeGroup File = DocuTypeGroup.File;
         public const DocuTypeGroup URL = DocuTypeGroup.URL;

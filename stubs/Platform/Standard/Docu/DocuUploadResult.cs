@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocuUploadResult : XppObjectBase
+    public partial class DocuUploadResult : XppObjectBase
     {
         private string fileName;
         private Guid uploadedFileId;

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocumentFileHelper : XppObjectBase
+    public partial class DocumentFileHelper : XppObjectBase
     {
         // The chosen file's name: "" (no one to choose one).
         public static string getDocumentFromUser(Common _record, string _fileFilter = "", DocumentUploadStyle _uploadStyle = DocumentUploadStyle.Dialog)

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: where a stored document's file is (its access and navigation addresses).
 namespace Microsoft.Dynamics.AX.Framework.FileManagement
 {
-    public class DocumentLocation
+    public partial class DocumentLocation
     {
         public System.Uri AccessUri { get; set; }
 

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocumentManagement : XppObjectBase
+    public partial class DocumentManagement : XppObjectBase
     {
         // Attaches the stream's contents to the record (table, RecId, company) as a document of the type.
         public static DocuRef attachFile(int _refTableId, long _refRecId, string _refCompanyId, string _docuTypeId, Stream _stream, string _fileName, string _contentType, string _name)

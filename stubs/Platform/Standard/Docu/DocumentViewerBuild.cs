@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DocumentViewerBuild : FormBuildControl
+    public partial class DocumentViewerBuild : FormBuildControl
     {
         public virtual string dataSource(string _value = null) { return _value == null ? Get("dataSource", string.Empty) : Set("dataSource", _value); }
         public virtual bool disableDelete(bool? _value = null) { return _value == null ? Get("disableDelete", false) : Set("disableDelete", _value.Value); }

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class FileUpload : FormControl
+    public partial class FileUpload : FormControl
     {
         public delegate void notifyUploadCompletedType();
 

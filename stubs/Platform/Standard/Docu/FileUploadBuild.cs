@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class FileUploadBuild : FormBuildControl
+    public partial class FileUploadBuild : FormBuildControl
     {
         public virtual string fileTypesAccepted(string _value = null) { return _value == null ? Get("fileTypesAccepted", string.Empty) : Set("fileTypesAccepted", _value); }
         public virtual FileUploadStyle style() { return Get("style", FileUploadStyle.MinimalWithFilename); }

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class FileUploadResultBase : XppObjectBase
+    public partial class FileUploadResultBase : XppObjectBase
     {
         internal bool uploadStatus;
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class FileUploadStrategyBase : XppObjectBase
+    public partial class FileUploadStrategyBase : XppObjectBase
     {
         public virtual string getResultClassName()
         {

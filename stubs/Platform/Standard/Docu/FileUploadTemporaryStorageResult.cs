@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Dynamics.AX.Application
 {
-    public class FileUploadTemporaryStorageResult : FileUploadResultBase
+    public partial class FileUploadTemporaryStorageResult : FileUploadResultBase
     {
         internal string fileName = "";
         internal System.Guid fileId;

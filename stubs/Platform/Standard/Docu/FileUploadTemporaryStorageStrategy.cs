@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Dynamics.AX.Application
 {
-    public class FileUploadTemporaryStorageStrategy : FileUploadStrategyBase
+    public partial class FileUploadTemporaryStorageStrategy : FileUploadStrategyBase
     {
         public override string getResultClassName()
         {

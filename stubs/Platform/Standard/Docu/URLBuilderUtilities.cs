@@ -1,7 +1,7 @@
 // Stand-in for the host platform: builds the address a stored file is downloaded from.
 namespace Microsoft.Dynamics.AX.Framework.FileManagement
 {
-    public static class URLBuilderUtilities
+    public static partial class URLBuilderUtilities
     {
         // The file's location (its path in the documents folder, or docu:<id> for a file kept in memory).
         public static string GetDownloadUrl(System.Guid fileId, string accessToken)

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the e-mail distributor; the model uses only its address check.
 namespace Dynamics.AX.Application
 {
-    public class SysEmailDistributor
+    public partial class SysEmailDistributor
     {
         // True when each address of a ';' or ',' separated list parses as an e-mail address.
         public static bool validateEmail(string _emailAddr)

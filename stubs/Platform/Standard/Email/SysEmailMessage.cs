@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class SysEmailMessage
+    public partial class SysEmailMessage
     {
         // Each %key% of the text becomes the map's value for key; markers with no key stay as they are.
         public static string stringExpand(string _text, Map _mappings)

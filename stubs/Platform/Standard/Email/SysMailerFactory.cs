@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using System.Net.Mail;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class SysMailerFactory
+    public partial class SysMailerFactory
     {
         private class QueueMailer : SysIMailerNonInteractive
         {

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using System.Net.Mail;
 
-    public class SysMailerMessageBuilder
+    public partial class SysMailerMessageBuilder
     {
         private MailMessage message = new MailMessage();
 

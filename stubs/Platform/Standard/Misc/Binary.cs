@@ -5,7 +5,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using System.IO;
     using System.Text;
 
-    public class Binary : XppObjectBase
+    public partial class Binary : XppObjectBase
     {
         private byte[] data;
 

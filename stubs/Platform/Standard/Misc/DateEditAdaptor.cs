@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DateEditAdaptor : XppObjectBase
+    public partial class DateEditAdaptor : XppObjectBase
     {
     }
 }

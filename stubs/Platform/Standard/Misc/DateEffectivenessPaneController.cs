@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public class DateEffectivenessPaneController : XppObjectBase
+    public partial class DateEffectivenessPaneController : XppObjectBase
     {
         private FormRun formRun;
         private FormDataSource dataSource;

@@ -4,7 +4,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     using global::Dynamics.AX.Application;
 
-    public class FormAdaptor : XppObjectBase
+    public partial class FormAdaptor : XppObjectBase
     {
         private IFormAdaptorFactory factory;
 

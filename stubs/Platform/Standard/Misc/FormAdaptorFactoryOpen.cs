@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a form adaptor factory that opens the form through its menu item.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class FormAdaptorFactoryOpen : XppObjectBase, global::Dynamics.AX.Application.IFormAdaptorFactory
+    public partial class FormAdaptorFactoryOpen : XppObjectBase, global::Dynamics.AX.Application.IFormAdaptorFactory
     {
         private readonly string formName;
         private readonly string menuItemName;

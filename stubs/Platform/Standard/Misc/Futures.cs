@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public class Futures : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class Futures : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         private Date start;
         private int quantity;

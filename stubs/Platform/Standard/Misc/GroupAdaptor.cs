@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class GroupAdaptor : XppObjectBase
+    public partial class GroupAdaptor : XppObjectBase
     {
         public StringEditAdaptor getStringEdit(string _controlName)
         {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class HcmPositionNode : XppObjectBase
+    public partial class HcmPositionNode : XppObjectBase
     {
         private long id;
         private HcmPositionNodeType positionNodeType;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmPositionNodeType_Values
+    public static partial class HcmPositionNodeType_Values
     {
         public const HcmPositionNodeType Enterprise = HcmPositionNodeType.Enterprise;
         public const HcmPositionNodeType FilledPosition = HcmPositionNodeType.FilledPosition;

@@ -2,7 +2,7 @@
 // no such controls, so adding, removing and enabling them does nothing; the records are the callers' business.
 namespace Dynamics.AX.Application
 {
-    public class HcmTopicsControlBuilder : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class HcmTopicsControlBuilder : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         // Removes the controls of the comments whose RecIds the container holds.
         public void deleteSelectedTopicComments(object[] _commentsToDelete)

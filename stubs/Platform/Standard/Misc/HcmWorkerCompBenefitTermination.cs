@@ -2,7 +2,7 @@
 // no compensation or benefit data, so there is nothing to end and it reports success.
 namespace Dynamics.AX.Application
 {
-    public class HcmWorkerCompBenefitTermination : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class HcmWorkerCompBenefitTermination : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         public bool terminateAndExpire()
         {

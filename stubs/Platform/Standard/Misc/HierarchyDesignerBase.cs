@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class HierarchyDesignerBase : XppObjectBase
+    public partial class HierarchyDesignerBase : XppObjectBase
     {
         public virtual long getRootID()
         {

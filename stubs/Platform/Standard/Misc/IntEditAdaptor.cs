@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class IntEditAdaptor : XppObjectBase
+    public partial class IntEditAdaptor : XppObjectBase
     {
     }
 }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class KMCollectionAnswerStatus_Values
+    public static partial class KMCollectionAnswerStatus_Values
     {
         public const KMCollectionAnswerStatus Planned = KMCollectionAnswerStatus.Planned;
         public const KMCollectionAnswerStatus Completed = KMCollectionAnswerStatus.Completed;

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class KMCollectionQuestionMode_Values
+    public static partial class KMCollectionQuestionMode_Values
     {
         public const KMCollectionQuestionMode Conditional = KMCollectionQuestionMode.Conditional;
     }

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class KMKnowledgeCollectorUserResultsMode_Values
+    public static partial class KMKnowledgeCollectorUserResultsMode_Values
     {
         public const KMKnowledgeCollectorUserResultsMode MyAnswers = KMKnowledgeCollectorUserResultsMode.MyAnswers;
     }

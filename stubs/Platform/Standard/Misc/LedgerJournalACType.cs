@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class LedgerJournalACType_Values
+    public static partial class LedgerJournalACType_Values
     {
         public const LedgerJournalACType Ledger = LedgerJournalACType.Ledger;
         public const LedgerJournalACType Bank = LedgerJournalACType.Bank;

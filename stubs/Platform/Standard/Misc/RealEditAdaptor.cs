@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class RealEditAdaptor : XppObjectBase
+    public partial class RealEditAdaptor : XppObjectBase
     {
     }
 }

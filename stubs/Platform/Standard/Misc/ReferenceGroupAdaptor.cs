@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class ReferenceGroupAdaptor : XppObjectBase
+    public partial class ReferenceGroupAdaptor : XppObjectBase
     {
     }
 }

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SelectableControlAdaptor : XppObjectBase
+    public partial class SelectableControlAdaptor : XppObjectBase
     {
     }
 }

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public abstract class StateMachine : XppObjectBase
+    public abstract partial class StateMachine : XppObjectBase
     {
         private string stateMachineName = "";
         private int exitState;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the base of the event arguments a StateMachine raises; it carries the machine's name.
 namespace Dynamics.AX.Application
 {
-    public class StateMachineEventArgs : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class StateMachineEventArgs : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         private readonly string stateMachineName;
 

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a boolean in an object, so that an event handler can set it for the raiser.
 namespace Dynamics.AX.Application
 {
-    public class SysBoxedBoolean : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SysBoxedBoolean : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         public bool value;
     }

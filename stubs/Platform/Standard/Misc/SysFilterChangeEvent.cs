@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class SysFilterChangeEvent : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SysFilterChangeEvent : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         private FormControl filterControl;
 

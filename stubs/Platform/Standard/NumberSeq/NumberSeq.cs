@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeq : XppObjectBase
+    public partial class NumberSeq : XppObjectBase
     {
         private long numberSequenceId;
         private string number;

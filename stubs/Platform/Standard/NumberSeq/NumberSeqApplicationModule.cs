@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqApplicationModule : XppObjectBase
+    public partial class NumberSeqApplicationModule : XppObjectBase
     {
         protected virtual void loadModule()
         {

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqDatatype : XppObjectBase
+    public partial class NumberSeqDatatype : XppObjectBase
     {
         private long recId;
         private int datatypeId;

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqFormHandler : XppObjectBase
+    public partial class NumberSeqFormHandler : XppObjectBase
     {
         private long numberSequenceId;
         private object callerForm;

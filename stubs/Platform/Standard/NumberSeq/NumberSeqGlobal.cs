@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqGlobal : XppObjectBase
+    public partial class NumberSeqGlobal : XppObjectBase
     {
         public delegate void buildModulesMapDelegate(Map _numberSeqModuleNamesMap);
 

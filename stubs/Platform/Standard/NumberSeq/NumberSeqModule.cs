@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class NumberSeqModule_Values
+    public static partial class NumberSeqModule_Values
     {
         public const NumberSeqModule SDS = NumberSeqModule.SDS;
         public const NumberSeqModule MP = NumberSeqModule.MP;

@@ -5,12 +5,12 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqModuleHRM : NumberSeqApplicationModule
+    public partial class NumberSeqModuleHRM : NumberSeqApplicationModule
     {
         public delegate void __nd3075fbcb0260085f67c97b4(NumberSeqModuleHRM _this);
 
         /// <summary>The extensions of loadModule (added at start by the model's registrations), the classes each applies to, and the "next" call they make.</summary>
-        public class NumberSeqModuleHRMCoCHelper
+        public partial class NumberSeqModuleHRMCoCHelper
         {
             public static List<__nd3075fbcb0260085f67c97b4> loadModuleList = new List<__nd3075fbcb0260085f67c97b4>();
             public static List<System.Type> loadModuleTypeList = new List<System.Type>();

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class NumberSeqParameterType_Values
+    public static partial class NumberSeqParameterType_Values
     {
         public const NumberSeqParameterType DataArea = NumberSeqParameterType.DataArea;
         public const NumberSeqParameterType LegalEntity = NumberSeqParameterType.LegalEntity;

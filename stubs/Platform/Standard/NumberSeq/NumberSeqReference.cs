@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqReference : Common
+    public partial class NumberSeqReference : Common
     {
         public static readonly int __k_NumberSeqReferenceId = PredefinedFunctions.Tablename2id("NumberSeqReference");
 

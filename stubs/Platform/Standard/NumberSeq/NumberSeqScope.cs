@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqScope : XppObjectBase
+    public partial class NumberSeqScope : XppObjectBase
     {
         internal string dataArea = "";
         internal long legalEntity;

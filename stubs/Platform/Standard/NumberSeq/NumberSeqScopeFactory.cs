@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class NumberSeqScopeFactory : XppObjectBase
+    public partial class NumberSeqScopeFactory : XppObjectBase
     {
         public static NumberSeqScope createDataAreaScope(string _dataArea = null)
         {

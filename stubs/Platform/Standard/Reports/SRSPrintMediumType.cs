@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class SRSPrintMediumType_Values
+    public static partial class SRSPrintMediumType_Values
     {
         public const SRSPrintMediumType File = SRSPrintMediumType.File;
         public const SRSPrintMediumType Email = SRSPrintMediumType.Email;

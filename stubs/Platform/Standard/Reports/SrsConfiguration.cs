@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsConfiguration : XppObjectBase
+    public partial class SrsConfiguration : XppObjectBase
     {
         public static SRSReportServerConfiguration getDefaultServerConfiguration()
         {

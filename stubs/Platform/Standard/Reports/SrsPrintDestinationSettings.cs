@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsPrintDestinationSettings : XppObjectBase
+    public partial class SrsPrintDestinationSettings : XppObjectBase
     {
         private SRSPrintMediumType mediumType = SRSPrintMediumType.File;
         private bool mediumTypeSet;

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.AX.Framework.Reporting.Shared.ReportingService;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsProxy : XppObjectBase
+    public partial class SrsProxy : XppObjectBase
     {
         private SRSReportServerConfiguration configuration;
 

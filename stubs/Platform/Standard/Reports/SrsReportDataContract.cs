@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportDataContract : XppObjectBase
+    public partial class SrsReportDataContract : XppObjectBase
     {
         private static readonly Dictionary<string, byte[]> renderedByPath = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
         private string reportName = "";

@@ -9,7 +9,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportDataProviderBase : XppObjectBase
+    public partial class SrsReportDataProviderBase : XppObjectBase
     {
         private readonly Dictionary<string, Stack<int>> internalMethodCalls = new Dictionary<string, Stack<int>>();
         private object dataContract;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a report data provider that fills TempDB tables before the report is rendered; headless it works as its base.
 namespace Dynamics.AX.Application
 {
-    public class SrsReportDataProviderPreProcessTempDB : SrsReportDataProviderBase
+    public partial class SrsReportDataProviderPreProcessTempDB : SrsReportDataProviderBase
     {
     }
 }

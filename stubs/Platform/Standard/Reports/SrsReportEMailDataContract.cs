@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportEMailDataContract : XppObjectBase
+    public partial class SrsReportEMailDataContract : XppObjectBase
     {
         private string to = "";
         private string subject = "";

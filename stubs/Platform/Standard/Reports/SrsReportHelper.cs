@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportHelper : XppObjectBase
+    public partial class SrsReportHelper : XppObjectBase
     {
         public static void addParameterValueRangeToQuery(Query _query, int _tableId, int _fieldId, string _value)
         {

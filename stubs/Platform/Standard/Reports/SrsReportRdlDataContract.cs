@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportRdlDataContract : XppObjectBase
+    public partial class SrsReportRdlDataContract : XppObjectBase
     {
         private Map values = new Map(Types.String, Types.AnyType);
         private string languageId = "";

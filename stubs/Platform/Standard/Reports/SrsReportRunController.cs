@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportRunController : SysOperationController
+    public partial class SrsReportRunController : SysOperationController
     {
         private SrsReportDataContract reportContract;
         private SrsReportRunImpl reportRun;

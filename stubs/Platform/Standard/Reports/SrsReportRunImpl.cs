@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportRunImpl : XppObjectBase
+    public partial class SrsReportRunImpl : XppObjectBase
     {
         private readonly SrsReportRunController controller;
 

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportRunService : XppObjectBase
+    public partial class SrsReportRunService : XppObjectBase
     {
         public SrsReportDataContract getReportDataContract(string _reportName)
         {

@@ -7,7 +7,7 @@ using Microsoft.Dynamics.AX.Framework.Reporting.Shared.ReportingService;
 
 namespace Dynamics.AX.Application
 {
-    public class SrsReportRunUtil : XppObjectBase
+    public partial class SrsReportRunUtil : XppObjectBase
     {
         public static ParameterValue[] getParameterValueArray(Map _parameters)
         {

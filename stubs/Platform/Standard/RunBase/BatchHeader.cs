@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    public class BatchHeader : XppObjectBase
+    public partial class BatchHeader : XppObjectBase
     {
         private readonly List<Batchable> tasks = new List<Batchable>();
         private string caption = "";

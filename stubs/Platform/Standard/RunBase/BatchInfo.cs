@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class BatchInfo : XppObjectBase
+    public partial class BatchInfo : XppObjectBase
     {
         private NoYes batchExecute;
 

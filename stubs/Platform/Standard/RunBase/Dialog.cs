@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Dialog : XppObjectBase
+    public partial class Dialog : XppObjectBase
     {
         private readonly object dialogCaller;
         private readonly FormBuildDesign buildDesign = new FormBuildDesign();

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogEnumComboBox : XppObjectBase
+    public partial class DialogEnumComboBox : XppObjectBase
     {
         private FormRun comboFormRun;
         private int controlId;

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogField : XppObjectBase
+    public partial class DialogField : XppObjectBase
     {
         private readonly Dialog owner;
         private readonly object fieldType;

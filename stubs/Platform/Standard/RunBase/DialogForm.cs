@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogForm : XppObjectBase
+    public partial class DialogForm : XppObjectBase
     {
         private readonly Dialog owner;
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogGroup : XppObjectBase
+    public partial class DialogGroup : XppObjectBase
     {
         private readonly string groupName;
         private readonly FormBuildGroupControl buildGroup;

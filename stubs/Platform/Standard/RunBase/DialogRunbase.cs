@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogRunbase : Dialog
+    public partial class DialogRunbase : Dialog
     {
         private bool updateOnSelectCtrl;
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogTabPage : XppObjectBase
+    public partial class DialogTabPage : XppObjectBase
     {
         private readonly string pageName;
         private readonly string pageCaption;

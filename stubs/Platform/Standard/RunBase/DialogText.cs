@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class DialogText : XppObjectBase
+    public partial class DialogText : XppObjectBase
     {
         private string dialogText;
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class RunBaseBatch : Runbase, Batchable
+    public partial class RunBaseBatch : Runbase, Batchable
     {
         private bool inBatch;
         private BatchInfo runBatchInfo;

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Runbase : XppObjectBase
+    public partial class Runbase : XppObjectBase
     {
         private static readonly Dictionary<string, object[]> lastValues = new Dictionary<string, object[]>();
 

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysIFilter : XppObjectBase
+    public partial class SysIFilter : XppObjectBase
     {
         private readonly List<object[]> items = new List<object[]>();
 

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a value of a workspace filter, with its type.
 namespace Dynamics.AX.Application
 {
-    public class SysIFilterValue : SysIFilterValueType
+    public partial class SysIFilterValue : SysIFilterValueType
     {
     }
 }

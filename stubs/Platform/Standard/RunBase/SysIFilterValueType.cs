@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysIFilterValueType : XppObjectBase
+    public partial class SysIFilterValueType : XppObjectBase
     {
         private int typeIdentifier;
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysLookupMultiSelectCtrl : XppObjectBase
+    public partial class SysLookupMultiSelectCtrl : XppObjectBase
     {
         private FormRun lookupFormRun;
         private FormControl lookupControl;

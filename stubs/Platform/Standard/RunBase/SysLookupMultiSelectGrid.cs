@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysLookupMultiSelectGrid : XppObjectBase
+    public partial class SysLookupMultiSelectGrid : XppObjectBase
     {
         public static void lookup(Query _query, FormControl _ctrlNames, FormControl _ctrlIds, FormControl _ctrlNamesTmp, object[] _selectField, QueryRun _queryRun = null)
         {

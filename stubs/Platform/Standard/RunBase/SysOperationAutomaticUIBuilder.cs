@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysOperationAutomaticUIBuilder : XppObjectBase
+    public partial class SysOperationAutomaticUIBuilder : XppObjectBase
     {
         private readonly SysOperationUIBindInfo uiBindInfo = new SysOperationUIBindInfo();
         private object contract;

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysOperationController : XppObjectBase, Batchable
+    public partial class SysOperationController : XppObjectBase, Batchable
     {
         private readonly Dictionary<string, object> contracts = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private string className = "";

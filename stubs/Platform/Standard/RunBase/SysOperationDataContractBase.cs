@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysOperationDataContractBase : XppObjectBase
+    public partial class SysOperationDataContractBase : XppObjectBase
     {
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Dynamics.AX.Application
 {
-    public static class SysOperationHelper
+    public static partial class SysOperationHelper
     {
         private const string Prefix = "SysOperationHelper:";
         private static readonly Dictionary<string, object[]> packed = new Dictionary<string, object[]>();

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the progress indicator of a run on the client, headless: it only keeps caption, text and counts.
 namespace Dynamics.AX.Application
 {
-    public class SysOperationProgress : SysOperationProgressBase
+    public partial class SysOperationProgress : SysOperationProgressBase
     {
         public SysOperationProgress()
         {

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysOperationProgressBase : XppObjectBase
+    public partial class SysOperationProgressBase : XppObjectBase
     {
         private string progressCaption = "";
         private string progressText = "";

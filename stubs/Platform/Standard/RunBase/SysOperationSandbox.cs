@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public static class SysOperationSandbox
+    public static partial class SysOperationSandbox
     {
         public static object[] callStaticMethod(int _classId, string _methodName, object[] _params, string _waitCaption = "", string _completedText = "", string _canceledText = "")
         {

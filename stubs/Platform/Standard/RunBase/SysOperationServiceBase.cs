@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysOperationServiceBase : XppObjectBase
+    public partial class SysOperationServiceBase : XppObjectBase
     {
         public bool isExecutingInBatch()
         {

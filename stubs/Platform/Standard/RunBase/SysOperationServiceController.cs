@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the controller of a service operation (class name, method name, execution mode), run in-process as SysOperationController runs it.
 namespace Dynamics.AX.Application
 {
-    public class SysOperationServiceController : SysOperationController
+    public partial class SysOperationServiceController : SysOperationController
     {
         public SysOperationServiceController()
         {

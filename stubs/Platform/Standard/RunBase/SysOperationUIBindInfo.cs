@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysOperationUIBindInfo : XppObjectBase
+    public partial class SysOperationUIBindInfo : XppObjectBase
     {
         private readonly List<Binding> bindings = new List<Binding>();
 

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysQueryRun : QueryRun
+    public partial class SysQueryRun : QueryRun
     {
         public SysQueryRun(object _source)
             : base(_source)

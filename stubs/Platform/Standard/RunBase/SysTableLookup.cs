@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysTableLookup : SysTableLookupBase
+    public partial class SysTableLookup : SysTableLookupBase
     {
         public static SysTableLookup newParameters(int _tableId, FormControl _callingControl, bool _useLookupValue = true)
         {

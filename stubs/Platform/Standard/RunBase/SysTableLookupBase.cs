@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class SysTableLookupBase : XppObjectBase
+    public partial class SysTableLookupBase : XppObjectBase
     {
         private readonly List<object> lookupFields = new List<object>();
         private readonly List<int> selectionFields = new List<int>();

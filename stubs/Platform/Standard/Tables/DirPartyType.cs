@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class DirPartyType_Values
+    public static partial class DirPartyType_Values
     {
         public const DirPartyType Person = DirPartyType.Person;
         public const DirPartyType Organization = DirPartyType.Organization;

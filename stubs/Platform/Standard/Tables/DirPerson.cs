@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
         public delegate void __nabb1783eb77cd4ae4fb237db(DirPerson _this, DirPersonName _personName);
 
         // The chain-of-command extensions the model registers on updateName; the person's own updateName runs at the end.
-        public class DirPersonCoCHelper
+        public partial class DirPersonCoCHelper
         {
             public static TableCoCList<__nabb1783eb77cd4ae4fb237db> updateNameList = new TableCoCList<__nabb1783eb77cd4ae4fb237db>(typeof(DirPerson), "updateName");
             public static System.Collections.Generic.List<System.Type> updateNameTypeList = new System.Collections.Generic.List<System.Type>();

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class DirSystemRelationshipType_Values
+    public static partial class DirSystemRelationshipType_Values
     {
         public const DirSystemRelationshipType Child = DirSystemRelationshipType.Child;
         public const DirSystemRelationshipType DomesticPartner = DirSystemRelationshipType.DomesticPartner;

@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
         public delegate bool __n842d714b8ab406aa412b94a8(HRMApplicantInterview _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HRMApplicantInterviewCoCHelper
+        public partial class HRMApplicantInterviewCoCHelper
         {
             public static TableCoCList<__n3c4a1879515ee6ff1f7caed7> modifiedFieldList = new TableCoCList<__n3c4a1879515ee6ff1f7caed7>(typeof(HRMApplicantInterview), "modifiedField");
             public static System.Collections.Generic.List<System.Type> modifiedFieldTypeList = new System.Collections.Generic.List<System.Type>();

@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
         public delegate void __n43208a75275c789715c17c12(HRMApplication _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HRMApplicationCoCHelper
+        public partial class HRMApplicationCoCHelper
         {
             public static TableCoCList<__n43208a75275c789715c17c12> insertList = new TableCoCList<__n43208a75275c789715c17c12>(typeof(HRMApplication), "insert");
             public static System.Collections.Generic.List<System.Type> insertTypeList = new System.Collections.Generic.List<System.Type>();

@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
         public delegate void __n8ceacd5fc4de85d6198cac31(HcmApplicant _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HcmApplicantCoCHelper
+        public partial class HcmApplicantCoCHelper
         {
             public static TableCoCList<__n8ceacd5fc4de85d6198cac31> deleteList = new TableCoCList<__n8ceacd5fc4de85d6198cac31>(typeof(HcmApplicant), "delete");
             public static System.Collections.Generic.List<System.Type> deleteTypeList = new System.Collections.Generic.List<System.Type>();

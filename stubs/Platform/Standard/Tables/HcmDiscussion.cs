@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
         public delegate void __n3c4a1879515ee6ff1f7caed7(HcmDiscussion _this, int _fieldId);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HcmDiscussionCoCHelper
+        public partial class HcmDiscussionCoCHelper
         {
             public static System.Collections.Generic.List<__n0cdcb36d0aa7b4d89faafcd6> createDiscussionFromTemplateList = new System.Collections.Generic.List<__n0cdcb36d0aa7b4d89faafcd6>();
 

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmDiscussionApproveStatus_Values
+    public static partial class HcmDiscussionApproveStatus_Values
     {
         public const HcmDiscussionApproveStatus NotStarted = HcmDiscussionApproveStatus.NotStarted;
         public const HcmDiscussionApproveStatus InProgress = HcmDiscussionApproveStatus.InProgress;

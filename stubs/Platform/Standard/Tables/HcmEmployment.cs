@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
         public delegate void __nc0fe3d26205d515749671bea(HcmEmployment _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HcmEmploymentCoCHelper
+        public partial class HcmEmploymentCoCHelper
         {
             public static TableCoCList<__n43208a75275c789715c17c12> insertList = new TableCoCList<__n43208a75275c789715c17c12>(typeof(HcmEmployment), "insert");
             public static System.Collections.Generic.List<System.Type> insertTypeList = new System.Collections.Generic.List<System.Type>();

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmMeasurementType_Values
+    public static partial class HcmMeasurementType_Values
     {
         public const HcmMeasurementType Amount = HcmMeasurementType.Amount;
         public const HcmMeasurementType Date = HcmMeasurementType.Date;

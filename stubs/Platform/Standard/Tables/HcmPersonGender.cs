@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmPersonGender_Values
+    public static partial class HcmPersonGender_Values
     {
         public const HcmPersonGender None = HcmPersonGender.None;
         public const HcmPersonGender Male = HcmPersonGender.Male;

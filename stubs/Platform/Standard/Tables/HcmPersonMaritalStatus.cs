@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmPersonMaritalStatus_Values
+    public static partial class HcmPersonMaritalStatus_Values
     {
         public const HcmPersonMaritalStatus None = HcmPersonMaritalStatus.None;
         public const HcmPersonMaritalStatus Single = HcmPersonMaritalStatus.Single;

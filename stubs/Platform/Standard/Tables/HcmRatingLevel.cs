@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
         public delegate bool __n842d714b8ab406aa412b94a8(HcmRatingLevel _this);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HcmRatingLevelCoCHelper
+        public partial class HcmRatingLevelCoCHelper
         {
             public static TableCoCList<__n842d714b8ab406aa412b94a8> validateWriteList = new TableCoCList<__n842d714b8ab406aa412b94a8>(typeof(HcmRatingLevel), "validateWrite");
             public static System.Collections.Generic.List<System.Type> validateWriteTypeList = new System.Collections.Generic.List<System.Type>();

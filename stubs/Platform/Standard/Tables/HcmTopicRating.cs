@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
         public delegate void __n3c4a1879515ee6ff1f7caed7(HcmTopicRating _this, int _fieldId);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HcmTopicRatingCoCHelper
+        public partial class HcmTopicRatingCoCHelper
         {
             public static TableCoCList<__n3c4a1879515ee6ff1f7caed7> modifiedFieldList = new TableCoCList<__n3c4a1879515ee6ff1f7caed7>(typeof(HcmTopicRating), "modifiedField");
             public static System.Collections.Generic.List<System.Type> modifiedFieldTypeList = new System.Collections.Generic.List<System.Type>();

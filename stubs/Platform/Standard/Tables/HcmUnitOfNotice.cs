@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmUnitOfNotice_Values
+    public static partial class HcmUnitOfNotice_Values
     {
         public const HcmUnitOfNotice Week = HcmUnitOfNotice.Week;
         public const HcmUnitOfNotice Month = HcmUnitOfNotice.Month;

@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         public delegate bool __nb0a370e29aa8a12507150bd5(HcmWorkerBankAccount _this, int _fieldId);
 
         // The chain-of-command extensions the model registers on the table's methods; the table's own method runs at the end of each chain.
-        public class HcmWorkerBankAccountCoCHelper
+        public partial class HcmWorkerBankAccountCoCHelper
         {
             public static TableCoCList<__nb0a370e29aa8a12507150bd5> validateFieldList = new TableCoCList<__nb0a370e29aa8a12507150bd5>(typeof(HcmWorkerBankAccount), "validateField");
             public static System.Collections.Generic.List<System.Type> validateFieldTypeList = new System.Collections.Generic.List<System.Type>();

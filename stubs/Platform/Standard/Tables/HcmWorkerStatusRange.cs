@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HcmWorkerStatusRange_Values
+    public static partial class HcmWorkerStatusRange_Values
     {
         public const HcmWorkerStatusRange All = HcmWorkerStatusRange.All;
         public const HcmWorkerStatusRange Employed = HcmWorkerStatusRange.Employed;

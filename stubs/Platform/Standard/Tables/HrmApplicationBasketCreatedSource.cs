@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HrmApplicationBasketCreatedSource_Values
+    public static partial class HrmApplicationBasketCreatedSource_Values
     {
         public const HrmApplicationBasketCreatedSource CompanySite = HrmApplicationBasketCreatedSource.CompanySite;
         public const HrmApplicationBasketCreatedSource EmployeeSelfService = HrmApplicationBasketCreatedSource.EmployeeSelfService;

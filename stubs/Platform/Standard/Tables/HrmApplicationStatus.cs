@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HrmApplicationStatus_Values
+    public static partial class HrmApplicationStatus_Values
     {
         public const HrmApplicationStatus Received = HrmApplicationStatus.Received;
         public const HrmApplicationStatus Confirmed = HrmApplicationStatus.Confirmed;

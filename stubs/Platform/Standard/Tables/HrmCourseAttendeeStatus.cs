@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HrmCourseAttendeeStatus_Values
+    public static partial class HrmCourseAttendeeStatus_Values
     {
         public const HrmCourseAttendeeStatus Registered = HrmCourseAttendeeStatus.Registered;
         public const HrmCourseAttendeeStatus WaitingList = HrmCourseAttendeeStatus.WaitingList;

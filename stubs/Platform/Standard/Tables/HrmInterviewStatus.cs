@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HrmInterviewStatus_Values
+    public static partial class HrmInterviewStatus_Values
     {
         public const HrmInterviewStatus NotScheduled = HrmInterviewStatus.NotScheduled;
         public const HrmInterviewStatus Scheduled = HrmInterviewStatus.Scheduled;

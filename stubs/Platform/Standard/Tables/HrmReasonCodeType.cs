@@ -18,13 +18,13 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class HrmReasonCodeType_Values
+    public static partial class HrmReasonCodeType_Values
     {
         public const HrmReasonCodeType Application = HrmReasonCodeType.Application;
         public const HrmReasonCodeType CompetenceSearch = HrmReasonCodeType.CompetenceSearch;
     }
 
-    public static class HrmReasonCodeType_Extension_Values
+    public static partial class HrmReasonCodeType_Extension_Values
     {
         public const HrmReasonCodeType General = HrmReasonCodeType.General;
         public const HrmReasonCodeType Excuse = HrmReasonCodeType.Excuse;

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class LogisticsElectronicAddressMethodType_Values
+    public static partial class LogisticsElectronicAddressMethodType_Values
     {
         public const LogisticsElectronicAddressMethodType None = LogisticsElectronicAddressMethodType.None;
         public const LogisticsElectronicAddressMethodType Phone = LogisticsElectronicAddressMethodType.Phone;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class LogisticsLocationRoleType_Values
+    public static partial class LogisticsLocationRoleType_Values
     {
         public const LogisticsLocationRoleType None = LogisticsLocationRoleType.None;
         public const LogisticsLocationRoleType Home = LogisticsLocationRoleType.Home;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class OMOperatingUnitType_Values
+    public static partial class OMOperatingUnitType_Values
     {
         public const OMOperatingUnitType OMBusinessUnit = OMOperatingUnitType.OMBusinessUnit;
         public const OMOperatingUnitType OMCostCenter = OMOperatingUnitType.OMCostCenter;

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
-    public static class PeriodUnit_Values
+    public static partial class PeriodUnit_Values
     {
         public const PeriodUnit Day = PeriodUnit.Day;
         public const PeriodUnit Month = PeriodUnit.Month;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the metadata of a workflow approval (its delegate menu item).
 namespace Microsoft.Dynamics.AX.Metadata.MetaModel
 {
-    public class AxWorkflowApproval
+    public partial class AxWorkflowApproval
     {
         public string Name { get; set; }
         public string DelegateMenuItem { get; set; }

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class SysWorkflow : XppObjectBase
+    public partial class SysWorkflow : XppObjectBase
     {
         public static void cancelSubWorkflow(Guid _workflowCorrelationId)
         {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Framework.Workflow.Runtime;
 
-    public class SysWorkflowConvert : XppObjectBase
+    public partial class SysWorkflowConvert : XppObjectBase
     {
         public static WorkflowMessageType toMessageType(WorkflowMessageType _messageType)
         {

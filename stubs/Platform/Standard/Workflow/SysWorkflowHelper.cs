@@ -6,12 +6,12 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public class SysWorkflowHelper : XppObjectBase
+    public partial class SysWorkflowHelper : XppObjectBase
     {
         public delegate string __n536eb43577e1ac49d35bb43e(string _user, WorkflowVersionTable _configTable);
 
         // The extensions of getDelegate (added at start by the model's registrations) and the "next" call they make.
-        public class SysWorkflowHelperCoCHelper
+        public partial class SysWorkflowHelperCoCHelper
         {
             public static List<__n536eb43577e1ac49d35bb43e> getDelegateList = new List<__n536eb43577e1ac49d35bb43e>();
 

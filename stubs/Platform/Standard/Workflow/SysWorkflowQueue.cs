@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Framework.Workflow.Runtime;
 
-    public class SysWorkflowQueue : XppObjectBase
+    public partial class SysWorkflowQueue : XppObjectBase
     {
         public static void enqueue(WorkflowMessage _message)
         {

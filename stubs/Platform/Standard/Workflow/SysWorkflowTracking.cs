@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Framework.Workflow.Runtime;
 
-    public class SysWorkflowTracking : XppObjectBase
+    public partial class SysWorkflowTracking : XppObjectBase
     {
         private WorkflowActivityContext activityContext;
         private string user;

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Workflow : XppObjectBase
+    public partial class Workflow : XppObjectBase
     {
         // Submits the record to the workflow type; gives the correlation id of the new instance.
         public static Guid activateFromWorkflowType(string _workflowTypeName, long _recId, string _comment, NoYes _activatingFromWeb, string _submittingUser = "")

@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.AX.Framework.Workflow.Runtime
 {
-    public class WorkflowActivityContext
+    public partial class WorkflowActivityContext
     {
         public Guid WorkflowCorrelationId { get; private set; }
         public Guid ConfigurationId { get; private set; }

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowCancelManager : XppObjectBase
+    public partial class WorkflowCancelManager : XppObjectBase
     {
         public virtual void run(Args _args)
         {

@@ -3,7 +3,7 @@ using System;
 
 namespace Dynamics.AX.Application
 {
-    public class WorkflowContext : Microsoft.Dynamics.AX.Framework.Workflow.Runtime.WorkflowContext
+    public partial class WorkflowContext : Microsoft.Dynamics.AX.Framework.Workflow.Runtime.WorkflowContext
     {
         public WorkflowContext()
         {

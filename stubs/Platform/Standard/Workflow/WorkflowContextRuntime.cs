@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.AX.Framework.Workflow.Runtime
 {
-    public class WorkflowContext
+    public partial class WorkflowContext
     {
         public string CompanyId { get; set; }
         public int TableId { get; set; }

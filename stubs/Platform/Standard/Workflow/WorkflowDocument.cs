@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowDocument : XppObjectBase
+    public partial class WorkflowDocument : XppObjectBase
     {
         public virtual string getQueryName()
         {

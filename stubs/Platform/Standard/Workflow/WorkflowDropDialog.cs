@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowDropDialog : XppObjectBase
+    public partial class WorkflowDropDialog : XppObjectBase
     {
         private FormRun formRun;
 

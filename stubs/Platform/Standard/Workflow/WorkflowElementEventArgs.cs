@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowElementEventArgs : XppObjectBase
+    public partial class WorkflowElementEventArgs : XppObjectBase
     {
         private WorkflowContext workflowContext;
 

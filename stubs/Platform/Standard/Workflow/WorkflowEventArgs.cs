@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowEventArgs : XppObjectBase
+    public partial class WorkflowEventArgs : XppObjectBase
     {
         private WorkflowContext workflowContext;
 

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class WorkflowHierarchyProviderHelper : XppObjectBase
+    public partial class WorkflowHierarchyProviderHelper : XppObjectBase
     {
         public delegate Set __nc2b724e38e499045758ed553(WorkflowHierarchyProviderHelper _this);
 
@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         public AddAdditonalSupportedDataTypesHandler addAdditonalSupportedDataTypesDelegate;
 
         // The extensions of getSupportedDataType (added at start by the model's registrations) and the "next" call they make.
-        public class WorkflowHierarchyProviderHelperCoCHelper
+        public partial class WorkflowHierarchyProviderHelperCoCHelper
         {
             public static List<__nc2b724e38e499045758ed553> getSupportedDataTypeList = new List<__nc2b724e38e499045758ed553>();
             public static List<System.Type> getSupportedDataTypeTypeList = new List<System.Type>();

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowHierarchyProviderNode : XppObjectBase
+    public partial class WorkflowHierarchyProviderNode : XppObjectBase
     {
         protected object nodeId;
         protected string userId;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: a hierarchy node that carries the approval limits of its person (an expression data source).
 namespace Dynamics.AX.Application
 {
-    public class WorkflowLimitHierarchyProviderNode : WorkflowHierarchyProviderNode
+    public partial class WorkflowLimitHierarchyProviderNode : WorkflowHierarchyProviderNode
     {
         private object dataSource;
 

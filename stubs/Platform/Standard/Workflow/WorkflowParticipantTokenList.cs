@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowParticipantTokenList : XppObjectBase
+    public partial class WorkflowParticipantTokenList : XppObjectBase
     {
         private readonly List<KeyValuePair<string, string>> tokens = new List<KeyValuePair<string, string>>();
 

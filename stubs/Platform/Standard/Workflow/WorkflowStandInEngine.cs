@@ -10,7 +10,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public static class WorkflowStandInEngine
+    public static partial class WorkflowStandInEngine
     {
         private sealed class TypeInfo
         {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowStatusForm : XppObjectBase
+    public partial class WorkflowStatusForm : XppObjectBase
     {
         // The form's controls and data sources, in the order the form passes them.
         public static WorkflowStatusForm newForm(params object[] _controlsAndDataSources)

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowSubmitDialog : XppObjectBase
+    public partial class WorkflowSubmitDialog : XppObjectBase
     {
         private WorkflowVersionTable configuration;
         private string workflowComment = "";

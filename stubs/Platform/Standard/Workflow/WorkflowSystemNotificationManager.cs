@@ -5,12 +5,12 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class WorkflowSystemNotificationManager : XppObjectBase
+    public partial class WorkflowSystemNotificationManager : XppObjectBase
     {
         public delegate bool __n175349976b5f9d6c84b89252(Microsoft.Dynamics.Ax.Xpp.Array _toUsers, string _subject, Guid _correlationId);
 
         // The extensions of notifyOfWorkItemAssigned (added at start by the model's registrations) and the "next" call they make.
-        public class WorkflowSystemNotificationManagerCoCHelper
+        public partial class WorkflowSystemNotificationManagerCoCHelper
         {
             public static List<__n175349976b5f9d6c84b89252> notifyOfWorkItemAssignedList = new List<__n175349976b5f9d6c84b89252>();
 

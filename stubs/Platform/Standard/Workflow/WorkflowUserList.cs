@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowUserList : XppObjectBase
+    public partial class WorkflowUserList : XppObjectBase
     {
         private readonly List<string> users = new List<string>();
 

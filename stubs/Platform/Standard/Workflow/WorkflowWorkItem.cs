@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class WorkflowWorkItem : XppObjectBase
+    public partial class WorkflowWorkItem : XppObjectBase
     {
         public static void takeAction(Guid _workItemId, string _outcome, string _comment, string _user = "")
         {

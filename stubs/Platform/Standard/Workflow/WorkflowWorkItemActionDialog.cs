@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowWorkItemActionDialog : XppObjectBase
+    public partial class WorkflowWorkItemActionDialog : XppObjectBase
     {
         private WorkflowWorkItemTable workItem;
         private WorkflowWorkItemActionType actionType;

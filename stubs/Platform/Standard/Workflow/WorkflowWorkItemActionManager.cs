@@ -5,14 +5,14 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class WorkflowWorkItemActionManager : XppObjectBase
+    public partial class WorkflowWorkItemActionManager : XppObjectBase
     {
         public delegate void __n786d1d9f354eb3c61e11e7a1(WorkflowWorkItemTable _workItem, string _comment, string _toUser, WorkflowWorkItemActionType _workItemActionType, string _menuItemName, string _queueName);
 
         public delegate void __n4bb13a9484bf781828068fe2(Args _args);
 
         // The extensions of dispatchWorkItemAction and main (added at start by the model's registrations) and the "next" calls they make.
-        public class WorkflowWorkItemActionManagerCoCHelper
+        public partial class WorkflowWorkItemActionManagerCoCHelper
         {
             public static List<__n786d1d9f354eb3c61e11e7a1> dispatchWorkItemActionList = new List<__n786d1d9f354eb3c61e11e7a1>();
             public static List<__n4bb13a9484bf781828068fe2> mainList = new List<__n4bb13a9484bf781828068fe2>();

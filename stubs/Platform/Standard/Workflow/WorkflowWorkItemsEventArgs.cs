@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class WorkflowWorkItemsEventArgs : XppObjectBase
+    public partial class WorkflowWorkItemsEventArgs : XppObjectBase
     {
         private WorkflowElementEventArgs workflowElementEventArgs;
         private List workItems;

@@ -1,7 +1,7 @@
 // Stand-in for the host platform: the file upload control under the forms engine's namespace, as one form names it; it is Dynamics.AX.Application.FileUpload.
 namespace Microsoft.Dynamics.AX.FormsEngine
 {
-    public class FileUpload : global::Dynamics.AX.Application.FileUpload
+    public partial class FileUpload : global::Dynamics.AX.Application.FileUpload
     {
         public FileUpload()
         {
