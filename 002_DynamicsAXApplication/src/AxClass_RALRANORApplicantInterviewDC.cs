@@ -476,6 +476,18 @@ public static RALRANORApplicantInterviewDC iwg(RALRANORApplicantInterviewDC inst
 }
 
 }
+[DebuggerHidden]
+public string parmApplicantId()
+{
+    return parmApplicantId(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmApplicantId(string _applicantId)
+{
+    return parmApplicantId(_applicantId, false);
+}
+
 
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
@@ -552,6 +564,18 @@ public string bti([Optional] string _applicantId, [Optional, DefaultParameterVal
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public string parmLocation()
+{
+    return parmLocation(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmLocation(string _location)
+{
+    return parmLocation(_location, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("Location")]
@@ -627,6 +651,18 @@ public string btj([Optional] string _location, [Optional, DefaultParameterValue(
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public utcdatetime parmStart()
+{
+    return parmStart(default(utcdatetime), true);
+}
+
+[DebuggerHidden]
+public utcdatetime parmStart(utcdatetime _start)
+{
+    return parmStart(_start, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("StartTime")]
@@ -701,6 +737,18 @@ public utcdatetime btk([Optional] utcdatetime _start, [Optional, DefaultParamete
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public string parmInterviewerNameAR()
+{
+    return parmInterviewerNameAR(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmInterviewerNameAR(string _interviewerNameAR)
+{
+    return parmInterviewerNameAR(_interviewerNameAR, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("InterviewerNameArabic")]
@@ -776,6 +824,18 @@ public string btl([Optional] string _interviewerNameAR, [Optional, DefaultParame
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public long parmInterviewerRecid()
+{
+    return parmInterviewerRecid(default(long), true);
+}
+
+[DebuggerHidden]
+public long parmInterviewerRecid(long _interviewerRecid)
+{
+    return parmInterviewerRecid(_interviewerRecid, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("InterviewerRecid")]
@@ -850,6 +910,18 @@ public long btm([Optional] long _interviewerRecid, [Optional, DefaultParameterVa
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public utcdatetime parmEnd()
+{
+    return parmEnd(default(utcdatetime), true);
+}
+
+[DebuggerHidden]
+public utcdatetime parmEnd(utcdatetime _end)
+{
+    return parmEnd(_end, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("EndTime")]
@@ -924,6 +996,18 @@ public utcdatetime btn([Optional] utcdatetime _end, [Optional, DefaultParameterV
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public NoYes parmApplicantConfirmed()
+{
+    return parmApplicantConfirmed(default(NoYes), true);
+}
+
+[DebuggerHidden]
+public NoYes parmApplicantConfirmed(NoYes _applicantConfirmed)
+{
+    return parmApplicantConfirmed(_applicantConfirmed, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("ApplicantConfirmed")]
@@ -998,6 +1082,18 @@ public NoYes bto([Optional] NoYes _applicantConfirmed, [Optional, DefaultParamet
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public string parmInterviewerName()
+{
+    return parmInterviewerName(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmInterviewerName(string _interviewerName)
+{
+    return parmInterviewerName(_interviewerName, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("InterviewerName")]
@@ -1073,6 +1169,18 @@ public string btp([Optional] string _interviewerName, [Optional, DefaultParamete
     }
     return T_RetVal;
 }
+[DebuggerHidden]
+public string parmRecruitingId()
+{
+    return parmRecruitingId(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmRecruitingId(string _recruitingId)
+{
+    return parmRecruitingId(_recruitingId, false);
+}
+
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 [DebuggerHidden]
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("RecruitingId")]
@@ -1103,6 +1211,18 @@ btt(@"parmRecruitingId");
 
 return btq(_recruitingId, e);
 }
+[DebuggerHidden]
+public string btq()
+{
+    return btq(default(string), true);
+}
+
+[DebuggerHidden]
+public string btq(string _recruitingId)
+{
+    return btq(_recruitingId, false);
+}
+
  [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 public string btq([Optional] string _recruitingId, [Optional, DefaultParameterValue(true)]bool  e)
 {

@@ -66,6 +66,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCreatedDateTime()
+        {
+            return parmCreatedDateTime(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCreatedDateTime(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _createDateandTime)
+        {
+            return parmCreatedDateTime(_createDateandTime, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -160,6 +170,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public string parmQueue()
+        {
+            return parmQueue(default(string), true);
+        }
+
+        public string parmQueue(string _queue)
+        {
+            return parmQueue(_queue, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -253,6 +273,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmQueueDateandTime()
+        {
+            return parmQueueDateandTime(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmQueueDateandTime(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _queueDateandTime)
+        {
+            return parmQueueDateandTime(_queueDateandTime, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -340,6 +370,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public string parmAssociation()
+        {
+            return parmAssociation(default(string), true);
+        }
+
+        public string parmAssociation(string _association)
+        {
+            return parmAssociation(_association, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -428,6 +468,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public Dynamics.AX.Application.WorkflowWorkItemStatus parmStatus()
+        {
+            return parmStatus(default(Dynamics.AX.Application.WorkflowWorkItemStatus), true);
+        }
+
+        public Dynamics.AX.Application.WorkflowWorkItemStatus parmStatus(Dynamics.AX.Application.WorkflowWorkItemStatus _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -516,6 +566,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmRead()
+        {
+            return parmRead(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmRead(Microsoft.Dynamics.Ax.Xpp.NoYes _read)
+        {
+            return parmRead(_read, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -603,6 +663,16 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -53,6 +53,18 @@ namespace Dynamics.AX.Application
             }
             return s;
         }
+        [DebuggerHidden]
+        public Guid parmWorkItem()
+        {
+            return parmWorkItem(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkItem(Guid _instanceId)
+        {
+            return parmWorkItem(_instanceId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -126,6 +138,18 @@ namespace Dynamics.AX.Application
             }
             return g;
         }
+        [DebuggerHidden]
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DataMember("RefRecId")]
@@ -199,6 +223,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public int parmRefTableId()
+        {
+            return parmRefTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmRefTableId(int _refTableId)
+        {
+            return parmRefTableId(_refTableId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -272,6 +308,18 @@ namespace Dynamics.AX.Application
             }
             return s;
         }
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -345,6 +393,18 @@ namespace Dynamics.AX.Application
             }
             return yes;
         }
+        [DebuggerHidden]
+        public string parmCompanyId()
+        {
+            return parmCompanyId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCompanyId(string _companyId)
+        {
+            return parmCompanyId(_companyId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -419,6 +479,18 @@ namespace Dynamics.AX.Application
             }
             return s;
         }
+        [DebuggerHidden]
+        public int parmNoOfAttchment()
+        {
+            return parmNoOfAttchment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttchment(int _noOfAttchment)
+        {
+            return parmNoOfAttchment(_noOfAttchment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -492,6 +564,18 @@ namespace Dynamics.AX.Application
             }
             return s;
         }
+        [DebuggerHidden]
+        public bool parmAllowPrint()
+        {
+            return parmAllowPrint(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmAllowPrint(bool _allowPrint)
+        {
+            return parmAllowPrint(_allowPrint, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DataMember("AllowPrint")]

@@ -72,6 +72,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSShowWorkItemActionsListDC parmShowWorkItemActionsList()
+        {
+            return parmShowWorkItemActionsList(default(SDSShowWorkItemActionsListDC), true);
+        }
+
+        [DebuggerHidden]
+        public SDSShowWorkItemActionsListDC parmShowWorkItemActionsList(SDSShowWorkItemActionsListDC _showWorkItemActionsList)
+        {
+            return parmShowWorkItemActionsList(_showWorkItemActionsList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("showWorkItemActionsList")]
@@ -169,6 +181,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Guid parmWorkflowCorrelationId()
+        {
+            return parmWorkflowCorrelationId(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkflowCorrelationId(Guid _workflowCorrelationId)
+        {
+            return parmWorkflowCorrelationId(_workflowCorrelationId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("WorkflowCorrelationId")]
@@ -250,6 +274,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmCompanyName()
+        {
+            return parmCompanyName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCompanyName(string _companyName)
+        {
+            return parmCompanyName(_companyName, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMember("CompanyName"), DebuggerHidden]
@@ -339,6 +375,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSWFTableType parmWFTableType()
+        {
+            return parmWFTableType(default(SDSWFTableType), true);
+        }
+
+        [DebuggerHidden]
+        public SDSWFTableType parmWFTableType(SDSWFTableType _tableType)
+        {
+            return parmWFTableType(_tableType, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("WFTableType")]
@@ -423,6 +471,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmNatureType()
+        {
+            return parmNatureType(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNatureType(int _natureType)
+        {
+            return parmNatureType(_natureType, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMember("NatureType"), DebuggerHidden]
@@ -585,6 +645,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmCancelReqReason()
+        {
+            return parmCancelReqReason(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCancelReqReason(string _cancelReqReason)
+        {
+            return parmCancelReqReason(_cancelReqReason, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMember("CancelReason"), DebuggerHidden]

@@ -12,6 +12,16 @@ namespace Dynamics.AX.Application
         private const int SortAscending = 1;
         private const int TrackingTypeSubmission = 23;
         private const int TrackingTypeResubmission = 32;
+        public NoYes parmCancelRequest()
+        {
+            return parmCancelRequest(default(NoYes), true);
+        }
+
+        public NoYes parmCancelRequest(NoYes _cancelRequest)
+        {
+            return parmCancelRequest(_cancelRequest, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CancelRequest")]
         public virtual NoYes parmCancelRequest(NoYes _cancelRequest, bool useDefault = true)
@@ -289,6 +299,11 @@ namespace Dynamics.AX.Application
             nullRecord.SetNullCursor();
             return nullRecord;
         }
+        private string getOriginator(WorkflowTrackingStatusTable _workflowTrackingStatusTable, string _languageId)
+        {
+            return getOriginator(_workflowTrackingStatusTable, _languageId, false);
+        }
+
         #endregion
 
         private string getOriginator(WorkflowTrackingStatusTable _workflowTrackingStatusTable, string _languageId, bool useDefaultLanguageId = true)
@@ -362,6 +377,16 @@ namespace Dynamics.AX.Application
 
             return tmp;
         }
+        private string getDoucmentType(WorkflowTrackingStatusTable _workflowTrackingStatusTable)
+        {
+            return getDoucmentType(_workflowTrackingStatusTable, default(string), true);
+        }
+
+        private string getDoucmentType(WorkflowTrackingStatusTable _workflowTrackingStatusTable, string _languageId)
+        {
+            return getDoucmentType(_workflowTrackingStatusTable, _languageId, false);
+        }
+
 
         private string getDoucmentType(WorkflowTrackingStatusTable _workflowTrackingStatusTable, string _languageId, bool useDefaultLanguageId = true)
         {
@@ -411,6 +436,18 @@ namespace Dynamics.AX.Application
             }
 
             return tmp;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gue()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROWorkItemAssignedToMeDC).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void guf(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROWorkItemAssignedToMeDC).TypeHandle.Value, 901), _value);
         }
     }
 

@@ -203,6 +203,16 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        public string parmID()
+        {
+            return parmID(default(string), true);
+        }
+
+        public string parmID(string _id)
+        {
+            return parmID(_id, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -232,6 +242,11 @@ namespace Dynamics.AX.Application {
                 return this.gsq(_id, set);
             }
         }
+        public string gsq()
+        {
+            return gsq(default(string), true);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [OptionalParameterGeneratedMethodAttribute, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -282,6 +297,16 @@ namespace Dynamics.AX.Application {
                 return result;
             }
         }
+        public string parmSubject()
+        {
+            return parmSubject(default(string), true);
+        }
+
+        public string parmSubject(string _subject)
+        {
+            return parmSubject(_subject, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -311,6 +336,11 @@ namespace Dynamics.AX.Application {
                 return this.gsr(_subject, set);
             }
         }
+        public string gsr(string _subject)
+        {
+            return gsr(_subject, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [OptionalParameterGeneratedMethodAttribute, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -361,6 +391,16 @@ namespace Dynamics.AX.Application {
                 return result;
             }
         }
+        public string parmDoucmentType()
+        {
+            return parmDoucmentType(default(string), true);
+        }
+
+        public string parmDoucmentType(string _doucmentType)
+        {
+            return parmDoucmentType(_doucmentType, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -390,6 +430,11 @@ namespace Dynamics.AX.Application {
                 return this.gss(_doucmentType, set);
             }
         }
+        public string gss()
+        {
+            return gss(default(string), true);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [OptionalParameterGeneratedMethodAttribute, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -440,6 +485,16 @@ namespace Dynamics.AX.Application {
                 return result;
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmDueDateandTime()
+        {
+            return parmDueDateandTime(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmDueDateandTime(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dueDateandTime)
+        {
+            return parmDueDateandTime(_dueDateandTime, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -469,6 +524,11 @@ namespace Dynamics.AX.Application {
                 return this.gst(_dueDateandTime, set);
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime gst(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dueDateandTime)
+        {
+            return gst(_dueDateandTime, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [OptionalParameterGeneratedMethodAttribute, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -518,6 +578,16 @@ namespace Dynamics.AX.Application {
                 return result;
             }
         }
+        public string parmWorkflowUser()
+        {
+            return parmWorkflowUser(default(string), true);
+        }
+
+        public string parmWorkflowUser(string _fromUser)
+        {
+            return parmWorkflowUser(_fromUser, false);
+        }
+
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]

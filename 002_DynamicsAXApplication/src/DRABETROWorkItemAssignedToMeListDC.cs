@@ -263,6 +263,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmWorkItemAssignedToMeList()
+        {
+            return parmWorkItemAssignedToMeList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmWorkItemAssignedToMeList(List _workItemAssignedToMeList)
+        {
+            return parmWorkItemAssignedToMeList(_workItemAssignedToMeList, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

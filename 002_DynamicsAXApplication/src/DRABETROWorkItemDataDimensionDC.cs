@@ -100,6 +100,18 @@ namespace Dynamics.AX.Application
                 }
             }
         } //new
+        [DebuggerHidden]
+        public string parmColumnName()
+        {
+            return parmColumnName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmColumnName(string _columnName)
+        {
+            return parmColumnName(_columnName, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -179,6 +191,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmDimensionId(string _dimensionId)
+        {
+            return parmDimensionId(_dimensionId, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -259,6 +277,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmDimensionName(string _dimensionName)
+        {
+            return parmDimensionName(_dimensionName, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

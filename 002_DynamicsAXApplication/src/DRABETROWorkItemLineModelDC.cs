@@ -80,6 +80,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public SDSWorkItemLineDataListDC parmWorkItemLineDataList(SDSWorkItemLineDataListDC _workItemLineDataListDC)
+        {
+            return parmWorkItemLineDataList(_workItemLineDataListDC, false);
+        }
+
 
         [
         System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),

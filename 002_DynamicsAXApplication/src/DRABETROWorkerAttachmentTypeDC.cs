@@ -74,6 +74,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public DRABETROWorkerAttachmentType parmWorkerAttachmentType()
+        {
+            return parmWorkerAttachmentType(default(DRABETROWorkerAttachmentType), true);
+        }
+
+        public DRABETROWorkerAttachmentType parmWorkerAttachmentType(DRABETROWorkerAttachmentType _workerAttachmentType)
+        {
+            return parmWorkerAttachmentType(_workerAttachmentType, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -149,6 +159,16 @@ namespace Dynamics.AX.Application
             }
             return __xppCallResult;
         }
+        public int parmWorkerAttachmentsCount()
+        {
+            return parmWorkerAttachmentsCount(default(int), true);
+        }
+
+        public int parmWorkerAttachmentsCount(int _attachmentCount)
+        {
+            return parmWorkerAttachmentsCount(_attachmentCount, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

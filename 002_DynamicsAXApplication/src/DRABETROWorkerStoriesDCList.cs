@@ -156,6 +156,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmWorkerStoriesList()
+        {
+            return parmWorkerStoriesList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmWorkerStoriesList(Microsoft.Dynamics.Ax.Xpp.List _workerStoriesList)
+        {
+            return parmWorkerStoriesList(_workerStoriesList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

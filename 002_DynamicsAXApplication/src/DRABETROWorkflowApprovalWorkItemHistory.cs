@@ -53,6 +53,18 @@ namespace Dynamics.AX.Application
         {
             return __k_DRABETROWorkflowApprovalWorkItemHistoryId;
         }
+        [DebuggerHidden]
+        public List parmComments()
+        {
+            return parmComments(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmComments(List _comments)
+        {
+            return parmComments(_comments, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("Comments"), Attributes.AifCollectionType("return", Types.Class, "DRABETROWorkflowApprovalWorkItemComment"), Attributes.AifCollectionType("_comments", Types.Class, "DRABETROWorkflowApprovalWorkItemComment")]
         public virtual List parmComments([In] List _comments, [In] bool returnThis = true)
@@ -122,6 +134,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Guid parmCorrelationId()
+        {
+            return parmCorrelationId(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmCorrelationId(Guid _id)
+        {
+            return parmCorrelationId(_id, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("CorrelationId")]
         public virtual Guid parmCorrelationId([In] Guid _id, [In] bool returnThis = true)

@@ -93,6 +93,18 @@ namespace Dynamics.AX.Application
 		{
 			return DRABETROWorkflowApprovalWorkItemListId;
 		}
+		[DebuggerHidden]
+		public List parmEntityRecIdList()
+		{
+		    return parmEntityRecIdList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmEntityRecIdList(List _entityRecIdList)
+		{
+		    return parmEntityRecIdList(_entityRecIdList, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -189,6 +201,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public int parmEntityTableId()
+		{
+		    return parmEntityTableId(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmEntityTableId(int _entityTableId)
+		{
+		    return parmEntityTableId(_entityTableId, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -265,6 +289,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public List parmNetworkAliasList()
+		{
+		    return parmNetworkAliasList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmNetworkAliasList(List _networkAliasList)
+		{
+		    return parmNetworkAliasList(_networkAliasList, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -339,6 +375,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public List parmNetworkDomainList()
+		{
+		    return parmNetworkDomainList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmNetworkDomainList(List _networkDomainList)
+		{
+		    return parmNetworkDomainList(_networkDomainList, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -413,6 +461,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public List parmWorkItemIdList()
+		{
+		    return parmWorkItemIdList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmWorkItemIdList(List _workItemIdList)
+		{
+		    return parmWorkItemIdList(_workItemIdList, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]

@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
     {
+        private SDSWorkItemDataDC getPurchReqLineRecord(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPurchReqLineRecord(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         /// <summary>
         /// Builds one display entry for a purchase requisition line field. Six field names get a
         /// lookup-based readable value and a fixed label; any other name falls back to the field's
@@ -199,6 +204,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getPurchReqLineRecord", 2002);
             }
         }
+        private SDSWorkItemDataDC getGenJrnHeaderRecord(LedgerJournalTable _ledgerJournalTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getGenJrnHeaderRecord(_ledgerJournalTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Typed entry point for a journal header. It passes the record on as Common to the details
@@ -231,6 +241,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGenJrnHeaderRecord", 2016);
             }
         }
+        private SDSWorkItemDataDC getGenJrnLineRecord(LedgerJournalTrans _ledgerJournalTrans, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getGenJrnLineRecord(_ledgerJournalTrans, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Typed entry point for a journal line. The record is passed as Common so the details
@@ -261,6 +276,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGenJrnLineRecord", 2030);
             }
         }
+        private SDSWorkItemDataDC getGenJrnHeaderRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getGenJrnHeaderRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Builds a header entry only from the data dictionary: the translated field label plus the
@@ -298,6 +318,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGenJrnHeaderRecordDetails", 2056);
             }
         }
+        private SDSWorkItemDataDC getGenJrnLineRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getGenJrnLineRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Builds a journal line entry. The two ledger dimension fields are shown as readable
@@ -385,6 +410,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getGenJrnLineRecordDetails", 2116);
             }
         }
+        private SDSWorkItemDataDC getFreeTextInvHeaderRecord(CustInvoiceTable _custInvoiceTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getFreeTextInvHeaderRecord(_custInvoiceTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Typed entry point for a free-text invoice header. It truncates the name and language,
@@ -415,6 +445,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_DRABETROWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.DRABETROWorkflowDefaultDesignDataModel::getFreeTextInvHeaderRecord", 2130);
             }
         }
+        private SDSWorkItemDataDC getFreeTextInvLineRecord(CustInvoiceLine _custInvoiceLine, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getFreeTextInvLineRecord(_custInvoiceLine, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Typed entry point for a free-text invoice line. It works like the header entry point and

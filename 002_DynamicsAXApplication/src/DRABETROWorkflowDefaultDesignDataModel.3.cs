@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROWorkflowDefaultDesignDataModel : XppObjectBase
     {
+        private SDSWorkItemDataDC getPaycyclesRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPaycyclesRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         /// <summary>
         /// Builds the display entry for one field of a pay cycle record. Field names with a
         /// computed value get a fixed caption and a calculated value. Any other name falls back to
@@ -166,6 +171,11 @@ namespace Dynamics.AX.Application
 
             return workItemDataDC;
         }
+        private SDSWorkItemDataDC getPaycycleWorkersRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPaycycleWorkersRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Builds the display entry for one field of a pay cycle worker record. Worker, MPCTC and
@@ -268,6 +278,11 @@ namespace Dynamics.AX.Application
 
             return workItemDataDC;
         }
+        private SDSWorkItemDataDC getGroupTransHeaderRecord(MPWorkerGroupTransaction _workerGroupTransaction, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getGroupTransHeaderRecord(_workerGroupTransaction, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Entry point for a worker group transaction. It passes the record on as Common to the
@@ -310,6 +325,11 @@ namespace Dynamics.AX.Application
 
             return workItemDataDC;
         }
+        private SDSWorkItemDataDC getGroupTransLineRecord(MPWorkerTransHeader _workerTransHeader, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getGroupTransLineRecord(_workerTransHeader, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Entry point for a worker transaction header. It passes the record on as Common to the

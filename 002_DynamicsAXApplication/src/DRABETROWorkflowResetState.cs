@@ -1100,6 +1100,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void createWorkflowResetStateLog(string _refTableName, string _process, string _transactionId, DRABETROWorkflowState _workflowState, int _refTableId, long _refRecId)
+        {
+            createWorkflowResetStateLog(_refTableName, _process, _transactionId, _workflowState, _refTableId, _refRecId, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public void createWorkflowResetStateLog(string _refTableName, string _process, string _transactionId, DRABETROWorkflowState _workflowState, int _refTableId, long _refRecId, string _nature)
+        {
+            createWorkflowResetStateLog(_refTableName, _process, _transactionId, _workflowState, _refTableId, _refRecId, _nature, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

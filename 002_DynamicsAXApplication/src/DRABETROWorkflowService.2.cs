@@ -119,6 +119,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public static bool exs(Guid _workflowConfigurationId, long _recid, string _comment)
+        {
+            return exs(_workflowConfigurationId, _recid, _comment, default(NoYes), default(long), default(string), default(bool), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public static bool exs(Guid _workflowConfigurationId, long _recid, string _comment, NoYes _fromWeb)
+        {
+            return exs(_workflowConfigurationId, _recid, _comment, _fromWeb, default(long), default(string), default(bool), false, true, true, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -356,5 +368,11 @@ namespace Dynamics.AX.Application
             // With no extensions registered, the list is built directly.
             return ext(_workerRecid, _dataAreaId, _LanguageId, _showAll, _OptionalLanguageId, _OptionalShowAll);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewe;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewh;
     }
 }

@@ -547,5 +547,14 @@ namespace Dynamics.AX.Application
                           1401u);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewr;
     }
 }

@@ -4,6 +4,11 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROWorkflowService : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public DRABETROWorkItemDataModelDC exz(int _tableId, long _recid, string _dataAreaId)
+        {
+            return exz(_tableId, _recid, _dataAreaId, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public  DRABETROWorkItemDataModelDC exz( [System.Runtime.InteropServices.In()] int _tableId ,  [System.Runtime.InteropServices.In()] long _recid ,  [System.Runtime.InteropServices.In()] string _dataAreaId ,  [System.Runtime.InteropServices.In()] string _languageId ,  [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e )

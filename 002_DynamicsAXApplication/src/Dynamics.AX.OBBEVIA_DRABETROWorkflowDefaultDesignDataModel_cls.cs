@@ -582,5 +582,20 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzo;
     }
 }

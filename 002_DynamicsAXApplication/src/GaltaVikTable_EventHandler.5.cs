@@ -790,5 +790,101 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> GetMPPromotionCriteriaPhds_onInsertingCoppDepth()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 908));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void SetMPPromotionCriteriaPhds_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 908), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> GetMPPromotionFinancialImpact_onInsertingCoppDepth()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void SetMPPromotionFinancialImpact_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> GetMPPromotionGradeQuartiles_onInsertingCoppDepth()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 905));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void SetMPPromotionGradeQuartiles_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 905), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> GetMPPromotionHeaderGradeChangeWF_onInsertingCoppDepth()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 906));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void SetMPPromotionHeaderGradeChangeWF_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 906), _value);
+    }
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> GetMPPromotionHeader_onInsertingCoppDepth()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 901));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void SetMPPromotionHeader_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 901), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> GetMPPromotionLineDefaultQsLink_onInsertingCoppDepth()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 904));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void SetMPPromotionLineDefaultQsLink_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 904), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> GetMPPromotionLine_onInsertingCoppDepth()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 903));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void SetMPPromotionLine_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 903), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> GetMPPromotionManagerReviewComments_onInsertingCoppDepth()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 907));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void SetMPPromotionManagerReviewComments_onInsertingCoppDepth(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(GaltaVikTable_EventHandler).TypeHandle.Value, 907), _value);
+        }
     }
 }

@@ -1168,6 +1168,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, 
@@ -1198,6 +1210,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateInner()
+        {
+            return validateInner(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateInner([In] XppObjectBase _calledFrom, 

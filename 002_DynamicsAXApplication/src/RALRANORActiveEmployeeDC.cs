@@ -103,6 +103,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmPersonnelNumber()
+        {
+            return parmPersonnelNumber(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPersonnelNumber(string _personnelNumber)
+        {
+            return parmPersonnelNumber(_personnelNumber, false);
+        }
+
         
         [global::System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EmployeeId")]
@@ -181,6 +193,18 @@ namespace Dynamics.AX.Application
             }
             return xppGeneratedReturn;
         }
+        [DebuggerHidden]
+        public string parmWorkerName()
+        {
+            return parmWorkerName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerName(string _workerName)
+        {
+            return parmWorkerName(_workerName, false);
+        }
+
         
         [global::System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Name")]
@@ -259,6 +283,18 @@ namespace Dynamics.AX.Application
             }
             return xppGeneratedReturn;
         }
+        [DebuggerHidden]
+        public string parmDepartmentName()
+        {
+            return parmDepartmentName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDepartmentName(string _departmentName)
+        {
+            return parmDepartmentName(_departmentName, false);
+        }
+
         
         [global::System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Department")]
@@ -337,6 +373,18 @@ namespace Dynamics.AX.Application
             }
             return xppGeneratedReturn;
         }
+        [DebuggerHidden]
+        public string parmDataAreaId()
+        {
+            return parmDataAreaId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId(string _dataAreaId)
+        {
+            return parmDataAreaId(_dataAreaId, false);
+        }
+
         
         [global::System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("DataAreaId")]

@@ -278,5 +278,17 @@ namespace Dynamics.AX.Application
             // today further down.
             positionAssignment(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> positionAssignmentStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 937));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setPositionAssignmentStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 937), _value);
+        }
     }
 }

@@ -414,5 +414,41 @@ namespace Dynamics.AX.Application
 
             questionarreNotification(recruitmentStep, _runDate, local, true);
         }
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> gij()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 915));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void gik(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 915), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> gil()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 916));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void gim(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 916), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gin()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 917));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void gio(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 917), _value);
+        }
     }
 }

@@ -16,6 +16,12 @@ namespace Dynamics.AX.Application
         {
             questionarreNotification(recruitmentStep, _runDate, _couseTable, false);
         }
+        [DebuggerHidden]
+        public static void geq(MeltaVexStep recruitmentStep, Date _runDate, HRMCourseTable _couseTable)
+        {
+            geq(recruitmentStep, _runDate, _couseTable, false);
+        }
+
 
         /// <summary>
         /// The flag parameter only selects this overload. Its value is never read.
@@ -276,6 +282,18 @@ namespace Dynamics.AX.Application
                     giq(null);
                 }
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gip()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 946));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void giq(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 946), _value);
         }
     }
 }

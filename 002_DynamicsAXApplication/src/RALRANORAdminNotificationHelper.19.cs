@@ -3,7 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Sys = Dynamics.AX.Application.Sys;
-using Array = Dynamics.AX.Application.Array;
+using Array = Microsoft.Dynamics.Ax.Xpp.Array;
 using Str = Dynamics.AX.Application.Str;
 using Character = Dynamics.AX.Application.Character;
 using Domain = Dynamics.AX.Application.Domain;
@@ -331,6 +331,18 @@ namespace Dynamics.AX.Application
                     setMissingPunchLimitNotificationChain(null);
                 }
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getMissingPunchLimitNotificationChain()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 935));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setMissingPunchLimitNotificationChain(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 935), _value);
         }
     }
     

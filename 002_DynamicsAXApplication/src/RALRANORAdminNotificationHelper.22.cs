@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
 {
 	public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
+		public static void gew(Microsoft.Dynamics.Ax.Xpp.Common _common, MeltaVexStep _step, int _sourceTableId, Microsoft.Dynamics.Ax.Xpp.Common _source)
+		{
+		    gew(_common, _step, _sourceTableId, _source, default(long), default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), default(long), true, true, true);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 		public static void gew([In] Microsoft.Dynamics.Ax.Xpp.Common _common, [In] MeltaVexStep _step, [In] int _sourceTableId, [In] Microsoft.Dynamics.Ax.Xpp.Common _source, [In] long _assignWorker, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _runDT, [In] long _refrecid, [DefaultParameterValue(true), In] bool e, [DefaultParameterValue(true), In] bool @as, [DefaultParameterValue(true), In] bool by)
 		{

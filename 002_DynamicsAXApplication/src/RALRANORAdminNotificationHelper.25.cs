@@ -11,6 +11,11 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
+        public static List gez(global::Microsoft.Dynamics.Ax.Xpp.Common _common, MeltaVexStep _step)
+        {
+            return gez(_common, _step, default(AxShared.Date), true);
+        }
+
         /// <summary>
         /// Returns the notification lines, of active notifications, for the given step whose worker
         /// set for _common on _refDate holds at least one row. Each lines buffer added to the list

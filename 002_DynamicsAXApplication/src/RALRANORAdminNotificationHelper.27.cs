@@ -2,6 +2,16 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase 
     {
+        public static MPWorkerTmp gfb(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return gfb(_refDate, default(MeltaVexNotificationLines), default(MPLegalCommitment), false, true, true);
+        }
+
+        public static MPWorkerTmp gfb(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, MeltaVexNotificationLines _lines)
+        {
+            return gfb(_refDate, _lines, default(MPLegalCommitment), false, false, true);
+        }
+
         /// <summary>
         /// This method returns the distinct workers on one contract, in the contract's company, who
         /// match the notification line's worker assignment: job type, job function, local or other

@@ -353,5 +353,17 @@ namespace Dynamics.AX.Application
             // An explicit run date is honoured as given. A null date still ends up meaning today.
             identificationExpiry(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getIdentificationExpiryCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 925));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setIdentificationExpiryCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 925), _value);
+        }
     }
 }

@@ -14,6 +14,11 @@ namespace Dynamics.AX.Application
         private const int ExprOperatorOr = 14;
         private const int ExprOperatorEqual = 18;
         private const int ExprOperatorNotEqual = 19;
+        public static MPWorkerTmp gfe(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return gfe(_refDate, default(MeltaVexNotificationLines), default(HcmPersonPrivateDetails), false, true, true);
+        }
+
 
         #region SharedStaticMethods
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -94,5 +94,17 @@ namespace Dynamics.AX.Application
             // Every flag is false, so the given values, including null, pass through unchanged.
             return RALRANORAdminNotificationHelper.getWorkers_Probation(_refDate, _lines, _employmentEmpl, false, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCocCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 940));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCocCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 940), _value);
+        }
     }
 }

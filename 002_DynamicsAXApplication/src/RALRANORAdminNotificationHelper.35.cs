@@ -105,5 +105,17 @@ namespace Dynamics.AX.Application
         {
             return getWorkers_PersonCertificate(_refDate, _lines, _certificate, false, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getWorkers_PersonCertificateCoCStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 929));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setWorkers_PersonCertificateCoCStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 929), _value);
+        }
     }
 }

@@ -10,7 +10,7 @@ using System.Linq.Expressions;
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
-	using MS = Microsoft.Dynamics.AX.Xpp.AxShared;
+	using MS = Microsoft.Dynamics.Ax.Xpp.AxShared;
 	public partial class RALRANORAdminNotificationHelper : XppObjectBase
 	{
 		#region Methods
@@ -103,5 +103,17 @@ namespace Dynamics.AX.Application
 		}
 		#endregion
 
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> gjv()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 938));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void gjw(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 938), _value);
+	    }
 	}
 }

@@ -8,6 +8,11 @@ namespace Dynamics.AX.Application
 {
    public partial class RALRANORAdminNotificationHelper : XppObjectBase
    {
+      public static MPWorkerTmp gfi(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+      {
+          return gfi(_refDate, default(MeltaVexNotificationLines), default(HcmEmployment), false, true, true);
+      }
+
       [EditorBrowsable(EditorBrowsableState.Never)]
       [OptionalParameterGeneratedMethodAttribute]
       public static MPWorkerTmp gfi([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, [In] MeltaVexNotificationLines _lines, [In] HcmEmployment _employment, [In, DefaultParameterValue(true)] bool e, [In, DefaultParameterValue(true)] bool @as, [In, DefaultParameterValue(true)] bool by)

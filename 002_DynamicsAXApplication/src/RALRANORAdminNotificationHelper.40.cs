@@ -5,6 +5,11 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static MPWorkerTmp gfj(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return gfj(_refDate, default(MeltaVexNotificationLines), default(HcmPositionWorkerAssignment), false, true, true);
+        }
+
         /// <summary>
         /// Only _refDate, _lines and _positionAssignment reach the event handlers. The three
         /// trailing flags are not read anywhere in this body.

@@ -13,6 +13,21 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
+        public static MPWorkerTmp gfm(Date _refDate)
+        {
+            return gfm(_refDate, default(MeltaVexNotificationLines), default(MPWorkerTransHeader), false, true, true);
+        }
+
+        public static MPWorkerTmp gfm(Date _refDate, MeltaVexNotificationLines _lines)
+        {
+            return gfm(_refDate, _lines, default(MPWorkerTransHeader), false, false, true);
+        }
+
+        public static MPWorkerTmp gfm(Date _refDate, MeltaVexNotificationLines _lines, MPWorkerTransHeader _transHeader)
+        {
+            return gfm(_refDate, _lines, _transHeader, false, false, false);
+        }
+
         #region Methods (1) 
 
         #region Public methods (1) 

@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
 
     public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static MPWorkerTmp gfn(Date _refDate)
+        {
+            return gfn(_refDate, default(MeltaVexNotificationLines), default(HRMCourseAttendee), false, true, true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public static MPWorkerTmp gfn(
             [In] Date _refDate,

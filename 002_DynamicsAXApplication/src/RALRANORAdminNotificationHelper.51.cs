@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
     
     public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
+        public static MPWorkerTmp gfp()
+        {
+            return gfp(default(Date), default(MeltaVexNotificationLines), default(HcmWorker), true, true, true);
+        }
+
+        public static MPWorkerTmp gfp(Date _refDate)
+        {
+            return gfp(_refDate, default(MeltaVexNotificationLines), default(HcmWorker), false, true, true);
+        }
+
         
         /// <summary>
         /// Returns a temp table with one row per distinct worker that matches the given

@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
     
     public partial class RALRANORAdminNotificationHelper : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static MPWorkerTmp gfr(Date _refDate)
+        {
+            return gfr(_refDate, default(MeltaVexNotificationLines), default(WorkflowWorkItemTable), false, true, true);
+        }
+
         
         /// <summary>
         /// Returns a temporary MPWorkerTmp buffer holding the worker linked to the work item's

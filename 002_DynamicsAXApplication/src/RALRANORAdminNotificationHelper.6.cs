@@ -331,5 +331,17 @@ namespace Dynamics.AX.Application
 			dependentBirthDateExpiry(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, true);
 		}
 
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> getCoCReentranceCounter()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 921));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void setCoCReentranceCounter(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 921), _value);
+	    }
 	}
 }

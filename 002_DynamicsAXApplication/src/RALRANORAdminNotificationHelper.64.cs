@@ -435,5 +435,41 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> gmf()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 903));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void gmg(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 903), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> gmh()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 904));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void gmi(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 904), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gmj()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 905));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void gmk(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 905), _value);
+        }
     }
 }

@@ -371,4 +371,16 @@ public partial class RALRANORAdminNotificationHelper : XppObjectBase
     {
         workerProbationEnd(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, false);
     }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> ghp()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 927));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void ghq(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 927), _value);
+    }
 }

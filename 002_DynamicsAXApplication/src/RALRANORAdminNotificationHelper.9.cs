@@ -329,5 +329,17 @@ namespace Dynamics.AX.Application
         {
             workAnniversary(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationLines, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getWorkAnniversaryCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 918));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setWorkAnniversaryCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 918), _value);
+        }
     }
 }

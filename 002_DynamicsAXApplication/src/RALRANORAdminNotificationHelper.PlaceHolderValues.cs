@@ -446,5 +446,41 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getResolveAssetLendingPlaceHolderValueFlowControl()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 933));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setResolveAssetLendingPlaceHolderValueFlowControl(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 933), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getResolveHcmPersonalLoanPlaceHolderValueFlowControl()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 932));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setResolveHcmPersonalLoanPlaceHolderValueFlowControl(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 932), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getResolveTransHeaderPlaceHolderValueFlowControl()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 934));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setResolveTransHeaderPlaceHolderValueFlowControl(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 934), _value);
+        }
     }
 }

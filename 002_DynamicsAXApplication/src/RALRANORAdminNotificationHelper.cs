@@ -604,5 +604,17 @@ namespace Dynamics.AX.Application
         {
             RALRANORAdminNotificationHelper.processAdminNotification(recruitmentStep, notifiationLineRefRecId, _prospectEmail, _runDate, _notificationTmp, _transHeader, _common, false, false, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> ghd()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 922));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void ghe(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAdminNotificationHelper).TypeHandle.Value, 922), _value);
+        }
     }
 }

@@ -174,6 +174,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmAppExtensionFieldsList()
+        {
+            return parmAppExtensionFieldsList(default(List), true);
+        }
+
         
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, AifCollectionType("return", Types.Class, "RALRANORAppExtensionFIeldsDC"), AifCollectionType("_appExtensionFIeldsList", Types.Class, "RALRANORAppExtensionFIeldsDC"), Dynamics.AX.Application.Attributes.DataMember]
         public virtual List parmAppExtensionFieldsList(

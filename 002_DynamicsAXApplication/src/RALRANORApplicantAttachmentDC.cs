@@ -142,6 +142,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmDocuRecid()
+        {
+            return parmDocuRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmDocuRecid(long _docuRecId)
+        {
+            return parmDocuRecid(_docuRecId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("DocuRecId")]
         [DebuggerHidden]
@@ -235,6 +247,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmDataAreaId()
+        {
+            return parmDataAreaId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId(string _DataAreaId)
+        {
+            return parmDataAreaId(_DataAreaId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("RefCompanyId")]
         [DebuggerHidden]
@@ -316,6 +340,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmRefTableId()
+        {
+            return parmRefTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmRefTableId(int _refTableId)
+        {
+            return parmRefTableId(_refTableId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("RefTableId")]
         [DebuggerHidden]
@@ -391,6 +427,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("RefRecId")]
         [DebuggerHidden]
@@ -466,6 +514,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("Name")]
         [DebuggerHidden]
@@ -544,6 +604,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmNotes()
+        {
+            return parmNotes(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNotes(string _notes)
+        {
+            return parmNotes(_notes, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("Notes")]
         [DebuggerHidden]
@@ -621,6 +693,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmDocuTypeId()
+        {
+            return parmDocuTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDocuTypeId(string _typeId)
+        {
+            return parmDocuTypeId(_typeId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("DocuTypeId")]
         [DebuggerHidden]
@@ -698,6 +782,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmFileType()
+        {
+            return parmFileType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFileType(string _fileType)
+        {
+            return parmFileType(_fileType, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("FileType")]
         [DebuggerHidden]
@@ -926,6 +1022,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmUrl()
+        {
+            return parmUrl(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmUrl(string _url)
+        {
+            return parmUrl(_url, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("URL")]
         [DebuggerHidden]

@@ -96,6 +96,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmConnectionString()
+        {
+            return parmConnectionString(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConnectionString(string _connectionString)
+        {
+            return parmConnectionString(_connectionString, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ConnectionString")]
@@ -164,6 +176,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmStorageAccount()
+        {
+            return parmStorageAccount(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmStorageAccount(string _storageAccount)
+        {
+            return parmStorageAccount(_storageAccount, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("StorageAccount")]
@@ -232,6 +256,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmStorageContainer()
+        {
+            return parmStorageContainer(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmStorageContainer(string _storageContainer)
+        {
+            return parmStorageContainer(_storageContainer, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("StorageContainer")]
@@ -300,6 +336,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPathName(string _pathName)
+        {
+            return parmPathName(_pathName, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AzureBlobPathName")]

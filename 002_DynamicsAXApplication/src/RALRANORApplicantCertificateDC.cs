@@ -131,6 +131,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmFileName()
+        {
+            return parmFileName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFileName(string _attachmentFileName)
+        {
+            return parmFileName(_attachmentFileName, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("fileName")]
         public virtual string parmFileName([In] string _attachmentFileName, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -202,6 +214,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public MPAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(MPAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("AttachmentWeb")]
         public virtual MPAttachmentWeb parmAttachmentWeb([In] MPAttachmentWeb _attachmentWeb, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -272,6 +296,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmCertificateTypeId()
+        {
+            return parmCertificateTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCertificateTypeId(string _certificateTypeId)
+        {
+            return parmCertificateTypeId(_certificateTypeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("CertificateTypeId")]
         public virtual string parmCertificateTypeId([In] string _certificateTypeId, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -343,6 +379,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmExpirateDate()
+        {
+            return parmExpirateDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmExpirateDate(Date _expirationDate)
+        {
+            return parmExpirateDate(_expirationDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("ExpirationDate")]
         public virtual Date parmExpirateDate([In] Date _expirationDate, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -413,6 +461,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmIssueDate()
+        {
+            return parmIssueDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmIssueDate(Date _issueDate)
+        {
+            return parmIssueDate(_issueDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("IssueDate")]
         public virtual Date parmIssueDate([In] Date _issueDate, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -483,6 +543,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmNote()
+        {
+            return parmNote(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNote(string _note)
+        {
+            return parmNote(_note, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("Note")]
         public virtual string parmNote([In] string _note, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -554,6 +626,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmPerson()
+        {
+            return parmPerson(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPerson(long _person)
+        {
+            return parmPerson(_person, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("applicantPersonRecId")]
         public virtual long parmPerson([In] long _person, [In, DefaultParameterValue(true)] bool useFieldValue)
@@ -694,6 +778,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("recid")]
         public virtual long parmRecid([In] long _recid, [In, DefaultParameterValue(true)] bool useFieldValue)

@@ -152,6 +152,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public List parmApplicantCertificateList()
+        {
+            return parmApplicantCertificateList(default(List), true);
+        }
+
+        public List parmApplicantCertificateList(List _applicantCertificateList)
+        {
+            return parmApplicantCertificateList(_applicantCertificateList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -188,6 +198,11 @@ namespace Dynamics.AX.Application
                 return bak(_applicantCertificateList, _applicantCertificateList_parmCheck);
             }
         }
+        public List bak(List _applicantCertificateList)
+        {
+            return bak(_applicantCertificateList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -135,6 +135,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmFileName()
+        {
+            return parmFileName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFileName(string _attachmentFileName)
+        {
+            return parmFileName(_attachmentFileName, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("fileName"), DebuggerHidden]
         public virtual string parmFileName(string _attachmentFileName = null, bool _attachmentFileName_isDefault = true)
@@ -206,6 +218,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public MPAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(MPAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember("AttachmentWeb"), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb = 0, bool _attachmentWeb_isDefault = true)
@@ -276,6 +300,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmCourse()
+        {
+            return parmCourse(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCourse(string _course)
+        {
+            return parmCourse(_course, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("course"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmCourse(string _course = null, bool _course_isDefault = true)
@@ -347,6 +383,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate()
+        {
+            return parmStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
 
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("StartDate"), OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate = default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), bool _startDate_isDefault = true)
@@ -417,6 +465,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate()
+        {
+            return parmEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("EndDate"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate = default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), bool _endDate_isDefault = true)
@@ -487,6 +547,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmLocation()
+        {
+            return parmLocation(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocation(string _location)
+        {
+            return parmLocation(_location, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMember("Location"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmLocation(string _location = null, bool _location_isDefault = true)
@@ -558,6 +630,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public decimal parmNoOfDay()
+        {
+            return parmNoOfDay(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNoOfDay(decimal _noOfDay)
+        {
+            return parmNoOfDay(_noOfDay, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMember("NoOfDay"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual decimal parmNoOfDay(decimal _noOfDay = 0m, bool _noOfDay_isDefault = true)
@@ -628,6 +712,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmVenue()
+        {
+            return parmVenue(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmVenue(string _venue)
+        {
+            return parmVenue(_venue, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember("Venue")]
         public virtual string parmVenue(string _venue = null, bool _venue_isDefault = true)
@@ -699,6 +795,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmHourType()
+        {
+            return parmHourType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmHourType(string _hourType)
+        {
+            return parmHourType(_hourType, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("HourType"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmHourType(string _hourType = null, bool _hourType_isDefault = true)
@@ -770,6 +878,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public int parmNumberOfHours()
+        {
+            return parmNumberOfHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNumberOfHours(int _numberOfHours)
+        {
+            return parmNumberOfHours(_numberOfHours, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("NumberOfHours"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNumberOfHours(int _numberOfHours = 0, bool _numberOfHours_isDefault = true)
@@ -840,6 +960,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public long parmPerson()
+        {
+            return parmPerson(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPerson(long _personRecid)
+        {
+            return parmPerson(_personRecid, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("applicantPersonRecId"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual long parmPerson(long _personRecid = 0L, bool _personRecid_isDefault = true)
@@ -910,6 +1042,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recid)
+        {
+            return parmRecId(_recid, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("RecId"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual long parmRecId(long _recid = 0L, bool _recid_isDefault = true)

@@ -74,6 +74,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmCreditsNeeded()
+        {
+            return parmCreditsNeeded(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmCreditsNeeded(decimal _creditsNeeded)
+        {
+            return parmCreditsNeeded(_creditsNeeded, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the Credits needed value against an Applicant.
@@ -168,6 +180,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the description value against an Applicant.
@@ -254,6 +278,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmHRMDuration()
+        {
+            return parmHRMDuration(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmHRMDuration(decimal _duration)
+        {
+            return parmHRMDuration(_duration, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the duration value against an Applicant.
@@ -334,6 +370,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _workerRecid)
+        {
+            return parmWorker(_workerRecid, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the Worker value against an Applicant.
@@ -417,6 +465,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmEducationDiscipline()
+        {
+            return parmEducationDiscipline(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEducationDiscipline(string _educationDiscipline)
+        {
+            return parmEducationDiscipline(_educationDiscipline, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the education discipline record id value against an Applicant.
@@ -500,6 +560,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPeriodUnit()
+        {
+            return parmPeriodUnit(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPeriodUnit(string _durationUnit)
+        {
+            return parmPeriodUnit(_durationUnit, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the duration unit value against an Applicant.
@@ -580,6 +652,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmEducationInstitution()
+        {
+            return parmEducationInstitution(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEducationInstitution(string _educationInstitution)
+        {
+            return parmEducationInstitution(_educationInstitution, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the education institution value against an Applicant.
@@ -665,5 +749,29 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cio;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cip;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cir;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cis;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cit;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate civ;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cix;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cja;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjd;
     }
 }

@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORApplicantEducationDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public System.String parmEducationLevel()
+        {
+            return parmEducationLevel(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmEducationLevel(System.String _educationLevel)
+        {
+            return parmEducationLevel(_educationLevel, false);
+        }
+
         /// <summary>
         /// This accessor is exposed as the EducationLevelId data member. Reads and writes share one
         /// method, and the trailing flag selects whether the argument is ignored.
@@ -115,6 +127,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmEducationLevel", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate()
+        {
+            return parmEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -197,6 +221,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmEndDate", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate()
+        {
+            return parmStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -272,6 +308,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmStartDate", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public decimal parmEducationAverage()
+        {
+            return parmEducationAverage(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmEducationAverage(decimal _gradePointAverage)
+        {
+            return parmEducationAverage(_gradePointAverage, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -349,6 +397,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmEducationAverage", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public System.String parmHRMEducationScale()
+        {
+            return parmHRMEducationScale(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmHRMEducationScale(System.String _educationScale)
+        {
+            return parmHRMEducationScale(_educationScale, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -425,6 +485,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmHRMEducationScale", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public System.String parmEducationNotes()
+        {
+            return parmEducationNotes(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmEducationNotes(System.String _notes)
+        {
+            return parmEducationNotes(_notes, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -503,6 +575,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmEducationNotes", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public System.Int64 parmHcmPersonRecId()
+        {
+            return parmHcmPersonRecId(default(System.Int64), true);
+        }
+
+        [DebuggerHidden]
+        public System.Int64 parmHcmPersonRecId(System.Int64 _person)
+        {
+            return parmHcmPersonRecId(_person, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -579,6 +663,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:RALRANORApplicantEducationDC.parmHcmPersonRecId", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public System.String parmEducationSecondaryEmphasis()
+        {
+            return parmEducationSecondaryEmphasis(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmEducationSecondaryEmphasis(System.String _secondaryEmphasis)
+        {
+            return parmEducationSecondaryEmphasis(_secondaryEmphasis, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -615,6 +711,27 @@ namespace Dynamics.AX.Application
             return parmEducationSecondaryEmphasisBase(_secondaryEmphasis, e);
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cje;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cji;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjr;
     }
 
 }

@@ -85,6 +85,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for RecId. When _parmChoice is true, the argument is ignored and
@@ -187,6 +199,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for Tableid. With _parmChoice true it reads the current tableId,
@@ -282,6 +306,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmYear()
+        {
+            return parmYear(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmYear(int _year)
+        {
+            return parmYear(_year, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for year. It uses the same read-when-_parmChoice rule as the other
@@ -376,6 +412,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmLocation()
+        {
+            return parmLocation(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocation(string _location)
+        {
+            return parmLocation(_location, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for Location. With _parmChoice true, the current location is used
@@ -474,6 +522,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmEducationDescriptionAr(string _educationDescriptionAr)
+        {
+            return parmEducationDescriptionAr(_educationDescriptionAr, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for educationDescriptionAr. Reads use the stored field when
@@ -572,6 +626,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmDisciplineArabic(string _disciplineArabic)
+        {
+            return parmDisciplineArabic(_disciplineArabic, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for disciplineArabic, following the same read and write rule on
@@ -669,6 +729,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmInstitutionArabic(string _InstitutionArabic)
+        {
+            return parmInstitutionArabic(_InstitutionArabic, false);
+        }
+
         
         /// <summary>
         /// Data-member accessor for InstitutionArabic. The field and parameter names start with a

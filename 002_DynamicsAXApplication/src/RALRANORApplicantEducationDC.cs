@@ -181,6 +181,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmFileName()
+        {
+            return parmFileName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFileName(string _attachmentFileName)
+        {
+            return parmFileName(_attachmentFileName, false);
+        }
+
         [DataMemberAttribute("fileName")]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -260,6 +272,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public MPAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(MPAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         [DataMemberAttribute("AttachmentWeb")]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -338,6 +362,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public HcmEducationCreditBasis parmCreditBasis()
+        {
+            return parmCreditBasis(default(HcmEducationCreditBasis), true);
+        }
+
+        [DebuggerHidden]
+        public HcmEducationCreditBasis parmCreditBasis(HcmEducationCreditBasis _creditBasis)
+        {
+            return parmCreditBasis(_creditBasis, false);
+        }
+
         [DataMemberAttribute("CreditBasis")]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -416,6 +452,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public decimal parmCreditsCompleted()
+        {
+            return parmCreditsCompleted(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmCreditsCompleted(decimal _creditsCompleted)
+        {
+            return parmCreditsCompleted(_creditsCompleted, false);
+        }
+
         [DataMemberAttribute("CreditsCompleted")]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -494,6 +542,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public decimal parmCreditsEarned()
+        {
+            return parmCreditsEarned(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmCreditsEarned(decimal _creditsEarned)
+        {
+            return parmCreditsEarned(_creditsEarned, false);
+        }
+
         [DataMemberAttribute("CreditsEarned")]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -148,6 +148,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmApplicantEducationList()
+        {
+            return parmApplicantEducationList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmApplicantEducationList(List _applicantEducationList)
+        {
+            return parmApplicantEducationList(_applicantEducationList, false);
+        }
+
 
         [DebuggerHidden, Attributes.DataMember, Attributes.AifCollectionType("return", Types.Class, "RALRANORApplicantEducationDC"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Attributes.AifCollectionType("_applicantEducationList", Types.Class, "RALRANORApplicantEducationDC")]
         public virtual List parmApplicantEducationList([In] List _applicantEducationList, [DefaultParameterValue(true), In] bool useDefault)

@@ -98,6 +98,11 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:RALRANORApplicantLoginDC.new", 1, "Brivanor");
             }
         }
+        public string parmApplicantId(string _applicantId)
+        {
+            return parmApplicantId(_applicantId, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>ApplicantId</c> getter / setter
@@ -195,6 +200,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public string parmApplicantName(string _applicantName)
+        {
+            return parmApplicantName(_applicantName, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>ApplicantName</c> getter / setter
@@ -292,6 +302,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public string parmEmail(string _email)
+        {
+            return parmEmail(_email, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>Email</c> getter / setter
@@ -389,6 +404,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public long parmPersonRecid(long _personRecid)
+        {
+            return parmPersonRecid(_personRecid, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>PersonRecid</c> getter / setter
@@ -485,6 +505,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>Recid</c> getter / setter
@@ -581,6 +606,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>Message</c> getter / setter
@@ -678,6 +708,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public bool parmStatus(bool _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>status</c> getter / setter
@@ -774,6 +809,11 @@ namespace Dynamics.AX.Application
             }
             return value;
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsCVRequired(Microsoft.Dynamics.Ax.Xpp.NoYes _isCVRequired)
+        {
+            return parmIsCVRequired(_isCVRequired, false);
+        }
+
 
         /// <summary>
         /// The method is the <c>isCVRequired</c> getter / setter

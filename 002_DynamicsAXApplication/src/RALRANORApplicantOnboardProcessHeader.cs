@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
         }
 
         [Hookable(false)]
-        public override long findRegardingEmployeePosition([In] BusinessProcessType _processType, [In] Date _targetDate)
+        public long findRegardingEmployeePosition([In] BusinessProcessType _processType, [In] Date _targetDate)
         {
             bool callWasTracked = false;
             try

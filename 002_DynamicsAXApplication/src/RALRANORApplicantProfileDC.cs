@@ -108,6 +108,18 @@ namespace Dynamics.AX.Application
                 }
             }
         } // new
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_GeneralDC parmApplicantProfileGeneral()
+        {
+            return parmApplicantProfileGeneral(default(RALRANORApplicantProfile_GeneralDC), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_GeneralDC parmApplicantProfileGeneral(RALRANORApplicantProfile_GeneralDC _applicantProfileGeneral)
+        {
+            return parmApplicantProfileGeneral(_applicantProfileGeneral, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -189,6 +201,18 @@ namespace Dynamics.AX.Application
 
             return result;
         } // parmApplicantProfileGeneralCore
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_ContactDCList parmApplicantProfileContactList()
+        {
+            return parmApplicantProfileContactList(default(RALRANORApplicantProfile_ContactDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_ContactDCList parmApplicantProfileContactList(RALRANORApplicantProfile_ContactDCList _applicantProfileContactList)
+        {
+            return parmApplicantProfileContactList(_applicantProfileContactList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -270,6 +294,18 @@ namespace Dynamics.AX.Application
 
             return result;
         } // parmApplicantProfileContactListCore
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_AddressDCList parmApplicantProfileAddressList()
+        {
+            return parmApplicantProfileAddressList(default(RALRANORApplicantProfile_AddressDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_AddressDCList parmApplicantProfileAddressList(RALRANORApplicantProfile_AddressDCList _applicantProfileAddressList)
+        {
+            return parmApplicantProfileAddressList(_applicantProfileAddressList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -351,6 +387,18 @@ namespace Dynamics.AX.Application
 
             return result;
         } // parmApplicantProfileAddressListCore
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_IdentificationDCList parmApplicantProfileIdentification()
+        {
+            return parmApplicantProfileIdentification(default(RALRANORApplicantProfile_IdentificationDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicantProfile_IdentificationDCList parmApplicantProfileIdentification(RALRANORApplicantProfile_IdentificationDCList _applicantProfileIdentification)
+        {
+            return parmApplicantProfileIdentification(_applicantProfileIdentification, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]

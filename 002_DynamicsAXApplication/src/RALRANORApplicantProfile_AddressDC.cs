@@ -41,6 +41,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -114,6 +124,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmAddress()
+        {
+            return parmAddress(default(string), true);
+        }
+
+        public string parmAddress(string _address)
+        {
+            return parmAddress(_address, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -188,6 +208,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -262,6 +292,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmIsPrimary()
+        {
+            return parmIsPrimary(default(string), true);
+        }
+
+        public string parmIsPrimary(string _isPrimary)
+        {
+            return parmIsPrimary(_isPrimary, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -336,6 +376,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmIsPrivate()
+        {
+            return parmIsPrivate(default(string), true);
+        }
+
+        public string parmIsPrivate(string _isPrivate)
+        {
+            return parmIsPrivate(_isPrivate, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -410,6 +460,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmPurpose()
+        {
+            return parmPurpose(default(string), true);
+        }
+
+        public string parmPurpose(string _purpose)
+        {
+            return parmPurpose(_purpose, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -484,6 +544,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmCity()
+        {
+            return parmCity(default(string), true);
+        }
+
+        public string parmCity(string _city)
+        {
+            return parmCity(_city, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -558,6 +628,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmPostalCode()
+        {
+            return parmPostalCode(default(string), true);
+        }
+
+        public string parmPostalCode(string _postalCode)
+        {
+            return parmPostalCode(_postalCode, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -632,6 +712,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmCountryRegionId()
+        {
+            return parmCountryRegionId(default(string), true);
+        }
+
+        public string parmCountryRegionId(string _countryRegionId)
+        {
+            return parmCountryRegionId(_countryRegionId, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -706,6 +796,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmZipCode()
+        {
+            return parmZipCode(default(string), true);
+        }
+
+        public string parmZipCode(string _zipCode)
+        {
+            return parmZipCode(_zipCode, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -780,6 +880,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmStreetName()
+        {
+            return parmStreetName(default(string), true);
+        }
+
+        public string parmStreetName(string _streetName)
+        {
+            return parmStreetName(_streetName, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -854,6 +964,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmPerson()
+        {
+            return parmPerson(default(long), true);
+        }
+
+        public long parmPerson(long _person)
+        {
+            return parmPerson(_person, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -95,6 +95,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmPerson()
+        {
+            return parmPerson(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPerson(long _person)
+        {
+            return parmPerson(_person, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -177,6 +189,12 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmContactNumber()
+        {
+            return parmContactNumber(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -260,6 +278,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public LogisticsElectronicAddressMethodType parmType()
+        {
+            return parmType(default(LogisticsElectronicAddressMethodType), true);
+        }
+
+        [DebuggerHidden]
+        public LogisticsElectronicAddressMethodType parmType(LogisticsElectronicAddressMethodType _type)
+        {
+            return parmType(_type, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -342,6 +372,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmMessage()
+        {
+            return parmMessage(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMessage(string _message)
+        {
+            return parmMessage(_message, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -424,6 +466,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

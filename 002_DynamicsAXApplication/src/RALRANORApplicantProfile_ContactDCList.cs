@@ -153,6 +153,18 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public List parmApplicantProfileContactList()
+        {
+            return parmApplicantProfileContactList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmApplicantProfileContactList(List _applicantProfileContactList)
+        {
+            return parmApplicantProfileContactList(_applicantProfileContactList, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

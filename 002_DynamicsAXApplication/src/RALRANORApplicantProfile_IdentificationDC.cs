@@ -13,7 +13,7 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     [CompilerTypeAttribute(CompilerElementType.Class)]
-    public class RALRANORApplicantProfile_IdentificationDC : XppObjectBase
+    public partial class RALRANORApplicantProfile_IdentificationDC : XppObjectBase
     {
         public string identificationNumber;
 

@@ -149,6 +149,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmMobileNo(string _mobileNo)
+        {
+            return parmMobileNo(_mobileNo, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MobileNo")]
@@ -242,6 +247,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmEmailAddress(string _emailAddress)
+        {
+            return parmEmailAddress(_emailAddress, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EmailAddress")]
@@ -317,6 +327,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmCompany(string _company)
+        {
+            return parmCompany(_company, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Company")]
@@ -392,6 +407,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmFileName(string _attachmentFileName)
+        {
+            return parmFileName(_attachmentFileName, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("fileName")]
@@ -467,6 +487,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AttachmentWeb")]
@@ -541,6 +566,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmEmployment(string _employment)
+        {
+            return parmEmployment(_employment, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Employment")]
@@ -616,6 +646,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmPosition(string _position)
+        {
+            return parmPosition(_position, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Position")]
@@ -691,6 +726,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmNotes(string _notes)
+        {
+            return parmNotes(_notes, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes")]
@@ -766,6 +806,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmPersonRecid(long _personRecid)
+        {
+            return parmPersonRecid(_personRecid, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("applicantPersonRecId")]
@@ -838,6 +883,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ApplicantRecid")]

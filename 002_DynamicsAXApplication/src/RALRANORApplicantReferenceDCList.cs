@@ -150,6 +150,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public Microsoft.Dynamics.Ax.Xpp.List parmApplicantReferenceList()
+		{
+		    return parmApplicantReferenceList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.List parmApplicantReferenceList(Microsoft.Dynamics.Ax.Xpp.List _applicantReferenceList)
+		{
+		    return parmApplicantReferenceList(_applicantReferenceList, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Diagnostics.DebuggerHidden]

@@ -146,6 +146,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORApplicantSavedJobsDCList.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public List parmApplicantSavedJobsList()
+        {
+            return parmApplicantSavedJobsList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmApplicantSavedJobsList(List _applicantSavedJobsList)
+        {
+            return parmApplicantSavedJobsList(_applicantSavedJobsList, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]

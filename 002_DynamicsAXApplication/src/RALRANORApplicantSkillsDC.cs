@@ -151,6 +151,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
             }
         }
     }
+    public decimal parmSkillExperience()
+    {
+        return parmSkillExperience(default(decimal), true);
+    }
+
+    public decimal parmSkillExperience(decimal _experience)
+    {
+        return parmSkillExperience(_experience, false);
+    }
+
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
     System.Diagnostics.DebuggerHidden(),
@@ -225,6 +235,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public long parmPerson()
+    {
+        return parmPerson(default(long), true);
+    }
+
+    public long parmPerson(long _person)
+    {
+        return parmPerson(_person, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -300,6 +320,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public long parmRatingLevel()
+    {
+        return parmRatingLevel(default(long), true);
+    }
+
+    public long parmRatingLevel(long _ratingLevelRecId)
+    {
+        return parmRatingLevel(_ratingLevelRecId, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -375,6 +405,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRatingLevelDate()
+    {
+        return parmRatingLevelDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+    }
+
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRatingLevelDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _ratingLevelDate)
+    {
+        return parmRatingLevelDate(_ratingLevelDate, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -450,6 +490,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public HrmSkillLevelType parmSkillLevelType()
+    {
+        return parmSkillLevelType(default(HrmSkillLevelType), true);
+    }
+
+    public HrmSkillLevelType parmSkillLevelType(HrmSkillLevelType _levelTyes)
+    {
+        return parmSkillLevelType(_levelTyes, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -525,6 +575,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public long parmSkillRecId()
+    {
+        return parmSkillRecId(default(long), true);
+    }
+
+    public long parmSkillRecId(long _skill)
+    {
+        return parmSkillRecId(_skill, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -600,6 +660,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public long parmRecId()
+    {
+        return parmRecId(default(long), true);
+    }
+
+    public long parmRecId(long _recId)
+    {
+        return parmRecId(_recId, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -675,6 +745,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public string parmSkillID()
+    {
+        return parmSkillID(default(string), true);
+    }
+
+    public string parmSkillID(string _skillID)
+    {
+        return parmSkillID(_skillID, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -751,6 +831,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public string parmRatingModelId()
+    {
+        return parmRatingModelId(default(string), true);
+    }
+
+    public string parmRatingModelId(string _ratingModelId)
+    {
+        return parmRatingModelId(_ratingModelId, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -827,6 +917,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public string parmRatingLevelId()
+    {
+        return parmRatingLevelId(default(string), true);
+    }
+
+    public string parmRatingLevelId(string _ratingLevelId)
+    {
+        return parmRatingLevelId(_ratingLevelId, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -979,6 +1079,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public string parmFileName()
+    {
+        return parmFileName(default(string), true);
+    }
+
+    public string parmFileName(string _attachmentFileName)
+    {
+        return parmFileName(_attachmentFileName, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
@@ -1055,6 +1165,16 @@ public class RALRANORApplicantSkillsDC : XppObjectBase
         }
         return retVal;
     }
+    public MPAttachmentWeb parmAttachmentWeb()
+    {
+        return parmAttachmentWeb(default(MPAttachmentWeb), true);
+    }
+
+    public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb)
+    {
+        return parmAttachmentWeb(_attachmentWeb, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
     Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,

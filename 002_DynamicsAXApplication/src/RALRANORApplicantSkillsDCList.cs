@@ -13,7 +13,7 @@ using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public class RALRANORApplicantSkillsDCList : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class RALRANORApplicantSkillsDCList : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_RALRANORApplicantSkillsDCListId;

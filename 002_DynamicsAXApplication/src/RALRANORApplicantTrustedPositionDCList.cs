@@ -197,6 +197,11 @@ namespace Dynamics.AX.Application
 
             return dfn(_applicantTrustedPositionList, e);
         }
+        public List dfn(List _applicantTrustedPositionList)
+        {
+            return dfn(_applicantTrustedPositionList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -173,6 +173,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicationJobBasicInfoDC parmApplicationJobBasicInfoDC()
+        {
+            return parmApplicationJobBasicInfoDC(default(RALRANORApplicationJobBasicInfoDC), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicationJobBasicInfoDC parmApplicationJobBasicInfoDC(RALRANORApplicationJobBasicInfoDC _applicationJobBasicInfoDC)
+        {
+            return parmApplicationJobBasicInfoDC(_applicationJobBasicInfoDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -258,6 +270,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicationFinanceInfoDCList parmApplicationFinanceInfoDCList()
+        {
+            return parmApplicationFinanceInfoDCList(default(RALRANORApplicationFinanceInfoDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicationFinanceInfoDCList parmApplicationFinanceInfoDCList(RALRANORApplicationFinanceInfoDCList _applicationFinanceInfoDCList)
+        {
+            return parmApplicationFinanceInfoDCList(_applicationFinanceInfoDCList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -343,6 +367,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicationBenefitInfoDC parmApplicationBenefitInfoDC()
+        {
+            return parmApplicationBenefitInfoDC(default(RALRANORApplicationBenefitInfoDC), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicationBenefitInfoDC parmApplicationBenefitInfoDC(RALRANORApplicationBenefitInfoDC _applicationBenefitInfoDC)
+        {
+            return parmApplicationBenefitInfoDC(_applicationBenefitInfoDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -432,6 +468,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicationShowActionButtonInfoDC parmApplicationShowActionButtonDC()
+        {
+            return parmApplicationShowActionButtonDC(default(RALRANORApplicationShowActionButtonInfoDC), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicationShowActionButtonInfoDC parmApplicationShowActionButtonDC(RALRANORApplicationShowActionButtonInfoDC _applicationShowActionButtonInfoDC)
+        {
+            return parmApplicationShowActionButtonDC(_applicationShowActionButtonInfoDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

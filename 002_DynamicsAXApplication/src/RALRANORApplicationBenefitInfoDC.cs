@@ -84,6 +84,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public MPProbationPeriod parmProbationPeriod()
+        {
+            return parmProbationPeriod(default(MPProbationPeriod), true);
+        }
+
+        [DebuggerHidden]
+        public MPProbationPeriod parmProbationPeriod(MPProbationPeriod @_probationPeriod)
+        {
+            return parmProbationPeriod(@_probationPeriod, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("probationPeriod")]
         [System.Diagnostics.DebuggerHidden]
@@ -150,6 +162,18 @@ namespace Dynamics.AX.Application
             }
             return @resultCoC;
         }
+        [DebuggerHidden]
+        public string parmMedicalInsuranceID()
+        {
+            return parmMedicalInsuranceID(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMedicalInsuranceID(string @_medicalInsuranceID)
+        {
+            return parmMedicalInsuranceID(@_medicalInsuranceID, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("medicalInsuranceID")]
         [System.Diagnostics.DebuggerHidden]
@@ -217,6 +241,18 @@ namespace Dynamics.AX.Application
             }
             return @resultCoC;
         }
+        [DebuggerHidden]
+        public int parmContractPeriod()
+        {
+            return parmContractPeriod(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmContractPeriod(int @_contractPeriod)
+        {
+            return parmContractPeriod(@_contractPeriod, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("contractPeriod")]
         [System.Diagnostics.DebuggerHidden]
@@ -283,6 +319,18 @@ namespace Dynamics.AX.Application
             }
             return @resultCoC;
         }
+        [DebuggerHidden]
+        public string parmVactionDays()
+        {
+            return parmVactionDays(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmVactionDays(string @_vactionDays)
+        {
+            return parmVactionDays(@_vactionDays, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("vactionDays")]
         [System.Diagnostics.DebuggerHidden]

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     
     
     [CompilerTypeAttribute(default(CompilerElementType))]
-    public class RALRANORApplicationDC : XppObjectBase
+    public partial class RALRANORApplicationDC : XppObjectBase
     {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

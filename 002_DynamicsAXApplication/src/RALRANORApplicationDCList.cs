@@ -140,6 +140,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public List parmApplicationList()
+        {
+            return parmApplicationList(default(List), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

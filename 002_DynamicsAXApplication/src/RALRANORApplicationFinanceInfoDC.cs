@@ -108,6 +108,12 @@ Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://S
 if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope("class:RALRANORApplicationFinanceInfoDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public decimal parmBasicSalary()
+        {
+            return parmBasicSalary(default(decimal), true);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -266,6 +272,18 @@ if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope("class:RALRAN
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -346,6 +364,18 @@ if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope("class:RALRAN
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmDescriptionAR()
+        {
+            return parmDescriptionAR(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescriptionAR(string _descriptionAR)
+        {
+            return parmDescriptionAR(_descriptionAR, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -260,6 +260,16 @@ namespace Dynamics.AX.Application
             }
 
         }
+        public List parmApplicationFinanceInfoList()
+        {
+            return parmApplicationFinanceInfoList(default(List), true);
+        }
+
+        public List parmApplicationFinanceInfoList(List _applicationFinanceInfoList)
+        {
+            return parmApplicationFinanceInfoList(_applicationFinanceInfoList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -78,6 +78,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
         /// <summary>
         /// Serialized as "offerDate". When e is true, which is the default, the argument is
         /// replaced by the current field. The call then rewrites the same value and returns it, so
@@ -389,6 +401,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmOfferId()
+        {
+            return parmOfferId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmOfferId(string _offerId)
+        {
+            return parmOfferId(_offerId, false);
+        }
+
         /// <summary>
         /// Serialized as "offerId". When e is true, which is the default, the argument is replaced
         /// by the current field, so the call re-stores it and returns it unchanged.
@@ -470,6 +494,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public string parmApplicationId()
+        {
+            return parmApplicationId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmApplicationId(string _applicationId)
+        {
+            return parmApplicationId(_applicationId, false);
+        }
+
         /// <summary>
         /// Serialized as "applicationId". When e is true, which is the default, the argument is
         /// overwritten with the current field, so the call acts as a read.
@@ -549,6 +585,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public long parmApplicant()
+        {
+            return parmApplicant(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmApplicant(long _applicant)
+        {
+            return parmApplicant(_applicant, false);
+        }
+
         /// <summary>
         /// Serialized as "applicant". It holds a 64-bit value, and when e is true, which is the
         /// default, the argument is replaced by the current field.
@@ -630,6 +678,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public string parmApplicantName()
+        {
+            return parmApplicantName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmApplicantName(string _applicantName)
+        {
+            return parmApplicantName(_applicantName, false);
+        }
+
 
         /// <summary>
         /// Serialized as "applicantName". When e is true, which is the default, the argument is
@@ -663,6 +723,51 @@ namespace Dynamics.AX.Application
                     dlt("parmApplicantName");
                 }
             }
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dga;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dge;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgm;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> dlu()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORApplicationJobBasicInfoDC).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void dlv(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORApplicationJobBasicInfoDC).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> dlw()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORApplicationJobBasicInfoDC).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void dlx(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORApplicationJobBasicInfoDC).TypeHandle.Value, 902), _value);
         }
     }
 }

@@ -82,6 +82,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return (string)__xpp_result;
     }
+    public string parmApplicationNameAr()
+    {
+        return parmApplicationNameAr(default(string), true);
+    }
+
+    public string parmApplicationNameAr(string _applicationNameAr)
+    {
+        return parmApplicationNameAr(_applicationNameAr, false);
+    }
+
 
     /// <summary>
     /// Public entry for the Arabic name. Calls with the default flag return the current value.
@@ -203,6 +213,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return (string)__xpp_result;
     }
+    public string parmDescription()
+    {
+        return parmDescription(default(string), true);
+    }
+
+    public string parmDescription(string _description)
+    {
+        return parmDescription(_description, false);
+    }
+
 
     /// <summary>
     /// Public entry for the description. It follows the same default and wrapper routing as the
@@ -312,6 +332,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return (string)__xpp_result;
     }
+    public string parmCurrentJobTitle()
+    {
+        return parmCurrentJobTitle(default(string), true);
+    }
+
+    public string parmCurrentJobTitle(string _currentJobTitle)
+    {
+        return parmCurrentJobTitle(_currentJobTitle, false);
+    }
+
 
     /// <summary>
     /// Public entry for the current job title. A default call copies the field back in before
@@ -421,6 +451,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return (string)__xpp_result;
     }
+    public MPProbationPeriod parmProbationPeriod()
+    {
+        return parmProbationPeriod(default(MPProbationPeriod), true);
+    }
+
+    public MPProbationPeriod parmProbationPeriod(MPProbationPeriod _probationPeriod)
+    {
+        return parmProbationPeriod(_probationPeriod, false);
+    }
+
 
     /// <summary>
     /// Public entry for the probation period. With the default flag, it returns and rewrites the
@@ -532,6 +572,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return __xpp_result;
     }
+    public string parmMedicalInsuranceID()
+    {
+        return parmMedicalInsuranceID(default(string), true);
+    }
+
+    public string parmMedicalInsuranceID(string _medicalInsuranceID)
+    {
+        return parmMedicalInsuranceID(_medicalInsuranceID, false);
+    }
+
 
     /// <summary>
     /// Public entry for the medical insurance ID. It follows the same default and wrapper routing
@@ -644,6 +694,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return (string)__xpp_result;
     }
+    public int parmContractPeriod()
+    {
+        return parmContractPeriod(default(int), true);
+    }
+
+    public int parmContractPeriod(int _contractPeriod)
+    {
+        return parmContractPeriod(_contractPeriod, false);
+    }
+
 
     /// <summary>
     /// Public entry for the contract period. Note that a default call passes the stored int through
@@ -755,6 +815,16 @@ public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.X
 
         return __xpp_result;
     }
+    public string parmVactionDays()
+    {
+        return parmVactionDays(default(string), true);
+    }
+
+    public string parmVactionDays(string _vactionDays)
+    {
+        return parmVactionDays(_vactionDays, false);
+    }
+
 
     /// <summary>
     /// The serialized member name "vactionDays" is part of the data contract. Renaming it changes

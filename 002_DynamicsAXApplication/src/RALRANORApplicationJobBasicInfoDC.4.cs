@@ -8,6 +8,11 @@ namespace Dynamics.AX.Application
     
     public partial class RALRANORApplicationJobBasicInfoDC : XppObjectBase
     {
+        public string dkk(string _vactionDays)
+        {
+            return dkk(_vactionDays, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         public string dkk([In()] string _vactionDays, [In()] [DefaultParameterValueAttribute(true)] bool e)
@@ -68,6 +73,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public Date parmValidFrom()
+        {
+            return parmValidFrom(default(Date), true);
+        }
+
+        public Date parmValidFrom(Date _validFrom)
+        {
+            return parmValidFrom(_validFrom, false);
+        }
+
         
         /// <summary>
         /// Serialized as "validFrom". When e is true, which is the default, the passed value is
@@ -110,6 +125,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Date dkl()
+        {
+            return dkl(default(Date), true);
+        }
+
+        public Date dkl(Date _validFrom)
+        {
+            return dkl(_validFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -157,6 +182,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public Date parmValidTo()
+        {
+            return parmValidTo(default(Date), true);
+        }
+
+        public Date parmValidTo(Date _validTo)
+        {
+            return parmValidTo(_validTo, false);
+        }
+
         
         /// <summary>
         /// Serialized as "validTo". When e is true, the current field replaces the passed value, as
@@ -236,6 +271,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmApplicantEmail()
+        {
+            return parmApplicantEmail(default(string), true);
+        }
+
+        public string parmApplicantEmail(string _applicantEmail)
+        {
+            return parmApplicantEmail(_applicantEmail, false);
+        }
+
         
         /// <summary>
         /// Serialized as "applicantEmail". When e is true, the current field is used and the
@@ -272,6 +317,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string dkn(string _applicantEmail)
+        {
+            return dkn(_applicantEmail, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -318,6 +368,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmApplicantPhone()
+        {
+            return parmApplicantPhone(default(string), true);
+        }
+
+        public string parmApplicantPhone(string _applicantPhone)
+        {
+            return parmApplicantPhone(_applicantPhone, false);
+        }
+
         
         /// <summary>
         /// Serialized as "applicantPhone". When e is true, the current field is read back through
@@ -353,6 +413,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string dko(string _applicantPhone)
+        {
+            return dko(_applicantPhone, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -397,6 +462,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public MPApplicantCategory parmApplicantCategory()
+        {
+            return parmApplicantCategory(default(MPApplicantCategory), true);
+        }
+
+        public MPApplicantCategory parmApplicantCategory(MPApplicantCategory _applicantCategory)
+        {
+            return parmApplicantCategory(_applicantCategory, false);
+        }
+
         
         /// <summary>
         /// Serialized as "applicantCategory". When e is true, the stored enum value is used instead
@@ -432,6 +507,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public MPApplicantCategory dkp(MPApplicantCategory _applicantCategory)
+        {
+            return dkp(_applicantCategory, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -477,6 +557,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmLocation()
+        {
+            return parmLocation(default(string), true);
+        }
+
+        public string parmLocation(string _location)
+        {
+            return parmLocation(_location, false);
+        }
+
         
         /// <summary>
         /// Serialized as "location". When e is true, the current field is used instead of the
@@ -556,6 +646,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmRecruitingProject()
+        {
+            return parmRecruitingProject(default(string), true);
+        }
+
+        public string parmRecruitingProject(string _recruitingProject)
+        {
+            return parmRecruitingProject(_recruitingProject, false);
+        }
+
         
         /// <summary>
         /// Serialized as "recruitingProject". When e is true, the argument is replaced by the

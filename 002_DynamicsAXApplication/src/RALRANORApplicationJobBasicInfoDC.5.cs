@@ -75,6 +75,18 @@ namespace Dynamics.AX.Application
             }
             return @string;
         }
+        [DebuggerHidden]
+        public int parmOfferValidity()
+        {
+            return parmOfferValidity(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmOfferValidity(int _offerValidity)
+        {
+            return parmOfferValidity(_offerValidity, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for offerValidity. With e left at its default of true,
@@ -163,6 +175,18 @@ namespace Dynamics.AX.Application
             }
             return int32;
         }
+        [DebuggerHidden]
+        public decimal parmGrossSalary()
+        {
+            return parmGrossSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmGrossSalary(decimal _grossSalary)
+        {
+            return parmGrossSalary(_grossSalary, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for grossSalary. With e true (the default) it returns the
@@ -242,6 +266,18 @@ namespace Dynamics.AX.Application
             }
             return real;
         }
+        [DebuggerHidden]
+        public decimal parmNetSalary()
+        {
+            return parmNetSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNetSalary(decimal _netSalary)
+        {
+            return parmNetSalary(_netSalary, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for netSalary. With e true it reads the field, and with e
@@ -315,6 +351,18 @@ namespace Dynamics.AX.Application
             }
             return real;
         }
+        [DebuggerHidden]
+        public decimal parmDeductions()
+        {
+            return parmDeductions(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmDeductions(decimal _deductions)
+        {
+            return parmDeductions(_deductions, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for deductions, following the same read/assign convention
@@ -387,6 +435,18 @@ namespace Dynamics.AX.Application
             }
             return real;
         }
+        [DebuggerHidden]
+        public decimal parmExpectedSalary()
+        {
+            return parmExpectedSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmExpectedSalary(decimal _expectedSalary)
+        {
+            return parmExpectedSalary(_expectedSalary, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for expectedSalary, following the same read/assign
@@ -458,6 +518,18 @@ namespace Dynamics.AX.Application
             }
             return real;
         }
+        [DebuggerHidden]
+        public decimal parmCurrentSalary()
+        {
+            return parmCurrentSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmCurrentSalary(decimal _currentSalary)
+        {
+            return parmCurrentSalary(_currentSalary, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for currentSalary, following the same read/assign
@@ -529,6 +601,18 @@ namespace Dynamics.AX.Application
             }
             return real;
         }
+        [DebuggerHidden]
+        public decimal parmProposedSalary()
+        {
+            return parmProposedSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmProposedSalary(decimal _proposedSalary)
+        {
+            return parmProposedSalary(_proposedSalary, false);
+        }
+
 
         /// <summary>
         /// This is the public entry point for proposedSalary, following the same read/assign

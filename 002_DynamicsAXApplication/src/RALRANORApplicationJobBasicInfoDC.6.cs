@@ -10,6 +10,16 @@ namespace Dynamics.AX.Application
 	///
 	public partial class RALRANORApplicationJobBasicInfoDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
+		public decimal parmMaximumOfferSalary()
+		{
+		    return parmMaximumOfferSalary(default(decimal), true);
+		}
+
+		public decimal parmMaximumOfferSalary(decimal _maximumOfferSalary)
+		{
+		    return parmMaximumOfferSalary(_maximumOfferSalary, false);
+		}
+
 		/// <summary>
 		/// Method parmMaximumOfferSalary 
 		/// </summary>
@@ -118,6 +128,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public string parmReferrer()
+		{
+		    return parmReferrer(default(string), true);
+		}
+
+		public string parmReferrer(string _referrer)
+		{
+		    return parmReferrer(_referrer, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmReferrer 
@@ -204,6 +224,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public string parmDepartmentHead()
+		{
+		    return parmDepartmentHead(default(string), true);
+		}
+
+		public string parmDepartmentHead(string _departmentHead)
+		{
+		    return parmDepartmentHead(_departmentHead, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmDepartmentHead 
@@ -287,6 +317,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public MPWorkflowState parmWorkflowState()
+		{
+		    return parmWorkflowState(default(MPWorkflowState), true);
+		}
+
+		public MPWorkflowState parmWorkflowState(MPWorkflowState _workflowState)
+		{
+		    return parmWorkflowState(_workflowState, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmWorkflowState 
@@ -370,6 +410,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public string parmCalendarId()
+		{
+		    return parmCalendarId(default(string), true);
+		}
+
+		public string parmCalendarId(string _calendarId)
+		{
+		    return parmCalendarId(_calendarId, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmCalendarId 
@@ -451,6 +501,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public string parmCurrencyCode()
+		{
+		    return parmCurrencyCode(default(string), true);
+		}
+
+		public string parmCurrencyCode(string _currencyCode)
+		{
+		    return parmCurrencyCode(_currencyCode, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmCurrencyCode 
@@ -533,6 +593,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public string parmGradeId()
+		{
+		    return parmGradeId(default(string), true);
+		}
+
+		public string parmGradeId(string _gradeId)
+		{
+		    return parmGradeId(_gradeId, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmGradeId 
@@ -614,6 +684,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public string parmPayGroup()
+		{
+		    return parmPayGroup(default(string), true);
+		}
+
+		public string parmPayGroup(string _payGroup)
+		{
+		    return parmPayGroup(_payGroup, false);
+		}
+
 		
 		/// <summary>
 		/// Method parmPayGroup 
@@ -655,5 +735,26 @@ namespace Dynamics.AX.Application
 			}
 		}
 		
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dif;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dig;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dih;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dii;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dij;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dik;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dil;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate din;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dio;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dip;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate diq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dir;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dis;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dit;
 	}
 }

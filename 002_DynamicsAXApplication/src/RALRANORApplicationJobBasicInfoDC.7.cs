@@ -588,6 +588,27 @@ namespace Dynamics.AX.Application
                 return this.parmDepartmentArInner(_departmentAr, e);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate diu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate div;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate diw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dix;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate diy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate diz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dja;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dje;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djh;
     }
 
 }

@@ -65,6 +65,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmNationalityAr()
+        {
+            return parmNationalityAr(default(string), true);
+        }
+
+        public string parmNationalityAr(string _nationalityAr)
+        {
+            return parmNationalityAr(_nationalityAr, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -162,6 +172,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmDescriptionAr()
+        {
+            return parmDescriptionAr(default(string), true);
+        }
+
+        public string parmDescriptionAr(string _descriptionAr)
+        {
+            return parmDescriptionAr(_descriptionAr, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -246,6 +266,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmPositionDescriptionEn()
+        {
+            return parmPositionDescriptionEn(default(string), true);
+        }
+
+        public string parmPositionDescriptionEn(string _positionDescriptionEn)
+        {
+            return parmPositionDescriptionEn(_positionDescriptionEn, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -327,6 +357,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmPositionDescriptionAR()
+        {
+            return parmPositionDescriptionAR(default(string), true);
+        }
+
+        public string parmPositionDescriptionAR(string _positionDescriptionAR)
+        {
+            return parmPositionDescriptionAR(_positionDescriptionAR, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -778,5 +818,20 @@ namespace Dynamics.AX.Application
                 coc_this.parmValidTo(date);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dji;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate djr;
     }
 }

@@ -67,6 +67,16 @@ namespace Dynamics.AX.Application
         protected RALRANORApplicationJobBasicInfoDC()
         {
         }
+        public string parmCandicateName()
+        {
+            return parmCandicateName(default(string), true);
+        }
+
+        public string parmCandicateName(string _candicateName)
+        {
+            return parmCandicateName(_candicateName, false);
+        }
+
 
         /// <summary>
         /// The DataMember name is the key used when this object is serialized and must stay in step
@@ -89,6 +99,16 @@ namespace Dynamics.AX.Application
             candicateName = _candicateName;
             return candicateName;
         }
+        public string parmPositionName()
+        {
+            return parmPositionName(default(string), true);
+        }
+
+        public string parmPositionName(string _positionName)
+        {
+            return parmPositionName(_positionName, false);
+        }
+
 
         [DataMember("positionName")]
         public virtual string parmPositionName(string _positionName, bool keepCurrent = true)
@@ -103,6 +123,16 @@ namespace Dynamics.AX.Application
             positionName = _positionName;
             return positionName;
         }
+        public string parmDepartment()
+        {
+            return parmDepartment(default(string), true);
+        }
+
+        public string parmDepartment(string _department)
+        {
+            return parmDepartment(_department, false);
+        }
+
 
         [DataMember("department")]
         public virtual string parmDepartment(string _department, bool keepCurrent = true)
@@ -117,6 +147,16 @@ namespace Dynamics.AX.Application
             department = _department;
             return department;
         }
+        public string parmNationality()
+        {
+            return parmNationality(default(string), true);
+        }
+
+        public string parmNationality(string _nationality)
+        {
+            return parmNationality(_nationality, false);
+        }
+
 
         [DataMember("nationality")]
         public virtual string parmNationality(string _nationality, bool keepCurrent = true)

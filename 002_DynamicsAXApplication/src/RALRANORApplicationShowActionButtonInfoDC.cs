@@ -32,6 +32,12 @@ namespace Dynamics.AX.Application
         {
             return __k_RALRANORApplicationShowActionButtonInfoDCId;
         }
+        [DebuggerHidden]
+        public bool parmIsClaim(bool _isClaim)
+        {
+            return parmIsClaim(_isClaim, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("isClaim")]
         public virtual bool parmIsClaim(bool _isClaim, bool _useCurrentValue = true)
@@ -45,6 +51,12 @@ namespace Dynamics.AX.Application
             isClaim = _isClaim;
             return isClaim;
         }
+        [DebuggerHidden]
+        public bool parmShowButton(bool _showButton)
+        {
+            return parmShowButton(_showButton, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("showButton")]
         public virtual bool parmShowButton(bool _showButton, bool _useCurrentValue = true)
@@ -58,6 +70,12 @@ namespace Dynamics.AX.Application
             showButton = _showButton;
             return showButton;
         }
+        [DebuggerHidden]
+        public string parmOutcome1(string _outcome1)
+        {
+            return parmOutcome1(_outcome1, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("outcome1")]
         public virtual string parmOutcome1(string _outcome1, bool _useCurrentValue = true)
@@ -70,6 +88,12 @@ namespace Dynamics.AX.Application
             outcome1 = _outcome1;
             return outcome1;
         }
+        [DebuggerHidden]
+        public string parmOutcome2(string _outcome2)
+        {
+            return parmOutcome2(_outcome2, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("outcome2")]
         public virtual string parmOutcome2(string _outcome2, bool _useCurrentValue = true)

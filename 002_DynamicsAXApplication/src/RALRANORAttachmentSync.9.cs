@@ -43,6 +43,16 @@ public partial class RALRANORAttachmentSync : RunBaseBatch
 
         return false;
     }
+    public bool validate()
+    {
+        return validate(default(XppObjectBase), true);
+    }
+
+    public bool validate(XppObjectBase _calledFrom)
+    {
+        return validate(_calledFrom, false);
+    }
+
 
     /// <summary>
     /// Method ini mengembalikan nilai yang menentukan apakah data yang diisi di dialog akan disyaratkan dan dapat dijalankan ketika batch job benar.

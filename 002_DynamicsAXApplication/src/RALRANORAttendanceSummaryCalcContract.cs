@@ -130,6 +130,18 @@ namespace Dynamics.AX.Application
         {
             return __k_RALRANORAttendanceSummaryCalcContractId;
         }
+        [DebuggerHidden]
+        public NoYes parmUseIntervalCode()
+        {
+            return parmUseIntervalCode(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmUseIntervalCode(NoYes _useIntervalCode)
+        {
+            return parmUseIntervalCode(_useIntervalCode, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Use interval code"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"1")]
@@ -214,6 +226,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public string parmDateCode()
+        {
+            return parmDateCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDateCode(string _dateCode)
+        {
+            return parmDateCode(_dateCode, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Date code"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"4")]
@@ -299,6 +323,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmFromDate(AxShared.Date _fromdate)
+        {
+            return parmFromDate(_fromdate, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"From date"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"5")]
@@ -383,6 +419,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmToDate()
+        {
+            return parmToDate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmToDate(AxShared.Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"To date"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"6")]
@@ -467,6 +515,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmOverwriteApprovedRecords()
+        {
+            return parmOverwriteApprovedRecords(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmOverwriteApprovedRecords(NoYes _overwriteApprovedRecords)
+        {
+            return parmOverwriteApprovedRecords(_overwriteApprovedRecords, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Overwrite approved records"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"2")]
@@ -551,6 +611,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmSummarizeAttendance()
+        {
+            return parmSummarizeAttendance(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmSummarizeAttendance(NoYes _summarizeAttendance)
+        {
+            return parmSummarizeAttendance(_summarizeAttendance, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Summarize attendance"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"3")]
@@ -635,6 +707,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmCalculateTotals()
+        {
+            return parmCalculateTotals(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmCalculateTotals(NoYes _calculateTotals)
+        {
+            return parmCalculateTotals(_calculateTotals, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Calculate totals"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"7")]
@@ -719,6 +803,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmOverrideAdjustedLines()
+        {
+            return parmOverrideAdjustedLines(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmOverrideAdjustedLines(NoYes _overrideAdjustedLines)
+        {
+            return parmOverrideAdjustedLines(_overrideAdjustedLines, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Override adjusted lines"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"8")]
@@ -803,6 +899,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmSendEmails()
+        {
+            return parmSendEmails(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmSendEmails(NoYes _sendEmails)
+        {
+            return parmSendEmails(_sendEmails, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationLabelAttribute(@"Send emails"), DebuggerHidden()]
         [SysOperationDisplayOrderAttribute(@"9")]
@@ -887,6 +995,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public string parmQuery()
+        {
+            return parmQuery(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmQuery(string _packedQuery)
+        {
+            return parmQuery(_packedQuery, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), AifQueryTypeAttribute(@"_packedQuery", @"HcmWorkerListPage"), DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -970,6 +1090,18 @@ namespace Dynamics.AX.Application
 
             return localReturnValue;
         }
+        [DebuggerHidden]
+        public Guid parmExecutionId()
+        {
+            return parmExecutionId(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmExecutionId(Guid _executionId)
+        {
+            return parmExecutionId(_executionId, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), SysOperationControlVisibilityAttribute(false), DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute(), EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -811,5 +811,113 @@ namespace Dynamics.AX.Application
                 return shiftWorkingHrsImpl();
             }
         }
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getApprovedExcuseHoursPreBStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 912));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setApprovedExcuseHoursPreBStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 912), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getDelayHoursPreBStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 910));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setDelayHoursPreBStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 910), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getEarlyLeavePreBStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 911));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setEarlyLeavePreBStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 911), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getNetOverTimePreBStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 916));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setNetOverTimePreBStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 916), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getNetWorkingHrsPreBStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 914));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setNetWorkingHrsPreBStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 914), _value);
+    }
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> getOvertimePreBStack()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 915));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void setOvertimePreBStack(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 915), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getShiftWorkingHrsPreBStack()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 917));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setShiftWorkingHrsPreBStack(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 917), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getTotalhrPreBStack()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 909));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setTotalhrPreBStack(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 909), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getWorkingHoursPreBStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 913));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setWorkingHoursPreBStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORAttendanceSummaryEntity).TypeHandle.Value, 913), _value);
+        }
     }
 }

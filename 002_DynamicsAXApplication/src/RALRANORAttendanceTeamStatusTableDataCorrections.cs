@@ -690,6 +690,16 @@ namespace Dynamics.AX.Application
 			
 			return result;
 			}
+		public bool validate()
+		{
+		    return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+		}
+
+		public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		public override bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom, bool notUsed = true)
@@ -721,6 +731,11 @@ namespace Dynamics.AX.Application
 				return validateImpl(_calledFrom, notUsed);
 				}
 			}
+		public bool validateImpl()
+		{
+		    return validateImpl(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		public bool validateImpl(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom, bool notUsed = true)
@@ -986,6 +1001,16 @@ namespace Dynamics.AX.Application
 				if (_xppGeneratedLeaveScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:RALRANORAttendanceTeamStatusTableDataCorrections.main", 1, "Brivanor");
 				}
 			}
+		public Date parmVoucherDate()
+		{
+		    return parmVoucherDate(default(Date), true);
+		}
+
+		public Date parmVoucherDate(Date _trDate)
+		{
+		    return parmVoucherDate(_trDate, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		public virtual Date parmVoucherDate(Date _trDate, bool notUsed = true)

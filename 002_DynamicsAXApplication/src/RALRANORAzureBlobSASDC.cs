@@ -104,6 +104,12 @@ namespace Dynamics.AX.Application
                 this.parmSaSBlobServiceUrl(value, false);
             }
         }
+        [DebuggerHidden]
+        public string parmSaSBlobServiceUrl(string _sasBlobServiceUrl)
+        {
+            return parmSaSBlobServiceUrl(_sasBlobServiceUrl, false);
+        }
+
     
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -1191,6 +1191,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[DebuggerHidden]
 		[OptionalParameterGeneratedMethod]
@@ -1218,6 +1230,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public bool validateCore()
+		{
+		    return validateCore(default(XppObjectBase), true);
+		}
+
 
 		[OptionalParameterGeneratedMethod]
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -1157,6 +1157,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// Validates the parameters of the class.
@@ -1439,6 +1449,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:RALRANORBonusImportPrevYearSalary.main", 1, @"Brivanor");
             }
         }
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
 
         public virtual long parmRefRecId(long _refRecId, bool _useDefault = true)
         {
@@ -1784,6 +1804,11 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:RALRANORBonusImportPrevYearSalary.generateTemplate_clicked", 1, @"Brivanor");
             }
         }
+        public void autoFitWorksheet(OfficeOpenXml.ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         /// <summary>
         /// Autofits every used column of the sheet except those whose 1-based numbers are in

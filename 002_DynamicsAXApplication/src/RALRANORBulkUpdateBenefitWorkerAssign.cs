@@ -304,6 +304,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public long parmWorkerRecId()
+        {
+            return parmWorkerRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecId(long _workerRecId)
+        {
+            return parmWorkerRecId(_workerRecId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual long parmWorkerRecId(
@@ -1321,6 +1333,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void autoFitWorksheet(ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual void autoFitWorksheet([In] ExcelWorksheet _worksheet,

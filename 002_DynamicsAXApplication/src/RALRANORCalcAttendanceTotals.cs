@@ -704,6 +704,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmDateCode()
+        {
+            return parmDateCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDateCode(string _dateCode)
+        {
+            return parmDateCode(_dateCode, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -792,6 +804,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1301,6 +1325,18 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -826,5 +826,17 @@ namespace Dynamics.AX.Application
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORCalcWorkerPenalties).TypeHandle.Value, 1), _stack);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> CoCHelperGetMainNestedList()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORCalcWorkerPenalties).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void CoCHelperSetMainNestedList(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORCalcWorkerPenalties).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -92,6 +92,11 @@ namespace Dynamics.AX.Application
         {
             return type == typeof(RALRANORCalcWorkerPenalties);
         }
+        public NoYes parmOverWrite(NoYes _overWrite)
+        {
+            return parmOverWrite(_overWrite, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -168,6 +173,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public MPPenaltyTable parmPenaltyTable()
+        {
+            return parmPenaltyTable(default(MPPenaltyTable), true);
+        }
+
+        public MPPenaltyTable parmPenaltyTable(MPPenaltyTable _penaltyTable)
+        {
+            return parmPenaltyTable(_penaltyTable, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -266,6 +281,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -465,6 +465,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmEffectiveDate(AxShared.Date _effectiveDate)
+        {
+            return parmEffectiveDate(_effectiveDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -611,6 +617,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORTransferWorkers parmtransferWorkers(RALRANORTransferWorkers _transferWorkers)
+        {
+            return parmtransferWorkers(_transferWorkers, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -836,6 +848,12 @@ namespace Dynamics.AX.Application
                  Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_RALRANORCalculateDetailsTransfer.xpp", "Dynamics.AX.Application.RALRANORCalculateDetailsTransfer::calculateAccruals", 154u);
             }
         }
+        [DebuggerHidden]
+        private void insertTransferLines(RALRANORTransferActions _trActions, RALRANORTransferTransType _actions, string _payCode, string _refTransaction, AxShared.Date _closingDate, decimal _closingVal, AxShared.Date _openingDate, decimal _openingVal, AxShared.Date _newEndDate, int _installments)
+        {
+            insertTransferLines(_trActions, _actions, _payCode, _refTransaction, _closingDate, _closingVal, _openingDate, _openingVal, _newEndDate, _installments, default(long), default(long), true, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -994,6 +1012,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        private long allocateLine(long _linesRecId, string _payCode, decimal _closingVal, long lda, long dim, string _cur, string _companyId, bool _convert, bool _fromLegalEntity)
+        {
+            return allocateLine(_linesRecId, _payCode, _closingVal, lda, dim, _cur, _companyId, _convert, _fromLegalEntity, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1433,6 +1457,18 @@ namespace Dynamics.AX.Application
                  ((Microsoft.Dynamics.Ax.Xpp.Common)transferTrans)?.dispose();
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase calledFrom)
+        {
+            return validate(calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1463,6 +1499,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validate_Original()
+        {
+            return validate_Original(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

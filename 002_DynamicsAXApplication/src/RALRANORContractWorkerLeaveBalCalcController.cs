@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
     using static Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
 	using static Microsoft.Dynamics.Ax.Xpp.ManagedSessionState;
 
-    	using static Microsoft.Dynamics.Ax.Xpp.XppPrePostHandler;
+    	using Microsoft.Dynamics.Ax.Xpp.XppPrePostHandler;
 
 	using xppString = global::System.String;
 	using xppAnyType = global::System.Object;
@@ -40,9 +40,9 @@ namespace Dynamics.AX.Application
 
 	using xppGlobal = Microsoft.Dynamics.Ax.Xpp.BuiltInFunctions;
 
-	using static Microsoft.Dynamics.Ax.Xpp.BuiltInFunctions;
+	using Microsoft.Dynamics.Ax.Xpp.BuiltInFunctions;
 
-	using static Microsoft.Dynamics.Ax.Xpp.BuiltInOperators;
+	using Microsoft.Dynamics.Ax.Xpp.BuiltInOperators;
 
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
     public class RALRANORContractWorkerLeaveBalCalcController : SysOperationServiceController

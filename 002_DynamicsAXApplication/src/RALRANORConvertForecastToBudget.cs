@@ -659,6 +659,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public string parmForecastid()
+        {
+            return parmForecastid(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmForecastid(string _forecastid)
+        {
+            return parmForecastid(_forecastid, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
         public virtual string parmForecastid(string _forecastid = "", bool optionalFlag = true)
@@ -888,6 +900,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
         public override bool validate(XppObjectBase _calledFrom = null, bool optionalFlag = true)

@@ -4,6 +4,16 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORConvertRequestToTransaction : RunBaseBatch
     {
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         /// <summary>
         /// This wrapper handles the optional parameter. When the caller omits _calledFrom, it is
         /// forced to null before dispatch.
@@ -45,6 +55,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool validateCore()
+        {
+            return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         /// <summary>
         /// The base body accepts any input. Only handlers can reject it.

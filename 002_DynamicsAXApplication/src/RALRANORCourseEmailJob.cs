@@ -356,6 +356,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_RALRANORCourseEmailJob.xpp", "Dynamics.AX.Application.RALRANORCourseEmailJob::getEmail", 45U);
             }
         }
+        public string parmEmail()
+        {
+            return parmEmail(default(string), true);
+        }
+
+        public string parmEmail(string _email)
+        {
+            return parmEmail(_email, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]

@@ -376,6 +376,16 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         ///<summary>
         ///Validates data to ensure that the class runs.

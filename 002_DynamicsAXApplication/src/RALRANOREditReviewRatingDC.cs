@@ -574,6 +574,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
        }
 
     }
+    [DebuggerHidden]
+    public decimal parmEmployeeReviewScore()
+    {
+        return parmEmployeeReviewScore(default(decimal), true);
+    }
+
+    [DebuggerHidden]
+    public decimal parmEmployeeReviewScore(decimal _employeeReviewScore)
+    {
+        return parmEmployeeReviewScore(_employeeReviewScore, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -599,6 +611,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmEmployeeReviewScore");
         }
     }
+    [DebuggerHidden]
+    public decimal parmManagerReviewScore()
+    {
+        return parmManagerReviewScore(default(decimal), true);
+    }
+
+    [DebuggerHidden]
+    public decimal parmManagerReviewScore(decimal _managerReviewScore)
+    {
+        return parmManagerReviewScore(_managerReviewScore, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -624,6 +648,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmManagerReviewScore");
         }
     }
+    [DebuggerHidden]
+    public decimal parmFinalScore()
+    {
+        return parmFinalScore(default(decimal), true);
+    }
+
+    [DebuggerHidden]
+    public decimal parmFinalScore(decimal _finalReviewScore)
+    {
+        return parmFinalScore(_finalReviewScore, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -649,6 +685,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmFinalScore");
         }
     }
+    [DebuggerHidden]
+    public long parmRecid()
+    {
+        return parmRecid(default(long), true);
+    }
+
+    [DebuggerHidden]
+    public long parmRecid(long _recid)
+    {
+        return parmRecid(_recid, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -674,6 +722,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmRecid");
         }
     }
+    [DebuggerHidden]
+    public int parmTableId()
+    {
+        return parmTableId(default(int), true);
+    }
+
+    [DebuggerHidden]
+    public int parmTableId(int _tableId)
+    {
+        return parmTableId(_tableId, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -699,6 +759,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmTableId");
         }
     }
+    [DebuggerHidden]
+    public string parmMessage()
+    {
+        return parmMessage(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmMessage(string _message)
+    {
+        return parmMessage(_message, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -724,6 +796,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmMessage");
         }
     }
+    [DebuggerHidden]
+    public string parmId()
+    {
+        return parmId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmId(string _id)
+    {
+        return parmId(_id, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -749,6 +833,18 @@ public class RALRANOREditReviewRatingDC : XppObjectBase
             if (__currentCOCStack.Count <=0) __cocData_end("parmId");
         }
     }
+    [DebuggerHidden]
+    public bool parmStatus()
+    {
+        return parmStatus(default(bool), true);
+    }
+
+    [DebuggerHidden]
+    public bool parmStatus(bool _status)
+    {
+        return parmStatus(_status, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]

@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
             System.Runtime.InteropServices.InAttribute()
         ] bool _forUpdate, [
             System.Runtime.InteropServices.InAttribute()
-        ] Dynamics.AX.Application.ConcurrencyModel _concurrencyModel, [
+        ] Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel _concurrencyModel, [
             System.Runtime.InteropServices.InAttribute()
             , System.Runtime.InteropServices.DefaultParameterValueAttribute(true)
         ] bool overload, [
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
                         RALRANOREducationLevel.find_Pre_EventHandlerDelegate(find_Pre_Args);
                         _recId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(find_Pre_Args.getArg("_recId"));
                         _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(find_Pre_Args.getArg("_forUpdate"));
-                        _concurrencyModel = (Dynamics.AX.Application.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(find_Pre_Args.getArg("_concurrencyModel"));
+                        _concurrencyModel = (Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(find_Pre_Args.getArg("_concurrencyModel"));
                     }
                 }
 
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
             System.Runtime.InteropServices.InAttribute()
         ] bool _forUpdate, [
             System.Runtime.InteropServices.InAttribute()
-        ] Dynamics.AX.Application.ConcurrencyModel _concurrencyModel, [
+        ] Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel _concurrencyModel, [
             System.Runtime.InteropServices.InAttribute()
             , System.Runtime.InteropServices.DefaultParameterValueAttribute(true)
         ] bool overload, [
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
                         RALRANOREducationLevel.findByEducationLevel_Pre_EventHandlerDelegate(findByEducationLevel_Pre_Args);
                         _educationLevelId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(findByEducationLevel_Pre_Args.getArg("_educationLevelId"));
                         _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(findByEducationLevel_Pre_Args.getArg("_forUpdate"));
-                        _concurrencyModel = (Dynamics.AX.Application.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(findByEducationLevel_Pre_Args.getArg("_concurrencyModel"));
+                        _concurrencyModel = (Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(findByEducationLevel_Pre_Args.getArg("_concurrencyModel"));
                     }
                 }
 

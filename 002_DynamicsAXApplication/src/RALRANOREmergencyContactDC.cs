@@ -371,6 +371,18 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -456,6 +468,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public string parmRelationType()
+        {
+            return parmRelationType(default(string), true);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -541,6 +559,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -626,6 +656,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public string parmContact()
+        {
+            return parmContact(default(string), true);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -711,6 +747,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public string parmContactType()
+        {
+            return parmContactType(default(string), true);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]

@@ -106,6 +106,16 @@ namespace Dynamics.AX.Application
 		
 
 		}
+		public long parmworker()
+		{
+		    return parmworker(default(long), true);
+		}
+
+		public long parmworker(long _worker)
+		{
+		    return parmworker(_worker, false);
+		}
+
 		[System.Diagnostics.DebuggerHidden()]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -180,6 +190,16 @@ namespace Dynamics.AX.Application
 			return result;
 
 		}
+		public string parmpayCycle()
+		{
+		    return parmpayCycle(default(string), true);
+		}
+
+		public string parmpayCycle(string _payCycle)
+		{
+		    return parmpayCycle(_payCycle, false);
+		}
+
 		[System.Diagnostics.DebuggerHidden()]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -14,6 +14,18 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSWorkItemAssignedToMeDC : XppObjectBase
 	{
+		[DebuggerHidden]
+		public String parmPurchReqId()
+		{
+		    return parmPurchReqId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public String parmPurchReqId(string _purchReqId)
+		{
+		    return parmPurchReqId(_purchReqId, false);
+		}
+
 		/// <summary>
 		/// Acts as getter and setter for the requisition number. With _useFieldValue true (the
 		/// default) the passed value is replaced by the stored field before anything else runs, so
@@ -130,6 +142,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmPurchReqId
+		[DebuggerHidden]
+		public String parmPurchId()
+		{
+		    return parmPurchId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public String parmPurchId(string _purchId)
+		{
+		    return parmPurchId(_purchId, false);
+		}
+
 
 		/// <summary>
 		/// Same read/write contract as parmPurchReqId, using the PurchId length. With
@@ -219,6 +243,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmPurchId
+		[DebuggerHidden]
+		public Boolean parmEnablePoReport()
+		{
+		    return parmEnablePoReport(default(Boolean), true);
+		}
+
+		[DebuggerHidden]
+		public Boolean parmEnablePoReport(Boolean _enablePoReport)
+		{
+		    return parmEnablePoReport(_enablePoReport, false);
+		}
+
 
 		/// <summary>
 		/// Boolean flag accessor. The default _useFieldValue true makes it a read. Booleans are not
@@ -306,6 +342,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmEnablePoReport
+		[DebuggerHidden]
+		public Boolean parmEnableRequestChange()
+		{
+		    return parmEnableRequestChange(default(Boolean), true);
+		}
+
+		[DebuggerHidden]
+		public Boolean parmEnableRequestChange(Boolean _enableRequestChange)
+		{
+		    return parmEnableRequestChange(_enableRequestChange, false);
+		}
+
 
 		/// <summary>
 		/// Same read/write pattern as the other flags: the default reads, and passing false as the
@@ -386,6 +434,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmEnableRequestChange
+		[DebuggerHidden]
+		public Boolean parmEnableReject()
+		{
+		    return parmEnableReject(default(Boolean), true);
+		}
+
+		[DebuggerHidden]
+		public Boolean parmEnableReject(Boolean _enableReject)
+		{
+		    return parmEnableReject(_enableReject, false);
+		}
+
 
 		/// <summary>
 		/// Reject flag accessor. Read and write follow the _useFieldValue rule above.
@@ -464,6 +524,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmEnableReject
+		[DebuggerHidden]
+		public Boolean parmEnableApprove()
+		{
+		    return parmEnableApprove(default(Boolean), true);
+		}
+
+		[DebuggerHidden]
+		public Boolean parmEnableApprove(Boolean _enableApprove)
+		{
+		    return parmEnableApprove(_enableApprove, false);
+		}
+
 
 		/// <summary>
 		/// Approve flag accessor, with the same dispatch and call-flag rules.
@@ -543,6 +615,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmEnableApprove
+		[DebuggerHidden]
+		public Boolean parmEnableDelegate()
+		{
+		    return parmEnableDelegate(default(Boolean), true);
+		}
+
+		[DebuggerHidden]
+		public Boolean parmEnableDelegate(Boolean _enableDelegate)
+		{
+		    return parmEnableDelegate(_enableDelegate, false);
+		}
+
 
 		/// <summary>
 		/// Delegate flag accessor, with the same dispatch and call-flag rules.
@@ -621,6 +705,18 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		} // end XPP source method parmEnableDelegate
+		[DebuggerHidden]
+		public Boolean parmShowData()
+		{
+		    return parmShowData(default(Boolean), true);
+		}
+
+		[DebuggerHidden]
+		public Boolean parmShowData(Boolean _showData)
+		{
+		    return parmShowData(_showData, false);
+		}
+
 
 		/// <summary>
 		/// Show-data flag accessor. With the default _useFieldValue it returns the stored flag, or
@@ -659,5 +755,26 @@ namespace Dynamics.AX.Application
 				return this.parmShowDataImpl(_showData, _useFieldValue);
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gri;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gro;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grs;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate grt;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gru;
 	}
 }

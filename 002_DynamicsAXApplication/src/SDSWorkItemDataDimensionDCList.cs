@@ -133,6 +133,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmWorkItemDataDimensionList(List _workItemDataDimensionList)
+        {
+            return parmWorkItemDataDimensionList(_workItemDataDimensionList, false);
+        }
+
         
         [DataMemberAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -151,6 +151,18 @@ namespace Dynamics.AX.Application
             }
             return;
         }
+        [DebuggerHidden]
+        public List parmWorkItemHeaderDataList()
+        {
+            return parmWorkItemHeaderDataList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmWorkItemHeaderDataList(List _workItemHeaderDataList)
+        {
+            return parmWorkItemHeaderDataList(_workItemHeaderDataList, false);
+        }
+
 
         [DebuggerHidden]
         [DataMember]

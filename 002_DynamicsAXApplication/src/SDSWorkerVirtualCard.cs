@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
 
                     _buf.Find(_buf.__tablehandle());
                     _buf.FirstOnly();
-                    PredefinedFunctions.Where((PredefinedFunctions.newBinNode((PredefinedFunctions.newFieldExpr(_buf,__k_Worker_ID), new valueNode(_recId), 18))), _buf);
+                    PredefinedFunctions.Where((PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_buf,__k_Worker_ID), new valueNode(_recId), 18)), _buf);
                     _buf.EndFind();
                 }
                 ret=_buf;

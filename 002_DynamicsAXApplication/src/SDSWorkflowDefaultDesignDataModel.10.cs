@@ -92,6 +92,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getGroupTransLineRecordDetails", 2981u);
             }
         }
+        private SDSWorkItemDataDC getIncrementHeaderRecord(MPIncrementHeader _incrementHeader, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getIncrementHeaderRecord(_incrementHeader, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Wraps an increment header as Common and hands it to the generic details builder. The
@@ -134,6 +139,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getIncrementHeaderRecord", 2995u);
             }
         }
+        private SDSWorkItemDataDC getIncrementHeaderRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getIncrementHeaderRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Builds an item from the field's own label and raw value only; no field of the increment
@@ -180,6 +190,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getIncrementHeaderRecordDetails", 3020u);
             }
         }
+        private SDSWorkItemDataDC getVendInvoiceHeaderRecord(LedgerJournalTable _ledgerJournalTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getVendInvoiceHeaderRecord(_ledgerJournalTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Header wrapper for a vendor invoice journal; it uses the same pattern as the increment
@@ -220,6 +235,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getVendInvoiceHeaderRecord", 3034u);
             }
         }
+        private SDSWorkItemDataDC getVendInvoiceLineRecord(LedgerJournalTrans _ledgerJournalTrans, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getVendInvoiceLineRecord(_ledgerJournalTrans, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Line wrapper for a vendor invoice journal line. Passing it to the details builder as
@@ -261,6 +281,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getVendInvoiceLineRecord", 3048u);
             }
         }
+        private SDSWorkItemDataDC getVendInvoiceHeaderRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getVendInvoiceHeaderRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Generic label-and-value builder for the journal header; like the increment header
@@ -305,6 +330,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getVendInvoiceHeaderRecordDetails", 3074u);
             }
         }
+        private SDSWorkItemDataDC getVendInvoiceLineRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getVendInvoiceLineRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Builds a vendor invoice line item. Account, offset account, total amount and account
@@ -398,6 +428,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getVendInvoiceLineRecordDetails", 3163u);
             }
         }
+        private SDSWorkItemDataDC getCustInvoiceHeaderRecord(CustInvoiceJour _custInvoiceJour, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getCustInvoiceHeaderRecord(_custInvoiceJour, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Wrapper for a customer invoice journal header; the field is resolved by
@@ -437,6 +472,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", @"Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getCustInvoiceHeaderRecord", 3177u);
             }
         }
+        private SDSWorkItemDataDC getCustInvoiceLineRecord(CustTrans _custTrans, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getCustInvoiceLineRecord(_custTrans, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Wrapper for a customer transaction treated as an invoice line; the field is resolved by

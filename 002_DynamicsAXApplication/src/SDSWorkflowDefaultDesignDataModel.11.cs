@@ -8,6 +8,11 @@ namespace Dynamics.AX.Application
     
         public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
         {
+            private SDSWorkItemDataDC getCustInvoiceHeaderRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+            {
+                return getCustInvoiceHeaderRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
             private SDSWorkItemDataDC getCustInvoiceHeaderRecordDetails([In()] Common _common, [In()] string _fieldName, [In()] string _languageId, [In()] int _orderBy, [In()] int _lineNum, [In()][DefaultParameterValue(true)] bool e)
@@ -70,6 +75,11 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getCustInvoiceHeaderRecordDetails", 3230u);
                 }
             }
+            private SDSWorkItemDataDC getCustInvoiceLineRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+            {
+                return getCustInvoiceLineRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+            }
+
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
@@ -144,6 +154,11 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getCustInvoiceLineRecordDetails", 3300u);
                 }
             }
+            private SDSWorkItemDataDC getWorkerOfferRecord(RALRANORWorkerOffer _workerOffer, string _fieldName, string _languageId, int _orderBy)
+            {
+                return getWorkerOfferRecord(_workerOffer, _fieldName, _languageId, _orderBy, default(int), true);
+            }
+
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
@@ -173,6 +188,11 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getWorkerOfferRecord", 3314u);
                 }
             }
+            private SDSWorkItemDataDC getWorkerOfferDetailsRecord(RALRANOROfferDetails _offerDetails, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+            {
+                return getWorkerOfferDetailsRecord(_offerDetails, _fieldName, _languageId, _orderBy, _lineNum, false);
+            }
+
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
@@ -202,6 +222,11 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getWorkerOfferDetailsRecord", 3328u);
                 }
             }
+            private SDSWorkItemDataDC getWorkerOfferRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+            {
+                return getWorkerOfferRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+            }
+
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
@@ -299,6 +324,11 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getWorkerOfferRecordDetails", 3417u);
                 }
             }
+            private SDSWorkItemDataDC getWorkerOfferDetailRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+            {
+                return getWorkerOfferDetailRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+            }
+
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
@@ -331,6 +361,11 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getWorkerOfferDetailRecordDetails", 3441u);
                 }
             }
+            private SDSWorkItemDataDC getWorkerTransHeaderRecord(MPWorkerTransHeader _workerTransHeader, string _fieldName, string _languageId, int _orderBy)
+            {
+                return getWorkerTransHeaderRecord(_workerTransHeader, _fieldName, _languageId, _orderBy, default(int), true);
+            }
+
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]

@@ -378,5 +378,8 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSWorkflowDefaultDesignDataModel), this);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eax;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eay;
     }
 }

@@ -543,5 +543,20 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzy;
     }
 }

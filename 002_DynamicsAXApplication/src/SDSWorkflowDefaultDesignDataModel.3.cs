@@ -506,5 +506,20 @@ namespace Dynamics.AX.Application
 
             return getVendInvoiceHeaderDataList_Original();
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eaa;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eab;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eac;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ead;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eae;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eaf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eag;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eah;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eai;
     }
 }

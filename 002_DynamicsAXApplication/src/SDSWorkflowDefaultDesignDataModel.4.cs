@@ -533,5 +533,17 @@ namespace Dynamics.AX.Application
             }
             return sDSWorkItemHeaderDataListDC;
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eaj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eak;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eal;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eam;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ean;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eao;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eap;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eaq;
     }
 }

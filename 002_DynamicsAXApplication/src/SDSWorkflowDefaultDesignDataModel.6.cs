@@ -53,6 +53,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::initializeWorkerOfferDetailsFieldsList", 1408u);
             }
         }
+        private SDSWorkItemDataDC getVendPaymLineRecord(LedgerJournalTrans _ledgerJournalTrans, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getVendPaymLineRecord(_ledgerJournalTrans, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getVendPaymLineRecord([In] LedgerJournalTrans _ledgerJournalTrans, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)
@@ -84,6 +89,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getVendPaymLineRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getVendPaymLineRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getVendPaymLineRecordDetails([In] Common _common, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)
@@ -175,6 +185,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getVendPaymHeaderRecord(LedgerJournalTable _ledgerJournalTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getVendPaymHeaderRecord(_ledgerJournalTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getVendPaymHeaderRecord([In] LedgerJournalTable _ledgerJournalTable, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)
@@ -202,6 +217,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getVendPaymHeaderRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getVendPaymHeaderRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -235,6 +255,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getPurchaseOrderHeaderRecord(PurchTable _purchTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getPurchaseOrderHeaderRecord(_purchTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getPurchaseOrderHeaderRecord([In] PurchTable _purchTable, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)
@@ -262,6 +287,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getPurchReqHeaderRecord(PurchReqTable _purchReqTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getPurchReqHeaderRecord(_purchReqTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getPurchReqHeaderRecord([In] PurchReqTable _purchReqTable, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)
@@ -289,6 +319,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getPurchaseOrderLineRecord(PurchLine _purchLine, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPurchaseOrderLineRecord(_purchLine, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getPurchaseOrderLineRecord([In] PurchLine _purchLine, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)
@@ -316,6 +351,11 @@ namespace Dynamics.AX.Application
             }
             return _DCRetVal;
         }
+        private SDSWorkItemDataDC getPurchTableRecord(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPurchTableRecord(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private SDSWorkItemDataDC getPurchTableRecord([In] Common _common, [In] string _fieldName, [In] string _languageId, [In] int _orderBy, [In] int _lineNum, [In] [DefaultParameterValue(true)] bool _lineNumIsDefault)

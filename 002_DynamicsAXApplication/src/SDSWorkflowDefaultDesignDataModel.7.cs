@@ -6,6 +6,11 @@ namespace Dynamics.AX.Application
     
     public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
+        private SDSWorkItemDataDC getPruchLineRecord(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPruchLineRecord(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         private SDSWorkItemDataDC getPruchLineRecord(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum, bool e = true)
@@ -259,6 +264,11 @@ namespace Dynamics.AX.Application
             }
             return rslt;
         }
+        private SDSWorkItemDataDC getPurchReqTableRecord(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPurchReqTableRecord(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         
         /// <summary>
         /// Builds one approval work-item entry for a purchase requisition header field. Preparer,

@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSWorkflowDefaultDesignDataModel : XppObjectBase
     {
+        private SDSWorkItemDataDC getFreeTextInvHeaderRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getFreeTextInvHeaderRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         /// <summary>
         /// Get free text invoice header record details.
         /// </summary>
@@ -191,6 +196,11 @@ namespace Dynamics.AX.Application
 
             return workItemDataContract;
         }
+        private SDSWorkItemDataDC getFreeTextInvLineRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getFreeTextInvLineRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         /// <summary>
         /// Get free text invoice line record details.
         /// </summary>
@@ -287,6 +297,11 @@ namespace Dynamics.AX.Application
 
             return workItemDataContract;
         }
+        private SDSWorkItemDataDC getSalesTableRecord(SalesTable _salesTable, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getSalesTableRecord(_salesTable, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Gets Sales table record.
@@ -332,6 +347,11 @@ namespace Dynamics.AX.Application
             workItemDataContract = this.getSalesTableRecordDetails(commonRecord, _fieldName, _languageId, _orderBy, _lineNum);
             return workItemDataContract;
         }
+        private SDSWorkItemDataDC getSalesLineRecord(SalesLine _salesLine, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getSalesLineRecord(_salesLine, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Gets Sales line record.
@@ -372,6 +392,11 @@ namespace Dynamics.AX.Application
             workItemDataContract = this.getSalesLineRecordDetails(commonRecord, _fieldName, _languageId, _orderBy, _lineNum);
             return workItemDataContract;
         }
+        private SDSWorkItemDataDC getSalesTableRecordDetails(Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getSalesTableRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
 
         /// <summary>
         /// Gets Sales table record details.

@@ -4,6 +4,11 @@ namespace Dynamics.AX.Application
     
     public partial class SDSWorkflowDefaultDesignDataModel : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        private SDSWorkItemDataDC getSalesLineRecordDetails(Microsoft.Dynamics.Ax.Xpp.Common _common, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getSalesLineRecordDetails(_common, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         private SDSWorkItemDataDC getSalesLineRecordDetails(
@@ -297,6 +302,11 @@ namespace Dynamics.AX.Application
                 inventQualityOrderTable?.dispose();
             }
         }
+        private SDSWorkItemDataDC getPaycyclesRecord(MPPayCycles _payCycles, string _fieldName, string _languageId, int _orderBy)
+        {
+            return getPaycyclesRecord(_payCycles, _fieldName, _languageId, _orderBy, default(int), true);
+        }
+
 
         /// <summary>
         /// Wraps a pay cycle record as a Common and hands it to the shared detail lookup after the
@@ -337,6 +347,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSWorkflowDefaultDesignDataModel.xpp", "Dynamics.AX.Application.SDSWorkflowDefaultDesignDataModel::getPaycyclesRecord", 2620);
             }
         }
+        private SDSWorkItemDataDC getPaycycleWorkersRecord(MPPayCycleWorkers _paycycleWorkers, string _fieldName, string _languageId, int _orderBy, int _lineNum)
+        {
+            return getPaycycleWorkersRecord(_paycycleWorkers, _fieldName, _languageId, _orderBy, _lineNum, false);
+        }
+
         
         /// <summary>
         /// Same pattern as the pay cycle method, but for pay cycle worker records and their own

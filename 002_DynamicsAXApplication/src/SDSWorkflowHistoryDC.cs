@@ -244,6 +244,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmComments()
+        {
+            return parmComments(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmComments(string _comments)
+        {
+            return parmComments(_comments, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -316,6 +328,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmDateAndTime()
+        {
+            return parmDateAndTime(default(string), true);
+        }
+
 
         [OptionalParameterGeneratedMethod(), DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -388,6 +406,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmDetails()
+        {
+            return parmDetails(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDetails(string _details)
+        {
+            return parmDetails(_details, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -460,6 +490,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmStatus()
+        {
+            return parmStatus(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmStatus(string _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -532,6 +574,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmStepName()
+        {
+            return parmStepName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmStepName(string _stepName)
+        {
+            return parmStepName(_stepName, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), DebuggerHidden()]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSWorkflowService : XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemList exl(string _templateName)
+        {
+            return exl(_templateName, default(string), default(string), default(string), true, true, true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemList exl(string _templateName, string _userNetworkAlias, string _userNetworkDomain, string _LanguageId)
+        {
+            return exl(_templateName, _userNetworkAlias, _userNetworkDomain, _LanguageId, false, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public DRABETROWorkflowApprovalWorkItemList exl(
@@ -153,6 +165,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC cancel(Guid _workflowCorrelationId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_workflowCorrelationId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -189,6 +207,12 @@ namespace Dynamics.AX.Application
                 return exm(_workflowCorrelationId, _workerRecid, _workflowComment, _LanguageId, _workflowComment_o_is_set, _LanguageId_o_is_set);
             }
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC exm(Guid _workflowCorrelationId, long _workerRecid, string _workflowComment)
+        {
+            return exm(_workflowCorrelationId, _workerRecid, _workflowComment, default(string), false, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -429,6 +453,36 @@ namespace Dynamics.AX.Application
         {
             string languageId = null;
             return getWorkflowStatus(_recId, _tableId, _dataAreaid, languageId, true);
+        }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evx;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> eyi()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 903));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void eyj(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 903), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> eyk()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 904));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void eyl(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 904), _value);
         }
     }
 }

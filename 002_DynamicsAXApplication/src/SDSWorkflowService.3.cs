@@ -394,5 +394,20 @@ namespace Dynamics.AX.Application
             // null included.
             return reSubmitWF(_recid, _tableId, _comment, _workerRecid, _dataAreaId, _LanguageId, _requestId, false, false, false, false);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewb;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> eym()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void eyn(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 902), _value);
+        }
     }
 }

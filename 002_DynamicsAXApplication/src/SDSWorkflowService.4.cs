@@ -412,5 +412,17 @@ namespace Dynamics.AX.Application
 		{
 			return submitWF(_workflowTypeName, _recid, _comment, _fromWeb, _workerRecid, _LanguageId, _setCurUserId, false, false, false, false);
 		}
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> eyo()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 901));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void eyp(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSWorkflowService).TypeHandle.Value, 901), _value);
+	    }
 	}
 }

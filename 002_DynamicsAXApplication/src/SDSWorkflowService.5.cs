@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
     
     public partial class SDSWorkflowService : XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROWorkItemAssignedToMeListDC ext(Int64 _workerRecid, string _dataAreaId, string _LanguageId, bool _showAll)
+        {
+            return ext(_workerRecid, _dataAreaId, _LanguageId, _showAll, false, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public DRABETROWorkItemAssignedToMeListDC ext([In()] Int64 _workerRecid, [In()] string _dataAreaId, [In()] string _LanguageId, [In()] bool _showAll, [DefaultParameterValueAttribute(true)] [In()] bool e, [DefaultParameterValueAttribute(true)] [In()] bool @as)

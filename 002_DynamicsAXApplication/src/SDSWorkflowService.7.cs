@@ -207,5 +207,8 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ews;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewt;
     }
 }

@@ -384,6 +384,12 @@ namespace Dynamics.AX.Application
 	            userInfo?.dispose();
 	        }
 	    }
+	    [DebuggerHidden]
+	    public SDSWorkflowHistoryListDC getWorkflowHistory(int _tableId, long _recid, string _LanguageId)
+	    {
+	        return getWorkflowHistory(_tableId, _recid, _LanguageId, false);
+	    }
+
 
 	    [EditorBrowsable(EditorBrowsableState.Never)]
 	    [OptionalParameterGeneratedMethod]

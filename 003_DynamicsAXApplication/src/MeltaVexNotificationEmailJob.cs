@@ -133,6 +133,18 @@ namespace Dynamics.AX.Application
         {
             return e == typeof(MeltaVexNotificationEmailJob);
         }
+        [DebuggerHidden]
+        public bool parmRunForProspectEmails()
+        {
+            return parmRunForProspectEmails(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmRunForProspectEmails(bool _runForPropect)
+        {
+            return parmRunForProspectEmails(_runForPropect, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -221,6 +233,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmNotificationLineRefRecId(long _notificationLineId)
+        {
+            return parmNotificationLineRefRecId(_notificationLineId, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -307,6 +325,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReferenceDate()
+        {
+            return parmReferenceDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReferenceDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return parmReferenceDate(_refDate, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -583,6 +613,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORProspectRecruitmenNotificationsTmp parmProspectNotifications()
+        {
+            return parmProspectNotifications(default(RALRANORProspectRecruitmenNotificationsTmp), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORProspectRecruitmenNotificationsTmp parmProspectNotifications(RALRANORProspectRecruitmenNotificationsTmp _tmp)
+        {
+            return parmProspectNotifications(_tmp, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -687,6 +729,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmEmail()
+        {
+            return parmEmail(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEmail(string _email)
+        {
+            return parmEmail(_email, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -1313,6 +1367,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmRunForReruitmentStep(Microsoft.Dynamics.Ax.Xpp.NoYes _runForRecruitmentStep)
+        {
+            return parmRunForReruitmentStep(_runForRecruitmentStep, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -1399,6 +1459,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public MeltaVexStep parmRecruitmentStep(MeltaVexStep _step)
+        {
+            return parmRecruitmentStep(_step, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]

@@ -354,6 +354,24 @@ namespace Dynamics.AX.Application
 
             return returnValue1;
         }
+        [DebuggerHidden]
+        public MPWorkerTmp getWorkers()
+        {
+            return getWorkers(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(long), true, true);
+        }
+
+        [DebuggerHidden]
+        public MPWorkerTmp getWorkers(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return getWorkers(_refDate, default(long), false, true);
+        }
+
+        [DebuggerHidden]
+        public MPWorkerTmp getWorkers(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, long _refPerson)
+        {
+            return getWorkers(_refDate, _refPerson, false, false);
+        }
+
 
         /// <summary>
         /// The defaults are applied here before dispatch. A true _isStartingPoint forces today's

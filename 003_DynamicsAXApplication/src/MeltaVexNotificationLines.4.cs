@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class MeltaVexNotificationLines : Microsoft.Dynamics.Ax.Xpp.Common
 	{
+		[DebuggerHidden]
+		public MPWorkerTmp getWorkersForApplication(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, string _hrmApplication)
+		{
+		    return getWorkersForApplication(_refDate, _hrmApplication, false, false);
+		}
+
 		/// <summary>
 		/// Applies the defaults for omitted arguments, then either runs the registered extension
 		/// chain or the standard lookup. The default flags are passed on so each extension sees

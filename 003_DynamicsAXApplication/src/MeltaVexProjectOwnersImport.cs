@@ -609,6 +609,16 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -639,6 +649,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool validateInternal()
+        {
+            return validateInternal(default(XppObjectBase), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

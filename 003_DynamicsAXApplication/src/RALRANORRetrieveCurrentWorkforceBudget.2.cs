@@ -270,6 +270,12 @@ namespace Dynamics.AX.Application
                 ((Common)omOperatingUnitAE)?.dispose();
             }
         }
+        [DebuggerHidden]
+        public void addToMPPositionForecastLines(long _workerRecid, long _position)
+        {
+            addToMPPositionForecastLines(_workerRecid, _position, false);
+        }
+
         /// <summary>
         /// Wrapper for the optional-parameter overload. When _generated is true, the position is
         /// reset to zero before the call goes on.

@@ -551,6 +551,18 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public string parmForecastid()
+        {
+            return parmForecastid(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmForecastid(string _forecastid)
+        {
+            return parmForecastid(_forecastid, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -2,6 +2,16 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORRetrieveCurrentWorkforceBudget : RunBaseBatch
     {
+        public string parmDepartmentFilter()
+        {
+            return parmDepartmentFilter(default(string), true);
+        }
+
+        public string parmDepartmentFilter(string _departmentFilter)
+        {
+            return parmDepartmentFilter(_departmentFilter, false);
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [global::System.Diagnostics.DebuggerHidden]

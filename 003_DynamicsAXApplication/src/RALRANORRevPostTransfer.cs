@@ -151,6 +151,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -222,6 +234,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORTransferHeader parmTransferHeader()
+        {
+            return parmTransferHeader(default(RALRANORTransferHeader), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORTransferHeader parmTransferHeader(RALRANORTransferHeader _transferHeader)
+        {
+            return parmTransferHeader(_transferHeader, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -251,6 +275,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORTransferHeader axf()
+        {
+            return axf(default(RALRANORTransferHeader), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public RALRANORTransferHeader axf([In] RALRANORTransferHeader _transferHeader, [In] [DefaultParameterValue(true)] bool omitted)
@@ -315,6 +345,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmHeaderRecId()
+        {
+            return parmHeaderRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmHeaderRecId(long _headerRecId)
+        {
+            return parmHeaderRecId(_headerRecId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -386,6 +428,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool parmReverse()
+        {
+            return parmReverse(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmReverse(bool _reversePost)
+        {
+            return parmReverse(_reversePost, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -415,6 +469,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool axh()
+        {
+            return axh(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool axh(bool _reversePost)
+        {
+            return axh(_reversePost, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public bool axh([In] bool _reversePost, [In] [DefaultParameterValue(true)] bool omitted)

@@ -1127,6 +1127,18 @@ namespace Dynamics.AX.Application
         {
             return newTableFromRecord(_reviewComments, _LanguageId, false);
         }
+        [DebuggerHidden]
+        public static RALRANORReviewCommentsDC __newTableFromRecord(MELRATORReviewComments _reviewComments)
+        {
+            return __newTableFromRecord(_reviewComments, default(String), true);
+        }
+
+        [DebuggerHidden]
+        public static RALRANORReviewCommentsDC __newTableFromRecord(MELRATORReviewComments _reviewComments, String _LanguageId)
+        {
+            return __newTableFromRecord(_reviewComments, _LanguageId, false);
+        }
+
 
         /// <summary>
         /// Base body. It reads the comment and the commenter's worker record and fills a new

@@ -184,6 +184,12 @@ namespace Dynamics.AX.Application
                     removeMethodStack("parmCommentsList");
             }
         }
+        [DebuggerHidden]
+        public RALRANORReviewCommentsDC_List cla(RALRANORReviewCommentsDC_List _commentsList)
+        {
+            return cla(_commentsList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

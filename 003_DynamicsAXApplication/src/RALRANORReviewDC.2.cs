@@ -76,6 +76,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public string parmManagerScoreDesc()
+        {
+            return parmManagerScoreDesc(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmManagerScoreDesc(string _managerScoreDesc)
+        {
+            return parmManagerScoreDesc(_managerScoreDesc, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DataMemberAttribute("ManagerScoreDesc"), DebuggerHidden]
         public virtual string parmManagerScoreDesc([In] string _managerScoreDesc, [In, DefaultParameterValue(true)] bool e)
@@ -168,6 +180,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public decimal parmTotalScore()
+        {
+            return parmTotalScore(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalScore(decimal _totalScore)
+        {
+            return parmTotalScore(_totalScore, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMemberAttribute("TotalScore")]
         public virtual decimal parmTotalScore([In] decimal _totalScore, [In, DefaultParameterValue(true)] bool e)
@@ -249,6 +273,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public string parmTotalScoreDesc()
+        {
+            return parmTotalScoreDesc(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTotalScoreDesc(string _totalScoreDesc)
+        {
+            return parmTotalScoreDesc(_totalScoreDesc, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), DataMemberAttribute("TotalScoreDesc"), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual string parmTotalScoreDesc([In] string _totalScoreDesc, [In, DefaultParameterValue(true)] bool e)
@@ -325,6 +361,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public decimal parmFinalScore()
+        {
+            return parmFinalScore(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmFinalScore(decimal _finalScore)
+        {
+            return parmFinalScore(_finalScore, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), DataMemberAttribute("FinalScore"), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual decimal parmFinalScore([In] decimal _finalScore, [In, DefaultParameterValue(true)] bool e)
@@ -401,6 +449,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public string parmFinalScoreDesc()
+        {
+            return parmFinalScoreDesc(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFinalScoreDesc(string _finalScoreDesc)
+        {
+            return parmFinalScoreDesc(_finalScoreDesc, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), DataMemberAttribute("FinalScoreDesc"), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual string parmFinalScoreDesc([In] string _finalScoreDesc, [In, DefaultParameterValue(true)] bool e)
@@ -477,6 +537,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public Guid parmWorkItem()
+        {
+            return parmWorkItem(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkItem(Guid _instanceId)
+        {
+            return parmWorkItem(_instanceId, false);
+        }
+
 
         /// <summary>
         /// The data member is named WorkItem, but the field it backs is instanceId. Serialized
@@ -634,6 +706,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public NoYes parmShowBeginReviewButtion()
+        {
+            return parmShowBeginReviewButtion(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowBeginReviewButtion(NoYes _showBeginReviewButtion)
+        {
+            return parmShowBeginReviewButtion(_showBeginReviewButtion, false);
+        }
+
 
         /// <summary>
         /// The data member name contains spaces and must match exactly what serializers and
@@ -671,5 +755,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cha;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chc;
     }
 }

@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
 
     public partial class RALRANORReviewDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes cjo(NoYes _showBeginReviewButtion)
+        {
+            return cjo(_showBeginReviewButtion, false);
+        }
+
         /// <summary>
         /// Core of parmShowBeginReviewButtion, as the trace and scope names show. It runs after any
         /// chain-of-command wrappers. The pre handler may replace the incoming value, and the post
@@ -71,6 +77,12 @@ namespace Dynamics.AX.Application
             }
             return yes;
         }
+        [DebuggerHidden]
+        public NoYes cjp(NoYes _showWorkflowButton)
+        {
+            return cjp(_showWorkflowButton, false);
+        }
+
 
         /// <summary>
         /// Core of parmShowWorkflowButtion. It follows the same pre-handler, store, post-handler
@@ -119,6 +131,18 @@ namespace Dynamics.AX.Application
             }
             return yes;
         }
+        [DebuggerHidden]
+        public NoYes parmShowWorkflowButtion()
+        {
+            return parmShowWorkflowButtion(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowWorkflowButtion(NoYes _showWorkflowButton)
+        {
+            return parmShowWorkflowButtion(_showWorkflowButton, false);
+        }
+
 
         /// <summary>
         /// The same method reads and writes the value. With e true, which is the default, the
@@ -157,6 +181,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmRatingDistributionId()
+        {
+            return parmRatingDistributionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRatingDistributionId(string _ratingDistributionId)
+        {
+            return parmRatingDistributionId(_ratingDistributionId, false);
+        }
+
 
         /// <summary>
         /// Same getter-and-setter rule as the other accessors: with e true, the argument is ignored
@@ -237,6 +273,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public NoYes parmratingStatusCompleted()
+        {
+            return parmratingStatusCompleted(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmratingStatusCompleted(NoYes _ratingStatusCompleted)
+        {
+            return parmratingStatusCompleted(_ratingStatusCompleted, false);
+        }
+
 
         /// <summary>
         /// The e flag selects between reading and writing. Only e false lets _ratingStatusCompleted
@@ -317,6 +365,18 @@ namespace Dynamics.AX.Application
             }
             return yes;
         }
+        [DebuggerHidden]
+        public string parmPerfPeriodId()
+        {
+            return parmPerfPeriodId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPerfPeriodId(string _perfPeriodId)
+        {
+            return parmPerfPeriodId(_perfPeriodId, false);
+        }
+
 
         /// <summary>
         /// Same read-or-write rule, keyed on e. Extensions run through RALRANORReviewDCCoCHelper.flg
@@ -349,6 +409,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string cjs(string _perfPeriodId)
+        {
+            return cjs(_perfPeriodId, false);
+        }
+
 
         /// <summary>
         /// Core of parmPerfPeriodId. The value is cut to the HcmPerfPeriodId length both before the
@@ -405,6 +471,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public string parmDiscussionTemplateTitle()
+        {
+            return parmDiscussionTemplateTitle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDiscussionTemplateTitle(string _discussionTemplateTitle)
+        {
+            return parmDiscussionTemplateTitle(_discussionTemplateTitle, false);
+        }
+
 
         /// <summary>
         /// Same read-or-write rule, keyed on e. With e true, the current template title is used.
@@ -486,6 +564,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         /// <summary>
         /// Same read-or-write rule, keyed on e. Only e false stores the given description.
@@ -568,6 +658,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public string parmDiscussionId()
+        {
+            return parmDiscussionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDiscussionId(string _hcmDiscussionId)
+        {
+            return parmDiscussionId(_hcmDiscussionId, false);
+        }
+
 
         /// <summary>
         /// Same read-or-write rule, keyed on e. With e true, the current discussion id is passed
@@ -602,5 +704,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate che;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cho;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chq;
     }
 }

@@ -79,6 +79,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmGoalId()
+        {
+            return parmGoalId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmGoalId(string _goalId)
+        {
+            return parmGoalId(_goalId, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is GoalId. Renaming it changes the contract seen by
@@ -177,6 +189,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is WorkerRecId, which differs in case from the method name.
@@ -260,6 +284,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Date parmStartDate()
+        {
+            return parmStartDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmStartDate(Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is StartDate.
@@ -341,6 +377,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Date parmEndDate()
+        {
+            return parmEndDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmEndDate(Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is EndDate.
@@ -416,6 +464,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is Name-Ar, and it contains a hyphen. Consumers match on this
@@ -497,6 +557,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is Name-En, and it contains a hyphen. Consumers match on this
@@ -576,6 +648,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
 
         /// <summary>
         /// The serialized member name is TableId.
@@ -656,5 +740,29 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cht;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cia;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cib;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cic;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cid;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cie;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cif;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cig;
     }
 }

@@ -16,6 +16,18 @@ namespace Dynamics.AX.Application
     
     public partial class RALRANORReviewDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -132,6 +144,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmRatingModelId()
+        {
+            return parmRatingModelId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRatingModelId(string _ratingModelId)
+        {
+            return parmRatingModelId(_ratingModelId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -224,6 +248,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPositionType()
+        {
+            return parmPositionType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPositionType(string _positionType)
+        {
+            return parmPositionType(_positionType, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -308,6 +344,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPositionTitle()
+        {
+            return parmPositionTitle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPositionTitle(string _positionTitle)
+        {
+            return parmPositionTitle(_positionTitle, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -389,6 +437,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmjobTitle()
+        {
+            return parmjobTitle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmjobTitle(string _jobTitle)
+        {
+            return parmjobTitle(_jobTitle, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -471,6 +531,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public HcmDiscussionApproveStatus parmWorkflowStatus()
+        {
+            return parmWorkflowStatus(default(HcmDiscussionApproveStatus), true);
+        }
+
+        [DebuggerHidden]
+        public HcmDiscussionApproveStatus parmWorkflowStatus(HcmDiscussionApproveStatus _discussionApprovalStatus)
+        {
+            return parmWorkflowStatus(_discussionApprovalStatus, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -556,6 +628,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmWorkflowFlowEnabled()
+        {
+            return parmWorkflowFlowEnabled(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmWorkflowFlowEnabled(NoYes _workflowFlowEnabled)
+        {
+            return parmWorkflowFlowEnabled(_workflowFlowEnabled, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -638,6 +722,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORRatingDistributionGeneralCommentsDCList parmRatingDistributionGeneralCommentsList()
+        {
+            return parmRatingDistributionGeneralCommentsList(default(RALRANORRatingDistributionGeneralCommentsDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORRatingDistributionGeneralCommentsDCList parmRatingDistributionGeneralCommentsList(RALRANORRatingDistributionGeneralCommentsDCList _generalCommentsList)
+        {
+            return parmRatingDistributionGeneralCommentsList(_generalCommentsList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -673,6 +769,27 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cih;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cii;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cij;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cik;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cil;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cim;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cin;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cio;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cip;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cir;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cis;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cit;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciu;
     }
 
 }

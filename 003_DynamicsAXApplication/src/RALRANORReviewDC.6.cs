@@ -67,6 +67,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public RALRANORReviewAccessView parmReviewAccessView()
+		{
+		    return parmReviewAccessView(default(RALRANORReviewAccessView), true);
+		}
+
+		[DebuggerHidden]
+		public RALRANORReviewAccessView parmReviewAccessView(RALRANORReviewAccessView _reviewAccessView)
+		{
+		    return parmReviewAccessView(_reviewAccessView, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("ReviewAccessView")]
 		public virtual RALRANORReviewAccessView parmReviewAccessView([In] RALRANORReviewAccessView _reviewAccessView, [In, DefaultParameterValue(true)] bool _useDefault)
@@ -619,5 +631,11 @@ namespace Dynamics.AX.Application
 				parmratingStatusCompleted(value);
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate civ;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciw;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cix;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciy;
 	}
 }

@@ -211,6 +211,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORReviewDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public string parmOverview()
+        {
+            return parmOverview(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmOverview(string _hcmOverview)
+        {
+            return parmOverview(_hcmOverview, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -276,6 +288,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORReviewDC.parmOverview", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public string parmWorkerPersonnelNumberId()
+        {
+            return parmWorkerPersonnelNumberId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerPersonnelNumberId(string _workerPersonnelNumberId)
+        {
+            return parmWorkerPersonnelNumberId(_workerPersonnelNumberId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -342,6 +366,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORReviewDC.parmWorkerPersonnelNumberId", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Decimal parmEmployeeScore()
+        {
+            return parmEmployeeScore(default(Decimal), true);
+        }
+
+        [DebuggerHidden]
+        public Decimal parmEmployeeScore(Decimal _employeeScore)
+        {
+            return parmEmployeeScore(_employeeScore, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -407,6 +443,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORReviewDC.parmEmployeeScore", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public string parmEmployeeScoreDesc()
+        {
+            return parmEmployeeScoreDesc(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEmployeeScoreDesc(string _employeeScoreDesc)
+        {
+            return parmEmployeeScoreDesc(_employeeScoreDesc, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMember("EmployeeScoreDesc")]
@@ -472,6 +520,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORReviewDC.parmEmployeeScoreDesc", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Decimal parmManagerScore()
+        {
+            return parmManagerScore(default(Decimal), true);
+        }
+
+        [DebuggerHidden]
+        public Decimal parmManagerScore(Decimal _managerScore)
+        {
+            return parmManagerScore(_managerScore, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -154,6 +154,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public List parmReviewList()
+		{
+		    return parmReviewList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmReviewList(List _reviewList)
+		{
+		    return parmReviewList(_reviewList, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -1399,6 +1399,24 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public void populateTable()
+		{
+		    populateTable(default(string), default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true, true, true);
+		}
+
+		[DebuggerHidden]
+		public void populateTable(string filterTableName)
+		{
+		    populateTable(filterTableName, default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), false, true, true);
+		}
+
+		[DebuggerHidden]
+		public void populateTable(string filterTableName, string filterColumnName, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate)
+		{
+		    populateTable(filterTableName, filterColumnName, _asOnDate, false, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -1337,6 +1337,18 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

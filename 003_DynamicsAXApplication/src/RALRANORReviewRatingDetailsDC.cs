@@ -477,6 +477,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:RALRANORReviewRatingDetailsDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public string parmRatingModelId()
+        {
+            return parmRatingModelId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRatingModelId(string _ratingModelId)
+        {
+            return parmRatingModelId(_ratingModelId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -553,6 +565,18 @@ namespace Dynamics.AX.Application
             }
             return funcResult;
         }
+        [DebuggerHidden]
+        public decimal parmWeight()
+        {
+            return parmWeight(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmWeight(decimal _weight)
+        {
+            return parmWeight(_weight, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -628,6 +652,18 @@ namespace Dynamics.AX.Application
             }
             return funcResult;
         }
+        [DebuggerHidden]
+        public decimal parmManagerRange()
+        {
+            return parmManagerRange(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmManagerRange(decimal _managerRange)
+        {
+            return parmManagerRange(_managerRange, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -703,6 +739,18 @@ namespace Dynamics.AX.Application
             }
             return funcResult;
         }
+        [DebuggerHidden]
+        public string parmManagerRating()
+        {
+            return parmManagerRating(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmManagerRating(string _managerRating)
+        {
+            return parmManagerRating(_managerRating, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -779,6 +827,18 @@ namespace Dynamics.AX.Application
             }
             return funcResult;
         }
+        [DebuggerHidden]
+        public decimal parmEmployeeRange()
+        {
+            return parmEmployeeRange(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmEmployeeRange(decimal _employeeRange)
+        {
+            return parmEmployeeRange(_employeeRange, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -854,6 +914,18 @@ namespace Dynamics.AX.Application
             }
             return funcResult;
         }
+        [DebuggerHidden]
+        public string parmEmployeeRating()
+        {
+            return parmEmployeeRating(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEmployeeRating(string _employeeRating)
+        {
+            return parmEmployeeRating(_employeeRating, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -930,6 +1002,18 @@ namespace Dynamics.AX.Application
             }
             return funcResult;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]

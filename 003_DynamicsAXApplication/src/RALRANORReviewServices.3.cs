@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 
     public partial class RALRANORReviewServices : XppObjectBase
     {
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, RALRANORWorkflowApprovalWorkItemComment _workItemComment)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+        }
+
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, RALRANORWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+        }
+
         /// <summary>
         /// Fills the assignee and the action label of one approval comment from the argument rows
         /// of the given tracking comment.

@@ -160,6 +160,11 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        public RALRANORReviewDCList getPerformanceReviewList(long _workerRecid, string _dataAreaId)
+        {
+            return getPerformanceReviewList(_workerRecid, _dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         ///  Gets Performance reviews list

@@ -395,6 +395,11 @@ namespace Dynamics.AX.Application
             }
             return _lookupListDC;
         }
+        public RALRANORGoalsObjectivesDCList getObjectivesList(long _workerRecId, HcmDiscussion _discussion, string _dataAreaId, string _languageId)
+        {
+            return getObjectivesList(_workerRecId, _discussion, _dataAreaId, _languageId, false);
+        }
+
 
         public virtual RALRANORGoalsObjectivesDCList getObjectivesList(long _workerRecId, HcmDiscussion _discussion, string _dataAreaId, string _languageId, bool languageIdDefaulted = true)
         {

@@ -178,6 +178,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORTechnicalCompetenciesDCList getTechnicalCompetenciesList(long _workerRecId, HcmDiscussion _discussion, string _dataAreaId, string _languageId)
+        {
+            return getTechnicalCompetenciesList(_workerRecId, _discussion, _dataAreaId, _languageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
         public virtual RALRANORTechnicalCompetenciesDCList getTechnicalCompetenciesList([In] long _workerRecId, [In] HcmDiscussion _discussion, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool useDefaultLanguage)
         {

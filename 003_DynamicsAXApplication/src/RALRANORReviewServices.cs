@@ -307,6 +307,11 @@ namespace Dynamics.AX.Application
             }
             return RetVal;
         }
+        public RALRANORWorkflowApprovalWorkItemHistory getWorkflowHistory(string _discussionId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_discussionId, _dataAreaid, _LanguageId, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -200,6 +200,11 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        public RALRANORGoalsDepartmentDCList getDepartmentList(long _workerRecId, HcmDiscussion _discussion, string _dataAreaId, string _languageId)
+        {
+            return getDepartmentList(_workerRecId, _discussion, _dataAreaId, _languageId, false);
+        }
+
 
         public virtual RALRANORGoalsDepartmentDCList getDepartmentList(
         /* [I] */ long                     _workerRecId,

@@ -113,6 +113,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public System.String parmGoalId(System.String _goalId)
+		{
+		    return parmGoalId(_goalId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -193,6 +198,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.String parmPerfPeriodId(System.String _perfPeriodId)
+		{
+		    return parmPerfPeriodId(_perfPeriodId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -273,6 +283,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.String parmDiscussionTemplateTitle(System.String _discussionTemplateTitle)
+		{
+		    return parmDiscussionTemplateTitle(_discussionTemplateTitle, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -353,6 +368,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.Int32 parmTemplateId(System.Int32 _templateId)
+		{
+		    return parmTemplateId(_templateId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -432,6 +452,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.String parmDescription(System.String _description)
+		{
+		    return parmDescription(_description, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -512,6 +537,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public MELRATORDiscussionAddFromTemplateDateSource parmDatesource(MELRATORDiscussionAddFromTemplateDateSource _templateDateSource)
+		{
+		    return parmDatesource(_templateDateSource, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -591,6 +621,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.Int32 parmTableId(System.Int32 _tableId)
+		{
+		    return parmTableId(_tableId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -670,6 +705,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.Int64 parmRecid(System.Int64 _recid)
+		{
+		    return parmRecid(_recid, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -749,6 +789,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.Int64 parmWorkerRecid(System.Int64 _workerRecid)
+		{
+		    return parmWorkerRecid(_workerRecid, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -828,6 +873,11 @@ namespace Dynamics.AX.Application
 			}
 			return etreturn;
 		}
+		public System.String parmRatingModelId(System.String _ratingModelId)
+		{
+		    return parmRatingModelId(_ratingModelId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("_tmp", _tmp);
                     args.setArg("_template", _template);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     populateCompetenciesPostHandler(args);
                 }
             }
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("_tmp", _tmp);
                     args.setArg("_template", _template);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     populateObjectivesPostHandler(args);
                 }
             }

@@ -475,6 +475,12 @@ namespace Dynamics.AX.Application {
             }
             return result;
         }
+        [DebuggerHidden]
+        private void SendDelayMail(long _worker, string loginTime, MPAttStatus attStatus)
+        {
+            SendDelayMail(_worker, loginTime, attStatus, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -558,6 +564,18 @@ namespace Dynamics.AX.Application {
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -581,6 +599,12 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -27,6 +27,18 @@ namespace Dynamics.AX.Application
                 parmApplicantId(value);
             }
         }
+        [DebuggerHidden]
+        public string parmApplicantId()
+        {
+            return parmApplicantId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmApplicantId(string _applicantId)
+        {
+            return parmApplicantId(_applicantId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -27,6 +27,18 @@ namespace Dynamics.AX.Application
                 parmStatus(value);
             }
         }
+        [DebuggerHidden]
+        public NoYes parmStatus()
+        {
+            return parmStatus(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmStatus(NoYes _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -500,6 +500,30 @@ namespace Dynamics.AX.Application
         {
             return RALRANORServiceMessageDC.newTableFromRecord(_message,_applicantId,_recid,_status,false,false,false,false);
         }
+        [DebuggerHidden]
+        public static RALRANORServiceMessageDC newTableFromRecordImpl(string _message)
+        {
+            return newTableFromRecordImpl(_message, default(string), default(long), default(bool), false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public static RALRANORServiceMessageDC newTableFromRecordImpl(string _message, string _applicantId)
+        {
+            return newTableFromRecordImpl(_message, _applicantId, default(long), default(bool), false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public static RALRANORServiceMessageDC newTableFromRecordImpl(string _message, string _applicantId, long _recid)
+        {
+            return newTableFromRecordImpl(_message, _applicantId, _recid, default(bool), false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public static RALRANORServiceMessageDC newTableFromRecordImpl(string _message, string _applicantId, long _recid, bool _status)
+        {
+            return newTableFromRecordImpl(_message, _applicantId, _recid, _status, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

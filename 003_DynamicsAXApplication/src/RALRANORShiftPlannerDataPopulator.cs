@@ -652,6 +652,18 @@ namespace Dynamics.AX.Application
             }
             return calendars;
         }
+        [DebuggerHidden]
+        public Timezone parmTimeZone()
+        {
+            return parmTimeZone(default(Timezone), true);
+        }
+
+        [DebuggerHidden]
+        public Timezone parmTimeZone(Timezone _timeZone)
+        {
+            return parmTimeZone(_timeZone, false);
+        }
+
 
         /// <summary>
         ///   Sets the given value to the private member variable
@@ -753,6 +765,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmCalendarStartDate()
+        {
+            return parmCalendarStartDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmCalendarStartDate(Date _calendarStartDate)
+        {
+            return parmCalendarStartDate(_calendarStartDate, false);
+        }
+
 
 
         /// <summary>
@@ -857,6 +881,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmCalendarEndDate()
+        {
+            return parmCalendarEndDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmCalendarEndDate(Date _calendarEndDate)
+        {
+            return parmCalendarEndDate(_calendarEndDate, false);
+        }
+
 
         /// <summary>
         ///   Sets the given value to the private member variable
@@ -958,6 +994,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        protected GanttControlSummaryActivity createHeader(HcmWorker _worker, int _workerSequenceNumber)
+        {
+            return createHeader(_worker, _workerSequenceNumber, default(string), true);
+        }
+
+        [DebuggerHidden]
+        protected GanttControlSummaryActivity createHeader(HcmWorker _worker, int _workerSequenceNumber, string _partyName)
+        {
+            return createHeader(_worker, _workerSequenceNumber, _partyName, false);
+        }
+
 
 
         /// <summary>

@@ -1033,6 +1033,24 @@ namespace Dynamics.AX.Application
 				((Common)workCalendarDate)?.dispose();
 			}
 		}
+		[DebuggerHidden]
+		private MPAttendanceSummary createSummary(long worker, Date trdate, long dim)
+		{
+		    return createSummary(worker, trdate, dim, default(Date), default(Date), default(int), default(int), default(string), true, true, true, true, true);
+		}
+
+		[DebuggerHidden]
+		private MPAttendanceSummary createSummary(long worker, Date trdate, long dim, Date dateIn, Date dateOut)
+		{
+		    return createSummary(worker, trdate, dim, dateIn, dateOut, default(int), default(int), default(string), false, false, true, true, true);
+		}
+
+		[DebuggerHidden]
+		private MPAttendanceSummary createSummary(long worker, Date trdate, long dim, Date dateIn, Date dateOut, int loginTime, int logoutTime, string evType)
+		{
+		    return createSummary(worker, trdate, dim, dateIn, dateOut, loginTime, logoutTime, evType, false, false, false, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -1207,6 +1225,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		private MPAttendanceSummary findorCreateSummary(long worker, Date trdate, long dim, int time, string evType, MPInOut inOut)
+		{
+		    return findorCreateSummary(worker, trdate, dim, time, evType, inOut, false, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -2022,6 +2046,18 @@ namespace Dynamics.AX.Application
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_RALRANORSummarizeAttendance.xpp", "Dynamics.AX.Application.RALRANORSummarizeAttendance::updateLogDim", 538u);
 			}
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -2051,6 +2087,12 @@ namespace Dynamics.AX.Application
 			}
 			return validateCore(_calledFrom, _warning);
 		}
+		[DebuggerHidden]
+		public bool validateCore()
+		{
+		    return validateCore(default(XppObjectBase), true);
+		}
+
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -145,6 +145,18 @@ namespace Dynamics.AX.Application
         {
             return e == typeof(RALRANORTimeCorrectionRequestDC);
         }
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         
         [
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),        DebuggerHidden(),        EditorBrowsable(EditorBrowsableState.Never),        Dynamics.AX.Application.Attributes.DataMember("Worker")        ]
@@ -253,6 +265,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public int parmNewTime()
+        {
+            return parmNewTime(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNewTime(int _newTime)
+        {
+            return parmNewTime(_newTime, false);
+        }
+
         
         [
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),        DebuggerHidden(),        EditorBrowsable(EditorBrowsableState.Never),        Dynamics.AX.Application.Attributes.DataMember("NewTime")        ]
@@ -340,6 +364,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public DRABETROExcuseCategory parmExcuseCategory()
+        {
+            return parmExcuseCategory(default(DRABETROExcuseCategory), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROExcuseCategory parmExcuseCategory(DRABETROExcuseCategory _excuseCategory)
+        {
+            return parmExcuseCategory(_excuseCategory, false);
+        }
+
         
         [
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),        DebuggerHidden(),        EditorBrowsable(EditorBrowsableState.Never),        Dynamics.AX.Application.Attributes.DataMember("ExcuseCategory")        ]
@@ -427,6 +463,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate()
+        {
+            return parmTransDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
+        {
+            return parmTransDate(_trDate, false);
+        }
+
         
         [
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),        DebuggerHidden(),        EditorBrowsable(EditorBrowsableState.Never),        Dynamics.AX.Application.Attributes.DataMember("TransDate")        ]
@@ -514,6 +562,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public string parmComments()
+        {
+            return parmComments(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmComments(string _comments)
+        {
+            return parmComments(_comments, false);
+        }
+
         
         [
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),        DebuggerHidden(),        EditorBrowsable(EditorBrowsableState.Never),        Dynamics.AX.Application.Attributes.DataMember("Comments")        ]

@@ -331,6 +331,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public object[] designChanges(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, SDSExcuseCategory _excuseCategory)
+        {
+            return designChanges(_worker, _trDate, _excuseCategory, default(bool), false, true);
+        }
+
+        [DebuggerHidden]
+        public object[] designChanges(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, SDSExcuseCategory _excuseCategory, bool _forReqCreation)
+        {
+            return designChanges(_worker, _trDate, _excuseCategory, _forReqCreation, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -579,6 +591,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public object[] setValuesForService(MPAttendanceSummary _attSummary)
+        {
+            return setValuesForService(_attSummary, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public object[] setValuesForService(MPAttendanceSummary _attSummary, bool _dashBoardCall)
+        {
+            return setValuesForService(_attSummary, _dashBoardCall, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -837,6 +861,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        private bool validate(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, string _excuseId, int _curTime, int _newTime, long _shiftRecId)
+        {
+            return validate(_worker, _trDate, _excuseId, _curTime, _newTime, _shiftRecId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -312,6 +312,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool checkAmtAsPerGradeBenefit(bool _setAmounts)
+        {
+            return checkAmtAsPerGradeBenefit(_setAmounts, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -147,6 +147,12 @@ namespace Dynamics.AX.Application
             }
             return flag;
         }
+        [DebuggerHidden]
+        public bool checkTicketAsPerGradeBenefit(bool _setTicket)
+        {
+            return checkTicketAsPerGradeBenefit(_setTicket, false);
+        }
+
 
         /// <summary>
         /// Entry point that supplies the default for _setTicket and calls through registered
@@ -407,6 +413,12 @@ namespace Dynamics.AX.Application
             }
             return a;
         }
+        [DebuggerHidden]
+        public bool iniFromBenefitWorkerHeader(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _currentContractValidTo)
+        {
+            return iniFromBenefitWorkerHeader(_currentContractValidTo, default(bool), false, true);
+        }
+
 
         /// <summary>
         /// Supplies the defaults of a null date and false for the optional arguments, then goes

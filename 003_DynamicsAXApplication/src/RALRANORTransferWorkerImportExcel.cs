@@ -637,6 +637,18 @@ namespace Dynamics.AX.Application
             }
             return XppPrePostInternal_RetValue;
         }
+        [DebuggerHidden]
+        public System.Boolean validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public System.Boolean validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -667,6 +679,12 @@ namespace Dynamics.AX.Application
             }
             return this.validateImpl(_calledFrom, _noModifiedData);
         }
+        [DebuggerHidden]
+        public System.Boolean validateImpl()
+        {
+            return validateImpl(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -924,6 +942,18 @@ namespace Dynamics.AX.Application
             }
             return XppPrePostInternal_RetValue;
         }
+        [DebuggerHidden]
+        public RALRANORTransferHeader parmTransferHeader()
+        {
+            return parmTransferHeader(default(global::Dynamics.AX.Application.RALRANORTransferHeader), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORTransferHeader parmTransferHeader(global::Dynamics.AX.Application.RALRANORTransferHeader _transferHeader)
+        {
+            return parmTransferHeader(_transferHeader, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

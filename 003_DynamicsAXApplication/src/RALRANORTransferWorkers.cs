@@ -2745,6 +2745,18 @@ namespace Dynamics.AX.Application
                 this.COC_updateTransLines();
             }
         }
+        [DebuggerHidden]
+        public void updateTotals()
+        {
+            updateTotals(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public void updateTotals(bool _commitToDB)
+        {
+            updateTotals(_commitToDB, false);
+        }
+
         
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public void updateTotals([In] bool _commitToDB, [In] [DefaultParameterValue(true)] bool _commitToDBIsDefault)

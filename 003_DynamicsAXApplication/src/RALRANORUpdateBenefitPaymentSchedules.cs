@@ -530,6 +530,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmDateCode()
+        {
+            return parmDateCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDateCode(string _DateCode)
+        {
+            return parmDateCode(_DateCode, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -619,6 +631,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Date parmfromdate()
+        {
+            return parmfromdate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmfromdate(Date _fromdate)
+        {
+            return parmfromdate(_fromdate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -700,6 +724,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public MPBenefitWorkerAssignment parmMPBenefitWorkerAssignment(MPBenefitWorkerAssignment _wbenefit)
+        {
+            return parmMPBenefitWorkerAssignment(_wbenefit, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -799,6 +829,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Date parmtodate()
+        {
+            return parmtodate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmtodate(Date _todate)
+        {
+            return parmtodate(_todate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1243,6 +1285,24 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public void updateQuery()
+        {
+            updateQuery(default(long), default(long), true, true);
+        }
+
+        [DebuggerHidden]
+        public void updateQuery(long wbenefitRecId)
+        {
+            updateQuery(wbenefitRecId, default(long), false, true);
+        }
+
+        [DebuggerHidden]
+        public void updateQuery(long wbenefitRecId, long worker)
+        {
+            updateQuery(wbenefitRecId, worker, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

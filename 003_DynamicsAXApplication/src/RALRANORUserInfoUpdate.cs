@@ -481,6 +481,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         public override bool validate(XppObjectBase _calledFrom, bool _calledFromIsDefault = true)
         {
             if (_calledFromIsDefault)

@@ -587,6 +587,12 @@ namespace Dynamics.AX.Application
             }
             return varResult;
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -665,6 +671,18 @@ namespace Dynamics.AX.Application
             }
             return varResult;
         }
+        [DebuggerHidden]
+        private void updateEmployeeGrade()
+        {
+            updateEmployeeGrade(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        private void updateEmployeeGrade(bool _showDialog)
+        {
+            updateEmployeeGrade(_showDialog, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsable(EditorBrowsableState.Never)]

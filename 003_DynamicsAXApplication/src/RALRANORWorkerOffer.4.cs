@@ -690,5 +690,29 @@ namespace Dynamics.AX.Application
             RALRANORWorkerOffer.ConvertOfferToCommitment(ReqRecId, _pNo, false);
         }
 
+
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> _getConvertHireToCommitmentCallStack()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORWorkerOffer).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void _setConvertHireToCommitmentCallStack(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORWorkerOffer).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> _getConvertOfferToCommitmentCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORWorkerOffer).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void _setConvertOfferToCommitmentCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORWorkerOffer).TypeHandle.Value, 902), _value);
+        }
     }
 }

@@ -814,5 +814,17 @@ namespace Dynamics.AX.Application
             }
             dsu(                 _frDate,          _toDate,          _mth,          _yr,          _options,          _tmp,          _mgrCall,          _worker,          _populateLineViewsForAllEmployees,          _iterateThroughAllWorkers);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> dte()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORWorkerShiftPlannerLinesV2).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void dtf(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORWorkerShiftPlannerLinesV2).TypeHandle.Value, 901), _value);
+        }
     }
 }

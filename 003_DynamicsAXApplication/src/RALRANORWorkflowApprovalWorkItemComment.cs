@@ -84,6 +84,18 @@ namespace Dynamics.AX.Application
         {
             return RALRANORWorkflowApprovalWorkItemComment.__k_RALRANORWorkflowApprovalWorkItemCommentId;
         }
+        [DebuggerHidden]
+        public string parmActionLabel()
+        {
+            return parmActionLabel(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmActionLabel(string _actionLabel)
+        {
+            return parmActionLabel(_actionLabel, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -164,6 +176,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -243,6 +267,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public string parmComment()
+        {
+            return parmComment(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmComment(string _comment)
+        {
+            return parmComment(_comment, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -322,6 +358,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public string parmCommunicatorSignIn()
+        {
+            return parmCommunicatorSignIn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCommunicatorSignIn(string _personCommunicatorSignIn)
+        {
+            return parmCommunicatorSignIn(_personCommunicatorSignIn, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -402,6 +450,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmDateTime()
+        {
+            return parmDateTime(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmDateTime(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _time)
+        {
+            return parmDateTime(_time, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -481,6 +541,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsStep()
+        {
+            return parmIsStep(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsStep(Microsoft.Dynamics.Ax.Xpp.NoYes _isStep)
+        {
+            return parmIsStep(_isStep, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -560,6 +632,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public string parmstepName()
+        {
+            return parmstepName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmstepName(string _stepName)
+        {
+            return parmstepName(_stepName, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -639,6 +723,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public string parmUser()
+        {
+            return parmUser(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmUser(string _user)
+        {
+            return parmUser(_user, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -719,6 +815,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public string parmUserId()
+        {
+            return parmUserId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmUserId(string _userId)
+        {
+            return parmUserId(_userId, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -799,6 +907,18 @@ namespace Dynamics.AX.Application
             }
             return got;
         }
+        [DebuggerHidden]
+        public int parmWorkflowTrackingType()
+        {
+            return parmWorkflowTrackingType(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmWorkflowTrackingType(int _workflowTrackingType)
+        {
+            return parmWorkflowTrackingType(_workflowTrackingType, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -298,6 +298,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentJobList() { return this.parmRecruitmentJobList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentJobList(Microsoft.Dynamics.Ax.Xpp.List _recruitmentJobList) { return this.parmRecruitmentJobList(_recruitmentJobList, false); }
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), DebuggerHiddenAttribute(), Dynamics.AX.Application.Attributes.DataMemberAttribute(), AifCollectionTypeAttribute("return", Types.Class, "MeltaVex_JobDC"), AifCollectionTypeAttribute("_recruitmentJobList", Types.Class, "MeltaVex_JobDC")]
         public virtual Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentJobList(Microsoft.Dynamics.Ax.Xpp.List _recruitmentJobList, bool dummy = true)
         {

@@ -401,5 +401,41 @@ namespace Dynamics.AX.Application
             populateTempTable_Earning(_tmp, fromDate, toDate, groupByPaygroup, dimAttributeRecId, inquiryWithDetailsGroupBy, reportInContractCurrency, includeUnpostedPaycycles, false, true, true, true, true);
         } 
 
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> populateDefaultDimensionCoCCallStackDepth()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorSummaryTmp).TypeHandle.Value, 902));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setPopulateDefaultDimensionCoCCallStackDepth(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorSummaryTmp).TypeHandle.Value, 902), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> populateTempTableCoCCallStackDepth()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorSummaryTmp).TypeHandle.Value, 903));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setPopulateTempTableCoCCallStackDepth(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorSummaryTmp).TypeHandle.Value, 903), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> populateTempTable_EarningCoCCallStackDepth()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorSummaryTmp).TypeHandle.Value, 904));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setPopulateTempTable_EarningCoCCallStackDepth(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorSummaryTmp).TypeHandle.Value, 904), _value);
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         public static void populateTempTable_Earning(BraraTorSummaryTmp _tmp, Date fromDate, Date toDate, bool groupByPaygroup, long _dimAttributeRecId)
         {
             // A null grouping is passed on when the caller gives no grouping.
-            MPInquiryWithDetailsGroupBy groupBy = null;
+            MPInquiryWithDetailsGroupBy groupBy = default(MPInquiryWithDetailsGroupBy);
             bool reportInContractCurrency = false;
             bool includeUnpostedPaycycles = false;
 

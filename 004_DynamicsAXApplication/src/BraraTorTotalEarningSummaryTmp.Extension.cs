@@ -153,5 +153,17 @@ namespace Dynamics.AX.Application
             // group or a zero dimension RecId.
             populateTempTableGrpByDate_TotalEarning(_tmp, fromDate, toDate, payGroup, groupByPaygroup, _dimAttributeRecId, _showPayDimension, false, false, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCallDepthStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorTotalEarningSummaryTmp).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallDepthStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(BraraTorTotalEarningSummaryTmp).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -311,6 +311,8 @@ namespace Dynamics.AX.Application
             return retValhb1q;
         }
 
+        public string parmEmailSubject() { return this.parmEmailSubject(default(string), true); }
+        public string parmEmailSubject(string _emailSubject) { return this.parmEmailSubject(_emailSubject, false); }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
         [global::System.Diagnostics.DebuggerHidden()]
@@ -393,6 +395,8 @@ namespace Dynamics.AX.Application
             return retValhb1q;
         }
 
+        public string parmEmailTemplate() { return this.parmEmailTemplate(default(string), true); }
+        public string parmEmailTemplate(string _emailTemplate) { return this.parmEmailTemplate(_emailTemplate, false); }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
         [global::System.Diagnostics.DebuggerHidden()]
@@ -476,6 +480,8 @@ namespace Dynamics.AX.Application
             return retValhb1q;
         }
 
+        public string parmRecipeintEmail() { return this.parmRecipeintEmail(default(string), true); }
+        public string parmRecipeintEmail(string _recipeintEmail) { return this.parmRecipeintEmail(_recipeintEmail, false); }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
         [global::System.Diagnostics.DebuggerHidden()]
@@ -1080,6 +1086,16 @@ namespace Dynamics.AX.Application
 
             return retValhb1q;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
@@ -1113,6 +1129,11 @@ namespace Dynamics.AX.Application
             }
             return this.validateImpl(_calledFrom, __callWithDefaultValues);
         }
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]

@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
 	using global::System.Collections.Generic;
 	using global::System.ComponentModel;
 	using global::System.Diagnostics;
-	using Microsoft.Dynamics.Ax.Types;
 	using global::System.Runtime.InteropServices;
 	using global::System.Runtime.CompilerServices;
 	
@@ -474,7 +473,7 @@ public static JALROVIKParameters find([In]bool
 				if (findPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_forUpdate", _forUpdate);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 					findPostHandler(xppPrePostArgs);
 					object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
@@ -555,7 +554,7 @@ public string makePasswordType()
 				result = "********-****-****-****-************";
 				if (makePasswordTypePostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
 					makePasswordTypePostHandler(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

@@ -64,6 +64,16 @@ namespace Dynamics.AX.Application
 		{
 			return JALROVIK_Contract.__k_JALROVIK_ContractId;
 		}
+		public long parmRecId()
+		{
+		    return parmRecId(default(long), true);
+		}
+
+		public long parmRecId(long _recId)
+		{
+		    return parmRecId(_recId, false);
+		}
+
 		
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -138,6 +148,16 @@ namespace Dynamics.AX.Application
 			}
 			return retval;
 		}
+		public int parmTableId()
+		{
+		    return parmTableId(default(int), true);
+		}
+
+		public int parmTableId(int _tableId)
+		{
+		    return parmTableId(_tableId, false);
+		}
+
 		
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

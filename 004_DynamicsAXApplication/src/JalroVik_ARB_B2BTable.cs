@@ -14,7 +14,6 @@ namespace Dynamics.AX.Application
 	using Microsoft.Dynamics.AX.XppExecutionTraces;
 	using Microsoft.Dynamics.Ax.Xpp;
 	using Microsoft.Dynamics.Ax.Xpp.SysObsolete;
-	using Microsoft.Dynamics.Ax.Xpp.Query;
 	using Microsoft.Dynamics.Ax.Xpp.Symbol;
 	using Microsoft.Dynamics.Ax.Xpp.AxShared;
 	using Microsoft.Dynamics.Ax.Xpp.ValueWrappers;

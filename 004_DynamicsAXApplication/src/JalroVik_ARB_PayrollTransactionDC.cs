@@ -41,6 +41,8 @@ namespace Dynamics.AX.Application
             InitFields();
         }
 
+        public string parmSequenceNum() { return this.parmSequenceNum(default(string), true); }
+        public string parmSequenceNum(string _sequenceNum) { return this.parmSequenceNum(_sequenceNum, false); }
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("SequenceNum")]
         public virtual string parmSequenceNum(string _sequenceNum, bool useCurrentValue = true)
         {
@@ -55,6 +57,8 @@ namespace Dynamics.AX.Application
             return sequenceNum;
         }
 
+        public string parmTransactionReference() { return this.parmTransactionReference(default(string), true); }
+        public string parmTransactionReference(string _transactionReference) { return this.parmTransactionReference(_transactionReference, false); }
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TransactionReference")]
         public virtual string parmTransactionReference(string _transactionReference, bool useCurrentValue = true)
         {
@@ -67,6 +71,8 @@ namespace Dynamics.AX.Application
             return transactionReference;
         }
 
+        public string parmStatusCode() { return this.parmStatusCode(default(string), true); }
+        public string parmStatusCode(string _statusCode) { return this.parmStatusCode(_statusCode, false); }
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("StatusCode")]
         public virtual string parmStatusCode(string _statusCode, bool useCurrentValue = true)
         {
@@ -79,6 +85,8 @@ namespace Dynamics.AX.Application
             return statusCode;
         }
 
+        public string parmStatusDetail() { return this.parmStatusDetail(default(string), true); }
+        public string parmStatusDetail(string _statusDetail) { return this.parmStatusDetail(_statusDetail, false); }
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("StatusDetail")]
         public virtual string parmStatusDetail(string _statusDetail, bool useCurrentValue = true)
         {

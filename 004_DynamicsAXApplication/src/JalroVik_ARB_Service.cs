@@ -167,6 +167,31 @@ namespace Dynamics.AX.Application
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate logPreHandlerDelegate;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate logPostHandlerDelegate;
+        public void log(string _msg)
+        {
+            log(_msg, default(int), default(long), default(string), default(string), default(JalroVik_ARBPayrollWPSService), default(JalroVik_ARB_ResponseStatus), true, true, true, true, true, true);
+        }
+
+        public void log(string _msg, int _refTableId)
+        {
+            log(_msg, _refTableId, default(long), default(string), default(string), default(JalroVik_ARBPayrollWPSService), default(JalroVik_ARB_ResponseStatus), false, true, true, true, true, true);
+        }
+
+        public void log(string _msg, int _refTableId, long _refRecId, string _response, string _requestNo)
+        {
+            log(_msg, _refTableId, _refRecId, _response, _requestNo, default(JalroVik_ARBPayrollWPSService), default(JalroVik_ARB_ResponseStatus), false, false, false, false, true, true);
+        }
+
+        public void log(string _msg, int _refTableId, long _refRecId, string _response, string _requestNo, JalroVik_ARBPayrollWPSService _payrollWPSService)
+        {
+            log(_msg, _refTableId, _refRecId, _response, _requestNo, _payrollWPSService, default(JalroVik_ARB_ResponseStatus), false, false, false, false, false, true);
+        }
+
+        public void log(string _msg, int _refTableId, long _refRecId, string _response, string _requestNo, JalroVik_ARBPayrollWPSService _payrollWPSService, JalroVik_ARB_ResponseStatus _responseStatus)
+        {
+            log(_msg, _refTableId, _refRecId, _response, _requestNo, _payrollWPSService, _responseStatus, false, false, false, false, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -373,6 +398,7 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        protected void updatePaymentStatus(JalroVik_ARB_ResponseStatus _status, string _responseMessage, JalroVik_ARBPayrollWPSService _payrollWPSService) { this.updatePaymentStatus(_status, _responseMessage, _payrollWPSService, false, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

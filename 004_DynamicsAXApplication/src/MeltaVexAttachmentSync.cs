@@ -1346,6 +1346,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _calledFromDefault)
@@ -1368,6 +1380,12 @@ namespace Dynamics.AX.Application
             }
             return this.validateCore(_calledFrom, _calledFromDefault);
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateCore([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _calledFromDefault)

@@ -76,6 +76,18 @@ namespace Dynamics.AX.Application {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)"xppSource://Source/OBBEVIA\\AxClass_MeltaVexInformationDC.xpp", (string)"Dynamics.AX.Application.MeltaVexInformationDC::new", (uint)10);
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicationDCList parmApplicantionList()
+        {
+            return parmApplicantionList(default(RALRANORApplicationDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORApplicationDCList parmApplicantionList(RALRANORApplicationDCList _applicantionList)
+        {
+            return parmApplicantionList(_applicantionList, false);
+        }
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -96,6 +108,12 @@ namespace Dynamics.AX.Application {
                 if (nextChainStack.Count <= 0) this.removeNextChainStack((string)"parmApplicantionList");
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicationDCList eca(RALRANORApplicationDCList _applicantionList)
+        {
+            return eca(_applicantionList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -130,6 +148,18 @@ namespace Dynamics.AX.Application {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)"xppSource://Source/OBBEVIA\\AxClass_MeltaVexInformationDC.xpp", (string)"Dynamics.AX.Application.MeltaVexInformationDC::parmApplicantionList", (uint)18);
             }
         }
+        [DebuggerHidden]
+        public RALRANORMediaDCList parmMediaList()
+        {
+            return parmMediaList(default(RALRANORMediaDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORMediaDCList parmMediaList(RALRANORMediaDCList _mediaList)
+        {
+            return parmMediaList(_mediaList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -183,6 +213,18 @@ namespace Dynamics.AX.Application {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit((string)"xppSource://Source/OBBEVIA\\AxClass_MeltaVexInformationDC.xpp", (string)"Dynamics.AX.Application.MeltaVexInformationDC::parmMediaList", (uint)26);
             }
         }
+        [DebuggerHidden]
+        public RALRANORJobAdvertisementDC parmJobAdvertisement()
+        {
+            return parmJobAdvertisement(default(RALRANORJobAdvertisementDC), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORJobAdvertisementDC parmJobAdvertisement(RALRANORJobAdvertisementDC _jobAdvertisement)
+        {
+            return parmJobAdvertisement(_jobAdvertisement, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

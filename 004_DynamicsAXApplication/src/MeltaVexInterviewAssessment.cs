@@ -1484,6 +1484,16 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
 
         return ret;
     }
+    public void commitTeamRatings(long _worker)
+    {
+        commitTeamRatings(_worker, default(string), true);
+    }
+
+    public void commitTeamRatings(long _worker, string _comment)
+    {
+        commitTeamRatings(_worker, _comment, false);
+    }
+
 
     /// <summary>
     /// Public entry point for commitTeamRatings. When _useDefaultComment is true, which is the
@@ -2171,6 +2181,8 @@ public class MeltaVexInterviewAssessment : Microsoft.Dynamics.Ax.Xpp.Common
     /// the stored Score replaces _score before extensions or the body run, so the _score passed in
     /// is then ignored.
     /// </summary>
+    public System.String dispGetInterimScoreDesc() { return this.dispGetInterimScoreDesc(default(decimal), true); }
+    public System.String dispGetInterimScoreDesc(decimal _score) { return this.dispGetInterimScoreDesc(_score, false); }
     [System.Diagnostics.DebuggerHidden]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -583,5 +583,14 @@ namespace Dynamics.AX.Application
             return return_value;
 
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eow;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eox;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eoy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eoz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epb;
     }
 }

@@ -473,5 +473,14 @@ namespace Dynamics.AX.Application
 			}
 			return this.deleteSkillCore(_refRecid, _applicantPersonRecid, _dataAreaId, _LanguageId, e);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epf;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epg;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eph;
 	}
 }

@@ -396,5 +396,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epn;
     }
 }

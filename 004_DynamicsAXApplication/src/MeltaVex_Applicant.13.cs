@@ -476,5 +476,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epo;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eps;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ept;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epv;
     }
 }

@@ -437,5 +437,17 @@ namespace Dynamics.AX.Application
             } 
 		}
 
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate epz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqb;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqc;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqd;
 	}
 }

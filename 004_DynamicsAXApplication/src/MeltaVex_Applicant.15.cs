@@ -369,5 +369,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqe;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqj;
     }
 }

@@ -440,5 +440,14 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eql;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqn;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqo;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqp;
 	}
 }

@@ -414,5 +414,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eqz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate era;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erd;
     }
 }

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 {
     public partial class MeltaVex_Applicant : XppObjectBase
     {
+        [DebuggerHidden]
+        public RALRANORLookupListDC esu(string _dataAreaId)
+        {
+            return esu(_dataAreaId, default(string), true);
+        }
+
         /// <summary>
         /// Reads every DirNameAffix row of the given company whose AffixType equals 1 and returns
         /// one lookup entry per row, using the Affix text as the key and an empty description. The
@@ -151,6 +157,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC esv(string _dataAreaId)
+        {
+            return esv(_dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// This does the same work as esu, but it filters DirNameAffix on AffixType 2 and raises
@@ -270,6 +282,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC esw(string _dataAreaId)
+        {
+            return esw(_dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// Lists every HcmEducationLevel row of the given company with no filter. Each entry
@@ -350,6 +368,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC getReasonCode_Lookup(string _dataAreaId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORLookupListDC getReasonCode_Lookup(string _dataAreaId, string _LanguageId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, _LanguageId, false);
+        }
+
 
         /// <summary>
         /// This variant forces "en-us" in lower case when e is true, where the personal and degree
@@ -387,6 +417,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC esx(string _dataAreaId)
+        {
+            return esx(_dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// Returns only the HcmReasonCode rows of the given company whose Type is CompetenceSearch.
@@ -503,6 +539,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC esy(string _dataAreaId)
+        {
+            return esy(_dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// Lists every HcmEthnicOrigin row of the given company with no filter. Each entry has only
@@ -585,6 +627,8 @@ namespace Dynamics.AX.Application
         /// This lookup takes no company. It only takes a language, which is forced to "en-us" when
         /// e is true.
         /// </summary>
+        public RALRANORLookupListDC getListOfCompany_Lookup() { return this.getListOfCompany_Lookup(default(string), true); }
+        public RALRANORLookupListDC getListOfCompany_Lookup(string _LanguageId) { return this.getListOfCompany_Lookup(_LanguageId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -620,5 +664,20 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eml;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate emp;
     }
 }

@@ -386,5 +386,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ere;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erh;
     }
 }

@@ -120,6 +120,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public RALRANORServiceMessageDC evm(string _applicantId, string _imageBase64, string _dataAreaId)
+		{
+		    return evm(_applicantId, _imageBase64, _dataAreaId, default(string), true);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -384,5 +390,14 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ero;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate erq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate err;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ers;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ert;
 	}
 }

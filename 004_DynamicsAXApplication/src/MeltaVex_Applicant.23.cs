@@ -247,6 +247,11 @@ namespace Dynamics.AX.Application
                     ewb("getScreening_Lookup");
             }
         }
+        public RALRANORLookupListDC evq(string _dataAreaId)
+        {
+            return evq(_dataAreaId, default(string), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -362,5 +362,8 @@ namespace Dynamics.AX.Application
             return Tmp_return;
         }
 
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ese;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esf;
     }
 }

@@ -400,6 +400,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public RALRANORAzureBlobSASDC uploadAzureAccountSaSUrl() { return this.uploadAzureAccountSaSUrl(default(string), true); }
+        public RALRANORAzureBlobSASDC uploadAzureAccountSaSUrl(string _dataAreaId) { return this.uploadAzureAccountSaSUrl(_dataAreaId, false); }
         public virtual RALRANORAzureBlobSASDC uploadAzureAccountSaSUrl([In] string _dataAreaId, [In] bool e = true)
         {
             if(e)
@@ -431,5 +433,8 @@ namespace Dynamics.AX.Application
 
         }
 
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esn;
     }
 }

@@ -14,6 +14,12 @@ namespace Dynamics.AX.Application
     /// </remarks>
     public partial class MeltaVex_Applicant : XppObjectBase
     {
+        [DebuggerHidden]
+        public RALRANORAzureBlobSASDC evz(string _dataAreaId)
+        {
+            return evz(_dataAreaId, false);
+        }
+
         #region methodDynamics.AX.Application.MeltaVex_Applicant_uploadAzureAccountSaSUrl
 
         /// <summary>
@@ -198,5 +204,8 @@ namespace Dynamics.AX.Application
             get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MeltaVex_Applicant), this); }
         }
         #endregion
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esq;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate esr;
 	}
 }

@@ -13,6 +13,93 @@ namespace Dynamics.AX.Application
     {
         public partial class MeltaVex_ApplicantCoCHelper
         {
+            // The delegate types of the lists below: the extension method with the instance first, as the chain proxies invoke them.
+            public delegate RALRANORCreateEditDC updateApplicantProfile_GeneralDelegate(MeltaVex_Applicant p0, MeltaVex_ApplicantDC p1, System.String p2, System.String p3);
+            public delegate RALRANORLookupListDC getPersonalTitle_LookupDelegate(MeltaVex_Applicant p0, System.String p1, System.String p2);
+            public delegate RALRANORLookupListDC getPersonalSuffix_LookupDelegate(MeltaVex_Applicant p0, System.String p1, System.String p2);
+            public delegate RALRANORLookupListDC getHighestDegree_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getReasonCode_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getEthnicOrigin_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getListOfCompany_LookupDelegate(MeltaVex_Applicant p0, string p1);
+            public delegate RALRANORLookupListDC getCountryRegion_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getCity_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3);
+            public delegate RALRANORLookupListDC getNativeLanguageCode_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getVeteran_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getScreeningType_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getIssuingAgency_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getIdentificationType_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getZipCode_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate MeltaVex_ApplicantDCList getMyApplicantListDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate MeltaVex_ApplicantDC getUserDetailsDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3);
+            public delegate RALRANORApplicantAzureBlobDC getApplicantAzureBlobDelegate(MeltaVex_Applicant p0, string p1);
+            public delegate RALRANORServiceMessageDC savedApplicantJobsDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3, bool p4, string p5);
+            public delegate RALRANORApplicantSavedJobsDCList getApplicantSavedJobsListDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3);
+            public delegate RALRANORPasswordDC resetPasswordDelegate(MeltaVex_Applicant p0, string p1);
+            public delegate RALRANORPasswordDC loginOTPDelegate(MeltaVex_Applicant p0, string p1);
+            public delegate RALRANORLookupListDC getRatingLevel_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3);
+            public delegate RALRANORLookupListDC getSkill_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getEducationDiscipline_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getEducationLevel_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getEducationInstitution_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORLookupListDC getCertificateType_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORCreateEditDC createSkillDelegate(MeltaVex_Applicant p0, RALRANORApplicantSkillsDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editSkillDelegate(MeltaVex_Applicant p0, RALRANORApplicantSkillsDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC createProfessionalDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfessionalDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editProfessionalDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfessionalDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC createEducationDelegate(MeltaVex_Applicant p0, RALRANORApplicantEducationDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editEducationDelegate(MeltaVex_Applicant p0, RALRANORApplicantEducationDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC createCertificateDelegate(MeltaVex_Applicant p0, RALRANORApplicantCertificateDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editCertificateDelegate(MeltaVex_Applicant p0, RALRANORApplicantCertificateDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC createCourseDelegate(MeltaVex_Applicant p0, RALRANORApplicantCourseDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editCourseDelegate(MeltaVex_Applicant p0, RALRANORApplicantCourseDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC createTrustedPositionDelegate(MeltaVex_Applicant p0, RALRANORApplicantTrustedPositionDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editTrustedPositionDelegate(MeltaVex_Applicant p0, RALRANORApplicantTrustedPositionDC p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC deleteTrustedPositionDelegate(MeltaVex_Applicant p0, long p1, long p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC deleteSkillDelegate(MeltaVex_Applicant p0, long p1, long p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC deleteEducationDelegate(MeltaVex_Applicant p0, long p1, long p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC deleteCertificateDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.Int64 p2, System.String p3, System.String p4);
+            public delegate RALRANORServiceMessageDC professionalDeleteDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.Int64 p2, System.String p3, System.String p4);
+            public delegate RALRANORServiceMessageDC courseDeleteDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.Int64 p2, System.String p3, System.String p4);
+            public delegate RALRANORApplicantSkillsDCList getSkillsListDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.String p2, System.String p3);
+            public delegate RALRANORApplicantProfessionalDCList getProfessionalListDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.String p2, System.String p3);
+            public delegate RALRANORApplicantCourseDCList getCourseListDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.String p2, System.String p3);
+            public delegate RALRANORApplicantEducationDCList getEducationListDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.String p2, System.String p3);
+            public delegate RALRANORApplicantCertificateDCList getCertificateListDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.String p2, System.String p3);
+            public delegate RALRANORApplicantTrustedPositionDCList getTrustedPositionListDelegate(MeltaVex_Applicant p0, System.Int64 p1, System.String p2, System.String p3);
+            public delegate RALRANORServiceBooleanDC verifyApplicantDelegate(MeltaVex_Applicant p0, System.String p1, System.String p2);
+            public delegate RALRANORLoginDC loginApplicantDelegate(MeltaVex_Applicant p0, System.String p1, MPLoginType p2, System.String p3, System.String p4, System.String p5);
+            public delegate RALRANORApplicantLoginDC createApplicantFromSocialMediaDelegate(MeltaVex_Applicant p0, MeltaVex_ApplicantLoginDC p1, System.String p2, System.String p3);
+            public delegate RALRANORLoginDC loginApplicant_newDelegate(MeltaVex_Applicant p0, System.String p1, MPLoginType p2, System.String p3, System.String p4, System.String p5);
+            public delegate RALRANORLoginDC loginApplicant_vsDelegate(MeltaVex_Applicant p0, System.String p1, MPLoginType p2, System.String p3, System.String p4, System.String p5);
+            public delegate RALRANORApplicantLoginDC verifyOTPDelegate(MeltaVex_Applicant p0, System.Int32 p1, System.String p2, System.String p3);
+            public delegate RALRANORPasswordDC resendOTPDelegate(MeltaVex_Applicant p0, System.String p1, System.String p2, System.String p3);
+            public delegate RALRANORApplicantLoginDC validateEmailDelegate(MeltaVex_Applicant p0, System.String p1, System.String p2, System.String p3);
+            public delegate RALRANORServiceMessageDC getUpdateApplicantProfile_ContactDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfile_ContactDC p1, System.String p2, System.String p3);
+            public delegate RALRANORServiceMessageDC getUpdateApplicantProfile_AddressDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfile_AddressDC p1, System.String p2, System.String p3);
+            public delegate RALRANORServiceMessageDC getInsertApplicantProfile_AddressDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfile_AddressDC p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC editUpdateApplicantProfile_AddressDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfile_AddressDC p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC delete_ContactDelegate(MeltaVex_Applicant p0, long p1, string p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC delete_AddressDelegate(MeltaVex_Applicant p0, long p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC delete_IdentificationDelegate(MeltaVex_Applicant p0, long p1, long p2, string p3, string p4);
+            public delegate RALRANORApplicantProfileDC getApplicantProfileDelegate(MeltaVex_Applicant p0, string p1);
+            public delegate RALRANORCreateEditDC updateApplicantProfile_IdentificationDelegate(MeltaVex_Applicant p0, RALRANORApplicantProfile_IdentificationDC p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC uploadApplicantImageDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC uploadCvAttachmentDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC uploadMedicalAttachmentDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3, string p4);
+            public delegate RALRANORServiceMessageDC getUpdateAboutmeDelegate(MeltaVex_Applicant p0, string p1, long p2, string p3, string p4, string p5);
+            public delegate RALRANORServiceMessageDC deleteApplicantImageDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3, string p4);
+            public delegate RALRANORCreateEditDC createScreeningDelegate(MeltaVex_Applicant p0, MPApplicantScreeningDC p1, string p2, string p3);
+            public delegate RALRANORLookupListDC getScreening_LookupDelegate(MeltaVex_Applicant p0, string p1, string p2);
+            public delegate RALRANORPasswordDC changePasswordDelegate(MeltaVex_Applicant p0, string p1, string p2, string p3, string p4);
+            public delegate RALRANORCreateEditDC quickRegisterDelegate(MeltaVex_Applicant p0, MeltaVex_ApplicantDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC createApplicantReferenceDelegate(MeltaVex_Applicant p0, RALRANORApplicantReferenceDC p1, string p2, string p3);
+            public delegate RALRANORCreateEditDC editApplicantReferenceDelegate(MeltaVex_Applicant p0, RALRANORApplicantReferenceDC p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC deleteApplicantReferenceDelegate(MeltaVex_Applicant p0, long p1, long p2, string p3, string p4);
+            public delegate RALRANORApplicantReferenceDCList getApplicantReferenceListDelegate(MeltaVex_Applicant p0, long p1, string p2, string p3);
+            public delegate RALRANORServiceMessageDC resetAttachmentNameDelegate(MeltaVex_Applicant p0, MPAttachmentWeb p1, string p2, int p3, long p4, string p5);
+            public delegate RALRANORApplicantLoginSocialMediaDC loginFromSocialMediaDelegate(MeltaVex_Applicant p0, MPLoginType p1, string p2, string p3, string p4, string p5);
+            public delegate RALRANORAzureBlobSASDC uploadAzureAccountSaSUrlDelegate(MeltaVex_Applicant p0, string p1);
+
 
             /// <summary>
             /// Wrapper delegates and their owning types are kept in two parallel static lists per

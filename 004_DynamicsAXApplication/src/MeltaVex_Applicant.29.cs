@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getHighestDegree_LookupList[nextIndex];
+                            var nextCaller = getHighestDegree_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getReasonCode_LookupList[nextIndex];
+                            var nextCaller = getReasonCode_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getEthnicOrigin_LookupList[nextIndex];
+                            var nextCaller = getEthnicOrigin_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, RALRANORLookupListDC> nextCaller = getListOfCompany_LookupList[nextIndex];
+                            var nextCaller = getListOfCompany_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _accessKey;
                             Stack<int> recursions = recursion;
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getCountryRegion_LookupList[nextIndex];
+                            var nextCaller = getCountryRegion_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, string, RALRANORLookupListDC> nextCaller = getCity_LookupList[nextIndex];
+                            var nextCaller = getCity_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _country;
                             string arg1 = _keyword;
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getNativeLanguageCode_LookupList[nextIndex];
+                            var nextCaller = getNativeLanguageCode_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _countryCode;
                             string arg1 = _accessKey;
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getVeteran_LookupList[nextIndex];
+                            var nextCaller = getVeteran_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getScreeningType_LookupList[nextIndex];
+                            var nextCaller = getScreeningType_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getIssuingAgency_LookupList[nextIndex];
+                            var nextCaller = getIssuingAgency_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _countryCode;
                             string arg1 = _accessKey;
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getIdentificationType_LookupList[nextIndex];
+                            var nextCaller = getIdentificationType_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, RALRANORLookupListDC> nextCaller = getZipCode_LookupList[nextIndex];
+                            var nextCaller = getZipCode_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -572,7 +572,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, string, RALRANORApplicantSavedJobsDCList> nextCaller = getApplicantSavedJobsListList[nextIndex];
+                            var nextCaller = getApplicantSavedJobsListList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _empId;
                             string arg1 = _keyword;
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, MeltaVex_ApplicantDCList> nextCaller = getMyApplicantListList[nextIndex];
+                            var nextCaller = getMyApplicantListList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _accessKey;
@@ -654,7 +654,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, RALRANORApplicantAzureBlobDC> nextCaller = getApplicantAzureBlobList[nextIndex];
+                            var nextCaller = getApplicantAzureBlobList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _params;
                             Stack<int> recursions = recursion;
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, string, RALRANORLookupListDC> nextCaller = getRatingLevel_LookupList[nextIndex];
+                            var nextCaller = getRatingLevel_LookupList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _keyword;
                             string arg1 = _ratingType;
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, string, MeltaVex_ApplicantDC> nextCaller = getUserDetailsList[nextIndex];
+                            var nextCaller = getUserDetailsList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _params;
                             string arg1 = _OnLogin;
@@ -777,7 +777,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, RALRANORPasswordDC> nextCaller = resetPasswordList[nextIndex];
+                            var nextCaller = resetPasswordList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _params;
                             Stack<int> recursions = recursion;
@@ -816,7 +816,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, RALRANORPasswordDC> nextCaller = loginOTPList[nextIndex];
+                            var nextCaller = loginOTPList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _params;
                             Stack<int> recursions = recursion;
@@ -856,7 +856,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Func<MeltaVex_Applicant, string, string, string, bool, string, RALRANORServiceMessageDC> nextCaller = savedApplicantJobsList[nextIndex];
+                            var nextCaller = savedApplicantJobsList[nextIndex];
                             MeltaVex_Applicant @this = instance;
                             string arg0 = _empId;
                             string arg1 = _positionId;

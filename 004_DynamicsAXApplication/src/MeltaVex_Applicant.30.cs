@@ -56,7 +56,7 @@ public partial class MeltaVex_Applicant : XppObjectBase
                         // The arguments are copied into locals that carry the handler's own
                         // parameter names. This keeps the call readable; it does not change
                         // values.
-                        MeltaVex_Applicant.getApplicantReferenceListDelegateType handler = getApplicantReferenceListList[pos];
+                        var handler = getApplicantReferenceListList[pos];
                         MeltaVex_Applicant _instance = instance;
                         long ralranorApplicantId = arg0;
                         string ralranorSortby = arg1;
@@ -114,7 +114,7 @@ public partial class MeltaVex_Applicant : XppObjectBase
                     }
                     else
                     {
-                        MeltaVex_Applicant.resetAttachmentNameDelegateType handler = resetAttachmentNameList[pos];
+                        var handler = resetAttachmentNameList[pos];
                         MeltaVex_Applicant _instance = instance;
                         MPAttachmentWeb mpAttachmentWeb = arg0;
                         string attachmentType = arg1;
@@ -170,7 +170,7 @@ public partial class MeltaVex_Applicant : XppObjectBase
                     }
                     else
                     {
-                        MeltaVex_Applicant.loginFromSocialMediaDelegateType handler = loginFromSocialMediaList[pos];
+                        var handler = loginFromSocialMediaList[pos];
                         MeltaVex_Applicant _instance = instance;
                         MPLoginType loginType = arg0;
                         string emailAddress = arg1;
@@ -225,7 +225,7 @@ public partial class MeltaVex_Applicant : XppObjectBase
                     }
                     else
                     {
-                        MeltaVex_Applicant.uploadAzureAccountSaSUrlDelegateType handler = uploadAzureAccountSaSUrlList[pos];
+                        var handler = uploadAzureAccountSaSUrlList[pos];
                         MeltaVex_Applicant _instance = instance;
                         string attachmentType = arg0;
                         System.Collections.Generic.Stack<int> curStack = stack;

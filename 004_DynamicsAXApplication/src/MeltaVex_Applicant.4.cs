@@ -690,5 +690,20 @@ namespace Dynamics.AX.Application
 		}
 
 		#endregion
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ena;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate end;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ene;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eng;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enh;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eni;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enj;
 	}
 }

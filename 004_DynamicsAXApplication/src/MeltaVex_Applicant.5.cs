@@ -441,5 +441,14 @@ namespace Dynamics.AX.Application
 			else
 				return etm(_applicantId, _dataAreaId, _languageId, _isLanguageIdDefault);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enn;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eno;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enp;
 	}
 }

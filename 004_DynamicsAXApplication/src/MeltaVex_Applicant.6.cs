@@ -470,5 +470,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MeltaVex_Applicant.xpp", "Dynamics.AX.Application.MeltaVex_Applicant::sendCustomEmail", 1392U);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ens;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ent;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate env;
     }
 }

@@ -121,6 +121,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORCreateEditDC createProfessional(RALRANORApplicantProfessionalDC _contract, string _dataAreaid, string _languageId)
+        {
+            return createProfessional(_contract, _dataAreaid, _languageId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), DebuggerHidden()]
         public virtual RALRANORCreateEditDC createProfessional([In()] RALRANORApplicantProfessionalDC _contract, [In()] string _dataAreaid, [In()] string _languageId, [In(), DefaultParameterValueAttribute(true)] bool e)
@@ -259,6 +265,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORCreateEditDC editProfessional(RALRANORApplicantProfessionalDC _contract, string _dataAreaid, string _languageId)
+        {
+            return editProfessional(_contract, _dataAreaid, _languageId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), DebuggerHidden()]
         public virtual RALRANORCreateEditDC editProfessional([In()] RALRANORApplicantProfessionalDC _contract, [In()] string _dataAreaid, [In()] string _languageId, [In(), DefaultParameterValueAttribute(true)] bool e)
@@ -400,6 +412,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORCreateEditDC createEducation(RALRANORApplicantEducationDC _contract, string _dataAreaid, string _LanguageId)
+        {
+            return createEducation(_contract, _dataAreaid, _LanguageId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), DebuggerHidden()]
         public virtual RALRANORCreateEditDC createEducation([In()] RALRANORApplicantEducationDC _contract, [In()] string _dataAreaid, [In()] string _LanguageId, [In(), DefaultParameterValueAttribute(true)] bool e)
@@ -433,5 +451,14 @@ namespace Dynamics.AX.Application
                 return this.etz(_contract, _dataAreaid, _LanguageId, e);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eok;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eol;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eom;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eon;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eoo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eop;
     }
 }

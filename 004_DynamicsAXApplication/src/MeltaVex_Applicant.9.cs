@@ -138,6 +138,12 @@ namespace Dynamics.AX.Application
                 _education?.dispose();
             }
         }
+        [DebuggerHidden]
+        public RALRANORCreateEditDC editEducation(RALRANORApplicantEducationDC _contract, string _dataAreaid, string _LanguageId)
+        {
+            return editEducation(_contract, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -415,5 +421,14 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:MeltaVex_Applicant.createCertificate", 1, "Brivanor");
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eoq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eor;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eos;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eot;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eou;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eov;
     }
 }

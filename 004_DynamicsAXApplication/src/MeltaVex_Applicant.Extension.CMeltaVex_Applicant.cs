@@ -288,6 +288,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC etq(string _dataAreaid)
+        {
+            return etq(_dataAreaid, default(string), true);
+        }
+
 
         /// <summary>
         /// Core body of the skill lookup: lists every skill in the given company with its id,
@@ -406,6 +412,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORLookupListDC etr(string _dataAreaid)
+        {
+            return etr(_dataAreaid, default(string), true);
+        }
+
 
         /// <summary>
         /// Core body of the education discipline lookup: lists disciplines of the given company
@@ -519,5 +531,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eny;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate enz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eoa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eob;
     }
 }

@@ -14,6 +14,18 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class MeltaVex_ApplicantDC : XppObjectBase
     {
+		[DebuggerHidden]
+		public string atf()
+		{
+		    return atf(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string atf(string _applicantId)
+		{
+		    return atf(_applicantId, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string atf([In] string _applicantId, [In] [DefaultParameterValue(true)] bool e)
@@ -77,6 +89,8 @@ namespace Dynamics.AX.Application
 			// stored field.
 			return applicantIdReturn;
 		}
+		public HcmApplicantType parmApplicantType() { return this.parmApplicantType(default(HcmApplicantType), true); }
+		public HcmApplicantType parmApplicantType(HcmApplicantType _applicantType) { return this.parmApplicantType(_applicantType, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -169,6 +183,8 @@ namespace Dynamics.AX.Application
 			}
 			return applicantTypeReturn;
 		}
+		public HrmBlankYesNo parmFutureConsideration() { return this.parmFutureConsideration(default(HrmBlankYesNo), true); }
+		public HrmBlankYesNo parmFutureConsideration(HrmBlankYesNo _futureConsideration) { return this.parmFutureConsideration(_futureConsideration, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -249,6 +265,8 @@ namespace Dynamics.AX.Application
 			}
 			return futureConsiderationReturn;
 		}
+		public HrmBlankYesNo parmPreviousEmployee() { return this.parmPreviousEmployee(default(HrmBlankYesNo), true); }
+		public HrmBlankYesNo parmPreviousEmployee(HrmBlankYesNo _previousEmployee) { return this.parmPreviousEmployee(_previousEmployee, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -325,6 +343,8 @@ namespace Dynamics.AX.Application
 			}
 			return previousEmployeeReturn;
 		}
+		public string parmCurrentJobTitle() { return this.parmCurrentJobTitle(default(string), true); }
+		public string parmCurrentJobTitle(string _currentJobTitle) { return this.parmCurrentJobTitle(_currentJobTitle, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -407,6 +427,8 @@ namespace Dynamics.AX.Application
 			}
 			return currentJobTitleReturn;
 		}
+		public string parmFirstName() { return this.parmFirstName(default(string), true); }
+		public string parmFirstName(string _firstName) { return this.parmFirstName(_firstName, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -485,6 +507,8 @@ namespace Dynamics.AX.Application
 			}
 			return firstNameReturn;
 		}
+		public string parmLastName() { return this.parmLastName(default(string), true); }
+		public string parmLastName(string _lastName) { return this.parmLastName(_lastName, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -515,6 +539,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public string atl()
+		{
+		    return atl(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string atl(string _lastName)
+		{
+		    return atl(_lastName, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string atl([In] string _lastName, [In] [DefaultParameterValue(true)] bool e)
@@ -564,6 +600,8 @@ namespace Dynamics.AX.Application
 			}
 			return lastNameReturn;
 		}
+		public string parmMiddleName() { return this.parmMiddleName(default(string), true); }
+		public string parmMiddleName(string _middleName) { return this.parmMiddleName(_middleName, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]

@@ -19,6 +19,8 @@ namespace Dynamics.AX.Application
         /// <returns>
         ///     The value of the <c>middleName</c> field.
         /// </returns>
+        public string atm() { return this.atm(default(string), true); }
+        public string atm(string _middleName) { return this.atm(_middleName, false); }
         public string atm(string _middleName, bool _useCurrentValue = true)
         {
             // The default is true, so a call that passes only a value returns the stored value and
@@ -50,6 +52,8 @@ namespace Dynamics.AX.Application
         [
             DataMemberAttribute("personalSuffix")
         ]
+        public string parmProfessionalSuffix() { return this.parmProfessionalSuffix(default(string), true); }
+        public string parmProfessionalSuffix(string _professionalSuffix) { return this.parmProfessionalSuffix(_professionalSuffix, false); }
         public virtual string parmProfessionalSuffix(string _professionalSuffix, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
@@ -80,6 +84,8 @@ namespace Dynamics.AX.Application
         [
             DataMemberAttribute("personalTitle")
         ]
+        public string parmProfessionalTitle() { return this.parmProfessionalTitle(default(string), true); }
+        public string parmProfessionalTitle(string _professionalTitle) { return this.parmProfessionalTitle(_professionalTitle, false); }
         public virtual string parmProfessionalTitle(string _professionalTitle, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
@@ -109,6 +115,8 @@ namespace Dynamics.AX.Application
         [
             DataMemberAttribute("maritalStatus")
         ]
+        public HcmPersonMaritalStatus parmMaritalStatus() { return this.parmMaritalStatus(default(HcmPersonMaritalStatus), true); }
+        public HcmPersonMaritalStatus parmMaritalStatus(HcmPersonMaritalStatus _maritalStatus) { return this.parmMaritalStatus(_maritalStatus, false); }
         public virtual HcmPersonMaritalStatus parmMaritalStatus(HcmPersonMaritalStatus _maritalStatus, bool _useCurrentValue = true)
         {
             // An enum value needs no truncation, so reading simply assigns the field to itself.
@@ -135,6 +143,8 @@ namespace Dynamics.AX.Application
         [
             DataMemberAttribute("birthDate")
         ]
+        public Date parmBirthDate() { return this.parmBirthDate(default(Date), true); }
+        public Date parmBirthDate(Date _birthDate) { return this.parmBirthDate(_birthDate, false); }
         public virtual Date parmBirthDate(Date _birthDate, bool _useCurrentValue = true)
         {
             // Like the other accessors, a read-only call (the default) copies the field into the
@@ -162,6 +172,8 @@ namespace Dynamics.AX.Application
         [
             DataMemberAttribute("mobileNo")
         ]
+        public string parmMobileNo() { return this.parmMobileNo(default(string), true); }
+        public string parmMobileNo(string _mobileNo) { return this.parmMobileNo(_mobileNo, false); }
         public virtual string parmMobileNo(string _mobileNo, bool _useCurrentValue = true)
         {
             if (_useCurrentValue)
@@ -193,6 +205,8 @@ namespace Dynamics.AX.Application
         [
             DataMemberAttribute("MicrosoftDefenderAzureBlob")
         ]
+        public NoYes parmMicrosoftDefenderAzureBlob() { return this.parmMicrosoftDefenderAzureBlob(default(NoYes), true); }
+        public NoYes parmMicrosoftDefenderAzureBlob(NoYes _defenderAzureBlob) { return this.parmMicrosoftDefenderAzureBlob(_defenderAzureBlob, false); }
         public virtual NoYes parmMicrosoftDefenderAzureBlob(NoYes _defenderAzureBlob, bool _useCurrentValue = true)
         {
             // This flag is serialized as "MicrosoftDefenderAzureBlob" while the field is

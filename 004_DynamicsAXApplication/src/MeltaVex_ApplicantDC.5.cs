@@ -218,6 +218,8 @@ namespace Dynamics.AX.Application
         /// current field value is used. The call is routed through the chain-of-command helper
         /// whenever any wrapper is registered.
         /// </summary>
+        public string parmEducationLevelId() { return this.parmEducationLevelId(default(string), true); }
+        public string parmEducationLevelId(string _educationLevelId) { return this.parmEducationLevelId(_educationLevelId, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"highestDegree")]
@@ -331,6 +333,8 @@ namespace Dynamics.AX.Application
         /// Getter/setter for middleNameAr. The pattern is the same as parmEducationLevelId: _p2
         /// true turns the call into a read, and registered wrappers are called first.
         /// </summary>
+        public string parmMiddleNameAr() { return this.parmMiddleNameAr(default(string), true); }
+        public string parmMiddleNameAr(string _middleNameAr) { return this.parmMiddleNameAr(_middleNameAr, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"middleNameAr")]
@@ -433,6 +437,8 @@ namespace Dynamics.AX.Application
         /// Getter/setter for firstNameAr, following the same read-on-_p2 and wrapper routing as the
         /// other parm methods.
         /// </summary>
+        public string parmFirstNameAr() { return this.parmFirstNameAr(default(string), true); }
+        public string parmFirstNameAr(string _firstNameAr) { return this.parmFirstNameAr(_firstNameAr, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"firstNameAr")]
@@ -533,6 +539,8 @@ namespace Dynamics.AX.Application
         /// Getter/setter for lastNameAr, following the same read-on-_p2 and wrapper routing as the
         /// other parm methods.
         /// </summary>
+        public string parmLastNameAr() { return this.parmLastNameAr(default(string), true); }
+        public string parmLastNameAr(string _lastNameAr) { return this.parmLastNameAr(_lastNameAr, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"lastNameAr")]
@@ -631,6 +639,8 @@ namespace Dynamics.AX.Application
         /// Getter/setter for personRecid. The long value is passed through with no truncation, and
         /// the same _p2 and wrapper routing applies.
         /// </summary>
+        public long parmPersonRecid() { return this.parmPersonRecid(default(long), true); }
+        public long parmPersonRecid(long _personRecid) { return this.parmPersonRecid(_personRecid, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"applicantPersonRecId")]

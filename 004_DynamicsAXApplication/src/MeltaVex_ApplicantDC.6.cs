@@ -77,6 +77,8 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        public HcmPersonGender parmGender() { return this.parmGender(default(HcmPersonGender), true); }
+        public HcmPersonGender parmGender(HcmPersonGender _gender) { return this.parmGender(_gender, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -164,6 +166,8 @@ namespace Dynamics.AX.Application
             return hcmPersonGender;
         }
 
+        public string parmNationality() { return this.parmNationality(default(string), true); }
+        public string parmNationality(string _nationality) { return this.parmNationality(_nationality, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -247,6 +251,8 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        public string parmNativeLanguageId() { return this.parmNativeLanguageId(default(string), true); }
+        public string parmNativeLanguageId(string _nativeLanguageId) { return this.parmNativeLanguageId(_nativeLanguageId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -327,6 +333,8 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        public string parmEthnicOriginId() { return this.parmEthnicOriginId(default(string), true); }
+        public string parmEthnicOriginId(string _ethnicOriginId) { return this.parmEthnicOriginId(_ethnicOriginId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -407,6 +415,8 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        public string parmEmail() { return this.parmEmail(default(string), true); }
+        public string parmEmail(string _email) { return this.parmEmail(_email, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -486,6 +496,8 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        public string parmPassword() { return this.parmPassword(default(string), true); }
+        public string parmPassword(string _password) { return this.parmPassword(_password, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -566,6 +578,8 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        public long parmRecid() { return this.parmRecid(default(long), true); }
+        public long parmRecid(long _recid) { return this.parmRecid(_recid, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

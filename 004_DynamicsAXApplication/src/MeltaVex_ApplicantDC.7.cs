@@ -13,6 +13,8 @@ namespace Dynamics.AX.Application
 {
     public partial class MeltaVex_ApplicantDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public string parmAboutMe() { return this.parmAboutMe(default(string), true); }
+        public string parmAboutMe(string _aboutMe) { return this.parmAboutMe(_aboutMe, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -126,6 +128,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
         
+        public string parmIdentificationNumber() { return this.parmIdentificationNumber(default(string), true); }
+        public string parmIdentificationNumber(string _identificationNumber) { return this.parmIdentificationNumber(_identificationNumber, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -219,6 +223,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
         
+        public string parmIpAddress() { return this.parmIpAddress(default(string), true); }
+        public string parmIpAddress(string _ipAddress) { return this.parmIpAddress(_ipAddress, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -310,6 +316,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
         
+        public string parmApplicantImage() { return this.parmApplicantImage(default(string), true); }
+        public string parmApplicantImage(string _applicantImage) { return this.parmApplicantImage(_applicantImage, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -402,6 +410,8 @@ namespace Dynamics.AX.Application
         /// The serialized member name "attachmentFileName" differs from the method name. Clients
         /// exchange the value under that member name.
         /// </summary>
+        public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+        public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -495,6 +505,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
         
+        public MPAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(MPAttachmentWeb), true); }
+        public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -584,6 +596,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
         
+        public string parmReasonCode() { return this.parmReasonCode(default(string), true); }
+        public string parmReasonCode(string _reasonCode) { return this.parmReasonCode(_reasonCode, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -676,6 +690,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
         
+        public decimal parmCurrentSalary() { return this.parmCurrentSalary(default(decimal), true); }
+        public decimal parmCurrentSalary(decimal _currentSalary) { return this.parmCurrentSalary(_currentSalary, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]

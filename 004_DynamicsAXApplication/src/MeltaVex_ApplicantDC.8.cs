@@ -79,6 +79,8 @@ namespace Dynamics.AX.Application
 		}
 
 		// XPP coc for method MeltaVex_ApplicantDC.parmLoginType
+		public MPLoginType parmLoginType() { return this.parmLoginType(default(MPLoginType), true); }
+		public MPLoginType parmLoginType(MPLoginType _loginType) { return this.parmLoginType(_loginType, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -173,6 +175,8 @@ namespace Dynamics.AX.Application
 		}
 
 		// XPP coc for method MeltaVex_ApplicantDC.parmIdentificationTypeId
+		public string parmIdentificationTypeId() { return this.parmIdentificationTypeId(default(string), true); }
+		public string parmIdentificationTypeId(string _identificationTypeId) { return this.parmIdentificationTypeId(_identificationTypeId, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -263,6 +267,8 @@ namespace Dynamics.AX.Application
 		}
 
 		// XPP coc for method MeltaVex_ApplicantDC.parmEnableSASTokenUrl
+		public NoYes parmEnableSASTokenUrl() { return this.parmEnableSASTokenUrl(default(NoYes), true); }
+		public NoYes parmEnableSASTokenUrl(NoYes _enableSASTokenUrl) { return this.parmEnableSASTokenUrl(_enableSASTokenUrl, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]

@@ -383,6 +383,8 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsCVRequired() { return this.parmIsCVRequired(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsCVRequired(Microsoft.Dynamics.Ax.Xpp.NoYes _isCVRequired) { return this.parmIsCVRequired(_isCVRequired, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -458,6 +460,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public MPApplicationStatus parmApplicationStatus() { return this.parmApplicationStatus(default(MPApplicationStatus), true); }
+        public MPApplicationStatus parmApplicationStatus(MPApplicationStatus _applicationStatus) { return this.parmApplicationStatus(_applicationStatus, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -533,6 +537,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public int parmTableId() { return this.parmTableId(default(int), true); }
+        public int parmTableId(int _tableId) { return this.parmTableId(_tableId, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -608,6 +614,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public string parmApplicantId() { return this.parmApplicantId(default(string), true); }
+        public string parmApplicantId(string _applicantId) { return this.parmApplicantId(_applicantId, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

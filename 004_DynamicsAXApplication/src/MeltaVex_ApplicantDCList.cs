@@ -22,6 +22,8 @@ namespace Dynamics.AX.Application
             return _type == typeof(MeltaVex_ApplicantDCList);
         }
 
+        public List parmRecruitmentApplicantList() { return this.parmRecruitmentApplicantList(default(List), true); }
+        public List parmRecruitmentApplicantList(List _recruitmentApplicantList) { return this.parmRecruitmentApplicantList(_recruitmentApplicantList, false); }
         [DataMember]
         [AifCollectionType("return", Types.Class, "MeltaVex_ApplicantDC")]
         [AifCollectionType("_recruitmentApplicantList", Types.Class, "MeltaVex_ApplicantDC")]

@@ -94,6 +94,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public string parmEmail() { return this.parmEmail(default(string), true); }
+		public string parmEmail(string _email) { return this.parmEmail(_email, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)][OptionalParameterGeneratedMethodAttribute()] [DebuggerHidden]
 		[Attributes.DataMember("Email")]
 		public virtual string parmEmail([In] string _email, [In] [DefaultParameterValue(true)] bool e)
@@ -176,6 +178,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public MPLoginType parmLoginType() { return this.parmLoginType(default(MPLoginType), true); }
+		public MPLoginType parmLoginType(MPLoginType _loginType) { return this.parmLoginType(_loginType, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)][OptionalParameterGeneratedMethodAttribute()] [DebuggerHidden]
 		[Attributes.DataMember("LoginType")]
 		public virtual MPLoginType parmLoginType([In] MPLoginType _loginType, [In] [DefaultParameterValue(true)] bool e)
@@ -258,6 +262,8 @@ namespace Dynamics.AX.Application
 		}
 
 
+		public string parmFirstName() { return this.parmFirstName(default(string), true); }
+		public string parmFirstName(string _firstName) { return this.parmFirstName(_firstName, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)][OptionalParameterGeneratedMethodAttribute()] [DebuggerHidden]
 		[Attributes.DataMember("FirstName")]
 		public virtual string parmFirstName([In] string _firstName, [In] [DefaultParameterValue(true)] bool e)
@@ -341,6 +347,8 @@ namespace Dynamics.AX.Application
 		}
 
 
+		public string parmLastName() { return this.parmLastName(default(string), true); }
+		public string parmLastName(string _lastName) { return this.parmLastName(_lastName, false); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)][OptionalParameterGeneratedMethodAttribute()] [DebuggerHidden]
 		[Attributes.DataMember("LastName")]
 		public virtual string parmLastName([In] string _lastName, [In] [DefaultParameterValue(true)] bool e)
@@ -374,6 +382,12 @@ namespace Dynamics.AX.Application
 				return dqa(_lastName, e);
 			}
 		}
+		[DebuggerHidden]
+		public string dqa(string _lastName)
+		{
+		    return dqa(_lastName, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)][OptionalParameterGeneratedMethodAttribute()]
 		public string dqa([In] string _lastName, [In] [DefaultParameterValue(true)] bool e)

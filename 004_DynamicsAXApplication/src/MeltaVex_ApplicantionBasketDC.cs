@@ -764,6 +764,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         }
     }
 
+    public string parmApplicantId() { return this.parmApplicantId(default(string), true); }
+    public string parmApplicantId(string _applicantId) { return this.parmApplicantId(_applicantId, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -839,6 +841,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public HcmApplicantType parmApplicantType() { return this.parmApplicantType(default(HcmApplicantType), true); }
+    public HcmApplicantType parmApplicantType(HcmApplicantType _applicantType) { return this.parmApplicantType(_applicantType, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -913,6 +917,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmMobileNo() { return this.parmMobileNo(default(string), true); }
+    public string parmMobileNo(string _mobileNo) { return this.parmMobileNo(_mobileNo, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1125,6 +1131,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public long parmPersonRecid() { return this.parmPersonRecid(default(long), true); }
+    public long parmPersonRecid(long _personRecid) { return this.parmPersonRecid(_personRecid, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1199,6 +1207,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmEmail() { return this.parmEmail(default(string), true); }
+    public string parmEmail(string _email) { return this.parmEmail(_email, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1274,6 +1284,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public long parmRecid() { return this.parmRecid(default(long), true); }
+    public long parmRecid(long _recid) { return this.parmRecid(_recid, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1348,6 +1360,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmAboutMe() { return this.parmAboutMe(default(string), true); }
+    public string parmAboutMe(string _aboutMe) { return this.parmAboutMe(_aboutMe, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1422,6 +1436,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmApplicantImage() { return this.parmApplicantImage(default(string), true); }
+    public string parmApplicantImage(string _applicantImage) { return this.parmApplicantImage(_applicantImage, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1496,6 +1512,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+    public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1571,6 +1589,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmAttachmentPhoto() { return this.parmAttachmentPhoto(default(string), true); }
+    public string parmAttachmentPhoto(string _attachmentPhoto) { return this.parmAttachmentPhoto(_attachmentPhoto, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1645,6 +1665,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public MPAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(MPAttachmentWeb), true); }
+    public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1719,6 +1741,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmNameEn() { return this.parmNameEn(default(string), true); }
+    public string parmNameEn(string _nameEn) { return this.parmNameEn(_nameEn, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1794,6 +1818,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmNameAr() { return this.parmNameAr(default(string), true); }
+    public string parmNameAr(string _nameAr) { return this.parmNameAr(_nameAr, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1869,6 +1895,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmHighestDegree() { return this.parmHighestDegree(default(string), true); }
+    public string parmHighestDegree(string _highestDegree) { return this.parmHighestDegree(_highestDegree, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -1944,6 +1972,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmNationality() { return this.parmNationality(default(string), true); }
+    public string parmNationality(string _nationality) { return this.parmNationality(_nationality, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -2019,6 +2049,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public XppDate parmDateOfBrith() { return this.parmDateOfBrith(default(XppDate), true); }
+    public XppDate parmDateOfBrith(XppDate _dateOfBrith) { return this.parmDateOfBrith(_dateOfBrith, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -2093,6 +2125,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmIdentificationNumber() { return this.parmIdentificationNumber(default(string), true); }
+    public string parmIdentificationNumber(string _identificationNumber) { return this.parmIdentificationNumber(_identificationNumber, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -2167,6 +2201,8 @@ public partial class MeltaVex_ApplicantionBasketDC : XppObjectBase
         return ret;
     }
 
+    public string parmIpAddress() { return this.parmIpAddress(default(string), true); }
+    public string parmIpAddress(string _ipAddress) { return this.parmIpAddress(_ipAddress, false); }
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]

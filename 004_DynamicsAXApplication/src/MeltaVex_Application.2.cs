@@ -518,6 +518,11 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public RALRANORLookupListDC getDepartment_Lookup(string _dataAreaId)
+        {
+            return getDepartment_Lookup(_dataAreaId, default(string), true);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

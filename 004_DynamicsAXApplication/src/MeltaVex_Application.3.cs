@@ -237,6 +237,11 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        public RALRANORLookupListDC getJob_Lookup(System.Int64 _departmentRecid, System.String _dataAreaId)
+        {
+            return getJob_Lookup(_departmentRecid, _dataAreaId, default(System.String), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -425,6 +430,16 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        public RALRANORLookupListDC getReasonCode_Lookup(System.String _dataAreaId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, default(System.String), true);
+        }
+
+        public RALRANORLookupListDC getReasonCode_Lookup(System.String _dataAreaId, System.String _LanguageId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, _LanguageId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -462,6 +477,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public RALRANORLookupListDC cun(System.String _dataAreaId)
+        {
+            return cun(_dataAreaId, default(System.String), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

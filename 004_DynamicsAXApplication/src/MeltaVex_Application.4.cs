@@ -17,6 +17,11 @@ namespace Dynamics.AX.Application
         private const int QueryOpEqual = 18;
         private const int QueryOpNotEqual = 19;
         private const int QueryOpAnd = 13;
+        public MeltaVex_ApplicationDCList cuo(string _dataAreaId)
+        {
+            return cuo(_dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// Base implementation of getMyApplicationList. It lists all applications of one company,
@@ -142,6 +147,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public MeltaVex_ApplicationJobDCList cup(string _applicantId, string _dataAreaId)
+        {
+            return cup(_applicantId, _dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// Base implementation of MyApplicationJobList. It returns the applicant's basket entries
@@ -384,6 +394,11 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        public MeltaVex_ApplicationOnBoardingDCList get_ApplicationOnBoardingList(long _applicantRecid, string _dataAreaId, string _languageId)
+        {
+            return get_ApplicationOnBoardingList(_applicantRecid, _dataAreaId, _languageId, false);
+        }
+
 
         /// <summary>
         /// Wrapper entry for the applicant onboarding list. Extensions run around the base call.

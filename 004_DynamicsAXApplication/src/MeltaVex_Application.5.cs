@@ -270,6 +270,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORApplicant_HospitalOnBoardingDCList getHospitalOnBoardingList(long _personRecid, string _dataAreaId, string _languageId)
+        {
+            return getHospitalOnBoardingList(_personRecid, _dataAreaId, _languageId, false);
+        }
+
         /// <summary>
         /// Public entry point for the hospital onboarding list, keyed by person RecId. When
         /// _languageFallBack is true, the language is forced to "En-us".

@@ -3,12 +3,10 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.FormRun;
     using Microsoft.Dynamics.AX.Metadata.Attribute;
     using Microsoft.Dynamics.AX.Metadata.Core;
     using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.AX.Types;
     using Microsoft.Dynamics.AX.XppTypes;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;

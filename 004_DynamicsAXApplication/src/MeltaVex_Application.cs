@@ -269,6 +269,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public RALRANORCreateEditDC createApplication(MeltaVex_ApplicationDC _contract, string _dataAreaId)
+        {
+            return createApplication(_contract, _dataAreaId, default(string), true);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -729,6 +729,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmJobId()
+        {
+            return parmJobId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobId(string _jobId)
+        {
+            return parmJobId(_jobId, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -808,6 +820,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -887,6 +911,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmJobLocation()
+        {
+            return parmJobLocation(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobLocation(string _jobLocation)
+        {
+            return parmJobLocation(_jobLocation, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -966,6 +1002,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public HrmApplicationStatus parmApplicationStatus()
+        {
+            return parmApplicationStatus(default(HrmApplicationStatus), true);
+        }
+
+        [DebuggerHidden]
+        public HrmApplicationStatus parmApplicationStatus(HrmApplicationStatus _applicationStatus)
+        {
+            return parmApplicationStatus(_applicationStatus, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1044,6 +1092,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmJobType()
+        {
+            return parmJobType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobType(string _jobType)
+        {
+            return parmJobType(_jobType, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1123,6 +1183,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmApplicationId()
+        {
+            return parmApplicationId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmApplicationId(string _applicationId)
+        {
+            return parmApplicationId(_applicationId, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1202,6 +1274,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmTitle()
+        {
+            return parmTitle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTitle(string _title)
+        {
+            return parmTitle(_title, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1281,6 +1365,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmWorkLevel()
+        {
+            return parmWorkLevel(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkLevel(string _workLevel)
+        {
+            return parmWorkLevel(_workLevel, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1360,6 +1456,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public string parmNotes()
+        {
+            return parmNotes(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNotes(string _notes)
+        {
+            return parmNotes(_notes, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1438,6 +1546,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public MPApplicationStatus parmStatus()
+        {
+            return parmStatus(default(MPApplicationStatus), true);
+        }
+
+        [DebuggerHidden]
+        public MPApplicationStatus parmStatus(MPApplicationStatus _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

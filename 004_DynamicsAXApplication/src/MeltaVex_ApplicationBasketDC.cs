@@ -213,6 +213,8 @@ namespace Dynamics.AX.Application
  			}
 		}
 		
+		public string parmApplicantId() { return this.parmApplicantId(default(string), true); }
+		public string parmApplicantId(string _applicantId) { return this.parmApplicantId(_applicantId, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -285,6 +287,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public string parmRecruitingId() { return this.parmRecruitingId(default(string), true); }
+		public string parmRecruitingId(string _recruitingId) { return this.parmRecruitingId(_recruitingId, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -357,6 +361,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public string parmName() { return this.parmName(default(string), true); }
+		public string parmName(string _name) { return this.parmName(_name, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -429,6 +435,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public long parmPersonRecid() { return this.parmPersonRecid(default(long), true); }
+		public long parmPersonRecid(long _personRecid) { return this.parmPersonRecid(_personRecid, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -500,6 +508,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public HrmApplicationBasketCreatedSource parmSource() { return this.parmSource(default(HrmApplicationBasketCreatedSource), true); }
+		public HrmApplicationBasketCreatedSource parmSource(HrmApplicationBasketCreatedSource _source) { return this.parmSource(_source, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -571,6 +581,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+		public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -643,6 +655,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public string parmAttachmentPhoto() { return this.parmAttachmentPhoto(default(string), true); }
+		public string parmAttachmentPhoto(string _attachmentPhoto) { return this.parmAttachmentPhoto(_attachmentPhoto, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -714,6 +728,8 @@ bool	publisherScope_0 = false;
  			}
 		}
 		
+		public MPAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(MPAttachmentWeb), true); }
+		public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]

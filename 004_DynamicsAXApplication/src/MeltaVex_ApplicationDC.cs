@@ -1007,6 +1007,8 @@ namespace Dynamics.AX.Application
 	
 		public static XppPrePostDelegate parmPersonRecidPostHandler;
 	
+		public NoYes parmIqamaTransfer() { return this.parmIqamaTransfer(default(NoYes), true); }
+		public NoYes parmIqamaTransfer(NoYes _iqamaTransfer) { return this.parmIqamaTransfer(_iqamaTransfer, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1038,6 +1040,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public string parmAttachment() { return this.parmAttachment(default(string), true); }
+		public string parmAttachment(string _attachment) { return this.parmAttachment(_attachment, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1069,6 +1073,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public string parmFileNames() { return this.parmFileNames(default(string), true); }
+		public string parmFileNames(string _fileNames) { return this.parmFileNames(_fileNames, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1100,6 +1106,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public MPAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(MPAttachmentWeb), true); }
+		public MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1131,6 +1139,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public string parmNationality() { return this.parmNationality(default(string), true); }
+		public string parmNationality(string _nationality) { return this.parmNationality(_nationality, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1162,6 +1172,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public long parmApplicantIdRecid() { return this.parmApplicantIdRecid(default(long), true); }
+		public long parmApplicantIdRecid(long _applicantId) { return this.parmApplicantIdRecid(_applicantId, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1193,6 +1205,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public string parmApplicationId() { return this.parmApplicationId(default(string), true); }
+		public string parmApplicationId(string _applicationId) { return this.parmApplicationId(_applicationId, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1301,6 +1315,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 	
+		public long parmPersonRecid() { return this.parmPersonRecid(default(long), true); }
+		public long parmPersonRecid(long _personRecid) { return this.parmPersonRecid(_personRecid, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1868,6 +1884,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmRecruitingId() { return this.parmRecruitingId(default(string), true); }
+		public string parmRecruitingId(string _recruitingId) { return this.parmRecruitingId(_recruitingId, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -1943,6 +1961,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmHcmApplicantId() { return this.parmHcmApplicantId(default(string), true); }
+		public string parmHcmApplicantId(string _hcmApplicantId) { return this.parmHcmApplicantId(_hcmApplicantId, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2017,6 +2037,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public MPPeriodJoin parmPeriodJoin() { return this.parmPeriodJoin(default(MPPeriodJoin), true); }
+		public MPPeriodJoin parmPeriodJoin(MPPeriodJoin _periodJoin) { return this.parmPeriodJoin(_periodJoin, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2091,6 +2113,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public NoYes parmPesidentIdentity() { return this.parmPesidentIdentity(default(NoYes), true); }
+		public NoYes parmPesidentIdentity(NoYes _pesidentIdentity) { return this.parmPesidentIdentity(_pesidentIdentity, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2166,6 +2190,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmPesidentIdentityProf() { return this.parmPesidentIdentityProf(default(string), true); }
+		public string parmPesidentIdentityProf(string _pesidentIdentityProf) { return this.parmPesidentIdentityProf(_pesidentIdentityProf, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2241,6 +2267,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmName() { return this.parmName(default(string), true); }
+		public string parmName(string _name) { return this.parmName(_name, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2316,6 +2344,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmNameAr() { return this.parmNameAr(default(string), true); }
+		public string parmNameAr(string _nameAr) { return this.parmNameAr(_nameAr, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2391,6 +2421,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmPhone() { return this.parmPhone(default(string), true); }
+		public string parmPhone(string _phone) { return this.parmPhone(_phone, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2466,6 +2498,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmEmail() { return this.parmEmail(default(string), true); }
+		public string parmEmail(string _email) { return this.parmEmail(_email, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2541,6 +2575,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmLinkedIn() { return this.parmLinkedIn(default(string), true); }
+		public string parmLinkedIn(string _linkedIn) { return this.parmLinkedIn(_linkedIn, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2616,6 +2652,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmHighestDegree() { return this.parmHighestDegree(default(string), true); }
+		public string parmHighestDegree(string _highestDegree) { return this.parmHighestDegree(_highestDegree, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -2691,6 +2729,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 	
+		public string parmAddress() { return this.parmAddress(default(string), true); }
+		public string parmAddress(string _address) { return this.parmAddress(_address, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]

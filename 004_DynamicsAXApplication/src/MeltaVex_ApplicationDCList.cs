@@ -188,6 +188,8 @@ public class MeltaVex_ApplicationDCList : Microsoft.Dynamics.Ax.Xpp.XppObjectBas
     Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"_recruitmentApplicationList", Microsoft.Dynamics.Ax.Xpp.Types.Class, @"MeltaVex_ApplicationDC"), 
     Dynamics.AX.Application.Attributes.DataMemberAttribute()
     ]
+    public Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentApplicationList() { return this.parmRecruitmentApplicationList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+    public Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentApplicationList(Microsoft.Dynamics.Ax.Xpp.List _recruitmentApplicationList) { return this.parmRecruitmentApplicationList(_recruitmentApplicationList, false); }
     public virtual Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentApplicationList([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.List _recruitmentApplicationList, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _recruitmentApplicationList_p)
     {
         if (_recruitmentApplicationList_p)

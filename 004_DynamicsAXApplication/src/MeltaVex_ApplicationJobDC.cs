@@ -50,6 +50,8 @@ namespace Dynamics.AX.Application
         /// stored value is returned unchanged; pass false to store the argument. String values are
         /// truncated to the length of the named extended data type before storing.
         /// </summary>
+        public string parmJobId() { return this.parmJobId(default(string), true); }
+        public string parmJobId(string _jobId) { return this.parmJobId(_jobId, false); }
         [DataMember("jobId")]
         public virtual string parmJobId(string _jobId, bool _useDefault = true)
         {
@@ -63,6 +65,8 @@ namespace Dynamics.AX.Application
             return jobId;
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
         [DataMember("Description")]
         public virtual string parmDescription(string _description, bool _useDefault = true)
         {
@@ -74,6 +78,8 @@ namespace Dynamics.AX.Application
             return description;
         }
 
+        public string parmJobLocation() { return this.parmJobLocation(default(string), true); }
+        public string parmJobLocation(string _jobLocation) { return this.parmJobLocation(_jobLocation, false); }
         [DataMember("JobLocation")]
         public virtual string parmJobLocation(string _jobLocation, bool _useDefault = true)
         {
@@ -86,6 +92,8 @@ namespace Dynamics.AX.Application
             return jobLocation;
         }
 
+        public HrmApplicationStatus parmApplicationStatus() { return this.parmApplicationStatus(default(HrmApplicationStatus), true); }
+        public HrmApplicationStatus parmApplicationStatus(HrmApplicationStatus _applicationStatus) { return this.parmApplicationStatus(_applicationStatus, false); }
         [DataMember("applicationStatus")]
         public virtual HrmApplicationStatus parmApplicationStatus(
             HrmApplicationStatus _applicationStatus, bool _useDefault = true)
@@ -99,6 +107,8 @@ namespace Dynamics.AX.Application
             return applicationStatus;
         }
 
+        public string parmJobType() { return this.parmJobType(default(string), true); }
+        public string parmJobType(string _jobType) { return this.parmJobType(_jobType, false); }
         [DataMember("jobType")]
         public virtual string parmJobType(string _jobType, bool _useDefault = true)
         {
@@ -110,6 +120,8 @@ namespace Dynamics.AX.Application
             return jobType;
         }
 
+        public string parmApplicationId() { return this.parmApplicationId(default(string), true); }
+        public string parmApplicationId(string _applicationId) { return this.parmApplicationId(_applicationId, false); }
         [DataMember("applicationId")]
         public virtual string parmApplicationId(string _applicationId, bool _useDefault = true)
         {
@@ -121,6 +133,8 @@ namespace Dynamics.AX.Application
             return applicationId;
         }
 
+        public string parmTitle() { return this.parmTitle(default(string), true); }
+        public string parmTitle(string _title) { return this.parmTitle(_title, false); }
         [DataMember("Title")]
         public virtual string parmTitle(string _title, bool _useDefault = true)
         {
@@ -132,6 +146,8 @@ namespace Dynamics.AX.Application
             return title;
         }
 
+        public string parmWorkLevel() { return this.parmWorkLevel(default(string), true); }
+        public string parmWorkLevel(string _workLevel) { return this.parmWorkLevel(_workLevel, false); }
         [DataMember("WorkLevel")]
         public virtual string parmWorkLevel(string _workLevel, bool _useDefault = true)
         {
@@ -143,6 +159,8 @@ namespace Dynamics.AX.Application
             return workLevel;
         }
 
+        public string parmNotes() { return this.parmNotes(default(string), true); }
+        public string parmNotes(string _notes) { return this.parmNotes(_notes, false); }
         [DataMember("Overview")]
         public virtual string parmNotes(string _notes, bool _useDefault = true)
         {
@@ -155,6 +173,8 @@ namespace Dynamics.AX.Application
 
         }
 
+        public MPApplicationStatus parmApprovedApplication() { return this.parmApprovedApplication(default(MPApplicationStatus), true); }
+        public MPApplicationStatus parmApprovedApplication(MPApplicationStatus _approvedApplication) { return this.parmApprovedApplication(_approvedApplication, false); }
         [DataMember("approvedApplication")]
         public virtual MPApplicationStatus parmApprovedApplication(
             MPApplicationStatus _approvedApplication, bool _useDefault = true)
@@ -168,6 +188,8 @@ namespace Dynamics.AX.Application
             return approvedApplication;
         }
 
+        public string parmJobArabic() { return this.parmJobArabic(default(string), true); }
+        public string parmJobArabic(string _jobArabic) { return this.parmJobArabic(_jobArabic, false); }
         [DataMember("JobArabic")]
         public virtual string parmJobArabic(string _jobArabic, bool _useDefault = true)
         {
@@ -179,6 +201,8 @@ namespace Dynamics.AX.Application
             return jobArabic;
         }
 
+        public string parmRecruitingArabic() { return this.parmRecruitingArabic(default(string), true); }
+        public string parmRecruitingArabic(string _recruitingArabic) { return this.parmRecruitingArabic(_recruitingArabic, false); }
         [DataMember("RecruitingArabic")]
         public virtual string parmRecruitingArabic(string _recruitingArabic, bool _useDefault = true)
         {
@@ -191,6 +215,8 @@ namespace Dynamics.AX.Application
             return recruitingArabic;
         }
 
+        public string parmJobLocationArabic() { return this.parmJobLocationArabic(default(string), true); }
+        public string parmJobLocationArabic(string _jobLocationArabic) { return this.parmJobLocationArabic(_jobLocationArabic, false); }
         [DataMember("jobLocationArabic")]
         public virtual string parmJobLocationArabic(string _jobLocationArabic, bool _useDefault = true)
         {
@@ -202,6 +228,8 @@ namespace Dynamics.AX.Application
             return jobLocationArabic;
         }
 
+        public string parmJobTypeArabic() { return this.parmJobTypeArabic(default(string), true); }
+        public string parmJobTypeArabic(string _jobTypeArabic) { return this.parmJobTypeArabic(_jobTypeArabic, false); }
         [DataMember("JobTypeArabic")]
         public virtual string parmJobTypeArabic(string _jobTypeArabic, bool _useDefault = true)
         {
@@ -213,6 +241,8 @@ namespace Dynamics.AX.Application
             return jobTypeArabic;
         }
 
+        public string parmArabicNotes() { return this.parmArabicNotes(default(string), true); }
+        public string parmArabicNotes(string _arabicNotes) { return this.parmArabicNotes(_arabicNotes, false); }
         [DataMember("ArabicOverview")]
         public virtual string parmArabicNotes(string _arabicNotes, bool _useDefault = true)
         {
@@ -228,6 +258,8 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Stores the list reference itself; the list is not copied.
         /// </summary>
+        public RALRANORApplicantInterviewDCList parmInterviewerList() { return this.parmInterviewerList(default(RALRANORApplicantInterviewDCList), true); }
+        public RALRANORApplicantInterviewDCList parmInterviewerList(RALRANORApplicantInterviewDCList _interviewerListDC) { return this.parmInterviewerList(_interviewerListDC, false); }
         [DataMember("InterviewerList")]
         public virtual RALRANORApplicantInterviewDCList parmInterviewerList(
             RALRANORApplicantInterviewDCList _interviewerListDC, bool _useDefault = true)
@@ -244,6 +276,8 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Holds whatever offerStatusFromJobPortal returns; no range is enforced here.
         /// </summary>
+        public int parmOfferStatus() { return this.parmOfferStatus(default(int), true); }
+        public int parmOfferStatus(int _offerStatus) { return this.parmOfferStatus(_offerStatus, false); }
         [DataMember("offerStatus")]
         public virtual int parmOfferStatus(int _offerStatus, bool _useDefault = true)
         {

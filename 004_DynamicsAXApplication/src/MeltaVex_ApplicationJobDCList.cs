@@ -151,6 +151,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmRecruitmentApplicationJobList() { return this.parmRecruitmentApplicationJobList(default(List), true); }
+        public List parmRecruitmentApplicationJobList(List _recruitmentApplicationJobList) { return this.parmRecruitmentApplicationJobList(_recruitmentApplicationJobList, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -423,6 +423,16 @@ namespace Dynamics.AX.Application
         {
             __InitFields();
         }
+        public NoYes parmIsOptional()
+        {
+            return parmIsOptional(default(NoYes), true);
+        }
+
+        public NoYes parmIsOptional(NoYes _isOptional)
+        {
+            return parmIsOptional(_isOptional, false);
+        }
+
     
         /// <summary>
         /// All parm methods follow the X++ accessor pattern: called with no arguments they return
@@ -440,6 +450,16 @@ namespace Dynamics.AX.Application
             isOptional = _isOptional;
             return isOptional;
         }
+        public string parmInstructions()
+        {
+            return parmInstructions(default(string), true);
+        }
+
+        public string parmInstructions(string _instructions)
+        {
+            return parmInstructions(_instructions, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("instructions")]
         public virtual string parmInstructions(string _instructions = null, bool _useDefault = true)
@@ -453,6 +473,16 @@ namespace Dynamics.AX.Application
             instructions = EdtHelper.GetEdtStringTruncated(_instructions, "BusinessProcessTaskInstructions");
             return instructions;
         }
+        public Date parmDueDate()
+        {
+            return parmDueDate(default(Date), true);
+        }
+
+        public Date parmDueDate(Date _dueDate)
+        {
+            return parmDueDate(_dueDate, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("dueDate")]
         public virtual Date parmDueDate(Date _dueDate = default(Date), bool _useDefault = true)
@@ -464,6 +494,16 @@ namespace Dynamics.AX.Application
             dueDate = _dueDate;
             return dueDate;
         }
+        public BusinessProcessTaskStatus parmStatus()
+        {
+            return parmStatus(default(BusinessProcessTaskStatus), true);
+        }
+
+        public BusinessProcessTaskStatus parmStatus(BusinessProcessTaskStatus _status)
+        {
+            return parmStatus(_status, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Status")]
         public virtual BusinessProcessTaskStatus parmStatus(BusinessProcessTaskStatus _status = default(BusinessProcessTaskStatus), bool _useDefault = true)
@@ -475,6 +515,16 @@ namespace Dynamics.AX.Application
             status = _status;
             return status;
         }
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("description")]
         public virtual string parmDescription(string _description = null, bool _useDefault = true)
@@ -490,6 +540,16 @@ namespace Dynamics.AX.Application
             description = EdtHelper.GetEdtStringTruncated(_description, "BusinessProcessTaskDescription");
             return description;
         }
+        public string parmPerson()
+        {
+            return parmPerson(default(string), true);
+        }
+
+        public string parmPerson(string _person)
+        {
+            return parmPerson(_person, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ContactPerson")]
         public virtual string parmPerson(string _person = null, bool _useDefault = true)
@@ -504,6 +564,16 @@ namespace Dynamics.AX.Application
             person = EdtHelper.GetEdtStringTruncated(_person, "Name");
             return person;
         }
+        public long parmResolvedBy()
+        {
+            return parmResolvedBy(default(long), true);
+        }
+
+        public long parmResolvedBy(long _resolvedBy)
+        {
+            return parmResolvedBy(_resolvedBy, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ResolvedBy")]
         public virtual long parmResolvedBy(long _resolvedBy = 0, bool _useDefault = true)
@@ -515,6 +585,16 @@ namespace Dynamics.AX.Application
             resolvedBy = _resolvedBy;
             return resolvedBy;
         }
+        public string parmTaskLink()
+        {
+            return parmTaskLink(default(string), true);
+        }
+
+        public string parmTaskLink(string _taskLink)
+        {
+            return parmTaskLink(_taskLink, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("taskLink")]
         public virtual string parmTaskLink(string _taskLink = null, bool _useDefault = true)
@@ -528,6 +608,16 @@ namespace Dynamics.AX.Application
             taskLink = EdtHelper.GetEdtStringTruncated(_taskLink, "BusinessProcessAction");
             return taskLink;
         }
+        public string parmTaskName()
+        {
+            return parmTaskName(default(string), true);
+        }
+
+        public string parmTaskName(string _taskName)
+        {
+            return parmTaskName(_taskName, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("taskName")]
         public virtual string parmTaskName(string _taskName = null, bool _useDefault = true)
@@ -540,6 +630,16 @@ namespace Dynamics.AX.Application
             taskName = EdtHelper.GetEdtStringTruncated(_taskName, "BusinessProcessTaskName");
             return taskName;
         }
+        public string parmRegarding()
+        {
+            return parmRegarding(default(string), true);
+        }
+
+        public string parmRegarding(string _regarding)
+        {
+            return parmRegarding(_regarding, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RegardingWorker")]
         public virtual string parmRegarding(string _regarding = null, bool _useDefault = true)
@@ -553,6 +653,16 @@ namespace Dynamics.AX.Application
             regarding = EdtHelper.GetEdtStringTruncated(_regarding, "BusinessProcessRegarding");
             return regarding;
         }
+        public string parmAssingedTo()
+        {
+            return parmAssingedTo(default(string), true);
+        }
+
+        public string parmAssingedTo(string _assingedTo)
+        {
+            return parmAssingedTo(_assingedTo, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AssingedTo")]
         public virtual string parmAssingedTo(string _assingedTo = null, bool _useDefault = true)
@@ -565,6 +675,16 @@ namespace Dynamics.AX.Application
             assingedTo = EdtHelper.GetEdtStringTruncated(_assingedTo, "Name");
             return assingedTo;
         }
+        public BusinessProcessType parmProcessType()
+        {
+            return parmProcessType(default(BusinessProcessType), true);
+        }
+
+        public BusinessProcessType parmProcessType(BusinessProcessType _processType)
+        {
+            return parmProcessType(_processType, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ProcessType")]
         public virtual BusinessProcessType parmProcessType(BusinessProcessType _processType = default(BusinessProcessType), bool _useDefault = true)
@@ -576,6 +696,11 @@ namespace Dynamics.AX.Application
             processType = _processType;
             return processType;
         }
+        public BusinessProcessAssignmentType parmAssignmentType()
+        {
+            return parmAssignmentType(default(BusinessProcessAssignmentType), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("assignmentType")]
         public virtual BusinessProcessAssignmentType parmAssignmentType(BusinessProcessAssignmentType _assignmentType = default(BusinessProcessAssignmentType), bool _useDefault = true)
@@ -587,6 +712,11 @@ namespace Dynamics.AX.Application
             assignmentType = _assignmentType;
             return assignmentType;
         }
+        public NoYes parmApplicantOnBoding()
+        {
+            return parmApplicantOnBoding(default(NoYes), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("applicantOnBoding")]
         public virtual NoYes parmApplicantOnBoding(NoYes _applicantOnBoding = default(NoYes), bool _useDefault = true)
@@ -598,6 +728,16 @@ namespace Dynamics.AX.Application
             applicantOnBoding = _applicantOnBoding;
             return applicantOnBoding;
         }
+        public NoYes parmMandatoryAttachment()
+        {
+            return parmMandatoryAttachment(default(NoYes), true);
+        }
+
+        public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment)
+        {
+            return parmMandatoryAttachment(_mandatoryAttachment, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("mandatoryAttachment")]
         public virtual NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment = default(NoYes), bool _useDefault = true)
@@ -609,6 +749,11 @@ namespace Dynamics.AX.Application
             mandatoryAttachment = _mandatoryAttachment;
             return mandatoryAttachment;
         }
+        public MPApplicantCareerPageTask parmCareerPageTaskStatus()
+        {
+            return parmCareerPageTaskStatus(default(MPApplicantCareerPageTask), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CareerPageTaskStatus")]
         public virtual MPApplicantCareerPageTask parmCareerPageTaskStatus(MPApplicantCareerPageTask _careerPageTaskStatus = default(MPApplicantCareerPageTask), bool _useDefault = true)
@@ -620,6 +765,11 @@ namespace Dynamics.AX.Application
             careerPageTaskStatus = _careerPageTaskStatus;
             return careerPageTaskStatus;
         }
+        public MPApplicantActivtyDuration parmActivityDuration()
+        {
+            return parmActivityDuration(default(MPApplicantActivtyDuration), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ActivityDuration")]
         public virtual MPApplicantActivtyDuration parmActivityDuration(MPApplicantActivtyDuration _activityDuration = default(MPApplicantActivtyDuration), bool _useDefault = true)
@@ -631,6 +781,11 @@ namespace Dynamics.AX.Application
             activityDuration = _activityDuration;
             return activityDuration;
         }
+        public int parmDuedays()
+        {
+            return parmDuedays(default(int), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Duedays")]
         public virtual int parmDuedays(int _duedays = 0, bool _useDefault = true)
@@ -642,6 +797,11 @@ namespace Dynamics.AX.Application
             duedays = _duedays;
             return duedays;
         }
+        public string parmNameAR()
+        {
+            return parmNameAR(default(string), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TaskNameAr")]
         public virtual string parmNameAR(string _nameAR = null, bool _useDefault = true)
@@ -654,6 +814,16 @@ namespace Dynamics.AX.Application
             nameAR = EdtHelper.GetEdtStringTruncated(_nameAR, "Name");
             return nameAR;
         }
+        public string parmDescriptionAr()
+        {
+            return parmDescriptionAr(default(string), true);
+        }
+
+        public string parmDescriptionAr(string _descriptionAr)
+        {
+            return parmDescriptionAr(_descriptionAr, false);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TaskDescriptionAr")]
         public virtual string parmDescriptionAr(string _descriptionAr = null, bool _useDefault = true)
@@ -668,6 +838,11 @@ namespace Dynamics.AX.Application
             descriptionAr = EdtHelper.GetEdtStringTruncated(_descriptionAr, "Description");
             return descriptionAr;
         }
+        public string parmInstructionsAR()
+        {
+            return parmInstructionsAR(default(string), true);
+        }
+
     
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("instructionsAr")]
         public virtual string parmInstructionsAR(string _instructionsAR = null, bool _useDefault = true)

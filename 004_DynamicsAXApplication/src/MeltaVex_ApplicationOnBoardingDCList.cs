@@ -14,6 +14,8 @@ namespace Dynamics.AX.Application
 
         public List recruitment_ApplicationOnBoardingList;
 
+        public List parmRecruitment_ApplicationOnBoardingList() { return this.parmRecruitment_ApplicationOnBoardingList(default(List), true); }
+        public List parmRecruitment_ApplicationOnBoardingList(List _recruitment_ApplicationOnBoardingList) { return this.parmRecruitment_ApplicationOnBoardingList(_recruitment_ApplicationOnBoardingList, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

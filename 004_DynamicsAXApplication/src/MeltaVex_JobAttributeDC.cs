@@ -139,6 +139,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAttributeID() { return this.parmAttributeID(default(string), true); }
+        public string parmAttributeID(string _attributeID) { return this.parmAttributeID(_attributeID, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -214,6 +216,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAttributeTypeName() { return this.parmAttributeTypeName(default(string), true); }
+        public string parmAttributeTypeName(string _attributeTypeName) { return this.parmAttributeTypeName(_attributeTypeName, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

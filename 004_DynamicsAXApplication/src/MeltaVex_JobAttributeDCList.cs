@@ -271,6 +271,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentJobAttributeList() { return this.parmRecruitmentJobAttributeList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmRecruitmentJobAttributeList(Microsoft.Dynamics.Ax.Xpp.List _recruitmentJobAttributeList) { return this.parmRecruitmentJobAttributeList(_recruitmentJobAttributeList, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]

@@ -144,6 +144,8 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:MeltaVex_JobDC.new", 1, "Brivanor");
             } // try/finally
         } // method MeltaVex_JobDC.new
+        public string parmJobadText() { return this.parmJobadText(default(string), true); }
+        public string parmJobadText(string _jobadText) { return this.parmJobadText(_jobadText, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -211,6 +213,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobadTextCore
+        public string parmJobId() { return this.parmJobId(default(string), true); }
+        public string parmJobId(string _jobId) { return this.parmJobId(_jobId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -279,6 +283,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobIdCore
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -347,6 +353,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmDescriptionCore
+        public NoYes parmIsCVRequired() { return this.parmIsCVRequired(default(NoYes), true); }
+        public NoYes parmIsCVRequired(NoYes _isCVRequired) { return this.parmIsCVRequired(_isCVRequired, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -701,6 +709,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.newFromTableRecordApplicationCore
+        public string parmTitle() { return this.parmTitle(default(string), true); }
+        public string parmTitle(string _title) { return this.parmTitle(_title, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -769,6 +779,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmTitleCore
+        public string parmNotes() { return this.parmNotes(default(string), true); }
+        public string parmNotes(string _notes) { return this.parmNotes(_notes, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -836,6 +848,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmNotesCore
+        public MeltaVex_SkillsDCList parmSkills() { return this.parmSkills(default(MeltaVex_SkillsDCList), true); }
+        public MeltaVex_SkillsDCList parmSkills(MeltaVex_SkillsDCList _skills) { return this.parmSkills(_skills, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -903,6 +917,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmSkillsCore
+        public string parmWorkLevel() { return this.parmWorkLevel(default(string), true); }
+        public string parmWorkLevel(string _workLevel) { return this.parmWorkLevel(_workLevel, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -971,6 +987,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmWorkLevelCore
+        public MeltaVex_JobAttributeDCList parmJobAttribute() { return this.parmJobAttribute(default(MeltaVex_JobAttributeDCList), true); }
+        public MeltaVex_JobAttributeDCList parmJobAttribute(MeltaVex_JobAttributeDCList _jobAttribute) { return this.parmJobAttribute(_jobAttribute, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1038,6 +1056,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobAttributeCore
+        public string parmJobLocation() { return this.parmJobLocation(default(string), true); }
+        public string parmJobLocation(string _jobLocation) { return this.parmJobLocation(_jobLocation, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1106,6 +1126,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobLocationCore
+        public HrmApplicationStatus parmApplicationStatus() { return this.parmApplicationStatus(default(HrmApplicationStatus), true); }
+        public HrmApplicationStatus parmApplicationStatus(HrmApplicationStatus _applicationStatus) { return this.parmApplicationStatus(_applicationStatus, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1173,6 +1195,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmApplicationStatusCore
+        public string parmJobType() { return this.parmJobType(default(string), true); }
+        public string parmJobType(string _jobType) { return this.parmJobType(_jobType, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1241,6 +1265,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobTypeCore
+        public string parmApplicationId() { return this.parmApplicationId(default(string), true); }
+        public string parmApplicationId(string _applicationId) { return this.parmApplicationId(_applicationId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1309,6 +1335,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmApplicationIdCore
+        public string parmJobArabic() { return this.parmJobArabic(default(string), true); }
+        public string parmJobArabic(string _jobArabic) { return this.parmJobArabic(_jobArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1377,6 +1405,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobArabicCore
+        public string parmRecruitingArabic() { return this.parmRecruitingArabic(default(string), true); }
+        public string parmRecruitingArabic(string _recruitingArabic) { return this.parmRecruitingArabic(_recruitingArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1445,6 +1475,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmRecruitingArabicCore
+        public string parmJobadTextArabic() { return this.parmJobadTextArabic(default(string), true); }
+        public string parmJobadTextArabic(string _jobadTextArabic) { return this.parmJobadTextArabic(_jobadTextArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1512,6 +1544,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobadTextArabicCore
+        public string parmJobLocationArabic() { return this.parmJobLocationArabic(default(string), true); }
+        public string parmJobLocationArabic(string _jobLocationArabic) { return this.parmJobLocationArabic(_jobLocationArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1580,6 +1614,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmJobLocationArabicCore
+        public string parmNotesAr() { return this.parmNotesAr(default(string), true); }
+        public string parmNotesAr(string _notesAr) { return this.parmNotesAr(_notesAr, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1647,6 +1683,8 @@ namespace Dynamics.AX.Application
             } // try/finally
             return result;
         } // method MeltaVex_JobDC.parmNotesArCore
+        public MeltaVex_SkillsArabicListDC parmRecruitment_SkillsArabicList() { return this.parmRecruitment_SkillsArabicList(default(MeltaVex_SkillsArabicListDC), true); }
+        public MeltaVex_SkillsArabicListDC parmRecruitment_SkillsArabicList(MeltaVex_SkillsArabicListDC _recruitment_SkillsArabicList) { return this.parmRecruitment_SkillsArabicList(_recruitment_SkillsArabicList, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

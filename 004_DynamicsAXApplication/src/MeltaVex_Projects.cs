@@ -87,6 +87,18 @@ namespace Dynamics.AX.Application
             }
             return this.bpg( _dataAreaId, _languageId, e);
         }
+        [DebuggerHidden]
+        public MeltaVex_ProjectsDCList bpg(string _dataAreaId)
+        {
+            return bpg(_dataAreaId, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public MeltaVex_ProjectsDCList bpg(string _dataAreaId, string _languageId)
+        {
+            return bpg(_dataAreaId, _languageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -176,6 +188,12 @@ namespace Dynamics.AX.Application
             }
             return this.bph( _dataAreaId, _languageId, e);
         }
+        [DebuggerHidden]
+        public MeltaVex_ProjectsDCList bph(string _dataAreaId)
+        {
+            return bph(_dataAreaId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -410,6 +428,12 @@ namespace Dynamics.AX.Application
             }
             return recruitmentInformationDC;
         }
+        [DebuggerHidden]
+        private RALRANORMediaDCList getMediaList(string _recruitingId, string _dataAreaId, string _languageId)
+        {
+            return getMediaList(_recruitingId, _dataAreaId, _languageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -448,6 +472,12 @@ namespace Dynamics.AX.Application
             }
             return list;
         }
+        [DebuggerHidden]
+        private RALRANORApplicationDCList getApplicationList(string _recruitingId, string _dataAreaId, string _languageId)
+        {
+            return getApplicationList(_recruitingId, _dataAreaId, _languageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -486,6 +516,12 @@ namespace Dynamics.AX.Application
             }
             return list;
         }
+        [DebuggerHidden]
+        private RALRANORJobAdvertisementDC getJobAdvertisement(string _recruitingId, string _dataAreaId, string _languageId)
+        {
+            return getJobAdvertisement(_recruitingId, _dataAreaId, _languageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

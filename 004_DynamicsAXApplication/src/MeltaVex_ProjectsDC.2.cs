@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application
 {
 	public partial class MeltaVex_ProjectsDC : XppObjectBase
 	{
+		public string parmDescription() { return this.parmDescription(default(string), true); }
+		public string parmDescription(string _description) { return this.parmDescription(_description, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("description")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -36,7 +38,7 @@ namespace Dynamics.AX.Application
 					// Push before delegating and pop in finally. This keeps the depth balanced
 					// even when a wrapper throws.
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmDescription(this, _description, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmDescription(this, _description, e);
 				}
 				finally
 				{
@@ -110,6 +112,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public Date parmEndDate() { return this.parmEndDate(default(Date), true); }
+		public Date parmEndDate(Date _endDate) { return this.parmEndDate(_endDate, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("EndDate")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -126,7 +130,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmEndDate(this, _endDate, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmEndDate(this, _endDate, e);
 				}
 				finally
 				{
@@ -180,6 +184,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public Date parmEstimatedStartDate() { return this.parmEstimatedStartDate(default(Date), true); }
+		public Date parmEstimatedStartDate(Date _EstimatedStartDate) { return this.parmEstimatedStartDate(_EstimatedStartDate, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("EstimatedStartDate")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -196,7 +202,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmEstimatedStartDate(this, _EstimatedStartDate, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmEstimatedStartDate(this, _EstimatedStartDate, e);
 				}
 				finally
 				{
@@ -247,6 +253,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public Date parmFinalDate() { return this.parmFinalDate(default(Date), true); }
+		public Date parmFinalDate(Date _finalDate) { return this.parmFinalDate(_finalDate, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("finalDate")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -262,7 +270,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmFinalDate(this, _finalDate, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmFinalDate(this, _finalDate, e);
 				}
 				finally
 				{
@@ -314,6 +322,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public long parmHiringManager() { return this.parmHiringManager(default(long), true); }
+		public long parmHiringManager(long _hiringManager) { return this.parmHiringManager(_hiringManager, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("hiringManager")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -330,7 +340,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmHiringManager(this, _hiringManager, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmHiringManager(this, _hiringManager, e);
 				}
 				finally
 				{
@@ -382,6 +392,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public long parmJob() { return this.parmJob(default(long), true); }
+		public long parmJob(long _job) { return this.parmJob(_job, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("job")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -397,7 +409,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmJob(this, _job, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmJob(this, _job, e);
 				}
 				finally
 				{
@@ -449,6 +461,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public decimal parmQty() { return this.parmQty(default(decimal), true); }
+		public decimal parmQty(decimal _qty) { return this.parmQty(_qty, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("qty")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -465,7 +479,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmQty(this, _qty, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmQty(this, _qty, e);
 				}
 				finally
 				{
@@ -517,6 +531,8 @@ namespace Dynamics.AX.Application
 			return _result;
 		}
 
+		public long parmRecruiter() { return this.parmRecruiter(default(long), true); }
+		public long parmRecruiter(long _recruiter) { return this.parmRecruiter(_recruiter, false); }
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("recruiter")]
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -532,7 +548,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					cocCallStack.Push(0);
-					return MeltaVex_ProjectsDCCoCHelper.parmRecruiter(this, _recruiter, e);
+					return MeltaVex_ProjectsDCCoCHelper.nextParmRecruiter(this, _recruiter, e);
 				}
 				finally
 				{
@@ -541,7 +557,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 			// With no wrappers registered, the call goes directly to the core recruiter accessor.
-			return this.parmRecruiterCore(_recruiter, e);
+			return this.parmRecruiterImpl(_recruiter, e);
 		}
 
 	}

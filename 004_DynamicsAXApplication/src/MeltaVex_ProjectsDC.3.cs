@@ -79,6 +79,8 @@ namespace Dynamics.AX.Application
         /// the current startDate, so the call stores the field back onto itself and returns it.
         /// When e is false, the argument becomes the new startDate.
         /// </summary>
+        public Date parmStartDate() { return this.parmStartDate(default(Date), true); }
+        public Date parmStartDate(Date _startDate) { return this.parmStartDate(_startDate, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -104,7 +106,7 @@ namespace Dynamics.AX.Application
                     // even if an extension throws.
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmStartDate");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmStartDateChain(this, _startDate, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmStartDate(this, _startDate, e);
                 }
                 finally
                 {
@@ -194,6 +196,8 @@ namespace Dynamics.AX.Application
         /// When e is true, the current status is passed through unchanged. Otherwise the argument
         /// becomes the new status.
         /// </summary>
+        public HrmRecruitingStatus parmStatus() { return this.parmStatus(default(HrmRecruitingStatus), true); }
+        public HrmRecruitingStatus parmStatus(HrmRecruitingStatus _status) { return this.parmStatus(_status, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -216,7 +220,7 @@ namespace Dynamics.AX.Application
                 {
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmStatus");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmStatusChain(this, _status, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmStatus(this, _status, e);
                 }
                 finally
                 {
@@ -292,6 +296,8 @@ namespace Dynamics.AX.Application
         /// When e is true, this returns webEnabled unchanged. Otherwise the argument is stored as
         /// the new web-publishing flag.
         /// </summary>
+        public NoYes parmWebEnabled() { return this.parmWebEnabled(default(NoYes), true); }
+        public NoYes parmWebEnabled(NoYes _webEnabled) { return this.parmWebEnabled(_webEnabled, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -312,7 +318,7 @@ namespace Dynamics.AX.Application
                 {
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmWebEnabled");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmWebEnabledChain(this, _webEnabled, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmWebEnabled(this, _webEnabled, e);
                 }
                 finally
                 {
@@ -381,6 +387,8 @@ namespace Dynamics.AX.Application
         /// When e is true, the current approvedDate is passed through and returned. Otherwise the
         /// argument replaces it.
         /// </summary>
+        public Date parmApprovedDate() { return this.parmApprovedDate(default(Date), true); }
+        public Date parmApprovedDate(Date _approvedDate) { return this.parmApprovedDate(_approvedDate, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -401,7 +409,7 @@ namespace Dynamics.AX.Application
                 {
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmApprovedDate");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmApprovedDateChain(this, _approvedDate, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmApprovedDate(this, _approvedDate, e);
                 }
                 finally
                 {
@@ -470,6 +478,8 @@ namespace Dynamics.AX.Application
         /// The serialized member name is "JobType" with a capital J, unlike the other members.
         /// Renaming it changes the data contract key that serialized payloads use.
         /// </summary>
+        public string parmJobType() { return this.parmJobType(default(string), true); }
+        public string parmJobType(string _jobType) { return this.parmJobType(_jobType, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -483,14 +493,14 @@ namespace Dynamics.AX.Application
             {
                 _jobType = this.jobType;
             }
-            if (MeltaVex_ProjectsDCCoCHelper.parmJobTypeList.Count > 0)
+            if (MeltaVex_ProjectsDCCoCHelper.parmJobTypeWrapperList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __xppHandlerDepth = default;
                 try
                 {
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmJobType");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmJobTypeChain(this, _jobType, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmJobType(this, _jobType, e);
                 }
                 finally
                 {
@@ -566,6 +576,8 @@ namespace Dynamics.AX.Application
         /// When e is true, the current jobId is passed through. Otherwise the argument, cut to the
         /// HcmJobId length, becomes the new jobId.
         /// </summary>
+        public string parmJobId() { return this.parmJobId(default(string), true); }
+        public string parmJobId(string _jobId) { return this.parmJobId(_jobId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -586,7 +598,7 @@ namespace Dynamics.AX.Application
                 {
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmJobId");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmJobIdChain(this, _jobId, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmJobId(this, _jobId, e);
                 }
                 finally
                 {
@@ -660,6 +672,8 @@ namespace Dynamics.AX.Application
         /// When e is true, the stored jobArabic is passed through. Otherwise the argument, cut to
         /// the Description length, becomes the new value.
         /// </summary>
+        public string parmJobArabic() { return this.parmJobArabic(default(string), true); }
+        public string parmJobArabic(string _jobArabic) { return this.parmJobArabic(_jobArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -680,7 +694,7 @@ namespace Dynamics.AX.Application
                 {
                     __xppHandlerDepth = this.__xppGetHandlerDepthByMethod("parmJobArabic");
                     __xppHandlerDepth.Push(0);
-                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.parmJobArabicChain(this, _jobArabic, e);
+                    return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmJobArabic(this, _jobArabic, e);
                 }
                 finally
                 {

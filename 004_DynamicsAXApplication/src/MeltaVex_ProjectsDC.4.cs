@@ -10,6 +10,10 @@ namespace Dynamics.AX.Application
 
     public partial class MeltaVex_ProjectsDC : XppObjectBase
     {
+        // The pre and post event handlers of the six accessors below.
+        public static XppPrePostDelegate bmh, bmi, bmj, bmk, bml, bmm, bmn, bmo, bmp, bmq, bmr, bms;
+        public string parmRecruitingArabic() { return this.parmRecruitingArabic(default(string), true); }
+        public string parmRecruitingArabic(string _recruitingArabic) { return this.parmRecruitingArabic(_recruitingArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -39,7 +43,7 @@ namespace Dynamics.AX.Application
                     // pops the same stack it pushed.
                     callStack = bnx("parmRecruitingArabic");
                     callStack.Push(0);
-                    return MeltaVex_ProjectsDCCoCHelper.hcn(this, _recruitingArabic, _useDefault);
+                    return MeltaVex_ProjectsDCCoCHelper.nextParmRecruitingArabic(this, _recruitingArabic, _useDefault);
                 }
                 finally
                 {
@@ -135,6 +139,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmJobadTextArabic() { return this.parmJobadTextArabic(default(string), true); }
+        public string parmJobadTextArabic(string _jobadTextArabic) { return this.parmJobadTextArabic(_jobadTextArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -159,7 +165,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = bnx("parmJobadTextArabic");
                     callStack.Push(0);
-                    return MeltaVex_ProjectsDCCoCHelper.hco(this, _jobadTextArabic, _useDefault);
+                    return MeltaVex_ProjectsDCCoCHelper.parmJobadTextArabicNext(this, _jobadTextArabic, _useDefault);
                 }
                 finally
                 {
@@ -234,6 +240,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmJobLocationArabic() { return this.parmJobLocationArabic(default(string), true); }
+        public string parmJobLocationArabic(string _jobLocationArabic) { return this.parmJobLocationArabic(_jobLocationArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -256,7 +264,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = bnx("parmJobLocationArabic");
                     callStack.Push(0);
-                    return MeltaVex_ProjectsDCCoCHelper.hcp(this, _jobLocationArabic, _useDefault);
+                    return MeltaVex_ProjectsDCCoCHelper.parmJobLocationArabicNext(this, _jobLocationArabic, _useDefault);
                 }
                 finally
                 {
@@ -328,6 +336,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmJobTypeArabic() { return this.parmJobTypeArabic(default(string), true); }
+        public string parmJobTypeArabic(string _jobTypeArabic) { return this.parmJobTypeArabic(_jobTypeArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -350,7 +360,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = bnx("parmJobTypeArabic");
                     callStack.Push(0);
-                    return MeltaVex_ProjectsDCCoCHelper.hcq(this, _jobTypeArabic, _useDefault);
+                    return MeltaVex_ProjectsDCCoCHelper.parmJobTypeArabicNext(this, _jobTypeArabic, _useDefault);
                 }
                 finally
                 {
@@ -425,6 +435,8 @@ namespace Dynamics.AX.Application
         /// The data member name differs from the backing field name defenderAzureBlob. Serialized
         /// payloads use MicrosoftDefenderAzureBlob.
         /// </summary>
+        public NoYes parmMicrosoftDefenderAzureBlob() { return this.parmMicrosoftDefenderAzureBlob(default(NoYes), true); }
+        public NoYes parmMicrosoftDefenderAzureBlob(NoYes _defenderAzureBlob) { return this.parmMicrosoftDefenderAzureBlob(_defenderAzureBlob, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -447,7 +459,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = bnx("parmMicrosoftDefenderAzureBlob");
                     callStack.Push(0);
-                    return MeltaVex_ProjectsDCCoCHelper.hcr(this, _defenderAzureBlob, _useDefault);
+                    return MeltaVex_ProjectsDCCoCHelper.parmMicrosoftDefenderAzureBlobNext(this, _defenderAzureBlob, _useDefault);
                 }
                 finally
                 {
@@ -520,6 +532,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescriptionAr() { return this.parmDescriptionAr(default(string), true); }
+        public string parmDescriptionAr(string _descriptionAr) { return this.parmDescriptionAr(_descriptionAr, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -542,7 +556,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = bnx("parmDescriptionAr");
                     callStack.Push(0);
-                    return MeltaVex_ProjectsDCCoCHelper.hcs(this, _descriptionAr, _useDefault);
+                    return MeltaVex_ProjectsDCCoCHelper.parmDescriptionArNext(this, _descriptionAr, _useDefault);
                 }
                 finally
                 {
@@ -667,7 +681,7 @@ namespace Dynamics.AX.Application
                     bnz().Push(0);
                     // Null is passed as the instance because this method is static, and the chain
                     // receives only the record.
-                    return MeltaVex_ProjectsDCCoCHelper.hct(null, _recruitingTable);
+                    return MeltaVex_ProjectsDCCoCHelper.newTableFromRecordNext(null, _recruitingTable);
                 }
                 finally
                 {

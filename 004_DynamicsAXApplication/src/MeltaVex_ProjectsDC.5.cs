@@ -263,6 +263,20 @@ namespace Dynamics.AX.Application
             bmv.Remove(id);
         }
 
+        // The names under which the other pieces' wrappers and chain proxies reach the per-method stacks above.
+        private System.Collections.Generic.Stack<int> ensureCoC(string id) { return __publisherScopeDictionary_GetScope(id); }
+        private System.Collections.Generic.Stack<int> bnx(string id) { return __publisherScopeDictionary_GetScope(id); }
+        private System.Collections.Generic.Stack<int> getChainStack(string id) { return __publisherScopeDictionary_GetScope(id); }
+        private System.Collections.Generic.Stack<int> getCocCallStack(string id) { return __publisherScopeDictionary_GetScope(id); }
+        private System.Collections.Generic.Stack<int> __xppGetHandlerDepthByMethod(string id) { return __publisherScopeDictionary_GetScope(id); }
+        private void bny(string id) { __publisherScopeDictionary_ClearScope(id); }
+        private void removeChainStack(string id) { __publisherScopeDictionary_ClearScope(id); }
+        private void removeCocCallStack(string id) { __publisherScopeDictionary_ClearScope(id); }
+        private void __xppTerminateHandlerDepthByMethod(string id) { __publisherScopeDictionary_ClearScope(id); }
+        // The session stack of the static newTableFromRecord chain (SessionScopeStack below), as that method reaches it.
+        public static System.Collections.Generic.Stack<int> bnz() { return SessionScopeStack; }
+        public static void boa(System.Collections.Generic.Stack<int> value) { SessionScopeStack = value; }
+
         public static System.Collections.Generic.Stack<int> SessionScopeStack
         {
             // The stack is stored per session, keyed by this type's handle and slot 1. Sessions do
@@ -665,6 +679,34 @@ namespace Dynamics.AX.Application
         }
         public partial class MeltaVex_ProjectsDCCoCHelper
         {
+            // The delegate types of the lists below: the extension method with the instance first, as the chain proxies invoke them.
+            public delegate NoYes MeltaVex_ProjectsDCparmIsCVRequiredWrapper(MeltaVex_ProjectsDC p0, NoYes p1);
+            public delegate long MeltaVex_ProjectsDCparmAlternateWorkerContactWrapper(MeltaVex_ProjectsDC p0, long p1);
+            public delegate string MeltaVex_ProjectsDCparmJobLocationWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmRecruitingIdWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate long MeltaVex_ProjectsDCparmDepartmentWrapper(MeltaVex_ProjectsDC p0, long p1);
+            public delegate string MeltaVex_ProjectsDCparmDescriptionWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate Date MeltaVex_ProjectsDCparmEndDateWrapper(MeltaVex_ProjectsDC p0, Date p1);
+            public delegate Date MeltaVex_ProjectsDCparmEstimatedStartDateWrapper(MeltaVex_ProjectsDC p0, Date p1);
+            public delegate Date MeltaVex_ProjectsDCparmFinalDateWrapper(MeltaVex_ProjectsDC p0, Date p1);
+            public delegate long MeltaVex_ProjectsDCparmHiringManagerWrapper(MeltaVex_ProjectsDC p0, long p1);
+            public delegate long MeltaVex_ProjectsDCparmJobWrapper(MeltaVex_ProjectsDC p0, long p1);
+            public delegate decimal MeltaVex_ProjectsDCparmQtyWrapper(MeltaVex_ProjectsDC p0, decimal p1);
+            public delegate long MeltaVex_ProjectsDCparmRecruiterWrapper(MeltaVex_ProjectsDC p0, long p1);
+            public delegate Date MeltaVex_ProjectsDCparmStartDateWrapper(MeltaVex_ProjectsDC p0, Date p1);
+            public delegate HrmRecruitingStatus MeltaVex_ProjectsDCparmStatusWrapper(MeltaVex_ProjectsDC p0, HrmRecruitingStatus p1);
+            public delegate NoYes MeltaVex_ProjectsDCparmWebEnabledWrapper(MeltaVex_ProjectsDC p0, NoYes p1);
+            public delegate Date MeltaVex_ProjectsDCparmApprovedDateWrapper(MeltaVex_ProjectsDC p0, Date p1);
+            public delegate string MeltaVex_ProjectsDCparmJobTypeWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmJobIdWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmJobArabicWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmRecruitingArabicWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmJobadTextArabicWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmJobLocationArabicWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate string MeltaVex_ProjectsDCparmJobTypeArabicWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate Microsoft.Dynamics.Ax.Xpp.NoYes MeltaVex_ProjectsDCparmMicrosoftDefenderAzureBlobWrapper(MeltaVex_ProjectsDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+            public delegate string MeltaVex_ProjectsDCparmDescriptionArWrapper(MeltaVex_ProjectsDC p0, string p1);
+            public delegate MeltaVex_ProjectsDC MeltaVex_ProjectsDCnewTableFromRecordWrapper(HRMRecruitingTable p0);
             /// <summary>
             /// These are static per-method lists of wrappers and their types, one pair for each
             /// parm method. Each starts with capacity 4 and grows as more entries are added.

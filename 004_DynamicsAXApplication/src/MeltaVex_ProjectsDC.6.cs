@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the fallback at the end of every chain. The flag e is passed through
                 // unchanged, together with the original argument.
-                return instance.__parmIsCVRequired(arg0, e);
+                return instance.parmIsCVRequiredInner(arg0, e);
             }
 
             /// <summary>
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmAlternateWorkerContact(arg0, e);
+                return instance.parmAlternateWorkerContactInner(arg0, e);
             }
 
             /// <summary>
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmJobLocation(arg0, e);
+                return instance.parmJobLocationInner(arg0, e);
             }
 
             /// <summary>
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmRecruitingId(arg0, e);
+                return instance.parmRecruitingIdInner(arg0, e);
             }
 
             /// <summary>
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmDepartment(arg0, e);
+                return instance.parmDepartmentInner(arg0, e);
             }
 
             /// <summary>
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmDescription(arg0, e);
+                return instance.parmDescriptionCore(arg0, e);
             }
 
             /// <summary>
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmEndDate(arg0, e);
+                return instance.parmEndDateCore(arg0, e);
             }
 
             /// <summary>
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmEstimatedStartDate(arg0, e);
+                return instance.parmEstimatedStartDateCore(arg0, e);
             }
 
             /// <summary>
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmFinalDate(arg0, e);
+                return instance.parmFinalDateCore(arg0, e);
             }
 
             /// <summary>
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmHiringManager(arg0, e);
+                return instance.parmHiringManagerCore(arg0, e);
             }
 
             /// <summary>
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmJob(arg0, e);
+                return instance.parmJobCore(arg0, e);
             }
 
             /// <summary>
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmQty(arg0, e);
+                return instance.parmQtyCore(arg0, e);
             }
 
             /// <summary>
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmRecruiter(arg0, e);
+                return instance.parmRecruiterImpl(arg0, e);
             }
 
             /// <summary>
@@ -453,7 +453,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmStartDate(arg0, e);
+                return instance.parmStartDateImpl(arg0, e);
             }
 
             /// <summary>
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmStatus(arg0, e);
+                return instance.parmStatusImpl(arg0, e);
             }
 
             /// <summary>
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmWebEnabled(arg0, e);
+                return instance.parmWebEnabledImpl(arg0, e);
             }
 
             /// <summary>
@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmApprovedDate(arg0, e);
+                return instance.parmApprovedDateImpl(arg0, e);
             }
 
             /// <summary>
@@ -554,26 +554,26 @@ namespace Dynamics.AX.Application
                 Stack<int> stack;
                 // Dispatch is guarded by the delegate list. The type list is consulted only during
                 // the scan.
-                if ((stack = instance.ensureCoC("parmJobType")) != null && parmJobTypeDelegateList != null && stack.Count != 0)
+                if ((stack = instance.ensureCoC("parmJobType")) != null && parmJobTypeWrapperList != null && stack.Count != 0)
                 {
                     int position;
-                    if ((position = stack.Peek()) < parmJobTypeDelegateList.Count)
+                    if ((position = stack.Peek()) < parmJobTypeWrapperList.Count)
                     {
                         for (; position < parmJobTypeTypeList.Count && !instance.GetType().Equals(parmJobTypeTypeList[position]) && !instance.GetType().IsSubclassOf(parmJobTypeTypeList[position]); position++)
                         {
                         }
-                        if (position < parmJobTypeDelegateList.Count)
+                        if (position < parmJobTypeWrapperList.Count)
                         {
                             stack.Pop();
                             // The stack top moves past the chosen entry before the entry runs.
                             stack.Push(position + 1);
-                            return parmJobTypeDelegateList[position](instance, arg0);
+                            return parmJobTypeWrapperList[position](instance, arg0);
                         }
                         stack.Pop();
                         stack.Push(position);
                     }
                 }
-                return instance.__parmJobType(arg0, e);
+                return instance.parmJobTypeImpl(arg0, e);
             }
 
             /// <summary>
@@ -602,7 +602,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmJobId(arg0, e);
+                return instance.parmJobIdImpl(arg0, e);
             }
 
             /// <summary>
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
                         stack.Push(position);
                     }
                 }
-                return instance.__parmJobArabic(arg0, e);
+                return instance.parmJobArabicImpl(arg0, e);
             }
 
             /// <summary>
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
                 }
                 // When no extension remains, the standard accessor is called with the original
                 // argument and flag.
-                return instance.__parmRecruitingArabic(arg0, e);
+                return instance.parmRecruitingArabicInner(arg0, e);
             }
         }
     }

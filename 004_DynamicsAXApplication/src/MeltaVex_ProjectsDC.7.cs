@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                     // unchanged and the call falls through to the base implementation below.
                     stack.Push(index);
                 }
-                return instance.bnr(arg0, isArgumentSet);
+                return instance.parmJobadTextArabicInner(arg0, isArgumentSet);
             }
 
             [DebuggerHidden]
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.bns(arg0, isArgumentSet);
+                return instance.parmJobLocationArabicInner(arg0, isArgumentSet);
             }
 
             [DebuggerHidden]
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.bnt(arg0, isArgumentSet);
+                return instance.parmJobTypeArabicInner(arg0, isArgumentSet);
             }
 
             [DebuggerHidden]
@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.bnu(arg0, isArgumentSet);
+                return instance.parmMicrosoftDefenderAzureBlobInner(arg0, isArgumentSet);
             }
 
             [DebuggerHidden]
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                     }
                     stack.Push(index);
                 }
-                return instance.bnv(arg0, isArgumentSet);
+                return instance.parmDescriptionArInner(arg0, isArgumentSet);
             }
 
             [DebuggerHidden]

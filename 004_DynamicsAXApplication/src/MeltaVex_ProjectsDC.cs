@@ -168,6 +168,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsCVRequired() { return this.parmIsCVRequired(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsCVRequired(Microsoft.Dynamics.Ax.Xpp.NoYes _isCVRequired) { return this.parmIsCVRequired(_isCVRequired, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -190,7 +192,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = this.getChainStack("parmIsCVRequired");
                 chainStack.Push(0);
-                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.callParmIsCVRequired(this, _isCVRequired, useDefault);
+                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmIsCVRequired(this, _isCVRequired, useDefault);
             }
             finally
             {
@@ -252,6 +254,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public long parmAlternateWorkerContact() { return this.parmAlternateWorkerContact(default(long), true); }
+        public long parmAlternateWorkerContact(long _alternateWorkerContact) { return this.parmAlternateWorkerContact(_alternateWorkerContact, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -274,7 +278,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = this.getChainStack("parmAlternateWorkerContact");
                 chainStack.Push(0);
-                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.callParmAlternateWorkerContact(this, _alternateWorkerContact, useDefault);
+                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmAlternateWorkerContact(this, _alternateWorkerContact, useDefault);
             }
             finally
             {
@@ -336,6 +340,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmJobLocation() { return this.parmJobLocation(default(string), true); }
+        public string parmJobLocation(string _jobLocation) { return this.parmJobLocation(_jobLocation, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -358,7 +364,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = this.getChainStack("parmJobLocation");
                 chainStack.Push(0);
-                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.callParmJobLocation(this, _jobLocation, useDefault);
+                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmJobLocation(this, _jobLocation, useDefault);
             }
             finally
             {
@@ -421,6 +427,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmRecruitingId() { return this.parmRecruitingId(default(string), true); }
+        public string parmRecruitingId(string _recruitingId) { return this.parmRecruitingId(_recruitingId, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -443,7 +451,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = this.getChainStack("parmRecruitingId");
                 chainStack.Push(0);
-                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.callParmRecruitingId(this, _recruitingId, useDefault);
+                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmRecruitingId(this, _recruitingId, useDefault);
             }
             finally
             {
@@ -506,6 +514,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public long parmDepartment() { return this.parmDepartment(default(long), true); }
+        public long parmDepartment(long _department) { return this.parmDepartment(_department, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -528,7 +538,7 @@ namespace Dynamics.AX.Application
             {
                 chainStack = this.getChainStack("parmDepartment");
                 chainStack.Push(0);
-                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.callParmDepartment(this, _department, useDefault);
+                return MeltaVex_ProjectsDC.MeltaVex_ProjectsDCCoCHelper.nextParmDepartment(this, _department, useDefault);
             }
             finally
             {

@@ -148,6 +148,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmRecruitmentProjectsList() { return this.parmRecruitmentProjectsList(default(List), true); }
+        public List parmRecruitmentProjectsList(List _recruitmentProjectsList) { return this.parmRecruitmentProjectsList(_recruitmentProjectsList, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember, Dynamics.AX.Application.Attributes.AifCollectionType("return", Types.Class, "MeltaVex_ProjectsDC"), Dynamics.AX.Application.Attributes.AifCollectionType("_recruitmentProjectsList", Types.Class, "MeltaVex_ProjectsDC")]
         public virtual List parmRecruitmentProjectsList([In] List _recruitmentProjectsList, [In, DefaultParameterValue(true)] bool parameterOmitted)
         {

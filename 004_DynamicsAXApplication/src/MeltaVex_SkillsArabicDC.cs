@@ -91,6 +91,8 @@ namespace Dynamics.AX.Application
         }
 
 
+        public HrmSkillImportance parmImportance() { return this.parmImportance(default(HrmSkillImportance), true); }
+        public HrmSkillImportance parmImportance(HrmSkillImportance _importance) { return this.parmImportance(_importance, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -162,6 +164,8 @@ namespace Dynamics.AX.Application
         }
 
 
+        public string parmRatingLevelId() { return this.parmRatingLevelId(default(string), true); }
+        public string parmRatingLevelId(string _ratingLevelId) { return this.parmRatingLevelId(_ratingLevelId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -234,6 +238,8 @@ namespace Dynamics.AX.Application
         }
 
 
+        public string parmSkillId() { return this.parmSkillId(default(string), true); }
+        public string parmSkillId(string _skillId) { return this.parmSkillId(_skillId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -306,6 +312,8 @@ namespace Dynamics.AX.Application
         }
 
 
+        public string parmSkillArabic() { return this.parmSkillArabic(default(string), true); }
+        public string parmSkillArabic(string _skillArabic) { return this.parmSkillArabic(_skillArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

@@ -172,6 +172,8 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public List parmSkillsArabicList() { return this.parmSkillsArabicList(default(List), true); }
+        public List parmSkillsArabicList(List _recruitmentArabicSkillsList) { return this.parmSkillsArabicList(_recruitmentArabicSkillsList, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

@@ -277,6 +277,8 @@ namespace Dynamics.AX.Application
             methodStartLevels.Remove(_method);
         }
 
+        public HrmSkillImportance parmImportance() { return this.parmImportance(default(HrmSkillImportance), true); }
+        public HrmSkillImportance parmImportance(HrmSkillImportance _importance) { return this.parmImportance(_importance, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -357,6 +359,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
 
+        public string parmRatingLevelId() { return this.parmRatingLevelId(default(string), true); }
+        public string parmRatingLevelId(string _ratingLevelId) { return this.parmRatingLevelId(_ratingLevelId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -438,6 +442,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
 
+        public string parmJobName() { return this.parmJobName(default(string), true); }
+        public string parmJobName(string _jobName) { return this.parmJobName(_jobName, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -519,6 +525,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
 
+        public string parmSkillId() { return this.parmSkillId(default(string), true); }
+        public string parmSkillId(string _skillId) { return this.parmSkillId(_skillId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -600,6 +608,8 @@ namespace Dynamics.AX.Application
             return _result;
         }
 
+        public string parmSkillArabic() { return this.parmSkillArabic(default(string), true); }
+        public string parmSkillArabic(string _skillArabic) { return this.parmSkillArabic(_skillArabic, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

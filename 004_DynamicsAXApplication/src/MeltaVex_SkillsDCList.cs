@@ -147,6 +147,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmRecruitmentSkillsList() { return this.parmRecruitmentSkillsList(default(List), true); }
+        public List parmRecruitmentSkillsList(List _recruitmentSkillsList) { return this.parmRecruitmentSkillsList(_recruitmentSkillsList, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember, AifCollectionType("return", Types.Class, "MeltaVex_SkillsDC"), AifCollectionType("_recruitmentSkillsList", Types.Class, "MeltaVex_SkillsDC")]
         public virtual List parmRecruitmentSkillsList([In] List _recruitmentSkillsList, [In, DefaultParameterValue(true)] bool _passed)
         {
@@ -173,6 +175,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List dyn()
+        {
+            return dyn(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List dyn(List _recruitmentSkillsList)
+        {
+            return dyn(_recruitmentSkillsList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public List dyn([In] List _recruitmentSkillsList, [In, DefaultParameterValue(true)] bool _passed)

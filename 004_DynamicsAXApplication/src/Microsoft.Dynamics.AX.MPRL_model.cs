@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/MPRL\\AxClass_JALROVIK_Service.xpp", "Dynamics.AX.Application.JALROVIK_Service::new", 26u);
                 _scopeActive = ManagedSessionState.EnterPublisherScope("class:JALROVIK_Service.new", 1, "Brivanor");
-                base.newmethod();
+                base.@new();
 
                 // The bank type is read from the parameters once per instance. validateService,
                 // log and getBankType all use this snapshot.
@@ -1381,6 +1381,27 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public void log(string _msg, int _refTableId, long _refRecId, string _response, string _requestNo, JalroVik_ARBPayrollWPSService _payrollWPSService, JalroVik_ARB_ResponseStatus _responseStatus) { this.log(_msg, _refTableId, _refRecId, _response, _requestNo, _payrollWPSService, _responseStatus, false, false, false, false, false, false); }
+        public void log(string _msg)
+        {
+            log(_msg, default(int), default(long), default(string), default(string), default(JalroVik_ARBPayrollWPSService), default(JalroVik_ARB_ResponseStatus), true, true, true, true, true, true);
+        }
+
+        public void log(string _msg, int _refTableId)
+        {
+            log(_msg, _refTableId, default(long), default(string), default(string), default(JalroVik_ARBPayrollWPSService), default(JalroVik_ARB_ResponseStatus), false, true, true, true, true, true);
+        }
+
+        public void log(string _msg, int _refTableId, long _refRecId, string _response, string _requestNo)
+        {
+            log(_msg, _refTableId, _refRecId, _response, _requestNo, default(JalroVik_ARBPayrollWPSService), default(JalroVik_ARB_ResponseStatus), false, false, false, false, true, true);
+        }
+
+        public void log(string _msg, int _refTableId, long _refRecId, string _response, string _requestNo, JalroVik_ARBPayrollWPSService _payrollWPSService)
+        {
+            log(_msg, _refTableId, _refRecId, _response, _requestNo, _payrollWPSService, default(JalroVik_ARB_ResponseStatus), false, false, false, false, false, true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

@@ -188,6 +188,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
         [DebuggerHidden, DataMember("Message"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual string parmDescription([In] string _description, [In, DefaultParameterValue(true)] bool e)
         {
@@ -216,6 +218,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool parmStatus() { return this.parmStatus(default(bool), true); }
+        public bool parmStatus(bool _status) { return this.parmStatus(_status, false); }
         [DebuggerHidden, DataMember("status"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual bool parmStatus([In] bool _status, [In, DefaultParameterValue(true)] bool e)
         {

@@ -107,6 +107,8 @@ namespace Dynamics.AX.Application
 
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -187,6 +189,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        public string parmId() { return this.parmId(default(string), true); }
+        public string parmId(string _Id) { return this.parmId(_Id, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -267,6 +271,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        public long parmRecId() { return this.parmRecId(default(long), true); }
+        public long parmRecId(long _recId) { return this.parmRecId(_recId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -347,6 +353,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        public string parmOther() { return this.parmOther(default(string), true); }
+        public string parmOther(string _other) { return this.parmOther(_other, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -427,6 +435,8 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        public string parmOtherLine() { return this.parmOtherLine(default(string), true); }
+        public string parmOtherLine(string _otherLine) { return this.parmOtherLine(_otherLine, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

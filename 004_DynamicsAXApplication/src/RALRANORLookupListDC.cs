@@ -108,6 +108,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmList() { return this.parmList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmList(Microsoft.Dynamics.Ax.Xpp.List _list) { return this.parmList(_list, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember, AifCollectionType("return", Types.Class, "RALRANORLookUpDC"), AifCollectionType("_list", Types.Class, "RALRANORLookUpDC")]
         public virtual Microsoft.Dynamics.Ax.Xpp.List parmList([In] Microsoft.Dynamics.Ax.Xpp.List _list, [DefaultParameterValue(true), In] bool _param)
         {

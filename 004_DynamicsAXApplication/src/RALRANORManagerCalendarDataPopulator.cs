@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         private Microsoft.Dynamics.Ax.Xpp.AxShared.Date calendarStartDate;
         private Microsoft.Dynamics.Ax.Xpp.AxShared.Date calendarEndDate;
         private Dynamics.AX.Application.Timezone timeZone;
-        private Dynamics.AX.Application.FormDataSource workerDs;
+        private Microsoft.Dynamics.Ax.Xpp.FormDataSource workerDs;
         private object[] selection;
         public Microsoft.Dynamics.Ax.Xpp.Map codeMap;
         public Microsoft.Dynamics.Ax.Xpp.NoYes showAll;
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
             return type == typeof(Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator);
         }
 
-        private static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator construct(Dynamics.AX.Application.FormDataSource _fds, System.Object[] _selection)
+        private static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator construct(Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds, System.Object[] _selection)
         {
             try
             {
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.GanttControlSummaryActivity summaryActivity = null;
                 Dynamics.AX.Application.HcmWorker _worker;
                 Microsoft.Dynamics.Ax.Xpp.Common workerRecord;
-                Dynamics.AX.Application.FormDataSource _fds = this.parmHcmWorkerDs();
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds = this.parmHcmWorkerDs();
                 System.Object _selectedItems = this.parmSelection();
                 System.Object _showAll = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_selectedItems, 1);
                 showAll = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(_showAll);
@@ -529,6 +529,8 @@ namespace Dynamics.AX.Application
             return _retValue;
         }
 
+        public Dynamics.AX.Application.Timezone parmTimeZone() { return this.parmTimeZone(default(Dynamics.AX.Application.Timezone), true); }
+        public Dynamics.AX.Application.Timezone parmTimeZone(Dynamics.AX.Application.Timezone _timeZone) { return this.parmTimeZone(_timeZone, false); }
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -605,6 +607,8 @@ namespace Dynamics.AX.Application
             return _retValue;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCalendarStartDate() { return this.parmCalendarStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCalendarStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _calendarStartDate) { return this.parmCalendarStartDate(_calendarStartDate, false); }
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -681,6 +685,8 @@ namespace Dynamics.AX.Application
             return _retValue;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCalendarEndDate() { return this.parmCalendarEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCalendarEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _calendarEndDate) { return this.parmCalendarEndDate(_calendarEndDate, false); }
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -757,10 +763,12 @@ namespace Dynamics.AX.Application
             return _retValue;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.FormDataSource parmHcmWorkerDs() { return this.parmHcmWorkerDs(default(Microsoft.Dynamics.Ax.Xpp.FormDataSource), true); }
+        public Microsoft.Dynamics.Ax.Xpp.FormDataSource parmHcmWorkerDs(Microsoft.Dynamics.Ax.Xpp.FormDataSource _workerDs) { return this.parmHcmWorkerDs(_workerDs, false); }
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public virtual Dynamics.AX.Application.FormDataSource parmHcmWorkerDs(Dynamics.AX.Application.FormDataSource _workerDs, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean useDefault)
+        public virtual Microsoft.Dynamics.Ax.Xpp.FormDataSource parmHcmWorkerDs(Microsoft.Dynamics.Ax.Xpp.FormDataSource _workerDs, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean useDefault)
         {
             if(useDefault) { _workerDs = this.workerDs; }
 
@@ -789,11 +797,11 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public Dynamics.AX.Application.FormDataSource parmHcmWorkerDsCore(Dynamics.AX.Application.FormDataSource _workerDs, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean useDefault)
+        public Microsoft.Dynamics.Ax.Xpp.FormDataSource parmHcmWorkerDsCore(Microsoft.Dynamics.Ax.Xpp.FormDataSource _workerDs, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean useDefault)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
-            Dynamics.AX.Application.FormDataSource _retValue;
+            Microsoft.Dynamics.Ax.Xpp.FormDataSource _retValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_RALRANORManagerCalendarDataPopulator.xpp", @"Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator::parmHcmWorkerDs", 187);
@@ -806,7 +814,7 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_workerDs", _workerDs);
                         RALRANORManagerCalendarDataPopulator.parmHcmWorkerDsPre.Invoke(xppPrePostArgs);
-                        _workerDs = (Dynamics.AX.Application.FormDataSource)xppPrePostArgs.getArg("_workerDs");
+                        _workerDs = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)xppPrePostArgs.getArg("_workerDs");
                     }
                 }
 
@@ -819,7 +827,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(_retValue);
                     RALRANORManagerCalendarDataPopulator.parmHcmWorkerDsPost.Invoke(xppPrePostArgs);
-                    _retValue = (Dynamics.AX.Application.FormDataSource)xppPrePostArgs.getReturnValue();
+                    _retValue = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)xppPrePostArgs.getReturnValue();
                 }
             }
             finally
@@ -833,6 +841,8 @@ namespace Dynamics.AX.Application
             return _retValue;
         }
 
+        public System.Object[] parmSelection() { return this.parmSelection(default(System.Object[]), true); }
+        public System.Object[] parmSelection(System.Object[] _selection) { return this.parmSelection(_selection, false); }
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1426,6 +1436,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected Dynamics.AX.Application.GanttControlSummaryActivity createHeader(Dynamics.AX.Application.HcmWorker _worker, System.Int32 _workerSequenceNumber)
+        {
+            return createHeader(_worker, _workerSequenceNumber, default(System.String), true);
+        }
+
+        protected Dynamics.AX.Application.GanttControlSummaryActivity createHeader(Dynamics.AX.Application.HcmWorker _worker, System.Int32 _workerSequenceNumber, System.String _partyName)
+        {
+            return createHeader(_worker, _workerSequenceNumber, _partyName, false);
+        }
+
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1672,9 +1692,9 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters(Dynamics.AX.Application.FormDataSource _fds, System.Object[] _selection, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean fdsDefault, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean selectionDefault)
+        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters(Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds, System.Object[] _selection, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean fdsDefault, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean selectionDefault)
         {
-            if(fdsDefault) { _fds = (Dynamics.AX.Application.FormDataSource)null; }
+            if(fdsDefault) { _fds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)null; }
             if(selectionDefault) { _selection = Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull; }
 
             if(Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator.RALRANORManagerCalendarDataPopulatorCoCHelper.newParametersList.Count <= 0)
@@ -1704,27 +1724,27 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHiddenAttribute()]
         public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters()
         {
-            Dynamics.AX.Application.FormDataSource _fds = default(Dynamics.AX.Application.FormDataSource);
+            Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds = default(Microsoft.Dynamics.Ax.Xpp.FormDataSource);
             System.Object[] _selection = default(System.Object[]);
             return Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator.newParameters(_fds, _selection, true, true);
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters(Dynamics.AX.Application.FormDataSource _fds)
+        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters(Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds)
         {
             System.Object[] _selection = default(System.Object[]);
             return Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator.newParameters(_fds, _selection, false, true);
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters(Dynamics.AX.Application.FormDataSource _fds, System.Object[] _selection)
+        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParameters(Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds, System.Object[] _selection)
         {
             return Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator.newParameters(_fds, _selection, false, false);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParametersCore(Dynamics.AX.Application.FormDataSource _fds, System.Object[] _selection, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean fdsDefault, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean selectionDefault)
+        public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator newParametersCore(Microsoft.Dynamics.Ax.Xpp.FormDataSource _fds, System.Object[] _selection, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean fdsDefault, [System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean selectionDefault)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool publisherScopeEntered = false;
@@ -1742,7 +1762,7 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg("_fds", _fds);
                         xppPrePostArgs.addArg("_selection", _selection);
                         RALRANORManagerCalendarDataPopulator.newParametersPre.Invoke(xppPrePostArgs);
-                        _fds = (Dynamics.AX.Application.FormDataSource)xppPrePostArgs.getArg("_fds");
+                        _fds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)xppPrePostArgs.getArg("_fds");
                         _selection = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(xppPrePostArgs.getArg("_selection"));
                     }
                 }
@@ -2055,7 +2075,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static Dynamics.AX.Application.FormDataSource nextParmHcmWorkerDs(Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator instance, Dynamics.AX.Application.FormDataSource arg0, System.Boolean useDefault)
+            public static Microsoft.Dynamics.Ax.Xpp.FormDataSource nextParmHcmWorkerDs(Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator instance, Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, System.Boolean useDefault)
             {
                 System.Collections.Generic.Stack<int> stackForCurrentMethod = instance.getFpiStack("parmHcmWorkerDs");
                 if(stackForCurrentMethod != null && parmHcmWorkerDsList != null && stackForCurrentMethod.Count != 0)
@@ -2225,7 +2245,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator nextNewParameters(Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator instance, Dynamics.AX.Application.FormDataSource arg0, System.Object[] arg1, System.Boolean fdsDefault, System.Boolean selectionDefault)
+            public static Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator nextNewParameters(Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator instance, Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, System.Object[] arg1, System.Boolean fdsDefault, System.Boolean selectionDefault)
             {
                 System.Collections.Generic.Stack<int> stackForCurrentMethod = Dynamics.AX.Application.RALRANORManagerCalendarDataPopulator.getNewParametersFpiStack();
                 if(stackForCurrentMethod != null && newParametersList != null && stackForCurrentMethod.Count != 0)

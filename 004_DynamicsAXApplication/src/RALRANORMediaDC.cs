@@ -154,6 +154,8 @@ public partial class RALRANORMediaDC : XppObjectBase
 		}
 	}
 
+	public string parmMediaId() { return this.parmMediaId(default(string), true); }
+	public string parmMediaId(string _mediaId) { return this.parmMediaId(_mediaId, false); }
 	[Dynamics.AX.Application.Attributes.DataMember("mediaId")]
 	[OptionalParameterGeneratedMethod]
 	[DebuggerHidden]
@@ -228,6 +230,8 @@ public partial class RALRANORMediaDC : XppObjectBase
 		return result;
 	}
 
+	public AxShared.Date parmStartDate() { return this.parmStartDate(default(AxShared.Date), true); }
+	public AxShared.Date parmStartDate(AxShared.Date _startDate) { return this.parmStartDate(_startDate, false); }
 	[Dynamics.AX.Application.Attributes.DataMember("startDate")]
 	[OptionalParameterGeneratedMethod]
 	[DebuggerHidden]
@@ -302,6 +306,8 @@ public partial class RALRANORMediaDC : XppObjectBase
 		return result;
 	}
 
+	public AxShared.Date parmEndDate() { return this.parmEndDate(default(AxShared.Date), true); }
+	public AxShared.Date parmEndDate(AxShared.Date _endDate) { return this.parmEndDate(_endDate, false); }
 	[Dynamics.AX.Application.Attributes.DataMember("endDate")]
 	[OptionalParameterGeneratedMethod]
 	[DebuggerHidden]

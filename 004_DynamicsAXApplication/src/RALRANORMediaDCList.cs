@@ -312,6 +312,18 @@ namespace Dynamics.AX.Application
             else
                 return RALRANORMediaDCList.constructCore();
         }
+        [DebuggerHidden]
+        public List parmMediaList()
+        {
+            return parmMediaList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmMediaList(List _mediaList)
+        {
+            return parmMediaList(_mediaList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, DataMember, OptionalParameterGeneratedMethod, AifCollectionType("return", Types.Class, "RALRANORMediaDC"), AifCollectionType("_mediaList", Types.Class, "RALRANORMediaDC")]
         public virtual List parmMediaList([In] List _mediaList = null, [In] bool _DoUpdate = true)

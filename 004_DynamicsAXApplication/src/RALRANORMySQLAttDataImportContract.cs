@@ -74,6 +74,8 @@ namespace Dynamics.AX.Application
         }
 
 
+        public NoYes parmUseIntervalCode() { return this.parmUseIntervalCode(default(NoYes), true); }
+        public NoYes parmUseIntervalCode(NoYes _useIntervalCode) { return this.parmUseIntervalCode(_useIntervalCode, false); }
         [EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember, SysOperationDisplayOrder("1"), OptionalParameterGeneratedMethod, DebuggerHidden, SysOperationLabel("Use interval code")]
         public virtual NoYes parmUseIntervalCode([In] NoYes _useIntervalCode, [In, DefaultParameterValue(true)] bool getOnly)
         {
@@ -149,6 +151,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDateCode() { return this.parmDateCode(default(string), true); }
+        public string parmDateCode(string _dateCode) { return this.parmDateCode(_dateCode, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, SysOperationDisplayOrder("4"), Dynamics.AX.Application.Attributes.DataMember, SysOperationLabel("Date code")]
         public virtual string parmDateCode([In] string _dateCode, [In, DefaultParameterValue(true)] bool getOnly)
         {
@@ -224,6 +228,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Date parmFromDate() { return this.parmFromDate(default(Date), true); }
+        public Date parmFromDate(Date _fromdate) { return this.parmFromDate(_fromdate, false); }
         [EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember, SysOperationDisplayOrder("5"), OptionalParameterGeneratedMethod, DebuggerHidden, SysOperationLabel("From date")]
         public virtual Date parmFromDate([In] Date _fromdate, [In, DefaultParameterValue(true)] bool getOnly)
         {
@@ -298,6 +304,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Date parmToDate() { return this.parmToDate(default(Date), true); }
+        public Date parmToDate(Date _toDate) { return this.parmToDate(_toDate, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember, DebuggerHidden, SysOperationLabel("To date"), SysOperationDisplayOrder("6")]
         public virtual Date parmToDate([In] Date _toDate, [In, DefaultParameterValue(true)] bool getOnly)
         {
@@ -372,6 +380,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmOverwriteApprovedRecords() { return this.parmOverwriteApprovedRecords(default(NoYes), true); }
+        public NoYes parmOverwriteApprovedRecords(NoYes _overwriteApprovedRecords) { return this.parmOverwriteApprovedRecords(_overwriteApprovedRecords, false); }
         [Dynamics.AX.Application.Attributes.DataMember, DebuggerHidden, SysOperationDisplayOrder("2"), OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), SysOperationLabel("Overwrite approved records")]
         public virtual NoYes parmOverwriteApprovedRecords([In] NoYes _overwriteApprovedRecords, [In, DefaultParameterValue(true)] bool getOnly)
         {
@@ -447,6 +457,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmWorker() { return this.parmWorker(default(long), true); }
+        public long parmWorker(long _workerRecId) { return this.parmWorker(_workerRecId, false); }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, SysOperationLabel("Worker"), Dynamics.AX.Application.Attributes.DataMember, SysOperationDisplayOrder("3")]
         public virtual long parmWorker([In] long _workerRecId, [In, DefaultParameterValue(true)] bool getOnly)
         {
@@ -521,6 +533,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmPageNo() { return this.parmPageNo(default(int), true); }
+        public int parmPageNo(int _pageNo) { return this.parmPageNo(_pageNo, false); }
         [SysOperationLabel("Page No."), SysOperationDisplayOrder("7"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember]
         public virtual int parmPageNo([In] int _pageNo, [In, DefaultParameterValue(true)] bool getOnly)
         {

@@ -232,6 +232,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public void callHttpRequest_POST(System.String _token, RALRANORMySQLAttDataImportContract _contract)
+        {
+            callHttpRequest_POST(_token, _contract, default(System.Int32), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application
         /// Standard parm accessor: the excuse log that NotifyExcuseLog reads is replaced only when
         /// a value is passed in.
         /// </summary>
+        public MPAttendanceExcusesLog parmAttendanceExcuseLog() { return this.parmAttendanceExcuseLog(default(MPAttendanceExcusesLog), true); }
+        public MPAttendanceExcusesLog parmAttendanceExcuseLog(MPAttendanceExcusesLog _excuseLog) { return this.parmAttendanceExcuseLog(_excuseLog, false); }
         public virtual MPAttendanceExcusesLog parmAttendanceExcuseLog([In] MPAttendanceExcusesLog _excuseLog, [In] [DefaultParameterValue(true)] bool _excuseLogIsDefault)
         {
             if (_excuseLogIsDefault)

@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
 
     public partial class RALRANORNotifyWorker
     {
+        public MPAttendanceSummary parmAttendanceRecord(MPAttendanceSummary _attendanceRecord)
+        {
+            return parmAttendanceRecord(_attendanceRecord, default(bool), false, true);
+        }
+
+        public MPAttendanceSummary parmAttendanceRecord(MPAttendanceSummary _attendanceRecord, bool _notifyAttWorker)
+        {
+            return parmAttendanceRecord(_attendanceRecord, _notifyAttWorker, false, false);
+        }
+
         /// <summary>
         /// Standard parm accessor. Each IsDefault flag keeps the current value, so either field can
         /// be set on its own.

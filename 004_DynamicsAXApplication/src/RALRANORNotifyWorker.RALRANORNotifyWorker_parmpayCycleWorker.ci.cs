@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application
         /// Standard parm accessor: the pay-cycle worker that NotifyPaycycle reads is replaced only
         /// when a value is passed in.
         /// </summary>
+        public MPPayCycleWorkers parmpayCycleWorker() { return this.parmpayCycleWorker(default(MPPayCycleWorkers), true); }
+        public MPPayCycleWorkers parmpayCycleWorker(MPPayCycleWorkers _payCycleWorker) { return this.parmpayCycleWorker(_payCycleWorker, false); }
         public virtual MPPayCycleWorkers parmpayCycleWorker([In] MPPayCycleWorkers _payCycleWorker, [In] [DefaultParameterValue(true)] bool _payCycleWorkerIsDefault)
         {
             if (_payCycleWorkerIsDefault)

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application
         /// Standard parm accessor: the transaction header that NotifyTrans reads is replaced only
         /// when a value is passed in.
         /// </summary>
+        public MPWorkerTransHeader parmtransHeader() { return this.parmtransHeader(default(MPWorkerTransHeader), true); }
+        public MPWorkerTransHeader parmtransHeader(MPWorkerTransHeader _payCycleWorke) { return this.parmtransHeader(_payCycleWorke, false); }
         public virtual MPWorkerTransHeader parmtransHeader([In] MPWorkerTransHeader _payCycleWorke, [In] [DefaultParameterValue(true)] bool _payCycleWorkeIsDefault)
         {
             if (_payCycleWorkeIsDefault)

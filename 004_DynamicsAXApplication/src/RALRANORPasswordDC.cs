@@ -90,6 +90,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -79,6 +79,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <exclude />
+        public Date parmAsOfDate() { return this.parmAsOfDate(default(Date), true); }
+        public Date parmAsOfDate(Date _asOfDate) { return this.parmAsOfDate(_asOfDate, false); }
         [Dynamics.AX.Application.Attributes.DataMember("asOfDate"), SysOperationLabel("@SYS104008"), SysOperationHelpText("@SYS104008"), SysOperationDisplayOrder("1")]
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual Date parmAsOfDate([In] Date _asOfDate, [In, DefaultParameterValue(true)] bool _execute)
@@ -114,6 +116,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <exclude />
+        public SDSRequestType parmRequestType() { return this.parmRequestType(default(SDSRequestType), true); }
+        public SDSRequestType parmRequestType(SDSRequestType _requestType) { return this.parmRequestType(_requestType, false); }
         [Dynamics.AX.Application.Attributes.DataMember("requestType"), SysOperationLabel("Request type"), SysOperationHelpText("Request type"), SysOperationDisplayOrder("2")]
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual SDSRequestType parmRequestType([In] SDSRequestType _requestType, [In, DefaultParameterValue(true)] bool _execute)

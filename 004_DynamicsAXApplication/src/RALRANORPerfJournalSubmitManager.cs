@@ -158,7 +158,7 @@ public class RALRANORPerfJournalSubmitManager : XppObjectBase
             }
 
             record = hcmPerfJournal2;
-            XppObjectBase xppObjectBase = args.caller();
+            XppObjectBase xppObjectBase = (XppObjectBase)args.caller();
             object[] args1 = new object[0];
             object configuration = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(xppObjectBase, "getActiveWorkflowConfiguration", args1));
             WorkflowVersionTable workflowVersionTable;
@@ -214,7 +214,7 @@ public class RALRANORPerfJournalSubmitManager : XppObjectBase
 
             if (!EqualHelper.Equal(formRun, (XppObjectBase)null))
             {
-                XppObjectBase obj = args.caller();
+                XppObjectBase obj = (XppObjectBase)args.caller();
                 object[] args2 = new object[0];
                 XppObjectBase.MakeReflectionCallOnObjectType(obj, "updateWorkFlowControls", args2);
                 FormDataSource formDataSource = null;

@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     journal = new HcmPerfJournal();
                     journal.SetNullCursor();
                 }
-                XppObjectBase caller = _args.caller();
+                XppObjectBase caller = (XppObjectBase)_args.caller();
                 object[] args = new object[0];
                 Common workItemRecord = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(caller, "getActiveWorkflowWorkItem", args));
                 WorkflowWorkItemTable workItem;
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                             {
                                 throw XppExceptions.Throw(3);
                             }
-                            caller = _args.caller();
+                            caller = (XppObjectBase)_args.caller();
                             workItemRecord = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(caller, "getActiveWorkflowWorkItem", args));
                             if ((workItemRecord != null) && (workItemRecord.GetType() != typeof(Common)))
                             {

@@ -192,6 +192,18 @@ namespace Dynamics.AX.Application
 				}
 			}
         }
+        [DebuggerHidden]
+        public RALRANORRatingDistributionGeneralCommentsDCList parmRatingDistributionGeneralCommentsList()
+        {
+            return parmRatingDistributionGeneralCommentsList(default(RALRANORRatingDistributionGeneralCommentsDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORRatingDistributionGeneralCommentsDCList parmRatingDistributionGeneralCommentsList(RALRANORRatingDistributionGeneralCommentsDCList _generalCommentsList)
+        {
+            return parmRatingDistributionGeneralCommentsList(_generalCommentsList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -266,6 +278,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public decimal parmEmployeeScore()
+        {
+            return parmEmployeeScore(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmEmployeeScore(decimal _employeeScore)
+        {
+            return parmEmployeeScore(_employeeScore, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -340,6 +364,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public decimal parmManagerScore()
+        {
+            return parmManagerScore(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmManagerScore(decimal _managerScore)
+        {
+            return parmManagerScore(_managerScore, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -414,6 +450,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public decimal parmTeamScore()
+        {
+            return parmTeamScore(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTeamScore(decimal _teamScore)
+        {
+            return parmTeamScore(_teamScore, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -488,6 +536,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public decimal parmFinalScore()
+        {
+            return parmFinalScore(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmFinalScore(decimal _finalScore)
+        {
+            return parmFinalScore(_finalScore, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -562,6 +622,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public RALRANORGoalsObjectivesDCList parmObjectivesList()
+        {
+            return parmObjectivesList(default(RALRANORGoalsObjectivesDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORGoalsObjectivesDCList parmObjectivesList(RALRANORGoalsObjectivesDCList _objectivesList)
+        {
+            return parmObjectivesList(_objectivesList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -636,6 +708,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public RALRANORGoalsDepartmentDCList parmDepartmentList()
+        {
+            return parmDepartmentList(default(RALRANORGoalsDepartmentDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORGoalsDepartmentDCList parmDepartmentList(RALRANORGoalsDepartmentDCList _departmentList)
+        {
+            return parmDepartmentList(_departmentList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -710,6 +794,18 @@ namespace Dynamics.AX.Application
 			}
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public RALRANORTechnicalCompetenciesDCList parmTechnicalCompetenciesList()
+        {
+            return parmTechnicalCompetenciesList(default(RALRANORTechnicalCompetenciesDCList), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORTechnicalCompetenciesDCList parmTechnicalCompetenciesList(RALRANORTechnicalCompetenciesDCList _technicalCompetenciesList)
+        {
+            return parmTechnicalCompetenciesList(_technicalCompetenciesList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                     head = new RALRANORPositionForecastHead();
                     head.SetNullCursor();
                 }
-                XppObjectBase base1 = _args.caller();
+                XppObjectBase base1 = (XppObjectBase)_args.caller();
                 object[] parameters = new object[0];
                 object obj2 = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(base1, "getActiveWorkflowWorkItem", parameters));
                 Common common2 = obj2 as Common;
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                             {
                                 if ((head.WorkflowSTate == MPWorkflowState.ChangeRequested))
                                 {
-                                    XppObjectBase base2 = _args.caller();
+                                    XppObjectBase base2 = (XppObjectBase)_args.caller();
                                     object[] objArray2 = new object[0];
                                     object obj3 = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(base2, "getActiveWorkflowWorkItem", objArray2));
                                     Common common3 = obj3 as Common;
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.ReplaceRetryCount(num);
                     }
                 }
-                XppObjectBase base3 = _args.caller();
+                XppObjectBase base3 = (XppObjectBase)_args.caller();
                 object[] objArray3 = new object[0];
                 XppObjectBase.MakeReflectionCallOnObjectType(base3, "updateWorkflowControls", objArray3);
                 if ((RALRANORPosForecastApprResubmitActionMgr.mainPostHandler != null))
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     versionTable.SetNullCursor();
                 }
                 table1 = versionTable;
-                XppObjectBase base2 = args.caller();
+                XppObjectBase base2 = (XppObjectBase)args.caller();
                 object[] parameters = new object[0];
                 object obj2 = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(base2, "getActiveWorkflowConfiguration", parameters));
                 Common common2 = obj2 as Common;
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                 }
                 if (!EqualHelper.Equal((XppObjectBase) run, (XppObjectBase) null))
                 {
-                    XppObjectBase base3 = args.caller();
+                    XppObjectBase base3 = (XppObjectBase)args.caller();
                     object[] objArray2 = new object[0];
                     XppObjectBase.MakeReflectionCallOnObjectType(base3, "updateWorkFlowControls", objArray2);
                 }

@@ -117,6 +117,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Dynamics.AX.Application.RALRANORPositionForecastHead RALRANORPositionForecastHead() { return this.RALRANORPositionForecastHead(default(bool), true); }
+        public Dynamics.AX.Application.RALRANORPositionForecastHead RALRANORPositionForecastHead(bool _forUpdate) { return this.RALRANORPositionForecastHead(_forUpdate, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHiddenAttribute()]
         public Dynamics.AX.Application.RALRANORPositionForecastHead RALRANORPositionForecastHead([System.Runtime.InteropServices.In] bool _forUpdate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _forUpdateIsDefault)
@@ -756,6 +758,18 @@ namespace Dynamics.AX.Application
         {
             bool forUpdate = false;
             return findRecId(recId, forUpdate, true);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getFindRecIdRecursionStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORPositionForecastLines).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setFindRecIdRecursionStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORPositionForecastLines).TypeHandle.Value, 901), _value);
         }
     }
 } 

@@ -347,5 +347,8 @@ namespace Dynamics.AX.Application
                 lines1?.dispose();
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvm;
     }
 }

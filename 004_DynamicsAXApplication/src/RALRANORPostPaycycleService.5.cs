@@ -384,5 +384,8 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_RALRANORPostPaycycleService.xpp", "Dynamics.AX.Application.RALRANORPostPaycycleService::updateResheduledDeductions", 984u);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvo;
     }
 }

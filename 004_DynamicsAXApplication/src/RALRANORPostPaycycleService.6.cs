@@ -433,5 +433,11 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_RALRANORPostPaycycleService.xpp", "Dynamics.AX.Application.RALRANORPostPaycycleService::postPaycycleLeaveLineDetails", 1257U);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvs;
     }
 }

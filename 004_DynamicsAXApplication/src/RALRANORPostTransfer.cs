@@ -171,6 +171,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public Date parmTransDate() { return this.parmTransDate(default(Date), true); }
+        public Date parmTransDate(Date _transDate) { return this.parmTransDate(_transDate, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -244,6 +246,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public Date parmHeaderRecId() { return this.parmHeaderRecId(default(long), true); }
+        public Date parmHeaderRecId(long _headerRecId) { return this.parmHeaderRecId(_headerRecId, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -319,6 +323,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public RALRANORTransferHeader parmTransferHeader() { return this.parmTransferHeader(default(RALRANORTransferHeader), true); }
+        public RALRANORTransferHeader parmTransferHeader(RALRANORTransferHeader _transferHeader) { return this.parmTransferHeader(_transferHeader, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -412,6 +418,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public bool parmReverse() { return this.parmReverse(default(bool), true); }
+        public bool parmReverse(bool _reversePost) { return this.parmReverse(_reversePost, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1693,6 +1701,18 @@ namespace Dynamics.AX.Application
                 ralranorTransferline?.dispose();
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase calledFrom)
+        {
+            return validate(calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

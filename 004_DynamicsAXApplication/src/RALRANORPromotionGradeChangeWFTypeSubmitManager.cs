@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
                     }
                     if (!EqualHelper.Equal(callerForm, null))
                     {
-                        XppObjectBase callerObject = args.caller();
+                        XppObjectBase callerObject = (XppObjectBase)args.caller();
                         object[] parameters = new object[0];
                         XppObjectBase.MakeReflectionCallOnObjectType(callerObject, "updateWorkFlowControls", parameters);
                     }

@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
             return FieldCompare(line, RALRANORPromotionLine.__k_RefRecId_ID, OperatorEqual, new valueNode(RecId));
         }
 
-        private static binNode HasPromotionAffect(RALRANORPromotionLine line, ExtensibleEnumValues.RALRANORPromotionAffect_Values affect)
+        private static binNode HasPromotionAffect(RALRANORPromotionLine line, RALRANORPromotionAffect affect)
         {
             return FieldCompare(line, RALRANORPromotionLine.__k_PromotionAffect_ID, OperatorEqual, new valueNode((int)affect));
         }

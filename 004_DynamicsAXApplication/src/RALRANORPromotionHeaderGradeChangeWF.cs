@@ -905,6 +905,18 @@ namespace Dynamics.AX.Application
 
             return flag2;
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool canSubmitToWorkflow([In] string _workflowType, [In, DefaultParameterValue(true)] bool _optlock)

@@ -100,6 +100,16 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         public override bool validate(XppObjectBase _calledFrom, bool _useDefaultCalledFrom = true)
         {

@@ -76,6 +76,8 @@ namespace Dynamics.AX.Application
 		{
 		}
 
+		public long sendEmail() { return this.sendEmail(default(bool), true); }
+		public long sendEmail(bool _resend) { return this.sendEmail(_resend, false); }
 		[DebuggerHidden]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

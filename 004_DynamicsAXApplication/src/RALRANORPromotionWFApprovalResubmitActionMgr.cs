@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 					promotionHeader = new RALRANORPromotionHeader();
 					promotionHeader.SetNullCursor();
 				}
-				XppObjectBase caller_1 = _args.caller();
+				XppObjectBase caller_1 = (XppObjectBase)_args.caller();
 				object[] _param_list7 = new object[0];
 				Common activeWorkItem = CastHelper.ObjectToCommon((object)XppObjectBase.MakeReflectionCallOnObjectType((object)caller_1,"getActiveWorkflowWorkItem",_param_list7)) as Common;
 				WorkflowWorkItemTable _workItem1;
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
 									{
 										if (promotionHeader.WorkflowState == MPWorkflowState.Rejected || promotionHeader.WorkflowState == MPWorkflowState.ChangeRequested || promotionHeader.WorkflowState == MPWorkflowState.WithFocalPoint)
 										{
-											XppObjectBase caller_2 = _args.caller();
+											XppObjectBase caller_2 = (XppObjectBase)_args.caller();
 											object[] _param_list9 = new object[0];
 											Common currentWorkItem = CastHelper.ObjectToCommon((object)XppObjectBase.MakeReflectionCallOnObjectType((object)caller_2,"getActiveWorkflowWorkItem",_param_list9)) as Common;
 											if (currentWorkItem != null && currentWorkItem.GetType() != typeof(Common))
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
 				}
 				if (updateControls)
 				{
-					XppObjectBase caller_3 = _args.caller();
+					XppObjectBase caller_3 = (XppObjectBase)_args.caller();
 					object[] _param_list11 = new object[0];
 					XppObjectBase.MakeReflectionCallOnObjectType((object)caller_3,"updateWorkflowControls",_param_list11);
 				}

@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                 string dataSourceName = EdtHelper.GetEdtStringTruncated("", "WorkflowComment");
                 Dynamics.AX.Application.WorkflowSubmitDialog workflowSubmitDialog = null;
                 Dynamics.AX.Application.RALRANORPromotionHeader _promotion = toPromotionHeader(args.record());
-                Dynamics.AX.Application.FormDataSource fds = null;
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource fds = null;
                 Dynamics.AX.Application.WorkflowVersionTable workflowVersionTable = new WorkflowVersionTable();
                 FormRun formRun = args.caller() as FormRun;
                 bool isUpdateRecord = false;
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                     }
                     if (FormDataUtil.isFormDataSource(args.record()))
                     {
-                        fds = ((Dynamics.AX.Application.FormDataSource)(FormDataUtil.getFormDataSource(args.record())));
+                        fds = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(FormDataUtil.getFormDataSource(args.record())));
                         fds.research(true);
                     }
                 }

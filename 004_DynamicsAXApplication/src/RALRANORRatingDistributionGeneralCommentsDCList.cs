@@ -151,6 +151,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmCommentsList()
+        {
+            return parmCommentsList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmCommentsList(List _commentsList)
+        {
+            return parmCommentsList(_commentsList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -669,6 +669,8 @@ namespace Dynamics.AX.Application
          callStacks.Remove(methodName);
       }
 
+      public System.String parmDescription() { return this.parmDescription(default(System.String), true); }
+      public System.String parmDescription(System.String _description) { return this.parmDescription(_description, false); }
       [EditorBrowsable(EditorBrowsableState.Never)]
       [OptionalParameterGeneratedMethod]
       [DebuggerHidden]
@@ -703,6 +705,8 @@ namespace Dynamics.AX.Application
          }
       }
 
+      public System.String parmLevelId() { return this.parmLevelId(default(System.String), true); }
+      public System.String parmLevelId(System.String _levelId) { return this.parmLevelId(_levelId, false); }
       [EditorBrowsable(EditorBrowsableState.Never)]
       [OptionalParameterGeneratedMethod]
       [DebuggerHidden]
@@ -737,6 +741,8 @@ namespace Dynamics.AX.Application
          }
       }
 
+      public System.Int64 parmRecId() { return this.parmRecId(default(System.Int64), true); }
+      public System.Int64 parmRecId(System.Int64 _recId) { return this.parmRecId(_recId, false); }
       [EditorBrowsable(EditorBrowsableState.Never)]
       [OptionalParameterGeneratedMethod]
       [DebuggerHidden]
@@ -771,6 +777,8 @@ namespace Dynamics.AX.Application
          }
       }
 
+      public System.Decimal parmScore() { return this.parmScore(default(System.Decimal), true); }
+      public System.Decimal parmScore(System.Decimal _score) { return this.parmScore(_score, false); }
       [EditorBrowsable(EditorBrowsableState.Never)]
       [OptionalParameterGeneratedMethod]
       [DebuggerHidden]

@@ -245,6 +245,8 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public Microsoft.Dynamics.Ax.Xpp.List parmList() { return this.parmList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmList(Microsoft.Dynamics.Ax.Xpp.List _list) { return this.parmList(_list, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

@@ -91,6 +91,8 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The current value of hcmDiscussionId.
         /// </returns>
+        public string parmHcmDiscussionId() { return this.parmHcmDiscussionId(default(string), true); }
+        public string parmHcmDiscussionId(string _hcmDiscussionID) { return this.parmHcmDiscussionId(_hcmDiscussionID, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -179,6 +181,8 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// The current value of hcmWorkerRecId.
         /// </returns>
+        public long parmHcmWorkerRecId() { return this.parmHcmWorkerRecId(default(long), true); }
+        public long parmHcmWorkerRecId(long _hcmWorkerRecId) { return this.parmHcmWorkerRecId(_hcmWorkerRecId, false); }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]

@@ -598,6 +598,18 @@ namespace Dynamics.AX.Application
 
             return methodResult;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode()
+        {
+            return parmUseDateCode(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode(Microsoft.Dynamics.Ax.Xpp.NoYes _useDateCode)
+        {
+            return parmUseDateCode(_useDateCode, false);
+        }
+
 
         [
         EditorBrowsable(EditorBrowsableState.Never), 
@@ -1348,6 +1360,18 @@ namespace Dynamics.AX.Application
 
             return methodResult;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [
         EditorBrowsable(EditorBrowsableState.Never), 
@@ -1381,6 +1405,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

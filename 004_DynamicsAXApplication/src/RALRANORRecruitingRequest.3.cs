@@ -103,6 +103,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -809,6 +815,33 @@ namespace Dynamics.AX.Application
                 return this.fuv();
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fri;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fro;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fru;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fry;
     }
 }
 #pragma warning restore 1591

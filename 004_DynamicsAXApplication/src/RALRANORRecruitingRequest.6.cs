@@ -510,5 +510,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fss;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fst;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsy;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fwh()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORRecruitingRequest).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fwi(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORRecruitingRequest).TypeHandle.Value, 902), _value);
+        }
     }
 }

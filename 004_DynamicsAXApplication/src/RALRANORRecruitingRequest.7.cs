@@ -408,5 +408,14 @@ namespace Dynamics.AX.Application
             }
             return numberOfPositions_COR_76819();
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fta;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fte;
     }
 }

@@ -708,5 +708,41 @@ namespace Dynamics.AX.Application
 	{
 		this.fuh.Remove(property);
 	}
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fts;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fty;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ftz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fua;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fub;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fuc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fud;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fue;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fuf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fug;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fwj()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORRecruitingRequest).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fwk(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORRecruitingRequest).TypeHandle.Value, 901), _value);
+    }
 }
 }

@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application
 
                 if (rvlocalHrmRV.checkBudget())
                 {
-                    XppObjectBase caller_ = args.caller();
+                    XppObjectBase caller_ = (XppObjectBase)args.caller();
                     object[] xppCallArgs_cur = new object[0];
                     Common common = CastHelper.ObjectToCommon(XppObjectBase.MakeReflectionCallOnObjectType(caller_, "getActiveWorkflowConfiguration", xppCallArgs_cur));
                     WorkflowVersionTable workflowVersionTable3;
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
 
                 if (!EqualHelper.Equal(caller, (XppObjectBase)null))
                 {
-                    XppObjectBase caller2 = args.caller();
+                    XppObjectBase caller2 = (XppObjectBase)args.caller();
                     object[] xppCallArgs2 = new object[0];
                     XppObjectBase.MakeReflectionCallOnObjectType(caller2, "updateWorkFlowControls", xppCallArgs2);
                     FormDataSource formDataSource = null;

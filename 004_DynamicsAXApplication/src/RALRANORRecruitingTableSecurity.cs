@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
-    using Microsoft.Dynamics.AX.Metadata.Core.Types;
     using Microsoft.Dynamics.AX.Metadata.Extensibility;
     using System;
     using System.CodeDom.Compiler;

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("KMList", Dynamics.AX.Application.FormDataSourceEventType.QueryExecuting)]
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("KMList", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.QueryExecuting)]
         public static void KMList_OnQueryExecuting(
                     [System.Runtime.InteropServices.In()] FormDataSource sender, 
                     [System.Runtime.InteropServices.In()] FormDataSourceEventArgs e)
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<STSLMKMQuestionnaireList_EventHandler.KMList_OnQueryExecutingDelegate> KMList_OnQueryExecutingList = new System.Collections.Generic.List<Dynamics.AX.Application.STSLMKMQuestionnaireList_EventHandler.KMList_OnQueryExecutingDelegate>(4);
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static void callNext(Dynamics.AX.Application.STSLMKMQuestionnaireList_EventHandler instance, Dynamics.AX.Application.FormDataSource arg0, Dynamics.AX.Application.FormDataSourceEventArgs arg1)
+            public static void callNext(Dynamics.AX.Application.STSLMKMQuestionnaireList_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> sessionStack = Dynamics.AX.Application.STSLMKMQuestionnaireList_EventHandler.getChainDepthStack();
                 System.Collections.Generic.Stack<int> stack = sessionStack;
@@ -207,6 +207,6 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate void KMList_OnQueryExecutingDelegate(Dynamics.AX.Application.FormDataSource p0, Dynamics.AX.Application.FormDataSourceEventArgs p1);
+        public delegate void KMList_OnQueryExecutingDelegate(Microsoft.Dynamics.Ax.Xpp.FormDataSource p0, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs p1);
     }
 }

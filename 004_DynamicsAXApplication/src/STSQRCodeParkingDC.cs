@@ -95,6 +95,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public utcdatetime parmExpiryDateTime()
+        {
+            return parmExpiryDateTime(default(utcdatetime), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -168,6 +174,18 @@ namespace Dynamics.AX.Application
             }
             return datetime;
         }
+        [DebuggerHidden]
+        public bool parmStatus()
+        {
+            return parmStatus(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmStatus(bool _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -241,6 +259,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmMessage()
+        {
+            return parmMessage(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMessage(string _message)
+        {
+            return parmMessage(_message, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.OnInitializedDelegate> HcmWorkerActionDetail_OnInitializedList = new System.Collections.Generic.List<Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.OnInitializedDelegate>(4);
             public static System.Collections.Generic.List<Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.OnQueryExecutingDelegate> HcmActionState_OnQueryExecutingList = new System.Collections.Generic.List<Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.OnQueryExecutingDelegate>(4);
             [System.Diagnostics.DebuggerHidden]
-            public static void callNextOnInitialized(HcmWorkerActionDetailFormMP_EventHandler instance, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.xFormRun arg0, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormEventArgs arg1)
+            public static void callNextOnInitialized(HcmWorkerActionDetailFormMP_EventHandler instance, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.xFormRun arg0, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> __COC_Stack = Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.getOnInitializedCocStack();
                 System.Collections.Generic.Stack<int> __COC_Frames = __COC_Stack;
@@ -311,8 +311,8 @@ namespace Dynamics.AX.Application
                             if ((__COC_Frame = __COC_Frames.Peek()) < Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.HcmWorkerActionDetailFormMP_EventHandlerCoCHelper.HcmWorkerActionDetail_OnInitializedList.Count)
                             {
                                 Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.OnInitializedDelegate __COC_Method = HcmWorkerActionDetailFormMP_EventHandlerCoCHelper.HcmWorkerActionDetail_OnInitializedList[__COC_Frame];
-                                Dynamics.AX.Application.xFormRun __COC_Arg0 = arg0;
-                                Dynamics.AX.Application.FormEventArgs __COC_Arg1 = arg1;
+                                Microsoft.Dynamics.Ax.Xpp.xFormRun __COC_Arg0 = arg0;
+                                Microsoft.Dynamics.Ax.Xpp.FormEventArgs __COC_Arg1 = arg1;
                                 System.Collections.Generic.Stack<int> __COC_Stack2 = __COC_Frames;
                                 __COC_Stack2.Pop();
                                 __COC_Stack2.Push(__COC_Frame + 1);
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void callNextOnQueryExecuting(HcmWorkerActionDetailFormMP_EventHandler instance, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormDataSource arg0, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormDataSourceEventArgs arg1)
+            public static void callNextOnQueryExecuting(HcmWorkerActionDetailFormMP_EventHandler instance, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> __COC_Stack = Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.getOnQueryExecutingCocStack();
                 System.Collections.Generic.Stack<int> __COC_Frames = __COC_Stack;
@@ -341,8 +341,8 @@ namespace Dynamics.AX.Application
                             if ((__COC_Frame = __COC_Frames.Peek()) < Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.HcmWorkerActionDetailFormMP_EventHandlerCoCHelper.HcmActionState_OnQueryExecutingList.Count)
                             {
                                 Dynamics.AX.Application.HcmWorkerActionDetailFormMP_EventHandler.OnQueryExecutingDelegate __COC_Method = HcmWorkerActionDetailFormMP_EventHandlerCoCHelper.HcmActionState_OnQueryExecutingList[__COC_Frame];
-                                Dynamics.AX.Application.FormDataSource __COC_Arg0 = arg0;
-                                Dynamics.AX.Application.FormDataSourceEventArgs __COC_Arg1 = arg1;
+                                Microsoft.Dynamics.Ax.Xpp.FormDataSource __COC_Arg0 = arg0;
+                                Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs __COC_Arg1 = arg1;
                                 System.Collections.Generic.Stack<int> __COC_Stack2 = __COC_Frames;
                                 __COC_Stack2.Pop();
                                 __COC_Stack2.Push(__COC_Frame + 1);

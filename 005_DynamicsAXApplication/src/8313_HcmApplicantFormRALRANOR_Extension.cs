@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 // Finds the control by its design name. If the name changes, cscb becomes null and
                 // the id() call below fails.
                 object tmpControl1 = tmpFormRun1.control(tmpFormRun1.controlId("HcmApplicant_RALRANORCurrentLocation"));
-                global::Dynamics.AX.Application.FormComboBoxControl cscb = tmpControl1 as global::Dynamics.AX.Application.FormComboBoxControl;
+                global::Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl cscb = tmpControl1 as global::Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl;
                 #line 62
                 #line 62
                 global::Dynamics.AX.Application.Forms.HcmApplicant HcmApplicant2 = @this;
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 
                 // The helper shows only the values in st. Its allowed set is read again in
                 // updateComboBoxLabels to rebuild the entries.
-                global::Dynamics.AX.Application.HcmApplicantFormRALRANOR_Extension.__HostToExtensionMap__.GetOrCreateValue(HcmApplicant2).sysFormEnumComboBox = global::Dynamics.AX.Application.SysFormEnumComboBox.newParameters((global::Dynamics.AX.Application.FormRun)@this, ((global::Dynamics.AX.Application.FormControl)cscb).id(), global::Dynamics.AX.Application.Global.enumName2Id("RALRANORCurrentLocation"), st);
+                global::Dynamics.AX.Application.HcmApplicantFormRALRANOR_Extension.__HostToExtensionMap__.GetOrCreateValue(HcmApplicant2).sysFormEnumComboBox = global::Dynamics.AX.Application.SysFormEnumComboBox.newParameters((global::Microsoft.Dynamics.Ax.Xpp.FormRun)@this, ((global::Microsoft.Dynamics.Ax.Xpp.FormControl)cscb).id(), global::Dynamics.AX.Application.Global.enumName2Id("RALRANORCurrentLocation"), st);
                 #line 63
                 #line 63
                 global::Dynamics.AX.Application.Forms.HcmApplicant HcmApplicant3 = @this;
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            FormRun.FormRunCoCHelper.__nf7bd29e02504a42676452a7d((global::Dynamics.AX.Application.FormRun)@this);
+            FormRun.FormRunCoCHelper.__nf7bd29e02504a42676452a7d((global::Microsoft.Dynamics.Ax.Xpp.FormRun)@this);
             global::Dynamics.AX.Application.Forms.HcmApplicant HcmApplicant1 = @this;
             if((object)@this == null)
             {
@@ -338,10 +338,10 @@ namespace Dynamics.AX.Application
                 // Looks the control up by name on the design. The cast throws if the control is
                 // not a combo box.
                 object tmpControl1 = tmpFormRun1.design().controlName("HcmApplicant_RALRANORCurrentLocation");
-                global::Dynamics.AX.Application.FormComboBoxControl fccb = (global::Dynamics.AX.Application.FormComboBoxControl)tmpControl1;
+                global::Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl fccb = (global::Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl)tmpControl1;
                 #line 94
                 #line 94
-                ((global::Dynamics.AX.Application.FormComboBoxControl)fccb).clear();
+                ((global::Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl)fccb).clear();
                 #line 95
                 #line 95
                 global::Dynamics.AX.Application.Forms.HcmApplicant HcmApplicant4 = @this;
@@ -390,12 +390,12 @@ namespace Dynamics.AX.Application
 
                     #line 112
                     #line 112
-                    ((global::Dynamics.AX.Application.FormComboBoxControl)fccb).add(((string)currentValue));
+                    ((global::Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl)fccb).add(((string)currentValue));
                 }
 
                 #line 115
                 #line 115
-                ((global::Dynamics.AX.Application.FormControl)fccb).update();
+                ((global::Microsoft.Dynamics.Ax.Xpp.FormControl)fccb).update();
             }
 
             #line 117
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
     [global::System.Diagnostics.DebuggerHidden()]
-    public static void bij(global::Dynamics.AX.Application.FormRun __FormRun)
+    public static void bij(global::Microsoft.Dynamics.Ax.Xpp.FormRun __FormRun)
     {
         run((object)__FormRun as global::Dynamics.AX.Application.Forms.HcmApplicant);
     }

@@ -376,5 +376,17 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate va;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ve;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vf;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vg;
 	}
 }

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Dynamics.AX.DCF.Application;
 using Microsoft.Dynamics.AX.Xpp.FormDesignObject.Support;
-using Microsoft.Dynamics.AX.Xpp.Info;
 using Microsoft.Dynamics.AX.Xpp.Support;
 using Microsoft.Dynamics.AX.UI.Support;
 using Microsoft.Dynamics.AX.Xpp.Support.EP;

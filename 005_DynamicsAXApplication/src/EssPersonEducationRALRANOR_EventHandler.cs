@@ -16,7 +16,6 @@ namespace Dynamics.AX.Application
     using System.Linq;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Dictionary.Attributes;
     using System.CodeDom.Compiler;
     // Event handler class that can contain methods that subscribe to events that are part of the EssPersonEducation (Table)
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]

@@ -58,21 +58,21 @@ namespace Dynamics.AX.Application
             
             Microsoft.Dynamics.Ax.Xpp.AxShared.Date v_dateTo;
             
-            Dynamics.AX.Application.FormDataSource v_hcmDiscussionTemplate_ds;
+            Microsoft.Dynamics.Ax.Xpp.FormDataSource v_hcmDiscussionTemplate_ds;
             
             Dynamics.AX.Application.HcmDiscussionTemplate v_hcmDiscussionTempl;
             
-            Dynamics.AX.Application.FormCommandButtonControl v_okBtn;
+            Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl v_okBtn;
             
-            Dynamics.AX.Application.FormRun v_formRun;
+            Microsoft.Dynamics.Ax.Xpp.FormRun v_formRun;
             
-            Dynamics.AX.Application.FormComboBoxControl v_melratorDateSource_ctrl;
+            Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl v_melratorDateSource_ctrl;
             
-            Dynamics.AX.Application.FormDateControl v_startDate_ctrl;
+            Microsoft.Dynamics.Ax.Xpp.FormDateControl v_startDate_ctrl;
             
-            Dynamics.AX.Application.FormDateControl v_endDate_ctrl;
+            Microsoft.Dynamics.Ax.Xpp.FormDateControl v_endDate_ctrl;
             
-            Dynamics.AX.Application.FormReferenceGroupControl v_schedule_ctrl;
+            Microsoft.Dynamics.Ax.Xpp.FormReferenceGroupControl v_schedule_ctrl;
             
             Dynamics.AX.Application.MELRATORSchedule v_melratorSchedule;
             
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                 
                 v_dateTo = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
                 
-                Dynamics.AX.Application.FormDataSource fds = null;
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource fds = null;
                 
                 Dynamics.AX.Application.HcmWorker lWrk = new Dynamics.AX.Application.HcmWorker();
 
@@ -116,16 +116,16 @@ namespace Dynamics.AX.Application
                 if (Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ConfigurationKeyNum("MELRATOR")))
                 {
                     
-                    v_okBtn = Global.any2Object(@this) as Dynamics.AX.Application.FormCommandButtonControl;
+                    v_okBtn = Global.any2Object(@this) as Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl;
 
                     
-                    v_formRun = (Dynamics.AX.Application.FormRun)v_okBtn.formRun();
+                    v_formRun = (Microsoft.Dynamics.Ax.Xpp.FormRun)v_okBtn.formRun();
                     
-                    v_melratorDateSource_ctrl = (Dynamics.AX.Application.FormComboBoxControl)v_formRun.design().controlName("MELRATORDateSource");
+                    v_melratorDateSource_ctrl = (Microsoft.Dynamics.Ax.Xpp.FormComboBoxControl)v_formRun.design().controlName("MELRATORDateSource");
                     
-                    v_startDate_ctrl = (Dynamics.AX.Application.FormDateControl)v_formRun.design().controlName("HcmDiscussion_StartDate");
+                    v_startDate_ctrl = (Microsoft.Dynamics.Ax.Xpp.FormDateControl)v_formRun.design().controlName("HcmDiscussion_StartDate");
                     
-                    v_endDate_ctrl = (Dynamics.AX.Application.FormDateControl)v_formRun.design().controlName("HcmDiscussion_EndDate");
+                    v_endDate_ctrl = (Microsoft.Dynamics.Ax.Xpp.FormDateControl)v_formRun.design().controlName("HcmDiscussion_EndDate");
 
                     
                     v_dateFrom = v_startDate_ctrl.dateValue();
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                     if (v_melratorDateSource_ctrl.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.MELRATORDiscussionAddFromTemplateDateSource_Values.Schedule)
                     {
                         
-                        v_schedule_ctrl = (Dynamics.AX.Application.FormReferenceGroupControl)v_formRun.design().controlName("MELRATORHcmDiscussionTemplateSchedule_MELRATORSchedule");
+                        v_schedule_ctrl = (Microsoft.Dynamics.Ax.Xpp.FormReferenceGroupControl)v_formRun.design().controlName("MELRATORHcmDiscussionTemplateSchedule_MELRATORSchedule");
                         if (v_schedule_ctrl.value() == 0)
                         {
                             
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                         v_dateTo = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Mkdate(v_melratorSchedule.ToDay, (int)v_melratorSchedule.ToMonth, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Year(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today()));
                     }
                     
-                    v_hcmDiscussionTemplate_ds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"HcmDiscussionTemplate");
+                    v_hcmDiscussionTemplate_ds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"HcmDiscussionTemplate");
                     Microsoft.Dynamics.Ax.Xpp.Common templ_cmmn = v_hcmDiscussionTemplate_ds.cursor();
                     if (templ_cmmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) {
                         v_hcmDiscussionTempl = (Dynamics.AX.Application.HcmDiscussionTemplate)templ_cmmn.GetMapTable();
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
                     }
 
                     
-                    fds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"HcmWorker");
+                    fds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"HcmWorker");
                     Microsoft.Dynamics.Ax.Xpp.Common lwrk_cmmn;
                     
                     Dynamics.AX.Application.MultiSelectionHelper multiSel = Dynamics.AX.Application.MultiSelectionHelper.construct();
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                     bool flag1 = false;
 
                     
-                    fds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"HcmDiscussionTemplate");
+                    fds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"HcmDiscussionTemplate");
                     Microsoft.Dynamics.Ax.Xpp.Common templ_cmmn = fds.cursor();
                     if (templ_cmmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) {
                         v_hcmDiscussionTempl = (Dynamics.AX.Application.HcmDiscussionTemplate)templ_cmmn.GetMapTable();
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
                     }
 
                     
-                    fds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"HcmWorker");
+                    fds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"HcmWorker");
                     Microsoft.Dynamics.Ax.Xpp.Common wrk_cmmn = fds.cursor();
                     if (wrk_cmmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) {
                         lWrk = (Dynamics.AX.Application.HcmWorker)wrk_cmmn.GetMapTable();
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                             if ((Microsoft.Dynamics.Ax.Xpp.NoYes)v_hcmDiscussionTempl.getFieldValue("EnableObjSelection") != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                             {
                                 
-                                v_hcmDiscussionTemplate_ds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"HcmDiscussionTemplate");
+                                v_hcmDiscussionTemplate_ds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"HcmDiscussionTemplate");
                                 Microsoft.Dynamics.Ax.Xpp.Common objTempl_cmmn = v_hcmDiscussionTemplate_ds.cursor();
                                 if (objTempl_cmmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) {
                                     v_hcmDiscussionTempl = (Dynamics.AX.Application.HcmDiscussionTemplate)objTempl_cmmn.GetMapTable();
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                                     ((Microsoft.Dynamics.Ax.Xpp.Common)v_hcmDiscussionTempl).SetNullCursor();
                                 }
                                 
-                                Dynamics.AX.Application.FormDataSource v_goalsTmp_ds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"GoalsTmp");
+                                Microsoft.Dynamics.Ax.Xpp.FormDataSource v_goalsTmp_ds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"GoalsTmp");
                                 Microsoft.Dynamics.Ax.Xpp.Common ralranorRv_cmmn;
                                 
                                 multiSelHelper = Dynamics.AX.Application.MultiSelectionHelper.construct();
@@ -474,7 +474,7 @@ namespace Dynamics.AX.Application
                             if ((Microsoft.Dynamics.Ax.Xpp.NoYes)v_hcmDiscussionTempl.getFieldValue("EnableCompSelection") != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
                             {
                                 
-                                Dynamics.AX.Application.FormDataSource v_topicsTmp_ds = (Dynamics.AX.Application.FormDataSource)v_formRun.dataSource(@"TopicsTmp");
+                                Microsoft.Dynamics.Ax.Xpp.FormDataSource v_topicsTmp_ds = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)v_formRun.dataSource(@"TopicsTmp");
                                 Microsoft.Dynamics.Ax.Xpp.Common ralranorRv_cmmn;
                                 
                                 multiSelHelper = Dynamics.AX.Application.MultiSelectionHelper.construct();

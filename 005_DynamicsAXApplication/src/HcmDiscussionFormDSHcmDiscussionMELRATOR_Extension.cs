@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
                     if (EqualHelper.Equal(@this.formRun().args().menuItemName(), "HcmMyDiscussion") || EqualHelper.Equal(@this.formRun().args().menuItemName(), "SDRMYReviews"))
                     {
                         QueryBuildDataSource queryBuildDataSource = @this.queryBuildDataSource().addDataSource(HcmDiscussionType.__k_HcmDiscussionTypeId);
-                        queryBuildDataSource.addLink(HcmDiscussion.__k_DiscussionType_ID, 65534U);
+                        queryBuildDataSource.addLink(HcmDiscussion.__k_DiscussionType_ID, 65534);
                         queryBuildDataSource.joinMode(JoinMode.InnerJoin);
                         QueryBuildRange queryBuildRange = queryBuildDataSource.addRange(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("HcmDiscussionType"), "MELRATORHideDiscussionsFromEmployee"));
                         queryBuildRange.value(Global.queryValue(NoYes.No));
@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                             hcmDiscussion = hcmDiscussion2;
                             if (TrueFalseHelper.TrueFalse(hcmDiscussion))
                             {
-                                queryBuildRange2 = @this.queryBuildDataSource().addRange(65534U);
+                                queryBuildRange2 = @this.queryBuildDataSource().addRange(65534);
                                 queryBuildRange2.value(Global.queryValue(hcmDiscussion.RecId));
                                 queryBuildRange2.status(RangeStatus.Locked);
                             }
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                         securityRole2.EndFind();
                         if (TrueFalseHelper.TrueFalse(securityRole) && !TrueFalseHelper.TrueFalse(securityRole2))
                         {
-                            queryBuildRange2 = @this.queryBuildDataSource().addRange(65534U);
+                            queryBuildRange2 = @this.queryBuildDataSource().addRange(65534);
                             queryBuildRange2.value(Global.queryValue(0));
                             queryBuildRange2.status(RangeStatus.Hidden);
                         }

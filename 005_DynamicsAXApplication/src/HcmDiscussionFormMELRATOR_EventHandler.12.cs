@@ -381,5 +381,50 @@ namespace Dynamics.AX.Application
             else
                 MELRATOREmployeeRange_OnModifiedStatic(sender, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aid;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aie;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aif;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aig;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aih;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aii;
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getMELRATORCompetencyTopicRating_OnQueryExecutingCalled()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 908));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setMELRATORCompetencyTopicRating_OnQueryExecutingCalled(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 908), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getMELRATORCompetencyTopicRating_TeamRating_OnLookupCalled()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 909));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setMELRATORCompetencyTopicRating_TeamRating_OnLookupCalled(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 909), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getMELRATOREmployeeRange_OnModifiedCalled()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 910));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setMELRATOREmployeeRange_OnModifiedCalled(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 910), _value);
+        }
     }
 }

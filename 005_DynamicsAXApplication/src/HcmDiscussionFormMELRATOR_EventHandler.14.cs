@@ -5,15 +5,15 @@ namespace Dynamics.AX.Application
     public partial class HcmDiscussionFormMELRATOR_EventHandler : XppObjectBase
     {
         [System.Diagnostics.DebuggerHiddenAttribute]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Modified)]
         public static void MELRATORManagerRange_OnModified(FormDataObject sender, FormDataFieldEventArgs e)
         {
             // When chain-of-command wrappers are registered, the call goes through them instead of
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHiddenAttribute]
-        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Dynamics.AX.Application.FormDataFieldEventType.Validating)]
+        [Dynamics.AX.Application.Attributes.FormDataFieldEventHandlerAttribute("MELRATORManagerRange", Microsoft.Dynamics.Ax.Xpp.FormDataFieldEventType.Validating)]
         public static void MELRATORManagerRangeTmp_OnValidating(FormDataObject sender, FormDataFieldEventArgs e)
         {
             // This uses the same wrapper-dispatch pattern as the modified handler, but with its

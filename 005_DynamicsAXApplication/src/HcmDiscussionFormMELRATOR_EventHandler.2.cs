@@ -461,5 +461,11 @@ namespace Dynamics.AX.Application
                 if (__publisherBoundaryEntered) ManagedSessionState.LeavePublisherScope("class:HcmDiscussionFormMELRATOR_EventHandler.Weight_OnModified", 1, "Brivanor");
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate agt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate agu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate agv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate agw;
     }
 }

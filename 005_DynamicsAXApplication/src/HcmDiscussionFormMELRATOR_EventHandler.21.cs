@@ -662,6 +662,30 @@ public partial class HcmDiscussionFormMELRATOR_EventHandler : XppObjectBase
             }
         }
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aji;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aju;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajw;
 }
 
 }

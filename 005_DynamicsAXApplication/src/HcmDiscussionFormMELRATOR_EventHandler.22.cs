@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     {
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRefTopic", FormDataSourceEventType.Initialized)]
-        public static void HcmTopicRefTopic_OnInitialized([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRefTopic_OnInitialized([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // When any chain-of-command extensions are registered, control goes to the delegator,
             // and this method returns without calling the core itself. The core then runs only if
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmTopicRefTopic_OnInitializedCore(sender, e);
         }
         
-        public static void HcmTopicRefTopic_OnInitializedCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRefTopic_OnInitializedCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                         // A pre handler may replace sender or e. The values read back here are
                         // what the MELRATOR logic and the post handler see.
                         sender = (FormDataSource)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
         
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopic", FormDataSourceEventType.QueryExecuting)]
-        public static void HcmTopic_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopic_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // Same extension dispatch as above, with its own depth stack for this event.
             if (Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmDiscussionFormMELRATOR_EventHandlerCoCHelper.HcmTopic_OnQueryExecutingList.Count > 0)
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmTopic_OnQueryExecutingCore(sender, e);
         }
         
-        public static void HcmTopic_OnQueryExecutingCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopic_OnQueryExecutingCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                         _k_args.addArg("e", e);
                         Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.ajz(_k_args);
                         sender = (FormDataSource)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
         
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRef", FormDataSourceEventType.QueryExecuting)]
-        public static void HcmTopicRef_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRef_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // Same extension dispatch, with its own per-event stack.
             if (Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmDiscussionFormMELRATOR_EventHandlerCoCHelper.HcmTopicRef_OnQueryExecutingList.Count > 0)
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmTopicRef_OnQueryExecutingCore(sender, e);
         }
         
-        public static void HcmTopicRef_OnQueryExecutingCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRef_OnQueryExecutingCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                         _k_args.addArg("e", e);
                         Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.akb(_k_args);
                         sender = (FormDataSource)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
         
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("RatingPage", FormControlEventType.PageActivated)]
-        public static void RatingPage_OnPageActivated([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormControlEventArgs e)
+        public static void RatingPage_OnPageActivated([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             // Same extension dispatch for the rating page activation.
             if (Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmDiscussionFormMELRATOR_EventHandlerCoCHelper.RatingPage_OnPageActivatedList.Count > 0)
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.RatingPage_OnPageActivatedCore(sender, e);
         }
         
-        public static void RatingPage_OnPageActivatedCore([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormControlEventArgs e)
+        public static void RatingPage_OnPageActivatedCore([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                         _k_args.addArg("e", e);
                         Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.akd(_k_args);
                         sender = (FormControl)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormControlEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
         
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormControlEventHandlerAttribute("ReviewPage", FormControlEventType.PageActivated)]
-        public static void ReviewPage_OnPageActivated([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormControlEventArgs e)
+        public static void ReviewPage_OnPageActivated([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             // Same extension dispatch for the review page activation.
             if (Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmDiscussionFormMELRATOR_EventHandlerCoCHelper.ReviewPage_OnPageActivatedList.Count > 0)
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.ReviewPage_OnPageActivatedCore(sender, e);
         }
         
-        public static void ReviewPage_OnPageActivatedCore([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormControlEventArgs e)
+        public static void ReviewPage_OnPageActivatedCore([System.Runtime.InteropServices.In] FormControl sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                         _k_args.addArg("e", e);
                         Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.akf(_k_args);
                         sender = (FormControl)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormControlEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRatingSatisfactions", FormDataSourceEventType.Initialized)]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRatingExternalSatisfactions", FormDataSourceEventType.Initialized)]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRatingCommon", FormDataSourceEventType.Initialized)]
-        public static void HcmTopicRatingValues_OnInitialized([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRatingValues_OnInitialized([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // Same extension dispatch. All four data sources share one stack because they share
             // this handler.
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmTopicRatingValues_OnInitializedCore(sender, e);
         }
         
-        public static void HcmTopicRatingValues_OnInitializedCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRatingValues_OnInitializedCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -539,7 +539,7 @@ namespace Dynamics.AX.Application
                         _k_args.addArg("e", e);
                         Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.akh(_k_args);
                         sender = (FormDataSource)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -584,7 +584,7 @@ namespace Dynamics.AX.Application
         
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRatingObjectives", FormDataSourceEventType.QueryExecuting)]
-        public static void HcmTopicRatingObjectives_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRatingObjectives_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // Same extension dispatch for the objectives query.
             if (Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmDiscussionFormMELRATOR_EventHandlerCoCHelper.HcmTopicRatingObjectives_OnQueryExecutingList.Count > 0)
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.HcmTopicRatingObjectives_OnQueryExecutingCore(sender, e);
         }
         
-        public static void HcmTopicRatingObjectives_OnQueryExecutingCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRatingObjectives_OnQueryExecutingCore([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool areArgumentsSetInContext = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs       _k_args = null;
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application
                         _k_args.addArg("e", e);
                         Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler.akj(_k_args);
                         sender = (FormDataSource)_k_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)_k_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)_k_args.getArg("e");
                     }
                 }
 
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
         
         [System.Diagnostics.DebuggerHidden]
         [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HcmTopicRatingValues", FormDataSourceEventType.QueryExecuting)]
-        public static void HcmTopicRatingValues_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void HcmTopicRatingValues_OnQueryExecuting([System.Runtime.InteropServices.In] FormDataSource sender, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // Same extension dispatch. Without registered extensions, control falls through to the
             // core method.

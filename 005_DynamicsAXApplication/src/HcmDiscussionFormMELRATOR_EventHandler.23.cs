@@ -598,5 +598,110 @@ namespace Dynamics.AX.Application
             }
             HcmDiscussionFormMELRATOR_EventHandler.aqi(sender, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ako;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aks;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aku;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aky;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> awb()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void awc(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 901), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> awd()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void awe(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> awf()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 903));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void awg(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 903), _value);
+    }
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> awh()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 904));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void awi(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 904), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> awj()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 905));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void awk(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 905), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> awl()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 906));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void awm(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 906), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> awn()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 907));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void awo(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 907), _value);
+        }
     }
 }

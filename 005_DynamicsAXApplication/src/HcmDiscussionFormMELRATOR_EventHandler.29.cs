@@ -651,5 +651,17 @@ namespace Dynamics.AX.Application
                 arq(_sender);
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ang;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ani;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ank;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ano;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anp;
     }
 }

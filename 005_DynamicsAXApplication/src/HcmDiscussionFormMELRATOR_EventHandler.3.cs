@@ -189,5 +189,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate agx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate agy;
     }
 }

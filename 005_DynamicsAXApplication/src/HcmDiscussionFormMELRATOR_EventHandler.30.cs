@@ -528,5 +528,14 @@ namespace Dynamics.AX.Application
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionFormMELRATOR_EventHandler).TypeHandle.Value, 13), _variable);
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ans;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ant;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anv;
     }
 }

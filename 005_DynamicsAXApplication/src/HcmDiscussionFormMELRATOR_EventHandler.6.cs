@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             {
                 // The enter trace is paired with the exit trace in the finally block, so it is
                 // written even when a selected review fails and the exception leaves the method.
-                _ = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler::roundScoresBtnClicked", 1207u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler::roundScoresBtnClicked", 1207u);
                 FormRun formRun = (FormRun)((FormControl)_sender).formRun();
                 FormObjectSet formDataSource = ((FormRun)formRun).dataSource("HcmDiscussion");
                 MultiSelectionHelper multiSelectionHelper = MultiSelectionHelper.construct();
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                _ = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler::submitWorkflowClicked", 1281u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler::submitWorkflowClicked", 1281u);
                 FormRun formRun = (FormRun)((FormControl)_sender).formRun();
                 FormObjectSet formDataSource = ((FormRun)formRun).dataSource("HcmDiscussion");
                 MultiSelectionHelper multiSelectionHelper = MultiSelectionHelper.construct();
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                _ = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler::competencyRatingExpandCollapseAll", 1297u);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionFormMELRATOR_EventHandler::competencyRatingExpandCollapseAll", 1297u);
                 // The expand and collapse action is available only when the MELRATOR configuration key
                 // is enabled; otherwise the button does nothing.
                 if (Global.isConfigurationkeyEnabled(PredefinedFunctions.ConfigurationKeyNum("MELRATOR")))

@@ -275,5 +275,14 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate to;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tq;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tr;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ts;
 	}
 }

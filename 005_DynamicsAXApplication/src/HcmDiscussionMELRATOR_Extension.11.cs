@@ -424,5 +424,14 @@ namespace Dynamics.AX.Application
 
             return stepName;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ty;
     }
 }

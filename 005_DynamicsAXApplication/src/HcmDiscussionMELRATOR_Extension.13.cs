@@ -496,5 +496,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ul;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate um;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate un;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate up;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uq;
     }
 }

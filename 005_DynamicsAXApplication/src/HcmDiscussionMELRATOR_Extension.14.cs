@@ -328,6 +328,15 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ur;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate us;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ut;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate uw;
     }
     #endregion
 }

@@ -331,5 +331,17 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vu;
     }
 }

@@ -434,5 +434,17 @@ namespace Dynamics.AX.Application
             // An explicit date is used as given, so false is passed to keep it.
             return getWorkerPrimaryPositionAssignment(_workerRecId, _asOfDate, false);
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate vz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wc;
     }
 }

@@ -408,5 +408,17 @@ namespace Dynamics.AX.Application
                 return result;
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ri;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ro;
     }
 }

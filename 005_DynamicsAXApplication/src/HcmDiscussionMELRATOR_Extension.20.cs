@@ -72,5 +72,8 @@ namespace Dynamics.AX.Application
             }
             return num2;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wg;
     }
 }

@@ -359,5 +359,14 @@ namespace Dynamics.AX.Application
             }
             return score;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ws;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wu;
     }
 }

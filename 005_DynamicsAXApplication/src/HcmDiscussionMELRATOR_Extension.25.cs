@@ -246,6 +246,15 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ww;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wy;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate wz;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xa;
 	}
 	#endregion
 }

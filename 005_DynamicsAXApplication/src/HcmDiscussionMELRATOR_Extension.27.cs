@@ -472,5 +472,20 @@ namespace Dynamics.AX.Application
             }
             return output;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate xy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ye;
     }
 }

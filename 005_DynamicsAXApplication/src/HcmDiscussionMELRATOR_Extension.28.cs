@@ -265,5 +265,23 @@ namespace Dynamics.AX.Application
       }
       return _returnValue;
     }
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ym;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yq;
   }
 }

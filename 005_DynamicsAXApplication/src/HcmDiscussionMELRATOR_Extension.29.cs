@@ -298,5 +298,20 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ys;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate yz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate za;
     }
 }

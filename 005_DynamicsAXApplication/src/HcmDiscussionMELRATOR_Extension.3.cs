@@ -316,5 +316,14 @@ namespace Dynamics.AX.Application
         {
             return isRatingStatusCompleted(_this, _verbose, false);
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate rw;
     }
 }

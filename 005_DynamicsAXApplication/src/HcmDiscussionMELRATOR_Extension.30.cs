@@ -343,5 +343,8 @@ namespace Dynamics.AX.Application
 
             return val2;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate zd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ze;
     }
 }

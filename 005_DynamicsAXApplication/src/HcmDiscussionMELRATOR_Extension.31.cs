@@ -104,6 +104,9 @@ namespace Dynamics.AX.Application
                 
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate zf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate zg;
     }
     #pragma warning restore 108
 }

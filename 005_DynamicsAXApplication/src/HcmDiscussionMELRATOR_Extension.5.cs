@@ -220,5 +220,11 @@ namespace Dynamics.AX.Application
         {
             return getRatingsCount(_this, showAll, onlyTeamRating, onlyValueRatings, onlyExternalRatings, false, false, false, false);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate si;
     }
 }

@@ -294,5 +294,11 @@ namespace Dynamics.AX.Application
             }
             return HcmDiscussionMELRATOR_Extension.emptyRating();
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sm;
     }
 }

@@ -347,5 +347,14 @@ namespace Dynamics.AX.Application
 
             return xppRetVal;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate so;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate sr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ss;
     }
 }

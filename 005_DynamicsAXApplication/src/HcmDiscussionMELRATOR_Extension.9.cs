@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Dynamics.AX.Application.Attributes;
-    using Microsoft.Dynamics.Ax.Xpp.Error;
     using System.Runtime.InteropServices;
     
     
@@ -462,5 +461,17 @@ namespace Dynamics.AX.Application
             }
             return returnVal;
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate th;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ti;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate tm;
     }
 }

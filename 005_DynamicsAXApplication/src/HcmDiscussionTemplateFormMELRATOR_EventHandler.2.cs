@@ -554,5 +554,53 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_HcmDiscussionTemplateFormMELRATOR_EventHandler.xpp", "Dynamics.AX.Application.HcmDiscussionTemplateFormMELRATOR_EventHandler::standardGridLeave", 317);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cll;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cln;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clp;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clr;
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getSchedulesToAvgMELRATOROnLookupCallCounter()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionTemplateFormMELRATOR_EventHandler).TypeHandle.Value, 946));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setSchedulesToAvgMELRATOROnLookupCallCounter(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionTemplateFormMELRATOR_EventHandler).TypeHandle.Value, 946), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getSchedulesToAvgOnLookupCallCounter()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionTemplateFormMELRATOR_EventHandler).TypeHandle.Value, 944));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setSchedulesToAvgOnLookupCallCounter(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionTemplateFormMELRATOR_EventHandler).TypeHandle.Value, 944), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getTopicRefObjectivesOnWritingCallCounter()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionTemplateFormMELRATOR_EventHandler).TypeHandle.Value, 945));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setTopicRefObjectivesOnWritingCallCounter(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(HcmDiscussionTemplateFormMELRATOR_EventHandler).TypeHandle.Value, 945), _value);
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<QuestionIdJumpRefDelegate> RALRANORInterviewAssessmentQuestions_QuestionID_OnJumpRefList = new System.Collections.Generic.List<QuestionIdJumpRefDelegate>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static void InvokeOnDeleting(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Dynamics.AX.Application.FormDataSource arg0, global::Dynamics.AX.Application.FormDataSourceEventArgs arg1)
+            public static void InvokeOnDeleting(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs arg1)
             {
                 // A null session stack means the invoker was reached without the outer entry
                 // method pushing a scope. In that case the core runs straight away.
@@ -43,8 +43,8 @@ namespace Dynamics.AX.Application
                     if ((index = scopeStack.Peek()) < RALRANORInterviewAssessmentQuestions_OnDeletingList.Count)
                     {
                         OnDeletingDelegate handler = RALRANORInterviewAssessmentQuestions_OnDeletingList[index];
-                        global::Dynamics.AX.Application.FormDataSource formDataSource = arg0;
-                        global::Dynamics.AX.Application.FormDataSourceEventArgs formDataSourceEventArgs = arg1;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormDataSource formDataSource = arg0;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs formDataSourceEventArgs = arg1;
                         System.Collections.Generic.Stack<int> stack = scopeStack;
                         // The top entry is replaced with index + 1 before the handler runs, so a
                         // nested call back into this invoker moves on to the next handler instead
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void InvokeOnInitValue(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Dynamics.AX.Application.FormDataSource arg0, global::Dynamics.AX.Application.FormDataSourceEventArgs arg1)
+            public static void InvokeOnInitValue(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> sessionStack = GetOnInitValueScope();
                 System.Collections.Generic.Stack<int> scopeStack = sessionStack;
@@ -72,8 +72,8 @@ namespace Dynamics.AX.Application
                     if ((index = scopeStack.Peek()) < RALRANORInterviewAssessmentQuestions_OnInitValueList.Count)
                     {
                         OnInitValueDelegate handler = RALRANORInterviewAssessmentQuestions_OnInitValueList[index];
-                        global::Dynamics.AX.Application.FormDataSource formDataSource = arg0;
-                        global::Dynamics.AX.Application.FormDataSourceEventArgs formDataSourceEventArgs = arg1;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormDataSource formDataSource = arg0;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs formDataSourceEventArgs = arg1;
                         System.Collections.Generic.Stack<int> stack = scopeStack;
                         stack.Pop();
                         stack.Push(index + 1);
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void InvokeQuestionIdLookup(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Dynamics.AX.Application.FormControl arg0, global::Dynamics.AX.Application.FormControlEventArgs arg1)
+            public static void InvokeQuestionIdLookup(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Microsoft.Dynamics.Ax.Xpp.FormControl arg0, global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> sessionStack = GetQuestionIdLookupScope();
                 System.Collections.Generic.Stack<int> scopeStack = sessionStack;
@@ -95,8 +95,8 @@ namespace Dynamics.AX.Application
                     if ((index = scopeStack.Peek()) < RALRANORInterviewAssessmentQuestions_QuestionID_OnLookupList.Count)
                     {
                         QuestionIdLookupDelegate handler = RALRANORInterviewAssessmentQuestions_QuestionID_OnLookupList[index];
-                        global::Dynamics.AX.Application.FormControl formControl = arg0;
-                        global::Dynamics.AX.Application.FormControlEventArgs formControlEventArgs = arg1;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormControl formControl = arg0;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs formControlEventArgs = arg1;
                         System.Collections.Generic.Stack<int> stack = scopeStack;
                         stack.Pop();
                         stack.Push(index + 1);
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void InvokeQuestionIdModified(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Dynamics.AX.Application.FormControl arg0, global::Dynamics.AX.Application.FormControlEventArgs arg1)
+            public static void InvokeQuestionIdModified(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Microsoft.Dynamics.Ax.Xpp.FormControl arg0, global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> sessionStack = GetQuestionIdModifiedScope();
                 System.Collections.Generic.Stack<int> scopeStack = sessionStack;
@@ -118,8 +118,8 @@ namespace Dynamics.AX.Application
                     if ((index = scopeStack.Peek()) < RALRANORInterviewAssessmentQuestions_QuestionID_OnModifiedList.Count)
                     {
                         QuestionIdModifiedDelegate handler = RALRANORInterviewAssessmentQuestions_QuestionID_OnModifiedList[index];
-                        global::Dynamics.AX.Application.FormControl formControl = arg0;
-                        global::Dynamics.AX.Application.FormControlEventArgs formControlEventArgs = arg1;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormControl formControl = arg0;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs formControlEventArgs = arg1;
                         System.Collections.Generic.Stack<int> stack = scopeStack;
                         stack.Pop();
                         stack.Push(index + 1);
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void InvokeQuestionIdJumpRef(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Dynamics.AX.Application.FormControl arg0, global::Dynamics.AX.Application.FormControlEventArgs arg1)
+            public static void InvokeQuestionIdJumpRef(HcmDiscussionTemplateMP_Form_EventHandler instance, global::Microsoft.Dynamics.Ax.Xpp.FormControl arg0, global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> sessionStack = GetQuestionIdJumpRefScope();
                 System.Collections.Generic.Stack<int> scopeStack = sessionStack;
@@ -141,8 +141,8 @@ namespace Dynamics.AX.Application
                     if ((index = scopeStack.Peek()) < RALRANORInterviewAssessmentQuestions_QuestionID_OnJumpRefList.Count)
                     {
                         QuestionIdJumpRefDelegate handler = RALRANORInterviewAssessmentQuestions_QuestionID_OnJumpRefList[index];
-                        global::Dynamics.AX.Application.FormControl formControl = arg0;
-                        global::Dynamics.AX.Application.FormControlEventArgs formControlEventArgs = arg1;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormControl formControl = arg0;
+                        global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs formControlEventArgs = arg1;
                         System.Collections.Generic.Stack<int> stack = scopeStack;
                         stack.Pop();
                         stack.Push(index + 1);
@@ -158,15 +158,15 @@ namespace Dynamics.AX.Application
         /// The delegate signatures match the framework event handler signatures, so handlers can be
         /// added to the lists without adapting them.
         /// </summary>
-        public delegate void OnDeletingDelegate(global::Dynamics.AX.Application.FormDataSource p0, global::Dynamics.AX.Application.FormDataSourceEventArgs p1);
+        public delegate void OnDeletingDelegate(global::Microsoft.Dynamics.Ax.Xpp.FormDataSource p0, global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs p1);
 
-        public delegate void OnInitValueDelegate(global::Dynamics.AX.Application.FormDataSource p0, global::Dynamics.AX.Application.FormDataSourceEventArgs p1);
+        public delegate void OnInitValueDelegate(global::Microsoft.Dynamics.Ax.Xpp.FormDataSource p0, global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs p1);
 
-        public delegate void QuestionIdLookupDelegate(global::Dynamics.AX.Application.FormControl p0, global::Dynamics.AX.Application.FormControlEventArgs p1);
+        public delegate void QuestionIdLookupDelegate(global::Microsoft.Dynamics.Ax.Xpp.FormControl p0, global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs p1);
 
-        public delegate void QuestionIdModifiedDelegate(global::Dynamics.AX.Application.FormControl p0, global::Dynamics.AX.Application.FormControlEventArgs p1);
+        public delegate void QuestionIdModifiedDelegate(global::Microsoft.Dynamics.Ax.Xpp.FormControl p0, global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs p1);
 
-        public delegate void QuestionIdJumpRefDelegate(global::Dynamics.AX.Application.FormControl p0, global::Dynamics.AX.Application.FormControlEventArgs p1);
+        public delegate void QuestionIdJumpRefDelegate(global::Microsoft.Dynamics.Ax.Xpp.FormControl p0, global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs p1);
 
         /// <summary>
         /// Pre handlers run before the core logic and may replace its arguments. Post handlers run
@@ -232,9 +232,9 @@ namespace Dynamics.AX.Application
             return HcmDiscussionTemplateMP_Form_EventHandler.__k_HcmDiscussionTemplateMP_Form_EventHandlerId;
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandler("RALRANORInterviewAssessmentQuestions", global::Dynamics.AX.Application.FormDataSourceEventType.Deleting)]
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandler("RALRANORInterviewAssessmentQuestions", global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Deleting)]
         [global::System.Diagnostics.DebuggerHidden]
-        public static void RALRANORInterviewAssessmentQuestions_OnDeleting([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void RALRANORInterviewAssessmentQuestions_OnDeleting([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // With no handlers registered, the core runs directly. No session scope is created or
             // touched.
@@ -270,11 +270,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void OnDeletingCore([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void OnDeletingCore([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool inPublisherScope = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            global::Dynamics.AX.Application.FormDataSource dataSource;
+            global::Microsoft.Dynamics.Ax.Xpp.FormDataSource dataSource;
             global::Dynamics.AX.Application.HcmDiscussionTemplate discussionTemplate;
             global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions questions = default(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions);
             try
@@ -296,8 +296,8 @@ namespace Dynamics.AX.Application
                         OnDeletingPreHandler(xppPrePostArgs);
                         // A pre handler may swap the sender or the event args. Reading them back
                         // means the core logic and the post handler see the replaced values.
-                        sender = (global::Dynamics.AX.Application.FormDataSource)xppPrePostArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormDataSourceEventArgs)xppPrePostArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)xppPrePostArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)xppPrePostArgs.getArg("e");
                     }
                 }
 
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                     // The template comes from the form's HcmDiscussionTemplate data source, not
                     // from the sender. The sender is cast to FormObjectSet only to reach the
                     // running form.
-                    dataSource = (global::Dynamics.AX.Application.FormDataSource)((global::Dynamics.AX.Application.FormObjectSet)sender).formRun().dataSource("HcmDiscussionTemplate");
+                    dataSource = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)((global::Microsoft.Dynamics.Ax.Xpp.FormObjectSet)sender).formRun().dataSource("HcmDiscussionTemplate");
                     global::Microsoft.Dynamics.Ax.Xpp.Common common = dataSource.cursor();
                     // A cursor whose runtime type is exactly Common has no concrete table behind
                     // it. In that case a template buffer with a null cursor is used instead, so
@@ -355,9 +355,9 @@ namespace Dynamics.AX.Application
             }
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandler("RALRANORInterviewAssessmentQuestions", global::Dynamics.AX.Application.FormDataSourceEventType.InitValue)]
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandler("RALRANORInterviewAssessmentQuestions", global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.InitValue)]
         [global::System.Diagnostics.DebuggerHidden]
-        public static void RALRANORInterviewAssessmentQuestions_OnInitValue([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void RALRANORInterviewAssessmentQuestions_OnInitValue([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // The same dispatch pattern as for deleting is used here: run the core directly when
             // no handlers are registered, otherwise track the position in a per-session scope.
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void OnInitValueCore([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void OnInitValueCore([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool inPublisherScope = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -404,8 +404,8 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg("sender", sender);
                         xppPrePostArgs.addArg("e", e);
                         OnInitValuePreHandler(xppPrePostArgs);
-                        sender = (global::Dynamics.AX.Application.FormDataSource)xppPrePostArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormDataSourceEventArgs)xppPrePostArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)xppPrePostArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)xppPrePostArgs.getArg("e");
                     }
                 }
 
@@ -413,7 +413,7 @@ namespace Dynamics.AX.Application
                 // is enabled.
                 if (global::Dynamics.AX.Application.Global.isConfigurationkeyEnabled(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ConfigurationKeyNum("MPRecruitment")))
                 {
-                    global::Dynamics.AX.Application.FormDataSource dataSource = (global::Dynamics.AX.Application.FormDataSource)((global::Dynamics.AX.Application.FormObjectSet)sender).formRun().dataSource("HcmDiscussionTemplate");
+                    global::Microsoft.Dynamics.Ax.Xpp.FormDataSource dataSource = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)((global::Microsoft.Dynamics.Ax.Xpp.FormObjectSet)sender).formRun().dataSource("HcmDiscussionTemplate");
                     global::Microsoft.Dynamics.Ax.Xpp.Common common = dataSource.cursor();
                     global::Dynamics.AX.Application.HcmDiscussionTemplate templateCursor;
                     if (!(object.ReferenceEquals(common.GetType(), typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))))
@@ -471,9 +471,9 @@ namespace Dynamics.AX.Application
             }
         }
 
-        [Dynamics.AX.Application.Attributes.FormControlEventHandler("RALRANORInterviewAssessmentQuestions_QuestionID", global::Dynamics.AX.Application.FormControlEventType.Lookup)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandler("RALRANORInterviewAssessmentQuestions_QuestionID", global::Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         [global::System.Diagnostics.DebuggerHidden]
-        public static void RALRANORInterviewAssessmentQuestions_QuestionID_OnLookup([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControl sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControlEventArgs e)
+        public static void RALRANORInterviewAssessmentQuestions_QuestionID_OnLookup([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControl sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             // The lookup uses the same dispatch pattern, with its own session slot (3).
             if (HcmDiscussionTemplateMP_Form_EventHandlerCoCHelper.RALRANORInterviewAssessmentQuestions_QuestionID_OnLookupList.Count <= 0)
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void QuestionIdLookupCore([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControl sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControlEventArgs e)
+        public static void QuestionIdLookupCore([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControl sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             bool inPublisherScope = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -517,8 +517,8 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg("sender", sender);
                         xppPrePostArgs.addArg("e", e);
                         QuestionIdLookupPreHandler(xppPrePostArgs);
-                        sender = (global::Dynamics.AX.Application.FormControl)xppPrePostArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormControlEventArgs)xppPrePostArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormControl)xppPrePostArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs)xppPrePostArgs.getArg("e");
                     }
                 }
 
@@ -556,9 +556,9 @@ namespace Dynamics.AX.Application
             }
         }
 
-        [Dynamics.AX.Application.Attributes.FormControlEventHandler("RALRANORInterviewAssessmentQuestions_QuestionID", global::Dynamics.AX.Application.FormControlEventType.Modified)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandler("RALRANORInterviewAssessmentQuestions_QuestionID", global::Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         [global::System.Diagnostics.DebuggerHidden]
-        public static void RALRANORInterviewAssessmentQuestions_QuestionID_OnModified([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControl sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControlEventArgs e)
+        public static void RALRANORInterviewAssessmentQuestions_QuestionID_OnModified([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControl sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             // The modified event uses the same dispatch pattern, with its own session slot (4).
             if (HcmDiscussionTemplateMP_Form_EventHandlerCoCHelper.RALRANORInterviewAssessmentQuestions_QuestionID_OnModifiedList.Count <= 0)
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void QuestionIdModifiedCore([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControl sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControlEventArgs e)
+        public static void QuestionIdModifiedCore([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControl sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             bool inPublisherScope = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -604,8 +604,8 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg("sender", sender);
                         xppPrePostArgs.addArg("e", e);
                         QuestionIdModifiedPreHandler(xppPrePostArgs);
-                        sender = (global::Dynamics.AX.Application.FormControl)xppPrePostArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormControlEventArgs)xppPrePostArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormControl)xppPrePostArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs)xppPrePostArgs.getArg("e");
                     }
                 }
 
@@ -658,9 +658,9 @@ namespace Dynamics.AX.Application
             }
         }
 
-        [Dynamics.AX.Application.Attributes.FormControlEventHandler("RALRANORInterviewAssessmentQuestions_QuestionID", global::Dynamics.AX.Application.FormControlEventType.JumpRef)]
+        [Dynamics.AX.Application.Attributes.FormControlEventHandler("RALRANORInterviewAssessmentQuestions_QuestionID", global::Microsoft.Dynamics.Ax.Xpp.FormControlEventType.JumpRef)]
         [global::System.Diagnostics.DebuggerHidden]
-        public static void RALRANORInterviewAssessmentQuestions_QuestionID_OnJumpRef([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControl sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControlEventArgs e)
+        public static void RALRANORInterviewAssessmentQuestions_QuestionID_OnJumpRef([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControl sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             // The jump uses the same dispatch pattern, with its own session slot (5).
             if (HcmDiscussionTemplateMP_Form_EventHandlerCoCHelper.RALRANORInterviewAssessmentQuestions_QuestionID_OnJumpRefList.Count <= 0)
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void QuestionIdJumpRefCore([global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControl sender, [global::System.Runtime.InteropServices.In] global::Dynamics.AX.Application.FormControlEventArgs e)
+        public static void QuestionIdJumpRefCore([global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControl sender, [global::System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs e)
         {
             bool inPublisherScope = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -704,8 +704,8 @@ namespace Dynamics.AX.Application
                         xppPrePostArgs.addArg("sender", sender);
                         xppPrePostArgs.addArg("e", e);
                         QuestionIdJumpRefPreHandler(xppPrePostArgs);
-                        sender = (global::Dynamics.AX.Application.FormControl)xppPrePostArgs.getArg("sender");
-                        e = (global::Dynamics.AX.Application.FormControlEventArgs)xppPrePostArgs.getArg("e");
+                        sender = (global::Microsoft.Dynamics.Ax.Xpp.FormControl)xppPrePostArgs.getArg("sender");
+                        e = (global::Microsoft.Dynamics.Ax.Xpp.FormControlEventArgs)xppPrePostArgs.getArg("e");
                     }
                 }
 

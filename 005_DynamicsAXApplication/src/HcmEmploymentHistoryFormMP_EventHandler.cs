@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 		{
             bool publisherScopeEntered = false;
             XppPrePostArgs args = default(XppPrePostArgs);
-            global::Dynamics.AX.Application.FormStringControl mPCoutnrySpecificProfileId = default(global::Dynamics.AX.Application.FormStringControl);
+            global::Microsoft.Dynamics.Ax.Xpp.FormStringControl mPCoutnrySpecificProfileId = default(global::Microsoft.Dynamics.Ax.Xpp.FormStringControl);
 
 			try
 			{
@@ -150,13 +150,13 @@ namespace Dynamics.AX.Application
 
 					    HcmEmployment_OnInitializedPreHandler((XppPrePostArgs)args);
 
-					    _sender = (global::Dynamics.AX.Application.FormDataSource)args.getArg("sender");
-					    _e = (global::Dynamics.AX.Application.FormDataSourceEventArgs)args.getArg("e");
+					    _sender = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)args.getArg("sender");
+					    _e = (global::Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)args.getArg("e");
                     }
 				}
 
 
-				mPCoutnrySpecificProfileId = (global::Dynamics.AX.Application.FormStringControl)((global::Dynamics.AX.Application.FormObjectSet)_sender).formRun().design().controlName(@"HcmEmployment_MPCoutnrySpecificProfileId");
+				mPCoutnrySpecificProfileId = (global::Microsoft.Dynamics.Ax.Xpp.FormStringControl)((global::Microsoft.Dynamics.Ax.Xpp.FormObjectSet)_sender).formRun().design().controlName(@"HcmEmployment_MPCoutnrySpecificProfileId");
 	
 				mPCoutnrySpecificProfileId.visible((global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(MPParameters.find().EnableCountrySpecificProfileSetup)));
 

@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             #line 71
             // The base run comes last, after the record and visibility changes, so the dialog is
             // drawn with them.
-            FormRun.FormRunCoCHelper.__nf7bd29e02504a42676452a7d((global::Dynamics.AX.Application.FormRun)@this);
+            FormRun.FormRunCoCHelper.__nf7bd29e02504a42676452a7d((global::Microsoft.Dynamics.Ax.Xpp.FormRun)@this);
             if (bil != null)
             {
                 __PrePost_Args_1.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
     [global::System.Diagnostics.DebuggerHidden()]
-    public static void bim(global::Dynamics.AX.Application.FormRun __FormRun)
+    public static void bim(global::Microsoft.Dynamics.Ax.Xpp.FormRun __FormRun)
     {
         run((object)__FormRun as global::Dynamics.AX.Application.Forms.HcmOnboardTemplateTaskEditorDialog);
     }

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application {
         #region HostToExtensionMap
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormStringControl, HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_Extension> __HostToExtensionMap__;
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormStringControl, HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_Extension> __HostToExtensionMap__;
         #endregion
         public static XppPrePostDelegate cfw;
         public static XppPrePostDelegate cfx;
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application {
             {
                 try
                 {
-                    __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormStringControl, HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_Extension>();
+                    __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormStringControl, HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_Extension>();
                     Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_Extension");
                     __k_HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_ExtensionId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("HcmPersonScreening_HcmPersonScreening_MedicalID_OBBEVIA_Extension");
                 }

@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                 returnValue = result;
                 if (HcmRatingLevelDRABETRO_Extension.validateWritePostHandler != null)
                 {
-                    xpppe.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xpppe.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xpppe.setReturnValue(returnValue);
                     HcmRatingLevelDRABETRO_Extension.validateWritePostHandler(xpppe);
                     returnValue = CastHelper.ToBoolean(xpppe.getReturnValue());

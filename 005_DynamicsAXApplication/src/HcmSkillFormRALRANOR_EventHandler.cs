@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 {
                     xpppe.setArg(@"sender", sender);
                     xpppe.setArg(@"e", e);
-                    xpppe.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xpppe.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     HcmSkillFormRALRANOR_EventHandler.HcmSkill_OnInitValuePostHandler(xpppe);
                 }
             }

@@ -15,7 +15,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Dictionary.Attributes;
     using System.Runtime.CompilerServices;
 	using System.CodeDom.Compiler;
     // Extension class that can host methods that reopens (extends) HcmWorker (form), so methods can run on the same object instance (see also: https://ax.help.dynamics.com/en/wiki/extension-classes/)

@@ -495,6 +495,16 @@ namespace Dynamics.AX.Application
             return objArray;
         }
 
+        public Date parmTransDate()
+        {
+            return this.parmTransDate(default(Date), true);
+        }
+
+        public Date parmTransDate(Date _transDate)
+        {
+            return this.parmTransDate(_transDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual Date parmTransDate([In] Date _transDate, [In, DefaultParameterValue(true)] bool _transDate_p)
         {
@@ -564,6 +574,36 @@ namespace Dynamics.AX.Application
             }
             return date;
         }
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, default(string), default(decimal), default(decimal), default(NoYes), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker, string paycycle)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, default(decimal), default(decimal), default(NoYes), false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, default(decimal), default(NoYes), false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets, decimal numofDays)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, default(NoYes), false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets, decimal numofDays, NoYes isSettlement)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, isSettlement, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual void postSubLedger([In] decimal amtCur, [In] decimal amtMST, [In] string cur, [In] long dim, [In] string payCode, [In] MPTransactionTypeAll trType, [In] string RefTransId, [In] long refRecordId, [In] Date trDate, [In] string txt, [In] string VC, [In] long worker, [In] string paycycle, [In] decimal numOftickets, [In] decimal numofDays, [In] NoYes isSettlement, [In, DefaultParameterValue(true)] bool _paycycle_p, [In, DefaultParameterValue(true)] bool _numOftickets_p, [In, DefaultParameterValue(true)] bool _numofDays_p, [In, DefaultParameterValue(true)] bool _isSettlement_p)
@@ -878,6 +918,18 @@ namespace Dynamics.AX.Application
             }
             return flag2;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _calledFrom_p)
@@ -906,6 +958,12 @@ namespace Dynamics.AX.Application
             }
             return this.validateCore(_calledFrom, _calledFrom_p);
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateCore([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _calledFrom_p)

@@ -103,6 +103,16 @@ namespace Dynamics.AX.Application
             return Dynamics.AX.Application.MPProjCalcCostPriceHourContract.__k_MPProjCalcCostPriceHourContractId;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate()
+        {
+            return this.parmAsOfDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromdate)
+        {
+            return this.parmAsOfDate(_fromdate, false);
+        }
+
         /// <summary>
         /// <para>
         /// The method <c>parmAsOfDate</c> defines the data member service operation.
@@ -200,6 +210,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmProjectCalculationGroup()
+        {
+            return this.parmProjectCalculationGroup(default(string), true);
+        }
+
+        public string parmProjectCalculationGroup(string _projCalcGroupId)
+        {
+            return this.parmProjectCalculationGroup(_projCalcGroupId, false);
         }
 
         /// <summary>
@@ -305,6 +325,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public long parmWorker()
+        {
+            return this.parmWorker(default(long), true);
+        }
+
+        public long parmWorker(long _workerRecId)
+        {
+            return this.parmWorker(_workerRecId, false);
+        }
+
         /// <summary>
         /// <para>
         /// The method <c>parmWorker</c> defines the data member service operation.
@@ -404,6 +434,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmQuery()
+        {
+            return this.parmQuery(default(string), true);
+        }
+
+        public string parmQuery(string _packedQuery)
+        {
+            return this.parmQuery(_packedQuery, false);
         }
 
         /// <summary>

@@ -639,5 +639,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hws;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hww;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwz;
     }
 }

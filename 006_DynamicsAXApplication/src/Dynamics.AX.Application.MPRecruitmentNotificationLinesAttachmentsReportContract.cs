@@ -63,6 +63,16 @@ namespace Dynamics.AX.Application
             return __k_MPRecruitmentNotificationLinesAttachmentsReportContractId;
         }
         
+        public Int64 parmApplicationRecId()
+        {
+            return this.parmApplicationRecId(default(Int64), true);
+        }
+
+        public Int64 parmApplicationRecId(Int64 _applicationRecId)
+        {
+            return this.parmApplicationRecId(_applicationRecId, false);
+        }
+
         [SuppressMessageAttribute("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1600:ElementsMustBeDocumented", Justification="Auto generated code,AX doesnt generate documentation")]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ApplicationRecId")]
         [Dynamics.AX.Application.Attributes.SysOperationLabelAttribute("Application recid")]

@@ -224,6 +224,12 @@ namespace Dynamics.AX.Application
                 if (enter) ManagedSessionState.LeavePublisherScope("class:MPPayCycleTotalsForm.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public void addControl(string _controlName, MPTransactionTypeAll _transType, decimal _amountToDisplay, int _count)
+        {
+            addControl(_controlName, _transType, _amountToDisplay, _count, default(NoYes), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -997,6 +1003,12 @@ namespace Dynamics.AX.Application
                 if(enter) ManagedSessionState.LeavePublisherScope("class:MPPayCycleTotalsForm.addTotalGroupControl", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public FormRealControl parmNetSalaryCtrl(FormRealControl _ctrl)
+        {
+            return parmNetSalaryCtrl(_ctrl, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1068,6 +1080,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public FormRealControl parmContractNetSalaryCtrl(FormRealControl _ctrl)
+        {
+            return parmContractNetSalaryCtrl(_ctrl, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1137,6 +1155,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public FormRealControl parmAccrualCtrl(FormRealControl _ctrl)
+        {
+            return parmAccrualCtrl(_ctrl, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1206,6 +1230,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public FormRealControl parmMPCTCCtrl(FormRealControl _ctrl)
+        {
+            return parmMPCTCCtrl(_ctrl, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1562,6 +1592,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public FormGroupControl parmAccrualGroup()
+        {
+            return parmAccrualGroup(default(FormGroupControl), true);
+        }
+
+        [DebuggerHidden]
+        public FormGroupControl parmAccrualGroup(FormGroupControl _accrualGroup)
+        {
+            return parmAccrualGroup(_accrualGroup, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1631,6 +1673,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public FormGroupControl parmHeaderTotalGroup(FormGroupControl _totalGroup)
+        {
+            return parmHeaderTotalGroup(_totalGroup, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1789,6 +1837,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public FormGroupControl parmLeftColumn()
+        {
+            return parmLeftColumn(default(FormGroupControl), true);
+        }
+
+        [DebuggerHidden]
+        public FormGroupControl parmLeftColumn(FormGroupControl _leftBenefitGroup)
+        {
+            return parmLeftColumn(_leftBenefitGroup, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
 
     public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        [DebuggerHidden]
+        public bool checkEoSAccraulCalculation(bool _verbose)
+        {
+            return checkEoSAccraulCalculation(_verbose, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -150,6 +156,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validateDelete()
+        {
+            return validateDelete(default(MPPayCycles), true);
+        }
+
+        [DebuggerHidden]
+        public bool validateDelete(MPPayCycles _mpPaycycles)
+        {
+            return validateDelete(_mpPaycycles, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -261,6 +279,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        private bool validateContractWorker()
+        {
+            return validateContractWorker(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        private bool validateContractWorker(bool _showMsg)
+        {
+            return validateContractWorker(_showMsg, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -385,6 +415,12 @@ namespace Dynamics.AX.Application
             }
             return;
         }
+        [DebuggerHidden]
+        private void calcRoundingOff(decimal _manualAdj)
+        {
+            calcRoundingOff(_manualAdj, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

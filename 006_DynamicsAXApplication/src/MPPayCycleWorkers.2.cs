@@ -165,6 +165,18 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		[DebuggerHidden]
+		public void CalculateDetails()
+		{
+		    CalculateDetails(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public void CalculateDetails(decimal _manualAdj)
+		{
+		    CalculateDetails(_manualAdj, false);
+		}
+
 
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -533,5 +545,17 @@ namespace Dynamics.AX.Application
 		{
 			return GetPenaltyCutOffDates(_transDate, _logError, _payCycleId, _worker, _paycycleWorker, false, false, false);
 		}
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> GetStaticCoCStack()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 908));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void SetStaticCoCStack(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 908), _value);
+	    }
 	}
 }

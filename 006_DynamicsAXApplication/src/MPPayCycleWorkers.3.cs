@@ -170,6 +170,12 @@ namespace Dynamics.AX.Application
 			
 			return result;
 		}
+		[DebuggerHidden]
+		private System.Boolean checkAttendance(System.Boolean _showMsg, MPPayCycles _mpPaycycles)
+		{
+		    return checkAttendance(_showMsg, _mpPaycycles, false, false);
+		}
+
 
 		[
 		System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),

@@ -431,5 +431,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate pre;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate post;
     }
 }

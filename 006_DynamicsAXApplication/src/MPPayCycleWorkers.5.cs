@@ -188,6 +188,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public MPPayCycles MPPaycycles()
+        {
+            return this.MPPaycycles(default(bool), true);
+        }
+        [DebuggerHidden]
+        public MPPayCycles MPPaycycles(bool _forupdate)
+        {
+            return MPPaycycles(_forupdate, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

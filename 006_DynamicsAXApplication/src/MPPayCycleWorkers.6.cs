@@ -94,6 +94,21 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public void updateTotals()
+        {
+            updateTotals(default(bool), default(long), true, true);
+        }
+
+        public void updateTotals(bool showwarning)
+        {
+            updateTotals(showwarning, default(long), false, true);
+        }
+
+        public void updateTotals(bool showwarning, long _updateFromPaycycleWorker)
+        {
+            updateTotals(showwarning, _updateFromPaycycleWorker, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -462,6 +462,18 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
 
         return ret;
     }
+            [DebuggerHidden]
+            public bool ValidateWorker()
+            {
+                return ValidateWorker(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public bool ValidateWorker(bool _showMsg)
+            {
+                return ValidateWorker(_showMsg, false);
+            }
+
 
 
     /// <summary>

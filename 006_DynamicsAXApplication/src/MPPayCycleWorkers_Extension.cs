@@ -221,4 +221,16 @@ public partial class MPPayCycleWorkers : Microsoft.Dynamics.Ax.Xpp.Common
         // An explicit exchange date is kept as given.
         return totalEarningCur(_recid, _payCycleID, _exchDate, false);
     }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fqg()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 907));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fqh(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 907), _value);
+    }
 }

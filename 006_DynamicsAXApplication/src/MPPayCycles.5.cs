@@ -142,6 +142,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public PayrollPayPeriod PayrollPayPeriod()
+        {
+            return this.PayrollPayPeriod(default(bool), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden()]
         public PayrollPayPeriod PayrollPayPeriod([In] bool _forUpdate, [In, DefaultParameterValue(true)] bool _getOriginalTable)
         {
@@ -661,6 +666,30 @@ namespace Dynamics.AX.Application
         public static MPPayCycles findSourceDocumentHeader([In] long _sourceDocumentHeader, [In] bool _forUpdate)
         {
             return findSourceDocumentHeader(_sourceDocumentHeader, _forUpdate, false);
+        }
+
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> gso()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 902));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void gsp(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 902), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gsq()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void gsr(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 903), _value);
         }
     }
 }

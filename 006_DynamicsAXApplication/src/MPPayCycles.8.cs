@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_worker", _worker);
                     xppPrePostArgs.setArg("_transType", _transType);
                     xppPrePostArgs.setArg("_verbose", _verbose);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
                     gqp(xppPrePostArgs);
                     // The post handler may replace the computed total, and its value is what gets
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setArg("_worker", _worker);
                     xppPrePostArgs.setArg("_refDate", _refDate);
                     xppPrePostArgs.setArg("_verbose", _verbose);
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
                     gqr(xppPrePostArgs);
                     // A post handler can override the boolean result. Callers get the handler's

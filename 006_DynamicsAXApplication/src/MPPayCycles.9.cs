@@ -243,6 +243,11 @@ namespace Dynamics.AX.Application
             }
             return RetVal;
         }
+        public System.Boolean checkEoSAccraulCalculation(System.Boolean _verbose)
+        {
+            return checkEoSAccraulCalculation(_verbose, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

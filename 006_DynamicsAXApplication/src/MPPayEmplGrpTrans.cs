@@ -317,6 +317,16 @@ namespace Dynamics.AX.Application
                 header.Write();
             }
         }
+        private void CreateLine(Decimal amt, System.String cur, System.Int64 ld, Date trdate, System.String txt)
+        {
+            CreateLine(amt, cur, ld, trdate, txt, default(LedgerJournalACType), default(System.Int64), true, true);
+        }
+
+        private void CreateLine(Decimal amt, System.String cur, System.Int64 ld, Date trdate, System.String txt, LedgerJournalACType Acctype, System.Int64 dim)
+        {
+            CreateLine(amt, cur, ld, trdate, txt, Acctype, dim, false, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -718,6 +728,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public MPWorkerGroupTransaction parmGrpTrans(MPWorkerGroupTransaction _grpTrans)
+        {
+            return parmGrpTrans(_grpTrans, false);
+        }
+
 
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -801,6 +816,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public System.String parmPaymentAccount()
+        {
+            return parmPaymentAccount(default(System.String), true);
+        }
+
+        public System.String parmPaymentAccount(System.String _LedgerAccount)
+        {
+            return parmPaymentAccount(_LedgerAccount, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -886,6 +911,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public MPPaymentMethod parmPaymentMethod()
+        {
+            return parmPaymentMethod(default(MPPaymentMethod), true);
+        }
+
+        public MPPaymentMethod parmPaymentMethod(MPPaymentMethod _paymMethod)
+        {
+            return parmPaymentMethod(_paymMethod, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -967,6 +1002,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return parmTransHeader(_transHeader, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1069,6 +1114,16 @@ namespace Dynamics.AX.Application
                     DateTimeUtil.minValue(), 0L, endDateTime, false);
             }
         }
+        public void postSubLedger(System.Decimal amtCur, System.Decimal amtMST, System.String cur, System.Int64 dim, System.String payCode, MPTransactionTypeAll trType, System.String RefTransId, System.Int64 refRecordId, Date trDate, System.String txt, System.String VC, System.Int64 worker)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, default(System.String), true);
+        }
+
+        public void postSubLedger(System.Decimal amtCur, System.Decimal amtMST, System.String cur, System.Int64 dim, System.String payCode, MPTransactionTypeAll trType, System.String RefTransId, System.Int64 refRecordId, Date trDate, System.String txt, System.String VC, System.Int64 worker, System.String paycycle)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

@@ -324,6 +324,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -685,6 +697,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmPaymentAccount()
+        {
+            return this.parmPaymentAccount(default(string), true);
+        }
+
+        public string parmPaymentAccount(string _LedgerAccount)
+        {
+            return this.parmPaymentAccount(_LedgerAccount, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -773,6 +795,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public MPPaymentMethod parmPaymentMethod()
+        {
+            return this.parmPaymentMethod(default(MPPaymentMethod), true);
+        }
+
+        public MPPaymentMethod parmPaymentMethod(MPPaymentMethod _paymMethod)
+        {
+            return this.parmPaymentMethod(_paymMethod, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -858,6 +890,16 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public string parmPaymentAccount_Training()
+        {
+            return this.parmPaymentAccount_Training(default(string), true);
+        }
+
+        public string parmPaymentAccount_Training(string _ledgerAcct_Training)
+        {
+            return this.parmPaymentAccount_Training(_ledgerAcct_Training, false);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -948,6 +990,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public MPPaymentMethod parmPaymMethod_Training()
+        {
+            return this.parmPaymMethod_Training(default(MPPaymentMethod), true);
+        }
+
+        public MPPaymentMethod parmPaymMethod_Training(MPPaymentMethod _paymMethod_Training)
+        {
+            return this.parmPaymMethod_Training(_paymMethod_Training, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -1033,6 +1085,16 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public NoYes parmPostHeader()
+        {
+            return this.parmPostHeader(default(NoYes), true);
+        }
+
+        public NoYes parmPostHeader(NoYes _postHeader)
+        {
+            return this.parmPostHeader(_postHeader, false);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -1122,6 +1184,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return this.parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return this.parmTransHeader(_transHeader, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -1207,6 +1279,11 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public MPWorkerTransLines parmTransLine()
+        {
+            return this.parmTransLine(default(MPWorkerTransLines), true);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -1296,6 +1373,11 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public MPCreatePaymentJournals parmPaymJournal(MPCreatePaymentJournals _paymJournal)
+        {
+            return this.parmPaymJournal(_paymJournal, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -1381,6 +1463,11 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public bool parmJounrnalCreated(bool _jouranlCreated)
+        {
+            return this.parmJounrnalCreated(_jouranlCreated, false);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -1470,6 +1557,11 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public bool parmIsMultiPosting(bool _isMultiPosting)
+        {
+            return this.parmIsMultiPosting(_isMultiPosting, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -1555,6 +1647,11 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public bool parmPostOffsetAccoutOnly(bool _postOffsetAccountOnly)
+        {
+            return this.parmPostOffsetAccoutOnly(_postOffsetAccountOnly, false);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -1718,6 +1815,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPayEmplTransaction.xpp", "Dynamics.AX.Application.MPPayEmplTransaction::createLine_TrainingExp", 846u);
             }
         }
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, AxShared.Date trDate, string txt, string VC, long worker)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, AxShared.Date trDate, string txt, string VC, long worker, string paycycle)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

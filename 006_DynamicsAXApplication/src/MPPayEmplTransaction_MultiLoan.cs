@@ -628,6 +628,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmPaymentAccount()
+        {
+            return this.parmPaymentAccount(default(string), true);
+        }
+
+        public string parmPaymentAccount(string _LedgerAccount)
+        {
+            return this.parmPaymentAccount(_LedgerAccount, false);
+        }
+
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual string parmPaymentAccount([In] string _LedgerAccount, [In, DefaultParameterValue(true)] bool useDefault)
         {
@@ -697,6 +707,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public MPPaymentMethod parmPaymentMethod()
+        {
+            return this.parmPaymentMethod(default(MPPaymentMethod), true);
+        }
+
+        public MPPaymentMethod parmPaymentMethod(MPPaymentMethod _paymMethod)
+        {
+            return this.parmPaymentMethod(_paymMethod, false);
         }
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -769,6 +789,17 @@ namespace Dynamics.AX.Application
             return paymentMethod;
         }
 
+        public NoYes parmPostHeader()
+        {
+            return this.parmPostHeader(default(NoYes), true);
+        }
+        [DebuggerHidden]
+        public NoYes parmPostHeader(NoYes _postHeader)
+        {
+            return parmPostHeader(_postHeader, false);
+        }
+
+
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual NoYes parmPostHeader([In] NoYes _postHeader, [In, DefaultParameterValue(true)] bool useDefault)
         {
@@ -839,6 +870,17 @@ namespace Dynamics.AX.Application
             return noYes;
         }
 
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return this.parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+        [DebuggerHidden]
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return parmTransHeader(_transHeader, false);
+        }
+
+
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual MPWorkerTransHeader parmTransHeader([In] MPWorkerTransHeader _transHeader, [In, DefaultParameterValue(true)] bool useDefault)
         {
@@ -907,6 +949,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return header;
+        }
+
+        public MPWorkerTransLines parmTransLine()
+        {
+            return this.parmTransLine(default(MPWorkerTransLines), true);
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -1603,6 +1650,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Date trDate, string txt, string VC, long worker, string paycycle)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual void postSubLedger([In] decimal amtCur, [In] decimal amtMST, [In] string cur, [In] long dim, [In] string payCode, [In] MPTransactionTypeAll trType, [In] string RefTransId, [In] long refRecordId, [In] Date trDate, [In] string txt, [In] string VC, [In] long worker, [In] string paycycle, [In, DefaultParameterValue(true)] bool useDefault)

@@ -101,6 +101,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
 
+        public string parmpayCycle()
+        {
+            return this.parmpayCycle(default(string), true);
+        }
+
+        public string parmpayCycle(string _payCycle)
+        {
+            return this.parmpayCycle(_payCycle, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -181,6 +191,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return _result;
+        }
+
+        public long parmworker()
+        {
+            return this.parmworker(default(long), true);
+        }
+
+        public long parmworker(long _worker)
+        {
+            return this.parmworker(_worker, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -237,6 +237,16 @@ namespace Dynamics.AX.Application
             }
 
         }
+        public string parmpayCycle()
+        {
+            return parmpayCycle(default(string), true);
+        }
+
+        public string parmpayCycle(string _payCycle)
+        {
+            return parmpayCycle(_payCycle, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -317,6 +327,16 @@ namespace Dynamics.AX.Application
                 if (xpp_is_static_scoped) ManagedSessionState.LeavePublisherScope("class:MPPaySlipContract.parmpayCycle", 1, "Brivanor");
             }
         }
+        public long parmworker()
+        {
+            return parmworker(default(long), true);
+        }
+
+        public long parmworker(long _worker)
+        {
+            return parmworker(_worker, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -396,6 +416,16 @@ namespace Dynamics.AX.Application
                 if (xpp_is_static_scoped) ManagedSessionState.LeavePublisherScope("class:MPPaySlipContract.parmworker", 1, "Brivanor");
             }
         }
+        public string parmreportSetup()
+        {
+            return parmreportSetup(default(string), true);
+        }
+
+        public string parmreportSetup(string _reportSetup)
+        {
+            return parmreportSetup(_reportSetup, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -69,6 +69,16 @@ namespace Dynamics.AX.Application
             return __k_MPPaySlipICContractId;
         }
 
+        public Date parmFromDate()
+        {
+            return this.parmFromDate(default(Date), true);
+        }
+
+        public Date parmFromDate(Date _fromDate)
+        {
+            return this.parmFromDate(_fromDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -134,7 +144,7 @@ namespace Dynamics.AX.Application
                 if (parmFromDatePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_fromDate", _fromDate);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     parmFromDatePostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToDate(xppPrePostArgs.getReturnValue());
@@ -150,6 +160,16 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public string parmreportSetup()
+        {
+            return this.parmreportSetup(default(string), true);
+        }
+
+        public string parmreportSetup(string _reportSetup)
+        {
+            return this.parmreportSetup(_reportSetup, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -218,7 +238,7 @@ namespace Dynamics.AX.Application
                 if (parmreportSetupPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_reportSetup", _reportSetup);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     parmreportSetupPostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -234,6 +254,16 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public Date parmToDate()
+        {
+            return this.parmToDate(default(Date), true);
+        }
+
+        public Date parmToDate(Date _toDate)
+        {
+            return this.parmToDate(_toDate, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -301,7 +331,7 @@ namespace Dynamics.AX.Application
                 if (parmToDatePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_toDate", _toDate);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     parmToDatePostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToDate(xppPrePostArgs.getReturnValue());
@@ -367,7 +397,7 @@ namespace Dynamics.AX.Application
                 result = flag;
                 if (validatePostHandler != null)
                 {
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
                     validatePostHandler(xppPrePostArgs);
                     result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());

@@ -118,6 +118,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmpayCycle()
+		{
+		    return this.parmpayCycle(default(string), true);
+		}
+
+		public string parmpayCycle(string _payCycle)
+		{
+		    return this.parmpayCycle(_payCycle, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -196,6 +206,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmreportSetup()
+		{
+		    return this.parmreportSetup(default(string), true);
+		}
+
+		public string parmreportSetup(string _reportSetup)
+		{
+		    return this.parmreportSetup(_reportSetup, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -271,6 +291,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		public long parmWorker()
+		{
+		    return this.parmWorker(default(long), true);
+		}
+
+		public long parmWorker(long _worker)
+		{
+		    return this.parmWorker(_worker, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

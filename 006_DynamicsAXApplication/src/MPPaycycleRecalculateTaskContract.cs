@@ -249,6 +249,18 @@ namespace Dynamics.AX.Application
 
             return __result;
         }
+        [DebuggerHidden]
+        public System.String parmQuery()
+        {
+            return parmQuery(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmQuery(System.String _packedQuery)
+        {
+            return parmQuery(_packedQuery, false);
+        }
+
 
         /// <summary>
         /// Binds the packed query string to the MPPayCycleBatchQry query, so the batch dialog can
@@ -353,6 +365,18 @@ namespace Dynamics.AX.Application
 
             return __result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmEmailLog()
+        {
+            return parmEmailLog(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmEmailLog(Microsoft.Dynamics.Ax.Xpp.NoYes _emailLog)
+        {
+            return parmEmailLog(_emailLog, false);
+        }
+
 
         /// <summary>
         /// A stored NoYes comes back from handlers as an object and is converted through an int
@@ -444,6 +468,18 @@ namespace Dynamics.AX.Application
 
             return __result;
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.NoYesUnchanged parmCalcLastMonthPay()
+        {
+            return parmCalcLastMonthPay(default(Dynamics.AX.Application.NoYesUnchanged), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.NoYesUnchanged parmCalcLastMonthPay(Dynamics.AX.Application.NoYesUnchanged _noYesUnChanged)
+        {
+            return parmCalcLastMonthPay(_noYesUnChanged, false);
+        }
+
 
         /// <summary>
         /// NoYesUnchanged allows a third state besides yes and no. The default is the enum's zero
@@ -679,6 +715,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public System.Guid parmExecutionId()
+        {
+            return parmExecutionId(default(System.Guid), true);
+        }
+
+        [DebuggerHidden]
+        public System.Guid parmExecutionId(System.Guid _executionId)
+        {
+            return parmExecutionId(_executionId, false);
+        }
+
 
         /// <summary>
         /// Hidden from the dialog but still a data member, so the value set by code travels with

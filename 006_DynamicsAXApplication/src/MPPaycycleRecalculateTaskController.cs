@@ -65,6 +65,18 @@ namespace Dynamics.AX.Application
 		{
 			return _type == typeof(Dynamics.AX.Application.MPPaycycleRecalculateTaskController);
 		}
+		[DebuggerHidden]
+		private string parmPaycycleId()
+		{
+		    return parmPaycycleId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		private string parmPaycycleId(string _paycycleId)
+		{
+		    return parmPaycycleId(_paycycleId, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod()]

@@ -169,6 +169,16 @@ public class MPPaycycleValidateTaskContract : XppObjectBase
         get { return this.parmValidationType(); }
         set { this.parmValidationType(value); }
     }
+    public string parmQuery()
+    {
+        return parmQuery(default(string), true);
+    }
+
+    public string parmQuery(string _packedQuery)
+    {
+        return parmQuery(_packedQuery, false);
+    }
+
 
 
     [System.Diagnostics.DebuggerHidden()]
@@ -256,6 +266,16 @@ public class MPPaycycleValidateTaskContract : XppObjectBase
         }
     
     }
+    public NoYes parmEmailLog()
+    {
+        return parmEmailLog(default(NoYes), true);
+    }
+
+    public NoYes parmEmailLog(NoYes _emailLog)
+    {
+        return parmEmailLog(_emailLog, false);
+    }
+
 
 
     [System.Diagnostics.DebuggerHidden()]
@@ -343,6 +363,16 @@ public class MPPaycycleValidateTaskContract : XppObjectBase
         }
     
     }
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmPaycycleEndDate()
+    {
+        return parmPaycycleEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+    }
+
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmPaycycleEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+    {
+        return parmPaycycleEndDate(_transDate, false);
+    }
+
 
 
     [System.Diagnostics.DebuggerHidden()]
@@ -430,6 +460,16 @@ public class MPPaycycleValidateTaskContract : XppObjectBase
         }
     
     }
+    public MPPaymAccr parmRecordPosting()
+    {
+        return parmRecordPosting(default(MPPaymAccr), true);
+    }
+
+    public MPPaymAccr parmRecordPosting(MPPaymAccr _paymAccr)
+    {
+        return parmRecordPosting(_paymAccr, false);
+    }
+
 
 
     [System.Diagnostics.DebuggerHidden()]
@@ -517,6 +557,16 @@ public class MPPaycycleValidateTaskContract : XppObjectBase
         }
     
     }
+    public System.Guid parmExecutionId()
+    {
+        return parmExecutionId(default(System.Guid), true);
+    }
+
+    public System.Guid parmExecutionId(System.Guid _executionId)
+    {
+        return parmExecutionId(_executionId, false);
+    }
+
 
 
     [System.Diagnostics.DebuggerHidden()]
@@ -604,6 +654,16 @@ public class MPPaycycleValidateTaskContract : XppObjectBase
         }
     
     }
+    public MPValidationType parmValidationType()
+    {
+        return parmValidationType(default(MPValidationType), true);
+    }
+
+    public MPValidationType parmValidationType(MPValidationType _validationType)
+    {
+        return parmValidationType(_validationType, false);
+    }
+
 
 
     [System.Diagnostics.DebuggerHidden()]

@@ -253,6 +253,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPPaycycleValidateWorkItemService.xpp", "Dynamics.AX.Application.MPPaycycleValidateWorkItemService::emailLog", 0x78);
             }
         }
+        [DebuggerHidden]
+        private bool ValidateWorker(MPPayCycleWorkers curPCWorker, MPValidationType validationType, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _paycycleEndDate, MPPaymAccr recPost, bool showinfo)
+        {
+            return ValidateWorker(curPCWorker, validationType, _paycycleEndDate, recPost, showinfo, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         private bool ValidateWorker([In] MPPayCycleWorkers curPCWorker, [In] MPValidationType validationType, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _paycycleEndDate, [In] MPPaymAccr recPost, [In] bool showinfo, [In, Optional, DefaultParameterValueAttribute(true)] bool showinfoIsDefault)

@@ -539,6 +539,18 @@ namespace Dynamics.AX.Application
 		{
 			return MPPenaltyCodes.find(penCode, _forUpdate, false);
 		}
+		[DebuggerHidden]
+		public static MPPenaltyCodes findCore(string penCode)
+		{
+		    return findCore(penCode, default(bool), true);
+		}
+
+		[DebuggerHidden]
+		public static MPPenaltyCodes findCore(string penCode, bool _forUpdate)
+		{
+		    return findCore(penCode, _forUpdate, false);
+		}
+
 
 		public static MPPenaltyCodes findCore(string penCode, bool _forUpdate, [DefaultParameterValue(true)] bool _optimisticConcurrency)
 		{

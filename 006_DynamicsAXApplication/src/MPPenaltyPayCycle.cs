@@ -447,6 +447,11 @@ namespace Dynamics.AX.Application {
             }
             return ret;
         }
+        public void generatePayPeriods(int _numberOfPeriods, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstPaymentDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _firstCutoff)
+        {
+            generatePayPeriods(_numberOfPeriods, _startDate, _firstPaymentDate, _firstCutoff, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1124,7 +1129,7 @@ namespace Dynamics.AX.Application {
                         Dynamics.AX.Application.MPPenaltyPayCycle.hfi(args);
                         _recId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(args.getArg("_recId"));
                         _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getArg("_forUpdate"));
-                        _concurrencyModel = ((Dynamics.AX.Application.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_concurrencyModel")));
+                        _concurrencyModel = ((Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_concurrencyModel")));
                     }
                 }
                 MPPenaltyPayCycle MPPenaltyPayCycle = new Dynamics.AX.Application.MPPenaltyPayCycle();
@@ -1223,7 +1228,7 @@ namespace Dynamics.AX.Application {
                         Dynamics.AX.Application.MPPenaltyPayCycle.hfk(args);
                         _payCycleId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_payCycleId"));
                         _forUpdate = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getArg("_forUpdate"));
-                        _concurrencyModel = ((Dynamics.AX.Application.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_concurrencyModel")));
+                        _concurrencyModel = ((Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(args.getArg("_concurrencyModel")));
                     }
                 }
                 MPPenaltyPayCycle MPPenaltyPayCycle = new Dynamics.AX.Application.MPPenaltyPayCycle();
@@ -1977,7 +1982,7 @@ namespace Dynamics.AX.Application {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.MPPenaltyPayCycle jvc(MPPenaltyPayCycle _instance, [System.Runtime.InteropServices.In()] long _recId, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.ConcurrencyModel _concurrencyModel, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __recIdSet, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __forUpdateSet) {
+            public static Dynamics.AX.Application.MPPenaltyPayCycle jvc(MPPenaltyPayCycle _instance, [System.Runtime.InteropServices.In()] long _recId, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel _concurrencyModel, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __recIdSet, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __forUpdateSet) {
                 System.Collections.Generic.Stack<int> stack = MPPenaltyPayCycle.hgy();
                 if (((stack != null)
                             && (MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.findList != null))) {
@@ -1987,7 +1992,7 @@ namespace Dynamics.AX.Application {
                             Dynamics.AX.Application.MPPenaltyPayCycle.aqq d = MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.findList[i];
                             long arg0 = _recId;
                             bool arg1 = _forUpdate;
-                            Dynamics.AX.Application.ConcurrencyModel arg2 = _concurrencyModel;
+                            Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel arg2 = _concurrencyModel;
                             System.Collections.Generic.Stack<int> stackForEvent = stack;
                             stackForEvent.Pop();
                             stackForEvent.Push((i + 1));
@@ -1999,7 +2004,7 @@ namespace Dynamics.AX.Application {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static Dynamics.AX.Application.MPPenaltyPayCycle jvd(MPPenaltyPayCycle _instance, [System.Runtime.InteropServices.In()] string _payCycleId, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.ConcurrencyModel _concurrencyModel, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __payCycleIdSet, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __forUpdateSet) {
+            public static Dynamics.AX.Application.MPPenaltyPayCycle jvd(MPPenaltyPayCycle _instance, [System.Runtime.InteropServices.In()] string _payCycleId, [System.Runtime.InteropServices.In()] bool _forUpdate, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel _concurrencyModel, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __payCycleIdSet, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool __forUpdateSet) {
                 System.Collections.Generic.Stack<int> stack = MPPenaltyPayCycle.hha();
                 if (((stack != null)
                             && (MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.findByPayCycleList != null))) {
@@ -2009,7 +2014,7 @@ namespace Dynamics.AX.Application {
                             Dynamics.AX.Application.MPPenaltyPayCycle.aqr d = MPPenaltyPayCycle.MPPenaltyPayCycleCoCHelper.findByPayCycleList[i];
                             string arg0 = _payCycleId;
                             bool arg1 = _forUpdate;
-                            Dynamics.AX.Application.ConcurrencyModel arg2 = _concurrencyModel;
+                            Microsoft.Dynamics.Ax.Xpp.ConcurrencyModel arg2 = _concurrencyModel;
                             System.Collections.Generic.Stack<int> stackForEvent = stack;
                             stackForEvent.Pop();
                             stackForEvent.Push((i + 1));

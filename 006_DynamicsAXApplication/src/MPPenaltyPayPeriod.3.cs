@@ -489,5 +489,65 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hne;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hng;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hni;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnk;
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> hqc()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 903));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void hqd(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 903), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> hqe()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 904));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void hqf(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 904), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> hqg()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 905));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void hqh(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 905), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hqi()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 906));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hqj(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPenaltyPayPeriod).TypeHandle.Value, 906), _value);
+        }
     }
 }

@@ -500,5 +500,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hno;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hnr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hns;
     }
 }

@@ -1260,7 +1260,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override object[] getAmountValuesForPenaltyType(MPPenaltyType _penaltyType)
+        public object[] getAmountValuesForPenaltyType(MPPenaltyType _penaltyType)
         {
             if (MPPenaltyTableCoCHelper.getAmountValuesForPenaltyTypeList.Count <= 0)
             {

@@ -78,5 +78,17 @@ namespace Dynamics.AX.Application
         {
             return isPendingPaymentforPeriod(_worker, _benefit, _payWorker, _transId, _bwa, _fromDate, _toDate, _checkAll, _checkOnlyPayment, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCallDepthStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPeriodicPaymentHeader).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallDepthStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPeriodicPaymentHeader).TypeHandle.Value, 903), _value);
+        }
     }
 }

@@ -283,6 +283,11 @@ namespace Dynamics.AX.Application
             }
             return retValue;
         }
+        public int noOfClosedAllocations(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return noOfClosedAllocations(_refDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden()]
         public int noOfClosedAllocations([System.Runtime.InteropServices.InAttribute()]
@@ -397,6 +402,11 @@ namespace Dynamics.AX.Application
             }
             return retValue;
         }
+        public decimal getClosedAllocationsAmount(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return getClosedAllocationsAmount(_refDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden()]
         public decimal getClosedAllocationsAmount([System.Runtime.InteropServices.InAttribute()]
@@ -498,6 +508,11 @@ namespace Dynamics.AX.Application
             }
             return retValue;
         }
+        public decimal differenceInCostedAmount(Dynamics.AX.Application.MPPayCycleWorkers _payWorker, string _benefitId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return differenceInCostedAmount(_payWorker, _benefitId, _refDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden()]
         public decimal differenceInCostedAmount([System.Runtime.InteropServices.InAttribute()]

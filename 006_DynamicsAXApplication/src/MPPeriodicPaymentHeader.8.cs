@@ -331,6 +331,12 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public decimal getTotalAdjustmentAmount(AxShared.Date _refDate, MPPayCycleWorkers _payWorker, string _benefit)
+        {
+            return getTotalAdjustmentAmount(_refDate, _payWorker, _benefit, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
 
                 if (isWorkflowConfigured_Post_Delegate != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); args.setReturnValue(__result); isWorkflowConfigured_Post_Delegate(args);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post); args.setReturnValue(__result); isWorkflowConfigured_Post_Delegate(args);
 
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
                 }
@@ -711,6 +711,18 @@ namespace Dynamics.AX.Application
 
             return __result;
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool canSubmitToWorkflow([In] string _workflowType, [In, DefaultParameterValue(true)] bool flag)
@@ -768,7 +780,7 @@ namespace Dynamics.AX.Application
 
                 if (canSubmitToWorkflow_Post_Delegate != null)
                 {
-                    args.setArg("_workflowType", _workflowType);		args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); args.setReturnValue(__result); canSubmitToWorkflow_Post_Delegate(args);
+                    args.setArg("_workflowType", _workflowType);		args.setCalledWhen(XppEventHandlerCalledWhen.Post); args.setReturnValue(__result); canSubmitToWorkflow_Post_Delegate(args);
 
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(args.getReturnValue());
                 }
@@ -856,7 +868,7 @@ namespace Dynamics.AX.Application
                 if (updateApprovalStatus_Post_Delegate != null)
                 {
                     args.setArg("_recId", _recId);
-                    args.setArg("_approvalStatus", _approvalStatus);		args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); updateApprovalStatus_Post_Delegate(args);
+                    args.setArg("_approvalStatus", _approvalStatus);		args.setCalledWhen(XppEventHandlerCalledWhen.Post); updateApprovalStatus_Post_Delegate(args);
                 }
             }
             finally
@@ -917,7 +929,7 @@ namespace Dynamics.AX.Application
 
                 if (DocumentLifeCycle_Post_Delegate != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); args.setReturnValue(__result); DocumentLifeCycle_Post_Delegate(args);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post); args.setReturnValue(__result); DocumentLifeCycle_Post_Delegate(args);
 
                     __result = (MPPersonalInfoEssDocumentLifeCycle)args.getReturnValue();
                 }
@@ -988,7 +1000,7 @@ namespace Dynamics.AX.Application
                 }
                 if (insert_Post_Delegate != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); insert_Post_Delegate(args);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post); insert_Post_Delegate(args);
                 }
             }
             finally
@@ -1120,7 +1132,7 @@ namespace Dynamics.AX.Application
                 if (getNumOfAttachments_Post_Delegate != null)
                 {
                     args.setArg("_recIdDep", _recIdDep);
-                    args.setArg("_recIdEss", _recIdEss);		args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); args.setReturnValue(__result); getNumOfAttachments_Post_Delegate(args);
+                    args.setArg("_recIdEss", _recIdEss);		args.setCalledWhen(XppEventHandlerCalledWhen.Post); args.setReturnValue(__result); getNumOfAttachments_Post_Delegate(args);
 
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(args.getReturnValue());
                 }
@@ -1200,7 +1212,7 @@ namespace Dynamics.AX.Application
                 base.Delete();
                 if (delete_Post_Delegate != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); delete_Post_Delegate(args);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post); delete_Post_Delegate(args);
                 }
             }
             finally
@@ -1307,7 +1319,7 @@ namespace Dynamics.AX.Application
                 if (find_Post_Delegate != null)
                 {
                     args.setArg("_recId", _recId);
-                    args.setArg("_selectForUpdate", _selectForUpdate);		args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); args.setReturnValue(__result); find_Post_Delegate(args);
+                    args.setArg("_selectForUpdate", _selectForUpdate);		args.setCalledWhen(XppEventHandlerCalledWhen.Post); args.setReturnValue(__result); find_Post_Delegate(args);
 
                     Common tempCommon1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if ((tempCommon1 != null) && (tempCommon1.GetType() != typeof(Common)))
@@ -1410,7 +1422,7 @@ namespace Dynamics.AX.Application
                 }
                 if (getWorkflowPendingName_Post_Delegate != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_POST); args.setReturnValue(__result); getWorkflowPendingName_Post_Delegate(args);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post); args.setReturnValue(__result); getWorkflowPendingName_Post_Delegate(args);
 
                     __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }

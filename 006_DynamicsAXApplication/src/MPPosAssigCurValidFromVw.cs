@@ -116,7 +116,7 @@ returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
 }
 				if (MPPosAssigCurValidFromVw.MPPosAssigCurValidFromVw_Extensions_getCurValidFromPost != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(returnValue);
 					MPPosAssigCurValidFromVw.MPPosAssigCurValidFromVw_Extensions_getCurValidFromPost(xppPrePostArgs);
 					returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

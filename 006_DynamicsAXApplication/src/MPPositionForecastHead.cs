@@ -560,6 +560,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

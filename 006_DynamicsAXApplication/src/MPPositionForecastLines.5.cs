@@ -313,6 +313,17 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public MPPositionForecastHead MPPositionForecastHead()
+		{
+		    return this.MPPositionForecastHead(default(bool), true);
+		}
+		[DebuggerHidden]
+		public MPPositionForecastHead MPPositionForecastHead(bool _forUpdate)
+		{
+		    return MPPositionForecastHead(_forUpdate, false);
+		}
+
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]

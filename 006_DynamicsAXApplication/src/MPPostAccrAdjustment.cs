@@ -1062,6 +1062,18 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPPostAccrAdjustment.xpp", @"Dynamics.AX.Application.MPPostAccrAdjustment::updateAccrAdj", 457);
 			}
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]

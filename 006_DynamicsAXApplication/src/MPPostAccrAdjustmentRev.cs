@@ -988,6 +988,18 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPostAccrAdjustmentRev.xpp", "Dynamics.AX.Application.MPPostAccrAdjustmentRev::updateAccrAdj", 418u);
 			}
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1019,6 +1031,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public bool validateImpl()
+		{
+		    return validateImpl(default(XppObjectBase), true);
+		}
+
 
 		///
 		///<summary>

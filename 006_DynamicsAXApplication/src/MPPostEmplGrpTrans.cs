@@ -1055,6 +1055,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
         
+        public MPWorkerGroupTransaction parmGrpTrans(MPWorkerGroupTransaction _grpTrans)
+        {
+            return this.parmGrpTrans(_grpTrans, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -1131,6 +1136,16 @@ namespace Dynamics.AX.Application
             
             return ret;
         }
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return parmTransHeader(_transHeader, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1211,6 +1226,11 @@ namespace Dynamics.AX.Application
             
             return ret;
         }
+        public MPWorkerTransLines parmTransLine()
+        {
+            return parmTransLine(default(MPWorkerTransLines), true);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1775,6 +1795,16 @@ namespace Dynamics.AX.Application
             
             return ret;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1806,6 +1836,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -2309,6 +2344,16 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public NoYes parmCreateVoucher(NoYes _createVoucher)
+        {
+            return this.parmCreateVoucher(_createVoucher, false);
+        }
+        public NoYes parmCreateVoucher()
+        {
+            return parmCreateVoucher(default(NoYes), true);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -2385,6 +2430,16 @@ namespace Dynamics.AX.Application
             
             return ret;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmVoucherDate()
+        {
+            return parmVoucherDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmVoucherDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
+        {
+            return parmVoucherDate(_trDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

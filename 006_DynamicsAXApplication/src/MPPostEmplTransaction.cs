@@ -803,6 +803,18 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public bool parmCreateVoucher()
+        {
+            return parmCreateVoucher(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmCreateVoucher(bool _createVoucher)
+        {
+            return parmCreateVoucher(_createVoucher, false);
+        }
+
 
         /// <summary>
         /// Gets or sets a value that indicates whether a voucher should be created in the general ledger during
@@ -903,6 +915,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public Date parmVoucherDate()
+        {
+            return parmVoucherDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmVoucherDate(Date _trDate)
+        {
+            return parmVoucherDate(_trDate, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the date that is used as the transaction date for postings that are generated.
@@ -1001,6 +1025,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+
+        [DebuggerHidden]
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return parmTransHeader(_transHeader, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the header fields of the transaction.
@@ -1121,6 +1157,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public MPWorkerTransLines parmTransLine()
+        {
+            return parmTransLine(default(MPWorkerTransLines), true);
+        }
+
 
         /// <summary>
         /// Gets or sets the transaction lines.
@@ -1410,6 +1452,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// Validates values that were entered on the dialog box or by the caller before batch processing occurs.
@@ -1451,6 +1505,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         /// <summary>
         /// Validates values that were entered on the dialog box or by the caller before batch processing occurs.
@@ -2743,6 +2803,12 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        private void GeneratePostingLines(MPWorkerTransHeader trans)
+        {
+            GeneratePostingLines(trans, default(bool), true);
+        }
+
 
         /// <summary>
         /// Deletes the previously generated pay cycle lines of the transaction and generates its posting lines.

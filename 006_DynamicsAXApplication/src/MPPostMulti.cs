@@ -943,6 +943,16 @@ namespace Dynamics.AX.Application
 			((Microsoft.Dynamics.Ax.Xpp.Common)emptyHeader).SetNullCursor();
 			return emptyHeader;
 		}
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		/// <summary>
 		/// <c>validate</c> method for MPPostMulti.

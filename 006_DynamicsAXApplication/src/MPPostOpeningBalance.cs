@@ -1018,6 +1018,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPostOpeningBalance.xpp", "Dynamics.AX.Application.MPPostOpeningBalance::updateOpeningBalance", 546u);
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _calledFromUI)
@@ -1046,6 +1058,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateOriginal()
+        {
+            return validateOriginal(default(XppObjectBase), true);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public bool validateOriginal([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _calledFromUI)

@@ -8,6 +8,31 @@ namespace Dynamics.AX.Application
 
     public partial class MPPostPaycycle : MPPostTransaction
     {
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, default(string), default(decimal), default(decimal), default(Microsoft.Dynamics.Ax.Xpp.NoYes), true, true, true, true);
+        }
+
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker, string paycycle)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, default(decimal), default(decimal), default(Microsoft.Dynamics.Ax.Xpp.NoYes), false, true, true, true);
+        }
+
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, default(decimal), default(Microsoft.Dynamics.Ax.Xpp.NoYes), false, false, true, true);
+        }
+
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets, decimal numofDays)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, default(Microsoft.Dynamics.Ax.Xpp.NoYes), false, false, false, true);
+        }
+
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets, decimal numofDays, Microsoft.Dynamics.Ax.Xpp.NoYes isSettlement)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, isSettlement, false, false, false, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -82,6 +107,11 @@ namespace Dynamics.AX.Application
                 postSubLedgerImpl(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, numofDays, isSettlement, __paycycle, __numOftickets, __numofDays, __isSettlement);
             }
         }
+        public void postSubLedgerImpl(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker, string paycycle, decimal numOftickets)
+        {
+            postSubLedgerImpl(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, numOftickets, default(decimal), default(Microsoft.Dynamics.Ax.Xpp.NoYes), false, false, true, true);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -175,5 +175,8 @@ namespace Dynamics.AX.Application
                 leaveApp?.dispose();
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dux;
     }
 }

@@ -262,5 +262,8 @@ namespace Dynamics.AX.Application
 				((Common)mPLegalCommitment)?.dispose();
 			}
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duy;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duz;
 	}
 }

@@ -64,6 +64,16 @@ namespace Dynamics.AX.Application
                 cyW?.dispose();
             }
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         public override bool validate(XppObjectBase _calledFrom, bool useDefault = true)
         {
@@ -357,5 +367,11 @@ namespace Dynamics.AX.Application
         {
             return dwb();
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dva;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvd;
     }
 }

@@ -722,5 +722,11 @@ namespace Dynamics.AX.Application
                 XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(MPPostPaycycle).TypeHandle.Value.ToInt64(), 3), value);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dve;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvh;
     }
 }

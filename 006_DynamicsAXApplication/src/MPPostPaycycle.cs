@@ -213,6 +213,18 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope("class:MPPostPaycycle.canGoBatchJournal", 1, "Brivanor");
 			}
 		}
+		[DebuggerHidden]
+		public MPPaymAccr parmRecPost()
+		{
+		    return parmRecPost(default(MPPaymAccr), true);
+		}
+
+		[DebuggerHidden]
+		public MPPaymAccr parmRecPost(MPPaymAccr _recPost)
+		{
+		    return parmRecPost(_recPost, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -303,6 +315,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public bool parmForceAccrualsPosting()
+		{
+		    return this.parmForceAccrualsPosting(default(bool), true);
+		}
+
+		public bool parmForceAccrualsPosting(bool _forceAccrualsPosting)
+		{
+		    return this.parmForceAccrualsPosting(_forceAccrualsPosting, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -383,6 +405,16 @@ namespace Dynamics.AX.Application
 				if (localHandledInPre)
 					ManagedSessionState.LeavePublisherScope("class:MPPostPaycycle.parmForceAccrualsPosting", 1, "Brivanor");
 			}
+		}
+
+		public bool parmDontPostSubledger()
+		{
+		    return this.parmDontPostSubledger(default(bool), true);
+		}
+
+		public bool parmDontPostSubledger(bool _dontPostSubledger)
+		{
+		    return this.parmDontPostSubledger(_dontPostSubledger, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -739,6 +739,18 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrDate()
+		{
+		    return parmTrDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
+		{
+		    return parmTrDate(_trDate, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1103,6 +1115,18 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		[DebuggerHidden]
+		public System.Boolean validate()
+		{
+		    return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public System.Boolean validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1131,6 +1155,12 @@ namespace Dynamics.AX.Application
 				return validateCore(_calledFrom, useDefault);
 			}
 		}
+		[DebuggerHidden]
+		public bool validateCore()
+		{
+		    return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

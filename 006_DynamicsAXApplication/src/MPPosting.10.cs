@@ -150,5 +150,20 @@ namespace Dynamics.AX.Application
                 return MPPosting.getAccralPaymentPostingProfile_Base(worker, payCode, transType, trDate, emplGroup);
             }
         }
+
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getCallCounter_getAccralPaymentPostingProfile()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setCallCounter_getAccralPaymentPostingProfile(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 901), _value);
+       }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkk;
     }
 }

@@ -625,5 +625,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gje;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gji;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjs;
     }
 }

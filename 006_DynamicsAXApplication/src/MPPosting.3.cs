@@ -186,5 +186,20 @@ namespace Dynamics.AX.Application
             }
             return accountWorkerLedgerDimensionWithBussTripExpCodeImpl(worker, payCode, transType, trDate, emplGroup, bussTripExpCode);
         }
+
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getRetryCounterStack()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 905));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setRetryCounterStack(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPosting).TypeHandle.Value, 905), _value);
+       }
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gju;
     }
 }

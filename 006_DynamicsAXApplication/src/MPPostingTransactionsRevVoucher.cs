@@ -542,6 +542,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public MPPostingTransactions parmPostingTrans(MPPostingTransactions _postingTrans)
+        {
+            return this.parmPostingTrans(_postingTrans, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -887,6 +892,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -918,6 +935,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1207,6 +1230,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmVoucherDate()
+        {
+            return parmVoucherDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmVoucherDate(Date _trDate)
+        {
+            return parmVoucherDate(_trDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -148,6 +148,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public int parmLeaveDays()
+        {
+            return this.parmLeaveDays(default(int), true);
+        }
+
+        public int parmLeaveDays(int _leaveDays)
+        {
+            return this.parmLeaveDays(_leaveDays, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -221,6 +231,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public int parmAbsenceDays()
+        {
+            return this.parmAbsenceDays(default(int), true);
+        }
+
+        public int parmAbsenceDays(int _absenceDays)
+        {
+            return this.parmAbsenceDays(_absenceDays, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -294,6 +314,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public int parmPayableDays()
+        {
+            return this.parmPayableDays(default(int), true);
+        }
+
+        public int parmPayableDays(int _payableDays)
+        {
+            return this.parmPayableDays(_payableDays, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

@@ -987,6 +987,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]

@@ -965,6 +965,18 @@ public partial class MPPromotionLine : Microsoft.Dynamics.Ax.Xpp.Common
         return returnValue;
         
     }
+    [DebuggerHidden]
+    public void initFromWorker()
+    {
+        initFromWorker(default(bool), true);
+    }
+
+    [DebuggerHidden]
+    public void initFromWorker(bool _promotedFlag)
+    {
+        initFromWorker(_promotedFlag, false);
+    }
+
     
     [OptionalParameterGeneratedMethodAttribute()]
     [

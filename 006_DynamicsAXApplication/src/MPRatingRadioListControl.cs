@@ -554,6 +554,16 @@ namespace Dynamics.AX.Application
                 this.@new(_build, _formRun);
             }
         }
+        public int RefreshControl()
+        {
+            return RefreshControl(default(int), true);
+        }
+
+        public int RefreshControl(int _iValue)
+        {
+            return RefreshControl(_iValue, false);
+        }
+
         
         [OptionalParameterGeneratedMethod()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1047,6 +1057,11 @@ namespace Dynamics.AX.Application
                 {ManagedSessionState.LeavePublisherScope(@"class:MPRatingRadioListControl.CommentUpdated", 1, @"Brivanor");}
             }
         }
+        public void initFromDiscussionComp(long _discussion, bool _enabled, long _topicRefRecId)
+        {
+            initFromDiscussionComp(_discussion, _enabled, _topicRefRecId, false, false);
+        }
+
 
         [OptionalParameterGeneratedMethod()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1196,6 +1211,11 @@ namespace Dynamics.AX.Application
                 ratingModel?.dispose();
             }
         }
+        public void initFromInterviewAssessment(long _assessment, bool _enabled, long _topicRefRecId)
+        {
+            initFromInterviewAssessment(_assessment, _enabled, _topicRefRecId, false, false);
+        }
+
 
         [OptionalParameterGeneratedMethod()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

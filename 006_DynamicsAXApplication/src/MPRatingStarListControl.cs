@@ -384,6 +384,18 @@ namespace Dynamics.AX.Application
 		}
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> cocStacks = null;
+		[DebuggerHidden]
+		public System.Int32 RefreshControl()
+		{
+		    return RefreshControl(default(System.Int32), true);
+		}
+
+		[DebuggerHidden]
+		public System.Int32 RefreshControl(System.Int32 _iValue)
+		{
+		    return RefreshControl(_iValue, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -844,6 +856,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public void initFromInterviewAssessment(long _assessment, bool _enabled, long _topicRefRecId)
+		{
+		    initFromInterviewAssessment(_assessment, _enabled, _topicRefRecId, false, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]

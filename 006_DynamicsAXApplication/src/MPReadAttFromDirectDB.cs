@@ -701,6 +701,16 @@ namespace Dynamics.AX.Application
             return RetVal;
         }
 
+        public NoYes parmUseDateCode(NoYes _useDateCode)
+        {
+            return this.parmUseDateCode(_useDateCode, false);
+        }
+        public NoYes parmUseDateCode()
+        {
+            return parmUseDateCode(default(NoYes), true);
+        }
+
+
         /// <summary>
         /// [Replaceable] Gets or sets the parameter that determines whether or not the
         /// date interval code is to be used.
@@ -1464,6 +1474,16 @@ namespace Dynamics.AX.Application
             }
             return RetVal;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// [Replaceable] Checks the validity of batch job parameters before the batch
@@ -1504,6 +1524,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -709,5 +709,32 @@ namespace Dynamics.AX.Application
 				return this.hxs();
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hug;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hui;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hul;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hum;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hun;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hup;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hur;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hus;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hut;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huv;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huw;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hux;
 	}
 }

@@ -549,5 +549,23 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hva;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hve;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvj;
     }
 }

@@ -552,5 +552,44 @@ namespace Dynamics.AX.Application
         }
 
         #endregion
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getFindExecutionCounter()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitingRequest).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setFindExecutionCounter(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitingRequest).TypeHandle.Value, 901), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getFindRecIdExecutionCounter()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitingRequest).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setFindRecIdExecutionCounter(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitingRequest).TypeHandle.Value, 902), _value);
+    }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvz;
     }
 }

@@ -437,5 +437,11 @@ namespace Dynamics.AX.Application
                 return instance.hxg();
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxd;
     }
 }

@@ -393,5 +393,11 @@ namespace Dynamics.AX.Application
 			emptyRecord.SetNullCursor();
 			return emptyRecord;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate his;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hit;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hiu;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hiv;
 	}
 }

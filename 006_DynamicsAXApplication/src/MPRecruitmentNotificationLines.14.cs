@@ -521,5 +521,11 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hiy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hiz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hja;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjb;
     }
 }

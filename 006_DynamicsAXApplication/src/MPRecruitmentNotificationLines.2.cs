@@ -331,6 +331,21 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public MPWorkerTmp getWorkers()
+        {
+            return getWorkers(default(AxShared.Date), default(long), true, true);
+        }
+
+        public MPWorkerTmp getWorkers(AxShared.Date _refDate)
+        {
+            return getWorkers(_refDate, default(long), false, true);
+        }
+
+        public MPWorkerTmp getWorkers(AxShared.Date _refDate, long _refPerson)
+        {
+            return getWorkers(_refDate, _refPerson, false, false);
+        }
+
 
         /// <summary>
         /// The method getWorkers retrieves all persons for which the notification step is valid.

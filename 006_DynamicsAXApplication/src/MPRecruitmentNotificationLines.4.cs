@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPRecruitmentNotificationLines : Common
 	{
+		[DebuggerHidden]
+		public MPWorkerTmp getWorkersForApplication(Date _refDate, string _hrmApplication)
+		{
+		    return getWorkersForApplication(_refDate, _hrmApplication, false, false);
+		}
+
 		[OptionalParameterGeneratedMethod()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DebuggerHidden()]

@@ -567,6 +567,9 @@ namespace Dynamics.AX.Application
             // All arguments are given, so no defaults apply.
             return MPRecruitmentNotificationLines.populateTempTable(tmpTable, _template, _filterForCurrentCompany, _dataArea, _fromDate, _toDate, false, false, false, false);
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hhu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hhv;
     }
 
 }

@@ -524,5 +524,53 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getFindByRecIdCallStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitmentNotificationLines).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setFindByRecIdCallStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitmentNotificationLines).TypeHandle.Value, 901), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getGenerateRecordUrlCallStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitmentNotificationLines).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setGenerateRecordUrlCallStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitmentNotificationLines).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getResolvePlaceHolderValueCallStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitmentNotificationLines).TypeHandle.Value, 903));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setResolvePlaceHolderValueCallStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPRecruitmentNotificationLines).TypeHandle.Value, 903), _value);
+    }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hic;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hid;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hie;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hif;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hig;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hih;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hii;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hij;
 	}
 }

@@ -439,6 +439,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        private void initializeTotalDeduction()
+        {
+            initializeTotalDeduction(default(MPAddDeduct), true);
+        }
+
+        [DebuggerHidden]
+        private void initializeTotalDeduction(MPAddDeduct _addDeduct)
+        {
+            initializeTotalDeduction(_addDeduct, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         private void initializeTotalDeduction([In] MPAddDeduct _addDeduct, [In, DefaultParameterValue(true)] bool _addDeductIsDefault)

@@ -280,7 +280,7 @@ public class MPReportTemplateDP : SrsReportDataProviderBase {
                         _TableLabel = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.PlusHelper.Plus(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tableid2pname(queryBuildDataSource.table()), SysQuery.tableOccurrenceText(_tableOccurrence)), "LabelType");
                         for (_range = 1; _range <= queryBuildDataSource.rangeCount(); _range++) {
                             queryBuildRange = queryBuildDataSource.range(_range);
-                            if (!string.IsNullOrEmpty(queryBuildRange.value()) ? queryBuildRange.status() != 2 : false) {
+                            if (!string.IsNullOrEmpty(queryBuildRange.value()) ? (int)queryBuildRange.status() != 2 : false) {
                                 tmpSysQuery.Clear();
                                 tmpSysQuery.DataSourceNo = queryBuildDataSource.uniqueId();
                                 tmpSysQuery.Tablelabel = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_TableLabel, "RangeTableLabel");

@@ -906,6 +906,18 @@ namespace Dynamics.AX.Application
 
             return __local__retVal;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -940,6 +952,12 @@ namespace Dynamics.AX.Application
 
             return this.validate_Original(_calledFrom, e);
         }
+        [DebuggerHidden]
+        public bool validate_Original()
+        {
+            return validate_Original(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -725,6 +725,11 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public MPWorkerGroupTransaction parmGrpTrans(MPWorkerGroupTransaction _grpTrans)
+        {
+            return this.parmGrpTrans(_grpTrans, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -814,6 +819,17 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return this.parmTransHeader(_transHeader, false);
+        }
+        [DebuggerHidden]
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -906,6 +922,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public MPWorkerTransLines parmTransLine()
+        {
+            return parmTransLine(default(MPWorkerTransLines), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1379,6 +1401,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1408,6 +1442,12 @@ namespace Dynamics.AX.Application
             }
             return validateImpl(_calledFrom, useDefaultCalledFrom);
         }
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -204,6 +204,16 @@ public class MPRevEmplTransaction : RunBaseBatch
         return packed;
     }
 
+    public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+    {
+        return this.parmTransHeader(_transHeader, false);
+    }
+    public MPWorkerTransHeader parmTransHeader()
+    {
+        return parmTransHeader(default(MPWorkerTransHeader), true);
+    }
+
+
     public virtual MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader, bool _useDefault = true)
     {
         if (_useDefault)
@@ -219,6 +229,11 @@ public class MPRevEmplTransaction : RunBaseBatch
 
         return transHeader;
     }
+    public MPWorkerTransLines parmTransLine()
+    {
+        return parmTransLine(default(MPWorkerTransLines), true);
+    }
+
 
     public virtual MPWorkerTransLines parmTransLine(MPWorkerTransLines _transLine, bool _useDefault = true)
     {

@@ -698,6 +698,18 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
+        public Boolean validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public Boolean validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
+        [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public override Boolean validate([In]XppObjectBase _calledFrom, [In, DefaultParameterValue(true)]
@@ -730,6 +742,12 @@ namespace Dynamics.AX.Application
                 return this.validateImpl(_calledFrom, useDefaults);
             }
         }
+        [DebuggerHidden]
+        public Boolean validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public Boolean validateImpl([In]XppObjectBase _calledFrom, [In, DefaultParameterValue(true)]

@@ -180,6 +180,16 @@ namespace Dynamics.AX.Application
                 mPPayCycles.Update();
             }
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// With no chain-of-command extensions registered, the body runs directly. Otherwise a

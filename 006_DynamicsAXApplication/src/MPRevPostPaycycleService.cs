@@ -174,6 +174,16 @@ namespace Dynamics.AX.Application
         {
             return this.validate(_calledFrom, false);
         }
+        public bool cij()
+        {
+            return cij(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool cij(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return cij(_calledFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

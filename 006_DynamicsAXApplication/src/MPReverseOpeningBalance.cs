@@ -1092,6 +1092,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPReverseOpeningBalance.xpp", "Dynamics.AX.Application.MPReverseOpeningBalance::updateOpeningBalance", 504);
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1122,6 +1134,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool dqr(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return dqr(_calledFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -38,6 +38,11 @@ public class MPReviewRatingControlBuilder : HcmTopicsGoalOverallControlBuilder
         this.isTeamRating = _isTeamRating;
         return this.isTeamRating;
     }
+    public void expandCollapseAllTab(bool _expand)
+    {
+        expandCollapseAllTab(_expand, false);
+    }
+
 
     /// <summary>
     /// With the default _useDefaultValue of true, _expand is overridden and every page is expanded.

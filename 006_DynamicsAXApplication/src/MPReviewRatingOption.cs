@@ -93,6 +93,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int Selected()
+        {
+            return this.Selected(default(int), true);
+        }
+
+        public int Selected(int _value)
+        {
+            return this.Selected(_value, false);
+        }
+
         [Attributes.DataMember("Selected"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int Selected([In, Optional] int _value, [In, Optional, DefaultParameterValue(true)] bool op)
         {
@@ -166,6 +176,16 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        public string OptionId()
+        {
+            return this.OptionId(default(string), true);
+        }
+
+        public string OptionId(string _value)
+        {
+            return this.OptionId(_value, false);
+        }
+
         [Attributes.DataMember("OptionId"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string OptionId([In, Optional] string _value, [In, Optional, DefaultParameterValue(true)] bool op)
         {
@@ -237,6 +257,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return str;
+        }
+
+        public string Option()
+        {
+            return this.Option(default(string), true);
+        }
+
+        public string Option(string _value)
+        {
+            return this.Option(_value, false);
         }
 
         [Attributes.DataMember("Option"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]

@@ -131,6 +131,16 @@ namespace Dynamics.AX.Application
             #endregion
         }
 
+        public int IsNPSRating()
+        {
+            return this.IsNPSRating(default(int), true);
+        }
+
+        public int IsNPSRating(int _value)
+        {
+            return this.IsNPSRating(_value, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -204,6 +214,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:MPReviewRatingQuestion.IsNPSRating", 1, @"Brivanor");
             }
             return ret;
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List QueryOptionList()
+        {
+            return this.QueryOptionList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List QueryOptionList(Microsoft.Dynamics.Ax.Xpp.List _value)
+        {
+            return this.QueryOptionList(_value, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -282,6 +302,16 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public string Question()
+        {
+            return this.Question(default(string), true);
+        }
+
+        public string Question(string _value)
+        {
+            return this.Question(_value, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -357,6 +387,16 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public string QuestionComment()
+        {
+            return this.QuestionComment(default(string), true);
+        }
+
+        public string QuestionComment(string _value)
+        {
+            return this.QuestionComment(_value, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -430,6 +470,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:MPReviewRatingQuestion.QuestionComment", 1, @"Brivanor");
             }
             return ret;
+        }
+
+        public string QuestionId()
+        {
+            return this.QuestionId(default(string), true);
+        }
+
+        public string QuestionId(string _value)
+        {
+            return this.QuestionId(_value, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -126,6 +126,18 @@ namespace Dynamics.AX.Application
             // This compares references, so subclasses return false.
             return (object)type == (object)typeof(MPReviewRatingQuestionnaire);
         }
+        [DebuggerHidden]
+        public List Questionnaire()
+        {
+            return Questionnaire(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List Questionnaire(List _value)
+        {
+            return Questionnaire(_value, false);
+        }
+
 
         #endregion Constructors.
 
@@ -234,6 +246,18 @@ namespace Dynamics.AX.Application
                 if (__xppcallstacktrackingpopper) ManagedSessionState.LeavePublisherScope("class:MPReviewRatingQuestionnaire.Questionnaire", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public int Enabled()
+        {
+            return Enabled(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int Enabled(int _value)
+        {
+            return Enabled(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]

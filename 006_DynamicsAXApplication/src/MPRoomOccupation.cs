@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 	{
 		public static readonly int TableId;
 		public static readonly int HcmWorkerRecIdFieldId;
-		public static readonly int MPRoomRecFieldId;
+		public static readonly int __k_MPRoomRec_ID;
 		public static readonly int ValidFromFieldId;
 		public static readonly int ValidToFieldId;
 		public static readonly int SysRowVersionNumberFieldId;
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
 				TableId = PredefinedFunctions.Tablename2id("MPRoomOccupation");
 				ReflectionCallHelper.InitializeXppType("MPRoomOccupation");
 				HcmWorkerRecIdFieldId = PredefinedFunctions.Fieldname2id(TableId, "HcmWorkerRecId");
-				MPRoomRecFieldId = PredefinedFunctions.Fieldname2id(TableId, "MPRoomRec");
+				__k_MPRoomRec_ID = PredefinedFunctions.Fieldname2id(TableId, "MPRoomRec");
 				ValidFromFieldId = PredefinedFunctions.Fieldname2id(TableId, "ValidFrom");
 				ValidToFieldId = PredefinedFunctions.Fieldname2id(TableId, "ValidTo");
 				SysRowVersionNumberFieldId = PredefinedFunctions.Fieldname2id(TableId, "SysRowVersionNumber");
@@ -69,8 +69,8 @@ namespace Dynamics.AX.Application
 
 		public long MPRoomRec
 		{
-			get { return (long)base.Field(MPRoomRecFieldId); }
-			set { base.FieldSet(value, MPRoomRecFieldId); }
+			get { return (long)base.Field(__k_MPRoomRec_ID); }
+			set { base.FieldSet(value, __k_MPRoomRec_ID); }
 		}
 
 		public Date ValidFrom

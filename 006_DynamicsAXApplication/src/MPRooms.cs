@@ -196,6 +196,12 @@ namespace Dynamics.AX.Application
 
             return retval;
         }
+        [DebuggerHidden]
+        public int occupation(Microsoft.Dynamics.Ax.Xpp.AxShared.Date __asof)
+        {
+            return occupation(__asof, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

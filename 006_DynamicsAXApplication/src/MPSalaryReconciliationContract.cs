@@ -131,6 +131,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public MPMonthsOfYear parmCurrentMonth()
+        {
+            return this.parmCurrentMonth(default(MPMonthsOfYear), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("CurrentMonth"), SysOperationLabel("Current Month"), SysOperationHelpText("Current Month"), SysOperationGroupMember("Current Month"), SysOperationDisplayOrder("2")]
         public virtual MPMonthsOfYear parmCurrentMonth([In] MPMonthsOfYear _currentMonth, [In, DefaultParameterValue(true)] bool _useDefault)
         {
@@ -198,6 +203,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public int parmCurrentYear()
+        {
+            return this.parmCurrentYear(default(int), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("CurrentYear"), SysOperationLabel("Current Year"), SysOperationHelpText("Current Year"), SysOperationGroupMember("Current Month"), SysOperationDisplayOrder("1")]
@@ -269,6 +279,17 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmPayGroup()
+        {
+            return this.parmPayGroup(default(string), true);
+        }
+        [DebuggerHidden]
+        public string parmPayGroup(string _payGroup)
+        {
+            return parmPayGroup(_payGroup, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Paygroup"), SysOperationLabel("Pay group"), SysOperationHelpText("Pay group"), SysOperationGroupMember("Pay group"), SysOperationDisplayOrder("1")]
         public virtual string parmPayGroup([In] string _payGroup, [In, DefaultParameterValue(true)] bool _useDefault)
         {
@@ -339,6 +360,11 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public Dynamics.AX.Application.MPMonthsOfYear parmPreviousMonth()
+        {
+            return this.parmPreviousMonth(default(Dynamics.AX.Application.MPMonthsOfYear), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("PreviousMonth"), SysOperationLabel("Previous Month"), SysOperationHelpText("Previous Month"), SysOperationGroupMember("Previous Month"), SysOperationDisplayOrder("2")]
         public virtual Dynamics.AX.Application.MPMonthsOfYear parmPreviousMonth([In] Dynamics.AX.Application.MPMonthsOfYear _previousMonth, [In, DefaultParameterValue(true)] bool _useDefault)
         {
@@ -406,6 +432,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public int parmPreviousYear()
+        {
+            return this.parmPreviousYear(default(int), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("PreviousYear"), SysOperationLabel("Previous Year"), SysOperationHelpText("Previous Year"), SysOperationGroupMember("Previous Month"), SysOperationDisplayOrder("1")]

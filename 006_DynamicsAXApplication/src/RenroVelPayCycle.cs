@@ -513,6 +513,11 @@ namespace Dynamics.AX.Application
 
             return @return;
         }
+        public void generatePayPeriods(int _numberOfPeriods, AxShared.Date _startDate, AxShared.Date _firstPaymentDate, AxShared.Date _firstCutoff)
+        {
+            generatePayPeriods(_numberOfPeriods, _startDate, _firstPaymentDate, _firstCutoff, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

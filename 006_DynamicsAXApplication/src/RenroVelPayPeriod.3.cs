@@ -503,5 +503,65 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hay;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate haz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hba;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbf;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> hdu()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void hdv(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> hdw()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 903));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void hdx(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 903), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> hdy()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 904));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void hdz(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 904), _value);
+    }
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> hea()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 905));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void heb(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 905), _value);
+	    }
 	}
 }

@@ -703,5 +703,35 @@ namespace Dynamics.AX.Application
             }
             return hcz();
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hby;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hbz;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> hek()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hel(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RenroVelPayPeriod).TypeHandle.Value, 901), _value);
+        }
     }
 }

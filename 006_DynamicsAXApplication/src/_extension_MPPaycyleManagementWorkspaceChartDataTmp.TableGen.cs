@@ -219,6 +219,24 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData()
+        {
+            return populateData(default(HcmCompControlPointChartCategory), default(BraraTorTotalEarningSummaryTmp), true, true);
+        }
+
+        [DebuggerHidden]
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData(HcmCompControlPointChartCategory _category)
+        {
+            return populateData(_category, default(BraraTorTotalEarningSummaryTmp), false, true);
+        }
+
+        [DebuggerHidden]
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData(HcmCompControlPointChartCategory _category, BraraTorTotalEarningSummaryTmp tmp)
+        {
+            return populateData(_category, tmp, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -707,6 +707,18 @@ namespace Dynamics.AX.Application.Forms
    }
   }
  }
+ [DebuggerHidden]
+ public void refreshCallerDataSourceAndPosition()
+ {
+     refreshCallerDataSourceAndPosition(default(Microsoft.Dynamics.Ax.Xpp.Common), true);
+ }
+
+ [DebuggerHidden]
+ public void refreshCallerDataSourceAndPosition(Microsoft.Dynamics.Ax.Xpp.Common _record)
+ {
+     refreshCallerDataSourceAndPosition(_record, false);
+ }
+
  [EditorBrowsable(EditorBrowsableState.Never)]
  [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
  [DebuggerHidden()]

@@ -493,6 +493,16 @@ namespace Dynamics.AX.Application.Forms
                 form.MPWorkerTransLines.CurrencyCode = EdtHelper.GetEdtStringTruncated(form.transHeader.CurrencyCode, "CurrencyCode");
                 form.MPWorkerTransLines.RefRecId = form.transHeader.RecId;
             }
+            public bool leaveRecord()
+            {
+                return leaveRecord(default(bool), true);
+            }
+
+            public bool leaveRecord(bool _forceUpdate)
+            {
+                return leaveRecord(_forceUpdate, false);
+            }
+
 
             /// <summary>
             /// When _useDefault is set, a forced update is never passed to the base. The totals are

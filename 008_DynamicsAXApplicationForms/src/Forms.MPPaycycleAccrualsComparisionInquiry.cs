@@ -572,5 +572,17 @@ namespace Dynamics.AX.Application.Forms
             this.__SetupArgs(_xArgs);
         }
 
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dht;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dia;
     }
 }

@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPApplicantEmailLog : FormRun
     {
+        private tk OutgoingEmail_ds;
+        public FormDataSource MPApplicantEmailLog_ds;
         private const string _entryPointFileName = "xppSource://Source/OBBEVIA\\AxForm_MPApplicantEmailLog.xpp";
         private const string publisherName = "Brivanor";
 

@@ -655,6 +655,18 @@ namespace Dynamics.AX.Application.Forms
                         ManagedSessionState.LeavePublisherScope("form:MPApprCycle.delete", 1, "Brivanor");
                 }
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _askQuestion)

@@ -1335,6 +1335,11 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_MPAttendanceDayStatusInquiry.xpp", "Dynamics.AX.Application.Forms.MPAttendanceDayStatusInquiry::ExportData", 719u);
             }
         }
+        public void autoFitWorksheet(OfficeOpenXml.ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -565,5 +565,20 @@ namespace Dynamics.AX.Application.Forms
         }
 
         #endregion
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aev;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aew;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aex;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aey;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aez;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afe;
     }
 }

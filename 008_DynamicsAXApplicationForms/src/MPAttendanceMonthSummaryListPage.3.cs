@@ -208,6 +208,12 @@ namespace Dynamics.AX.Application.Forms
         	}
         	#endregion
         }
+        [DebuggerHidden]
+        public MPAttendanceMonthSummaryTmp populateTempTable_local(MPAttendanceMonthSummaryTmp _tmp, bool groupByPaygroupParam, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return populateTempTable_local(_tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, false, false, false);
+        }
+
         
         /// <summary>
         /// Entry point for the optional-parameter form of populateTempTable_local: the three
@@ -271,5 +277,11 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aff;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afi;
     }
 }

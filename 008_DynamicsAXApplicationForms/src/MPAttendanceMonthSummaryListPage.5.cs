@@ -554,5 +554,8 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dy
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate afm;
     }
 }

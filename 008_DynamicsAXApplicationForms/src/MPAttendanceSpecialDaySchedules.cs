@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class MPAttendanceSpecialDaySchedules : FormRun
     {
+        public FormDataSource MPAttendanceSpecialDaySchedules_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         new public static readonly int __xppTypeId;
 

@@ -652,5 +652,23 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cht;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cia;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cib;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cic;
     }
 }

@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
         public MPAttendanceSummary_Cl()
         {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
             args.name("MPAttendanceSummary_Cl");
             this.__SetupArgs(args);
         }

@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class MPBenefitPaymSchedule : FormRun
     {
+		public FormDataSource MPBenefitPaymSchedule_ds;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int typeId;
 

@@ -693,6 +693,18 @@ namespace Dynamics.AX.Application.Forms
                 element.numberSeqFormHandler().formMethodDataSourceDelete();
                 base.delete();
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool useDefaultAppend)
@@ -740,6 +752,18 @@ namespace Dynamics.AX.Application.Forms
                 : base(_hformRun)
             {
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool useDefaultAppend)

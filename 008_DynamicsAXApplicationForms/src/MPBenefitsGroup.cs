@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application.Forms
         public MPBenefitsGroup()
         {
             __InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
             args.name("MPBenefitsGroup");
             __SetupArgs(args);
         }

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class MPBioTimeLog : FormRun
     {
+        public FormDataSource MPBioTimeLog_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
 

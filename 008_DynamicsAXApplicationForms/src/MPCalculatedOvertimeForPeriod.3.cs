@@ -357,5 +357,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cny;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cob;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cod;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coe;
     }
 }

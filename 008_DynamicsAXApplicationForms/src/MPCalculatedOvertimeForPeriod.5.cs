@@ -430,6 +430,18 @@ namespace Dynamics.AX.Application.Forms
             public MPCalculatedOvertimeForPeriodDataSource(IntPtr handle) : base(handle)
             {
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [System.Diagnostics.DebuggerHidden]
             public override void create(bool _append, bool _first = true)

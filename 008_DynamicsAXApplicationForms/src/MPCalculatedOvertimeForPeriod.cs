@@ -379,6 +379,12 @@ namespace Dynamics.AX.Application.Forms
             }
             return rangeText;
         }
+        [DebuggerHidden]
+        public int getAttendanceSummCountLines(bool _showAll, MPAttStatus _attStatus)
+        {
+            return getAttendanceSummCountLines(_showAll, _attStatus, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -577,6 +577,18 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [DefaultParameterValue(true), In] bool b)
@@ -792,6 +804,18 @@ namespace Dynamics.AX.Application.Forms
             private MPCalculations _form;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private MPCalculations _element;
+            [DebuggerHidden]
+            public bool leaveRecord()
+            {
+                return leaveRecord(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public bool leaveRecord(bool _forceUpdate)
+            {
+                return leaveRecord(_forceUpdate, false);
+            }
+
 
             [DebuggerHidden]
             public override bool leaveRecord([In] bool _forceUpdate, [DefaultParameterValue(true), In] bool b)

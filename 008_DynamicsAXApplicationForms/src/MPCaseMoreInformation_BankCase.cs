@@ -8,6 +8,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application.Forms {
     [CompilerType(CompilerElementType.Form)]
     public partial class MPCaseMoreInformation_BankCase : FormRun {
+        public FormDataSource HcmWorkerBankAccount_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private HcmWorkerBankAccount _HcmWorkerBankAccount;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class MPCaseMoreInformation_HcmPer : FormRun
     {
+        public FormDataSource HcmPersonIdentificationNumber_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public readonly static int entryPoint;
 
@@ -18,9 +19,9 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _HcmPersonIdentificationNumber_qr;
 
-        public Dynamics.AX.Application.FormGroupControl HcmPersonIdentificationNumberInfo;
+        public Microsoft.Dynamics.Ax.Xpp.FormGroupControl HcmPersonIdentificationNumberInfo;
 
-        public Dynamics.AX.Application.Form form;
+        public Microsoft.Dynamics.Ax.Xpp.Form form;
 
         public Dynamics.AX.Application.Forms.MPCaseMoreInformation_HcmPer element;
 
@@ -75,7 +76,7 @@ namespace Dynamics.AX.Application.Forms
             
                 HcmPersonIdentificationNumber_ds = (MPCaseMoreInformation_HcmPer.HcmPersonIdentificationNumberDataSource)base.dataSource("HcmPersonIdentificationNumber");
                 int controlId = this.controlId("HcmPersonIdentificationNumberInfo");
-                HcmPersonIdentificationNumberInfo = (Dynamics.AX.Application.FormGroupControl)base.control(controlId);
+                HcmPersonIdentificationNumberInfo = (Microsoft.Dynamics.Ax.Xpp.FormGroupControl)base.control(controlId);
             }
             finally
             {
@@ -244,8 +245,8 @@ namespace Dynamics.AX.Application.Forms
                 emittedPublisherScopeEnter = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPCaseMoreInformation_HcmPer.__InitializeExtDesign", 1, @"Brivanor");
             
                 Form formRunForm = formRun.form();
-                Dynamics.AX.Application.FormBuildDesign formBuildDesign = default(Dynamics.AX.Application.FormBuildDesign);
-                Dynamics.AX.Application.FormBuildDataSource formBuildDataSource = default(Dynamics.AX.Application.FormBuildDataSource);
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDesign formBuildDesign = default(Microsoft.Dynamics.Ax.Xpp.FormBuildDesign);
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource formBuildDataSource = default(Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource);
                 formBuildDesign = formRunForm.design();
                 formBuildDataSource = formRunForm.dataSource("HcmPersonIdentificationNumber");
                 _result = formRunForm;

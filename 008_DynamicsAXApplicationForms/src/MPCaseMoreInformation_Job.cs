@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     [global::Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MPCaseMoreInformation_Job : FormRun
     {
+        public FormDataSource HcmJob_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int das;
 

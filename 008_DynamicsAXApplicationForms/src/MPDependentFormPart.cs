@@ -243,6 +243,18 @@ namespace Dynamics.AX.Application.Forms
                 exitMethod(FormName, "refreshFormCallback", 19u, scopeEntered);
             }
         }
+        [DebuggerHidden]
+        public void refreshCallerDataSourceAndPosition()
+        {
+            refreshCallerDataSourceAndPosition(default(Common), true);
+        }
+
+        [DebuggerHidden]
+        public void refreshCallerDataSourceAndPosition(Common _record)
+        {
+            refreshCallerDataSourceAndPosition(_record, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

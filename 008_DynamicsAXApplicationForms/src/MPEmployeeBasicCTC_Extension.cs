@@ -2,6 +2,21 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPEmployeeBasicCTC : FormRun
     {
+        public Dynamics.AX.Application.MPEmployeeBasicCTCTmp populateTempTable(Dynamics.AX.Application.MPEmployeeBasicCTCTmp _tmp)
+        {
+            return populateTempTable(_tmp, default(long), default(System.Boolean), true, true);
+        }
+
+        public Dynamics.AX.Application.MPEmployeeBasicCTCTmp populateTempTable(Dynamics.AX.Application.MPEmployeeBasicCTCTmp _tmp, long _dimAttributeRecId)
+        {
+            return populateTempTable(_tmp, _dimAttributeRecId, default(System.Boolean), false, true);
+        }
+
+        public Dynamics.AX.Application.MPEmployeeBasicCTCTmp populateTempTable(Dynamics.AX.Application.MPEmployeeBasicCTCTmp _tmp, long _dimAttributeRecId, System.Boolean _showPayDimension)
+        {
+            return populateTempTable(_tmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
         /// <summary>
         /// Override that applies X++ optional-parameter defaults, then routes the call through any
         /// registered chain-of-command wrappers before the standard filling logic.

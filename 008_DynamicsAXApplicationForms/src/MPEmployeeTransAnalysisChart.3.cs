@@ -167,6 +167,12 @@ namespace Dynamics.AX.Application.Forms
                 _transactionsSetup?.dispose();
             }
         }
+        [DebuggerHidden]
+        public void getEOSTransactions(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp)
+        {
+            getEOSTransactions(_chartTable, _paycycleWSTransTypesTmp, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

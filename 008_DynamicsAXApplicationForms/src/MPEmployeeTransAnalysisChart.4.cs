@@ -203,6 +203,18 @@ namespace Dynamics.AX.Application.Forms {
                 ((Common)transactionsSetup)?.dispose();
             }
         }
+        [DebuggerHidden]
+        public string getCategory(long _workerRecId)
+        {
+            return getCategory(_workerRecId, default(long), true);
+        }
+
+        [DebuggerHidden]
+        public string getCategory(long _workerRecId, long _TransactionDimRecId)
+        {
+            return getCategory(_workerRecId, _TransactionDimRecId, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

@@ -568,5 +568,11 @@ namespace Dynamics.AX.Application.Forms
             }
             return elementType;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate baj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bak;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ban;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bao;
     }
 }

@@ -269,6 +269,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        [DebuggerHidden]
+        private void updateChart()
+        {
+            updateChart(default(MPPaycycleWSTransTypesTmp), true);
+        }
+
+        [DebuggerHidden]
+        private void updateChart(MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp)
+        {
+            updateChart(_paycycleWSTransTypesTmp, false);
+        }
+
 
         /// <summary>
         /// Rebuilds the chart data and redraws it. When _canCallBase is true, the buffer the caller
@@ -481,6 +493,12 @@ namespace Dynamics.AX.Application.Forms
             }
             return transactionType;
         }
+        [DebuggerHidden]
+        public void getWorkerTransactionsHeader(MPEmployeeTransAnalysisTmp _chartTable, MPPaycycleWSTransTypesTmp _paycycleWSTransTypesTmp)
+        {
+            getWorkerTransactionsHeader(_chartTable, _paycycleWSTransTypesTmp, false);
+        }
+
 
         /// <summary>
         /// The default buffer replacement happens before dispatch. As a result, chain-of-command

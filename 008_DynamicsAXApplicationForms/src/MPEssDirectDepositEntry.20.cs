@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class RenroVelBankAccountDisbursementDataSource
         {
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             /// <summary>
             /// When the caller does not pass _append, the new record is inserted rather than
             /// appended.

@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class MPESSWorkerBankAccountDataSource
         {
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
             /// <summary>
             /// An edit started from a live HcmWorkerBankAccount opens as a new ESS record filled
             /// from it. The live account's disbursement values come along too.

@@ -11,6 +11,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType((CompilerElementType)1)]
     public partial class MPGradeDestPerdiem : FormRun
     {
+        public FormDataSource MPGradeDestPerdiem_ds;
         private class MPGradeDestPerdiemDataSource : FormDataSource
         {
             private MPGradeDestPerdiem form

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __classId ;
         public long argWorker;
-        public Dynamics.AX.Application.QueryBuildRange workerRange;
+        public Microsoft.Dynamics.Ax.Xpp.QueryBuildRange workerRange;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dynamics.AX.Application.MPGradeHistory _MPGradeHistory;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -590,6 +590,18 @@ namespace Dynamics.AX.Application.Forms
             public MPGradesDataSource(IntPtr handle) : base(handle)
             {
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create(bool _append, bool _useDefaultValues = true)

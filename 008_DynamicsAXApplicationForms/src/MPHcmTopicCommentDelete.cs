@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application.Forms
             this.__SetupArgs(_args);
         }
         
-		private static global::System.Action<Microsoft.Dynamics.Framework.Xpp.FormsEngine.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
+		private static global::System.Action<Microsoft.Dynamics.Ax.Xpp.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 		
 		internal static Form __InitializeExtDesign([System.Runtime.InteropServices.In] FormRun formRun)
 		{

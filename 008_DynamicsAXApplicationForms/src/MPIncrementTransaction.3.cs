@@ -582,5 +582,23 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_MPIncrementTransaction.xpp", "Dynamics.AX.Application.Forms.MPIncrementTransaction::updateEffectiveDate", 664u);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aye;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aym;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayp;
     }
 }

@@ -577,6 +577,18 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             /// <summary>
             /// When _useDefaultAppend is true, the caller's _append is ignored and the new line is
             /// always appended.

@@ -487,6 +487,12 @@ namespace Dynamics.AX.Application.Forms
                 }
                 return result;
             }
+            [DebuggerHidden]
+            public decimal insuranceAmountPercent(long _payWokrer, string _payCycleid, NoYes _isAccrual)
+            {
+                return insuranceAmountPercent(_payWokrer, _payCycleid, _isAccrual, default(bool), true);
+            }
+
 
             [DebuggerHidden]
             public decimal insuranceAmountPercent([In] long _payWokrer, [In] string _payCycleid, [In] NoYes _isAccrual, [In] bool _getAmount, [In][DefaultParameterValue(true)] bool _getAmountDefault)

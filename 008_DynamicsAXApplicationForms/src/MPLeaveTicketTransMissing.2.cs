@@ -344,5 +344,8 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cls;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate clt;
     }
 }

@@ -360,5 +360,11 @@ namespace Dynamics.AX.Application.Forms
         }
 
 
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cmc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cmd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cme;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cmf;
     }
 }

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application.Forms
 		public MPLegalCommitmentVersions() : base()
 		{
 			__InitFields();
-			global::Microsoft.Dynamics.Ax.Xpp.Args initialArgs = (Microsoft.Dynamics.Ax.Xpp.Args)new global::Microsoft.Dynamics.Ax.Xpp.Args();
+			global::Dynamics.AX.Application.Args initialArgs = (Dynamics.AX.Application.Args)new global::Dynamics.AX.Application.Args();
 			((global::Microsoft.Dynamics.Ax.Xpp.xArgs)initialArgs).name("MPLegalCommitmentVersions");
 			__SetupArgs(initialArgs);
 		}

@@ -106,6 +106,18 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In][global::System.Runtime.InteropServices.Optional][DefaultParameterValue(true)] bool _forceAppend)
@@ -460,6 +472,18 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In][global::System.Runtime.InteropServices.Optional][DefaultParameterValue(true)] bool _forceAppend)

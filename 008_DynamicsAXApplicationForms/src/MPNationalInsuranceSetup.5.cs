@@ -35,6 +35,16 @@ namespace Dynamics.AX.Application.Forms
                     element.refreshCompanyGridRates();
                 }
             }
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             public override void create(bool _append, bool _appendDefaulted = true)
             {
@@ -174,6 +184,16 @@ namespace Dynamics.AX.Application.Forms
                 // which they were added.
                 form.HRCCompTmpGridEmpRates_ds.queryBuildDataSource().addOrderByField(HRCCompTmpGrid.__k_LineNum_ID);
             }
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             public override void create(bool _append, bool _appendDefaulted = true)
             {

@@ -28,6 +28,16 @@ namespace Dynamics.AX.Application.Forms
 	                }
 	            }
 	        }
+	        public void create()
+	        {
+	            create(default(bool), true);
+	        }
+
+	        public void create(bool _append)
+	        {
+	            create(_append, false);
+	        }
+
 
 	        [System.Diagnostics.DebuggerHidden]
 	        public override void create(bool _append, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultAppend)

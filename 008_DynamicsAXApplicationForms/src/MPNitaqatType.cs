@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.CodeDom.Compiler;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.Xpp.LabelHelper;
+using static Microsoft.Dynamics.Ax.Xpp.LabelHelper;
 using Microsoft.Dynamics.AX.Application;
 using Dynamics.AX.Application;
 using Dynamics.AX.ExternalTypes;

@@ -521,5 +521,23 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bqz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bra;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate brb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate brc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate brd;
     }
 }

@@ -94,6 +94,16 @@ namespace Dynamics.AX.Application.Forms
             this.multiSelectCtrlEmployeeOffBoard = SysLookupMultiSelectCtrl.construct(this, Checklists_EmployeeOffBoardingChecklist, "MPOffBoardingChecklistQry", false, new object[] { BusinessProcessTemplateHeader.__k_BusinessProcessTemplateHeaderId, BusinessProcessTemplateHeader.__k_Name_ID });
             this.parmEmployeeOffBoardChecklistMultiselCtrl(this.multiSelectCtrlEmployeeOffBoard);
         }
+        public SysLookupMultiSelectCtrl parmEmployeeOffBoardChecklistMultiselCtrl()
+        {
+            return parmEmployeeOffBoardChecklistMultiselCtrl(default(SysLookupMultiSelectCtrl), true);
+        }
+
+        public SysLookupMultiSelectCtrl parmEmployeeOffBoardChecklistMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectCtrlEmployeeOffBoard)
+        {
+            return parmEmployeeOffBoardChecklistMultiselCtrl(_multiSelectCtrlEmployeeOffBoard, false);
+        }
+
 
         public SysLookupMultiSelectCtrl parmEmployeeOffBoardChecklistMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectCtrlEmployeeOffBoard, bool useDefault = true)
         {

@@ -521,5 +521,11 @@ namespace Dynamics.AX.Application.Forms
             }
             
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cso;
     }
 }

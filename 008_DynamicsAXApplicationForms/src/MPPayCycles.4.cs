@@ -372,5 +372,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cta;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ctb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ctc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ctd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cte;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ctf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ctg;
     }
 }

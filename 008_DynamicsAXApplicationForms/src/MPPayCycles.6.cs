@@ -462,6 +462,18 @@ public partial class MPPayCycles : FormRun
         public PayCyclesDataSource(System.IntPtr handle) : base(handle)
         {
         }
+        [DebuggerHidden]
+        public void create()
+        {
+            create(default(System.Boolean), true);
+        }
+
+        [DebuggerHidden]
+        public void create(System.Boolean _append)
+        {
+            create(_append, false);
+        }
+
 
         [System.Diagnostics.DebuggerHidden()]
         public override void create([System.Runtime.InteropServices.In()] System.Boolean _append, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.DefaultParameterValue(true)] System.Boolean ignoreAppend)

@@ -95,6 +95,24 @@ namespace Dynamics.AX.Application.Forms
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp)
+        {
+            return populateTempTable(_payCycleID, _tmp, default(long), default(bool), true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, default(bool), false, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public BraraTorTotalTmp populateTempTable([In] string _payCycleID, [In] BraraTorTotalTmp _tmp, [In] long _dimAttributeRecId, [In] bool _showPayDimension, [In] bool _dimAttributeRecIdIsDefault = true, [In] bool _showPayDimensionIsDefault = true)

@@ -107,6 +107,21 @@ namespace Dynamics.AX.Application.Forms {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
         }
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp)
+        {
+            return populateTempTable(_payCycleID, _tmp, default(long), default(bool), true, true);
+        }
+
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, default(bool), false, true);
+        }
+
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MPPenaltyGroup : FormRun
     {
+        public FormDataSource MPPenaltyGroup_ds;
         // Fields
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -303,5 +303,14 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate caz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cba;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cbb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cbc;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cbd;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cbe;
 	}
 }

@@ -53,6 +53,18 @@ namespace Dynamics.AX.Application.Forms
                 // this return.
                 return r;
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             /// <summary>
             /// Entry point for creating a month penalty record. If a chain-of-command extension is
             /// registered, control goes to that chain and the early return skips createCore. Date

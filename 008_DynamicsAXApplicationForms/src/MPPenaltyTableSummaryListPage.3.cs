@@ -313,6 +313,11 @@ namespace Dynamics.AX.Application.Forms
             }
 
         }
+        public MPPenaltyTableSummaryTmp populateTempTable_local(MPPenaltyTableSummaryTmp _tmp, bool groupByPaygroupParam, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return populateTempTable_local(_tmp, groupByPaygroupParam, _dimAttributeRecId, _showPayDimension, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -363,5 +368,8 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bww;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bwx;
     }
 }

@@ -687,5 +687,8 @@ namespace Dynamics.AX.Application.Forms
                 return ret;
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bxb;
     }
 }

@@ -685,6 +685,11 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public bool isWokerExcludedFromPolicy(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return isWokerExcludedFromPolicy(_worker, _fromDate, _toDate, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -780,6 +785,11 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public Dynamics.AX.Application.MPBenefitPoliciesAmounts getBenefitAmount(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return getBenefitAmount(_worker, _fromDate, _toDate, default(long), default(long), false, false, true, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

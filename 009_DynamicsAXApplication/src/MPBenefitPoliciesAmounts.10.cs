@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
         public void modifiedFieldCore([In] int _fieldId)
         {
             XppPrePostArgs _prePostArgs = null;
-            boolean flag1 = false;
+            bool flag1 = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPBenefitPoliciesAmounts.xpp", "Dynamics.AX.Application.MPBenefitPoliciesAmounts::modifiedField", 48u);

@@ -220,6 +220,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool isWorkerEligible(long _workerRecId)
+        {
+            return isWorkerEligible(_workerRecId, default(Date), default(Date), true, true);
+        }
+
+        [DebuggerHidden]
+        public bool isWorkerEligible(long _workerRecId, Date _fromDate, Date _toDate)
+        {
+            return isWorkerEligible(_workerRecId, _fromDate, _toDate, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -202,6 +202,18 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+        [DebuggerHidden]
+        public bool isWorkerEligible(long _workerRecId)
+        {
+            return isWorkerEligible(_workerRecId, default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true, true);
+        }
+
+        [DebuggerHidden]
+        public bool isWorkerEligible(long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return isWorkerEligible(_workerRecId, _fromDate, _toDate, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

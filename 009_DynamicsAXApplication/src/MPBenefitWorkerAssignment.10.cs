@@ -420,5 +420,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gko;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gks;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkt;
     }
 }

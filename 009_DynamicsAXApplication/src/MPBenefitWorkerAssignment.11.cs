@@ -497,5 +497,20 @@ namespace Dynamics.AX.Application
                 return this.gnl();
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gku;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gky;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gla;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gld;
     }
 }

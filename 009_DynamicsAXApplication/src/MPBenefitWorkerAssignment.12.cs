@@ -520,5 +520,35 @@ LessOperator),
         }
     }
 
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gle;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gli;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gll;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gln;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glp;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> goe()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void gof(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 901), _value);
+    }
 }
 }

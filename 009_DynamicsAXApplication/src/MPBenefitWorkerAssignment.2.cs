@@ -10,6 +10,16 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBenefitWorkerAssignment : Common
     {
+        private void CreateArrearTrans(bool fromUpdate)
+        {
+            CreateArrearTrans(fromUpdate, default(int), default(string), true, true);
+        }
+
+        private void CreateArrearTrans(bool fromUpdate, int _tableId, string _refTransNum)
+        {
+            CreateArrearTrans(fromUpdate, _tableId, _refTransNum, false, false);
+        }
+
         /// <summary>
         /// Rebuilds the retroactive arrear lines for this benefit assignment. It stops without
         /// changes if any earlier retro line for this benefit is already linked to a pay cycle

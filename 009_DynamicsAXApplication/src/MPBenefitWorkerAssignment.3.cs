@@ -279,6 +279,18 @@ namespace Dynamics.AX.Application
             }
             return _decimal;
         }
+        [DebuggerHidden]
+        public decimal GetBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate)
+        {
+            return GetBenefitAmountPerMonth(fromdate, todate, default(decimal), default(Map), true, true);
+        }
+
+        [DebuggerHidden]
+        public decimal GetBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, decimal _addBasic)
+        {
+            return GetBenefitAmountPerMonth(fromdate, todate, _addBasic, default(Map), false, true);
+        }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public decimal GetBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, decimal _addBasic, Map _benefitAmounts, [Optional, DefaultParameterValue(true)] bool _addBasicIsDefault, [Optional, DefaultParameterValue(true)] bool _benefitAmountsIsDefault)
         {
@@ -451,6 +463,18 @@ namespace Dynamics.AX.Application
             }
             return _decimal;
         }
+        [DebuggerHidden]
+        public decimal GetIncrementedBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId)
+        {
+            return GetIncrementedBenefitAmountPerMonth(fromdate, todate, _refIncWorkerRecId, default(long), true);
+        }
+
+        [DebuggerHidden]
+        public decimal GetIncrementedBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId, long _refTfTransRecId)
+        {
+            return GetIncrementedBenefitAmountPerMonth(fromdate, todate, _refIncWorkerRecId, _refTfTransRecId, false);
+        }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public decimal GetIncrementedBenefitAmountPerMonth(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId, long _refTfTransRecId, [Optional, DefaultParameterValue(true)] bool _refTfTransRecIdIsDefault)
         {

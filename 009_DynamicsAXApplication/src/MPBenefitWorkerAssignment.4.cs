@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 
     public partial class MPBenefitWorkerAssignment : Common
     {
+        [DebuggerHidden]
+        public decimal GetCompanyPension(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate)
+        {
+            return GetCompanyPension(fromdate, todate, default(decimal), default(Microsoft.Dynamics.Ax.Xpp.Map), true, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public decimal GetCompanyPension([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] decimal _addBasic, [In] Microsoft.Dynamics.Ax.Xpp.Map _benefitAmountsMap, [In] bool skipAddBasic = true, [In] bool skipBenefitAmountsMap = true)
         {
@@ -47,6 +53,24 @@ namespace Dynamics.AX.Application
             }
             return this.GetCompanyPension_Origin(fromdate, todate, _addBasic, _benefitAmountsMap, skipAddBasic, skipBenefitAmountsMap);
         }
+        [DebuggerHidden]
+        public decimal GetWorkerPension(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate)
+        {
+            return GetWorkerPension(fromdate, todate, default(long), default(decimal), default(Microsoft.Dynamics.Ax.Xpp.Map), default(long), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public decimal GetWorkerPension(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId, decimal _addBasic, Microsoft.Dynamics.Ax.Xpp.Map _benefitAmounts)
+        {
+            return GetWorkerPension(fromdate, todate, _refIncWorkerRecId, _addBasic, _benefitAmounts, default(long), false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public decimal GetWorkerPension(Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, long _refIncWorkerRecId, decimal _addBasic, Microsoft.Dynamics.Ax.Xpp.Map _benefitAmounts, long _refTfTransRecId)
+        {
+            return GetWorkerPension(fromdate, todate, _refIncWorkerRecId, _addBasic, _benefitAmounts, _refTfTransRecId, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public decimal GetWorkerPension([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromdate, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date todate, [In] long _refIncWorkerRecId, [In] decimal _addBasic, [In] Microsoft.Dynamics.Ax.Xpp.Map _benefitAmounts, [In] long _refTfTransRecId, [In] bool skipRefIncWorkerRecId = true, [In] bool skipAddBasic = true, [In] bool skipBenefitAmounts = true, [In] bool skipRefTfTransRecId = true)
@@ -526,5 +550,11 @@ namespace Dynamics.AX.Application
             }
             return ranges;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gik;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gil;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gim;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gin;
     }
 }

@@ -407,6 +407,36 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit)
+        {
+            return initFromGradeBenefit(gradeBenefit, default(bool), default(Decimal), default(Dynamics.AX.Application.MPAppRange), default(long), default(long), true, true, true, true, true);
+        }
+
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg)
+        {
+            return initFromGradeBenefit(gradeBenefit, showMsg, default(Decimal), default(Dynamics.AX.Application.MPAppRange), default(long), default(long), false, true, true, true, true);
+        }
+
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg, Decimal prevAmount)
+        {
+            return initFromGradeBenefit(gradeBenefit, showMsg, prevAmount, default(Dynamics.AX.Application.MPAppRange), default(long), default(long), false, false, true, true, true);
+        }
+
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg, Decimal prevAmount, Dynamics.AX.Application.MPAppRange preferredRange)
+        {
+            return initFromGradeBenefit(gradeBenefit, showMsg, prevAmount, preferredRange, default(long), default(long), false, false, false, true, true);
+        }
+
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg, Decimal prevAmount, Dynamics.AX.Application.MPAppRange preferredRange, long _refIncWorkerRecId)
+        {
+            return initFromGradeBenefit(gradeBenefit, showMsg, prevAmount, preferredRange, _refIncWorkerRecId, default(long), false, false, false, false, true);
+        }
+
+        public bool initFromGradeBenefit(MPGradeBenefits gradeBenefit, bool showMsg, Decimal prevAmount, Dynamics.AX.Application.MPAppRange preferredRange, long _refIncWorkerRecId, long _refTrWorkerRecId)
+        {
+            return initFromGradeBenefit(gradeBenefit, showMsg, prevAmount, preferredRange, _refIncWorkerRecId, _refTrWorkerRecId, false, false, false, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -572,5 +602,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gis;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate git;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate giu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate giv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate giy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate giz;
     }
 }

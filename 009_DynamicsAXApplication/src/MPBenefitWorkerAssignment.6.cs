@@ -313,6 +313,21 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		private void insertArrearLine(long worker, decimal amt, string cur, Microsoft.Dynamics.Ax.Xpp.AxShared.Date frDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date tdate, long reference, string paycode, MPTransactionTypeAll trType, string Description, long Dim, long refBenefit, long RefTransRec, string refTransNum, Microsoft.Dynamics.Ax.Xpp.NoYes isAccrual, decimal numOftickets, decimal numofDays, int _sourcetableId, string _sourceTransNum)
+		{
+		    insertArrearLine(worker, amt, cur, frDate, tdate, reference, paycode, trType, Description, Dim, refBenefit, RefTransRec, refTransNum, isAccrual, numOftickets, numofDays, _sourcetableId, _sourceTransNum, default(MPPayment), default(string), false, false, false, false, false, false, false, false, true, true);
+		}
+
+		private void insertArrearLine(long worker, decimal amt, string cur, Microsoft.Dynamics.Ax.Xpp.AxShared.Date frDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date tdate, long reference, string paycode, MPTransactionTypeAll trType, string Description, long Dim, long refBenefit, long RefTransRec, string refTransNum, Microsoft.Dynamics.Ax.Xpp.NoYes isAccrual, decimal numOftickets, decimal numofDays, int _sourcetableId, string _sourceTransNum, MPPayment _payment)
+		{
+		    insertArrearLine(worker, amt, cur, frDate, tdate, reference, paycode, trType, Description, Dim, refBenefit, RefTransRec, refTransNum, isAccrual, numOftickets, numofDays, _sourcetableId, _sourceTransNum, _payment, default(string), false, false, false, false, false, false, false, false, false, true);
+		}
+
+		private void insertArrearLine(long worker, decimal amt, string cur, Microsoft.Dynamics.Ax.Xpp.AxShared.Date frDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date tdate, long reference, string paycode, MPTransactionTypeAll trType, string Description, long Dim, long refBenefit, long RefTransRec, string refTransNum, Microsoft.Dynamics.Ax.Xpp.NoYes isAccrual, decimal numOftickets, decimal numofDays, int _sourcetableId, string _sourceTransNum, MPPayment _payment, string _paycycleId)
+		{
+		    insertArrearLine(worker, amt, cur, frDate, tdate, reference, paycode, trType, Description, Dim, refBenefit, RefTransRec, refTransNum, isAccrual, numOftickets, numofDays, _sourcetableId, _sourceTransNum, _payment, _paycycleId, false, false, false, false, false, false, false, false, false, false);
+		}
+
 		
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		private void insertArrearLine(long worker, decimal amt, string cur, Microsoft.Dynamics.Ax.Xpp.AxShared.Date frDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date tdate, long reference, string paycode, MPTransactionTypeAll trType, string Description, long Dim, long refBenefit, long RefTransRec, string refTransNum, Microsoft.Dynamics.Ax.Xpp.NoYes isAccrual, decimal numOftickets, decimal numofDays, int _sourcetableId, string _sourceTransNum, MPPayment _payment, string _paycycleId, bool useDefaultRefBenefit = true, bool useDefaultRefTransRec = true, bool useDefaultRefTransNum = true, bool useDefaultIsAccrual = true, bool useDefaultNumOfTickets = true, bool useDefaultNumOfDays = true, bool useDefaultSourceTableId = true, bool useDefaultSourceTransNum = true, bool useDefaultPayment = true, bool useDefaultPaycycleId = true)
@@ -473,5 +488,14 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gja;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gje;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjf;
     }
 }

@@ -149,6 +149,11 @@ namespace Dynamics.AX.Application
                 gjj.Invoke(prePostArgs);
             }
         }
+        public decimal MonthlyValue()
+        {
+            return MonthlyValue(default(long), default(long), true, true);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -337,6 +342,11 @@ namespace Dynamics.AX.Application
             }
             return ret_internal;
         }
+        public bool validateAndCreateArrearTrans(bool fromUpdate, int _refTableId, string _refTransNum)
+        {
+            return validateAndCreateArrearTrans(fromUpdate, _refTableId, _refTransNum, false, false, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -433,5 +443,23 @@ namespace Dynamics.AX.Application
             }
             return ret_internal;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gji;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjr;
     }
 }

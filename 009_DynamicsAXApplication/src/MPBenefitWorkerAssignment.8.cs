@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class MPBenefitWorkerAssignment : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        [DebuggerHidden]
+        private bool NeedArrearTrans()
+        {
+            return NeedArrearTrans(default(bool), true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         private bool NeedArrearTrans(
@@ -538,6 +544,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public bool ValidateGradeBenefit()
+        {
+            return ValidateGradeBenefit(default(MPGradeBenefits), default(long), default(decimal), default(long), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public bool ValidateGradeBenefit(MPGradeBenefits grdBenefit, long _refIncWorkerRecId, decimal _monthlyValue)
+        {
+            return ValidateGradeBenefit(grdBenefit, _refIncWorkerRecId, _monthlyValue, default(long), false, false, false, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

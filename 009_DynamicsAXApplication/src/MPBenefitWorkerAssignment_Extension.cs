@@ -6,6 +6,11 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBenefitWorkerAssignment
     {
+        private MPTransactionTypeAll BenefitNaturePaycycleTrans(MPBenefitNature _benefitNature)
+        {
+            return BenefitNaturePaycycleTrans(_benefitNature, false);
+        }
+
         /// <summary>
         /// Maps a benefit nature to the payroll transaction type. When applyDefault is true the
         /// passed nature is ignored and the nature of the linked MPBenefits record is used instead.
@@ -398,5 +403,14 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gia;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gib;
     }
 }

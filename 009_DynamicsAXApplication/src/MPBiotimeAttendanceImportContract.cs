@@ -379,6 +379,16 @@ namespace Dynamics.AX.Application
             __InitFields();
         }
 
+        public NoYes parmUseIntervalCode()
+        {
+            return this.parmUseIntervalCode(default(NoYes), true);
+        }
+
+        public NoYes parmUseIntervalCode(NoYes _useIntervalCode)
+        {
+            return this.parmUseIntervalCode(_useIntervalCode, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -422,6 +432,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDateCode()
+        {
+            return this.parmDateCode(default(string), true);
+        }
+
+        public string parmDateCode(string _dateCode)
+        {
+            return this.parmDateCode(_dateCode, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -459,6 +479,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+        {
+            return this.parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromdate)
+        {
+            return this.parmFromDate(_fromdate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -491,6 +521,16 @@ namespace Dynamics.AX.Application
                     __PopCoCDepth("parmFromDate");
                 }
             }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+        {
+            return this.parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return this.parmToDate(_toDate, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -527,6 +567,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmOverwriteApprovedRecords()
+        {
+            return this.parmOverwriteApprovedRecords(default(NoYes), true);
+        }
+
+        public NoYes parmOverwriteApprovedRecords(NoYes _overwriteApprovedRecords)
+        {
+            return this.parmOverwriteApprovedRecords(_overwriteApprovedRecords, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -561,6 +611,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmWorker()
+        {
+            return this.parmWorker(default(long), true);
+        }
+
+        public long parmWorker(long _workerRecId)
+        {
+            return this.parmWorker(_workerRecId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -593,6 +653,16 @@ namespace Dynamics.AX.Application
                     __PopCoCDepth("parmWorker");
                 }
             }
+        }
+
+        public int parmPageNo()
+        {
+            return this.parmPageNo(default(int), true);
+        }
+
+        public int parmPageNo(int _pageNo)
+        {
+            return this.parmPageNo(_pageNo, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -578,6 +578,11 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        private System.Net.HttpWebRequest setHeaders(System.Net.WebHeaderCollection _header, System.Net.HttpWebRequest _request, string _method, string _contentType, string _url, string _token)
+        {
+            return setHeaders(_header, _request, _method, _contentType, _url, _token, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -748,6 +753,16 @@ namespace Dynamics.AX.Application
 
             return;
         }
+        public void getBiotimeResponse(string _url, MPBiotimeAttendanceImportContract _contract)
+        {
+            getBiotimeResponse(_url, _contract, default(string), true);
+        }
+
+        public void getBiotimeResponse(string _url, MPBiotimeAttendanceImportContract _contract, string _nextURL)
+        {
+            getBiotimeResponse(_url, _contract, _nextURL, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1534,6 +1549,11 @@ namespace Dynamics.AX.Application
             }
             return evl(_request);
         }
+        public System.Net.HttpWebResponse getHTTPResponse(MPBiotimeAttendanceTokenContract _request, string _token)
+        {
+            return getHTTPResponse(_request, _token, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

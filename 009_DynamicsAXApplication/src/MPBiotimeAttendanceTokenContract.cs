@@ -179,6 +179,11 @@ namespace Dynamics.AX.Application
             return binary4;
         }
 
+        public string parmContentType(string _contentType)
+        {
+            return this.parmContentType(_contentType, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual string parmContentType([In] string _contentType, [In, Optional, DefaultParameterValue(true)] bool _I_contentType)
         {
@@ -331,6 +336,11 @@ namespace Dynamics.AX.Application
             return string4;
         }
 
+        public string parmMethod(string _method)
+        {
+            return this.parmMethod(_method, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual string parmMethod([In] string _method, [In, Optional, DefaultParameterValue(true)] bool _I_method)
         {
@@ -407,6 +417,17 @@ namespace Dynamics.AX.Application
             return string4;
         }
 
+        public string parmUrl(string _url)
+        {
+            return this.parmUrl(_url, false);
+        }
+        [DebuggerHidden]
+        public string parmUrl()
+        {
+            return parmUrl(default(string), true);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual string parmUrl([In] string _url, [In, Optional, DefaultParameterValue(true)] bool _I_url)
         {
@@ -481,6 +502,11 @@ namespace Dynamics.AX.Application
             }
 
             return string4;
+        }
+
+        public string parmAccept(string _accept)
+        {
+            return this.parmAccept(_accept, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]

@@ -61,6 +61,16 @@ namespace Dynamics.AX.Application
             return __k_MPBiotimeEmployeeAreaDCId;
         }
 
+        public int parmId()
+        {
+            return this.parmId(default(int), true);
+        }
+
+        public int parmId(int _id)
+        {
+            return this.parmId(_id, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMember(@"id")]
         public virtual int parmId([In] int _id, [In] [DefaultParameterValue(true)] bool e)
@@ -135,6 +145,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmAreaCode()
+        {
+            return this.parmAreaCode(default(string), true);
+        }
+
+        public string parmAreaCode(string _areaCode)
+        {
+            return this.parmAreaCode(_areaCode, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMember(@"area_code")]
         public virtual string parmAreaCode([In] string _areaCode, [In] [DefaultParameterValue(true)] bool e)
@@ -207,6 +227,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public string parmAreaName()
+        {
+            return this.parmAreaName(default(string), true);
+        }
+
+        public string parmAreaName(string _areaName)
+        {
+            return this.parmAreaName(_areaName, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember(@"area_name"), EditorBrowsable(EditorBrowsableState.Never)]

@@ -72,6 +72,16 @@ namespace Dynamics.AX.Application
             this.employeeDataList = new List(Types.Class);
         }
 
+        public int parmCountRecords()
+        {
+            return this.parmCountRecords(default(int), true);
+        }
+
+        public int parmCountRecords(int _countRecords)
+        {
+            return this.parmCountRecords(_countRecords, false);
+        }
+
         /// <summary>
         /// Each DataMember name is the serialized key this accessor binds to, so renaming one
         /// changes which field is read or written.
@@ -87,6 +97,16 @@ namespace Dynamics.AX.Application
             return this.countRecords;
         }
 
+        public string parmNextRecord()
+        {
+            return this.parmNextRecord(default(string), true);
+        }
+
+        public string parmNextRecord(string _nextRecord)
+        {
+            return this.parmNextRecord(_nextRecord, false);
+        }
+
         [DataMember("next")]
         public virtual string parmNextRecord([In] string _nextRecord, [In, DefaultParameterValue(true)] bool _flag)
         {
@@ -96,6 +116,16 @@ namespace Dynamics.AX.Application
             }
             this.nextRecord = _nextRecord;
             return this.nextRecord;
+        }
+
+        public string parmPrevRecord()
+        {
+            return this.parmPrevRecord(default(string), true);
+        }
+
+        public string parmPrevRecord(string _prevRecord)
+        {
+            return this.parmPrevRecord(_prevRecord, false);
         }
 
         [DataMember("previous")]
@@ -109,6 +139,16 @@ namespace Dynamics.AX.Application
             return this.prevRecord;
         }
 
+        public string parmMsg()
+        {
+            return this.parmMsg(default(string), true);
+        }
+
+        public string parmMsg(string _msg)
+        {
+            return this.parmMsg(_msg, false);
+        }
+
         [DataMember("msg")]
         public virtual string parmMsg([In] string _msg, [In, DefaultParameterValue(true)] bool _flag)
         {
@@ -120,6 +160,16 @@ namespace Dynamics.AX.Application
             return this.msg;
         }
 
+        public int parmCode()
+        {
+            return this.parmCode(default(int), true);
+        }
+
+        public int parmCode(int _code)
+        {
+            return this.parmCode(_code, false);
+        }
+
         [DataMember("code")]
         public virtual int parmCode([In] int _code, [In, DefaultParameterValue(true)] bool _flag)
         {
@@ -129,6 +179,16 @@ namespace Dynamics.AX.Application
             }
             this.code = _code;
             return this.code;
+        }
+
+        public List parmEmployeeDataList()
+        {
+            return this.parmEmployeeDataList(default(List), true);
+        }
+
+        public List parmEmployeeDataList(List _employeeDataList)
+        {
+            return this.parmEmployeeDataList(_employeeDataList, false);
         }
 
         /// <summary>

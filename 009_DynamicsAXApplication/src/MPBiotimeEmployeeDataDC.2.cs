@@ -94,6 +94,16 @@ namespace Dynamics.AX.Application
         OptionalParameterGeneratedMethodAttribute,
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"device_password")]
+        public string parmDevicePassword()
+        {
+            return this.parmDevicePassword(default(string), true);
+        }
+
+        public string parmDevicePassword(string _devicePassword)
+        {
+            return this.parmDevicePassword(_devicePassword, false);
+        }
+
         public virtual string parmDevicePassword(
             [In]string _devicePassword,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -208,6 +218,16 @@ namespace Dynamics.AX.Application
         OptionalParameterGeneratedMethodAttribute,
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"card_no")]
+        public string parmCardNo()
+        {
+            return this.parmCardNo(default(string), true);
+        }
+
+        public string parmCardNo(string _cardNo)
+        {
+            return this.parmCardNo(_cardNo, false);
+        }
+
         public virtual string parmCardNo(
             [In]string _cardNo,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -317,6 +337,16 @@ namespace Dynamics.AX.Application
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"department")
         ,DataCollectionAttribute(Types.Class, @"MPBiotimeEmployeeDepartmentDC")]
+        public List parmEmployeeDeptList()
+        {
+            return this.parmEmployeeDeptList(default(List), true);
+        }
+
+        public List parmEmployeeDeptList(List _employeeDeptList)
+        {
+            return this.parmEmployeeDeptList(_employeeDeptList, false);
+        }
+
         public virtual List parmEmployeeDeptList(
             [In] List _employeeDeptList,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -428,6 +458,16 @@ namespace Dynamics.AX.Application
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"position")
         ,DataCollectionAttribute(Types.Class, @"MPBiotimeEmployeePositionDC")]
+        public List parmEmployeePosList()
+        {
+            return this.parmEmployeePosList(default(List), true);
+        }
+
+        public List parmEmployeePosList(List _employeePosList)
+        {
+            return this.parmEmployeePosList(_employeePosList, false);
+        }
+
         public virtual List parmEmployeePosList(
             [In] List _employeePosList,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -535,6 +575,16 @@ namespace Dynamics.AX.Application
         OptionalParameterGeneratedMethodAttribute,
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"hire_date")]
+        public AxShared.Date parmHireDate()
+        {
+            return this.parmHireDate(default(AxShared.Date), true);
+        }
+
+        public AxShared.Date parmHireDate(AxShared.Date _hireDate)
+        {
+            return this.parmHireDate(_hireDate, false);
+        }
+
         public virtual AxShared.Date parmHireDate(
             [In] AxShared.Date _hireDate,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -641,6 +691,16 @@ namespace Dynamics.AX.Application
         OptionalParameterGeneratedMethodAttribute,
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"gender")]
+        public string parmGender()
+        {
+            return this.parmGender(default(string), true);
+        }
+
+        public string parmGender(string _gender)
+        {
+            return this.parmGender(_gender, false);
+        }
+
         public virtual string parmGender(
             [In]string _gender,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -745,6 +805,16 @@ namespace Dynamics.AX.Application
         OptionalParameterGeneratedMethodAttribute,
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"birthday")]
+        public string parmBirthday()
+        {
+            return this.parmBirthday(default(string), true);
+        }
+
+        public string parmBirthday(string _birthday)
+        {
+            return this.parmBirthday(_birthday, false);
+        }
+
         public virtual string parmBirthday(
             [In]string _birthday,
             [In][DefaultParameterValue(true)]bool useCurrentValue
@@ -849,6 +919,16 @@ namespace Dynamics.AX.Application
         OptionalParameterGeneratedMethodAttribute,
         DebuggerHiddenAttribute()
         ,DataMemberAttribute(@"verify_mode")]
+        public int parmVerifyMode()
+        {
+            return this.parmVerifyMode(default(int), true);
+        }
+
+        public int parmVerifyMode(int _verifyMode)
+        {
+            return this.parmVerifyMode(_verifyMode, false);
+        }
+
         public virtual int parmVerifyMode(
             [In]int _verifyMode,
             [In][DefaultParameterValue(true)]bool useCurrentValue

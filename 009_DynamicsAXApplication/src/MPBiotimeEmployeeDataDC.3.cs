@@ -68,6 +68,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public int parmEmpType()
+        {
+            return this.parmEmpType(default(int), true);
+        }
+
+        public int parmEmpType(int _empType)
+        {
+            return this.parmEmpType(_empType, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -159,6 +169,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmContactTel()
+        {
+            return this.parmContactTel(default(string), true);
+        }
+
+        public string parmContactTel(string _contactTel)
+        {
+            return this.parmContactTel(_contactTel, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -244,6 +264,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmOfficeTel()
+        {
+            return this.parmOfficeTel(default(string), true);
+        }
+
+        public string parmOfficeTel(string _officeTel)
+        {
+            return this.parmOfficeTel(_officeTel, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -321,6 +351,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmMobile()
+        {
+            return this.parmMobile(default(string), true);
+        }
+
+        public string parmMobile(string _mobile)
+        {
+            return this.parmMobile(_mobile, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -402,6 +442,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmNational()
+        {
+            return this.parmNational(default(string), true);
+        }
+
+        public string parmNational(string _national)
+        {
+            return this.parmNational(_national, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -478,6 +528,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmCity()
+        {
+            return this.parmCity(default(string), true);
+        }
+
+        public string parmCity(string _city)
+        {
+            return this.parmCity(_city, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -558,6 +618,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmAddress()
+        {
+            return this.parmAddress(default(string), true);
+        }
+
+        public string parmAddress(string _address)
+        {
+            return this.parmAddress(_address, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -634,6 +704,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmPostcode()
+        {
+            return this.parmPostcode(default(string), true);
+        }
+
+        public string parmPostcode(string _postcode)
+        {
+            return this.parmPostcode(_postcode, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -58,6 +58,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmEmail()
+        {
+            return this.parmEmail(default(string), true);
+        }
+
+        public string parmEmail(string _email)
+        {
+            return this.parmEmail(_email, false);
+        }
+
         /// <summary>
         /// The data member name "email" is the key used in the exchanged record. Renaming it
         /// changes the wire format, but renaming the method does not.
@@ -165,6 +175,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmEnrollSN()
+        {
+            return this.parmEnrollSN(default(string), true);
+        }
+
+        public string parmEnrollSN(string _enrollSN)
+        {
+            return this.parmEnrollSN(_enrollSN, false);
+        }
+
         /// <summary>
         /// The data member key is "enroll_sn", and it must stay as is for the exchanged record to
         /// bind.
@@ -246,6 +266,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmSSN()
+        {
+            return this.parmSSN(default(string), true);
+        }
+
+        public string parmSSN(string _ssn)
+        {
+            return this.parmSSN(_ssn, false);
+        }
+
         /// <summary>
         /// The key is "SSN" in upper case, unlike the lower-case keys of the other members. Binding
         /// is case-sensitive to whatever name the exchanged data uses.
@@ -323,6 +353,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmReligion()
+        {
+            return this.parmReligion(default(string), true);
+        }
+
+        public string parmReligion(string _religion)
+        {
+            return this.parmReligion(_religion, false);
+        }
+
         /// <summary>
         /// The data member key is "religion". The default-flag rule and the handler order are the
         /// same as for the other string accessors.
@@ -398,6 +438,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public bool parmEnableAtt()
+        {
+            return this.parmEnableAtt(default(bool), true);
+        }
+
+        public bool parmEnableAtt(bool _enableAtt)
+        {
+            return this.parmEnableAtt(_enableAtt, false);
+        }
+
         /// <summary>
         /// The key is "enable_att". Booleans follow the same flow, but they are converted with
         /// ToBoolean rather than ObjectToString.
@@ -479,6 +529,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public bool parmEnableOvertime()
+        {
+            return this.parmEnableOvertime(default(bool), true);
+        }
+
+        public bool parmEnableOvertime(bool _enableOvertime)
+        {
+            return this.parmEnableOvertime(_enableOvertime, false);
+        }
+
         /// <summary>
         /// The key is "enable_overtime". The flow is the same as parmEnableAtt.
         /// </summary>
@@ -554,6 +614,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public bool parmEnableHoliday()
+        {
+            return this.parmEnableHoliday(default(bool), true);
+        }
+
+        public bool parmEnableHoliday(bool _enableHoliday)
+        {
+            return this.parmEnableHoliday(_enableHoliday, false);
+        }
+
         /// <summary>
         /// The key is "enable_holiday". The default-flag rule and the handler order are unchanged.
         /// </summary>
@@ -628,6 +698,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public int parmDevPrivilege()
+        {
+            return this.parmDevPrivilege(default(int), true);
+        }
+
+        public int parmDevPrivilege(int _devPrivilege)
+        {
+            return this.parmDevPrivilege(_devPrivilege, false);
+        }
+
         /// <summary>
         /// The key is "dev_privilege". The value is an int passed through without any range check
         /// here, so any integer, including zero or a negative one, is forwarded as given.

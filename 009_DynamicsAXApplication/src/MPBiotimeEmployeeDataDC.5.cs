@@ -13,6 +13,18 @@ namespace Dynamics.AX.Application
 
     public partial class MPBiotimeEmployeeDataDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public int dsa()
+        {
+            return dsa(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int dsa(int _devPrivilege)
+        {
+            return dsa(_devPrivilege, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public int dsa(
@@ -79,6 +91,16 @@ namespace Dynamics.AX.Application
             return @as;
         }
 
+        public string parmSelfPassword()
+        {
+            return this.parmSelfPassword(default(string), true);
+        }
+
+        public string parmSelfPassword(string _selfPassword)
+        {
+            return this.parmSelfPassword(_selfPassword, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -127,6 +149,12 @@ namespace Dynamics.AX.Application
 
             return this.dsb(_selfPassword, e);
         }
+        [DebuggerHidden]
+        public string dsb()
+        {
+            return dsb(default(string), true);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -182,6 +210,16 @@ namespace Dynamics.AX.Application
             return @as;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmEmployeeFlowRoleList()
+        {
+            return this.parmEmployeeFlowRoleList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmEmployeeFlowRoleList(Microsoft.Dynamics.Ax.Xpp.List _employeeFlowRoleList)
+        {
+            return this.parmEmployeeFlowRoleList(_employeeFlowRoleList, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -225,6 +263,18 @@ namespace Dynamics.AX.Application
 
             return this.dsc(_employeeFlowRoleList, e);
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List dsc()
+        {
+            return dsc(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List dsc(Microsoft.Dynamics.Ax.Xpp.List _employeeFlowRoleList)
+        {
+            return dsc(_employeeFlowRoleList, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -281,6 +331,16 @@ namespace Dynamics.AX.Application
             return @as;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmEmployeeAreaList()
+        {
+            return this.parmEmployeeAreaList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmEmployeeAreaList(Microsoft.Dynamics.Ax.Xpp.List _employeeAreaList)
+        {
+            return this.parmEmployeeAreaList(_employeeAreaList, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -322,6 +382,18 @@ namespace Dynamics.AX.Application
 
             return this.dsd(_employeeAreaList, e);
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List dsd()
+        {
+            return dsd(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List dsd(Microsoft.Dynamics.Ax.Xpp.List _employeeAreaList)
+        {
+            return dsd(_employeeAreaList, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -375,6 +447,16 @@ namespace Dynamics.AX.Application
             }
 
             return @as;
+        }
+
+        public int parmAppStatus()
+        {
+            return this.parmAppStatus(default(int), true);
+        }
+
+        public int parmAppStatus(int _appStatus)
+        {
+            return this.parmAppStatus(_appStatus, false);
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -471,6 +553,16 @@ namespace Dynamics.AX.Application
             return @as;
         }
 
+        public int parmAppRole()
+        {
+            return this.parmAppRole(default(int), true);
+        }
+
+        public int parmAppRole(int _appRole)
+        {
+            return this.parmAppRole(_appRole, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -558,6 +650,16 @@ namespace Dynamics.AX.Application
             }
 
             return @as;
+        }
+
+        public utcdatetime parmUpdateTime()
+        {
+            return this.parmUpdateTime(default(utcdatetime), true);
+        }
+
+        public utcdatetime parmUpdateTime(utcdatetime _updateTime)
+        {
+            return this.parmUpdateTime(_updateTime, false);
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -652,6 +754,16 @@ namespace Dynamics.AX.Application
             return @as;
         }
 
+        public string parmFingerprint()
+        {
+            return this.parmFingerprint(default(string), true);
+        }
+
+        public string parmFingerprint(string _fingerprint)
+        {
+            return this.parmFingerprint(_fingerprint, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -689,6 +801,18 @@ namespace Dynamics.AX.Application
 
             return this.dsh(_fingerprint, e);
         }
+        [DebuggerHidden]
+        public string dsh()
+        {
+            return dsh(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string dsh(string _fingerprint)
+        {
+            return dsh(_fingerprint, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

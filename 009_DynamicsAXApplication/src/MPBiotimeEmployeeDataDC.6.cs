@@ -14,6 +14,16 @@ namespace Dynamics.AX.Application
     public partial class MPBiotimeEmployeeDataDC : XppObjectBase
     {
         private const Microsoft.Dynamics.Ax.Xpp.Types listElementType = (Microsoft.Dynamics.Ax.Xpp.Types)12;
+        public SysX.String parmFace()
+        {
+            return parmFace(default(SysX.String), true);
+        }
+
+        public SysX.String parmFace(SysX.String _face)
+        {
+            return parmFace(_face, false);
+        }
+
 
         /// <summary>
         /// Sets and/or gets the Face number
@@ -69,6 +79,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public SysX.String dsi()
+        {
+            return dsi(default(SysX.String), true);
+        }
+
+        public SysX.String dsi(SysX.String _face)
+        {
+            return dsi(_face, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -137,6 +157,16 @@ namespace Dynamics.AX.Application
 
             return __result;
         }
+        public SysX.String parmPalm()
+        {
+            return parmPalm(default(SysX.String), true);
+        }
+
+        public SysX.String parmPalm(SysX.String _palm)
+        {
+            return parmPalm(_palm, false);
+        }
+
 
         /// <summary>
         /// Sets and/or gets the Palm number
@@ -184,6 +214,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public SysX.String dsj()
+        {
+            return dsj(default(SysX.String), true);
+        }
+
+        public SysX.String dsj(SysX.String _palm)
+        {
+            return dsj(_palm, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -242,6 +282,16 @@ namespace Dynamics.AX.Application
 
             return __result;
         }
+        public SysX.String parmVlFace()
+        {
+            return parmVlFace(default(SysX.String), true);
+        }
+
+        public SysX.String parmVlFace(SysX.String _vlFace)
+        {
+            return parmVlFace(_vlFace, false);
+        }
+
 
         /// <summary>
         /// Sets and/or gets the VL Face number
@@ -288,6 +338,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public SysX.String dsk()
+        {
+            return dsk(default(SysX.String), true);
+        }
+
+        public SysX.String dsk(SysX.String _vlFace)
+        {
+            return dsk(_vlFace, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

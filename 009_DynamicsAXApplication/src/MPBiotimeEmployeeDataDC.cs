@@ -228,6 +228,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmId()
+        {
+            return this.parmId(default(string), true);
+        }
+
+        public string parmId(string _id)
+        {
+            return this.parmId(_id, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -300,6 +310,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return _id2;
+        }
+
+        public string parmEmpCode()
+        {
+            return this.parmEmpCode(default(string), true);
+        }
+
+        public string parmEmpCode(string _emp_code)
+        {
+            return this.parmEmpCode(_emp_code, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -376,6 +396,16 @@ namespace Dynamics.AX.Application
             return _emp_code2;
         }
 
+        public string parmFirstName()
+        {
+            return this.parmFirstName(default(string), true);
+        }
+
+        public string parmFirstName(string _firstName)
+        {
+            return this.parmFirstName(_firstName, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -450,6 +480,16 @@ namespace Dynamics.AX.Application
             return _firstName2;
         }
 
+        public string parmLastName()
+        {
+            return this.parmLastName(default(string), true);
+        }
+
+        public string parmLastName(string _lastName)
+        {
+            return this.parmLastName(_lastName, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -522,6 +562,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return _lastName2;
+        }
+
+        public string parmNickName()
+        {
+            return this.parmNickName(default(string), true);
+        }
+
+        public string parmNickName(string _nickName)
+        {
+            return this.parmNickName(_nickName, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -55,6 +55,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public string parmCardNo()
+		{
+		    return this.parmCardNo(default(string), true);
+		}
+
+		public string parmCardNo(string _cardNo)
+		{
+		    return this.parmCardNo(_cardNo, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("card_no")]
@@ -162,6 +172,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public int parmDepartment()
+		{
+		    return this.parmDepartment(default(int), true);
+		}
+
+		public int parmDepartment(int _department)
+		{
+		    return this.parmDepartment(_department, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("department")]
@@ -243,6 +263,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public int parmPosition()
+		{
+		    return this.parmPosition(default(int), true);
+		}
+
+		public int parmPosition(int _position)
+		{
+		    return this.parmPosition(_position, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("position")]
@@ -318,6 +348,16 @@ namespace Dynamics.AX.Application
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:MPBiotimeEmployeeDeactivateResponseDC.parmPosition", Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.CallerPublisherLayer.ISV, "Brivanor");
 				}
 			}
+		}
+
+		public string parmHireDate()
+		{
+		    return this.parmHireDate(default(string), true);
+		}
+
+		public string parmHireDate(string _hireDate)
+		{
+		    return this.parmHireDate(_hireDate, false);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -398,6 +438,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public string parmGender()
+		{
+		    return this.parmGender(default(string), true);
+		}
+
+		public string parmGender(string _gender)
+		{
+		    return this.parmGender(_gender, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("gender")]
@@ -473,6 +523,16 @@ namespace Dynamics.AX.Application
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:MPBiotimeEmployeeDeactivateResponseDC.parmGender", Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.CallerPublisherLayer.ISV, "Brivanor");
 				}
 			}
+		}
+
+		public string parmBirthday()
+		{
+		    return this.parmBirthday(default(string), true);
+		}
+
+		public string parmBirthday(string _birthday)
+		{
+		    return this.parmBirthday(_birthday, false);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -553,6 +613,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public int parmVerifyMode()
+		{
+		    return this.parmVerifyMode(default(int), true);
+		}
+
+		public int parmVerifyMode(int _verifyMode)
+		{
+		    return this.parmVerifyMode(_verifyMode, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("verify_mode")]
@@ -631,6 +701,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public int parmEmpType()
+		{
+		    return this.parmEmpType(default(int), true);
+		}
+
+		public int parmEmpType(int _empType)
+		{
+		    return this.parmEmpType(_empType, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("emp_type")]
@@ -669,5 +749,29 @@ namespace Dynamics.AX.Application
 			}
 		}
 		#endregion
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eeq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eer;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ees;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eet;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eeu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eev;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eew;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eex;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eey;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eez;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efd;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efe;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eff;
 	}
 }

@@ -73,6 +73,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmContactTel()
+        {
+            return parmContactTel(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmContactTel(string _contactTel)
+        {
+            return parmContactTel(_contactTel, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("contact_tel")]
         public virtual string parmContactTel([In] string _contactTel, [In, DefaultParameterValue(true)] bool _contactTel_initialized)
@@ -168,6 +180,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmOfficeTel()
+        {
+            return this.parmOfficeTel(default(string), true);
+        }
+
+        public string parmOfficeTel(string _officeTel)
+        {
+            return this.parmOfficeTel(_officeTel, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("office_tel")]
         public virtual string parmOfficeTel([In] string _officeTel, [In, DefaultParameterValue(true)] bool _officeTel_initialized)
         {
@@ -245,6 +267,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmMobile()
+        {
+            return this.parmMobile(default(string), true);
+        }
+
+        public string parmMobile(string _mobile)
+        {
+            return this.parmMobile(_mobile, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("mobile")]
         public virtual string parmMobile([In] string _mobile, [In, DefaultParameterValue(true)] bool _mobile_initialized)
         {
@@ -317,6 +349,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public string parmNational()
+        {
+            return this.parmNational(default(string), true);
+        }
+
+        public string parmNational(string _national)
+        {
+            return this.parmNational(_national, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("national")]
@@ -393,6 +435,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmCity()
+        {
+            return this.parmCity(default(string), true);
+        }
+
+        public string parmCity(string _city)
+        {
+            return this.parmCity(_city, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("city")]
         public virtual string parmCity([In] string _city, [In, DefaultParameterValue(true)] bool _city_initialized)
         {
@@ -465,6 +517,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public string parmAddress()
+        {
+            return this.parmAddress(default(string), true);
+        }
+
+        public string parmAddress(string _address)
+        {
+            return this.parmAddress(_address, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("address")]
@@ -541,6 +603,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmPostcode()
+        {
+            return this.parmPostcode(default(string), true);
+        }
+
+        public string parmPostcode(string _postcode)
+        {
+            return this.parmPostcode(_postcode, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("postcode")]
         public virtual string parmPostcode([In] string _postcode, [In, DefaultParameterValue(true)] bool _postcode_initialized)
         {
@@ -615,6 +687,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmEmail()
+        {
+            return this.parmEmail(default(string), true);
+        }
+
+        public string parmEmail(string _email)
+        {
+            return this.parmEmail(_email, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("email")]
         public virtual string parmEmail([In] string _email, [In, DefaultParameterValue(true)] bool _email_initialized)
         {
@@ -646,5 +728,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efo;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eft;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efv;
     }
 }

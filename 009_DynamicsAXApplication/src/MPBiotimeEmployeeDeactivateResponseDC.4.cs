@@ -79,6 +79,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmEnrollSN
+		public string parmEnrollSN()
+		{
+		    return this.parmEnrollSN(default(string), true);
+		}
+
+		public string parmEnrollSN(string _enrollSN)
+		{
+		    return this.parmEnrollSN(_enrollSN, false);
+		}
+
 		/// <summary>
 		/// The data member name "enroll_sn" is the serialized key. Renaming the method does not
 		/// change the contract, but changing this string does.
@@ -181,6 +191,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmSSN
+		public string parmSSN()
+		{
+		    return this.parmSSN(default(string), true);
+		}
+
+		public string parmSSN(string _ssn)
+		{
+		    return this.parmSSN(_ssn, false);
+		}
+
 		/// <summary>
 		/// "ssn" is the serialized key for this member.
 		/// </summary>
@@ -272,6 +292,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmReligion
+		public string parmReligion()
+		{
+		    return this.parmReligion(default(string), true);
+		}
+
+		public string parmReligion(string _religion)
+		{
+		    return this.parmReligion(_religion, false);
+		}
+
 		/// <summary>
 		/// "religion" is the serialized key for this member.
 		/// </summary>
@@ -359,6 +389,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmEnableAtt
+		public bool parmEnableAtt()
+		{
+		    return this.parmEnableAtt(default(bool), true);
+		}
+
+		public bool parmEnableAtt(bool _enableAtt)
+		{
+		    return this.parmEnableAtt(_enableAtt, false);
+		}
+
 		/// <summary>
 		/// "enable_att" is the serialized key for this flag.
 		/// </summary>
@@ -447,6 +487,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmEnableOvertime
+		public bool parmEnableOvertime()
+		{
+		    return this.parmEnableOvertime(default(bool), true);
+		}
+
+		public bool parmEnableOvertime(bool _enableOvertime)
+		{
+		    return this.parmEnableOvertime(_enableOvertime, false);
+		}
+
 		/// <summary>
 		/// "enable_overtime" is the serialized key for this flag.
 		/// </summary>
@@ -531,6 +581,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmEnableHoliday
+		public bool parmEnableHoliday()
+		{
+		    return this.parmEnableHoliday(default(bool), true);
+		}
+
+		public bool parmEnableHoliday(bool _enableHoliday)
+		{
+		    return this.parmEnableHoliday(_enableHoliday, false);
+		}
+
 		/// <summary>
 		/// "enable_holiday" is the serialized key for this flag.
 		/// </summary>
@@ -615,6 +675,16 @@ namespace Dynamics.AX.Application
 		#endregion
 	
 		#region Method: parmDevPrivilege
+		public int parmDevPrivilege()
+		{
+		    return this.parmDevPrivilege(default(int), true);
+		}
+
+		public int parmDevPrivilege(int _devPrivilege)
+		{
+		    return this.parmDevPrivilege(_devPrivilege, false);
+		}
+
 		/// <summary>
 		/// "dev_privilege" is the serialized key for this integer.
 		/// </summary>
@@ -703,5 +773,29 @@ namespace Dynamics.AX.Application
 
 		#endregion
 	
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ega;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ege;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egj;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egk;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egl;
 	}
 }

@@ -11,6 +11,16 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBiotimeEmployeeDeactivateResponseDC : XppObjectBase
     {
+        public string parmSelfPassword()
+        {
+            return this.parmSelfPassword(default(string), true);
+        }
+
+        public string parmSelfPassword(string _selfPassword)
+        {
+            return this.parmSelfPassword(_selfPassword, false);
+        }
+
         /// <summary>
         /// Public accessor for the "self_password" field. When e is true the argument is ignored
         /// and the stored value is read back, so a call with e true is a getter; with e false the
@@ -125,6 +135,16 @@ namespace Dynamics.AX.Application
             return kRet;
         }
 
+        public List parmEmployeeFlowRoleList()
+        {
+            return this.parmEmployeeFlowRoleList(default(List), true);
+        }
+
+        public List parmEmployeeFlowRoleList(List _employeeFlowRoleList)
+        {
+            return this.parmEmployeeFlowRoleList(_employeeFlowRoleList, false);
+        }
+
         /// <summary>
         /// Accessor for "flow_role", serialized as a collection of MPBiotimeEmployeeFlowRoleDC
         /// objects. Same getter/setter rule as parmSelfPassword: e true reads, e false writes.
@@ -223,6 +243,16 @@ namespace Dynamics.AX.Application
             return kRet;
         }
 
+        public List parmEmployeeAreaList()
+        {
+            return this.parmEmployeeAreaList(default(List), true);
+        }
+
+        public List parmEmployeeAreaList(List _employeeAreaList)
+        {
+            return this.parmEmployeeAreaList(_employeeAreaList, false);
+        }
+
         /// <summary>
         /// Accessor for "area", serialized as a collection of strings. e true reads the stored
         /// list, e false replaces it.
@@ -317,6 +347,16 @@ namespace Dynamics.AX.Application
             }
 
             return kRet;
+        }
+
+        public int parmAppStatus()
+        {
+            return this.parmAppStatus(default(int), true);
+        }
+
+        public int parmAppStatus(int _appStatus)
+        {
+            return this.parmAppStatus(_appStatus, false);
         }
 
         /// <summary>
@@ -415,6 +455,16 @@ namespace Dynamics.AX.Application
             }
 
             return kRet;
+        }
+
+        public int parmAppRole()
+        {
+            return this.parmAppRole(default(int), true);
+        }
+
+        public int parmAppRole(int _appRole)
+        {
+            return this.parmAppRole(_appRole, false);
         }
 
         /// <summary>

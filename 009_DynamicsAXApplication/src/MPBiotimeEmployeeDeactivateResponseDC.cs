@@ -58,6 +58,16 @@ namespace Dynamics.AX.Application
             employeeFlowRoleList = new List(Types.String);
             employeeAreaList = new List(Types.String);
         }
+        public string parmEmpCode()
+        {
+            return parmEmpCode(default(string), true);
+        }
+
+        public string parmEmpCode(string _emp_code)
+        {
+            return parmEmpCode(_emp_code, false);
+        }
+
 
         /// <summary>
         /// The attribute name, not the method name, is the JSON key read from the reply, so
@@ -76,6 +86,16 @@ namespace Dynamics.AX.Application
             emp_code = _emp_code;
             return emp_code;
         }
+        public string parmFirstName()
+        {
+            return parmFirstName(default(string), true);
+        }
+
+        public string parmFirstName(string _firstName)
+        {
+            return parmFirstName(_firstName, false);
+        }
+
 
         [DataMemberAttribute("first_name")]
         public virtual string parmFirstName(string _firstName = "", bool _useCurrentValue = true)
@@ -87,6 +107,16 @@ namespace Dynamics.AX.Application
             firstName = _firstName;
             return firstName;
         }
+        public string parmLastName()
+        {
+            return parmLastName(default(string), true);
+        }
+
+        public string parmLastName(string _lastName)
+        {
+            return parmLastName(_lastName, false);
+        }
+
 
         [DataMemberAttribute("last_name")]
         public virtual string parmLastName(string _lastName = "", bool _useCurrentValue = true)
@@ -98,6 +128,16 @@ namespace Dynamics.AX.Application
             lastName = _lastName;
             return lastName;
         }
+        public string parmNickName()
+        {
+            return parmNickName(default(string), true);
+        }
+
+        public string parmNickName(string _nickName)
+        {
+            return parmNickName(_nickName, false);
+        }
+
 
         [DataMemberAttribute("nickname")]
         public virtual string parmNickName(string _nickName = "", bool _useCurrentValue = true)
@@ -109,6 +149,16 @@ namespace Dynamics.AX.Application
             nickName = _nickName;
             return nickName;
         }
+        public string parmDevicePassword()
+        {
+            return parmDevicePassword(default(string), true);
+        }
+
+        public string parmDevicePassword(string _devicePassword)
+        {
+            return parmDevicePassword(_devicePassword, false);
+        }
+
 
         [DataMemberAttribute("device_password")]
         public virtual string parmDevicePassword(string _devicePassword = "", bool _useCurrentValue = true)

@@ -78,6 +78,18 @@ namespace Dynamics.AX.Application
         /// Delegate for COC interception on parmId, defined for various instance params list.
         /// </summary>
         public delegate int ParmIdDelegate(MPBiotimeEmployeeDepartmentDC instance, int _id);
+        [DebuggerHidden]
+        public int parmId()
+        {
+            return parmId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmId(int _id)
+        {
+            return parmId(_id, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMemberAttribute("id")]
         public virtual int parmId(int _id = 0, bool e = true)
@@ -200,6 +212,12 @@ namespace Dynamics.AX.Application
         /// Delegate for COC interception on parmDeptCode, defined for various instance params list.
         /// </summary>
         public delegate string ParmDeptCodeDelegate(MPBiotimeEmployeeDepartmentDC instance, string _deptCode);
+        [DebuggerHidden]
+        public string parmDeptCode()
+        {
+            return parmDeptCode(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMemberAttribute("dept_code")]
         public virtual string parmDeptCode(string _deptCode = null, bool e = true)
@@ -289,6 +307,12 @@ namespace Dynamics.AX.Application
         /// Delegate for COC interception on parmDeptName, defined for various instance params list.
         /// </summary>
         public delegate string ParmDeptNameDelegate(MPBiotimeEmployeeDepartmentDC instance, string _deptName);
+        [DebuggerHidden]
+        public string parmDeptName()
+        {
+            return parmDeptName(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMemberAttribute("dept_name")]
         public virtual string parmDeptName(string _deptName = null, bool e = true)

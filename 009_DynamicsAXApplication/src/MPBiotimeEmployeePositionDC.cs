@@ -63,6 +63,16 @@ namespace Dynamics.AX.Application
 		{
 			return __k_MPBiotimeEmployeePositionDCId;
 		}
+		public int parmId()
+		{
+		    return parmId(default(int), true);
+		}
+
+		public int parmId(int _id)
+		{
+		    return parmId(_id, false);
+		}
+
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -150,6 +160,11 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmPosCode()
+		{
+		    return parmPosCode(default(string), true);
+		}
+
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -222,6 +237,11 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmPosName()
+		{
+		    return parmPosName(default(string), true);
+		}
+
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]

@@ -405,6 +405,11 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public int parmCalDays()
+        {
+            return this.parmCalDays(default(int), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual int parmCalDays([In] int _calDays, [In][DefaultParameterValue(true)] bool optVal_calDays)
         {
@@ -478,6 +483,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmPerDiemCurrency()
+        {
+            return this.parmPerDiemCurrency(default(string), true);
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -557,6 +567,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public MPPerdieemCover parmPerdieemCover()
+        {
+            return this.parmPerdieemCover(default(MPPerdieemCover), true);
+        }
+
+        public MPPerdieemCover parmPerdieemCover(MPPerdieemCover _cover)
+        {
+            return this.parmPerdieemCover(_cover, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]
         public virtual MPPerdieemCover parmPerdieemCover([In] MPPerdieemCover _cover, [In][DefaultParameterValue(true)] bool optVal_cover)
         {
@@ -631,6 +651,17 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public string parmCity(string _city)
+        {
+            return this.parmCity(_city, false);
+        }
+        [DebuggerHidden]
+        public string parmCity()
+        {
+            return parmCity(default(string), true);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmCity([In] string _city, [In][DefaultParameterValue(true)] bool optVal_city)

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBusTripCalculate : RunBaseBatch
     {
+        [DebuggerHidden]
+        public string dhn(string _city)
+        {
+            return dhn(_city, false);
+        }
+
         /// <summary>
         /// Body of parmCity, which always stores the value. The city is cut to the
         /// LogisticsAddressCityName length before the pre handler sees it and again after. Post
@@ -80,6 +86,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmFromCountry(string _fromCountry)
+        {
+            return this.parmFromCountry(_fromCountry, false);
+        }
+
         /// <summary>
         /// When e is true, the argument is thrown away and the current fromCountry is used in its
         /// place. A call with the default therefore reads the field back through the full set path,
@@ -124,6 +135,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string dho(string _fromCountry)
+        {
+            return dho(_fromCountry, false);
+        }
+
 
         /// <summary>
         /// Body of parmFromCountry. It follows the same steps as the city setter, but the limit is
@@ -181,6 +198,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmDest(string _dest)
+        {
+            return this.parmDest(_dest, false);
+        }
+
         /// <summary>
         /// When e is true, the current dest replaces the argument, so the default call reads
         /// instead of writes. With no chain entries, the work is done by dhp.
@@ -222,6 +244,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string dhp(string _dest)
+        {
+            return dhp(_dest, false);
+        }
+
 
         /// <summary>
         /// Body of parmDest. dest uses the same LogisticsAddressCountryRegionId limit as
@@ -274,6 +302,17 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+
+        public decimal parmDistance(decimal _distance)
+        {
+            return this.parmDistance(_distance, false);
+        }
+        [DebuggerHidden]
+        public decimal parmDistance()
+        {
+            return parmDistance(default(decimal), true);
+        }
+
 
         /// <summary>
         /// When e is true, the current distance is used in place of the argument. Hooks still run,
@@ -366,6 +405,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public Date parmTransDate(Date _transDate)
+        {
+            return this.parmTransDate(_transDate, false);
+        }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+
         /// <summary>
         /// When e is true, the current transDate replaces the argument.
         /// </summary>
@@ -451,6 +501,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public Date parmFromdate(Date _fromdate)
+        {
+            return this.parmFromdate(_fromdate, false);
         }
 
         /// <summary>
@@ -539,6 +594,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public decimal parmMileage()
+        {
+            return this.parmMileage(default(decimal), true);
+        }
+
+        public decimal parmMileage(decimal _mileage)
+        {
+            return this.parmMileage(_mileage, false);
+        }
+
         /// <summary>
         /// When e is true, the stored Mileage amount replaces the argument.
         /// </summary>
@@ -623,6 +688,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public decimal parmPerDiem()
+        {
+            return this.parmPerDiem(default(decimal), true);
         }
 
         /// <summary>
@@ -710,6 +780,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public Date parmToDate(Date _toDate)
+        {
+            return this.parmToDate(_toDate, false);
+        }
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+
         /// <summary>
         /// When e is true, the stored todate replaces the argument. The field is spelled todate,
         /// and the method is spelled parmToDate.
@@ -748,5 +829,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate den;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dep;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate der;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate des;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate det;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dew;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dex;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dey;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dez;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfd;
     }
 }

@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBusTripCalculate : RunBaseBatch
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date dhv(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return dhv(_toDate, false);
+        }
+
         /// <summary>
         /// Despite taking a "_toDate" argument, this method has no parmOmitted check of its own.
         /// Called directly, it always overwrites todate with the argument even when parmOmitted is
@@ -73,6 +79,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public int parmWorkDays()
+        {
+            return this.parmWorkDays(default(int), true);
+        }
+        [DebuggerHidden]
+        public int parmWorkDays(int _workDays)
+        {
+            return parmWorkDays(_workDays, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -116,6 +133,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int dhw(int _workDays)
+        {
+            return dhw(_workDays, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -167,6 +190,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public decimal parmInviteCoverage()
+        {
+            return this.parmInviteCoverage(default(decimal), true);
+        }
+        [DebuggerHidden]
+        public decimal parmInviteCoverage(decimal _inviteCoverage)
+        {
+            return parmInviteCoverage(_inviteCoverage, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -201,6 +235,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal dhx(decimal _inviteCoverage)
+        {
+            return dhx(_inviteCoverage, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -285,6 +325,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal dhy(decimal _sameDayRate)
+        {
+            return dhy(_sameDayRate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -334,6 +380,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public int parmDaysAfterReturn()
+        {
+            return this.parmDaysAfterReturn(default(int), true);
+        }
+        [DebuggerHidden]
+        public int parmDaysAfterReturn(int _daysAfterReturn)
+        {
+            return parmDaysAfterReturn(_daysAfterReturn, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -368,6 +425,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int dhz(int _daysAfterReturn)
+        {
+            return dhz(_daysAfterReturn, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -417,6 +480,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public int parmDaysBeforeTravel()
+        {
+            return this.parmDaysBeforeTravel(default(int), true);
+        }
+        [DebuggerHidden]
+        public int parmDaysBeforeTravel(int _daysBeforeTravel)
+        {
+            return parmDaysBeforeTravel(_daysBeforeTravel, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -450,6 +524,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int dia(int _daysBeforeTravel)
+        {
+            return dia(_daysBeforeTravel, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -497,6 +577,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public decimal parmAmtAfterReturn()
+        {
+            return this.parmAmtAfterReturn(default(decimal), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -530,6 +615,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal dib(decimal _amtAfterReturn)
+        {
+            return dib(_amtAfterReturn, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -577,6 +668,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public decimal parmAmtBeforeTravel()
+        {
+            return this.parmAmtBeforeTravel(default(decimal), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -610,6 +706,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal dic(decimal _amtBeforeTravel)
+        {
+            return dic(_amtBeforeTravel, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -657,6 +759,17 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public long parmWorker(long _worker)
+        {
+            return this.parmWorker(_worker, false);
+        }
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -692,5 +805,29 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dff;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dft;
     }
 }

@@ -69,6 +69,11 @@ namespace Dynamics.AX.Application
 			return ResultOfXppTypeNode;
 		}
 
+		public string parmDestinationGrp(string _destinationGrpId)
+		{
+		    return this.parmDestinationGrp(_destinationGrpId, false);
+		}
+
 		/// <summary>
 		/// Obtener/establecer parámetro destinationGrpId
 		/// </summary>
@@ -167,6 +172,11 @@ namespace Dynamics.AX.Application
 			return ResultOfXppTypeNode;
 		}
 
+		public NoYes parmMealProvided(NoYes _mealProvided)
+		{
+		    return this.parmMealProvided(_mealProvided, false);
+		}
+
 		/// <summary>
 		/// Obtener/establecer parámetro mealProvided
 		/// </summary>
@@ -254,6 +264,16 @@ namespace Dynamics.AX.Application
 			return ResultOfXppTypeNode;
 		}
 
+		public NoYes parmCalculatePerNight()
+		{
+		    return this.parmCalculatePerNight(default(NoYes), true);
+		}
+
+		public NoYes parmCalculatePerNight(NoYes _calcPerNight)
+		{
+		    return this.parmCalculatePerNight(_calcPerNight, false);
+		}
+
 		/// <summary>
 		/// Obtener/establecer parámetro calcPerNight
 		/// </summary>
@@ -337,6 +357,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return ResultOfXppTypeNode;
+		}
+
+		public NoYes parmAccomodationProvided(NoYes _accomodationProvided)
+		{
+		    return this.parmAccomodationProvided(_accomodationProvided, false);
 		}
 
 		/// <summary>
@@ -424,6 +449,11 @@ namespace Dynamics.AX.Application
 			return ResultOfXppTypeNode;
 		}
 
+		public NoYes parmTransportationProvided(NoYes _transportationProvided)
+		{
+		    return this.parmTransportationProvided(_transportationProvided, false);
+		}
+
 		/// <summary>
 		/// Obtener/establecer parámetro transportationProvided
 		/// </summary>
@@ -507,6 +537,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return ResultOfXppTypeNode;
+		}
+
+		public MPBTCycleCategory parmTripCycleCategory(MPBTCycleCategory _tripCycleCategory)
+		{
+		    return this.parmTripCycleCategory(_tripCycleCategory, false);
 		}
 
 		/// <summary>
@@ -594,6 +629,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return ResultOfXppTypeNode;
+		}
+
+		public int parmAdvancePercent()
+		{
+		    return this.parmAdvancePercent(default(MPBTCycleCategory), true);
+		}
+
+		public int parmAdvancePercent(MPBTCycleCategory _advancePercent)
+		{
+		    return this.parmAdvancePercent(_advancePercent, false);
 		}
 
 		/// <summary>
@@ -688,5 +733,29 @@ namespace Dynamics.AX.Application
 			}
 			return ResultOfXppTypeNode;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dga;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dge;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgh;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgi;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgj;
 	}
 }

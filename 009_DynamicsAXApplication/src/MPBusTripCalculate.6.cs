@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBusTripCalculate : RunBaseBatch
     {
+        public int parmReturnPercent()
+        {
+            return this.parmReturnPercent(default(int), true);
+        }
+
+        public int parmReturnPercent(int _returnPercent)
+        {
+            return this.parmReturnPercent(_returnPercent, false);
+        }
+
         /// <summary>
         /// Get/set for returnPercent. With isDefaultValue set, the current value is fed back in, so
         /// calling it without an argument only reads.
@@ -299,6 +309,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// Validation entry. When the default is used, _calledFrom becomes null, so validation code
@@ -333,6 +355,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         /// <summary>
         /// Default validation. It always passes unless the post step changes the result.
@@ -699,6 +727,75 @@ namespace Dynamics.AX.Application
                     dje(null);
                 }
             }
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgz;
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> dix()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 901));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void diy(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 901), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> diz()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 902));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void dja(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 902), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> djb()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 903));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void djc(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 903), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> djd()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 904));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void dje(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBusTripCalculate).TypeHandle.Value, 904), _value);
         }
     }
 }

@@ -517,5 +517,8 @@ namespace Dynamics.AX.Application
 				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPBusTripCalculate), this);
 			}
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dha;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhb;
 	}
 }

@@ -487,5 +487,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyj;
     }
 }

@@ -426,5 +426,14 @@ namespace Dynamics.AX.Application
             return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPCalcWorkerPenaltiesPeriod), this);
         }
     }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cym;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyp;
     }
 }

@@ -102,6 +102,11 @@ namespace Dynamics.AX.Application
             return ((object)type == (object)typeof(MPCalcWorkerPenaltiesPeriod));
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmOverWrite(Microsoft.Dynamics.Ax.Xpp.NoYes _overWrite)
+        {
+            return this.parmOverWrite(_overWrite, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -180,6 +185,11 @@ namespace Dynamics.AX.Application
             }
 
             return @return;
+        }
+
+        public MPWorkerMonthPenalty parmWorkerMonthPenalty(MPWorkerMonthPenalty _workerMonthPenalty)
+        {
+            return this.parmWorkerMonthPenalty(_workerMonthPenalty, false);
         }
 
         [OptionalParameterGeneratedMethodAttribute()]
@@ -280,6 +290,16 @@ namespace Dynamics.AX.Application
             return @return;
         }
 
+        public MPPenaltyTable parmPenaltyTable()
+        {
+            return this.parmPenaltyTable(default(MPPenaltyTable), true);
+        }
+
+        public MPPenaltyTable parmPenaltyTable(MPPenaltyTable _penaltyTable)
+        {
+            return this.parmPenaltyTable(_penaltyTable, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -377,6 +397,16 @@ namespace Dynamics.AX.Application
 
             return @return;
         }
+
+        public Date parmTransDate(Date _transDate)
+        {
+            return this.parmTransDate(_transDate, false);
+        }
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -483,5 +483,23 @@ namespace Dynamics.AX.Application
                 return isLinkedWithPenaltyTable_INTERNAL( _worker);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate che;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cho;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chp;
     }
 }

@@ -335,5 +335,8 @@ namespace Dynamics.AX.Application
 				mpAttendanceEmailLog?.dispose();
 			}
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chq;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chr;
 	}
 }

@@ -143,6 +143,11 @@ namespace Dynamics.AX.Application
                 attendanceEmailLog?.dispose();
             }
         }
+        private void sendEmail(MPAttendanceSummary _summary, string _subject, MPAttStatus _status, string _emailId, bool _sendEmailToEmployee, bool _sendEmailToManager, string _notificationEmail)
+        {
+            sendEmail(_summary, _subject, _status, _emailId, _sendEmailToEmployee, _sendEmailToManager, _notificationEmail, false, false, false);
+        }
+
 
         /// <summary>
         /// Builds the template placeholder map for one summary day. It then queues one email, with

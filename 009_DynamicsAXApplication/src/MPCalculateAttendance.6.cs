@@ -96,6 +96,16 @@ namespace Dynamics.AX.Application
                 log?.dispose();
             }
         }
+        private void createMissingDates(HcmWorker worker)
+        {
+            createMissingDates(worker, default(string), default(bool), true, true);
+        }
+
+        private void createMissingDates(HcmWorker worker, string calendarId, bool _isRotationBased)
+        {
+            createMissingDates(worker, calendarId, _isRotationBased, false, false);
+        }
+
         
         /// <summary>
         /// Fills in missing daily summaries for the range from the work calendar and resets

@@ -470,6 +470,16 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        private void updateLogDim(HcmWorker worker)
+        {
+            updateLogDim(worker, default(long), true);
+        }
+
+        private void updateLogDim(HcmWorker worker, long _dimension)
+        {
+            updateLogDim(worker, _dimension, false);
+        }
+
 
         /// <summary>
         /// Sets the financial dimension on every MPAttendanceLog line of the worker whose TransDate

@@ -36,6 +36,16 @@ namespace Dynamics.AX.Application
                     compareField(table, dateFieldId, new valueNode(fromDate), GreaterOrEqualOperator)),
                 compareField(table, dateFieldId, new valueNode(toDate), LessOrEqualOperator));
         }
+        private void SummLog(HcmWorker worker)
+        {
+            SummLog(worker, default(string), default(bool), default(bool), default(bool), true, true, true, true);
+        }
+
+        private void SummLog(HcmWorker worker, string calendarId, bool _isRotationBased, bool _isFlex, bool _isDynamic)
+        {
+            SummLog(worker, calendarId, _isRotationBased, _isFlex, _isDynamic, false, false, false, false);
+        }
+
 
         private void SummLog(HcmWorker worker, string calendarId, bool _isRotationBased,
             bool _isFlex, bool _isDynamic, bool useDefaultCalendarId = true, bool useDefaultRotationBased = true, bool useDefaultFlex = true, bool useDefaultDynamic = true)

@@ -305,6 +305,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmUseDateCode()
+        {
+            return parmUseDateCode(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmUseDateCode(NoYes @_useDateCode)
+        {
+            return parmUseDateCode(@_useDateCode, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual NoYes parmUseDateCode(NoYes @_useDateCode, bool argchanged = true)
@@ -375,6 +387,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmFilterFromDate(AxShared.Date @_fromDate)
+        {
+            return parmFilterFromDate(@_fromDate, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual AxShared.Date parmFilterFromDate(AxShared.Date @_fromDate, bool argchanged = true)
@@ -445,6 +463,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmFilterToDate(AxShared.Date @_toDate)
+        {
+            return parmFilterToDate(@_toDate, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual AxShared.Date parmFilterToDate(AxShared.Date @_toDate, bool argchanged = true)

@@ -216,6 +216,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)]  bool optional)
@@ -624,5 +636,59 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cia;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cib;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cic;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cid;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cie;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cif;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cig;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cih;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> cjy()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateAttendance).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void cjz(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateAttendance).TypeHandle.Value, 901), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> cka()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateAttendance).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void ckb(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateAttendance).TypeHandle.Value, 902), _value);
+    }
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> ckc()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateAttendance).TypeHandle.Value, 903));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void ckd(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateAttendance).TypeHandle.Value, 903), _value);
+	    }
 	}
 }

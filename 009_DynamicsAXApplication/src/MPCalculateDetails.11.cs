@@ -13,6 +13,11 @@ namespace Dynamics.AX.Application
         private const int OperatorEqual = 18;
         private const int OperatorNotEqual = 19;
         private const int OperatorGreaterOrEqual = 21;
+        public MPPayCycleLines cae(long _header, MPTransactionTypeAll _transType)
+        {
+            return cae(_header, _transType, default(long), default(bool), default(JalroVikAdjustment), true, true, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -265,6 +265,16 @@ namespace Dynamics.AX.Application
                 ((Common)mPPenaltyTable)?.dispose();
             }
         }
+        public void CalculateTransactions()
+        {
+            return this.CalculateTransactions(default(bool), true);
+        }
+
+        public void CalculateTransactions(bool _systemGeneratedOnly)
+        {
+            return this.CalculateTransactions(_systemGeneratedOnly, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden()]
         public virtual void CalculateTransactions([In] bool _systemGeneratedOnly, [DefaultParameterValue(true), In] bool updateAllocationStatus)
         {

@@ -398,6 +398,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public int GetNumberOfDeductDays(Date fromDate, Date todate, NoYes isPerDay, string _benefit, bool _checkExistingPayLine)
+        {
+            return GetNumberOfDeductDays(fromDate, todate, isPerDay, _benefit, _checkExistingPayLine, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -555,6 +561,11 @@ namespace Dynamics.AX.Application
             return deductDays;
         }
 
+        public long parmLinkedPaycycleWorker(long _linkedPaycyleWorker)
+        {
+            return this.parmLinkedPaycycleWorker(_linkedPaycyleWorker, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -586,5 +597,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bys;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byu;
     }
 }

@@ -486,5 +486,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bze;
     }
 }

@@ -220,6 +220,16 @@ namespace Dynamics.AX.Application
 			return new object[] { 1, dummy };
 		}
 
+		public MPPayCycleWorkers parmpayCycleWorker(MPPayCycleWorkers _payCycleWorker)
+		{
+		    return this.parmpayCycleWorker(_payCycleWorker, false);
+		}
+		public MPPayCycleWorkers parmpayCycleWorker()
+		{
+		    return parmpayCycleWorker(default(MPPayCycleWorkers), true);
+		}
+
+
 		/// <summary>
 		/// Setting the worker also sets the linked pay-cycle worker from the record's
 		/// LinkedPaycycleWorkerRecId, so the two stay consistent. With no argument the current
@@ -276,6 +286,16 @@ namespace Dynamics.AX.Application
 					return false;
 			}
 		}
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		/// <summary>
 		/// A call without an argument passes null as the caller to the internal validation.

@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 {
    public partial class MPCalculateDetails : RunBaseBatch
    {
+      [DebuggerHidden]
+      public bool validateInternal()
+      {
+          return validateInternal(default(XppObjectBase), true);
+      }
+
       [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
       public bool validateInternal([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _showFailureDialog)
       {   
@@ -480,5 +486,17 @@ namespace Dynamics.AX.Application
          public static List<MPCalculateDetails.DescriptionDelegate> descriptionList = new List<MPCalculateDetails.DescriptionDelegate>(4);
          public static List<MPCalculateDetails.MainDelegate> mainList = new List<MPCalculateDetails.MainDelegate>(4);
       }
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzy;
    }
 }

@@ -228,5 +228,17 @@ namespace Dynamics.AX.Application
         {
             return getCutOffDurationOfPeriodicBenefit(_benefits, _worker, _benefitStDate, _cutOffDateSt, false, true);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCutOffDurationOfPeriodicBenefitCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateDetails).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCutOffDurationOfPeriodicBenefitCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateDetails).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -77,6 +77,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public long parmRefRec(long _refRec)
+        {
+            return parmRefRec(_refRec, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [System.Diagnostics.DebuggerHidden]
@@ -241,6 +246,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public decimal parmTicketAmt()
+        {
+            return this.parmTicketAmt(default(decimal), true);
+        }
+
         /// <summary>
         /// Gets or sets the ticket amount, routing through any registered extensions before the
         /// base body.
@@ -320,6 +330,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public decimal parmTicketCarryFwdAmt()
+        {
+            return this.parmTicketCarryFwdAmt(default(decimal), true);
+        }
+
         /// <summary>
         /// Gets or sets the carried-forward ticket amount, with the same getter and setter rule as
         /// the ticket amount.
@@ -399,6 +414,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public decimal parmWorkAmt()
+        {
+            return this.parmWorkAmt(default(decimal), true);
+        }
+
         /// <summary>
         /// Gets or sets the workdays amount; the method name differs from the field and argument
         /// names, and extensions are looked up under the method name.
@@ -479,6 +499,16 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public long parmWorker()
+        {
+            return this.parmWorker(default(long), true);
+        }
+
+        public long parmWorker(long _worker)
+        {
+            return this.parmWorker(_worker, false);
+        }
+
         /// <summary>
         /// Gets or sets the worker reference as a 64-bit integer, through any registered
         /// extensions.
@@ -559,6 +589,16 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public int parmYears()
+        {
+            return parmYears(default(int), true);
+        }
+
+        public int parmYears(int _years)
+        {
+            return parmYears(_years, false);
+        }
+
         /// <summary>
         /// Gets or sets the years of service, through any registered extensions.
         /// </summary>
@@ -640,6 +680,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public MPLegalCommitment parmMPLegalCommitment(MPLegalCommitment _legalCommitment)
+        {
+            return parmMPLegalCommitment(_legalCommitment, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the legal commitment object; with the flag true the stored reference is

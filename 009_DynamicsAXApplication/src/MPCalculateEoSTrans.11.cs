@@ -5,6 +5,11 @@ namespace Dynamics.AX.Application
 
     public partial class MPCalculateEoSTrans : RunBaseBatch
     {
+        public MPLegalCommitment crv(MPLegalCommitment _legalCommitment)
+        {
+            return crv(_legalCommitment, false);
+        }
+
         /// <summary>
         /// Sets and returns legalCommitment. A pre-event handler may replace the argument, and a
         /// handler result that is not a table buffer is turned into an empty record with a null
@@ -634,6 +639,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// When e is true, the caller used the default, so _calledFrom is discarded and null is

@@ -15,6 +15,12 @@ namespace Dynamics.AX.Application
 {
     public partial class MPCalculateEoSTrans : RunBaseBatch
     {
+        [DebuggerHidden]
+        public decimal cqa(decimal _additionalTicketAccrualAmt)
+        {
+            return cqa(_additionalTicketAccrualAmt, false);
+        }
+
         /// <summary>
         /// Base body of the additional ticket accrual amount accessor: runs the pre handler, stores
         /// the value, then runs the post handler. Whatever the post handler puts as return value is
@@ -117,6 +123,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal cqb(decimal _additionalLeaveDays)
+        {
+            return cqb(_additionalLeaveDays, false);
+        }
+
         /// <summary>
         /// Base body of the additional leave days accessor. It follows the same pre handler, store,
         /// post handler order as the other accessors, and the post handler can override only the
@@ -167,6 +179,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public decimal parmRepealAmount()
+        {
+            return this.parmRepealAmount(default(decimal), true);
+        }
+
         /// <summary>
         /// Chain-of-command entry for the repeal amount. In get mode, the default, it returns the
         /// field. Extensions run through the helper only when at least one is registered.

@@ -188,6 +188,11 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
 
     }
 
+    public Dynamics.AX.Application.MPLegalCommitment parmLegalCommitment(Dynamics.AX.Application.MPLegalCommitment _legalCommitment)
+    {
+        return this.parmLegalCommitment(_legalCommitment, false);
+    }
+
     /// <summary>
     /// This is a get/set accessor. When useDefaultValue is true, the stored legalCommitment is
     /// passed along, so the call reads the value without changing it.
@@ -320,6 +325,11 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         return result;
     }
 
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCycleFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _cycleFromDate)
+    {
+        return this.parmCycleFromDate(_cycleFromDate, false);
+    }
+
     /// <summary>
     /// This is the get/set accessor for the start of the pay-cycle range. useDefaultValue true
     /// means read only.
@@ -413,6 +423,11 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         return result;
     }
 
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCycleToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _cycleToDate)
+    {
+        return this.parmCycleToDate(_cycleToDate, false);
+    }
+
     /// <summary>
     /// This is the get/set accessor for the end of the pay-cycle range. Nothing here checks that it
     /// falls on or after cycleFromDate.
@@ -504,6 +519,11 @@ public partial class MPCalculateEoSTrans : RunBaseBatch
         }
 
         return result;
+    }
+
+    public Microsoft.Dynamics.Ax.Xpp.NoYes parmResetEoSTicket()
+    {
+        return this.parmResetEoSTicket(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
     }
 
     /// <summary>

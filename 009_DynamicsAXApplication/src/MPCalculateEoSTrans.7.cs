@@ -163,6 +163,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int GetBenefitNumberOfWorkingDays(Date fromDate, Date todate, NoYes isPerDay)
+        {
+            return GetBenefitNumberOfWorkingDays(fromDate, todate, isPerDay, default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public int GetBenefitNumberOfWorkingDays(Date fromDate, Date todate, NoYes isPerDay, NoYes _reAlignToMonthDays)
+        {
+            return GetBenefitNumberOfWorkingDays(fromDate, todate, isPerDay, _reAlignToMonthDays, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -86,6 +86,16 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public RealNumber parmCompensationAmt()
+        {
+            return this.parmCompensationAmt(default(RealNumber), true);
+        }
+
+        public RealNumber parmCompensationAmt(RealNumber _compensationAmt)
+        {
+            return this.parmCompensationAmt(_compensationAmt, false);
+        }
+
         /// <summary>
         /// Entry point that extensions wrap. When callBaseL1635 is true, which is the default, the
         /// passed amount is discarded and the stored amount is used instead. A call that does not
@@ -184,6 +194,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public RealNumber parmAdvanceEoSAmt()
+        {
+            return this.parmAdvanceEoSAmt(default(RealNumber), true);
+        }
+
         /// <summary>
         /// Entry point that extensions wrap. As with the compensation amount, a true callBaseL1640
         /// (the default) replaces the passed amount with the stored one.
@@ -272,6 +287,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public RealNumber parmEoSSalary()
+        {
+            return this.parmEoSSalary(default(RealNumber), true);
+        }
+
         /// <summary>
         /// Entry point that extensions wrap. A true callBaseL1645 (the default) replaces the passed
         /// salary with the stored one.
@@ -356,6 +376,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public Boolean parmCreateTransLines(Boolean _createTransLines)
+        {
+            return this.parmCreateTransLines(_createTransLines, false);
+        }
+
         /// <summary>
         /// Entry point that extensions wrap. A true callBaseL1650 (the default) replaces the passed
         /// flag with the stored one, so the stored flag is kept.
@@ -436,6 +461,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEosCleranceDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _eosClearanceDate)
+        {
+            return this.parmEosCleranceDate(_eosClearanceDate, false);
         }
 
         /// <summary>
@@ -520,6 +550,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public int parmDays(int _days)
+        {
+            return this.parmDays(_days, false);
+        }
+
         /// <summary>
         /// Entry point that extensions wrap. A true callBaseL1658 (the default) replaces the passed
         /// day count with the stored one.
@@ -601,6 +636,17 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public MPEoSTypes parmEosType(MPEoSTypes _eosType)
+        {
+            return this.parmEosType(_eosType, false);
+        }
+        [DebuggerHidden]
+        public MPEoSTypes parmEosType()
+        {
+            return parmEosType(default(MPEoSTypes), true);
+        }
+
 
         /// <summary>
         /// Entry point that extensions wrap. A true callBaseL1662 (the default) replaces the passed
@@ -685,6 +731,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        public MPRepealSource parmRepealSource(MPRepealSource _repealSource)
+        {
+            return this.parmRepealSource(_repealSource, false);
         }
 
         /// <summary>

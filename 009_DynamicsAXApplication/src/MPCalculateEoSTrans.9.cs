@@ -89,6 +89,16 @@ namespace Dynamics.AX.Application
             return source;
         }
 
+        public Date parmlastWorkingDate()
+        {
+            return this.parmlastWorkingDate(default(Date), true);
+        }
+
+        public Date parmlastWorkingDate(Date _lastWorkingDay)
+        {
+            return this.parmlastWorkingDate(_lastWorkingDay, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual Date parmlastWorkingDate([In] Date _lastWorkingDay, [DefaultParameterValue(true), In] bool e)
         {
@@ -195,6 +205,11 @@ namespace Dynamics.AX.Application
             return date;
         }
 
+        public decimal parmLeaveAmt()
+        {
+            return this.parmLeaveAmt(default(decimal), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual decimal parmLeaveAmt([In] decimal _leaveAmt, [DefaultParameterValue(true), In] bool e)
         {
@@ -294,6 +309,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return num;
+        }
+
+        public decimal parmLeaveCarryFwdAmt()
+        {
+            return this.parmLeaveCarryFwdAmt(default(decimal), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -583,6 +603,11 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        public decimal parmLoansAmt()
+        {
+            return this.parmLoansAmt(default(decimal), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual decimal parmLoansAmt([In] decimal _loansAmt, [DefaultParameterValue(true), In] bool e)
         {
@@ -677,6 +702,17 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        public int parmMonths(int _months)
+        {
+            return this.parmMonths(_months, false);
+        }
+        [DebuggerHidden]
+        public int parmMonths()
+        {
+            return parmMonths(default(int), true);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual int parmMonths([In] int _months, [DefaultParameterValue(true), In] bool e)
         {
@@ -770,6 +806,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return num;
+        }
+
+        public decimal parmPendingAmts()
+        {
+            return this.parmPendingAmts(default(decimal), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]

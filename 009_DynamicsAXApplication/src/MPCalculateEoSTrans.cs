@@ -386,6 +386,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmAdditionalLeaveAccrAmount()
+        {
+            return this.parmAdditionalLeaveAccrAmount(default(decimal), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -471,6 +476,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return _parmAdditionalLeaveAccrAmount;
+        }
+
+        public decimal parmAdditionalTicketAccrualAmt()
+        {
+            return this.parmAdditionalTicketAccrualAmt(default(decimal), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -205,6 +205,18 @@ namespace Dynamics.AX.Application
             // Returns the value after any post-handler override.
             return retval;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -652,6 +664,60 @@ namespace Dynamics.AX.Application
             }
             #endregion
             return retval;
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvp;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvr;
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getConstructInvokingStack()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateOvertimePeriod).TypeHandle.Value, 901));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setConstructInvokingStack(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateOvertimePeriod).TypeHandle.Value, 901), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getDescriptionInvokingStack()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateOvertimePeriod).TypeHandle.Value, 902));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setDescriptionInvokingStack(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateOvertimePeriod).TypeHandle.Value, 902), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getMainInvokingStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateOvertimePeriod).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setMainInvokingStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPCalculateOvertimePeriod).TypeHandle.Value, 903), _value);
         }
     }
 }

@@ -585,5 +585,8 @@ namespace Dynamics.AX.Application
         public delegate bool he(MPCalculateOvertimePeriod _this);
         public delegate MPAttStatus hf(Date arg0, long arg1, bool arg2);
         public delegate void hg(MPCalculateOvertimePeriod _this);
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bwf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bwg;
     }
 }

@@ -103,6 +103,16 @@ namespace Dynamics.AX.Application
             overtimeGrpFld = dlg.addFieldValue("MPOvertimeGroupId", overtimeGrpVal);
             return dlg;
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode(Microsoft.Dynamics.Ax.Xpp.NoYes _useDateCode)
+        {
+            return this.parmUseDateCode(_useDateCode, false);
+        }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode()
+        {
+            return parmUseDateCode(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public virtual Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.NoYes _useDateCode, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isDefault)
         {
@@ -115,6 +125,11 @@ namespace Dynamics.AX.Application
             useDateCode = _useDateCode;
             return useDateCode;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFilterFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return this.parmFilterFromDate(_fromDate, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFilterFromDate([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isDefault)
         {
@@ -128,6 +143,11 @@ namespace Dynamics.AX.Application
             fromDateCtrlVal = _fromDate;
             return filterFromDate;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFilterToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return this.parmFilterToDate(_toDate, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFilterToDate([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isDefault)
         {
@@ -140,6 +160,11 @@ namespace Dynamics.AX.Application
             toDateCtrlVal = _toDate;
             return filterToDate;
         }
+        public long parmWorker()
+        {
+            return this.parmWorker(default(long), true);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public virtual long parmWorker([System.Runtime.InteropServices.In] long _worker, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _isDefault)
         {

@@ -615,6 +615,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal getTransactionTypeAmount(MPCalculationDetails calcDet, long worker, Date fromdate, Date toDate)
+		{
+		    return getTransactionTypeAmount(calcDet, worker, fromdate, toDate, default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal getTransactionTypeAmount(MPCalculationDetails calcDet, long worker, Date fromdate, Date toDate, decimal _addBasic)
+		{
+		    return getTransactionTypeAmount(calcDet, worker, fromdate, toDate, _addBasic, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -888,6 +900,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal GetValuePerMonth(long worker, Date fromdate, Date toDate)
+		{
+		    return GetValuePerMonth(worker, fromdate, toDate, default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal GetValuePerMonth(long worker, Date fromdate, Date toDate, decimal _addBasic)
+		{
+		    return GetValuePerMonth(worker, fromdate, toDate, _addBasic, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1138,6 +1162,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal GetIncrementedValuePerMonth(long worker, long _refIncWorkerRecId, Date fromdate, Date toDate)
+		{
+		    return GetIncrementedValuePerMonth(worker, _refIncWorkerRecId, fromdate, toDate, default(long), true);
+		}
+
+		[DebuggerHidden]
+		public decimal GetIncrementedValuePerMonth(long worker, long _refIncWorkerRecId, Date fromdate, Date toDate, long _refTfTransRecId)
+		{
+		    return GetIncrementedValuePerMonth(worker, _refIncWorkerRecId, fromdate, toDate, _refTfTransRecId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1269,6 +1305,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal GetValuePerMonthForGrade(string grade, MPAppRange range)
+		{
+		    return GetValuePerMonthForGrade(grade, range, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1554,6 +1596,18 @@ namespace Dynamics.AX.Application
 		{
 			return find(_CalcId, _forUpdate, false);
 		}
+		[DebuggerHidden]
+		public static MPCalculations findCore(string _CalcId)
+		{
+		    return findCore(_CalcId, default(bool), true);
+		}
+
+		[DebuggerHidden]
+		public static MPCalculations findCore(string _CalcId, bool _forUpdate)
+		{
+		    return findCore(_CalcId, _forUpdate, false);
+		}
+
 
 		public static MPCalculations findCore(string _CalcId, bool _forUpdate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultForUpdate)
 		{

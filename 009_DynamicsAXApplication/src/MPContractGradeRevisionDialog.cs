@@ -196,6 +196,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmGradeId()
+        {
+            return parmGradeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmGradeId(string _gradeId)
+        {
+            return parmGradeId(_gradeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -270,6 +282,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -489,6 +513,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmValidFrom()
+        {
+            return parmValidFrom(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmValidFrom(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _validFrom)
+        {
+            return parmValidFrom(_validFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -289,6 +289,18 @@ namespace Dynamics.AX.Application
             }
             return methodResult;
         }
+        [DebuggerHidden]
+        private decimal getBenefitsAmount(long _WorkerRecId, string _Benefit)
+        {
+            return getBenefitsAmount(_WorkerRecId, _Benefit, default(string), true);
+        }
+
+        [DebuggerHidden]
+        private decimal getBenefitsAmount(long _WorkerRecId, string _Benefit, string _benefitId)
+        {
+            return getBenefitsAmount(_WorkerRecId, _Benefit, _benefitId, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private decimal getBenefitsAmount(

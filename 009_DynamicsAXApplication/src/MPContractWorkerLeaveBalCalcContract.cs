@@ -97,6 +97,16 @@ namespace Dynamics.AX.Application
             return MPContractWorkerLeaveBalCalcContract.__k_MPContractWorkerLeaveBalCalcContractId;
         }
 
+        public string parmQuery()
+        {
+            return this.parmQuery(default(string), true);
+        }
+
+        public string parmQuery(string _packedQuery)
+        {
+            return this.parmQuery(_packedQuery, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden()]
@@ -177,6 +187,16 @@ namespace Dynamics.AX.Application
             }
 
             return ___Tmp_retval;
+        }
+
+        public bool parmUseIntervalCode()
+        {
+            return this.parmUseIntervalCode(default(bool), true);
+        }
+
+        public bool parmUseIntervalCode(bool _useIntervalCode)
+        {
+            return this.parmUseIntervalCode(_useIntervalCode, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -262,6 +282,16 @@ namespace Dynamics.AX.Application
             return ___Tmp_retval;
         }
 
+        public Date parmTransDate()
+        {
+            return this.parmTransDate(default(Date), true);
+        }
+
+        public Date parmTransDate(Date _transDate)
+        {
+            return this.parmTransDate(_transDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden()]
@@ -343,6 +373,16 @@ namespace Dynamics.AX.Application
             }
 
             return ___Tmp_retval;
+        }
+
+        public string parmPeriodCode()
+        {
+            return this.parmPeriodCode(default(string), true);
+        }
+
+        public string parmPeriodCode(string _dateCode)
+        {
+            return this.parmPeriodCode(_dateCode, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

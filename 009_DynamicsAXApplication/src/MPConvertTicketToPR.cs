@@ -59,6 +59,16 @@ namespace  Dynamics.AX.Application
             PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(transLine), 2, packed);
             return packed;
         }
+        public MPWorkerTransHeader parmTransHeader()
+        {
+            return parmTransHeader(default(MPWorkerTransHeader), true);
+        }
+
+        public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader)
+        {
+            return parmTransHeader(_transHeader, false);
+        }
+
 
         /// <summary>
         /// When _useCurrent is true, the argument is ignored and the current header is kept.
@@ -75,6 +85,11 @@ namespace  Dynamics.AX.Application
             this.pack();
             return transHeader;
         }
+        public MPWorkerTransLines parmTransLine()
+        {
+            return parmTransLine(default(MPWorkerTransLines), true);
+        }
+
 
         public virtual MPWorkerTransLines parmTransLine(MPWorkerTransLines _transLine, bool _useCurrent = true)
         {

@@ -997,6 +997,16 @@ namespace Dynamics.AX.Application
 
             return _result;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         #endregion //MPCopyFromLastYrPerformance_unpack
 

@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 {
                     args.setArg("_profieId", _profieId);
                     args.setArg("_forupdate", _forupdate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.Event_CalledPostfix);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue);
                     findPostHandler(args);
                     returnValue = castToSetup(CastHelper.ObjectToCommon(args.getReturnValue()));

@@ -96,6 +96,11 @@ namespace Dynamics.AX.Application
             return exactType == typeof(MPCreatePaymentJournals);
         }
         
+        public void CreateJournal()
+        {
+            return this.CreateJournal(default(long), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -337,6 +342,30 @@ namespace Dynamics.AX.Application
             }
             return __retVal;
         }
+        [DebuggerHidden]
+        public void CreateLine(decimal amt, string cur, long ld, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trdate, string txt)
+        {
+            CreateLine(amt, cur, ld, trdate, txt, default(LedgerJournalACType), default(long), default(string), default(string), default(decimal), true, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void CreateLine(decimal amt, string cur, long ld, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trdate, string txt, LedgerJournalACType Acctype, long dim)
+        {
+            CreateLine(amt, cur, ld, trdate, txt, Acctype, dim, default(string), default(string), default(decimal), false, false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void CreateLine(decimal amt, string cur, long ld, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trdate, string txt, LedgerJournalACType Acctype, long dim, string PayingComp)
+        {
+            CreateLine(amt, cur, ld, trdate, txt, Acctype, dim, PayingComp, default(string), default(decimal), false, false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public void CreateLine(decimal amt, string cur, long ld, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trdate, string txt, LedgerJournalACType Acctype, long dim, string PayingComp, string _documentNum)
+        {
+            CreateLine(amt, cur, ld, trdate, txt, Acctype, dim, PayingComp, _documentNum, default(decimal), false, false, false, false, true);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -174,6 +174,12 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public void runWorkerTrans(MPWorkerTransHeader _trans, bool _multi)
+        {
+            runWorkerTrans(_trans, _multi, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -314,6 +320,12 @@ namespace Dynamics.AX.Application
                 if(flag) ManagedSessionState.LeavePublisherScope("class:MPCreateVoucher.runWorkerTrans", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public void runWorkerGrpTrans(MPWorkerGroupTransaction _transGrp, bool _multi)
+        {
+            runWorkerGrpTrans(_transGrp, _multi, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -1036,6 +1036,18 @@ namespace Dynamics.AX.Application
             }
             return flag2;
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public override bool canSubmitToWorkflow([In] string _workflowType, [In] bool useDefaultWorkflowType = true)

@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static void lookupCountry([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId)
+        public static void lookupCountry([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId)
         {
             if (Dynamics.AX.Application.MPDestinationGroup.MPDestinationGroupCoCHelper.lookupCountryList.Count <= 0)
                 Dynamics.AX.Application.MPDestinationGroup.lookupCountryOriginal(_formControl, _destinationGrpId);
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void lookupCountryOriginal([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId)
+        public static void lookupCountryOriginal([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId)
         {
             bool flag = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs1 = null;
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                         prePostArgs1.addArg("_formControl", (object)_formControl);
                         prePostArgs1.addArg("_destinationGrpId", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_destinationGrpId, "MPDestinationGrpId"));
                         Dynamics.AX.Application.MPDestinationGroup.lookupCountryPreHandler((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)prePostArgs1);
-                        _formControl = (Dynamics.AX.Application.FormControl)prePostArgs1.getArg("_formControl");
+                        _formControl = (Microsoft.Dynamics.Ax.Xpp.FormControl)prePostArgs1.getArg("_formControl");
                         _destinationGrpId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_destinationGrpId"));
                     }
                 }
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static void lookupCountryOnGrade([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
+        public static void lookupCountryOnGrade([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
         {
             if (Dynamics.AX.Application.MPDestinationGroup.MPDestinationGroupCoCHelper.lookupCountryOnGradeList.Count <= 0)
                 Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGradeOriginal(_formControl, _grade, _fromCountry);
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void lookupCountryOnGradeOriginal([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
+        public static void lookupCountryOnGradeOriginal([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
         {
             bool flag = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs1 = null;
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                         prePostArgs1.addArg("_grade", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_grade, "MPGradeId"));
                         prePostArgs1.addArg("_fromCountry", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_fromCountry, "LogisticsAddressCountryRegionId"));
                         Dynamics.AX.Application.MPDestinationGroup.lookupCountryOnGradePreHandler((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)prePostArgs1);
-                        _formControl = (Dynamics.AX.Application.FormControl)prePostArgs1.getArg("_formControl");
+                        _formControl = (Microsoft.Dynamics.Ax.Xpp.FormControl)prePostArgs1.getArg("_formControl");
                         _grade = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_grade"));
                         _fromCountry = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_fromCountry"));
                     }
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static void lookupCityOnGrade([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
+        public static void lookupCityOnGrade([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
         {
             if (Dynamics.AX.Application.MPDestinationGroup.MPDestinationGroupCoCHelper.lookupCityOnGradeList.Count <= 0)
                 Dynamics.AX.Application.MPDestinationGroup.lookupCityOnGradeOriginal(_formControl, _grade, _fromCountry);
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void lookupCityOnGradeOriginal([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
+        public static void lookupCityOnGradeOriginal([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _grade, [System.Runtime.InteropServices.InAttribute()] System.String _fromCountry)
         {
             bool flag = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs1 = null;
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                         prePostArgs1.addArg("_grade", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_grade, "MPGradeId"));
                         prePostArgs1.addArg("_fromCountry", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_fromCountry, "LogisticsAddressCountryRegionId"));
                         Dynamics.AX.Application.MPDestinationGroup.lookupCityOnGradePreHandler((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)prePostArgs1);
-                        _formControl = (Dynamics.AX.Application.FormControl)prePostArgs1.getArg("_formControl");
+                        _formControl = (Microsoft.Dynamics.Ax.Xpp.FormControl)prePostArgs1.getArg("_formControl");
                         _grade = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_grade"));
                         _fromCountry = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_fromCountry"));
                     }
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static void lookupCity([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId, [System.Runtime.InteropServices.InAttribute()] System.String _country)
+        public static void lookupCity([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId, [System.Runtime.InteropServices.InAttribute()] System.String _country)
         {
             if (Dynamics.AX.Application.MPDestinationGroup.MPDestinationGroupCoCHelper.lookupCityList.Count <= 0)
                 Dynamics.AX.Application.MPDestinationGroup.lookupCityOriginal(_formControl, _destinationGrpId, _country);
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void lookupCityOriginal([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId, [System.Runtime.InteropServices.InAttribute()] System.String _country)
+        public static void lookupCityOriginal([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.FormControl _formControl, [System.Runtime.InteropServices.InAttribute()] System.String _destinationGrpId, [System.Runtime.InteropServices.InAttribute()] System.String _country)
         {
             bool flag = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs1 = null;
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
                         prePostArgs1.addArg("_destinationGrpId", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_destinationGrpId, "MPDestinationGrpId"));
                         prePostArgs1.addArg("_country", (object) Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_country, "LogisticsAddressCountryRegionId"));
                         Dynamics.AX.Application.MPDestinationGroup.lookupCityPreHandler((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)prePostArgs1);
-                        _formControl = (Dynamics.AX.Application.FormControl)prePostArgs1.getArg("_formControl");
+                        _formControl = (Microsoft.Dynamics.Ax.Xpp.FormControl)prePostArgs1.getArg("_formControl");
                         _destinationGrpId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_destinationGrpId"));
                         _country = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs1.getArg("_country"));
                     }

@@ -880,6 +880,16 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        public bool validate()
+        {
+            return validate(default(global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -917,6 +927,11 @@ namespace Dynamics.AX.Application
             }
         
         }
+        public bool validateImpl()
+        {
+            return validateImpl(default(global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         /// <summary>
         /// Always returns true unless a post handler changes the result. No dialog input is checked
@@ -1830,6 +1845,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public void autoFitWorksheet(global::OfficeOpenXml.ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

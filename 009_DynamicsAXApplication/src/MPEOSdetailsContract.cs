@@ -105,6 +105,16 @@ namespace Dynamics.AX.Application
 
         // Typed delegate declaration for delegate chaining
         public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ParmAsOfDateDelegate(MPEOSdetailsContract p0,Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg);
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate()
+        {
+            return this.parmAsOfDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOfDate)
+        {
+            return this.parmAsOfDate(_asOfDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -173,7 +183,7 @@ namespace Dynamics.AX.Application
                 if (postParmAsOfDateHandler != null)
                 {
                     chain_args.setArg("_asOfDate", _asOfDate);  
-                    chain_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    chain_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     chain_args.setReturnValue(retVal);
 
                     postParmAsOfDateHandler(chain_args);

@@ -186,6 +186,11 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        public MPLeaveGroups LeaveGroup()
+        {
+            return this.LeaveGroup(default(bool), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden()]

@@ -39,5 +39,17 @@ namespace Dynamics.AX.Application
 			}
 			return populateTempTableForWorkerDistributionsStatsBase(conTmp);
 		}
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> getPopulateTempTableForWorkerDistributionsStatsCallStack()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPEmployeeBasicCTCRun).TypeHandle.Value, 901));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void setPopulateTempTableForWorkerDistributionsStatsCallStack(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPEmployeeBasicCTCRun).TypeHandle.Value, 901), _value);
+	    }
 	}
 }

@@ -117,6 +117,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmWorkerRecId()
+        {
+            return this.parmWorkerRecId(default(long), true);
+        }
+        [DebuggerHidden]
+        public long parmWorkerRecId(long _workerRecId)
+        {
+            return parmWorkerRecId(_workerRecId, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Attributes.DataMemberAttribute("HcmWorkerRecId"), SysOperationLabelAttribute("@SYS303656"), SysOperationHelpTextAttribute("@SYS303656"), SysOperationDisplayOrderAttribute("1")]
         public virtual long parmWorkerRecId([In] long _workerRecId, [In] bool useDefault = true)
         {

@@ -115,6 +115,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmworker()
+        {
+            return this.parmworker(default(long), true);
+        }
+
+        public long parmworker(long _worker)
+        {
+            return this.parmworker(_worker, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMember("HcmWorkerRecId"), Attributes.SysOperationLabel("@MPL1056"), Attributes.SysOperationDisplayOrder("1"), DebuggerHidden, Attributes.SysOperationHelpText("@MPL1056"), OptionalParameterGeneratedMethod]
         public virtual long parmworker([In] long _worker, [In, DefaultParameterValue(true)] bool flag)
         {

@@ -1257,6 +1257,18 @@ namespace Dynamics.AX.Application
                 }
         }
             }
+      [DebuggerHidden]
+      public bool canSubmitToWorkflow()
+      {
+          return canSubmitToWorkflow(default(string), true);
+      }
+
+      [DebuggerHidden]
+      public bool canSubmitToWorkflow(string _workflowType)
+      {
+          return canSubmitToWorkflow(_workflowType, false);
+      }
+
 
       [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
       [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -139,6 +139,18 @@ namespace Dynamics.AX.Application
             }
             
         }
+      [DebuggerHidden]
+      public long parmRefRecid()
+      {
+          return parmRefRecid(default(long), true);
+      }
+
+      [DebuggerHidden]
+      public long parmRefRecid(long _refRecid)
+      {
+          return parmRefRecid(_refRecid, false);
+      }
+
 
         /// <summary>
         /// Class <c>MPEosLetterContract::parmRefRecid</c>.
@@ -302,6 +314,18 @@ namespace Dynamics.AX.Application
             
             return __xppVariable___RETURN_VALUE;
       }
+      [DebuggerHidden]
+      public MpEOSLetterType parmEOSLetterType()
+      {
+          return parmEOSLetterType(default(MpEOSLetterType), true);
+      }
+
+      [DebuggerHidden]
+      public MpEOSLetterType parmEOSLetterType(MpEOSLetterType _letterType)
+      {
+          return parmEOSLetterType(_letterType, false);
+      }
+
 
         /// <summary>
         /// Class <c>MPEosLetterContract::parmEOSLetterType</c>.

@@ -12,14 +12,14 @@ namespace Dynamics.AX.Application
         public static readonly int __k_MPEssPersonCertificateEntryDSDocuRef_ExtensionId;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormDataSource, Dynamics.AX.Application.MPEssPersonCertificateEntryDSDocuRef_Extension> __HostToExtensionMap__;
+        private static System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormDataSource, Dynamics.AX.Application.MPEssPersonCertificateEntryDSDocuRef_Extension> __HostToExtensionMap__;
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         static MPEssPersonCertificateEntryDSDocuRef_Extension()
         {
             try
             {
-                __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormDataSource, Dynamics.AX.Application.MPEssPersonCertificateEntryDSDocuRef_Extension>();
+                __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormDataSource, Dynamics.AX.Application.MPEssPersonCertificateEntryDSDocuRef_Extension>();
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("MPEssPersonCertificateEntryDSDocuRef_Extension");
                 __k_MPEssPersonCertificateEntryDSDocuRef_ExtensionId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("MPEssPersonCertificateEntryDSDocuRef_Extension");
             }
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public static Dynamics.AX.Application.MPEssPersonCertificateEntryDSDocuRef_Extension __GetExtensionFromHost__(Dynamics.AX.Application.FormDataSource e)
+        public static Dynamics.AX.Application.MPEssPersonCertificateEntryDSDocuRef_Extension __GetExtensionFromHost__(Microsoft.Dynamics.Ax.Xpp.FormDataSource e)
         {
             return __HostToExtensionMap__.GetOrCreateValue(e);
         }
@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcy;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcz;
 
-        public static void executeQuery([System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSource @this)
+        public static void executeQuery([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSource @this)
         {
             bool __currentCoCSessionUsesCoC = false;
 
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 
                 {
                     var _this = @this;
-                    Dynamics.AX.Application.QueryBuildDataSource qbds = null;
+                    Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource qbds = null;
                     Microsoft.Dynamics.Ax.Xpp.Common essPersonCertificateCursor = _this.formRun().dataSource(@"EssPersonCertificate").cursor();
                     EssPersonCertificate essPersonCertificate;
                     if (essPersonCertificateCursor.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static int active([System.Runtime.InteropServices.In] Dynamics.AX.Application.FormDataSource @this)
+        public static int active([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormDataSource @this)
         {
             bool __currentCoCSessionUsesCoC = false;
 

@@ -217,6 +217,18 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPEssPersonCertificateEntryForm_EventHandler.xpp", @"Dynamics.AX.Application.MPEssPersonCertificateEntryForm_EventHandler::removeDocBtnClicked", 69U);
             }
         }
+        [DebuggerHidden]
+        public bool detachDocsFromLine(long docuRefRecId)
+        {
+            return detachDocsFromLine(docuRefRecId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+        {
+            return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

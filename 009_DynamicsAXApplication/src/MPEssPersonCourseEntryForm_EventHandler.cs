@@ -327,6 +327,16 @@ namespace Dynamics.AX.Application
 
             return;
         }
+        public bool detachDocsFromLine(long docuRefRecId)
+        {
+            return detachDocsFromLine(docuRefRecId, default(bool), true);
+        }
+
+        public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+        {
+            return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -249,6 +249,18 @@ namespace Dynamics.AX.Application
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPEssPersonEducationEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonEducationEntryForm_EventHandler::removeDocBtnClicked", 97u);
             }
         }
+        [DebuggerHidden]
+        public bool detachDocsFromLine(long docuRefRecId)
+        {
+            return detachDocsFromLine(docuRefRecId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+        {
+            return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

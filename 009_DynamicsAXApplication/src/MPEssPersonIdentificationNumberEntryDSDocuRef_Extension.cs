@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
             public readonly static int __k_MPEssPersonIdentificationNumberEntryDSDocuRef_ExtensionId;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormDataSource, Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension> __HostToExtensionMap__;
+            private static System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormDataSource, Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension> __HostToExtensionMap__;
 
             [System.Diagnostics.DebuggerHidden]
             public MPEssPersonIdentificationNumberEntryDSDocuRef_Extension()
@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.FormDataSource, Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension>();
+                    __HostToExtensionMap__ = new System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Dynamics.Ax.Xpp.FormDataSource, Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension>();
 
                     Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType(@"MPEssPersonIdentificationNumberEntryDSDocuRef_Extension");
                     __k_MPEssPersonIdentificationNumberEntryDSDocuRef_ExtensionId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id(@"MPEssPersonIdentificationNumberEntryDSDocuRef_Extension");
@@ -41,14 +41,14 @@ namespace Dynamics.AX.Application
             }
         
             [System.Diagnostics.DebuggerHidden]
-            public static Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension __GetExtensionFromHost__(Dynamics.AX.Application.FormDataSource e)
+            public static Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension __GetExtensionFromHost__(Microsoft.Dynamics.Ax.Xpp.FormDataSource e)
             {
                 return __HostToExtensionMap__.GetOrCreateValue(e);
             }
 
             public static void executeQuery(
                 [System.Runtime.InteropServices.In]
-                Dynamics.AX.Application.FormDataSource _this)
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource _this)
             {
                 bool __publisherScopeOpened = false;
                 try
@@ -57,8 +57,8 @@ namespace Dynamics.AX.Application
                         "xppSource://Source/OBBEVIA\\AxClass_MPEssPersonIdentificationNumberEntryDSDocuRef_Extension.xpp", "Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryDSDocuRef_Extension::executeQuery", 35U);
                     __publisherScopeOpened = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:MPEssPersonIdentificationNumberEntryDSDocuRef_Extension.executeQuery", 1, @"Brivanor");
 
-                    Dynamics.AX.Application.QueryBuildDataSource __cachedDirectFormDataSourceQuery = null;
-                    Dynamics.AX.Application.FormDataSource _thisFormData = _this;
+                    Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource __cachedDirectFormDataSourceQuery = null;
+                    Microsoft.Dynamics.Ax.Xpp.FormDataSource _thisFormData = _this;
                     Microsoft.Dynamics.Ax.Xpp.Common _essPersonIdentificationNumber = _thisFormData.formRun().dataSource(@"EssPersonIdentificationNumber").cursor();
                     Dynamics.AX.Application.EssPersonIdentificationNumber essPersonIdentificationNumber;
                     if (_essPersonIdentificationNumber.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
 
             public static int active(
                 [System.Runtime.InteropServices.In]
-                Dynamics.AX.Application.FormDataSource _this)
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource _this)
             {
                 bool __publisherScopeOpened = false;
                 try
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 
                     int ret = 0;
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall("active",new Object[]{_this}));
-                    Dynamics.AX.Application.FormDataSource _thisFormData = _this;
+                    Microsoft.Dynamics.Ax.Xpp.FormDataSource _thisFormData = _this;
                     Microsoft.Dynamics.Ax.Xpp.Common _docuRef = _thisFormData.formRun().dataSource(@"DocuRef").cursor();
                     Dynamics.AX.Application.DocuRef docuRef;
                     if (_docuRef.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))

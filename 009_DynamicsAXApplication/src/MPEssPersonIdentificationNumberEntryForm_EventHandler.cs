@@ -185,6 +185,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPEssPersonIdentificationNumberEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonIdentificationNumberEntryForm_EventHandler::removeDocBtnClicked", 83);
             }
         }
+        [DebuggerHidden]
+        public bool detachDocsFromLine(long docuRefRecId)
+        {
+            return detachDocsFromLine(docuRefRecId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+        {
+            return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual bool detachDocsFromLine([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In, DefaultParameterValue(true)] bool e)
@@ -213,6 +225,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool epp(long docuRefRecId)
+        {
+            return epp(docuRefRecId, default(bool), true);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public bool epp([In] long docuRefRecId, [In] bool skipExpenseLineUpdate, [In, DefaultParameterValue(true)] bool e)

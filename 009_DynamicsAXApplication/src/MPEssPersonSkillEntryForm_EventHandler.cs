@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         /// <param name="sender">EssPersonSkill data source</param>
         /// <param name="e">Arguments for the FormDataSource event</param>
         [System.Diagnostics.DebuggerHidden()]
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("EssPersonSkill", Dynamics.AX.Application.FormDataSourceEventType.Activated)]
-        public static void EssPersonSkill_OnActivated(Dynamics.AX.Application.FormDataSource sender, Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("EssPersonSkill", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Activated)]
+        public static void EssPersonSkill_OnActivated(Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             if (MPEssPersonSkillEntryForm_EventHandler.MPEssPersonSkillEntryForm_EventHandlerCoCHelper.EssPersonSkill_OnActivatedList.Count > 0)
             {
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void EssPersonSkill_OnActivatedImpl(Dynamics.AX.Application.FormDataSource sender, Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void EssPersonSkill_OnActivatedImpl(Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool entered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepost_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -62,8 +62,8 @@ namespace Dynamics.AX.Application
                         prepost_args.addArg("sender", sender);
                         prepost_args.addArg("e", e);
                         MPEssPersonSkillEntryForm_EventHandler.EssPersonSkill_OnActivatedPreHandler(prepost_args);
-                        sender = (Dynamics.AX.Application.FormDataSource)prepost_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)prepost_args.getArg("e");
+                        sender = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)prepost_args.getArg("sender");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)prepost_args.getArg("e");
                     }
                 }
                 Dynamics.AX.Application.Args args = (Dynamics.AX.Application.Args)sender.formRun().args();
@@ -95,8 +95,8 @@ namespace Dynamics.AX.Application
         /// <param name="sender">DocuRef data source</param>
         /// <param name="e">Arguments for the FormDataSource event</param>
         [System.Diagnostics.DebuggerHidden()]
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("DocuRef", Dynamics.AX.Application.FormDataSourceEventType.QueryExecuting)]
-        public static void DocuRef_OnQueryExecuting(Dynamics.AX.Application.FormDataSource sender, Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("DocuRef", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.QueryExecuting)]
+        public static void DocuRef_OnQueryExecuting(Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             if (MPEssPersonSkillEntryForm_EventHandler.MPEssPersonSkillEntryForm_EventHandlerCoCHelper.DocuRef_OnQueryExecutingList.Count > 0)
             {
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void DocuRef_OnQueryExecutingImpl(Dynamics.AX.Application.FormDataSource sender, Dynamics.AX.Application.FormDataSourceEventArgs e)
+        public static void DocuRef_OnQueryExecutingImpl(Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             bool entered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepost_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -141,8 +141,8 @@ namespace Dynamics.AX.Application
                         prepost_args.addArg("sender", sender);
                         prepost_args.addArg("e", e);
                         MPEssPersonSkillEntryForm_EventHandler.DocuRef_OnQueryExecutingPreHandler(prepost_args);
-                        sender = (Dynamics.AX.Application.FormDataSource)prepost_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormDataSourceEventArgs)prepost_args.getArg("e");
+                        sender = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)prepost_args.getArg("sender");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs)prepost_args.getArg("e");
                     }
                 }
 
@@ -192,13 +192,13 @@ namespace Dynamics.AX.Application
         /// Event handler for save button click
         /// </summary>
         /// <param name="_sender">save button control of the form</param>
-        private void saveBtnClicked(Dynamics.AX.Application.FormCommandButtonControl _sender)
+        private void saveBtnClicked(Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl _sender)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPEssPersonSkillEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonSkillEntryForm_EventHandler::saveBtnClicked", 68);
-                FormRun _form = (Dynamics.AX.Application.FormRun)((Dynamics.AX.Application.FormControl)_sender).formRun();
-                FormDataSource _formDataSource = (Dynamics.AX.Application.FormDataSource)_form.dataSource("EssPersonSkill");
+                FormRun _form = (Microsoft.Dynamics.Ax.Xpp.FormRun)((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun();
+                FormDataSource _formDataSource = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)_form.dataSource("EssPersonSkill");
                 EssPersonSkill _essPersonSkill = MPEssPersonSkillEntryForm_EventHandler.tableFromCursor<EssPersonSkill>(_formDataSource.cursor());
 
                 //get the number of attachments on the current file
@@ -220,20 +220,20 @@ namespace Dynamics.AX.Application
         /// Event handler for ok attach button click
         /// </summary>
         /// <param name="_sender">save and attach button control of the form</param>
-        private void okAttachBtnClicked(Dynamics.AX.Application.FormButtonControl _sender)
+        private void okAttachBtnClicked(Microsoft.Dynamics.Ax.Xpp.FormButtonControl _sender)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPEssPersonSkillEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonSkillEntryForm_EventHandler::okAttachBtnClicked", 82);
-                FormRun _form = (Dynamics.AX.Application.FormRun)((Dynamics.AX.Application.FormControl)_sender).formRun();
-                FormDataSource _formDataSource = (Dynamics.AX.Application.FormDataSource)_form.dataSource("EssPersonSkill");
+                FormRun _form = (Microsoft.Dynamics.Ax.Xpp.FormRun)((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun();
+                FormDataSource _formDataSource = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)_form.dataSource("EssPersonSkill");
 
                 if (_formDataSource.validateWrite())
                 {
                     _formDataSource.write();
                     _sender.visible(false);
-                    ((Dynamics.AX.Application.FormControl)_sender).formRun().design().controlName("OkButton").visible(true);
-                    ((Dynamics.AX.Application.FormControl)_sender).formRun().design().controlName("UploadDocument").enabled(true);
+                    ((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun().design().controlName("OkButton").visible(true);
+                    ((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun().design().controlName("UploadDocument").enabled(true);
                 }
             }
             finally
@@ -247,15 +247,15 @@ namespace Dynamics.AX.Application
         /// Event handler for remove document button click
         /// </summary>
         /// <param name="_sender">remove document button control of the form</param>
-        private void removeDocBtnClicked(Dynamics.AX.Application.FormButtonControl _sender)
+        private void removeDocBtnClicked(Microsoft.Dynamics.Ax.Xpp.FormButtonControl _sender)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPEssPersonSkillEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonSkillEntryForm_EventHandler::removeDocBtnClicked", 101);
                 Dynamics.AX.Application.MultiSelectionHelper multiSelectionHelper = null;
                 DocuRef docuRef = new DocuRef();
-                FormRun _form = (Dynamics.AX.Application.FormRun)((Dynamics.AX.Application.FormControl)_sender).formRun();
-                FormDataSource _formDataSource = (Dynamics.AX.Application.FormDataSource)_form.dataSource("DocuRef");
+                FormRun _form = (Microsoft.Dynamics.Ax.Xpp.FormRun)((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun();
+                FormDataSource _formDataSource = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)_form.dataSource("DocuRef");
                 multiSelectionHelper = Dynamics.AX.Application.MultiSelectionHelper.construct();
                 multiSelectionHelper.parmDatasource(_formDataSource);
                 for (docuRef = MPEssPersonSkillEntryForm_EventHandler.tableFromCursor<DocuRef>(multiSelectionHelper.getFirst()); Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(docuRef); docuRef = MPEssPersonSkillEntryForm_EventHandler.tableFromCursor<DocuRef>(multiSelectionHelper.getNext()))
@@ -273,6 +273,16 @@ namespace Dynamics.AX.Application
             return;
 
         }
+        public bool detachDocsFromLine(long docuRefRecId)
+        {
+            return detachDocsFromLine(docuRefRecId, default(bool), true);
+        }
+
+        public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+        {
+            return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -359,12 +369,12 @@ namespace Dynamics.AX.Application
         /// Event handler for attachments open document button click
         /// </summary>
         /// <param name="_sender">open document button control of the form</param>
-        void openDocBtnClicked(Dynamics.AX.Application.FormButtonControl _sender)
+        void openDocBtnClicked(Microsoft.Dynamics.Ax.Xpp.FormButtonControl _sender)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPEssPersonSkillEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonSkillEntryForm_EventHandler::openDocBtnClicked", 123);
-                FormRun _form = (Dynamics.AX.Application.FormRun)((Dynamics.AX.Application.FormControl)_sender).formRun();
+                FormRun _form = (Microsoft.Dynamics.Ax.Xpp.FormRun)((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun();
                 DocuValue _docuValue = MPEssPersonSkillEntryForm_EventHandler.tableFromCursor<DocuValue>(_form.dataSource("DocuValue").cursor());
 
                 string url = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
@@ -384,12 +394,12 @@ namespace Dynamics.AX.Application
         /// Event handler for attachments upload document button click
         /// </summary>
         /// <param name="_sender">upload document button control of the form</param>
-        void uploadDocBtnClicked(Dynamics.AX.Application.FormButtonControl _sender)
+        void uploadDocBtnClicked(Microsoft.Dynamics.Ax.Xpp.FormButtonControl _sender)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_MPEssPersonSkillEntryForm_EventHandler.xpp", "Dynamics.AX.Application.MPEssPersonSkillEntryForm_EventHandler::uploadDocBtnClicked", 149);
-                FormRun _form = (Dynamics.AX.Application.FormRun)((Dynamics.AX.Application.FormControl)_sender).formRun();
+                FormRun _form = (Microsoft.Dynamics.Ax.Xpp.FormRun)((Microsoft.Dynamics.Ax.Xpp.FormControl)_sender).formRun();
                 string refFileName = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
                 HcmPersonSkill _hcmPersonSkill = new HcmPersonSkill();
                 EssPersonSkill _essPersonSkill = MPEssPersonSkillEntryForm_EventHandler.tableFromCursor<EssPersonSkill>(_form.dataSource("EssPersonSkill").cursor());
@@ -423,8 +433,8 @@ namespace Dynamics.AX.Application
         /// <param name="sender">formrun</param>
         /// <param name="e">Arguments for the FormEvent</param>
         [System.Diagnostics.DebuggerHidden()]
-        [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("EssPersonSkillEntry", Dynamics.AX.Application.FormEventType.Initialized)]
-        public static void EssPersonSkillEntry_OnInitialized(Dynamics.AX.Application.xFormRun sender, Dynamics.AX.Application.FormEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("EssPersonSkillEntry", Microsoft.Dynamics.Ax.Xpp.FormEventType.Initialized)]
+        public static void EssPersonSkillEntry_OnInitialized(Dynamics.AX.Application.xFormRun sender, Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
         {
             if (MPEssPersonSkillEntryForm_EventHandler.MPEssPersonSkillEntryForm_EventHandlerCoCHelper.EssPersonSkillEntry_OnInitializedList.Count > 0)
             {
@@ -452,7 +462,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void EssPersonSkillEntry_OnInitializedImpl(Dynamics.AX.Application.xFormRun sender, Dynamics.AX.Application.FormEventArgs e)
+        public static void EssPersonSkillEntry_OnInitializedImpl(Dynamics.AX.Application.xFormRun sender, Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
         {
             bool entered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepost_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -470,7 +480,7 @@ namespace Dynamics.AX.Application
                         prepost_args.addArg("e", e);
                         MPEssPersonSkillEntryForm_EventHandler.EssPersonSkillEntry_OnInitializedPreHandler(prepost_args);
                         sender = (Dynamics.AX.Application.xFormRun)prepost_args.getArg("sender");
-                        e = (Dynamics.AX.Application.FormEventArgs)prepost_args.getArg("e");
+                        e = (Microsoft.Dynamics.Ax.Xpp.FormEventArgs)prepost_args.getArg("e");
                     }
                 }
                 FormButtonControl uploadDocBtn = null;
@@ -483,22 +493,22 @@ namespace Dynamics.AX.Application
                 sender.design().dialogSize(1);
 
                 sender.design().controlName("PersonSkills").visible(false);
-                uploadDocBtn = (Dynamics.AX.Application.FormButtonControl)sender.design().controlName("UploadDocument");
+                uploadDocBtn = (Microsoft.Dynamics.Ax.Xpp.FormButtonControl)sender.design().controlName("UploadDocument");
                 uploadDocBtn.registerOverrideMethod("clicked", "uploadDocBtnClicked", eventHandler);
 
-                openDocBtn = (Dynamics.AX.Application.FormButtonControl)sender.design().controlName("OpenReceipt");
+                openDocBtn = (Microsoft.Dynamics.Ax.Xpp.FormButtonControl)sender.design().controlName("OpenReceipt");
                 openDocBtn.registerOverrideMethod("clicked", "openDocBtnClicked", eventHandler);
 
-                removeDocBtn = (Dynamics.AX.Application.FormButtonControl)sender.design().controlName("RemoveDocument");
+                removeDocBtn = (Microsoft.Dynamics.Ax.Xpp.FormButtonControl)sender.design().controlName("RemoveDocument");
                 removeDocBtn.registerOverrideMethod("clicked", "removeDocBtnClicked", eventHandler);
 
-                okButton = (Dynamics.AX.Application.FormCommandButtonControl)sender.design().controlName("OkButton");
+                okButton = (Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl)sender.design().controlName("OkButton");
 
                 //Activates create new skill flow
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(sender.args().menuItemName(), "EssPersonSkillEntry"))
                 {
                     uploadDocBtn.enabled(false);
-                    _okAttachBtn = (Dynamics.AX.Application.FormButtonControl)sender.design().controlName("OkAttachBtn");
+                    _okAttachBtn = (Microsoft.Dynamics.Ax.Xpp.FormButtonControl)sender.design().controlName("OkAttachBtn");
                     _okAttachBtn.registerOverrideMethod("clicked", "okAttachBtnClicked", eventHandler);
                     _okAttachBtn.visible(true);
                 }
@@ -579,16 +589,16 @@ namespace Dynamics.AX.Application
             this.eventHandlerStacks.Remove(_methodName);
         }
 
-        public delegate void EssPersonSkillEntry_OnInitialized_Delegate(Dynamics.AX.Application.xFormRun p0, Dynamics.AX.Application.FormEventArgs p1);
+        public delegate void EssPersonSkillEntry_OnInitialized_Delegate(Dynamics.AX.Application.xFormRun p0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs p1);
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate EssPersonSkillEntry_OnInitializedPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate EssPersonSkillEntry_OnInitializedPostHandler;
         public delegate bool detachDocsFromLine_Delegate(MPEssPersonSkillEntryForm_EventHandler this2, long p1, bool p2);
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate detachDocsFromLinePreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate detachDocsFromLinePostHandler;
-        public delegate void EssPersonSkill_OnActivated_Delegate(Dynamics.AX.Application.FormDataSource p0, Dynamics.AX.Application.FormDataSourceEventArgs p1);
+        public delegate void EssPersonSkill_OnActivated_Delegate(Microsoft.Dynamics.Ax.Xpp.FormDataSource p0, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs p1);
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate EssPersonSkill_OnActivatedPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate EssPersonSkill_OnActivatedPostHandler;
-        public delegate void DocuRef_OnQueryExecuting_Delegate(Dynamics.AX.Application.FormDataSource p0, Dynamics.AX.Application.FormDataSourceEventArgs p1);
+        public delegate void DocuRef_OnQueryExecuting_Delegate(Microsoft.Dynamics.Ax.Xpp.FormDataSource p0, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs p1);
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DocuRef_OnQueryExecutingPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DocuRef_OnQueryExecutingPostHandler;
         public class MPEssPersonSkillEntryForm_EventHandlerCoCHelper
@@ -600,7 +610,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<DocuRef_OnQueryExecuting_Delegate> DocuRef_OnQueryExecutingList = new System.Collections.Generic.List<DocuRef_OnQueryExecuting_Delegate>(4);
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void callNextEssPersonSkillEntry_OnInitialized(MPEssPersonSkillEntryForm_EventHandler instance, Dynamics.AX.Application.xFormRun arg0, Dynamics.AX.Application.FormEventArgs arg1)
+            public static void callNextEssPersonSkillEntry_OnInitialized(MPEssPersonSkillEntryForm_EventHandler instance, Dynamics.AX.Application.xFormRun arg0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> eventHandlerStack = MPEssPersonSkillEntryForm_EventHandler.getOnInitializedStack();
                 System.Collections.Generic.Stack<int> stack = eventHandlerStack;
@@ -666,7 +676,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void callNextEssPersonSkill_OnActivated(MPEssPersonSkillEntryForm_EventHandler instance, Dynamics.AX.Application.FormDataSource arg0, Dynamics.AX.Application.FormDataSourceEventArgs arg1)
+            public static void callNextEssPersonSkill_OnActivated(MPEssPersonSkillEntryForm_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> eventHandlerStack = MPEssPersonSkillEntryForm_EventHandler.getOnActivatedStack();
                 System.Collections.Generic.Stack<int> stack = eventHandlerStack;
@@ -692,7 +702,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static void callNextDocuRef_OnQueryExecuting(MPEssPersonSkillEntryForm_EventHandler instance, Dynamics.AX.Application.FormDataSource arg0, Dynamics.AX.Application.FormDataSourceEventArgs arg1)
+            public static void callNextDocuRef_OnQueryExecuting(MPEssPersonSkillEntryForm_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.FormDataSource arg0, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> eventHandlerStack = MPEssPersonSkillEntryForm_EventHandler.getOnQueryExecutingStack();
                 System.Collections.Generic.Stack<int> stack = eventHandlerStack;

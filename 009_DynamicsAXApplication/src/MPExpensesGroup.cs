@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
                     expensesGroup.Find(expensesGroup.__tablehandle());
                     expensesGroup.FirstOnly();
                     Dynamics.AX.Application.MPExpensesGroup whereBuffer = expensesGroup;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereBuffer, __k_ExpenseGroup_ID), new valueNode(_expenseGroup), exprBin.EQ), expensesGroup);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereBuffer, __k_ExpenseGroup_ID), new valueNode(_expenseGroup), 18), expensesGroup);
                     expensesGroup.EndFind();
                 }
                 Dynamics.AX.Application.MPExpensesGroup found = expensesGroup;

@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class RALRANORWorkerBankInquiryListPage : FormRun
     {
+        public FormDataSource HcmWorkerBankAccount_1_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int hu;
         public FormFunctionButtonControl CreateCase;

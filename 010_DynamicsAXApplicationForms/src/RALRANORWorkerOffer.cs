@@ -1336,6 +1336,18 @@ public partial class RALRANORWorkerOffer : FormRun
                     ManagedSessionState.LeavePublisherScope("form:RALRANORWorkerOffer.write", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public void create()
+        {
+            create(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public void create(bool _append)
+        {
+            create(_append, false);
+        }
+
 
         [DebuggerHiddenAttribute]
         public override void create([In] bool _append, [In][DefaultParameterValueAttribute(true)] bool _extending)

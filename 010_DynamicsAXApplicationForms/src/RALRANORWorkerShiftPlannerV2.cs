@@ -159,6 +159,16 @@ namespace Dynamics.AX.Application.Forms
         {
             return RALRANORWorkerShiftPlannerV2.cf;
         }
+        private void populateLines(bool _mgrCall)
+        {
+            populateLines(_mgrCall, default(long), default(string), false, true, true);
+        }
+
+        private void populateLines(bool _mgrCall, long _worker)
+        {
+            populateLines(_mgrCall, _worker, default(string), false, false, true);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -393,6 +393,8 @@ public partial class RALRANORWorkflowExcludeAutoDelegations : FormRun
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 	System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCCallStacks;
 	public SysLookupMultiSelectCtrl multiSelectLookupCtrl;
+	private RALRANORWorkflowExcludeDelegations_DataArea fr;
+	private RALRANORWorkflowExcludeAutoDelegations_DS RALRANORWorkflowExcludeAutoDelegations_ds;
 	public QueryRun qRun;
 	public Query query;
 	#endregion
@@ -537,6 +539,11 @@ public partial class RALRANORWorkflowExcludeAutoDelegations : FormRun
 		}
 
 	}
+	public SysLookupMultiSelectCtrl parmDataAreaMultiSelectCtrl()
+	{
+	    return parmDataAreaMultiSelectCtrl(default(SysLookupMultiSelectCtrl), true);
+	}
+
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethodAttribute]

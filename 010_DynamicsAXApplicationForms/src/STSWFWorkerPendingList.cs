@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class STSWFWorkerPendingList : FormRun
     {
+        public FormDataSource WorkflowWorkItemTable_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int ed;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -462,21 +462,6 @@ namespace Dynamics.AX.Application.Forms
         #endregion
         #endregion
 
-        #region PersonnelNumber
-        
-        /// <summary>
-        /// Field-level data object for the PersonnelNumber control. It holds references back to the
-        /// owning form.
-        /// </summary>
-        private class PersonnelNumber : FormDataObject
-        {
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private WorkerBasicDetailsListPage _form;
-
-            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private WorkerBasicDetailsListPage _element;
-        }
-        #endregion
 
     }
 }

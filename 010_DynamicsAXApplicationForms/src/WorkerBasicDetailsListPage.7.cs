@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     {
         #region Defined Classes
         
-        private partial class MPWorkerBasicDetails : FormDataSource
+        private partial class MPWorkerBasicDetailsDataSource : FormDataSource
         {
             public decimal __n1ba4efc5fa86e52d5f2c7c1a([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.MPWorkerBasicDetails _worker)
             {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private class HcmEmployment : FormDataSource
+        private class HcmEmploymentDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -213,18 +213,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public HcmEmployment(IntPtr _formHandle, object callerForm) : 
+            public HcmEmploymentDataSource(IntPtr _formHandle, object callerForm) : 
                     base(_formHandle)
             {
                 this.form = ((Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage)(callerForm));
                 this.element = this.form;
             }
             
-            public HcmEmployment()
+            public HcmEmploymentDataSource()
             {
             }
             
-            public HcmEmployment(IntPtr _formHandle) : 
+            public HcmEmploymentDataSource(IntPtr _formHandle) : 
                     base(_formHandle)
             {
             }
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private class DirPerson : FormDataSource
+        private class DirPersonDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -426,18 +426,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public DirPerson(IntPtr _formHandle, object callerForm) : 
+            public DirPersonDataSource(IntPtr _formHandle, object callerForm) : 
                     base(_formHandle)
             {
                 this.form = ((Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage)(callerForm));
                 this.element = this.form;
             }
             
-            public DirPerson()
+            public DirPersonDataSource()
             {
             }
             
-            public DirPerson(IntPtr _formHandle) : 
+            public DirPersonDataSource(IntPtr _formHandle) : 
                     base(_formHandle)
             {
             }
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private class HcmPersonPrivateDetails : FormDataSource
+        private class HcmPersonPrivateDetailsDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
@@ -564,18 +564,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public HcmPersonPrivateDetails(IntPtr _formHandle, object callerForm) : 
+            public HcmPersonPrivateDetailsDataSource(IntPtr _formHandle, object callerForm) : 
                     base(_formHandle)
             {
                 this.form = ((Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage)(callerForm));
                 this.element = this.form;
             }
             
-            public HcmPersonPrivateDetails()
+            public HcmPersonPrivateDetailsDataSource()
             {
             }
             
-            public HcmPersonPrivateDetails(IntPtr _formHandle) : 
+            public HcmPersonPrivateDetailsDataSource(IntPtr _formHandle) : 
                     base(_formHandle)
             {
             }
@@ -638,48 +638,6 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private partial class HcmWorker : FormDataSource
-        {
-            [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _form;
-            [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage _element;
-            
-            private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage form
-            {
-                get
-                {
-                    return this._form;
-                }
-                set
-                {
-                    this._form = value;
-                }
-            }
-            
-            private Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage element
-            {
-                get
-                {
-                    return this._element;
-                }
-                set
-                {
-                    this._element = value;
-                }
-            }
-            
-            public HcmWorker(IntPtr _formHandle, object callerForm) : 
-                    base(_formHandle)
-            {
-                this.form = ((Dynamics.AX.Application.Forms.WorkerBasicDetailsListPage)(callerForm));
-                this.element = this.form;
-            }
-            
-            public HcmWorker()
-            {
-            }
-        }
         #endregion
     }
 }

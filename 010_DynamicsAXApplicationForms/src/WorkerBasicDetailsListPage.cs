@@ -18,7 +18,6 @@ using System.Collections.Concurrent;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class WorkerBasicDetailsListPage : FormRun, SysIFilterConsumerForm
     {
 

@@ -980,6 +980,16 @@ namespace Dynamics.AX.Application.Forms {
 
                 return active;
             }
+            public void create()
+            {
+                create(default(System.Boolean), true);
+            }
+
+            public void create(System.Boolean _append)
+            {
+                create(_append, false);
+            }
+
 
             public override void create(System.Boolean _append, System.Boolean withoutCleanFilter = true) {
                 if (withoutCleanFilter) {

@@ -434,6 +434,18 @@ namespace Dynamics.AX.Application.Forms
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
+        [DebuggerHidden]
+        public void refresh()
+        {
+            refresh(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public void refresh(bool _execDSQuery)
+        {
+            refresh(_execDSQuery, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]

@@ -1250,6 +1250,12 @@ namespace Dynamics.AX.Application.Forms
 		public Form form;
 
 		public RALRANORShiftCopyFrmV2 element;
+		[DebuggerHidden]
+		private void populateLines(int i)
+		{
+		    populateLines(i, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class JalroVik_ARB_B2BLog : FormRun
 	{
+		public FormDataSource JalroVik_ARB_B2BLog_ds;
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int csa;
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -248,16 +248,16 @@ namespace Dynamics.AX.Application.Forms
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:LanneNexSetup.__InitializeExtDesign", 1, "Brivanor");
 
                 Form result = formRun.form();
-                Dynamics.AX.Application.FormBuildDesign ld = null;
-                Dynamics.AX.Application.FormBuildControl pd = null;
-                Dynamics.AX.Application.FormBuildDataSource qd = null;
-                Dynamics.AX.Application.QuickFilterControlBuild ud = null;
-                ld = (Dynamics.AX.Application.FormBuildDesign)(result.design());
-                qd = (Dynamics.AX.Application.FormBuildDataSource)(result.dataSource(@"LanneNexSetup"));
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDesign ld = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildControl pd = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource qd = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild ud = null;
+                ld = (Microsoft.Dynamics.Ax.Xpp.FormBuildDesign)(result.design());
+                qd = (Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource)(result.dataSource(@"LanneNexSetup"));
                 qd.RegisterXppDataFieldILImplementation(@"IqamaToWorkerIdentification", @"Forms.LanneNexSetup+FormDataField.LanneNexSetup.IqamaToWorkerIdentification");
                 qd.RegisterXppDataFieldILImplementation(@"WorkflowType", @"Forms.LanneNexSetup+FormDataField.LanneNexSetup.WorkflowType");
-                pd = ld.control(@"NavigationListGroup") as Dynamics.AX.Application.FormBuildControl;
-                ud = (Dynamics.AX.Application.QuickFilterControlBuild)(pd.addControlEx(@"QuickFilterControl", @"QuickFilterControl1", (Dynamics.AX.Application.FormBuildControl)null, true));
+                pd = ld.control(@"NavigationListGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                ud = (Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)(pd.addControlEx(@"QuickFilterControl", @"QuickFilterControl1", (Microsoft.Dynamics.Ax.Xpp.FormBuildControl)null, true));
                 ud.name(@"QuickFilterControl1");
                 ud.width(0, 3);
                 ud.targetControlName(@"Grid");

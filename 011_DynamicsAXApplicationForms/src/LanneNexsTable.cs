@@ -2381,6 +2381,18 @@ namespace Dynamics.AX.Application.Forms
             public OperationsTableDataSource(IntPtr handle) : base(handle)
             {
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create(bool _append, bool _appendIsDefault = true)

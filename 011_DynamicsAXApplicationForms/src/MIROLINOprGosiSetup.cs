@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application.Forms
         private Query _MIROLINOprGOSISetup_q = null;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _MIROLINOprGOSISetup_qr = null;
-        public Dynamics.AX.Application.Form form;
+        public Microsoft.Dynamics.Ax.Xpp.Form form;
         public Dynamics.AX.Application.Forms.MIROLINOprGosiSetup element;
         private xArgs xArgs;
         private static Action<xFormRun> _ETFormExtensionDataMethodsInit;
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application.Forms
         {
         }
 
-        static internal Dynamics.AX.Application.Form __InitializeExtDesign([In]FormRun formRun)
+        static internal Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([In]FormRun formRun)
         {
             bool managedSessionScopeEntered=false;
             try
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
 				managedSessionScopeEntered = ManagedSessionState.EnterPublisherScope("form:MIROLINOprGosiSetup.__InitializeExtDesign", 
 					1, @"Brivanor");
 
-                Dynamics.AX.Application.Form form = formRun.form();
+                Microsoft.Dynamics.Ax.Xpp.Form form = formRun.form();
                 #region Declaration
                 FormBuildDesign design = null;
                 FormBuildControl formBuildControl = null;

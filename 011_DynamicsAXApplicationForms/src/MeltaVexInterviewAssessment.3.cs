@@ -338,6 +338,12 @@ namespace Dynamics.AX.Application.Forms
         }
 
         #endregion
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ans;
     }
 
 }

@@ -529,5 +529,14 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ant;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate anx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate any;
     }
 }

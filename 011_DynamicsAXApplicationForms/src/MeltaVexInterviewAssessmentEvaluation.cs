@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MeltaVexInterviewAssessmentEvaluation : FormRun
     {
+        public FormDataSource MeltaVexInterviewAssessmentEvaluation_ds;
         public static readonly int formRunClassId;
 
         Dynamics.AX.Application.MeltaVexInterviewAssessmentEvaluation _MeltaVexInterviewAssessmentEvaluation;

@@ -251,6 +251,18 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_MeltaVexNotification.xpp", "Dynamics.AX.Application.Forms.MeltaVexNotification::updateHTMLTemplates", 92);
             }
         }
+        [DebuggerHidden]
+        public string parmHTMLContent()
+        {
+            return parmHTMLContent(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmHTMLContent(string _htmlContent)
+        {
+            return parmHTMLContent(_htmlContent, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

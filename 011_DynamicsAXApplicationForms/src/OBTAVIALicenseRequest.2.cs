@@ -60,6 +60,18 @@ namespace Dynamics.AX.Application.Forms
                 : base(handle)
             {
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool useDefaultAppend)

@@ -423,6 +423,18 @@ namespace Dynamics.AX.Application.Forms
             public dataSources() {}
 
             public dataSources(IntPtr _formStructPtr) : base(_formStructPtr) { }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In, DefaultParameterValue(true)] bool _askQuery)

@@ -10,89 +10,89 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int kernelClassId;
 
-        public Dynamics.AX.Application.FormTabControl UsersTabs;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabControl UsersTabs;
 
-        public Dynamics.AX.Application.FormTabPageControl AllUsers;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl AllUsers;
 
-        public Dynamics.AX.Application.FormPartControl AllUsersFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl AllUsersFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl ActiveUsers;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl ActiveUsers;
 
-        public Dynamics.AX.Application.FormPartControl ActiveUsersFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl ActiveUsersFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl InActiveUsers;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl InActiveUsers;
 
-        public Dynamics.AX.Application.FormPartControl InActiveUsersFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl InActiveUsersFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl PendingUsers;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl PendingUsers;
 
-        public Dynamics.AX.Application.FormPartControl PendingUsersFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl PendingUsersFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl BlockedUsers;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl BlockedUsers;
 
-        public Dynamics.AX.Application.FormPartControl BlockedUsersFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl BlockedUsersFormPart;
 
-        public Dynamics.AX.Application.FormTabControl Licensetab;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabControl Licensetab;
 
-        public Dynamics.AX.Application.FormPartControl LicenseFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl LicenseFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl License_Pending;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl License_Pending;
 
-        public Dynamics.AX.Application.FormPartControl STSHUBSTSHUBLicensePendingFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl STSHUBSTSHUBLicensePendingFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl License_Completed;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl License_Completed;
 
-        public Dynamics.AX.Application.FormPartControl STSHUBSTSHUBLicenseCompletedFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl STSHUBSTSHUBLicenseCompletedFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl License_Rejected;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl License_Rejected;
 
-        public Dynamics.AX.Application.FormPartControl STSHUBSTSHUBLicenseRejectedFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl STSHUBSTSHUBLicenseRejectedFormPart;
 
-        public Dynamics.AX.Application.FormTabControl TicketTab;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabControl TicketTab;
 
-        public Dynamics.AX.Application.FormPartControl InternalOpenTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl InternalOpenTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl InternalCompletedTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl InternalCompletedTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl InternalAllTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl InternalAllTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl ExternalOpenTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl ExternalOpenTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl ExternalCompletedTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl ExternalCompletedTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl ExternalAllTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl ExternalAllTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl AllOpenTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl AllOpenTicketFormPart;
 
-        public Dynamics.AX.Application.FormPartControl AllCompletedTicketFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl AllCompletedTicketFormPart;
 
-        public Dynamics.AX.Application.FormTabControl MobileConfigurationTabs;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabControl MobileConfigurationTabs;
 
-        public Dynamics.AX.Application.FormTabPageControl MobileAppConfig;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl MobileAppConfig;
 
-        public Dynamics.AX.Application.FormPartControl OBTAVIAMobileConfigFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl OBTAVIAMobileConfigFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl MobileAppConfig_Pending;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl MobileAppConfig_Pending;
 
-        public Dynamics.AX.Application.FormPartControl OBTAVIAMobileConfigPendingFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl OBTAVIAMobileConfigPendingFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl MobileAppConfig_Approved;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl MobileAppConfig_Approved;
 
-        public Dynamics.AX.Application.FormPartControl OBTAVIAMobileConfigApprovedFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl OBTAVIAMobileConfigApprovedFormPart;
 
-        public Dynamics.AX.Application.FormTabControl QRConfigTabs;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabControl QRConfigTabs;
 
-        public Dynamics.AX.Application.FormTabPageControl QRCodeConfigALL_TabPage;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl QRCodeConfigALL_TabPage;
 
-        public Dynamics.AX.Application.FormPartControl STSHUBQRCodeConfigFormPartCopy1;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl STSHUBQRCodeConfigFormPartCopy1;
 
-        public Dynamics.AX.Application.FormTabPageControl QRCodeConfigPending_TabPage;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl QRCodeConfigPending_TabPage;
 
-        public Dynamics.AX.Application.FormPartControl STSHUBQRCodeConfigPendingFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl STSHUBQRCodeConfigPendingFormPart;
 
-        public Dynamics.AX.Application.FormTabPageControl QRCodeConfigApproved_TabPage;
+        public Microsoft.Dynamics.Ax.Xpp.FormTabPageControl QRCodeConfigApproved_TabPage;
 
-        public Dynamics.AX.Application.FormPartControl STSHUBQRCodeConfigApprovedFormPart;
+        public Microsoft.Dynamics.Ax.Xpp.FormPartControl STSHUBQRCodeConfigApprovedFormPart;
 
         public Form form;
 

@@ -948,6 +948,16 @@ namespace Dynamics.AX.Application.Forms
                 base.delete();
                 element.updateDes();
             }
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             /// <summary>
             /// If the append flag was not given explicitly, a new record is inserted rather than

@@ -173,6 +173,18 @@ namespace Dynamics.AX.Application.Forms
 				((Common)emailMessageTable)?.dispose();
 			}
 		}
+		[DebuggerHidden]
+		public string parmHTMLContent()
+		{
+		    return parmHTMLContent(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmHTMLContent(string _htmlContent)
+		{
+		    return parmHTMLContent(_htmlContent, false);
+		}
+
 		[DebuggerHidden()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -1181,6 +1193,18 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 			[DebuggerHidden]
+			public void create()
+			{
+			    create(default(bool), true);
+			}
+
+			[DebuggerHidden]
+			public void create(bool _append)
+			{
+			    create(_append, false);
+			}
+
+			[DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool appendIsDefault)
 			{
 				if (appendIsDefault)
@@ -1538,6 +1562,18 @@ namespace Dynamics.AX.Application.Forms
 						ManagedSessionState.LeavePublisherScope("form:RALRANORAnnualRatingCeiling.initValue", 1, "Brivanor");
 				}
 			}
+			[DebuggerHidden]
+			public void create()
+			{
+			    create(default(bool), true);
+			}
+
+			[DebuggerHidden]
+			public void create(bool _append)
+			{
+			    create(_append, false);
+			}
+
 			[DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool appendIsDefault)
 			{

@@ -153,6 +153,36 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORAnnualRatingCeilingInquiryTmp populateTempTable()
+        {
+            return populateTempTable(default(System.Int64), default(System.Boolean), default(System.Boolean), default(System.Boolean), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAnnualRatingCeilingInquiryTmp populateTempTable(System.Int64 _dimAttributeRecId)
+        {
+            return populateTempTable(_dimAttributeRecId, default(System.Boolean), default(System.Boolean), default(System.Boolean), false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAnnualRatingCeilingInquiryTmp populateTempTable(System.Int64 _dimAttributeRecId, System.Boolean _showPayDimension)
+        {
+            return populateTempTable(_dimAttributeRecId, _showPayDimension, default(System.Boolean), default(System.Boolean), false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAnnualRatingCeilingInquiryTmp populateTempTable(System.Int64 _dimAttributeRecId, System.Boolean _showPayDimension, System.Boolean _showDimensionDetails)
+        {
+            return populateTempTable(_dimAttributeRecId, _showPayDimension, _showDimensionDetails, default(System.Boolean), false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAnnualRatingCeilingInquiryTmp populateTempTable(System.Int64 _dimAttributeRecId, System.Boolean _showPayDimension, System.Boolean _showDimensionDetails, System.Boolean _reportInContractCurrency)
+        {
+            return populateTempTable(_dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, false, false, false, false);
+        }
+
 
         /// <exclude/>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -2,6 +2,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORApplicantAboutMe : FormRun
     {
+        public FormDataSource HcmApplicant_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int bet;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

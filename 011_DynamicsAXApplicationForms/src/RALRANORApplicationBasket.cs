@@ -660,6 +660,16 @@ namespace Dynamics.AX.Application.Forms
                 ret = element.numberSeqFormHandler().formMethodDataSourceValidateWrite(ret) && ret;
                 return ret;
             }
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
 
             public override void create(bool _append, bool _appendOmitted = true)
             {

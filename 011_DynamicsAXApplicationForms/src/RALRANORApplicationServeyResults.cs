@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application.Forms
         public RALRANORApplicationServeyResults()
         {
             __InitFields();
-            Microsoft.Dynamics.Ax.Xpp.xArgs _xArgs = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Microsoft.Dynamics.Ax.Xpp.xArgs _xArgs = new Dynamics.AX.Application.Args();
             _xArgs.name(@"RALRANORApplicationServeyResults");
             __SetupArgs(_xArgs);
         }

@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORCompetenciesMaster : FormRun
     {
+        public FormDataSource RALRANORCompetenciesMaster_ds;
         private class CompetenciesMasterDataSource : FormDataSource
         {
 

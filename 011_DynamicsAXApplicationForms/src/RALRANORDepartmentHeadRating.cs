@@ -407,6 +407,18 @@ namespace Dynamics.AX.Application.Forms
                 _SysEmailMessageTable?.dispose();
             }
         }
+        [DebuggerHidden]
+        public string parmHTMLContent()
+        {
+            return parmHTMLContent(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmHTMLContent(string _htmlContent)
+        {
+            return parmHTMLContent(_htmlContent, false);
+        }
+
         #endregion
 
 

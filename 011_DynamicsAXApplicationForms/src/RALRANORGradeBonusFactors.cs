@@ -171,6 +171,18 @@ namespace Dynamics.AX.Application.Forms
                 sysEmailMessageTable?.dispose();
             }
         }
+        [DebuggerHidden]
+        public string parmHTMLContent()
+        {
+            return parmHTMLContent(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmHTMLContent(string _htmlContent)
+        {
+            return parmHTMLContent(_htmlContent, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

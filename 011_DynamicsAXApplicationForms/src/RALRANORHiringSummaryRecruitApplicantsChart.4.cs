@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public partial class RALRANORHiringSummaryRecruitApplicantsChart : Dynamics.AX.Application.FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
+    public partial class RALRANORHiringSummaryRecruitApplicantsChart : Microsoft.Dynamics.Ax.Xpp.FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         /// <summary>
         /// Adds one row to chartTable for each group that the aggregate query returns. The grouping
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application.Forms
                 Dynamics.AX.Application.HRMRecruitingTable recruitingTable = new Dynamics.AX.Application.HRMRecruitingTable();
                 Dynamics.AX.Application.HcmJob job = new Dynamics.AX.Application.HcmJob();
                 Dynamics.AX.Application.HcmPersonPrivateDetails privateDetails = new Dynamics.AX.Application.HcmPersonPrivateDetails();
-                Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun = (Microsoft.Dynamics.Ax.Xpp.QueryRun) Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new Microsoft.Dynamics.Ax.Xpp.Args(((Microsoft.Dynamics.Ax.Xpp.Common) null), query));
+                Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun = (Microsoft.Dynamics.Ax.Xpp.QueryRun) Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj(@"", new Dynamics.AX.Application.Args(((Microsoft.Dynamics.Ax.Xpp.Common) null), query));
                 while (queryRun.next())
                 {
                     // The recruiting buffer is read first in every row. Its RecId (the group

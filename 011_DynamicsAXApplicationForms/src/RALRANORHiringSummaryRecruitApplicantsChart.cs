@@ -232,6 +232,18 @@ namespace Dynamics.AX.Application.Forms {
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxForm_RALRANORHiringSummaryRecruitApplicantsChart.xpp", @"Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitApplicantsChart::updateChart", 84U);
 			}
 		}
+		[DebuggerHidden]
+		public string getCategory(string _hrmApplicationId, string _hcmApplicantId)
+		{
+		    return getCategory(_hrmApplicationId, _hcmApplicantId, default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string getCategory(string _hrmApplicationId, string _hcmApplicantId, string _citizenship)
+		{
+		    return getCategory(_hrmApplicationId, _hcmApplicantId, _citizenship, false);
+		}
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]

@@ -14,7 +14,7 @@ using Dimensions = Microsoft.Dynamics.Dimensions;
 using _Shared = Dynamics.AX.Application.Shared;
 using _Tables = Dynamics.AX.Application;
 using _Menus = Dynamics.AX.Application.Menus;
-using _Query = Dynamics.AX.Application.Query;
+using _Query = Microsoft.Dynamics.Ax.Xpp.Query;
 using _Resources = Dynamics.AX.Application.Resources;
 using _SecurityKeys = Dynamics.AX.Application.SecurityKeys;
 namespace Dynamics.AX.Application.Forms

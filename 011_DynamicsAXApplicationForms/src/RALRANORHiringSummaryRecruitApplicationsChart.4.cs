@@ -152,6 +152,9 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhi;
     }
 
 }

@@ -11,6 +11,7 @@ namespace Dynamics.AX.Application.Forms {
     /// </summary>
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORHrmApplicationChangeHistory : FormRun {
+        public FormDataSource RALRANORHrmApplicationChangeHistory_ds;
         
         /// <summary>
         ///The class id used as handle of the form.

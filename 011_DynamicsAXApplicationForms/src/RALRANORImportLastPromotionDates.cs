@@ -12,6 +12,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORImportLastPromotionDates : FormRun
     {
+        public FormDataSource RALRANORImportLastPromotionDates_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORImportPromotionDefaultQsOverriddenScores : FormRun
     {
+        public FormDataSource RALRANORImportPromotionDefaultQsOverriddenScores_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int CswClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -20,6 +20,8 @@ namespace Dynamics.AX.Application.Forms {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORJoiningEmployeeOnBoarding : FormRun
     {
+        public FormDataSource HcmApplicant_ds;
+        public FormDataSource HRMApplication_ds;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int handleId;

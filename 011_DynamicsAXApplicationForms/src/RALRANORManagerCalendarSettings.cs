@@ -998,8 +998,8 @@ namespace Dynamics.AX.Application.Forms
 					"Dynamics.AX.Application.Forms.RALRANORManagerCalendarSettings::__InitializeExtDesign", 33u);
 
 				mgdSSprepost = ManagedSessionState.EnterPublisherScope("form:RALRANORManagerCalendarSettings.__InitializeExtDesign", 1, "Brivanor");
-				global::Dynamics.AX.Application.Form form = formRun.form();
-				global::Dynamics.AX.Application.FormBuildDesign design = null;
+				global::Microsoft.Dynamics.Ax.Xpp.Form form = formRun.form();
+				global::Microsoft.Dynamics.Ax.Xpp.FormBuildDesign design = null;
 				design = form.design();
 				return form;
 			}

@@ -12,6 +12,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORNotificationLog : FormRun
     {
+        public FormDataSource MPApplicantEmailLog_ds;
 
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

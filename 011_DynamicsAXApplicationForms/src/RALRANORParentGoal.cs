@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application.Forms
 		public RALRANORParentGoal()
 		{
 			__InitFields();
-			global::Microsoft.Dynamics.Ax.Xpp.Args args = new global::Microsoft.Dynamics.Ax.Xpp.Args();
+			global::Dynamics.AX.Application.Args args = new global::Dynamics.AX.Application.Args();
 			((xArgs)args).name("RALRANORParentGoal");
 			__SetupArgs(args);
 		}
@@ -1971,6 +1971,16 @@ namespace Dynamics.AX.Application.Forms
 					}
 				}
 			}
+			public void research()
+			{
+			    research(default(bool), true);
+			}
+
+			public void research(bool _retainPosition)
+			{
+			    research(_retainPosition, false);
+			}
+
 
 			[global::System.Diagnostics.DebuggerHidden]
 			public override void research([global::System.Runtime.InteropServices.In] bool _retainPosition, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool _skipQueryBuildRangeClear)

@@ -173,6 +173,16 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        public void wait()
+        {
+            wait(default(bool), true);
+        }
+
+        public void wait(bool _modal)
+        {
+            wait(_modal, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -6,6 +6,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class RALRANORPersonCourse : FormRun
     {
+        public FormDataSource HcmWorker_ds;
+        public FormDataSource HcmPersonCourse_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int ajh;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

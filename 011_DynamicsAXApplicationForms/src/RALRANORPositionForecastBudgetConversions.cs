@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
         {
-            [Microsoft.Dynamics.Ax.Xpp.CompilerGeneratedAttribute(), DebuggerNonUserCode]
+            [System.Runtime.CompilerServices.CompilerGeneratedAttribute(), DebuggerNonUserCode]
             get
             {
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.Forms.RALRANORPositionForecastBudgetConversions), this);

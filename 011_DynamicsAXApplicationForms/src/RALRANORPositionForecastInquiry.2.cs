@@ -323,6 +323,12 @@ namespace Dynamics.AX.Application.Forms
             }
             #endregion
         }
+        [DebuggerHidden]
+        public BraraTorAccrualSummaryTmp populateTempTableInline(BraraTorAccrualSummaryTmp _tmp, Date fromDate, Date toDate, bool groupByPaygroup, long _dimAttributeRecId, MPInquiryWithDetailsGroupBy _groupBy, bool _reportInContractCurrency, bool _includeUnpostedPaycycles)
+        {
+            return populateTempTableInline(_tmp, fromDate, toDate, groupByPaygroup, _dimAttributeRecId, _groupBy, _reportInContractCurrency, _includeUnpostedPaycycles, false, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

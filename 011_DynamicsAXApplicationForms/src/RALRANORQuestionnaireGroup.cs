@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application.Forms {
     
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORQuestionnaireGroup : FormRun {
+        public FormDataSource RALRANORQuestionnaireGroupLines_ds;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int bul;

@@ -8,6 +8,18 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class RALRANORRecruitingRequest : FormRun
 	{
+		[DebuggerHidden]
+		public SysLookupMultiSelectCtrl parmApplicantOnBoardChecklistMultiselCtrl()
+		{
+		    return parmApplicantOnBoardChecklistMultiselCtrl(default(SysLookupMultiSelectCtrl), true);
+		}
+
+		[DebuggerHidden]
+		public SysLookupMultiSelectCtrl parmApplicantOnBoardChecklistMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectCtrlApplicantOnBoard)
+		{
+		    return parmApplicantOnBoardChecklistMultiselCtrl(_multiSelectCtrlApplicantOnBoard, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -92,6 +104,18 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 		}
+		[DebuggerHidden]
+		public SysLookupMultiSelectCtrl parmNationalityMultiselCtrl()
+		{
+		    return parmNationalityMultiselCtrl(default(SysLookupMultiSelectCtrl), true);
+		}
+
+		[DebuggerHidden]
+		public SysLookupMultiSelectCtrl parmNationalityMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectNationality)
+		{
+		    return parmNationalityMultiselCtrl(_multiSelectNationality, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -460,6 +460,18 @@ private QueryRun MPWFPendingNameTmp_qr
 		public FormDataSource_RALRANORRecruitingRequest(IntPtr handle) : base(handle)
 		{
 		}
+		[DebuggerHidden]
+		public void create()
+		{
+		    create(default(bool), true);
+		}
+
+		[DebuggerHidden]
+		public void create(bool _append)
+		{
+		    create(_append, false);
+		}
+
 
 		[System.Diagnostics.DebuggerHidden]
 		public override void create(bool _append, bool _refreshRelated = true)

@@ -543,6 +543,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        [DebuggerHidden]
+        public SysLookupMultiSelectCtrl parmEmployeeOnBoardChecklistMultiselCtrl()
+        {
+            return parmEmployeeOnBoardChecklistMultiselCtrl(default(SysLookupMultiSelectCtrl), true);
+        }
+
+        [DebuggerHidden]
+        public SysLookupMultiSelectCtrl parmEmployeeOnBoardChecklistMultiselCtrl(SysLookupMultiSelectCtrl _multiSelectCtrlEmployeeOnBoard)
+        {
+            return parmEmployeeOnBoardChecklistMultiselCtrl(_multiSelectCtrlEmployeeOnBoard, false);
+        }
+
         
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden()]
         public virtual SysLookupMultiSelectCtrl parmEmployeeOnBoardChecklistMultiselCtrl([In] SysLookupMultiSelectCtrl _multiSelectCtrlEmployeeOnBoard, [In, DefaultParameterValue(true)] Boolean _passMultiSelectCtrlEmployeeOnBoard)

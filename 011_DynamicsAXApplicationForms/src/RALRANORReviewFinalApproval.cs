@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms {
 
         public RALRANORReviewFinalApproval() {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
             args.name(@"RALRANORReviewFinalApproval");
             this.__SetupArgs(args);
         }

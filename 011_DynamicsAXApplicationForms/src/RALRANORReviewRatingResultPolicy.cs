@@ -3,6 +3,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class RALRANORReviewRatingResultPolicy : FormRun
     {
+        public FormDataSource RALRANORReviewRatingResultPolicyLines_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int FormRunClassId;
 

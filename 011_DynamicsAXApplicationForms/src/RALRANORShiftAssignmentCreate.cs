@@ -475,6 +475,18 @@ namespace Dynamics.AX.Application.Forms
             {
                 base.executeQuery();
             }
+            [DebuggerHidden]
+            public void research()
+            {
+                research(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void research(bool _retainPosition)
+            {
+                research(_retainPosition, false);
+            }
+
 
             /// <summary>
             /// When _useDefault is true, the caller's _retainPosition is ignored and the refresh

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms {
     using System.Runtime.CompilerServices;
 
     using Context = Microsoft.Dynamics.Framework.BocInterop.Context;
-    using Global = Microsoft.Dynamics.Ax.Xpp.Global;
+    using Global = Dynamics.AX.Application.Global;
     using xFormRun = Microsoft.Dynamics.Ax.Xpp.xFormRun;
     using xGlobal = Microsoft.Dynamics.Ax.Xpp.xGlobal;
     using xInfolog = Microsoft.Dynamics.Ax.Xpp.xInfolog;

@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _DefaultDimensionView_qr;
 
-        public Dynamics.AX.Application.FormGroupControl ParticipantFilterGroup;
+        public Microsoft.Dynamics.Ax.Xpp.FormGroupControl ParticipantFilterGroup;
 
         public Dynamics.AX.Application.QuickFilterControl Participants_HcmJobQuickFilter;
 
@@ -240,23 +240,23 @@ namespace Dynamics.AX.Application.Forms
 
         public Dynamics.AX.Application.QuickFilterControl Participants_DefaultDimensionQuickFilter;
 
-        public Dynamics.AX.Application.FormGridControl Participants_HcmJobGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_HcmJobGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_HcmJobTypeGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_HcmJobTypeGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_HcmJobFamilyGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_HcmJobFamilyGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_HcmPositionTypeGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_HcmPositionTypeGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_MPGradesGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_MPGradesGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_MPEmployeeGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_MPEmployeeGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_MPPayGroupGrid;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_MPPayGroupGrid;
 
-        public Dynamics.AX.Application.FormGridControl Participants_Dimension;
+        public Microsoft.Dynamics.Ax.Xpp.FormGridControl Participants_Dimension;
 
-        public Dynamics.AX.Application.FormCommandButtonControl OkButton;
+        public Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl OkButton;
 
         public Form form;
 
@@ -921,7 +921,7 @@ namespace Dynamics.AX.Application.Forms
                 DefaultDimensionView_ds = ((DefaultDimensionViewDataSource)this.dataSource("DefaultDimensionView"));
                 int controlId;
                 controlId = this.controlId("ParticipantFilterGroup");
-                ParticipantFilterGroup = ((Dynamics.AX.Application.FormGroupControl)this.control(controlId));
+                ParticipantFilterGroup = ((Microsoft.Dynamics.Ax.Xpp.FormGroupControl)this.control(controlId));
                 controlId = this.controlId("Participants_HcmJobQuickFilter");
                 Participants_HcmJobQuickFilter = ((Dynamics.AX.Application.QuickFilterControl)this.control(controlId));
                 controlId = this.controlId("Participants_HcmJobTypeQuickFilter");
@@ -941,23 +941,23 @@ namespace Dynamics.AX.Application.Forms
                 controlId = this.controlId("EligibilityRuleTypes");
                 ruleTypeControl = ((EligibilityRuleTypes)this.control(controlId));
                 controlId = this.controlId("Participants_HcmJobGrid");
-                Participants_HcmJobGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_HcmJobGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_HcmJobTypeGrid");
-                Participants_HcmJobTypeGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_HcmJobTypeGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_HcmJobFamilyGrid");
-                Participants_HcmJobFamilyGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_HcmJobFamilyGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_HcmPositionTypeGrid");
-                Participants_HcmPositionTypeGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_HcmPositionTypeGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_MPGradesGrid");
-                Participants_MPGradesGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_MPGradesGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_MPEmployeeGrid");
-                Participants_MPEmployeeGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_MPEmployeeGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_MPPayGroupGrid");
-                Participants_MPPayGroupGrid = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_MPPayGroupGrid = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("Participants_Dimension");
-                Participants_Dimension = ((Dynamics.AX.Application.FormGridControl)this.control(controlId));
+                Participants_Dimension = ((Microsoft.Dynamics.Ax.Xpp.FormGridControl)this.control(controlId));
                 controlId = this.controlId("OkButton");
-                OkButton = ((Dynamics.AX.Application.FormCommandButtonControl)this.control(controlId));
+                OkButton = ((Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl)this.control(controlId));
             }
             finally
             {
@@ -1054,7 +1054,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJob == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJob");
                     if (objectSet == null)
@@ -1078,10 +1078,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJob_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJob");
-                    _HcmJob_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _HcmJob_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _HcmJob_q;
             }
@@ -1098,10 +1098,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJob_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJob");
-                    _HcmJob_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _HcmJob_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _HcmJob_qr;
             }
@@ -1118,7 +1118,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJobType == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJobType");
                     if (objectSet == null)
@@ -1142,10 +1142,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJobType_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJobType");
-                    _HcmJobType_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _HcmJobType_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _HcmJobType_q;
             }
@@ -1162,10 +1162,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJobType_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJobType");
-                    _HcmJobType_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _HcmJobType_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _HcmJobType_qr;
             }
@@ -1182,7 +1182,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJobFamily == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJobFamily");
                     if (objectSet == null)
@@ -1206,10 +1206,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJobFamily_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJobFamily");
-                    _HcmJobFamily_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _HcmJobFamily_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _HcmJobFamily_q;
             }
@@ -1226,10 +1226,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmJobFamily_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmJobFamily");
-                    _HcmJobFamily_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _HcmJobFamily_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _HcmJobFamily_qr;
             }
@@ -1246,7 +1246,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmPositionType == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmPositionType");
                     if (objectSet == null)
@@ -1270,10 +1270,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmPositionType_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmPositionType");
-                    _HcmPositionType_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _HcmPositionType_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _HcmPositionType_q;
             }
@@ -1290,10 +1290,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_HcmPositionType_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("HcmPositionType");
-                    _HcmPositionType_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _HcmPositionType_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _HcmPositionType_qr;
             }
@@ -1310,7 +1310,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPGrades == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPGrades");
                     if (objectSet == null)
@@ -1334,10 +1334,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPGrades_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPGrades");
-                    _MPGrades_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _MPGrades_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _MPGrades_q;
             }
@@ -1354,10 +1354,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPGrades_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPGrades");
-                    _MPGrades_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _MPGrades_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _MPGrades_qr;
             }
@@ -1374,7 +1374,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPEmployeeGroup == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPEmployeeGroup");
                     if (objectSet == null)
@@ -1398,10 +1398,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPEmployeeGroup_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPEmployeeGroup");
-                    _MPEmployeeGroup_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _MPEmployeeGroup_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _MPEmployeeGroup_q;
             }
@@ -1418,10 +1418,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPEmployeeGroup_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPEmployeeGroup");
-                    _MPEmployeeGroup_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _MPEmployeeGroup_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _MPEmployeeGroup_qr;
             }
@@ -1438,7 +1438,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPPayGroups == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPPayGroups");
                     if (objectSet == null)
@@ -1462,10 +1462,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPPayGroups_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPPayGroups");
-                    _MPPayGroups_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _MPPayGroups_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _MPPayGroups_q;
             }
@@ -1482,10 +1482,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_MPPayGroups_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("MPPayGroups");
-                    _MPPayGroups_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _MPPayGroups_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _MPPayGroups_qr;
             }
@@ -1502,7 +1502,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_DefaultDimensionView == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("DefaultDimensionView");
                     if (objectSet == null)
@@ -1526,10 +1526,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_DefaultDimensionView_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("DefaultDimensionView");
-                    _DefaultDimensionView_q = ((Dynamics.AX.Application.FormDataSource)objectSet).query() as Query;
+                    _DefaultDimensionView_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).query() as Query;
                 }
                 return _DefaultDimensionView_q;
             }
@@ -1546,10 +1546,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_DefaultDimensionView_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet objectSet;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet objectSet;
                     
                     objectSet = this.dataSource("DefaultDimensionView");
-                    _DefaultDimensionView_qr = ((Dynamics.AX.Application.FormDataSource)objectSet).queryRun() as QueryRun;
+                    _DefaultDimensionView_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)objectSet).queryRun() as QueryRun;
                 }
                 return _DefaultDimensionView_qr;
             }
@@ -1601,76 +1601,76 @@ namespace Dynamics.AX.Application.Forms
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:TALVOVANEligibilityRuleParticipantDialog.__InitializeExtDesign", 1U, "Brivanor");
                 
                 Form __userExtendedForm = formRun.form();
-                Dynamics.AX.Application.FormBuildDesign designNode = null;
-                Dynamics.AX.Application.FormBuildControl formBuildControl = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDesign designNode = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildControl formBuildControl = null;
                 
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_HcmJobQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_HcmJobTypeQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_HcmJobFamilyQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_HcmPositionTypeQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_MPGradesQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_MPEmployeeGroupQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_MPPayGroupQuickFilter_c = null;
-                Dynamics.AX.Application.QuickFilterControlBuild Participants_DefaultDimensionQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_HcmJobQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_HcmJobTypeQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_HcmJobFamilyQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_HcmPositionTypeQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_MPGradesQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_MPEmployeeGroupQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_MPPayGroupQuickFilter_c = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild Participants_DefaultDimensionQuickFilter_c = null;
                 
                 designNode = __userExtendedForm.design();
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_HcmJobQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmJobQuickFilter", null, true));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_HcmJobQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmJobQuickFilter", null, true));
                 Participants_HcmJobQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_HcmJobQuickFilter_c.name("Participants_HcmJobQuickFilter");
                 Participants_HcmJobQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_HcmJobQuickFilter_c.targetControlName("Participants_HcmJobGrid");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_HcmJobQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_HcmJobQuickFilter"));
-                Participants_HcmJobTypeQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmJobTypeQuickFilter", Participants_HcmJobQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_HcmJobQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_HcmJobQuickFilter"));
+                Participants_HcmJobTypeQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmJobTypeQuickFilter", Participants_HcmJobQuickFilter_c));
                 Participants_HcmJobTypeQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_HcmJobTypeQuickFilter_c.name("Participants_HcmJobTypeQuickFilter");
                 Participants_HcmJobTypeQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_HcmJobTypeQuickFilter_c.targetControlName("Participants_HcmJobTypeGrid");
                 Participants_HcmJobTypeQuickFilter_c.defaultColumnName("Participants_HcmJobTypeGrid_JobTypeId");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_HcmJobTypeQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_HcmJobTypeQuickFilter"));
-                Participants_HcmJobFamilyQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmJobFamilyQuickFilter", Participants_HcmJobTypeQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_HcmJobTypeQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_HcmJobTypeQuickFilter"));
+                Participants_HcmJobFamilyQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmJobFamilyQuickFilter", Participants_HcmJobTypeQuickFilter_c));
                 Participants_HcmJobFamilyQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_HcmJobFamilyQuickFilter_c.name("Participants_HcmJobFamilyQuickFilter");
                 Participants_HcmJobFamilyQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_HcmJobFamilyQuickFilter_c.targetControlName("Participants_HcmJobFamilyGrid");
                 Participants_HcmJobFamilyQuickFilter_c.defaultColumnName("Participants_HcmJobFamilyGrid_JobFamilyId");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_HcmJobFamilyQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_HcmJobFamilyQuickFilter"));
-                Participants_HcmPositionTypeQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmPositionTypeQuickFilter", Participants_HcmJobFamilyQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_HcmJobFamilyQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_HcmJobFamilyQuickFilter"));
+                Participants_HcmPositionTypeQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_HcmPositionTypeQuickFilter", Participants_HcmJobFamilyQuickFilter_c));
                 Participants_HcmPositionTypeQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_HcmPositionTypeQuickFilter_c.name("Participants_HcmPositionTypeQuickFilter");
                 Participants_HcmPositionTypeQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_HcmPositionTypeQuickFilter_c.targetControlName("Participants_HcmPositionTypeGrid");
                 Participants_HcmPositionTypeQuickFilter_c.defaultColumnName("Participants_HcmPositionTypeGrid_TypeId");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_HcmPositionTypeQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_HcmPositionTypeQuickFilter"));
-                Participants_MPGradesQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_MPGradesQuickFilter", Participants_HcmPositionTypeQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_HcmPositionTypeQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_HcmPositionTypeQuickFilter"));
+                Participants_MPGradesQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_MPGradesQuickFilter", Participants_HcmPositionTypeQuickFilter_c));
                 Participants_MPGradesQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_MPGradesQuickFilter_c.name("Participants_MPGradesQuickFilter");
                 Participants_MPGradesQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_MPGradesQuickFilter_c.targetControlName("Participants_MPGradesGrid");
                 Participants_MPGradesQuickFilter_c.defaultColumnName("Participants_MPGradesGrid_GradeId");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_MPGradesQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_MPGradesQuickFilter"));
-                Participants_MPEmployeeGroupQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_MPEmployeeGroupQuickFilter", Participants_MPGradesQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_MPGradesQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_MPGradesQuickFilter"));
+                Participants_MPEmployeeGroupQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_MPEmployeeGroupQuickFilter", Participants_MPGradesQuickFilter_c));
                 Participants_MPEmployeeGroupQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_MPEmployeeGroupQuickFilter_c.name("Participants_MPEmployeeGroupQuickFilter");
                 Participants_MPEmployeeGroupQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_MPEmployeeGroupQuickFilter_c.targetControlName("Participants_MPEmployeeGrid");
                 Participants_MPEmployeeGroupQuickFilter_c.defaultColumnName("MPEmployeeGroup_EmplGroup");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_MPEmployeeGroupQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_MPEmployeeGroupQuickFilter"));
-                Participants_MPPayGroupQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_MPPayGroupQuickFilter", Participants_MPEmployeeGroupQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_MPEmployeeGroupQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_MPEmployeeGroupQuickFilter"));
+                Participants_MPPayGroupQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_MPPayGroupQuickFilter", Participants_MPEmployeeGroupQuickFilter_c));
                 Participants_MPPayGroupQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_MPPayGroupQuickFilter_c.name("Participants_MPPayGroupQuickFilter");
                 Participants_MPPayGroupQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));
                 Participants_MPPayGroupQuickFilter_c.targetControlName("Participants_MPPayGroupGrid");
                 Participants_MPPayGroupQuickFilter_c.defaultColumnName("MPPayGroups_MPPayGroup");
-                formBuildControl = designNode.control("ParticipantFilterGroup") as Dynamics.AX.Application.FormBuildControl;
-                Participants_MPPayGroupQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)designNode.control("Participants_MPPayGroupQuickFilter"));
-                Participants_DefaultDimensionQuickFilter_c = ((Dynamics.AX.Application.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_DefaultDimensionQuickFilter", Participants_MPPayGroupQuickFilter_c));
+                formBuildControl = designNode.control("ParticipantFilterGroup") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                Participants_MPPayGroupQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)designNode.control("Participants_MPPayGroupQuickFilter"));
+                Participants_DefaultDimensionQuickFilter_c = ((Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "Participants_DefaultDimensionQuickFilter", Participants_MPPayGroupQuickFilter_c));
                 Participants_DefaultDimensionQuickFilter_c.autoDeclaration(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
                 Participants_DefaultDimensionQuickFilter_c.name("Participants_DefaultDimensionQuickFilter");
                 Participants_DefaultDimensionQuickFilter_c.visible(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(0));

@@ -467,6 +467,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSManagersTeamList getManagersTeamList(long _workerRecid)
+        {
+            return getManagersTeamList(_workerRecid, default(string), true);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual SDSManagersTeamList getManagersTeamList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)
@@ -931,6 +937,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSAttendanceLocationDC getWorkerLocation(long _workerRecid, MPLocationType _locationType, string _dataAreaId)
+        {
+            return getWorkerLocation(_workerRecid, _locationType, _dataAreaId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual SDSAttendanceLocationDC getWorkerLocation([In] long _workerRecid, [In] MPLocationType _locationType, [In] string _dataAreaId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool languageIdOmitted)

@@ -65,6 +65,18 @@ namespace Dynamics.AX.Application
             {
                 return __k_DRABETROAttendanceLogLookUpListId;
             }
+                [DebuggerHidden]
+                public List parmTimeInOutList()
+                {
+                    return parmTimeInOutList(default(List), true);
+                }
+
+                [DebuggerHidden]
+                public List parmTimeInOutList(List _timeInOut)
+                {
+                    return parmTimeInOutList(_timeInOut, false);
+                }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -145,6 +157,18 @@ _timeInOut = TimeInOut;
                 }
                 return _result;
             }
+                [DebuggerHidden]
+                public List parmTransDateList()
+                {
+                    return parmTransDateList(default(List), true);
+                }
+
+                [DebuggerHidden]
+                public List parmTransDateList(List _transDate)
+                {
+                    return parmTransDateList(_transDate, false);
+                }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

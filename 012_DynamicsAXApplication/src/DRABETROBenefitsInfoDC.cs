@@ -960,6 +960,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmAirportFrom()
+        {
+            return parmAirportFrom(default(string), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Airport from")]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1035,6 +1041,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public string parmAirportTo()
+        {
+            return parmAirportTo(default(string), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Airport to")]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1110,6 +1122,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public string parmAnnualLeave()
+        {
+            return parmAnnualLeave(default(string), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Annual leave")]
         [DebuggerHidden]
@@ -1185,6 +1203,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public decimal parmBasicSalary()
+        {
+            return parmBasicSalary(default(decimal), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Basic Salary")]
         [OptionalParameterGeneratedMethod]
@@ -1259,6 +1283,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSBenefitsAllowDedListDC parmbenefitsAllowDedListDC()
+        {
+            return parmbenefitsAllowDedListDC(default(SDSBenefitsAllowDedListDC), true);
+        }
+
+        [DebuggerHidden]
+        public SDSBenefitsAllowDedListDC parmbenefitsAllowDedListDC(SDSBenefitsAllowDedListDC _benefitsAllowDedListDC)
+        {
+            return parmbenefitsAllowDedListDC(_benefitsAllowDedListDC, false);
+        }
+
 
         [Attributes.DataMemberAttribute("Benefits allowances deductions list")]
         [DebuggerHidden]
@@ -1333,6 +1369,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public utcdatetime parmContractEndDate()
+        {
+            return parmContractEndDate(default(utcdatetime), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Contract End Date")]
         [DebuggerHidden]
@@ -1407,6 +1449,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public utcdatetime parmContractStartDate()
+        {
+            return parmContractStartDate(default(utcdatetime), true);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1481,6 +1529,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmContractType()
+        {
+            return parmContractType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmContractType(string _contractType)
+        {
+            return parmContractType(_contractType, false);
+        }
+
 
         [Attributes.DataMemberAttribute("Contract type")]
         [DebuggerHidden]
@@ -1556,6 +1616,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public string parmGrade()
+        {
+            return parmGrade(default(string), true);
+        }
+
 
         [DebuggerHidden]
         [Attributes.DataMemberAttribute("Grade")]
@@ -1631,6 +1697,18 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public string parmLevelId()
+        {
+            return parmLevelId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLevelId(string _levelId)
+        {
+            return parmLevelId(_levelId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -1706,6 +1784,18 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public decimal parmNoOfTickets()
+        {
+            return parmNoOfTickets(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNoOfTickets(decimal _noOfTickets)
+        {
+            return parmNoOfTickets(_noOfTickets, false);
+        }
+
 
         [Attributes.DataMemberAttribute("No of tickets")]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1780,6 +1870,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPayGroup()
+        {
+            return parmPayGroup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPayGroup(string _payGroup)
+        {
+            return parmPayGroup(_payGroup, false);
+        }
+
 
         [Attributes.DataMemberAttribute("Pay Group")]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1855,6 +1957,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public int parmPeriodLength()
+        {
+            return parmPeriodLength(default(int), true);
+        }
+
 
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1929,6 +2037,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmSalaryScale()
+        {
+            return parmSalaryScale(default(string), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Salary Scale")]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -2004,6 +2118,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public string parmScaleId()
+        {
+            return parmScaleId(default(string), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Grade scale id")]
         [DebuggerHidden]
@@ -2079,6 +2199,12 @@ namespace Dynamics.AX.Application
             }
             return result2;
         }
+        [DebuggerHidden]
+        public decimal parmTickerRates()
+        {
+            return parmTickerRates(default(decimal), true);
+        }
+
 
         [Attributes.DataMemberAttribute("Ticket rates")]
         [DebuggerHidden]
@@ -2153,6 +2279,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmTicketClass()
+        {
+            return parmTicketClass(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTicketClass(string _ticketClass)
+        {
+            return parmTicketClass(_ticketClass, false);
+        }
+
 
         [Attributes.DataMemberAttribute("Ticket class")]
         [OptionalParameterGeneratedMethod]
@@ -2243,6 +2381,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
 
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -2317,6 +2467,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
 
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -2391,6 +2553,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
 
         [Attributes.DataMemberAttribute("RecId")]
         [DebuggerHidden]
@@ -2465,6 +2639,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -2539,6 +2725,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmGrossSalary()
+        {
+            return parmGrossSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmGrossSalary(decimal _grossSalary)
+        {
+            return parmGrossSalary(_grossSalary, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -2613,6 +2811,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmNetSalary()
+        {
+            return parmNetSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNetSalary(decimal _netSalary)
+        {
+            return parmNetSalary(_netSalary, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -2687,6 +2897,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmTotalDeduction()
+        {
+            return parmTotalDeduction(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalDeduction(decimal _totalDeduction)
+        {
+            return parmTotalDeduction(_totalDeduction, false);
+        }
+
 
         [Attributes.DataMemberAttribute("TotalDeduction")]
         [EditorBrowsable(EditorBrowsableState.Never)]

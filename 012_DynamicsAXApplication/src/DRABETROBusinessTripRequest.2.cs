@@ -422,6 +422,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateWrite()
+        {
+            return validateWrite(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool validateWrite(bool _fromMobile)
+        {
+            return validateWrite(_fromMobile, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -458,5 +470,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jop;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jor;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jos;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jot;
     }
 }

@@ -412,6 +412,12 @@ namespace Dynamics.AX.Application
                 return this.linkedWithModifyRequestOriginal();
         }
 
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jqm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jqn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jqo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jqp;
     }
 
 }

@@ -758,5 +758,38 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getStaticMethodCallStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROBusinessTripRequest).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setStaticMethodCallStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROBusinessTripRequest).TypeHandle.Value, 901), _value);
+    }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jse;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jso;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsp;
     }
 }

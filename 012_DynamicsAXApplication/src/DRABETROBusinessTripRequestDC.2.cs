@@ -584,5 +584,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hta;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hte;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htf;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htg;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hth;
 	}
 }

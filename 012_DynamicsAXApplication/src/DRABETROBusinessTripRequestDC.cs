@@ -613,5 +613,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqz;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hra;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrb;
 	}
 }

@@ -54,6 +54,16 @@ namespace Dynamics.AX.Application
         {
             return __k_DRABETROBusinessTripRequestIdIListId;
         }
+        public List parmReqeustDescriptionList()
+        {
+            return parmReqeustDescriptionList(default(List), true);
+        }
+
+        public List parmReqeustDescriptionList(List _reqeustDescriptionList)
+        {
+            return parmReqeustDescriptionList(_reqeustDescriptionList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -131,6 +141,16 @@ namespace Dynamics.AX.Application
             }
             return xppAutoReturnValueStore;
         }
+        public List parmRequestIdList()
+        {
+            return parmRequestIdList(default(List), true);
+        }
+
+        public List parmRequestIdList(List _requestIdList)
+        {
+            return parmRequestIdList(_requestIdList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -58,6 +58,16 @@ namespace Dynamics.AX.Application
         {
             return __k_DRABETROBusinessTripRequestReasonCodeListId;
         }
+        public List parmDescriptionList()
+        {
+            return parmDescriptionList(default(List), true);
+        }
+
+        public List parmDescriptionList(List _descriptionList)
+        {
+            return parmDescriptionList(_descriptionList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -163,6 +173,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public List parmReasonCodeList()
+        {
+            return parmReasonCodeList(default(List), true);
+        }
+
+        public List parmReasonCodeList(List _reasonCodeList)
+        {
+            return parmReasonCodeList(_reasonCodeList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -250,6 +270,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public List parmTranslatedTextList()
+        {
+            return parmTranslatedTextList(default(List), true);
+        }
+
+        public List parmTranslatedTextList(List _translatedTextList)
+        {
+            return parmTranslatedTextList(_translatedTextList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

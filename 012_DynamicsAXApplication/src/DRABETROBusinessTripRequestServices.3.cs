@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
     
     public partial class DRABETROBusinessTripRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROCreateEditDC fjv(DRABETROExpenseLineDC _expenseLineDC, string _dataAreaId, string _languageId)
+        {
+            return fjv(_expenseLineDC, _dataAreaId, _languageId, false);
+        }
+
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public DRABETROCreateEditDC fjv([In()] DRABETROExpenseLineDC _expenseLineDC, [In()] string _dataAreaId, [In()] string _languageId, [DefaultParameterValue(true)] [In()] bool e)

@@ -410,5 +410,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fep;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate feq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fer;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fes;
     }
 }

@@ -641,5 +641,26 @@ namespace Dynamics.AX.Application
             }
             return __xppOriginalMethodResult;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dab;
     }
 }

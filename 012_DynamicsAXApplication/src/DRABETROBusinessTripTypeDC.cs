@@ -3,6 +3,16 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROBusinessTripTypeDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
+		public DRABETROTrvExpType parmTravelExpenseType()
+		{
+		    return parmTravelExpenseType(default(DRABETROTrvExpType), true);
+		}
+
+		public DRABETROTrvExpType parmTravelExpenseType(DRABETROTrvExpType _travelExpenseType)
+		{
+		    return parmTravelExpenseType(_travelExpenseType, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -112,6 +122,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripShowTravelDates()
+		{
+		    return parmBusinessTripShowTravelDates(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripShowTravelDates(Microsoft.Dynamics.Ax.Xpp.NoYes _businessTripShowTravelDates)
+		{
+		    return parmBusinessTripShowTravelDates(_businessTripShowTravelDates, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -199,6 +219,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripMandatoryTravelDates()
+		{
+		    return parmBusinessTripMandatoryTravelDates(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmBusinessTripMandatoryTravelDates(Microsoft.Dynamics.Ax.Xpp.NoYes _businessTripMandatoryTravelDates)
+		{
+		    return parmBusinessTripMandatoryTravelDates(_businessTripMandatoryTravelDates, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -284,6 +314,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmExcludeTrainingExpensesAmount()
+		{
+		    return parmExcludeTrainingExpensesAmount(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmExcludeTrainingExpensesAmount(Microsoft.Dynamics.Ax.Xpp.NoYes _excludeTrainingExpensesAmount)
+		{
+		    return parmExcludeTrainingExpensesAmount(_excludeTrainingExpensesAmount, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -369,6 +409,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowOnlineTraining()
+		{
+		    return parmShowOnlineTraining(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowOnlineTraining(Microsoft.Dynamics.Ax.Xpp.NoYes _showOnlineTraining)
+		{
+		    return parmShowOnlineTraining(_showOnlineTraining, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -454,6 +504,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmDefaultDestinationGroupId()
+		{
+		    return parmDefaultDestinationGroupId(default(string), true);
+		}
+
+		public string parmDefaultDestinationGroupId(string _drabetroDestinationGroupId)
+		{
+		    return parmDefaultDestinationGroupId(_drabetroDestinationGroupId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -549,6 +609,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryTrainingExpense()
+		{
+		    return parmMandatoryTrainingExpense(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryTrainingExpense(Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryTRainingExpense)
+		{
+		    return parmMandatoryTrainingExpense(_mandatoryTRainingExpense, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -590,5 +660,23 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dac;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dad;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dae;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dag;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dah;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dai;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dak;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dal;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dam;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dan;
 	}
 }

@@ -305,6 +305,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List parmList()
+        {
+            return parmList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmList(Microsoft.Dynamics.Ax.Xpp.List _list)
+        {
+            return parmList(_list, false);
+        }
+
         
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

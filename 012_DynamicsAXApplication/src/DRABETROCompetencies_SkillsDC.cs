@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 	[DataContract(Name = @"Competencies skills"), Dynamics.AX.Application.Attributes.DataContract(@"Competencies skills")]
 	[CompilerTypeAttribute((CompilerElementType)0)]
 	[InternalUseOnly]
-	public class DRABETROCompetencies_SkillsDC : XppObjectBase
+	public partial class DRABETROCompetencies_SkillsDC : XppObjectBase
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_DRABETROCompetencies_SkillsDCId;

@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROConfigurationDC : XppObjectBase
 	{
+		[DebuggerHidden]
+		public DRABETROPermission eoa(DRABETROPermission _trainingExcuseRequest)
+		{
+		    return eoa(_trainingExcuseRequest, false);
+		}
+
 		/// <summary>
 		/// Stores the training excuse request permission and returns it. A pre handler may replace
 		/// the value before it is stored, and a post handler may replace the returned value.
@@ -591,5 +597,26 @@ namespace Dynamics.AX.Application
 			// argument.
 			return this.eoh(_mng_IncentiveRequest, e);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efe;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eff;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efm;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efn;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efo;
 	}
 }

@@ -108,6 +108,18 @@ namespace Dynamics.AX.Application
 
             return this.dlc(_notes, flag);
         }
+        [DebuggerHidden]
+        public string dlc()
+        {
+            return dlc(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string dlc(string _notes)
+        {
+            return dlc(_notes, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string dlc([In] string _notes, [In, DefaultParameterValue(true)] bool flag)

@@ -1426,6 +1426,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSCourseInstructorDCList getCourseInstructorList(string _courseId, string _dataAreaId, string _languageId)
+        {
+            return getCourseInstructorList(_courseId, _dataAreaId, _languageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

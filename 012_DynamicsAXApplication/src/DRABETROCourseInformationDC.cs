@@ -76,6 +76,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmCourseDescription()
+{
+    return parmCourseDescription(default(DRABETROCourseDescriptionDC), true);
+}
+
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmCourseDescription(DRABETROCourseDescriptionDC _courseDescription)
+{
+    return parmCourseDescription(_courseDescription, false);
+}
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -152,6 +164,18 @@ public virtual DRABETROCourseDescriptionDC parmCourseDescription([In] DRABETROCo
             }
             return tmp_return;
         }
+[DebuggerHidden]
+public SDSCourseInstructorDCList parmCourseInstructor()
+{
+    return parmCourseInstructor(default(SDSCourseInstructorDCList), true);
+}
+
+[DebuggerHidden]
+public SDSCourseInstructorDCList parmCourseInstructor(SDSCourseInstructorDCList _courseInstructor)
+{
+    return parmCourseInstructor(_courseInstructor, false);
+}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -227,6 +251,18 @@ public virtual SDSCourseInstructorDCList parmCourseInstructor([In] SDSCourseInst
             }
             return tmp_return;
         }
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmTargetAudience()
+{
+    return parmTargetAudience(default(DRABETROCourseDescriptionDC), true);
+}
+
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmTargetAudience(DRABETROCourseDescriptionDC _targetAudience)
+{
+    return parmTargetAudience(_targetAudience, false);
+}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -302,6 +338,18 @@ public virtual DRABETROCourseDescriptionDC parmTargetAudience([In] DRABETROCours
             }
             return tmp_return;
         }
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmObjectives()
+{
+    return parmObjectives(default(DRABETROCourseDescriptionDC), true);
+}
+
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmObjectives(DRABETROCourseDescriptionDC _objectives)
+{
+    return parmObjectives(_objectives, false);
+}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -377,6 +425,18 @@ public virtual DRABETROCourseDescriptionDC parmObjectives([In] DRABETROCourseDes
             }
             return tmp_return;
         }
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmSubjects()
+{
+    return parmSubjects(default(DRABETROCourseDescriptionDC), true);
+}
+
+[DebuggerHidden]
+public DRABETROCourseDescriptionDC parmSubjects(DRABETROCourseDescriptionDC _subjects)
+{
+    return parmSubjects(_subjects, false);
+}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -452,6 +512,18 @@ public virtual DRABETROCourseDescriptionDC parmSubjects([In] DRABETROCourseDescr
             }
             return tmp_return;
         }
+[DebuggerHidden]
+public DRABETROCourseLogisticsDC parmLogistics()
+{
+    return parmLogistics(default(DRABETROCourseLogisticsDC), true);
+}
+
+[DebuggerHidden]
+public DRABETROCourseLogisticsDC parmLogistics(DRABETROCourseLogisticsDC _logistics)
+{
+    return parmLogistics(_logistics, false);
+}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -527,6 +599,18 @@ public virtual DRABETROCourseLogisticsDC parmLogistics([In] DRABETROCourseLogist
             }
             return tmp_return;
         }
+[DebuggerHidden]
+public SDSCourseDetailsDC parmCourseDetails()
+{
+    return parmCourseDetails(default(SDSCourseDetailsDC), true);
+}
+
+[DebuggerHidden]
+public SDSCourseDetailsDC parmCourseDetails(SDSCourseDetailsDC _courseDetails)
+{
+    return parmCourseDetails(_courseDetails, false);
+}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
     [CompilerType((CompilerElementType) 0)]
-    public class DRABETROCourseLogisticsDC : XppObjectBase
+    public partial class DRABETROCourseLogisticsDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DRABETROCourseLogisticsDCId;

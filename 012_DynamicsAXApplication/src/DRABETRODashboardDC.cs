@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	[DataContract(Name = "Dashboard"), Dynamics.AX.Application.Attributes.DataContract("Dashboard")]
 	[Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnly]
-	public class DRABETRODashboardDC : XppObjectBase
+	public partial class DRABETRODashboardDC : XppObjectBase
 	{
 		public delegate DRABETRODashboardDC GetDashboardDelegate(DRABETRODashboard_EmployeeDC p0, SDSDashboard_ManagerDC p1);
 

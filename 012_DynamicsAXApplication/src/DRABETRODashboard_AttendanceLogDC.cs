@@ -91,6 +91,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETRODashboard_AttendanceLogDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public int parmAbsent()
+        {
+            return parmAbsent(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmAbsent(int _absent)
+        {
+            return parmAbsent(_absent, false);
+        }
+
 
         /// <summary>
         /// Xpp source method 'public int parmAbsent'
@@ -169,6 +181,18 @@ namespace Dynamics.AX.Application
             }
             return TmpReturnVal;
         }
+        [DebuggerHidden]
+        public int parmDelayHours()
+        {
+            return parmDelayHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmDelayHours(int _delayHours)
+        {
+            return parmDelayHours(_delayHours, false);
+        }
+
 
         /// <summary>
         /// Xpp source method 'public int parmDelayHours'
@@ -247,6 +271,18 @@ namespace Dynamics.AX.Application
             }
             return TmpReturnVal;
         }
+        [DebuggerHidden]
+        public int parmEarlyLeaveHours()
+        {
+            return parmEarlyLeaveHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmEarlyLeaveHours(int _earlyLeaveHours)
+        {
+            return parmEarlyLeaveHours(_earlyLeaveHours, false);
+        }
+
 
         /// <summary>
         /// Xpp source method 'public int parmEarlyLeaveHours'

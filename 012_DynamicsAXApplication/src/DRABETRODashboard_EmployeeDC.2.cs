@@ -8,6 +8,18 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETRODashboard_EmployeeDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public int cgy()
+        {
+            return cgy(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int cgy(int _businessTripReqeust)
+        {
+            return cgy(_businessTripReqeust, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         public int cgy([In()] int _businessTripReqeust, [In(), DefaultParameterValue(true)] bool e)
@@ -116,6 +128,12 @@ namespace Dynamics.AX.Application
             // With no extensions registered, the body with event handlers runs directly.
             return this.cgz(_contacts, e);
         }
+        [DebuggerHidden]
+        public int cgz(int _contacts)
+        {
+            return cgz(_contacts, false);
+        }
+
 
         /// <summary>
         /// Base body of parmContacts. It runs the pre handler (cdp), stores the count, then runs

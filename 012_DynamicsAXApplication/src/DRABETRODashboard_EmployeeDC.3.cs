@@ -14,6 +14,12 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETRODashboard_EmployeeDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public int chg(int _leavePlanning)
+        {
+            return chg(_leavePlanning, false);
+        }
+
         /// <summary>
         /// Sets leavePlanning and returns the stored value, running the pre and post handlers
         /// around the assignment. When _Dummy is true the caller has already swapped in the current
@@ -627,6 +633,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date chn(Date _payslip)
+        {
+            return chn(_payslip, false);
+        }
+
 
         /// <summary>
         /// Handler-wrapped body for payslip. Handler values are converted back with ObjectToDate

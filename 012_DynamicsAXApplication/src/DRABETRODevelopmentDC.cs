@@ -103,6 +103,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROGoalDC parmGoalDC()
+        {
+            return parmGoalDC(default(DRABETROGoalDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROGoalDC parmGoalDC(DRABETROGoalDC _goalDC)
+        {
+            return parmGoalDC(_goalDC, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -188,6 +200,18 @@ namespace Dynamics.AX.Application
          }
          return _result;
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROReviewsDC parmReviewsDC()
+        {
+            return parmReviewsDC(default(DRABETROReviewsDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROReviewsDC parmReviewsDC(DRABETROReviewsDC _reviewsDC)
+        {
+            return parmReviewsDC(_reviewsDC, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -273,6 +297,18 @@ namespace Dynamics.AX.Application
          }
          return _result;
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROJournalDC parmJournalDC()
+        {
+            return parmJournalDC(default(DRABETROJournalDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROJournalDC parmJournalDC(DRABETROJournalDC _journalDC)
+        {
+            return parmJournalDC(_journalDC, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -358,6 +394,18 @@ namespace Dynamics.AX.Application
          }
          return _result;
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSCourseDC parmCourseDC()
+        {
+            return parmCourseDC(default(SDSCourseDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSCourseDC parmCourseDC(SDSCourseDC _courseDC)
+        {
+            return parmCourseDC(_courseDC, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -443,6 +491,18 @@ namespace Dynamics.AX.Application
          }
          return _result;
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROQuestionnaireDetailDC parmQuestionnaireDetailDC()
+        {
+            return parmQuestionnaireDetailDC(default(Dynamics.AX.Application.DRABETROQuestionnaireDetailDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROQuestionnaireDetailDC parmQuestionnaireDetailDC(Dynamics.AX.Application.DRABETROQuestionnaireDetailDC _questionnaireDetailDC)
+        {
+            return parmQuestionnaireDetailDC(_questionnaireDetailDC, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

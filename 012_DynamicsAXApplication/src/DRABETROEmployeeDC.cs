@@ -81,6 +81,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -157,6 +167,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public long parmWorkerManagerRecid()
+        {
+            return parmWorkerManagerRecid(default(long), true);
+        }
+
+        public long parmWorkerManagerRecid(long _managerWorker)
+        {
+            return parmWorkerManagerRecid(_managerWorker, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -233,6 +253,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string parmPersonnelNumber()
+        {
+            return parmPersonnelNumber(default(string), true);
+        }
+
+        public string parmPersonnelNumber(string _personnelNumber)
+        {
+            return parmPersonnelNumber(_personnelNumber, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -310,6 +340,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string parmWorkerName()
+        {
+            return parmWorkerName(default(string), true);
+        }
+
+        public string parmWorkerName(string _workerName)
+        {
+            return parmWorkerName(_workerName, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -387,6 +427,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string parmCompanyid()
+        {
+            return parmCompanyid(default(string), true);
+        }
+
+        public string parmCompanyid(string _companyid)
+        {
+            return parmCompanyid(_companyid, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -463,6 +513,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -540,6 +600,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -617,6 +687,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string parmEmail()
+        {
+            return parmEmail(default(string), true);
+        }
+
+        public string parmEmail(string _email)
+        {
+            return parmEmail(_email, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -694,6 +774,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string ParmdepartmentNameEn()
+        {
+            return ParmdepartmentNameEn(default(string), true);
+        }
+
+        public string ParmdepartmentNameEn(string _departmentNameEn)
+        {
+            return ParmdepartmentNameEn(_departmentNameEn, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -771,6 +861,16 @@ namespace Dynamics.AX.Application
             }
             return autoReturnValue_cs3;
         }
+        public string ParmdepartmentNameAr()
+        {
+            return ParmdepartmentNameAr(default(string), true);
+        }
+
+        public string ParmdepartmentNameAr(string _departmentNameAr)
+        {
+            return ParmdepartmentNameAr(_departmentNameAr, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
     
     public partial class DRABETROEosRequestServices : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSEosRequestListDC inr(long _workerRecid)
+        {
+            return inr(_workerRecid, default(string), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public SDSEosRequestListDC inr(
@@ -243,6 +249,12 @@ namespace Dynamics.AX.Application
 
             return getWorkflowList;
         }
+        [DebuggerHidden]
+        public SDSPolicyDC getPolicyDetails(string _policyCode, string _dataAreaid, string _LanguageId)
+        {
+            return getPolicyDetails(_policyCode, _dataAreaid, _LanguageId, false);
+        }
+
 
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -417,6 +429,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSEosRequestReasonCodeList inu(string _dataAreaid)
+        {
+            return inu(_dataAreaid, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -508,6 +526,12 @@ namespace Dynamics.AX.Application
 
             return drabetroEosRequestReasonCodeList;
         }
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
 
         
         [EditorBrowsable(EditorBrowsableState.Never)]

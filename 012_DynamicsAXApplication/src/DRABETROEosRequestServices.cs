@@ -104,6 +104,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROServiceStatusDC isMandatoryAttachment(string _eosTypeId, string _dataAreaId, string _LanguageId)
+        {
+            return isMandatoryAttachment(_eosTypeId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -201,6 +207,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROServiceBooleanDC Reject(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -357,5 +369,14 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ina;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate inb;
     }
 }

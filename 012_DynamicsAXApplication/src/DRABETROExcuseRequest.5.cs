@@ -217,6 +217,12 @@ public partial class DRABETROExcuseRequest : Common
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public void lookupExcuseNature(FormControl _formControl)
+	{
+	    lookupExcuseNature(_formControl, default(NoYes), true);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -489,4 +495,19 @@ public partial class DRABETROExcuseRequest : Common
 		}
 		return result;
 	}
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kli;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kll;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kln;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klp;
 }

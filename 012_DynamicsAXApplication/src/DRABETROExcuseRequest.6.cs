@@ -441,5 +441,11 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROExcuseRequest), this);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kmc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kmd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kmg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kmh;
     }
 }

@@ -832,6 +832,30 @@ namespace Dynamics.AX.Application
             return ret__;
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gls;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gly;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gma;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gme;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmf;
     }
 }
 #pragma warning restore 828, 108

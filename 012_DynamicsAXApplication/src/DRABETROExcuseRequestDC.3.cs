@@ -568,5 +568,29 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gna;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gnb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gnc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gnd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gne;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gnf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gng;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gnh;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gni;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gnj;
 	}
 }

@@ -6,8 +6,7 @@ namespace Dynamics.AX.Application
     using System;
     using System.Diagnostics;
     using System.Runtime.Serialization;
-    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
-    using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
+    using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 
     public partial class DRABETROExcuseRequestDC : XppObjectBase
     {

@@ -712,5 +712,29 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gko;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gks;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gku;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gky;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gla;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glb;
     }
 }

@@ -90,6 +90,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmcourseLocationId()
+        {
+            return parmcourseLocationId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmcourseLocationId(string _courseLocationId)
+        {
+            return parmcourseLocationId(_courseLocationId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Course type id"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmcourseLocationId([In, Optional] string _courseLocationId, [In, Optional, DefaultParameterValue(true)] bool _useDefault)
@@ -162,6 +174,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DataMember("Course type description"), DebuggerHidden]
         public virtual string parmDescription([In, Optional] string _description, [In, Optional, DefaultParameterValue(true)] bool _useDefault)

@@ -756,5 +756,38 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getNewTableFromRecordCoCCallingContext()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSBusinessTripRequestDC).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setNewTableFromRecordCoCCallingContext(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSBusinessTripRequestDC).TypeHandle.Value, 901), _value);
+    }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hva;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvd;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hve;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvf;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvh;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvl;
     }
 }

@@ -80,6 +80,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:SDSAttedanceLogAbsenceDetailDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public SDSAttedanceLog_AbsenceDetailListDC parmAttedanceLog_AbsenceDetailList()
+        {
+            return parmAttedanceLog_AbsenceDetailList(default(SDSAttedanceLog_AbsenceDetailListDC), true);
+        }
+
+        [DebuggerHidden]
+        public SDSAttedanceLog_AbsenceDetailListDC parmAttedanceLog_AbsenceDetailList(SDSAttedanceLog_AbsenceDetailListDC _attedanceLog_AbsenceDetailList)
+        {
+            return parmAttedanceLog_AbsenceDetailList(_attedanceLog_AbsenceDetailList, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -2,7 +2,7 @@ using System;
 namespace Dynamics.AX.Application
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public class SDSAttedanceLogEarlyLeaveDetailDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SDSAttedanceLogEarlyLeaveDetailDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSAttedanceLogEarlyLeaveDetailDCId;
@@ -125,6 +125,11 @@ namespace Dynamics.AX.Application
 
             return hlf(_attedanceLog_EarlyLeaveDetailList, _parmIsDefault);
         }
+        public DRABETROAttedanceLog_EarlyLeaveDetailListDC hlf(DRABETROAttedanceLog_EarlyLeaveDetailListDC _attedanceLog_EarlyLeaveDetailList)
+        {
+            return hlf(_attedanceLog_EarlyLeaveDetailList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -83,6 +83,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public DRABETROAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailList()
+        {
+            return parmAttedanceLog_LatnessDetailList(default(DRABETROAttedanceLog_LatnessDetailListDC), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailList(DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList)
+        {
+            return parmAttedanceLog_LatnessDetailList(_attedanceLog_LatnessDetailList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("AttedanceLogLatnessList")]
         public virtual DRABETROAttedanceLog_LatnessDetailListDC parmAttedanceLog_LatnessDetailList([In] DRABETROAttedanceLog_LatnessDetailListDC _attedanceLog_LatnessDetailList, [In, DefaultParameterValue(true)] bool useDefault)

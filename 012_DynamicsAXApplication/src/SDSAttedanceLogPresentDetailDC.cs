@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSAttedanceLogPresentDetailDC
     {
+        [DebuggerHidden]
+        public DRABETROAttedanceLog_PresentDetailListDC parmAttedanceLog_PresentDetailListDC()
+        {
+            return parmAttedanceLog_PresentDetailListDC(default(DRABETROAttedanceLog_PresentDetailListDC), true);
+        }
+
         /// <summary>
         /// Serialized under the member name "AttedanceLog_PresentDetailList"; the reflection
         /// property carries the same name, so both must change together.

@@ -43,6 +43,16 @@ namespace Dynamics.AX.Application
         {
             this.absentList = new List(Types.Class);
         }
+        public List parmAttendanceAbsentList()
+        {
+            return parmAttendanceAbsentList(default(List), true);
+        }
+
+        public List parmAttendanceAbsentList(List _attendanceAbsentList)
+        {
+            return parmAttendanceAbsentList(_attendanceAbsentList, false);
+        }
+
 
         /// <summary>
         /// The AIF attributes declare the element type of the untyped X++ List, for both the

@@ -240,6 +240,12 @@ namespace Dynamics.AX.Application
         {
             this.xppCoCStacks.Remove(_methodName);
         }
+        [DebuggerHidden]
+        public string parmDeviceID()
+        {
+            return parmDeviceID(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -321,6 +327,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmDeviceDescription()
+        {
+            return parmDeviceDescription(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -402,6 +414,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmBranchName()
+        {
+            return parmBranchName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBranchName(string _branchName)
+        {
+            return parmBranchName(_branchName, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -483,6 +507,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public MPDeviceLoginType parmDeviceLoginType()
+        {
+            return parmDeviceLoginType(default(MPDeviceLoginType), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -564,6 +594,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -645,6 +687,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int parmTimeOfTheDay()
+        {
+            return parmTimeOfTheDay(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTimeOfTheDay(int _timeOfTheDay)
+        {
+            return parmTimeOfTheDay(_timeOfTheDay, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -726,6 +780,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public MPInOut parmMPInOut()
+        {
+            return parmMPInOut(default(MPInOut), true);
+        }
+
+        [DebuggerHidden]
+        public MPInOut parmMPInOut(MPInOut _mPInOut)
+        {
+            return parmMPInOut(_mPInOut, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -807,6 +873,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmPersonnelNumberId()
+        {
+            return parmPersonnelNumberId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPersonnelNumberId(string _personnelNumberId)
+        {
+            return parmPersonnelNumberId(_personnelNumberId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -888,6 +966,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public utcdatetime parmDateTimeExecuted()
+        {
+            return parmDateTimeExecuted(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmDateTimeExecuted(utcdatetime _dateTimeExecuted)
+        {
+            return parmDateTimeExecuted(_dateTimeExecuted, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -171,6 +171,12 @@ public void addAttendanceToListCore([In] DRABETROAttendanceInfoDC _attendanceInf
         }
 
         public delegate List parmAttendanceListDelegate(SDSAttendanceInfoListDC thisx, List _attendanceList);
+        [DebuggerHidden]
+        public List parmAttendanceList()
+        {
+            return parmAttendanceList(default(List), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -171,5 +171,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsi;
     }
 }

@@ -488,5 +488,11 @@ namespace Dynamics.AX.Application
             return _result;
         }
         #endregion
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dso;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsq;
     }
 }

@@ -218,4 +218,7 @@ public partial class SDSAttendanceIntgServices : Microsoft.Dynamics.Ax.Xpp.XppOb
 		}
 		return this.getMobileAttLog_BaseFunction((_workerRecid), (_mobAttLog));
 	}
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dss;
 }

@@ -80,6 +80,16 @@ namespace Dynamics.AX.Application
 
             return retVal;
         }
+        public object[] getWorkTimings(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        {
+            return getWorkTimings(_workerRecid, _transDate, default(bool), true);
+        }
+
+        public object[] getWorkTimings(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, bool _callFromNotification)
+        {
+            return getWorkTimings(_workerRecid, _transDate, _callFromNotification, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

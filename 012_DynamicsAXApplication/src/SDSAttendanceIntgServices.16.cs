@@ -439,5 +439,14 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSAttendanceIntgServices), (object)this);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dte;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtg;
     }
 }

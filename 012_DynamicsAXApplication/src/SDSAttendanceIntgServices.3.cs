@@ -147,6 +147,12 @@ namespace Dynamics.AX.Application
             // With no extensions registered, the call goes straight to the publisher body.
             return dtm(_dataAreaId, _LanguageId, e);
         }
+        [DebuggerHidden]
+        public MPAttendanceLogDC dtm(string _dataAreaId)
+        {
+            return dtm(_dataAreaId, default(string), true);
+        }
+
 
         /// <summary>
         /// Returns the attendance entry found for the company. If no record is found, it returns an
@@ -232,6 +238,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSAttendanceLocationDC getWorkerLocation(long _workerRecid, MPLocationType _locationType, string _dataAreaId)
+        {
+            return getWorkerLocation(_workerRecid, _locationType, _dataAreaId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual SDSAttendanceLocationDC getWorkerLocation(long _workerRecid,
@@ -359,6 +371,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string getLocationDetails(decimal _latitude, decimal _longitude, string _address, MPResponseOutputType _outputType)
+        {
+            return getLocationDetails(_latitude, _longitude, _address, _outputType, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual string getLocationDetails(decimal _latitude,
@@ -508,5 +526,17 @@ namespace Dynamics.AX.Application
 
             return dtp(_workerRecid, _currentLatitude, _currentLongitude, _locationType, _locationId, _accoutnNum, _LanguageId, e);
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dro;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drq;
     }
 }

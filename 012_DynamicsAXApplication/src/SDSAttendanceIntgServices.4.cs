@@ -269,6 +269,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public MPAttendanceAllowedLocationListDC getWorkerAllowedLocationId(long _workerRecid, decimal _currentLatitude, decimal _currentLongitude, MPLocationType _locationType, string _dataAreaId, string _LanguageId)
+        {
+            return getWorkerAllowedLocationId(_workerRecid, _currentLatitude, _currentLongitude, _locationType, _dataAreaId, _LanguageId, false);
+        }
+
         
         /// <summary>
         /// A method to get the list of Account Nums setup for the current location

@@ -537,5 +537,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drw;
     }
 }

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSAttendanceIntgServices : XppObjectBase
 	{
+		[DebuggerHidden]
+		public DRABETRONotesDC dts(long _workerRecid, string _dataAreaId)
+		{
+		    return dts(_workerRecid, _dataAreaId, default(string), true);
+		}
+
 		/// <summary>
 		/// Returns today's mobile attendance summary for one worker: check-in time, check-out time,
 		/// check-in address and "lat,long" coordinates. Fields with no matching log stay as X++

@@ -18,6 +18,12 @@ namespace Dynamics.AX.Application
     [CompilerType(CompilerElementType.Class)]
     public partial class SDSAttendanceIntgServices : XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETRONotesDC dtt(long _workerRecid, string _dataAreaId)
+        {
+            return dtt(_workerRecid, _dataAreaId, default(string), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public DRABETRONotesDC dtt(long _workerRecid, string _dataAreaId, string _LanguageId, [DefaultParameterValue(true)] bool e)
@@ -410,5 +416,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsc;
     }
 }

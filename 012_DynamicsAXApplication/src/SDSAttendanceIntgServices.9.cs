@@ -164,6 +164,12 @@ namespace Dynamics.AX.Application
             }
             return  returnValue;
         }
+        [DebuggerHidden]
+        public SDSAttendanceShiftHistoryListDC getShitHistoryDetailList(long _workerRecid, AxShared.Date _transDate, String _LanguageId)
+        {
+            return getShitHistoryDetailList(_workerRecid, _transDate, _LanguageId, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

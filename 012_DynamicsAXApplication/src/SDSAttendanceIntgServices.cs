@@ -165,5 +165,8 @@ namespace Dynamics.AX.Application
                 _workerRecid, _inOUt, _dataAreaId, _currentLatitude, _currentLongitude,
                 _locationType, _locationId, _accoutnNum, _isMobileCheckin, _LanguageId, e, @as));
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drg;
     }
 }

@@ -331,6 +331,12 @@ namespace Dynamics.AX.Application
             return ret;
         
         }
+        [DebuggerHidden]
+        public decimal parmlongitude()
+        {
+            return parmlongitude(default(decimal), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -423,6 +429,12 @@ namespace Dynamics.AX.Application
             return ret;
         
         }
+        [DebuggerHidden]
+        public decimal parmMeter()
+        {
+            return parmMeter(default(decimal), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

@@ -115,6 +115,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public string parmWorkerName()
+		{
+		    return parmWorkerName(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmWorkerName(string _workerName)
+		{
+		    return parmWorkerName(_workerName, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -216,6 +228,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public string parmEmployeePositionName()
+		{
+		    return parmEmployeePositionName(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmEmployeePositionName(string _employeePositionName)
+		{
+		    return parmEmployeePositionName(_employeePositionName, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -317,6 +341,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public Date parmFromDate()
+		{
+		    return parmFromDate(default(Date), true);
+		}
+
+		[DebuggerHidden]
+		public Date parmFromDate(Date _fromdate)
+		{
+		    return parmFromDate(_fromdate, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -417,6 +453,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public Date parmToDate()
+		{
+		    return parmToDate(default(Date), true);
+		}
+
+		[DebuggerHidden]
+		public Date parmToDate(Date _toDate)
+		{
+		    return parmToDate(_toDate, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -517,6 +565,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public long parmWorker()
+		{
+		    return parmWorker(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmWorker(long _workerRecId)
+		{
+		    return parmWorker(_workerRecId, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -617,6 +677,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public DRABETROPresentDateListDC parmPresentDateList()
+		{
+		    return parmPresentDateList(default(DRABETROPresentDateListDC), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETROPresentDateListDC parmPresentDateList(DRABETROPresentDateListDC _presentDateList)
+		{
+		    return parmPresentDateList(_presentDateList, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]

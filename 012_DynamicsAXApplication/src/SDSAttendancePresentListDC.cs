@@ -157,6 +157,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmAttendancePresentList()
+        {
+            return parmAttendancePresentList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmAttendancePresentList(List _attendancePresentList)
+        {
+            return parmAttendancePresentList(_attendancePresentList, false);
+        }
+
 
         /// <summary>
         /// Parameter methods for attendancePresentList.

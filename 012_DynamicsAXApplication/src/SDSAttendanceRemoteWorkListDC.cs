@@ -126,6 +126,18 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmRemoteWorkList()
+        {
+            return parmRemoteWorkList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmRemoteWorkList(List _remoteWorkList)
+        {
+            return parmRemoteWorkList(_remoteWorkList, false);
+        }
+
         
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, "SDSAttendanceRemoteWorkDC")]

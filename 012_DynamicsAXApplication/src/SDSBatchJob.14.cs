@@ -10,6 +10,18 @@ using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
     public partial class SDSBatchJob {
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         /// <summary>
         /// The generated optional-parameter form: when __calledFromSet is true, _calledFrom is
         /// reset to null before use.

@@ -10,6 +10,12 @@ using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
     public partial class SDSBatchJob {
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSBatchJobTypes parmBatchProcess(Dynamics.AX.Application.SDSBatchJobTypes _batchProcess)
+        {
+            return parmBatchProcess(_batchProcess, false);
+        }
+
         /// <summary>
         /// Getter and setter in one: when __batchProcessSet is true the passed value is replaced by
         /// the current field, so the call only reads; when false it stores _batchProcess.

@@ -11,7 +11,7 @@ using Microsoft.Dynamics.Ax.Xpp;
     [CompilerType(default(CompilerElementType))]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
     [System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute]
-    public class SDSBenefitsAllowDedListDC : XppObjectBase
+    public partial class SDSBenefitsAllowDedListDC : XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSBenefitsAllowDedListDCId;

@@ -169,6 +169,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Amount")]
         public virtual decimal parmAmount([In] decimal _amount = 0m, [In] bool _amountExist = true)
@@ -232,6 +244,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSExpenseGroupCalc parmCalculation()
+        {
+            return parmCalculation(default(SDSExpenseGroupCalc), true);
+        }
+
        
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Calculation")]
         public virtual SDSExpenseGroupCalc parmCalculation([In] SDSExpenseGroupCalc _calculation = default(SDSExpenseGroupCalc), [In] bool _calculationExist = true)
@@ -295,6 +313,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmExpenseGroup()
+        {
+            return parmExpenseGroup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmExpenseGroup(string _expenseGroup)
+        {
+            return parmExpenseGroup(_expenseGroup, false);
+        }
+
        
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Expense group")]
         public virtual string parmExpenseGroup([In] string _expenseGroup = null, [In] bool _expenseGroupExist = true)
@@ -359,6 +389,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmExpenseId()
+        {
+            return parmExpenseId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmExpenseId(string _expenseId)
+        {
+            return parmExpenseId(_expenseId, false);
+        }
+
        
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Expense id")]
         public virtual string parmExpenseId([In] string _expenseId = null, [In] bool _expenseIdExist = true)
@@ -423,6 +465,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
        
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Reference RecId")]
         public virtual long parmRefRecId([In] long _refRecId = 0, [In] bool _refRecIdExist = true)

@@ -742,5 +742,17 @@ namespace Dynamics.AX.Application
         {
             return getPerdiemPerDay(_destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _toDate, false, false);
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jow;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jox;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpa;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpf;
     }
 }

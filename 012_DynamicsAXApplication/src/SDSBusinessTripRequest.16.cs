@@ -552,5 +552,11 @@ namespace Dynamics.AX.Application
             // Both arguments are passed through as given, with no defaults applied.
             return getPerdiemPerDayForTravelDates(_destinationGrpId, _fromDestination, _destination, _city, _workerRecid, _isAccomodation, _isMeals, _isTransport, _fromDate, _includeATM, false, false);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpn;
     }
 }

@@ -560,6 +560,12 @@ namespace Dynamics.AX.Application
             }
             return @return;
         }
+        [DebuggerHidden]
+        public long mergeDimension(long _primaryDefaultDimension, long _secondaryDefaultDimension)
+        {
+            return mergeDimension(_primaryDefaultDimension, _secondaryDefaultDimension, default(DimensionMerge), false, true);
+        }
+
 
         /// <summary>
         /// Resolves omitted optional arguments before routing, so extensions and the base logic
@@ -606,5 +612,17 @@ namespace Dynamics.AX.Application
             // arguments.
             return jve(_primaryDefaultDimension, _secondaryDefaultDimension, _dimensionMerge, _useDefaultSecondary, _useDefaultMerge);
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jqa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jqb;
     }
 }

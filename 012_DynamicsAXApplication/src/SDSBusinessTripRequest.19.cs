@@ -784,6 +784,27 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jro;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jru;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jry;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jrz;
     }
 }
 #pragma warning restore 1591, 3021, 1587, 0067, 0169, 1572, 1570, 2002

@@ -459,5 +459,14 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSBusinessTripRequest), this);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jss;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jst;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jsx;
     }
 }

@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class SDSBusinessTripRequest : Common
 	{
+		[DebuggerHidden]
+		private int calcNumberOfDays()
+		{
+		    return calcNumberOfDays(default(Date), default(Date), true, true);
+		}
+
 		[OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private int calcNumberOfDays(Date _fromDate, Date _toDate, bool useDefaultFromDate = true, bool useDefaultToDate = true)
@@ -304,6 +310,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public bool canSubmitToWorkflow()
+		{
+		    return canSubmitToWorkflow(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public bool canSubmitToWorkflow(string _workflowType)
+		{
+		    return canSubmitToWorkflow(_workflowType, false);
+		}
+
 
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]

@@ -454,5 +454,29 @@ namespace Dynamics.AX.Application
             }
             return checkAllBussTripNoOverLapForLeaveImpl(_reqId, _cycleCategory, _worker, _fromDate, _toDate);
         }
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> getStaticChainOfCommandStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSBusinessTripRequest).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void setStaticChainOfCommandStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSBusinessTripRequest).TypeHandle.Value, 901), _value);
+    }
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jml;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmp;
     }
 }

@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSBusinessTripRequestDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes hyk()
+        {
+            return hyk(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes hyk(NoYes _allowCancel)
+        {
+            return hyk(_allowCancel, false);
+        }
+
         /// <summary>
         /// Body of the allow-cancel accessor, running pre handler, store, then post handler. Trace
         /// and publisher-scope calls bracket the whole body so exit is logged even when a handler
@@ -338,6 +350,18 @@ namespace Dynamics.AX.Application
             }
             return this.hyo(_confirmationEnglish, e);
         }
+        [DebuggerHidden]
+        public string hyo()
+        {
+            return hyo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string hyo(string _confirmationEnglish)
+        {
+            return hyo(_confirmationEnglish, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string hyo([In] string _confirmationEnglish, [In, DefaultParameterValue(true)] bool e)
@@ -421,6 +445,18 @@ namespace Dynamics.AX.Application
             }
             return this.hyp(_confirmationArabic, e);
         }
+        [DebuggerHidden]
+        public string hyp()
+        {
+            return hyp(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string hyp(string _confirmationArabic)
+        {
+            return hyp(_confirmationArabic, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string hyp([In] string _confirmationArabic, [In, DefaultParameterValue(true)] bool e)
@@ -580,5 +616,26 @@ namespace Dynamics.AX.Application
             // value, the same pattern as the other accessors.
             return this.hyr(_arrivalDate, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hti;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hto;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hts;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htv;
     }
 }

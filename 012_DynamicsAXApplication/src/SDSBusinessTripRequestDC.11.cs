@@ -620,5 +620,26 @@ namespace Dynamics.AX.Application
             // passed through unchanged.
             return hyy(_workflowComment, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hty;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hua;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hub;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hud;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hue;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hug;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hui;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huj;
     }
 }

@@ -656,5 +656,26 @@ namespace Dynamics.AX.Application
 			// a Core method.
 			return hzf(_showReportPrintSecondary, e);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hul;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hum;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hun;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hup;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hur;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hus;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hut;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huv;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huw;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hux;
 	}
 }

@@ -585,5 +585,26 @@ namespace Dynamics.AX.Application
             // method with a matching name.
             return this.hwf(_allowEdit, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hok;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hol;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hom;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hon;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hop;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hor;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hos;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hot;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hou;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hov;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate how;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hox;
     }
 }

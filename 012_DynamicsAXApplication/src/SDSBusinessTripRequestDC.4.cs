@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
 
     public partial class SDSBusinessTripRequestDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes hwf(NoYes _allowEdit)
+        {
+            return hwf(_allowEdit, false);
+        }
+
         /// <summary>
         /// This is the body behind parmAllowEdit. It runs the pre handler, stores the flag and then
         /// runs the post handler. The e parameter is not read here, so every call stores
@@ -108,6 +114,12 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public string hwg(string _alternateWorkerName)
+        {
+            return hwg(_alternateWorkerName, false);
+        }
+
 
         /// <summary>
         /// This is the body of parmAlternateWorkerName. The pre handler may rewrite the input, the
@@ -613,5 +625,26 @@ namespace Dynamics.AX.Application
             }
 
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpd;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpe;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpf;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hph;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpl;
     }
 }

@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSBusinessTripRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public string hwm(string _businessTripTypeId)
+        {
+            return hwm(_businessTripTypeId, false);
+        }
+
         /// <summary>
         /// Body for the business trip type id value, as named in its trace and publisher scope
         /// strings. It stores the value truncated to the SDSBusinessTripTypeId size and returns it,
@@ -133,6 +138,11 @@ namespace Dynamics.AX.Application
                 return this.hwn(_city, _useCurrentValue);
             }
         }
+        public string hwn(string _city)
+        {
+            return hwn(_city, false);
+        }
+
 
         /// <summary>
         /// Body for parmCity. The city is truncated to the LogisticsAddressCityKey size before it
@@ -234,6 +244,11 @@ namespace Dynamics.AX.Application
                 return this.hwo(_closed, _useCurrentValue);
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes hwo(Microsoft.Dynamics.Ax.Xpp.NoYes _closed)
+        {
+            return hwo(_closed, false);
+        }
+
 
         /// <summary>
         /// Body for parmClosed. NoYes is an enum, so no truncation applies, unlike the string
@@ -331,6 +346,11 @@ namespace Dynamics.AX.Application
                 return this.hwp(_comments, _useCurrentValue);
             }
         }
+        public string hwp(string _comments)
+        {
+            return hwp(_comments, false);
+        }
+
 
         /// <summary>
         /// Body for parmComments. Text is limited to the Comments_JP size, so longer input is cut
@@ -428,6 +448,11 @@ namespace Dynamics.AX.Application
                 return this.hwq(_courseLocationId, _useCurrentValue);
             }
         }
+        public string hwq(string _courseLocationId)
+        {
+            return hwq(_courseLocationId, false);
+        }
+
 
         /// <summary>
         /// Body for parmCourseLocationId. Ids are cut to the HrmCourseLocationId size, so an
@@ -521,6 +546,11 @@ namespace Dynamics.AX.Application
                 return this.hwr(_courseName, _useCurrentValue);
             }
         }
+        public string hwr(string _courseName)
+        {
+            return hwr(_courseName, false);
+        }
+
 
         /// <summary>
         /// Body for parmCourseName. The name is limited by the Name type's size.
@@ -614,6 +644,11 @@ namespace Dynamics.AX.Application
                 return this.hws(_courseTypeId, _useCurrentValue);
             }
         }
+        public string hws(string _courseTypeId)
+        {
+            return hws(_courseTypeId, false);
+        }
+
 
         /// <summary>
         /// Body for parmCourseTypeId. The id is cut to the HcmCourseTypeId size before it is
@@ -712,5 +747,26 @@ namespace Dynamics.AX.Application
                 return this.hwt(_cycleCategory, _useCurrentValue);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hps;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hpz;
     }
 }

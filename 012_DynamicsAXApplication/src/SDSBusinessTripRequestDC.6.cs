@@ -646,5 +646,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hql;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqn;
     }
 }

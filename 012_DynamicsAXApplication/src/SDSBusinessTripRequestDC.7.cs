@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application
 
     public partial class SDSBusinessTripRequestDC : XppObjectBase
     {
+        public string parmRequestId()
+        {
+            return parmRequestId(default(string), true);
+        }
+
+        public string parmRequestId(string _requestId)
+        {
+            return parmRequestId(_requestId, false);
+        }
+
         /// <summary>
         /// The serialized names in these attributes are the contract seen by callers. For example,
         /// "RequestExistEntry" and "Return Percentage" differ from the member names and must stay
@@ -30,6 +40,16 @@ namespace Dynamics.AX.Application
             ret = RequestId;
             return ret;
         }
+        public Date parmRequestdate()
+        {
+            return parmRequestdate(default(Date), true);
+        }
+
+        public Date parmRequestdate(Date _requestdate)
+        {
+            return parmRequestdate(_requestdate, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RequestDate")]
         public virtual Date parmRequestdate(Date _requestdate = default(Date), bool _parm = true)
@@ -44,6 +64,16 @@ namespace Dynamics.AX.Application
             ret = Requestdate;
             return ret;
         }
+        public string parmReasoncode()
+        {
+            return parmReasoncode(default(string), true);
+        }
+
+        public string parmReasoncode(string _reasoncode)
+        {
+            return parmReasoncode(_reasoncode, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Reasoncode")]
         public virtual string parmReasoncode(string _reasoncode = null, bool _parm = true)
@@ -60,6 +90,16 @@ namespace Dynamics.AX.Application
             ret = Reasoncode;
             return ret;
         }
+        public NoYes parmRequestVisa()
+        {
+            return parmRequestVisa(default(NoYes), true);
+        }
+
+        public NoYes parmRequestVisa(NoYes _requestVisa)
+        {
+            return parmRequestVisa(_requestVisa, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RequestVisa")]
         public virtual NoYes parmRequestVisa(NoYes _requestVisa = default(NoYes), bool _parm = true)
@@ -74,6 +114,16 @@ namespace Dynamics.AX.Application
             ret = RequestVisa;
             return ret;
         }
+        public NoYes parmRequestexitentry()
+        {
+            return parmRequestexitentry(default(NoYes), true);
+        }
+
+        public NoYes parmRequestexitentry(NoYes _requestexitentry)
+        {
+            return parmRequestexitentry(_requestexitentry, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RequestExistEntry")]
         public virtual NoYes parmRequestexitentry(NoYes _requestexitentry = default(NoYes), bool _parm = true)
@@ -88,6 +138,16 @@ namespace Dynamics.AX.Application
             ret = Requestexitentry;
             return ret;
         }
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Recid")]
         public virtual long parmRecId(long _recId = 0, bool _parm = true)
@@ -102,6 +162,16 @@ namespace Dynamics.AX.Application
             ret = recId;
             return ret;
         }
+        public int parmReturnPercent()
+        {
+            return parmReturnPercent(default(int), true);
+        }
+
+        public int parmReturnPercent(int _returnPercent)
+        {
+            return parmReturnPercent(_returnPercent, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Return Percentage")]
         public virtual int parmReturnPercent(int _returnPercent = 0, bool _parm = true)
@@ -116,6 +186,16 @@ namespace Dynamics.AX.Application
             ret = returnPercent;
             return ret;
         }
+        public Date parmReturnDate()
+        {
+            return parmReturnDate(default(Date), true);
+        }
+
+        public Date parmReturnDate(Date _returnDate)
+        {
+            return parmReturnDate(_returnDate, false);
+        }
+
 
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ReturnDate")]

@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSBusinessTripRequestDC : XppObjectBase
     {
+        public int hxo()
+        {
+            return hxo(default(int), true);
+        }
+
+        public int hxo(int _returnPercent)
+        {
+            return hxo(_returnPercent, false);
+        }
+
         /// <summary>
         /// This is the body that runs handlers around the store of returnPercent. The e flag is
         /// accepted but never read here; the read-or-write decision is made before this method is
@@ -112,6 +122,16 @@ namespace Dynamics.AX.Application
             finally{stack.Pop();
             if (stack.Count <= 0){hzp("parmTableId");}}}else{return hxp(_tableId, e);}
         }
+        public int hxp()
+        {
+            return hxp(default(int), true);
+        }
+
+        public int hxp(int _tableId)
+        {
+            return hxp(_tableId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -188,6 +208,16 @@ namespace Dynamics.AX.Application
             finally{stack.Pop();
             if (stack.Count <= 0){hzp("parmTicketAmount");}}}else{return hxq(_ticketAmount, e);}
         }
+        public decimal hxq()
+        {
+            return hxq(default(decimal), true);
+        }
+
+        public decimal hxq(decimal _ticketAmount)
+        {
+            return hxq(_ticketAmount, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -261,6 +291,16 @@ namespace Dynamics.AX.Application
             finally{stack.Pop();
             if (stack.Count <= 0){hzp("parmTicketType");}}}else{return hxr(_ticketType, e);}
         }
+        public SDSTicketType hxr()
+        {
+            return hxr(default(SDSTicketType), true);
+        }
+
+        public SDSTicketType hxr(SDSTicketType _ticketType)
+        {
+            return hxr(_ticketType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -410,6 +450,11 @@ namespace Dynamics.AX.Application
             finally{stack.Pop();
             if (stack.Count <= 0){hzp("parmTotalAmount");}}}else{return hxt(_totalAmount, e);}
         }
+        public decimal hxt(decimal _totalAmount)
+        {
+            return hxt(_totalAmount, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -552,6 +597,11 @@ namespace Dynamics.AX.Application
             finally{stack.Pop();
             if (stack.Count <= 0){hzp("parmTrainingExpense");}}}else{return hxv(_trainingExpense, e);}
         }
+        public decimal hxv(decimal _trainingExpense)
+        {
+            return hxv(_trainingExpense, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -605,5 +655,30 @@ namespace Dynamics.AX.Application
             }
             
             return retVal;
-        }}
+        }
+
+
+
+
+
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hru;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrv;
+         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrw;
+         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrx;
+          public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hry;
+          public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrz;
+           public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsa;
+           public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsb;
+            public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsc;
+            public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hse;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsf;
+    }
 }

@@ -674,5 +674,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hso;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hsr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hss;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hst;
     }
 }

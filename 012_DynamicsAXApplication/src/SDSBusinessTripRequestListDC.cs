@@ -192,6 +192,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmBusinessTripRequestList()
+        {
+            return parmBusinessTripRequestList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmBusinessTripRequestList(List _businessTripRequestList)
+        {
+            return parmBusinessTripRequestList(_businessTripRequestList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

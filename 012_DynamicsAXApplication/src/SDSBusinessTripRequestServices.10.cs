@@ -15,6 +15,12 @@ namespace Dynamics.AX.Application
     
     public partial class SDSBusinessTripRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSDestinationIdIList fix(string _dataAreaid)
+        {
+            return fix(_dataAreaid, default(string), true);
+        }
+
         /// <summary>
         /// Returns the destination countries for the given company. Each row of MPGradeDestPerdiem
         /// adds one entry, so a country on several rows is listed several times. The id and the
@@ -504,6 +510,18 @@ namespace Dynamics.AX.Application
             #endregion
             return result;
         }
+        [DebuggerHidden]
+        public SDSBusinessTripRequestListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSBusinessTripRequestListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -150,6 +150,12 @@ namespace Dynamics.AX.Application
             }
             return bItemsList;
         }
+        [DebuggerHidden]
+        public SDSPolicyDC getPolicyDetails(string _policyCode, string _dataAreaid, string _LanguageId)
+        {
+            return getPolicyDetails(_policyCode, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual SDSPolicyDC getPolicyDetails(string _policyCode, string _dataAreaid, string _LanguageId, bool e = true)

@@ -243,6 +243,12 @@ namespace Dynamics.AX.Application
                 businessTripRequest?.dispose();
             }
         }
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
 
         /// <param name="_requestId">_requestId</param>
         /// <param name="_dataAreaid">_dataAreaid</param>

@@ -371,6 +371,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public SDSServiceStatusDC isMandatoryAttachment(global::System.String _buisnessTripTypeId, global::System.String _dataAreaId, global::System.String _LanguageId)
+        {
+            return isMandatoryAttachment(_buisnessTripTypeId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -407,6 +412,11 @@ namespace Dynamics.AX.Application
 
             return isMandatoryAttachmentImpl(_buisnessTripTypeId, _dataAreaId, _LanguageId, useDefaultLanguageId);
         }
+        public SDSServiceStatusDC isMandatoryAttachmentImpl(global::System.String _buisnessTripTypeId, global::System.String _dataAreaId, global::System.String _LanguageId)
+        {
+            return isMandatoryAttachmentImpl(_buisnessTripTypeId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -481,6 +491,11 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        public SDSServiceBooleanDC Reject(global::System.Guid _workItem, global::System.Int64 _workerRecid, global::System.String _workflowComment, global::System.String _LanguageId)
+        {
+            return Reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

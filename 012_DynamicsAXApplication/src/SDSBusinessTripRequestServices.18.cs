@@ -13,6 +13,11 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSBusinessTripRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public Dynamics.AX.Application.SDSServiceStatusDC fjp(System.String _destinationGrpId, System.String _dataAreaId)
+        {
+            return fjp(_destinationGrpId, _dataAreaId, default(System.String), true);
+        }
+
         /// <summary>
         /// CoC method 'getDestinationType'.
         /// </summary>
@@ -192,6 +197,16 @@ namespace Dynamics.AX.Application
                 return fjq(_dataAreaId, _LanguageId, e);
             }
         }
+        public Dynamics.AX.Application.SDSServiceMessageDC fjq(System.String _dataAreaId)
+        {
+            return fjq(_dataAreaId, default(System.String), true);
+        }
+
+        public Dynamics.AX.Application.SDSServiceMessageDC fjq(System.String _dataAreaId, System.String _LanguageId)
+        {
+            return fjq(_dataAreaId, _LanguageId, false);
+        }
+
 
         /// <summary>
         /// CoC method 'getDefaultFromCountryAndCity'.

@@ -284,6 +284,18 @@ namespace Dynamics.AX.Application
 			}
 			return rStr;
 		}
+		[DebuggerHidden]
+		public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid)
+		{
+		    return Delete(_requestId, _dataAreaid, default(string), true);
+		}
+
+		[DebuggerHidden]
+		public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid, string _LanguageId)
+		{
+		    return Delete(_requestId, _dataAreaid, _LanguageId, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		public virtual SDSServiceBooleanDC Delete([In] string _requestId, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
 		{

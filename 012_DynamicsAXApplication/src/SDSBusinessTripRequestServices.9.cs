@@ -466,6 +466,11 @@ namespace Dynamics.AX.Application
             ManagedSessionState.LeavePublisherScope("class:SDSBusinessTripRequestServices.getBusinessTypeId_Lookup", 1, "Brivanor"); 
              } }
         }
+        public SDSLookupListDC getCity_Lookup(string _destinationGrpId, string _destination, string _dataAreaid, bool isFromCity)
+        {
+            return getCity_Lookup(_destinationGrpId, _destination, _dataAreaid, isFromCity, default(string), false, true);
+        }
+
 
         #endregion
         

@@ -150,6 +150,12 @@ namespace Dynamics.AX.Application
         }
 
         public override int handle() { return __k_SDSBusinessTripRequestServicesId; }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Approve(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -299,6 +305,12 @@ namespace Dynamics.AX.Application
             }
             return dataContract;
         }
+        [DebuggerHidden]
+        public SDSServiceMessageDC Cancel(string _requestId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Cancel(_requestId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

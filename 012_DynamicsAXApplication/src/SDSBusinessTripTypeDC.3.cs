@@ -95,6 +95,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public NoYes parmAllowEditTrainingExpenseCurrency()
+        {
+            return parmAllowEditTrainingExpenseCurrency(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowEditTrainingExpenseCurrency(NoYes _allowEditTrainingExpenseCurrency)
+        {
+            return parmAllowEditTrainingExpenseCurrency(_allowEditTrainingExpenseCurrency, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -217,6 +229,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public NoYes parmHideTrainingExpenseCurrency()
+        {
+            return parmHideTrainingExpenseCurrency(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHideTrainingExpenseCurrency(NoYes _hideTrainingExpenseCurrency)
+        {
+            return parmHideTrainingExpenseCurrency(_hideTrainingExpenseCurrency, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -326,6 +350,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint()
+        {
+            return parmShowReportPrint(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint(NoYes _showReportPrint)
+        {
+            return parmShowReportPrint(_showReportPrint, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -433,6 +469,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public RALRANORAppExtensionFIeldsListDC parmAppExtensionFIeldsListDC()
+        {
+            return parmAppExtensionFIeldsListDC(default(RALRANORAppExtensionFIeldsListDC), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAppExtensionFIeldsListDC parmAppExtensionFIeldsListDC(RALRANORAppExtensionFIeldsListDC _appExtensionFIeldsListDC)
+        {
+            return parmAppExtensionFIeldsListDC(_appExtensionFIeldsListDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
@@ -544,6 +592,18 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public NoYes parmEnableMilegePerRoute()
+        {
+            return parmEnableMilegePerRoute(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmEnableMilegePerRoute(NoYes _enableMilegePerRoute)
+        {
+            return parmEnableMilegePerRoute(_enableMilegePerRoute, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]

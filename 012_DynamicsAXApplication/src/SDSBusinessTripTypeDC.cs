@@ -157,6 +157,18 @@ namespace Dynamics.AX.Application
         {
             return __k_SDSBusinessTripTypeDCId;
         }
+        [DebuggerHidden]
+        public System.String parmBusinessTripTypeId()
+        {
+            return parmBusinessTripTypeId(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmBusinessTripTypeId(System.String _businessTripTypeId)
+        {
+            return parmBusinessTripTypeId(_businessTripTypeId, false);
+        }
+
 
         [DataMemberAttribute("BusinessTripTypeId")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -250,6 +262,18 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
                     ManagedSessionState.LeavePublisherScope("class:SDSBusinessTripTypeDC.parmBusinessTripTypeId", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public SDSBTCategory parmCategory()
+        {
+            return parmCategory(default(SDSBTCategory), true);
+        }
+
+        [DebuggerHidden]
+        public SDSBTCategory parmCategory(SDSBTCategory _category)
+        {
+            return parmCategory(_category, false);
+        }
+
 
         [DataMemberAttribute("Category")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -340,6 +364,18 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
                     ManagedSessionState.LeavePublisherScope("class:SDSBusinessTripTypeDC.parmCategory", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public SDSBTCycleCategory parmCycyleCategory()
+        {
+            return parmCycyleCategory(default(SDSBTCycleCategory), true);
+        }
+
+        [DebuggerHidden]
+        public SDSBTCycleCategory parmCycyleCategory(SDSBTCycleCategory _cycyleCategory)
+        {
+            return parmCycyleCategory(_cycyleCategory, false);
+        }
+
 
         [DataMemberAttribute("CycyleCategory")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -430,6 +466,18 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
                     ManagedSessionState.LeavePublisherScope("class:SDSBusinessTripTypeDC.parmCycyleCategory", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public System.String parmDesciption()
+        {
+            return parmDesciption(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmDesciption(System.String _description)
+        {
+            return parmDesciption(_description, false);
+        }
+
 
         [DataMemberAttribute("Description")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -523,6 +571,18 @@ publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SDSBusine
                     ManagedSessionState.LeavePublisherScope("class:SDSBusinessTripTypeDC.parmDesciption", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIncludeInMaxYearTripCount()
+        {
+            return parmIncludeInMaxYearTripCount(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIncludeInMaxYearTripCount(Microsoft.Dynamics.Ax.Xpp.NoYes _includeInMaxYearTripCount)
+        {
+            return parmIncludeInMaxYearTripCount(_includeInMaxYearTripCount, false);
+        }
+
 
         [DataMemberAttribute("IncludeInMaxYearTripCount")]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -19,6 +19,11 @@ namespace Dynamics.AX.Application
         {
             businessTripTypeList = new List(Types.Class);
         }
+        public List parmBusinessTripTypeList()
+        {
+            return parmBusinessTripTypeList(default(List), true);
+        }
+
 
         [AifCollectionTypeAttribute("_businessTripTypeList", Types.Class, "SDSBusinessTripTypeDC"), AifCollectionTypeAttribute("return", Types.Class, "SDSBusinessTripTypeDC"), Attributes.DataMemberAttribute, OptionalParameterGeneratedMethodAttribute]
         public virtual List parmBusinessTripTypeList(List _businessTripTypeList = null, bool _useDefault = true)

@@ -93,6 +93,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public string parmCertificateTypeId()
+		{
+		    return parmCertificateTypeId(default(string), true);
+		}
+
+		public string parmCertificateTypeId(string _certificateTypeId)
+		{
+		    return parmCertificateTypeId(_certificateTypeId, false);
+		}
+
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -168,6 +178,11 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmCertificateTypeDescription(string _certificateTypeDescription)
+		{
+		    return parmCertificateTypeDescription(_certificateTypeDescription, false);
+		}
+
 
 		[System.Diagnostics.DebuggerHidden]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -125,6 +125,18 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope(@"class:SDSChartDC.new", 1, @"Brivanor");
 			}
 		}
+		[DebuggerHidden]
+		public string parmDescription()
+		{
+		    return parmDescription(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmDescription(string _description)
+		{
+		    return parmDescription(_description, false);
+		}
+
 
 		#endregion // X++ constructor and new method
 
@@ -227,6 +239,18 @@ namespace Dynamics.AX.Application
 
 			return __returnValue;
 		}
+		[DebuggerHidden]
+		public string parmMonths()
+		{
+		    return parmMonths(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmMonths(string _months)
+		{
+		    return parmMonths(_months, false);
+		}
+
 
 		[
 			EditorBrowsableAttribute(EditorBrowsableState.Never),
@@ -316,6 +340,18 @@ namespace Dynamics.AX.Application
 
 			return __returnValue;
 		}
+		[DebuggerHidden]
+		public int parmNumberOf()
+		{
+		    return parmNumberOf(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNumberOf(int _numberOf)
+		{
+		    return parmNumberOf(_numberOf, false);
+		}
+
 
 		[
 			EditorBrowsableAttribute(EditorBrowsableState.Never),
@@ -404,6 +440,18 @@ namespace Dynamics.AX.Application
 
 			return __returnValue;
 		}
+		[DebuggerHidden]
+		public int parmYears()
+		{
+		    return parmYears(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmYears(int _years)
+		{
+		    return parmYears(_years, false);
+		}
+
 
 		[
 			EditorBrowsableAttribute(EditorBrowsableState.Never),

@@ -279,6 +279,18 @@ namespace Dynamics.AX.Application
             
             return gga(_description, useDefault);
         }
+        [DebuggerHidden]
+        public string gga()
+        {
+            return gga(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string gga(string _description)
+        {
+            return gga(_description, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),OptionalParameterGeneratedMethod]
         public string gga([In] string _description, [In, DefaultParameterValue(true)] bool useDefault)

@@ -56,6 +56,18 @@ namespace Dynamics.AX.Application
     }
 
     public override int handle() => SDSCompanyPhotoData.__k_SDSCompanyPhotoDataId;
+    [DebuggerHidden]
+    public string parmCompanyPhotoData()
+    {
+        return parmCompanyPhotoData(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmCompanyPhotoData(string _companyPhotoData)
+    {
+        return parmCompanyPhotoData(_companyPhotoData, false);
+    }
+
 
     [OptionalParameterGeneratedMethod]
     [Dynamics.AX.Application.Attributes.DataMemberAttribute]

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
     [InternalUseOnly]
     [System.Runtime.Serialization.DataContractAttribute(Name = "Compensatory Details")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute(@"Compensatory Details")]
-    public class SDSCompensatoryInfoDC : XppObjectBase
+    public partial class SDSCompensatoryInfoDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] public static readonly int __k_SDSCompensatoryInfoDCId;
         public string leaveTypeId;

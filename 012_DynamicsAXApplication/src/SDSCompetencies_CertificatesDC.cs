@@ -174,6 +174,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmCertificateTypeId()
+        {
+            return parmCertificateTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCertificateTypeId(string _certificateTypeId)
+        {
+            return parmCertificateTypeId(_certificateTypeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Certificate type")]
         public virtual string parmCertificateTypeId([In] string _certificateTypeId = null, [In] bool __currentset = true)
@@ -245,6 +257,18 @@ namespace Dynamics.AX.Application
             }
             return text;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Description")]
         public virtual string parmDescription([In] string _description = null, [In] bool __currentset = true)
@@ -316,6 +340,18 @@ namespace Dynamics.AX.Application
             }
             return text;
         }
+        [DebuggerHidden]
+        public Date parmEndDate()
+        {
+            return parmEndDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmEndDate(Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("End date")]
         public virtual Date parmEndDate([In] Date _endDate = default(Date), [In] bool __currentset = true)
@@ -386,6 +422,18 @@ namespace Dynamics.AX.Application
             }
             return date;
         }
+        [DebuggerHidden]
+        public Date parmStartDate()
+        {
+            return parmStartDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmStartDate(Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Start date")]
         public virtual Date parmStartDate([In] Date _startDate = default(Date), [In] bool __currentset = true)

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public class SDSCompetencies_CourseListDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SDSCompetencies_CourseListDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

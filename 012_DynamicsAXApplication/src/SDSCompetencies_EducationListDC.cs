@@ -176,6 +176,18 @@ namespace Dynamics.AX.Application
             }
             return;
         }
+        [DebuggerHidden]
+        public List parmList()
+        {
+            return parmList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmList(List _list)
+        {
+            return parmList(_list, false);
+        }
+
     
         [ EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember, AifCollectionType(@"return", Types.Class, @"SDSCompetencies_EducationDC"), AifCollectionType(@"_list", Types.Class, @"SDSCompetencies_EducationDC") ]
         public virtual List parmList([ In ] List _list = null, [ In ] bool useDefaultList = true)

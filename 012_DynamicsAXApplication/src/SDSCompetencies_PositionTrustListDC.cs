@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 	[Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute]
 	[System.Runtime.Serialization.DataContractAttribute]
 	[Dynamics.AX.Application.Attributes.DataContractAttribute]
-	public class SDSCompetencies_PositionTrustListDC : XppObjectBase
+	public partial class SDSCompetencies_PositionTrustListDC : XppObjectBase
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int __k_SDSCompetencies_PositionTrustListDCId;
@@ -202,6 +202,16 @@ namespace Dynamics.AX.Application
 				return this.dkq(_list, set);
 			}
 		}
+		public List dkq()
+		{
+		    return dkq(default(List), true);
+		}
+
+		public List dkq(List _list)
+		{
+		    return dkq(_list, false);
+		}
+
 
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -138,6 +138,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate()
+        {
+            return parmEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -212,6 +222,16 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public string parmProjectName()
+        {
+            return parmProjectName(default(string), true);
+        }
+
+        public string parmProjectName(string _projectName)
+        {
+            return parmProjectName(_projectName, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -287,6 +307,16 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public string parmRole()
+        {
+            return parmRole(default(string), true);
+        }
+
+        public string parmRole(string _role)
+        {
+            return parmRole(_role, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -362,6 +392,16 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate()
+        {
+            return parmStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

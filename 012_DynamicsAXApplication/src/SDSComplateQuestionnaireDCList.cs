@@ -131,6 +131,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmComplatedQuestionnaireList()
+        {
+            return parmComplatedQuestionnaireList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmComplatedQuestionnaireList(List _complateQuestionnaireList)
+        {
+            return parmComplatedQuestionnaireList(_complateQuestionnaireList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]

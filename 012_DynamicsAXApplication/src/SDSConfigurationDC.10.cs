@@ -237,6 +237,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSPermission eqt(SDSPermission _home_CompanyDocument)
+        {
+            return eqt(_home_CompanyDocument, false);
+        }
+
 
         /// <summary>
         /// Base body of parmCompanyDocument, backed by home_CompanyDocument.
@@ -324,6 +330,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSAttendanceSource equ(SDSAttendanceSource _home_AttendanceSource)
+        {
+            return equ(_home_AttendanceSource, false);
+        }
+
 
         /// <summary>
         /// Base body of parmAttendanceSource, backed by home_AttendanceSource.

@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSConfigurationDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSPermission eqy(SDSPermission _teamEducation)
+        {
+            return eqy(_teamEducation, false);
+        }
+
         /// <summary>
         /// Core body for the TeamEducation accessor. The pre handler ekx may rewrite the incoming
         /// value, the field is then assigned, and the post handler eky may replace the returned
@@ -604,6 +610,12 @@ namespace Dynamics.AX.Application
             }
             return permission;
         }
+        [DebuggerHidden]
+        public SDSPermission erf(SDSPermission _teamPaysilp)
+        {
+            return erf(_teamPaysilp, false);
+        }
+
 
         /// <summary>
         /// Core body for TeamPaysilp, with pre handler ell and post handler elm.

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
 					// The stack is shared per method name, so nested or re-entrant calls on the
 					// same method push onto the same stack. Pushing before the chain runs marks
 					// this call as active.
-					stack = base.esm("parmDevReview");
+					stack = this.esm("parmDevReview");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxi(this, _devReview, e);
 				}
@@ -49,13 +49,19 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmDevReview");
+						this.esn("parmDevReview");
 					}
 				}
 				return result;
 			}
 			return this.ero(_devReview, e);
 		}
+		[DebuggerHidden]
+		public SDSPermission ero(SDSPermission _devReview)
+		{
+		    return ero(_devReview, false);
+		}
+
 
 		/// <summary>
 		/// This is the body of parmDevReview, run after any extensions. Pre handlers may change the
@@ -142,7 +148,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmDevQuestionnaire");
+					stack = this.esm("parmDevQuestionnaire");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxj(this, _devQuestionnaire, e);
 				}
@@ -153,7 +159,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmDevQuestionnaire");
+						this.esn("parmDevQuestionnaire");
 					}
 				}
 				return result;
@@ -228,7 +234,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmDevelopment");
+					stack = this.esm("parmDevelopment");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxk(this, _development, e);
 				}
@@ -239,7 +245,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmDevelopment");
+						this.esn("parmDevelopment");
 					}
 				}
 				return result;
@@ -312,7 +318,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmPrimaryCheckin");
+					stack = this.esm("parmPrimaryCheckin");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxl(this, _primaryCheckin, e);
 				}
@@ -323,7 +329,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmPrimaryCheckin");
+						this.esn("parmPrimaryCheckin");
 					}
 				}
 				return result;
@@ -395,7 +401,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmAutoCheckIn");
+					stack = this.esm("parmAutoCheckIn");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxm(this, _autoCheckIn, e);
 				}
@@ -406,7 +412,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmAutoCheckIn");
+						this.esn("parmAutoCheckIn");
 					}
 				}
 				return result;
@@ -477,7 +483,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmTravelTrip");
+					stack = this.esm("parmTravelTrip");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxn(this, _travelTrip, e);
 				}
@@ -488,7 +494,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmTravelTrip");
+						this.esn("parmTravelTrip");
 					}
 				}
 				return result;
@@ -561,7 +567,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmTravelCalim");
+					stack = this.esm("parmTravelCalim");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxo(this, _travelCalim, e);
 				}
@@ -572,7 +578,7 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmTravelCalim");
+						this.esn("parmTravelCalim");
 					}
 				}
 				return result;
@@ -644,7 +650,7 @@ namespace Dynamics.AX.Application
 				SDSPermission result;
 				try
 				{
-					stack = base.esm("parmTravelTraining");
+					stack = this.esm("parmTravelTraining");
 					stack.Push(0);
 					result = SDSConfigurationDC.SDSConfigurationDCCoCHelper.lxp(this, _travelTraining, e);
 				}
@@ -655,13 +661,19 @@ namespace Dynamics.AX.Application
 					stack.Pop();
 					if (stack.Count <= 0)
 					{
-						base.esn("parmTravelTraining");
+						this.esn("parmTravelTraining");
 					}
 				}
 				return result;
 			}
 			return this.erv(_travelTraining, e);
 		}
+		[DebuggerHidden]
+		public SDSPermission erv(SDSPermission _travelTraining)
+		{
+		    return erv(_travelTraining, false);
+		}
+
 
 		/// <summary>
 		/// This body matches ero, with emr as the pre handler and ems as the post handler.

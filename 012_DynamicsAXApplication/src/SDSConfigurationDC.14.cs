@@ -61,6 +61,12 @@ namespace Dynamics.AX.Application
 				return erw(_hideImageProfile, e);
 			}
 		}
+		[DebuggerHidden]
+		public SDSPermission erw(SDSPermission _hideImageProfile)
+		{
+		    return erw(_hideImageProfile, false);
+		}
+
 		/// <summary>
 		/// This is the core body behind parmHideImageProfile: trace enter and exit, publisher
 		/// scope, pre and post event handlers, and the field write. It is public so the extension

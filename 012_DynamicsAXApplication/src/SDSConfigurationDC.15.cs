@@ -14,6 +14,12 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSConfigurationDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSPermission esd(SDSPermission _remoteWork)
+        {
+            return esd(_remoteWork, false);
+        }
+
         /// <summary>
         /// Core body for the RemoteWork setting. It stores _remoteWork unconditionally and does not
         /// read useCurrentValue. Any read-instead-of-write choice has to be made by the caller
@@ -21,7 +27,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public SDSPermission parmRemoteWorkCore([In] SDSPermission _remoteWork, [In] [DefaultParameterValue(true)] bool useCurrentValue)
+        public SDSPermission esd([In] SDSPermission _remoteWork, [In] [DefaultParameterValue(true)] bool useCurrentValue)
         {
             // Pre/post arguments are built only when a handler exists. With no handlers, the
             // method just assigns the field and returns it.

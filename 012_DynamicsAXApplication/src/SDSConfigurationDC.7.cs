@@ -18,6 +18,18 @@ namespace Dynamics.AX.Application {
     /// </para>
     /// </summary>
     public partial class SDSConfigurationDC : XppObjectBase {
+        [DebuggerHidden]
+        public SDSPermission epu()
+        {
+            return epu(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission epu(SDSPermission _periodicExcuse)
+        {
+            return epu(_periodicExcuse, false);
+        }
+
         
         /// <summary>
         /// Backs the periodic excuse setting: it runs the pre handler, stores the value and runs
@@ -115,6 +127,12 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSPermission epv(SDSPermission _personalInfo)
+        {
+            return epv(_personalInfo, false);
+        }
+
         
         /// <summary>
         /// Backs the personal info setting in the same way as the other setters: pre handler,
@@ -566,6 +584,12 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSPermission eqb(SDSPermission _prof_Contract)
+        {
+            return eqb(_prof_Contract, false);
+        }
+
         
         /// <summary>
         /// Backs the contract setting: pre handler, store, post handler.

@@ -408,6 +408,11 @@ namespace Dynamics.AX.Application
     
             return bsn(_destinationGroupDesc, e);
         }
+        public string bsn(string _destinationGroupDesc)
+        {
+            return bsn(_destinationGroupDesc, false);
+        }
+
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -494,6 +499,11 @@ namespace Dynamics.AX.Application
     
             return bso(_retriveMaxTicketValue, e);
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes bso(Microsoft.Dynamics.Ax.Xpp.NoYes _retriveMaxTicketValue)
+        {
+            return bso(_retriveMaxTicketValue, false);
+        }
+
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -581,6 +591,11 @@ namespace Dynamics.AX.Application
     
             return bsp(_maxTicketamount, e);
         }
+        public decimal bsp(decimal _maxTicketamount)
+        {
+            return bsp(_maxTicketamount, false);
+        }
+
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -11,7 +11,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application
 {
     [CompilerType(CompilerElementType.Class)]
-    public class SDSCourseInstructorDC : XppObjectBase
+    public partial class SDSCourseInstructorDC : XppObjectBase
     {
         public string courseId;
         public long courseInstructorRecId;

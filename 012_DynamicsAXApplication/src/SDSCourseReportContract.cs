@@ -116,6 +116,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmRefRecid()
+        {
+            return parmRefRecid(default(long), true);
+        }
+
+        public long parmRefRecid(long _refRecid)
+        {
+            return parmRefRecid(_refRecid, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]

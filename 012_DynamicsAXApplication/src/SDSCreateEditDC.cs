@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 	[InternalUseOnly]
 	[DataContract(Name = "SDSCreateEditDC")]
 	[Dynamics.AX.Application.Attributes.DataContractAttribute("SDSCreateEditDC")]
-	public class SDSCreateEditDC : XppObjectBase
+	public partial class SDSCreateEditDC : XppObjectBase
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_SDSCreateEditDCId;

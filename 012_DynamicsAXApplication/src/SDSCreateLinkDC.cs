@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.Serialization;
 
     [InternalUseOnly, System.Runtime.Serialization.DataContract(Name="SDSCreateLinkDC"), Attributes.DataContract("SDSCreateLinkDC"), Microsoft.Dynamics.Ax.Xpp.CompilerType(0)]
-    public class SDSCreateLinkDC : XppObjectBase
+    public partial class SDSCreateLinkDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSCreateLinkDCId;

@@ -91,6 +91,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public SDSBTCycleCategory parmCycleCategory()
+		{
+		    return parmCycleCategory(default(SDSBTCycleCategory), true);
+		}
+
+		[DebuggerHidden]
+		public SDSBTCycleCategory parmCycleCategory(SDSBTCycleCategory _cycleCategory)
+		{
+		    return parmCycleCategory(_cycleCategory, false);
+		}
+
 
 		[DebuggerHidden()]
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -14,6 +14,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSDashboardServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETRODashboardDC getDashboard(long _workerRecid, string _dataAreaId, string _deviceId, string _appToken, Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, string _modelName, string _OSVersion)
+        {
+            return getDashboard(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, default(string), default(string), default(string), false, false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETRODashboardDC getDashboard(long _workerRecid, string _dataAreaId, string _deviceId, string _appToken, Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, string _modelName, string _OSVersion, string _appVersion)
+        {
+            return getDashboard(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, default(string), default(string), false, false, false, true, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -282,6 +294,12 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		[DebuggerHidden]
+		public Dynamics.AX.Application.DRABETRODashboard_HomeDC getDashboard_Home(long _workerRecid, string _dataAreaId, string _deviceId, string _appToken, Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, string _modelName, string _OSVersion, string _appVersion, string _deviceName, string _city, string _country, object[] _counts, string _LanguageId)
+		{
+		    return getDashboard_Home(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, _counts, _LanguageId, false, false, false, false, false, false, false, false);
+		}
+
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod()]
@@ -346,5 +364,11 @@ namespace Dynamics.AX.Application
 			return cpx(_workerRecid, _dataAreaId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, _counts, _LanguageId, modelNameIsDefault, osVersionIsDefault, appVersionIsDefault, deviceNameIsDefault, cityIsDefault, countryIsDefault, countsIsDefault, languageIdIsDefault);
 		}
 
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpl;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpm;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpn;
 	}
 }

@@ -651,5 +651,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cet;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cev;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cew;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cex;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cey;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cez;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfa;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfe;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cff;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfg;
 	}
 }

@@ -64,6 +64,16 @@ public partial class SDSDashboard_EmployeeDC : XppObjectBase
     public int completedRequestCount;
     public int visitorRequest;
     public int eventRequest;
+    public int parmnotification()
+    {
+        return parmnotification(default(int), true);
+    }
+
+    public int parmnotification(int _notification)
+    {
+        return parmnotification(_notification, false);
+    }
+
 
     /// <summary>
     /// The attribute string is the member name in the serialized contract, so renaming it changes
@@ -86,6 +96,16 @@ public partial class SDSDashboard_EmployeeDC : XppObjectBase
 
         return notification;
     }
+    public int parmannouncement()
+    {
+        return parmannouncement(default(int), true);
+    }
+
+    public int parmannouncement(int _announcement)
+    {
+        return parmannouncement(_announcement, false);
+    }
+
 
     [DataMemberAttribute("Count Announcement")]
     public virtual int parmannouncement(int _announcement, bool _keepCurrent = true)
@@ -99,6 +119,16 @@ public partial class SDSDashboard_EmployeeDC : XppObjectBase
 
         return announcement;
     }
+    public int parmcompanyDocument()
+    {
+        return parmcompanyDocument(default(int), true);
+    }
+
+    public int parmcompanyDocument(int _companyDocument)
+    {
+        return parmcompanyDocument(_companyDocument, false);
+    }
+
 
     [DataMemberAttribute("Count CompanyDocument")]
     public virtual int parmcompanyDocument(int _companyDocument, bool _keepCurrent = true)
@@ -112,6 +142,16 @@ public partial class SDSDashboard_EmployeeDC : XppObjectBase
 
         return companyDocument;
     }
+    public int parmtrainingRequest_BT()
+    {
+        return parmtrainingRequest_BT(default(int), true);
+    }
+
+    public int parmtrainingRequest_BT(int _trainingRequest_BT)
+    {
+        return parmtrainingRequest_BT(_trainingRequest_BT, false);
+    }
+
 
     /// <summary>
     /// The contract name keeps the _BT suffix, so it is exposed separately from trainingRequest.
@@ -128,6 +168,16 @@ public partial class SDSDashboard_EmployeeDC : XppObjectBase
 
         return trainingRequest_BT;
     }
+    public int parmeducationRequest()
+    {
+        return parmeducationRequest(default(int), true);
+    }
+
+    public int parmeducationRequest(int _educationRequest)
+    {
+        return parmeducationRequest(_educationRequest, false);
+    }
+
 
     [DataMemberAttribute("Count EducationRequest")]
     public virtual int parmeducationRequest(int _educationRequest, bool _keepCurrent = true)

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
     [CompilerTypeAttribute(default(CompilerElementType))]
     [System.Runtime.Serialization.DataContractAttribute(Name = "DashBoard LeaveBalance")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute("DashBoard LeaveBalance")]
-    public class SDSDashboard_LeaveBalanceDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SDSDashboard_LeaveBalanceDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         /// <summary>
         /// Filled once by the static constructor from the class name.

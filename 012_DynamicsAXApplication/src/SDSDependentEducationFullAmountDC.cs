@@ -150,6 +150,18 @@ namespace Dynamics.AX.Application
 		{
 			get { return this.parmContractType (default(SDSPeriodicEducationContractType), true); }set { this.parmContractType (value, false); }
 		}
+		[DebuggerHidden]
+		public SDSPeriodicEducationContractType parmContractType()
+		{
+		    return parmContractType(default(SDSPeriodicEducationContractType), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPeriodicEducationContractType parmContractType(SDSPeriodicEducationContractType _contractType)
+		{
+		    return parmContractType(_contractType, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHiddenAttribute (), Dynamics.AX.Application.Attributes.DataMemberAttribute("ContractType")]
 		public virtual SDSPeriodicEducationContractType parmContractType([System.Runtime.InteropServices.InAttribute()] SDSPeriodicEducationContractType _contractType, [System.Runtime.InteropServices.InAttribute()] System.Boolean _useDefault = true)
@@ -229,6 +241,18 @@ namespace Dynamics.AX.Application
 		{
 			get { return this.parmAmount (0m, true); }set { this.parmAmount (value, false); }
 		}
+		[DebuggerHidden]
+		public System.Decimal parmAmount()
+		{
+		    return parmAmount(default(System.Decimal), true);
+		}
+
+		[DebuggerHidden]
+		public System.Decimal parmAmount(System.Decimal _amount)
+		{
+		    return parmAmount(_amount, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute (System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHiddenAttribute (), Dynamics.AX.Application.Attributes.DataMemberAttribute("Amount")]
 		public virtual System.Decimal parmAmount([System.Runtime.InteropServices.InAttribute()] System.Decimal _amount, [System.Runtime.InteropServices.InAttribute()] System.Boolean _useDefault = true)

@@ -298,6 +298,12 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope(@"class:SDSDependentInfoDC.parmRelationShip", 1, @"Brivanor");
 			}
 		}
+		[DebuggerHidden]
+		public NoYes parmTicketsCover()
+		{
+		    return parmTicketsCover(default(NoYes), true);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Ticket Cover"),
 		DebuggerHidden,

@@ -171,6 +171,11 @@ namespace Dynamics.AX.Application
 
             return retVal;
         }
+        public string parmRelationShipType()
+        {
+            return parmRelationShipType(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RelationShip")]
         public virtual string parmRelationShipType(string _relationShipType, bool e = true)
@@ -597,6 +602,11 @@ namespace Dynamics.AX.Application
 
             return retVal;
         }
+        public string parmCountryShortName()
+        {
+            return parmCountryShortName(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CountryRegionShortName")]
         public virtual string parmCountryShortName(string _countryShortName, bool e = true)

@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSDependentInfoDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes dgt()
+        {
+            return dgt(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes dgt(NoYes _specialNeeds)
+        {
+            return dgt(_specialNeeds, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public NoYes dgt(NoYes _specialNeeds, bool _specialNeedsIsSet = true)

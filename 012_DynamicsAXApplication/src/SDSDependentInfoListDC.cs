@@ -34,6 +34,16 @@ namespace Dynamics.AX.Application
             // twice appears twice.
             dependentInfoList.addEnd(_dependentInfoDC);
         }
+        public List parmIdentificationInfoList()
+        {
+            return parmIdentificationInfoList(default(List), true);
+        }
+
+        public List parmIdentificationInfoList(List _dependentInfoList)
+        {
+            return parmIdentificationInfoList(_dependentInfoList, false);
+        }
+
 
         /// <summary>
         /// Sets and gets the dependent information.

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
-    public class SDSDestinationIdIList : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SDSDestinationIdIList : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSDestinationIdIListId;
@@ -56,6 +56,11 @@ namespace Dynamics.AX.Application
             }
             return this.gxq(_descriptionList, e);
         }
+        public Microsoft.Dynamics.Ax.Xpp.List gxq(Microsoft.Dynamics.Ax.Xpp.List _descriptionList)
+        {
+            return gxq(_descriptionList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -142,6 +147,11 @@ namespace Dynamics.AX.Application
             }
             return this.gxr(_destinationIdList, e);
         }
+        public Microsoft.Dynamics.Ax.Xpp.List gxr(Microsoft.Dynamics.Ax.Xpp.List _destinationIdList)
+        {
+            return gxr(_destinationIdList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

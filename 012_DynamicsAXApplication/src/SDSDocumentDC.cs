@@ -120,6 +120,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmDocuRecid()
+        {
+            return parmDocuRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmDocuRecid(long _docuRecId)
+        {
+            return parmDocuRecid(_docuRecId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -207,6 +219,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmDataAreaId()
+        {
+            return parmDataAreaId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId(string _DataAreaId)
+        {
+            return parmDataAreaId(_DataAreaId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -295,6 +319,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public int parmRefTableId()
+        {
+            return parmRefTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmRefTableId(int _refTableId)
+        {
+            return parmRefTableId(_refTableId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -382,6 +418,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -469,6 +517,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -557,6 +617,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmNotes()
+        {
+            return parmNotes(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNotes(string _notes)
+        {
+            return parmNotes(_notes, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -644,6 +716,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmDocuTypeId()
+        {
+            return parmDocuTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDocuTypeId(string _typeId)
+        {
+            return parmDocuTypeId(_typeId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -731,6 +815,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmFileType()
+        {
+            return parmFileType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFileType(string _fileType)
+        {
+            return parmFileType(_fileType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -819,6 +915,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmImageBase64()
+        {
+            return parmImageBase64(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmImageBase64(string _imageBase64)
+        {
+            return parmImageBase64(_imageBase64, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -906,6 +1014,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public SDSWorkerAttachmentType parmWorkerAttachmentType()
+        {
+            return parmWorkerAttachmentType(default(SDSWorkerAttachmentType), true);
+        }
+
+        [DebuggerHidden]
+        public SDSWorkerAttachmentType parmWorkerAttachmentType(SDSWorkerAttachmentType _workerAttachmentType)
+        {
+            return parmWorkerAttachmentType(_workerAttachmentType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1111,6 +1231,18 @@ namespace Dynamics.AX.Application
             }
             return __k_ret;
         }
+        [DebuggerHidden]
+        public string parmUrl()
+        {
+            return parmUrl(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmUrl(string _url)
+        {
+            return parmUrl(_url, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -13,6 +13,11 @@ namespace Dynamics.AX.Application
 	[CompilerTypeAttribute(CompilerElementType.Class)]
 	public partial class SDSDocumentServices : XppObjectBase
 	{
+		private SDSDocumentListDC getWorkerAttachmentTypeDocumentList(string _dataAreaId, SDSWorkerAttachmentType _workerAttachmentType, long _workerRecid, string _LanguageId)
+		{
+		    return getWorkerAttachmentTypeDocumentList(_dataAreaId, _workerAttachmentType, _workerRecid, _LanguageId, false);
+		}
+
 		/// <summary>
 		/// Lists the attachments of one worker for one attachment category in the company
 		/// _dataAreaId. Each result is tagged with that category. If the category matches none of

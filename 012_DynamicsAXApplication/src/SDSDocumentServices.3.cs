@@ -360,5 +360,23 @@ namespace Dynamics.AX.Application
                 return __resetAttachmentName(_attachmentWeb, _attachmentFileName, _tableId, _recid, _dataAreaId);
             }
         }
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getCallStackReference()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSDocumentServices).TypeHandle.Value, 901));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setCallStackReference(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSDocumentServices).TypeHandle.Value, 901), _value);
+      }
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hix;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hiy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hiz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hja;
     }
 }

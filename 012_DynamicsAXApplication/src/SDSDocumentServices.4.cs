@@ -311,5 +311,14 @@ namespace Dynamics.AX.Application {
 			}
 			return RetVal;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hje;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjf;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjg;
 	}
 }

@@ -527,6 +527,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public ZensaTraBlobDC generateReport(long _recid, int _tableId, string _dataAreaId, RALRANORReportType _reportType)
+        {
+            return generateReport(_recid, _tableId, _dataAreaId, _reportType, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public ZensaTraBlobDC generateReport(long _recid, int _tableId, string _dataAreaId, RALRANORReportType _reportType, string _languageId)
+        {
+            return generateReport(_recid, _tableId, _dataAreaId, _reportType, _languageId, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

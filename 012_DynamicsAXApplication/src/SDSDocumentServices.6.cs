@@ -222,6 +222,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORAzureBlobSASDC uploadAzureAccountSaSUrl()
+        {
+            return uploadAzureAccountSaSUrl(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAzureBlobSASDC uploadAzureAccountSaSUrl(string _dataAreaId)
+        {
+            return uploadAzureAccountSaSUrl(_dataAreaId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -622,5 +634,8 @@ namespace Dynamics.AX.Application
                 return instance.getWorkerAttachmentTypeListCore(_documentId, _type, _essCode, _logToAYSLog);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hjo;
     }
 }

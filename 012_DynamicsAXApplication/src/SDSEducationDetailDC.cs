@@ -132,6 +132,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmDisciplineId()
+        {
+            return parmDisciplineId(default(string), true);
+        }
+
         
         /// <summary>
         /// The <c>parmDisciplineId</c> method manages the encapsulation of the field <c>disciplineId</c>.</summary>
@@ -223,6 +229,12 @@ namespace Dynamics.AX.Application
             }
             return _returnValue;
         }
+        [DebuggerHidden]
+        public string parmEducationDescription()
+        {
+            return parmEducationDescription(default(string), true);
+        }
+
         
         /// <summary>
         /// The <c>parmEducationDescription</c> method manages the encapsulation of the field

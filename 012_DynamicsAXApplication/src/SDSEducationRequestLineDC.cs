@@ -72,6 +72,16 @@ namespace Dynamics.AX.Application
         protected SDSEducationRequestLineDC()
         {
         }
+        public long parmDependent()
+        {
+            return parmDependent(default(long), true);
+        }
+
+        public long parmDependent(long _dependent)
+        {
+            return parmDependent(_dependent, false);
+        }
+
 
         /// <summary>
         /// Every parm method follows the same X++ pattern. With _isDefault true it only returns the
@@ -88,6 +98,11 @@ namespace Dynamics.AX.Application
             dependent = _dependent;
             return dependent;
         }
+        public string parmSchoolName()
+        {
+            return parmSchoolName(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("PeriodicRequestSchoolName")]
         public virtual string parmSchoolName(string _schoolName = null, bool _isDefault = true)
@@ -101,6 +116,16 @@ namespace Dynamics.AX.Application
             schoolName = EdtHelper.GetEdtStringTruncated(_schoolName, "SDSPeriodicRequestSchoolName");
             return schoolName;
         }
+        public decimal parmAmountMST()
+        {
+            return parmAmountMST(default(decimal), true);
+        }
+
+        public decimal parmAmountMST(decimal _amount)
+        {
+            return parmAmountMST(_amount, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AmountMST")]
         public virtual decimal parmAmountMST(decimal _amount = default(decimal), bool _isDefault = true)
@@ -112,6 +137,16 @@ namespace Dynamics.AX.Application
             amount = _amount;
             return amount;
         }
+        public NoYes parmBudgeted()
+        {
+            return parmBudgeted(default(NoYes), true);
+        }
+
+        public NoYes parmBudgeted(NoYes _budgeted)
+        {
+            return parmBudgeted(_budgeted, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Budgeted")]
         public virtual NoYes parmBudgeted(NoYes _budgeted = default(NoYes), bool _isDefault = true)
@@ -123,6 +158,16 @@ namespace Dynamics.AX.Application
             budgeted = _budgeted;
             return budgeted;
         }
+        public SDSPeriodicEducationContractType parmContractType()
+        {
+            return parmContractType(default(SDSPeriodicEducationContractType), true);
+        }
+
+        public SDSPeriodicEducationContractType parmContractType(SDSPeriodicEducationContractType _contractType)
+        {
+            return parmContractType(_contractType, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ContractType")]
         public virtual SDSPeriodicEducationContractType parmContractType(SDSPeriodicEducationContractType _contractType = default(SDSPeriodicEducationContractType), bool _isDefault = true)
@@ -134,6 +179,16 @@ namespace Dynamics.AX.Application
             contractType = _contractType;
             return contractType;
         }
+        public long parmPeriodicRequestTrans()
+        {
+            return parmPeriodicRequestTrans(default(long), true);
+        }
+
+        public long parmPeriodicRequestTrans(long _periodicRequestTrans)
+        {
+            return parmPeriodicRequestTrans(_periodicRequestTrans, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("PeriodicRequestTrans")]
         public virtual long parmPeriodicRequestTrans(long _periodicRequestTrans = default(long), bool _isDefault = true)
@@ -145,6 +200,16 @@ namespace Dynamics.AX.Application
             periodicRequestTrans = _periodicRequestTrans;
             return periodicRequestTrans;
         }
+        public string parmEducationLevel()
+        {
+            return parmEducationLevel(default(string), true);
+        }
+
+        public string parmEducationLevel(string _educationLevel)
+        {
+            return parmEducationLevel(_educationLevel, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EducationLevel")]
         public virtual string parmEducationLevel(string _educationLevel = null, bool _isDefault = true)
@@ -156,6 +221,16 @@ namespace Dynamics.AX.Application
             educationLevel = EdtHelper.GetEdtStringTruncated(_educationLevel, "SDSPeriodicRequestEducationLevel");
             return educationLevel;
         }
+        public long parmEducationPeriod()
+        {
+            return parmEducationPeriod(default(long), true);
+        }
+
+        public long parmEducationPeriod(long _educationPeriod)
+        {
+            return parmEducationPeriod(_educationPeriod, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EducationPeriod")]
         public virtual long parmEducationPeriod(long _educationPeriod = default(long), bool _isDefault = true)
@@ -167,6 +242,16 @@ namespace Dynamics.AX.Application
             educationPeriod = _educationPeriod;
             return educationPeriod;
         }
+        public string parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        public string parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
+        }
+
 
         /// <summary>
         /// The member name "Attachment file name" contains spaces and is part of the wire contract,
@@ -182,6 +267,16 @@ namespace Dynamics.AX.Application
             attachmentFile = EdtHelper.GetEdtStringTruncated(_attachmentfile, "SDSAttachmentFile");
             return attachmentFile;
         }
+        public string parmAttachmentPhoto()
+        {
+            return parmAttachmentPhoto(default(string), true);
+        }
+
+        public string parmAttachmentPhoto(string _attachmentPhoto)
+        {
+            return parmAttachmentPhoto(_attachmentPhoto, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AttachmentImage")]
         public virtual string parmAttachmentPhoto(string _attachmentPhoto = null, bool _isDefault = true)
@@ -195,6 +290,16 @@ namespace Dynamics.AX.Application
             attachmentPhoto = EdtHelper.GetEdtStringTruncated(_attachmentPhoto, "ImageDataString");
             return attachmentPhoto;
         }
+        public SDSAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(SDSAttachmentWeb), true);
+        }
+
+        public SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
 
         /// <summary>
         /// "Attachment for Web" also contains spaces and must match the client's field name
@@ -210,6 +315,16 @@ namespace Dynamics.AX.Application
             attachmentWeb = _attachmentWeb;
             return attachmentWeb;
         }
+        public decimal parmBalance()
+        {
+            return parmBalance(default(decimal), true);
+        }
+
+        public decimal parmBalance(decimal _balance)
+        {
+            return parmBalance(_balance, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Balance")]
         public virtual decimal parmBalance(decimal _balance = default(decimal), bool _isDefault = true)
@@ -221,6 +336,16 @@ namespace Dynamics.AX.Application
             balance = _balance;
             return balance;
         }
+        public int parmNonUserDefinedPeriod()
+        {
+            return parmNonUserDefinedPeriod(default(int), true);
+        }
+
+        public int parmNonUserDefinedPeriod(int _nonUserDefinedPeriod)
+        {
+            return parmNonUserDefinedPeriod(_nonUserDefinedPeriod, false);
+        }
+
 
         /// <summary>
         /// This member is exchanged under the name "Period", not under the field's own name.
@@ -235,6 +360,16 @@ namespace Dynamics.AX.Application
             nonUserDefinedPeriod = _nonUserDefinedPeriod;
             return nonUserDefinedPeriod;
         }
+        public decimal parmBalanceRemaining()
+        {
+            return parmBalanceRemaining(default(decimal), true);
+        }
+
+        public decimal parmBalanceRemaining(decimal _balanceRemaining)
+        {
+            return parmBalanceRemaining(_balanceRemaining, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("BalanceRemaining")]
         public virtual decimal parmBalanceRemaining(decimal _balanceRemaining = default(decimal), bool _isDefault = true)
@@ -246,6 +381,16 @@ namespace Dynamics.AX.Application
             balanceRemaining = _balanceRemaining;
             return balanceRemaining;
         }
+        public decimal parmBalanceUsed()
+        {
+            return parmBalanceUsed(default(decimal), true);
+        }
+
+        public decimal parmBalanceUsed(decimal _balanceUsed)
+        {
+            return parmBalanceUsed(_balanceUsed, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("BalanceUsed")]
         public virtual decimal parmBalanceUsed(decimal _balanceUsed = default(decimal), bool _isDefault = true)
@@ -257,6 +402,16 @@ namespace Dynamics.AX.Application
             balanceUsed = _balanceUsed;
             return balanceUsed;
         }
+        public string parmDependentId()
+        {
+            return parmDependentId(default(string), true);
+        }
+
+        public string parmDependentId(string _dependentId)
+        {
+            return parmDependentId(_dependentId, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("DependentId")]
         public virtual string parmDependentId(string _dependentId = null, bool _isDefault = true)
@@ -268,6 +423,16 @@ namespace Dynamics.AX.Application
             dependentId = EdtHelper.GetEdtStringTruncated(_dependentId, "MPDependentId");
             return dependentId;
         }
+        public decimal parmCurrentBalance()
+        {
+            return parmCurrentBalance(default(decimal), true);
+        }
+
+        public decimal parmCurrentBalance(decimal _currentBalance)
+        {
+            return parmCurrentBalance(_currentBalance, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CurrentBalance")]
         public virtual decimal parmCurrentBalance(decimal _currentBalance = default(decimal), bool _isDefault = true)
@@ -279,6 +444,16 @@ namespace Dynamics.AX.Application
             currentBalance = _currentBalance;
             return currentBalance;
         }
+        public decimal parmPrevBalance()
+        {
+            return parmPrevBalance(default(decimal), true);
+        }
+
+        public decimal parmPrevBalance(decimal _prevBalance)
+        {
+            return parmPrevBalance(_prevBalance, false);
+        }
+
 
         /// <summary>
         /// The lower-case member name prevBalance is part of the contract, so its case must not
@@ -294,6 +469,16 @@ namespace Dynamics.AX.Application
             prevBalance = _prevBalance;
             return prevBalance;
         }
+        public string parmWorkerName()
+        {
+            return parmWorkerName(default(string), true);
+        }
+
+        public string parmWorkerName(string _workerName)
+        {
+            return parmWorkerName(_workerName, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerName")]
         public virtual string parmWorkerName(string _workerName = null, bool _isDefault = true)
@@ -305,6 +490,11 @@ namespace Dynamics.AX.Application
             workerName = EdtHelper.GetEdtStringTruncated(_workerName, "Name");
             return workerName;
         }
+        public MPDependentRelationShip parmRelationship()
+        {
+            return parmRelationship(default(MPDependentRelationShip), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Relationship")]
         public virtual MPDependentRelationShip parmRelationship(MPDependentRelationShip _relationship = default(MPDependentRelationShip), bool _isDefault = true)
@@ -316,6 +506,16 @@ namespace Dynamics.AX.Application
             relationship = _relationship;
             return relationship;
         }
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Recid")]
         public virtual long parmRecid(long _recid = default(long), bool _isDefault = true)
@@ -327,6 +527,16 @@ namespace Dynamics.AX.Application
             recid = _recid;
             return recid;
         }
+        public int parmTableid()
+        {
+            return parmTableid(default(int), true);
+        }
+
+        public int parmTableid(int _tableid)
+        {
+            return parmTableid(_tableid, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Tableid")]
         public virtual int parmTableid(int _tableid = default(int), bool _isDefault = true)
@@ -338,6 +548,16 @@ namespace Dynamics.AX.Application
             tableid = _tableid;
             return tableid;
         }
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("NoOfAttachment")]
         public virtual int parmNoOfAttachment(int _noOfAttachment = default(int), bool _isDefault = true)
@@ -349,6 +569,16 @@ namespace Dynamics.AX.Application
             noOfAttachment = _noOfAttachment;
             return noOfAttachment;
         }
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("HasAttachment")]
         public virtual NoYes parmHasAttachment(NoYes _hasAttachment = default(NoYes), bool _isDefault = true)

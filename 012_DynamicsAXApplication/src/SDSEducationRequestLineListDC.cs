@@ -155,6 +155,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmPeriodicRequestTransDependentsList()
+        {
+            return parmPeriodicRequestTransDependentsList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

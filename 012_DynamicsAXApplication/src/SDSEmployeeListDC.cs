@@ -255,6 +255,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmEmployeeList()
+        {
+            return parmEmployeeList(default(List), true);
+        }
+
 
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMember]

@@ -128,6 +128,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Worker")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -208,6 +218,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmWorkerName()
+        {
+            return parmWorkerName(default(string), true);
+        }
+
+        public string parmWorkerName(string _workerName)
+        {
+            return parmWorkerName(_workerName, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerName")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -291,6 +311,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmPositionName()
+        {
+            return parmPositionName(default(string), true);
+        }
+
+        public string parmPositionName(string _positionName)
+        {
+            return parmPositionName(_positionName, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("PositionName")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -374,6 +404,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmJoiningDate()
+        {
+            return parmJoiningDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmJoiningDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _joiningDate)
+        {
+            return parmJoiningDate(_joiningDate, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("JoiningDate")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -454,6 +494,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmDepartment()
+        {
+            return parmDepartment(default(string), true);
+        }
+
+        public string parmDepartment(string _department)
+        {
+            return parmDepartment(_department, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RecentDepartment")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -536,6 +586,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmWorkerPhoto()
+        {
+            return parmWorkerPhoto(default(string), true);
+        }
+
+        public string parmWorkerPhoto(string _workerPhoto)
+        {
+            return parmWorkerPhoto(_workerPhoto, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerPhoto")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -618,6 +678,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public int parmMonthsInPosition()
+        {
+            return parmMonthsInPosition(default(int), true);
+        }
+
+        public int parmMonthsInPosition(int _monthsInPosition)
+        {
+            return parmMonthsInPosition(_monthsInPosition, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MonthinPosition")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -698,6 +768,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmPositionNameAr()
+        {
+            return parmPositionNameAr(default(string), true);
+        }
+
+        public string parmPositionNameAr(string _positionNameAr)
+        {
+            return parmPositionNameAr(_positionNameAr, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("PositionNameAr")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -780,6 +860,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerNameAr")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -863,6 +953,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmEmploymentType()
+        {
+            return parmEmploymentType(default(string), true);
+        }
+
+        public string parmEmploymentType(string _employmentType)
+        {
+            return parmEmploymentType(_employmentType, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EmploymentType")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -944,6 +1044,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmLegalEntity()
+        {
+            return parmLegalEntity(default(string), true);
+        }
+
+        public string parmLegalEntity(string _legalEntity)
+        {
+            return parmLegalEntity(_legalEntity, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("LegalEntity")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1027,6 +1137,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmRecentManager()
+        {
+            return parmRecentManager(default(string), true);
+        }
+
+        public string parmRecentManager(string _recentManager)
+        {
+            return parmRecentManager(_recentManager, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RecentManager")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1109,6 +1229,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmWorkerEmail()
+        {
+            return parmWorkerEmail(default(string), true);
+        }
+
+        public string parmWorkerEmail(string _workerEmail)
+        {
+            return parmWorkerEmail(_workerEmail, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Email")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1191,6 +1321,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmWorkerPhone()
+        {
+            return parmWorkerPhone(default(string), true);
+        }
+
+        public string parmWorkerPhone(string _workerPhone)
+        {
+            return parmWorkerPhone(_workerPhone, false);
+        }
+
         
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Phone")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

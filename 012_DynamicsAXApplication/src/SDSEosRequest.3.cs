@@ -14,6 +14,18 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSEosRequest : Common
     {
+        [DebuggerHidden]
+        public bool validateWrite()
+        {
+            return validateWrite(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool validateWrite(bool _fromMobile)
+        {
+            return validateWrite(_fromMobile, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -628,5 +640,20 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzx;
     }
 }

@@ -259,6 +259,12 @@ namespace Dynamics.AX.Application
                 hcmActionTypeSetup?.dispose();
             }
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -554,6 +560,15 @@ namespace Dynamics.AX.Application
 
             return kbv();
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jzz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kaa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kab;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kae;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kaf;
     }
 }
 #pragma warning restore 1591

@@ -478,5 +478,14 @@ namespace Dynamics.AX.Application
         }
 
         #endregion
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kag;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kah;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kai;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kaj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kam;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kan;
     }
 }

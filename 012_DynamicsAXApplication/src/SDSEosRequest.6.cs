@@ -543,5 +543,17 @@ namespace Dynamics.AX.Application
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof( SDSEosRequest ), this);
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kao;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kap;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kaq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kar;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kas;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kat;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kau;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kav;
     }
 }

@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSEosRequestDC : XppObjectBase
 	{
+		[DebuggerHidden]
+		public long hcv()
+		{
+		    return hcv(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long hcv(long _recId)
+		{
+		    return hcv(_recId, false);
+		}
+
 		/// <summary>
 		/// Body behind the record-id accessor, named parmRecId in the trace and publisher-scope
 		/// calls. Parameter e is never read here. The value passed in is always stored, so the
@@ -215,6 +227,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string hcx()
+		{
+		    return hcx(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string hcx(string _requestId)
+		{
+		    return hcx(_requestId, false);
+		}
+
 
 		/// <summary>
 		/// Inner body for parmRequestId. The value is cut to the maximum length of the SDSEosReqId
@@ -310,6 +334,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public int hcy(int _tableId)
+		{
+		    return hcy(_tableId, false);
+		}
+
 
 		/// <summary>
 		/// Inner body for parmTableId. It stores the int as given, after any pre handler
@@ -400,6 +430,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public long hcz()
+		{
+		    return hcz(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long hcz(long _worker)
+		{
+		    return hcz(_worker, false);
+		}
+
 
 		/// <summary>
 		/// Inner body for parmWorker. It stores the long as given, after any pre-handler
@@ -490,6 +532,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string hda(string _workerNameAr)
+		{
+		    return hda(_workerNameAr, false);
+		}
+
 
 		/// <summary>
 		/// Inner body for parmWorkerNameAr. The name is limited to the length of the SDSWorkerName
@@ -583,6 +631,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string hdb(string _workerNameEn)
+		{
+		    return hdb(_workerNameEn, false);
+		}
+
 
 		/// <summary>
 		/// Inner body for parmWorkerNameEn. It uses the same SDSWorkerName length limit as the
@@ -676,6 +730,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string hdc(string _workerPhoto)
+		{
+		    return hdc(_workerPhoto, false);
+		}
+
 
 		/// <summary>
 		/// Inner body for parmWorkerPhoto. The stored photo string is cut to the ImageDataString

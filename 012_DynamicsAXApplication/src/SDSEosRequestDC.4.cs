@@ -52,6 +52,12 @@ namespace Dynamics.AX.Application
             }
             else return hdd(_workflowState, e);
         }
+        [DebuggerHidden]
+        public SDSWorkflowState hdd(SDSWorkflowState _workflowState)
+        {
+            return hdd(_workflowState, false);
+        }
+
 
         /// <summary>
         /// Base body of the workflow state accessor: runs pre handlers, stores the value, then runs
@@ -232,6 +238,12 @@ namespace Dynamics.AX.Application
             }
             else return hdf(_assignedTo, e);
         }
+        [DebuggerHidden]
+        public string hdf(string _assignedTo)
+        {
+            return hdf(_assignedTo, false);
+        }
+
 
         /// <summary>
         /// Base body for the assignee; the value is cut to the Description255 type length at every

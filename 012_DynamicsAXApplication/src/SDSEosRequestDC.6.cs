@@ -17,6 +17,12 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSEosRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes hdr(Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint)
+        {
+            return hdr(_showReportPrint, false);
+        }
+
         /// <summary>
         /// Getter and setter for the print flag, with pre and post event hooks. When _isSet is
         /// false the given value is still assigned, because the shown body never reads _isSet.

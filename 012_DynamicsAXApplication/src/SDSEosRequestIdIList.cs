@@ -50,6 +50,16 @@ namespace Dynamics.AX.Application
 		{
 			return __k_SDSEosRequestIdIListId;
 		}
+		public List parmReqeustDescriptionList()
+		{
+		    return parmReqeustDescriptionList(default(List), true);
+		}
+
+		public List parmReqeustDescriptionList(List _reqeustDescriptionList)
+		{
+		    return parmReqeustDescriptionList(_reqeustDescriptionList, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden(), Dynamics.AX.Application.Attributes.DataMemberAttribute(), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"_reqeustDescriptionList", Types.String), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"return", Types.String)]
 		public virtual List parmReqeustDescriptionList([System.Runtime.InteropServices.InAttribute()] List _reqeustDescriptionList, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean __parmValue)
@@ -121,6 +131,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public List parmRequestIdList()
+		{
+		    return parmRequestIdList(default(List), true);
+		}
+
+		public List parmRequestIdList(List _requestIdList)
+		{
+		    return parmRequestIdList(_requestIdList, false);
+		}
+
 
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden(), Dynamics.AX.Application.Attributes.DataMemberAttribute(), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"_requestIdList", Types.String), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"return", Types.String)]
@@ -193,6 +213,16 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		public List parmRequestTranslateTextList()
+		{
+		    return parmRequestTranslateTextList(default(List), true);
+		}
+
+		public List parmRequestTranslateTextList(List _requestTranslateTextList)
+		{
+		    return parmRequestTranslateTextList(_requestTranslateTextList, false);
+		}
+
 
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden(), Dynamics.AX.Application.Attributes.DataMemberAttribute(), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"_requestTranslateTextList", Types.String), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute(@"return", Types.String)]

@@ -160,6 +160,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmEosRequestList(List _eosRequestList)
+        {
+            return parmEosRequestList(_eosRequestList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -48,6 +48,18 @@ namespace Dynamics.AX.Application
         {
             return __k_SDSEosRequestReasonCodeListId;
         }
+        [DebuggerHidden]
+        public List parmDescriptionList()
+        {
+            return parmDescriptionList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmDescriptionList(List _descriptionList)
+        {
+            return parmDescriptionList(_descriptionList, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_descriptionList", Types.String)]
@@ -63,6 +75,18 @@ namespace Dynamics.AX.Application
             descriptionList = _descriptionList;
             return descriptionList;
         }
+        [DebuggerHidden]
+        public List parmReasonCodeList()
+        {
+            return parmReasonCodeList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmReasonCodeList(List _reasonCodeList)
+        {
+            return parmReasonCodeList(_reasonCodeList, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_reasonCodeList", Types.String)]
@@ -76,6 +100,18 @@ namespace Dynamics.AX.Application
             reasonCodeList = _reasonCodeList;
             return reasonCodeList;
         }
+        [DebuggerHidden]
+        public List parmTranslateTextList()
+        {
+            return parmTranslateTextList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmTranslateTextList(List _translateTextList)
+        {
+            return parmTranslateTextList(_translateTextList, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_translateTextList", Types.String)]

@@ -351,6 +351,16 @@ namespace Dynamics.AX.Application
 			}	
 			return CreateEditDC;
 		}
+		public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid)
+		{
+		    return Delete(_requestId, _dataAreaid, default(string), true);
+		}
+
+		public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid, string _LanguageId)
+		{
+		    return Delete(_requestId, _dataAreaid, _LanguageId, false);
+		}
+
 
 		#endregion
 

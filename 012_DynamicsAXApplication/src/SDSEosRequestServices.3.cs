@@ -471,5 +471,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ime;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imf;
     }
 }

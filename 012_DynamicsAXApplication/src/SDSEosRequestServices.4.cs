@@ -308,6 +308,12 @@ namespace  Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSEosRequestIdIList inq(string _dataAreaid)
+        {
+            return inq(_dataAreaid, default(string), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public SDSEosRequestIdIList inq([In] string _dataAreaid, [In] string _LanguageId, [DefaultParameterValueAttribute(true), In] bool  e)
         {
@@ -399,6 +405,18 @@ namespace  Dynamics.AX.Application
             
             return _result;
         }
+        [DebuggerHidden]
+        public SDSEosRequestListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSEosRequestListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
         public virtual SDSEosRequestListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [DefaultParameterValueAttribute(true), In] bool e)
         {
@@ -430,5 +448,14 @@ namespace  Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iml;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate imn;
     }
 }

@@ -5,6 +5,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSEosRequestServices : XppObjectBase
     {
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+        }
+
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         private void setLabelAndAssignedTo([In()] WorkflowTrackingCommentTable _trackingComment, [In()] DRABETROWorkflowApprovalWorkItemComment _workItemComment, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
         {
@@ -141,6 +151,11 @@ namespace Dynamics.AX.Application
                 return this.inz(_dataAreaid, _LanguageId, e);
             }
         }
+        public DRABETROEosRequestTypeDCList inz(string _dataAreaid)
+        {
+            return inz(_dataAreaid, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public DRABETROEosRequestTypeDCList inz([In()] string _dataAreaid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool e)
         {
@@ -530,5 +545,11 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<SDSEosRequestServices.axf> getLastWorkingDateList = new System.Collections.Generic.List<SDSEosRequestServices.axf>(4);
             public static System.Collections.Generic.List<System.Type> getLastWorkingDateTypeList = new System.Collections.Generic.List<System.Type>(4);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate inc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ind;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ine;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate inf;
     }
 }

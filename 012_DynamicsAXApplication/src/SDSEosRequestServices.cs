@@ -77,6 +77,11 @@ namespace Dynamics.AX.Application
         {
             return __k_SDSEosRequestServicesId;
         }
+        public SDSServiceBooleanDC Approve(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
@@ -259,6 +264,11 @@ namespace Dynamics.AX.Application
                 workflowTrackingWorkItem?.dispose();
             }
         }
+        public SDSServiceMessageDC Cancel(string _requestId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Cancel(_requestId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),

@@ -296,6 +296,18 @@ public partial class SDSExcuseRequest : Common
                 this.kpt(nameof (checkMandatoryAttachment_Mobile));
         }
     }
+    [DebuggerHidden]
+    public bool validateWrite()
+    {
+        return validateWrite(default(bool), true);
+    }
+
+    [DebuggerHidden]
+    public bool validateWrite(bool _fromMobile)
+    {
+        return validateWrite(_fromMobile, false);
+    }
+
 
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -506,4 +518,10 @@ public partial class SDSExcuseRequest : Common
     {
         return SDSExcuseRequest.findRecId(_recId, _forUpdate, false);
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kie;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kif;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kio;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kip;
 }

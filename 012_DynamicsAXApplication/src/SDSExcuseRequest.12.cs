@@ -131,6 +131,16 @@ namespace Dynamics.AX.Application
 				
 			}
 		}
+		public void updateAttendanceExcuseLog()
+		{
+		    updateAttendanceExcuseLog(default(bool), true);
+		}
+
+		public void updateAttendanceExcuseLog(bool _updateExternal)
+		{
+		    updateAttendanceExcuseLog(_updateExternal, false);
+		}
+
 
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden]
@@ -170,5 +180,20 @@ namespace Dynamics.AX.Application
 				
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kiq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kir;
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> kpy()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSExcuseRequest).TypeHandle.Value, 903));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void kpz(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSExcuseRequest).TypeHandle.Value, 903), _value);
+	    }
 	}
 }

@@ -74,6 +74,18 @@ namespace Dynamics.AX.Application
             }
             return num2;
         }
+        [DebuggerHidden]
+        public int getMinLoginTimeFromAttendanceLog_Shift()
+        {
+            return getMinLoginTimeFromAttendanceLog_Shift(default(MPAttendanceShiftLines), true);
+        }
+
+        [DebuggerHidden]
+        public int getMinLoginTimeFromAttendanceLog_Shift(MPAttendanceShiftLines _shiftLines)
+        {
+            return getMinLoginTimeFromAttendanceLog_Shift(_shiftLines, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int getMinLoginTimeFromAttendanceLog_Shift([In] MPAttendanceShiftLines _shiftLines, [In, DefaultParameterValue(true)] bool e)
@@ -365,6 +377,18 @@ namespace Dynamics.AX.Application
             }
             return num2;
         }
+        [DebuggerHidden]
+        public int getMaxLogoutTimeFromAttendanceLog_Shift()
+        {
+            return getMaxLogoutTimeFromAttendanceLog_Shift(default(MPAttendanceShiftLines), true);
+        }
+
+        [DebuggerHidden]
+        public int getMaxLogoutTimeFromAttendanceLog_Shift(MPAttendanceShiftLines _shiftLines)
+        {
+            return getMaxLogoutTimeFromAttendanceLog_Shift(_shiftLines, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public int getMaxLogoutTimeFromAttendanceLog_Shift([In] MPAttendanceShiftLines _shiftLines, [In, DefaultParameterValue(true)] bool e)
@@ -396,5 +420,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kiw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kix;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kiy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kiz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjd;
     }
 }

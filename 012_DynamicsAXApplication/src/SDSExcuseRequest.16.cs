@@ -676,5 +676,20 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjx;
     }
 }

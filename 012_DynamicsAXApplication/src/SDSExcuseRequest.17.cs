@@ -287,5 +287,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kjz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kka;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkd;
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> kqa()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSExcuseRequest).TypeHandle.Value, 904));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void kqb(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSExcuseRequest).TypeHandle.Value, 904), _value);
+	    }
 	}
 }

@@ -553,5 +553,20 @@ namespace Dynamics.AX.Application
 
             return checkMaxCasePerMonth_Base(_maxCasePerMonth, _notificationType);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kge;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgn;
     }
 }

@@ -387,5 +387,11 @@ namespace Dynamics.AX.Application
                     kpt(nameof(checkDependentAge));
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kks;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kku;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkv;
     }
 }

@@ -410,6 +410,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public void setShiftLine()
+        {
+            setShiftLine(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public void setShiftLine(long _shiftLineRecId)
+        {
+            setShiftLine(_shiftLineRecId, false);
+        }
+
         #endregion
 
         #region Methods

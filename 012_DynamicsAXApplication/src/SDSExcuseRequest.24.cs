@@ -402,5 +402,26 @@ namespace Dynamics.AX.Application
             }
             return kpp(_worker, _trDate, _category);
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kly;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kma;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kmb;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> kqg()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSExcuseRequest).TypeHandle.Value, 905));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void kqh(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSExcuseRequest).TypeHandle.Value, 905), _value);
+        }
     }
 }

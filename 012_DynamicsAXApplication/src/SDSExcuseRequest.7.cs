@@ -188,6 +188,11 @@ namespace Dynamics.AX.Application
         }
         return ret;
     }
+    public bool checkOverLap_Shift()
+    {
+        return checkOverLap_Shift(default(bool), true);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -222,5 +227,8 @@ namespace Dynamics.AX.Application
             }
         }
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kgx;
 }
 }

@@ -273,5 +273,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kha;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate khb;
     }
 }

@@ -18,7 +18,7 @@ using SDSExcuseNature = Dynamics.AX.Application.SDSExcuseNature;
 using SDSExcuseRequest = Dynamics.AX.Application.SDSExcuseRequest;
 using DRABETROExcuseSetup = Dynamics.AX.Application.DRABETROExcuseSetup;
 using SDSExcuseSetupGrades = Dynamics.AX.Application.SDSExcuseSetupGrades;
-using xInfo = Microsoft.Dynamics.BusinessPlatform.SharedTypes.xInfo;
+using xInfo = Dynamics.AX.Application.xInfo;
 using Microsoft.Dynamics.AX.Data.Core;
 using Microsoft.Dynamics.AX.Framework.Reports.Shared;
 
@@ -135,6 +135,12 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
+            [DebuggerHidden]
+            public bool checkTiming(bool _checkFrom, bool _checkTo)
+            {
+                return checkTiming(_checkFrom, _checkTo, false, false);
+            }
+
 
             [DebuggerHidden()]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -515,5 +521,14 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate khc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate khd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate khk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate khl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kho;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate khp;
     }
 }

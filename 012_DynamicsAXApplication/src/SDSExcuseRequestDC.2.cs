@@ -4,6 +4,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSExcuseRequestDC
     {
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         /// <summary>
         /// Parameter method for the record ID.
         /// </summary>
@@ -30,6 +40,11 @@ namespace Dynamics.AX.Application
 
             return recId;
         }
+        public string gnx(string _excusetype)
+        {
+            return gnx(_excusetype, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the excuse type.
@@ -56,6 +71,16 @@ namespace Dynamics.AX.Application
             Excusetype = EdtHelper.GetEdtStringTruncated(_excusetype, "SDSExcuseId");
             return Excusetype;
         }
+        public int parmFromtime()
+        {
+            return parmFromtime(default(int), true);
+        }
+
+        public int parmFromtime(int _fromtime)
+        {
+            return parmFromtime(_fromtime, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the start time.
@@ -82,6 +107,16 @@ namespace Dynamics.AX.Application
 
             return Fromtime;
         }
+        public string parmHcmCourseTypeId()
+        {
+            return parmHcmCourseTypeId(default(string), true);
+        }
+
+        public string parmHcmCourseTypeId(string _hcmCourseTypeId)
+        {
+            return parmHcmCourseTypeId(_hcmCourseTypeId, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the course type.
@@ -108,6 +143,16 @@ namespace Dynamics.AX.Application
             hcmCourseTypeId = EdtHelper.GetEdtStringTruncated(_hcmCourseTypeId, "HcmCourseTypeId");
             return hcmCourseTypeId;
         }
+        public string parmReasoncode()
+        {
+            return parmReasoncode(default(string), true);
+        }
+
+        public string parmReasoncode(string _reasoncode)
+        {
+            return parmReasoncode(_reasoncode, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the reason code.
@@ -134,6 +179,16 @@ namespace Dynamics.AX.Application
             Reasoncode = EdtHelper.GetEdtStringTruncated(_reasoncode, "HcmReasonCodeId");
             return Reasoncode;
         }
+        public string parmLocationId()
+        {
+            return parmLocationId(default(string), true);
+        }
+
+        public string parmLocationId(string _locationId)
+        {
+            return parmLocationId(_locationId, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the training location.
@@ -160,6 +215,16 @@ namespace Dynamics.AX.Application
             locationId = EdtHelper.GetEdtStringTruncated(_locationId, "HrmCourseLocationId");
             return locationId;
         }
+        public string parmPersonnelNumberId()
+        {
+            return parmPersonnelNumberId(default(string), true);
+        }
+
+        public string parmPersonnelNumberId(string _personnelNumberId)
+        {
+            return parmPersonnelNumberId(_personnelNumberId, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the employee number.
@@ -187,6 +252,16 @@ namespace Dynamics.AX.Application
             personnelNumberId = EdtHelper.GetEdtStringTruncated(_personnelNumberId, "HcmPersonnelNumberId");
             return personnelNumberId;
         }
+        public string parmNoOfHours()
+        {
+            return parmNoOfHours(default(string), true);
+        }
+
+        public string parmNoOfHours(string _noOfHours)
+        {
+            return parmNoOfHours(_noOfHours, false);
+        }
+
 
         /// <summary>
         /// Parameter method for the number of hours.

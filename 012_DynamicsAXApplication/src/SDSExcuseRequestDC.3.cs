@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSExcuseRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrainingToDate()
+        {
+            return parmTrainingToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrainingToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trainingToDate)
+        {
+            return parmTrainingToDate(_trainingToDate, false);
+        }
+
         /// <summary>
         /// Reads and writes the training end date. When e is true the incoming value is replaced by
         /// the current field before anything else runs, so the call is a read that stores the same
@@ -228,6 +240,18 @@ namespace Dynamics.AX.Application
             }
             return e__RetVal;
         }
+        [DebuggerHidden]
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
 
         /// <summary>
         /// Reads and writes the Arabic worker name. With e true, the stored name is returned and
@@ -330,6 +354,18 @@ namespace Dynamics.AX.Application
             }
             return e__RetVal;
         }
+        [DebuggerHidden]
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
+        }
+
 
         /// <summary>
         /// Reads and writes the English worker name. It follows the same read and write rule on e
@@ -428,6 +464,18 @@ namespace Dynamics.AX.Application
             }
             return e__RetVal;
         }
+        [DebuggerHidden]
+        public string parmleaveTypeId()
+        {
+            return parmleaveTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmleaveTypeId(string _leaveTypeId)
+        {
+            return parmleaveTypeId(_leaveTypeId, false);
+        }
+
 
         /// <summary>
         /// Reads and writes the leave type id. With e true, the current id is kept and returned.
@@ -526,6 +574,18 @@ namespace Dynamics.AX.Application
             }
             return e__RetVal;
         }
+        [DebuggerHidden]
+        public NoYes parmisCompensatory()
+        {
+            return parmisCompensatory(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmisCompensatory(NoYes _isCompensatory)
+        {
+            return parmisCompensatory(_isCompensatory, false);
+        }
+
 
         /// <summary>
         /// Reads and writes the compensatory flag. With e true, the current flag is returned and

@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSExcuseRequestDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         /// <summary>
         /// Each value has a public parm method and a Core method. The public method routes through
         /// any registered extension chain. The Core method stores the value and runs the pre and
@@ -106,6 +118,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("NoOfAttachment"), DebuggerHidden]
@@ -179,6 +203,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel()
+        {
+            return parmAllowCancel(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel(Microsoft.Dynamics.Ax.Xpp.NoYes _allowCancel)
+        {
+            return parmAllowCancel(_allowCancel, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("AllowCancel"), DebuggerHidden]
@@ -250,6 +286,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmConfirmation()
+        {
+            return parmConfirmation(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmConfirmation(Microsoft.Dynamics.Ax.Xpp.NoYes _confirmation)
+        {
+            return parmConfirmation(_confirmation, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("confirmation"), DebuggerHidden]
@@ -318,6 +366,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationEnglish()
+        {
+            return parmConfirmationEnglish(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationEnglish(string _confirmationEnglish)
+        {
+            return parmConfirmationEnglish(_confirmationEnglish, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("confirmationEnglish"), DebuggerHidden]
@@ -396,6 +456,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationArabic()
+        {
+            return parmConfirmationArabic(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationArabic(string _confirmationArabic)
+        {
+            return parmConfirmationArabic(_confirmationArabic, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("confirmationArabic"), DebuggerHidden]
@@ -472,6 +544,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmWorkflowComment()
+        {
+            return parmWorkflowComment(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkflowComment(string _workflowComment)
+        {
+            return parmWorkflowComment(_workflowComment, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("WorkflowComments"), DebuggerHidden]
@@ -546,6 +630,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmShiftTime()
+        {
+            return parmShiftTime(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmShiftTime(string _concatShiftTime)
+        {
+            return parmShiftTime(_concatShiftTime, false);
+        }
+
         [EditorBrowsable( EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DataMember("ShiftTime"), DebuggerHidden]

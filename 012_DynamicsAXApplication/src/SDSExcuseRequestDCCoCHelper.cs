@@ -715,5 +715,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gju;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjv;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjw;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gjx;
 	}
 }

@@ -556,6 +556,12 @@ namespace Dynamics.AX.Application
             }
             return @return;
         }
+        [DebuggerHidden]
+        public SDSServiceStatusDC isMandatoryAttachment(string _excuseId, string _dataAreaId, string _LanguageId)
+        {
+            return isMandatoryAttachment(_excuseId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -608,6 +614,12 @@ namespace Dynamics.AX.Application
                    _isRtoL
                    );
         }
+        [DebuggerHidden]
+        public SDSServiceStatusDC isMandatoryAttachmentImpl(string _excuseId, string _dataAreaId, string _LanguageId)
+        {
+            return isMandatoryAttachmentImpl(_excuseId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1112,5 +1124,11 @@ namespace Dynamics.AX.Application
             }
             return @return;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izr;
     }
 }

@@ -111,6 +111,12 @@ namespace Dynamics.AX.Application
             }
             return SDSCompensatoryInfoDC;
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Reject(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -253,6 +259,18 @@ namespace Dynamics.AX.Application
             }
             return SDSServiceBooleanDC;
         }
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+        }
+
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         private void setLabelAndAssignedTo([In] WorkflowTrackingCommentTable _trackingComment, [In] DRABETROWorkflowApprovalWorkItemComment _workItemComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool useDefaultLanguageId)
@@ -343,5 +361,11 @@ namespace Dynamics.AX.Application
                     jby("showFromLookup");
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izx;
     }
 }

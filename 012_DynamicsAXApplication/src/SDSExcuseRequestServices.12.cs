@@ -304,6 +304,12 @@ namespace Dynamics.AX.Application
             return returnValue;
 
         }
+        [DebuggerHidden]
+        public DRABETROExcuseSetupDCList getExcuseSetupListForWorker(long _worker, SDSExcuseNature _nature, string _dataAreaid)
+        {
+            return getExcuseSetupListForWorker(_worker, _nature, _dataAreaid, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -524,5 +530,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jaa;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jab;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jac;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jad;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jae;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jaf;
     }
 }

@@ -307,5 +307,11 @@ namespace Dynamics.AX.Application
 			}
 			return jbv(_workerRecId, _excuseId, _dataAreaid, _languageId, e);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jag;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jah;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jai;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jaj;
 	}
 }

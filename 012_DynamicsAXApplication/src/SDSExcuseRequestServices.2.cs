@@ -201,6 +201,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public SDSCreateEditDC jar(SDSExcuseRequestDC _contract, string _dataAreaid)
+		{
+		    return jar(_contract, _dataAreaid, default(string), true);
+		}
+
 
 		/// <summary>
 		/// Numbers, fills, validates and stores a new excuse request, then submits it to the
@@ -436,5 +442,8 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iya;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iyb;
 	}
 }

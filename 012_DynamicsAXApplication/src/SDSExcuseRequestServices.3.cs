@@ -211,6 +211,18 @@ namespace Dynamics.AX.Application
     
             return _dlgReturn;
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid)
+        {
+            return Delete(_requestId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return Delete(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

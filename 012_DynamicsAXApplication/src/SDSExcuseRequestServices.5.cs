@@ -422,5 +422,14 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iym;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iyn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iyo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iyp;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iyq;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iyr;
 	}
 }

@@ -126,6 +126,18 @@ namespace Dynamics.AX.Application
 
             return xppReturn;
         }
+        [DebuggerHidden]
+        public SDSExcuseRequestListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSExcuseRequestListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -419,5 +431,8 @@ namespace Dynamics.AX.Application
           }
         }
         #endregion
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate iza;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izb;
     }
 }

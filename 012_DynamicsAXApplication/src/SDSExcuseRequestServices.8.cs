@@ -213,6 +213,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public SDSPolicyDC getPolicyDetails(string _policyCode, string _dataAreaid, string _LanguageId)
+        {
+            return getPolicyDetails(_policyCode, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual SDSPolicyDC getPolicyDetails([In] string _policyCode, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
@@ -334,6 +340,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public SDSExcuseRequestReasonCodeList getReasonCodes(string _dataAreaid, SDSExcuseNature _excuseNature, string _LanguageId)
+        {
+            return getReasonCodes(_dataAreaid, _excuseNature, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual SDSExcuseRequestReasonCodeList getReasonCodes([In] string _dataAreaid, [In] SDSExcuseNature _excuseNature, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
@@ -447,6 +459,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId)
+        {
+            return getWorkflowHistory(_requestId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In] string _requestId, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool e)
@@ -478,5 +496,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate izj;
     }
 }

@@ -178,6 +178,12 @@ namespace Dynamics.AX.Application
 		{
 			return __k_SDSExcuseRequestServicesId;
 		}
+		[DebuggerHidden]
+		public SDSServiceBooleanDC Approve(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+		{
+		    return Approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -325,6 +331,12 @@ namespace Dynamics.AX.Application
 				workflowTrackingWorkItem?.dispose();
 			}
 		}
+		[DebuggerHidden]
+		public SDSServiceMessageDC Cancel(string _requestId, long _workerRecid, string _workflowComment, string _LanguageId)
+		{
+		    return Cancel(_requestId, _workerRecid, _workflowComment, _LanguageId, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -282,6 +282,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public List parmList()
+		{
+		    return parmList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmList(List _list)
+		{
+		    return parmList(_list, false);
+		}
+
 
 		[EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]

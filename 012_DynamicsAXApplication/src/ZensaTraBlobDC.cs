@@ -663,6 +663,12 @@ namespace Dynamics.AX.Application
             }
             return newTableFromRecordImpl(_connectionString, _storageAccount, _storageContainer, _storageDirectory, _fileName, _fileServerDownloadUrl, _SaSUrl, fileServerDownloadUrlOmitted, saSUrlOmitted);
         }
+        [DebuggerHidden]
+        public static ZensaTraBlobDC newTableFromRecordImpl(string _connectionString, string _storageAccount, string _storageContainer, string _storageDirectory, string _fileName, string _fileServerDownloadUrl, string _SaSUrl)
+        {
+            return newTableFromRecordImpl(_connectionString, _storageAccount, _storageContainer, _storageDirectory, _fileName, _fileServerDownloadUrl, _SaSUrl, false, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
         public static ZensaTraBlobDC newTableFromRecordImpl([In] string _connectionString, [In] string _storageAccount, [In] string _storageContainer, [In] string _storageDirectory, [In] string _fileName, [In] string _fileServerDownloadUrl, [In] string _SaSUrl, [In, DefaultParameterValue(true)] bool fileServerDownloadUrlOmitted, [In, DefaultParameterValue(true)] bool saSUrlOmitted)

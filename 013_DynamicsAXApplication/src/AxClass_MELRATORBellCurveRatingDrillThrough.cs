@@ -266,6 +266,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public int Selected()
+		{
+		    return Selected(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int Selected(int _value)
+		{
+		    return Selected(_value, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMember("Selected")]
 		[DebuggerHidden]
@@ -343,6 +355,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string OptionId()
+		{
+		    return OptionId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string OptionId(string _value)
+		{
+		    return OptionId(_value, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMember("OptionId")]
 		[DebuggerHidden]
@@ -420,6 +444,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string Option()
+		{
+		    return Option(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string Option(string _value)
+		{
+		    return Option(_value, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMember("Option")]
 		[DebuggerHidden]

@@ -654,5 +654,29 @@ public partial class DRABETROAnnouncementDC : XppObjectBase
         }
         return result;
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dak;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dal;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dam;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dan;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dao;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dap;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dar;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate das;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dat;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dau;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dav;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dax;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate day;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daz;
 }
 }

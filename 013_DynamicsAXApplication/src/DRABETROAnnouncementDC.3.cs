@@ -740,5 +740,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dby;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dca;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcd;
     }
 }

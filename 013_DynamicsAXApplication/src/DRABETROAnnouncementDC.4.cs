@@ -691,5 +691,11 @@ namespace Dynamics.AX.Application
              parmNoofUnHappy(value);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dce;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dcg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dch;
     }
 }

@@ -99,6 +99,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmText()
+        {
+            return parmText(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmText(string _text)
+        {
+            return parmText(_text, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -178,6 +190,18 @@ namespace Dynamics.AX.Application
             }
             return __xppHandlerReturnValue;
         }
+        [DebuggerHidden]
+        public string parmQuestionId()
+        {
+            return parmQuestionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmQuestionId(string _questionId)
+        {
+            return parmQuestionId(_questionId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -257,6 +281,12 @@ namespace Dynamics.AX.Application
             }
             return __xppHandlerReturnValue;
         }
+        [DebuggerHidden]
+        public string parmInstruction()
+        {
+            return parmInstruction(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -336,6 +366,18 @@ namespace Dynamics.AX.Application
             }
             return __xppHandlerReturnValue;
         }
+        [DebuggerHidden]
+        public string parmComments()
+        {
+            return parmComments(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmComments(string _comments)
+        {
+            return parmComments(_comments, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -414,6 +456,18 @@ namespace Dynamics.AX.Application
             }
             return __xppHandlerReturnValue;
         }
+        [DebuggerHidden]
+        public string parmAnswer()
+        {
+            return parmAnswer(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAnswer(string _answer)
+        {
+            return parmAnswer(_answer, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

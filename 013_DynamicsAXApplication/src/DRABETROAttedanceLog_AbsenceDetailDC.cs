@@ -705,6 +705,16 @@ namespace Dynamics.AX.Application
             }
 
         }
+        public string parmLogin()
+        {
+            return parmLogin(default(string), true);
+        }
+
+        public string parmLogin(string _login)
+        {
+            return parmLogin(_login, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -789,6 +799,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public string parmLogout()
+        {
+            return parmLogout(default(string), true);
+        }
+
+        public string parmLogout(string _logout)
+        {
+            return parmLogout(_logout, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -873,6 +893,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public decimal parmTotalHours()
+        {
+            return parmTotalHours(default(decimal), true);
+        }
+
+        public decimal parmTotalHours(decimal _totalHours)
+        {
+            return parmTotalHours(_totalHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -957,6 +987,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public string parmStatus()
+        {
+            return parmStatus(default(string), true);
+        }
+
+        public string parmStatus(string _status)
+        {
+            return parmStatus(_status, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1041,6 +1081,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate()
+        {
+            return parmTransDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1125,6 +1175,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public int parmApprovedEarlyLeaveHours()
+        {
+            return parmApprovedEarlyLeaveHours(default(int), true);
+        }
+
+        public int parmApprovedEarlyLeaveHours(int _approvedEarlyLeaveHours)
+        {
+            return parmApprovedEarlyLeaveHours(_approvedEarlyLeaveHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1209,6 +1269,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public int parmApprovedDelayHours()
+        {
+            return parmApprovedDelayHours(default(int), true);
+        }
+
+        public int parmApprovedDelayHours(int _approvedDelayHours)
+        {
+            return parmApprovedDelayHours(_approvedDelayHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1293,6 +1363,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public int parmNetEarlyLeaveHours()
+        {
+            return parmNetEarlyLeaveHours(default(int), true);
+        }
+
+        public int parmNetEarlyLeaveHours(int _netEarlyLeaveHours)
+        {
+            return parmNetEarlyLeaveHours(_netEarlyLeaveHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1377,6 +1457,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public int parmNetDelayHours()
+        {
+            return parmNetDelayHours(default(int), true);
+        }
+
+        public int parmNetDelayHours(int _netDelayHours)
+        {
+            return parmNetDelayHours(_netDelayHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1461,6 +1551,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public string parmDayName()
+        {
+            return parmDayName(default(string), true);
+        }
+
+        public string parmDayName(string _dayName)
+        {
+            return parmDayName(_dayName, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1545,6 +1645,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public string parmAdjLogin()
+        {
+            return parmAdjLogin(default(string), true);
+        }
+
+        public string parmAdjLogin(string _adjLogin)
+        {
+            return parmAdjLogin(_adjLogin, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1629,6 +1739,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public string parmAdjLogout()
+        {
+            return parmAdjLogout(default(string), true);
+        }
+
+        public string parmAdjLogout(string _adjLogout)
+        {
+            return parmAdjLogout(_adjLogout, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1713,6 +1833,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public int parmAllowedLateness()
+        {
+            return parmAllowedLateness(default(int), true);
+        }
+
+        public int parmAllowedLateness(int _allowedLateness)
+        {
+            return parmAllowedLateness(_allowedLateness, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1797,6 +1927,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public decimal parmWorkingHours()
+        {
+            return parmWorkingHours(default(decimal), true);
+        }
+
+        public decimal parmWorkingHours(decimal _workingHours)
+        {
+            return parmWorkingHours(_workingHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1881,6 +2021,16 @@ namespace Dynamics.AX.Application
             }
             return __xppResult;
         }
+        public decimal parmOvertimeHours()
+        {
+            return parmOvertimeHours(default(decimal), true);
+        }
+
+        public decimal parmOvertimeHours(decimal _overtimeHours)
+        {
+            return parmOvertimeHours(_overtimeHours, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -128,6 +128,18 @@ namespace Dynamics.AX.Application
                 if (handle) ManagedSessionState.LeavePublisherScope("class:DRABETROAttedanceLog_LatnessDetailListDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public List parmAttedanceLog_LatnessDetailList()
+        {
+            return parmAttedanceLog_LatnessDetailList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmAttedanceLog_LatnessDetailList(List _attedanceLog_LatnessDetailList)
+        {
+            return parmAttedanceLog_LatnessDetailList(_attedanceLog_LatnessDetailList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -213,6 +213,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmLogin()
+        {
+            return parmLogin(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLogin(string _login)
+        {
+            return parmLogin(_login, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -288,6 +300,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmLogout()
+        {
+            return parmLogout(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLogout(string _logout)
+        {
+            return parmLogout(_logout, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -363,6 +387,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmTotalHours()
+        {
+            return parmTotalHours(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalHours(decimal _totalHours)
+        {
+            return parmTotalHours(_totalHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -438,6 +474,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmStatus()
+        {
+            return parmStatus(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmStatus(string _status)
+        {
+            return parmStatus(_status, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -513,6 +561,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -588,6 +648,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmApprovedEarlyLeaveHours()
+        {
+            return parmApprovedEarlyLeaveHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmApprovedEarlyLeaveHours(int _approvedEarlyLeaveHours)
+        {
+            return parmApprovedEarlyLeaveHours(_approvedEarlyLeaveHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -663,6 +735,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmApprovedDelayHours()
+        {
+            return parmApprovedDelayHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmApprovedDelayHours(int _approvedDelayHours)
+        {
+            return parmApprovedDelayHours(_approvedDelayHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -738,6 +822,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmNetEarlyLeaveHours()
+        {
+            return parmNetEarlyLeaveHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNetEarlyLeaveHours(int _netEarlyLeaveHours)
+        {
+            return parmNetEarlyLeaveHours(_netEarlyLeaveHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -813,6 +909,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmNetDelayHours()
+        {
+            return parmNetDelayHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNetDelayHours(int _netDelayHours)
+        {
+            return parmNetDelayHours(_netDelayHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -888,6 +996,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmDayName()
+        {
+            return parmDayName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDayName(string _dayName)
+        {
+            return parmDayName(_dayName, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -963,6 +1083,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmAdjLogin()
+        {
+            return parmAdjLogin(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAdjLogin(string _adjLogin)
+        {
+            return parmAdjLogin(_adjLogin, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1038,6 +1170,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmAdjLogout()
+        {
+            return parmAdjLogout(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAdjLogout(string _adjLogout)
+        {
+            return parmAdjLogout(_adjLogout, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1113,6 +1257,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmAllowedLateness()
+        {
+            return parmAllowedLateness(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmAllowedLateness(int _allowedLateness)
+        {
+            return parmAllowedLateness(_allowedLateness, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1188,6 +1344,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmWorkingHours()
+        {
+            return parmWorkingHours(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmWorkingHours(decimal _workingHours)
+        {
+            return parmWorkingHours(_workingHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1263,6 +1431,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmOvertimeHours()
+        {
+            return parmOvertimeHours(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmOvertimeHours(decimal _overtimeHours)
+        {
+            return parmOvertimeHours(_overtimeHours, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

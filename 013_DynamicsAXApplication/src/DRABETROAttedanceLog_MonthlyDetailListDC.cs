@@ -202,6 +202,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List parmAttedanceLogMonthlyDetailList()
+        {
+            return parmAttedanceLogMonthlyDetailList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmAttedanceLogMonthlyDetailList(Microsoft.Dynamics.Ax.Xpp.List _attedanceLogMonthlyDetailList)
+        {
+            return parmAttedanceLogMonthlyDetailList(_attedanceLogMonthlyDetailList, false);
+        }
+
 
         [System.Diagnostics.DebuggerHidden()]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     #pragma warning disable 473
 
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0), System.Runtime.Serialization.DataContractAttribute(), Dynamics.AX.Application.Attributes.DataContractAttribute(), Dynamics.AX.Application.Attributes.SysOperationGroupAttribute("Criteria", "@SYS13128", "1")]
-    public class MELRATORPerformanceContract : Microsoft.Dynamics.Ax.Xpp.XppObjectBase, SysOperationInitializable, SysOperationValidatable
+    public partial class MELRATORPerformanceContract : Microsoft.Dynamics.Ax.Xpp.XppObjectBase, SysOperationInitializable, SysOperationValidatable
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_MELRATORPerformanceContractId;

@@ -127,6 +127,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected void insertNewNodeAndLoadDescendants(HcmPositionNode _node, int _depth, HcmPositionNode _parentNode, Microsoft.Dynamics.Ax.Xpp.Common _common)
+        {
+            insertNewNodeAndLoadDescendants(_node, _depth, _parentNode, _common, false, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -200,6 +205,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected void insertNewNodeAndUpdateParent(HcmPositionNode _node)
+        {
+            insertNewNodeAndUpdateParent(_node, default(HcmPositionNode), true);
+        }
+
+        protected void insertNewNodeAndUpdateParent(HcmPositionNode _node, HcmPositionNode _parentNode)
+        {
+            insertNewNodeAndUpdateParent(_node, _parentNode, false);
+        }
+
         
         /// <summary>
         /// With the default clearParent of true, the parent is dropped, and the node is registered
@@ -270,6 +285,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected void loadNodeDescendants(HcmPositionNode _node, int _depth)
+        {
+            loadNodeDescendants(_node, _depth, default(Microsoft.Dynamics.Ax.Xpp.Common), true);
+        }
+
+        protected void loadNodeDescendants(HcmPositionNode _node, int _depth, Microsoft.Dynamics.Ax.Xpp.Common _common)
+        {
+            loadNodeDescendants(_node, _depth, _common, false);
+        }
+
         
         /// <summary>
         /// With the default initCommon of true, any record passed in is replaced by an empty

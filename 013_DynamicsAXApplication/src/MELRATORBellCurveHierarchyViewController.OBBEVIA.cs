@@ -177,6 +177,11 @@ namespace Dynamics.AX.Application
 	    	
 			return retVal;
 		}
+		public HcmPositionNode findNodeByName(HcmPositionNode _selNode, string _nodeNamePrefix, HcmPositionHierarchySearchType _searchType)
+		{
+		    return findNodeByName(_selNode, _nodeNamePrefix, _searchType, false);
+		}
+
 		
 		[OptionalParameterGeneratedMethod]
 		virtual public HcmPositionNode findNodeByName(

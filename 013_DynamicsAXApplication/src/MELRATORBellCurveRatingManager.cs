@@ -1636,6 +1636,18 @@ namespace Dynamics.AX.Application
             }
             return _r;
         }
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [DebuggerHidden]

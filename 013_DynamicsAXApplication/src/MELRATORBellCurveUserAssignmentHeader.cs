@@ -669,6 +669,11 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public long getBellCurveAssignedPositionForWorker(long _worker, global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+		{
+		    return getBellCurveAssignedPositionForWorker(_worker, _refDate, false);
+		}
+
 
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[EditorBrowsable(EditorBrowsableState.Never)]

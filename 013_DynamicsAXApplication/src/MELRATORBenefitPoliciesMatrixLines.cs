@@ -212,6 +212,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+    public bool isWorkerEligible(long _workerRecId)
+    {
+        return isWorkerEligible(_workerRecId, default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true, true);
+    }
+
+    public bool isWorkerEligible(long _workerRecId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+    {
+        return isWorkerEligible(_workerRecId, _fromDate, _toDate, false, false);
+    }
+
         #endregion
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

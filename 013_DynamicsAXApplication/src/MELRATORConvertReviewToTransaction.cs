@@ -749,6 +749,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [DebuggerHidden]
         [OptionalParameterGeneratedMethod]
@@ -779,6 +791,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

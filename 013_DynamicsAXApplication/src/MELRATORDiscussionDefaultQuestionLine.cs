@@ -376,6 +376,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public MELRATORWorkerTmp getWorkers()
+        {
+            return getWorkers(default(Date), default(long), true, true);
+        }
+
+        [DebuggerHidden]
+        public MELRATORWorkerTmp getWorkers(Date _refDate)
+        {
+            return getWorkers(_refDate, default(long), false, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

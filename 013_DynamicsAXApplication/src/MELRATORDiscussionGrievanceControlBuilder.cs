@@ -276,6 +276,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public void expandCollapseAllTab(bool _expand)
+		{
+		    expandCollapseAllTab(_expand, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -787,6 +787,18 @@ namespace Dynamics.AX.Application
                 }
             }
 		}
+		[DebuggerHidden]
+		public bool canSubmitToWorkflow()
+		{
+		    return canSubmitToWorkflow(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public bool canSubmitToWorkflow(string _workflowType)
+		{
+		    return canSubmitToWorkflow(_workflowType, false);
+		}
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]

@@ -405,6 +405,18 @@ namespace Dynamics.AX.Application {
             }
             return output;
         }
+        [DebuggerHidden]
+        public MELRATORWorkerTmp getWorkers()
+        {
+            return getWorkers(default(Date), default(long), true, true);
+        }
+
+        [DebuggerHidden]
+        public MELRATORWorkerTmp getWorkers(Date _refDate)
+        {
+            return getWorkers(_refDate, default(long), false, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -417,6 +417,16 @@ namespace Dynamics.AX.Application
                 return ((MELRATORFinDimensionDisplayTmp)(dataRecord.GetMapTable()));
             }
         }
+        public void populateTable()
+        {
+            populateTable(default(string), default(string), true, true);
+        }
+
+        public void populateTable(string filterTableName)
+        {
+            populateTable(filterTableName, default(string), false, true);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -912,6 +912,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase calledFrom)
+        {
+            return validate(calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -942,6 +954,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

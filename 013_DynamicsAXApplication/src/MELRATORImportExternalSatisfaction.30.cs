@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 {
     public partial class MELRATORImportExternalSatisfaction
     {
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         /// <summary>
         /// Entry point for validate. When the caller omitted the argument, _calledFrom is cleared
         /// to null before either path runs.

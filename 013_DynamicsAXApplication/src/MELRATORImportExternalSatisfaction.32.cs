@@ -11,6 +11,11 @@ namespace Dynamics.AX.Application
         /// Delegate shape for validate extensions, without the default-argument flag.
         /// </summary>
         public delegate bool ValidateDelegate(MELRATORImportExternalSatisfaction _this, XppObjectBase _calledFrom);
+        public bool validate_Pre(XppObjectBase _calledFrom)
+        {
+            return validate_Pre(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// Body of validate: always valid unless a post handler says otherwise; _calledFrom is not

@@ -759,6 +759,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -791,6 +803,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public bool validateCore()
+		{
+		    return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -2074,6 +2092,12 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MELRATORImportRatingModel.xpp", "Dynamics.AX.Application.MELRATORImportRatingModel::setCellBackgroundColor", 1098u);
 			}
 		}
+		[DebuggerHidden]
+		private void autoFitWorksheet(OfficeOpenXml.ExcelWorksheet _worksheet)
+		{
+		    autoFitWorksheet(_worksheet, default(object[]), true);
+		}
+
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]

@@ -492,6 +492,12 @@ namespace Dynamics.AX.Application
             }
             return flag2;
         }
+        [DebuggerHidden]
+        public MELRATORDiscussionDefaultQuestion parmDefaultQs(MELRATORDiscussionDefaultQuestion _defQs)
+        {
+            return parmDefaultQs(_defQs, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual MELRATORDiscussionDefaultQuestion parmDefaultQs([In] MELRATORDiscussionDefaultQuestion _defQs, [Optional, DefaultParameterValue(true), In] bool useDefault)

@@ -234,5 +234,23 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqk;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> ars()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MELRATORJobAssignmentLink).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void art(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MELRATORJobAssignmentLink).TypeHandle.Value, 902), _value);
+        }
     }
 }

@@ -868,6 +868,11 @@ namespace Dynamics.AX.Application
             bool __optionalParam2 = false;
             return MELRATORLookupMultiSelectCtrl.construct(_frmRun, _namesCtrl, _queryName, _isMandatory, _selectField, __optionalParam1, __optionalParam2);
         }
+        public static MELRATORLookupMultiSelectCtrl constructImpl(FormRun _frmRun, FormStringControl _namesCtrl, string _queryName, bool _isMandatory)
+        {
+            return constructImpl(_frmRun, _namesCtrl, _queryName, _isMandatory, default(object[]), false, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -87,6 +87,16 @@ namespace Dynamics.AX.Application {
         protected override bool __shouldCallNew(System.Type _type) {
             return _type == typeof(MELRATORNotificationEmailJob);
         }
+        public bool parmRunForProspectEmails()
+        {
+            return parmRunForProspectEmails(default(bool), true);
+        }
+
+        public bool parmRunForProspectEmails(bool _runForPropect)
+        {
+            return parmRunForProspectEmails(_runForPropect, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -143,6 +153,11 @@ namespace Dynamics.AX.Application {
             }
             return result;
         }
+        public MELRATOREmailNotificationType parmEmailNotificationType(MELRATOREmailNotificationType _notifiationType)
+        {
+            return parmEmailNotificationType(_notifiationType, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -199,6 +214,11 @@ namespace Dynamics.AX.Application {
             }
             return result;
         }
+        public long parmNotificationLineRefRecId(long _notificationLineId)
+        {
+            return parmNotificationLineRefRecId(_notificationLineId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -255,6 +275,16 @@ namespace Dynamics.AX.Application {
             }
             return result;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReferenceDate()
+        {
+            return parmReferenceDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReferenceDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return parmReferenceDate(_refDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -354,6 +384,16 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        public MELRATORProspectNotificationsTmp parmProspectNotifications()
+        {
+            return parmProspectNotifications(default(MELRATORProspectNotificationsTmp), true);
+        }
+
+        public MELRATORProspectNotificationsTmp parmProspectNotifications(MELRATORProspectNotificationsTmp _tmp)
+        {
+            return parmProspectNotifications(_tmp, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -541,6 +581,16 @@ namespace Dynamics.AX.Application {
             }
             return email;
         }
+        public string parmEmail()
+        {
+            return parmEmail(default(string), true);
+        }
+
+        public string parmEmail(string _email)
+        {
+            return parmEmail(_email, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -705,6 +755,11 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getLastNofiicationFromPerpectiveTmp(long _notificationLine, MELRATOREmailRole _emailRole, int _isReminder, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _reviewPeriod, long _emailWorker, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _statusTime)
+        {
+            return getLastNofiicationFromPerpectiveTmp(_notificationLine, _emailRole, _isReminder, _reviewPeriod, _emailWorker, _statusTime, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

@@ -123,6 +123,18 @@ namespace Dynamics.AX.Application
             if (this.__shouldCallNew(typeof(MELRATORRatingRadioListControl)))
                 this.@new(_build, _formRun);
         }
+        [DebuggerHidden]
+        public int RefreshControl()
+        {
+            return RefreshControl(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int RefreshControl(int _iValue)
+        {
+            return RefreshControl(_iValue, false);
+        }
+
 
         [FormPropertyAttribute(FormPropertyKind.Value, @"RefreshControl")]
         [DebuggerHidden]
@@ -559,6 +571,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void initFromDiscussion(long _discussion, bool _enabled, long _topicRefRecId)
+        {
+            initFromDiscussion(_discussion, _enabled, _topicRefRecId, false, false);
+        }
+
 
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -592,6 +610,18 @@ namespace Dynamics.AX.Application
             }
             this.dlq(_discussion, _enabled, _topicRefRecId, _enabledSupplied, _topicRefRecIdSupplied);
         }
+        [DebuggerHidden]
+        public void dlq(long _discussion)
+        {
+            dlq(_discussion, default(bool), default(long), true, true);
+        }
+
+        [DebuggerHidden]
+        public void dlq(long _discussion, bool _enabled)
+        {
+            dlq(_discussion, _enabled, default(long), false, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -710,6 +740,12 @@ namespace Dynamics.AX.Application
                     ((Common) hcmRatingModel).dispose();
             }
         }
+        [DebuggerHidden]
+        public void initFromAssignmentExecution(MELRATORTeamAssignmentExecutions _exec, bool _enabled, long _topicRefRecId)
+        {
+            initFromAssignmentExecution(_exec, _enabled, _topicRefRecId, false, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
@@ -743,6 +779,18 @@ namespace Dynamics.AX.Application
             }
             this.dlr(_exec, _enabled, _topicRefRecId, _enabledSupplied, _topicRefRecIdSupplied);
         }
+        [DebuggerHidden]
+        public void dlr(MELRATORTeamAssignmentExecutions _exec)
+        {
+            dlr(_exec, default(bool), default(long), true, true);
+        }
+
+        [DebuggerHidden]
+        public void dlr(MELRATORTeamAssignmentExecutions _exec, bool _enabled)
+        {
+            dlr(_exec, _enabled, default(long), false, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -880,6 +928,12 @@ namespace Dynamics.AX.Application
                     ((Common) hcmRatingModel).dispose();
             }
         }
+        [DebuggerHidden]
+        public void initFromDiscussionComp(long _discussion, bool _enabled, long _topicRefRecId)
+        {
+            initFromDiscussionComp(_discussion, _enabled, _topicRefRecId, false, false);
+        }
+
 
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -913,6 +967,12 @@ namespace Dynamics.AX.Application
             }
             this.dls(_discussion, _enabled, _topicRefRecId, _enabledSupplied, _topicRefRecIdSupplied);
         }
+        [DebuggerHidden]
+        public void dls(long _discussion)
+        {
+            dls(_discussion, default(bool), default(long), true, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

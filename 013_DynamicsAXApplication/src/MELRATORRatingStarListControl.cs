@@ -123,6 +123,18 @@ namespace Dynamics.AX.Application
 				@new(_build, _formRun);
 			}
 		}
+		[DebuggerHidden]
+		public int RefreshControl()
+		{
+		    return RefreshControl(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int RefreshControl(int _iValue)
+		{
+		    return RefreshControl(_iValue, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -600,6 +612,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public void initFromDiscussion(long _discussion, bool _enabled, long _topicRefRecId)
+		{
+		    initFromDiscussion(_discussion, _enabled, _topicRefRecId, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -747,6 +765,12 @@ namespace Dynamics.AX.Application
 				ratingLevel?.dispose();
 			}
 		}
+		[DebuggerHidden]
+		public void initFromDiscussionComp(long _discussion, bool _enabled, long _topicRefRecId)
+		{
+		    initFromDiscussionComp(_discussion, _enabled, _topicRefRecId, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -257,6 +257,12 @@ namespace Dynamics.AX.Application
 
             return __xppReturnValue;
         }
+        [DebuggerHidden]
+        public void expandCollapseAllTab(bool _expand)
+        {
+            expandCollapseAllTab(_expand, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]

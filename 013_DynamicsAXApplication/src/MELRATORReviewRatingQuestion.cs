@@ -96,6 +96,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int IsNPSRating()
+        {
+            return IsNPSRating(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int IsNPSRating(int _value)
+        {
+            return IsNPSRating(_value, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember("IsNPSRating"), OptionalParameterGeneratedMethod]
         public virtual int IsNPSRating([In] int _value = 0, [In] bool bÁoİİ = true)
@@ -170,6 +182,18 @@ namespace Dynamics.AX.Application
             }
             return num2;
         }
+        [DebuggerHidden]
+        public List QueryOptionList()
+        {
+            return QueryOptionList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List QueryOptionList(List _value)
+        {
+            return QueryOptionList(_value, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), DataCollection((Types) 10, "MELRATORReviewRatingOption"), Dynamics.AX.Application.Attributes.DataMember("QueryOptionList"), OptionalParameterGeneratedMethod]
         public virtual List QueryOptionList([In] List _value = null, [In] bool bÁoİİ = true)
@@ -244,6 +268,18 @@ namespace Dynamics.AX.Application
             }
             return list;
         }
+        [DebuggerHidden]
+        public string Question()
+        {
+            return Question(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string Question(string _value)
+        {
+            return Question(_value, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("Question")]
         public virtual string Question([In] string _value = "", [In] bool bÁoİİ = true)
@@ -318,6 +354,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public string QuestionComment()
+        {
+            return QuestionComment(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string QuestionComment(string _value)
+        {
+            return QuestionComment(_value, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember("QuestionComment"), DebuggerHidden]
         public virtual string QuestionComment([In] string _value = "", [In] bool bÁoİİ = true)
@@ -392,6 +440,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public string QuestionId()
+        {
+            return QuestionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string QuestionId(string _value)
+        {
+            return QuestionId(_value, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("QuestionId")]
         public virtual string QuestionId([In] string _value = "", [In] bool bÁoİİ = true)

@@ -178,6 +178,18 @@ namespace Dynamics.AX.Application
         
             return _retVal;
         }
+        [DebuggerHidden]
+        public int Enabled()
+        {
+            return Enabled(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int Enabled(int _value)
+        {
+            return Enabled(_value, false);
+        }
+
         
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Enabled"), OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]

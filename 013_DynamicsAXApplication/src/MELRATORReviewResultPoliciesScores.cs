@@ -472,6 +472,18 @@ namespace Dynamics.AX.Application
                 workerTmp?.dispose();
             }
         }
+        [DebuggerHidden]
+        public int NoOfWorkers()
+        {
+            return NoOfWorkers(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public int NoOfWorkers(bool _filterForCurrentCompany)
+        {
+            return NoOfWorkers(_filterForCurrentCompany, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual int NoOfWorkers(bool _filterForCurrentCompany, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _filterForCurrentCompanyIsDefault)

@@ -357,6 +357,16 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.ttscommit();
             }
         }
+        public void commitTeamRatings(long _worker)
+        {
+            commitTeamRatings(_worker, default(string), true);
+        }
+
+        public void commitTeamRatings(long _worker, string _comment)
+        {
+            commitTeamRatings(_worker, _comment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         public virtual void commitTeamRatings(long _worker, string _comment, bool _useDefaultComment = true)

@@ -837,6 +837,18 @@ namespace Dynamics.AX.Application
                 if(__publisherScope) ManagedSessionState.LeavePublisherScope("class:MELRATORUpdateDiscussionWaitStatusJob.runsImpersonated", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

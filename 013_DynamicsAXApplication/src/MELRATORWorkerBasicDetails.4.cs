@@ -89,5 +89,17 @@ namespace Dynamics.AX.Application
         {
             return Dynamics.AX.Application.MELRATORWorkerBasicDetails.populateTempTable(tmp, _useFilterTable, _workerTmp, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCocPostHandlerRecursionCounter()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MELRATORWorkerBasicDetails).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCocPostHandlerRecursionCounter(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MELRATORWorkerBasicDetails).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -254,5 +254,11 @@ namespace Dynamics.AX.Application
             }
 
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gff;
     }
 }

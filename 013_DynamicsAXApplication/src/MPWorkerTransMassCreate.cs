@@ -1557,6 +1557,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public void CalculateAmounts()
+        {
+            CalculateAmounts(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public void CalculateAmounts(string calcId)
+        {
+            CalculateAmounts(calcId, false);
+        }
+
     
         /// <summary>
         /// Public entry for CalculateAmounts. When _useDefaultValues is true, any passed calcId is
@@ -2282,6 +2294,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.MPTransactionsSetup MPTransactionsSetup()
+        {
+            return MPTransactionsSetup(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.MPTransactionsSetup MPTransactionsSetup(bool _forUpdate)
+        {
+            return MPTransactionsSetup(_forUpdate, false);
+        }
+
     
         /// <summary>
         /// Public entry for reading the transaction type setup. With _useDefaultValues set,

@@ -178,6 +178,16 @@ namespace Dynamics.AX.Application
                     return false;
             }
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         public override bool validate(XppObjectBase _calledFrom, bool _isCalledFromMethod = true)
         {

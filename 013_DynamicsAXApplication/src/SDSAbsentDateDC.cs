@@ -197,6 +197,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmTrDate()
+        {
+            return parmTrDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTrDate(Date _trDate)
+        {
+            return parmTrDate(_trDate, false);
+        }
+
     
         /// <summary>
         /// Gets or sets the transaction date.
@@ -317,6 +329,18 @@ namespace Dynamics.AX.Application
             }
             return parmTrDateReturn;
         }
+        [DebuggerHidden]
+        public SDSWFStatusTmp parmWorkflowStatus()
+        {
+            return parmWorkflowStatus(default(SDSWFStatusTmp), true);
+        }
+
+        [DebuggerHidden]
+        public SDSWFStatusTmp parmWorkflowStatus(SDSWFStatusTmp _workflowStatus)
+        {
+            return parmWorkflowStatus(_workflowStatus, false);
+        }
+
     
         /// <summary>
         /// Gets or sets the workflow status.
@@ -438,6 +462,18 @@ namespace Dynamics.AX.Application
             }
             return parmWorkflowStatusReturn;
         }
+        [DebuggerHidden]
+        public MPAttStatus parmAbsentType()
+        {
+            return parmAbsentType(default(MPAttStatus), true);
+        }
+
+        [DebuggerHidden]
+        public MPAttStatus parmAbsentType(MPAttStatus _absentType)
+        {
+            return parmAbsentType(_absentType, false);
+        }
+
     
         /// <summary>
         /// Gets or sets the absence type.
@@ -558,6 +594,18 @@ namespace Dynamics.AX.Application
             }
             return parmAbsentTypeReturn;
         }
+        [DebuggerHidden]
+        public string parmTransType()
+        {
+            return parmTransType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTransType(string _transType)
+        {
+            return parmTransType(_transType, false);
+        }
+
     
         /// <summary>
         /// Gets or sets the transaction type.
@@ -685,6 +733,18 @@ namespace Dynamics.AX.Application
             }
             return parmTransTypeReturn;
         }
+        [DebuggerHidden]
+        public string parmShift()
+        {
+            return parmShift(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmShift(string _shiftId)
+        {
+            return parmShift(_shiftId, false);
+        }
+
     
         /// <summary>
         /// Gets or sets the shift.
@@ -812,6 +872,18 @@ namespace Dynamics.AX.Application
             }
             return parmShiftReturn;
         }
+        [DebuggerHidden]
+        public string parmReferenceNumber()
+        {
+            return parmReferenceNumber(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmReferenceNumber(string _referenceNumber)
+        {
+            return parmReferenceNumber(_referenceNumber, false);
+        }
+
     
         /// <summary>
         /// Gets or sets the reference number.

@@ -112,6 +112,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmAddress()
+        {
+            return parmAddress(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAddress(string _address)
+        {
+            return parmAddress(_address, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Address")]
         public virtual string parmAddress(string _address = null, bool useCurrentValue = true)
@@ -254,6 +266,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmIsPrimary()
+        {
+            return parmIsPrimary(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmIsPrimary(string _isPrimary)
+        {
+            return parmIsPrimary(_isPrimary, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Primary")]
         public virtual string parmIsPrimary(string _isPrimary = null, bool useCurrentValue = true)
@@ -325,6 +349,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmIsPrivate()
+        {
+            return parmIsPrivate(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmIsPrivate(string _isPrivate)
+        {
+            return parmIsPrivate(_isPrivate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Private")]
         public virtual string parmIsPrivate(string _isPrivate = null, bool useCurrentValue = true)
@@ -396,6 +432,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPurpose()
+        {
+            return parmPurpose(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPurpose(string _purpose)
+        {
+            return parmPurpose(_purpose, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Purpose")]
         public virtual string parmPurpose(string _purpose = null, bool useCurrentValue = true)
@@ -467,6 +515,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmCity()
+        {
+            return parmCity(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCity(string _city)
+        {
+            return parmCity(_city, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("City")]
         public virtual string parmCity(string _city = null, bool useCurrentValue = true)
@@ -538,6 +598,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPostalCode()
+        {
+            return parmPostalCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPostalCode(string _postalCode)
+        {
+            return parmPostalCode(_postalCode, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("PostalCode")]
         public virtual string parmPostalCode(string _postalCode = null, bool useCurrentValue = true)
@@ -609,6 +681,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmCountryRegionId()
+        {
+            return parmCountryRegionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCountryRegionId(string _countryRegionId)
+        {
+            return parmCountryRegionId(_countryRegionId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("CountryRegionId")]
         public virtual string parmCountryRegionId(string _countryRegionId = null, bool useCurrentValue = true)

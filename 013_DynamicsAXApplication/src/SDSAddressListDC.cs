@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
     [InternalUseOnly]
     [System.Runtime.Serialization.DataContract]
     [Dynamics.AX.Application.Attributes.DataContract]
-    public class SDSAddressListDC : XppObjectBase
+    public partial class SDSAddressListDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSAddressListDCId;

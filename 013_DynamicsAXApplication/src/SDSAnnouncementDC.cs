@@ -644,5 +644,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dba;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbl;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbm;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dbn;
 	}
 }

@@ -93,6 +93,12 @@ namespace Dynamics.AX.Application
         // variables to subscribe to the pre and post events.
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate companyNatureListPreEvent;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate companyNatureListPostEvent;
+        [DebuggerHidden]
+        public SDSAnnouncementListDC parmAnnouncementCompanyNatureList()
+        {
+            return parmAnnouncementCompanyNatureList(default(SDSAnnouncementListDC), true);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"CompanyNatureList")]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -180,6 +186,12 @@ namespace Dynamics.AX.Application
         // variables to subscribe to the pre and post events.
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate documentNatureListPreEvent;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate documentNatureListPostEvent;
+        [DebuggerHidden]
+        public SDSAnnouncementListDC parmAnnouncementDocumentNatureList()
+        {
+            return parmAnnouncementDocumentNatureList(default(SDSAnnouncementListDC), true);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"DocumentNatureList")]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

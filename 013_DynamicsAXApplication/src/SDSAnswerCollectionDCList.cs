@@ -234,6 +234,16 @@ namespace Dynamics.AX.Application
         }
 
         public delegate Microsoft.Dynamics.Ax.Xpp.List ParmAnswerCollectionListDelegate(SDSAnswerCollectionDCList p0, Microsoft.Dynamics.Ax.Xpp.List p1);
+        public Microsoft.Dynamics.Ax.Xpp.List parmAnswerCollectionList()
+        {
+            return parmAnswerCollectionList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmAnswerCollectionList(Microsoft.Dynamics.Ax.Xpp.List _answerCollectionList)
+        {
+            return parmAnswerCollectionList(_answerCollectionList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

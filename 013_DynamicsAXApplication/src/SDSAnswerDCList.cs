@@ -143,6 +143,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmAnswerList()
+        {
+            return parmAnswerList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmAnswerList(List _answerList)
+        {
+            return parmAnswerList(_answerList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [System.Runtime.Serialization.DataContractAttribute(Name = "Latness")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute("Latness")]
-    public class SDSAttedanceLog_LatnessDetailDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
+    public partial class SDSAttedanceLog_LatnessDetailDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_SDSAttedanceLog_LatnessDetailDCId;

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// The <c>SDSAttedanceLog_MissingPunchDetailListDC</c> class is used as a data contract Class.
     /// </summary>
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    public class SDSAttedanceLog_MissingPunchDetailListDC : XppObjectBase
+    public partial class SDSAttedanceLog_MissingPunchDetailListDC : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSAttedanceLog_MissingPunchDetailListDC), this);
@@ -312,6 +312,12 @@ namespace Dynamics.AX.Application
             }
             return this.cpe(_attedanceLog_MissingPunchDetailList, _useDefault);
         }
+        [DebuggerHidden]
+        public List cpe(List _attedanceLog_MissingPunchDetailList)
+        {
+            return cpe(_attedanceLog_MissingPunchDetailList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -194,6 +194,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmExcuseSetupList() { return this.parmExcuseSetupList(default(List), true); }
+        public List parmExcuseSetupList(List _excuseSetupList) { return this.parmExcuseSetupList(_excuseSetupList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public List parmExcuseSetupListInternal(List _excuseSetupList, bool _useDefault = true)
         {

@@ -213,6 +213,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmBusinessReqid() { return this.parmBusinessReqid(default(string), true); }
+        public string parmBusinessReqid(string _businessReqid) { return this.parmBusinessReqid(_businessReqid, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string parmBusinessReqid_String([In] string _businessReqid, [In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
@@ -299,6 +302,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmExpenseId() { return this.parmExpenseId(default(string), true); }
+        public string parmExpenseId(string _expenseId) { return this.parmExpenseId(_expenseId, false); }
+
         /// <summary>
         /// Method to parm ExpenseId
         /// </summary>
@@ -381,6 +387,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmAmount() { return this.parmAmount(default(decimal), true); }
+        public decimal parmAmount(decimal _amount) { return this.parmAmount(_amount, false); }
+
         /// <summary>
         /// Method to parm Amount
         /// </summary>
@@ -460,6 +469,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmCurrency() { return this.parmCurrency(default(string), true); }
+        public string parmCurrency(string _currency) { return this.parmCurrency(_currency, false); }
+
         /// <summary>
         /// Method to parm Currency
         /// </summary>
@@ -531,6 +543,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmRecid() { return this.parmRecid(default(long), true); }
+        public long parmRecid(long _recid) { return this.parmRecid(_recid, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public long parmRecid_Long([In] long _recid, [In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
@@ -593,6 +608,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmTableid() { return this.parmTableid(default(int), true); }
+        public int parmTableid(int _tableid) { return this.parmTableid(_tableid, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -664,6 +682,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmProjId() { return this.parmProjId(default(string), true); }
+        public string parmProjId(string _projId) { return this.parmProjId(_projId, false); }
+
         /// <summary>
         /// Method to parm ProjId
         /// </summary>
@@ -734,6 +755,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public DRABETROExpenseCalcType parmExpenseCalcType() { return this.parmExpenseCalcType(default(DRABETROExpenseCalcType), true); }
+        public DRABETROExpenseCalcType parmExpenseCalcType(DRABETROExpenseCalcType _expenseCalcType) { return this.parmExpenseCalcType(_expenseCalcType, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -807,6 +831,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmBusinessRefRecid() { return this.parmBusinessRefRecid(default(long), true); }
+        public long parmBusinessRefRecid(long _businessRefRecid) { return this.parmBusinessRefRecid(_businessRefRecid, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public long parmBusinessRefRecid_Long([In] long _businessRefRecid, [In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
@@ -876,6 +903,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+        public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
 
         /// <summary>
         /// Method to parm Attachmentfile
@@ -948,6 +978,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(DRABETROAttachmentWeb), true); }
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public DRABETROAttachmentWeb parmAttachmentWeb_DRABETROAttachmentWeb([In] DRABETROAttachmentWeb _attachmentWeb, [In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
@@ -1010,6 +1043,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmNoOfAttachment() { return this.parmNoOfAttachment(default(int), true); }
+        public int parmNoOfAttachment(int _noOfAttachment) { return this.parmNoOfAttachment(_noOfAttachment, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -1081,6 +1117,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment() { return this.parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment) { return this.parmHasAttachment(_hasAttachment, false); }
+
         /// <summary>
         /// Method to parm HasAttachment
         /// </summary>
@@ -1151,6 +1190,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmExchRate() { return this.parmExchRate(default(decimal), true); }
+        public decimal parmExchRate(decimal _exchRate) { return this.parmExchRate(_exchRate, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal parmExchRate_Real([In] decimal _exchRate, [In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
@@ -1213,6 +1255,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public decimal parmAmountMST() { return this.parmAmountMST(default(decimal), true); }
+        public decimal parmAmountMST(decimal _amountMST) { return this.parmAmountMST(_amountMST, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -1277,6 +1322,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmClaimDate() { return this.parmClaimDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmClaimDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _claimDate) { return this.parmClaimDate(_claimDate, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmClaimDate_Date([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _claimDate, [In] [global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefault)
@@ -1339,6 +1387,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmExpenseGroup() { return this.parmExpenseGroup(default(string), true); }
+        public string parmExpenseGroup(string _expenseGroup) { return this.parmExpenseGroup(_expenseGroup, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]

@@ -122,6 +122,9 @@ namespace Dynamics.AX.Application
             return this.parmWorkerPhotoOriginal(_workerPhoto, _);
         }
 
+        public string parmWorkerPhoto() { return this.parmWorkerPhoto(default(string), true); }
+        public string parmWorkerPhoto(string _workerPhoto) { return this.parmWorkerPhoto(_workerPhoto, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public string parmWorkerPhotoOriginal(string _workerPhoto = null, bool _ = true)
@@ -165,6 +168,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmAllowFaceRecognition()
+        {
+            return parmAllowFaceRecognition(default(NoYes), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -236,6 +245,12 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public MPAttendanceAllowedLocationListDC parmAttendanceAllowedLocationListDC()
+        {
+            return parmAttendanceAllowedLocationListDC(default(MPAttendanceAllowedLocationListDC), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

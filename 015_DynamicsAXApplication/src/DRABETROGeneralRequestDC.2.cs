@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
     
     public partial class DRABETROGeneralRequestDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string dbs(string _workerNameEn)
+        {
+            return dbs(_workerNameEn, false);
+        }
+
         /// <summary>
         /// This holds the body of parmWorkerNameEn behind its pre and post event handlers. e is not
         /// read here: whether the call gets or sets is settled by the caller, which has already
@@ -123,6 +129,15 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmWorkerPhoto() { return this.parmWorkerPhoto(default(string), true); }
+        public string parmWorkerPhoto(string _workerPhoto) { return this.parmWorkerPhoto(_workerPhoto, false); }
+        [DebuggerHidden]
+        public string dbt(string _workerPhoto)
+        {
+            return dbt(_workerPhoto, false);
+        }
+
+
         /// <summary>
         /// This holds the body of parmWorkerPhoto. It follows the same pre-handler, store,
         /// post-handler order as dbs, with the photo truncated to the ImageDataString length.
@@ -206,6 +221,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmWorkerRecid() { return this.parmWorkerRecid(default(long), true); }
+        public long parmWorkerRecid(long _workerRecid) { return this.parmWorkerRecid(_workerRecid, false); }
+
         /// <summary>
         /// This holds the body of parmWorkerRecid. A record id has no length rule, so it is stored
         /// as given or as the pre handler returns it, with no truncation.
@@ -287,6 +305,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Guid parmWorkItemInstanceId() { return this.parmWorkItemInstanceId(default(Guid), true); }
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId) { return this.parmWorkItemInstanceId(_workItemInstanceId, false); }
+
         /// <summary>
         /// This holds the body of parmWorkItemInstanceId. The Guid is stored unchanged, and an
         /// empty Guid is stored like any other value.
@@ -364,6 +385,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmAirline() { return this.parmAirline(default(string), true); }
+        public string parmAirline(string _airline) { return this.parmAirline(_airline, false); }
 
         /// <summary>
         /// This holds the body of parmAirline. The value is limited to the String20 length before
@@ -445,6 +469,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmflightNo() { return this.parmflightNo(default(string), true); }
+        public string parmflightNo(string _flightNo) { return this.parmflightNo(_flightNo, false); }
 
         /// <summary>
         /// This holds the body of parmflightNo, with the same String20 truncation as the airline. A
@@ -604,5 +631,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmArrivalDepartureTime() { return this.parmArrivalDepartureTime(default(int), true); }
+        public int parmArrivalDepartureTime(int _arrivalDepartureTime) { return this.parmArrivalDepartureTime(_arrivalDepartureTime, false); }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cws;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cww;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxc;
     }
 }

@@ -132,6 +132,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmGeneralNature(_generalNature, e);
             }
         }
+
+        public DRABETROGeneralNature parmGeneralNature() { return this.parmGeneralNature(default(DRABETROGeneralNature), true); }
+        public DRABETROGeneralNature parmGeneralNature(DRABETROGeneralNature _generalNature) { return this.parmGeneralNature(_generalNature, false); }
         
         /// <summary>
         /// Backing setter/getter for the general nature. This is an enum, so no length truncation
@@ -233,6 +236,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmGroupId(_groupId, e);
             }
         }
+
+        public string parmGroupId() { return this.parmGroupId(default(string), true); }
+        public string parmGroupId(string _groupId) { return this.parmGroupId(_groupId, false); }
         
         /// <summary>
         /// Backing setter/getter for the group id. It follows the same truncate, pre-handler,
@@ -335,6 +341,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmPersonnelNumberId(_personnelNumberId, e);
             }
         }
+
+        public string parmPersonnelNumberId() { return this.parmPersonnelNumberId(default(string), true); }
+        public string parmPersonnelNumberId(string _personnelNumberId) { return this.parmPersonnelNumberId(_personnelNumberId, false); }
         
         /// <summary>
         /// Backing setter/getter for the employee number. Truncation to HcmPersonnelNumberId
@@ -436,6 +445,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmReasonCode(_reasonCode, e);
             }
         }
+
+        public string parmReasonCode() { return this.parmReasonCode(default(string), true); }
+        public string parmReasonCode(string _reasonCode) { return this.parmReasonCode(_reasonCode, false); }
         
         /// <summary>
         /// Backing setter/getter for the reason code. The same truncation order is used as for the
@@ -536,6 +548,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmRecId(_recId, e);
             }
         }
+
+        public long parmRecId() { return this.parmRecId(default(long), true); }
+        public long parmRecId(long _recId) { return this.parmRecId(_recId, false); }
         
         /// <summary>
         /// Backing setter/getter for the record id. It is a 64-bit number with no truncation.
@@ -635,6 +650,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmReportLanguage(_reportLanguage, e);
             }
         }
+
+        public DRABETROReportLang parmReportLanguage() { return this.parmReportLanguage(default(DRABETROReportLang), true); }
+        public DRABETROReportLang parmReportLanguage(DRABETROReportLang _reportLanguage) { return this.parmReportLanguage(_reportLanguage, false); }
         
         /// <summary>
         /// Backing setter/getter for the report language. It is an enum, so no truncation applies,
@@ -732,6 +750,9 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
                 return _parmRequestId(_requestId, e);
             }
         }
+
+        public string parmRequestId() { return this.parmRequestId(default(string), true); }
+        public string parmRequestId(string _requestId) { return this.parmRequestId(_requestId, false); }
         
         /// <summary>
         /// Backing setter/getter for the request id. It truncates to the DRABETROGeneralRequestId
@@ -789,5 +810,29 @@ public partial class DRABETROGeneralRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObj
             }
             return ok;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cvz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cwa;
     }
 }

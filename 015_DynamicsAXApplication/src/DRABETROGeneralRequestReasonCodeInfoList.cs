@@ -271,6 +271,9 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public List parmDescriptionList() { return this.parmDescriptionList(default(List), true); }
+		public List parmDescriptionList(List _descriptionList) { return this.parmDescriptionList(_descriptionList, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public List parmDescriptionListBody([In] List _descriptionList, [In] [DefaultParameterValue(true)] bool useDefault)
@@ -354,6 +357,9 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public List parmReasonCodeList() { return this.parmReasonCodeList(default(List), true); }
+		public List parmReasonCodeList(List _reasonCodeList) { return this.parmReasonCodeList(_reasonCodeList, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public List parmReasonCodeListBody([In] List _reasonCodeList, [In] [DefaultParameterValue(true)] bool useDefault)
@@ -436,6 +442,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+		public List parmTranslatedTextList() { return this.parmTranslatedTextList(default(List), true); }
+		public List parmTranslatedTextList(List _translatedTextList) { return this.parmTranslatedTextList(_translatedTextList, false); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

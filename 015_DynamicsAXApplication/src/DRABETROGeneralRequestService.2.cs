@@ -18,6 +18,16 @@ namespace Dynamics.AX.Application
 
         private const int QueryOperatorEqual = 18;
         private const int QueryOperatorAnd = 13;
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+        }
+
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+        }
+
 
         private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId, bool _useDefaultLanguage = true)
         {
@@ -471,5 +481,11 @@ namespace Dynamics.AX.Application
             }
         }
         #endregion
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evt;
     }
 }

@@ -119,6 +119,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public DRABETROServiceStatusDC isMandatoryAttachment(string _requestTypeId, string _dataAreaId, string _LanguageId)
+        {
+            return isMandatoryAttachment(_requestTypeId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -234,6 +240,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public DRABETROServiceBooleanDC Reject(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -424,5 +436,14 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evp;
     }
 }

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROGeneralRequestTrans : Common
     {
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public override bool canSubmitToWorkflow([In] string _workflowType, [DefaultParameterValue(true)] [In] bool useDefaults)
         {
@@ -464,6 +470,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool checkEmployeeSignature()
+        {
+            return checkEmployeeSignature(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public bool checkEmployeeSignature(string _msg)
+        {
+            return checkEmployeeSignature(_msg, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public bool checkEmployeeSignature([In] string _msg, [In] [DefaultParameterValue(true)] bool useDefaults)

@@ -740,5 +740,29 @@ namespace Dynamics.AX.Application
 
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jis;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jit;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jiu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jiv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jiy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jiz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jja;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jje;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jji;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjj;
     }
 }

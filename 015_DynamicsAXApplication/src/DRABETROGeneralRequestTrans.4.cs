@@ -655,5 +655,20 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jju;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jka;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkd;
     }
 }

@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 #pragma warning disable 1591
     public partial class DRABETROGlobal : X3.XppObjectBase
     {
+        [DebuggerHidden]
+        public static string fke(bool _workerName)
+        {
+            return fke(_workerName, default(bool), default(bool), default(bool), default(bool), default(bool), default(bool), default(HcmWorker), false, true, true, true, true, true, true, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [X3.OptionalParameterGeneratedMethodAttribute()]
         public static string fke([In] bool _workerName, [In] bool _companyName, [In] bool _title, [In] bool _phone, [In] bool _url, [In] bool _email, [In] bool _address, [In] HcmWorker _hcmworker,
@@ -469,6 +475,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public static Dynamics.AX.Application.SDSAlternateWorkerList getAlternateWorkerLookupForService(long _workerRecid, string _dataAreaid)
+        {
+            return getAlternateWorkerLookupForService(_workerRecid, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public static Dynamics.AX.Application.SDSAlternateWorkerList getAlternateWorkerLookupForService(long _workerRecid, string _dataAreaid, string _LanguageId)
+        {
+            return getAlternateWorkerLookupForService(_workerRecid, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [X3.OptionalParameterGeneratedMethodAttribute()]
@@ -525,6 +543,42 @@ namespace Dynamics.AX.Application
             // even when empty.
             return getAlternateWorkerLookupForService(_workerRecid, _dataAreaid,
                 _LanguageId, false);
+        }
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> fnt()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROGlobal).TypeHandle.Value, 904));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void fnu(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROGlobal).TypeHandle.Value, 904), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> fnv()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROGlobal).TypeHandle.Value, 905));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void fnw(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROGlobal).TypeHandle.Value, 905), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fnx()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROGlobal).TypeHandle.Value, 906));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fny(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROGlobal).TypeHandle.Value, 906), _value);
         }
     }
 #pragma warning restore 1591

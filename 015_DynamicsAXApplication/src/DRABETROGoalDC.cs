@@ -115,6 +115,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmGoalCount() { return this.parmGoalCount(default(int), true); }
+        public int parmGoalCount(int _goalCount) { return this.parmGoalCount(_goalCount, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public int parmGoalCountCore(int _goalCount, bool _goalCountIsDefault = true)
@@ -186,6 +189,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public SDSGoalActivitiesDCList parmGoalActivitiesDCList() { return this.parmGoalActivitiesDCList(default(SDSGoalActivitiesDCList), true); }
+        public SDSGoalActivitiesDCList parmGoalActivitiesDCList(SDSGoalActivitiesDCList _goalActivitiesDCList) { return this.parmGoalActivitiesDCList(_goalActivitiesDCList, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -173,6 +173,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public List parmgoalList() { return this.parmgoalList(default(List), true); }
+        public List parmgoalList(List _goalList) { return this.parmgoalList(_goalList, false); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

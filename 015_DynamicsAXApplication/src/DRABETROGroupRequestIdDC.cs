@@ -308,6 +308,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmShowMRN() { return this.parmShowMRN(default(NoYes), true); }
+        public NoYes parmShowMRN(NoYes _showMRN) { return this.parmShowMRN(_showMRN, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -397,6 +400,9 @@ namespace Dynamics.AX.Application
                 return this.parmRequestIdBase(_requestId, _requestIdIsDefault);
             }
         }
+
+        public string parmRequestId() { return this.parmRequestId(default(string), true); }
+        public string parmRequestId(string _requestId) { return this.parmRequestId(_requestId, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -489,6 +495,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -580,6 +589,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmMandatoryAttachment() { return this.parmMandatoryAttachment(default(NoYes), true); }
+        public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment) { return this.parmMandatoryAttachment(_mandatoryAttachment, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -669,6 +681,9 @@ namespace Dynamics.AX.Application
                 return this.parmNationalIdValidityBase(_nationalIdValidity, _nationalIdValidityIsDefault);
             }
         }
+
+        public NoYes parmNationalIdValidity() { return this.parmNationalIdValidity(default(NoYes), true); }
+        public NoYes parmNationalIdValidity(NoYes _nationalIdValidity) { return this.parmNationalIdValidity(_nationalIdValidity, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -760,6 +775,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmPassportValidity() { return this.parmPassportValidity(default(NoYes), true); }
+        public NoYes parmPassportValidity(NoYes _passportValidity) { return this.parmPassportValidity(_passportValidity, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -849,6 +867,9 @@ namespace Dynamics.AX.Application
                 return this.parmIqamaValidityBase(_iqamaValidity, _iqamaValidityIsDefault);
             }
         }
+
+        public NoYes parmIqamaValidity() { return this.parmIqamaValidity(default(NoYes), true); }
+        public NoYes parmIqamaValidity(NoYes _iqamaValidity) { return this.parmIqamaValidity(_iqamaValidity, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -940,6 +961,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmLoanedItemValidity() { return this.parmLoanedItemValidity(default(NoYes), true); }
+        public NoYes parmLoanedItemValidity(NoYes _loanedItemValidity) { return this.parmLoanedItemValidity(_loanedItemValidity, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1029,6 +1053,9 @@ namespace Dynamics.AX.Application
                 return this.parmTranslateTextBase(_translateText, _translateTextIsDefault);
             }
         }
+
+        public string parmTranslateText() { return this.parmTranslateText(default(string), true); }
+        public string parmTranslateText(string _translateText) { return this.parmTranslateText(_translateText, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1121,6 +1148,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmReasonCode() { return this.parmReasonCode(default(NoYes), true); }
+        public NoYes parmReasonCode(NoYes _reasonCode) { return this.parmReasonCode(_reasonCode, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1210,6 +1240,9 @@ namespace Dynamics.AX.Application
                 return this.parmMandatoryCommentBase(_mandatoryComment, _mandatoryCommentIsDefault);
             }
         }
+
+        public NoYes parmMandatoryComment() { return this.parmMandatoryComment(default(NoYes), true); }
+        public NoYes parmMandatoryComment(NoYes _mandatoryComment) { return this.parmMandatoryComment(_mandatoryComment, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1301,6 +1334,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmMandatoryConfirmation() { return this.parmMandatoryConfirmation(default(NoYes), true); }
+        public NoYes parmMandatoryConfirmation(NoYes _mandatoryConfirmation) { return this.parmMandatoryConfirmation(_mandatoryConfirmation, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1390,6 +1426,9 @@ namespace Dynamics.AX.Application
                 return this.parmConfirmationEnglishBase(_confirmationEnglish, _confirmationEnglishIsDefault);
             }
         }
+
+        public string parmConfirmationEnglish() { return this.parmConfirmationEnglish(default(string), true); }
+        public string parmConfirmationEnglish(string _confirmationEnglish) { return this.parmConfirmationEnglish(_confirmationEnglish, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1482,6 +1521,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmConfirmationArabic() { return this.parmConfirmationArabic(default(string), true); }
+        public string parmConfirmationArabic(string _confirmationArabic) { return this.parmConfirmationArabic(_confirmationArabic, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1573,6 +1615,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmPayrollAction() { return this.parmPayrollAction(default(NoYes), true); }
+        public NoYes parmPayrollAction(NoYes _payrollAction) { return this.parmPayrollAction(_payrollAction, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1662,6 +1707,9 @@ namespace Dynamics.AX.Application
                 return this.parmServiceValueBase(_serviceValue, _serviceValueIsDefault);
             }
         }
+
+        public decimal parmServiceValue() { return this.parmServiceValue(default(decimal), true); }
+        public decimal parmServiceValue(decimal _serviceValue) { return this.parmServiceValue(_serviceValue, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1753,6 +1801,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmMaxServiceValue() { return this.parmMaxServiceValue(default(decimal), true); }
+        public decimal parmMaxServiceValue(decimal _maxServiceValue) { return this.parmMaxServiceValue(_maxServiceValue, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1843,6 +1894,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmAllowEditServiceValue() { return this.parmAllowEditServiceValue(default(decimal), true); }
+        public decimal parmAllowEditServiceValue(decimal _allowEditServiceValue) { return this.parmAllowEditServiceValue(_allowEditServiceValue, false); }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1932,6 +1986,9 @@ namespace Dynamics.AX.Application
                 return this.parmAllowEditSendToBase(_allowEditSendTo, _allowEditSendToIsDefault);
             }
         }
+
+        public NoYes parmAllowEditSendTo() { return this.parmAllowEditSendTo(default(NoYes), true); }
+        public NoYes parmAllowEditSendTo(NoYes _allowEditSendTo) { return this.parmAllowEditSendTo(_allowEditSendTo, false); }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -71,6 +71,18 @@ using System.Collections.Generic;
             }
         }
 
+        public delegate HcmLegalEntityRange aou(DRABETROHcmWorkerLookup p0);
+        public delegate HcmWorkerStatusRange aov(DRABETROHcmWorkerLookup p0);
+        public delegate HcmWorkerTypeRange aow(DRABETROHcmWorkerLookup p0);
+        public delegate HcmWorker aox(DRABETROHcmWorkerLookup p0, FormControl p1);
+        public delegate DirPerson aoy(DRABETROHcmWorkerLookup p0, FormControl p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Set aoz(DRABETROHcmWorkerLookup p0);
+        public delegate bool apa(DRABETROHcmWorkerLookup p0, bool p1);
+        public delegate bool apb(DRABETROHcmWorkerLookup p0, bool p1);
+        public delegate bool apc(DRABETROHcmWorkerLookup p0, bool p1);
+        public delegate bool apd(DRABETROHcmWorkerLookup p0, bool p1);
+        public delegate bool ape(DRABETROHcmWorkerLookup p0, bool p1);
+
         public partial class DRABETROHcmWorkerLookupCoCHelper
         {
             /// <summary>

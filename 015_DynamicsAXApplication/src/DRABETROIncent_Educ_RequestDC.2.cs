@@ -15,6 +15,12 @@ namespace Dynamics.AX.Application
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public partial class DRABETROIncent_Educ_RequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes cqk()
+        {
+            return cqk(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
         /// <summary>
         /// Core body for the approval flag. Order is pre handler, store, post handler, and the post
         /// handler may change only the returned value.
@@ -99,6 +105,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         /// <summary>
         /// Record id member. The e flag chooses between reading and writing, and the call goes
@@ -222,6 +240,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public System.Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(System.Guid), true);
+        }
+
+        [DebuggerHidden]
+        public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
 
         /// <summary>
         /// Workflow item member, serialised as WorkflowItem. It gets and sets the same way as the
@@ -330,6 +360,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
 
         /// <summary>
         /// Table id member, serialised as TableID.
@@ -436,6 +478,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROIncentiveRequestLineListDC parmIncentiveRequestLineListDC()
+        {
+            return parmIncentiveRequestLineListDC(default(DRABETROIncentiveRequestLineListDC), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROIncentiveRequestLineListDC parmIncentiveRequestLineListDC(DRABETROIncentiveRequestLineListDC _incentiveRequestLineListDC)
+        {
+            return parmIncentiveRequestLineListDC(_incentiveRequestLineListDC, false);
+        }
+
 
         /// <summary>
         /// Incentive line list member. Its data member name is SDSincentiveRequestLineListDC, so
@@ -474,6 +528,12 @@ namespace Dynamics.AX.Application
                     cqu("parmIncentiveRequestLineListDC");
             }
         }
+        [DebuggerHidden]
+        public DRABETROIncentiveRequestLineListDC cqo(DRABETROIncentiveRequestLineListDC _incentiveRequestLineListDC)
+        {
+            return cqo(_incentiveRequestLineListDC, false);
+        }
+
 
         /// <summary>
         /// Core body for the incentive line list. Values are object references, not copies.
@@ -545,6 +605,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public SDSEducationRequestLineListDC parmEducationRequestLineListDC()
+        {
+            return parmEducationRequestLineListDC(default(SDSEducationRequestLineListDC), true);
+        }
+
+        [DebuggerHidden]
+        public SDSEducationRequestLineListDC parmEducationRequestLineListDC(SDSEducationRequestLineListDC _educationRequestLineListDC)
+        {
+            return parmEducationRequestLineListDC(_educationRequestLineListDC, false);
+        }
+
 
         /// <summary>
         /// Education line list member, serialised under its own class-style name.
@@ -582,6 +654,12 @@ namespace Dynamics.AX.Application
                     cqu("parmEducationRequestLineListDC");
             }
         }
+        [DebuggerHidden]
+        public SDSEducationRequestLineListDC cqp()
+        {
+            return cqp(default(SDSEducationRequestLineListDC), true);
+        }
+
 
         /// <summary>
         /// Core body for the education line list. A null list is stored and returned as it stands.
@@ -651,6 +729,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
 
         /// <summary>
         /// Attachment flag member, stored as a NoYes enum.
@@ -756,6 +846,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
 
         /// <summary>
         /// Attachment count member. Nothing here checks the count against the attachment flag.
@@ -797,5 +899,26 @@ namespace Dynamics.AX.Application
                     cqu("parmNoOfAttachment");
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpd;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpe;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpf;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cph;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpl;
     }
 }

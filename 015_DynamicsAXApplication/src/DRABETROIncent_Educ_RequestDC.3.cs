@@ -14,7 +14,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
-    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
     using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 
     public partial class DRABETROIncent_Educ_RequestDC : XppObjectBase
@@ -666,5 +665,11 @@ namespace Dynamics.AX.Application
                 this.parmNoOfAttachment(value);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cpp;
     }
 }

@@ -13,10 +13,8 @@ using Microsoft.Dynamics.Ax.Xpp.ErrorHandling;
 using Microsoft.Dynamics.Ax.Xpp.Interop;
 using Microsoft.Dynamics.Ax.Xpp.MethodInvocation;
 using Microsoft.Dynamics.Ax.Xpp.Statements;
-using Microsoft.Dynamics.Ax.Xpp.Types;
 using Microsoft.Dynamics.Ax.Xpp.ValueTypes;
 using AX=Dynamics.AX.Application;
-using AXD=Dynamics.AX.Application.Data;
 using AXT=Dynamics.AX.Application.Tables;
 using Dynamics.AX.Dimensions;
 using Microsoft.Dynamics.Ax.Xpp.Sys.Attributes;
@@ -79,6 +77,15 @@ namespace Dynamics.AX.Application
         return cpw(_reasonCode, e);
       }
     }
+
+    public string parmReasonCode() { return this.parmReasonCode(default(string), true); }
+    public string parmReasonCode(string _reasonCode) { return this.parmReasonCode(_reasonCode, false); }
+    [DebuggerHidden]
+    public string cpw(string _reasonCode)
+    {
+        return cpw(_reasonCode, false);
+    }
+
 
     /// <summary>
     /// Core body of parmReasonCode: runs pre-handlers, stores the value, then runs post-handlers,
@@ -174,6 +181,9 @@ namespace Dynamics.AX.Application
       }
     }
 
+    public DRABETROWorkflowState parmWorkflowState() { return this.parmWorkflowState(default(DRABETROWorkflowState), true); }
+    public DRABETROWorkflowState parmWorkflowState(DRABETROWorkflowState _workflowState) { return this.parmWorkflowState(_workflowState, false); }
+
     /// <summary>
     /// Core body for the workflow state; handler values come back as objects and are converted
     /// through int into the enum.
@@ -257,6 +267,9 @@ namespace Dynamics.AX.Application
       }
     }
 
+    public string parmPeriodicNature() { return this.parmPeriodicNature(default(string), true); }
+    public string parmPeriodicNature(string _periodicNature) { return this.parmPeriodicNature(_periodicNature, false); }
+
     /// <summary>
     /// Core body for the periodic nature: pre-handler, store, then post-handler that may override
     /// only the returned value.
@@ -337,6 +350,9 @@ namespace Dynamics.AX.Application
         return cpz(_totalLines, e);
       }
     }
+
+    public int parmTotalLine() { return this.parmTotalLine(default(int), true); }
+    public int parmTotalLine(int _totalLines) { return this.parmTotalLine(_totalLines, false); }
 
     /// <summary>
     /// Core body for the line count. No range check is made, so zero or negative values are stored
@@ -421,6 +437,9 @@ namespace Dynamics.AX.Application
       }
     }
 
+    public Microsoft.Dynamics.Ax.Xpp.NoYes parmConverted() { return this.parmConverted(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+    public Microsoft.Dynamics.Ax.Xpp.NoYes parmConverted(Microsoft.Dynamics.Ax.Xpp.NoYes _converted) { return this.parmConverted(_converted, false); }
+
     /// <summary>
     /// Core body for the converted flag; handler results are converted through int back to NoYes.
     /// </summary>
@@ -499,6 +518,9 @@ namespace Dynamics.AX.Application
         return cqb(_thirdPartyTransId, e);
       }
     }
+
+    public string parmThirdPartyTransId() { return this.parmThirdPartyTransId(default(string), true); }
+    public string parmThirdPartyTransId(string _thirdPartyTransId) { return this.parmThirdPartyTransId(_thirdPartyTransId, false); }
 
     /// <summary>
     /// Core body for the third-party transaction id: pre-handler may replace the argument,
@@ -580,6 +602,9 @@ namespace Dynamics.AX.Application
         return cqc(_thirdPartyGroupTransId, e);
       }
     }
+
+    public string parmThirdPartyGroupTransId() { return this.parmThirdPartyGroupTransId(default(string), true); }
+    public string parmThirdPartyGroupTransId(string _thirdPartyGroupTransId) { return this.parmThirdPartyGroupTransId(_thirdPartyGroupTransId, false); }
 
     /// <summary>
     /// Core body for the group transaction id. Truncation is applied before the pre-handler and
@@ -666,5 +691,29 @@ namespace Dynamics.AX.Application
         return cqd(_thirdPartyTransRefRecId, e);
       }
     }
+
+    public long parmThirdPartyTransRefRecId() { return this.parmThirdPartyTransRefRecId(default(long), true); }
+    public long parmThirdPartyTransRefRecId(long _thirdPartyTransRefRecId) { return this.parmThirdPartyTransRefRecId(_thirdPartyTransRefRecId, false); }
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cny;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coa;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cob;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cod;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coe;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cof;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cog;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coi;
   }
 }

@@ -303,6 +303,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmIncentiveRequestList() { return this.parmIncentiveRequestList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmIncentiveRequestList(Microsoft.Dynamics.Ax.Xpp.List _incentiveRequestList) { return this.parmIncentiveRequestList(_incentiveRequestList, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public Microsoft.Dynamics.Ax.Xpp.List parmIncentiveRequestListImpl([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.List _incentiveRequestList, [System.Runtime.InteropServices.In()] bool _optionalParameterResolver = true)

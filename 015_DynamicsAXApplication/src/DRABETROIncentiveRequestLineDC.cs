@@ -162,6 +162,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmWorker() { return this.parmWorker(default(long), true); }
+        public long parmWorker(long _worker) { return this.parmWorker(_worker, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long parmWorkerImpl(long _worker, bool _emptyParm = true)
         {
@@ -232,6 +235,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmAmountMST() { return this.parmAmountMST(default(decimal), true); }
+        public decimal parmAmountMST(decimal _amount) { return this.parmAmountMST(_amount, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public decimal parmAmountMSTImpl(decimal _amount, bool _emptyParm = true)
         {
@@ -273,6 +279,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmBudgeted()
+        {
+            return parmBudgeted(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmBudgeted(NoYes _budgeted)
+        {
+            return parmBudgeted(_budgeted, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Budgeted")]
         public virtual NoYes parmBudgeted(NoYes _budgeted = default(NoYes), bool _emptyParm = true)
@@ -372,6 +390,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmPeriodicRequestTrans() { return this.parmPeriodicRequestTrans(default(long), true); }
+        public long parmPeriodicRequestTrans(long _periodicRequestTrans) { return this.parmPeriodicRequestTrans(_periodicRequestTrans, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long parmPeriodicRequestTransImpl(long _periodicRequestTrans, bool _emptyParm = true)
         {
@@ -442,6 +463,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmNumberOfDays() { return this.parmNumberOfDays(default(int), true); }
+        public int parmNumberOfDays(int _noOfDays) { return this.parmNumberOfDays(_noOfDays, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmNumberOfDaysImpl(int _noOfDays, bool _emptyParm = true)
         {
@@ -511,6 +535,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmWorkerName() { return this.parmWorkerName(default(string), true); }
+        public string parmWorkerName(string _workerName) { return this.parmWorkerName(_workerName, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmWorkerNameImpl(string _workerName, bool _emptyParm = true)
@@ -583,6 +610,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmPersonnelNumber() { return this.parmPersonnelNumber(default(string), true); }
+        public string parmPersonnelNumber(string _personnelNumber) { return this.parmPersonnelNumber(_personnelNumber, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmPersonnelNumberImpl(string _personnelNumber, bool _emptyParm = true)
         {
@@ -654,6 +684,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmBalance() { return this.parmBalance(default(decimal), true); }
+        public decimal parmBalance(decimal _balance) { return this.parmBalance(_balance, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public decimal parmBalanceImpl(decimal _balance, bool _emptyParm = true)
         {
@@ -724,6 +757,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmNonUserDefinedPeriod() { return this.parmNonUserDefinedPeriod(default(int), true); }
+        public int parmNonUserDefinedPeriod(int _nonUserDefinedPeriod) { return this.parmNonUserDefinedPeriod(_nonUserDefinedPeriod, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmNonUserDefinedPeriodImpl(int _nonUserDefinedPeriod, bool _emptyParm = true)
         {
@@ -793,6 +829,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+        public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmAttachmentfileImpl(string _attachmentfile, bool _emptyParm = true)
@@ -865,6 +904,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAttachmentPhoto() { return this.parmAttachmentPhoto(default(string), true); }
+        public string parmAttachmentPhoto(string _attachmentPhoto) { return this.parmAttachmentPhoto(_attachmentPhoto, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmAttachmentPhotoImpl(string _attachmentPhoto, bool _emptyParm = true)
         {
@@ -906,6 +948,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Attachment for Web")]
         public virtual DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb = default(DRABETROAttachmentWeb), bool _emptyParm = true)
@@ -1005,6 +1059,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmRecid() { return this.parmRecid(default(long), true); }
+        public long parmRecid(long _recid) { return this.parmRecid(_recid, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long parmRecidImpl(long _recid, bool _emptyParm = true)
         {
@@ -1074,6 +1131,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmTableid() { return this.parmTableid(default(int), true); }
+        public int parmTableid(int _tableid) { return this.parmTableid(_tableid, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmTableidImpl(int _tableid, bool _emptyParm = true)
@@ -1145,6 +1205,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmNoOfAttachment() { return this.parmNoOfAttachment(default(int), true); }
+        public int parmNoOfAttachment(int _noOfAttachment) { return this.parmNoOfAttachment(_noOfAttachment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmNoOfAttachmentImpl(int _noOfAttachment, bool _emptyParm = true)
         {
@@ -1186,6 +1249,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("HasAttachment")]
         public virtual NoYes parmHasAttachment(NoYes _hasAttachment = default(NoYes), bool _emptyParm = true)

@@ -173,6 +173,9 @@ namespace Dynamics.AX.Application
             return this.doParmPriodicRequestTransWorkersList(_priodicRequestTransWorkersList, _priodicRequestTransWorkersListChangedFlag);
         }
 
+        public List parmPriodicRequestTransWorkersList() { return this.parmPriodicRequestTransWorkersList(default(List), true); }
+        public List parmPriodicRequestTransWorkersList(List _priodicRequestTransWorkersList) { return this.parmPriodicRequestTransWorkersList(_priodicRequestTransWorkersList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public List doParmPriodicRequestTransWorkersList([In] List _priodicRequestTransWorkersList, [In, DefaultParameterValue(true)] bool _priodicRequestTransWorkersListChangedFlag)
         {

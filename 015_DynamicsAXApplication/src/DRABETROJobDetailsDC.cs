@@ -174,6 +174,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public string parmJobId() { return this.parmJobId(default(string), true); }
+    public string parmJobId(string _jobId) { return this.parmJobId(_jobId, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public string DRABETROJobDetailsDCCoCHelper_Int_parmJobId(string _jobId, [DefaultParameterValue(true)] bool isDefault)
@@ -257,6 +260,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public string parmPositionId() { return this.parmPositionId(default(string), true); }
+    public string parmPositionId(string _positionId) { return this.parmPositionId(_positionId, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -342,6 +348,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public string parmPostionDescription() { return this.parmPostionDescription(default(string), true); }
+    public string parmPostionDescription(string _postionDescription) { return this.parmPostionDescription(_postionDescription, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public string DRABETROJobDetailsDCCoCHelper_Int_parmPostionDescription(string _postionDescription, [DefaultParameterValue(true)] bool isDefault)
@@ -425,6 +434,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public string parmPostionDescriptionAr() { return this.parmPostionDescriptionAr(default(string), true); }
+    public string parmPostionDescriptionAr(string _postionDescriptionAr) { return this.parmPostionDescriptionAr(_postionDescriptionAr, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -510,6 +522,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public SDSJobDetails_ResponsibiltyListDC parmResponsibiltyListDC() { return this.parmResponsibiltyListDC(default(SDSJobDetails_ResponsibiltyListDC), true); }
+    public SDSJobDetails_ResponsibiltyListDC parmResponsibiltyListDC(SDSJobDetails_ResponsibiltyListDC _responsibiltyListDC) { return this.parmResponsibiltyListDC(_responsibiltyListDC, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public SDSJobDetails_ResponsibiltyListDC DRABETROJobDetailsDCCoCHelper_Int_parmResponsibiltyListDC(SDSJobDetails_ResponsibiltyListDC _responsibiltyListDC, [DefaultParameterValue(true)] bool isDefault)
@@ -592,6 +607,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public SDSJobDetails_SkillsListDC parmSkillsListDC() { return this.parmSkillsListDC(default(SDSJobDetails_SkillsListDC), true); }
+    public SDSJobDetails_SkillsListDC parmSkillsListDC(SDSJobDetails_SkillsListDC _skillsListDC) { return this.parmSkillsListDC(_skillsListDC, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -676,6 +694,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public DRABETROJobDetails_WorkTaskListDC parmWorkTaskListDC() { return this.parmWorkTaskListDC(default(DRABETROJobDetails_WorkTaskListDC), true); }
+    public DRABETROJobDetails_WorkTaskListDC parmWorkTaskListDC(DRABETROJobDetails_WorkTaskListDC _workTaskListDC) { return this.parmWorkTaskListDC(_workTaskListDC, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public DRABETROJobDetails_WorkTaskListDC DRABETROJobDetailsDCCoCHelper_Int_parmWorkTaskListDC(DRABETROJobDetails_WorkTaskListDC _workTaskListDC, [DefaultParameterValue(true)] bool isDefault)
@@ -758,6 +779,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public string parmPositionTypeAr() { return this.parmPositionTypeAr(default(string), true); }
+    public string parmPositionTypeAr(string _positionTypeAr) { return this.parmPositionTypeAr(_positionTypeAr, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -843,6 +867,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public string parmCompDescriptionAr() { return this.parmCompDescriptionAr(default(string), true); }
+    public string parmCompDescriptionAr(string _compDescriptionAr) { return this.parmCompDescriptionAr(_compDescriptionAr, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public string DRABETROJobDetailsDCCoCHelper_Int_parmCompDescriptionAr(string _compDescriptionAr, [DefaultParameterValue(true)] bool isDefault)
@@ -926,6 +953,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public string parmPositiontitleAr() { return this.parmPositiontitleAr(default(string), true); }
+    public string parmPositiontitleAr(string _positiontitleAr) { return this.parmPositiontitleAr(_positiontitleAr, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1011,6 +1041,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public string parmJobTypeAr() { return this.parmJobTypeAr(default(string), true); }
+    public string parmJobTypeAr(string _JobTypeAr) { return this.parmJobTypeAr(_JobTypeAr, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public string DRABETROJobDetailsDCCoCHelper_Int_parmJobTypeAr(string _JobTypeAr, [DefaultParameterValue(true)] bool isDefault)
@@ -1094,6 +1127,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public string parmJobFunctionsAr() { return this.parmJobFunctionsAr(default(string), true); }
+    public string parmJobFunctionsAr(string _jobFunctionsAr) { return this.parmJobFunctionsAr(_jobFunctionsAr, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1179,6 +1215,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         #endregion
     }
 
+    public string parmDepartmentAr() { return this.parmDepartmentAr(default(string), true); }
+    public string parmDepartmentAr(string _departmentAr) { return this.parmDepartmentAr(_departmentAr, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     public string DRABETROJobDetailsDCCoCHelper_Int_parmDepartmentAr(string _departmentAr, [DefaultParameterValue(true)] bool isDefault)
@@ -1262,6 +1301,9 @@ public partial class DRABETROJobDetailsDC : Microsoft.Dynamics.Ax.Xpp.XppObjectB
         }
         #endregion
     }
+
+    public string parmJobDescriptionAr() { return this.parmJobDescriptionAr(default(string), true); }
+    public string parmJobDescriptionAr(string _jobDescriptionAr) { return this.parmJobDescriptionAr(_jobDescriptionAr, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

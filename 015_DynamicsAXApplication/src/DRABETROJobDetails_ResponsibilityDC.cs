@@ -116,6 +116,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string parmDescriptionCore([In] string _description, [In, DefaultParameterValue(true)] bool useDefault)
         {
@@ -186,6 +189,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmResponsibility() { return this.parmResponsibility(default(string), true); }
+        public string parmResponsibility(string _responsibility) { return this.parmResponsibility(_responsibility, false); }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string parmResponsibilityCore([In] string _responsibility, [In, DefaultParameterValue(true)] bool useDefault)

@@ -130,6 +130,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmRatingLevelDescription()
+        {
+            return parmRatingLevelDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRatingLevelDescription(string _ratingLevelDescription)
+        {
+            return parmRatingLevelDescription(_ratingLevelDescription, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -209,6 +221,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmRatingLevelId()
+        {
+            return parmRatingLevelId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRatingLevelId(string _ratingLevelId)
+        {
+            return parmRatingLevelId(_ratingLevelId, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -322,6 +346,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmSkillId() { return this.parmSkillId(default(string), true); }
+        public string parmSkillId(string _skillId) { return this.parmSkillId(_skillId, false); }
+
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string parmSkillIdCore(
@@ -367,6 +394,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmSkillImportance()
+        {
+            return parmSkillImportance(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmSkillImportance(string _skillImportance)
+        {
+            return parmSkillImportance(_skillImportance, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -445,6 +484,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmSkilllDescription()
+        {
+            return parmSkilllDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmSkilllDescription(string _skillDescription)
+        {
+            return parmSkilllDescription(_skillDescription, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -104,6 +104,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public string @__original__parmDescription([In] string _description, [In] [DefaultParameterValue(true)] bool _useDefault)
@@ -180,6 +183,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmJobTask() { return this.parmJobTask(default(string), true); }
+        public string parmJobTask(string _jobTask) { return this.parmJobTask(_jobTask, false); }
 
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]

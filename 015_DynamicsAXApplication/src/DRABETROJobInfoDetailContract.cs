@@ -29,6 +29,9 @@ namespace Dynamics.AX.Application
             return workerRecid;
         }
 
+        public long parmWorkerRecid() { return this.parmWorkerRecid(default(long), true); }
+        public long parmWorkerRecid(long _workerRecid) { return this.parmWorkerRecid(_workerRecid, false); }
+
         public virtual bool validate()
         {
             // No check is made here, so validation always succeeds, even when workerRecid is 0.

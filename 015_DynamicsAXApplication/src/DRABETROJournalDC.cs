@@ -225,6 +225,9 @@ namespace Dynamics.AX.Application
             return (this.parmJournalCountInner(_journalCount, _useDefault));
         }
 
+        public int parmJournalCount() { return this.parmJournalCount(default(int), true); }
+        public int parmJournalCount(int _journalCount) { return this.parmJournalCount(_journalCount, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmJournalCountInner([In] int _journalCount, [In, DefaultParameterValue(true)] bool _useDefault)
         {
@@ -301,6 +304,9 @@ namespace Dynamics.AX.Application
 
             return (this.parmPerformanceDCListInner(_performanceDCList, _useDefault));
         }
+
+        public DRABETROJournalPerformanceDCList parmPerformanceDCList() { return this.parmPerformanceDCList(default(DRABETROJournalPerformanceDCList), true); }
+        public DRABETROJournalPerformanceDCList parmPerformanceDCList(DRABETROJournalPerformanceDCList _performanceDCList) { return this.parmPerformanceDCList(_performanceDCList, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public DRABETROJournalPerformanceDCList parmPerformanceDCListInner([In] DRABETROJournalPerformanceDCList _performanceDCList, [In, DefaultParameterValue(true)] bool _useDefault)

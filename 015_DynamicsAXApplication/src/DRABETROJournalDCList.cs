@@ -189,6 +189,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmJournalList() { return this.parmJournalList(default(List), true); }
+        public List parmJournalList(List _journalList) { return this.parmJournalList(_journalList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public List parmJournalListInner([In]List _journalList, [In][DefaultParameterValue(true)]bool _journalList_p)

@@ -224,6 +224,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmjournalLinkList() { return this.parmjournalLinkList(default(List), true); }
+        public List parmjournalLinkList(List _journalLinkList) { return this.parmjournalLinkList(_journalLinkList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public List parmjournalLinkListInner([In] List _journalLinkList, [In][DefaultParameterValue(true)] bool _set)

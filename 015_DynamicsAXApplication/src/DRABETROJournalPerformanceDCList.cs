@@ -208,6 +208,9 @@ namespace Dynamics.AX.Application
       }
     }
 
+    public List parmJournalPerformanceList() { return this.parmJournalPerformanceList(default(List), true); }
+    public List parmJournalPerformanceList(List _journalPerformanceList) { return this.parmJournalPerformanceList(_journalPerformanceList, false); }
+
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public List parmJournalPerformanceListInner([In] List _journalPerformanceList, [DefaultParameterValue(true), In] bool _useDefault)

@@ -107,6 +107,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmModifyReqType() { return this.parmModifyReqType(default(string), true); }
+        public string parmModifyReqType(string _modifyReqType) { return this.parmModifyReqType(_modifyReqType, false); }
+
         /// <summary>
         /// Same shape as __parmModifyRequestId, but with no length cut. The pre handler's value is
         /// stored as it comes back.
@@ -190,6 +193,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public AxShared.Date parmModifyRequestDate() { return this.parmModifyRequestDate(default(AxShared.Date), true); }
+        public AxShared.Date parmModifyRequestDate(AxShared.Date _modifyRequestDate) { return this.parmModifyRequestDate(_modifyRequestDate, false); }
+
         /// <summary>
         /// Date body. Values the handlers return are converted back with ObjectToDate before they
         /// are used.
@@ -266,6 +272,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public NoYes parmAllowCancel() { return this.parmAllowCancel(default(NoYes), true); }
+        public NoYes parmAllowCancel(NoYes _allowCancel) { return this.parmAllowCancel(_allowCancel, false); }
 
         /// <summary>
         /// Handlers exchange the enum as an object, so each value they return is read back as an
@@ -345,6 +354,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmBalanceRemaining() { return this.parmBalanceRemaining(default(decimal), true); }
+        public decimal parmBalanceRemaining(decimal _balanceRemaining) { return this.parmBalanceRemaining(_balanceRemaining, false); }
+
         /// <summary>
         /// Values from handlers come back through ObjectToReal and are stored as decimal.
         /// </summary>
@@ -422,6 +434,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmNoOfUnpostedTickets() { return this.parmNoOfUnpostedTickets(default(int), true); }
+        public int parmNoOfUnpostedTickets(int _noOfUnpostedTickets) { return this.parmNoOfUnpostedTickets(_noOfUnpostedTickets, false); }
+
         /// <summary>
         /// Handler values are converted with ObjectToInt before they are stored or returned.
         /// </summary>
@@ -497,6 +512,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public NoYes parmConfirmation() { return this.parmConfirmation(default(NoYes), true); }
+        public NoYes parmConfirmation(NoYes _confirmation) { return this.parmConfirmation(_confirmation, false); }
 
         /// <summary>
         /// Handler values are read back as an int and cast to NoYes, as in __parmAllowCancel.
@@ -578,5 +596,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmConfirmationEnglish() { return this.parmConfirmationEnglish(default(string), true); }
+        public string parmConfirmationEnglish(string _confirmationEnglish) { return this.parmConfirmationEnglish(_confirmationEnglish, false); }
     }
 }

@@ -323,6 +323,18 @@ inScope = ManagedSessionState.EnterPublisherScope  ( "class:DRABETROLeaveReqeust
 }finally {Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/OBBEVIA\\AxClass_DRABETROLeaveReqeustDC.xpp", "Dynamics.AX.Application.DRABETROLeaveReqeustDC::new"  , 92u);
 if( inScope ) {ManagedSessionState.LeavePublisherScope  ( "class:DRABETROLeaveReqeustDC.new", 1, "Brivanor");
 } }}
+        [DebuggerHidden]
+        public decimal parmNoOfAllowedTickets()
+        {
+            return parmNoOfAllowedTickets(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNoOfAllowedTickets(decimal _noOfAllowedTickets)
+        {
+            return parmNoOfAllowedTickets(_noOfAllowedTickets, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Attributes.DataMemberAttribute("NoOfAllowedTickets")]
         public virtual decimal parmNoOfAllowedTickets([In] decimal _noOfAllowedTickets, [In, DefaultParameterValue(true)] bool e)
@@ -372,6 +384,18 @@ if (cdj != null) {
             }finally {Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/OBBEVIA\\AxClass_DRABETROLeaveReqeustDC.xpp", "Dynamics.AX.Application.DRABETROLeaveReqeustDC::parmNoOfAllowedTickets"  , 100u);
 if( inScope ) {ManagedSessionState.LeavePublisherScope  ( "class:DRABETROLeaveReqeustDC.parmNoOfAllowedTickets", 1, "Brivanor");
 } }return result;}
+        [DebuggerHidden]
+        public decimal parmTicketBalance()
+        {
+            return parmTicketBalance(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTicketBalance(decimal _ticketBalance)
+        {
+            return parmTicketBalance(_ticketBalance, false);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Attributes.DataMemberAttribute("TicketBalance")]
         public virtual decimal parmTicketBalance([In] decimal _ticketBalance, [In, DefaultParameterValue(true)] bool e)

@@ -406,6 +406,18 @@ namespace Dynamics.AX.Application
                 return kip(_setup);
             }
         }
+        [DebuggerHidden]
+        public bool validateWrite()
+        {
+            return validateWrite(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool validateWrite(bool _fromMobile)
+        {
+            return validateWrite(_fromMobile, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -444,5 +456,8 @@ namespace Dynamics.AX.Application
                 return kiq(_fromMobile, useDefaultValues);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kci;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kcj;
     }
 }

@@ -17,8 +17,6 @@ using System.Security;
 using Microsoft.Dynamics.Ax.Xpp.Native;
 using Microsoft.Dynamics.Ax.Xpp.Compatibility.Tts3.Table;
 using Microsoft.Dynamics.Ax.Xpp.Data.Exceptions;
-using Microsoft.Dynamics.Ax.Xpp.Data.Query;
-using Microsoft.Dynamics.Ax.Xpp.System;
 using Microsoft.Dynamics.AX.Data.Core.Linq.PropertyRewrite;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.Ax.Xpp.Compatibility.Tts3;

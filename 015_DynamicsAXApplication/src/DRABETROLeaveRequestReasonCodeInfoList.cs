@@ -104,6 +104,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmDescriptionList() { return this.parmDescriptionList(default(List), true); }
+        public List parmDescriptionList(List _descriptionList) { return this.parmDescriptionList(_descriptionList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
 
@@ -165,6 +168,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmReasonCodeList() { return this.parmReasonCodeList(default(List), true); }
+        public List parmReasonCodeList(List _reasonCodeList) { return this.parmReasonCodeList(_reasonCodeList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
 
@@ -225,6 +231,9 @@ namespace Dynamics.AX.Application
                 if (__depth.Count <= 0) __removeMethodDepthState("parmTranslatedTextList");
             }
         }
+
+        public List parmTranslatedTextList() { return this.parmTranslatedTextList(default(List), true); }
+        public List parmTranslatedTextList(List _translatedTextList) { return this.parmTranslatedTextList(_translatedTextList, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

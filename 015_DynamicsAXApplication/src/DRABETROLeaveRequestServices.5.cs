@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROLeaveRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(

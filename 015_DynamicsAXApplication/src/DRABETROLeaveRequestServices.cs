@@ -170,6 +170,12 @@ namespace Dynamics.AX.Application
         {
             return __k_DRABETROLeaveRequestServicesId;
         }
+        [DebuggerHidden]
+        public DRABETROServiceBooleanDC Approve(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
     
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -385,6 +391,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public DRABETROServiceMessageDC Cancel(string _requestId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Cancel(_requestId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
     
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -736,5 +736,32 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jny;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate job;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jod;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joe;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jof;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jog;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joh;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jok;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jol;
     }
 }

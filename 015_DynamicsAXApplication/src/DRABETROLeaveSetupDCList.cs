@@ -177,6 +177,9 @@ namespace Dynamics.AX.Application
 			return this.__parmLeaveSetupList(_leaveSetupList, bSet);
 		}
 
+		public List parmLeaveSetupList() { return this.parmLeaveSetupList(default(List), true); }
+		public List parmLeaveSetupList(List _leaveSetupList) { return this.parmLeaveSetupList(_leaveSetupList, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public List __parmLeaveSetupList([In] List _leaveSetupList, [In, DefaultParameterValue(true)] bool bSet)

@@ -189,6 +189,9 @@ namespace Dynamics.AX.Application
             return this.__parmFromDate(_fromDate, _fromDateSwitch);
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate() { return this.parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate) { return this.parmFromDate(_fromDate, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __parmFromDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, [In, DefaultParameterValue(true)] bool _fromDateSwitch)
         {
@@ -258,6 +261,9 @@ namespace Dynamics.AX.Application
             return this.__parmLastDeductionDate(_lastDeductionDate, _lastDeductionDateSwitch);
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLastDeductionDate() { return this.parmLastDeductionDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLastDeductionDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastDeductionDate) { return this.parmLastDeductionDate(_lastDeductionDate, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __parmLastDeductionDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastDeductionDate, [In, DefaultParameterValue(true)] bool _lastDeductionDateSwitch)
         {
@@ -326,6 +332,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmName(_name, _nameSwitch);
         }
+
+        public string parmName() { return this.parmName(default(string), true); }
+        public string parmName(string _name) { return this.parmName(_name, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string __parmName([In] string _name, [In, DefaultParameterValue(true)] bool _nameSwitch)
@@ -397,6 +406,9 @@ namespace Dynamics.AX.Application
             return this.__parmNoOfInstallment(_noOfInstallment, _noOfInstallmentSwitch);
         }
 
+        public int parmNoOfInstallment() { return this.parmNoOfInstallment(default(int), true); }
+        public int parmNoOfInstallment(int _noOfInstallment) { return this.parmNoOfInstallment(_noOfInstallment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int __parmNoOfInstallment([In] int _noOfInstallment, [In, DefaultParameterValue(true)] bool _noOfInstallmentSwitch)
         {
@@ -465,6 +477,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmNoOfPaidInstallment(_noOfPaidInstallment, _noOfPaidInstallmentSwitch);
         }
+
+        public int parmNoOfPaidInstallment() { return this.parmNoOfPaidInstallment(default(int), true); }
+        public int parmNoOfPaidInstallment(int _noOfPaidInstallment) { return this.parmNoOfPaidInstallment(_noOfPaidInstallment, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int __parmNoOfPaidInstallment([In] int _noOfPaidInstallment, [In, DefaultParameterValue(true)] bool _noOfPaidInstallmentSwitch)
@@ -535,6 +550,9 @@ namespace Dynamics.AX.Application
             return this.__parmNoOfRemainingInstallment(_noOfRemainingInstallment, _noOfRemainingInstallmentSwitch);
         }
 
+        public int parmNoOfRemainingInstallment() { return this.parmNoOfRemainingInstallment(default(int), true); }
+        public int parmNoOfRemainingInstallment(int _noOfRemainingInstallment) { return this.parmNoOfRemainingInstallment(_noOfRemainingInstallment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int __parmNoOfRemainingInstallment([In] int _noOfRemainingInstallment, [In, DefaultParameterValue(true)] bool _noOfRemainingInstallmentSwitch)
         {
@@ -603,6 +621,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmNoOfUnits(_noOfUnits, _noOfUnitsSwitch);
         }
+
+        public decimal parmNoOfUnits() { return this.parmNoOfUnits(default(decimal), true); }
+        public decimal parmNoOfUnits(decimal _noOfUnits) { return this.parmNoOfUnits(_noOfUnits, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public decimal __parmNoOfUnits([In] decimal _noOfUnits, [In, DefaultParameterValue(true)] bool _noOfUnitsSwitch)
@@ -673,6 +694,9 @@ namespace Dynamics.AX.Application
             return this.__parmPaidLoan(_paidLoan, _paidLoanSwitch);
         }
 
+        public decimal parmPaidLoan() { return this.parmPaidLoan(default(decimal), true); }
+        public decimal parmPaidLoan(decimal _paidLoan) { return this.parmPaidLoan(_paidLoan, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public decimal __parmPaidLoan([In] decimal _paidLoan, [In, DefaultParameterValue(true)] bool _paidLoanSwitch)
         {
@@ -741,6 +765,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmPersonnelNumberId(_personnelNumberId, _personnelNumberIdSwitch);
         }
+
+        public string parmPersonnelNumberId() { return this.parmPersonnelNumberId(default(string), true); }
+        public string parmPersonnelNumberId(string _personnelNumberId) { return this.parmPersonnelNumberId(_personnelNumberId, false); }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string __parmPersonnelNumberId([In] string _personnelNumberId, [In, DefaultParameterValue(true)] bool _personnelNumberIdSwitch)
@@ -812,6 +839,9 @@ namespace Dynamics.AX.Application
             return this.__parmRemianingValue(_remianingValue, _remianingValueSwitch);
         }
 
+        public decimal parmRemianingValue() { return this.parmRemianingValue(default(decimal), true); }
+        public decimal parmRemianingValue(decimal _remianingValue) { return this.parmRemianingValue(_remianingValue, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public decimal __parmRemianingValue([In] decimal _remianingValue, [In, DefaultParameterValue(true)] bool _remianingValueSwitch)
         {
@@ -880,6 +910,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmTransDate(_transDate, _transDateSwitch);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate() { return this.parmTransDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate) { return this.parmTransDate(_transDate, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __parmTransDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [In, DefaultParameterValue(true)] bool _transDateSwitch)
@@ -950,6 +983,9 @@ namespace Dynamics.AX.Application
             return this.__parmWorkerRecId(_workerRecId, _workerRecIdSwitch);
         }
 
+        public long parmWorkerRecId() { return this.parmWorkerRecId(default(long), true); }
+        public long parmWorkerRecId(long _workerRecId) { return this.parmWorkerRecId(_workerRecId, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long __parmWorkerRecId([In] long _workerRecId, [In, DefaultParameterValue(true)] bool _workerRecIdSwitch)
         {
@@ -1018,6 +1054,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmWorkStartDate(_workStartDate, _workStartDateSwitch);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmWorkStartDate() { return this.parmWorkStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmWorkStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _workStartDate) { return this.parmWorkStartDate(_workStartDate, false); }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __parmWorkStartDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _workStartDate, [In, DefaultParameterValue(true)] bool _workStartDateSwitch)
@@ -1088,6 +1127,9 @@ namespace Dynamics.AX.Application
             return this.__parmLoanAmount(_loanAmount, _loanAmountSwitch);
         }
 
+        public decimal parmLoanAmount() { return this.parmLoanAmount(default(decimal), true); }
+        public decimal parmLoanAmount(decimal _loanAmount) { return this.parmLoanAmount(_loanAmount, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public decimal __parmLoanAmount([In] decimal _loanAmount, [In, DefaultParameterValue(true)] bool _loanAmountSwitch)
         {
@@ -1157,6 +1199,9 @@ namespace Dynamics.AX.Application
             return this.__parmEndValue(_endValue, _endValueSwitch);
         }
 
+        public decimal parmEndValue() { return this.parmEndValue(default(decimal), true); }
+        public decimal parmEndValue(decimal _endValue) { return this.parmEndValue(_endValue, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public decimal __parmEndValue([In] decimal _endValue, [In, DefaultParameterValue(true)] bool _endValueSwitch)
         {
@@ -1225,6 +1270,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmWorkerTransId(_workerTransId, _workerTransIdSwitch);
         }
+
+        public string parmWorkerTransId() { return this.parmWorkerTransId(default(string), true); }
+        public string parmWorkerTransId(string _workerTransId) { return this.parmWorkerTransId(_workerTransId, false); }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string __parmWorkerTransId([In] string _workerTransId, [In, DefaultParameterValue(true)] bool _workerTransIdSwitch)
@@ -1296,6 +1344,9 @@ namespace Dynamics.AX.Application
             return this.__parmCurrencyCode(_currencyCode, _currencyCodeSwitch);
         }
 
+        public string parmCurrencyCode() { return this.parmCurrencyCode(default(string), true); }
+        public string parmCurrencyCode(string _currencyCode) { return this.parmCurrencyCode(_currencyCode, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string __parmCurrencyCode([In] string _currencyCode, [In, DefaultParameterValue(true)] bool _currencyCodeSwitch)
         {
@@ -1366,6 +1417,9 @@ namespace Dynamics.AX.Application
             return this.__parmMonthlyInstallment(_monthlyInstallment, _monthlyInstallmentSwitch);
         }
 
+        public decimal parmMonthlyInstallment() { return this.parmMonthlyInstallment(default(decimal), true); }
+        public decimal parmMonthlyInstallment(decimal _monthlyInstallment) { return this.parmMonthlyInstallment(_monthlyInstallment, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public decimal __parmMonthlyInstallment([In] decimal _monthlyInstallment, [In, DefaultParameterValue(true)] bool _monthlyInstallmentSwitch)
         {
@@ -1435,6 +1489,9 @@ namespace Dynamics.AX.Application
             return this.__parmLastLoanDate(_lastLoanDate, _lastLoanDateSwitch);
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLastLoanDate() { return this.parmLastLoanDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLastLoanDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastLoanDate) { return this.parmLastLoanDate(_lastLoanDate, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date __parmLastLoanDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastLoanDate, [In, DefaultParameterValue(true)] bool _lastLoanDateSwitch)
         {
@@ -1503,6 +1560,9 @@ namespace Dynamics.AX.Application
             }
             return this.__parmLoanType(_loanType, _loanTypeSwitch);
         }
+
+        public string parmLoanType() { return this.parmLoanType(default(string), true); }
+        public string parmLoanType(string _loanType) { return this.parmLoanType(_loanType, false); }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string __parmLoanType([In] string _loanType, [In, DefaultParameterValue(true)] bool _loanTypeSwitch)

@@ -157,6 +157,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public List parmLoanInquiryList() { return this.parmLoanInquiryList(default(List), true); }
+        public List parmLoanInquiryList(List _loanInquiryList) { return this.parmLoanInquiryList(_loanInquiryList, false); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public List parmLoanInquiryListBase([In] List _loanInquiryList, [DefaultParameterValue(true), In] bool useCurrentValue)
         {

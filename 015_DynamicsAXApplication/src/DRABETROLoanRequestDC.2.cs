@@ -12,6 +12,41 @@ namespace Dynamics.AX.Application
     [System.Runtime.Serialization.DataContractAttribute(Name = "LoanRequest"), Dynamics.AX.Application.Attributes.DataContractAttribute("LoanRequest")]
     public partial class DRABETROLoanRequestDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes AllowCancelDelegate(DRABETROLoanRequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate NoYes AllowDeleteDelegate(DRABETROLoanRequestDC p0, NoYes p1);
+        public delegate NoYes AllowEditDelegate(DRABETROLoanRequestDC p0, NoYes p1);
+        public delegate string AssignedToDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate string AttachmentPhotoDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate DRABETROAttachmentWeb AttachmentWebDelegate(DRABETROLoanRequestDC p0, DRABETROAttachmentWeb p1);
+        public delegate string AttachmentfileDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate string CommentsDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate string ConfirmationArabicDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ConfirmationDelegate(DRABETROLoanRequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate string ConfirmationEnglishDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate Date DeductionStartDateDelegate(DRABETROLoanRequestDC p0, Date p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes HasAttachmentDelegate(DRABETROLoanRequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate decimal LoanValueDelegate(DRABETROLoanRequestDC p0, decimal p1);
+        public delegate string LoantypeDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate decimal MonthlyinstallmentDelegate(DRABETROLoanRequestDC p0, decimal p1);
+        public delegate DRABETROLoanRequestDC NewTableFromRecordDelegate(DRABETROLoanRequest p0);
+        public delegate int NoOfAttachmentDelegate(DRABETROLoanRequestDC p0, int p1);
+        public delegate int NumOfInstallementsDelegate(DRABETROLoanRequestDC p0, int p1);
+        public delegate string PersonnelNumberIdDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate string ReasoncodeDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate long RecIdDelegate(DRABETROLoanRequestDC p0, long p1);
+        public delegate string RequestIdDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date RequestdateDelegate(DRABETROLoanRequestDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes ShowReportPrintDelegate(DRABETROLoanRequestDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate DRABETROSourceRequest SourceTypeDelegate(DRABETROLoanRequestDC p0, DRABETROSourceRequest p1);
+        public delegate int TableIdDelegate(DRABETROLoanRequestDC p0, int p1);
+        public delegate Guid WorkItemInstanceIdDelegate(DRABETROLoanRequestDC p0, Guid p1);
+        public delegate string WorkerNameArDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate string WorkerNameEnDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate string WorkerPhotoDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate long WorkerRecidDelegate(DRABETROLoanRequestDC p0, long p1);
+        public delegate string WorkflowCommentDelegate(DRABETROLoanRequestDC p0, string p1);
+        public delegate DRABETROWorkflowState WorkflowStateDelegate(DRABETROLoanRequestDC p0, DRABETROWorkflowState p1);
+
         public partial class DRABETROLoanRequestDCCoCHelper
         {
             public static System.Collections.Generic.List<AllowDeleteDelegate> parmAllowDeleteList = new System.Collections.Generic.List<AllowDeleteDelegate>(4);

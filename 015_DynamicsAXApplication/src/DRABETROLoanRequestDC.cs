@@ -105,6 +105,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmWorkerPhoto() { return this.parmWorkerPhoto(default(string), true); }
+        public string parmWorkerPhoto(string _workerPhoto) { return this.parmWorkerPhoto(_workerPhoto, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public string parmWorkerPhotoImpl(string _workerPhoto, bool _setTemplateValue = true)
@@ -190,6 +193,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public long parmWorkerRecid() { return this.parmWorkerRecid(default(long), true); }
+        public long parmWorkerRecid(long _worker) { return this.parmWorkerRecid(_worker, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public long parmWorkerRecidImpl(long _worker, bool _setTemplateValue = true)
@@ -274,6 +280,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROWorkflowState parmWorkflowState() { return this.parmWorkflowState(default(DRABETROWorkflowState), true); }
+        public DRABETROWorkflowState parmWorkflowState(DRABETROWorkflowState _workflowState) { return this.parmWorkflowState(_workflowState, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public DRABETROWorkflowState parmWorkflowStateImpl(DRABETROWorkflowState _workflowState, bool _setTemplateValue = true)
@@ -356,6 +365,9 @@ namespace Dynamics.AX.Application
                 if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmWorkItemInstanceId"); }
             }
         }
+
+        public Guid parmWorkItemInstanceId() { return this.parmWorkItemInstanceId(default(Guid), true); }
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId) { return this.parmWorkItemInstanceId(_workItemInstanceId, false); }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -440,6 +452,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAssignedTo() { return this.parmAssignedTo(default(string), true); }
+        public string parmAssignedTo(string _assignedTo) { return this.parmAssignedTo(_assignedTo, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public string parmAssignedToImpl(string _assignedTo, bool _setTemplateValue = true)
@@ -523,6 +538,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment() { return this.parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment) { return this.parmHasAttachment(_hasAttachment, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachmentImpl(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment, bool _setTemplateValue = true)
@@ -603,6 +621,9 @@ namespace Dynamics.AX.Application
                 if (__diversionMethodCallStackInt.Count <= 0) { RemoveInvocationCounterStackInfoInt(@"parmNoOfAttachment"); }
             }
         }
+
+        public int parmNoOfAttachment() { return this.parmNoOfAttachment(default(int), true); }
+        public int parmNoOfAttachment(int _noOfAttachment) { return this.parmNoOfAttachment(_noOfAttachment, false); }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

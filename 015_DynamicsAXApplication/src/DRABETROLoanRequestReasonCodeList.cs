@@ -105,6 +105,21 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmDescriptionList() { return this.parmDescriptionList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmDescriptionList(Microsoft.Dynamics.Ax.Xpp.List _descriptionList) { return this.parmDescriptionList(_descriptionList, false); }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List drl()
+        {
+            return drl(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List drl(Microsoft.Dynamics.Ax.Xpp.List _descriptionList)
+        {
+            return drl(_descriptionList, false);
+        }
+
         
         // CoC wrapper body generated.
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -184,6 +199,15 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmReasonCodeList() { return this.parmReasonCodeList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmReasonCodeList(Microsoft.Dynamics.Ax.Xpp.List _reasonCodeList) { return this.parmReasonCodeList(_reasonCodeList, false); }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List drm(Microsoft.Dynamics.Ax.Xpp.List _reasonCodeList)
+        {
+            return drm(_reasonCodeList, false);
+        }
+
         
         // CoC wrapper body generated.
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -263,6 +287,21 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmTranslatedTextList() { return this.parmTranslatedTextList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmTranslatedTextList(Microsoft.Dynamics.Ax.Xpp.List _translatedTextList) { return this.parmTranslatedTextList(_translatedTextList, false); }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List drn()
+        {
+            return drn(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List drn(Microsoft.Dynamics.Ax.Xpp.List _translatedTextList)
+        {
+            return drn(_translatedTextList, false);
+        }
+
         
         // CoC wrapper body generated.
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -1486,6 +1486,9 @@ namespace Dynamics.AX.Application
             return this.parmDescriptionImpl(_description, __useDefaultValue);
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public string parmDescriptionImpl(string _description, bool __useDefaultValue = true)
@@ -1580,6 +1583,9 @@ namespace Dynamics.AX.Application
             return this.parmMandatoryAttachmentImpl(_mandatoryAttachment, __useDefaultValue);
         }
 
+        public NoYes parmMandatoryAttachment() { return this.parmMandatoryAttachment(default(NoYes), true); }
+        public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment) { return this.parmMandatoryAttachment(_mandatoryAttachment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmMandatoryAttachmentImpl(NoYes _mandatoryAttachment, bool __useDefaultValue = true)
@@ -1667,6 +1673,9 @@ namespace Dynamics.AX.Application
             return this.parmNationalIdValidityImpl(_nationalIdValidity, __useDefaultValue);
         }
 
+        public NoYes parmNationalIdValidity() { return this.parmNationalIdValidity(default(NoYes), true); }
+        public NoYes parmNationalIdValidity(NoYes _nationalIdValidity) { return this.parmNationalIdValidity(_nationalIdValidity, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmNationalIdValidityImpl(NoYes _nationalIdValidity, bool __useDefaultValue = true)
@@ -1749,6 +1758,9 @@ namespace Dynamics.AX.Application
 
             return this.parmPassportValidityImpl(_passportValidity, __useDefaultValue);
         }
+
+        public NoYes parmPassportValidity() { return this.parmPassportValidity(default(NoYes), true); }
+        public NoYes parmPassportValidity(NoYes _passportValidity) { return this.parmPassportValidity(_passportValidity, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -1833,6 +1845,9 @@ namespace Dynamics.AX.Application
             return this.parmIqamaValidityImpl(_iqamaValidity, __useDefaultValue);
         }
 
+        public NoYes parmIqamaValidity() { return this.parmIqamaValidity(default(NoYes), true); }
+        public NoYes parmIqamaValidity(NoYes _iqamaValidity) { return this.parmIqamaValidity(_iqamaValidity, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmIqamaValidityImpl(NoYes _iqamaValidity, bool __useDefaultValue = true)
@@ -1916,6 +1931,9 @@ namespace Dynamics.AX.Application
             return this.parmLoanedItemValidityImpl(_loanedItemValidity, __useDefaultValue);
         }
 
+        public NoYes parmLoanedItemValidity() { return this.parmLoanedItemValidity(default(NoYes), true); }
+        public NoYes parmLoanedItemValidity(NoYes _loanedItemValidity) { return this.parmLoanedItemValidity(_loanedItemValidity, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmLoanedItemValidityImpl(NoYes _loanedItemValidity, bool __useDefaultValue = true)
@@ -1998,6 +2016,9 @@ namespace Dynamics.AX.Application
 
             return this.parmTranslateTextImpl(_translateText, __useDefaultValue);
         }
+
+        public string parmTranslateText() { return this.parmTranslateText(default(string), true); }
+        public string parmTranslateText(string _translateText) { return this.parmTranslateText(_translateText, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -2085,6 +2106,9 @@ namespace Dynamics.AX.Application
             return this.parmReasonCodeImpl(_reasonCode, __useDefaultValue);
         }
 
+        public NoYes parmReasonCode() { return this.parmReasonCode(default(NoYes), true); }
+        public NoYes parmReasonCode(NoYes _reasonCode) { return this.parmReasonCode(_reasonCode, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmReasonCodeImpl(NoYes _reasonCode, bool __useDefaultValue = true)
@@ -2168,6 +2192,9 @@ namespace Dynamics.AX.Application
             return this.parmMandatoryCommentImpl(_mandatoryComment, __useDefaultValue);
         }
 
+        public NoYes parmMandatoryComment() { return this.parmMandatoryComment(default(NoYes), true); }
+        public NoYes parmMandatoryComment(NoYes _mandatoryComment) { return this.parmMandatoryComment(_mandatoryComment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmMandatoryCommentImpl(NoYes _mandatoryComment, bool __useDefaultValue = true)
@@ -2250,6 +2277,9 @@ namespace Dynamics.AX.Application
 
             return this.parmLoanTypeImpl(_loanType, __useDefaultValue);
         }
+
+        public string parmLoanType() { return this.parmLoanType(default(string), true); }
+        public string parmLoanType(string _loanType) { return this.parmLoanType(_loanType, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -2338,6 +2368,9 @@ namespace Dynamics.AX.Application
             return this.parmMandatoryConfirmationImpl(_confirmation, __useDefaultValue);
         }
 
+        public NoYes parmMandatoryConfirmation() { return this.parmMandatoryConfirmation(default(NoYes), true); }
+        public NoYes parmMandatoryConfirmation(NoYes _confirmation) { return this.parmMandatoryConfirmation(_confirmation, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmMandatoryConfirmationImpl(NoYes _confirmation, bool __useDefaultValue = true)
@@ -2420,6 +2453,9 @@ namespace Dynamics.AX.Application
 
             return this.parmConfirmationEnglishImpl(_confirmationEnglish, __useDefaultValue);
         }
+
+        public string parmConfirmationEnglish() { return this.parmConfirmationEnglish(default(string), true); }
+        public string parmConfirmationEnglish(string _confirmationEnglish) { return this.parmConfirmationEnglish(_confirmationEnglish, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -2507,6 +2543,9 @@ namespace Dynamics.AX.Application
             return this.parmConfirmationArabicImpl(_confirmationArabic, __useDefaultValue);
         }
 
+        public string parmConfirmationArabic() { return this.parmConfirmationArabic(default(string), true); }
+        public string parmConfirmationArabic(string _confirmationArabic) { return this.parmConfirmationArabic(_confirmationArabic, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public string parmConfirmationArabicImpl(string _confirmationArabic, bool __useDefaultValue = true)
@@ -2590,6 +2629,9 @@ namespace Dynamics.AX.Application
 
             return this.parmLoanMinValueImpl(_loanMinValue, __useDefaultValue);
         }
+
+        public decimal parmLoanMinValue() { return this.parmLoanMinValue(default(decimal), true); }
+        public decimal parmLoanMinValue(decimal _loanMinValue) { return this.parmLoanMinValue(_loanMinValue, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -2678,6 +2720,9 @@ namespace Dynamics.AX.Application
             return this.parmLoanMinSettlementValueImpl(_loanMinSettlementValue, __useDefaultValue);
         }
 
+        public decimal parmLoanMinSettlementValue() { return this.parmLoanMinSettlementValue(default(decimal), true); }
+        public decimal parmLoanMinSettlementValue(decimal _loanMinSettlementValue) { return this.parmLoanMinSettlementValue(_loanMinSettlementValue, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public decimal parmLoanMinSettlementValueImpl(decimal _loanMinSettlementValue, bool __useDefaultValue = true)
@@ -2762,6 +2807,9 @@ namespace Dynamics.AX.Application
 
             return this.parmShowReportPrintImpl(_showReportPrint, __useDefaultValue);
         }
+
+        public NoYes parmShowReportPrint() { return this.parmShowReportPrint(default(NoYes), true); }
+        public NoYes parmShowReportPrint(NoYes _showReportPrint) { return this.parmShowReportPrint(_showReportPrint, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

@@ -191,6 +191,9 @@ namespace Dynamics.AX.Application
                 return this.parmLoanSetupListInner(_loanSetupList, _useDefault);
             }
         }
+
+        public List parmLoanSetupList() { return this.parmLoanSetupList(default(List), true); }
+        public List parmLoanSetupList(List _loanSetupList) { return this.parmLoanSetupList(_loanSetupList, false); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -602,5 +602,17 @@ namespace Dynamics.AX.Application
 
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dze;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzf;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzh;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzl;
     }
 }

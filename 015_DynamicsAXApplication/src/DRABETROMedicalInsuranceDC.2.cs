@@ -10,6 +10,36 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROMedicalInsuranceDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public delegate Dynamics.AX.Application.DRABETROMedicalInsuranceDC DelegateNewFromTablePayroll(Dynamics.AX.Application.MPInsuranceCards p0);
+        public delegate Dynamics.AX.Application.DRABETROMedicalInsuranceDC DelegateNewFromTableRecord(Dynamics.AX.Application.SDSMedicalInsurance p0);
+        public delegate Dynamics.AX.Application.MPSelfDep DelegateParmCardHolder(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, Dynamics.AX.Application.MPSelfDep p1);
+        public delegate decimal DelegateParmDentalLimit(DRABETROMedicalInsuranceDC p0, decimal p1);
+        public delegate long DelegateParmDependent(DRABETROMedicalInsuranceDC p0, long p1);
+        public delegate string DelegateParmDependentId(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate string DelegateParmDependentNameAr(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate string DelegateParmDependentNameEn(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate decimal DelegateParmEndurance(DRABETROMedicalInsuranceDC p0, decimal p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date DelegateParmFromDate(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime DelegateParmFromDateTime(DRABETROMedicalInsuranceDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes DelegateParmHasAttachment(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate string DelegateParmInsuranceCardNum(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate string DelegateParmLevel(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate string DelegateParmMembershipId(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate int DelegateParmNoOfAttachment(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, int p1);
+        public delegate decimal DelegateParmOcularLimit(DRABETROMedicalInsuranceDC p0, decimal p1);
+        public delegate string DelegateParmPolicyFor(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate string DelegateParmPolicyNumber(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes DelegateParmPregnancyCovered(DRABETROMedicalInsuranceDC p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate long DelegateParmRecId(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, long p1);
+        public delegate int DelegateParmRefTableId(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, int p1);
+        public delegate Dynamics.AX.Application.MPDependentRelationShip DelegateParmRelationShip(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, Dynamics.AX.Application.MPDependentRelationShip p1);
+        public delegate string DelegateParmRoom(DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date DelegateParmToDate(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime DelegateParmToDateTime(DRABETROMedicalInsuranceDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p1);
+        public delegate decimal DelegateParmTotalLimit(DRABETROMedicalInsuranceDC p0, decimal p1);
+        public delegate string DelegateParmWorkerName(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, string p1);
+        public delegate long DelegateParmWorkerRecid(Dynamics.AX.Application.DRABETROMedicalInsuranceDC p0, long p1);
+
         public partial class DRABETROMedicalInsuranceDCCoCHelper
         {
             /// <summary>

@@ -55,6 +55,21 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDependentId() { return this.parmDependentId(default(string), true); }
+        public string parmDependentId(string _dependentId) { return this.parmDependentId(_dependentId, false); }
+        [DebuggerHidden]
+        public string fyy()
+        {
+            return fyy(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string fyy(string _dependentId)
+        {
+            return fyy(_dependentId, false);
+        }
+
+
         /// <summary>
         /// Core body of parmDependentId: fires the pre handler, stores the value truncated to the
         /// MPDependentId string length, then fires the post handler.
@@ -123,6 +138,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public MPDependentRelationShip parmRelationShip()
+        {
+            return parmRelationShip(default(MPDependentRelationShip), true);
+        }
+
+        [DebuggerHidden]
+        public MPDependentRelationShip parmRelationShip(MPDependentRelationShip _relationShip)
+        {
+            return parmRelationShip(_relationShip, false);
+        }
+
 
         /// <summary>
         /// Accessor for the RelationShip data member. With e true it reads back the current field
@@ -255,6 +282,15 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmInsuranceCardNum() { return this.parmInsuranceCardNum(default(string), true); }
+        public string parmInsuranceCardNum(string _insuranceCardNum) { return this.parmInsuranceCardNum(_insuranceCardNum, false); }
+        [DebuggerHidden]
+        public string fza(string _insuranceCardNum)
+        {
+            return fza(_insuranceCardNum, false);
+        }
+
+
         /// <summary>
         /// Core body for InsuranceCardNum. Values are truncated to the MPInsuranceCardNum length
         /// before they go to the pre handler and again before they are stored.
@@ -347,6 +383,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmHasAttachment() { return this.parmHasAttachment(default(NoYes), true); }
+        public NoYes parmHasAttachment(NoYes _hasAttachment) { return this.parmHasAttachment(_hasAttachment, false); }
+
         /// <summary>
         /// Core body for HasAttachment. Handler values come back through an int conversion and are
         /// cast to NoYes unchecked.
@@ -433,6 +472,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmNoOfAttachment() { return this.parmNoOfAttachment(default(int), true); }
+        public int parmNoOfAttachment(int _noofAttachment) { return this.parmNoOfAttachment(_noofAttachment, false); }
 
         /// <summary>
         /// Core body for the attachment count. The stored count and the returned value differ only
@@ -521,6 +563,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmRefTableId() { return this.parmRefTableId(default(int), true); }
+        public int parmRefTableId(int _refTableId) { return this.parmRefTableId(_refTableId, false); }
+
         /// <summary>
         /// Core body for the reference table id. Zero or any other integer is accepted unchanged.
         /// </summary>
@@ -605,6 +650,15 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public long parmRecId() { return this.parmRecId(default(long), true); }
+        public long parmRecId(long _recId) { return this.parmRecId(_recId, false); }
+        [DebuggerHidden]
+        public long fze(long _recId)
+        {
+            return fze(_recId, false);
+        }
+
 
         /// <summary>
         /// Core body for the record id. Handler results are read back as Int64, so a 64-bit id is
@@ -719,5 +773,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fxy;
     }
 }

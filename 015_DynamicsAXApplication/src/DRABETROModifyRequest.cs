@@ -455,5 +455,41 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kre;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kri;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krj;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> ktm()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROModifyRequest).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void ktn(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROModifyRequest).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> kto()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROModifyRequest).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void ktp(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROModifyRequest).TypeHandle.Value, 902), _value);
+        }
     }
 }

@@ -150,6 +150,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.new", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmModifyRequestID()
+            {
+                return parmModifyRequestID(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmModifyRequestID(string _modifyReqId)
+            {
+                return parmModifyRequestID(_modifyReqId, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"ModifyRequestID")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -178,6 +190,18 @@ namespace Dynamics.AX.Application
                     }
                     return this.djk(_modifyReqId, e);
                 }
+            [DebuggerHidden]
+            public string djk()
+            {
+                return djk(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string djk(string _modifyReqId)
+            {
+                return djk(_modifyReqId, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public string djk([In]string _modifyReqId = null, [In]bool e = true)
@@ -225,6 +249,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmModifyRequestID", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public Date parmTransDate()
+            {
+                return parmTransDate(default(Date), true);
+            }
+
+            [DebuggerHidden]
+            public Date parmTransDate(Date _requestDate)
+            {
+                return parmTransDate(_requestDate, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"TransDate")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -299,6 +335,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmTransDate", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public NoYes parmOnBehalfOf()
+            {
+                return parmOnBehalfOf(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes parmOnBehalfOf(NoYes _onBehalfOf)
+            {
+                return parmOnBehalfOf(_onBehalfOf, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"OnBehalfOf")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -373,6 +421,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmOnBehalfOf", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public long parmWorker()
+            {
+                return parmWorker(default(long), true);
+            }
+
+            [DebuggerHidden]
+            public long parmWorker(long _worker)
+            {
+                return parmWorker(_worker, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"Worker")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -447,6 +507,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmWorker", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public DRABETROModifyReqType parmModifyReqType()
+            {
+                return parmModifyReqType(default(DRABETROModifyReqType), true);
+            }
+
+            [DebuggerHidden]
+            public DRABETROModifyReqType parmModifyReqType(DRABETROModifyReqType _modifyReqType)
+            {
+                return parmModifyReqType(_modifyReqType, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"ModifyReqType")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -521,6 +593,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmModifyReqType", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmComments()
+            {
+                return parmComments(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmComments(string _comments)
+            {
+                return parmComments(_comments, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"Comments")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -549,6 +633,12 @@ namespace Dynamics.AX.Application
                     }
                     return this.djp(_comments, e);
                 }
+            [DebuggerHidden]
+            public string djp(string _comments)
+            {
+                return djp(_comments, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public string djp([In]string _comments = null, [In]bool e = true)
@@ -596,6 +686,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmComments", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmReasonCode()
+            {
+                return parmReasonCode(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmReasonCode(string _reasonCode)
+            {
+                return parmReasonCode(_reasonCode, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"Reasoncode")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -624,6 +726,18 @@ namespace Dynamics.AX.Application
                     }
                     return this.djq(_reasonCode, e);
                 }
+            [DebuggerHidden]
+            public string djq()
+            {
+                return djq(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string djq(string _reasonCode)
+            {
+                return djq(_reasonCode, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public string djq([In]string _reasonCode = null, [In]bool e = true)
@@ -671,6 +785,12 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmReasonCode", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public NoYes parmReadyForApproval()
+            {
+                return parmReadyForApproval(default(NoYes), true);
+            }
+
 
             [Attributes.DataMemberAttribute(@"ReadyForApproval")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -745,6 +865,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmReadyForApproval", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public DRABETROWorkflowState parmWorkflowState()
+            {
+                return parmWorkflowState(default(DRABETROWorkflowState), true);
+            }
+
+            [DebuggerHidden]
+            public DRABETROWorkflowState parmWorkflowState(DRABETROWorkflowState _status)
+            {
+                return parmWorkflowState(_status, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"WorkflowState")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -819,6 +951,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmWorkflowState", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public Guid parmWorkItemInstanceId()
+            {
+                return parmWorkItemInstanceId(default(Guid), true);
+            }
+
+            [DebuggerHidden]
+            public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+            {
+                return parmWorkItemInstanceId(_workItemInstanceId, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"WorkflowItem")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -893,6 +1037,12 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmWorkItemInstanceId", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmReqNature()
+            {
+                return parmReqNature(default(string), true);
+            }
+
 
             [Attributes.DataMemberAttribute(@"ReqNature")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -921,6 +1071,12 @@ namespace Dynamics.AX.Application
                     }
                     return this.dju(_reqNature, e);
                 }
+            [DebuggerHidden]
+            public string dju()
+            {
+                return dju(default(string), true);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public string dju([In]string _reqNature = null, [In]bool e = true)
@@ -968,6 +1124,12 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmReqNature", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmRefReqId()
+            {
+                return parmRefReqId(default(string), true);
+            }
+
 
             [Attributes.DataMemberAttribute(@"RefReqId")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1043,6 +1205,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmRefReqId", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmAssignedTo()
+            {
+                return parmAssignedTo(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmAssignedTo(string _assignedTo)
+            {
+                return parmAssignedTo(_assignedTo, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"AssignedTo")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1118,6 +1292,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmAssignedTo", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public NoYes parmHasAttachment()
+            {
+                return parmHasAttachment(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes parmHasAttachment(NoYes _hasAttachment)
+            {
+                return parmHasAttachment(_hasAttachment, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"HasAttachment")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1192,6 +1378,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmHasAttachment", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public int parmNoOfAttachment()
+            {
+                return parmNoOfAttachment(default(int), true);
+            }
+
+            [DebuggerHidden]
+            public int parmNoOfAttachment(int _noOfAttachment)
+            {
+                return parmNoOfAttachment(_noOfAttachment, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"NoOfAttachment")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1266,6 +1464,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmNoOfAttachment", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public int parmTableId()
+            {
+                return parmTableId(default(int), true);
+            }
+
+            [DebuggerHidden]
+            public int parmTableId(int _tableId)
+            {
+                return parmTableId(_tableId, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"TableId")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1340,6 +1550,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmTableId", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public long parmRecid()
+            {
+                return parmRecid(default(long), true);
+            }
+
+            [DebuggerHidden]
+            public long parmRecid(long _recid)
+            {
+                return parmRecid(_recid, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"Recid")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1414,6 +1636,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmRecid", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public string parmCompany()
+            {
+                return parmCompany(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmCompany(string _company)
+            {
+                return parmCompany(_company, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"Company")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1442,6 +1676,18 @@ namespace Dynamics.AX.Application
                     }
                     return this.dkb(_company, e);
                 }
+            [DebuggerHidden]
+            public string dkb()
+            {
+                return dkb(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string dkb(string _company)
+            {
+                return dkb(_company, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public string dkb([In]string _company = null, [In]bool e = true)
@@ -1489,6 +1735,18 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmCompany", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public Date parmDueDate()
+            {
+                return parmDueDate(default(Date), true);
+            }
+
+            [DebuggerHidden]
+            public Date parmDueDate(Date _dueDate)
+            {
+                return parmDueDate(_dueDate, false);
+            }
+
 
             [Attributes.DataMemberAttribute(@"DueDate")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1563,6 +1821,12 @@ namespace Dynamics.AX.Application
                                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestHeaderDC.parmDueDate", 1, @"Brivanor");
                         }
                 }
+            [DebuggerHidden]
+            public Date parmCreationDate()
+            {
+                return parmCreationDate(default(Date), true);
+            }
+
 
             [Attributes.DataMemberAttribute(@"CreationDate")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1591,6 +1855,12 @@ namespace Dynamics.AX.Application
                     }
                     return this.dkd(_creationDate, e);
                 }
+            [DebuggerHidden]
+            public Date dkd()
+            {
+                return dkd(default(Date), true);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public Date dkd([In]Date _creationDate = default(Date), [In]bool e = true)
@@ -2399,6 +2669,18 @@ namespace Dynamics.AX.Application
             public delegate Guid ng(DRABETROModifyRequestHeaderDC instance, Guid _workItemInstanceId);
             public delegate long na(DRABETROModifyRequestHeaderDC instance, long _worker);
             public delegate DRABETROWorkflowState nf(DRABETROModifyRequestHeaderDC instance, DRABETROWorkflowState _status);
+            [DebuggerHidden]
+            public DRABETROSourceRequest parmSourceType()
+            {
+                return parmSourceType(default(DRABETROSourceRequest), true);
+            }
+
+            [DebuggerHidden]
+            public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+            {
+                return parmSourceType(_sourceType, false);
+            }
+
             [Attributes.DataMemberAttribute(@"SourceType")]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -2426,6 +2708,18 @@ namespace Dynamics.AX.Application
                     }
                     return this.dkf(_sourceType, e);
                 }
+            [DebuggerHidden]
+            public DRABETROSourceRequest dkf()
+            {
+                return dkf(default(DRABETROSourceRequest), true);
+            }
+
+            [DebuggerHidden]
+            public DRABETROSourceRequest dkf(DRABETROSourceRequest _sourceType)
+            {
+                return dkf(_sourceType, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             public DRABETROSourceRequest dkf([In]DRABETROSourceRequest _sourceType = default(DRABETROSourceRequest), [In]bool e = true)

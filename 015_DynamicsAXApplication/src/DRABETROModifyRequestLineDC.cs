@@ -126,6 +126,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestLineDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public DRABETROModifyRecordType parmModifyRecordType()
+        {
+            return parmModifyRecordType(default(DRABETROModifyRecordType), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROModifyRecordType parmModifyRecordType(DRABETROModifyRecordType _modifyRecordType)
+        {
+            return parmModifyRecordType(_modifyRecordType, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -236,6 +248,21 @@ namespace Dynamics.AX.Application
             return this.gtb(_modifyReqId, e);
         }
 
+        public string parmModifyReqId() { return this.parmModifyReqId(default(string), true); }
+        public string parmModifyReqId(string _modifyReqId) { return this.parmModifyReqId(_modifyReqId, false); }
+        [DebuggerHidden]
+        public string gtb()
+        {
+            return gtb(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string gtb(string _modifyReqId)
+        {
+            return gtb(_modifyReqId, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [GeneratedCode("xppc", "7.0.0.0")]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -279,6 +306,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestLineDC.parmModifyReqId", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public DRABETROModifyReqAction parmModifyReqAction()
+        {
+            return parmModifyReqAction(default(DRABETROModifyReqAction), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROModifyReqAction parmModifyReqAction(DRABETROModifyReqAction _modifyReqAction)
+        {
+            return parmModifyReqAction(_modifyReqAction, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -355,6 +394,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DRABETROModifyRequestLineDC.parmModifyReqAction", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public DRABETROModifyReqActionStatus parmStatus()
+        {
+            return parmStatus(default(DRABETROModifyReqActionStatus), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROModifyReqActionStatus parmStatus(DRABETROModifyReqActionStatus _status)
+        {
+            return parmStatus(_status, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -388,6 +439,18 @@ namespace Dynamics.AX.Application
             }
             return this.gtd(_status, e);
         }
+        [DebuggerHidden]
+        public DRABETROModifyReqActionStatus gtd()
+        {
+            return gtd(default(DRABETROModifyReqActionStatus), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROModifyReqActionStatus gtd(DRABETROModifyReqActionStatus _status)
+        {
+            return gtd(_status, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [GeneratedCode("xppc", "7.0.0.0")]

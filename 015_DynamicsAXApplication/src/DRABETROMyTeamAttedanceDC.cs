@@ -38,6 +38,9 @@ namespace Dynamics.AX.Application
             return totalEmployees;
         }
 
+        public int parmTotalCount() { return this.parmTotalCount(default(int), true); }
+        public int parmTotalCount(int _totalEmployees) { return this.parmTotalCount(_totalEmployees, false); }
+
         [DataMemberAttribute("AttendancePresentList")]
         public virtual SDSAttendancePresentListDC parmAttendancePresentList(SDSAttendancePresentListDC _attendancePresentList = null, bool _useCurrentValue = true)
         {
@@ -50,6 +53,9 @@ namespace Dynamics.AX.Application
             return attendancePresentList;
         }
 
+        public SDSAttendancePresentListDC parmAttendancePresentList() { return this.parmAttendancePresentList(default(SDSAttendancePresentListDC), true); }
+        public SDSAttendancePresentListDC parmAttendancePresentList(SDSAttendancePresentListDC _attendancePresentList) { return this.parmAttendancePresentList(_attendancePresentList, false); }
+
         [DataMemberAttribute("AttendanceAbsentList")]
         public virtual SDSAttendanceAbsentListDC parmAttendanceAbsentList(SDSAttendanceAbsentListDC _attendanceAbsentList = null, bool _useCurrentValue = true)
         {
@@ -60,6 +66,9 @@ namespace Dynamics.AX.Application
             attendanceAbsentList = _attendanceAbsentList;
             return attendanceAbsentList;
         }
+
+        public SDSAttendanceAbsentListDC parmAttendanceAbsentList() { return this.parmAttendanceAbsentList(default(SDSAttendanceAbsentListDC), true); }
+        public SDSAttendanceAbsentListDC parmAttendanceAbsentList(SDSAttendanceAbsentListDC _attendanceAbsentList) { return this.parmAttendanceAbsentList(_attendanceAbsentList, false); }
 
         public static DRABETROMyTeamAttedanceDC construct()
         {

@@ -197,6 +197,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmTeamList() { return this.parmTeamList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmTeamList(Microsoft.Dynamics.Ax.Xpp.List _teamList) { return this.parmTeamList(_teamList, false); }
+
         /// <summary>
         /// Gets or sets the value of the <c>teamList</c> variable.
         /// </summary>

@@ -102,6 +102,9 @@ namespace Dynamics.AX.Application
             return notes1;
         }
 
+        public string parmNotes1() { return this.parmNotes1(default(string), true); }
+        public string parmNotes1(string _notes1) { return this.parmNotes1(_notes1, false); }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes2")]
         public virtual string parmNotes2(string _notes2, [DefaultParameterValue(true)] bool _keepCurrent)
         {
@@ -112,6 +115,9 @@ namespace Dynamics.AX.Application
             notes2 = EdtHelper.GetEdtStringTruncated(_notes2, "Notes");
             return notes2;
         }
+
+        public string parmNotes2() { return this.parmNotes2(default(string), true); }
+        public string parmNotes2(string _notes2) { return this.parmNotes2(_notes2, false); }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes3")]
         public virtual string parmNotes3(string _notes3, [DefaultParameterValue(true)] bool _keepCurrent)
@@ -124,6 +130,9 @@ namespace Dynamics.AX.Application
             return notes3;
         }
 
+        public string parmNotes3() { return this.parmNotes3(default(string), true); }
+        public string parmNotes3(string _notes3) { return this.parmNotes3(_notes3, false); }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes4")]
         public virtual string parmNotes4(string _notes4, [DefaultParameterValue(true)] bool _keepCurrent)
         {
@@ -134,6 +143,9 @@ namespace Dynamics.AX.Application
             notes4 = EdtHelper.GetEdtStringTruncated(_notes4, "Notes");
             return notes4;
         }
+
+        public string parmNotes4() { return this.parmNotes4(default(string), true); }
+        public string parmNotes4(string _notes4) { return this.parmNotes4(_notes4, false); }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes5")]
         public virtual string parmNotes5(string _notes5, [DefaultParameterValue(true)] bool _keepCurrent)
@@ -146,6 +158,9 @@ namespace Dynamics.AX.Application
             return notes5;
         }
 
+        public string parmNotes5() { return this.parmNotes5(default(string), true); }
+        public string parmNotes5(string _notes5) { return this.parmNotes5(_notes5, false); }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes6")]
         public virtual string parmNotes6(string _notes6, [DefaultParameterValue(true)] bool _keepCurrent)
         {
@@ -157,6 +172,9 @@ namespace Dynamics.AX.Application
             return notes6;
         }
 
+        public string parmNotes6() { return this.parmNotes6(default(string), true); }
+        public string parmNotes6(string _notes6) { return this.parmNotes6(_notes6, false); }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Notes7")]
         public virtual string parmNotes7(string _notes7, [DefaultParameterValue(true)] bool _keepCurrent)
         {
@@ -167,5 +185,8 @@ namespace Dynamics.AX.Application
             notes7 = EdtHelper.GetEdtStringTruncated(_notes7, "Notes");
             return notes7;
         }
+
+        public string parmNotes7() { return this.parmNotes7(default(string), true); }
+        public string parmNotes7(string _notes7) { return this.parmNotes7(_notes7, false); }
     }
 }

@@ -117,6 +117,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public bool checkFromToDateHolidayStatus()
+        {
+            return checkFromToDateHolidayStatus(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(string), default(long), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public bool checkFromToDateHolidayStatus(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendFromDt, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendToDate, string _leaveTypeId)
+        {
+            return checkFromToDateHolidayStatus(_extendFromDt, _extendToDate, _leaveTypeId, default(long), false, false, false, true);
+        }
+
 
         /// <summary>
         /// Each _check flag set to true, the default, makes the matching argument ignored and

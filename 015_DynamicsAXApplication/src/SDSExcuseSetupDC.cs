@@ -268,6 +268,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string parmDescriptionInner([In] string _description, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -339,6 +342,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryAttachment() { return this.parmMandatoryAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryAttachment) { return this.parmMandatoryAttachment(_mandatoryAttachment, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryAttachmentInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryAttachment, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -408,6 +414,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmNationalIdValidity() { return this.parmNationalIdValidity(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmNationalIdValidity(Microsoft.Dynamics.Ax.Xpp.NoYes _nationalIdValidity) { return this.parmNationalIdValidity(_nationalIdValidity, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmNationalIdValidityInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _nationalIdValidity, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
@@ -479,6 +488,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmPassportValidity() { return this.parmPassportValidity(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmPassportValidity(Microsoft.Dynamics.Ax.Xpp.NoYes _passportValidity) { return this.parmPassportValidity(_passportValidity, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmPassportValidityInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _passportValidity, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -548,6 +560,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIqamaValidity() { return this.parmIqamaValidity(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIqamaValidity(Microsoft.Dynamics.Ax.Xpp.NoYes _iqamaValidity) { return this.parmIqamaValidity(_iqamaValidity, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmIqamaValidityInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _iqamaValidity, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
@@ -619,6 +634,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmLoanedItemValidity() { return this.parmLoanedItemValidity(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmLoanedItemValidity(Microsoft.Dynamics.Ax.Xpp.NoYes _loanedItemValidity) { return this.parmLoanedItemValidity(_loanedItemValidity, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmLoanedItemValidityInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _loanedItemValidity, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -688,6 +706,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmTranslateText() { return this.parmTranslateText(default(string), true); }
+        public string parmTranslateText(string _translateText) { return this.parmTranslateText(_translateText, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string parmTranslateTextInner([In] string _translateText, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
@@ -760,6 +781,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmReasonCode() { return this.parmReasonCode(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmReasonCode(Microsoft.Dynamics.Ax.Xpp.NoYes _reasonCode) { return this.parmReasonCode(_reasonCode, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmReasonCodeInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _reasonCode, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -830,6 +854,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryComment() { return this.parmMandatoryComment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryComment(Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryComment) { return this.parmMandatoryComment(_mandatoryComment, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryCommentInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _mandatoryComment, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -899,6 +926,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmExcuseId() { return this.parmExcuseId(default(string), true); }
+        public string parmExcuseId(string _excuseId) { return this.parmExcuseId(_excuseId, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string parmExcuseIdInner([In] string _excuseId, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
@@ -971,6 +1001,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public SDSExcuseNature parmExcuseNature() { return this.parmExcuseNature(default(SDSExcuseNature), true); }
+        public SDSExcuseNature parmExcuseNature(SDSExcuseNature _excuseNature) { return this.parmExcuseNature(_excuseNature, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public SDSExcuseNature parmExcuseNatureInner([In] SDSExcuseNature _excuseNature, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -1041,6 +1074,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryConfirmation() { return this.parmMandatoryConfirmation(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryConfirmation(Microsoft.Dynamics.Ax.Xpp.NoYes _confirmation) { return this.parmMandatoryConfirmation(_confirmation, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmMandatoryConfirmationInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _confirmation, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -1110,6 +1146,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmConfirmationEnglish() { return this.parmConfirmationEnglish(default(string), true); }
+        public string parmConfirmationEnglish(string _confirmationEnglish) { return this.parmConfirmationEnglish(_confirmationEnglish, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string parmConfirmationEnglishInner([In] string _confirmationEnglish, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
@@ -1182,6 +1221,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmConfirmationArabic() { return this.parmConfirmationArabic(default(string), true); }
+        public string parmConfirmationArabic(string _confirmationArabic) { return this.parmConfirmationArabic(_confirmationArabic, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string parmConfirmationArabicInner([In] string _confirmationArabic, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -1253,6 +1295,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmMaxHrPerCase() { return this.parmMaxHrPerCase(default(int), true); }
+        public int parmMaxHrPerCase(int _maxHrPerCase) { return this.parmMaxHrPerCase(_maxHrPerCase, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public int parmMaxHrPerCaseInner([In] int _maxHrPerCase, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -1322,6 +1367,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public SDSExcuseCategory parmExcuseCategory() { return this.parmExcuseCategory(default(SDSExcuseCategory), true); }
+        public SDSExcuseCategory parmExcuseCategory(SDSExcuseCategory _excuseCategory) { return this.parmExcuseCategory(_excuseCategory, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public SDSExcuseCategory parmExcuseCategoryInner([In] SDSExcuseCategory _excuseCategory, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
@@ -1393,6 +1441,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrint() { return this.parmShowReportPrint(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrint(Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint) { return this.parmShowReportPrint(_showReportPrint, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrintInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)
         {
@@ -1462,6 +1513,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmDisableMissingPunchValidation() { return this.parmDisableMissingPunchValidation(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmDisableMissingPunchValidation(Microsoft.Dynamics.Ax.Xpp.NoYes _disableMissingPunchValidation) { return this.parmDisableMissingPunchValidation(_disableMissingPunchValidation, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.NoYes parmDisableMissingPunchValidationInner([In] Microsoft.Dynamics.Ax.Xpp.NoYes _disableMissingPunchValidation, [In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _parmOmitted)

@@ -1,6 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.Arrays;
-using Microsoft.Dynamics.Ax.Xpp.Dictionary;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using System;
 using System.Collections.Generic;

@@ -114,6 +114,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmExcuseTypeIdList() { return this.parmExcuseTypeIdList(default(List), true); }
+        public List parmExcuseTypeIdList(List _excuseTypeIdList) { return this.parmExcuseTypeIdList(_excuseTypeIdList, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public List parmExcuseTypeIdList_orig([In] List _excuseTypeIdList = null, [In] bool _chain = true)
         {
@@ -208,6 +211,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmDescriptionList() { return this.parmDescriptionList(default(List), true); }
+        public List parmDescriptionList(List _descriptionList) { return this.parmDescriptionList(_descriptionList, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public List parmDescriptionList_orig([In] List _descriptionList = null, [In] bool _chain = true)
         {
@@ -288,6 +294,9 @@ namespace Dynamics.AX.Application
                 return parmTranslateTextList_orig(_translateTextList, _chain);
             }
         }
+
+        public List parmTranslateTextList() { return this.parmTranslateTextList(default(List), true); }
+        public List parmTranslateTextList(List _translateTextList) { return this.parmTranslateTextList(_translateTextList, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public List parmTranslateTextList_orig([In] List _translateTextList = null, [In] bool _chain = true)

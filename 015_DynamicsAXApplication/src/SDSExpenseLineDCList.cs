@@ -188,6 +188,15 @@ namespace Dynamics.AX.Application
             return this.caq(_expenseLineList, _assign);
         }
 
+        public List parmExpenseLineList() { return this.parmExpenseLineList(default(List), true); }
+        public List parmExpenseLineList(List _expenseLineList) { return this.parmExpenseLineList(_expenseLineList, false); }
+        [DebuggerHidden]
+        public List caq(List _expenseLineList)
+        {
+            return caq(_expenseLineList, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public List caq([In] List _expenseLineList, [DefaultParameterValue(true), In] bool _assign)
         {

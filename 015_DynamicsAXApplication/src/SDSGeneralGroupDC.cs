@@ -344,6 +344,9 @@ namespace Dynamics.AX.Application
 			return parmRequestGroupIdInner(_requestGroupId, useCurrentValue);
 		}
 
+		public string parmRequestGroupId() { return this.parmRequestGroupId(default(string), true); }
+		public string parmRequestGroupId(string _requestGroupId) { return this.parmRequestGroupId(_requestGroupId, false); }
+
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
 		public string parmRequestGroupIdInner([In] string _requestGroupId, [DefaultParameterValue(true), In] bool useCurrentValue)
 		{
@@ -427,6 +430,9 @@ namespace Dynamics.AX.Application
 			return parmDescriptionInner(_description, useCurrentValue);
 		}
 
+		public string parmDescription() { return this.parmDescription(default(string), true); }
+		public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
 		public string parmDescriptionInner([In] string _description, [DefaultParameterValue(true), In] bool useCurrentValue)
 		{
@@ -509,6 +515,9 @@ namespace Dynamics.AX.Application
 			}
 			return parmTranslatedTextInner(_translatedText, useCurrentValue);
 		}
+
+		public string parmTranslatedText() { return this.parmTranslatedText(default(string), true); }
+		public string parmTranslatedText(string _translatedText) { return this.parmTranslatedText(_translatedText, false); }
 
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
 		public string parmTranslatedTextInner([In] string _translatedText, [DefaultParameterValue(true), In] bool useCurrentValue)
@@ -676,6 +685,9 @@ namespace Dynamics.AX.Application
 			}
 			return parmGroupRequestIdListInner(_groupRequestIdList, useCurrentValue);
 		}
+
+		public SDSGroupRequestIdList parmGroupRequestIdList() { return this.parmGroupRequestIdList(default(SDSGroupRequestIdList), true); }
+		public SDSGroupRequestIdList parmGroupRequestIdList(SDSGroupRequestIdList _groupRequestIdList) { return this.parmGroupRequestIdList(_groupRequestIdList, false); }
 
 		[OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
 		public SDSGroupRequestIdList parmGroupRequestIdListInner([In] SDSGroupRequestIdList _groupRequestIdList, [DefaultParameterValue(true), In] bool useCurrentValue)

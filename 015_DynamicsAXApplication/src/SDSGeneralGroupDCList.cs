@@ -173,6 +173,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmGeneralGroupList() { return this.parmGeneralGroupList(default(List), true); }
+        public List parmGeneralGroupList(List _generalGroupList) { return this.parmGeneralGroupList(_generalGroupList, false); }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public List parmGeneralGroupListCore([In] List _generalGroupList, [In, DefaultParameterValue(true)] bool exp)
         {

@@ -120,6 +120,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public NoYes parmHasAttachment() { return this.parmHasAttachment(default(NoYes), true); }
+		public NoYes parmHasAttachment(NoYes _hasAttachment) { return this.parmHasAttachment(_hasAttachment, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmHasAttachmentImpl(NoYes _hasAttachment, bool _forceSet = true)
@@ -208,6 +211,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public NoYes parmAllowDelete() { return this.parmAllowDelete(default(NoYes), true); }
+		public NoYes parmAllowDelete(NoYes _allowDelete) { return this.parmAllowDelete(_allowDelete, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmAllowDeleteImpl(NoYes _allowDelete, bool _forceSet = true)
@@ -293,6 +299,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public NoYes parmAllowEdit() { return this.parmAllowEdit(default(NoYes), true); }
+		public NoYes parmAllowEdit(NoYes _allowEdit) { return this.parmAllowEdit(_allowEdit, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmAllowEditImpl(NoYes _allowEdit, bool _forceSet = true)
@@ -374,6 +383,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+		public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -464,6 +476,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public string parmAttachmentPhoto() { return this.parmAttachmentPhoto(default(string), true); }
+		public string parmAttachmentPhoto(string _attachmentPhoto) { return this.parmAttachmentPhoto(_attachmentPhoto, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmAttachmentPhotoImpl(string _attachmentPhoto, bool _forceSet = true)
@@ -549,6 +564,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public SDSAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(SDSAttachmentWeb), true); }
+		public SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -641,5 +659,8 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmComment() { return this.parmComment(default(string), true); }
+		public string parmComment(string _comment) { return this.parmComment(_comment, false); }
 	}
 }

@@ -104,6 +104,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public SDSGeneralReqTransportVehicleType parmVehicleType() { return this.parmVehicleType(default(SDSGeneralReqTransportVehicleType), true); }
+        public SDSGeneralReqTransportVehicleType parmVehicleType(SDSGeneralReqTransportVehicleType _vehicleType) { return this.parmVehicleType(_vehicleType, false); }
+
         /// <summary>
         /// This is the core of the vehicle type accessor and follows the same pre-store-post order
         /// as the other cores.
@@ -185,6 +188,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public SDSDependentInfoListDC parmMedicalDependentList() { return this.parmMedicalDependentList(default(SDSDependentInfoListDC), true); }
+        public SDSDependentInfoListDC parmMedicalDependentList(SDSDependentInfoListDC _medicalDependentList) { return this.parmMedicalDependentList(_medicalDependentList, false); }
+
         /// <summary>
         /// This is the core for the medical dependant list. The list reference is stored as given,
         /// and no copy is made here.
@@ -263,6 +269,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmPledgeArabic() { return this.parmPledgeArabic(default(string), true); }
+        public string parmPledgeArabic(string _pledgeArabic) { return this.parmPledgeArabic(_pledgeArabic, false); }
 
         /// <summary>
         /// This is the core for the Arabic pledge text, limited to the "Notes" string length.
@@ -343,6 +352,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmPledgeEnglish() { return this.parmPledgeEnglish(default(string), true); }
+        public string parmPledgeEnglish(string _PledgeEnglish) { return this.parmPledgeEnglish(_PledgeEnglish, false); }
 
         /// <summary>
         /// This is the core for the English pledge text, limited to the "Notes" string length.
@@ -426,6 +438,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmCoveringType() { return this.parmCoveringType(default(string), true); }
+        public string parmCoveringType(string _CoveringType) { return this.parmCoveringType(_CoveringType, false); }
+
         /// <summary>
         /// This is the core for the covering type, limited to the "Str60" string length.
         /// </summary>
@@ -506,6 +521,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAssignedTo() { return this.parmAssignedTo(default(string), true); }
+        public string parmAssignedTo(string _assignedTo) { return this.parmAssignedTo(_assignedTo, false); }
+
         /// <summary>
         /// This is the core for the assignee, limited to the "Description255" string length.
         /// </summary>
@@ -584,6 +602,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public long parmDisciplinaryWorker() { return this.parmDisciplinaryWorker(default(long), true); }
+        public long parmDisciplinaryWorker(long _disciplinaryWorker) { return this.parmDisciplinaryWorker(_disciplinaryWorker, false); }
 
         /// <summary>
         /// This is the core for the disciplinary worker value, held as a 64-bit number.

@@ -57,6 +57,14 @@ namespace Dynamics.AX.Application
                 return dch(_disciplinaryCode, e);
         }
 
+        public long parmDisciplinaryCode() { return this.parmDisciplinaryCode(default(long), true); }
+        public long parmDisciplinaryCode(long _disciplinaryCode) { return this.parmDisciplinaryCode(_disciplinaryCode, false); }
+        public long dch(long _disciplinaryCode)
+        {
+            return dch(_disciplinaryCode, false);
+        }
+
+
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public long dch([In]long _disciplinaryCode, [In, DefaultParameterValueAttribute(true)] bool e)
         {
@@ -146,6 +154,9 @@ namespace Dynamics.AX.Application
                 return dci(_noOfAttachment, e);
         }
 
+        public int parmNoOfAttachment() { return this.parmNoOfAttachment(default(int), true); }
+        public int parmNoOfAttachment(int _noOfAttachment) { return this.parmNoOfAttachment(_noOfAttachment, false); }
+
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public int dci([In]int _noOfAttachment, [In, DefaultParameterValueAttribute(true)] bool e)
         {
@@ -221,6 +232,14 @@ namespace Dynamics.AX.Application
             
                 return dcj(_disciplinarypersonnelNo, e);
         }
+
+        public string parmDisciplinaryPersonnelNo() { return this.parmDisciplinaryPersonnelNo(default(string), true); }
+        public string parmDisciplinaryPersonnelNo(string _disciplinarypersonnelNo) { return this.parmDisciplinaryPersonnelNo(_disciplinarypersonnelNo, false); }
+        public string dcj(string _disciplinarypersonnelNo)
+        {
+            return dcj(_disciplinarypersonnelNo, false);
+        }
+
 
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public string dcj([In]string _disciplinarypersonnelNo, [In, DefaultParameterValueAttribute(true)] bool e)
@@ -306,6 +325,14 @@ namespace Dynamics.AX.Application
                 return dck(_descriptionDisciplinaryCode, e);
         }
 
+        public string parmDisciplinaryDescription() { return this.parmDisciplinaryDescription(default(string), true); }
+        public string parmDisciplinaryDescription(string _descriptionDisciplinaryCode) { return this.parmDisciplinaryDescription(_descriptionDisciplinaryCode, false); }
+        public string dck(string _descriptionDisciplinaryCode)
+        {
+            return dck(_descriptionDisciplinaryCode, false);
+        }
+
+
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public string dck([In]string _descriptionDisciplinaryCode, [In, DefaultParameterValueAttribute(true)] bool e)
         {
@@ -386,6 +413,9 @@ namespace Dynamics.AX.Application
                 return dcl(_disciplinaryId, e);
         }
 
+        public string parmDisciplinaryID() { return this.parmDisciplinaryID(default(string), true); }
+        public string parmDisciplinaryID(string _disciplinaryId) { return this.parmDisciplinaryID(_disciplinaryId, false); }
+
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public string dcl([In]string _disciplinaryId, [In, DefaultParameterValueAttribute(true)] bool e)
         {
@@ -464,6 +494,9 @@ namespace Dynamics.AX.Application
             
                 return dcm(_disciplinaryWorkerNameEn, e);
         }
+
+        public string parmDisciplinaryWorkerNameEn() { return this.parmDisciplinaryWorkerNameEn(default(string), true); }
+        public string parmDisciplinaryWorkerNameEn(string _disciplinaryWorkerNameEn) { return this.parmDisciplinaryWorkerNameEn(_disciplinaryWorkerNameEn, false); }
 
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public string dcm([In]string _disciplinaryWorkerNameEn, [In, DefaultParameterValueAttribute(true)] bool e)
@@ -544,6 +577,9 @@ namespace Dynamics.AX.Application
                 return dcn(_disciplinaryWorkerNameAr, e);
         }
 
+        public string parmDisciplinaryWorkerNameAr() { return this.parmDisciplinaryWorkerNameAr(default(string), true); }
+        public string parmDisciplinaryWorkerNameAr(string _disciplinaryWorkerNameAr) { return this.parmDisciplinaryWorkerNameAr(_disciplinaryWorkerNameAr, false); }
+
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public string dcn([In]string _disciplinaryWorkerNameAr, [In, DefaultParameterValueAttribute(true)] bool e)
         {
@@ -592,6 +628,27 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cya;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cye;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyg;
     }
 
 }

@@ -59,6 +59,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmAttestation() { return this.parmAttestation(default(NoYes), true); }
+        public NoYes parmAttestation(NoYes _attestation) { return this.parmAttestation(_attestation, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public NoYes parmAttestation_postfix(NoYes _attestation, bool _isDefault = true)
@@ -160,6 +163,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Date parmLetterValidTo() { return this.parmLetterValidTo(default(Date), true); }
+        public Date parmLetterValidTo(Date _letterValidTo) { return this.parmLetterValidTo(_letterValidTo, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public Date parmLetterValidTo_postfix(Date _letterValidTo, bool _isDefault = true)
@@ -252,6 +258,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmQrGenerated() { return this.parmQrGenerated(default(NoYes), true); }
+        public NoYes parmQrGenerated(NoYes _QrGenerated) { return this.parmQrGenerated(_QrGenerated, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public NoYes parmQrGenerated_postfix(NoYes _QrGenerated, bool _isDefault = true)
@@ -337,6 +346,9 @@ namespace Dynamics.AX.Application
                 return parmQrCodeLetter_postfix(_qrCodeLetter, _isDefault);
             }
         }
+
+        public string parmQrCodeLetter() { return this.parmQrCodeLetter(default(string), true); }
+        public string parmQrCodeLetter(string _qrCodeLetter) { return this.parmQrCodeLetter(_qrCodeLetter, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -431,6 +443,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmPassport() { return this.parmPassport(default(NoYes), true); }
+        public NoYes parmPassport(NoYes _passport) { return this.parmPassport(_passport, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public NoYes parmPassport_postfix(NoYes _passport, bool _isDefault = true)
@@ -518,6 +533,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmAllowCancel() { return this.parmAllowCancel(default(NoYes), true); }
+        public NoYes parmAllowCancel(NoYes _allowCancel) { return this.parmAllowCancel(_allowCancel, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public NoYes parmAllowCancel_postfix(NoYes _allowCancel, bool _isDefault = true)
@@ -603,6 +621,9 @@ namespace Dynamics.AX.Application
                 return parmConfirmation_postfix(_confirmation, _isDefault);
             }
         }
+
+        public NoYes parmConfirmation() { return this.parmConfirmation(default(NoYes), true); }
+        public NoYes parmConfirmation(NoYes _confirmation) { return this.parmConfirmation(_confirmation, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -691,5 +712,29 @@ namespace Dynamics.AX.Application
                 return parmConfirmationEnglish_postfix(_confirmationEnglish, _isDefault);
             }
         }
+
+        public string parmConfirmationEnglish() { return this.parmConfirmationEnglish(default(string), true); }
+        public string parmConfirmationEnglish(string _confirmationEnglish) { return this.parmConfirmationEnglish(_confirmationEnglish, false); }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cym;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cys;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyu;
     }
 }

@@ -115,6 +115,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmConfirmationArabic() { return this.parmConfirmationArabic(default(string), true); }
+        public string parmConfirmationArabic(string _confirmationArabic) { return this.parmConfirmationArabic(_confirmationArabic, false); }
         
         /// <summary>
         /// Method <c>parmConfirmationArabicImpl</c>.
@@ -222,6 +225,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public bool parmAllowPrint() { return this.parmAllowPrint(default(bool), true); }
+        public bool parmAllowPrint(bool _allowPrint) { return this.parmAllowPrint(_allowPrint, false); }
         
         /// <summary>
         /// Method <c>parmAllowPrintImpl</c>.
@@ -311,6 +317,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmWorkflowComment() { return this.parmWorkflowComment(default(string), true); }
+        public string parmWorkflowComment(string _workflowComment) { return this.parmWorkflowComment(_workflowComment, false); }
         
         /// <summary>
         /// Method <c>parmWorkflowCommentImpl</c>.
@@ -400,6 +409,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public NoYes parmPayrollAction() { return this.parmPayrollAction(default(NoYes), true); }
+        public NoYes parmPayrollAction(NoYes _payrollAction) { return this.parmPayrollAction(_payrollAction, false); }
         
         /// <summary>
         /// Method <c>parmPayrollActionImpl</c>.
@@ -489,6 +501,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public decimal parmServiceValue() { return this.parmServiceValue(default(decimal), true); }
+        public decimal parmServiceValue(decimal _serviceValue) { return this.parmServiceValue(_serviceValue, false); }
         
         /// <summary>
         /// Method <c>parmServiceValueImpl</c>.
@@ -578,6 +593,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmVisaBooking() { return this.parmVisaBooking(default(string), true); }
+        public string parmVisaBooking(string _visaBooking) { return this.parmVisaBooking(_visaBooking, false); }
         
         /// <summary>
         /// Method <c>parmVisaBookingImpl</c>.
@@ -673,6 +691,30 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmVisaExist() { return this.parmVisaExist(default(string), true); }
+        public string parmVisaExist(string _visaExist) { return this.parmVisaExist(_visaExist, false); }
         
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cza;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cze;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czi;
     }
 }

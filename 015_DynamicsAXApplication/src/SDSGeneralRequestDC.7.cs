@@ -61,6 +61,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         }
     }
 
+    public string parmVisaPeriod() { return this.parmVisaPeriod(default(string), true); }
+    public string parmVisaPeriod(string _visaPeriod) { return this.parmVisaPeriod(_visaPeriod, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public string parmVisaPeriod_Base(string _visaPeriod, bool _useDefault = true)
@@ -167,6 +170,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         }
     }
 
+    public decimal parmNoOfVisa() { return this.parmNoOfVisa(default(decimal), true); }
+    public decimal parmNoOfVisa(decimal _noOfVisa) { return this.parmNoOfVisa(_noOfVisa, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public decimal parmNoOfVisa_Base(decimal _noOfVisa, bool _useDefault = true)
@@ -261,6 +267,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         }
     }
 
+    public decimal parmRequestedVisa() { return this.parmRequestedVisa(default(decimal), true); }
+    public decimal parmRequestedVisa(decimal _requestedVisa) { return this.parmRequestedVisa(_requestedVisa, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public decimal parmRequestedVisa_Base(decimal _requestedVisa, bool _useDefault = true)
@@ -350,6 +359,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             }
         }
     }
+
+    public decimal parmRemainingBalance() { return this.parmRemainingBalance(default(decimal), true); }
+    public decimal parmRemainingBalance(decimal _remainingBalance) { return this.parmRemainingBalance(_remainingBalance, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -441,6 +453,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             }
         }
     }
+
+    public string parmVisitorName() { return this.parmVisitorName(default(string), true); }
+    public string parmVisitorName(string _visitorName) { return this.parmVisitorName(_visitorName, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -535,6 +550,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
         }
     }
 
+    public string parmVisitorEmail() { return this.parmVisitorEmail(default(string), true); }
+    public string parmVisitorEmail(string _visitorEmail) { return this.parmVisitorEmail(_visitorEmail, false); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public string parmVisitorEmail_Base(string _visitorEmail, bool _useDefault = true)
@@ -628,6 +646,9 @@ public partial class SDSGeneralRequestDC : XppObjectBase
             }
         }
     }
+
+    public string parmVisitorPhone() { return this.parmVisitorPhone(default(string), true); }
+    public string parmVisitorPhone(string _visitorPhone) { return this.parmVisitorPhone(_visitorPhone, false); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
@@ -752,4 +773,28 @@ public partial class SDSGeneralRequestDC : XppObjectBase
 
         return ret;
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate czy;
 }

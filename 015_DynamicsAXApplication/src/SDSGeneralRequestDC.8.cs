@@ -25,6 +25,9 @@ namespace Dynamics.AX.Application
             return floorId;
         }
 
+        public string parmFloorId() { return this.parmFloorId(default(string), true); }
+        public string parmFloorId(string _floorId) { return this.parmFloorId(_floorId, false); }
+
         [DataMemberAttribute("NationalID")]
         public virtual string parmNationalID(string _nationalID, bool useCurrentValue = true)
         {
@@ -36,6 +39,9 @@ namespace Dynamics.AX.Application
             nationalID = _nationalID;
             return nationalID;
         }
+
+        public string parmNationalID() { return this.parmNationalID(default(string), true); }
+        public string parmNationalID(string _nationalID) { return this.parmNationalID(_nationalID, false); }
 
         [DataMemberAttribute("PurposeOfVisit")]
         public virtual string parmPurposeOfVisit(string _purposeOfVisit, bool useCurrentValue = true)
@@ -51,6 +57,9 @@ namespace Dynamics.AX.Application
             return purposeOfVisit;
         }
 
+        public string parmPurposeOfVisit() { return this.parmPurposeOfVisit(default(string), true); }
+        public string parmPurposeOfVisit(string _purposeOfVisit) { return this.parmPurposeOfVisit(_purposeOfVisit, false); }
+
         [DataMemberAttribute("ArrivaDateAndTime")]
         public virtual utcdatetime parmArrivaDateAndTime(utcdatetime _arrivaDateAndTime, bool useCurrentValue = true)
         {
@@ -62,6 +71,9 @@ namespace Dynamics.AX.Application
             arrivaDateAndTime = _arrivaDateAndTime;
             return arrivaDateAndTime;
         }
+
+        public utcdatetime parmArrivaDateAndTime() { return this.parmArrivaDateAndTime(default(utcdatetime), true); }
+        public utcdatetime parmArrivaDateAndTime(utcdatetime _arrivaDateAndTime) { return this.parmArrivaDateAndTime(_arrivaDateAndTime, false); }
 
         [DataMemberAttribute("EventSubject")]
         public virtual string parmEventSubject(string _eventSubject, bool useCurrentValue = true)
@@ -77,6 +89,9 @@ namespace Dynamics.AX.Application
             return eventSubject;
         }
 
+        public string parmEventSubject() { return this.parmEventSubject(default(string), true); }
+        public string parmEventSubject(string _eventSubject) { return this.parmEventSubject(_eventSubject, false); }
+
         [DataMemberAttribute("EventStartDateTime")]
         public virtual utcdatetime parmEventStartDateTime(utcdatetime _eventStartDateTime, bool useCurrentValue = true)
         {
@@ -89,6 +104,9 @@ namespace Dynamics.AX.Application
             return eventStartDateTime;
         }
 
+        public utcdatetime parmEventStartDateTime() { return this.parmEventStartDateTime(default(utcdatetime), true); }
+        public utcdatetime parmEventStartDateTime(utcdatetime _eventStartDateTime) { return this.parmEventStartDateTime(_eventStartDateTime, false); }
+
         [DataMemberAttribute("EventEndDateTime")]
         public virtual utcdatetime parmEventEndDateTime(utcdatetime _eventEndDateTime, bool useCurrentValue = true)
         {
@@ -100,6 +118,9 @@ namespace Dynamics.AX.Application
             eventEndDateTime = _eventEndDateTime;
             return eventEndDateTime;
         }
+
+        public utcdatetime parmEventEndDateTime() { return this.parmEventEndDateTime(default(utcdatetime), true); }
+        public utcdatetime parmEventEndDateTime(utcdatetime _eventEndDateTime) { return this.parmEventEndDateTime(_eventEndDateTime, false); }
 
         [DataMemberAttribute("EventNumOfGuests")]
         public virtual int parmEventNumOfGuests(int _eventNumOfGuests, bool useCurrentValue = true)
@@ -114,5 +135,8 @@ namespace Dynamics.AX.Application
             // the stored count.
             return parmEventNumOfGuestsImpl(_eventNumOfGuests, useCurrentValue);
         }
+
+        public int parmEventNumOfGuests() { return this.parmEventNumOfGuests(default(int), true); }
+        public int parmEventNumOfGuests(int _eventNumOfGuests) { return this.parmEventNumOfGuests(_eventNumOfGuests, false); }
     }
 }

@@ -109,6 +109,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmEventCatering() { return this.parmEventCatering(default(NoYes), true); }
+        public NoYes parmEventCatering(NoYes _eventCatering) { return this.parmEventCatering(_eventCatering, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public NoYes parmEventCateringInner(NoYes _eventCatering, bool useDefault = true)
@@ -821,5 +824,11 @@ namespace Dynamics.AX.Application
                 parmWorkerNameEn(value);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dan;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dao;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dap;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate daq;
     }
 }

@@ -587,6 +587,18 @@ protected void @new()
                 }
             }
         }
+[DebuggerHidden]
+public string parmMedicalDepIds()
+{
+    return parmMedicalDepIds(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmMedicalDepIds(string _medicalDepIds)
+{
+    return parmMedicalDepIds(_medicalDepIds, false);
+}
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -666,6 +678,18 @@ public virtual string parmMedicalDepIds([System.Runtime.InteropServices.In()] st
             }
             return result;
         }
+[DebuggerHidden]
+public SDSSourceRequest parmSourceType()
+{
+    return parmSourceType(default(SDSSourceRequest), true);
+}
+
+[DebuggerHidden]
+public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
+{
+    return parmSourceType(_sourceType, false);
+}
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

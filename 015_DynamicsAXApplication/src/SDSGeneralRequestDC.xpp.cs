@@ -65,6 +65,9 @@ namespace Dynamics.AX.Application
             
         }
 
+        public string parmSendToAr() { return this.parmSendToAr(default(string), true); }
+        public string parmSendToAr(string _sendToAr) { return this.parmSendToAr(_sendToAr, false); }
+
         /// <summary>
         /// Core body of parmSendToAr that extensions chain to. It also raises the pre-event and
         /// post-event handlers held in cwb and cwc.
@@ -178,6 +181,9 @@ namespace Dynamics.AX.Application
             
         }
 
+        public string parmSendToEn() { return this.parmSendToEn(default(string), true); }
+        public string parmSendToEn(string _sendToEn) { return this.parmSendToEn(_sendToEn, false); }
+
         /// <summary>
         /// Core body of parmSendToEn. It raises the pre-event handler cwd and the post-event
         /// handler cwe around the store.
@@ -276,6 +282,9 @@ namespace Dynamics.AX.Application
             
         }
 
+        public SDSWorkflowState parmStatus() { return this.parmStatus(default(SDSWorkflowState), true); }
+        public SDSWorkflowState parmStatus(SDSWorkflowState _status) { return this.parmStatus(_status, false); }
+
         /// <summary>
         /// Core body of parmStatus. Enum values pass through the handler args as objects and are
         /// converted back through an int cast.
@@ -371,6 +380,9 @@ namespace Dynamics.AX.Application
             
         }
 
+        public int parmTableId() { return this.parmTableId(default(int), true); }
+        public int parmTableId(int _tableId) { return this.parmTableId(_tableId, false); }
+
         /// <summary>
         /// Core body of parmTableId. The int passes through the pre-handler cwh and the
         /// post-handler cwi unchanged in type, with no range limit applied.
@@ -461,6 +473,9 @@ namespace Dynamics.AX.Application
 
             
         }
+
+        public string parmTransactionId() { return this.parmTransactionId(default(string), true); }
+        public string parmTransactionId(string _transactionId) { return this.parmTransactionId(_transactionId, false); }
 
         /// <summary>
         /// Core body of parmTransactionId. Strings are limited to the length of the
@@ -557,6 +572,9 @@ namespace Dynamics.AX.Application
             
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate() { return this.parmTransDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate) { return this.parmTransDate(_transDate, false); }
+
         /// <summary>
         /// Core body of parmTransDate. Date values pass through handler args as objects and are
         /// read back with CastHelper.ObjectToDate.
@@ -649,6 +667,9 @@ namespace Dynamics.AX.Application
 
             
         }
+
+        public string parmWorkerNameAr() { return this.parmWorkerNameAr(default(string), true); }
+        public string parmWorkerNameAr(string _workerNameAr) { return this.parmWorkerNameAr(_workerNameAr, false); }
 
         /// <summary>
         /// Core body of parmWorkerNameAr. Values are limited to the SDSWorkerName length before and
@@ -745,5 +766,8 @@ namespace Dynamics.AX.Application
 
             
         }
+
+        public string parmWorkerNameEn() { return this.parmWorkerNameEn(default(string), true); }
+        public string parmWorkerNameEn(string _workerNameEn) { return this.parmWorkerNameEn(_workerNameEn, false); }
     }
 }

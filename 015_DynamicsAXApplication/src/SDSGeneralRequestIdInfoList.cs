@@ -217,6 +217,9 @@ namespace Dynamics.AX.Application
 			return parmReqeustDescriptionListInner(_reqeustDescriptionList, argumentOmitted);
 		}
 
+		public List parmReqeustDescriptionList() { return this.parmReqeustDescriptionList(default(List), true); }
+		public List parmReqeustDescriptionList(List _reqeustDescriptionList) { return this.parmReqeustDescriptionList(_reqeustDescriptionList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
 		public List parmReqeustDescriptionListInner([In] List _reqeustDescriptionList, [In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool argumentOmitted )
@@ -297,6 +300,9 @@ namespace Dynamics.AX.Application
 			return parmRequestIdListInner(_requestIdList, argumentOmitted);
 		}
 
+		public List parmRequestIdList() { return this.parmRequestIdList(default(List), true); }
+		public List parmRequestIdList(List _requestIdList) { return this.parmRequestIdList(_requestIdList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
 		public List parmRequestIdListInner([In] List _requestIdList, [In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool argumentOmitted )
@@ -376,6 +382,9 @@ namespace Dynamics.AX.Application
 
 			return parmRequestTranslateTextListInner(_requestTranslateTextList, argumentOmitted);
 		}
+
+		public List parmRequestTranslateTextList() { return this.parmRequestTranslateTextList(default(List), true); }
+		public List parmRequestTranslateTextList(List _requestTranslateTextList) { return this.parmRequestTranslateTextList(_requestTranslateTextList, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -176,6 +176,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmGeneralRequestList() { return this.parmGeneralRequestList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+        public Microsoft.Dynamics.Ax.Xpp.List parmGeneralRequestList(Microsoft.Dynamics.Ax.Xpp.List _generalRequestList) { return this.parmGeneralRequestList(_generalRequestList, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public Microsoft.Dynamics.Ax.Xpp.List parmGeneralRequestListCore([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.List _generalRequestList, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefault)

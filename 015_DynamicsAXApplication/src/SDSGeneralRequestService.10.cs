@@ -536,6 +536,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewb;
     }
 
 }

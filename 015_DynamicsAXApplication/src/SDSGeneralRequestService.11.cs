@@ -413,6 +413,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public ZensaTraBlobDC generateReport(long _recid, long _workerRecid, SDSGeneralNature _nature, string _dataAreaId)
+        {
+            return generateReport(_recid, _workerRecid, _nature, _dataAreaId, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public ZensaTraBlobDC generateReport(long _recid, long _workerRecid, SDSGeneralNature _nature, string _dataAreaId, string _LanguageId)
+        {
+            return generateReport(_recid, _workerRecid, _nature, _dataAreaId, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -457,5 +469,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewd;
     }
 }

@@ -237,6 +237,12 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public SDSMyTeamListDC getMyTeamList(long _managerWorkerRecId)
+        {
+            return getMyTeamList(_managerWorkerRecId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -275,6 +281,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSMyTeamListDC exy(long _managerWorkerRecId)
+        {
+            return exy(_managerWorkerRecId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -388,6 +400,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSLookupListDC exz(string _dataAreaid)
+        {
+            return exz(_dataAreaid, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -519,5 +537,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewj;
     }
 }

@@ -435,5 +435,14 @@ public virtual SDSLookupListDC getFloor_lookup([In]string     _dataAreaid,[In]st
 		}
 	}
 }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewp;
 }
 }

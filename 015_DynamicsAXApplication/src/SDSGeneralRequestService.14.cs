@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
     
     public partial class SDSGeneralRequestService : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSLookupListDC eyd(string _dataAreaid)
+        {
+            return eyd(_dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSLookupListDC eyd(string _dataAreaid, string _LanguageId)
+        {
+            return eyd(_dataAreaid, _LanguageId, false);
+        }
+
         /// <summary>
         /// Returns the floors of one company as lookup items. Message labels are in the caller's
         /// language. Registered pre and post handlers can rewrite the arguments and the result.
@@ -790,5 +802,8 @@ namespace Dynamics.AX.Application
                 return instance.exb(arg0, arg1, arg2, arg3);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewr;
     }
 }

@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSGeneralRequestService : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public Dynamics.AX.Application.SDSCreateEditDC createGeneralRequestByNatureImpl(Dynamics.AX.Application.SDSGeneralRequestDC _contract, Dynamics.AX.Application.SDSGeneralNature _generalNature, string _dataAreaid, string _LanguageId)
+        {
+            return createGeneralRequestByNatureImpl(_contract, _generalNature, _dataAreaid, _LanguageId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public Dynamics.AX.Application.SDSCreateEditDC createGeneralRequestByNatureImpl(Dynamics.AX.Application.SDSGeneralRequestDC _contract, Dynamics.AX.Application.SDSGeneralNature _generalNature, string _dataAreaid, string _LanguageId, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool e)
@@ -375,6 +380,16 @@ namespace Dynamics.AX.Application
 
             return _result;
         }
+        public Dynamics.AX.Application.SDSServiceBooleanDC Delete(string _generalRequestId, string _dataAreaid)
+        {
+            return Delete(_generalRequestId, _dataAreaid, default(string), true);
+        }
+
+        public Dynamics.AX.Application.SDSServiceBooleanDC Delete(string _generalRequestId, string _dataAreaid, string _LanguageId)
+        {
+            return Delete(_generalRequestId, _dataAreaid, _LanguageId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -183,5 +183,8 @@ namespace Dynamics.AX.Application
             }
          }
       }
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eui;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate euj;
    }
 }

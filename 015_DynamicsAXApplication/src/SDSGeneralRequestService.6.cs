@@ -268,6 +268,11 @@ namespace Dynamics.AX.Application
                     _gRMDep.dispose();
             }
         }
+        public SDSGeneralRequestDC getGeneralRequest(string _transactionId, string _dataAreaid)
+        {
+            return getGeneralRequest(_transactionId, _dataAreaid, default(string), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -402,6 +407,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSGeneralRequestService.getGeneralRequest", 1, "Brivanor");
             }
         }
+        public SDSGeneralRequestListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        public SDSGeneralRequestListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
 
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -377,6 +377,12 @@ namespace Dynamics.AX.Application
             }
             return sdsgeneralrequestlistdc;
         }
+        [DebuggerHidden]
+        public SDSPolicyDC getPolicyDetails(string _policyCode, string _dataAreaid, string _LanguageId)
+        {
+            return getPolicyDetails(_policyCode, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual SDSPolicyDC getPolicyDetails([In] string _policyCode, [In] string _dataAreaid, [In] string _LanguageId, [In] bool _cocFirstCall = true)

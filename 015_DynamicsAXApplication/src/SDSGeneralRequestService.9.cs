@@ -356,6 +356,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId)
+        {
+            return getWorkflowHistory(_requestId, default(string), true);
+        }
+
 
         /// <summary>
         /// Same pattern as getRequestGroupInfoList: when e is true the language becomes "en-us",
@@ -390,5 +396,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eve;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate evh;
     }
 }

@@ -274,4 +274,10 @@ public partial class SDSGeneralRequestService : var.XppObjectBase
         else
             return eww(_contract, _dataAreaid, _LanguageId,e);
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ety;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate etz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eua;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eub;
 }

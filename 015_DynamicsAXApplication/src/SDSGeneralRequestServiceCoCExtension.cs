@@ -31,6 +31,11 @@ namespace Dynamics.AX.Application
         private const int TrackingTypeReviewB = 23;
         private const int TrackingTypeReviewC = 26;
         private const int TrackingTypeReviewD = 32;
+        public DRABETROWorkflowApprovalWorkItemHistory exm(string _requestId)
+        {
+            return exm(_requestId, default(string), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Xpp.OptionalParameterGeneratedMethodAttribute]

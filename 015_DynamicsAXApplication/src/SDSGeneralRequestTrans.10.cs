@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Dictionary;
 using Microsoft.Dynamics.Ax.Xpp.Reflection;
 using Microsoft.Dynamics.Ax.Xpp.Internal;
 using Microsoft.Dynamics.AX.Framework.Tracing;

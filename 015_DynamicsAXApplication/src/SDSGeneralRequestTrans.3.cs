@@ -427,6 +427,18 @@ namespace Dynamics.AX.Application
           this.jmz(nameof (checkMandatoryAttachment_Mobile));
       }
     }
+    [DebuggerHidden]
+    public bool validateWrite()
+    {
+        return validateWrite(default(bool), true);
+    }
+
+    [DebuggerHidden]
+    public bool validateWrite(bool _fromMobile)
+    {
+        return validateWrite(_fromMobile, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]

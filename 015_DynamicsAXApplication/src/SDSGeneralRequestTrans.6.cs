@@ -506,5 +506,35 @@ namespace Dynamics.AX.Application
 	    {
 	        createGeneralRequestByNature(_workerRecId, _nature, _requestId, _reasonCode, _comments, _source, _reportLang, false, false, false, false);
 	    }
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jke;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkh;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> jng()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSGeneralRequestTrans).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void jnh(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSGeneralRequestTrans).TypeHandle.Value, 901), _value);
+    }
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> jni()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSGeneralRequestTrans).TypeHandle.Value, 902));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void jnj(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSGeneralRequestTrans).TypeHandle.Value, 902), _value);
+	    }
 	}
 }

@@ -7,6 +7,71 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSGlobal : XppObjectBase
     {
+        public delegate bool allowCancelDelegate(SDSWorkflowState p0);
+        public delegate bool allowDeleteDelegate(SDSWorkflowState p0);
+        public delegate bool allowEditDelegate(SDSWorkflowState p0);
+        public delegate Common alternativeWorkerlookupReferenceDelegate(FormReferenceControl p0, long p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime applyCompanyTimeZoneDelegate(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime applyUserTimeZoneDelegate(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p0);
+        public delegate void azureKeyVaultCertificateLookupDelegate(FormControl p0, string p1);
+        public delegate void azureKeyVaultNameLookupDelegate(FormControl p0);
+        public delegate bool checkJobConfirmationDelegate(long p0, string p1);
+        public delegate bool checkJoiningConfirmationDelegate(long p0, string p1);
+        public delegate bool createAttachmentFromAzureBlobDelegate(int p0, long p1, string p2, bool p3);
+        public delegate Query createManagerQueryDelegate(bool p0);
+        public delegate string generateQRVcardDelegate(bool p0, bool p1, bool p2, bool p3, bool p4, bool p5, bool p6, HcmWorker p7);
+        public delegate void generateReportToDocHandlingDelegate(SDSGeneralRequestTrans p0);
+        public delegate SDSAlternateWorkerList getAlternateWorkerLookupForServiceDelegate(long p0, string p1, string p2);
+        public delegate string getBusinessNatureLabel_EnDelegate(int p0);
+        public delegate string getCheckBoxLabelDelegate(NoYes p0, string p1);
+        public delegate string getCompanyLogoDelegate();
+        public delegate Microsoft.Dynamics.Ax.Xpp.List getDelegatedWorkerListDelegate();
+        public delegate string getEssThirdPartyFileNameDelegate(Common p0, RALRANORReportType p1);
+        public delegate string getEssThirdPartyReportDesignDelegate(Common p0, RALRANORReportType p1);
+        public delegate string getEssThirdPartyReportFolderDelegate(Common p0);
+        public delegate string getFooterImageDelegate();
+        public delegate string getHeaderImageDelegate();
+        public delegate Microsoft.Dynamics.Ax.Xpp.List getHierarchyWorkerListDelegate();
+        public delegate string getLeaveNatureLabel_EnDelegate(int p0);
+        public delegate int getNatureTypeDelegate(long p0, SDSWFTableType p1);
+        public delegate string getRejectedWorkflowCommentsDelegate(int p0, long p1);
+        public delegate DRABETROShiftRequestWorkerList getShiftRequesterWorkerLookupForServiceDelegate(long p0, string p1, string p2);
+        public delegate SDSSourceRequest getSourceRequestTypeDelegate(SDSSourceRequest p0);
+        public delegate object[] getTaskCountsDelegate();
+        public delegate SDSWFTableType getWFTableTypeDelegate(int p0);
+        public delegate long getWFWorkerPendingRecordDelegate(WorkflowWorkItemTable p0, RALRANORWorkerRelationFieldTable p1);
+        public delegate string getWorkflowPendingNameDelegate(long p0, int p1, string p2);
+        public delegate bool isDefenderAzureBlobDelegate(SDSGlobal p0);
+        public delegate bool isHRManagerDelegate(long p0);
+        public delegate bool isUserEnabledDelegate(string p0);
+        public delegate Common lookupManagerDelegate(FormReferenceControl p0, bool p1);
+        public delegate Common resolveManagerDelegate(long p0, bool p1);
+        public delegate bool showPrintJoiningConfirmationDelegate(long p0, string p1);
+        public delegate ZensaTraBlobDC uploadAttachmentToAzureBlobFromDocuRefDelegate(string p0, string p1, DocuRef p2, SDSParameters p3);
+        public delegate ZensaTraBlobDC uploadAttachmentToAzureBlobFromSSRSDelegate(byte[] p0, string p1, string p2, SDSParameters p3);
+        public delegate bool validateKeyVaultFieldsDelegate(Common p0, int p1);
+
+        public delegate string ArabicNameDelegate(long p0);
+        public delegate string EnglishNameDelegate(long p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Common WorkerOnBehalfOflookupReferenceDelegate(FormReferenceControl p0);
+        public delegate bool attachFileDelegate(int p0, long p1, string p2, string p3);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Common deleteTableDelegate(int p0);
+        public delegate void deleteValueDelegate(int p0, long p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.Common findRecordDelegate(int p0, long p1, bool p2);
+        public delegate string getActiveLegalEntityDelegate(SDSGlobal p0, long p1);
+        public delegate decimal getLeaveEncashmentAmountDelegate(string p0, long p1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p2, int p3);
+        public delegate string getOpenFileNameDelegate(int p0, object[] p1, string p2, string p3, string p4, string p5, int p6);
+        public delegate string getPhotoDelegate(long p0);
+        public delegate string getQRCodeLetterDelegate(SDSGeneralRequestTrans p0);
+        public delegate SDSPaySlipSourceType getSourceTypeDelegate(MPTransactionTypeAll p0);
+        public delegate string getStoriesPhotoDelegate(DRABETROAnnouncementUserResponse p0);
+        public delegate string getWorkerNameDelegate(long p0);
+        public delegate decimal leaveBalanceDelegate(long p0, string p1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p2);
+        public delegate bool sendMailDelegate(string p0, string p1, string p2, string p3, string p4, bool p5);
+        public delegate decimal ticketBalanceDelegate(long p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate void updateCreatedByDelegate(int p0, long p1, long p2);
+        public delegate void updateValueDelegate(int p0, long p1, string p2, object p3, NoYes p4);
+
         public partial class SDSGlobalCoCHelper
         {
             /// <summary>

@@ -1,6 +1,5 @@
 using Logger = Microsoft.Dynamics.AX.Crosscutting.Logger.Logger;
 using ILogWriter = Microsoft.Dynamics.AX.Crosscutting.Logger.ILogWriter;
-using Ax = Microsoft.Dynamics.Ax.Crosscutting.Logs.Ax;
 namespace Dynamics.AX.Application
 {
     #region Using declarations
@@ -404,6 +403,18 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]public static bool sendMail(string _fromEmail, string _toEmail, string _ccEmail, string _subject, string _body, bool _isHTML)
         {
             return SDSGlobal.sendMail(_fromEmail,_toEmail,_ccEmail,_subject,_body,_isHTML,false);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> callerPositions()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSGlobal).TypeHandle.Value, 929));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallerPositions(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSGlobal).TypeHandle.Value, 929), _value);
         }
     }
 

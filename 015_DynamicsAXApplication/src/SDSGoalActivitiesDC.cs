@@ -132,6 +132,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmActivitiesCount() { return this.parmActivitiesCount(default(int), true); }
+        public int parmActivitiesCount(int _activitiesCount) { return this.parmActivitiesCount(_activitiesCount, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public int parmActivitiesCount_class(
@@ -182,6 +185,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public int parmPercentage()
+        {
+            return parmPercentage(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmPercentage(int _percentage)
+        {
+            return parmPercentage(_percentage, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -269,6 +284,18 @@ namespace Dynamics.AX.Application
 
             return num;
         }
+        [DebuggerHidden]
+        public string parmGoalName()
+        {
+            return parmGoalName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmGoalName(string _goalName)
+        {
+            return parmGoalName(_goalName, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -128,6 +128,16 @@ SDSGoalActivitiesDC _goalActivitiesDC)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSGoalActivitiesDCList.new", 1, "Brivanor");
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List parmActivitiesList()
+        {
+            return parmActivitiesList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmActivitiesList(Microsoft.Dynamics.Ax.Xpp.List _goalActivitiesList)
+        {
+            return parmActivitiesList(_goalActivitiesList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

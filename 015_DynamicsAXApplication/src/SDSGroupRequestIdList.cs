@@ -195,6 +195,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmGroupRequestIdList() { return this.parmGroupRequestIdList(default(List), true); }
+        public List parmGroupRequestIdList(List _groupRequestIdList) { return this.parmGroupRequestIdList(_groupRequestIdList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public List parmGroupRequestIdListImpl(List _groupRequestIdList, [DefaultParameterValue(true)] bool _set)

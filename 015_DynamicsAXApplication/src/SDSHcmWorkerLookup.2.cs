@@ -127,6 +127,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool parmIncludeOnlyCurrentLegalEntity() { return this.parmIncludeOnlyCurrentLegalEntity(default(bool), true); }
+        public bool parmIncludeOnlyCurrentLegalEntity(bool _includeOnlyCurrentLegalEntity) { return this.parmIncludeOnlyCurrentLegalEntity(_includeOnlyCurrentLegalEntity, false); }
+
         /// <summary>
         /// This is the body behind parmIncludeOnlyCurrentLegalEntity and works the same way as the
         /// other Impl accessors: it stores, runs handlers, and returns a value the post handler may
@@ -221,6 +224,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool parmIncludePending() { return this.parmIncludePending(default(bool), true); }
+        public bool parmIncludePending(bool _includePending) { return this.parmIncludePending(_includePending, false); }
+
         /// <summary>
         /// This is the body behind parmIncludePending. It stores the value, then lets the post
         /// handler override only the return value.
@@ -313,6 +319,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool parmIncludeTerminated() { return this.parmIncludeTerminated(default(bool), true); }
+        public bool parmIncludeTerminated(bool _includeTerminated) { return this.parmIncludeTerminated(_includeTerminated, false); }
+
         /// <summary>
         /// This is the body behind parmIncludeTerminated and has the same store-then-post-handler
         /// order as the other accessors.
@@ -399,6 +408,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public bool parmlockLegalEntityFilters() { return this.parmlockLegalEntityFilters(default(bool), true); }
+        public bool parmlockLegalEntityFilters(bool _lockLegalEntityFilters) { return this.parmlockLegalEntityFilters(_lockLegalEntityFilters, false); }
 
         /// <summary>
         /// This is the body behind parmlockLegalEntityFilters. It stores the flag, and the post
@@ -488,6 +500,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool parmlockWorkerStatusFilters() { return this.parmlockWorkerStatusFilters(default(bool), true); }
+        public bool parmlockWorkerStatusFilters(bool _lockWorkerStatusFilters) { return this.parmlockWorkerStatusFilters(_lockWorkerStatusFilters, false); }
+
         /// <summary>
         /// This is the body behind parmlockWorkerStatusFilters. It follows the store, then
         /// post-handler override, order.
@@ -575,6 +590,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool parmlockWorkerTypeFilters() { return this.parmlockWorkerTypeFilters(default(bool), true); }
+        public bool parmlockWorkerTypeFilters(bool _lockWorkerTypeFilters) { return this.parmlockWorkerTypeFilters(_lockWorkerTypeFilters, false); }
+
         /// <summary>
         /// This is the body behind parmlockWorkerTypeFilters, with the same handler order as the
         /// other accessors.
@@ -660,6 +678,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public bool parmRequireUserRelation() { return this.parmRequireUserRelation(default(bool), true); }
+        public bool parmRequireUserRelation(bool _requireUserRelation) { return this.parmRequireUserRelation(_requireUserRelation, false); }
 
         /// <summary>
         /// This is the body behind parmRequireUserRelation. It stores the flag, and the post
@@ -747,5 +768,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public bool parmRestrictToDirects() { return this.parmRestrictToDirects(default(bool), true); }
+        public bool parmRestrictToDirects(bool _restrictToDirects) { return this.parmRestrictToDirects(_restrictToDirects, false); }
     }
 }

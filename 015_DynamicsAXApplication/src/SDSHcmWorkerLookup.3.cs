@@ -331,6 +331,24 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:SDSHcmWorkerLookup.setWorkerTypeRange", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Query updateQuery()
+        {
+            return updateQuery(default(long), default(Query), true, true);
+        }
+
+        [DebuggerHidden]
+        public Query updateQuery(long _workerRecId)
+        {
+            return updateQuery(_workerRecId, default(Query), false, true);
+        }
+
+        [DebuggerHidden]
+        public Query updateQuery(long _workerRecId, Query _queryToUpdate)
+        {
+            return updateQuery(_workerRecId, _queryToUpdate, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -377,6 +395,12 @@ namespace Dynamics.AX.Application
                 return updateQueryCore(_workerRecId, _queryToUpdate, _analyzeWorkerRecId, _analyzeQuery);
             }
         }
+        [DebuggerHidden]
+        public Query updateQueryCore()
+        {
+            return updateQueryCore(default(long), default(Query), true, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

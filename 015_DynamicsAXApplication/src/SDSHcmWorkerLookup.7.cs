@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
 using System.Linq;
-using Microsoft.Dynamics.AX.Framework.Reports.Dialog;
 
 namespace Dynamics.AX.Application
 {

@@ -29,7 +29,6 @@ using Microsoft.Dynamics.AX.Framework.Reports.Contracts.Implementation;
 using Microsoft.Dynamics.AX.Framework.Reports.Merge;
 using Microsoft.Dynamics.ApplicationSuite.QRCode;
 using System.Runtime.InteropServices;
-using Microsoft.Framework.System;
 using System.Xml.Serialization;
 using Microsoft.Dynamics.AX.Framework.Diagnostics;
 using Microsoft.Dynamics.AX.Application;

@@ -193,6 +193,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public Microsoft.Dynamics.Ax.Xpp.List parmIdentificationInfoList() { return this.parmIdentificationInfoList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+		public Microsoft.Dynamics.Ax.Xpp.List parmIdentificationInfoList(Microsoft.Dynamics.Ax.Xpp.List _identificationInfoList) { return this.parmIdentificationInfoList(_identificationInfoList, false); }
+
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		public Microsoft.Dynamics.Ax.Xpp.List parmIdentificationInfoList_Origin(Microsoft.Dynamics.Ax.Xpp.List _identificationInfoList, [DefaultParameterValue(true)] bool _useDefault)

@@ -495,6 +495,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public void autoFitWorksheet(ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         /// <summary>
         /// Auto-fits every used column except those listed in _skipColumns. With the default, no

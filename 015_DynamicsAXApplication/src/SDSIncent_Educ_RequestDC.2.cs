@@ -120,6 +120,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public NoYes parmThirdPartyIsGrpTrans() { return this.parmThirdPartyIsGrpTrans(default(NoYes), true); }
+		public NoYes parmThirdPartyIsGrpTrans(NoYes _thirdPartyIsGrpTrans) { return this.parmThirdPartyIsGrpTrans(_thirdPartyIsGrpTrans, false); }
+
 		/// <summary>
 		/// Stores the group-transaction flag, with pre and post handlers around the assignment. It
 		/// is reached from the parm method when no chain extensions exist.
@@ -210,6 +213,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public long parmWorker() { return this.parmWorker(default(long), true); }
+		public long parmWorker(long _worker) { return this.parmWorker(_worker, false); }
+
 		/// <summary>
 		/// Stores the worker value between the pre and post handlers. The value a pre handler
 		/// leaves in the args wins over the caller's value.
@@ -298,6 +304,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public NoYes parmOnBehalfOf() { return this.parmOnBehalfOf(default(NoYes), true); }
+		public NoYes parmOnBehalfOf(NoYes _onBehalfOf) { return this.parmOnBehalfOf(_onBehalfOf, false); }
+
 		/// <summary>
 		/// Stores the on-behalf flag. The post handler sees the stored value and may replace only
 		/// the return value.
@@ -383,6 +392,9 @@ namespace Dynamics.AX.Application
 				return RequestCreatedBy(_requestCreatedBy, _useDefault_);
 			}
 		}
+
+		public long parmRequestCreatedBy() { return this.parmRequestCreatedBy(default(long), true); }
+		public long parmRequestCreatedBy(long _requestCreatedBy) { return this.parmRequestCreatedBy(_requestCreatedBy, false); }
 
 		/// <summary>
 		/// Stores the creator value between the pre and post handlers.
@@ -470,6 +482,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		public decimal parmAmountTotal() { return this.parmAmountTotal(default(decimal), true); }
+		public decimal parmAmountTotal(decimal _amountTotal) { return this.parmAmountTotal(_amountTotal, false); }
+
 		/// <summary>
 		/// Stores the total amount. A pre handler may replace the amount before it is kept.
 		/// </summary>
@@ -555,6 +570,9 @@ namespace Dynamics.AX.Application
 				return AssignedTo(_assignedTo, _useDefault_);
 			}
 		}
+
+		public string parmAssignedTo() { return this.parmAssignedTo(default(string), true); }
+		public string parmAssignedTo(string _assignedTo) { return this.parmAssignedTo(_assignedTo, false); }
 
 		/// <summary>
 		/// Stores the assignee text, always cut to the length of the Description255 type. A caller
@@ -647,5 +665,8 @@ namespace Dynamics.AX.Application
 				return Approved(_approved, _useDefault_);
 			}
 		}
+
+		public NoYes parmApproved() { return this.parmApproved(default(NoYes), true); }
+		public NoYes parmApproved(NoYes _approved) { return this.parmApproved(_approved, false); }
 	}
 }

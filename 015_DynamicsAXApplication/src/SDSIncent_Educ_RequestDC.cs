@@ -205,6 +205,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmRequestId() { return this.parmRequestId(default(string), true); }
+        public string parmRequestId(string _requestId) { return this.parmRequestId(_requestId, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public string cpr(string _requestId, bool _setOnly = true)
@@ -279,6 +282,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmTransactionId() { return this.parmTransactionId(default(string), true); }
+        public string parmTransactionId(string _transactionId) { return this.parmTransactionId(_transactionId, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -355,6 +361,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmComments() { return this.parmComments(default(string), true); }
+        public string parmComments(string _comments) { return this.parmComments(_comments, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public string cpt(string _comments, bool _setOnly = true)
@@ -430,6 +439,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public SDSSourceRequest parmSourceType() { return this.parmSourceType(default(SDSSourceRequest), true); }
+        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType) { return this.parmSourceType(_sourceType, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public SDSSourceRequest cpu(SDSSourceRequest _sourceType, bool _setOnly = true)
@@ -503,6 +515,15 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate() { return this.parmRequestDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestDate) { return this.parmRequestDate(_requestDate, false); }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date cpv(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestDate)
+        {
+            return cpv(_requestDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -213,6 +213,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmList() { return this.parmList(default(List), true); }
+        public List parmList(List _list) { return this.parmList(_list, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public List parmListImpl([In] List _list, [In] bool _listIsDefault = true)

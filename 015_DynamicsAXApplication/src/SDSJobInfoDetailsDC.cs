@@ -154,6 +154,9 @@ namespace Dynamics.AX.Application
             return parmJobIdCore(_jobId, _useCurrentValue);
         }
 
+        public string parmJobId() { return this.parmJobId(default(string), true); }
+        public string parmJobId(string _jobId) { return this.parmJobId(_jobId, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmJobIdCore([In] string _jobId, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
@@ -226,6 +229,9 @@ namespace Dynamics.AX.Application
             return parmJobDescriptionCore(_jobDescription, _useCurrentValue);
         }
 
+        public string parmJobDescription() { return this.parmJobDescription(default(string), true); }
+        public string parmJobDescription(string _jobDescription) { return this.parmJobDescription(_jobDescription, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmJobDescriptionCore([In] string _jobDescription, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
@@ -268,6 +274,18 @@ namespace Dynamics.AX.Application
             }
             return result__;
         }
+        [DebuggerHidden]
+        public SDSkillDetailDCList parmSkillDetailDCList()
+        {
+            return parmSkillDetailDCList(default(SDSkillDetailDCList), true);
+        }
+
+        [DebuggerHidden]
+        public SDSkillDetailDCList parmSkillDetailDCList(SDSkillDetailDCList _skillDetailDCList)
+        {
+            return parmSkillDetailDCList(_skillDetailDCList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -369,6 +387,9 @@ namespace Dynamics.AX.Application
             return parmEducationDetailDCListCore(_educationDetailDCList, _useCurrentValue);
         }
 
+        public SDSEducationDetailDCList parmEducationDetailDCList() { return this.parmEducationDetailDCList(default(SDSEducationDetailDCList), true); }
+        public SDSEducationDetailDCList parmEducationDetailDCList(SDSEducationDetailDCList _educationDetailDCList) { return this.parmEducationDetailDCList(_educationDetailDCList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public SDSEducationDetailDCList parmEducationDetailDCListCore([In] SDSEducationDetailDCList _educationDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
@@ -439,6 +460,9 @@ namespace Dynamics.AX.Application
             }
             return parmCertificateDetailDCListCore(_certificateDetailDCList, _useCurrentValue);
         }
+
+        public SDSCertificateDetailDCList parmCertificateDetailDCList() { return this.parmCertificateDetailDCList(default(SDSCertificateDetailDCList), true); }
+        public SDSCertificateDetailDCList parmCertificateDetailDCList(SDSCertificateDetailDCList _certificateDetailDCList) { return this.parmCertificateDetailDCList(_certificateDetailDCList, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public SDSCertificateDetailDCList parmCertificateDetailDCListCore([In] SDSCertificateDetailDCList _certificateDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
@@ -511,6 +535,9 @@ namespace Dynamics.AX.Application
             return parmJobTaskDetailDCListCore(_JobTaskDetailDCList, _useCurrentValue);
         }
 
+        public SDSJobTaskDetailDCList parmJobTaskDetailDCList() { return this.parmJobTaskDetailDCList(default(SDSJobTaskDetailDCList), true); }
+        public SDSJobTaskDetailDCList parmJobTaskDetailDCList(SDSJobTaskDetailDCList _JobTaskDetailDCList) { return this.parmJobTaskDetailDCList(_JobTaskDetailDCList, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public SDSJobTaskDetailDCList parmJobTaskDetailDCListCore([In] SDSJobTaskDetailDCList _JobTaskDetailDCList, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
@@ -552,6 +579,18 @@ namespace Dynamics.AX.Application
             }
             return result__;
         }
+        [DebuggerHidden]
+        public DRABETROResponsibilityDetailDCList parmResponsibilityDetailDCList()
+        {
+            return parmResponsibilityDetailDCList(default(DRABETROResponsibilityDetailDCList), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROResponsibilityDetailDCList parmResponsibilityDetailDCList(DRABETROResponsibilityDetailDCList _responsibilityDetailDCList)
+        {
+            return parmResponsibilityDetailDCList(_responsibilityDetailDCList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -623,6 +662,18 @@ namespace Dynamics.AX.Application
             }
             return result__;
         }
+        [DebuggerHidden]
+        public string parmJobTextEn()
+        {
+            return parmJobTextEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobTextEn(string _jobTextEn)
+        {
+            return parmJobTextEn(_jobTextEn, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -695,6 +746,18 @@ namespace Dynamics.AX.Application
             }
             return result__;
         }
+        [DebuggerHidden]
+        public string parmJobTextAr()
+        {
+            return parmJobTextAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobTextAr(string _jobTextAr)
+        {
+            return parmJobTextAr(_jobTextAr, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]

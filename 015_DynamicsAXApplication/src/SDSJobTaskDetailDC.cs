@@ -80,6 +80,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmJobTaskId()
+        {
+            return parmJobTaskId(default(string), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -155,6 +160,11 @@ namespace Dynamics.AX.Application
             }
             return __xppMethodReturnValue;
         }
+        public string parmJobTaskDescription()
+        {
+            return parmJobTaskDescription(default(string), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -162,6 +162,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public List parmJobTaskDetailList(List _jobTaskDetailList)
+		{
+		    return parmJobTaskDetailList(_jobTaskDetailList, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.AifCollectionType("return", Types.Class, "SDSJobTaskDetailDC"), DebuggerHidden, Dynamics.AX.Application.Attributes.AifCollectionType("_jobTaskDetailList", Types.Class, "SDSJobTaskDetailDC"), Dynamics.AX.Application.Attributes.DataMember]
 		public virtual List parmJobTaskDetailList(

@@ -21,6 +21,16 @@ namespace Dynamics.AX.Application
         protected SDSJournalLinkDC()
         {
         }
+        public long parmPerfJournal()
+        {
+            return parmPerfJournal(default(long), true);
+        }
+
+        public long parmPerfJournal(long _perfJournal)
+        {
+            return parmPerfJournal(_perfJournal, false);
+        }
+
 
         [Attributes.DataMemberAttribute("PerfJournalRecid")]
         public virtual long parmPerfJournal(
@@ -38,6 +48,16 @@ namespace Dynamics.AX.Application
 
             return this.perfJournal;
         }
+        public long parmRelatedRecId()
+        {
+            return parmRelatedRecId(default(long), true);
+        }
+
+        public long parmRelatedRecId(long _relatedRecId)
+        {
+            return parmRelatedRecId(_relatedRecId, false);
+        }
+
 
         [Attributes.DataMemberAttribute("RelatedRecId")]
         public virtual long parmRelatedRecId(
@@ -52,6 +72,11 @@ namespace Dynamics.AX.Application
 
             return this.relatedRecId;
         }
+        public HcmPerfJournalLinkType parmLinkType(HcmPerfJournalLinkType _linkType)
+        {
+            return parmLinkType(_linkType, false);
+        }
+
 
         [Attributes.DataMemberAttribute("LinkType")]
         public virtual HcmPerfJournalLinkType parmLinkType(
@@ -80,6 +105,16 @@ namespace Dynamics.AX.Application
 
             return this.copiedFromGoalRecId;
         }
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [Attributes.DataMemberAttribute("Description")]
         public virtual string parmDescription(
@@ -147,6 +182,16 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public string parmUrl()
+        {
+            return parmUrl(default(string), true);
+        }
+
+        public string parmUrl(string _url)
+        {
+            return parmUrl(_url, false);
+        }
+
 
         [Attributes.DataMemberAttribute("Url")]
         public virtual string parmUrl(

@@ -113,6 +113,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmJournalName()
+        {
+            return parmJournalName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJournalName(string _journalName)
+        {
+            return parmJournalName(_journalName, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -89,6 +89,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSPageType parmLabelType()
+        {
+            return parmLabelType(default(SDSPageType), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPageType parmLabelType(SDSPageType _labelType)
+        {
+            return parmLabelType(_labelType, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -163,6 +175,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmLabelEn()
+        {
+            return parmLabelEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLabelEn(string _labelEn)
+        {
+            return parmLabelEn(_labelEn, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -237,6 +261,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmLabelAr()
+        {
+            return parmLabelAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLabelAr(string _labelAr)
+        {
+            return parmLabelAr(_labelAr, false);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -450,6 +450,11 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public decimal parmAllowedLeaveEncashment()
+				{
+				    return parmAllowedLeaveEncashment(default(decimal), true);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -558,6 +563,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public decimal parmAllowedDays()
+				{
+				    return parmAllowedDays(default(decimal), true);
+				}
+
+				public decimal parmAllowedDays(decimal _allowedDays)
+				{
+				    return parmAllowedDays(_allowedDays, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -612,6 +627,11 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public int parmCalDays()
+				{
+				    return parmCalDays(default(int), true);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -666,6 +686,11 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromdate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromdate)
+				{
+				    return parmFromdate(_fromdate, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -720,6 +745,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public decimal parmLeaveBalance()
+				{
+				    return parmLeaveBalance(default(decimal), true);
+				}
+
+				public decimal parmLeaveBalance(decimal _leaveBalance)
+				{
+				    return parmLeaveBalance(_leaveBalance, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -774,6 +809,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public int parmLeaveDays()
+				{
+				    return parmLeaveDays(default(int), true);
+				}
+
+				public int parmLeaveDays(int _balanceToAdd)
+				{
+				    return parmLeaveDays(_balanceToAdd, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -828,6 +873,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public string parmleaveTypeId()
+				{
+				    return parmleaveTypeId(default(string), true);
+				}
+
+				public string parmleaveTypeId(string _leaveTypeId)
+				{
+				    return parmleaveTypeId(_leaveTypeId, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -883,6 +938,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+				{
+				    return parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+				}
+
+				public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+				{
+				    return parmToDate(_toDate, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -937,6 +1002,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate()
+				{
+				    return parmTransDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+				}
+
+				public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+				{
+				    return parmTransDate(_transDate, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -991,6 +1066,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public int parmWorkDays()
+				{
+				    return parmWorkDays(default(int), true);
+				}
+
+				public int parmWorkDays(int _workDays)
+				{
+				    return parmWorkDays(_workDays, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1045,6 +1130,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public long parmWorker()
+				{
+				    return parmWorker(default(long), true);
+				}
+
+				public long parmWorker(long _worker)
+				{
+				    return parmWorker(_worker, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1210,6 +1305,16 @@ namespace Dynamics.AX.Application
 						}
 						return result;
 				}
+				public bool validate()
+				{
+				    return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+				}
+
+				public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+				{
+				    return validate(_calledFrom, false);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1226,6 +1331,11 @@ namespace Dynamics.AX.Application
 						}
 						return __callChain("validate", () => SDSLeaveDaysCalculateCoCHelper.validate(this, _calledFrom, _isDefault));
 				}
+				public bool validateCore()
+				{
+				    return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+				}
+
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -117,6 +117,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public decimal parmLeaveBalance() { return this.parmLeaveBalance(default(decimal), true); }
+        public decimal parmLeaveBalance(decimal _leaveBalance) { return this.parmLeaveBalance(_leaveBalance, false); }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public decimal parmLeaveBalanceInner([In] decimal _leaveBalance, [In, DefaultParameterValue(true)] bool _setParm)
         {
@@ -183,6 +186,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmNoOfAlloweddays() { return this.parmNoOfAlloweddays(default(int), true); }
+        public int parmNoOfAlloweddays(int _noOfAlloweddays) { return this.parmNoOfAlloweddays(_noOfAlloweddays, false); }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int parmNoOfAlloweddaysInner([In] int _noOfAlloweddays, [In, DefaultParameterValue(true)] bool _setParm)
         {
@@ -249,6 +255,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmNoOfCalendarDays() { return this.parmNoOfCalendarDays(default(int), true); }
+        public int parmNoOfCalendarDays(int _noOfCalendarDays) { return this.parmNoOfCalendarDays(_noOfCalendarDays, false); }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int parmNoOfCalendarDaysInner([In] int _noOfCalendarDays, [In, DefaultParameterValue(true)] bool _setParm)
         {
@@ -315,6 +324,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmNoOfLeaveDays() { return this.parmNoOfLeaveDays(default(int), true); }
+        public int parmNoOfLeaveDays(int _noOfLeaveDays) { return this.parmNoOfLeaveDays(_noOfLeaveDays, false); }
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int parmNoOfLeaveDaysInner([In] int _noOfLeaveDays, [In, DefaultParameterValue(true)] bool _setParm)
         {
@@ -381,6 +393,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmNoOfWorkingDays() { return this.parmNoOfWorkingDays(default(int), true); }
+        public int parmNoOfWorkingDays(int _noOfWorkingDays) { return this.parmNoOfWorkingDays(_noOfWorkingDays, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmNoOfWorkingDaysInner([In] int _noOfWorkingDays, [In, DefaultParameterValue(true)] bool _setParm)
         {
@@ -447,6 +462,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public int parmUnPostedLeaveDays() { return this.parmUnPostedLeaveDays(default(int), true); }
+        public int parmUnPostedLeaveDays(int _noOfUnPostedLeaveDays) { return this.parmUnPostedLeaveDays(_noOfUnPostedLeaveDays, false); }
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public int parmUnPostedLeaveDaysInner([In] int _noOfUnPostedLeaveDays, [In, DefaultParameterValue(true)] bool _setParm)
         {

@@ -43,6 +43,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public AxShared.Date parmApprovedDate()
+	{
+	    return parmApprovedDate(default(AxShared.Date), true);
+	}
+
+	[DebuggerHidden]
+	public AxShared.Date parmApprovedDate(AxShared.Date _approvedDate)
+	{
+	    return parmApprovedDate(_approvedDate, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -109,6 +121,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public string parmAttachmentfile()
+	{
+	    return parmAttachmentfile(default(string), true);
+	}
+
+	[DebuggerHidden]
+	public string parmAttachmentfile(string _attachmentfile)
+	{
+	    return parmAttachmentfile(_attachmentfile, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -172,6 +196,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public string parmAttachmentPhoto()
+	{
+	    return parmAttachmentPhoto(default(string), true);
+	}
+
+	[DebuggerHidden]
+	public string parmAttachmentPhoto(string _attachmentPhoto)
+	{
+	    return parmAttachmentPhoto(_attachmentPhoto, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -233,6 +269,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public SDSAttachmentWeb parmAttachmentWeb()
+	{
+	    return parmAttachmentWeb(default(SDSAttachmentWeb), true);
+	}
+
+	[DebuggerHidden]
+	public SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb)
+	{
+	    return parmAttachmentWeb(_attachmentWeb, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -293,6 +341,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public string parmComments()
+	{
+	    return parmComments(default(string), true);
+	}
+
+	[DebuggerHidden]
+	public string parmComments(string _comments)
+	{
+	    return parmComments(_comments, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -356,6 +416,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public string parmContactInfo()
+	{
+	    return parmContactInfo(default(string), true);
+	}
+
+	[DebuggerHidden]
+	public string parmContactInfo(string _contactInfo)
+	{
+	    return parmContactInfo(_contactInfo, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -419,6 +491,18 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 		}
 		return result;
 	}
+	[DebuggerHidden]
+	public NoYes parmConverted()
+	{
+	    return parmConverted(default(NoYes), true);
+	}
+
+	[DebuggerHidden]
+	public NoYes parmConverted(NoYes _converted)
+	{
+	    return parmConverted(_converted, false);
+	}
+
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -453,4 +537,25 @@ public partial class SDSLeaveReqeustDC : XppObjectBase
 			}
 		}
 	}
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cdy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cdz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cea;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cec;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ced;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cee;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cef;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cei;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cej;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cek;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cel;
 }

@@ -16,6 +16,12 @@ namespace Dynamics.AX.Application
     
     public partial class SDSLeaveReqeustDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes cjq(Microsoft.Dynamics.Ax.Xpp.NoYes _converted)
+        {
+            return cjq(_converted, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public Microsoft.Dynamics.Ax.Xpp.NoYes cjq([global::System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.NoYes _converted, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool e)
@@ -76,6 +82,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmConvertedDate()
+        {
+            return parmConvertedDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmConvertedDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _convertedDate)
+        {
+            return parmConvertedDate(_convertedDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -121,6 +139,12 @@ namespace Dynamics.AX.Application
                 return cjr(_convertedDate, e);
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date cjr(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _convertedDate)
+        {
+            return cjr(_convertedDate, false);
+        }
+
         /// <summary>
         /// Inner accessor for ConvertedDate. It follows the same pre-store-post sequence as the
         /// other accessors; dates are round-tripped through ObjectToDate.
@@ -171,6 +195,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public string parmDestination()
+        {
+            return parmDestination(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDestination(string _destination)
+        {
+            return parmDestination(_destination, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -210,6 +246,12 @@ namespace Dynamics.AX.Application
                 return cjs(_destination, e);
             }
         }
+        [DebuggerHidden]
+        public string cjs(string _destination)
+        {
+            return cjs(_destination, false);
+        }
+
         /// <summary>
         /// Inner accessor for Destination. Values are truncated to the length of the SDSDestination
         /// extended data type, both before the pre handler sees them and again before storing.
@@ -267,6 +309,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmExceedLeaveBalance()
+        {
+            return parmExceedLeaveBalance(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmExceedLeaveBalance(Microsoft.Dynamics.Ax.Xpp.NoYes _exceedLeaveBalance)
+        {
+            return parmExceedLeaveBalance(_exceedLeaveBalance, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -306,6 +360,12 @@ namespace Dynamics.AX.Application
                 return cjt(_exceedLeaveBalance, e);
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes cjt(Microsoft.Dynamics.Ax.Xpp.NoYes _exceedLeaveBalance)
+        {
+            return cjt(_exceedLeaveBalance, false);
+        }
+
         /// <summary>
         /// Inner accessor for ExceedLeaveBalance. The pre handler may change the stored value; the
         /// post handler may change only the returned value.
@@ -356,6 +416,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmExceedTicketBalance()
+        {
+            return parmExceedTicketBalance(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmExceedTicketBalance(Microsoft.Dynamics.Ax.Xpp.NoYes _exceedTicketBalance)
+        {
+            return parmExceedTicketBalance(_exceedTicketBalance, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -395,6 +467,18 @@ namespace Dynamics.AX.Application
                 return cju(_exceedTicketBalance, e);
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes cju()
+        {
+            return cju(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes cju(Microsoft.Dynamics.Ax.Xpp.NoYes _exceedTicketBalance)
+        {
+            return cju(_exceedTicketBalance, false);
+        }
+
         /// <summary>
         /// Inner accessor for ExceedTicketBalance, with the same pre handler, store, and post
         /// handler order as the other NoYes members.
@@ -445,6 +529,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -530,6 +626,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public string parmLeaveReqId()
+        {
+            return parmLeaveReqId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLeaveReqId(string _leaveReqId)
+        {
+            return parmLeaveReqId(_leaveReqId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -568,6 +676,12 @@ namespace Dynamics.AX.Application
                 return cjw(_leaveReqId, e);
             }
         }
+        [DebuggerHidden]
+        public string cjw(string _leaveReqId)
+        {
+            return cjw(_leaveReqId, false);
+        }
+
         /// <summary>
         /// Inner accessor for LeaveReqId. Ids are truncated to the SDSLeaveReqId extended data type
         /// length before the pre handler and again before storing.
@@ -620,6 +734,18 @@ namespace Dynamics.AX.Application
             }
             return accessMember;
         }
+        [DebuggerHidden]
+        public SDSLeaveReqNature parmLeaveReqNature()
+        {
+            return parmLeaveReqNature(default(SDSLeaveReqNature), true);
+        }
+
+        [DebuggerHidden]
+        public SDSLeaveReqNature parmLeaveReqNature(SDSLeaveReqNature _leaveReqNature)
+        {
+            return parmLeaveReqNature(_leaveReqNature, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -659,5 +785,26 @@ namespace Dynamics.AX.Application
                 return cjx(_leaveReqNature, e);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cem;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cen;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cep;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cer;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ces;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cet;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ceu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cev;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cew;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cex;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cey;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cez;
     }
 }

@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
 
     public partial class SDSLeaveReqeustDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSLeaveReqNature cjx(SDSLeaveReqNature _leaveReqNature)
+        {
+            return cjx(_leaveReqNature, false);
+        }
+
         /// <summary>
         /// Writes LeaveReqNature and runs the pre/post handlers around the assignment. The pre
         /// handler (cfa) can change the value before it is stored. The post handler (cfb) can
@@ -66,6 +72,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public string parmLeaveReqRefId()
+        {
+            return parmLeaveReqRefId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLeaveReqRefId(string _leaveReqRefId)
+        {
+            return parmLeaveReqRefId(_leaveReqRefId, false);
+        }
+
 
         /// <summary>
         /// Data member accessor for the leave request reference. Its own-class behaviour lives in
@@ -110,6 +128,18 @@ namespace Dynamics.AX.Application
             }
             return this.cjy(_leaveReqRefId, e);
         }
+        [DebuggerHidden]
+        public string cjy()
+        {
+            return cjy(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string cjy(string _leaveReqRefId)
+        {
+            return cjy(_leaveReqRefId, false);
+        }
+
 
         /// <summary>
         /// Stores the reference id, truncated to the SDSLeaveReqId length, with cfc as the pre
@@ -166,6 +196,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public string parmLeaveTypeId()
+        {
+            return parmLeaveTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLeaveTypeId(string _leaveTypeId)
+        {
+            return parmLeaveTypeId(_leaveTypeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMember("Leave type id")]
@@ -245,6 +287,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public string parmPersonnelNumberId()
+        {
+            return parmPersonnelNumberId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPersonnelNumberId(string _personnelNumberId)
+        {
+            return parmPersonnelNumberId(_personnelNumberId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMember("Employee number")]
@@ -325,6 +379,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public string parmReasonCode()
+        {
+            return parmReasonCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmReasonCode(string _reasonCode)
+        {
+            return parmReasonCode(_reasonCode, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMember("Reasoncode")]
@@ -403,6 +469,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMember("Recid")]
@@ -482,6 +560,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmRequestExitEntry()
+        {
+            return parmRequestExitEntry(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmRequestExitEntry(NoYes _requestExitEntry)
+        {
+            return parmRequestExitEntry(_requestExitEntry, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Request exit entry"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual NoYes parmRequestExitEntry([In] NoYes _requestExitEntry, [DefaultParameterValue(true), In] bool e)
@@ -557,6 +647,18 @@ namespace Dynamics.AX.Application
             }
             return xppReturnValue;
         }
+        [DebuggerHidden]
+        public NoYes parmRequestVisa()
+        {
+            return parmRequestVisa(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmRequestVisa(NoYes _requestVisa)
+        {
+            return parmRequestVisa(_requestVisa, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMember("Request visa"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]
         public virtual NoYes parmRequestVisa([In] NoYes _requestVisa, [DefaultParameterValue(true), In] bool e)
@@ -588,5 +690,26 @@ namespace Dynamics.AX.Application
             }
             return this.cke(_requestVisa, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cff;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cfn;
     }
 }

@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLeaveReqeustDC
 	{
+		public AxShared.Date parmReturnApprovalDate()
+		{
+		    return parmReturnApprovalDate(default(AxShared.Date), true);
+		}
+
+		public AxShared.Date parmReturnApprovalDate(AxShared.Date _returnApprovalDate)
+		{
+		    return parmReturnApprovalDate(_returnApprovalDate, false);
+		}
+
 		/// <summary>
 		/// Each accessor serializes under the name given in its DataMember attribute, so renaming
 		/// that text changes the contract seen by other systems.
@@ -25,6 +35,16 @@ namespace Dynamics.AX.Application
 			ReturnApprovalDate = _returnApprovalDate;
 			return ReturnApprovalDate;
 		}
+		public string parmReturnApprovalUser()
+		{
+		    return parmReturnApprovalUser(default(string), true);
+		}
+
+		public string parmReturnApprovalUser(string _returnApprovalUser)
+		{
+		    return parmReturnApprovalUser(_returnApprovalUser, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned approval user")]
 		public virtual string parmReturnApprovalUser(string _returnApprovalUser, bool _useFieldValue = true)
@@ -39,6 +59,16 @@ namespace Dynamics.AX.Application
 			ReturnApprovalUser = EdtHelper.GetEdtStringTruncated(_returnApprovalUser, "SDSWorkflowUser");
 			return ReturnApprovalUser;
 		}
+		public AxShared.Date parmReturnDate()
+		{
+		    return parmReturnDate(default(AxShared.Date), true);
+		}
+
+		public AxShared.Date parmReturnDate(AxShared.Date _returnDate)
+		{
+		    return parmReturnDate(_returnDate, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned date")]
 		public virtual AxShared.Date parmReturnDate(AxShared.Date _returnDate, bool _useFieldValue = true)
@@ -50,6 +80,16 @@ namespace Dynamics.AX.Application
 			ReturnDate = _returnDate;
 			return ReturnDate;
 		}
+		public NoYes parmReturned()
+		{
+		    return parmReturned(default(NoYes), true);
+		}
+
+		public NoYes parmReturned(NoYes _returned)
+		{
+		    return parmReturned(_returned, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Returned")]
 		public virtual NoYes parmReturned(NoYes _returned, bool _useFieldValue = true)
@@ -61,6 +101,16 @@ namespace Dynamics.AX.Application
 			Returned = _returned;
 			return Returned;
 		}
+		public NoYes parmSalaryInAdvance()
+		{
+		    return parmSalaryInAdvance(default(NoYes), true);
+		}
+
+		public NoYes parmSalaryInAdvance(NoYes _salaryInAdvance)
+		{
+		    return parmSalaryInAdvance(_salaryInAdvance, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("Salary in advance")]
 		public virtual NoYes parmSalaryInAdvance(NoYes _salaryInAdvance, bool _useFieldValue = true)
@@ -72,6 +122,16 @@ namespace Dynamics.AX.Application
 			SalaryInAdvance = _salaryInAdvance;
 			return SalaryInAdvance;
 		}
+		public int parmTableId()
+		{
+		    return parmTableId(default(int), true);
+		}
+
+		public int parmTableId(int _tableId)
+		{
+		    return parmTableId(_tableId, false);
+		}
+
 
 		/// <summary>
 		/// Holds a table id supplied by the caller; this class does not check it.
@@ -86,6 +146,16 @@ namespace Dynamics.AX.Application
 			tableId = _tableId;
 			return tableId;
 		}
+		public AxShared.Date parmToDate()
+		{
+		    return parmToDate(default(AxShared.Date), true);
+		}
+
+		public AxShared.Date parmToDate(AxShared.Date _toDate)
+		{
+		    return parmToDate(_toDate, false);
+		}
+
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute("To Date")]
 		public virtual AxShared.Date parmToDate(AxShared.Date _toDate, bool _useFieldValue = true)

@@ -72,6 +72,18 @@ namespace Dynamics.AX.Application
             }
             return date2;
         }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
 
         /// <summary>
         /// Public entry for TransDate. When e is true the incoming _transDate is discarded and
@@ -165,6 +177,18 @@ namespace Dynamics.AX.Application
             }
             return date2;
         }
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
 
         /// <summary>
         /// Public entry for the worker record id. With e true the argument is overwritten by the
@@ -246,6 +270,18 @@ namespace Dynamics.AX.Application
             }
             return num2;
         }
+        [DebuggerHidden]
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
 
         /// <summary>
         /// Public entry for the Arabic name. With e true the stored workerNameAr is passed on
@@ -334,6 +370,18 @@ namespace Dynamics.AX.Application
             }
             return str2;
         }
+        [DebuggerHidden]
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
+        }
+
 
         /// <summary>
         /// Public entry for the English name. It mirrors parmWorkerNameAr, using workerNameEn and
@@ -413,6 +461,18 @@ namespace Dynamics.AX.Application
             }
             return str2;
         }
+        [DebuggerHidden]
+        public string parmWorkerPhoto()
+        {
+            return parmWorkerPhoto(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerPhoto(string _workerPhoto)
+        {
+            return parmWorkerPhoto(_workerPhoto, false);
+        }
+
 
         /// <summary>
         /// Public entry for the photo string. With e true the stored workerPhoto is used in place
@@ -493,6 +553,18 @@ namespace Dynamics.AX.Application
             }
             return str2;
         }
+        [DebuggerHidden]
+        public SDSWorkflowState parmWorkflowState()
+        {
+            return parmWorkflowState(default(SDSWorkflowState), true);
+        }
+
+        [DebuggerHidden]
+        public SDSWorkflowState parmWorkflowState(SDSWorkflowState _workflowState)
+        {
+            return parmWorkflowState(_workflowState, false);
+        }
+
 
         /// <summary>
         /// Public entry for the workflow state. It follows the same e and extension rules as the
@@ -570,6 +642,18 @@ namespace Dynamics.AX.Application
             }
             return state2;
         }
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
 
         /// <summary>
         /// Public entry for the workflow item id. With e true the current workItemInstanceId
@@ -648,5 +732,29 @@ namespace Dynamics.AX.Application
             }
             return guid2;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cge;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgr;
     }
 }

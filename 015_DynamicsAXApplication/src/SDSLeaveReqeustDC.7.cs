@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnlyAttribute, System.Runtime.Serialization.DataContractAttribute(Name = "LeaveRequest"), Attributes.DataContractAttribute("LeaveRequest")]
     public partial class SDSLeaveReqeustDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Attributes.DataMemberAttribute("AssignedTo")]
         public virtual string parmAssignedTo([In]string _assignedTo, [In, DefaultParameterValueAttribute(true)] bool e)
         {
@@ -107,6 +119,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public int parmLeaveDays()
+        {
+            return parmLeaveDays(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmLeaveDays(int _leaveDays)
+        {
+            return parmLeaveDays(_leaveDays, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the LeaveDays member, an int. It follows the same rules as
@@ -184,6 +208,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public decimal parmNoOfTicket()
+        {
+            return parmNoOfTicket(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNoOfTicket(decimal _noOfTicket)
+        {
+            return parmNoOfTicket(_noOfTicket, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the NumberOfTicket member. The value is a decimal, so fractional
@@ -258,6 +294,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the HasAttachment member as a NoYes value. As with the others, e
@@ -331,6 +379,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public decimal parmLeaveBalance()
+        {
+            return parmLeaveBalance(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmLeaveBalance(decimal _leaveBalance)
+        {
+            return parmLeaveBalance(_leaveBalance, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the LeaveBalance member, a decimal. The balance is stored exactly
@@ -405,6 +465,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public int parmUnPostedLeaveDays()
+        {
+            return parmUnPostedLeaveDays(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmUnPostedLeaveDays(int _noOfUnPostedLeaveDays)
+        {
+            return parmUnPostedLeaveDays(_noOfUnPostedLeaveDays, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the UnPostedLeaveDays member. Its backing field is
@@ -478,6 +550,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public int parmNoOfLeaveDays()
+        {
+            return parmNoOfLeaveDays(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfLeaveDays(int _noOfLeaveDays)
+        {
+            return parmNoOfLeaveDays(_noOfLeaveDays, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the NoOfLeaveDays member. It is separate from LeaveDays and is not
@@ -551,6 +635,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public int parmNoOfAllowedDays()
+        {
+            return parmNoOfAllowedDays(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAllowedDays(int _noOfAllowedDays)
+        {
+            return parmNoOfAllowedDays(_noOfAllowedDays, false);
+        }
+
 
         /// <summary>
         /// This reads or writes the NoOfAllowedDays member. Nothing here checks it against
@@ -582,5 +678,26 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cgz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cha;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate che;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chf;
     }
 }

@@ -69,6 +69,18 @@ namespace Dynamics.AX.Application
 			}
 			return num;
 		}
+		[DebuggerHidden]
+		public int parmNoOfCalendarDays()
+		{
+		    return parmNoOfCalendarDays(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNoOfCalendarDays(int _noOfCalendarDays)
+		{
+		    return parmNoOfCalendarDays(_noOfCalendarDays, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -162,6 +174,18 @@ namespace Dynamics.AX.Application
 			}
 			return num;
 		}
+		[DebuggerHidden]
+		public int parmNoOfWorkingDays()
+		{
+		    return parmNoOfWorkingDays(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNoOfWorkingDays(int _noOfWorkingDays)
+		{
+		    return parmNoOfWorkingDays(_noOfWorkingDays, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -249,6 +273,18 @@ namespace Dynamics.AX.Application
 			}
 			return num;
 		}
+		[DebuggerHidden]
+		public int parmNoOfAttachment()
+		{
+		    return parmNoOfAttachment(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNoOfAttachment(int _noOfAttachment)
+		{
+		    return parmNoOfAttachment(_noOfAttachment, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -331,6 +367,18 @@ namespace Dynamics.AX.Application
 			}
 			return num;
 		}
+		[DebuggerHidden]
+		public NoYes parmAllowReturn()
+		{
+		    return parmAllowReturn(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowReturn(NoYes _allowReturn)
+		{
+		    return parmAllowReturn(_allowReturn, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -408,6 +456,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmAllowModify()
+		{
+		    return parmAllowModify(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowModify(NoYes _allowModify)
+		{
+		    return parmAllowModify(_allowModify, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -491,6 +551,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public SDSWorkflowState parmModifyWorkflowStatus()
+		{
+		    return parmModifyWorkflowStatus(default(SDSWorkflowState), true);
+		}
+
+		[DebuggerHidden]
+		public SDSWorkflowState parmModifyWorkflowStatus(SDSWorkflowState _modifyWorkflowStatus)
+		{
+		    return parmModifyWorkflowStatus(_modifyWorkflowStatus, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -574,6 +646,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmModifyRequestId()
+		{
+		    return parmModifyRequestId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmModifyRequestId(string _modifyRequestId)
+		{
+		    return parmModifyRequestId(_modifyRequestId, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -613,5 +697,26 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cho;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chr;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chs;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cht;
 	}
 }

@@ -64,6 +64,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationArabic()
+        {
+            return parmConfirmationArabic(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationArabic(string _confirmationArabic)
+        {
+            return parmConfirmationArabic(_confirmationArabic, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -150,6 +162,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public SDSSickLeaveLocationType parmLeaveLocation()
+        {
+            return parmLeaveLocation(default(SDSSickLeaveLocationType), true);
+        }
+
+        [DebuggerHidden]
+        public SDSSickLeaveLocationType parmLeaveLocation(SDSSickLeaveLocationType _LeaveLocation)
+        {
+            return parmLeaveLocation(_LeaveLocation, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -229,6 +253,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmRelativeCode()
+        {
+            return parmRelativeCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRelativeCode(string _relativeId)
+        {
+            return parmRelativeCode(_relativeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -306,6 +342,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmWorkflowComment()
+        {
+            return parmWorkflowComment(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkflowComment(string _workflowComment)
+        {
+            return parmWorkflowComment(_workflowComment, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -385,6 +433,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint()
+        {
+            return parmShowReportPrint(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint(NoYes _showReportPrint)
+        {
+            return parmShowReportPrint(_showReportPrint, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -550,6 +610,48 @@ namespace Dynamics.AX.Application
             {
                 return SDSLeaveReqeustDC.newTableFromRecordCore(_leaveRequest);
             }
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cii;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cij;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cik;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cil;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cim;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cin;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cio;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cip;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ciq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cir;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cis;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cit;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getConstructSubscriberCallCount()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveReqeustDC).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setConstructSubscriberCallCount(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveReqeustDC).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getNewTableFromRecordSubscriberCallCount()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveReqeustDC).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setNewTableFromRecordSubscriberCallCount(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveReqeustDC).TypeHandle.Value, 902), _value);
         }
     }
 }

@@ -7,6 +7,51 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLeaveReqeustDC : XppObjectBase
     {
+        public delegate NoYes parmAllowCancelDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate NoYes parmAllowModifyDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate NoYes parmAllowReturnDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate string parmAssignedToDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate decimal parmBalanceRemainingDelegate(SDSLeaveReqeustDC p0, decimal p1);
+        public delegate NoYes parmHasAttachmentDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate decimal parmLeaveBalanceDelegate(SDSLeaveReqeustDC p0, decimal p1);
+        public delegate int parmLeaveDaysDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate string parmLeaveTypeIdDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate string parmModifyReqTypeDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmModifyRequestDateDelegate(SDSLeaveReqeustDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate string parmModifyRequestIdDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate SDSWorkflowState parmModifyRequestStatusDelegate(SDSLeaveReqeustDC p0, SDSWorkflowState p1);
+        public delegate SDSWorkflowState parmModifyWorkflowStatusDelegate(SDSLeaveReqeustDC p0, SDSWorkflowState p1);
+        public delegate int parmNoOfAllowedDaysDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate decimal parmNoOfAllowedTicketsDelegate(SDSLeaveReqeustDC p0, decimal p1);
+        public delegate int parmNoOfAttachmentDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate int parmNoOfCalendarDaysDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate int parmNoOfLeaveDaysDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate decimal parmNoOfTicketDelegate(SDSLeaveReqeustDC p0, decimal p1);
+        public delegate int parmNoOfUnpostedTicketsDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate int parmNoOfWorkingDaysDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate string parmPersonnelNumberIdDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate string parmReasonCodeDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate long parmRecIdDelegate(SDSLeaveReqeustDC p0, long p1);
+        public delegate NoYes parmRequestExitEntryDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate NoYes parmRequestVisaDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReturnApprovalDateDelegate(SDSLeaveReqeustDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate string parmReturnApprovalUserDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReturnDateDelegate(SDSLeaveReqeustDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate NoYes parmReturnedDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate NoYes parmSalaryInAdvanceDelegate(SDSLeaveReqeustDC p0, NoYes p1);
+        public delegate SDSSourceRequest parmSourceTypeDelegate(SDSLeaveReqeustDC p0, SDSSourceRequest p1);
+        public delegate int parmTableIdDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate decimal parmTicketBalanceDelegate(SDSLeaveReqeustDC p0, decimal p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDateDelegate(SDSLeaveReqeustDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDateDelegate(SDSLeaveReqeustDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+        public delegate int parmUnPostedLeaveDaysDelegate(SDSLeaveReqeustDC p0, int p1);
+        public delegate Guid parmWorkItemInstanceIdDelegate(SDSLeaveReqeustDC p0, Guid p1);
+        public delegate long parmWorkerDelegate(SDSLeaveReqeustDC p0, long p1);
+        public delegate string parmWorkerNameArDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate string parmWorkerNameEnDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate string parmWorkerPhotoDelegate(SDSLeaveReqeustDC p0, string p1);
+        public delegate SDSWorkflowState parmWorkflowStateDelegate(SDSLeaveReqeustDC p0, SDSWorkflowState p1);
+
         public partial class SDSLeaveReqeustDCCoCHelper
         {
             /// <summary>

@@ -13,6 +13,16 @@ namespace Dynamics.AX.Application
             ticketBalance = _ticketBalance;
             return ticketBalance;
         }
+        public SDSWorkflowState parmModifyRequestStatus()
+        {
+            return parmModifyRequestStatus(default(SDSWorkflowState), true);
+        }
+
+        public SDSWorkflowState parmModifyRequestStatus(SDSWorkflowState _modifyRequestStatus)
+        {
+            return parmModifyRequestStatus(_modifyRequestStatus, false);
+        }
+
 
         /// <summary>
         /// The DataMember names are the serialized keys clients see; renaming one, including those
@@ -37,6 +47,16 @@ namespace Dynamics.AX.Application
             modifyRequestStatus = _modifyRequestStatus;
             return modifyRequestStatus;
         }
+        public SDSSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(SDSSourceRequest), true);
+        }
+
+        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
 
         [DataMemberAttribute("SourceType")]
         public virtual SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType, bool _useDefault = true)
@@ -53,6 +73,16 @@ namespace Dynamics.AX.Application
             sourceType = _sourceType;
             return sourceType;
         }
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
+        }
+
 
         /// <summary>
         /// Edit and delete permissions use NoYes rather than bool, so they serialize as the enum
@@ -73,6 +103,16 @@ namespace Dynamics.AX.Application
             allowDelete = _allowDelete;
             return allowDelete;
         }
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
 
         [DataMemberAttribute("AllowEdit")]
         public virtual NoYes parmAllowEdit(NoYes _allowEdit, bool _useDefault = true)
@@ -89,6 +129,16 @@ namespace Dynamics.AX.Application
             allowEdit = _allowEdit;
             return allowEdit;
         }
+        public string parmAlternateWorkerName()
+        {
+            return parmAlternateWorkerName(default(string), true);
+        }
+
+        public string parmAlternateWorkerName(string _alternateWorkerName)
+        {
+            return parmAlternateWorkerName(_alternateWorkerName, false);
+        }
+
 
         [DataMemberAttribute("Alternative worker name")]
         public virtual string parmAlternateWorkerName(string _alternateWorkerName, bool _useDefault = true)
@@ -107,6 +157,16 @@ namespace Dynamics.AX.Application
             alternateWorkerName = EdtHelper.GetEdtStringTruncated(_alternateWorkerName, "SDSWorkerName");
             return alternateWorkerName;
         }
+        public long parmAlternativeWorker()
+        {
+            return parmAlternativeWorker(default(long), true);
+        }
+
+        public long parmAlternativeWorker(long _alternativeWorker)
+        {
+            return parmAlternativeWorker(_alternativeWorker, false);
+        }
+
 
         [DataMemberAttribute("Alternative worker")]
         public virtual long parmAlternativeWorker(long _alternativeWorker, bool _useDefault = true)

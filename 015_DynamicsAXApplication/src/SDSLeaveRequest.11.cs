@@ -448,6 +448,16 @@ namespace Dynamics.AX.Application
             }
             return return_value;
         }
+        public int unpostedLeaves(long worker, string leaveType)
+        {
+            return unpostedLeaves(worker, leaveType, default(Date), true);
+        }
+
+        public int unpostedLeaves(long worker, string leaveType, Date asOfdate)
+        {
+            return unpostedLeaves(worker, leaveType, asOfdate, false);
+        }
+
 
         [
             System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
@@ -485,6 +495,30 @@ namespace Dynamics.AX.Application
                     releaseCallStack("unpostedLeaves");
                 }
             }
+        }
+
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getPerioidForNonAnnualLeaveCallStack()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveRequest).TypeHandle.Value, 906));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setPerioidForNonAnnualLeaveCallStack(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveRequest).TypeHandle.Value, 906), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> leaveBalanceCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveRequest).TypeHandle.Value, 907));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setLeaveBalanceCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveRequest).TypeHandle.Value, 907), _value);
         }
     }
 }

@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSLeaveRequest
     {
+        public decimal unpostedTickets(long worker, string leaveType)
+        {
+            return unpostedTickets(worker, leaveType, default(Date), true);
+        }
+
+        public decimal unpostedTickets(long worker, string leaveType, Date asOfdate)
+        {
+            return unpostedTickets(worker, leaveType, asOfdate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -435,6 +445,18 @@ namespace Dynamics.AX.Application
                     kky("checkClosedPaycyle");
                 }
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> kln()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveRequest).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void klo(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveRequest).TypeHandle.Value, 902), _value);
         }
     }
 }

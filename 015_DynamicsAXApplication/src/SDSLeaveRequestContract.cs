@@ -147,6 +147,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

@@ -148,9 +148,19 @@ namespace Dynamics.AX.Application {
         }
 
         public delegate List ParmGeneralRequestListDelegate(SDSLeaveRequestListDC p0, List p1);
+        public List parmGeneralRequestList()
+        {
+            return parmGeneralRequestList(default(List), true);
+        }
+
+        public List parmGeneralRequestList(List _requestList)
+        {
+            return parmGeneralRequestList(_requestList, false);
+        }
 
 
-        [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGenerated, DebuggerHidden]
+
+        [EditorBrowsable(EditorBrowsableState.Never), @OptionalParameterGenerated, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, "SDSLeaveReqeustDC"), Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_requestList", Types.Class, "SDSLeaveReqeustDC")]
         public virtual List parmGeneralRequestList([In] List _requestList, [In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool set) {
             if (set) {
@@ -172,7 +182,7 @@ namespace Dynamics.AX.Application {
             return parmGeneralRequestListImpl(_requestList, set);
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGenerated]
+        [EditorBrowsable(EditorBrowsableState.Never), @OptionalParameterGenerated]
         public List parmGeneralRequestListImpl([In] List _requestList, [In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool set) {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;

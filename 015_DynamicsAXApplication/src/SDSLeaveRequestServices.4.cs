@@ -16,6 +16,18 @@ namespace Dynamics.AX.Application
     {
         private const int BinOpEqual = 18;
         private const int BinOpAnd = 13;
+        [DebuggerHidden]
+        public SDSLeaveRequestListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSLeaveRequestListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -314,6 +326,12 @@ namespace Dynamics.AX.Application
 
             return ret_SDSLeaveRequestListDC;
         }
+        [DebuggerHidden]
+        public SDSPolicyDC getPolicyDetails(string _policyCode, string _dataAreaid, string _LanguageId)
+        {
+            return getPolicyDetails(_policyCode, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

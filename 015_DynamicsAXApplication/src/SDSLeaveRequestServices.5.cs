@@ -111,6 +111,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
         [
             EditorBrowsable(EditorBrowsableState.Never),
             DebuggerHidden,
@@ -148,5 +154,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsh;
     }
 }

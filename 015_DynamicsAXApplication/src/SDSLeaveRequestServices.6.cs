@@ -139,6 +139,12 @@ namespace Dynamics.AX.Application
 
             return fuaVar;
         }
+        [DebuggerHidden]
+        public SDSServiceStatusDC isMandatoryAttachment(System.String _leaveTypeId, System.String _dataAreaId, System.String _LanguageId)
+        {
+            return isMandatoryAttachment(_leaveTypeId, _dataAreaId, _LanguageId, false);
+        }
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -265,6 +271,12 @@ namespace Dynamics.AX.Application
             }
             return sdsServiceStatusDCVar;
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Reject(System.Guid _workItem, System.Int64 _workerRecid, System.String _workflowComment, System.String _LanguageId)
+        {
+            return Reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -214,6 +214,18 @@ namespace Dynamics.AX.Application {
             }
             return serviceMessageDc;
         }
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+        }
+
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+        }
+
 
 
 

@@ -436,5 +436,11 @@ namespace Dynamics.AX.Application
                 return getLeaveSetupList_original(_workerRecid, _dataAreaid, _LanguageId, _nature, _useDefaultLanguageId, _useDefaultNature);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsx;
     }
 }

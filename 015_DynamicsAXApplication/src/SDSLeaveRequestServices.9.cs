@@ -9,6 +9,39 @@ namespace Dynamics.AX.Application
     public partial class SDSLeaveRequestServices : XppObjectBase
     {
         #region CoC handler
+        public delegate SDSServiceBooleanDC ApproveDelegate(SDSLeaveRequestServices p0, Guid p1, long p2, string p3, string p4);
+        public delegate SDSServiceMessageDC CancelDelegate(SDSLeaveRequestServices p0, string p1, long p2, string p3, string p4);
+        public delegate SDSCreateEditDC CreateLeaveRequestByNatureDelegate(SDSLeaveRequestServices p0, SDSLeaveReqeustDC p1, int p2, string p3, string p4);
+        public delegate SDSCreateEditDC CreateLeaveRequestDelegate(SDSLeaveRequestServices p0, SDSLeaveReqeustDC p1, string p2, string p3);
+        public delegate SDSServiceMessageDC CreateModifyRequestDelegate(SDSLeaveRequestServices p0, string p1, string p2, string p3, string p4, string p5);
+        public delegate SDSServiceBooleanDC DeleteDelegate(SDSLeaveRequestServices p0, string p1, string p2, string p3);
+        public delegate SDSCreateEditDC EditLeaveRequestDelegate(SDSLeaveRequestServices p0, SDSLeaveReqeustDC p1, string p2, string p3);
+        public delegate SDSCreateEditDC EditLeaveRequestWebDelegate(SDSLeaveRequestServices p0, SDSLeaveReqeustDC p1, string p2, string p3);
+        public delegate SDSLeaveRequestListDC GetAllLeaveRequestByNatureListDelegate(SDSLeaveRequestServices p0, long p1, int p2, string p3, string p4);
+        public delegate SDSLeaveRequestListDC GetAllLeaveRequestListDelegate(SDSLeaveRequestServices p0, long p1, string p2, string p3);
+        public delegate SDSLeaveRequestListDC GetAllLeaveReturnRequestListDelegate(SDSLeaveRequestServices p0, long p1, string p2, string p3);
+        public delegate SDSAlternateWorkerList GetAlternateWorkerDelegate(SDSLeaveRequestServices p0, long p1, string p2, string p3);
+        public delegate SDSLeaveSetupDC GetAnnualLeaveTypeIdDelegate(SDSLeaveRequestServices p0, long p1, string p2, string p3, SDSLeaveReqNature p4);
+        public delegate decimal GetLeaveBalanceDelegate(SDSLeaveRequestServices p0, long p1, string p2, Date p3, Date p4, string p5, string p6);
+        public delegate SDSLeaveDaysCalculatedGroupDC GetLeaveDaysCalculatedGroupDelegate(SDSLeaveRequestServices p0, long p1, string p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p4, string p5, string p6);
+        public delegate SDSLeaveReqeustDC GetLeaveRequestDelegate(SDSLeaveRequestServices p0, string p1, string p2, string p3);
+        public delegate DRABETROLeaveSetupDCList GetLeaveSetupListDelegate(SDSLeaveRequestServices p0, long p1, string p2, string p3, SDSLeaveReqNature p4);
+        public delegate SDSLeaveTypeIdList GetLeaveTypeId2Delegate(SDSLeaveRequestServices p0, long p1, string p2, string p3);
+        public delegate SDSLeaveTypeIdList GetLeaveTypeIdDelegate(SDSLeaveRequestServices p0, string p1, string p2);
+        public delegate DRABETROLeaveSetupDCList GetLeaveTypeIdForPlanningDelegate(SDSLeaveRequestServices p0, long p1, string p2, string p3);
+        public delegate DRABETROModifyRequestHeaderDC GetModifyRequestReferenceDelegate(SDSLeaveRequestServices p0, string p1, string p2);
+        public delegate SDSLeaveRequestListDC GetPendingWorkflowByNatureListDelegate(SDSLeaveRequestServices p0, long p1, int p2, string p3);
+        public delegate SDSLeaveRequestListDC GetPendingWorkflowListDelegate(SDSLeaveRequestServices p0, long p1, string p2);
+        public delegate SDSPolicyDC GetPolicyDetailsDelegate(SDSLeaveRequestServices p0, string p1, string p2, string p3);
+        public delegate DRABETROLeaveRequestReasonCodeInfoList GetReasonCodesDelegate(SDSLeaveRequestServices p0, string p1, string p2);
+        public delegate SDSLookupListDC GetRelativesLookupDelegate(SDSLeaveRequestServices p0, string p1, string p2);
+        public delegate SDSServiceRealDC GetTicketBalanceDelegate(SDSLeaveRequestServices p0, long p1, int p2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p3, string p4, string p5, string p6);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory GetWorkflowHistoryDelegate(SDSLeaveRequestServices p0, string p1, string p2, string p3);
+        public delegate bool HasAccessToWorkItemDelegate(SDSLeaveRequestServices p0, System.Guid p1);
+        public delegate SDSServiceStatusDC IsMandatoryAttachmentDelegate(SDSLeaveRequestServices p0, string p1, string p2, string p3);
+        public delegate SDSServiceBooleanDC RejectDelegate(SDSLeaveRequestServices p0, System.Guid p1, long p2, string p3, string p4);
+        public delegate SDSServiceMessageDC ReturnLeaveRequestDelegate(SDSLeaveRequestServices p0, string p1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p2, string p3, string p4);
+
         public partial class SDSLeaveRequestServicesCoCHelper
         {
             /// <summary>

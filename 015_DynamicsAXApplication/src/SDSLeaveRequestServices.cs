@@ -377,5 +377,8 @@ namespace Dynamics.AX.Application
                 return createLeaveRequestByNatureOriginal(_contract, _leavenature, _dataAreaid, _LanguageId, _useDefaultLanguageId);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqt;
     }
 }

@@ -119,6 +119,24 @@ namespace Dynamics.AX.Application
 
             return methodResult;
         }
+        [DebuggerHidden]
+        public System.Boolean checkleaveNoOverLap()
+        {
+            return checkleaveNoOverLap(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(System.String), default(System.Int64), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public System.Boolean checkleaveNoOverLap(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendFromDt, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendToDate)
+        {
+            return checkleaveNoOverLap(_extendFromDt, _extendToDate, default(System.String), default(System.Int64), false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public System.Boolean checkleaveNoOverLap(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendFromDt, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _extendToDate, System.String _leaveTypeId, System.Int64 _workerRecId)
+        {
+            return checkleaveNoOverLap(_extendFromDt, _extendToDate, _leaveTypeId, _workerRecId, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)] // Parameter shouldn't be shown when using Intellisense.
         [OptionalParameterGeneratedMethodAttribute]

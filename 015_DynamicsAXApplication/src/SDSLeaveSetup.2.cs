@@ -1036,5 +1036,17 @@ namespace Dynamics.AX.Application
 				return getTranslatedText_Base();
 			}
 		}
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> InvokeNextFindCoCStack()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveSetup).TypeHandle.Value, 901));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void SetInvokeNextFindCoCStack(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLeaveSetup).TypeHandle.Value, 901), _value);
+	    }
 	}
 }

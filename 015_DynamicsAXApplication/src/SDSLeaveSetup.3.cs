@@ -593,5 +593,23 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<beb> modifiedFieldList = new System.Collections.Generic.List<beb>(4);
             public static System.Collections.Generic.List<System.Type> modifiedFieldTypeList = new System.Collections.Generic.List<System.Type>(4);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jom;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jon;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jop;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jor;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jos;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jot;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jou;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jov;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jow;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jox;
     }
 }

@@ -249,6 +249,12 @@ namespace Dynamics.AX.Application
         {
             return SDSLeaveSetupDC.newTableFromRecord(_leaveSetup , _nature , false);
         }
+        [DebuggerHidden]
+        public static SDSLeaveSetupDC hya(SDSLeaveSetup _leaveSetup)
+        {
+            return hya(_leaveSetup, default(SDSLeaveReqNature), true);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         public static SDSLeaveSetupDC hya( [In]SDSLeaveSetup _leaveSetup , [In]SDSLeaveReqNature _nature , [In][DefaultParameterValue(true)]bool _def )
@@ -376,6 +382,12 @@ namespace Dynamics.AX.Application
         {
             return SDSLeaveSetupDC.newTableFromPayrollRecord(_allowedLeavesView , _nature , false);
         }
+        [DebuggerHidden]
+        public static SDSLeaveSetupDC hyb(MPWorkerAllowedLeaves _allowedLeavesView)
+        {
+            return hyb(_allowedLeavesView, default(SDSLeaveReqNature), true);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         public static SDSLeaveSetupDC hyb( [In]MPWorkerAllowedLeaves _allowedLeavesView , [In]SDSLeaveReqNature _nature , [In][DefaultParameterValue(true)]bool _def )
@@ -455,6 +467,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmShowMRN()
+        {
+            return parmShowMRN(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowMRN(NoYes _showMRN)
+        {
+            return parmShowMRN(_showMRN, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -533,6 +557,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -613,6 +649,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryAttachment()
+        {
+            return parmMandatoryAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment)
+        {
+            return parmMandatoryAttachment(_mandatoryAttachment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -691,6 +739,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmNationalIdValidity()
+        {
+            return parmNationalIdValidity(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmNationalIdValidity(NoYes _nationalIdValidity)
+        {
+            return parmNationalIdValidity(_nationalIdValidity, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -769,6 +829,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmPassportValidity()
+        {
+            return parmPassportValidity(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmPassportValidity(NoYes _passportValidity)
+        {
+            return parmPassportValidity(_passportValidity, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -847,6 +919,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmIqamaValidity()
+        {
+            return parmIqamaValidity(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmIqamaValidity(NoYes _iqamaValidity)
+        {
+            return parmIqamaValidity(_iqamaValidity, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -925,6 +1009,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmLoanedItemValidity()
+        {
+            return parmLoanedItemValidity(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmLoanedItemValidity(NoYes _loanedItemValidity)
+        {
+            return parmLoanedItemValidity(_loanedItemValidity, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1003,6 +1099,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmTranslateText()
+        {
+            return parmTranslateText(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTranslateText(string _translateText)
+        {
+            return parmTranslateText(_translateText, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1083,6 +1191,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmReasonCode()
+        {
+            return parmReasonCode(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmReasonCode(NoYes _reasonCode)
+        {
+            return parmReasonCode(_reasonCode, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1161,6 +1281,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryComment()
+        {
+            return parmMandatoryComment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryComment(NoYes _mandatoryComment)
+        {
+            return parmMandatoryComment(_mandatoryComment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1239,6 +1371,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmAlternativeWorker()
+        {
+            return parmAlternativeWorker(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAlternativeWorker(NoYes _alternativeWorker)
+        {
+            return parmAlternativeWorker(_alternativeWorker, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1317,6 +1461,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmLeaveTypeId()
+        {
+            return parmLeaveTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLeaveTypeId(string _leaveTypeId)
+        {
+            return parmLeaveTypeId(_leaveTypeId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1397,6 +1553,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryConfirmation()
+        {
+            return parmMandatoryConfirmation(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryConfirmation(NoYes _confirmation)
+        {
+            return parmMandatoryConfirmation(_confirmation, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1475,6 +1643,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationEnglish()
+        {
+            return parmConfirmationEnglish(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationEnglish(string _confirmationEnglish)
+        {
+            return parmConfirmationEnglish(_confirmationEnglish, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1555,6 +1735,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationArabic()
+        {
+            return parmConfirmationArabic(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationArabic(string _confirmationArabic)
+        {
+            return parmConfirmationArabic(_confirmationArabic, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1635,6 +1827,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryRelative()
+        {
+            return parmMandatoryRelative(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryRelative(NoYes _mandatoryrelative)
+        {
+            return parmMandatoryRelative(_mandatoryrelative, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1713,6 +1917,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmRemoteWorkId()
+        {
+            return parmRemoteWorkId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRemoteWorkId(string _remoteWorkId)
+        {
+            return parmRemoteWorkId(_remoteWorkId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1793,6 +2009,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public string parmRemoteWorkDescription()
+        {
+            return parmRemoteWorkDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRemoteWorkDescription(string _remoteWorkDescription)
+        {
+            return parmRemoteWorkDescription(_remoteWorkDescription, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1873,6 +2101,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmAllowTicketBalanceLeaveGrp()
+        {
+            return parmAllowTicketBalanceLeaveGrp(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowTicketBalanceLeaveGrp(NoYes _allowTicketBalanceLeaveGrp)
+        {
+            return parmAllowTicketBalanceLeaveGrp(_allowTicketBalanceLeaveGrp, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1951,6 +2191,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmShowLeaveLocation()
+        {
+            return parmShowLeaveLocation(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowLeaveLocation(NoYes _showLeaveLocation)
+        {
+            return parmShowLeaveLocation(_showLeaveLocation, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -2029,6 +2281,18 @@ namespace Dynamics.AX.Application
         }
             return event_result;
         }
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint()
+        {
+            return parmShowReportPrint(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint(NoYes _showReportPrint)
+        {
+            return parmShowReportPrint(_showReportPrint, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -2061,6 +2325,12 @@ namespace Dynamics.AX.Application
                 return this.hyw (_showReportPrint, _def);
             }
         }
+        [DebuggerHidden]
+        public NoYes hyw(NoYes _showReportPrint)
+        {
+            return hyw(_showReportPrint, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -61,6 +61,18 @@ namespace Dynamics.AX.Application
         {
             return SDSLeaveTypeIdList.__k_SDSLeaveTypeIdListId;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmdescriptionList()
+        {
+            return parmdescriptionList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmdescriptionList(Microsoft.Dynamics.Ax.Xpp.List _descriptionList)
+        {
+            return parmdescriptionList(_descriptionList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
@@ -145,6 +157,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmleaveCategoryList()
+        {
+            return parmleaveCategoryList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmleaveCategoryList(Microsoft.Dynamics.Ax.Xpp.List _leaveCategoryList)
+        {
+            return parmleaveCategoryList(_leaveCategoryList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
@@ -229,6 +253,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmleaveTypeIdList()
+        {
+            return parmleaveTypeIdList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmleaveTypeIdList(Microsoft.Dynamics.Ax.Xpp.List _leaveTypeIdList)
+        {
+            return parmleaveTypeIdList(_leaveTypeIdList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
@@ -313,6 +349,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmTranslateTextList()
+        {
+            return parmTranslateTextList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmTranslateTextList(Microsoft.Dynamics.Ax.Xpp.List _translateTextList)
+        {
+            return parmTranslateTextList(_translateTextList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]

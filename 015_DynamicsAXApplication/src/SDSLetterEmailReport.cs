@@ -389,6 +389,18 @@ namespace Dynamics.AX.Application
                     "class:SDSLetterEmailReport.main", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        private string convertDateFormat(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date)
+        {
+            return convertDateFormat(_date, default(long), true);
+        }
+
+        [DebuggerHidden]
+        private string convertDateFormat(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, long _worker)
+        {
+            return convertDateFormat(_date, _worker, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

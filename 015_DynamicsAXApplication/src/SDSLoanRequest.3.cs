@@ -635,6 +635,18 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public bool validateWrite()
+        {
+            return validateWrite(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool validateWrite(bool _fromMobile)
+        {
+            return validateWrite(_fromMobile, false);
+        }
+
 
 
 

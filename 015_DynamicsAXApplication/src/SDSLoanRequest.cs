@@ -4,7 +4,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.Framework.Services.Client;
     using Microsoft.Dynamics.Framework.QueryService.Client;
     using Microsoft.Dynamics.Framework.QueryService.Contracts;
-    using Microsoft.Dynamics.Framework.QueryService.Types;
     using Microsoft.Dynamics.Framework.QueryService.Utilities;
     using System;
     using System.Collections;
@@ -516,7 +515,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.Framework.Services.Client;
     using Microsoft.Dynamics.Framework.QueryService.Client;
     using Microsoft.Dynamics.Framework.QueryService.Contracts;
-    using Microsoft.Dynamics.Framework.QueryService.Types;
     using Microsoft.Dynamics.Framework.QueryService.Utilities;
     using System;
     using System.Collections;

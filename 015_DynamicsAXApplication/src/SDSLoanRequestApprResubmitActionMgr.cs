@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
                                 }
                                 else
                                 {
-                                    throw XppExceptions.Throw((int)Exception.Error);
+                                    throw XppExceptions.Throw((int)XppExceptionType.Error);
                                 }
                             }
                         }

@@ -111,6 +111,9 @@ namespace Dynamics.AX.Application
             return parmAttachmentWebCore(_attachmentWeb, _attachmentWebCalled);
         }
 
+        public SDSAttachmentWeb parmAttachmentWeb() { return this.parmAttachmentWeb(default(SDSAttachmentWeb), true); }
+        public SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb) { return this.parmAttachmentWeb(_attachmentWeb, false); }
+
         /// <summary>
         /// The core method for the web attachment enum stores the value without truncation, since
         /// it is not a string.
@@ -189,6 +192,9 @@ namespace Dynamics.AX.Application
             }
             return parmCommentsCore(_comments, _commentsCalled);
         }
+
+        public string parmComments() { return this.parmComments(default(string), true); }
+        public string parmComments(string _comments) { return this.parmComments(_comments, false); }
 
         /// <summary>
         /// The core method for comments keeps the field within the Comments_JP length.
@@ -272,6 +278,9 @@ namespace Dynamics.AX.Application
             return parmDeductionStartDateCore(_deductionStartDate, _deductionStartDateCalled);
         }
 
+        public Date parmDeductionStartDate() { return this.parmDeductionStartDate(default(Date), true); }
+        public Date parmDeductionStartDate(Date _deductionStartDate) { return this.parmDeductionStartDate(_deductionStartDate, false); }
+
         /// <summary>
         /// The core method for the deduction start date stores the date without validation.
         /// </summary>
@@ -347,6 +356,9 @@ namespace Dynamics.AX.Application
             }
             return parmLoantypeCore(_loantype, _loantypeCalled);
         }
+
+        public string parmLoantype() { return this.parmLoantype(default(string), true); }
+        public string parmLoantype(string _loantype) { return this.parmLoantype(_loantype, false); }
 
         /// <summary>
         /// The core method for the loan type keeps the field within the SDSLoanType length.
@@ -425,6 +437,9 @@ namespace Dynamics.AX.Application
             return parmLoanValueCore(_loanValue, _loanValueCalled);
         }
 
+        public decimal parmLoanValue() { return this.parmLoanValue(default(decimal), true); }
+        public decimal parmLoanValue(decimal _loanValue) { return this.parmLoanValue(_loanValue, false); }
+
         /// <summary>
         /// The core method for the loan amount.
         /// </summary>
@@ -502,6 +517,9 @@ namespace Dynamics.AX.Application
             return parmMonthlyinstallmentCore(_monthlyinstallment, _monthlyinstallmentCalled);
         }
 
+        public decimal parmMonthlyinstallment() { return this.parmMonthlyinstallment(default(decimal), true); }
+        public decimal parmMonthlyinstallment(decimal _monthlyinstallment) { return this.parmMonthlyinstallment(_monthlyinstallment, false); }
+
         /// <summary>
         /// The core method for the monthly installment.
         /// </summary>
@@ -577,6 +595,9 @@ namespace Dynamics.AX.Application
             return parmNumOfInstallementsCore(_numOfInstallements, _numOfInstallementsCalled);
         }
 
+        public int parmNumOfInstallements() { return this.parmNumOfInstallements(default(int), true); }
+        public int parmNumOfInstallements(int _numOfInstallements) { return this.parmNumOfInstallements(_numOfInstallements, false); }
+
         /// <summary>
         /// The core method for the number of installments.
         /// </summary>
@@ -624,5 +645,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bto;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bts;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bty;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate btz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bua;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bub;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bud;
     }
 }

@@ -53,6 +53,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmPersonnelNumberId() { return this.parmPersonnelNumberId(default(string), true); }
+        public string parmPersonnelNumberId(string _personnelNumberId) { return this.parmPersonnelNumberId(_personnelNumberId, false); }
+
         /// <summary>
         /// Base body of parmPersonnelNumberId. It raises the pre handler, stores the truncated
         /// value, and then lets the post handler replace the returned value. The stored field is
@@ -158,6 +161,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmReasoncode() { return this.parmReasoncode(default(string), true); }
+        public string parmReasoncode(string _reasoncode) { return this.parmReasoncode(_reasoncode, false); }
+
         /// <summary>
         /// Base body of parmReasoncode. The value is truncated to the HcmReasonCodeId length before
         /// the pre handler, again after it, and then stored.
@@ -243,6 +249,9 @@ namespace Dynamics.AX.Application
                 return this.parmRecId_W(_recId,_set);
             }
         }
+
+        public long parmRecId() { return this.parmRecId(default(long), true); }
+        public long parmRecId(long _recId) { return this.parmRecId(_recId, false); }
 
         /// <summary>
         /// Base body of parmRecId. The value is numeric, so it is stored without any length
@@ -330,6 +339,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestdate() { return this.parmRequestdate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestdate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestdate) { return this.parmRequestdate(_requestdate, false); }
+
         /// <summary>
         /// Base body of parmRequestdate. The date is passed through unchanged apart from what the
         /// pre handler returns.
@@ -413,6 +425,9 @@ namespace Dynamics.AX.Application
                 return this.parmRequestId_W(_requestId,_set);
             }
         }
+
+        public string parmRequestId() { return this.parmRequestId(default(string), true); }
+        public string parmRequestId(string _requestId) { return this.parmRequestId(_requestId, false); }
 
         /// <summary>
         /// Base body of parmRequestId. The value is truncated to the SDSLoanReqId length before and
@@ -499,6 +514,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmTableId() { return this.parmTableId(default(int), true); }
+        public int parmTableId(int _tableId) { return this.parmTableId(_tableId, false); }
+
         /// <summary>
         /// Base body of parmTableId. It holds a plain int with no truncation.
         /// </summary>
@@ -581,6 +599,9 @@ namespace Dynamics.AX.Application
                 return this.parmWorkerNameAr_W(_workerNameAr,_set);
             }
         }
+
+        public string parmWorkerNameAr() { return this.parmWorkerNameAr(default(string), true); }
+        public string parmWorkerNameAr(string _workerNameAr) { return this.parmWorkerNameAr(_workerNameAr, false); }
 
         /// <summary>
         /// Base body of parmWorkerNameAr. The value is truncated to the SDSWorkerName length before
@@ -668,5 +689,29 @@ namespace Dynamics.AX.Application
                 return this.parmWorkerNameEn_W(_workerNameEn,_set);
             }
         }
+
+        public string parmWorkerNameEn() { return this.parmWorkerNameEn(default(string), true); }
+        public string parmWorkerNameEn(string _workerNameEn) { return this.parmWorkerNameEn(_workerNameEn, false); }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bue;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bug;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bui;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bul;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bum;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bun;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bup;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate buq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bur;
     }
 }

@@ -55,6 +55,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmAllowCancel() { return this.parmAllowCancel(default(NoYes), true); }
+        public NoYes parmAllowCancel(NoYes _allowCancel) { return this.parmAllowCancel(_allowCancel, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes parmAllowCancelInner([In] NoYes _allowCancel, [In, DefaultParameterValue(true)] bool e)
         {
@@ -143,6 +146,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmConfirmation() { return this.parmConfirmation(default(NoYes), true); }
+        public NoYes parmConfirmation(NoYes _confirmation) { return this.parmConfirmation(_confirmation, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes parmConfirmationInner([In] NoYes _confirmation, [In, DefaultParameterValue(true)] bool e)
         {
@@ -217,6 +223,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmConfirmationEnglish() { return this.parmConfirmationEnglish(default(string), true); }
+        public string parmConfirmationEnglish(string _confirmationEnglish) { return this.parmConfirmationEnglish(_confirmationEnglish, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmConfirmationEnglishInner([In] string _confirmationEnglish, [In, DefaultParameterValue(true)] bool e)
@@ -296,6 +305,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmConfirmationArabic() { return this.parmConfirmationArabic(default(string), true); }
+        public string parmConfirmationArabic(string _confirmationArabic) { return this.parmConfirmationArabic(_confirmationArabic, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmConfirmationArabicInner([In] string _confirmationArabic, [In, DefaultParameterValue(true)] bool e)
         {
@@ -371,6 +383,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmWorkflowComment() { return this.parmWorkflowComment(default(string), true); }
+        public string parmWorkflowComment(string _workflowComment) { return this.parmWorkflowComment(_workflowComment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmWorkflowCommentInner([In] string _workflowComment, [In, DefaultParameterValue(true)] bool e)
         {
@@ -445,6 +460,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public NoYes parmShowReportPrint() { return this.parmShowReportPrint(default(NoYes), true); }
+        public NoYes parmShowReportPrint(NoYes _showReportPrint) { return this.parmShowReportPrint(_showReportPrint, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes parmShowReportPrintInner([In] NoYes _showReportPrint, [In, DefaultParameterValue(true)] bool e)
@@ -541,6 +559,36 @@ namespace Dynamics.AX.Application
                     bxi(null);
                 }
             }
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvo;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvt;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> bxh()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLoanRequestDC).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bxi(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSLoanRequestDC).TypeHandle.Value, 901), _value);
         }
     }
 }

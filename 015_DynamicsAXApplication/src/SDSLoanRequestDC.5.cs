@@ -9,7 +9,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
-using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 
 namespace Dynamics.AX.Application
@@ -695,5 +694,8 @@ namespace Dynamics.AX.Application
         {
             __InitFields();
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvv;
     }
 }

@@ -331,6 +331,9 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		}
 	}
 
+	public NoYes parmAllowDelete() { return this.parmAllowDelete(default(NoYes), true); }
+	public NoYes parmAllowDelete(NoYes _allowDelete) { return this.parmAllowDelete(_allowDelete, false); }
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
 	public NoYes parmAllowDeleteBase([In] NoYes _allowDelete, [In] [DefaultParameterValue(true)] bool useCurrentValue)
@@ -403,6 +406,9 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			}
 		}
 	}
+
+	public SDSSourceRequest parmSourceType() { return this.parmSourceType(default(SDSSourceRequest), true); }
+	public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType) { return this.parmSourceType(_sourceType, false); }
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -477,6 +483,9 @@ public partial class SDSLoanRequestDC : XppObjectBase
 		}
 	}
 
+	public NoYes parmAllowEdit() { return this.parmAllowEdit(default(NoYes), true); }
+	public NoYes parmAllowEdit(NoYes _allowEdit) { return this.parmAllowEdit(_allowEdit, false); }
+
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
 	public NoYes parmAllowEditBase([In] NoYes _allowEdit, [In] [DefaultParameterValue(true)] bool useCurrentValue)
@@ -549,6 +558,9 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			}
 		}
 	}
+
+	public string parmAttachmentfile() { return this.parmAttachmentfile(default(string), true); }
+	public string parmAttachmentfile(string _attachmentfile) { return this.parmAttachmentfile(_attachmentfile, false); }
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[OptionalParameterGeneratedMethod]
@@ -623,4 +635,7 @@ public partial class SDSLoanRequestDC : XppObjectBase
 			}
 		}
 	}
+
+	public string parmAttachmentPhoto() { return this.parmAttachmentPhoto(default(string), true); }
+	public string parmAttachmentPhoto(string _attachmentPhoto) { return this.parmAttachmentPhoto(_attachmentPhoto, false); }
 }

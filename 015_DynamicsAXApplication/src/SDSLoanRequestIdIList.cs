@@ -164,6 +164,18 @@ namespace Dynamics.AX.Application
 		public delegate List ParmReqeustDescriptionListDelegate(SDSLoanRequestIdIList p0, List p1);
 		public delegate List ParmRequestIdListDelegate(SDSLoanRequestIdIList p0, List p1);
 		public delegate List ParmRequestTranslateTextListDelegate(SDSLoanRequestIdIList p0, List p1);
+		[DebuggerHidden]
+		public List parmReqeustDescriptionList()
+		{
+		    return parmReqeustDescriptionList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmReqeustDescriptionList(List _reqeustDescriptionList)
+		{
+		    return parmReqeustDescriptionList(_reqeustDescriptionList, false);
+		}
+
 
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute]
@@ -245,6 +257,18 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		[DebuggerHidden]
+		public List parmRequestIdList()
+		{
+		    return parmRequestIdList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmRequestIdList(List _requestIdList)
+		{
+		    return parmRequestIdList(_requestIdList, false);
+		}
+
 
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute]
@@ -326,6 +350,18 @@ namespace Dynamics.AX.Application
 			}
 			return ret;
 		}
+		[DebuggerHidden]
+		public List parmRequestTranslateTextList()
+		{
+		    return parmRequestTranslateTextList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmRequestTranslateTextList(List _requestTranslateTextList)
+		{
+		    return parmRequestTranslateTextList(_requestTranslateTextList, false);
+		}
+
 
 		[DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute]

@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                 if (__xppAddLoanRequestToListDelegate2 != null)
                 {
                     args.setArg("_loanRequestDC", _loanRequestDC);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     __xppAddLoanRequestToListDelegate2(args);
                 }
             }
@@ -141,6 +141,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:SDSLoanRequestListDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public List parmLoanRequestList()
+        {
+            return parmLoanRequestList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmLoanRequestList(List _loanRequestList)
+        {
+            return parmLoanRequestList(_loanRequestList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
@@ -201,7 +213,7 @@ namespace Dynamics.AX.Application
                 if (__xppParmLoanRequestListDelegate2 != null)
                 {
                     args.setArg("_loanRequestList", _loanRequestList);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
                     __xppParmLoanRequestListDelegate2(args);
                     value = (List)args.getReturnValue();
@@ -266,7 +278,7 @@ namespace Dynamics.AX.Application
                 result = new SDSLoanRequestListDC();
                 if (__xppConstructDelegate2 != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     __xppConstructDelegate2(args);
                     result = (SDSLoanRequestListDC)args.getReturnValue();

@@ -433,6 +433,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid)
+        {
+            return Delete(_requestId, _dataAreaid, default(string), true);
+        }
+
+        public SDSServiceBooleanDC Delete(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return Delete(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()] 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

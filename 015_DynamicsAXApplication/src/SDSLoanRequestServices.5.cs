@@ -221,6 +221,12 @@ namespace Dynamics.AX.Application
             }
             return DRABETROLoanRequestReasonCodeList;
         }
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _requestId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_requestId, _dataAreaid, _LanguageId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod(), DebuggerHidden]
         public virtual DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory([In()] string _requestId, [In()] string _dataAreaid, [In()] string _LanguageId, [In()][DefaultParameterValue(true)] bool _useDefaults)

@@ -156,6 +156,12 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        [DebuggerHidden]
+        public SDSServiceStatusDC isMandatoryAttachment(string _loanTypeId, string _dataAreaId, string _LanguageId)
+        {
+            return isMandatoryAttachment(_loanTypeId, _dataAreaId, _LanguageId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -302,6 +308,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Reject(System.Guid _workItem, Int64 _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never),
         Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

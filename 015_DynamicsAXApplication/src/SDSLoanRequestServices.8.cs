@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSLoanRequestServices : XppObjectBase
     {
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+        }
+
+        [DebuggerHidden]
+        private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+        {
+            setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+        }
+
         /// <summary>
         /// Fills in the assigned-to name and the action label of a workflow history entry from the
         /// tracking arguments of _trackingComment. Labels are resolved in _LanguageId.
@@ -361,6 +373,25 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSLoanRequestServices), this);
             }
         }
+
+        public delegate SDSServiceBooleanDC approve__Delegate(SDSLoanRequestServices p0, System.Guid p1, long p2, string p3, string p4);
+        public delegate SDSServiceMessageDC cancel__Delegate(SDSLoanRequestServices p0, string p1, long p2, string p3, string p4);
+        public delegate SDSCreateEditDC createLoanRequest__Delegate(SDSLoanRequestServices p0, SDSLoanRequestDC p1, string p2, string p3);
+        public delegate SDSCreateEditDC createLoanRequest_web__Delegate(SDSLoanRequestServices p0, SDSLoanRequestDC p1, string p2, string p3);
+        public delegate SDSServiceBooleanDC delete__Delegate(SDSLoanRequestServices p0, string p1, string p2, string p3);
+        public delegate SDSCreateEditDC editLoanRequest__Delegate(SDSLoanRequestServices p0, SDSLoanRequestDC p1, string p2, string p3);
+        public delegate SDSCreateEditDC editLoanRequest_web__Delegate(SDSLoanRequestServices p0, SDSLoanRequestDC p1, string p2, string p3);
+        public delegate SDSLoanRequestListDC getAllLoanReqeust__Delegate(SDSLoanRequestServices p0, long p1, string p2, string p3);
+        public delegate SDSLoanRequestDC getLoanReqeust__Delegate(SDSLoanRequestServices p0, string p1, string p2, string p3);
+        public delegate DRABETROLoanSetupDCList getLoanSetupInfoList__Delegate(SDSLoanRequestServices p0, string p1, string p2);
+        public delegate SDSLoanRequestIdIList getLoanTypes__Delegate(SDSLoanRequestServices p0, string p1, string p2);
+        public delegate SDSLoanRequestListDC getPendingWorkflowList__Delegate(SDSLoanRequestServices p0, long p1, string p2);
+        public delegate SDSPolicyDC getPolicyDetails__Delegate(SDSLoanRequestServices p0, string p1, string p2, string p3);
+        public delegate DRABETROLoanRequestReasonCodeList getReasonCodes__Delegate(SDSLoanRequestServices p0, string p1, string p2);
+        public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory__Delegate(SDSLoanRequestServices p0, string p1, string p2, string p3);
+        public delegate bool hasAccessToWorkItem__Delegate(SDSLoanRequestServices p0, System.Guid p1);
+        public delegate SDSServiceStatusDC isMandatoryAttachment__Delegate(SDSLoanRequestServices p0, string p1, string p2, string p3);
+        public delegate SDSServiceBooleanDC reject__Delegate(SDSLoanRequestServices p0, System.Guid p1, long p2, string p3, string p4);
 
         public partial class SDSLoanRequestServicesCoCHelper
         {

@@ -71,6 +71,12 @@ namespace Dynamics.AX.Application
         {
             return __k_SDSLoanRequestServicesId;
         }
+        [DebuggerHidden]
+        public SDSServiceBooleanDC Approve(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -230,6 +236,12 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public SDSServiceMessageDC Cancel(System.String _requestId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Cancel(_requestId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -681,5 +681,11 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSLoginServices), this);
             }
         }
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzn;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzo;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzp;
 	}
 }

@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Axapta.Runtime.Storage;
     using Microsoft.Dynamics.Axapta.Runtime.Service;
-    using Microsoft.Dynamics.Axapta.Data.Types;
 
     using Microsoft.Dynamics.Ax.Xpp.Utility;
     using Microsoft.Dynamics.Axapta.Runtime;
@@ -236,5 +235,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxj;
     }
 }

@@ -182,6 +182,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public SDSConfigurationDC dzw(string _dataAreaId)
+        {
+            return dzw(_dataAreaId, default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

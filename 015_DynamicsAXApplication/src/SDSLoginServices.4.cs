@@ -292,6 +292,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_SDSLoginServices.xpp", "Dynamics.AX.Application.SDSLoginServices::getPermission", 683);
             }
         }
+        public Dynamics.AX.Application.SDSServiceStatusDC UpdateUserToken(long _workerRecId, string _deviceId, string _appToken, Dynamics.AX.Application.SDSDevicePlatform _devicePlatform, string _modelName, string _OSVersion, string _appVersion, string _deviceName, string _city, string _country, string _LanguageId)
+        {
+            return UpdateUserToken(_workerRecId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, _LanguageId, false, false, false, false, false, false, false, false, false);
+        }
+
 
         /// <summary>
         /// Update Authorized User Token
@@ -427,5 +432,8 @@ namespace Dynamics.AX.Application
             // UseDefault flags are passed through here as well.
             return UpdateUserTokenCore(_workerRecId, _deviceId, _appToken, _devicePlatform, _modelName, _OSVersion, _appVersion, _deviceName, _city, _country, _LanguageId, _appTokenUseDefault, _devicePlatformUseDefault, _modelNameUseDefault, _OSVersionUseDefault, _appVersionUseDefault, _deviceNameUseDefault, _cityUseDefault, _countryUseDefault, _LanguageIdUseDefault);
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxp;
     }
 }

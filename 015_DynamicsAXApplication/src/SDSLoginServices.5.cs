@@ -475,5 +475,14 @@ namespace Dynamics.AX.Application {
             
             return ret__Result;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxx;
     }
 }

@@ -93,6 +93,11 @@ namespace Dynamics.AX.Application
                 single?.dispose();
             }
         }
+        public Dynamics.AX.Application.SDSPermissionDC ValidateUserEncrypted(string _userId, string _password, string _LanguageId)
+        {
+            return ValidateUserEncrypted(_userId, _password, _LanguageId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -600,5 +605,20 @@ namespace Dynamics.AX.Application
                 return eah(
                               _windowsId, _LanguageId, languageIdOmitted);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dxz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dya;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dye;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyh;
     }
 }

@@ -181,6 +181,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public Dynamics.AX.Application.SDSPermissionDC getPermission_Full(long _worker)
+        {
+            return getPermission_Full(_worker, default(string), default(string), true, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -372,5 +377,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dys;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyt;
     }
 }

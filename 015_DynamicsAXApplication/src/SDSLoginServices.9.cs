@@ -473,5 +473,17 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dyz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dza;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzd;
     }
 }

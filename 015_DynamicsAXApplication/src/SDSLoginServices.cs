@@ -69,6 +69,18 @@ namespace Dynamics.AX.Application
         {
             return __k_SDSLoginServicesId;
         }
+        [DebuggerHidden]
+        public SDSServiceMessageDC changePassword(long _workerRecId, string _currentPassword, string _newPassword, string _newConfirmPassword)
+        {
+            return changePassword(_workerRecId, _currentPassword, _newPassword, _newConfirmPassword, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC changePassword(long _workerRecId, string _currentPassword, string _newPassword, string _newConfirmPassword, string _LanguageId)
+        {
+            return changePassword(_workerRecId, _currentPassword, _newPassword, _newConfirmPassword, _LanguageId, false);
+        }
+
 
         /// <summary>
         /// Change Password.

@@ -145,6 +145,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmDescription() { return this.parmDescription(default(string), true); }
+		public string parmDescription(string _description) { return this.parmDescription(_description, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmDescriptionCore(string _description, bool _default = true)
@@ -218,6 +221,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public NoYes parmMandatoryAttachment() { return this.parmMandatoryAttachment(default(NoYes), true); }
+		public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment) { return this.parmMandatoryAttachment(_mandatoryAttachment, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmMandatoryAttachmentCore(NoYes _mandatoryAttachment, bool _default = true)
@@ -290,6 +296,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public NoYes parmEnableStarReviewForApp() { return this.parmEnableStarReviewForApp(default(NoYes), true); }
+		public NoYes parmEnableStarReviewForApp(NoYes _enableStarReviewForApp) { return this.parmEnableStarReviewForApp(_enableStarReviewForApp, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmEnableStarReviewForAppCore(NoYes _enableStarReviewForApp, bool _default = true)
@@ -362,6 +371,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmId() { return this.parmId(default(string), true); }
+		public string parmId(string _Id) { return this.parmId(_Id, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmIdCore(string _Id, bool _default = true)
@@ -434,6 +446,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmOther() { return this.parmOther(default(string), true); }
+		public string parmOther(string _other) { return this.parmOther(_other, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmOtherCore(string _other, bool _default = true)
@@ -506,6 +521,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmOtherLine() { return this.parmOtherLine(default(string), true); }
+		public string parmOtherLine(string _otherLine) { return this.parmOtherLine(_otherLine, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmOtherLineCore(string _otherLine, bool _default = true)
@@ -578,6 +596,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmTranslateText() { return this.parmTranslateText(default(string), true); }
+		public string parmTranslateText(string _otherLineV1) { return this.parmTranslateText(_otherLineV1, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmTranslateTextCore(string _otherLineV1, bool _default = true)
@@ -650,6 +671,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public MPCurrencySource parmCurrencySource() { return this.parmCurrencySource(default(MPCurrencySource), true); }
+		public MPCurrencySource parmCurrencySource(MPCurrencySource _currencySource) { return this.parmCurrencySource(_currencySource, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public MPCurrencySource parmCurrencySourceCore(MPCurrencySource _currencySource, bool _default = true)
@@ -722,6 +746,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public NoYes parmAllowEditExchangeRate() { return this.parmAllowEditExchangeRate(default(NoYes), true); }
+		public NoYes parmAllowEditExchangeRate(NoYes _allowEditExchangeRate) { return this.parmAllowEditExchangeRate(_allowEditExchangeRate, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmAllowEditExchangeRateCore(NoYes _allowEditExchangeRate, bool _default = true)
@@ -794,6 +821,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public string parmCurrencyGroup() { return this.parmCurrencyGroup(default(string), true); }
+		public string parmCurrencyGroup(string _currencyGroup) { return this.parmCurrencyGroup(_currencyGroup, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public string parmCurrencyGroupCore(string _currencyGroup, bool _default = true)
@@ -867,6 +897,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public SDSTrvExpType parmTrvExpType() { return this.parmTrvExpType(default(SDSTrvExpType), true); }
+		public SDSTrvExpType parmTrvExpType(SDSTrvExpType _trvExpType) { return this.parmTrvExpType(_trvExpType, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public SDSTrvExpType parmTrvExpTypeCore(SDSTrvExpType _trvExpType, bool _default = true)
@@ -939,6 +972,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+		public NoYes parmAllowEditTravelType() { return this.parmAllowEditTravelType(default(NoYes), true); }
+		public NoYes parmAllowEditTravelType(NoYes _allowEditTravelType) { return this.parmAllowEditTravelType(_allowEditTravelType, false); }
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public NoYes parmAllowEditTravelTypeCore(NoYes _allowEditTravelType, bool _default = true)
@@ -1072,6 +1108,24 @@ namespace Dynamics.AX.Application
 		{
 			return newFromTableRecord(_id, _description, _other, _otherLine, _otherLineV1, _mandatoryAttachment, _enableStarReviewForApp, false, false, false, false, false);
 		}
+		[DebuggerHidden]
+		public static SDSLookUpDC newFromTableRecordCore(string _id, string _description, string _other, string _otherLine)
+		{
+		    return newFromTableRecordCore(_id, _description, _other, _otherLine, default(string), default(NoYes), default(NoYes), false, false, true, true, true);
+		}
+
+		[DebuggerHidden]
+		public static SDSLookUpDC newFromTableRecordCore(string _id, string _description, string _other, string _otherLine, string _otherLineV1, NoYes _mandatoryAttachment)
+		{
+		    return newFromTableRecordCore(_id, _description, _other, _otherLine, _otherLineV1, _mandatoryAttachment, default(NoYes), false, false, false, false, true);
+		}
+
+		[DebuggerHidden]
+		public static SDSLookUpDC newFromTableRecordCore(string _id, string _description, string _other, string _otherLine, string _otherLineV1, NoYes _mandatoryAttachment, NoYes _enableStarReviewForApp)
+		{
+		    return newFromTableRecordCore(_id, _description, _other, _otherLine, _otherLineV1, _mandatoryAttachment, _enableStarReviewForApp, false, false, false, false, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public static SDSLookUpDC newFromTableRecordCore(string _id, string _description, string _other, string _otherLine, string _otherLineV1, NoYes _mandatoryAttachment, NoYes _enableStarReviewForApp, bool _default = true, bool _default1 = true, bool _default2 = true, bool _default3 = true, bool _default4 = true)

@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSLookupListDC
     {
+        [DebuggerHidden]
+        public List parmList()
+        {
+            return parmList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmList(List _list)
+        {
+            return parmList(_list, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMember]
@@ -86,7 +98,7 @@ namespace Dynamics.AX.Application
                 if (parmListPostHandler != null)
                 {
                     prepostArgs.setArg("_list", _list);
-                    prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Called_Post);
+                    prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // Setting the return value first lets the post-handler see it and replace it.
                     prepostArgs.setReturnValue(parmListRetVal);
 

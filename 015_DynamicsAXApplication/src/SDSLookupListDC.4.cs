@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                 constructRetVal = constructRetVal_C;
                 if (constructPostHandler != null)
                 {
-                    prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Called_Post);
+                    prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prepostArgs.setReturnValue(constructRetVal);
 
                     constructPostHandler(prepostArgs);

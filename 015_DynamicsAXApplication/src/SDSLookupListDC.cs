@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
                     // The post-handler sees the possibly replaced entry, and prepostArgs is
                     // non-null here because it was created whenever either handler exists.
                     prepostArgs.setArg("_lookUpDC", _lookUpDC);
-                    prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Called_Post);
+                    prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
                     addToListPostHandler(prepostArgs);
                 }

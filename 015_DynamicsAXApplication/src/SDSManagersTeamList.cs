@@ -23,6 +23,16 @@ namespace Dynamics.AX.Application
         public List personnelNoList;
         public List nameList;
         public List workerRecId;
+        public List parmnameList()
+        {
+            return parmnameList(default(List), true);
+        }
+
+        public List parmnameList(List _nameList)
+        {
+            return parmnameList(_nameList, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [AifCollectionTypeAttribute("_nameList", Types.String)]
@@ -41,6 +51,16 @@ namespace Dynamics.AX.Application
             nameList = _nameList;
             return nameList;
         }
+        public List parmpersonnelNoList()
+        {
+            return parmpersonnelNoList(default(List), true);
+        }
+
+        public List parmpersonnelNoList(List _personnelNoList)
+        {
+            return parmpersonnelNoList(_personnelNoList, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         [AifCollectionTypeAttribute("_personnelNoList", Types.String)]
@@ -55,6 +75,16 @@ namespace Dynamics.AX.Application
             personnelNoList = _personnelNoList;
             return personnelNoList;
         }
+        public List parmworkerRecIdList()
+        {
+            return parmworkerRecIdList(default(List), true);
+        }
+
+        public List parmworkerRecIdList(List _workerRecId)
+        {
+            return parmworkerRecIdList(_workerRecId, false);
+        }
+
 
         /// <summary>
         /// The attributes type these elements as Int64, while the other two lists are typed as

@@ -51,6 +51,16 @@ namespace Dynamics.AX.Application
         protected SDSMeasurementDC()
         {
         }
+        public int parmTargetValue()
+        {
+            return parmTargetValue(default(int), true);
+        }
+
+        public int parmTargetValue(int _targetValue)
+        {
+            return parmTargetValue(_targetValue, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetValue
@@ -71,6 +81,16 @@ namespace Dynamics.AX.Application
             targetValue = _targetValue;
             return targetValue;
         }
+        public int parmActualValue()
+        {
+            return parmActualValue(default(int), true);
+        }
+
+        public int parmActualValue(int _actualValue)
+        {
+            return parmActualValue(_actualValue, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualValue
@@ -88,6 +108,16 @@ namespace Dynamics.AX.Application
             actualValue = _actualValue;
             return actualValue;
         }
+        public Date parmTargetDate()
+        {
+            return parmTargetDate(default(Date), true);
+        }
+
+        public Date parmTargetDate(Date _targetDate)
+        {
+            return parmTargetDate(_targetDate, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetDate
@@ -105,6 +135,16 @@ namespace Dynamics.AX.Application
             targetDate = _targetDate;
             return targetDate;
         }
+        public Date parmActualDate()
+        {
+            return parmActualDate(default(Date), true);
+        }
+
+        public Date parmActualDate(Date _actualDate)
+        {
+            return parmActualDate(_actualDate, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualDate
@@ -122,6 +162,16 @@ namespace Dynamics.AX.Application
             actualDate = _actualDate;
             return actualDate;
         }
+        public NoYes parmIsStretchGoal()
+        {
+            return parmIsStretchGoal(default(NoYes), true);
+        }
+
+        public NoYes parmIsStretchGoal(NoYes _isStretchGoal)
+        {
+            return parmIsStretchGoal(_isStretchGoal, false);
+        }
+
 
         /// <summary>
         /// Parm method for field isStretchGoal
@@ -139,6 +189,16 @@ namespace Dynamics.AX.Application
             isStretchGoal = _isStretchGoal;
             return isStretchGoal;
         }
+        public decimal parmTargetPercent()
+        {
+            return parmTargetPercent(default(decimal), true);
+        }
+
+        public decimal parmTargetPercent(decimal _targetPercent)
+        {
+            return parmTargetPercent(_targetPercent, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetPercent
@@ -156,6 +216,16 @@ namespace Dynamics.AX.Application
             targetPercent = _targetPercent;
             return targetPercent;
         }
+        public decimal parmActualPercent()
+        {
+            return parmActualPercent(default(decimal), true);
+        }
+
+        public decimal parmActualPercent(decimal _actualPercent)
+        {
+            return parmActualPercent(_actualPercent, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualPercent
@@ -173,6 +243,16 @@ namespace Dynamics.AX.Application
             actualPercent = _actualPercent;
             return actualPercent;
         }
+        public decimal parmTargetAmount()
+        {
+            return parmTargetAmount(default(decimal), true);
+        }
+
+        public decimal parmTargetAmount(decimal _targetAmount)
+        {
+            return parmTargetAmount(_targetAmount, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetAmount
@@ -190,6 +270,16 @@ namespace Dynamics.AX.Application
             targetAmount = _targetAmount;
             return targetAmount;
         }
+        public decimal parmActualAmount()
+        {
+            return parmActualAmount(default(decimal), true);
+        }
+
+        public decimal parmActualAmount(decimal _actualAmount)
+        {
+            return parmActualAmount(_actualAmount, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualAmount
@@ -207,6 +297,16 @@ namespace Dynamics.AX.Application
             actualAmount = _actualAmount;
             return actualAmount;
         }
+        public string parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(string), true);
+        }
+
+        public string parmCurrencyCode(string _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
 
         /// <summary>
         /// Parm method for field currencyCode
@@ -228,6 +328,16 @@ namespace Dynamics.AX.Application
             currencyCode = EdtHelper.GetEdtStringTruncated(_currencyCode, "CurrencyCode");
             return currencyCode;
         }
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
 
         /// <summary>
         /// Parm method for field recid
@@ -245,6 +355,16 @@ namespace Dynamics.AX.Application
             recid = _recid;
             return recid;
         }
+        public int parmTableid()
+        {
+            return parmTableid(default(int), true);
+        }
+
+        public int parmTableid(int _tableid)
+        {
+            return parmTableid(_tableid, false);
+        }
+
 
         /// <summary>
         /// Parm method for field tableid
@@ -262,6 +382,16 @@ namespace Dynamics.AX.Application
             tableid = _tableid;
             return tableid;
         }
+        public long parmHcmGoalRecId()
+        {
+            return parmHcmGoalRecId(default(long), true);
+        }
+
+        public long parmHcmGoalRecId(long _hcmGoalRecId)
+        {
+            return parmHcmGoalRecId(_hcmGoalRecId, false);
+        }
+
 
         /// <summary>
         /// Parm method for field hcmGoalRecId
@@ -279,6 +409,11 @@ namespace Dynamics.AX.Application
             hcmGoalRecId = _hcmGoalRecId;
             return hcmGoalRecId;
         }
+        public string parmMeasurementId(string _measurementId)
+        {
+            return parmMeasurementId(_measurementId, false);
+        }
+
 
         /// <summary>
         /// Parm method for field measurementId
@@ -299,6 +434,16 @@ namespace Dynamics.AX.Application
             measurementId = EdtHelper.GetEdtStringTruncated(_measurementId, "HcmMeasurementId");
             return measurementId;
         }
+        public long parmMeasurementRecid()
+        {
+            return parmMeasurementRecid(default(long), true);
+        }
+
+        public long parmMeasurementRecid(long _measurementRecid)
+        {
+            return parmMeasurementRecid(_measurementRecid, false);
+        }
+
 
         /// <summary>
         /// Parm method for field measurementRecid
@@ -316,6 +461,16 @@ namespace Dynamics.AX.Application
             measurementRecid = _measurementRecid;
             return measurementRecid;
         }
+        public int parmGoalTableId()
+        {
+            return parmGoalTableId(default(int), true);
+        }
+
+        public int parmGoalTableId(int _goalTableId)
+        {
+            return parmGoalTableId(_goalTableId, false);
+        }
+
 
         /// <summary>
         /// Parm method for field goalTableId
@@ -333,6 +488,16 @@ namespace Dynamics.AX.Application
             goalTableId = _goalTableId;
             return goalTableId;
         }
+        public long parmActualRatingModel()
+        {
+            return parmActualRatingModel(default(long), true);
+        }
+
+        public long parmActualRatingModel(long _ratingModel)
+        {
+            return parmActualRatingModel(_ratingModel, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualRatingModel
@@ -352,6 +517,16 @@ namespace Dynamics.AX.Application
             ratingModel = _ratingModel;
             return ratingModel;
         }
+        public long parmTargetRatingModel()
+        {
+            return parmTargetRatingModel(default(long), true);
+        }
+
+        public long parmTargetRatingModel(long _targetRatingModel)
+        {
+            return parmTargetRatingModel(_targetRatingModel, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetRatingModel
@@ -369,6 +544,11 @@ namespace Dynamics.AX.Application
             targetRatingModel = _targetRatingModel;
             return targetRatingModel;
         }
+        public HcmMeasurementType parmHcmMeasurementType(HcmMeasurementType _hcmMeasurementType)
+        {
+            return parmHcmMeasurementType(_hcmMeasurementType, false);
+        }
+
 
         /// <summary>
         /// Parm method for field hcmMeasurementType
@@ -386,6 +566,11 @@ namespace Dynamics.AX.Application
             hcmMeasurementType = _hcmMeasurementType;
             return hcmMeasurementType;
         }
+        public string parmTargetLabel(string _targetLabel)
+        {
+            return parmTargetLabel(_targetLabel, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetLabel
@@ -404,6 +589,11 @@ namespace Dynamics.AX.Application
             targetLabel = _targetLabel;
             return targetLabel;
         }
+        public string parmActualLabel(string _actualLabel)
+        {
+            return parmActualLabel(_actualLabel, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualLabel
@@ -421,6 +611,16 @@ namespace Dynamics.AX.Application
             actualLabel = _actualLabel;
             return actualLabel;
         }
+        public string parmTargetRating()
+        {
+            return parmTargetRating(default(string), true);
+        }
+
+        public string parmTargetRating(string _targetRating)
+        {
+            return parmTargetRating(_targetRating, false);
+        }
+
 
         /// <summary>
         /// Parm method for field targetRating
@@ -441,6 +641,16 @@ namespace Dynamics.AX.Application
             targetRating = EdtHelper.GetEdtStringTruncated(_targetRating, "HcmRatingLevelId");
             return targetRating;
         }
+        public string parmActualRating()
+        {
+            return parmActualRating(default(string), true);
+        }
+
+        public string parmActualRating(string _actualRating)
+        {
+            return parmActualRating(_actualRating, false);
+        }
+
 
         /// <summary>
         /// Parm method for field actualRating

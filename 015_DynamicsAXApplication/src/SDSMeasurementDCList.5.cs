@@ -93,6 +93,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmMeasurementList()
+        {
+            return parmMeasurementList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmMeasurementList(Microsoft.Dynamics.Ax.Xpp.List _measurementList)
+        {
+            return parmMeasurementList(_measurementList, false);
+        }
+
 
         /// <summary>
         /// Method <c>parmMeasurementList</c>

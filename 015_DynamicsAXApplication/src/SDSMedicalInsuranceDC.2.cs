@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSMedicalInsuranceDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public utcdatetime parmFromDateTime()
+        {
+            return parmFromDateTime(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmFromDateTime(utcdatetime _fromDateTime)
+        {
+            return parmFromDateTime(_fromDateTime, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -57,6 +69,12 @@ namespace Dynamics.AX.Application
                 return this.fyj(_fromDateTime, _setValue);
             }
         }
+        [DebuggerHidden]
+        public utcdatetime fyj(utcdatetime _fromDateTime)
+        {
+            return fyj(_fromDateTime, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -118,6 +136,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmLevel()
+        {
+            return parmLevel(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLevel(string _level)
+        {
+            return parmLevel(_level, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -155,6 +185,12 @@ namespace Dynamics.AX.Application
                 return this.fyk(_level, _setValue);
             }
         }
+        [DebuggerHidden]
+        public string fyk(string _level)
+        {
+            return fyk(_level, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -209,6 +245,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmMembershipId()
+        {
+            return parmMembershipId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMembershipId(string _membershipId)
+        {
+            return parmMembershipId(_membershipId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -246,6 +294,12 @@ namespace Dynamics.AX.Application
                 return this.fyl(_membershipId, _setValue);
             }
         }
+        [DebuggerHidden]
+        public string fyl(string _membershipId)
+        {
+            return fyl(_membershipId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -298,6 +352,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal parmOcularLimit()
+        {
+            return parmOcularLimit(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmOcularLimit(decimal _ocularLimit)
+        {
+            return parmOcularLimit(_ocularLimit, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -385,6 +451,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmPolicyFor()
+        {
+            return parmPolicyFor(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPolicyFor(string _policyFor)
+        {
+            return parmPolicyFor(_policyFor, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -470,6 +548,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmPolicyNumber()
+        {
+            return parmPolicyNumber(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPolicyNumber(string _policyNumber)
+        {
+            return parmPolicyNumber(_policyNumber, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -557,6 +647,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public NoYes parmPregnancyCovered()
+        {
+            return parmPregnancyCovered(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmPregnancyCovered(NoYes _pregnancyCovered)
+        {
+            return parmPregnancyCovered(_pregnancyCovered, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -644,6 +746,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmRoom()
+        {
+            return parmRoom(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRoom(string _room)
+        {
+            return parmRoom(_room, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

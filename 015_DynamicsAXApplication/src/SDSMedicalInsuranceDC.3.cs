@@ -75,6 +75,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public utcdatetime parmToDateTime()
+        {
+            return parmToDateTime(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmToDateTime(utcdatetime _toDateTime)
+        {
+            return parmToDateTime(_toDateTime, false);
+        }
+
         /// <summary>
         /// Public entry for the end date-time. With e true (the default), the argument is
         /// overwritten by the current ToDateTime, so the call only reads the value back and
@@ -171,6 +183,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public decimal parmTotalLimit()
+        {
+            return parmTotalLimit(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalLimit(decimal _totalLimit)
+        {
+            return parmTotalLimit(_totalLimit, false);
+        }
+
         /// <summary>
         /// Entry for the total limit. With e true it reads and rewrites the current TotalLimit.
         /// Nested calls are tracked per method name through the stack below.
@@ -259,6 +283,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public string parmWorkerName()
+        {
+            return parmWorkerName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerName(string _workerName)
+        {
+            return parmWorkerName(_workerName, false);
+        }
+
         /// <summary>
         /// Entry for the worker name. With e true the current WorkerName is passed on, so the value
         /// only runs through the truncation and handlers again.
@@ -353,6 +389,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
+        }
+
         /// <summary>
         /// Entry for the worker record id. With e true it reads the current WorkerRecid and passes
         /// it back through unchanged.
@@ -440,6 +488,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public MPSelfDep parmCardHolder()
+        {
+            return parmCardHolder(default(MPSelfDep), true);
+        }
+
+        [DebuggerHidden]
+        public MPSelfDep parmCardHolder(MPSelfDep _selfDep)
+        {
+            return parmCardHolder(_selfDep, false);
+        }
+
         /// <summary>
         /// Entry for the card holder. It maps onto the field named selfDep, not a field called
         /// CardHolder, and is exposed under the data member name "Card holder".
@@ -530,6 +590,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public Date parmFromDate()
+        {
+            return parmFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate(Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
         /// <summary>
         /// Entry for the cover start date. With e true it reads and reassigns the current fromDate.
         /// Nothing here orders it against the end date, so a start after the end is kept.
@@ -616,6 +688,18 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate(Date _todate)
+        {
+            return parmToDate(_todate, false);
+        }
+
         /// <summary>
         /// Entry for the cover end date, which is separate from ToDateTime. The two are stored and
         /// hooked independently, and nothing here keeps them consistent.

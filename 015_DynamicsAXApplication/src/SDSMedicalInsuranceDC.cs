@@ -179,6 +179,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public decimal parmDentalLimit()
+        {
+            return parmDentalLimit(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmDentalLimit(decimal _dentalLimit)
+        {
+            return parmDentalLimit(_dentalLimit, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("DentalLimit")]
         public virtual decimal parmDentalLimit([In] decimal _dentalLimit, [In, DefaultParameterValue(true)] bool _dentalLimit_IsEmpty)
@@ -249,6 +261,18 @@ namespace Dynamics.AX.Application
             }
             return num4;
         }
+        [DebuggerHidden]
+        public long parmDependent()
+        {
+            return parmDependent(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmDependent(long _dependent)
+        {
+            return parmDependent(_dependent, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("DependentRecId")]
         public virtual long parmDependent([In] long _dependent, [In, DefaultParameterValue(true)] bool _dependent_IsEmpty)
@@ -277,6 +301,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long fyf()
+        {
+            return fyf(default(long), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long fyf([In] long _dependent, [In, DefaultParameterValue(true)] bool _dependent_IsEmpty)
@@ -319,6 +349,18 @@ namespace Dynamics.AX.Application
             }
             return num4;
         }
+        [DebuggerHidden]
+        public string parmDependentNameAr()
+        {
+            return parmDependentNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDependentNameAr(string _dependentNameAr)
+        {
+            return parmDependentNameAr(_dependentNameAr, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Dependent Name Ar")]
         public virtual string parmDependentNameAr([In] string _dependentNameAr, [In, DefaultParameterValue(true)] bool _dependentNameAr_IsEmpty)
@@ -347,6 +389,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string fyg(string _dependentNameAr)
+        {
+            return fyg(_dependentNameAr, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string fyg([In] string _dependentNameAr, [In, DefaultParameterValue(true)] bool _dependentNameAr_IsEmpty)
@@ -390,6 +438,18 @@ namespace Dynamics.AX.Application
             }
             return str2;
         }
+        [DebuggerHidden]
+        public string parmDependentNameEn()
+        {
+            return parmDependentNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDependentNameEn(string _dependentNameEn)
+        {
+            return parmDependentNameEn(_dependentNameEn, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Dependent Name En")]
         public virtual string parmDependentNameEn([In] string _dependentNameEn, [In, DefaultParameterValue(true)] bool _dependentNameEn_IsEmpty)
@@ -461,6 +521,18 @@ namespace Dynamics.AX.Application
             }
             return str2;
         }
+        [DebuggerHidden]
+        public decimal parmEndurance()
+        {
+            return parmEndurance(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmEndurance(decimal _endurance)
+        {
+            return parmEndurance(_endurance, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Endurance")]
         public virtual decimal parmEndurance([In] decimal _endurance, [In, DefaultParameterValue(true)] bool _endurance_IsEmpty)

@@ -147,6 +147,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List parmMedicalInsuranceList()
+        {
+            return parmMedicalInsuranceList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmMedicalInsuranceList(Microsoft.Dynamics.Ax.Xpp.List _medicalInsuranceList)
+        {
+            return parmMedicalInsuranceList(_medicalInsuranceList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]

@@ -308,6 +308,34 @@ namespace Dynamics.AX.Application
         /// CoC helper class.
         /// </summary>
 
+        public delegate void UpdateWFStatusDelegate(long p0, SDSWorkflowState p1, bool p2);
+        public delegate bool allowDeleteDelegate(SDSModifyRequest p0);
+        public delegate bool allowEditDelegate(SDSModifyRequest p0);
+        public delegate bool canSubmitDelegate(SDSModifyRequest p0);
+        public delegate bool canSubmitToWorkflowDelegate(SDSModifyRequest p0, string p1);
+        public delegate void deleteDelegate(SDSModifyRequest p0);
+        public delegate bool existsRefRequestDelegate(long p0, int p1);
+        public delegate SDSModifyRequest findDelegate(string p0, bool p1, ConcurrencyModel p2);
+        public delegate SDSModifyRequest findRecIdDelegate(long p0, bool p1);
+        public delegate SDSLeaveReqNature getLeaveNatureDelegate(SDSModifyRequest p0, string p1);
+        public delegate bool hasAttachmentDelegate(SDSModifyRequest p0);
+        public delegate void initValueDelegate(SDSModifyRequest p0);
+        public delegate void insertDelegate(SDSModifyRequest p0);
+        public delegate SDSModifyRequestLine lineHasPaidDelegate(SDSModifyRequest p0);
+        public delegate SDSModifyReqNatureTmp loadNatureDelegate(SDSModifyRequest p0);
+        public delegate void lookup_ReasonCodeBusinessTripDelegate(FormControl p0);
+        public delegate void lookup_ReasonCodeDelegate(FormControl p0);
+        public delegate void lookup_ReqIdDelegate(FormControl p0, SDSModifyReqType p1, string p2, long p3);
+        public delegate void lookup_ReqId_LeaveDelegate(FormControl p0, string p1, long p2);
+        public delegate void lookup_ReqNatureDelegate(FormControl p0);
+        public delegate void modifiedFieldDelegate(SDSModifyRequest p0, int p1);
+        public delegate int noOfAttachmentsDelegate(SDSModifyRequest p0);
+        public delegate object[] postAdditionTransactionsDelegate(SDSModifyRequest p0, SDSModifyRequest p1, string p2, MPWorkerTransHeader p3, int p4, decimal p5);
+        public delegate bool readyToApproveDelegate(SDSModifyRequest p0);
+        public delegate void updateDelegate(SDSModifyRequest p0);
+        public delegate void updateModifyReqStatusinSourceDelegate(SDSModifyRequest p0);
+        public delegate void updateWFApprovedCompletedDelegate(SDSModifyRequest p0);
+
         public partial class SDSModifyRequestCoCHelper
         {
 

@@ -103,6 +103,16 @@ namespace Dynamics.AX.Application
             }
             }
         }
+        public System.String parmPersonnelNumberId()
+        {
+            return parmPersonnelNumberId(default(System.String), true);
+        }
+
+        public System.String parmPersonnelNumberId(System.String _personnelNumberId)
+        {
+            return parmPersonnelNumberId(_personnelNumberId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
@@ -185,6 +195,16 @@ namespace Dynamics.AX.Application
                             }
                             }
                             }
+        public System.String parmName()
+        {
+            return parmName(default(System.String), true);
+        }
+
+        public System.String parmName(System.String _name)
+        {
+            return parmName(_name, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
@@ -267,6 +287,16 @@ namespace Dynamics.AX.Application
                             }
                             }
                             }
+        public System.String parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(System.String), true);
+        }
+
+        public System.String parmWorkerNameAr(System.String _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
@@ -349,6 +379,16 @@ namespace Dynamics.AX.Application
                             }
                             }
                             }
+        public System.String parmPositionDescription()
+        {
+            return parmPositionDescription(default(System.String), true);
+        }
+
+        public System.String parmPositionDescription(System.String _positionDescription)
+        {
+            return parmPositionDescription(_positionDescription, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
@@ -431,6 +471,16 @@ namespace Dynamics.AX.Application
                             }
                             }
                             }
+        public System.String parmPositionDescriptionAr()
+        {
+            return parmPositionDescriptionAr(default(System.String), true);
+        }
+
+        public System.String parmPositionDescriptionAr(System.String _positionDescriptionAr)
+        {
+            return parmPositionDescriptionAr(_positionDescriptionAr, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]
@@ -513,6 +563,16 @@ namespace Dynamics.AX.Application
                             }
                             }
                             }
+        public System.Int64 parmWorkerRecId()
+        {
+            return parmWorkerRecId(default(System.Int64), true);
+        }
+
+        public System.Int64 parmWorkerRecId(System.Int64 _workerRecId)
+        {
+            return parmWorkerRecId(_workerRecId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHiddenAttribute]

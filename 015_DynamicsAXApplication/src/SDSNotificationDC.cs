@@ -141,6 +141,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmBody()
+        {
+            return parmBody(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBody(string _body)
+        {
+            return parmBody(_body, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -215,6 +227,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmCompany()
+        {
+            return parmCompany(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCompany(string _company)
+        {
+            return parmCompany(_company, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -288,6 +312,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public utcdatetime parmcreatedDate()
+        {
+            return parmcreatedDate(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmcreatedDate(utcdatetime _createdDate)
+        {
+            return parmcreatedDate(_createdDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -361,6 +397,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public utcdatetime parmdueDate()
+        {
+            return parmdueDate(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmdueDate(utcdatetime _dueDate)
+        {
+            return parmdueDate(_dueDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -434,6 +482,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public NoYes parmIsRead()
+        {
+            return parmIsRead(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmIsRead(NoYes _isRead)
+        {
+            return parmIsRead(_isRead, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -507,6 +567,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmNotificationId()
+        {
+            return parmNotificationId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNotificationId(string _notificationId)
+        {
+            return parmNotificationId(_notificationId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -581,6 +653,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmTitle()
+        {
+            return parmTitle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTitle(string _title)
+        {
+            return parmTitle(_title, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -655,6 +739,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmType()
+        {
+            return parmType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmType(string _type)
+        {
+            return parmType(_type, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -729,6 +825,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmWorkerName()
+        {
+            return parmWorkerName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerName(string _workerName)
+        {
+            return parmWorkerName(_workerName, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -803,6 +911,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmRequestNo()
+        {
+            return parmRequestNo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRequestNo(string _requestNo)
+        {
+            return parmRequestNo(_requestNo, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -876,6 +996,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public int parmTableid()
+        {
+            return parmTableid(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableid(int _tableid)
+        {
+            return parmTableid(_tableid, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -949,6 +1081,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recid)
+        {
+            return parmRecId(_recid, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1022,6 +1166,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmNature()
+        {
+            return parmNature(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNature(string _nature)
+        {
+            return parmNature(_nature, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1095,6 +1251,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public SDSWFTableType parmWFTableType()
+        {
+            return parmWFTableType(default(SDSWFTableType), true);
+        }
+
+        [DebuggerHidden]
+        public SDSWFTableType parmWFTableType(SDSWFTableType _tableType)
+        {
+            return parmWFTableType(_tableType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1168,6 +1336,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public int parmNatureType()
+        {
+            return parmNatureType(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNatureType(int _natureType)
+        {
+            return parmNatureType(_natureType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1241,6 +1421,18 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmID()
+        {
+            return parmID(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmID(string _id)
+        {
+            return parmID(_id, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1271,6 +1463,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string ees(string _id)
+        {
+            return ees(_id, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1422,6 +1620,12 @@ namespace Dynamics.AX.Application
         {
             return newrecordFromTable(_notifications, _LanguageId, false);
         }
+        [DebuggerHidden]
+        public static SDSNotificationDC eeu(DRABETRONotifications _notifications)
+        {
+            return eeu(_notifications, default(string), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -88,6 +88,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmSkillDescription()
+        {
+            return parmSkillDescription(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -163,6 +169,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmRatingLevelId()
+        {
+            return parmRatingLevelId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRatingLevelId(string _ratingLevelId)
+        {
+            return parmRatingLevelId(_ratingLevelId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -238,6 +256,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmSkilID()
+        {
+            return parmSkilID(default(string), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -71,6 +71,18 @@ namespace Dynamics.AX.Application
             }
             return str;
         }
+        [DebuggerHidden]
+        public int parmNetDays()
+        {
+            return parmNetDays(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNetDays(int _netDays)
+        {
+            return parmNetDays(_netDays, false);
+        }
+
 
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Eos net days"), OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNetDays([In] int _netDays, [DefaultParameterValue(true), In] bool e)
@@ -168,6 +180,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public int parmNetMonths()
+        {
+            return parmNetMonths(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNetMonths(int _netMonths)
+        {
+            return parmNetMonths(_netMonths, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMember("Eos net months"), OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNetMonths([In] int _netMonths, [DefaultParameterValue(true), In] bool e)
@@ -244,6 +268,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public int parmNetYears()
+        {
+            return parmNetYears(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNetYears(int _netYears)
+        {
+            return parmNetYears(_netYears, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("Eos net years"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNetYears([In] int _netYears, [DefaultParameterValue(true), In] bool e)
@@ -318,6 +354,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public int parmNoOfInstallment()
+        {
+            return parmNoOfInstallment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfInstallment(int _noOfInstallment)
+        {
+            return parmNoOfInstallment(_noOfInstallment, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMember("No of Installment"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNoOfInstallment([In] int _noOfInstallment, [DefaultParameterValue(true), In] bool e)
@@ -393,6 +441,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public int parmNoOfPaidInstallment()
+        {
+            return parmNoOfPaidInstallment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfPaidInstallment(int _noOfPaidInstallment)
+        {
+            return parmNoOfPaidInstallment(_noOfPaidInstallment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("No of paid installment"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNoOfPaidInstallment([In] int _noOfPaidInstallment, [DefaultParameterValue(true), In] bool e)
@@ -466,6 +526,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public int parmNoOfRemainingInstallment()
+        {
+            return parmNoOfRemainingInstallment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfRemainingInstallment(int _noOfRemainingInstallment)
+        {
+            return parmNoOfRemainingInstallment(_noOfRemainingInstallment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("No of remaining installment"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual int parmNoOfRemainingInstallment([In] int _noOfRemainingInstallment, [DefaultParameterValue(true), In] bool e)
@@ -495,6 +567,12 @@ namespace Dynamics.AX.Application
             }
             return this.fdj(_noOfRemainingInstallment, e);
         }
+        [DebuggerHidden]
+        public int fdj(int _noOfRemainingInstallment)
+        {
+            return fdj(_noOfRemainingInstallment, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public int fdj([In] int _noOfRemainingInstallment, [DefaultParameterValue(true), In] bool e)
@@ -539,6 +617,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public decimal parmNoOfUnits()
+        {
+            return parmNoOfUnits(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNoOfUnits(decimal _noOfUnits)
+        {
+            return parmNoOfUnits(_noOfUnits, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMember("Balance No of Units"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual decimal parmNoOfUnits([In] decimal _noOfUnits, [DefaultParameterValue(true), In] bool e)
@@ -569,6 +659,12 @@ namespace Dynamics.AX.Application
             }
             return this.fdk(_noOfUnits, e);
         }
+        [DebuggerHidden]
+        public decimal fdk(decimal _noOfUnits)
+        {
+            return fdk(_noOfUnits, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public decimal fdk([In] decimal _noOfUnits, [DefaultParameterValue(true), In] bool e)
@@ -615,6 +711,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public decimal parmPaidLoan()
+        {
+            return parmPaidLoan(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmPaidLoan(decimal _paidLoan)
+        {
+            return parmPaidLoan(_paidLoan, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("Loan Paid value"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual decimal parmPaidLoan([In] decimal _paidLoan, [DefaultParameterValue(true), In] bool e)
@@ -646,5 +754,29 @@ namespace Dynamics.AX.Application
             }
             return this.fdl(_paidLoan, e);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbe;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fbs;
     }
 }

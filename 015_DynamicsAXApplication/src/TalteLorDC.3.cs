@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLorDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string parmPersonnelNumberId()
+        {
+            return parmPersonnelNumberId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPersonnelNumberId(string _personnelNumberId)
+        {
+            return parmPersonnelNumberId(_personnelNumberId, false);
+        }
+
         /// <summary>
         /// Public accessor for the personnel number. With optional true the argument is ignored and
         /// the stored value is read back through the same path, so a call with no value behaves as
@@ -55,6 +67,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string fdm(string _personnelNumberId)
+        {
+            return fdm(_personnelNumberId, false);
+        }
+
 
         /// <summary>
         /// Core setter and getter for the personnel number. It runs pre handlers, stores the value
@@ -121,6 +139,18 @@ namespace Dynamics.AX.Application
             }
             return valueObj;
         }
+        [DebuggerHidden]
+        public decimal parmRemianingValue()
+        {
+            return parmRemianingValue(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmRemianingValue(decimal _remianingValue)
+        {
+            return parmRemianingValue(_remianingValue, false);
+        }
+
 
         /// <summary>
         /// Public accessor for the remaining loan amount. It uses the same optional-as-getter rule
@@ -154,6 +184,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate(Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
 
         /// <summary>
         /// Public accessor for the leave end date. With optional true it returns the stored date
@@ -187,6 +229,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmTransDate()
+        {
+            return parmTransDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
 
         /// <summary>
         /// Public accessor for the balance transaction date, dispatched the same way as the other
@@ -272,6 +326,18 @@ namespace Dynamics.AX.Application
             }
             return num;
         }
+        [DebuggerHidden]
+        public string parmTypeId()
+        {
+            return parmTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTypeId(string _typeId)
+        {
+            return parmTypeId(_typeId, false);
+        }
+
 
         /// <summary>
         /// Public accessor for the balance type id. The stored value is limited to the
@@ -305,6 +371,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmWorkStartDate()
+        {
+            return parmWorkStartDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmWorkStartDate(Date _workStartDate)
+        {
+            return parmWorkStartDate(_workStartDate, false);
+        }
+
 
         /// <summary>
         /// Public accessor for the work start date, dispatched the same way as the other date
@@ -390,6 +468,18 @@ namespace Dynamics.AX.Application
             }
             return valueObj;
         }
+        [DebuggerHidden]
+        public long parmWorkerRecId()
+        {
+            return parmWorkerRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecId(long _workerRecId)
+        {
+            return parmWorkerRecId(_workerRecId, false);
+        }
+
 
         /// <summary>
         /// Public accessor for the worker record id. With optional true it re-reads workerRecid.
@@ -520,6 +610,12 @@ namespace Dynamics.AX.Application
             }
             return date;
         }
+        [DebuggerHidden]
+        public Date fdo(Date _toDate)
+        {
+            return fdo(_toDate, false);
+        }
+
 
         /// <summary>
         /// Core body for the leave end date. It stores whatever date the pre handler leaves,
@@ -567,6 +663,12 @@ namespace Dynamics.AX.Application
             }
             return date;
         }
+        [DebuggerHidden]
+        public Date fdp(Date _transDate)
+        {
+            return fdp(_transDate, false);
+        }
+
 
         /// <summary>
         /// Core body for the balance transaction date, with the same pre, store, post order as the
@@ -614,6 +716,12 @@ namespace Dynamics.AX.Application
             }
             return date;
         }
+        [DebuggerHidden]
+        public decimal fdn(decimal _remianingValue)
+        {
+            return fdn(_remianingValue, false);
+        }
+
 
         /// <summary>
         /// Core body for the remaining loan amount. Nothing ties it to paidLoan, so the two amounts

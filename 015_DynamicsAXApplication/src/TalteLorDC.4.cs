@@ -22,6 +22,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLorDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public decimal parmLeaveAmount()
+        {
+            return parmLeaveAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmLeaveAmount(decimal _leaveAmount)
+        {
+            return parmLeaveAmount(_leaveAmount, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden,
             DataMemberAttribute(@"LeaveAmount")]
         public virtual decimal parmLeaveAmount(decimal _leaveAmount, bool _enforce_leaveAmount = true)
@@ -140,6 +152,18 @@ namespace Dynamics.AX.Application
 
             return retValue;
         }
+        [DebuggerHidden]
+        public decimal parmLoanAmount()
+        {
+            return parmLoanAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmLoanAmount(decimal _loanAmount)
+        {
+            return parmLoanAmount(_loanAmount, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden,
             DataMemberAttribute(@"LoanAmount")]
@@ -227,6 +251,18 @@ namespace Dynamics.AX.Application
 
             return retValue;
         }
+        [DebuggerHidden]
+        public decimal parmTicketAmount()
+        {
+            return parmTicketAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTicketAmount(decimal _ticketAmount)
+        {
+            return parmTicketAmount(_ticketAmount, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden,
             DataMemberAttribute(@"TicketAmount")]
@@ -312,6 +348,18 @@ namespace Dynamics.AX.Application
 
             return retValue;
         }
+        [DebuggerHidden]
+        public decimal parmEndValue()
+        {
+            return parmEndValue(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmEndValue(decimal _endValue)
+        {
+            return parmEndValue(_endValue, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden,
             DataMemberAttribute(@"EndValue")]
@@ -397,6 +445,18 @@ namespace Dynamics.AX.Application
 
             return retValue;
         }
+        [DebuggerHidden]
+        public string parmWorkerTransId()
+        {
+            return parmWorkerTransId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerTransId(string _workerTransId)
+        {
+            return parmWorkerTransId(_workerTransId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden,
             DataMemberAttribute(@"Transaction number")]
@@ -492,6 +552,18 @@ namespace Dynamics.AX.Application
 
             return retValue;
         }
+        [DebuggerHidden]
+        public decimal parmNoOfUnpostedTickets()
+        {
+            return parmNoOfUnpostedTickets(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNoOfUnpostedTickets(decimal _noOfUnpostedTickets)
+        {
+            return parmNoOfUnpostedTickets(_noOfUnpostedTickets, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden,
             DataMemberAttribute(@"NoOfUnpostedTickets")]
@@ -767,6 +839,36 @@ namespace Dynamics.AX.Application
                     _transDate, _name, _amount, _noOfUnits, _typeId, default(Date), default(Date), 0, 0, 0, 0m, 0m,
                     default(Date), null, 0m, 0m, 0m, 0m, 0m,
                     true, true, true, true, true, true, true, true, true, true, true, true, true, true);
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fck;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fco;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcp;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcr;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fct;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fcu;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fec()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TalteLorDC).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fed(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(TalteLorDC).TypeHandle.Value, 901), _value);
         }
     }
 }

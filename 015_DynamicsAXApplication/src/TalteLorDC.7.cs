@@ -8,6 +8,35 @@ namespace Dynamics.AX.Application
 {
 	public partial class TalteLorDC : XppObjectBase
 	{
+		public delegate decimal Amount(TalteLorDC p0, decimal p1);
+		public delegate decimal AmountResignation(TalteLorDC p0, decimal p1);
+		public delegate decimal AmountTermination(TalteLorDC p0, decimal p1);
+		public delegate decimal EndValue(Dynamics.AX.Application.TalteLorDC p0, decimal p1);
+		public delegate Date FromDate(TalteLorDC p0, Date p1);
+		public delegate Date LastDeductionDate(TalteLorDC p0, Date p1);
+		public delegate decimal LeaveAmount(Dynamics.AX.Application.TalteLorDC p0, decimal p1);
+		public delegate decimal LoanAmount(Dynamics.AX.Application.TalteLorDC p0, decimal p1);
+		public delegate string Name(TalteLorDC p0, string p1);
+		public delegate int NetDays(TalteLorDC p0, int p1);
+		public delegate int NetMonths(TalteLorDC p0, int p1);
+		public delegate int NetYears(TalteLorDC p0, int p1);
+		public delegate Dynamics.AX.Application.TalteLorDC NewFromTable(long p0, string p1, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p2, string p3, decimal p4, decimal p5, string p6, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p7, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p8, int p9, int p10, int p11, decimal p12, decimal p13, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p14, string p15, decimal p16, decimal p17, decimal p18, decimal p19, decimal p20);
+		public delegate int NoOfInstallment(TalteLorDC p0, int p1);
+		public delegate int NoOfPaidInstallment(TalteLorDC p0, int p1);
+		public delegate int NoOfRemainingInstallment(TalteLorDC p0, int p1);
+		public delegate decimal NoOfUnits(TalteLorDC p0, decimal p1);
+		public delegate decimal NoOfUnpostedTickets(Dynamics.AX.Application.TalteLorDC p0, decimal p1);
+		public delegate decimal PaidLoan(TalteLorDC p0, decimal p1);
+		public delegate string PersonnelNumberId(TalteLorDC p0, string p1);
+		public delegate decimal RemianingValue(TalteLorDC p0, decimal p1);
+		public delegate decimal TicketAmount(Dynamics.AX.Application.TalteLorDC p0, decimal p1);
+		public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date ToDate(Dynamics.AX.Application.TalteLorDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+		public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date TransDate(Dynamics.AX.Application.TalteLorDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+		public delegate string TypeId(Dynamics.AX.Application.TalteLorDC p0, string p1);
+		public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date WorkStartDate(Dynamics.AX.Application.TalteLorDC p0, Microsoft.Dynamics.Ax.Xpp.AxShared.Date p1);
+		public delegate long WorkerRecId(Dynamics.AX.Application.TalteLorDC p0, long p1);
+		public delegate string WorkerTransId(Dynamics.AX.Application.TalteLorDC p0, string p1);
+
 		public partial class TalteLorDCCoCHelper
 		{
 			/// <summary>

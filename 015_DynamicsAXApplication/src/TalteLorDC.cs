@@ -178,6 +178,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -259,6 +269,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public decimal parmAmountResignation()
+        {
+            return parmAmountResignation(default(decimal), true);
+        }
+
+        public decimal parmAmountResignation(decimal _amountResignation)
+        {
+            return parmAmountResignation(_amountResignation, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -340,6 +360,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public decimal parmAmountTermination()
+        {
+            return parmAmountTermination(default(decimal), true);
+        }
+
+        public decimal parmAmountTermination(decimal _amountTermination)
+        {
+            return parmAmountTermination(_amountTermination, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -421,6 +451,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -502,6 +542,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLastDeductionDate()
+        {
+            return parmLastDeductionDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmLastDeductionDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _lastDeductionDate)
+        {
+            return parmLastDeductionDate(_lastDeductionDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -583,6 +633,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

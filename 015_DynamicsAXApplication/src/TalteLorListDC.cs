@@ -124,6 +124,18 @@ namespace Dynamics.AX.Application
             }
         }
         [DebuggerHidden]
+        public List parmInquiryList()
+        {
+            return parmInquiryList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmInquiryList(List _inquiryList)
+        {
+            return parmInquiryList(_inquiryList, false);
+        }
+
+        [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]

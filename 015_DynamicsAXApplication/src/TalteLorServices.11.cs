@@ -26,6 +26,11 @@ namespace Dynamics.AX.Application
         private const int QueryOperatorNotEqual = 19;
         private const int QueryOperatorGreater = 20;
         private const int QueryOperatorGreaterOrEqual = 21;
+        private SDSAttendanceLogDetailDC getAttendanceLogDetailListByMonth(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, string _dataAreaId, string _LanguageId)
+        {
+            return getAttendanceLogDetailListByMonth(_workerRecid, _fromDate, _toDate, _dataAreaId, _LanguageId, false);
+        }
+
 
         /// <summary>
         /// The service to get worker attendance log detail by a month.

@@ -5,6 +5,16 @@ namespace Dynamics.AX.Application
     
     public partial class TalteLorServices : XppObjectBase
     {
+        private SDSAttendancePresentListDC getAttendancePresentList()
+        {
+            return getAttendancePresentList(default(bool), true);
+        }
+
+        private SDSAttendancePresentListDC getAttendancePresentList(bool _v2Call)
+        {
+            return getAttendancePresentList(_v2Call, false);
+        }
+
         /// <summary>
         /// Builds one present-list entry per worker from the first-level rows of the worker status
         /// buffer. Unlike the absent and remote-work lists, this always returns a contract, even an
@@ -76,6 +86,11 @@ namespace Dynamics.AX.Application
 
             return r;
         }
+        private DRABETROPresentDateListDC getPresentDateList(long _workerRecId, bool _v2Call)
+        {
+            return getPresentDateList(_workerRecId, _v2Call, false);
+        }
+
         
         /// <summary>
         /// Returns the daily present lines for one worker. These are the second-level rows whose

@@ -696,5 +696,23 @@ namespace Dynamics.AX.Application
                 return this.getInquiry_Posted_TransactionsInner(_workerRecid, _dataAreaId, _Languageid, _info_OptionalParameter);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dky;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dkz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dla;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dld;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dle;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dli;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlj;
     }
 }

@@ -95,6 +95,11 @@ namespace Dynamics.AX.Application
 				((Microsoft.Dynamics.Ax.Xpp.Common)transSetup)?.dispose();
 			}
 		}
+		private void prepareDateListMain(HcmWorker _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _frDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, bool _present, int _skipIndex, bool _showDetails, RALRANORAttDayType _attDayType, int _datePaging)
+		{
+		    prepareDateListMain(_worker, _trDate, _frDate, _toDate, _present, _skipIndex, _showDetails, _attDayType, _datePaging, false, false, false, false, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

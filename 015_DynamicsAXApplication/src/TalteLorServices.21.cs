@@ -129,6 +129,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_TalteLorServices.xpp", @"Dynamics.AX.Application.TalteLorServices::prepareDateList_Lvl1", 2694u);
             }
         }
+        [DebuggerHidden]
+        public bool isRemoteWork(long _workerRecId, MPAttendanceGroup _attGroup, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, MPAttStatus _attStatus)
+        {
+            return isRemoteWork(_workerRecId, _attGroup, _trDate, _attStatus, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool isRemoteWork(long _workerRecId, MPAttendanceGroup _attGroup, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, MPAttStatus _attStatus, bool _summaryCall)
+        {
+            return isRemoteWork(_workerRecId, _attGroup, _trDate, _attStatus, _summaryCall, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -540,5 +552,8 @@ namespace Dynamics.AX.Application
             }
             return mcrReturnValue;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dme;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dmf;
     }
 }

@@ -362,5 +362,8 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(TalteLorServices), (object)this);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dmk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dml;
     }
 }

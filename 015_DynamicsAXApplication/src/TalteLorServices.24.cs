@@ -8,6 +8,32 @@ namespace Dynamics.AX.Application
 {
     public partial class TalteLorServices : XppObjectBase
     {
+        public delegate object[] m_checkAbsentProcesses_Delegate(TalteLorServices p0, long p1, Date p2);
+        public delegate string m_convertTimeHM_Delegate(TalteLorServices p0, int p1);
+        public delegate TalteLorListDC m_getAbsenceTransaction_Delegate(TalteLorServices p0, long p1, string p2);
+        public delegate DRABETROAttedanceLog_MonthlyDetailDC m_getAttedanceLog_MonthlyDetail_Delegate(TalteLorServices p0, long p1, Date p2, Date p3, string p4, string p5);
+        public delegate SDSAttendanceLogDetailListDC m_getAttendanceLogDetailList_Delegate(TalteLorServices p0, long p1, string p2, string p3);
+        public delegate SDSMyTeamAttedanceV2DC m_getAttendanceTeamStatusListV2_Delegate(TalteLorServices p0, long p1, SDSAttendanceStatusDateType p2, string p3, int p4, long p5, string p6, RALRANORAttDayType p7);
+        public delegate DRABETROMyTeamAttedanceDC m_getAttendanceTeamStatusList_Delegate(TalteLorServices p0, long p1, SDSAttendanceStatusDateType p2, string p3, int p4, long p5, string p6, bool p7);
+        public delegate TalteLor_DashBoardDCV2 m_getDashBoard_InquiryV2_Delegate(TalteLorServices p0, long p1, Date p2, Date p3, int p4, string p5, string p6);
+        public delegate TalteLor_DashBoardDC m_getDashBoard_Inquiry_Delegate(TalteLorServices p0, long p1, Date p2, Date p3, int p4, string p5, string p6);
+        public delegate SDSDashboard_LeaveBalanceDC m_getDashboard_LeaveBalance_Delegate(TalteLorServices p0, long p1);
+        public delegate TalteLorListDC m_getDeductionTransaction_Delegate(TalteLorServices p0, long p1, string p2);
+        public delegate TalteLorListDC m_getEosBalance_Delegate(TalteLorServices p0, long p1, Date p2, string p3);
+        public delegate SDSLookupListDC m_getExtendCustom_lookup_Delegate(TalteLorServices p0, RALRANORRequestType p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8);
+        public delegate TalteLorListDC m_getIncentiveTransaction_Delegate(TalteLorServices p0, long p1, string p2);
+        public delegate TalteLorListDC m_getInquiryTransaction_Delegate(TalteLorServices p0, long p1, TalteLorTransType p2, string p3);
+        public delegate TalteLorListDC m_getLeaveBalance_Delegate(TalteLorServices p0, long p1, Date p2, string p3);
+        public delegate TalteLorListDC m_getLeaveTransaction_Delegate(TalteLorServices p0, long p1, string p2);
+        public delegate TalteLorListDC m_getLoanTransaction_Delegate(TalteLorServices p0, long p1, string p2);
+        public delegate SDSMyTeamAttedanceV2DC m_getMyTeamAttStatusV2_Delegate(TalteLorServices p0, long p1, SDSAttendanceStatusDateType p2, string p3, int p4, long p5, bool p6, string p7, RALRANORAttDayType p8);
+        public delegate DRABETROMyTeamAttedanceDC m_getMyTeamAttStatus_Delegate(TalteLorServices p0, long p1, SDSAttendanceStatusDateType p2, string p3, int p4, long p5, bool p6, string p7, bool p8);
+        public delegate DRABETROLoanInquiryDCList m_getPayrollLoanTransaction_Delegate(TalteLorServices p0, long p1, string p2);
+        public delegate SDSPayslipDetailListDC m_getPayslipDetailList_Delegate(TalteLorServices p0, long p1, int p2, string p3, string p4);
+        public delegate DRABETROPublicURLsDCList m_getPublicURLs_Delegate(TalteLorServices p0, string p1, string p2);
+        public delegate TalteLorListDC m_getTicketBalance_Delegate(TalteLorServices p0, long p1, Date p2, string p3);
+        public delegate bool m_isRemoteWork_Delegate(TalteLorServices p0, long p1, MPAttendanceGroup p2, Date p3, MPAttStatus p4, bool p5);
+
         public partial class TalteLorServicesCoCHelper
         {
             /// <summary>

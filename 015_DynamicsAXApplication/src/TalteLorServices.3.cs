@@ -292,5 +292,8 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dlk;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dll;
 	}
 }

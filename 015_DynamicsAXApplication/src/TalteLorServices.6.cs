@@ -6,6 +6,21 @@ namespace Dynamics.AX.Application
 	
 	public partial class TalteLorServices : XppObjectBase
 	{
+		private decimal totalDeduction(long _workerRecid, JalroVikSlipFilterType _type)
+		{
+		    return totalDeduction(_workerRecid, _type, default(int), default(string), true, true);
+		}
+
+		private decimal totalDeduction(long _workerRecid, JalroVikSlipFilterType _type, int _currentYear)
+		{
+		    return totalDeduction(_workerRecid, _type, _currentYear, default(string), false, true);
+		}
+
+		private decimal totalDeduction(long _workerRecid, JalroVikSlipFilterType _type, int _currentYear, string _payCycleId)
+		{
+		    return totalDeduction(_workerRecid, _type, _currentYear, _payCycleId, false, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		private decimal totalDeduction(long _workerRecid, JalroVikSlipFilterType _type, int _currentYear, string _payCycleId, bool _useDefaultCurrentYear = true, bool _useDefaultPayCycleId = true)

@@ -8,6 +8,21 @@ namespace Dynamics.AX.Application
 {
     public partial class TalteLorServices : XppObjectBase
     {
+        private decimal totalEarning(long _workerRecid, JalroVikSlipFilterType _type)
+        {
+            return totalEarning(_workerRecid, _type, default(int), default(string), true, true);
+        }
+
+        private decimal totalEarning(long _workerRecid, JalroVikSlipFilterType _type, int _currentYear)
+        {
+            return totalEarning(_workerRecid, _type, _currentYear, default(string), false, true);
+        }
+
+        private decimal totalEarning(long _workerRecid, JalroVikSlipFilterType _type, int _currentYear, string _payCycleId)
+        {
+            return totalEarning(_workerRecid, _type, _currentYear, _payCycleId, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -9,6 +9,12 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 {
+    [DebuggerHidden]
+    private TalteLor_DashBoard_MyTeamImageListDC getTeamImageList(long _workerRecid)
+    {
+        return getTeamImageList(_workerRecid, default(string), true);
+    }
+
     /// <summary>
     /// Lists the manager's current direct reports, one entry per reportee whose primary position
     /// assignment matches, with contact details, position titles, team count and legal entity.
@@ -337,6 +343,12 @@ public partial class TalteLorServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    [DebuggerHidden]
+    public DRABETROPublicURLsDCList dnc(string _dataAreaid)
+    {
+        return dnc(_dataAreaid, default(string), true);
+    }
+
     /// <summary>
     /// Base body of getPublicURLs. Handlers see the arguments truncated to their field lengths. The
     /// values they return are truncated again below.

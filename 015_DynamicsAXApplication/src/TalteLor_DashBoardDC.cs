@@ -58,6 +58,12 @@ namespace Dynamics.AX.Application
                 throw new ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
+        [DebuggerHidden]
+        public TalteLor_DashBoard_MyTeamDC parmInquiry_DashBoard_MyTeamDC(TalteLor_DashBoard_MyTeamDC _inquiry_DashBoard_MyTeamDC)
+        {
+            return parmInquiry_DashBoard_MyTeamDC(_inquiry_DashBoard_MyTeamDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -171,6 +177,12 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        [DebuggerHidden]
+        public TalteLor_Dashboard_PayslipDC parmInquiry_Dashboard_PayslipDC(TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_PayslipDC)
+        {
+            return parmInquiry_Dashboard_PayslipDC(_inquiry_Dashboard_PayslipDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -265,6 +277,12 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        [DebuggerHidden]
+        public SDSDashboard_EosBalanceDC parmDashboard_EosBalanceDC(SDSDashboard_EosBalanceDC _dashboard_EosBalanceDC)
+        {
+            return parmDashboard_EosBalanceDC(_dashboard_EosBalanceDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -354,6 +372,12 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        [DebuggerHidden]
+        public DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC(DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC)
+        {
+            return parmDashboard_AttendanceLogDC(_dashboard_AttendanceLogDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -443,6 +467,12 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        [DebuggerHidden]
+        public SDSDashboard_LeaveBalanceDC parmDashboard_LeaveBalanceDC(SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC)
+        {
+            return parmDashboard_LeaveBalanceDC(_dashboard_LeaveBalanceDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -532,6 +562,12 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        [DebuggerHidden]
+        public TalteLor_Dashboard_LoanDC parmInquiry_Dashboard_LoanDC(TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC)
+        {
+            return parmInquiry_Dashboard_LoanDC(_inquiry_Dashboard_LoanDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -621,6 +657,12 @@ namespace Dynamics.AX.Application
                 #endregion
             }
         }
+        [DebuggerHidden]
+        public TalteLor_Posted_TransactionsDC parmInquiry_Posted_TransactionsDC(TalteLor_Posted_TransactionsDC _inquiry_Posted_TransactionsDC)
+        {
+            return parmInquiry_Posted_TransactionsDC(_inquiry_Posted_TransactionsDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -407,6 +407,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public TalteLor_DashBoard_MyTeamDCV2 parmInquiry_DashBoard_MyTeamDC()
+		{
+		    return parmInquiry_DashBoard_MyTeamDC(default(TalteLor_DashBoard_MyTeamDCV2), true);
+		}
+
+		[DebuggerHidden]
+		public TalteLor_DashBoard_MyTeamDCV2 parmInquiry_DashBoard_MyTeamDC(TalteLor_DashBoard_MyTeamDCV2 _inquiry_DashBoard_MyTeamDC)
+		{
+		    return parmInquiry_DashBoard_MyTeamDC(_inquiry_DashBoard_MyTeamDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -480,6 +492,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public TalteLor_Dashboard_PayslipDC parmInquiry_Dashboard_PayslipDC()
+		{
+		    return parmInquiry_Dashboard_PayslipDC(default(TalteLor_Dashboard_PayslipDC), true);
+		}
+
+		[DebuggerHidden]
+		public TalteLor_Dashboard_PayslipDC parmInquiry_Dashboard_PayslipDC(TalteLor_Dashboard_PayslipDC _inquiry_Dashboard_PayslipDC)
+		{
+		    return parmInquiry_Dashboard_PayslipDC(_inquiry_Dashboard_PayslipDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -553,6 +577,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public SDSDashboard_EosBalanceDC parmDashboard_EosBalanceDC()
+		{
+		    return parmDashboard_EosBalanceDC(default(SDSDashboard_EosBalanceDC), true);
+		}
+
+		[DebuggerHidden]
+		public SDSDashboard_EosBalanceDC parmDashboard_EosBalanceDC(SDSDashboard_EosBalanceDC _dashboard_EosBalanceDC)
+		{
+		    return parmDashboard_EosBalanceDC(_dashboard_EosBalanceDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -626,6 +662,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC()
+		{
+		    return parmDashboard_AttendanceLogDC(default(DRABETRODashboard_AttendanceLogDC), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETRODashboard_AttendanceLogDC parmDashboard_AttendanceLogDC(DRABETRODashboard_AttendanceLogDC _dashboard_AttendanceLogDC)
+		{
+		    return parmDashboard_AttendanceLogDC(_dashboard_AttendanceLogDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -699,6 +747,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public SDSDashboard_LeaveBalanceDC parmDashboard_LeaveBalanceDC()
+		{
+		    return parmDashboard_LeaveBalanceDC(default(SDSDashboard_LeaveBalanceDC), true);
+		}
+
+		[DebuggerHidden]
+		public SDSDashboard_LeaveBalanceDC parmDashboard_LeaveBalanceDC(SDSDashboard_LeaveBalanceDC _dashboard_LeaveBalanceDC)
+		{
+		    return parmDashboard_LeaveBalanceDC(_dashboard_LeaveBalanceDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -772,6 +832,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public TalteLor_Dashboard_LoanDC parmInquiry_Dashboard_LoanDC()
+		{
+		    return parmInquiry_Dashboard_LoanDC(default(TalteLor_Dashboard_LoanDC), true);
+		}
+
+		[DebuggerHidden]
+		public TalteLor_Dashboard_LoanDC parmInquiry_Dashboard_LoanDC(TalteLor_Dashboard_LoanDC _inquiry_Dashboard_LoanDC)
+		{
+		    return parmInquiry_Dashboard_LoanDC(_inquiry_Dashboard_LoanDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -845,6 +917,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public TalteLor_Posted_TransactionsDCV2 parmInquiry_Posted_TransactionsDC()
+		{
+		    return parmInquiry_Posted_TransactionsDC(default(TalteLor_Posted_TransactionsDCV2), true);
+		}
+
+		[DebuggerHidden]
+		public TalteLor_Posted_TransactionsDCV2 parmInquiry_Posted_TransactionsDC(TalteLor_Posted_TransactionsDCV2 _inquiry_Posted_TransactionsDC)
+		{
+		    return parmInquiry_Posted_TransactionsDC(_inquiry_Posted_TransactionsDC, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

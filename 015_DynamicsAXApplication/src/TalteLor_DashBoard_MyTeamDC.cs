@@ -71,6 +71,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int parmTotalMemberTeam()
+        {
+            return parmTotalMemberTeam(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTotalMemberTeam(int _totalMemberTeam)
+        {
+            return parmTotalMemberTeam(_totalMemberTeam, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethod,
@@ -142,6 +154,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmTotalPendingRequestTeam()
+        {
+            return parmTotalPendingRequestTeam(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTotalPendingRequestTeam(int _totalPendingRequestTeam)
+        {
+            return parmTotalPendingRequestTeam(_totalPendingRequestTeam, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethod,
@@ -213,6 +237,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public TalteLor_DashBoard_MyTeamImageListDC parmMyTeamImageListDC()
+        {
+            return parmMyTeamImageListDC(default(TalteLor_DashBoard_MyTeamImageListDC), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_DashBoard_MyTeamImageListDC parmMyTeamImageListDC(TalteLor_DashBoard_MyTeamImageListDC _myTeamImageListDC)
+        {
+            return parmMyTeamImageListDC(_myTeamImageListDC, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethod,

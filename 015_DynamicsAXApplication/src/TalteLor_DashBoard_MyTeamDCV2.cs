@@ -129,6 +129,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmTotalMemberTeam() { return this.parmTotalMemberTeam(default(int), true); }
+        public int parmTotalMemberTeam(int _totalMemberTeam) { return this.parmTotalMemberTeam(_totalMemberTeam, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public int parmTotalMemberTeamInner(int _totalMemberTeam, bool _bpa_arg0 = true)
@@ -205,6 +208,9 @@ namespace Dynamics.AX.Application
                 return this.parmTotalPendingRequestTeamInner(_totalPendingRequestTeam, _bpa_arg0);
             }
         }
+
+        public int parmTotalPendingRequestTeam() { return this.parmTotalPendingRequestTeam(default(int), true); }
+        public int parmTotalPendingRequestTeam(int _totalPendingRequestTeam) { return this.parmTotalPendingRequestTeam(_totalPendingRequestTeam, false); }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

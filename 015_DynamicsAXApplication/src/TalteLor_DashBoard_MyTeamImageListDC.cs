@@ -158,6 +158,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public List parmMyTeamImageList()
+        {
+            return parmMyTeamImageList(default(List), true);
+        }
+
+        public List parmMyTeamImageList(List _myTeamImageList)
+        {
+            return parmMyTeamImageList(_myTeamImageList, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

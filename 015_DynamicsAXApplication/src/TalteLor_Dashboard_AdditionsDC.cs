@@ -127,6 +127,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmTransTypeId()
+        {
+            return parmTransTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTransTypeId(string _transTypeId)
+        {
+            return parmTransTypeId(_transTypeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("TransTypeId")]
@@ -199,6 +211,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmNumberOfHours()
+        {
+            return parmNumberOfHours(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNumberOfHours(decimal _numberOfHours)
+        {
+            return parmNumberOfHours(_numberOfHours, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("NumberOfHours")]
@@ -270,6 +294,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("Amount")]
@@ -341,6 +377,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCurrencyCode(string _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("CurrencyCode")]
@@ -413,6 +461,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public MPPayment parmPayment()
+        {
+            return parmPayment(default(MPPayment), true);
+        }
+
+        [DebuggerHidden]
+        public MPPayment parmPayment(MPPayment _payment)
+        {
+            return parmPayment(_payment, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("Payment")]
@@ -585,6 +645,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmNumOfDays()
+        {
+            return parmNumOfDays(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNumOfDays(decimal _numOfDays)
+        {
+            return parmNumOfDays(_numOfDays, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("NumOfDays")]
@@ -656,6 +728,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmTransactionDate()
+        {
+            return parmTransactionDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTransactionDate(Date _transactionDate)
+        {
+            return parmTransactionDate(_transactionDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [DataMember("TransactionDate")]

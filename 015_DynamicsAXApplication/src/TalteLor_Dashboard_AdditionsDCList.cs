@@ -151,6 +151,16 @@ namespace Dynamics.AX.Application
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate parmInquiryDashboardAdditionsListPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate parmInquiryDashboardAdditionsListPostHandler;
+        public Microsoft.Dynamics.Ax.Xpp.List parmInquiryDashboardAdditionsList()
+        {
+            return parmInquiryDashboardAdditionsList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmInquiryDashboardAdditionsList(Microsoft.Dynamics.Ax.Xpp.List _inquiryDashboardAdditionsList)
+        {
+            return parmInquiryDashboardAdditionsList(_inquiryDashboardAdditionsList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

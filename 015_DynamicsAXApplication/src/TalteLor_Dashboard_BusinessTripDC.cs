@@ -177,6 +177,16 @@ namespace Dynamics.AX.Application
             
             return;
         }
+        public string parmTransTypeId()
+        {
+            return parmTransTypeId(default(string), true);
+        }
+
+        public string parmTransTypeId(string _transTypeId)
+        {
+            return parmTransTypeId(_transTypeId, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -279,6 +289,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -380,6 +400,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAmtPerdiem()
+        {
+            return parmAmtPerdiem(default(decimal), true);
+        }
+
+        public decimal parmAmtPerdiem(decimal _amtPerdiem)
+        {
+            return parmAmtPerdiem(_amtPerdiem, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -481,6 +511,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAmtTrainingExpenses()
+        {
+            return parmAmtTrainingExpenses(default(decimal), true);
+        }
+
+        public decimal parmAmtTrainingExpenses(decimal _amtTrainingExpenses)
+        {
+            return parmAmtTrainingExpenses(_amtTrainingExpenses, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -582,6 +622,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAmtMileage()
+        {
+            return parmAmtMileage(default(decimal), true);
+        }
+
+        public decimal parmAmtMileage(decimal _amtMileage)
+        {
+            return parmAmtMileage(_amtMileage, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -683,6 +733,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmDistance()
+        {
+            return parmDistance(default(decimal), true);
+        }
+
+        public decimal parmDistance(decimal _distance)
+        {
+            return parmDistance(_distance, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -784,6 +844,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmEndValue()
+        {
+            return parmEndValue(default(decimal), true);
+        }
+
+        public decimal parmEndValue(decimal _endValue)
+        {
+            return parmEndValue(_endValue, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -885,6 +955,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public int parmDaysBeforeTravel()
+        {
+            return parmDaysBeforeTravel(default(int), true);
+        }
+
+        public int parmDaysBeforeTravel(int _daysBeforeTravel)
+        {
+            return parmDaysBeforeTravel(_daysBeforeTravel, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -986,6 +1066,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public int parmDaysAfterReturn()
+        {
+            return parmDaysAfterReturn(default(int), true);
+        }
+
+        public int parmDaysAfterReturn(int _daysAfterReturn)
+        {
+            return parmDaysAfterReturn(_daysAfterReturn, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1087,6 +1177,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAmtVisa()
+        {
+            return parmAmtVisa(default(decimal), true);
+        }
+
+        public decimal parmAmtVisa(decimal _amtVisa)
+        {
+            return parmAmtVisa(_amtVisa, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1188,6 +1288,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(string), true);
+        }
+
+        public string parmCurrencyCode(string _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1290,6 +1400,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public MPPayment parmPayment()
+        {
+            return parmPayment(default(MPPayment), true);
+        }
+
+        public MPPayment parmPayment(MPPayment _payment)
+        {
+            return parmPayment(_payment, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1546,6 +1666,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmDestinationGrpId()
+        {
+            return parmDestinationGrpId(default(string), true);
+        }
+
+        public string parmDestinationGrpId(string _destinationGrpId)
+        {
+            return parmDestinationGrpId(_destinationGrpId, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1648,6 +1778,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmDestinationCountry()
+        {
+            return parmDestinationCountry(default(string), true);
+        }
+
+        public string parmDestinationCountry(string _destinationCountry)
+        {
+            return parmDestinationCountry(_destinationCountry, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1750,6 +1890,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmCityName()
+        {
+            return parmCityName(default(string), true);
+        }
+
+        public string parmCityName(string _cityName)
+        {
+            return parmCityName(_cityName, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1852,6 +2002,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate()
+        {
+            return parmRequestDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestDate)
+        {
+            return parmRequestDate(_requestDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1953,6 +2113,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmWorkerTransId()
+        {
+            return parmWorkerTransId(default(string), true);
+        }
+
+        public string parmWorkerTransId(string _workerTransId)
+        {
+            return parmWorkerTransId(_workerTransId, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -2055,6 +2225,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -2156,6 +2336,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTodate()
+        {
+            return parmTodate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTodate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate)
+        {
+            return parmTodate(_todate, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -2257,6 +2447,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmFromCity()
+        {
+            return parmFromCity(default(string), true);
+        }
+
+        public string parmFromCity(string _fromCity)
+        {
+            return parmFromCity(_fromCity, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -2359,6 +2559,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public string parmFromDestination()
+        {
+            return parmFromDestination(default(string), true);
+        }
+
+        public string parmFromDestination(string _fromDestination)
+        {
+            return parmFromDestination(_fromDestination, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -2461,6 +2671,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAmtTicket()
+        {
+            return parmAmtTicket(default(decimal), true);
+        }
+
+        public decimal parmAmtTicket(decimal _amtTicket)
+        {
+            return parmAmtTicket(_amtTicket, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -2562,6 +2782,16 @@ namespace Dynamics.AX.Application
             }
             return XppReturnValue;
         }
+        public decimal parmAdjustment()
+        {
+            return parmAdjustment(default(decimal), true);
+        }
+
+        public decimal parmAdjustment(decimal _adjustment)
+        {
+            return parmAdjustment(_adjustment, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

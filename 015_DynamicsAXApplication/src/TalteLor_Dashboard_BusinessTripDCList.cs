@@ -123,6 +123,18 @@ namespace Dynamics.AX.Application
 				if (returnHere) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:TalteLor_Dashboard_BusinessTripDCList.new", 1, "Brivanor");
 			}
 		}
+		[DebuggerHidden]
+		public List parmInquiryDashboardBusinessTripList()
+		{
+		    return parmInquiryDashboardBusinessTripList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmInquiryDashboardBusinessTripList(List _inquiryDashboardBusinessTripList)
+		{
+		    return parmInquiryDashboardBusinessTripList(_inquiryDashboardBusinessTripList, false);
+		}
+
 	
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]

@@ -114,6 +114,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransactionDate()
+        {
+            return parmTransactionDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransactionDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transactionDate)
+        {
+            return parmTransactionDate(_transactionDate, false);
+        }
+
 
         /// <summary>
         /// The TransactionDate property accessor method.
@@ -201,6 +211,16 @@ namespace Dynamics.AX.Application
 
             return functionReturnValue;
         }
+        public System.String parmTransTypeId()
+        {
+            return parmTransTypeId(default(System.String), true);
+        }
+
+        public System.String parmTransTypeId(System.String _transTypeId)
+        {
+            return parmTransTypeId(_transTypeId, false);
+        }
+
 
         /// <summary>
         /// The TransTypeId property accessor method.
@@ -289,6 +309,16 @@ namespace Dynamics.AX.Application
 
             return functionReturnValue;
         }
+        public System.Decimal parmNumberOfHours()
+        {
+            return parmNumberOfHours(default(System.Decimal), true);
+        }
+
+        public System.Decimal parmNumberOfHours(System.Decimal _numberOfHours)
+        {
+            return parmNumberOfHours(_numberOfHours, false);
+        }
+
 
         /// <summary>
         /// The NumberOfHours property accessor method.
@@ -376,6 +406,16 @@ namespace Dynamics.AX.Application
 
             return functionReturnValue;
         }
+        public System.Decimal parmAmount()
+        {
+            return parmAmount(default(System.Decimal), true);
+        }
+
+        public System.Decimal parmAmount(System.Decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
 
         /// <summary>
         /// The Amount property accessor method.
@@ -463,6 +503,16 @@ namespace Dynamics.AX.Application
 
             return functionReturnValue;
         }
+        public System.String parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(System.String), true);
+        }
+
+        public System.String parmCurrencyCode(System.String _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
 
         /// <summary>
         /// The CurrencyCode property accessor method.
@@ -551,6 +601,16 @@ namespace Dynamics.AX.Application
 
             return functionReturnValue;
         }
+        public MPPayment parmPayment()
+        {
+            return parmPayment(default(MPPayment), true);
+        }
+
+        public MPPayment parmPayment(MPPayment _payment)
+        {
+            return parmPayment(_payment, false);
+        }
+
 
         /// <summary>
         /// The Payment property accessor method.
@@ -738,6 +798,16 @@ namespace Dynamics.AX.Application
 
             return functionReturnValue;
         }
+        public System.Decimal parmNumOfDays()
+        {
+            return parmNumOfDays(default(System.Decimal), true);
+        }
+
+        public System.Decimal parmNumOfDays(System.Decimal _numOfDays)
+        {
+            return parmNumOfDays(_numOfDays, false);
+        }
+
 
         /// <summary>
         /// The NumOfDays property accessor method.

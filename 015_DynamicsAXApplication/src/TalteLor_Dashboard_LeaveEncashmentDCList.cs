@@ -147,6 +147,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmInquiryDashboardLeaveEncashmentList(List _inquiryDashboardLeaveEncashmentList)
+        {
+            return parmInquiryDashboardLeaveEncashmentList(_inquiryDashboardLeaveEncashmentList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember, AifCollectionType("return", Types.Class, "TalteLor_Dashboard_LeaveEncashmentDC"), AifCollectionType("_inquiryDashboardLeaveEncashmentList", Types.Class, "TalteLor_Dashboard_LeaveEncashmentDC")]
         public virtual List parmInquiryDashboardLeaveEncashmentList([In] List _inquiryDashboardLeaveEncashmentList, [In, DefaultParameterValue(true)] bool _setInc)

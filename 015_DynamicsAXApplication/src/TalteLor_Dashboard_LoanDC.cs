@@ -114,6 +114,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmOpenInstallment() { return this.parmOpenInstallment(default(decimal), true); }
+        public decimal parmOpenInstallment(decimal _openInstallment) { return this.parmOpenInstallment(_openInstallment, false); }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public decimal parmOpenInstallmentCore([In] decimal _openInstallment, [In, DefaultParameterValue(true)] bool _openInstallmentUsed)
@@ -184,6 +187,9 @@ namespace Dynamics.AX.Application
                 return parmNoOfPaidInstallmentCore(_noOfPaidInstallment, _noOfPaidInstallmentUsed);
             }
         }
+
+        public decimal parmNoOfPaidInstallment() { return this.parmNoOfPaidInstallment(default(decimal), true); }
+        public decimal parmNoOfPaidInstallment(decimal _noOfPaidInstallment) { return this.parmNoOfPaidInstallment(_noOfPaidInstallment, false); }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -256,6 +262,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmtotalLoanAmount() { return this.parmtotalLoanAmount(default(decimal), true); }
+        public decimal parmtotalLoanAmount(decimal _loanAmount) { return this.parmtotalLoanAmount(_loanAmount, false); }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public decimal parmtotalLoanAmountCore([In] decimal _loanAmount, [In, DefaultParameterValue(true)] bool _loanAmountUsed)
@@ -326,6 +335,9 @@ namespace Dynamics.AX.Application
                 return parmInstallmentValueCore(_installmentValue, _installmentValueUsed);
             }
         }
+
+        public decimal parmInstallmentValue() { return this.parmInstallmentValue(default(decimal), true); }
+        public decimal parmInstallmentValue(decimal _installmentValue) { return this.parmInstallmentValue(_installmentValue, false); }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

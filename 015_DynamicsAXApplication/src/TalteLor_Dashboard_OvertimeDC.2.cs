@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLor_Dashboard_OvertimeDC
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransactionDate()
+        {
+            return parmTransactionDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransactionDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transactionDate)
+        {
+            return parmTransactionDate(_transactionDate, false);
+        }
+
         /// <summary>
         /// Getter and setter in one: with useDefault true the stored field is passed on, so a plain
         /// call reads the value back unchanged; callers must pass false to actually assign.

@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLor_Dashboard_OvertimeDC
     {
+        [DebuggerHidden]
+        public string parmTransTypeId()
+        {
+            return parmTransTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTransTypeId(string _transTypeId)
+        {
+            return parmTransTypeId(_transTypeId, false);
+        }
+
         /// <summary>
         /// Same read/write convention as the other accessors: only useDefault false stores the
         /// argument.

@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLor_Dashboard_OvertimeDC
     {
+        [DebuggerHidden]
+        public int parmNumberOfHours()
+        {
+            return parmNumberOfHours(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNumberOfHours(int _numberOfHours)
+        {
+            return parmNumberOfHours(_numberOfHours, false);
+        }
+
         /// <summary>
         /// Same read/write convention: a call with useDefault true returns the field and leaves it
         /// as is.

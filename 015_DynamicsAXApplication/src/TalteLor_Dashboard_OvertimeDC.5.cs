@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLor_Dashboard_OvertimeDC
     {
+        [DebuggerHidden]
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
         /// <summary>
         /// Same read/write convention: only useDefault false assigns the amount.
         /// </summary>

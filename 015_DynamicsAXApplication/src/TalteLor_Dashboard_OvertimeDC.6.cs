@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLor_Dashboard_OvertimeDC
     {
+        [DebuggerHidden]
+        public string parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCurrencyCode(string _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
         /// <summary>
         /// Same read/write convention: only useDefault false stores the code.
         /// </summary>

@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class TalteLor_Dashboard_OvertimeDC
     {
+        [DebuggerHidden]
+        public MPPayment parmPayment()
+        {
+            return parmPayment(default(MPPayment), true);
+        }
+
+        [DebuggerHidden]
+        public MPPayment parmPayment(MPPayment _payment)
+        {
+            return parmPayment(_payment, false);
+        }
+
         /// <summary>
         /// Same read/write convention: only useDefault false assigns the payment kind.
         /// </summary>

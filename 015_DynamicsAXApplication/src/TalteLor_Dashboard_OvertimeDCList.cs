@@ -133,6 +133,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public Microsoft.Dynamics.Ax.Xpp.List parmInquiryDashboardOvertimeListt()
+		{
+		    return parmInquiryDashboardOvertimeListt(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.List parmInquiryDashboardOvertimeListt(Microsoft.Dynamics.Ax.Xpp.List _inquiryDashboardOvertimeList)
+		{
+		    return parmInquiryDashboardOvertimeListt(_inquiryDashboardOvertimeList, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

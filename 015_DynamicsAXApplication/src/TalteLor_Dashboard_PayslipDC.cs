@@ -74,6 +74,18 @@ namespace Dynamics.AX.Application {
                     ManagedSessionState.LeavePublisherScope("class:TalteLor_Dashboard_PayslipDC.new", 1, "Brivanor");
             }
         }
+		[DebuggerHidden]
+		public decimal parmNetSalary()
+		{
+		    return parmNetSalary(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal parmNetSalary(decimal _netSalary)
+		{
+		    return parmNetSalary(_netSalary, false);
+		}
+
 
 		[DebuggerHidden]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -134,6 +146,18 @@ namespace Dynamics.AX.Application {
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal parmTotalEarning()
+		{
+		    return parmTotalEarning(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal parmTotalEarning(decimal _totalEarning)
+		{
+		    return parmTotalEarning(_totalEarning, false);
+		}
+
 
 		[DebuggerHidden]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -194,6 +218,18 @@ namespace Dynamics.AX.Application {
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal parmTotalDeduction()
+		{
+		    return parmTotalDeduction(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal parmTotalDeduction(decimal _totalDeduction)
+		{
+		    return parmTotalDeduction(_totalDeduction, false);
+		}
+
 
 		[DebuggerHidden]
 		[OptionalParameterGeneratedMethodAttribute]

@@ -28,6 +28,16 @@ namespace Dynamics.AX.Application
             currencyCode = PredefinedFunctions.GetNullString();
             transactionDate = PredefinedFunctions.GetNullDate();
         }
+        public Date parmTransactionDate()
+        {
+            return parmTransactionDate(default(Date), true);
+        }
+
+        public Date parmTransactionDate(Date _transactionDate)
+        {
+            return parmTransactionDate(_transactionDate, false);
+        }
+
 
         [DataMemberAttribute("TransactionDate")]
         public virtual Date parmTransactionDate(Date _transactionDate = default(Date), bool _useCurrent = true)
@@ -39,6 +49,16 @@ namespace Dynamics.AX.Application
             transactionDate = _transactionDate;
             return transactionDate;
         }
+        public string parmTransTypeId()
+        {
+            return parmTransTypeId(default(string), true);
+        }
+
+        public string parmTransTypeId(string _transTypeId)
+        {
+            return parmTransTypeId(_transTypeId, false);
+        }
+
 
         [DataMemberAttribute("TransTypeId")]
         public virtual string parmTransTypeId(string _transTypeId = null, bool _useCurrent = true)
@@ -53,6 +73,16 @@ namespace Dynamics.AX.Application
             transTypeId = EdtHelper.GetEdtStringTruncated(_transTypeId, "MPTransTypeId");
             return transTypeId;
         }
+        public decimal parmNumberOfHours()
+        {
+            return parmNumberOfHours(default(decimal), true);
+        }
+
+        public decimal parmNumberOfHours(decimal _numberOfHours)
+        {
+            return parmNumberOfHours(_numberOfHours, false);
+        }
+
 
         [DataMemberAttribute("NumberOfHours")]
         public virtual decimal parmNumberOfHours(decimal _numberOfHours = 0m, bool _useCurrent = true)
@@ -64,6 +94,16 @@ namespace Dynamics.AX.Application
             numberOfHours = _numberOfHours;
             return numberOfHours;
         }
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
 
         [DataMemberAttribute("Amount")]
         public virtual decimal parmAmount(decimal _amount = 0m, bool _useCurrent = true)
@@ -75,6 +115,16 @@ namespace Dynamics.AX.Application
             amount = _amount;
             return amount;
         }
+        public string parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(string), true);
+        }
+
+        public string parmCurrencyCode(string _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
 
         [DataMemberAttribute("CurrencyCode")]
         public virtual string parmCurrencyCode(string _currencyCode = null, bool _useCurrent = true)
@@ -89,6 +139,16 @@ namespace Dynamics.AX.Application
             currencyCode = EdtHelper.GetEdtStringTruncated(_currencyCode, "CurrencyCode");
             return currencyCode;
         }
+        public MPPayment parmPayment()
+        {
+            return parmPayment(default(MPPayment), true);
+        }
+
+        public MPPayment parmPayment(MPPayment _payment)
+        {
+            return parmPayment(_payment, false);
+        }
+
 
         [DataMemberAttribute("Payment")]
         public virtual MPPayment parmPayment(MPPayment _payment = default(MPPayment), bool _useCurrent = true)
@@ -123,6 +183,16 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public decimal parmNumOfDays()
+        {
+            return parmNumOfDays(default(decimal), true);
+        }
+
+        public decimal parmNumOfDays(decimal _numOfDays)
+        {
+            return parmNumOfDays(_numOfDays, false);
+        }
+
 
         [DataMemberAttribute("NumOfDays")]
         public virtual decimal parmNumOfDays(decimal _numOfDays = 0m, bool _useCurrent = true)

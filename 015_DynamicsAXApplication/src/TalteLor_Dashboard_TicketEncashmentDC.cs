@@ -136,6 +136,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransactionDate()
+        {
+            return parmTransactionDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransactionDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transactionDate)
+        {
+            return parmTransactionDate(_transactionDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -247,6 +259,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmTransTypeId()
+        {
+            return parmTransTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTransTypeId(string _transTypeId)
+        {
+            return parmTransTypeId(_transTypeId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -336,6 +360,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public decimal parmNumberOfHours()
+        {
+            return parmNumberOfHours(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNumberOfHours(decimal _numberOfHours)
+        {
+            return parmNumberOfHours(_numberOfHours, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -423,6 +459,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -506,6 +554,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public string parmCurrencyCode()
+        {
+            return parmCurrencyCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCurrencyCode(string _currencyCode)
+        {
+            return parmCurrencyCode(_currencyCode, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -592,6 +652,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public MPPayment parmPayment()
+        {
+            return parmPayment(default(MPPayment), true);
+        }
+
+        [DebuggerHidden]
+        public MPPayment parmPayment(MPPayment _payment)
+        {
+            return parmPayment(_payment, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -826,6 +898,18 @@ namespace Dynamics.AX.Application
             }
             return _TalteLor_Dashboard_TicketEncashmentDC;
         }
+        [DebuggerHidden]
+        public decimal parmNumOfDays()
+        {
+            return parmNumOfDays(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNumOfDays(decimal _numOfDays)
+        {
+            return parmNumOfDays(_numOfDays, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

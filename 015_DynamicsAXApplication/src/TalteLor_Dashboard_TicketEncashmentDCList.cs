@@ -153,6 +153,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmInquiryDashboardTicketEncashmentList()
+        {
+            return parmInquiryDashboardTicketEncashmentList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmInquiryDashboardTicketEncashmentList(List _inquiryDashboardTicketEncashmentList)
+        {
+            return parmInquiryDashboardTicketEncashmentList(_inquiryDashboardTicketEncashmentList, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -154,6 +154,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmPostedTransactionCount() { return this.parmPostedTransactionCount(default(int), true); }
+        public int parmPostedTransactionCount(int _postedTransactionCount) { return this.parmPostedTransactionCount(_postedTransactionCount, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public int parmPostedTransactionCountImpl([In] int _postedTransactionCount, [In] bool _set = true)

@@ -215,6 +215,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public int parmPostedTransactionCount()
+		{
+		    return parmPostedTransactionCount(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmPostedTransactionCount(int _postedTransactionCount)
+		{
+		    return parmPostedTransactionCount(_postedTransactionCount, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -306,6 +318,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public decimal parmTotalAmount()
+		{
+		    return parmTotalAmount(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal parmTotalAmount(decimal _totalAmount)
+		{
+		    return parmTotalAmount(_totalAmount, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

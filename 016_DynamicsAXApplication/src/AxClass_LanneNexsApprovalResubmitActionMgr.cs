@@ -275,6 +275,9 @@ namespace Dynamics.AX.Application
                 return parmFromDateCore(_fromDate, paramfromDate);
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate() { return this.parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate) { return this.parmFromDate(_fromDate, false); }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
@@ -357,6 +360,9 @@ namespace Dynamics.AX.Application
                 return parmLeaveTypeCore(_leaveType, paramleaveType);
             }
         }
+
+        public string parmLeaveType() { return this.parmLeaveType(default(string), true); }
+        public string parmLeaveType(string _leaveType) { return this.parmLeaveType(_leaveType, false); }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
@@ -440,6 +446,9 @@ namespace Dynamics.AX.Application
                 return parmToDateCore(_toDate, paramtoDate);
             }
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate() { return this.parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate) { return this.parmToDate(_toDate, false); }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]

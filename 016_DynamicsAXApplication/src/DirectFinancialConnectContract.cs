@@ -107,6 +107,18 @@ namespace Dynamics.AX.Application
         {
             return __k_RALRANORLeaveTransReportContractId;
         }
+        [DebuggerHidden]
+        public Date parmFromDate()
+        {
+            return parmFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate(Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -189,6 +201,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate(Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -271,6 +295,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmPayGroup()
+        {
+            return parmPayGroup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPayGroup(string _payGroup)
+        {
+            return parmPayGroup(_payGroup, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -353,6 +389,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmEmplGroup()
+        {
+            return parmEmplGroup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEmplGroup(string _emplGroup)
+        {
+            return parmEmplGroup(_emplGroup, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -435,6 +483,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORAbsenceTransReportFilterStatus parmPosted()
+        {
+            return parmPosted(default(RALRANORAbsenceTransReportFilterStatus), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAbsenceTransReportFilterStatus parmPosted(RALRANORAbsenceTransReportFilterStatus _posted)
+        {
+            return parmPosted(_posted, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -517,6 +577,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public RALRANORAbsenceTransReportFilterStatus parmPaid()
+        {
+            return parmPaid(default(RALRANORAbsenceTransReportFilterStatus), true);
+        }
+
+        [DebuggerHidden]
+        public RALRANORAbsenceTransReportFilterStatus parmPaid(RALRANORAbsenceTransReportFilterStatus _paid)
+        {
+            return parmPaid(_paid, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -599,6 +671,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmLeaveTypeId()
+        {
+            return parmLeaveTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLeaveTypeId(string _mpLeaveTypeId)
+        {
+            return parmLeaveTypeId(_mpLeaveTypeId, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -682,6 +766,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmTransactionType()
+        {
+            return parmTransactionType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTransactionType(string _transType)
+        {
+            return parmTransactionType(_transType, false);
+        }
+
     
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

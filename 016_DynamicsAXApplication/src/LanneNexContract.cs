@@ -34,6 +34,9 @@ namespace Dynamics.AX.Application
             return recId;
         }
 
+        public long parmRecId() { return this.parmRecId(default(long), true); }
+        public long parmRecId(long _recId) { return this.parmRecId(_recId, false); }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
         public virtual int parmTableId(int _tableId, bool _useCurrent = true)
         {
@@ -45,6 +48,9 @@ namespace Dynamics.AX.Application
             tableId = _tableId;
             return tableId;
         }
+
+        public int parmTableId() { return this.parmTableId(default(int), true); }
+        public int parmTableId(int _tableId) { return this.parmTableId(_tableId, false); }
 
         /// <summary>
         /// The serialized name matches the X++ parm method name, so both sides of the contract use

@@ -31,6 +31,9 @@ namespace Dynamics.AX.Application
 
         public string operationName;
 
+        // The success message that a service's msg() sets before its request is sent.
+        public string bwp;
+
         public bool printReport;
 
         public byte[] reportBytes;
@@ -483,6 +486,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public bool reportPrint(bool _reportPrint) { return this.reportPrint(_reportPrint, false); }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -982,6 +987,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void log(MIROLINOprServiceType _opServiceType, string _msg)
+        {
+            log(_opServiceType, _msg, default(int), default(long), default(string), default(string), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void log(MIROLINOprServiceType _opServiceType, string _msg, int _refTableId, long _refRecId, string _response)
+        {
+            log(_opServiceType, _msg, _refTableId, _refRecId, _response, default(string), false, false, false, true);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1069,6 +1086,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public void log(MIROLINOprServiceType _opServiceType, string _msg, int _refTableId, long _refRecId, string _response, string _requestNo) { this.log(_opServiceType, _msg, _refTableId, _refRecId, _response, _requestNo, false, false, false, false); }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

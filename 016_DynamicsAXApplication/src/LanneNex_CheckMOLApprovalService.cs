@@ -811,6 +811,16 @@ public class LanneNex_CheckMOLApprovalService : LanneNexServices
             }
         }
     }
+    public void process()
+    {
+        process(default(LanneNexContract), true);
+    }
+
+    public void process(LanneNexContract _contract)
+    {
+        process(_contract, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
@@ -843,6 +853,11 @@ public class LanneNex_CheckMOLApprovalService : LanneNexServices
             processOriginal(_contract, useDefault);
         }
     }
+    public void processOriginal(LanneNexContract _contract)
+    {
+        processOriginal(_contract, false);
+    }
+
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]

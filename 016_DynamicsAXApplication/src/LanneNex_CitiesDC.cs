@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType(CompilerElementType.DataContract), System.Runtime.Serialization.DataContract, Dynamics.AX.Application.Attributes.DataContractAttribute]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerType(CompilerElementType.Class), System.Runtime.Serialization.DataContract, Dynamics.AX.Application.Attributes.DataContractAttribute]
     public sealed class LanneNex_CitiesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -205,6 +205,21 @@ namespace Dynamics.AX.Application
             }
             return _k_returnValue;
         }
+        public void log(MIROLINOprServiceType _opServiceType, string _msg)
+        {
+            log(_opServiceType, _msg, default(int), default(long), default(string), default(string), true, true, true, true);
+        }
+
+        public void log(MIROLINOprServiceType _opServiceType, string _msg, int _refTableId, long _refRecId, string _response)
+        {
+            log(_opServiceType, _msg, _refTableId, _refRecId, _response, default(string), false, false, false, true);
+        }
+
+        public void log(MIROLINOprServiceType _opServiceType, string _msg, int _refTableId, long _refRecId, string _response, string _payCode)
+        {
+            log(_opServiceType, _msg, _refTableId, _refRecId, _response, _payCode, false, false, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -289,7 +304,7 @@ namespace Dynamics.AX.Application
                 }
                 #region Method body.
 
-                base.log(_opServiceType, _msg, _refTableId, _refRecId, _response, _payCode);
+                base.log(_opServiceType, _msg, _refTableId, _refRecId, _response, _payCode, false, false, false, false);
                 #endregion
 
                 #region Post Handlers
@@ -622,6 +637,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public void process()
+        {
+            process(default(LanneNexContract), true);
+        }
+
+        public void process(LanneNexContract _contract)
+        {
+            process(_contract, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -657,6 +682,11 @@ namespace Dynamics.AX.Application
                 process_Original(_contract, _omitContract);
             }
         }
+        public void process_Original(LanneNexContract _contract)
+        {
+            process_Original(_contract, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -217,6 +217,24 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:LanneNex_CountriesService.msg", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public void log(MIROLINOprServiceType _opServiceType, string _msg)
+        {
+            log(_opServiceType, _msg, default(int), default(long), default(string), default(string), true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void log(MIROLINOprServiceType _opServiceType, string _msg, int _refTableId, long _refRecId, string _response)
+        {
+            log(_opServiceType, _msg, _refTableId, _refRecId, _response, default(string), false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public void log(MIROLINOprServiceType _opServiceType, string _msg, int _refTableId, long _refRecId, string _response, string _payCode)
+        {
+            log(_opServiceType, _msg, _refTableId, _refRecId, _response, _payCode, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -312,7 +330,7 @@ namespace Dynamics.AX.Application
                         _payCode = CastHelper.ObjectToString(pre_post_args.getArg("_payCode"));
                     }
                 }
-                base.log(_opServiceType, _msg, _refTableId, _refRecId, _response, _payCode);
+                base.log(_opServiceType, _msg, _refTableId, _refRecId, _response, _payCode, false, false, false, false);
                 if (null != logPostHandler)
                 {
                     pre_post_args.setArg("_opServiceType", _opServiceType);
@@ -522,6 +540,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:LanneNex_CountriesService.serialization", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public void process()
+        {
+            process(default(LanneNexContract), true);
+        }
+
+        [DebuggerHidden]
+        public void process(LanneNexContract _contract)
+        {
+            process(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -556,6 +586,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void processInner()
+        {
+            processInner(default(LanneNexContract), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never),
          OptionalParameterGeneratedMethod]

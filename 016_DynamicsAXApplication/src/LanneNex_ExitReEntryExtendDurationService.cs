@@ -359,6 +359,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processCore(LanneNexContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -122,6 +122,9 @@ namespace Dynamics.AX.Application
                 return axq(_status, hasValue);
             }
         }
+
+        public bool parmStatus() { return this.parmStatus(default(bool), true); }
+        public bool parmStatus(bool _status) { return this.parmStatus(_status, false); }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -200,6 +203,9 @@ namespace Dynamics.AX.Application
                 return axr(_resultList, hasValue);
             }
         }
+
+        public List parmResult() { return this.parmResult(default(List), true); }
+        public List parmResult(List _resultList) { return this.parmResult(_resultList, false); }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

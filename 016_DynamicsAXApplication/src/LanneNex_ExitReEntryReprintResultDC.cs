@@ -314,6 +314,9 @@ public class LanneNex_ExitReEntryReprintResultDC : XppObjectBase
         }
     }
 
+    public string parmresidentName() { return this.parmresidentName(default(string), true); }
+    public string parmresidentName(string _residentName) { return this.parmresidentName(_residentName, false); }
+
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public string parmresidentNameImpl([In] string _residentName = default, [In] bool _useCurrent = true)
@@ -389,6 +392,9 @@ public class LanneNex_ExitReEntryReprintResultDC : XppObjectBase
             return this.parmIqamaNumberImpl(_iqamaNumber, _useCurrent);
         }
     }
+
+    public string parmIqamaNumber() { return this.parmIqamaNumber(default(string), true); }
+    public string parmIqamaNumber(string _iqamaNumber) { return this.parmIqamaNumber(_iqamaNumber, false); }
 
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -466,6 +472,9 @@ public class LanneNex_ExitReEntryReprintResultDC : XppObjectBase
         }
     }
 
+    public string parmVisaNumber() { return this.parmVisaNumber(default(string), true); }
+    public string parmVisaNumber(string _visaNumber) { return this.parmVisaNumber(_visaNumber, false); }
+
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public string parmVisaNumberImpl([In] string _visaNumber = default, [In] bool _useCurrent = true)
@@ -541,6 +550,9 @@ public class LanneNex_ExitReEntryReprintResultDC : XppObjectBase
             return this.parmErVisaPDFImpl(_erVisaPDF, _useCurrent);
         }
     }
+
+    public string parmErVisaPDF() { return this.parmErVisaPDF(default(string), true); }
+    public string parmErVisaPDF(string _erVisaPDF) { return this.parmErVisaPDF(_erVisaPDF, false); }
 
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -442,6 +442,12 @@ namespace Dynamics.AX.Application
                 this.processCore(_contract, false);
             }
         }
+        [DebuggerHidden]
+        public void processCore(LanneNexContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public void processCore([In] LanneNexContract _contract, [In, DefaultParameterValue(true)] bool useDefaultContract)

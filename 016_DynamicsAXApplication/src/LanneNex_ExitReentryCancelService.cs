@@ -325,6 +325,12 @@ namespace Dynamics.AX.Application
             // unchanged.
             process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processCore(LanneNexContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public void processCore(LanneNexContract  _contract, [DefaultParameterValue(true)] bool  _useDefaultContract)
@@ -580,7 +586,7 @@ namespace Dynamics.AX.Application
                 }
                 // The confirmation text is stored in the inherited field for the base class to
                 // report.
-                msg_1 = "Exit Re-Entry Cancelled";
+                bwp = "Exit Re-Entry Cancelled";
                 if ( msgPostHandler != null )
                 {
                     _xppEventArgs.setCalledWhen( XppEventHandlerCalledWhen.Post);

@@ -358,6 +358,11 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        public void processCore(LanneNexContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

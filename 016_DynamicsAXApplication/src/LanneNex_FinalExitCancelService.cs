@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
         public override void         msg()
         {
             // Set without checking any response, since deserialization reads nothing.
-            message="Final Exit Cancelled";
+            bwp="Final Exit Cancelled";
         }
 
     }

@@ -428,6 +428,12 @@ namespace Dynamics.AX.Application
 		{
 			process(_contract, false);
 		}
+		[DebuggerHidden]
+		public void processCore(LanneNexContract _contract)
+		{
+		    processCore(_contract, false);
+		}
+
 
 		[OptionalParameterGeneratedMethod]
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -731,7 +737,7 @@ namespace Dynamics.AX.Application
 						msgPreHandler(xppPrePostArgs);
 					}
 				}
-				__msg = "Final exit probation period issued";
+				bwp = "Final exit probation period issued";
 				if (msgPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

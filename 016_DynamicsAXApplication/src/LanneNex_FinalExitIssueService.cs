@@ -380,6 +380,12 @@ namespace Dynamics.AX.Application
         {
             process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processCore(LanneNexContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -355,6 +355,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processImpl(LanneNexContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public void processImpl([In] LanneNexContract _contract, [In, DefaultParameterValue(true)] bool _useDefault)

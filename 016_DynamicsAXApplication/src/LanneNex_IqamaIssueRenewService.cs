@@ -424,6 +424,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processCore(LanneNexContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
     
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -769,7 +775,7 @@ namespace Dynamics.AX.Application
                     msgPreHandler(_xppHandlersAndScopedMethodsParms);
                 }
     
-                logMessage = @"Iqama issue renewed";
+                bwp = @"Iqama issue renewed";
     
                 if    (msgPostHandler != null)
                 {

@@ -548,6 +548,11 @@ namespace Dynamics.AX.Application;
         {
             this.process(_contract, false);
         }
+        public void processImpl(LanneNexContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public void processImpl( [In] LanneNexContract _contract

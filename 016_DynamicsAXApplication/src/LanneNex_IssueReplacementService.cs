@@ -754,7 +754,7 @@ public sealed class LanneNex_IssueReplacementService : Dynamics.AX.Application.L
 
             // This fixed text is the confirmation reported after the request; it does not depend
             // on the response.
-            this.parmMsg("Iqama issue replaced");
+            this.bwp = "Iqama issue replaced";
 
             if (Dynamics.AX.Application.LanneNex_IssueReplacementService.msgPostHandler != null)
             {

@@ -89,6 +89,11 @@ namespace Dynamics.AX.Application
         private int code;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fee;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fef;
+        public int fel(int _code)
+        {
+            return fel(_code, false);
+        }
+
         /// <exclude/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -134,6 +139,11 @@ namespace Dynamics.AX.Application
         private string nameEn;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate feg;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate feh;
+        public string fem(string _nameEn)
+        {
+            return fem(_nameEn, false);
+        }
+
         /// <exclude/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
 
         public override void msg()
         {
-            successMessage = "Passport renewed";
+            bwp = "Passport renewed";
         }
     }
 }

@@ -367,6 +367,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract,false);
         }
+        [DebuggerHidden]
+        public void processOriginal(LanneNexContract _contract)
+        {
+            processOriginal(_contract, false);
+        }
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]

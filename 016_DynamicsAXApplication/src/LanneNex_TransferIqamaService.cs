@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
 
         public override void msg()
         {
-            message = "Iqama transferred";
+            bwp = "Iqama transferred";
         }
     }
 }

@@ -1471,6 +1471,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         
         /// <summary>
         /// Determine if Request can be Submitted to a Workflow and override table methods to return
@@ -1836,6 +1846,10 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        private bool validateNumericField(string _fieldValue, string _lengthErrorMsg, string _numericErrorMsg) { return this.validateNumericField(_fieldValue, _lengthErrorMsg, _numericErrorMsg, 0, false, true, true); }
+        private bool validateNumericField(string _fieldValue, string _lengthErrorMsg, string _numericErrorMsg, int _fixedLength) { return this.validateNumericField(_fieldValue, _lengthErrorMsg, _numericErrorMsg, _fixedLength, false, false, true); }
+        private bool validateNumericField(string _fieldValue, string _lengthErrorMsg, string _numericErrorMsg, int _fixedLength, bool _checkLength) { return this.validateNumericField(_fieldValue, _lengthErrorMsg, _numericErrorMsg, _fixedLength, _checkLength, false, false); }
         
         private bool validateMissingDate()
         {

@@ -738,6 +738,11 @@ namespace Dynamics.AX.Application
         {
             process(_contract, false);
         }
+        public void processImpl(OBTAVIADataContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public void processImpl([System.Runtime.InteropServices.In] OBTAVIADataContract _contract, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValue(true)] bool _useDefaultContract)
@@ -1092,7 +1097,7 @@ namespace Dynamics.AX.Application
                         OBTAVIACreateMobileConfigService.msgPreHandler(__xppEventArgument);
                     }
                 }
-                eaz = "Mobile configuration created";
+                message = "Mobile configuration created";
                 if (OBTAVIACreateMobileConfigService.msgPostHandler != null)
                 {
                     __xppEventArgument.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

@@ -401,6 +401,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processCore(OBTAVIADataContract _contract)
+        {
+            processCore(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public void processCore([In] OBTAVIADataContract _contract, [In, DefaultParameterValue(true)] bool _contractIsDefault)
@@ -739,7 +745,7 @@ namespace Dynamics.AX.Application
                         msgPre(_args);
                     }
                 }
-                this.eaz = "QR Code configuration created";
+                this.message = "QR Code configuration created";
                 if (msgPost != null)
                 {
                     _args.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -400,6 +400,11 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        public void processImpl(OBTAVIADataContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

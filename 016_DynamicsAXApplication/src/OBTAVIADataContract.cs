@@ -89,6 +89,296 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
+        /// Gets or sets syncDateTime. With useDefault the current value is kept; the registered extensions run first.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual utcdatetime parmSyncDate(utcdatetime _value, bool useDefault = true)
+        {
+            if (OBTAVIADataContractCoCHelper.parmSyncDateList.Count <= 0)
+            {
+                return this.parmSyncDateImpl(_value, useDefault);
+            }
+            Stack<int> callStack = this.getCallStack(@"parmSyncDate");
+            try
+            {
+                callStack.Push(0);
+                return OBTAVIADataContractCoCHelper.callNextParmSyncDate(this, _value, useDefault);
+            }
+            finally
+            {
+                callStack.Pop();
+                if (callStack.Count <= 0)
+                {
+                    this.removeCallStack(@"parmSyncDate");
+                }
+            }
+        }
+
+        public utcdatetime parmSyncDate() { return this.parmSyncDate(default(utcdatetime), true); }
+        public utcdatetime parmSyncDate(utcdatetime _value) { return this.parmSyncDate(_value, false); }
+
+        public utcdatetime parmSyncDateImpl(utcdatetime _value, bool useDefault)
+        {
+            if (useDefault)
+            {
+                _value = syncDateTime;
+            }
+            XppPrePostArgs args = null;
+            if (parmSyncDatePreHandler != null || parmSyncDatePostHandler != null)
+            {
+                args = new XppPrePostArgs(this);
+                if (parmSyncDatePreHandler != null)
+                {
+                    args.addArg(@"_value", _value);
+                    parmSyncDatePreHandler(args);
+                    _value = CastHelper.ObjectToDateTime(args.getArg(@"_value"));
+                }
+            }
+            syncDateTime = _value;
+            utcdatetime result = syncDateTime;
+            if (parmSyncDatePostHandler != null)
+            {
+                args.setReturnValue(result);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                parmSyncDatePostHandler(args);
+                result = (utcdatetime)args.getReturnValue();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gets or sets hubSyncModuleTypes. With useDefault the current value is kept; the registered extensions run first.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual OBTAVIASyncModuleTypes parmModuleType(OBTAVIASyncModuleTypes _value, bool useDefault = true)
+        {
+            if (OBTAVIADataContractCoCHelper.parmModuleTypeList.Count <= 0)
+            {
+                return this.parmModuleTypeImpl(_value, useDefault);
+            }
+            Stack<int> callStack = this.getCallStack(@"parmModuleType");
+            try
+            {
+                callStack.Push(0);
+                return OBTAVIADataContractCoCHelper.callNextParmModuleType(this, _value, useDefault);
+            }
+            finally
+            {
+                callStack.Pop();
+                if (callStack.Count <= 0)
+                {
+                    this.removeCallStack(@"parmModuleType");
+                }
+            }
+        }
+
+        public OBTAVIASyncModuleTypes parmModuleType() { return this.parmModuleType(default(OBTAVIASyncModuleTypes), true); }
+        public OBTAVIASyncModuleTypes parmModuleType(OBTAVIASyncModuleTypes _value) { return this.parmModuleType(_value, false); }
+
+        public OBTAVIASyncModuleTypes parmModuleTypeImpl(OBTAVIASyncModuleTypes _value, bool useDefault)
+        {
+            if (useDefault)
+            {
+                _value = hubSyncModuleTypes;
+            }
+            XppPrePostArgs args = null;
+            if (parmModuleTypePreHandler != null || parmModuleTypePostHandler != null)
+            {
+                args = new XppPrePostArgs(this);
+                if (parmModuleTypePreHandler != null)
+                {
+                    args.addArg(@"_value", _value);
+                    parmModuleTypePreHandler(args);
+                    _value = (OBTAVIASyncModuleTypes)CastHelper.ObjectToInt(args.getArg(@"_value"));
+                }
+            }
+            hubSyncModuleTypes = _value;
+            OBTAVIASyncModuleTypes result = hubSyncModuleTypes;
+            if (parmModuleTypePostHandler != null)
+            {
+                args.setReturnValue(result);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                parmModuleTypePostHandler(args);
+                result = (OBTAVIASyncModuleTypes)args.getReturnValue();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gets or sets hubServiceType. With useDefault the current value is kept; the registered extensions run first.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual ObtaViaServiceType parmServiceType(ObtaViaServiceType _value, bool useDefault = true)
+        {
+            if (OBTAVIADataContractCoCHelper.parmServiceTypeList.Count <= 0)
+            {
+                return this.parmServiceTypeImpl(_value, useDefault);
+            }
+            Stack<int> callStack = this.getCallStack(@"parmServiceType");
+            try
+            {
+                callStack.Push(0);
+                return OBTAVIADataContractCoCHelper.callNextParmServiceType(this, _value, useDefault);
+            }
+            finally
+            {
+                callStack.Pop();
+                if (callStack.Count <= 0)
+                {
+                    this.removeCallStack(@"parmServiceType");
+                }
+            }
+        }
+
+        public ObtaViaServiceType parmServiceType() { return this.parmServiceType(default(ObtaViaServiceType), true); }
+        public ObtaViaServiceType parmServiceType(ObtaViaServiceType _value) { return this.parmServiceType(_value, false); }
+
+        public ObtaViaServiceType parmServiceTypeImpl(ObtaViaServiceType _value, bool useDefault)
+        {
+            if (useDefault)
+            {
+                _value = hubServiceType;
+            }
+            XppPrePostArgs args = null;
+            if (parmServiceTypePreHandler != null || parmServiceTypePostHandler != null)
+            {
+                args = new XppPrePostArgs(this);
+                if (parmServiceTypePreHandler != null)
+                {
+                    args.addArg(@"_value", _value);
+                    parmServiceTypePreHandler(args);
+                    _value = (ObtaViaServiceType)CastHelper.ObjectToInt(args.getArg(@"_value"));
+                }
+            }
+            hubServiceType = _value;
+            ObtaViaServiceType result = hubServiceType;
+            if (parmServiceTypePostHandler != null)
+            {
+                args.setReturnValue(result);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                parmServiceTypePostHandler(args);
+                result = (ObtaViaServiceType)args.getReturnValue();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gets or sets recId. With useDefault the current value is kept; the registered extensions run first.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual long parmRecId(long _value, bool useDefault = true)
+        {
+            if (OBTAVIADataContractCoCHelper.parmRecIdList.Count <= 0)
+            {
+                return this.parmRecIdImpl(_value, useDefault);
+            }
+            Stack<int> callStack = this.getCallStack(@"parmRecId");
+            try
+            {
+                callStack.Push(0);
+                return OBTAVIADataContractCoCHelper.callNextParmRecId(this, _value, useDefault);
+            }
+            finally
+            {
+                callStack.Pop();
+                if (callStack.Count <= 0)
+                {
+                    this.removeCallStack(@"parmRecId");
+                }
+            }
+        }
+
+        public long parmRecId() { return this.parmRecId(default(long), true); }
+        public long parmRecId(long _value) { return this.parmRecId(_value, false); }
+
+        public long parmRecIdImpl(long _value, bool useDefault)
+        {
+            if (useDefault)
+            {
+                _value = recId;
+            }
+            XppPrePostArgs args = null;
+            if (parmRecIdPreHandler != null || parmRecIdPostHandler != null)
+            {
+                args = new XppPrePostArgs(this);
+                if (parmRecIdPreHandler != null)
+                {
+                    args.addArg(@"_value", _value);
+                    parmRecIdPreHandler(args);
+                    _value = CastHelper.ObjectToInt64(args.getArg(@"_value"));
+                }
+            }
+            recId = _value;
+            long result = recId;
+            if (parmRecIdPostHandler != null)
+            {
+                args.setReturnValue(result);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                parmRecIdPostHandler(args);
+                result = (long)args.getReturnValue();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Gets or sets tableId. With useDefault the current value is kept; the registered extensions run first.
+        /// </summary>
+        [DebuggerHidden]
+        public virtual int parmTableId(int _value, bool useDefault = true)
+        {
+            if (OBTAVIADataContractCoCHelper.parmTableIdList.Count <= 0)
+            {
+                return this.parmTableIdImpl(_value, useDefault);
+            }
+            Stack<int> callStack = this.getCallStack(@"parmTableId");
+            try
+            {
+                callStack.Push(0);
+                return OBTAVIADataContractCoCHelper.callNextParmTableId(this, _value, useDefault);
+            }
+            finally
+            {
+                callStack.Pop();
+                if (callStack.Count <= 0)
+                {
+                    this.removeCallStack(@"parmTableId");
+                }
+            }
+        }
+
+        public int parmTableId() { return this.parmTableId(default(int), true); }
+        public int parmTableId(int _value) { return this.parmTableId(_value, false); }
+
+        public int parmTableIdImpl(int _value, bool useDefault)
+        {
+            if (useDefault)
+            {
+                _value = tableId;
+            }
+            XppPrePostArgs args = null;
+            if (parmTableIdPreHandler != null || parmTableIdPostHandler != null)
+            {
+                args = new XppPrePostArgs(this);
+                if (parmTableIdPreHandler != null)
+                {
+                    args.addArg(@"_value", _value);
+                    parmTableIdPreHandler(args);
+                    _value = CastHelper.ObjectToInt(args.getArg(@"_value"));
+                }
+            }
+            tableId = _value;
+            int result = tableId;
+            if (parmTableIdPostHandler != null)
+            {
+                args.setReturnValue(result);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                parmTableIdPostHandler(args);
+                result = (int)args.getReturnValue();
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Runs before members are deserialized, so the sync date starts from the null date-time
         /// rather than the zero default of the struct when a member is missing from the payload.
         /// </summary>

@@ -359,6 +359,12 @@ namespace Dynamics.AX.Application
 		{
 			this.process(_contract, false);
 		}
+		[DebuggerHidden]
+		public void processImpl(OBTAVIADataContract _contract)
+		{
+		    processImpl(_contract, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -630,7 +636,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				eaz = "QR code configuration deleted";
+				message = "QR code configuration deleted";
 
 				if (msgPostDelegate != null)
 				{

@@ -1100,7 +1100,7 @@ namespace Dynamics.AX.Application
                         OBTAVIADeleteUserService.__pre_msg(__def_args);
                     }
                 }
-                this.retailSyncMessage = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL8640");
+                this.message = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL8640");
                 if (OBTAVIADeleteUserService.__post_msg != null)
                 {
                     __def_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

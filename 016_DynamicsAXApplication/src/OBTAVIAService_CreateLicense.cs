@@ -893,6 +893,26 @@ public sealed class OBTAVIAService_CreateLicense : OBTAVIAServices
         // Every argument is supplied, so no default replaces any of them.
         setRequestBodyValue(_id, _type, _quantity, _createdDate, _licenseModules, _requestedBy, _requestedByName, _publishedOn, _customerId, _partnerId, _payrollCount, _essCount, _lastGenerationDate, _lastExpirationDate, _newExpirationDate, _status, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
     }
+    public void setRequestBodyValueCore(int _id)
+    {
+        setRequestBodyValueCore(_id, default(string), default(int), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(string), default(int), default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), default(int), default(int), default(int), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true);
+    }
+
+    public void setRequestBodyValueCore(int _id, string _type)
+    {
+        setRequestBodyValueCore(_id, _type, default(int), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(string), default(int), default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), default(int), default(int), default(int), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true);
+    }
+
+    public void setRequestBodyValueCore(int _id, string _type, int _quantity, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _createdDate)
+    {
+        setRequestBodyValueCore(_id, _type, _quantity, _createdDate, default(string), default(int), default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), default(int), default(int), default(int), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), false, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true);
+    }
+
+    public void setRequestBodyValueCore(int _id, string _type, int _quantity, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _createdDate, string _licenseModules, int _requestedBy, string _requestedByName, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _publishedOn)
+    {
+        setRequestBodyValueCore(_id, _type, _quantity, _createdDate, _licenseModules, _requestedBy, _requestedByName, _publishedOn, default(int), default(int), default(int), default(int), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(int), false, false, false, false, false, false, false, false, true, true, true, true, true, true, true, true);
+    }
+
 
     /// <summary>
     /// Core body: lets the pre handler rewrite the arguments, stores them in the fields, then
@@ -1170,6 +1190,11 @@ public sealed class OBTAVIAService_CreateLicense : OBTAVIAServices
     {
         process(_contract, false);
     }
+    public void processCore(OBTAVIADataContract _contract)
+    {
+        processCore(_contract, false);
+    }
+
 
     /// <summary>
     /// Core body of process: the request and response steps are run by the base class. The pre
@@ -1427,8 +1452,8 @@ public sealed class OBTAVIAService_CreateLicense : OBTAVIAServices
                     OBTAVIAService_CreateLicense.msgPreHandler(xppPrePostArgs);
                 }
             }
-            // Assigns the label text from the MPL label file to eaz.
-            eaz = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL8609");
+            // Assigns the label text from the MPL label file to message.
+            message = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL8609");
             if (OBTAVIAService_CreateLicense.msgPostHandler != null)
             {
                 xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

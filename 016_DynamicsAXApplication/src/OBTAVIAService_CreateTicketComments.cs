@@ -376,6 +376,24 @@ namespace Dynamics.AX.Application
         {
             setRequestBodyValue(_id, _message, _createdBy, _createdAt, _hubReferenceId, false, false, false, false, false);
         }
+        [DebuggerHidden]
+        public void setRequestBodyValueImpl(int _id)
+        {
+            setRequestBodyValueImpl(_id, default(string), default(string), default(Date), default(int), false, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void setRequestBodyValueImpl(int _id, string _message)
+        {
+            setRequestBodyValueImpl(_id, _message, default(string), default(Date), default(int), false, false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void setRequestBodyValueImpl(int _id, string _message, string _createdBy)
+        {
+            setRequestBodyValueImpl(_id, _message, _createdBy, default(Date), default(int), false, false, false, true, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -545,6 +563,12 @@ namespace Dynamics.AX.Application
         {
             process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processImpl(OBTAVIADataContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -762,7 +786,7 @@ namespace Dynamics.AX.Application
                         msgPreHandler(xppPrePostArgs);
                     }
                 }
-                eaz = LabelHelper.GetLabel("MPL", "@MPL5257");
+                message = LabelHelper.GetLabel("MPL", "@MPL5257");
                 if (msgPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -397,6 +397,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void fiw(OBTAVIADataContract _contract)
+        {
+            fiw(_contract, false);
+        }
+
         
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
         public void fiw([In] OBTAVIADataContract _contract, [In, DefaultParameterValue(true)] bool _useDefaultContract)
@@ -494,47 +500,47 @@ namespace Dynamics.AX.Application
                         if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.Users)))
                         {
                             this.syncUsers(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Users, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Users, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.Tickets)))
                         {
                             this.syncTickets(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Tickets, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Tickets, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.Licenses)))
                         {
                             this.syncLicenses(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Licenses, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Licenses, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.QRCode)))
                         {
                             this.syncQRCode(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.QRCode, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.QRCode, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.MobileAppConfig)))
                         {
                             this.syncMobileAppConfigs(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.MobileAppConfig, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.MobileAppConfig, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.Workflows)))
                         {
                             this.syncWorkflows(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Workflows, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Workflows, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.Component)))
                         {
                             this.syncComponent(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Component, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Component, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.Projects)))
                         {
                             this.syncProjects(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Projects, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.Projects, this.syncDateTime);
                         }
                         else if (EqualHelper.Equal(table.ToString(), PredefinedFunctions.Enum2Str(OBTAVIASyncModuleTypes.TicketCategory)))
                         {
                             this.syncTicketCategory(moduleEntries);
-                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.TicketCategory, this.eba);
+                            OBTAVIASyncStatus.setLastSyncForSyncType(OBTAVIASyncModuleTypes.TicketCategory, this.syncDateTime);
                         }
                         i++;
                     }
@@ -1415,7 +1421,7 @@ namespace Dynamics.AX.Application
                         fio(args);
                     }
                 }
-                this.eaz = LabelHelper.GetLabel("MPL", "@MPL8623");
+                this.message = LabelHelper.GetLabel("MPL", "@MPL8623");
                 if (fip != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

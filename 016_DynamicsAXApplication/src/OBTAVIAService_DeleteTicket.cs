@@ -320,6 +320,24 @@ namespace Dynamics.AX.Application
         {
             setRequestBodyValue(_id, _userId, _rating, _comments, false, false, false, false);
         }
+        [DebuggerHidden]
+        public void setRequestBodyValueImpl(int _id)
+        {
+            setRequestBodyValueImpl(_id, default(int), default(int), default(string), false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void setRequestBodyValueImpl(int _id, int _userId)
+        {
+            setRequestBodyValueImpl(_id, _userId, default(int), default(string), false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public void setRequestBodyValueImpl(int _id, int _userId, int _rating)
+        {
+            setRequestBodyValueImpl(_id, _userId, _rating, default(string), false, false, false, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public void setRequestBodyValueImpl([In] int _id, [In] int _userId, [In] int _rating, [In] string _comments, [DefaultParameterValue(true)] [In] bool __id_omitted, [DefaultParameterValue(true)] [In] bool __userId_omitted, [DefaultParameterValue(true)] [In] bool __rating_omitted, [DefaultParameterValue(true)] [In] bool __comments_omitted)
@@ -492,6 +510,12 @@ namespace Dynamics.AX.Application
         {
             process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processImpl(OBTAVIADataContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public void processImpl([In] OBTAVIADataContract _contract, [DefaultParameterValue(true)] [In] bool __contract_omitted)
@@ -704,7 +728,7 @@ namespace Dynamics.AX.Application
                         msgPreHandler(args);
                     }
                 }
-                errorMsg = LabelHelper.GetLabel("MPL", "@MPL5249");
+                message = LabelHelper.GetLabel("MPL", "@MPL5249");
                 if (msgPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -445,6 +445,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processImpl(OBTAVIADataContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -649,7 +655,7 @@ namespace Dynamics.AX.Application
                         __premsg(args);
                     }
                 }
-                eaz = LabelHelper.GetLabel("MPL", "@MPL5259");
+                message = LabelHelper.GetLabel("MPL", "@MPL5259");
                 if (__postmsg != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -1165,7 +1165,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				this.messageText = LabelHelper.GetLabel("MPL", "@MPL8612");
+				this.message = LabelHelper.GetLabel("MPL", "@MPL8612");
 
 				if (msgPostMethodPublisher != null)
 				{

@@ -1302,6 +1302,12 @@ namespace Dynamics.AX.Application
         {
             setRequestBodyValue(_id, _summary, _description, _components, _reporter, _priority, _jiraId, _createdDate, _status, _updateOn, _createdBy, _changedBy, _customerId, _partnerId, _assignTo, _projectId, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false, false);
         }
+        [DebuggerHidden]
+        public void setRequestBodyValue_(int _id, string _summary)
+        {
+            setRequestBodyValue_(_id, _summary, default(string), default(int), default(string), default(string), default(string), default(Date), default(int), default(Date), default(int), default(int), default(int), default(int), default(int), default(int), false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

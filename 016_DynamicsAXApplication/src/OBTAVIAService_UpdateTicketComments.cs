@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                         OBTAVIAService_UpdateTicketComments.msgPre(prePostArgs);
                     }
                 }
-                this.eaz = LabelHelper.GetLabel("MPL", "@MPL5258");
+                this.message = LabelHelper.GetLabel("MPL", "@MPL5258");
                 if ((OBTAVIAService_UpdateTicketComments.msgPost != null))
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -1332,6 +1332,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public void log(ObtaViaServiceType _hubServiceType, string _msg)
+        {
+            log(_hubServiceType, _msg, default(int), default(long), default(string), true, true, true);
+        }
+
+        [DebuggerHidden]
+        public void log(ObtaViaServiceType _hubServiceType, string _msg, int _refTableId, long _refRecId, string _response)
+        {
+            log(_hubServiceType, _msg, _refTableId, _refRecId, _response, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

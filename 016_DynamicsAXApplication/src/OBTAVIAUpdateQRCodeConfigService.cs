@@ -411,6 +411,12 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        [DebuggerHidden]
+        public void processImplementation(OBTAVIADataContract _contract)
+        {
+            processImplementation(_contract, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public void processImplementation([In] OBTAVIADataContract _contract, [In, DefaultParameterValue(true)] bool contractOmitted)
@@ -765,7 +771,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                this.eaz = "QR Code configuration updated";
+                this.message = "QR Code configuration updated";
                 if (OBTAVIAUpdateQRCodeConfigService.msgPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -389,6 +389,11 @@ namespace Dynamics.AX.Application
         {
             this.process(_contract, false);
         }
+        public void processImpl(Dynamics.AX.Application.OBTAVIADataContract _contract)
+        {
+            processImpl(_contract, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

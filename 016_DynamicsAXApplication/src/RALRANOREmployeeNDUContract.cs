@@ -112,6 +112,18 @@ namespace Dynamics.AX.Application {
                 }
             }
         }
+        [DebuggerHidden]
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
+        }
+
 
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RefRecId")]

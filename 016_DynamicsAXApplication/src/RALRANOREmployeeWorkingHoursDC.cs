@@ -204,6 +204,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmcurrentDayWorkingHrsCore(_currentDayWorkingHrs, _optional);
         }
+
+        public string parmcurrentDayWorkingHrs() { return this.parmcurrentDayWorkingHrs(default(string), true); }
+        public string parmcurrentDayWorkingHrs(string _currentDayWorkingHrs) { return this.parmcurrentDayWorkingHrs(_currentDayWorkingHrs, false); }
         
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -281,6 +284,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmcurrentDayWorkedHrsCore(_currentDayWorkedHrs, _optional);
         }
+
+        public string parmcurrentDayWorkedHrs() { return this.parmcurrentDayWorkedHrs(default(string), true); }
+        public string parmcurrentDayWorkedHrs(string _currentDayWorkedHrs) { return this.parmcurrentDayWorkedHrs(_currentDayWorkedHrs, false); }
         
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -358,6 +364,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmcurrentWeekWorkingHrsCore(_currentWeekWorkingHrs, _optional);
         }
+
+        public string parmcurrentWeekWorkingHrs() { return this.parmcurrentWeekWorkingHrs(default(string), true); }
+        public string parmcurrentWeekWorkingHrs(string _currentWeekWorkingHrs) { return this.parmcurrentWeekWorkingHrs(_currentWeekWorkingHrs, false); }
         
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -435,6 +444,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmcurrentWeekWorkedHrsCore(_currentWeekWorkedHrs, _optional);
         }
+
+        public string parmcurrentWeekWorkedHrs() { return this.parmcurrentWeekWorkedHrs(default(string), true); }
+        public string parmcurrentWeekWorkedHrs(string _currentWeekWorkedHrs) { return this.parmcurrentWeekWorkedHrs(_currentWeekWorkedHrs, false); }
         
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -512,6 +524,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmcurrentMonthWorkingHrsCore(_currentMonthWorkingHrs, _optional);
         }
+
+        public string parmcurrentMonthWorkingHrs() { return this.parmcurrentMonthWorkingHrs(default(string), true); }
+        public string parmcurrentMonthWorkingHrs(string _currentMonthWorkingHrs) { return this.parmcurrentMonthWorkingHrs(_currentMonthWorkingHrs, false); }
         
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -589,6 +604,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmcurrentMonthWorkedHrsCore(_currentMonthWorkedHrs, _optional);
         }
+
+        public string parmcurrentMonthWorkedHrs() { return this.parmcurrentMonthWorkedHrs(default(string), true); }
+        public string parmcurrentMonthWorkedHrs(string _currentMonthWorkedHrs) { return this.parmcurrentMonthWorkedHrs(_currentMonthWorkedHrs, false); }
         
         [OptionalParameterGeneratedMethod()]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -555,6 +555,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public RALRANORPositionForecastLines parmForecastLine() { return this.parmForecastLine(default(RALRANORPositionForecastLines), true); }
+        public RALRANORPositionForecastLines parmForecastLine(RALRANORPositionForecastLines _forecastLine) { return this.parmForecastLine(_forecastLine, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public RALRANORPositionForecastLines parmForecastLineImpl([In] RALRANORPositionForecastLines _forecastLine, [In] bool _forecastLineInCtorIsDefault=true)
@@ -649,6 +652,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public HcmJob parmJob() { return this.parmJob(default(HcmJob), true); }
+        public HcmJob parmJob(HcmJob _job) { return this.parmJob(_job, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -1058,6 +1058,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1088,6 +1100,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public bool validateCore()
+		{
+		    return validateCore(default(XppObjectBase), true);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

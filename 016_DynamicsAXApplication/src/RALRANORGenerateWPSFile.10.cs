@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
         /// Writes one header label per configured WPS column of the given setup onto the "Export"
         /// sheet of the supplied worksheet collection.
         /// </summary>
-        public static void setExcelFields(ExcelWorksheets worksheetHelper, MPWPSSetup _wpsSetup)
+        public static void gcf(ExcelWorksheets worksheetHelper, MPWPSSetup _wpsSetup)
         {
             MPWPSColumns wpsColumns = new MPWPSColumns();
             try
@@ -156,6 +156,35 @@ namespace Dynamics.AX.Application
                 wpsColumns?.dispose();
             }
         }
+
+        public delegate bool GenerateExcelPre_Delegate(string p0, string p1, MPWPSSetup p2, string p3, MPWPSFiles p4);
+        public delegate string GenerateFixedLengthTextPre_Delegate(RALRANORGenerateWPSFile p0, string p1, string p2, MPWPSFiles p3);
+        public delegate string GenerateTextPre_Delegate(RALRANORGenerateWPSFile p0, string p1, string p2, MPWPSFiles p3);
+        public delegate MPWPSData adjustWPSDataPre_Delegate(MPWPSData p0, int p1, List p2);
+        public delegate void attachDocFromMemoryStreamPre_Delegate(int p0, long p1, string p2, string p3, string p4, System.IO.Stream p5);
+        public delegate void attachDocPre_Delegate(RALRANORGenerateWPSFile p0, int p1, long p2, string p3, string p4, string p5, string p6);
+        public delegate bool canGoBatchJournalPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate RALRANORGenerateWPSFile constructPre_Delegate();
+        public delegate string descriptionPre_Delegate();
+        public delegate void dialogPostRunPre_Delegate(RALRANORGenerateWPSFile p0, DialogRunbase p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.XppObjectBase dialogPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate void filldataPre_Delegate(RALRANORGenerateWPSFile p0, string p1, MPWPSFiles p2, bool p3);
+        public delegate string getFileExtensionPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate bool getFromDialogPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate List getWPSAmountOrderListPre_Delegate();
+        public delegate bool initPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate void mainPre_Delegate(Args p0);
+        public delegate object[] packPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate MPAccrPaymHeader parmMPAccrPaymHeaderPre_Delegate(RALRANORGenerateWPSFile p0, MPAccrPaymHeader p1);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes parmRecordCallerExistPre_Delegate(RALRANORGenerateWPSFile p0, Microsoft.Dynamics.Ax.Xpp.NoYes p1);
+        public delegate void runPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate bool runsImpersonatedPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate void setExcelFieldsPre_Delegate(ExcelWorksheets p0, MPWPSSetup p1);
+        public delegate string textToAddPre_Delegate(RALRANORGenerateWPSFile p0, string p1, MPWPSColumns p2);
+        public delegate string textToFixedLenghtAddPre_Delegate(RALRANORGenerateWPSFile p0, string p1, MPWPSColumns p2);
+        public delegate bool unpackPre_Delegate(RALRANORGenerateWPSFile p0, object[] p1);
+        public delegate bool validateAllPre_Delegate(RALRANORGenerateWPSFile p0);
+        public delegate bool validatePre_Delegate(RALRANORGenerateWPSFile p0, Microsoft.Dynamics.Ax.Xpp.XppObjectBase p1);
 
         public partial class RALRANORGenerateWPSFileCoCHelper
         {

@@ -62,6 +62,18 @@ namespace Dynamics.AX.Application
             }
             return RETVAL;
         }
+        [DebuggerHidden]
+        private void CreateFilePerSponsor()
+        {
+            CreateFilePerSponsor(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        private void CreateFilePerSponsor(bool _generateFixedWidth)
+        {
+            CreateFilePerSponsor(_generateFixedWidth, false);
+        }
+
 
         #endregion
 
@@ -780,5 +792,11 @@ namespace Dynamics.AX.Application
 
         #endregion
 
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fzh;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fzi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fzj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fzk;
     }
 }

@@ -96,6 +96,21 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected void filldata(string sponsorId)
+        {
+            filldata(sponsorId, default(MPWPSFiles), default(bool), false, true, true);
+        }
+
+        protected void filldata(string sponsorId, MPWPSFiles @file)
+        {
+            filldata(sponsorId, @file, default(bool), false, false, true);
+        }
+
+        protected void filldata(string sponsorId, MPWPSFiles @file, bool _generatePerSponsor)
+        {
+            filldata(sponsorId, @file, _generatePerSponsor, false, false, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         protected virtual void filldata(string sponsorId, MPWPSFiles @file, bool _generatePerSponsor, [DefaultParameterValue(true)] bool useDefaultSponsorId, [DefaultParameterValue(true)] bool useDefaultFile, [DefaultParameterValue(true)] bool useDefaultGeneratePerSponsor)
         {
@@ -140,6 +155,11 @@ namespace Dynamics.AX.Application
                                 this.gbk(sponsorId, @file, _generatePerSponsor, useDefaultSponsorId, useDefaultFile, useDefaultGeneratePerSponsor);
             }
         }
+        protected void gbk(string sponsorId)
+        {
+            gbk(sponsorId, default(MPWPSFiles), default(bool), false, true, true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         protected void gbk(string sponsorId, MPWPSFiles @file, bool _generatePerSponsor, [DefaultParameterValue(true)] bool useDefaultSponsorId, [DefaultParameterValue(true)] bool useDefaultFile, [DefaultParameterValue(true)] bool useDefaultGeneratePerSponsor)
         {

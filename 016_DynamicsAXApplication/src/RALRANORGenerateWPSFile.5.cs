@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 	{
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
-		public string   GenerateText(string          fn,
+		public string   GenerateTextStandard(string          fn,
             string      sponsorId,
             MPWPSFiles       file,
             bool      unusedFlag1 = true,

@@ -8,6 +8,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class RALRANORGenerateWPSFile : RunBaseBatch
 	{
+		[DebuggerHidden]
+		public System.String GenerateFixedLengthText(System.String fileName, System.String sponsorId, MPWPSFiles file)
+		{
+		    return GenerateFixedLengthText(fileName, sponsorId, file, false, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -284,6 +290,12 @@ namespace Dynamics.AX.Application
 			}
 			return __result;
 		}
+		[DebuggerHidden]
+		public MPAccrPaymHeader parmMPAccrPaymHeader(MPAccrPaymHeader _AccrPaym)
+		{
+		    return parmMPAccrPaymHeader(_AccrPaym, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -398,6 +410,18 @@ namespace Dynamics.AX.Application
 			}
 			return __result;
 		}
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmRecordCallerExist()
+		{
+		    return parmRecordCallerExist(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmRecordCallerExist(Microsoft.Dynamics.Ax.Xpp.NoYes callerExist)
+		{
+		    return parmRecordCallerExist(callerExist, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

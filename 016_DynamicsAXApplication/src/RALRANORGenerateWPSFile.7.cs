@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class RALRANORGenerateWPSFile : RunBaseBatch
 	{
-		public string textToAdd(string text, MPWPSColumns wpsColumns)
+		public string __textToAdd(string text, MPWPSColumns wpsColumns)
 		{
 			// Variable-length columns pass through untouched, with no truncation or padding.
 			if (wpsColumns.MPLength == MPLength.Variable)

@@ -11,6 +11,16 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class RALRANORGenerateWPSFile : RunBaseBatch
     {
+        public static bool gcb(string _fn, string _filePath, MPWPSSetup _wpsSetup)
+        {
+            return gcb(_fn, _filePath, _wpsSetup, default(string), default(MPWPSFiles), true, true);
+        }
+
+        public static bool gcb(string _fn, string _filePath, MPWPSSetup _wpsSetup, string sponsorId)
+        {
+            return gcb(_fn, _filePath, _wpsSetup, sponsorId, default(MPWPSFiles), false, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public static bool gcb(

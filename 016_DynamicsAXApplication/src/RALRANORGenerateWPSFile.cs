@@ -356,6 +356,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        private void CreateFile()
+        {
+            CreateFile(default(Boolean), true);
+        }
+
+        private void CreateFile(Boolean _generateFixedWidth)
+        {
+            CreateFile(_generateFixedWidth, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         private void CreateFile(Boolean _generateFixedWidth, Boolean useDefaultGenerateFixedWidth = true)

@@ -731,6 +731,24 @@ namespace Dynamics.AX.Application
                 ((Microsoft.Dynamics.Ax.Xpp.Common) (companyInfo))?.dispose();
             }
         }
+        [DebuggerHidden]
+        protected void filldata(string _sponsorId)
+        {
+            filldata(_sponsorId, default(Dynamics.AX.Application.MPWPSFiles), default(bool), false, true, true);
+        }
+
+        [DebuggerHidden]
+        protected void filldata(string _sponsorId, Dynamics.AX.Application.MPWPSFiles _file)
+        {
+            filldata(_sponsorId, _file, default(bool), false, false, true);
+        }
+
+        [DebuggerHidden]
+        protected void filldata(string _sponsorId, Dynamics.AX.Application.MPWPSFiles _file, bool _generatePerSponsor)
+        {
+            filldata(_sponsorId, _file, _generatePerSponsor, false, false, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1038,6 +1056,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1071,6 +1101,12 @@ namespace Dynamics.AX.Application
                 return this.validateOriginal(_calledFrom, _useDefaultCalledFrom);
             }
         }
+        [DebuggerHidden]
+        public bool validateOriginal()
+        {
+            return validateOriginal(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

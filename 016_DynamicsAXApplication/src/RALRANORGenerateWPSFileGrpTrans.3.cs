@@ -122,6 +122,11 @@ namespace Dynamics.AX.Application
 
             base.dialogPostRun(dialog);
         }
+        private void filldata(MPWPSFiles _file)
+        {
+            filldata(_file, false);
+        }
+
 
         private void filldata(MPWPSFiles _file, bool _isOutput = true)
         {
@@ -199,6 +204,11 @@ namespace Dynamics.AX.Application
             // Dynamics.AX.Application.RALRANORGenerateWPSFileGrpTrans::GenerateExcelFile
             this.CreateFileExcel();
         }
+        public string GenerateText(string fn, string sponsorId, MPWPSFiles _file)
+        {
+            return GenerateText(fn, sponsorId, _file, false, false);
+        }
+
 
         public virtual string GenerateText(string fn, string sponsorId, MPWPSFiles _file, bool _accrPayment = true, bool _isOutput = true)
         {

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string GenerateText([In] string fn, [In] string sponsorId, [In] MPWPSFiles file, [In][DefaultParameterValue(true)] bool isValidationRequired, [In][DefaultParameterValue(true)] bool isKohApprovalRequired)
+        public string generateTextCore([In] string fn, [In] string sponsorId, [In] MPWPSFiles file, [In][DefaultParameterValue(true)] bool isValidationRequired, [In][DefaultParameterValue(true)] bool isKohApprovalRequired)
         {
             XppPrePostArgs args = null;
             MPAccrWorkerIC accrWorkerIC = null;

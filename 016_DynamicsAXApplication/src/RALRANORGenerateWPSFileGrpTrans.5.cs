@@ -279,6 +279,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public MPWorkerGroupTransaction parmCallerGrpTrans() { return this.parmCallerGrpTrans(default(MPWorkerGroupTransaction), true); }
+        public MPWorkerGroupTransaction parmCallerGrpTrans(MPWorkerGroupTransaction _callerGrpTrans) { return this.parmCallerGrpTrans(_callerGrpTrans, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public MPWorkerGroupTransaction  parmCallerGrpTrans_Original(MPWorkerGroupTransaction  _callerGrpTrans, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool xa_IsOmitted_5)
@@ -650,6 +653,27 @@ namespace Dynamics.AX.Application
                 return unpack_Original(packedClass);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ays;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aza;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azd;
     }
 
 }

@@ -91,6 +91,18 @@ namespace Dynamics.AX.Application
             }
             return returnValue;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate(XppObjectBase _calledFrom, [DefaultParameterValue(true)] bool _useDefault)
@@ -483,6 +495,57 @@ namespace Dynamics.AX.Application
         public static bool GenerateExcel(string fn, MPWPSSetup _wpsSetup, MPWorkerGroupTransaction _grpTrans, MPWPSFiles file)
         {
             return GenerateExcel(fn, _wpsSetup, _grpTrans, file, false);
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aze;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azn;
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> bav()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORGenerateWPSFileGrpTrans).TypeHandle.Value, 901));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void baw(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORGenerateWPSFileGrpTrans).TypeHandle.Value, 901), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> bax()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORGenerateWPSFileGrpTrans).TypeHandle.Value, 902));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void bay(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORGenerateWPSFileGrpTrans).TypeHandle.Value, 902), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> baz()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORGenerateWPSFileGrpTrans).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void bba(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORGenerateWPSFileGrpTrans).TypeHandle.Value, 903), _value);
         }
     }
 }

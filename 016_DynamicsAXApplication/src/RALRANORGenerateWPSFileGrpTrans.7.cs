@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         /// error; any other error propagates. The parameter e is not read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static bool GenerateExcel(        
+        public static bool baq(        
             #region Method parameters
                 [In] string fn 
                 ,[In] MPWPSSetup _wpsSetup 

@@ -493,5 +493,11 @@ namespace Dynamics.AX.Application
             public static List<at> mainList = new List<at>(4);
             public static List<au> setExcelFieldsList = new List<au>(4);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate azt;
     }
 }

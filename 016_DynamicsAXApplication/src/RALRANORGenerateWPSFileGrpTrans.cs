@@ -129,6 +129,11 @@ namespace Dynamics.AX.Application
 
             Global.info(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL361"), new object[] { wpsFiles.Filename }), "", SysInfoAction_TableField.newBuffer(wpsFiles));
         }
+        public string GenerateFixedLengthText(string fn, string sponsorId, MPWPSFiles _file)
+        {
+            return GenerateFixedLengthText(fn, sponsorId, _file, false, false);
+        }
+
 
         public virtual string GenerateFixedLengthText(string fn, string sponsorId, MPWPSFiles _file,
             bool _overWritePageCount = true, bool _isAdditional = true)

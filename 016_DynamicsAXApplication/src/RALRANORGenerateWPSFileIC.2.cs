@@ -127,6 +127,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string GenerateText(string fn, string sponsorId, MPWPSFiles file)
+        {
+            return GenerateText(fn, sponsorId, file, false, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -2,6 +2,16 @@ namespace Dynamics.AX.Application
 {
     public partial class RALRANORGenerateWPSFileIC : RunBaseBatch
     {
+        public string bdb(string fn)
+        {
+            return bdb(fn, default(string), default(MPWPSFiles), true, true);
+        }
+
+        public string bdb(string fn, string sponsorId)
+        {
+            return bdb(fn, sponsorId, default(MPWPSFiles), false, true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         public string bdb([System.Runtime.InteropServices.In]string fn, [System.Runtime.InteropServices.In]string sponsorId, [System.Runtime.InteropServices.In]MPWPSFiles file, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool e, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool @as)

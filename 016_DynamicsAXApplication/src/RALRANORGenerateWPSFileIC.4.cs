@@ -265,6 +265,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public NoYes parmRecordCallerExist() { return this.parmRecordCallerExist(default(NoYes), true); }
+        public NoYes parmRecordCallerExist(NoYes callerExist) { return this.parmRecordCallerExist(callerExist, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         public NoYes parmRecordCallerExistBody([System.Runtime.InteropServices.In()] NoYes callerExist, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool callerExistOmitted)

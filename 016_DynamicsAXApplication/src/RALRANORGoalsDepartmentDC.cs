@@ -58,6 +58,9 @@ namespace Dynamics.AX.Application
             return target;
         }
 
+        public decimal parmTarget() { return this.parmTarget(default(decimal), true); }
+        public decimal parmTarget(decimal _target) { return this.parmTarget(_target, false); }
+
         [DataMember("TargetDesc")]
         public virtual string parmTargetDesc(string _targetDesc = null, bool _isOmitted = true)
         {
@@ -68,6 +71,9 @@ namespace Dynamics.AX.Application
             targetDesc = _targetDesc;
             return targetDesc;
         }
+
+        public string parmTargetDesc() { return this.parmTargetDesc(default(string), true); }
+        public string parmTargetDesc(string _targetDesc) { return this.parmTargetDesc(_targetDesc, false); }
 
         [DataMember("CommentCount")]
         public virtual int parmCommentsCount(int _commentsCount = 0, bool _isOmitted = true)
@@ -80,6 +86,9 @@ namespace Dynamics.AX.Application
             return commentsCount;
         }
 
+        public int parmCommentsCount() { return this.parmCommentsCount(default(int), true); }
+        public int parmCommentsCount(int _commentsCount) { return this.parmCommentsCount(_commentsCount, false); }
+
         [DataMember("ManagerComments")]
         public virtual string parmManagerComments(string _managerComments = null, bool _isOmitted = true)
         {
@@ -90,6 +99,9 @@ namespace Dynamics.AX.Application
             managerComments = _managerComments;
             return managerComments;
         }
+
+        public string parmManagerComments() { return this.parmManagerComments(default(string), true); }
+        public string parmManagerComments(string _managerComments) { return this.parmManagerComments(_managerComments, false); }
 
         [DataMember("EmployeeComments")]
         public virtual string parmEmployeeComments(string _employeeComments = null, bool _isOmitted = true)
@@ -102,6 +114,9 @@ namespace Dynamics.AX.Application
             return employeeComments;
         }
 
+        public string parmEmployeeComments() { return this.parmEmployeeComments(default(string), true); }
+        public string parmEmployeeComments(string _employeeComments) { return this.parmEmployeeComments(_employeeComments, false); }
+
         [DataMember("ManagerScore")]
         public virtual decimal parmManagerScore(decimal _managerScore = 0, bool _isOmitted = true)
         {
@@ -113,6 +128,9 @@ namespace Dynamics.AX.Application
             return managerScore;
         }
 
+        public decimal parmManagerScore() { return this.parmManagerScore(default(decimal), true); }
+        public decimal parmManagerScore(decimal _managerScore) { return this.parmManagerScore(_managerScore, false); }
+
         [DataMember("EmployeeScore")]
         public virtual decimal parmEmployeeScore(decimal _employeeScore = 0, bool _isOmitted = true)
         {
@@ -123,6 +141,19 @@ namespace Dynamics.AX.Application
             employeeScore = _employeeScore;
             return employeeScore;
         }
+
+        public decimal parmEmployeeScore() { return this.parmEmployeeScore(default(decimal), true); }
+        public decimal parmEmployeeScore(decimal _employeeScore) { return this.parmEmployeeScore(_employeeScore, false); }
+        public HcmGoalLevel parmGoalLevel()
+        {
+            return parmGoalLevel(default(HcmGoalLevel), true);
+        }
+
+        public HcmGoalLevel parmGoalLevel(HcmGoalLevel _goalLevel)
+        {
+            return parmGoalLevel(_goalLevel, false);
+        }
+
 
         [DataMember("GoalLevel")]
         public virtual HcmGoalLevel parmGoalLevel(HcmGoalLevel _goalLevel = default(HcmGoalLevel), bool _isOmitted = true)
@@ -146,6 +177,9 @@ namespace Dynamics.AX.Application
             return ratingLookupList;
         }
 
+        public RALRANORRatingLevelListDC parmRatingLookupList() { return this.parmRatingLookupList(default(RALRANORRatingLevelListDC), true); }
+        public RALRANORRatingLevelListDC parmRatingLookupList(RALRANORRatingLevelListDC _ratingLookupList) { return this.parmRatingLookupList(_ratingLookupList, false); }
+
         [DataMember("description")]
         public virtual string parmDescription(string _description = null, bool _isOmitted = true)
         {
@@ -159,6 +193,9 @@ namespace Dynamics.AX.Application
             return description;
         }
 
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+
         [DataMember("GoalHeadingId")]
         public virtual string parmGoalHeadingId(string _goalHeadingId = null, bool _isOmitted = true)
         {
@@ -169,6 +206,9 @@ namespace Dynamics.AX.Application
             goalHeadingId = EdtHelper.GetEdtStringTruncated(_goalHeadingId, "HcmGoalHeadingId");
             return goalHeadingId;
         }
+
+        public string parmGoalHeadingId() { return this.parmGoalHeadingId(default(string), true); }
+        public string parmGoalHeadingId(string _goalHeadingId) { return this.parmGoalHeadingId(_goalHeadingId, false); }
 
         [DataMember("RatingModelId")]
         public virtual string parmRatingModelId(string _ratingModelId = null, bool _isOmitted = true)
@@ -181,6 +221,9 @@ namespace Dynamics.AX.Application
             return ratingModelId;
         }
 
+        public string parmRatingModelId() { return this.parmRatingModelId(default(string), true); }
+        public string parmRatingModelId(string _ratingModelId) { return this.parmRatingModelId(_ratingModelId, false); }
+
         [DataMember("Weight")]
         public virtual decimal parmWeight(decimal _weight = 0, bool _isOmitted = true)
         {
@@ -192,6 +235,9 @@ namespace Dynamics.AX.Application
             return weight;
         }
 
+        public decimal parmWeight() { return this.parmWeight(default(decimal), true); }
+        public decimal parmWeight(decimal _weight) { return this.parmWeight(_weight, false); }
+
         [DataMember("ManagerRange")]
         public virtual decimal parmManagerRange(decimal _managerRange = 0, bool _isOmitted = true)
         {
@@ -202,6 +248,9 @@ namespace Dynamics.AX.Application
             managerRange = _managerRange;
             return managerRange;
         }
+
+        public decimal parmManagerRange() { return this.parmManagerRange(default(decimal), true); }
+        public decimal parmManagerRange(decimal _managerRange) { return this.parmManagerRange(_managerRange, false); }
 
         [DataMember("ManagerRating")]
         public virtual string parmManagerRating(string _managerRating = null, bool _isOmitted = true)
@@ -216,6 +265,9 @@ namespace Dynamics.AX.Application
             return managerRating;
         }
 
+        public string parmManagerRating() { return this.parmManagerRating(default(string), true); }
+        public string parmManagerRating(string _managerRating) { return this.parmManagerRating(_managerRating, false); }
+
         [DataMember("EmployeeRange")]
         public virtual decimal parmEmployeeRange(decimal _employeeRange = 0, bool _isOmitted = true)
         {
@@ -226,6 +278,9 @@ namespace Dynamics.AX.Application
             employeeRange = _employeeRange;
             return employeeRange;
         }
+
+        public decimal parmEmployeeRange() { return this.parmEmployeeRange(default(decimal), true); }
+        public decimal parmEmployeeRange(decimal _employeeRange) { return this.parmEmployeeRange(_employeeRange, false); }
 
         [DataMember("EmployeeRating")]
         public virtual string parmEmployeeRating(string _employeeRating = null, bool _isOmitted = true)
@@ -238,6 +293,9 @@ namespace Dynamics.AX.Application
             return employeeRating;
         }
 
+        public string parmEmployeeRating() { return this.parmEmployeeRating(default(string), true); }
+        public string parmEmployeeRating(string _employeeRating) { return this.parmEmployeeRating(_employeeRating, false); }
+
         [DataMember("EmployeeRatingRecId")]
         public virtual long parmEmployeeRatingRecId(long _employeeRatingRecId = 0, bool _isOmitted = true)
         {
@@ -248,6 +306,9 @@ namespace Dynamics.AX.Application
             employeeRatingRecId = _employeeRatingRecId;
             return employeeRatingRecId;
         }
+
+        public long parmEmployeeRatingRecId() { return this.parmEmployeeRatingRecId(default(long), true); }
+        public long parmEmployeeRatingRecId(long _employeeRatingRecId) { return this.parmEmployeeRatingRecId(_employeeRatingRecId, false); }
 
         [DataMember("ManagerRatingRecId")]
         public virtual long parmManagerRatingRecId(long _mangerRatingRecId = 0, bool _isOmitted = true)
@@ -260,6 +321,9 @@ namespace Dynamics.AX.Application
             return managerRatingRecId;
         }
 
+        public long parmManagerRatingRecId() { return this.parmManagerRatingRecId(default(long), true); }
+        public long parmManagerRatingRecId(long _mangerRatingRecId) { return this.parmManagerRatingRecId(_mangerRatingRecId, false); }
+
         [DataMember("TopicRatingRecId")]
         public virtual long parmTopicRatingRecId(long _topicRatingRecId = 0, bool _isOmitted = true)
         {
@@ -270,6 +334,9 @@ namespace Dynamics.AX.Application
             topicRatingRecId = _topicRatingRecId;
             return topicRatingRecId;
         }
+
+        public long parmTopicRatingRecId() { return this.parmTopicRatingRecId(default(long), true); }
+        public long parmTopicRatingRecId(long _topicRatingRecId) { return this.parmTopicRatingRecId(_topicRatingRecId, false); }
 
         /// <summary>
         /// Private so that instances are only produced through newTableFromRecord.

@@ -372,6 +372,9 @@ namespace Dynamics.AX.Application
 			return parmPercentageCore(_percentage, e);
 		}
 
+		public decimal parmPercentage() { return this.parmPercentage(default(decimal), true); }
+		public decimal parmPercentage(decimal _percentage) { return this.parmPercentage(_percentage, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public decimal parmPercentageCore([In] decimal _percentage, [In][DefaultParameterValue(true)] bool e)
@@ -447,6 +450,9 @@ namespace Dynamics.AX.Application
 			}
 			return parmGoalsObjectivesListCore(_goalsDepartmentList, e);
 		}
+
+		public List parmGoalsObjectivesList() { return this.parmGoalsObjectivesList(default(List), true); }
+		public List parmGoalsObjectivesList(List _goalsDepartmentList) { return this.parmGoalsObjectivesList(_goalsDepartmentList, false); }
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -171,6 +171,9 @@ namespace Dynamics.AX.Application
             return this.dja(_target, set);
         }
 
+        public decimal parmTarget() { return this.parmTarget(default(decimal), true); }
+        public decimal parmTarget(decimal _target) { return this.parmTarget(_target, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal dja([System.Runtime.InteropServices.In] decimal _target, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -245,6 +248,9 @@ namespace Dynamics.AX.Application
             }
             return this.djb(_targetDesc, set);
         }
+
+        public string parmTargetDesc() { return this.parmTargetDesc(default(string), true); }
+        public string parmTargetDesc(string _targetDesc) { return this.parmTargetDesc(_targetDesc, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djb([System.Runtime.InteropServices.In] string _targetDesc, [System.Runtime.InteropServices.In] bool set = true)
@@ -321,6 +327,9 @@ namespace Dynamics.AX.Application
             return this.djc(_commentsCount, set);
         }
 
+        public int parmCommentsCount() { return this.parmCommentsCount(default(int), true); }
+        public int parmCommentsCount(int _commentsCount) { return this.parmCommentsCount(_commentsCount, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public int djc([System.Runtime.InteropServices.In] int _commentsCount, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -395,6 +404,9 @@ namespace Dynamics.AX.Application
             }
             return this.djd(_managerScore, set);
         }
+
+        public decimal parmManagerScore() { return this.parmManagerScore(default(decimal), true); }
+        public decimal parmManagerScore(decimal _managerScore) { return this.parmManagerScore(_managerScore, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal djd([System.Runtime.InteropServices.In] decimal _managerScore, [System.Runtime.InteropServices.In] bool set = true)
@@ -471,6 +483,9 @@ namespace Dynamics.AX.Application
             return this.dje(_managerComments, set);
         }
 
+        public string parmManagerComments() { return this.parmManagerComments(default(string), true); }
+        public string parmManagerComments(string _managerComments) { return this.parmManagerComments(_managerComments, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string dje([System.Runtime.InteropServices.In] string _managerComments, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -546,6 +561,9 @@ namespace Dynamics.AX.Application
             return this.djf(_employeeComments, set);
         }
 
+        public string parmEmployeeComments() { return this.parmEmployeeComments(default(string), true); }
+        public string parmEmployeeComments(string _employeeComments) { return this.parmEmployeeComments(_employeeComments, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djf([System.Runtime.InteropServices.In] string _employeeComments, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -620,6 +638,19 @@ namespace Dynamics.AX.Application
             }
             return this.djg(_employeeScore, set);
         }
+
+        public decimal parmEmployeeScore() { return this.parmEmployeeScore(default(decimal), true); }
+        public decimal parmEmployeeScore(decimal _employeeScore) { return this.parmEmployeeScore(_employeeScore, false); }
+        public decimal djg()
+        {
+            return djg(default(decimal), true);
+        }
+
+        public decimal djg(decimal _employeeScore)
+        {
+            return djg(_employeeScore, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal djg([System.Runtime.InteropServices.In] decimal _employeeScore, [System.Runtime.InteropServices.In] bool set = true)
@@ -718,6 +749,9 @@ namespace Dynamics.AX.Application
             return this.djh(_goalLevel, set);
         }
 
+        public HcmGoalLevel parmGoalLevel() { return this.parmGoalLevel(default(HcmGoalLevel), true); }
+        public HcmGoalLevel parmGoalLevel(HcmGoalLevel _goalLevel) { return this.parmGoalLevel(_goalLevel, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public HcmGoalLevel djh([System.Runtime.InteropServices.In] HcmGoalLevel _goalLevel, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -792,6 +826,9 @@ namespace Dynamics.AX.Application
             }
             return this.dji(_goalLevelDesc, set);
         }
+
+        public string parmGoalLevelDesc() { return this.parmGoalLevelDesc(default(string), true); }
+        public string parmGoalLevelDesc(string _goalLevelDesc) { return this.parmGoalLevelDesc(_goalLevelDesc, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string dji([System.Runtime.InteropServices.In] string _goalLevelDesc, [System.Runtime.InteropServices.In] bool set = true)
@@ -868,6 +905,9 @@ namespace Dynamics.AX.Application
             return this.djj(_ratingLookupList, set);
         }
 
+        public RALRANORRatingLevelListDC parmRatingLookupList() { return this.parmRatingLookupList(default(RALRANORRatingLevelListDC), true); }
+        public RALRANORRatingLevelListDC parmRatingLookupList(RALRANORRatingLevelListDC _ratingLookupList) { return this.parmRatingLookupList(_ratingLookupList, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public RALRANORRatingLevelListDC djj([System.Runtime.InteropServices.In] RALRANORRatingLevelListDC _ratingLookupList, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -942,6 +982,19 @@ namespace Dynamics.AX.Application
             }
             return this.djk(_description, set);
         }
+
+        public string parmDescription() { return this.parmDescription(default(string), true); }
+        public string parmDescription(string _description) { return this.parmDescription(_description, false); }
+        public string djk()
+        {
+            return djk(default(string), true);
+        }
+
+        public string djk(string _description)
+        {
+            return djk(_description, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djk([System.Runtime.InteropServices.In] string _description, [System.Runtime.InteropServices.In] bool set = true)
@@ -1019,6 +1072,19 @@ namespace Dynamics.AX.Application
             return this.djl(_goalHeadingId, set);
         }
 
+        public string parmGoalHeadingId() { return this.parmGoalHeadingId(default(string), true); }
+        public string parmGoalHeadingId(string _goalHeadingId) { return this.parmGoalHeadingId(_goalHeadingId, false); }
+        public string djl()
+        {
+            return djl(default(string), true);
+        }
+
+        public string djl(string _goalHeadingId)
+        {
+            return djl(_goalHeadingId, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djl([System.Runtime.InteropServices.In] string _goalHeadingId, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -1094,6 +1160,19 @@ namespace Dynamics.AX.Application
             }
             return this.djm(_ratingModelId, set);
         }
+
+        public string parmRatingModelId() { return this.parmRatingModelId(default(string), true); }
+        public string parmRatingModelId(string _ratingModelId) { return this.parmRatingModelId(_ratingModelId, false); }
+        public string djm()
+        {
+            return djm(default(string), true);
+        }
+
+        public string djm(string _ratingModelId)
+        {
+            return djm(_ratingModelId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djm([System.Runtime.InteropServices.In] string _ratingModelId, [System.Runtime.InteropServices.In] bool set = true)
@@ -1171,6 +1250,9 @@ namespace Dynamics.AX.Application
             return this.djn(_weight, set);
         }
 
+        public decimal parmWeight() { return this.parmWeight(default(decimal), true); }
+        public decimal parmWeight(decimal _weight) { return this.parmWeight(_weight, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal djn([System.Runtime.InteropServices.In] decimal _weight, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -1246,6 +1328,9 @@ namespace Dynamics.AX.Application
             return this.djo(_managerRange, set);
         }
 
+        public decimal parmManagerRange() { return this.parmManagerRange(default(decimal), true); }
+        public decimal parmManagerRange(decimal _managerRange) { return this.parmManagerRange(_managerRange, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal djo([System.Runtime.InteropServices.In] decimal _managerRange, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -1320,6 +1405,14 @@ namespace Dynamics.AX.Application
             }
             return this.djp(_managerRating, set);
         }
+
+        public string parmManagerRating() { return this.parmManagerRating(default(string), true); }
+        public string parmManagerRating(string _managerRating) { return this.parmManagerRating(_managerRating, false); }
+        public string djp(string _managerRating)
+        {
+            return djp(_managerRating, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djp([System.Runtime.InteropServices.In] string _managerRating, [System.Runtime.InteropServices.In] bool set = true)
@@ -1397,6 +1490,9 @@ namespace Dynamics.AX.Application
             return this.djq(_employeeRange, set);
         }
 
+        public decimal parmEmployeeRange() { return this.parmEmployeeRange(default(decimal), true); }
+        public decimal parmEmployeeRange(decimal _employeeRange) { return this.parmEmployeeRange(_employeeRange, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public decimal djq([System.Runtime.InteropServices.In] decimal _employeeRange, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -1471,6 +1567,19 @@ namespace Dynamics.AX.Application
             }
             return this.djr(_employeeRating, set);
         }
+
+        public string parmEmployeeRating() { return this.parmEmployeeRating(default(string), true); }
+        public string parmEmployeeRating(string _employeeRating) { return this.parmEmployeeRating(_employeeRating, false); }
+        public string djr()
+        {
+            return djr(default(string), true);
+        }
+
+        public string djr(string _employeeRating)
+        {
+            return djr(_employeeRating, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public string djr([System.Runtime.InteropServices.In] string _employeeRating, [System.Runtime.InteropServices.In] bool set = true)
@@ -1548,6 +1657,19 @@ namespace Dynamics.AX.Application
             return this.djs(_employeeRatingRecId, set);
         }
 
+        public long parmEmployeeRatingRecId() { return this.parmEmployeeRatingRecId(default(long), true); }
+        public long parmEmployeeRatingRecId(long _employeeRatingRecId) { return this.parmEmployeeRatingRecId(_employeeRatingRecId, false); }
+        public long djs()
+        {
+            return djs(default(long), true);
+        }
+
+        public long djs(long _employeeRatingRecId)
+        {
+            return djs(_employeeRatingRecId, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public long djs([System.Runtime.InteropServices.In] long _employeeRatingRecId, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -1623,6 +1745,9 @@ namespace Dynamics.AX.Application
             return this.djt(_mangerRatingRecId, set);
         }
 
+        public long parmManagerRatingRecId() { return this.parmManagerRatingRecId(default(long), true); }
+        public long parmManagerRatingRecId(long _mangerRatingRecId) { return this.parmManagerRatingRecId(_mangerRatingRecId, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public long djt([System.Runtime.InteropServices.In] long _mangerRatingRecId, [System.Runtime.InteropServices.In] bool set = true)
         {
@@ -1697,6 +1822,14 @@ namespace Dynamics.AX.Application
             }
             return this.dju(_topicRatingRecId, set);
         }
+
+        public long parmTopicRatingRecId() { return this.parmTopicRatingRecId(default(long), true); }
+        public long parmTopicRatingRecId(long _topicRatingRecId) { return this.parmTopicRatingRecId(_topicRatingRecId, false); }
+        public long dju()
+        {
+            return dju(default(long), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         public long dju([System.Runtime.InteropServices.In] long _topicRatingRecId, [System.Runtime.InteropServices.In] bool set = true)

@@ -168,6 +168,9 @@ namespace Dynamics.AX.Application
 
         }
 
+        public decimal parmPercentage() { return this.parmPercentage(default(decimal), true); }
+        public decimal parmPercentage(decimal _percentage) { return this.parmPercentage(_percentage, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         public decimal parmPercentageBody([In]decimal _percentage, [In, DefaultParameterValue(true)]bool parameterOmitted)
         {
@@ -272,6 +275,9 @@ return result;
 result = this.parmGoalsObjectivesListBody(_goalsObjectivesList, parameterOmitted);
 return result;
 }
+
+public List parmGoalsObjectivesList() { return this.parmGoalsObjectivesList(default(List), true); }
+public List parmGoalsObjectivesList(List _goalsObjectivesList) { return this.parmGoalsObjectivesList(_goalsObjectivesList, false); }
 
 
 [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]

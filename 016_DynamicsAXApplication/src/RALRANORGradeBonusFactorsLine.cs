@@ -513,6 +513,21 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        public MPWorkerTmp getWorkers()
+        {
+            return getWorkers(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), default(long), true, true);
+        }
+
+        public MPWorkerTmp getWorkers(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return getWorkers(_refDate, default(long), false, true);
+        }
+
+        public MPWorkerTmp getWorkers(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, long _refWorker)
+        {
+            return getWorkers(_refDate, _refWorker, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -715,6 +715,16 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode()
+        {
+            return parmUseDateCode(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmUseDateCode(Microsoft.Dynamics.Ax.Xpp.NoYes _useDateCode)
+        {
+            return parmUseDateCode(_useDateCode, false);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -1255,6 +1265,16 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -388,6 +388,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_RALRANORImportData.xpp", "Dynamics.AX.Application.RALRANORImportData::updateDimension", 2832u); ;
             }
         }
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -412,6 +422,11 @@ namespace Dynamics.AX.Application
                     eis("validate"); 
             }
         }
+        public bool validateCore()
+        {
+            return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -654,6 +669,24 @@ namespace Dynamics.AX.Application
                     eis("generateTemplate_clicked"); 
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eha;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehd;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehe;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehf;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehh;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehk;
     }
 
 }

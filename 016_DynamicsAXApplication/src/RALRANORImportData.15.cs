@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using global::Dynamics.AX.Directory;
-    using global::Dynamics.AX.MPayroll;
     using global::Dynamics.AX.PersonnelCore;
     using Microsoft.Dynamics.Ax.Xpp;
 

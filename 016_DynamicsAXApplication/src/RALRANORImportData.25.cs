@@ -229,6 +229,11 @@ namespace Dynamics.AX.Application
 
             return modified;
         }
+        public void autoFitWorksheet(ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         /// <summary>
         /// Autofits every used column except those listed in _skipColumns; when _skipColumnsDp is

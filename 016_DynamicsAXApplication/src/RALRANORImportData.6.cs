@@ -471,5 +471,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egs;
     }
 }

@@ -322,5 +322,11 @@ namespace Dynamics.AX.Application
 
             return packedState;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egw;
     }
 }

@@ -667,6 +667,18 @@ namespace Dynamics.AX.Application
             }
             return flag2;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom = null, [In] bool _calledFrom_ = true)
@@ -695,6 +707,12 @@ namespace Dynamics.AX.Application
             }
             return this.validateImpl(_calledFrom, _calledFrom_);
         }
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateImpl([In] XppObjectBase _calledFrom = null, [In] bool _calledFrom_ = true)
@@ -979,6 +997,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmArgRecordImpl(_record, _record_);
         }
+
+        public RALRANORDepartmentHeadRating parmArgRecord() { return this.parmArgRecord(default(RALRANORDepartmentHeadRating), true); }
+        public RALRANORDepartmentHeadRating parmArgRecord(RALRANORDepartmentHeadRating _record) { return this.parmArgRecord(_record, false); }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public RALRANORDepartmentHeadRating parmArgRecordImpl([In] RALRANORDepartmentHeadRating _record = null, [In] bool _record_ = true)
@@ -1301,6 +1322,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void autoFitWorksheet(ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual void autoFitWorksheet([In] ExcelWorksheet _worksheet, [In] object[] _skipColumns = null, [In] bool _skipColumns_ = true)

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [CompilerType(CompilerElementType.CLASS)]
+    [CompilerType(CompilerElementType.Class)]
     public partial class RALRANORImportPromotionComments : RunBaseBatch
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -1375,6 +1375,16 @@ namespace Dynamics.AX.Application
             
             return __result;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -1413,6 +1423,11 @@ namespace Dynamics.AX.Application
                 return validateImpl(_calledFrom, _optional);
             }
         }
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
@@ -1724,6 +1739,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public long parmPromotionRefRecId()
+        {
+            return parmPromotionRefRecId(default(long), true);
+        }
+
+        public long parmPromotionRefRecId(long _recId)
+        {
+            return parmPromotionRefRecId(_recId, false);
+        }
+
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

@@ -595,6 +595,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public bool validate()
+		{
+		    return validate(default(XppObjectBase), true);
+		}
+
+		[DebuggerHidden]
+		public bool validate(XppObjectBase _calledFrom)
+		{
+		    return validate(_calledFrom, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		public override bool validate(
@@ -620,6 +632,12 @@ namespace Dynamics.AX.Application
 					removeCallStack("validate");
 			}
 		}
+		[DebuggerHidden]
+		public bool validateInner()
+		{
+		    return validateInner(default(XppObjectBase), true);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 		public bool validateInner(
@@ -843,6 +861,18 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope("class:RALRANORImportPromotionDefaultQsOverridden.main", 1, "Brivanor");
 			}
 		}
+		[DebuggerHidden]
+		public long parmPromotionRefRecId()
+		{
+		    return parmPromotionRefRecId(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmPromotionRefRecId(long _recId)
+		{
+		    return parmPromotionRefRecId(_recId, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		public virtual long parmPromotionRefRecId(

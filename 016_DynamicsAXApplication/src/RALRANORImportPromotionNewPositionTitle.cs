@@ -706,6 +706,18 @@ namespace Dynamics.AX.Application
             }
             return @return;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerNonUserCode, DebuggerHidden]
@@ -735,6 +747,12 @@ namespace Dynamics.AX.Application
             }
             return this.validateCore(_calledFrom, __nullFlags);
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -1025,6 +1043,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmPromotionRefRecIdCore(_recId, __nullFlags);
         }
+
+        public long parmPromotionRefRecId() { return this.parmPromotionRefRecId(default(long), true); }
+        public long parmPromotionRefRecId(long _recId) { return this.parmPromotionRefRecId(_recId, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), GeneratedCode("xppc", "7.0.0.0"), DebuggerNonUserCode, OptionalParameterGeneratedMethod]
         public long parmPromotionRefRecIdCore([In] long _recId, [In, DefaultParameterValue(true)] bool __nullFlags)

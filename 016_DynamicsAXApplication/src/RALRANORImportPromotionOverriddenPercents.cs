@@ -696,6 +696,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1022,6 +1032,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public long parmPromotionRefRecId() { return this.parmPromotionRefRecId(default(long), true); }
+        public long parmPromotionRefRecId(long _recId) { return this.parmPromotionRefRecId(_recId, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -676,6 +676,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -706,6 +718,12 @@ namespace Dynamics.AX.Application
             }
             return validateCore(_calledFrom, calledFromOmitted);
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -657,6 +657,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool useDefaultCalledFrom)
@@ -679,6 +691,12 @@ namespace Dynamics.AX.Application
                     removeCallStack("validate");
             }
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateCore([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool useDefaultCalledFrom)
@@ -947,6 +965,9 @@ namespace Dynamics.AX.Application
                     removeCallStack("parmBonusRefRecId");
             }
         }
+
+        public long parmBonusRefRecId() { return this.parmBonusRefRecId(default(long), true); }
+        public long parmBonusRefRecId(long _recId) { return this.parmBonusRefRecId(_recId, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long parmBonusRefRecIdCore([In] long _recId, [In, DefaultParameterValue(true)] bool useDefaultRecId)

@@ -8,12 +8,6 @@ namespace Dynamics.AX.Application
     public partial class RALRANORIncrementWorkersImportLines : RunBaseBatch
     {
         /// <summary>
-        /// Operator code passed to newBinNode so the range on RefHeader is an equality test. The
-        /// three import methods build their RefHeader query with it.
-        /// </summary>
-        private const int EqualOperator = 18;
-
-        /// <summary>
         /// Imports the uploaded sheet and adds one increment line per personnel number to the
         /// header in incrementHeader. Row 1 is the template header, and column A holds the
         /// personnel number. Only column A is read here.

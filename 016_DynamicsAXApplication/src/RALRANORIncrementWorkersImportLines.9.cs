@@ -248,6 +248,23 @@ namespace Dynamics.AX.Application
         }
         #endregion
 
+        public delegate bool canGoBatchDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate bool canGoBatchJournalDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate RALRANORIncrementWorkersImportLines constructDelegate();
+        public delegate string descriptionDelegate();
+        public delegate XppObjectBase dialogDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate void generateTemplate_clickedDelegate(RALRANORIncrementWorkersImportLines p0, FormButtonControl p1);
+        public delegate bool getFromDialogDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate bool initDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate void mainDelegate(Args p0);
+        public delegate object[] packDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate MPIncrementHeader parmIncrementHeaderDelegate(RALRANORIncrementWorkersImportLines p0, MPIncrementHeader p1);
+        public delegate string parmMenuItemNameDelegate(RALRANORIncrementWorkersImportLines p0, string p1);
+        public delegate void runDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate bool runsImpersonatedDelegate(RALRANORIncrementWorkersImportLines p0);
+        public delegate bool unpackDelegate(RALRANORIncrementWorkersImportLines p0, object[] p1);
+        public delegate bool validateDelegate(RALRANORIncrementWorkersImportLines p0, XppObjectBase p1);
+
         public partial class RALRANORIncrementWorkersImportLinesCoCHelper
         {
             #region Static delegate lists

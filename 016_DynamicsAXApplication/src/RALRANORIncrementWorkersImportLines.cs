@@ -14,14 +14,10 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_RALRANORIncrementWorkersImportLinesId;
         public string fileName;
-        public DialogField dialogFilename;
-        public DialogField dialogIncreament;
         public FileUploadBuild fileUpload;
         public DialogGroup dlgUploadGroup;
         public FileUploadBuild fileUploadBuild;
         public FormBuildControl formBuildControl;
-        public MPIncrementType incrementType;
-        public MPIncrementHeaderIncrementEffect incrementEffect;
         public System.IO.Stream stream;
         public Dialog importDialog;
         public MPIncrementHeader incrementHeader;
@@ -192,6 +188,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public MPIncrementHeader parmIncrementHeader() { return this.parmIncrementHeader(default(MPIncrementHeader), true); }
+        public MPIncrementHeader parmIncrementHeader(MPIncrementHeader _incrementHeader) { return this.parmIncrementHeader(_incrementHeader, false); }
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public MPIncrementHeader parmIncrementHeader_Module([In] MPIncrementHeader _incrementHeader, [In, DefaultParameterValue(true)] bool incrementHeader_p)
@@ -280,6 +279,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmMenuItemName() { return this.parmMenuItemName(default(string), true); }
+        public string parmMenuItemName(string _menuItemName) { return this.parmMenuItemName(_menuItemName, false); }
         
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmMenuItemName_Module([In] string _menuItemName, [In, DefaultParameterValue(true)] bool menuItemName_p)

@@ -187,6 +187,9 @@ namespace Dynamics.AX.Application
             }
             return this.Microsoft_Dynamics_Ax_Xpp_CocMethodCallCountHandler_parmJobadText(_jobadText, _useDefault);
         }
+
+        public string parmJobadText() { return this.parmJobadText(default(string), true); }
+        public string parmJobadText(string _jobadText) { return this.parmJobadText(_jobadText, false); }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public string Microsoft_Dynamics_Ax_Xpp_CocMethodCallCountHandler_parmJobadText([In] string _jobadText, [In] bool _useDefault = true)

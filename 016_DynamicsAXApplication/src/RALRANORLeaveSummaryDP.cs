@@ -2,9 +2,7 @@ namespace Dynamics.AX.Application
 {
     using Dynamics.AX.Application.Attributes;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Common;
     using Microsoft.Dynamics.Ax.Xpp.Data.KeyNames;
-    using Microsoft.Dynamics.Ax.Xpp.Data.Query;
     using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     using Microsoft.Dynamics.AX.Xpp.AxShared;
     using Microsoft.Dynamics.AX.Xpp.AxXmlParser;

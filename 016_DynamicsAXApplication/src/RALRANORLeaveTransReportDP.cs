@@ -9,7 +9,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Microsoft.Dynamics.Instrumentation.MarketPlace;
-    using Microsoft.Dynamics.AX.SysMP;
     using System.CodeDom.Compiler;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 

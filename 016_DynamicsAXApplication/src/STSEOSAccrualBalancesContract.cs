@@ -143,6 +143,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmExecutionIdImpl(_executionId, _useCurrentValue);
         }
+
+        public System.Guid parmExecutionId() { return this.parmExecutionId(default(System.Guid), true); }
+        public System.Guid parmExecutionId(System.Guid _executionId) { return this.parmExecutionId(_executionId, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -230,6 +233,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmAsOfDateImpl(_asOfDate, _useCurrentValue);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate() { return this.parmAsOfDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOfDate) { return this.parmAsOfDate(_asOfDate, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -317,6 +323,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmShowDimensionImpl(_showDimension, _useCurrentValue);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowDimension() { return this.parmShowDimension(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowDimension(Microsoft.Dynamics.Ax.Xpp.NoYes _showDimension) { return this.parmShowDimension(_showDimension, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -406,6 +415,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmShowDimensionNameImpl(_showDimensionName, _useCurrentValue);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowDimensionName() { return this.parmShowDimensionName(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowDimensionName(Microsoft.Dynamics.Ax.Xpp.NoYes _showDimensionName) { return this.parmShowDimensionName(_showDimensionName, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -493,6 +505,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmEOSTypesImpl(_eosTypes, _useCurrentValue);
         }
+
+        public Dynamics.AX.Application.MPEoSTypes parmEOSTypes() { return this.parmEOSTypes(default(Dynamics.AX.Application.MPEoSTypes), true); }
+        public Dynamics.AX.Application.MPEoSTypes parmEOSTypes(Dynamics.AX.Application.MPEoSTypes _eosTypes) { return this.parmEOSTypes(_eosTypes, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -582,6 +597,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmCalculateForwardAccrualImpl(_calculateForwardAccrual, _useCurrentValue);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmCalculateForwardAccrual() { return this.parmCalculateForwardAccrual(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmCalculateForwardAccrual(Microsoft.Dynamics.Ax.Xpp.NoYes _calculateForwardAccrual) { return this.parmCalculateForwardAccrual(_calculateForwardAccrual, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -670,6 +688,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmShowBasicInfoImpl(_showBasicInfo, _useCurrentValue);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowBasicInfo() { return this.parmShowBasicInfo(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowBasicInfo(Microsoft.Dynamics.Ax.Xpp.NoYes _showBasicInfo) { return this.parmShowBasicInfo(_showBasicInfo, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -758,6 +779,9 @@ namespace Dynamics.AX.Application
             }
             return this.parmShowZeroBalanceImpl(_showZeroBalance, _useCurrentValue);
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowZeroBalance() { return this.parmShowZeroBalance(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true); }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowZeroBalance(Microsoft.Dynamics.Ax.Xpp.NoYes _showZeroBalance) { return this.parmShowZeroBalance(_showZeroBalance, false); }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

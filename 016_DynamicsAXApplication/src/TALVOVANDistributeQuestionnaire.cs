@@ -836,6 +836,16 @@ namespace Dynamics.AX.Application
                 this.@new(_args);
             }
         }
+        public bool validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase calledFrom)
+        {
+            return validate(calledFrom, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -866,6 +876,11 @@ namespace Dynamics.AX.Application
             }
             return this.validateCore(calledFrom, useDefault);
         }
+        public bool validateCore()
+        {
+            return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -400,6 +400,12 @@ namespace Dynamics.AX.Application
         public delegate System.String ParmAddressDelegate(MPMapResponseDC p0, System.String p1);
         public delegate System.String ParmDistrictOrCityDelegate(MPMapResponseDC p0, System.String p1);
         public delegate System.String ParmPostalCodeDelegate(MPMapResponseDC p0, System.String p1);
+        [DebuggerHidden]
+        public string parmState()
+        {
+            return parmState(default(string), true);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -488,6 +494,12 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmdistrictOrCity()
+        {
+            return parmdistrictOrCity(default(string), true);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -576,6 +588,12 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmpostalCode()
+        {
+            return parmpostalCode(default(string), true);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -664,6 +682,18 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -752,6 +782,12 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmaddress()
+        {
+            return parmaddress(default(string), true);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -840,6 +876,12 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmCountryRegion()
+        {
+            return parmCountryRegion(default(string), true);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -928,6 +970,18 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmLatitude()
+        {
+            return parmLatitude(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLatitude(string _latitude)
+        {
+            return parmLatitude(_latitude, false);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),
@@ -1016,6 +1070,18 @@ namespace Dynamics.AX.Application
             
             return ____Result;
         }
+        [DebuggerHidden]
+        public string parmLongitude()
+        {
+            return parmLongitude(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLongitude(string _longitude)
+        {
+            return parmLongitude(_longitude, false);
+        }
+
         
         [
         EditorBrowsable(EditorBrowsableState.Never),

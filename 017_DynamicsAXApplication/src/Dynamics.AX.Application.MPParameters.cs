@@ -239,6 +239,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public int editCalcBackMonthSickUnpaidLeave()
+        {
+            return editCalcBackMonthSickUnpaidLeave(default(bool), default(int), true, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -104,6 +104,18 @@ namespace Dynamics.AX.Application
         {
             return __k_MPPayCycleDebitCreditDateContractId;
         }
+        [DebuggerHidden]
+        public Date parmFromDate()
+        {
+            return parmFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate(Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
 
         /// <summary>
         /// Get/set accessor for the start date. With useDefault true the argument is ignored and
@@ -197,6 +209,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmreportSetup()
+        {
+            return parmreportSetup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmreportSetup(string _reportSetup)
+        {
+            return parmreportSetup(_reportSetup, false);
+        }
+
 
         /// <summary>
         /// Get/set accessor for the report layout, with the same useDefault read semantics as
@@ -278,6 +302,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool parmshowBankDet()
+        {
+            return parmshowBankDet(default(bool), true);
+        }
+
 
         /// <summary>
         /// Get/set accessor for showing bank details. The NoYes field is read as an int and then
@@ -357,6 +387,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool parmShowEmplDet()
+        {
+            return parmShowEmplDet(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmShowEmplDet(bool _showEmplDet)
+        {
+            return parmShowEmplDet(_showEmplDet, false);
+        }
+
 
         /// <summary>
         /// Get/set accessor for showing employee details, built the same way as parmshowBankDet.
@@ -433,6 +475,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public Date parmTodate()
+        {
+            return parmTodate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmTodate(Date _todate)
+        {
+            return parmTodate(_todate, false);
+        }
+
 
         /// <summary>
         /// Get/set accessor for the end date, with the same useDefault read semantics as

@@ -435,6 +435,21 @@ namespace Dynamics.AX.Application
             }
             return o;
         }
+        public void populateTable()
+        {
+            populateTable(default(string), default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true, true, true);
+        }
+
+        public void populateTable(string filterTableName)
+        {
+            populateTable(filterTableName, default(string), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), false, true, true);
+        }
+
+        public void populateTable(string filterTableName, string filterColumnName, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOnDate)
+        {
+            populateTable(filterTableName, filterColumnName, _asOnDate, false, false, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

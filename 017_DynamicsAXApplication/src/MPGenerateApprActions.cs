@@ -856,6 +856,14 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -885,6 +893,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateInner()
+        {
+            return validateInner(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

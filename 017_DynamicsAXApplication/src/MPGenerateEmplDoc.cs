@@ -643,6 +643,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		
+		public MPWorkerRequest parmRequest(MPWorkerRequest _request) { return this.parmRequest(_request, false); }
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[XppGenerated.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -736,6 +738,9 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		
+		public MPWorkerTransHeader parmTransHeader() { return this.parmTransHeader(default(MPWorkerTransHeader), true); }
+		public MPWorkerTransHeader parmTransHeader(MPWorkerTransHeader _transHeader) { return this.parmTransHeader(_transHeader, false); }
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[XppGenerated.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -831,6 +836,8 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		
+		public MPWorkerTransLines parmTransLine() { return this.parmTransLine(default(MPWorkerTransLines), true); }
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[XppGenerated.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -1123,6 +1130,9 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 		
+		public bool validate() { return this.validate(default(XppObjectBase), true); }
+		public bool validate(XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[XppGenerated.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -1149,6 +1159,12 @@ namespace Dynamics.AX.Application
 			}
 			return validateImpl(_calledFrom, parameterOmitted);
 		}
+		[DebuggerHidden]
+		public bool validateImpl()
+		{
+		    return validateImpl(default(XppObjectBase), true);
+		}
+
 		
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[XppGenerated.OptionalParameterGeneratedMethodAttribute]

@@ -1144,6 +1144,11 @@ namespace Dynamics.AX.Application
 			}
 			return returnValue_0;
 		}
+		public System.Boolean vlidateAgeOfDependend(System.Int64 _dependent, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+		{
+		    return vlidateAgeOfDependend(_dependent, _refDate, false);
+		}
+
 		
 		//
 		// Code block: vlidateAgeOfDependend_refDate
@@ -1248,6 +1253,11 @@ namespace Dynamics.AX.Application
 			}
 			return returnValue_0;
 		}
+		public System.Object[] getMinMaxAgeOfDependent(System.Int64 _dependent)
+		{
+		    return getMinMaxAgeOfDependent(_dependent, default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
 		
 		//
 		// Code block: getMinMaxAgeOfDependent_refDate

@@ -886,6 +886,11 @@ namespace Dynamics.AX.Application
         {
             this.generateGradeTemplate();
         }
+        public void autoFitWorksheet(ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         /// <summary>
         /// Auto-fits each used column from 1 to the last used column, except those listed in

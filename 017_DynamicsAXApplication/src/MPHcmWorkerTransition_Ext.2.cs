@@ -160,6 +160,14 @@ namespace Dynamics.AX.Application
         }
 
         #region delegateActionBody
+        public void generateEOSTransaction() { return this.generateEOSTransaction(default(long), true); }
+        [DebuggerHidden]
+        public void generateEOSTransaction(long _defaultDimension)
+        {
+            generateEOSTransaction(_defaultDimension, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual void generateEOSTransaction(long _defaultDimension, bool useDefaults = true)
         {

@@ -105,6 +105,12 @@ using System;
                 }
                 return ret;
             }
+            [DebuggerHidden]
+            protected long hireHcmWorker(DirPersonName _dirPersonName, string _personnelNumber, long _hcmPositionRecId, utcdatetime _positionAssignmentStartDate, utcdatetime _positionAssignmentEndDate, EmployeeIdIProvider_RU _employeeIdProvider)
+            {
+                return hireHcmWorker(_dirPersonName, _personnelNumber, _hcmPositionRecId, _positionAssignmentStartDate, _positionAssignmentEndDate, _employeeIdProvider, false);
+            }
+
 
 
             /// <summary>
@@ -256,6 +262,12 @@ using System;
                     }
                 }
             }
+            [DebuggerHidden]
+            protected HcmEmployment parmHcmEmployment(HcmEmployment _value)
+            {
+                return parmHcmEmployment(_value, false);
+            }
+
 
 
             /// <summary>
@@ -292,6 +304,18 @@ using System;
                     }
                 }
             }
+            [DebuggerHidden]
+            protected HcmEmployment dve()
+            {
+                return dve(default(HcmEmployment), true);
+            }
+
+            [DebuggerHidden]
+            protected HcmEmployment dve(HcmEmployment _value)
+            {
+                return dve(_value, false);
+            }
+
 
 
             [EditorBrowsable(EditorBrowsableState.Never),
@@ -322,6 +346,12 @@ using System;
 
                 return ret;
             }
+            [DebuggerHidden]
+            protected HcmEmploymentDetail parmHcmEmploymentDetail(HcmEmploymentDetail _value)
+            {
+                return parmHcmEmploymentDetail(_value, false);
+            }
+
 
 
             /// <summary>
@@ -356,6 +386,12 @@ using System;
                     }
                 }
             }
+            [DebuggerHidden]
+            protected HcmEmploymentDetail dvf(HcmEmploymentDetail _value)
+            {
+                return dvf(_value, false);
+            }
+
 
 
             [EditorBrowsable(EditorBrowsableState.Never),
@@ -393,6 +429,14 @@ using System;
             [EditorBrowsable(EditorBrowsableState.Never),
              OptionalParameterGeneratedMethod,
              DebuggerHidden]
+            public utcdatetime parmHcmEmploymentLastDayWorked() { return this.parmHcmEmploymentLastDayWorked(default(utcdatetime), true); }
+            [DebuggerHidden]
+            public utcdatetime parmHcmEmploymentLastDayWorked(utcdatetime _value)
+            {
+                return parmHcmEmploymentLastDayWorked(_value, false);
+            }
+
+
             public virtual utcdatetime parmHcmEmploymentLastDayWorked(
                 [In] utcdatetime _value,
                 [In] bool useValue = true)

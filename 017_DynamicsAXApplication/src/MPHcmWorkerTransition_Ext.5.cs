@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class MPHcmWorkerTransition_Ext : XppObjectBase
 	{
+		[DebuggerHidden]
+		public utcdatetime dvg(utcdatetime _value)
+		{
+		    return dvg(_value, false);
+		}
+
 
 		#region Methods
 
@@ -89,6 +95,9 @@ namespace Dynamics.AX.Application
 		/// the body, so the call acts as a getter. Only a call with e false stores the caller's
 		/// value.
 		/// </summary>
+		protected long parmHcmEmploymentRecId() { return this.parmHcmEmploymentRecId(default(long), true); }
+		protected long parmHcmEmploymentRecId(long _value) { return this.parmHcmEmploymentRecId(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -125,6 +134,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected long dvh()
+		{
+		    return dvh(default(long), true);
+		}
+
+		[DebuggerHidden]
+		protected long dvh(long _value)
+		{
+		    return dvh(_value, false);
+		}
+
 
 		/// <summary>
 		/// Plain body: stores the value and returns it. This accessor has no pre or post handlers,
@@ -160,6 +181,8 @@ namespace Dynamics.AX.Application
 		/// Same getter/setter rule as the other accessors. e true returns hcmEmploymentType
 		/// unchanged, and e false overwrites it.
 		/// </summary>
+		protected HcmEmploymentType parmHcmEmploymentType(HcmEmploymentType _value) { return this.parmHcmEmploymentType(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -194,6 +217,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected HcmEmploymentType dvi()
+		{
+		    return dvi(default(HcmEmploymentType), true);
+		}
+
+		[DebuggerHidden]
+		protected HcmEmploymentType dvi(HcmEmploymentType _value)
+		{
+		    return dvi(_value, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -225,6 +260,8 @@ namespace Dynamics.AX.Application
 		/// Retirement date accessor, with the same e rule. Passing e false stores _value as given,
 		/// including a default or empty datetime.
 		/// </summary>
+		protected utcdatetime parmHcmPositionRetirementDateTime(utcdatetime _value) { return this.parmHcmPositionRetirementDateTime(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -258,6 +295,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected utcdatetime dvj()
+		{
+		    return dvj(default(utcdatetime), true);
+		}
+
+		[DebuggerHidden]
+		protected utcdatetime dvj(utcdatetime _value)
+		{
+		    return dvj(_value, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -289,6 +338,9 @@ namespace Dynamics.AX.Application
 		/// The name says position worker assignment, but the backing field is
 		/// hcmWorkerAssignmentRecId. Both refer to the same stored value.
 		/// </summary>
+		protected long parmHcmPositionWorkerAssignmentRecId() { return this.parmHcmPositionWorkerAssignmentRecId(default(long), true); }
+		protected long parmHcmPositionWorkerAssignmentRecId(long _value) { return this.parmHcmPositionWorkerAssignmentRecId(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -320,6 +372,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected long dvk()
+		{
+		    return dvk(default(long), true);
+		}
+
+		[DebuggerHidden]
+		protected long dvk(long _value)
+		{
+		    return dvk(_value, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -351,6 +415,10 @@ namespace Dynamics.AX.Application
 		/// Reason code reference accessor. A record id of 0 is stored like any other value, and no
 		/// check is made here.
 		/// </summary>
+		protected long parmHcmReasonCodeRecId() { return this.parmHcmReasonCodeRecId(default(long), true); }
+
+		protected long parmHcmReasonCodeRecId(long _value) { return this.parmHcmReasonCodeRecId(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -382,6 +450,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected long dvl(long _value)
+		{
+		    return dvl(_value, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -413,6 +487,9 @@ namespace Dynamics.AX.Application
 		/// The accessor name ends in Date, but the field it reads and writes is the DateTime member
 		/// hcmWorkerPrimaryPositionEndDateTime.
 		/// </summary>
+		protected utcdatetime parmHcmWorkerPrimaryPositionEndDate() { return this.parmHcmWorkerPrimaryPositionEndDate(default(utcdatetime), true); }
+		protected utcdatetime parmHcmWorkerPrimaryPositionEndDate(utcdatetime _value) { return this.parmHcmWorkerPrimaryPositionEndDate(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -444,6 +521,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected utcdatetime dvm(utcdatetime _value)
+		{
+		    return dvm(_value, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -475,6 +558,9 @@ namespace Dynamics.AX.Application
 		/// Start-date counterpart of the end-date accessor, with the same Date/DateTime naming
 		/// difference. Nothing here orders the start date against the end date.
 		/// </summary>
+		protected utcdatetime parmHcmWorkerPrimaryPositionStartDate() { return this.parmHcmWorkerPrimaryPositionStartDate(default(utcdatetime), true); }
+		protected utcdatetime parmHcmWorkerPrimaryPositionStartDate(utcdatetime _value) { return this.parmHcmWorkerPrimaryPositionStartDate(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -506,6 +592,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		protected utcdatetime dvn()
+		{
+		    return dvn(default(utcdatetime), true);
+		}
+
+		[DebuggerHidden]
+		protected utcdatetime dvn(utcdatetime _value)
+		{
+		    return dvn(_value, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -537,6 +635,10 @@ namespace Dynamics.AX.Application
 		/// This is the only public chain-of-command accessor in this set. Because it is reachable
 		/// from outside, a caller that omits e only reads the worker reference.
 		/// </summary>
+		public long parmHcmWorkerRecId() { return this.parmHcmWorkerRecId(default(long), true); }
+
+		public long parmHcmWorkerRecId(long _value) { return this.parmHcmWorkerRecId(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]
@@ -568,6 +670,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public long dvo()
+		{
+		    return dvo(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long dvo(long _value)
+		{
+		    return dvo(_value, false);
+		}
+
 
 		/// <summary>
 		/// Public body for the worker reference, mirroring dvg. Pre handler dtf may rewrite the
@@ -626,6 +740,9 @@ namespace Dynamics.AX.Application
 		/// Legal entity reference accessor. With e true it returns legalEntityRecId, and with e
 		/// false it stores the caller's value.
 		/// </summary>
+		protected long parmLegalEntityRecId() { return this.parmLegalEntityRecId(default(long), true); }
+		protected long parmLegalEntityRecId(long _value) { return this.parmLegalEntityRecId(_value, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden]

@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
     
     public partial class MPHcmWorkerTransition_Ext : XppObjectBase
     {
+        protected long dvp()
+        {
+            return dvp(default(long), true);
+        }
+
+        protected long dvp(long _value)
+        {
+            return dvp(_value, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         protected long dvp([System.Runtime.InteropServices.In] long _value, 
@@ -34,6 +44,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected bool parmRetirePositions(bool _value)
+        {
+            return parmRetirePositions(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -73,6 +88,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected bool dvq()
+        {
+            return dvq(default(bool), true);
+        }
+
+        protected bool dvq(bool _value)
+        {
+            return dvq(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -98,6 +123,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected utcdatetime parmValidFrom()
+        {
+            return parmValidFrom(default(utcdatetime), true);
+        }
+
+        protected utcdatetime parmValidFrom(utcdatetime _value)
+        {
+            return parmValidFrom(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -131,6 +166,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected utcdatetime dvr()
+        {
+            return dvr(default(utcdatetime), true);
+        }
+
+        protected utcdatetime dvr(utcdatetime _value)
+        {
+            return dvr(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -156,6 +201,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        protected utcdatetime parmValidTo() { return this.parmValidTo(default(utcdatetime), true); }
+        protected utcdatetime parmValidTo(utcdatetime _value) { return this.parmValidTo(_value, false); }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -213,6 +261,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected List parmTasks(List _tasks)
+        {
+            return parmTasks(_tasks, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -270,6 +323,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected bool parmAllowRehire(bool _value)
+        {
+            return parmAllowRehire(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -302,6 +360,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        protected bool dvu()
+        {
+            return dvu(default(bool), true);
+        }
+
+        protected bool dvu(bool _value)
+        {
+            return dvu(_value, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

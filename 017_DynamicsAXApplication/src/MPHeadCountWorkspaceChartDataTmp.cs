@@ -226,6 +226,21 @@ namespace Dynamics.AX.Application
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __coc;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __PreHandlerpopulateData;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __PostHandlerpopulateData;
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData()
+        {
+            return populateData(default(HcmCompControlPointChartCategory), default(BraraTorTotalEarningSummaryTmp), true, true);
+        }
+
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData(HcmCompControlPointChartCategory _category)
+        {
+            return populateData(_category, default(BraraTorTotalEarningSummaryTmp), false, true);
+        }
+
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData(HcmCompControlPointChartCategory _category, BraraTorTotalEarningSummaryTmp tmp)
+        {
+            return populateData(_category, tmp, false, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -250,6 +250,18 @@ namespace Dynamics.AX.Application
 		{
 			return (object)_type == typeof(MPHiredLabourTimesheet);
 		}
+		[DebuggerHidden]
+		public string COMVariant2Str(COMVariant _cv)
+		{
+		    return COMVariant2Str(_cv, default(int), default(int), default(int), default(int), true, true, true, true);
+		}
+
+		[DebuggerHidden]
+		public string COMVariant2Str(COMVariant _cv, int _decimals, int _characters, int _separator1, int _separator2)
+		{
+		    return COMVariant2Str(_cv, _decimals, _characters, _separator1, _separator2, false, false, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

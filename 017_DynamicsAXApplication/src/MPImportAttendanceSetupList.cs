@@ -642,6 +642,14 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]

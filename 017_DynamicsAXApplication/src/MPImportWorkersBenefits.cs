@@ -1336,6 +1336,9 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        public bool validate(XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1359,6 +1362,12 @@ namespace Dynamics.AX.Application
                     this.removeCallChain("validate");
             }
         }
+        [DebuggerHidden]
+        public bool validateOriginal()
+        {
+            return validateOriginal(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -590,6 +590,11 @@ namespace Dynamics.AX.Application
             File.SendFileToUser(memoryStream, "GradePerDiemMatrix" + ".xlsx");
 
         }
+        public void autoFitWorksheet(ExcelWorksheet _worksheet)
+        {
+            autoFitWorksheet(_worksheet, default(object[]), true);
+        }
+
 
         /// <summary>
         /// Fits all the columns to their optimal width.

@@ -67,6 +67,9 @@ namespace Dynamics.AX.Application
             return canSubmit;
         }
 
+        public bool canSubmitToWorkflow() { return this.canSubmitToWorkflow(default(string), true); }
+        public bool canSubmitToWorkflow(string _workflowType) { return this.canSubmitToWorkflow(_workflowType, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

@@ -255,6 +255,12 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public bool checkAmtAsPerGradeBenefit(bool _setAmounts)
+        {
+            return checkAmtAsPerGradeBenefit(_setAmounts, false);
+        }
+
 
         /// <summary>
         /// Checks the amount against the grade benefit, running any chained extensions.

@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
     {
         private const string SourceFile = "xppSource://Source/OBBEVIA\\AxTable_MPIncrementWorkers.xpp";
         private const string Publisher = "Brivanor";
+        public decimal grossSalaryServerOtherThenRevised(Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate)
+        {
+            return grossSalaryServerOtherThenRevised(asOfDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -191,6 +196,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public void updateTotals()
+        {
+            updateTotals(default(bool), true);
+        }
+
+        public void updateTotals(bool _commitToDB)
+        {
+            updateTotals(_commitToDB, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -479,6 +479,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void generateLines()
+        {
+            generateLines(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public void generateLines(String _newGradeId)
+        {
+            generateLines(_newGradeId, false);
+        }
+
 
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]

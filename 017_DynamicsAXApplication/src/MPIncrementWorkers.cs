@@ -237,6 +237,13 @@ namespace Dynamics.AX.Application
             }
             return result;
         }        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, System.Diagnostics.DebuggerHidden]
+        public MPIncrementHeader header() { return this.header(default(bool), true); }
+        public MPIncrementHeader header(bool _forupdate)
+        {
+            return header(_forupdate, false);
+        }
+
+
         public MPIncrementHeader header([System.Runtime.InteropServices.In] bool _forupdate, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _direct)
         {
             if (_direct)

@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                 
                 if (null != MPInsuranceUKView.getPayCodePostHandler)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
                     MPInsuranceUKView.getPayCodePostHandler(xppPrePostArgs);
                     ret = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                 
                 if (null != MPInsuranceUKView.getERCodePostHandler)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
                     MPInsuranceUKView.getERCodePostHandler(xppPrePostArgs);
                     ret = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -727,7 +727,7 @@ namespace Dynamics.AX.Application
                 
                 if (null != MPInsuranceUKView.getSchemeCodePostHandler)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
                     MPInsuranceUKView.getSchemeCodePostHandler(xppPrePostArgs);
                     ret = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
                 
                 if (null != MPInsuranceUKView.getPayReqPostHandler)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
                     MPInsuranceUKView.getPayReqPostHandler(xppPrePostArgs);
                     ret = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -871,7 +871,7 @@ namespace Dynamics.AX.Application
                 
                 if (null != MPInsuranceUKView.getSalSacrificePostHandler)
                 {
-                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
                     MPInsuranceUKView.getSalSacrificePostHandler(xppPrePostArgs);
                     ret = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

@@ -406,6 +406,9 @@ namespace Dynamics.AX.Application
             return flag2;
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        public bool validate(XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _call)
         {
@@ -433,6 +436,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateInner()
+        {
+            return validateInner(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateInner([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _call)

@@ -131,6 +131,10 @@ namespace Dynamics.AX.Application
         /// The group, label and display order place this value as the first field of the Criteria
         /// group in the operation dialog.
         /// </summary>
+        public long parmRefRecid() { return this.parmRefRecid(default(long), true); }
+
+        public long parmRefRecid(long _refRecid) { return this.parmRefRecid(_refRecid, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

@@ -58,6 +58,18 @@ namespace Dynamics.AX.Application
         {
             return __k_MPKyribaPaymentContractId;
         }
+        [DebuggerHidden]
+        public string parmAccrPayment()
+        {
+            return parmAccrPayment(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAccrPayment(string _accrPayment)
+        {
+            return parmAccrPayment(_accrPayment, false);
+        }
+
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

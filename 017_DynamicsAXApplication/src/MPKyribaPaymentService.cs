@@ -51,6 +51,12 @@ namespace Dynamics.AX.Application
         {
             return __k_MPKyribaPaymentServiceId;
         }
+        [DebuggerHidden]
+        private bool validateIntegrationSetup()
+        {
+            return validateIntegrationSetup(default(MPSharedParameters), true);
+        }
+
         
         /// <summary />
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -143,6 +149,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public void generateCSV(MPAccrPaymHeader accrHeader)
+        {
+            generateCSV(accrHeader, default(MPKyribaPayment), true);
+        }
+
+        [DebuggerHidden]
+        public void generateCSV(MPAccrPaymHeader accrHeader, MPKyribaPayment _kyribaPayment)
+        {
+            generateCSV(accrHeader, _kyribaPayment, false);
+        }
+
         
         /// <summary />
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -316,6 +334,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public void uploadToSFPT(System.IO.Stream _stream, string _fileName, long _kyribaPaymentRecid, string _accrPayment)
+        {
+            uploadToSFPT(_stream, _fileName, _kyribaPaymentRecid, _accrPayment, default(string), default(string), true, true);
+        }
+
         
         /// <summary />
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -349,6 +349,9 @@ namespace Dynamics.AX.Application
       return objArray;
     }
 
+    public Decimal parmAllowedDays() { return this.parmAllowedDays(default(Decimal), true); }
+    public Decimal parmAllowedDays(Decimal _allowedDays) { return this.parmAllowedDays(_allowedDays, false); }
+
     [DebuggerHidden]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
@@ -413,6 +416,8 @@ namespace Dynamics.AX.Application
       }
       return num1;
     }
+
+    public int parmPayAdjustedDays() { return this.parmPayAdjustedDays(default(int), true); }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [DebuggerHidden]
@@ -479,6 +484,8 @@ namespace Dynamics.AX.Application
       return num1;
     }
 
+    public Date parmLeaveBalancePeriodEndDate() { return this.parmLeaveBalancePeriodEndDate(default(Date), true); }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [DebuggerHidden]
     [OptionalParameterGeneratedMethod]
@@ -543,6 +550,8 @@ namespace Dynamics.AX.Application
       }
       return date1;
     }
+
+    public int parmCalDays() { return this.parmCalDays(default(int), true); }
 
     [OptionalParameterGeneratedMethod]
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -86,6 +86,8 @@ namespace Dynamics.AX.Application
 		}
 
 
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromdate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromdate) { return this.parmFromdate(_fromdate, false); }
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -208,6 +210,9 @@ namespace Dynamics.AX.Application
 		/// parmLeaveBalanceList route the call through the helper chain. Otherwise bxm does the
 		/// work.
 		/// </summary>
+		public decimal parmLeaveBalance() { return this.parmLeaveBalance(default(decimal), true); }
+		public decimal parmLeaveBalance(decimal _leaveBalance) { return this.parmLeaveBalance(_leaveBalance, false); }
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -303,6 +308,9 @@ namespace Dynamics.AX.Application
 		/// The argument named _balanceToAdd is stored as LeaveDays. It is not added to any existing
 		/// value: each call replaces the leave day count outright.
 		/// </summary>
+		public int parmLeaveDays() { return this.parmLeaveDays(default(int), true); }
+		public int parmLeaveDays(int _balanceToAdd) { return this.parmLeaveDays(_balanceToAdd, false); }
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -398,6 +406,10 @@ namespace Dynamics.AX.Application
 		/// When e is true the current leaveTypeId is returned unchanged. Otherwise the given id is
 		/// stored, after any extension chain from parmleaveTypeIdList has run.
 		/// </summary>
+		public string parmleaveTypeId() { return this.parmleaveTypeId(default(string), true); }
+
+		public string parmleaveTypeId(string _leaveTypeId) { return this.parmleaveTypeId(_leaveTypeId, false); }
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -433,6 +445,11 @@ namespace Dynamics.AX.Application
 			return this.bxo(_leaveTypeId, e);
 			}
 		}
+		public string bxo(string _leaveTypeId)
+		{
+		    return bxo(_leaveTypeId, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -496,6 +513,8 @@ namespace Dynamics.AX.Application
 		/// The argument named _amountToAccrue is stored as PaymAmt, replacing the previous amount
 		/// rather than adding to it. e as true makes this a read of PaymAmt.
 		/// </summary>
+		public decimal parmPaymAmt() { return this.parmPaymAmt(default(decimal), true); }
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]

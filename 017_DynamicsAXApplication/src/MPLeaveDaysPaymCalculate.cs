@@ -475,6 +475,8 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public bool parmForceLeaveFromDate(bool _forceLeaveFromDate) { return this.parmForceLeaveFromDate(_forceLeaveFromDate, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

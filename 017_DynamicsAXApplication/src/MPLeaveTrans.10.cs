@@ -433,5 +433,11 @@ namespace Dynamics.AX.Application
 				return MPLeaveTrans.unPaidLeavesConsumedInPeriod_PubInternal(worker,frDate,tdate);
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frd;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fre;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frf;
 	}
 }

@@ -374,5 +374,23 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fri;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frl;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> ftw()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 907));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void ftx(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 907), _value);
+        }
     }
 }

@@ -110,5 +110,8 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate frn;
     }
 }

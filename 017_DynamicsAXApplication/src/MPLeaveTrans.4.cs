@@ -87,5 +87,17 @@ namespace Dynamics.AX.Application
         public static decimal getPerioidStartNonAnnualConsumedDays([System.Runtime.InteropServices.InAttribute()] long worker, [System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.MPLeaveTypes leaveTypes, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfdate, [System.Runtime.InteropServices.InAttribute()] long _parentLeaveRecId) {
             return global::Dynamics.AX.Application.MPLeaveTrans.getPerioidStartNonAnnualConsumedDays(worker, leaveTypes, asOfdate, _parentLeaveRecId, false, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> cocCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCocCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -72,5 +72,17 @@ namespace Dynamics.AX.Application
 		{
 			return LeavesConsumedInPeriodwithoutUnPaid(worker, frDate, tdate, _benefit, _checkExistingPayLine, false, false);
 		}
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> fto()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 906));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void ftp(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLeaveTrans).TypeHandle.Value, 906), _value);
+	    }
 	}
 }

@@ -365,5 +365,11 @@ namespace Dynamics.AX.Application
         {
             return LeavesConsumedInPeriod(worker, frDate, tdate, _benefit, _checkExistingPayLine, false, false);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fqx;
     }
 }

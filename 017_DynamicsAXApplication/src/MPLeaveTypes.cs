@@ -855,6 +855,8 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public MPLeaveGroups LeaveGroup() { return this.LeaveGroup(false, true); }
+
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHiddenAttribute]

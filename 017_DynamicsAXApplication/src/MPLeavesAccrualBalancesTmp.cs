@@ -989,6 +989,18 @@ namespace Dynamics.AX.Application
 
             return return_val;
         }
+        [DebuggerHidden]
+        public void initForWorkerTicketTransDate(HcmWorker worker, MPLegalCommitment _commitment, Date trdate)
+        {
+            initForWorkerTicketTransDate(worker, _commitment, trdate, default(NoYes), false, true);
+        }
+
+        [DebuggerHidden]
+        public void initForWorkerTicketTransDate(HcmWorker worker, MPLegalCommitment _commitment, Date trdate, NoYes _calcForwdBal)
+        {
+            initForWorkerTicketTransDate(worker, _commitment, trdate, _calcForwdBal, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

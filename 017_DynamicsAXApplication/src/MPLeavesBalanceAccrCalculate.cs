@@ -111,6 +111,12 @@ namespace Dynamics.AX.Application
         {
             return type == typeof(MPLeavesBalanceAccrCalculate);
         }
+        [DebuggerHidden]
+        public bool parmIsEosCalculation(bool _isEosCalculation)
+        {
+            return parmIsEosCalculation(_isEosCalculation, false);
+        }
+
 
         [DebuggerHidden]
         public virtual bool parmIsEosCalculation([In] bool _isEosCalculation, [In] bool _useDefault = true)
@@ -758,6 +764,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public decimal parmAmountToAccrue() { return this.parmAmountToAccrue(default(decimal), true); }
+
         [DebuggerHidden]
         public virtual decimal parmAmountToAccrue([In] decimal _amountToAccrue, [In] bool _useDefault = true)
         {
@@ -827,6 +835,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public decimal parmBalanceToAdd() { return this.parmBalanceToAdd(default(decimal), true); }
+
         [DebuggerHidden]
         public virtual decimal parmBalanceToAdd([In] decimal _balanceToAdd, [In] bool _useDefault = true)
         {
@@ -895,6 +905,12 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public Date parmFromdate(Date _fromdate)
+        {
+            return parmFromdate(_fromdate, false);
+        }
+
 
         [DebuggerHidden]
         public virtual Date parmFromdate([In] Date _fromdate, [In] bool _useDefault = true)
@@ -964,6 +980,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public string parmleaveTypeId()
+        {
+            return parmleaveTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmleaveTypeId(string _leaveTypeId)
+        {
+            return parmleaveTypeId(_leaveTypeId, false);
+        }
+
 
         [DebuggerHidden]
         public virtual string parmleaveTypeId([In] string _leaveTypeId, [In] bool _useDefault = true)
@@ -1096,6 +1124,14 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public Date parmToDate() { return this.parmToDate(default(Date), true); }
+        [DebuggerHidden]
+        public Date parmToDate(Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
+
         [DebuggerHidden]
         public virtual Date parmToDate([In] Date _toDate, [In] bool _useDefault = true)
         {
@@ -1165,6 +1201,14 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public Date parmTransDate() { return this.parmTransDate(default(Date), true); }
+        [DebuggerHidden]
+        public Date parmTransDate(Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
+
         [DebuggerHidden]
         public virtual Date parmTransDate([In] Date _transDate, [In] bool _useDefault = true)
         {
@@ -1233,6 +1277,14 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public long parmWorker() { return this.parmWorker(default(long), true); }
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
 
         [DebuggerHidden]
         public virtual long parmWorker([In] long _worker, [In] bool _useDefault = true)
@@ -1469,6 +1521,14 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In] bool _useDefault = true)

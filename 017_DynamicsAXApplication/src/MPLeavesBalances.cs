@@ -934,6 +934,12 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public void initForWorkerTicketTransDate(long worker, Date trdate, NoYes _calcForwdBal)
+		{
+		    initForWorkerTicketTransDate(worker, trdate, _calcForwdBal, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1024,6 +1030,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public void initForWorkerTransDate(long worker, string leaveType, Date trdate, NoYes _calcForwdBal)
+		{
+		    initForWorkerTransDate(worker, leaveType, trdate, _calcForwdBal, default(NoYes), false, false, true);
+		}
+
+		[DebuggerHidden]
+		public void initForWorkerTransDate(long worker, string leaveType, Date trdate, NoYes _calcForwdBal, NoYes _considerPeriodEnd)
+		{
+		    initForWorkerTransDate(worker, leaveType, trdate, _calcForwdBal, _considerPeriodEnd, false, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1137,6 +1155,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public void initForWorkerTransDateAndCommitment(MPLegalCommitment comm, long worker, string leaveType, Date trdate, NoYes _calcForwdBal)
+		{
+		    initForWorkerTransDateAndCommitment(comm, worker, leaveType, trdate, _calcForwdBal, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -1251,6 +1275,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public decimal getLeaveDaysConsumed(Date _from, Date _to)
+		{
+		    return getLeaveDaysConsumed(_from, _to, default(bool), default(MPTransType), true, true);
+		}
+
+		[DebuggerHidden]
+		public decimal getLeaveDaysConsumed(Date _from, Date _to, bool _isAnnual, MPTransType _transType)
+		{
+		    return getLeaveDaysConsumed(_from, _to, _isAnnual, _transType, false, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
 		/// The value of the <c>Allowances</c> method.
 		/// </returns>
 		[DebuggerHidden]
-		public override
+		public
 		decimal
 		displayAllowances()
 		{
@@ -744,7 +744,7 @@ namespace Dynamics.AX.Application
 		/// The value of the <c>basicSalary</c> method.
 		/// </returns>
 		[DebuggerHidden]
-		public override
+		public
 		decimal
 		basicSalary()
 		{
@@ -822,7 +822,7 @@ namespace Dynamics.AX.Application
 		/// The value of the <c>checkContractStartDate</c> method.
 		/// </returns>
 		[DebuggerHidden]
-		public override
+		public
 		bool
 		checkContractStartDate()
 		{
@@ -917,7 +917,7 @@ namespace Dynamics.AX.Application
 		/// The value of the <c>checkSingleContractAccrossCompanies</c> method.
 		/// </returns>
 		[DebuggerHidden]
-		public override
+		public
 		bool
 		checkSingleContractAccrossCompanies()
 		{
@@ -1135,6 +1135,12 @@ namespace Dynamics.AX.Application
             }
 
 		}
+		[DebuggerHidden]
+		public string GetAnnualLeaveType()
+		{
+		    return GetAnnualLeaveType(default(bool), true);
+		}
+
 
 		/// <param name="_showTranslation">
 		/// A <c>boolean</c> value; optional.
@@ -1151,7 +1157,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public override
+		public
 		string
 		GetAnnualLeaveType([In] bool _showTranslation, [In][DefaultParameterValueAttribute(true)] bool _default)
 		{
@@ -1195,7 +1201,7 @@ namespace Dynamics.AX.Application
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
-		public override
+		public
 		string
 		GetAnnualLeaveTypeAr([In] string _LanguageId, [In][DefaultParameterValueAttribute(true)] bool _default)
 		{

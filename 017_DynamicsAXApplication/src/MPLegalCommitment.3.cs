@@ -610,5 +610,23 @@ namespace Dynamics.AX.Application
             }
 
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdr;
     }
 }

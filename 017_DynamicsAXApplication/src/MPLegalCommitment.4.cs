@@ -313,6 +313,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public void insert() { return this.insert(default(bool), true); }
+        [DebuggerHidden]
+        public void insert(bool _fromContract)
+        {
+            insert(_fromContract, false);
+        }
+
+
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -651,5 +659,26 @@ namespace Dynamics.AX.Application
 
         #endregion
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gds;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gdz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gea;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gec;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ged;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gee;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gef;
     }
 }

@@ -411,6 +411,36 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
 
         this.updatePayGroupImpl();
     }
+    [DebuggerHidden]
+    public void updateEmployeeGrade()
+    {
+        updateEmployeeGrade(default(NoYes), default(NoYes), default(NoYes), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true, true, true, true);
+    }
+
+    [DebuggerHidden]
+    public void updateEmployeeGrade(NoYes showPrompt)
+    {
+        updateEmployeeGrade(showPrompt, default(NoYes), default(NoYes), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), false, true, true, true);
+    }
+
+    [DebuggerHidden]
+    public void updateEmployeeGrade(NoYes showPrompt, NoYes updateContract)
+    {
+        updateEmployeeGrade(showPrompt, updateContract, default(NoYes), default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), false, false, true, true);
+    }
+
+    [DebuggerHidden]
+    public void updateEmployeeGrade(NoYes showPrompt, NoYes updateContract, NoYes updateAttendance)
+    {
+        updateEmployeeGrade(showPrompt, updateContract, updateAttendance, default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), false, false, false, true);
+    }
+
+    [DebuggerHidden]
+    public void updateEmployeeGrade(NoYes showPrompt, NoYes updateContract, NoYes updateAttendance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate)
+    {
+        updateEmployeeGrade(showPrompt, updateContract, updateAttendance, asOfDate, false, false, false, false);
+    }
+
 
     /// <summary>
     /// Updates Grade record from <c>MPGrades</c> table.
@@ -710,5 +740,14 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
         // All three values were supplied, so no defaults are applied.
         return MPLegalCommitment.insertOrUpdateBenefitWorkerAssignment(bwa, _addArrearTrans, _refTableId, _refTransNum, false, false, false);
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gei;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gej;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gep;
 }
 }

@@ -613,5 +613,35 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ges;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate geu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gev;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gew;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gex;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gey;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gez;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfa;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfe;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gih()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLegalCommitment).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void gii(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPLegalCommitment).TypeHandle.Value, 902), _value);
+        }
     }
 }

@@ -574,5 +574,26 @@ namespace Dynamics.AX.Application
 			}
 			this.update_Original();
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gft;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gfz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gga;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggc;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggd;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gge;
 	}
 }

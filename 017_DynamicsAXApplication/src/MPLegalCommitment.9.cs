@@ -222,6 +222,55 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
         internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPLegalCommitment), this);
 
+        /// <summary>
+        /// The delegate types of the extension lists below: each takes the record (or, for a static
+        /// method, the method's own parameters) and returns what the extended method returns.
+        /// </summary>
+        public delegate decimal ais(MPLegalCommitment instance);
+        public delegate decimal ait(MPLegalCommitment instance);
+        public delegate bool aiu(MPLegalCommitment instance);
+        public delegate bool aiv(MPLegalCommitment instance);
+        public delegate string aiw(MPLegalCommitment instance, bool firstOption);
+        public delegate string aix(MPLegalCommitment target, string value0);
+        public delegate string aiy(MPLegalCommitment target);
+        public delegate MPWorkCalendar aiz(MPLegalCommitment target);
+        public delegate decimal aja(MPLegalCommitment target);
+        public delegate void ajb(MPLegalCommitment target, RALRANORWorkerOffer value0, long value1);
+        public delegate void ajc(MPLegalCommitment target, RALRANORWorkerOffer value0);
+        public delegate void ajd(MPLegalCommitment target);
+        public delegate void aje(MPLegalCommitment target);
+        public delegate void ajf(MPLegalCommitment target);
+        public delegate void ajg(MPLegalCommitment target);
+        public delegate void ajh(MPLegalCommitment target, bool value0);
+        public delegate void aji(MPLegalCommitment target, string value0);
+        public delegate void ajj(MPLegalCommitment target);
+        public delegate void ajk(MPLegalCommitment target, int value0);
+        public delegate decimal ajl(MPLegalCommitment target);
+        public delegate void ajm(MPLegalCommitment target);
+        public delegate void ajn(MPLegalCommitment target, NoYes value0, NoYes value1, NoYes value2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date value3);
+        public delegate void ajo(MPLegalCommitment target);
+        public delegate bool ajq(MPLegalCommitment target, int value0);
+        public delegate bool ajr(MPLegalCommitment target);
+        public delegate bool ajs(MPLegalCommitment target);
+        public delegate bool ajt(MPLegalCommitment _instance);
+        public delegate string aju(MPLegalCommitment _instance);
+        public delegate HcmWorker ajv(MPLegalCommitment _instance);
+        public delegate Microsoft.Dynamics.Ax.Xpp.List ajw(long _pHCOriginalId);
+        public delegate MPLegalCommitment ajx(long _worker, Date _validFrom, Date _validTo, bool _endofService);
+        public delegate bool ajy(MPLegalCommitment _instance);
+        public delegate void ajz(MPLegalCommitment _instance);
+        public delegate bool aka(MPLegalCommitment _instance);
+        public delegate bool akb(MPLegalCommitment _instance);
+        public delegate int akc(MPLegalCommitment _instance);
+        public delegate decimal akd(MPLegalCommitment _instance);
+        public delegate string ake(MPLegalCommitment _instance);
+        public delegate decimal akf(MPLegalCommitment _instance);
+        public delegate void akg(MPLegalCommitment _instance);
+        public delegate void akh(MPLegalCommitment _instance);
+        public delegate Date aki(MPLegalCommitment _instance);
+        public delegate void akj(MPLegalCommitment _instance);
+        public delegate void akk(MPLegalCommitment _instance);
+
         public partial class MPLegalCommitmentCoCHelper
         {
             /// <summary>
@@ -589,5 +638,11 @@ namespace Dynamics.AX.Application
                 return instance.ggo(firstOption, secondOption);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggi;
     }
 }

@@ -682,6 +682,18 @@ namespace Dynamics.AX.Application
             }
             return parmLineRecidreturnValue;
         }
+        [DebuggerHidden]
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -778,6 +790,12 @@ namespace Dynamics.AX.Application
             }
             return parmRefRecIdreturnValue;
         }
+        [DebuggerHidden]
+        public MPWorkerTransLines parmTransLine()
+        {
+            return parmTransLine(default(MPWorkerTransLines), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -1001,6 +1019,18 @@ namespace Dynamics.AX.Application
             }
             return unpackreturnValue;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -1034,6 +1064,12 @@ namespace Dynamics.AX.Application
             
             return this.validateCore(_calledFrom, _bIsSet_);
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
         
         /// <summary>
         /// MPLoanAdjustment::validate

@@ -582,6 +582,12 @@ namespace Dynamics.AX.Application
             }
             return RetVal;
         }
+        [DebuggerHidden]
+        public decimal getEosCompensation(long _worker, Date _refDate)
+        {
+            return getEosCompensation(_worker, _refDate, false);
+        }
+
         
         /// <summary>
         /// Instance methods keep their wrapper stacks per record and per method name in
@@ -685,6 +691,12 @@ namespace Dynamics.AX.Application
             }
             return RetVal;
         }
+        [DebuggerHidden]
+        public Object[] getApplicableLoanPolicy(long _worker, Date _refDate)
+        {
+            return getApplicableLoanPolicy(_worker, _refDate, false);
+        }
+
         
         /// <summary>
         /// Same per-instance dispatch as getEosCompensation, keyed by this method's name.
@@ -843,6 +855,12 @@ namespace Dynamics.AX.Application
             }
             return RetVal;
         }
+        [DebuggerHidden]
+        public Object[] getApplicableLoanPolicyByLoanAmount(long _worker, decimal _loanAmount, Date _refDate)
+        {
+            return getApplicableLoanPolicyByLoanAmount(_worker, _loanAmount, _refDate, false);
+        }
+
         
         /// <summary>
         /// Same per-instance dispatch as getEosCompensation, keyed by this method's name.

@@ -211,6 +211,16 @@ namespace Dynamics.AX.Application
 
             return packed;
         }
+        public MPAmtCalc parmAmtType()
+        {
+            return parmAmtType(default(MPAmtCalc), true);
+        }
+
+        public MPAmtCalc parmAmtType(MPAmtCalc _AmtType)
+        {
+            return parmAmtType(_AmtType, false);
+        }
+
 
         /// <summary>
         /// Gets or sets amout type to be used to populate amount.
@@ -236,6 +246,16 @@ namespace Dynamics.AX.Application
 
             return amtType;
         }
+        public string parmcalcId()
+        {
+            return parmcalcId(default(string), true);
+        }
+
+        public string parmcalcId(string _calcId)
+        {
+            return parmcalcId(_calcId, false);
+        }
+
 
         /// <summary>
         /// Gets or sets calcId to be used to populate amount.
@@ -260,6 +280,16 @@ namespace Dynamics.AX.Application
             calcId = EdtHelper.GetEdtStringTruncated(_calcId, "MPCalculationId");
             return calcId;
         }
+        public MPWorkerGroupTransaction parmCallerGrpTrans()
+        {
+            return parmCallerGrpTrans(default(MPWorkerGroupTransaction), true);
+        }
+
+        public MPWorkerGroupTransaction parmCallerGrpTrans(MPWorkerGroupTransaction _callerGrpTrans)
+        {
+            return parmCallerGrpTrans(_callerGrpTrans, false);
+        }
+
 
         /// <summary>
         /// Gets or sets a value for the <c>parmCallerGrpTrans</c> property.
@@ -283,6 +313,16 @@ namespace Dynamics.AX.Application
 
             return callerGrpTrans;
         }
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _Description)
+        {
+            return parmDescription(_Description, false);
+        }
+
 
         /// <summary>
         /// Gets or sets Description.
@@ -329,6 +369,16 @@ namespace Dynamics.AX.Application
 
             return amtType;
         }
+        public decimal parmnumOfDays()
+        {
+            return parmnumOfDays(default(decimal), true);
+        }
+
+        public decimal parmnumOfDays(decimal _numOfDays)
+        {
+            return parmnumOfDays(_numOfDays, false);
+        }
+
 
         /// <summary>
         /// Gets or sets numOfDays to be used to populate amount.
@@ -352,6 +402,16 @@ namespace Dynamics.AX.Application
 
             return rNumOfDays;
         }
+        public decimal parmNumOfHours()
+        {
+            return parmNumOfHours(default(decimal), true);
+        }
+
+        public decimal parmNumOfHours(decimal _numOfHours)
+        {
+            return parmNumOfHours(_numOfHours, false);
+        }
+
 
         /// <summary>
         /// Gets or sets NumOfHours.
@@ -374,6 +434,16 @@ namespace Dynamics.AX.Application
             NumOfHours = _numOfHours;
             return NumOfHours;
         }
+        public int parmnumOfInstallements()
+        {
+            return parmnumOfInstallements(default(int), true);
+        }
+
+        public int parmnumOfInstallements(int _numOfInstallements)
+        {
+            return parmnumOfInstallements(_numOfInstallements, false);
+        }
+
 
         /// <summary>
         /// Gets or sets numOfInstallements to be used to populate amount.
@@ -397,6 +467,16 @@ namespace Dynamics.AX.Application
 
             return numOfInstallements;
         }
+        public decimal parmnumOfTickets()
+        {
+            return parmnumOfTickets(default(decimal), true);
+        }
+
+        public decimal parmnumOfTickets(decimal _numOfTickets)
+        {
+            return parmnumOfTickets(_numOfTickets, false);
+        }
+
 
         /// <summary>
         /// Gets or sets numOfTicket to be used to populate amount.
@@ -420,6 +500,16 @@ namespace Dynamics.AX.Application
 
             return numOfTicket;
         }
+        public decimal parmtransAmt()
+        {
+            return parmtransAmt(default(decimal), true);
+        }
+
+        public decimal parmtransAmt(decimal _transAmt)
+        {
+            return parmtransAmt(_transAmt, false);
+        }
+
 
         /// <summary>
         /// Gets or sets amount to be used to populate amount.
@@ -443,6 +533,16 @@ namespace Dynamics.AX.Application
 
             return transAmt;
         }
+        public Date parmtransDate()
+        {
+            return parmtransDate(default(Date), true);
+        }
+
+        public Date parmtransDate(Date _transDate)
+        {
+            return parmtransDate(_transDate, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the transaction date.
@@ -466,6 +566,16 @@ namespace Dynamics.AX.Application
 
             return transDate;
         }
+        public string parmtransType()
+        {
+            return parmtransType(default(string), true);
+        }
+
+        public string parmtransType(string _transType)
+        {
+            return parmtransType(_transType, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the transaction type.
@@ -488,6 +598,11 @@ namespace Dynamics.AX.Application
             transType = EdtHelper.GetEdtStringTruncated(_transType, "MPTransTypeId");
             return transType;
         }
+        public MPWorkerTransMassCreate parmworkerTrans(MPWorkerTransMassCreate _workerTrans)
+        {
+            return parmworkerTrans(_workerTrans, false);
+        }
+
 
         /// <summary>
         /// Gets or sets the worker transactions buffer.

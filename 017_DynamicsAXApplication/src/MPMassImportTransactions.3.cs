@@ -4,6 +4,11 @@ namespace Dynamics.AX.Application
 {
     public partial class MPMassImportTransactions
     {
+        public MPWorkerTransMassCreate parmworkerTrans(MPWorkerTransMassCreate _workerTrans)
+        {
+            return parmworkerTrans(_workerTrans, false);
+        }
+
         /// <summary>
         /// With useDefault true the current buffer is returned unchanged. Otherwise _workerTrans
         /// replaces it.

@@ -4,6 +4,16 @@ namespace Dynamics.AX.Application
 {
     public partial class MPMassImportTransactions
     {
+        public long parmReferenceGroupTrans()
+        {
+            return parmReferenceGroupTrans(default(long), true);
+        }
+
+        public long parmReferenceGroupTrans(long _refRecId)
+        {
+            return parmReferenceGroupTrans(_refRecId, false);
+        }
+
         /// <summary>
         /// With useDefault true this acts as a getter. Otherwise it sets the RecId that is stamped
         /// on each imported row.

@@ -23,6 +23,10 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
 
+        public string parmaccrPayment() { return this.parmaccrPayment(default(string), true); }
+
+        public string parmaccrPayment(string _accrPayment) { return this.parmaccrPayment(_accrPayment, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

@@ -735,6 +735,13 @@ else
 			}
 		}
 
+		public MPTransactionsSetup MPTransactionsSetup() { return this.MPTransactionsSetup(default(bool), true); }
+		public MPTransactionsSetup MPTransactionsSetup(bool _forUpdate)
+		{
+		    return MPTransactionsSetup(_forUpdate, false);
+		}
+
+
 		[System.Diagnostics.DebuggerHiddenAttribute]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -291,6 +291,18 @@ namespace Dynamics.AX.Application
             }
             return @caX_TempVarRetValue;
         }
+        [DebuggerHidden]
+        public long parmRefRecId()
+        {
+            return parmRefRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecId(long _refRecId)
+        {
+            return parmRefRecId(_refRecId, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -466,6 +478,18 @@ namespace Dynamics.AX.Application
             }
             return @caX_TempVarRetValue;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         /// <summary>
         /// To check the Ref record id is null

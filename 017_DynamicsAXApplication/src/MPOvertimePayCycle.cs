@@ -478,6 +478,12 @@ namespace Dynamics.AX.Application
 
 			return ret;
 		}
+		[DebuggerHidden]
+		public void generatePayPeriods(int _numberOfPeriods, Date _startDate, Date _firstPaymentDate, Date _firstCutoff)
+		{
+		    generatePayPeriods(_numberOfPeriods, _startDate, _firstPaymentDate, _firstCutoff, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]

@@ -8,6 +8,52 @@ namespace Dynamics.AX.Application
 
     public partial class MPParameters : Microsoft.Dynamics.Ax.Xpp.Common
     {
+        /// <summary>
+        /// The delegate types of the extension lists below: each takes the record (or, for a static
+        /// method, the method's own parameters) and returns what the extended method returns.
+        /// </summary>
+        public delegate void aco(MPParameters instance);
+        public delegate void acp(MPParameters instance);
+        public delegate void acq(MPParameters instance);
+        public delegate decimal acr(MPParameters instance, decimal _amt);
+        public delegate MPParameters acs(bool arg);
+        public delegate NumberSeqModule act();
+        public delegate int acu(Date arg, int arg2);
+        public delegate int acv(Date arg);
+        public delegate int acw(Date arg);
+        public delegate int acx(Date arg);
+        public delegate int acy(Date arg, MPWorkCalendar arg2, string arg3, long arg4);
+        public delegate int acz(Date arg, MPWorkCalendar arg2, string arg3, long arg4);
+        public delegate int ada(Date arg, Date arg2, MPWorkCalendar arg3, string arg4);
+        public delegate NumberSequenceReference adb();
+        public delegate NumberSequenceReference adc();
+        public delegate NumberSequenceReference ade();
+        public delegate NumberSequenceReference adf();
+        public delegate NumberSequenceReference adg();
+        public delegate NumberSequenceReference adh();
+        public delegate NumberSequenceReference adi();
+        public delegate NumberSequenceReference adj();
+        public delegate NumberSequenceReference adk();
+        public delegate NumberSequenceReference adl();
+        public delegate NumberSequenceReference adm();
+        public delegate NumberSequenceReference adn();
+        public delegate NumberSequenceReference ado();
+        public delegate NumberSequenceReference adp();
+        public delegate NumberSequenceReference adq();
+        public delegate NumberSequenceReference adr();
+        public delegate NumberSequenceReference ads();
+        public delegate NumberSequenceReference adt();
+        public delegate NumberSequenceReference adu();
+        public delegate NumberSequenceReference adv();
+        public delegate int adw(Date date);
+        public delegate int adx(Date date, MPActualThirtyWD actualThirtyWD);
+        public delegate bool ady(MPParameters instance, int fieldId);
+        public delegate bool adz(MPParameters instance);
+        public delegate void aea(MPParameters instance);
+        public delegate int aeb(MPParameters instance, bool set, int value);
+        public delegate NumberSequenceReference aec();
+        public delegate int aed(MPParameters instance, bool set, int value);
+
         public partial class MPParametersCoCHelper
         {
             /// <summary>

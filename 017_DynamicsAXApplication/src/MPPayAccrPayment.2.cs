@@ -15,6 +15,8 @@ namespace Dynamics.AX.Application
 		/// field, depending on the omitted flag, and dispatches to extensions if any are
 		/// registered.
 		/// </summary>
+		public MPAccrPaymHeader parmCallerHeader(MPAccrPaymHeader _callerHeader) { return this.parmCallerHeader(_callerHeader, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -156,6 +158,9 @@ namespace Dynamics.AX.Application
 		/// This is the entry point for the paying company. The stored value is always truncated to
 		/// the SelectableDataArea length.
 		/// </summary>
+		public string parmPayingCompany() { return this.parmPayingCompany(default(string), true); }
+		public string parmPayingCompany(string _payingCompany) { return this.parmPayingCompany(_payingCompany, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -250,6 +255,9 @@ namespace Dynamics.AX.Application
 		/// This is the entry point for the one-journal-for-all flag. It has the same getter and
 		/// setter dispatch as the other parameters.
 		/// </summary>
+		public NoYes parmOneJour() { return this.parmOneJour(default(NoYes), true); }
+		public NoYes parmOneJour(NoYes _OneJournalForAll) { return this.parmOneJour(_OneJournalForAll, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -341,6 +349,9 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// This is the entry point for the single-line-per-journal flag.
 		/// </summary>
+		public NoYes parmSingleLineJour() { return this.parmSingleLineJour(default(NoYes), true); }
+		public NoYes parmSingleLineJour(NoYes _singleLineJournal) { return this.parmSingleLineJour(_singleLineJournal, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -428,6 +439,9 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// This is the entry point for summarizing workers.
 		/// </summary>
+		public NoYes parmSummarizeWorkers() { return this.parmSummarizeWorkers(default(NoYes), true); }
+		public NoYes parmSummarizeWorkers(NoYes _SummarizeWorkers) { return this.parmSummarizeWorkers(_SummarizeWorkers, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -515,6 +529,9 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// This is the entry point for summarizing offsets.
 		/// </summary>
+		public NoYes parmSummarizeOffset() { return this.parmSummarizeOffset(default(NoYes), true); }
+		public NoYes parmSummarizeOffset(NoYes _SummarizeOffset) { return this.parmSummarizeOffset(_SummarizeOffset, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -603,6 +620,9 @@ namespace Dynamics.AX.Application
 		/// This is the entry point for the payment ledger account. The stored value is always
 		/// truncated to the LedgerAccount length.
 		/// </summary>
+		public string parmPaymentAccount() { return this.parmPaymentAccount(default(string), true); }
+		public string parmPaymentAccount(string _LedgerAccount) { return this.parmPaymentAccount(_LedgerAccount, false); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -695,6 +715,8 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// This is the entry point for the payment method.
 		/// </summary>
+		public MPPaymentMethod parmPaymentMethod() { return this.parmPaymentMethod(default(MPPaymentMethod), true); }
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]

@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application
 
     public partial class MPPayAccrPayment : RunBaseBatch
     {
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, default(string), true);
+        }
+
+        public void postSubLedger(decimal amtCur, decimal amtMST, string cur, long dim, string payCode, MPTransactionTypeAll trType, string RefTransId, long refRecordId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, string txt, string VC, long worker, string paycycle)
+        {
+            postSubLedger(amtCur, amtMST, cur, dim, payCode, trType, RefTransId, refRecordId, trDate, txt, VC, worker, paycycle, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public virtual void postSubLedger([In] decimal amtCur, [In] decimal amtMST, [In] string cur, [In] long dim, [In] string payCode, [In] MPTransactionTypeAll trType, [In] string RefTransId, [In] long refRecordId, [In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date trDate, [In] string txt, [In] string VC, [In] long worker, [In] string paycycle, [In][DefaultParameterValue(true)] bool e)
         {
@@ -586,5 +596,23 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxClass_MPPayAccrPayment.xpp", "Dynamics.AX.Application.MPPayAccrPayment::updatePostings", 0x7cc);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dqz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dra;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate drd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dre;
     }
 }

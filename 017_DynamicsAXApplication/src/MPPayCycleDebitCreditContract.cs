@@ -127,6 +127,16 @@ namespace Dynamics.AX.Application
         {
             return __k_MPPayCycleDebitCreditContractId;
         }
+        public string parmpayCycle()
+        {
+            return parmpayCycle(default(string), true);
+        }
+
+        public string parmpayCycle(string _payCycle)
+        {
+            return parmpayCycle(_payCycle, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MPPayCycleID")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -195,6 +205,16 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmpayCycle",1,"Brivanor");;
             };
         }
+        public string parmreportSetup()
+        {
+            return parmreportSetup(default(string), true);
+        }
+
+        public string parmreportSetup(string _reportSetup)
+        {
+            return parmreportSetup(_reportSetup, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MPReportSetup")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -263,6 +283,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmreportSetup",1,"Brivanor");;
             };
         }
+        public bool parmshowBankDet()
+        {
+            return parmshowBankDet(default(bool), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("showBankDet")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -330,6 +355,16 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmshowBankDet",1,"Brivanor");;
             };
         }
+        public bool parmShowEmplDet()
+        {
+            return parmShowEmplDet(default(bool), true);
+        }
+
+        public bool parmShowEmplDet(bool _showEmplDet)
+        {
+            return parmShowEmplDet(_showEmplDet, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ShowEmplDet")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -480,6 +515,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.validate",1,"Brivanor");;
             };
         }
+        public string parmHcmJobId()
+        {
+            return parmHcmJobId(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("HcmJobId")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -548,6 +588,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmHcmJobId",1,"Brivanor");;
             };
         }
+        public string parmDimensionAttribute()
+        {
+            return parmDimensionAttribute(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("DimensionAttribute")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -616,6 +661,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmDimensionAttribute",1,"Brivanor");;
             };
         }
+        public string parmFromDimensionValue()
+        {
+            return parmFromDimensionValue(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("FromDimensionValue")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -684,6 +734,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmFromDimensionValue",1,"Brivanor");;
             };
         }
+        public string parmToDimensionValue()
+        {
+            return parmToDimensionValue(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ToDimensionValue")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -752,6 +807,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmToDimensionValue",1,"Brivanor");;
             };
         }
+        public bool parmShowColZero()
+        {
+            return parmShowColZero(default(bool), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("showZeroCol")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -819,6 +879,11 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmShowColZero",1,"Brivanor");;
             };
         }
+        public string parmGroupTotal()
+        {
+            return parmGroupTotal(default(string), true);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("groupTotal")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -887,6 +952,16 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmGroupTotal",1,"Brivanor");;
             };
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("fromDate")]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -954,6 +1029,16 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:MPPayCycleDebitCreditContract.parmFromDate",1,"Brivanor");;
             };
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+        {
+            return parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("toDate")]
         [OptionalParameterGeneratedMethodAttribute()]

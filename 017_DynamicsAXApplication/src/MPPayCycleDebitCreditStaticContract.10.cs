@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmToDimensionValue()
+        {
+            return parmToDimensionValue(default(string), true);
+        }
+
         
         /// <summary>
         /// The end of the dimension range; it is compared with the from value in validate.

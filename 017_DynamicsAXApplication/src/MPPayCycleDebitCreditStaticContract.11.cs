@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public bool parmShowColZero()
+        {
+            return parmShowColZero(default(bool), true);
+        }
+
         
         /// <summary>
         /// The method name says ColZero but the member key is "showZeroCol"; the serialized

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmGroupTotal()
+        {
+            return parmGroupTotal(default(string), true);
+        }
+
         
         /// <summary>
         /// Has a label but no help text, unlike most other members.

@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+        {
+            return parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
         
         /// <summary>
         /// The end date; it is checked against fromDate for order and for a span of at most 365

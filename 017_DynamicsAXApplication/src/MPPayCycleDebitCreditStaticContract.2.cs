@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmreportSetup()
+        {
+            return parmreportSetup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmreportSetup(string _reportSetup)
+        {
+            return parmreportSetup(_reportSetup, false);
+        }
+
         
         /// <summary>
         /// Bound to the "MPReportSetup" key, which must match the DataMember name on

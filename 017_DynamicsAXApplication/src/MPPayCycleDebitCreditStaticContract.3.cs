@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public bool parmshowBankDet()
+        {
+            return parmshowBankDet(default(bool), true);
+        }
+
         
         /// <summary>
         /// Serialized under "showBankDet"; the wrapper property in __Extensions must carry the same

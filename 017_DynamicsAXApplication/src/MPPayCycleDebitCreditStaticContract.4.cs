@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public bool parmShowEmplDet()
+        {
+            return parmShowEmplDet(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmShowEmplDet(bool _showEmplDet)
+        {
+            return parmShowEmplDet(_showEmplDet, false);
+        }
+
         
         /// <summary>
         /// Serialized as "ShowEmplDet", capital S, and it must match the DataMember name on

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public bool parmGroupByDimension()
+        {
+            return parmGroupByDimension(default(bool), true);
+        }
+
         
         /// <summary>
         /// Carries a literal label and sits in the DimensionsFilter group defined on the class, at

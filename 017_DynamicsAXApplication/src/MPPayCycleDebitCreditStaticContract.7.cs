@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmHcmJobId()
+        {
+            return parmHcmJobId(default(string), true);
+        }
+
         
         /// <summary>
         /// Sits in the JobFilter group and is serialized as "HcmJobId", which must match the

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmDimensionAttribute()
+        {
+            return parmDimensionAttribute(default(string), true);
+        }
+
         
         /// <summary>
         /// Uses the same "Dimension grouping" label as the from and to value fields; only the

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmFromDimensionValue()
+        {
+            return parmFromDimensionValue(default(string), true);
+        }
+
         
         /// <summary>
         /// The start of the dimension range; validate rejects it when it sorts after

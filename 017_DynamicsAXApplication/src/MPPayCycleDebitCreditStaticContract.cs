@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
     
     public partial class MPPayCycleDebitCreditStaticContract
     {
+        [DebuggerHidden]
+        public string parmpayCycle()
+        {
+            return parmpayCycle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmpayCycle(string _payCycle)
+        {
+            return parmpayCycle(_payCycle, false);
+        }
+
         
         /// <summary>
         /// Data member bound to the "MPPayCycleID" key; the serialized property in __Extensions

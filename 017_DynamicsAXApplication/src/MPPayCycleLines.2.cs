@@ -802,5 +802,23 @@ namespace Dynamics.AX.Application
         }
 
       
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ews;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eww;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exb;
     }
 }

@@ -449,5 +449,14 @@ namespace Dynamics.AX.Application
             else
                 eyo();
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exe;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exh;
     }
 }

@@ -338,5 +338,8 @@ namespace Dynamics.AX.Application
                 if (callDepth.Count <= 0) eza("updatePenaltyLinePostedStatus");
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exl;
     }
 }

@@ -477,5 +477,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ext;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getStaticChainOfCommandStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleLines).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setStaticChainOfCommandStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleLines).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -547,5 +547,8 @@ namespace Dynamics.AX.Application
 
 
 #pragma warning restore 162, 219, 279, 1591, 1573
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exx;
     }
 }

@@ -1438,6 +1438,8 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public MPAccrWorkers getAccrWorkers() { return this.getAccrWorkers(default(MPAccrWorkers), true); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]

@@ -62,6 +62,42 @@ namespace Dynamics.AX.Application
 
             return false;
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.BraraTorTotalTmp populateTempTable(string _payCycleID, Dynamics.AX.Application.BraraTorTotalTmp _tmp)
+        {
+            return populateTempTable(_payCycleID, _tmp, default(long), default(bool), default(bool), default(bool), default(Dynamics.AX.Application.MPSalaryValues), true, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.BraraTorTotalTmp populateTempTable(string _payCycleID, Dynamics.AX.Application.BraraTorTotalTmp _tmp, long _dimAttributeRecId)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, default(bool), default(bool), default(bool), default(Dynamics.AX.Application.MPSalaryValues), false, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.BraraTorTotalTmp populateTempTable(string _payCycleID, Dynamics.AX.Application.BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, default(bool), default(bool), default(Dynamics.AX.Application.MPSalaryValues), false, false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.BraraTorTotalTmp populateTempTable(string _payCycleID, Dynamics.AX.Application.BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, default(bool), default(Dynamics.AX.Application.MPSalaryValues), false, false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.BraraTorTotalTmp populateTempTable(string _payCycleID, Dynamics.AX.Application.BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, default(Dynamics.AX.Application.MPSalaryValues), false, false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.BraraTorTotalTmp populateTempTable(string _payCycleID, Dynamics.AX.Application.BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency, Dynamics.AX.Application.MPSalaryValues _salaryValues)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, _salaryValues, false, false, false, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -154,6 +154,9 @@ namespace Dynamics.AX.Application
             
         }
         
+        public string parmDateCode() { return this.parmDateCode(default(string), true); }
+        public string parmDateCode(string _dateCode) { return this.parmDateCode(_dateCode, false); }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

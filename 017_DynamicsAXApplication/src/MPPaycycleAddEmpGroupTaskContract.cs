@@ -94,6 +94,18 @@ namespace Dynamics.AX.Application
         {
             return __k_MPPaycycleAddEmpGroupTaskContractId;
         }
+        [DebuggerHidden]
+        public NoYes parmEmailLog()
+        {
+            return parmEmailLog(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmEmailLog(NoYes _emailLog)
+        {
+            return parmEmailLog(_emailLog, false);
+        }
+
 
         /// <summary>
         /// Getter and setter in one. With optionalFlagparmEmailLog left true, the argument is
@@ -205,6 +217,18 @@ namespace Dynamics.AX.Application
 
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmQuery()
+        {
+            return parmQuery(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmQuery(string _packedQuery)
+        {
+            return parmQuery(_packedQuery, false);
+        }
+
 
         /// <summary>
         /// Same read-or-write pattern as parmEmailLog. The query-type attribute binds _packedQuery
@@ -301,6 +325,18 @@ namespace Dynamics.AX.Application
 
             return retVal;
         }
+        [DebuggerHidden]
+        public string parmPaycycleId()
+        {
+            return parmPaycycleId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPaycycleId(string _paycycleId)
+        {
+            return parmPaycycleId(_paycycleId, false);
+        }
+
 
         /// <summary>
         /// Same read-or-write pattern. The visibility attribute hides the pay cycle id from the

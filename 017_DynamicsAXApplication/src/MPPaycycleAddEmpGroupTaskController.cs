@@ -66,6 +66,18 @@ namespace Dynamics.AX.Application
         {
             return _t == typeof(MPPaycycleAddEmpGroupTaskController);
         }
+        [DebuggerHidden]
+        private string parmPaycycleId()
+        {
+            return parmPaycycleId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        private string parmPaycycleId(string _paycycleId)
+        {
+            return parmPaycycleId(_paycycleId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -8,6 +8,12 @@ namespace Dynamics.AX.Application
 {
     public partial class MPPaycycleEarningList : XppObjectBase
     {
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTableWithDiffernce(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency)
+        {
+            return populateTempTableWithDiffernce(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, false, false, false, false);
+        }
+
         /// <summary>
         /// Entry point for the optional-parameter form: each _useDefault flag, when true, replaces
         /// its paired argument with a fixed default before any dispatch.

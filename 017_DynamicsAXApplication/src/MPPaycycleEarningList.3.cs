@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
 {
     public partial class MPPaycycleEarningList : XppObjectBase
     {
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTableWithTotalDiffernce(Date _fromDate, Date _toDate, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency)
+        {
+            return populateTempTableWithTotalDiffernce(_fromDate, _toDate, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, false, false, false, false);
+        }
+
         /// <summary>
         /// Fills a caller-supplied temp table with earnings totals for a date range; each
         /// _useDefault flag, when true, replaces the matching argument with its default before any

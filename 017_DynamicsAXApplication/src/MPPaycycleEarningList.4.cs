@@ -12,6 +12,30 @@ namespace Dynamics.AX.Application
 
     public partial class MPPaycycleEarningList : XppObjectBase
     {
+        [DebuggerHidden]
+        public BraraTorTotalTmp run()
+        {
+            return run(default(long), default(bool), default(bool), default(bool), default(MPSalaryValues), true, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp run(long _dimAttributeRecId)
+        {
+            return run(_dimAttributeRecId, default(bool), default(bool), default(bool), default(MPSalaryValues), false, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp run(long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return run(_dimAttributeRecId, _showPayDimension, default(bool), default(bool), default(MPSalaryValues), false, false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp run(long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency, MPSalaryValues _salaryValues)
+        {
+            return run(_dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, _salaryValues, false, false, false, false, false);
+        }
+
         /// <summary>
         /// Entry point for building the pay cycle earnings list. Each flag (e, as, by, do, dt) set
         /// to true means the matching argument was left out, so its default replaces whatever value
@@ -70,6 +94,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public BraraTorTotalTmp cvd()
+        {
+            return cvd(default(long), default(bool), default(bool), default(bool), default(MPSalaryValues), true, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp cvd(long _dimAttributeRecId)
+        {
+            return cvd(_dimAttributeRecId, default(bool), default(bool), default(bool), default(MPSalaryValues), false, true, true, true, true);
+        }
+
 
         /// <summary>
         /// Core body of run. The pre-event handler may rewrite every argument before the table is
@@ -194,6 +230,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public BraraTorTotalTmp cve(long _dimAttributeRecId)
+        {
+            return cve(_dimAttributeRecId, default(bool), default(bool), default(bool), false, true, true, true);
+        }
+
 
         /// <summary>
         /// Core body of runWithDifference. It follows the same pre/post handler protocol as cvd,

@@ -146,6 +146,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool cux()
+        {
+            return cux(default(bool), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -194,6 +200,8 @@ namespace Dynamics.AX.Application
             return _earnings0;
         }
 
+        public string parmPaycycleID(string _paycycleID) { return this.parmPaycycleID(_paycycleID, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -225,6 +233,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string cuy(string _paycycleID)
+        {
+            return cuy(_paycycleID, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -274,6 +288,8 @@ namespace Dynamics.AX.Application
             return _paycycleID0;
         }
 
+        public long parmPaycycleWorkerRecId(long _paycycleWorkerRefRecId) { return this.parmPaycycleWorkerRecId(_paycycleWorkerRefRecId, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -305,6 +321,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long cuz()
+        {
+            return cuz(default(long), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -352,6 +374,42 @@ namespace Dynamics.AX.Application
 
             return _paycycleWorkerRefRecId0;
         }
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp)
+        {
+            return populateTempTable(_payCycleID, _tmp, default(long), default(bool), default(bool), default(bool), default(MPSalaryValues), true, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, default(bool), default(bool), default(bool), default(MPSalaryValues), false, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, default(bool), default(bool), default(MPSalaryValues), false, false, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, default(bool), default(MPSalaryValues), false, false, false, true, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, default(MPSalaryValues), false, false, false, false, true);
+        }
+
+        [DebuggerHidden]
+        public BraraTorTotalTmp populateTempTable(string _payCycleID, BraraTorTotalTmp _tmp, long _dimAttributeRecId, bool _showPayDimension, bool _showDimensionDetails, bool _reportInContractCurrency, MPSalaryValues _salaryValues)
+        {
+            return populateTempTable(_payCycleID, _tmp, _dimAttributeRecId, _showPayDimension, _showDimensionDetails, _reportInContractCurrency, _salaryValues, false, false, false, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

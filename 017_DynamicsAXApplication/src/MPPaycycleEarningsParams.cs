@@ -150,6 +150,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDateCode() { return this.parmDateCode(default(string), true); }
+        public string parmDateCode(string _dateCode) { return this.parmDateCode(_dateCode, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

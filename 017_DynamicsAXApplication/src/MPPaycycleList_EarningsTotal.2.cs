@@ -24,6 +24,11 @@ namespace Dynamics.AX.Application
 		private const int AggregateMinOf = 123;
 
 		private const int RecIdFieldId = 65534;
+		public BraraTorTotalTmp dgt(string _payCycleID, BraraTorTotalTmp _tmp)
+		{
+		    return dgt(_payCycleID, _tmp, default(long), default(bool), default(bool), default(bool), default(MPSalaryValues), true, true, true, true, true);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -22,6 +22,11 @@ namespace Dynamics.AX.Application.Forms
                 form = (MELRATORBellCurveRating)_formRun;
                 element = form;
             }
+            public string formatStr(int _rowNumber, bool _display, int _maxWidth, bool _forceSignWhenDisplaceNegative, bool _formatForExport)
+            {
+                return formatStr(_rowNumber, _display, _maxWidth, _forceSignWhenDisplaceNegative, _formatForExport, false, false, false, false, false);
+            }
+
 
             public override string formatStr(
                 int _rowNumber,

@@ -150,6 +150,9 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
+            public void research() { return this.research(default(bool), true); }
+            public void research(bool _retainPosition) { return this.research(_retainPosition, false); }
+
             [System.Diagnostics.DebuggerHidden]
             public override void research([In]bool _retainPosition, [In][DefaultParameterValueAttribute(true)]bool _retainPositionIsDefault)
             {
@@ -2346,6 +2349,16 @@ namespace Dynamics.AX.Application.Forms
                 if (fl) ManagedSessionState.LeavePublisherScope(@"form:MELRATORBellCurveHierarchyView.refreshTree", 1, "Brivanor");
             }
         }
+        private void setRootInHierarchy()
+        {
+            setRootInHierarchy(default(long), true);
+        }
+
+        private void setRootInHierarchy(long _nodeId)
+        {
+            setRootInHierarchy(_nodeId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate postHandler15;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocCallStacks;
-        public NumberSeqFormHandler numberSeqFormHandler;
+        public NumberSeqFormHandler _numberSeqFormHandler;
         public MELRATORDiscussionGrievanceControlBuilder controlBuilder;
         HcmWorkerLookup workerLookup;
         

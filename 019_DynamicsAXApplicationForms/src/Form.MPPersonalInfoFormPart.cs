@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MPPersonalInfoFormPart : FormRun, EssICommonMethods, HcmIRefreshable
     {
-        public long setDirPersonCallerRecId()
+        public long setDirPersonCallerRecIdOriginal()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool inPublisherScope = false;

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
         /// topic and the discussion in the grievance request. At most one row is fetched. If none
         /// matches, the returned buffer holds no record rather than null.
         /// </summary>
-        public HcmTopicRating getDiscussionTopicRating([In] HcmTopicRef _topicRef)
+        public HcmTopicRating _Extension_getDiscussionTopicRating([In] HcmTopicRef _topicRef)
         {
             XppPrePostArgs prePostArgs = default;
             HcmTopicRef topicRef = null;
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application.Forms
         /// and it is removed only when the outermost call unwinds.
         /// </summary>
         [DebuggerHidden]
-        protected override NumberSeqFormHandler numberSeqFormHandler()
+        public override NumberSeqFormHandler numberSeqFormHandler()
         {
             if (MELRATORDiscussionGrievanceRequest.MELRATORDiscussionGrievanceRequestCoCHelper.numberSeqFormHandlerList.Count <= 0)
             {
@@ -666,5 +666,29 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aya;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aye;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayg;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ayl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aym;
     }
 }

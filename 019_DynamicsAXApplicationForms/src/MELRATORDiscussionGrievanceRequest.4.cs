@@ -107,6 +107,14 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
+			public void create() { return this.create(default(bool), true); }
+			[DebuggerHidden]
+			public void create(bool _append)
+			{
+			    create(_append, false);
+			}
+
+
 			[DebuggerHidden]
 			public override void create([In] bool _append, [In] bool _useDefaultAppend = true)
 			{

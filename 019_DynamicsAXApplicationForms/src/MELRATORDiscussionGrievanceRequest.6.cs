@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class MELRATORDiscussionGrievanceRequest : FormRun, Dynamics.AX.Application.HcmITopicsFormRefreshable, Dynamics.AX.Application.HcmIGoalRefreshable
     {
-        private partial class HcmTopicRating : FormDataSource
+        private partial class HcmTopicRatingDataSource : FormDataSource
         {
             /// <summary>
             /// Display method that shows the description of the topic referenced by this rating
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application.Forms
         /// Data source for the overall topic reference row of this grievance request, showing the
         /// employee and manager ranges and the final score.
         /// </summary>
-        private class HcmTopicRefOverall : FormDataSource
+        private class HcmTopicRefOverallDataSource : FormDataSource
         {
             private Dynamics.AX.Application.Forms.MELRATORDiscussionGrievanceRequest form { get { return this._form; } set { this._form = value; } } 
 
@@ -234,17 +234,17 @@ namespace Dynamics.AX.Application.Forms
             /// The form object passed by the runtime is stored as both form and element so the
             /// overridden methods can reach other data sources and form methods.
             /// </summary>
-            public HcmTopicRefOverall(System.IntPtr _callingInstanceHandle, System.Object _callingInstanceTNVObject) : base(_callingInstanceHandle)
+            public HcmTopicRefOverallDataSource(System.IntPtr _callingInstanceHandle, System.Object _callingInstanceTNVObject) : base(_callingInstanceHandle)
             {
                 this.form = (Dynamics.AX.Application.Forms.MELRATORDiscussionGrievanceRequest)_callingInstanceTNVObject;
                 this.element = this.form;
             }
 
-            public HcmTopicRefOverall()
+            public HcmTopicRefOverallDataSource()
             {
             }
             
-            public HcmTopicRefOverall(System.IntPtr _instance_handle) : base(_instance_handle)
+            public HcmTopicRefOverallDataSource(System.IntPtr _instance_handle) : base(_instance_handle)
             {
             }
 

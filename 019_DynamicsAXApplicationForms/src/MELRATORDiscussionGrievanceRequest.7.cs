@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
     
     public partial class MELRATORDiscussionGrievanceRequest : FormRun, HcmITopicsFormRefreshable, HcmIGoalRefreshable
     {
-        private partial class HcmTopicRatingOverall : FormDataSource
+        private partial class HcmTopicRatingOverallDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public override int active()

@@ -825,54 +825,5 @@ namespace Dynamics.AX.Application.Forms
 
         #endregion
 
-        #region class EmployeeRating
-
-        /// <summary>
-        /// Form data object for the employee rating. It holds references back to the owning form.
-        /// </summary>
-        private class EmployeeRating : FormDataObject
-        {
-            /// <summary>
-            /// The back-references are hidden from the debugger variable windows.
-            /// </summary>
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private MELRATORDiscussionGrievanceRequest _form;
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private MELRATORDiscussionGrievanceRequest _element;
-        }
-
-        #endregion
-
-        #region class ManagerRating
-
-        /// <summary>
-        /// Form data object for the manager rating. It has the same hidden back-references to the
-        /// form.
-        /// </summary>
-        private class ManagerRating : FormDataObject
-        {
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private MELRATORDiscussionGrievanceRequest _form;
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private MELRATORDiscussionGrievanceRequest _element;
-        }
-
-        #endregion
-
-        #region class MELRATOREmployeeRange
-
-        /// <summary>
-        /// Form data object for MELRATOREmployeeRange. It has the same hidden back-references to the
-        /// form.
-        /// </summary>
-        private class MELRATOREmployeeRange : FormDataObject
-        {
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private MELRATORDiscussionGrievanceRequest _form;
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private MELRATORDiscussionGrievanceRequest _element;
-        }
-
-        #endregion
     }
 }

@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application.Forms
         /// the topic's rating model. Returns true when it matches, or when the model's score type
         /// is neither Ranges nor Levels, because neither branch runs then.
         /// </summary>
-        public bool validateTopicRatingRange([In] decimal _rangeValue)
+        public bool validateTopicRatingRangeCore([In] decimal _rangeValue)
         {
             XppPrePostArgs xppPrePostArgs = null;
 
@@ -423,6 +423,12 @@ namespace Dynamics.AX.Application.Forms
             ((Common)_ratingLevel).EndFind();
         }
         #endregion
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate axw;
     }
     #endregion
 }

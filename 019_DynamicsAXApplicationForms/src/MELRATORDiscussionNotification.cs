@@ -254,6 +254,9 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
+        public string parmHTMLContent() { return this.parmHTMLContent(default(string), true); }
+        public string parmHTMLContent(string _htmlContent) { return this.parmHTMLContent(_htmlContent, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

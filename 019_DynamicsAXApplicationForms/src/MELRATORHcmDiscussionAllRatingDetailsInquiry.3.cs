@@ -517,5 +517,14 @@ namespace Dynamics.AX.Application.Forms
                 __nedf5550e2b3a412e32b4d4bc();
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ber;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bes;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bet;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate beu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bev;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bew;
     }
 }

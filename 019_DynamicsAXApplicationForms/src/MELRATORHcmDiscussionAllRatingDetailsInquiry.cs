@@ -307,6 +307,24 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        [DebuggerHidden]
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp)
+        {
+            return initControls(_ratingTmp, default(long), default(bool), true, true);
+        }
+
+        [DebuggerHidden]
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp, long _dimAttributeRecId)
+        {
+            return initControls(_ratingTmp, _dimAttributeRecId, default(bool), false, true);
+        }
+
+        [DebuggerHidden]
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return initControls(_ratingTmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsable(EditorBrowsableState.Never)]

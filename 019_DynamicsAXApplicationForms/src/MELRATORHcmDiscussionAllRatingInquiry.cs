@@ -225,6 +225,21 @@ namespace Dynamics.AX.Application.Forms
             ((Microsoft.Dynamics.Ax.Xpp.Common) emptyRecord).SetNullCursor();
             return emptyRecord;
         }
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp)
+        {
+            return initControls(_ratingTmp, default(long), default(bool), true, true);
+        }
+
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp, long _dimAttributeRecId)
+        {
+            return initControls(_ratingTmp, _dimAttributeRecId, default(bool), false, true);
+        }
+
+        public MELRATORTopicRatingTmp initControls(MELRATORTopicRatingTmp _ratingTmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return initControls(_ratingTmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         /// attribute _dimAttributeRecId. Every group gets a total row. _unusedFlag1 and
         /// _unusedFlag2 are never read.
         /// </summary>
-        public MELRATORDiscussionRatingStatusTmp initControls(MELRATORDiscussionRatingStatusTmp _ratingTmp,
+        public MELRATORDiscussionRatingStatusTmp ceb(MELRATORDiscussionRatingStatusTmp _ratingTmp,
                   long _dimAttributeRecId,
                   bool _showPayDimension,
                   bool _unusedFlag1 = true,

@@ -285,6 +285,24 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        [DebuggerHidden]
+        public MELRATORDiscussionRatingStatusTmp initControls(MELRATORDiscussionRatingStatusTmp _ratingTmp)
+        {
+            return initControls(_ratingTmp, default(long), default(bool), true, true);
+        }
+
+        [DebuggerHidden]
+        public MELRATORDiscussionRatingStatusTmp initControls(MELRATORDiscussionRatingStatusTmp _ratingTmp, long _dimAttributeRecId)
+        {
+            return initControls(_ratingTmp, _dimAttributeRecId, default(bool), false, true);
+        }
+
+        [DebuggerHidden]
+        public MELRATORDiscussionRatingStatusTmp initControls(MELRATORDiscussionRatingStatusTmp _ratingTmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            return initControls(_ratingTmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

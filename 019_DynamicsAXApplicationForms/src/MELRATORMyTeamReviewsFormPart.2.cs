@@ -377,5 +377,14 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cso;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate csr;
     }
 }

@@ -1,4 +1,4 @@
-using static Dynamics.AX.Application.ExtensibleEnumValues;
+using Dynamics.AX.Application.ExtensibleEnumValues;
 using static Dynamics.AX.Application.StringStaticFunctions;
 using static Dynamics.AX.Application.Global;
 
@@ -278,15 +278,6 @@ namespace Dynamics.AX.Application.Forms
                 // If no objective ratings match, the returned buffer is empty and the score shows
                 // as its default value.
                 return PredefinedFunctions.strfmt("Objectives: %1", new object[] { rating.ManagerScore });
-            }
-
-            /// <Summary>
-            /// Gets the score string for Standards
-            /// </Summary>
-            /// <Parm name="_review">HcmDiscussion table record buffer.</Parm>
-            public string getStandardScoreString(HcmDiscussion _review)
-            {
-                return __n1093a88613f9130b36e6bf64(_review);
             }
         }
     }

@@ -23,8 +23,6 @@ namespace Dynamics.AX.Application.Forms
             /// </summary>
             private const int TechnicalTopicType = 0;
 
-            private MELRATORMyTeamReviewsFormPart form { set; get; }
-
             /// <summary>
             /// Builds the "Standards" label by summing manager scores on ratings whose topic
             /// reference belongs to this review and points at a goal of type Standards.

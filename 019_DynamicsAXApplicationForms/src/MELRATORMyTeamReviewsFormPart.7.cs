@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class MELRATORMyTeamReviewsFormPart : FormRun, MssIManagerReportsHierarchyView
 	{
-		private partial class HcmDiscussion : FormDataSource
+		private partial class HcmDiscussionDataSource : FormDataSource
 		{
 			public override void executeQuery()
 			{

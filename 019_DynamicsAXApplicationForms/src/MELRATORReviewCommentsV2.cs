@@ -781,6 +781,18 @@ try
                 if (__xppSource_Dynamics_AX_Application_Forms_MELRATORReviewCommentsV2_addTopicCommentToTabPage) ManagedSessionState.LeavePublisherScope("form:MELRATORReviewCommentsV2.addTopicCommentToTabPage", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        protected void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _topicRatingRecId)
+        {
+            addTopicCommentsActionPaneToTabPage(_tabPage, _sequenceNumber, _topicRatingRecId, default(int), true);
+        }
+
+        [DebuggerHidden]
+        protected void addTopicCommentsActionPaneToTabPage(FormTabPageControl _tabPage, int _sequenceNumber, long _topicRatingRecId, int _refTableId)
+        {
+            addTopicCommentsActionPaneToTabPage(_tabPage, _sequenceNumber, _topicRatingRecId, _refTableId, false);
+        }
+
 
         /// <param name="_tabPage">
         /// A <c>Microsoft.Dynamics.Ax.Xpp.FormTabPageControl</c>

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application.Forms
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType=CompilerElementType.Default)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public class MELRATOR_FormTest : FormRun
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
 
         private partial class OpenReceipt : FormButtonControl
         {
-            public void displayDocumentInBrowser(DocuValue _docuValue)
+            public void __nf84d1ca4238c32635229660d(DocuValue _docuValue)
             {
                 bool publisherScopeEntered = false;
                 try

@@ -1398,6 +1398,9 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
+            public void create() { return this.create(default(bool), true); }
+            public void create(bool _append) { return this.create(_append, false); }
+
             [DebuggerHidden]
             public override void create([In()] bool _append, [In(), DefaultParameterValue(true)] bool _forceCreate)
             {
@@ -2333,6 +2336,18 @@ namespace Dynamics.AX.Application.Forms
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_MPPersonalInfoEssContactEntry.xpp", "Dynamics.AX.Application.Forms.MPPersonalInfoEssContactEntry+RemoveDocumentCopy1::detachSelectedReceipts", 641);
                 }
             }
+            [DebuggerHidden]
+            public bool detachDocsFromLine(long docuRefRecId)
+            {
+                return detachDocsFromLine(docuRefRecId, default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+            {
+                return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+            }
+
             
             [DebuggerHidden]
             public bool detachDocsFromLine([In()] long docuRefRecId, [In()] bool skipExpenseLineUpdate, [In(), DefaultParameterValue(true)] bool _forceUpdate)

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         private const HcmApprovalStatus StatusReturned = (HcmApprovalStatus)5;
         private const HcmApprovalStatus StatusChangeRequested = (HcmApprovalStatus)12;
 
-        public void enabledisableSubmitBtns()
+        public void enabledisableSubmitBtnsBody()
         {
             bool scopeEntered = false;
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -530,5 +530,23 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate adv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate adw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate adx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ady;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate adz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aea;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aeb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aec;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aed;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aee;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aef;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aeg;
     }
 }

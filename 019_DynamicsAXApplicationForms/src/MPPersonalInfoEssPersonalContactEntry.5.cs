@@ -21,6 +21,9 @@ namespace Dynamics.AX.Application.Forms
 				form.MPPersonalInfoEss.Party = HcmWorkerLookup.currentPerson();
 			}
 
+			public void create() { return this.create(default(bool), true); }
+			public void create(bool _append) { return this.create(_append, false); }
+
 			[DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _useDefaultAppend)
 			{
@@ -383,6 +386,9 @@ namespace Dynamics.AX.Application.Forms
 				form.MPPersonalInfoEss.PersonalInfoEssRecordType = MPPersonalInfoEssRecordType.PersonalContact;
 				form.MPPersonalInfoEss.Party = HcmWorkerLookup.currentPerson();
 			}
+
+			public void create() { return this.create(default(bool), true); }
+			public void create(bool _append) { return this.create(_append, false); }
 
 			[DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _useDefaultAppend)

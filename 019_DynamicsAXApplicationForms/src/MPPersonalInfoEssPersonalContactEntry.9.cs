@@ -23,18 +23,6 @@ namespace Dynamics.AX.Application.Forms
         public delegate void activateDelegate(Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _instance);
         public delegate void refreshAddressTabDelegate(Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _instance);
 
-        /// <summary>
-        /// Form data object for Type; the form and element references are kept out of the debugger
-        /// view.
-        /// </summary>
-        private class Type : FormDataObject
-        {
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _form;
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private Dynamics.AX.Application.Forms.MPPersonalInfoEssPersonalContactEntry _element;
-        }
-
         private class TypeControl : FormDataObject
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

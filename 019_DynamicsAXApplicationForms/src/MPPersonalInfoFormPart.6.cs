@@ -466,6 +466,22 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+        /// <summary>
+        /// The delegate types of the extension lists below: each takes the record (or, for a static
+        /// method, the method's own parameters) and returns what the extended method returns.
+        /// </summary>
+        public delegate bool ApplyRecordContextDelegate(MPPersonalInfoFormPart instance, string arg0);
+        public delegate long GetDirPersonCallerRecIdDelegate(MPPersonalInfoFormPart instance);
+        public delegate void InitDelegate(MPPersonalInfoFormPart instance);
+        public delegate void RefreshCallerDataSourceAndPositionDelegate(MPPersonalInfoFormPart instance, Microsoft.Dynamics.Ax.Xpp.Common arg0);
+        public delegate void RefreshFormCallbackDelegate(MPPersonalInfoFormPart instance);
+        public delegate void RefreshWorkflowIconDelegate(MPPersonalInfoFormPart instance);
+        public delegate void SetContentModificationVisibilityDelegate(MPPersonalInfoFormPart instance);
+        public delegate long SetDirPersonCallerRecIdDelegate(MPPersonalInfoFormPart instance);
+        public delegate void SetInProcessVisibilityDelegate(MPPersonalInfoFormPart instance);
+        public delegate void SetWorkflowbuttonDelegate(MPPersonalInfoFormPart instance);
+        public delegate int TaskDelegate(MPPersonalInfoFormPart instance, int arg0);
+
         public partial class MPPersonalInfoFormPartCoCHelper
         {
             #region WrapperDelegates

@@ -363,6 +363,16 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 		}
+		public void refreshCallerDataSourceAndPosition()
+		{
+		    refreshCallerDataSourceAndPosition(default(Microsoft.Dynamics.Ax.Xpp.Common), true);
+		}
+
+		public void refreshCallerDataSourceAndPosition(Microsoft.Dynamics.Ax.Xpp.Common _record)
+		{
+		    refreshCallerDataSourceAndPosition(_record, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -400,6 +400,9 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
+            public void create() { return this.create(default(bool), true); }
+            public void create(bool _append) { return this.create(_append, false); }
+
             [DebuggerHidden]
             public override void create([In] bool _append, [In, DefaultParameterValue(true)] bool _autoFill)
             {

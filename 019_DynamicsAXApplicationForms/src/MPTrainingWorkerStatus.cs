@@ -457,6 +457,18 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
         
             [DebuggerHidden]
             [CompilerGenerated]

@@ -35,7 +35,7 @@ using Dynamics.AX.OnPremise.MapTables;
 using Microsoft.Dynamics.AX.Xpp.AxShared.Forms;
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerType(CompilerElementType.FORM)]
+	[CompilerType(CompilerElementType.Form)]
 	public partial class MPTrans : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         /// ranges at all. Callers then switch the source off so an unfiltered join does not limit
         /// the result. Registered post handlers may override the returned value.
         /// </summary>
-        public bool disableQbds([In] QueryBuildDataSource qbds)
+        public bool disableQbds_Origin([In] QueryBuildDataSource qbds)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool flag = false;
@@ -67,6 +67,9 @@ namespace Dynamics.AX.Application.Forms
 
             return blValue;
         }
+
+        public void updateQuery() { return this.updateQuery(default(bool), true); }
+        public void updateQuery(bool _noPrompt) { return this.updateQuery(_noPrompt, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public void updateQuery([In] bool _noPrompt, [In, DefaultParameterValue(true)] bool _saveArgs__OptionalParameterGeneratedMethod)
@@ -461,5 +464,14 @@ namespace Dynamics.AX.Application.Forms
             else
                 initializeControls_Original();
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate asi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate asj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate asm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate asn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aso;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate asp;
     }
 }

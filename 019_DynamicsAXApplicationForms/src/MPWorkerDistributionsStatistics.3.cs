@@ -294,6 +294,24 @@ namespace Dynamics.AX.Application.Forms
                 payCy?.dispose();
             }
         }
+        [DebuggerHidden]
+        public void populateTempTable(MPEmployeeBasicCTCTmp groupBytmp)
+        {
+            populateTempTable(groupBytmp, default(long), default(bool), true, true);
+        }
+
+        [DebuggerHidden]
+        public void populateTempTable(MPEmployeeBasicCTCTmp groupBytmp, long _dimAttributeRecId)
+        {
+            populateTempTable(groupBytmp, _dimAttributeRecId, default(bool), false, true);
+        }
+
+        [DebuggerHidden]
+        public void populateTempTable(MPEmployeeBasicCTCTmp groupBytmp, long _dimAttributeRecId, bool _showPayDimension)
+        {
+            populateTempTable(groupBytmp, _dimAttributeRecId, _showPayDimension, false, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -396,6 +396,8 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
+            public void create() { return this.create(default(bool), true); }
+
             [DebuggerHidden]
             public override void create([In] bool _append, [In] bool _appendIsDefault = true)
             {

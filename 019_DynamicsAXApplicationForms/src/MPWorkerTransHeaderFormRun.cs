@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
         /// Returns the header's workflow version table; a post handler may replace the result, and
         /// a null replacement becomes an empty null-cursor record rather than null.
         /// </summary>
-        public Common loadWorkflowConfiguration()
+        public Common loadWorkflowConfigurationImpl()
         {
             XppPrePostArgs _eventArgs = null;
             Common returnCommon;

@@ -139,6 +139,13 @@ namespace Dynamics.AX.Application.Forms
       /// When _clear is true, _append is forced to false before dispatch, and the chain receives
       /// only _append.
       /// </summary>
+      public void create() { return this.create(default(bool), true); }
+      public void create(bool _append)
+      {
+          create(_append, false);
+      }
+
+
       public override void create(bool _append, bool _clear = true)
       {
         if (_clear)

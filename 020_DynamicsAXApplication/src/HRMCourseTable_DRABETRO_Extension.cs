@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using System;
 
-    [CompilerType(CompilerElementType.ClassDeclaration)]
+    [CompilerType(CompilerElementType.Class)]
     [ExtensionOf("HRMCourseTable")]
     public sealed class HRMCourseTable_DRABETRO_Extension : XppObjectBase
     {

@@ -9,7 +9,7 @@ using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class_Node)]
+	[CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	public sealed class HRMParameters_MP_FormControlEvenetHandler : XppObjectBase
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -70,6 +70,14 @@ namespace Dynamics.AX.Application
             return MPAccrPaymContract.__k_MPAccrPaymContractId;
         }
 
+        public string parmAccrPayment() { return this.parmAccrPayment(default(string), true); }
+        [DebuggerHidden]
+        public string parmAccrPayment(string _accrPayment)
+        {
+            return parmAccrPayment(_accrPayment, false);
+        }
+
+
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MPAccrPayment"), SysOperationLabelAttribute("Accrual payment"), SysOperationHelpTextAttribute("Accrual payment"), SysOperationDisplayOrderAttribute("1")]
         public virtual string parmAccrPayment(string _accrPayment, bool useDefault = true)
@@ -146,6 +154,14 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public long parmworker() { return this.parmworker(default(long), true); }
+        [DebuggerHidden]
+        public long parmworker(long _worker)
+        {
+            return parmworker(_worker, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("HcmWorkerRecId"), SysOperationLabelAttribute("@MPL1056"), SysOperationHelpTextAttribute("@MPL1056"), SysOperationDisplayOrderAttribute("2")]

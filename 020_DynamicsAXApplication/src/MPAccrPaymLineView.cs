@@ -5,7 +5,7 @@ using System;
 namespace Dynamics.AX.Application
 {
 	/// <title>MPAccrPaymLineView</title>
-	[CompilerTypeAttribute(CompilerElementType.AxClass)]
+	[CompilerTypeAttribute(CompilerElementType.Table)]
 	[Serializable]
 	[System.Diagnostics.DebuggerTypeProxy(typeof(MPAccrPaymLineView.MPAccrPaymLineViewDebuggerProxy))]
 	public class MPAccrPaymLineView : Common

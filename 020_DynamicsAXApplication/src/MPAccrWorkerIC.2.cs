@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Gets the leave salary amount of the accrual worker line that is distributed to the selected benefit.
         /// </summary>
-        public decimal getDistributedAmountfromLeaveSalary([In] bool _getBasic, [In] bool _getHousing, [In] bool _getOtherExpenses)
+        public decimal fjd([In] bool _getBasic, [In] bool _getHousing, [In] bool _getOtherExpenses)
         {
             // Operator codes for the query expression trees built with newBinNode below; AND and
             // OR combine the comparison nodes.

@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using Dynamics.AX.Application;
-    using EventHandlerResult = Microsoft.Dynamics.AX.Framework.Services.EventHandlerResult;
+    using EventHandlerResult = Dynamics.AX.Application.EventHandlerResult;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Xpp.Support;
     using System;

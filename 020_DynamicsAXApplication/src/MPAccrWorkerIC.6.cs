@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
         /// Totals the other earnings for this accrual line, so the sum depends on the current
         /// AccrWorkerRecId.
         /// </summary>
-        public decimal getOtherEarnings()
+        public decimal fjl()
         {
             XppPrePostArgs prePostArgs = null;
             MPPayCycleLines payCycleLines = null;

@@ -10,6 +10,25 @@ namespace Dynamics.AX.Application
 {
     public partial class MPAccrWorkerIC
     {
+        /// <summary>
+        /// The delegate types of the extension lists below: each takes the record (or, for a static
+        /// method, the method's own parameters) and returns what the extended method returns.
+        /// </summary>
+        public delegate System.Decimal getBasic_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getDeductions_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getDistributedAmountfromLeaveSalary_Delegate(MPAccrWorkerIC instance, System.Boolean _isincome, System.Boolean _isdeduction, System.Boolean add);
+        public delegate System.Decimal getFixedIncome_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getHousing_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getKyriba_Basic_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getKyriba_Deductions_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getKyriba_Housing_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getKyriba_OtherEarnings_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getOtherEarnings_Delegate(MPAccrWorkerIC instance);
+        public delegate System.Decimal getVariableIncome_Delegate(MPAccrWorkerIC instance);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date paycycleFrom_Delegate(MPAccrWorkerIC instance);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date paycycleTo_Delegate(MPAccrWorkerIC instance);
+        public delegate System.String getKyriba_FreeText_2_Delegate(MPAccrWorkerIC instance);
+
         public partial class MPAccrWorkerICCoCHelper
         {
             /// <summary>

@@ -1123,6 +1123,14 @@ namespace Dynamics.AX.Application
         /// Overload used when the caller omits the flag. _isDefaulted true forces
         /// _updateCalculatedValue to true, so by default NewAmt is recalculated.
         /// </summary>
+        public void updateEoSAccrAdjustment(bool _updateCalculatedValue) { return this.updateEoSAccrAdjustment(_updateCalculatedValue, false); }
+        [DebuggerHidden]
+        public void updateEoSAccrAdjustment()
+        {
+            updateEoSAccrAdjustment(default(bool), true);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -1255,6 +1263,14 @@ namespace Dynamics.AX.Application
         /// Overload used when the caller omits the flag. _isDefaulted true forces
         /// _updateCalculatedValue to true, so by default NewAmt is recalculated.
         /// </summary>
+        public void updateTicketAccrAdjustment(bool _updateCalculatedValue) { return this.updateTicketAccrAdjustment(_updateCalculatedValue, false); }
+        [DebuggerHidden]
+        public void updateTicketAccrAdjustment()
+        {
+            updateTicketAccrAdjustment(default(bool), true);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -1379,6 +1395,14 @@ namespace Dynamics.AX.Application
         /// Overload used when the caller omits the flag. _isDefaulted true forces
         /// _updateCalculatedValue to true, so by default NewAmt is recalculated.
         /// </summary>
+        public void updateLeaveAccrAdjustment(bool _updateCalculatedValue) { return this.updateLeaveAccrAdjustment(_updateCalculatedValue, false); }
+        [DebuggerHidden]
+        public void updateLeaveAccrAdjustment()
+        {
+            updateLeaveAccrAdjustment(default(bool), true);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

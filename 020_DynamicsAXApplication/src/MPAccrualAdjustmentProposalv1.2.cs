@@ -95,6 +95,11 @@ namespace Dynamics.AX.Application
 
             return boolean2;
         }
+        public Dynamics.AX.Application.MPAccrualAdjustment parmAccrualAdjustment(Dynamics.AX.Application.MPAccrualAdjustment _accrualAdjustment)
+        {
+            return parmAccrualAdjustment(_accrualAdjustment, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

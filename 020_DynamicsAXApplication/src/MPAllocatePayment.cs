@@ -857,6 +857,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public long insertAllocationLine(decimal amount, string cur, decimal amtMST, long LDA, string payCycle, decimal perc, long refLine, long refWorker, long dim)
+        {
+            return insertAllocationLine(amount, cur, amtMST, LDA, payCycle, perc, refLine, refWorker, dim, default(string), default(NoYes), default(NoYes), true, true, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -1207,6 +1213,8 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public MPPayCycleLines parmpaycycleLine(MPPayCycleLines _paycycleLine) { return this.parmpaycycleLine(_paycycleLine, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1495,6 +1503,9 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        public bool validate(XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1530,6 +1541,12 @@ namespace Dynamics.AX.Application
 
             return this.validateImpl(_calledFrom, useDefaultCalledFrom);
         }
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

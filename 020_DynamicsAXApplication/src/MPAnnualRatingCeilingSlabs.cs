@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                 result = PredefinedFunctions.strfmt("%1 - %2", this.FromRating, this.ToRating);
                 if ((dispSlabRatesPost != null))
                 {
-                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     dispSlabRatesPost(prePostArgs);
                     result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                 {
                     prePostArgs.setArg("_recId", _recId);
                     prePostArgs.setArg("_forUpdate", _forUpdate);
-                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     findByRecIdPost(prePostArgs);
                     global::Microsoft.Dynamics.Ax.Xpp.Common returned = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
                 result = (this.ToRating - this.FromRating);
                 if ((differencePost != null))
                 {
-                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     differencePost(prePostArgs);
                     result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(prePostArgs.getReturnValue());

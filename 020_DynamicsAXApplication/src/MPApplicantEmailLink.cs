@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
     using AxBC = Microsoft.Dynamics.BusinessConnector;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.AxTable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerTypeProxy(typeof(MPApplicantEmailLink.MPApplicantEmailLinkDebuggerProxy))]
     public class MPApplicantEmailLink : Microsoft.Dynamics.Ax.Xpp.Common

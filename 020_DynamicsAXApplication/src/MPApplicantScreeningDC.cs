@@ -109,6 +109,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public HcmCompletionStatus parmStatus() { return this.parmStatus(default(HcmCompletionStatus), true); }
+        public HcmCompletionStatus parmStatus(HcmCompletionStatus _status) { return this.parmStatus(_status, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -181,6 +184,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmScreeningTypeId() { return this.parmScreeningTypeId(default(string), true); }
+        public string parmScreeningTypeId(string _screeningTypeId) { return this.parmScreeningTypeId(_screeningTypeId, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -256,6 +262,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequiredBy() { return this.parmRequiredBy(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequiredBy(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requiredBy) { return this.parmRequiredBy(_requiredBy, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -328,6 +337,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public string parmNote() { return this.parmNote(default(string), true); }
+        public string parmNote(string _note) { return this.parmNote(_note, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -403,6 +415,10 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCompletedDate() { return this.parmCompletedDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmCompletedDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _completedDate) { return this.parmCompletedDate(_completedDate, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -475,6 +491,9 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public long parmPersonRecid() { return this.parmPersonRecid(default(long), true); }
+        public long parmPersonRecid(long _personRecid) { return this.parmPersonRecid(_personRecid, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

@@ -1199,6 +1199,16 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        public System.Boolean validate()
+        {
+            return validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public System.Boolean validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1228,6 +1238,11 @@ namespace Dynamics.AX.Application
 
             return validateCore(_calledFrom, useDefault);
         }
+        public System.Boolean validateCore()
+        {
+            return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

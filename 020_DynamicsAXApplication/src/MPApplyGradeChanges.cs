@@ -520,6 +520,9 @@ namespace Dynamics.AX.Application
             return containerArray;
         }
 
+        public string parmGradeId() { return this.parmGradeId(default(string), true); }
+        public string parmGradeId(string _gradeId) { return this.parmGradeId(_gradeId, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -797,6 +800,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        public bool validate(XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -826,6 +832,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public bool validateInner()
+        {
+            return validateInner(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

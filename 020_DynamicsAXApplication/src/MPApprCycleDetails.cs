@@ -406,11 +406,11 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object field = this.debuggedObject.GetDebuggerDisplay("AppraisalCycleAction");
+                    object @field = this.debuggedObject.GetDebuggerDisplay("AppraisalCycleAction");
                     Nullable<MPAppraisalCycleAction> nullable1;
-                    if (field != null)
+                    if (@field != null)
                     {
-                        Nullable<MPAppraisalCycleAction> nullable2 = new Nullable<MPAppraisalCycleAction>((MPAppraisalCycleAction)(int)field);
+                        Nullable<MPAppraisalCycleAction> nullable2 = new Nullable<MPAppraisalCycleAction>((MPAppraisalCycleAction)(int)@field);
                         nullable1 = nullable2;
                     }
                     else

@@ -522,6 +522,9 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public Args parmArgs() { return this.parmArgs(default(Args), true); }
+        public Args parmArgs(Args _args) { return this.parmArgs(_args, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         public virtual Args parmArgs([In] Args _args, [In, DefaultParameterValue(true)] bool _optionalArgsAvailable)
@@ -814,6 +817,9 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public bool validate() { return this.validate(default(XppObjectBase), true); }
+        public bool validate(XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _optionalArgsAvailable)
@@ -839,6 +845,12 @@ namespace Dynamics.AX.Application
                 if (stack.Count <= 0) { this.removeMethodStack("validate"); }
             }
         }
+        [DebuggerHidden]
+        public bool validateInternal()
+        {
+            return validateInternal(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateInternal([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _optionalArgsAvailable)

@@ -622,6 +622,9 @@ namespace Dynamics.AX.Application
             return ___result;
         }
 
+        public Dynamics.AX.Application.Args parmArgs() { return this.parmArgs(default(Dynamics.AX.Application.Args), true); }
+        public Dynamics.AX.Application.Args parmArgs(Dynamics.AX.Application.Args _args) { return this.parmArgs(_args, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -965,6 +968,9 @@ namespace Dynamics.AX.Application
             return ___result;
         }
 
+        public bool validate() { return this.validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true); }
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom) { return this.validate(_calledFrom, false); }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -997,6 +1003,11 @@ namespace Dynamics.AX.Application
                 return this.validateCore(_calledFrom, _forceReload);
             }
         }
+        public bool validateCore()
+        {
+            return validateCore(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

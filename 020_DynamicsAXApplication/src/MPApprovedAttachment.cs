@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
 					xppPrePostArgs.setArg("_docuRef", _docuRef);
 					xppPrePostArgs.setArg("_refTableId", _refTableId);
 					xppPrePostArgs.setArg("_refRecId", _refRecId);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(value);
 					dmc(xppPrePostArgs);
 					value = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());

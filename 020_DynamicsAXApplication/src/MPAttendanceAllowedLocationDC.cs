@@ -8,7 +8,7 @@ using Traces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_Xp
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.XppClass)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     [Microsoft.Dynamics.BusinessPlatform.SharedTypes.InternalUseOnly]
     [System.Runtime.Serialization.DataContractAttribute(Name = @"WorkerAllowedAttendanceLocations")]
     [Dynamics.AX.Application.Attributes.DataContractAttribute("WorkerAllowedAttendanceLocations")]
@@ -142,6 +142,9 @@ namespace Dynamics.AX.Application
             return contract;
         }
 
+        public MPLocationType parmlocationType() { return this.parmlocationType(default(MPLocationType), true); }
+        public MPLocationType parmlocationType(MPLocationType _locationType) { return this.parmlocationType(_locationType, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -215,6 +218,10 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public string parmLocationId() { return this.parmLocationId(default(string), true); }
+
+        public string parmLocationId(string _locationId) { return this.parmLocationId(_locationId, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -291,6 +298,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public string parmAccountNum() { return this.parmAccountNum(default(string), true); }
+        public string parmAccountNum(string _accountNum) { return this.parmAccountNum(_accountNum, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -364,6 +374,9 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public string parmName() { return this.parmName(default(string), true); }
+        public string parmName(string _name) { return this.parmName(_name, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -440,6 +453,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public string parmLocationName() { return this.parmLocationName(default(string), true); }
+        public string parmLocationName(string _Locationname) { return this.parmLocationName(_Locationname, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -515,6 +531,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public decimal parmLatitude() { return this.parmLatitude(default(decimal), true); }
+        public decimal parmLatitude(decimal _latitude) { return this.parmLatitude(_latitude, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -589,6 +608,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public decimal parmLongitude() { return this.parmLongitude(default(decimal), true); }
+        public decimal parmLongitude(decimal _longitude) { return this.parmLongitude(_longitude, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -662,6 +684,9 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public string parmLogisticsAddressing() { return this.parmLogisticsAddressing(default(string), true); }
+        public string parmLogisticsAddressing(string _address) { return this.parmLogisticsAddressing(_address, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -738,6 +763,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public NoYes parmAutoCheckOut() { return this.parmAutoCheckOut(default(NoYes), true); }
+        public NoYes parmAutoCheckOut(NoYes _autoCheckOut) { return this.parmAutoCheckOut(_autoCheckOut, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -811,6 +839,9 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public decimal parmCheckOutRange() { return this.parmCheckOutRange(default(decimal), true); }
+        public decimal parmCheckOutRange(decimal _checkOutRange) { return this.parmCheckOutRange(_checkOutRange, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -886,6 +917,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public NoYes parmAutoCheckIn() { return this.parmAutoCheckIn(default(NoYes), true); }
+        public NoYes parmAutoCheckIn(NoYes _autoCheckIn) { return this.parmAutoCheckIn(_autoCheckIn, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -959,6 +993,9 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+        public decimal parmCheckInRange() { return this.parmCheckInRange(default(decimal), true); }
+        public decimal parmCheckInRange(decimal _checkInRange) { return this.parmCheckInRange(_checkInRange, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -1117,6 +1154,18 @@ namespace Dynamics.AX.Application
         {
             return newFromTableRecord(_locationId, _accountNum, _name, _address, _latitude, _longitude, _locationType, _locationName, _autoCheckOut, _checkOutRange, _autoCheckIn, _checkInRange, _primaryCheckin, false, false, false, false, false);
         }
+        [DebuggerHidden]
+        public static MPAttendanceAllowedLocationDC newFromTableRecordCore(string _locationId, string _accountNum, string _name, string _address, decimal _latitude, decimal _longitude, MPLocationType _locationType, string _locationName)
+        {
+            return newFromTableRecordCore(_locationId, _accountNum, _name, _address, _latitude, _longitude, _locationType, _locationName, default(NoYes), default(decimal), default(NoYes), default(decimal), default(NoYes), true, true, true, true, true);
+        }
+
+        [DebuggerHidden]
+        public static MPAttendanceAllowedLocationDC newFromTableRecordCore(string _locationId, string _accountNum, string _name, string _address, decimal _latitude, decimal _longitude, MPLocationType _locationType, string _locationName, NoYes _autoCheckOut, decimal _checkOutRange, NoYes _autoCheckIn, decimal _checkInRange)
+        {
+            return newFromTableRecordCore(_locationId, _accountNum, _name, _address, _latitude, _longitude, _locationType, _locationName, _autoCheckOut, _checkOutRange, _autoCheckIn, _checkInRange, default(NoYes), false, false, false, false, true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

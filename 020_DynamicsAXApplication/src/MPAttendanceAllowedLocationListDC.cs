@@ -148,6 +148,8 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmAttendanceLocationList() { return this.parmAttendanceLocationList(default(Microsoft.Dynamics.Ax.Xpp.List), true); }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Microsoft.Dynamics.Ax.Xpp.Types.Class, "MPAttendanceAllowedLocationDC")]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -103,6 +103,9 @@ namespace Dynamics.AX.Application
             return _xpp_result_;
         }
 
+        public MPLocationType parmlocationType() { return this.parmlocationType(default(MPLocationType), true); }
+        public MPLocationType parmlocationType(MPLocationType _locationType) { return this.parmlocationType(_locationType, false); }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("LocationType")]
         public virtual MPLocationType parmlocationType([In] MPLocationType _locationType, [In, DefaultParameterValue(true)] bool set)
         {
@@ -170,6 +173,9 @@ namespace Dynamics.AX.Application
             }
             return _xpp_result_;
         }
+
+        public bool parmisMultiLocation() { return this.parmisMultiLocation(default(bool), true); }
+        public bool parmisMultiLocation(bool _isMultiLocation) { return this.parmisMultiLocation(_isMultiLocation, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("MultiLocation")]
         public virtual bool parmisMultiLocation([In] bool _isMultiLocation, [In, DefaultParameterValue(true)] bool set)

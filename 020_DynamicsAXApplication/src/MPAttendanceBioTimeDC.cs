@@ -117,6 +117,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public System.Int32 parmCountRecords()
+        {
+            return parmCountRecords(default(System.Int32), true);
+        }
+
+        public System.Int32 parmCountRecords(System.Int32 _countRecords)
+        {
+            return parmCountRecords(_countRecords, false);
+        }
+
 
 		
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -195,6 +205,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public System.String parmNextRecord()
+        {
+            return parmNextRecord(default(System.String), true);
+        }
+
+        public System.String parmNextRecord(System.String _nextRecord)
+        {
+            return parmNextRecord(_nextRecord, false);
+        }
+
 
 		
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -273,6 +293,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public System.String parmPrevRecord()
+        {
+            return parmPrevRecord(default(System.String), true);
+        }
+
+        public System.String parmPrevRecord(System.String _prevRecord)
+        {
+            return parmPrevRecord(_prevRecord, false);
+        }
+
 
 		
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -351,6 +381,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public System.String parmMsg()
+        {
+            return parmMsg(default(System.String), true);
+        }
+
+        public System.String parmMsg(System.String _msg)
+        {
+            return parmMsg(_msg, false);
+        }
+
 
 		
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -429,6 +469,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public System.Int32 parmCode()
+        {
+            return parmCode(default(System.Int32), true);
+        }
+
+        public System.Int32 parmCode(System.Int32 _code)
+        {
+            return parmCode(_code, false);
+        }
+
 
 		
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -507,6 +557,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.List parmAttendanceBiotimeDataList()
+        {
+            return parmAttendanceBiotimeDataList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmAttendanceBiotimeDataList(Microsoft.Dynamics.Ax.Xpp.List _attendanceBiotimeDataList)
+        {
+            return parmAttendanceBiotimeDataList(_attendanceBiotimeDataList, false);
+        }
+
 
 		
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

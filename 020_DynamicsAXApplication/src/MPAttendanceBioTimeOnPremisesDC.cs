@@ -46,6 +46,16 @@ namespace Dynamics.AX.Application
             // null list unless a caller sets one.
             this.attendanceBiotimeDataList = new List(Types.Class);
         }
+        public int parmCountRecords()
+        {
+            return parmCountRecords(default(int), true);
+        }
+
+        public int parmCountRecords(int _countRecords)
+        {
+            return parmCountRecords(_countRecords, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("count")]
         public virtual int parmCountRecords(int _countRecords = 0, bool _useCurrentValue = true)
@@ -59,6 +69,16 @@ namespace Dynamics.AX.Application
             countRecords = _countRecords;
             return countRecords;
         }
+        public string parmNextRecord()
+        {
+            return parmNextRecord(default(string), true);
+        }
+
+        public string parmNextRecord(string _nextRecord)
+        {
+            return parmNextRecord(_nextRecord, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("next")]
         public virtual string parmNextRecord(string _nextRecord = null, bool _useCurrentValue = true)
@@ -70,6 +90,16 @@ namespace Dynamics.AX.Application
             nextRecord = _nextRecord;
             return nextRecord;
         }
+        public string parmPrevRecord()
+        {
+            return parmPrevRecord(default(string), true);
+        }
+
+        public string parmPrevRecord(string _prevRecord)
+        {
+            return parmPrevRecord(_prevRecord, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("previous")]
         public virtual string parmPrevRecord(string _prevRecord = null, bool _useCurrentValue = true)
@@ -81,6 +111,16 @@ namespace Dynamics.AX.Application
             prevRecord = _prevRecord;
             return prevRecord;
         }
+        public string parmMsg()
+        {
+            return parmMsg(default(string), true);
+        }
+
+        public string parmMsg(string _msg)
+        {
+            return parmMsg(_msg, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("msg")]
         public virtual string parmMsg(string _msg = null, bool _useCurrentValue = true)
@@ -92,6 +132,16 @@ namespace Dynamics.AX.Application
             msg = _msg;
             return msg;
         }
+        public int parmCode()
+        {
+            return parmCode(default(int), true);
+        }
+
+        public int parmCode(int _code)
+        {
+            return parmCode(_code, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("code")]
         public virtual int parmCode(int _code = 0, bool _useCurrentValue = true)
@@ -103,6 +153,16 @@ namespace Dynamics.AX.Application
             code = _code;
             return code;
         }
+        public List parmAttendanceBiotimeDataList()
+        {
+            return parmAttendanceBiotimeDataList(default(List), true);
+        }
+
+        public List parmAttendanceBiotimeDataList(List _attendanceBiotimeDataList)
+        {
+            return parmAttendanceBiotimeDataList(_attendanceBiotimeDataList, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("data")]
         [Dynamics.AX.Application.Attributes.DataCollectionAttribute(Types.Class, "MPAttendanceBiotimeDataOnPremisesDC")]

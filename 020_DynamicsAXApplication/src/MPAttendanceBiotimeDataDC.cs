@@ -513,6 +513,9 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public int parmId() { return this.parmId(default(int), true); }
+		public int parmId(int _id) { return this.parmId(_id, false); }
+
 		[DataMember("id"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual int parmId([In]int _id, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -581,6 +584,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmEmpCode() { return this.parmEmpCode(default(string), true); }
+		public string parmEmpCode(string _emp_code) { return this.parmEmpCode(_emp_code, false); }
+
 		[DataMember("emp_code"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmEmpCode([In]string _emp_code, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -649,6 +655,8 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmPunchTime() { return this.parmPunchTime(default(string), true); }
+
 		[DataMember("punch_time"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmPunchTime([In]string _punch_time, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -717,6 +725,8 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmPunchState() { return this.parmPunchState(default(string), true); }
+
 		[DataMember("punch_state"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmPunchState([In]string _punch_state, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -1125,6 +1135,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmLongitude() { return this.parmLongitude(default(string), true); }
+		public string parmLongitude(string _longitude) { return this.parmLongitude(_longitude, false); }
+
 		[DataMember("longitude"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmLongitude([In]string _longitude, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -1193,6 +1206,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmLatitude() { return this.parmLatitude(default(string), true); }
+		public string parmLatitude(string _latitude) { return this.parmLatitude(_latitude, false); }
+
 		[DataMember("latitude"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmLatitude([In]string _latitude, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -1329,6 +1345,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmMobile() { return this.parmMobile(default(string), true); }
+		public string parmMobile(string _mobile) { return this.parmMobile(_mobile, false); }
+
 		[DataMember("mobile"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmMobile([In]string _mobile, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -1397,6 +1416,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public int parmSource() { return this.parmSource(default(int), true); }
+		public int parmSource(int _source) { return this.parmSource(_source, false); }
+
 		[DataMember("source"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual int parmSource([In]int _source, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -1465,6 +1487,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public int parmPurpose() { return this.parmPurpose(default(int), true); }
+		public int parmPurpose(int _purpose) { return this.parmPurpose(_purpose, false); }
+
 		[DataMember("purpose"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual int parmPurpose([In]int _purpose, [DefaultParameterValue(true), In]bool useDefault)
 		{
@@ -2213,6 +2238,9 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmCompany() { return this.parmCompany(default(string), true); }
+		public string parmCompany(string _company) { return this.parmCompany(_company, false); }
+
 		[DataMember("company"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
 		public virtual string parmCompany([In]string _company, [DefaultParameterValue(true), In]bool useDefault)
 		{

@@ -104,6 +104,13 @@ namespace Dynamics.AX.Application
         /// Passing null with _keepCurrent false stores null. That replaces the empty-string default
         /// set on the field.
         /// </summary>
+        public string parmEmpCode() { return this.parmEmpCode(default(string), true); }
+        public string parmEmpCode(string _emp_code)
+        {
+            return parmEmpCode(_emp_code, false);
+        }
+
+
         [Attributes.DataMemberAttribute("emp_code")]
         public virtual string parmEmpCode(string _emp_code, bool _keepCurrent = true)
         {
@@ -115,6 +122,8 @@ namespace Dynamics.AX.Application
             return emp_code;
         }
 
+        public string parmPunchTime() { return this.parmPunchTime(default(string), true); }
+
         [Attributes.DataMemberAttribute("punch_time")]
         public virtual string parmPunchTime(string _punch_time, bool _keepCurrent = true)
         {
@@ -125,6 +134,8 @@ namespace Dynamics.AX.Application
             punch_time = _punch_time;
             return punch_time;
         }
+
+        public string parmPunchState() { return this.parmPunchState(default(string), true); }
 
         [Attributes.DataMemberAttribute("punch_state")]
         public virtual string parmPunchState(string _punch_state, bool _keepCurrent = true)
@@ -192,6 +203,13 @@ namespace Dynamics.AX.Application
             return area_alias;
         }
 
+        public string parmLongitude() { return this.parmLongitude(default(string), true); }
+        public string parmLongitude(string _longitude)
+        {
+            return parmLongitude(_longitude, false);
+        }
+
+
         [Attributes.DataMemberAttribute("longitude")]
         public virtual string parmLongitude(string _longitude, bool _keepCurrent = true)
         {
@@ -202,6 +220,13 @@ namespace Dynamics.AX.Application
             longitude = _longitude;
             return longitude;
         }
+
+        public string parmLatitude() { return this.parmLatitude(default(string), true); }
+        public string parmLatitude(string _latitude)
+        {
+            return parmLatitude(_latitude, false);
+        }
+
 
         [Attributes.DataMemberAttribute("latitude")]
         public virtual string parmLatitude(string _latitude, bool _keepCurrent = true)
@@ -225,6 +250,13 @@ namespace Dynamics.AX.Application
             return gps_location;
         }
 
+        public string parmMobile() { return this.parmMobile(default(string), true); }
+        public string parmMobile(string _mobile)
+        {
+            return parmMobile(_mobile, false);
+        }
+
+
         [Attributes.DataMemberAttribute("mobile")]
         public virtual string parmMobile(string _mobile, bool _keepCurrent = true)
         {
@@ -236,6 +268,13 @@ namespace Dynamics.AX.Application
             return mobile;
         }
 
+        public int parmSource() { return this.parmSource(default(int), true); }
+        public int parmSource(int _source)
+        {
+            return parmSource(_source, false);
+        }
+
+
         [Attributes.DataMemberAttribute("source")]
         public virtual int parmSource(int _source, bool _keepCurrent = true)
         {
@@ -246,6 +285,13 @@ namespace Dynamics.AX.Application
             source = _source;
             return source;
         }
+
+        public int parmPurpose() { return this.parmPurpose(default(int), true); }
+        public int parmPurpose(int _purpose)
+        {
+            return parmPurpose(_purpose, false);
+        }
+
 
         [Attributes.DataMemberAttribute("purpose")]
         public virtual int parmPurpose(int _purpose, bool _keepCurrent = true)

@@ -100,6 +100,8 @@ namespace Dynamics.AX.Application
         /// Same get/set contract as parmfromDate, for the end date; display order 2 places it after
         /// the start date.
         /// </summary>
+        public AxShared.Date parmtoDate() { return this.parmtoDate(default(AxShared.Date), true); }
+
         [SysOperationLabel("@SYS101718"), SysOperationHelpText("@SYS24567"), SysOperationDisplayOrder("2"), DataMemberAttribute("ToDate")]
         public virtual AxShared.Date parmtoDate(AxShared.Date _toDate, bool _toDateIsOmitted)
         {

@@ -134,7 +134,6 @@ namespace Dynamics.AX.Application
                 [System.Runtime.InteropServices.InAttribute()] 
                 bool _forUpdate, 
                 [System.Runtime.InteropServices.InAttribute()] 
-                [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] 
                 bool _hcmWorkerRecid_IsEmpty = true)
         {
             // Optional parameters: _forUpdate
@@ -191,7 +190,6 @@ namespace Dynamics.AX.Application
                 [System.Runtime.InteropServices.InAttribute()] 
                 bool _forUpdate, 
                 [System.Runtime.InteropServices.InAttribute()] 
-                [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] 
                 bool _hcmWorkerRecid_IsEmpty = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// transaction. The three trailing flags are accepted but not read here. The return value
         /// is always false unless a post-event handler replaces it.
         /// </summary>
-        public static bool findAndDelete([In] Date _trDate, [In] long _workerRecId, [In] MPAttStatus _status, [In] int _fromTime, [In] int _toTime, [In] long _shiftLineRecId, [In] bool _flag1 = true, [In] bool _flag2 = true, [In] bool _flag3 = true)
+        public static bool exk([In] Date _trDate, [In] long _workerRecId, [In] MPAttStatus _status, [In] int _fromTime, [In] int _toTime, [In] long _shiftLineRecId, [In] bool _flag1 = true, [In] bool _flag2 = true, [In] bool _flag3 = true)
         {
             XppPrePostArgs args = null;
             MPAttendanceExcusesLog log = null;
@@ -470,5 +470,20 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewp;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewr;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ews;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eww;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewx;
     }
 }

@@ -436,5 +436,41 @@ namespace Dynamics.AX.Application
             }
             return MPAttendanceExcusesLog.ext(_trDate, _workerRecId, _shiftLineRecId, shiftLineRecIdDefaulted);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ewz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exe;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate exf;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> eya()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceExcusesLog).TypeHandle.Value, 902));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void eyb(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceExcusesLog).TypeHandle.Value, 902), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> eyc()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceExcusesLog).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void eyd(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceExcusesLog).TypeHandle.Value, 903), _value);
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         private const int StatusExcuse = 13;
         private const int StatusPermission = 12;
 
-        public static System.Object[] findByTransDate_Shift(Date _trDate, long _workerRecId, long _shiftLineRecId, bool _flag = true)
+        public static System.Object[] ext(Date _trDate, long _workerRecId, long _shiftLineRecId, bool _flag = true)
         {
             System.Object[] ret = default;
             XppPrePostArgs prePostArgs = null;

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 		private const int BooleanAnd = 13;
 		private const int BooleanOr = 14;
 
-		public MPAttendanceAllowedLocationListDC getVendorList([In] MPAttendanceAllowedLocationListDC _list, [In] string _dataAreaId, [In] string _city, [In] string _state, [In] string _country, [In] string _zipcode, [In] MPLocationType _locationType, [In] string _accountNum, [In] string _locationId, [In] decimal _currentLatitude, [In] decimal _currentLongitude, [In] decimal _checkinRange, [In] decimal _checkOutRange, [In] NoYes _autoCheckOut, [In] MPUnitOfLength _unitOfLength, [In] NoYes _autoCheckIn)
+		public MPAttendanceAllowedLocationListDC dzi([In] MPAttendanceAllowedLocationListDC _list, [In] string _dataAreaId, [In] string _city, [In] string _state, [In] string _country, [In] string _zipcode, [In] MPLocationType _locationType, [In] string _accountNum, [In] string _locationId, [In] decimal _currentLatitude, [In] decimal _currentLongitude, [In] decimal _checkinRange, [In] decimal _checkOutRange, [In] NoYes _autoCheckOut, [In] MPUnitOfLength _unitOfLength, [In] NoYes _autoCheckIn)
 		{
 			XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 			MPDirPartyPostalAddressView postalAddressView = null;

@@ -13,14 +13,7 @@ namespace Dynamics.AX.Application
 
     public partial class MPAttendanceLocation : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        /// <summary>
-        /// Operator codes passed to newBinNode when building the query conditions below.
-        /// </summary>
-        private const int QueryOperatorAnd = 13;
-        private const int QueryOperatorOr = 14;
-        private const int QueryOperatorEqual = 18;
-
-        public MPAttendanceAllowedLocationListDC getOMOperatingUnitList([In] MPAttendanceAllowedLocationListDC _list, [In] string _dataAreaId, [In] string _city, [In] string _state, [In] string _country, [In] string _zipcode, [In] MPLocationType _locationType, [In] string _accountNum, [In] string _locationId, [In] decimal _currentLatitude, [In] decimal _currentLongitude, [In] decimal _checkinRange, [In] decimal _checkOutRange, [In] Microsoft.Dynamics.Ax.Xpp.NoYes _autoCheckOut, [In] MPUnitOfLength _unitOfLength, [In] Microsoft.Dynamics.Ax.Xpp.NoYes _autoCheckIn)
+        public MPAttendanceAllowedLocationListDC dzk([In] MPAttendanceAllowedLocationListDC _list, [In] string _dataAreaId, [In] string _city, [In] string _state, [In] string _country, [In] string _zipcode, [In] MPLocationType _locationType, [In] string _accountNum, [In] string _locationId, [In] decimal _currentLatitude, [In] decimal _currentLongitude, [In] decimal _checkinRange, [In] decimal _checkOutRange, [In] Microsoft.Dynamics.Ax.Xpp.NoYes _autoCheckOut, [In] MPUnitOfLength _unitOfLength, [In] Microsoft.Dynamics.Ax.Xpp.NoYes _autoCheckIn)
         {
             // args stays null unless a pre or post handler exists, and it is read later only
             // inside the matching handler checks.

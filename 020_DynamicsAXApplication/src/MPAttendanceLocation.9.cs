@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                         // link in the chain.
                         if (i < getProjectListList.Count)
                         {
-                            uz handler = getProjectListList[i];
+                            GetProjectListDelegate handler = getProjectListList[i];
                             // Replace the top position with the index after this handler before
                             // invoking it, so that when the handler calls next the search resumes
                             // past it and it never runs twice.
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
 
                         if (i < getOMOperatingUnitListList.Count)
                         {
-                            va handler = getOMOperatingUnitListList[i];
+                            GetOMOperatingUnitListDelegate handler = getOMOperatingUnitListList[i];
                             // Advance the stored position before the call, so a nested next call
                             // reaches the following handler and not this one again.
                             retValTmp.Pop();
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
 
                         if (i < checkAutoCheckInAndCheckOutList.Count)
                         {
-                            vb handler = checkAutoCheckInAndCheckOutList[i];
+                            CheckAutoCheckInAndCheckOutDelegate handler = checkAutoCheckInAndCheckOutList[i];
                             // Move the stored position past this handler before calling it, so
                             // that its next call continues down the chain.
                             retValTmp.Pop();
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
 
                         if (i < validateFieldList.Count)
                         {
-                            vc handler = validateFieldList[i];
+                            ValidateFieldDelegate handler = validateFieldList[i];
                             // Store the next index before invoking, so that a handler calling next
                             // reaches the following validator.
                             retValTmp.Pop();
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
 
                         if (i < validateWriteList.Count)
                         {
-                            vd handler = validateWriteList[i];
+                            ValidateWriteDelegate handler = validateWriteList[i];
                             // Advance the stored position first, so that the handler's next call
                             // reaches the next validator and not itself.
                             retValTmp.Pop();
@@ -521,82 +521,82 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void um(FormControl p0, MPLocationType p1, string p2);
+        public delegate void LookupLocationDelegate(FormControl p0, MPLocationType p1, string p2);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void un(FormControl p0, MPLocationType p1);
+        public delegate void LookupAccountDelegate(FormControl p0, MPLocationType p1);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void uo(FormControl p0);
+        public delegate void LookupCustomerDelegate(FormControl p0);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void up(FormControl p0);
+        public delegate void LookupVendorDelegate(FormControl p0);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void uq(FormControl p0);
+        public delegate void LookupProjectDelegate(FormControl p0);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void ur(FormControl p0);
+        public delegate void LookupOfficeDelegate(FormControl p0);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void us(FormControl p0);
+        public delegate void LookupHomeDelegate(FormControl p0);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void ut(FormControl p0, OMOperatingUnitType p1);
+        public delegate void LookupOperatingUnitsDelegate(FormControl p0, OMOperatingUnitType p1);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void uk(FormControl p0, long p1);
+        public delegate void LookupLocationMPLogisticsPostalAddressViewDelegate(FormControl p0, long p1);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate void ul(FormControl p0, long p1);
+        public delegate void LookupLocationMPDirPartyPostalAddressViewDelegate(FormControl p0, long p1);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceLocation uu(string p0, bool p1, ConcurrencyModel p2);
+        public delegate MPAttendanceLocation FindDelegate(string p0, bool p1, ConcurrencyModel p2);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceLocation uv(long p0, bool p1, ConcurrencyModel p2);
+        public delegate MPAttendanceLocation FindByWorkerDelegate(long p0, bool p1, ConcurrencyModel p2);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceAllowedLocationListDC uw(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
+        public delegate MPAttendanceAllowedLocationListDC GetOfficeListDelegate(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceAllowedLocationListDC uy(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
+        public delegate MPAttendanceAllowedLocationListDC GetCustomerListDelegate(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceAllowedLocationListDC ux(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
+        public delegate MPAttendanceAllowedLocationListDC GetVendorListDelegate(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceAllowedLocationListDC uz(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
+        public delegate MPAttendanceAllowedLocationListDC GetProjectListDelegate(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate MPAttendanceAllowedLocationListDC va(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
+        public delegate MPAttendanceAllowedLocationListDC GetOMOperatingUnitListDelegate(MPAttendanceLocation p0, MPAttendanceAllowedLocationListDC p1, string p2, string p3, string p4, string p5, string p6, MPLocationType p7, string p8, string p9, decimal p10, decimal p11, decimal p12, decimal p13, NoYes p14, MPUnitOfLength p15, NoYes p16);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate bool vb(MPAttendanceLocation p0);
+        public delegate bool CheckAutoCheckInAndCheckOutDelegate(MPAttendanceLocation p0);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate bool vc(MPAttendanceLocation p0, int p1);
+        public delegate bool ValidateFieldDelegate(MPAttendanceLocation p0, int p1);
         /// <summary>
         /// Обработчик динамических CoC методов
         /// </summary>
-        public delegate bool vd(MPAttendanceLocation p0);
+        public delegate bool ValidateWriteDelegate(MPAttendanceLocation p0);
     }
 }

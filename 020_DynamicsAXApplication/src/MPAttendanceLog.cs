@@ -830,6 +830,14 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public void updateFinDim() { return this.updateFinDim(default(long), true); }
+        [DebuggerHidden]
+        public void updateFinDim(long emplDimension)
+        {
+            updateFinDim(emplDimension, false);
+        }
+
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

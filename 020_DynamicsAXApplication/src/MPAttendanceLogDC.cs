@@ -212,6 +212,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public long parmRefAttsumm() { return this.parmRefAttsumm(default(long), true); }
+        public long parmRefAttsumm(long _refAttsumm)
+        {
+            return parmRefAttsumm(_refAttsumm, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -284,6 +291,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public long parmWorker() { return this.parmWorker(default(long), true); }
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -358,6 +372,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate() { return this.parmTransDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTransDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        {
+            return parmTransDate(_transDate, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -430,6 +451,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public int parmTimeOfTheDay() { return this.parmTimeOfTheDay(default(int), true); }
+        public int parmTimeOfTheDay(int _timeOfTheDay)
+        {
+            return parmTimeOfTheDay(_timeOfTheDay, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -504,6 +532,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public MPInOut parmMPInOut() { return this.parmMPInOut(default(MPInOut), true); }
+        public MPInOut parmMPInOut(MPInOut _mPInOut)
+        {
+            return parmMPInOut(_mPInOut, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -576,6 +611,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public string parmMPAttEventTypeId() { return this.parmMPAttEventTypeId(default(string), true); }
+        public string parmMPAttEventTypeId(string _mPAttEventTypeId)
+        {
+            return parmMPAttEventTypeId(_mPAttEventTypeId, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -651,6 +693,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public string parmHcmPersonnelNumberId() { return this.parmHcmPersonnelNumberId(default(string), true); }
+        public string parmHcmPersonnelNumberId(string _hcmPersonnelNumberId)
+        {
+            return parmHcmPersonnelNumberId(_hcmPersonnelNumberId, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -725,6 +774,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public long parmDimensionDefault() { return this.parmDimensionDefault(default(long), true); }
+        public long parmDimensionDefault(long _dimensionDefault)
+        {
+            return parmDimensionDefault(_dimensionDefault, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -797,6 +853,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public string parmDim8() { return this.parmDim8(default(string), true); }
+        public string parmDim8(string _dim8)
+        {
+            return parmDim8(_dim8, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -872,6 +935,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public string parmDim7() { return this.parmDim7(default(string), true); }
+        public string parmDim7(string _dim7)
+        {
+            return parmDim7(_dim7, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -945,6 +1015,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public string parmDim6() { return this.parmDim6(default(string), true); }
+        public string parmDim6(string _dim6)
+        {
+            return parmDim6(_dim6, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1020,6 +1097,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public string parmDim5() { return this.parmDim5(default(string), true); }
+        public string parmDim5(string _dim5)
+        {
+            return parmDim5(_dim5, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -1093,6 +1177,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public string parmDim4() { return this.parmDim4(default(string), true); }
+        public string parmDim4(string _dim4)
+        {
+            return parmDim4(_dim4, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1168,6 +1259,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public string parmDim3() { return this.parmDim3(default(string), true); }
+        public string parmDim3(string _dim3)
+        {
+            return parmDim3(_dim3, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -1241,6 +1339,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public string parmDim2() { return this.parmDim2(default(string), true); }
+        public string parmDim2(string _dim2)
+        {
+            return parmDim2(_dim2, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1316,6 +1421,13 @@ namespace Dynamics.AX.Application
             return __MPAttendanceLogDCResult;
         }
 
+        public string parmDim1() { return this.parmDim1(default(string), true); }
+        public string parmDim1(string _dim1)
+        {
+            return parmDim1(_dim1, false);
+        }
+
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -1389,6 +1501,13 @@ namespace Dynamics.AX.Application
             }
             return __MPAttendanceLogDCResult;
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmDateTimeExecuted() { return this.parmDateTimeExecuted(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true); }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmDateTimeExecuted(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateTimeExecuted)
+        {
+            return parmDateTimeExecuted(_dateTimeExecuted, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

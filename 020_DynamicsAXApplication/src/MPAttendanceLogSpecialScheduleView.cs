@@ -5,7 +5,7 @@ using System;
 namespace Dynamics.AX.Application
 {
 	/// <title>MPAttendanceLogSpecialScheduleView</title>
-	[CompilerTypeAttribute(CompilerElementType.AxClass)]
+	[CompilerTypeAttribute(CompilerElementType.Table)]
 	[Serializable]
 	[System.Diagnostics.DebuggerTypeProxy(typeof(MPAttendanceLogSpecialScheduleView.MPAttendanceLogSpecialScheduleViewDebuggerProxy))]
 	public class MPAttendanceLogSpecialScheduleView : Common

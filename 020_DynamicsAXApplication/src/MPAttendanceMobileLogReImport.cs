@@ -175,6 +175,13 @@ namespace Dynamics.AX.Application
         /// _calledFrom is dropped when the default flag is set. Both dates are required and from
         /// may equal to, so a single-day range is allowed.
         /// </summary>
+        public bool validate() { return this.validate(default(Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true); }
+        public bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
+
         public override bool validate(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom, bool _calledFromDefault = true)
         {
             if (_calledFromDefault)

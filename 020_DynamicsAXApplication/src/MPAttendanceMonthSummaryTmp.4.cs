@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Function returns the value of type <c>BraraTorAccrualSummaryTmp</c>
         /// </returns>
-        public static BraraTorAccrualSummaryTmp populateTempTable_Accrualx(BraraTorAccrualSummaryTmp _tmp,
+        public static BraraTorAccrualSummaryTmp populateTempTable_AccrualxBody(BraraTorAccrualSummaryTmp _tmp,
             Xpp.AxShared.Date fromDate, Xpp.AxShared.Date toDate, bool groupByPaygroup, long _dimAttributeRecId, bool _showPayDimension,
             bool e = true, bool @as = true, bool by = true)
         {

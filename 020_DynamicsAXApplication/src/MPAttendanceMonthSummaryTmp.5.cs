@@ -394,6 +394,17 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>
+        /// The delegate types of the extension lists below: each takes the record (or, for a static
+        /// method, the method's own parameters) and returns what the extended method returns.
+        /// </summary>
+        public delegate void adl(DimensionFocusNameTmp dimensionFocusNameTmp);
+        public delegate BraraTorAccrualSummaryTmp adm(BraraTorAccrualSummaryTmp accrualSummaryTmp, Microsoft.Dynamics.Ax.Xpp.AxShared.Date fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date toDate, bool importFirstRecord, long periodEventRef, bool isExpectAccrual);
+        public delegate string adn(MPAttendanceMonthSummaryTmp instance);
+        public delegate string ado(MPAttendanceMonthSummaryTmp instance);
+        public delegate string adp(MPAttendanceMonthSummaryTmp instance);
+        public delegate string adq(MPAttendanceMonthSummaryTmp instance);
+
         #region Chain of Command Helper Class
         /// <summary>
         /// Holds the registered wrappers for each method, in call order. Each display method also

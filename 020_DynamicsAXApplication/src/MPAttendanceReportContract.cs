@@ -122,6 +122,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate() { return this.parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
+
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
         [EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -203,6 +211,14 @@ namespace Dynamics.AX.Application
 
             return @result;
         }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTodate() { return this.parmTodate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true); }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTodate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+        {
+            return parmTodate(_toDate, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]

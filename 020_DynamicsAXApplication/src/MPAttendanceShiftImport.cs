@@ -690,6 +690,18 @@ namespace Dynamics.AX.Application
             }
             return _retVal;
         }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -716,6 +728,12 @@ namespace Dynamics.AX.Application
                     removeMethodStack("validate");
             }
         }
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]

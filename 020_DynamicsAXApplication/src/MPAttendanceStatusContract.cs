@@ -19,6 +19,8 @@ namespace Dynamics.AX.Application
             SysOperationHelpTextAttribute("@SYS5209"),
             SysOperationDisplayOrderAttribute("1")
         ]
+        public Date parmfromDate() { return this.parmfromDate(default(Date), true); }
+
         public virtual Date parmfromDate(Date _fromDate, bool _useCurrentValue = true)
         {
             // The parameter value is ignored by default, so this acts as a getter unless the
@@ -37,6 +39,8 @@ namespace Dynamics.AX.Application
             SysOperationHelpTextAttribute("@SYS24567"),
             SysOperationDisplayOrderAttribute("2")
         ]
+        public Date parmtoDate() { return this.parmtoDate(default(Date), true); }
+
         public virtual Date parmtoDate(Date _toDate, bool _useCurrentValue = true)
         {
             // Same getter-or-setter rule as parmfromDate.

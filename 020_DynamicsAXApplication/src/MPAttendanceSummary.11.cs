@@ -7,138 +7,6 @@ namespace Dynamics.AX.Application
 {
     public partial class MPAttendanceSummary : Common
     {
-        /// <summary>
-        /// Returns net worked hours for one worker and date, counting only time inside the [_login,
-        /// _logout] window given in seconds since midnight. Returns 0 when the worker has no
-        /// punches that day.
-        /// </summary>
-        public static decimal getNetWorkingHoursForWorkerDay([System.Runtime.InteropServices.In] Int64 _worker, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [System.Runtime.InteropServices.In] int _login, [System.Runtime.InteropServices.In] int _logout)
-        {
-            XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
-            MPAttendanceLog __MPAttendanceLog = default(MPAttendanceLog);
-            Int32 __divFactor = (Int32)3600;
-            bool __xppChainMgrParticipated = false;
-
-            try
-            {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPAttendanceSummary.xpp", @"Dynamics.AX.Application.MPAttendanceSummary::getNetWorkingHoursForWorkerDay", 2564);
-                // Publisher scope is left in the finally block only when it was entered, keeping
-                // enter and leave paired on every exit path.
-                __xppChainMgrParticipated = ManagedSessionState.EnterPublisherScope("table:MPAttendanceSummary.getNetWorkingHoursForWorkerDay", 1, "Brivanor");
-                if (eff != null || efg != null)
-                {
-                    __xppPrePostArgs = new XppPrePostArgs(null);
-                    if (eff != null)
-                    {
-                        __xppPrePostArgs.addArg("_worker", _worker);
-                        __xppPrePostArgs.addArg("_transDate", _transDate);
-                        __xppPrePostArgs.addArg("_login", _login);
-                        __xppPrePostArgs.addArg("_logout", _logout);
-                        eff(__xppPrePostArgs);
-                        // Pre-event handlers may change the arguments, so they are read back
-                        // before the calculation uses them.
-                        _worker = CastHelper.ObjectToInt64(__xppPrePostArgs.getArg("_worker"));
-                        _transDate = CastHelper.ObjectToDate(__xppPrePostArgs.getArg("_transDate"));
-                        _login = CastHelper.ObjectToInt(__xppPrePostArgs.getArg("_login"));
-                        _logout = CastHelper.ObjectToInt(__xppPrePostArgs.getArg("_logout"));
-                    }
-                }
-                __MPAttendanceLog = new MPAttendanceLog();
-                bool firstRec = true;
-                int timeStart = 0;
-                int netSeconds = 0;
-                __MPAttendanceLog.Search(__MPAttendanceLog.__tablehandle());
-
-                { var __TmpLocFiltVar0 = __MPAttendanceLog; PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__TmpLocFiltVar0, MPAttendanceLog.__k_Worker_ID), new valueNode(_worker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__TmpLocFiltVar0, MPAttendanceLog.__k_TransDate_ID), new valueNode(_transDate), 18), 13), __MPAttendanceLog); }
-                var orderBy0 = new FieldList();
-                // Sorting by time of day is required because the pairing logic assumes each IN is
-                // followed by its OUT in ascending order.
-                orderBy0.Add(MPAttendanceLog.__k_TransDate_ID, 1);
-                orderBy0.Add(MPAttendanceLog.__k_TimeOfDay_ID, 1);
-                __MPAttendanceLog.Order(orderBy0);
-                while (__MPAttendanceLog.NextRec())
-                {
-                    // A punch before the login window that is not an OUT means the worker was
-                    // already in when the window opened, so the open interval is clamped to start
-                    // at _login rather than at the earlier punch time.
-                    if (firstRec && __MPAttendanceLog.TimeOfDay < _login && __MPAttendanceLog.MPInOut != MPInOut.MPOUT)
-                    {
-                        timeStart = _login;
-                        firstRec = false;
-                    }
-                    if (__MPAttendanceLog.TimeOfDay >= _login && __MPAttendanceLog.TimeOfDay <= _logout)
-                    {
-                        if (firstRec && __MPAttendanceLog.MPInOut != MPInOut.MPOUT)
-                        {
-                            timeStart = __MPAttendanceLog.TimeOfDay;
-                            firstRec = false;
-                        }
-                        else if (!firstRec && __MPAttendanceLog.MPInOut != MPInOut.MPIN)
-                        {
-                            if (__MPAttendanceLog.TimeOfDay > timeStart)
-                            {
-                                netSeconds += (__MPAttendanceLog.TimeOfDay - timeStart);
-                            }
-                            else
-                            {
-                                // An OUT time at or below the open start is treated as crossing
-                                // midnight and one full day (86400 seconds) is added; for example
-                                // start 82800 (23:00) and out 3600 (01:00) gives 3600 - 82800 +
-                                // 86400 = 7200 seconds.
-                                netSeconds += (__MPAttendanceLog.TimeOfDay - timeStart + (24 * 60 * 60));
-                            }
-                            // Resetting to true makes the next non-OUT punch in the window open a
-                            // new interval, so several in/out pairs in one day are summed.
-                            firstRec = true;
-                        }
-                    }
-                    // Closes an interval still open when a punch at or after _logout arrives,
-                    // crediting only up to _logout; for example start 28800 and _logout 61200 adds
-                    // 32400 seconds even if the OUT is later. The loop stops here, so later
-                    // punches that day are ignored.
-                    if (!firstRec && timeStart <= _logout && __MPAttendanceLog.TimeOfDay >= _logout && __MPAttendanceLog.MPInOut != MPInOut.MPIN)
-                    {
-                        // Unlike the in-window branch, this subtraction has no midnight
-                        // correction, so it relies on timeStart being at or below _logout as
-                        // checked above.
-                        netSeconds += (_logout - timeStart);
-                        firstRec = !firstRec;
-                        break;
-                    }
-                }
-                // An interval left open when the punches run out contributes nothing; only closed
-                // intervals reach netSeconds.
-                decimal ret = netSeconds;
-                // Converts seconds to decimal hours; for example 27000 seconds becomes 7.5.
-                ret /= __divFactor;
-                if (efg != null)
-                {
-                    __xppPrePostArgs.setArg("_worker", _worker);
-                    __xppPrePostArgs.setArg("_transDate", _transDate);
-                    __xppPrePostArgs.setArg("_login", _login);
-                    __xppPrePostArgs.setArg("_logout", _logout);
-                    __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(ret);
-                    efg(__xppPrePostArgs);
-                    // A post-event handler may replace the computed hours, and its value is what
-                    // is returned.
-                    ret = CastHelper.ObjectToReal(__xppPrePostArgs.getReturnValue());
-                }
-
-                return ret;
-            }
-            finally
-            {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxTable_MPAttendanceSummary.xpp", @"Dynamics.AX.Application.MPAttendanceSummary::getNetWorkingHoursForWorkerDay", 2564);
-                if (__xppChainMgrParticipated)
-                {
-                    ManagedSessionState.LeavePublisherScope("table:MPAttendanceSummary.getNetWorkingHoursForWorkerDay", 1, "Brivanor");
-                }
-
-                __MPAttendanceLog?.dispose();
-            }
-        }
-
         [DebuggerHidden]
         public System.String netWorkingHrs()
         {
@@ -456,5 +324,14 @@ namespace Dynamics.AX.Application
                 return displayLoginCore();
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efm;
     }
 }

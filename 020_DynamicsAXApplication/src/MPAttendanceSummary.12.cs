@@ -526,5 +526,35 @@ namespace Dynamics.AX.Application
         }
 
         #endregion
+
+
+
+
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> _getStaticCoCCallingLevelStack()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void _setStaticCoCCallingLevelStack(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 901), _value);
+    }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eft;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efy;
     }
 }

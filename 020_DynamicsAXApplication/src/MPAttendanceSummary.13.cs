@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     public partial class MPAttendanceSummary : Common
     {
         private const int QueryOperatorAnd = 13;
-        private const int QueryOperatorLessThan = 17;
+        private const int QueryOperatorLessThan = 16;
         private const int QueryOperatorEqual = 18;
         private const int QueryOperatorGreaterOrEqual = 21;
         /// <summary>
@@ -360,5 +360,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egc;
     }
 }

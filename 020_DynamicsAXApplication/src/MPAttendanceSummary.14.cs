@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                 // prePostArgs rather than taken from location.
                 if (null != ege)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(location);
                     ege(prePostArgs);
                     location = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                 // The post handler may override the returned location.
                 if (null != egg)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(location);
                     egg(prePostArgs);
                     location = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -293,6 +293,9 @@ namespace Dynamics.AX.Application
             }
             return location;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egg;
     }
 
 }

@@ -10,11 +10,8 @@ namespace Dynamics.AX.Application
 		/// These values are the operator and aggregate codes passed to the query builder nodes;
 		/// each must match the code the builder expects.
 		/// </summary>
-		private const int QueryOperatorAnd = 13;
 		private const int QueryOperatorOr = 14;
 		private const int QueryOperatorLessOrEqual = 17;
-		private const int QueryOperatorEqual = 18;
-		private const int QueryOperatorGreaterOrEqual = 21;
 		private const int QueryAggregateCount = 121;
 
 		/// <summary>

@@ -11,18 +11,6 @@ public partial class MPAttendanceSummary
     /// Aggregate and operator codes passed to the query builder; they must match the kernel's
     /// codes, so change them only together with that mapping.
     /// </summary>
-    private const int AggregateSum = 119;
-
-    private const int AggregateCount = 121;
-
-    private const int OperatorAnd = 13;
-
-    private const int OperatorOr = 14;
-
-    private const int OperatorLessOrEqual = 17;
-
-    private const int OperatorEqual = 18;
-
     private const int OperatorNotEqual = 19;
 
     private const int OperatorGreaterOrEqual = 21;
@@ -424,4 +412,13 @@ public partial class MPAttendanceSummary
             return MPAttendanceSummary.ejk(_worker, _frDate, _toDate);
         }
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egu;
 }

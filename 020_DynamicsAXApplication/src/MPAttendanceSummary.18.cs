@@ -293,5 +293,35 @@ namespace Dynamics.AX.Application
                 return Dynamics.AX.Application.MPAttendanceSummary.ejp(_worker, _frDate, _toDate);
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehe;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> ekz()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 902));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void ela(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 902), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> elb()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void elc(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 903), _value);
+        }
     }
 }

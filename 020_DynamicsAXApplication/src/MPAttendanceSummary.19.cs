@@ -384,5 +384,11 @@ namespace Dynamics.AX.Application
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(MPAttendanceSummary).TypeHandle.Value, 9), value);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ehi;
     }
 }

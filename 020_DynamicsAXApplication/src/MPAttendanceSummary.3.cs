@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         /// <returns>
         /// Return the status Color
         /// </returns>
-        public int backgroundColor()
+        public int backgroundColorBase()
         {
             // A status with no case here returns 0.
             int     ret = 0;

@@ -706,5 +706,32 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPAttendanceSummary.xpp", "Dynamics.AX.Application.MPAttendanceSummary::resetLine", 699U);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eds;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edy;
     }
 }

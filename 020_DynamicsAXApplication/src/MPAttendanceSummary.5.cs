@@ -383,5 +383,11 @@ namespace Dynamics.AX.Application
             }
         }
         #pragma warning restore 1591, 108, 114, 162, 219, 414, 649, 659, 693, 1570, 1573, 1587, 1591, 1711, 1712, 3008, 3016, 4014
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eea;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eeb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eec;
     }
 }

@@ -10,11 +10,6 @@ namespace Dynamics.AX.Application
 
     public partial class MPAttendanceSummary : Common
     {
-        private const int QueryOperatorAnd = 13;
-        private const int QueryOperatorEqual = 18;
-        private const int QueryOperatorLessOrEqual = 17;
-        private const int QueryOperatorGreaterOrEqual = 21;
-
         private void updateInStatus()
         {
             var _delayMinutes = 1;

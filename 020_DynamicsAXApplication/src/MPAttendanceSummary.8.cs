@@ -40,10 +40,6 @@ namespace Dynamics.AX.Application
     {
         private const string SourceFile = @"xppSource://Source/OBBEVIA\AxTable_MPAttendanceSummary.xpp";
 
-        private const int QueryOperatorAnd = 13;
-        private const int QueryOperatorLessOrEqual = 17;
-        private const int QueryOperatorEqual = 18;
-        private const int QueryOperatorGreaterOrEqual = 21;
 
         private void updateOutStatus()
         {

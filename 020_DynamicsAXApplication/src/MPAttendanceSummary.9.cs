@@ -128,11 +128,6 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public static object[] getDayValuesWithLoginLogout(long worker, Date _trdate)
-        {
-            return eij(worker, _trdate);
-        }
-
         private static binNode fieldEquals(Common _table, int _fieldId, valueNode _value)
         {
             return PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(_table, _fieldId), _value, EqualsOperator);

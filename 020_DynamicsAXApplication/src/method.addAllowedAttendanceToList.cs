@@ -184,6 +184,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmAttendanceLocationTypeList(Microsoft.Dynamics.Ax.Xpp.List _allowedAttendanceLocationTypeList)
+        {
+            return parmAttendanceLocationTypeList(_allowedAttendanceLocationTypeList, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -721,6 +721,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public MPPayCycles parmPaycycles(MPPayCycles _paycycles)
+        {
+            return parmPaycycles(_paycycles, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual MPPayCycles parmPaycycles([In] MPPayCycles _paycycles, [In] bool _paycyclesSet = true)
         {
@@ -787,6 +793,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public MPPayCycleWorkers parmpayCycleWorker()
+        {
+            return parmpayCycleWorker(default(MPPayCycleWorkers), true);
+        }
+
+        [DebuggerHidden]
+        public MPPayCycleWorkers parmpayCycleWorker(MPPayCycleWorkers _payCycleWorker)
+        {
+            return parmpayCycleWorker(_payCycleWorker, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -1116,6 +1134,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In] bool _calledFromSet = true)

@@ -231,6 +231,24 @@ namespace Dynamics.AX.Application
 
 		public delegate MPSequenceType FindDelegate(string p0, bool p1, ConcurrencyModel p2);
 
+		[DebuggerHidden]
+		public static MPSequenceType findImpl(string _sequenceID)
+		{
+		    return findImpl(_sequenceID, default(bool), default(ConcurrencyModel), true, true);
+		}
+
+		[DebuggerHidden]
+		public static MPSequenceType findImpl(string _sequenceID, bool _forUpdate)
+		{
+		    return findImpl(_sequenceID, _forUpdate, default(ConcurrencyModel), false, true);
+		}
+
+		[DebuggerHidden]
+		public static MPSequenceType findImpl(string _sequenceID, bool _forUpdate, ConcurrencyModel _concurrencyModel)
+		{
+		    return findImpl(_sequenceID, _forUpdate, _concurrencyModel, false, false);
+		}
+
 		public static MPSequenceType findImpl([In] string _sequenceID, [In] bool _forUpdate, [In] ConcurrencyModel _concurrencyModel, [In, DefaultParameterValue(true)] bool _parm4, [In, DefaultParameterValue(true)] bool _parm5)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;

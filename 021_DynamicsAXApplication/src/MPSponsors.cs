@@ -218,6 +218,16 @@ namespace Dynamics.AX.Application
         {
             return find(_sponsor, _forUpdate, false);
         }
+        public static Dynamics.AX.Application.MPSponsors findImpl(string _sponsor)
+        {
+            return findImpl(_sponsor, default(bool), true);
+        }
+
+        public static Dynamics.AX.Application.MPSponsors findImpl(string _sponsor, bool _forUpdate)
+        {
+            return findImpl(_sponsor, _forUpdate, false);
+        }
+
         public static Dynamics.AX.Application.MPSponsors findImpl([System.Runtime.InteropServices.InAttribute()] string _sponsor, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _forUpdateDefaulted)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);

@@ -229,6 +229,18 @@ namespace Dynamics.AX.Application
             return find(_benefitId, _subBenefit, _selectForUpdate, false);
         }
 
+        [DebuggerHidden]
+        public static MPSubBenefits findCore(string _benefitId, string _subBenefit)
+        {
+            return findCore(_benefitId, _subBenefit, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public static MPSubBenefits findCore(string _benefitId, string _subBenefit, bool _selectForUpdate)
+        {
+            return findCore(_benefitId, _subBenefit, _selectForUpdate, false);
+        }
+
         public static MPSubBenefits findCore([In] string _benefitId, [In] string _subBenefit, [In] bool _selectForUpdate, [DefaultParameterValue(true), In] bool _selectForUpdateDefaulted)
         {
             XppPrePostArgs _args = null;

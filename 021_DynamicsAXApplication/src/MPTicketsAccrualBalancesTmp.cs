@@ -282,6 +282,18 @@ namespace Dynamics.AX.Application
             return emptyRecord;
         }
 
+        [DebuggerHidden]
+        public void initForWorkerTicketTransDate(HcmWorker worker, MPLegalCommitment _commitment, Date trdate)
+        {
+            initForWorkerTicketTransDate(worker, _commitment, trdate, default(NoYes), false, true);
+        }
+
+        [DebuggerHidden]
+        public void initForWorkerTicketTransDate(HcmWorker worker, MPLegalCommitment _commitment, Date trdate, NoYes _calcForwdBal)
+        {
+            initForWorkerTicketTransDate(worker, _commitment, trdate, _calcForwdBal, false, false);
+        }
+
         /// <summary>
         /// Public entry point, which may be wrapped by extensions. Each default flag that is true
         /// overwrites the argument passed with it. Callers that pass a real date or forward flag
@@ -445,6 +457,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceFile, "Dynamics.AX.Application.MPTicketsAccrualBalancesTmp::calculateForwardBalance_Ticket", 46u);
             }
             return forwardBalance;
+        }
+
+        [DebuggerHidden]
+        public Date getLastTicketAdditionDate(Date referenceDate)
+        {
+            return getLastTicketAdditionDate(referenceDate, false);
         }
 
         /// <summary>

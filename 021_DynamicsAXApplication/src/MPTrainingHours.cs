@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                 if ((Dynamics.AX.Application.MPTrainingHours.postModifiedField != null))
                 {
                     xppPrePostArgs.setArg("_fieldId", ((object)(_fieldId)));
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     XppPrePostDelegate xppPrePost = Dynamics.AX.Application.MPTrainingHours.postModifiedField;
                     xppPrePost(xppPrePostArgs);
                 }

@@ -274,6 +274,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public void update()
+        {
+            update(default(bool), true);
+        }
+
+        public void update(bool updateHeader)
+        {
+            update(updateHeader, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]

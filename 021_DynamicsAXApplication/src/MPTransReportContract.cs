@@ -138,6 +138,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmRefRecid()
+        {
+            return parmRefRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRefRecid(long _refRecid)
+        {
+            return parmRefRecid(_refRecid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

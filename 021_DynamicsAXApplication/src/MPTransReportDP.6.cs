@@ -80,6 +80,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public decimal getAllowances(long _workerRecid, string _allowanceType, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        {
+            return getAllowances(_workerRecid, _allowanceType, _transDate, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -470,5 +476,14 @@ namespace Dynamics.AX.Application
                 return signChangeCore(_transType);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apy;
     }
 }

@@ -311,5 +311,11 @@ namespace Dynamics.AX.Application
                 translator?.dispose();
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate apz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqc;
     }
 }

@@ -153,6 +153,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public decimal getBenefitSalary(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate)
+        {
+            return getBenefitSalary(_workerRecid, _transDate, false);
+        }
+
         /// <summary>
         /// For internal use only.
         /// </summary>

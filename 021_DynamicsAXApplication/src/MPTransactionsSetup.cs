@@ -1256,6 +1256,16 @@ namespace Dynamics.AX.Application
             return MPTransactionsSetup.find(_TransType, _forUpdate, false);
         }
         
+        public static MPTransactionsSetup findImpl(string _TransType)
+        {
+            return findImpl(_TransType, default(bool), true);
+        }
+
+        public static MPTransactionsSetup findImpl(string _TransType, bool _forUpdate)
+        {
+            return findImpl(_TransType, _forUpdate, false);
+        }
+
         public static MPTransactionsSetup findImpl(string _TransType, bool _forUpdate, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool optional)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xpp_arg_0 = default;
@@ -1791,6 +1801,11 @@ namespace Dynamics.AX.Application
             }
         }
         
+        public object[] checkLoanInstallmentsAsPerPolicy(long _worker, int _noOfInstallments, decimal _loanAmount, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return checkLoanInstallmentsAsPerPolicy(_worker, _noOfInstallments, _loanAmount, _refDate, false);
+        }
+
         /// Validates the max number of installments and percentage allowed
         /// Return True with no changes to the _noOfInstallments and False with changes to it
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -1931,6 +1946,11 @@ namespace Dynamics.AX.Application
             return RetVal;
         }
         
+        public object[] checkLoanAmountsAsPerPolicy(long _worker, decimal _amountCurr, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate)
+        {
+            return checkLoanAmountsAsPerPolicy(_worker, _amountCurr, _refDate, false);
+        }
+
         /// Validates the max loan amount allowed
         /// Return True with no changes to the _amountCurr and False with changes to it
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

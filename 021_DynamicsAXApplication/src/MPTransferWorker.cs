@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0"), System.Diagnostics.DebuggerHidden]
         private void __InitFields()
         {
-            worker = new global::HcmWorker();
+            worker = new global::Dynamics.AX.Application.HcmWorker();
             oldLegalEntity = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
             newLegalEntity = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
             newStartDate = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullDate();
@@ -1572,6 +1572,16 @@ namespace Dynamics.AX.Application
                 return _instance.parmWorkerImpl(arg0, isDefault);
             }
         }
+        public HcmWorker parmWorker()
+        {
+            return parmWorker(default(HcmWorker), true);
+        }
+
+        public HcmWorker parmWorker(HcmWorker _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden, System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -1990,6 +2000,16 @@ namespace Dynamics.AX.Application
                 return _instance.validateImpl(arg0, isDefault);
             }
         }
+        public bool validate()
+        {
+            return validate(default(global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
+        public bool validate(global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden, System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -2024,6 +2044,11 @@ namespace Dynamics.AX.Application
                 return this.validateImpl(_calledFrom, isDefault);
             }
         }
+        public bool validateImpl()
+        {
+            return validateImpl(default(global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase), true);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute,
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]

@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
 		}
 
 		[System.Diagnostics.DebuggerHidden()]
-		public override void lookupTableField([System.Runtime.InteropServices.In()]Dynamics.AX.Application.FormStringControl _control, [System.Runtime.InteropServices.In()]int _refTableId)
+		public void lookupTableField([System.Runtime.InteropServices.In()]Microsoft.Dynamics.Ax.Xpp.FormStringControl _control, [System.Runtime.InteropServices.In()]int _refTableId)
 		{
 			if (MPTranslatorCoCHelper.lookupTableFieldList.Count > 0)
 			{
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
 			lookupTableField_reflective(_control,_refTableId);
 		}
 
-		public void lookupTableField_reflective([System.Runtime.InteropServices.In()]Dynamics.AX.Application.FormStringControl _control, [System.Runtime.InteropServices.In()]int _refTableId)
+		public void lookupTableField_reflective([System.Runtime.InteropServices.In()]Microsoft.Dynamics.Ax.Xpp.FormStringControl _control, [System.Runtime.InteropServices.In()]int _refTableId)
 		{
 			bool profilerOn = false;
 			Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preEventHandlerArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
 						preEventHandlerArgs.addArg(@"_control",(object)_control);
 						preEventHandlerArgs.addArg(@"_refTableId",(object)_refTableId);
 						Dynamics_AX_Application_MPTranslator_lookupTableField_Pre(preEventHandlerArgs);
-						_control = (Dynamics.AX.Application.FormStringControl)preEventHandlerArgs.getArg("_control");
+						_control = (Microsoft.Dynamics.Ax.Xpp.FormStringControl)preEventHandlerArgs.getArg("_control");
 						_refTableId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(preEventHandlerArgs.getArg("_refTableId"));
 					}
 				}
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
 				return;
 			}
 			[System.Diagnostics.DebuggerHidden()]
-			public static void lookupTableFieldWrapper(MPTranslator instance,Dynamics.AX.Application.FormStringControl arg0, int arg1)
+			public static void lookupTableFieldWrapper(MPTranslator instance,Microsoft.Dynamics.Ax.Xpp.FormStringControl arg0, int arg1)
 			{
 				System.Collections.Generic.Stack<int> runLevelStack = instance.getRunLevelStack(@"lookupTableField");
 				if (runLevelStack != null && lookupTableFieldList != null)

@@ -255,6 +255,16 @@ namespace Dynamics.AX.Application
             #endregion
         }
 
+        public void run()
+        {
+            run(default(Args), true);
+        }
+
+        public void run(Args _args)
+        {
+            run(_args, false);
+        }
+
         [System.Diagnostics.DebuggerHidden, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public virtual void run([In]
 Args _args,[In]

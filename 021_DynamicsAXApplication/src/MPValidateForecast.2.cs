@@ -113,6 +113,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        public HRMRecruitingTable parmCallerRec(HRMRecruitingTable _callerRec)
+        {
+            return parmCallerRec(_callerRec, false);
+        }
+
         /// <summary>
         /// Public entry for the recruiting record. When e is true (the default), the argument is
         /// replaced by the current callerRec, so the call acts as a getter that stores the same
@@ -258,6 +263,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        public RALRANORRecruitingRequest parmCallerRecRequest(RALRANORRecruitingRequest _callerRecRequest)
+        {
+            return parmCallerRecRequest(_callerRecRequest, false);
+        }
+
         /// <summary>
         /// Public entry for the recruiting request. When e is true, the current callerRecRequest is
         /// used in place of the argument, making the call a read. Set e to false to write.
@@ -400,6 +410,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        public RALRANORWorkerOffer parmOffer(RALRANORWorkerOffer _callerOffer)
+        {
+            return parmOffer(_callerOffer, false);
+        }
+
         /// <summary>
         /// Public entry for the job offer. When e is true, the current callerOffer is used, so the
         /// call is a read. Setting e to false stores _callerOffer.
@@ -540,6 +555,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        public HcmPosition parmPosition()
+        {
+            return parmPosition(default(HcmPosition), true);
+        }
+
+        public HcmPosition parmPosition(HcmPosition _callerPosition)
+        {
+            return parmPosition(_callerPosition, false);
+        }
+
         /// <summary>
         /// Public entry for the position. When e is true, the current callerposition replaces the
         /// argument. Note that the backing field name is lowercase "callerposition", unlike the
@@ -680,6 +705,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        public MPPosOffer parmPosOffer(MPPosOffer _posOffer)
+        {
+            return parmPosOffer(_posOffer, false);
+        }
+
         /// <summary>
         /// Public entry for the MPPosOffer value. When e is true, the current posOffer is used, so
         /// the call reads. Setting e to false writes _posOffer.
@@ -778,6 +808,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmResult()
+        {
+            return parmResult(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmResult(Microsoft.Dynamics.Ax.Xpp.NoYes _result)
+        {
+            return parmResult(_result, false);
+        }
+
         /// <summary>
         /// Public entry for the outcome flag. When e is true, the current result replaces the
         /// argument and the call is a read. Setting e to false stores _result.

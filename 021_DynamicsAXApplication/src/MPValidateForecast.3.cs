@@ -206,6 +206,18 @@ namespace Dynamics.AX.Application
             return ret__Unpack;
         }
 
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden]
@@ -230,6 +242,12 @@ namespace Dynamics.AX.Application
                 chain.Pop();
                 if (chain.Count <= 0) clb("validate");
             }
+        }
+
+        [DebuggerHidden]
+        public bool validateOriginal()
+        {
+            return validateOriginal(default(XppObjectBase), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -387,5 +405,14 @@ namespace Dynamics.AX.Application
                 forecastLine?.dispose();
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cju;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cjx;
     }
 }

@@ -10,6 +10,11 @@ namespace Dynamics.AX.Application
     public partial class MPValidateForecast : RunBaseBatch
     {
         
+        private bool ValidateLineAndInsertLink(long forecastLine, long referenceLine, MPPosOffer type)
+        {
+            return ValidateLineAndInsertLink(forecastLine, referenceLine, type, default(decimal), true);
+        }
+
         /// <summary>
         /// Records that the reference record uses a slot on the forecast line. Returns true when
         /// the link already existed or was inserted, and false only when validation blocks the

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Concurrent;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Framework.BI.Reporting.Proxy;
-using Microsoft.Dynamics.Framework.BI.Reporting.Proxy.Types;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using Microsoft.Dynamics.ApplicationPlatform.Environment;

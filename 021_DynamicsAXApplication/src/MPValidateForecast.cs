@@ -505,6 +505,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public MPIncrementHeader parmCallerIncHead(MPIncrementHeader _callerHead)
+        {
+            return parmCallerIncHead(_callerHead, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual MPIncrementHeader parmCallerIncHead([In] MPIncrementHeader _callerHead, [In, DefaultParameterValue(true)] bool useDefault)
         {
@@ -591,6 +597,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return header;
+        }
+
+        [DebuggerHidden]
+        public MPPayCycleWorkers parmCallerPCW(MPPayCycleWorkers _callerPCW)
+        {
+            return parmCallerPCW(_callerPCW, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]

@@ -165,6 +165,16 @@ namespace Dynamics.AX.Application
             return (t == typeof(MPValidateOpeningBalancePosting));
         }
         
+        public Date parmPaycycleEndDate()
+        {
+            return parmPaycycleEndDate(default(Date), true);
+        }
+
+        public Date parmPaycycleEndDate(Date _paycycleEndDate)
+        {
+            return parmPaycycleEndDate(_paycycleEndDate, false);
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -312,6 +322,11 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public List parmOBTransList(List _obTransList)
+        {
+            return parmOBTransList(_obTransList, false);
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -740,6 +755,11 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public MPOpeningBalanceHeader parmOBHeader(MPOpeningBalanceHeader _currObHeader)
+        {
+            return parmOBHeader(_currObHeader, false);
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -814,6 +834,11 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public MPOBTrans parmOBTrans(MPOBTrans _currOBTrans)
+        {
+            return parmOBTrans(_currOBTrans, false);
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1059,6 +1084,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1093,6 +1128,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public bool validateInner()
+        {
+            return validateInner(default(XppObjectBase), true);
+        }
+
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1233,6 +1273,11 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        private bool validateOBTrans(MPOBTrans obTrans, bool showinfo)
+        {
+            return validateOBTrans(obTrans, showinfo, false);
+        }
+
         /// <summary>
         /// Builds a two-line ledger voucher for one opening-balance line and checks it without
         /// posting. It returns true only if the voucher validates and the posting helper reports no

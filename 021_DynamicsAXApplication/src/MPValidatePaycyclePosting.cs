@@ -114,6 +114,18 @@ namespace Dynamics.AX.Application
             return type == typeof(MPValidatePaycyclePosting);
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmPaycycleEndDate()
+        {
+            return parmPaycycleEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmPaycycleEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _paycycleEndDate)
+        {
+            return parmPaycycleEndDate(_paycycleEndDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -968,6 +980,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        [DebuggerHidden]
+        public MPValidationType parmValidationType()
+        {
+            return parmValidationType(default(MPValidationType), true);
+        }
+
+        [DebuggerHidden]
+        public MPValidationType parmValidationType(MPValidationType _validationType)
+        {
+            return parmValidationType(_validationType, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -1319,6 +1343,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -1346,6 +1382,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.validateImpl(_calledFrom, isDefault);
+        }
+
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1577,6 +1619,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_MPValidatePaycyclePosting.xpp", "Dynamics.AX.Application.MPValidatePaycyclePosting::matchPacycleLinesAmount", 405u);
                 #endregion
             }
+        }
+
+        [DebuggerHidden]
+        private bool ValidateWorker(MPPayCycleWorkers curPCWorker)
+        {
+            return ValidateWorker(curPCWorker, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        private bool ValidateWorker(MPPayCycleWorkers curPCWorker, bool showinfo)
+        {
+            return ValidateWorker(curPCWorker, showinfo, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

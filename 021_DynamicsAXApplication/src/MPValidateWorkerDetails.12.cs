@@ -6,6 +6,11 @@ namespace Dynamics.AX.Application
 
     public partial class MPValidateWorkerDetails
     {
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmDt(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dt)
+        {
+            return parmDt(_dt, false);
+        }
+
         /// <summary>
         /// With _useDefault true the argument is ignored and the current dt is returned unchanged;
         /// pass false to set it.

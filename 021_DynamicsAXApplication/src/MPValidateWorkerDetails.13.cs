@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
 
     public partial class MPValidateWorkerDetails
     {
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmResult()
+        {
+            return parmResult(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmResult(Microsoft.Dynamics.Ax.Xpp.NoYes _result)
+        {
+            return parmResult(_result, false);
+        }
+
         /// <summary>
         /// With _useDefault true the argument is ignored; pass false to overwrite result.
         /// </summary>

@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
 
     public partial class MPValidateWorkerDetails
     {
+        public HcmWorker parmWorker()
+        {
+            return parmWorker(default(HcmWorker), true);
+        }
+
+        public HcmWorker parmWorker(HcmWorker _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         /// <summary>
         /// With _useDefault true the current worker is kept; pass false to replace it.
         /// </summary>

@@ -6,6 +6,11 @@ namespace Dynamics.AX.Application
 
     public partial class MPValidateWorkerDetails
     {
+        public string parmPaycyleId(string _payCycleId)
+        {
+            return parmPaycyleId(_payCycleId, false);
+        }
+
         /// <summary>
         /// With _useDefault true the stored id is kept. Either way the value is cut to the
         /// MPPayCycleID length, so longer ids are silently shortened.

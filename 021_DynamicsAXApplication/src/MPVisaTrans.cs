@@ -560,7 +560,7 @@ namespace Dynamics.AX.Application {
                     mpvisaTrans1.Worker = hcmworker.RecId;
                     mpvisaTrans1.Amount = _amount;
                     mpvisaTrans1.NoOfVisa = _noOfVisa;
-                    mpvisaTrans1.Balance = _balanced;
+                    mpvisaTrans1.Balance = _balanced ? NoYes.Yes : NoYes.No;
                     mpvisaTrans1.TransDate = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Today();
                     mpvisaTrans1.RefRecId = _recid;
                     mpvisaTrans1.RefTableId = _tableId;

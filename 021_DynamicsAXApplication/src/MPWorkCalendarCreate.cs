@@ -434,6 +434,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        protected string parmCalendar()
+        {
+            return parmCalendar(default(string), true);
+        }
+
+        [DebuggerHidden]
+        protected string parmCalendar(string _calendar)
+        {
+            return parmCalendar(_calendar, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -485,6 +497,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate()
+        {
+            return parmFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate(Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -553,6 +577,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate(Date _toDate)
+        {
+            return parmToDate(_toDate, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -966,6 +1002,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase calledFrom)
+        {
+            return validate(calledFrom, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -992,6 +1040,12 @@ namespace Dynamics.AX.Application
                     removeCallStack("validate");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public bool validateImpl()
+        {
+            return validateImpl(default(XppObjectBase), true);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -204,6 +204,12 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
+        public MPWorkerShiftAssignment parmWorkerAssignment(MPWorkerShiftAssignment _workerShiftAssignment)
+        {
+            return parmWorkerAssignment(_workerShiftAssignment, false);
+        }
+
+        [DebuggerHidden]
         public virtual MPWorkerShiftAssignment  parmWorkerAssignment([In] MPWorkerShiftAssignment _workerShiftAssignment, [In][DefaultParameterValue(true)] bool _useDefault)
         {
             // When the caller omits the argument, the current field value is passed, which turns
@@ -850,6 +856,18 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
+        [DebuggerHidden]
         public override bool  validate([In] XppObjectBase _calledFrom, [In][DefaultParameterValue(true)] bool _useDefault)
         {
             if (_useDefault)
@@ -877,6 +895,12 @@ namespace Dynamics.AX.Application
                     removeMethodExecutionStack("validate");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
         }
 
         public bool  validateCore([In] XppObjectBase _calledFrom, [In][DefaultParameterValue(true)] bool _useDefault)

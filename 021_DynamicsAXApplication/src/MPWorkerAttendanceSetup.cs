@@ -815,6 +815,24 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal mpWorkingHours()
+        {
+            return mpWorkingHours(default(long), default(AxShared.Date), true, true);
+        }
+
+        [DebuggerHidden]
+        public decimal mpWorkingHours(long _worker)
+        {
+            return mpWorkingHours(_worker, default(AxShared.Date), false, true);
+        }
+
+        [DebuggerHidden]
+        public decimal mpWorkingHours(long _worker, AxShared.Date _date)
+        {
+            return mpWorkingHours(_worker, _date, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -130,6 +130,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPWorkerAttendanceSetupEntity _mPWorkerAttendanceSetupEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPWorkerAttendanceSetupEntity, default(string), true);
+            }
+
             /// <summary>
             ///     Checks if at least one of the mapped data source fields has its
             ///     value set in the record on which the function is invoked.
@@ -169,6 +174,11 @@ namespace Dynamics.AX.Application
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "Brivanor");
                     }
                 }
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPWorkerAttendanceSetupEntity _mPWorkerAttendanceSetupEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPWorkerAttendanceSetupEntity, default(string), true);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,6 +8,11 @@ namespace Dynamics.AX.Application
     {
         private partial class __Persister__ : SysDataEntityPersister
         {
+            protected bool isAnyMappedDataSourceFieldSet_DS3(MPWorkerAttendanceSetupEntity _mPWorkerAttendanceSetupEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS3(_mPWorkerAttendanceSetupEntity, default(string), true);
+            }
+
             /// <summary>
             /// Reports whether any entity field mapped to the attendance-group data source has been
             /// set. The caller uses this to decide whether that data source needs writing.
@@ -70,6 +75,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS4(MPWorkerAttendanceSetupEntity _mPWorkerAttendanceSetupEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS4(_mPWorkerAttendanceSetupEntity, default(string), true);
+            }
+
             /// <summary>
             /// Same check as the attendance-group version, for the three fields mapped to the
             /// overtime-group data source.
@@ -111,6 +121,11 @@ namespace Dynamics.AX.Application
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 1, "Brivanor");
                     }
                 }
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS5(MPWorkerAttendanceSetupEntity _mPWorkerAttendanceSetupEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS5(_mPWorkerAttendanceSetupEntity, default(string), true);
             }
 
             /// <summary>

@@ -15,7 +15,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.ReflectionCall;
     using Microsoft.Dynamics.Ax.Xpp.Utility;
     using Microsoft.Dynamics.Ax.Xpp.Wcf;
-    using Microsoft.Dynamics.Ax.Xpp.LabelHelper;
     using Microsoft.Dynamics.Ax.Xpp.Db;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using XRefCrossReferenceHandler = Microsoft.Dynamics.AX.Metadata.Core.XRef.XRefCrossReferenceHandler;
@@ -86,6 +85,18 @@ namespace Dynamics.AX.Application
             return __k_MPWorkerBalanceReportContractId;
         }
     
+        [DebuggerHidden]
+        public Date parmAsOfDate()
+        {
+            return parmAsOfDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmAsOfDate(Date _asOfDate)
+        {
+            return parmAsOfDate(_asOfDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

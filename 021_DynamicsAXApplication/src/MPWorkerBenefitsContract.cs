@@ -55,6 +55,16 @@ namespace Dynamics.AX.Application
         {
             return __k_MPWorkerBenefitsContractId;
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate()
+        {
+            return parmAsOfDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmAsOfDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asOfDate)
+        {
+            return parmAsOfDate(_asOfDate, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -122,6 +122,18 @@ namespace Dynamics.AX.Application
             return __k_MPWorkerCTCContractId;
         }
 
+        [DebuggerHidden]
+        public Date parmAsOfDate()
+        {
+            return parmAsOfDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmAsOfDate(Date _asOfDate)
+        {
+            return parmAsOfDate(_asOfDate, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]

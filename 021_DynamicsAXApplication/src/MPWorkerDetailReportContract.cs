@@ -284,6 +284,18 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public string parmReportId()
+        {
+            return parmReportId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmReportId(string _reportId)
+        {
+            return parmReportId(_reportId, false);
+        }
+
 
         [DebuggerHidden]
         [OptionalParameterGeneratedMethodAttribute]
@@ -333,6 +345,12 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public string parmHcmJobId()
+        {
+            return parmHcmJobId(default(string), true);
+        }
+
 
         [SysOperationGroupMemberAttribute("@MPL:JobFilter"),
         SysOperationDisplayOrderAttribute("1"),
@@ -383,6 +401,12 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public string parmDimensionAttribute()
+        {
+            return parmDimensionAttribute(default(string), true);
+        }
+
 
         [SysOperationGroupMemberAttribute("@MPL:DimensionsFilter"),
         SysOperationDisplayOrderAttribute("1"),
@@ -432,6 +456,12 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public string parmFromDimensionValue()
+        {
+            return parmFromDimensionValue(default(string), true);
+        }
+
 
         [SysOperationGroupMemberAttribute("@MPL:DimensionsFilter"),
         SysOperationDisplayOrderAttribute("2"),
@@ -481,6 +511,12 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public string parmToDimensionValue()
+        {
+            return parmToDimensionValue(default(string), true);
+        }
+
 
         [SysOperationGroupMemberAttribute("@MPL:DimensionsFilter"),
         SysOperationDisplayOrderAttribute("3"),

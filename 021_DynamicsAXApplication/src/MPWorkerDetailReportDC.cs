@@ -194,6 +194,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public HcmEmployment getHcmEmployment(long _workerRecId)
+        {
+            return getHcmEmployment(_workerRecId, default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public HcmEmployment getHcmEmployment(long _workerRecId, utcdatetime _asOfDate)
+        {
+            return getHcmEmployment(_workerRecId, _asOfDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

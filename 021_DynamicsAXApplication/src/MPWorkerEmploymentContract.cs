@@ -254,6 +254,18 @@ namespace Dynamics.AX.Application
 			return MPWorkerEmploymentContract.__k_MPWorkerEmploymentContractId;
 		}
 
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+		{
+		    return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+		{
+		    return parmFromDate(_fromDate, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -325,6 +337,18 @@ namespace Dynamics.AX.Application
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:MPWorkerEmploymentContract.parmFromDate", 1, "Brivanor");
 				}
 			}
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+		{
+		    return parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+		{
+		    return parmToDate(_toDate, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -400,6 +424,12 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		[DebuggerHidden]
+		public MPEmploymentStatus parmMPEmploymentStatus()
+		{
+		    return parmMPEmploymentStatus(default(MPEmploymentStatus), true);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -429,6 +459,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return this.clt(_employmentStatus, e);
+		}
+
+		[DebuggerHidden]
+		public MPEmploymentStatus clt(MPEmploymentStatus _employmentStatus)
+		{
+		    return clt(_employmentStatus, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -644,6 +644,24 @@ namespace Dynamics.AX.Application
 			}
 		} //calculateEndValue
 
+		[DebuggerHidden]
+		private void CalculateEoS()
+		{
+		    CalculateEoS(default(MPLegalCommitment), default(bool), true, true);
+		}
+
+		[DebuggerHidden]
+		private void CalculateEoS(MPLegalCommitment comm)
+		{
+		    CalculateEoS(comm, default(bool), false, true);
+		}
+
+		[DebuggerHidden]
+		private void CalculateEoS(MPLegalCommitment comm, bool _hiderErrors)
+		{
+		    CalculateEoS(comm, _hiderErrors, false, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		private void CalculateEoS([In] MPLegalCommitment comm, [In] bool _hiderErrors, [In] [DefaultParameterValue(true)]bool _callCalcValue, [In] [DefaultParameterValue(true)]bool _creatingStatus)
@@ -885,6 +903,18 @@ namespace Dynamics.AX.Application
 			}
 		} //calcWorkingPeriod
 
+		[DebuggerHidden]
+		public void initfromWorkerDate(HcmWorker worker, Date LastWorkingDate, MPEoSTypes eosType)
+		{
+		    initfromWorkerDate(worker, LastWorkingDate, eosType, default(MPLegalCommitment), true);
+		}
+
+		[DebuggerHidden]
+		public void initfromWorkerDate(HcmWorker worker, Date LastWorkingDate, MPEoSTypes eosType, MPLegalCommitment comm)
+		{
+		    initfromWorkerDate(worker, LastWorkingDate, eosType, comm, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -916,6 +946,12 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+
+		[DebuggerHidden]
+		public void exb(HcmWorker worker, Date LastWorkingDate, MPEoSTypes eosType, MPLegalCommitment comm)
+		{
+		    exb(worker, LastWorkingDate, eosType, comm, false);
+		}
 
 		public void exb([In] HcmWorker worker, [In] Date LastWorkingDate, [In] MPEoSTypes eosType, [In] MPLegalCommitment comm, [In] [DefaultParameterValue(true)]bool _callCalcValue)
 		{

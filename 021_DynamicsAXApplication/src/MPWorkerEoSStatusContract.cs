@@ -43,6 +43,18 @@ namespace Dynamics.AX.Application
             return __k_MPWorkerEoSStatusContractId;
         }
 
+        [DebuggerHidden]
+        public Date parmAsOfDate()
+        {
+            return parmAsOfDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmAsOfDate(Date _asOfDate)
+        {
+            return parmAsOfDate(_asOfDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -132,6 +144,18 @@ namespace Dynamics.AX.Application
             }
             
             }
+        [DebuggerHidden]
+        public MPEoSTypes parmEoSType()
+        {
+            return parmEoSType(default(MPEoSTypes), true);
+        }
+
+        [DebuggerHidden]
+        public MPEoSTypes parmEoSType(MPEoSTypes _eoSType)
+        {
+            return parmEoSType(_eoSType, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -221,6 +245,18 @@ namespace Dynamics.AX.Application
             }
             
             }
+        [DebuggerHidden]
+        public NoYes parmshowZeros()
+        {
+            return parmshowZeros(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmshowZeros(NoYes _showZeros)
+        {
+            return parmshowZeros(_showZeros, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -48,6 +48,16 @@ namespace Dynamics.AX.Application
         {
             return __k_MPWorkerFullDetailsContractId;
         }
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        public long parmWorker(long _workerRecid)
+        {
+            return parmWorker(_workerRecid, false);
+        }
+
         /// <summary>
         /// Gets or sets the value of the 'Worker' data member in the data contract.
         /// </summary>
@@ -148,6 +158,16 @@ namespace Dynamics.AX.Application
             assignments = _assignments;
             return assignments;
         }
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmBenefits()
+        {
+            return parmBenefits(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmBenefits(Microsoft.Dynamics.Ax.Xpp.NoYes _benefits)
+        {
+            return parmBenefits(_benefits, false);
+        }
+
         /// <summary>
         /// Gets or sets the value of the 'Benefits' data member in the data contract.
         /// </summary>

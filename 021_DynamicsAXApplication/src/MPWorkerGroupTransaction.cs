@@ -811,6 +811,11 @@ namespace Dynamics.AX.Application
             return retvalue;
         }
 
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -841,6 +846,11 @@ namespace Dynamics.AX.Application
                     this.removeCallStack("canSubmitToWorkflow");
                 }
             }
+        }
+
+        public bool canSubmitToWorkflowImpl()
+        {
+            return canSubmitToWorkflowImpl(default(string), true);
         }
 
         public bool canSubmitToWorkflowImpl([System.Runtime.InteropServices.InAttribute()] string _workflowType, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _workflowTypeIsDefault)
@@ -2023,6 +2033,16 @@ namespace Dynamics.AX.Application
             return Dynamics.AX.Application.MPWorkerGroupTransaction.find(_TransId, _forUpdate, false);
         }
 
+        public static Dynamics.AX.Application.MPWorkerGroupTransaction findImpl(string _TransId)
+        {
+            return findImpl(_TransId, default(bool), true);
+        }
+
+        public static Dynamics.AX.Application.MPWorkerGroupTransaction findImpl(string _TransId, bool _forUpdate)
+        {
+            return findImpl(_TransId, _forUpdate, false);
+        }
+
         public static Dynamics.AX.Application.MPWorkerGroupTransaction findImpl([System.Runtime.InteropServices.InAttribute()] string _TransId, [System.Runtime.InteropServices.InAttribute()] bool _forUpdate, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _forUpdateIsDefault)
         {
             Dynamics.AX.Application.MPWorkerGroupTransaction retvalue = default;
@@ -2439,6 +2459,11 @@ namespace Dynamics.AX.Application
             }
 
             return retvalue;
+        }
+
+        public void createVoucher(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
+        {
+            createVoucher(_trDate, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -12,7 +12,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.ReflectionCall;
     using Microsoft.Dynamics.Ax.Xpp.Utility;
     using Microsoft.Dynamics.Ax.Xpp.Wcf;
-    using Microsoft.Dynamics.Ax.Xpp.LabelHelper;
     using Microsoft.Dynamics.Ax.Xpp.Db;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using XRefCrossReferenceHandler = Microsoft.Dynamics.AX.Metadata.Core.XRef.XRefCrossReferenceHandler;

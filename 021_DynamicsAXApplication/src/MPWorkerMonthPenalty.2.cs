@@ -319,6 +319,12 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public bool isWorkerHasNoPaycycleInPeriod(bool _showWarning)
+		{
+		    return isWorkerHasNoPaycycleInPeriod(_showWarning, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -478,5 +484,29 @@ namespace Dynamics.AX.Application
 		{
 			return find(worker, cutOfffrom, cutffto, _forupdate, false);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eys;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyy;
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> findHandlersCallCount()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerMonthPenalty).TypeHandle.Value, 903));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void setFindHandlersCallCount(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerMonthPenalty).TypeHandle.Value, 903), _value);
+	    }
 	}
 }

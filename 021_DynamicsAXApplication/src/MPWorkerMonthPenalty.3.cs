@@ -573,5 +573,47 @@ namespace Dynamics.AX.Application
                 return fat();
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eza;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eze;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezk;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> fbg()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerMonthPenalty).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void fbh(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerMonthPenalty).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fbi()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerMonthPenalty).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fbj(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerMonthPenalty).TypeHandle.Value, 902), _value);
+        }
     }
 }

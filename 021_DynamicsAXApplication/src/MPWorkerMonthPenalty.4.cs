@@ -335,6 +335,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes IsPaid()
+        {
+            return IsPaid(default(bool), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -432,6 +437,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public bool notReferredInPaycycle()
+        {
+            return notReferredInPaycycle(default(bool), true);
+        }
+
+        public bool notReferredInPaycycle(bool _showWarning)
+        {
+            return notReferredInPaycycle(_showWarning, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -714,5 +729,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate faa;
     }
 }

@@ -390,5 +390,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eym;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eyq;
     }
 }

@@ -614,6 +614,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public bool canSubmitToWorkflow()
+        {
+            return canSubmitToWorkflow(default(string), true);
+        }
+
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -697,6 +707,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        protected void updateEmployeeGrade()
+        {
+            updateEmployeeGrade(default(bool), true);
+        }
+
+        protected void updateEmployeeGrade(bool _showDialog)
+        {
+            updateEmployeeGrade(_showDialog, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         protected void updateEmployeeGrade([System.Runtime.InteropServices.InAttribute()] bool _showDialog, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool defaultParam)

@@ -11,7 +11,6 @@ using Microsoft.Dynamics.Ax.Xpp.StorageTransactions;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using SystemDateTime = Microsoft.Dynamics.Ax.Xpp.Common.SystemDateTime;
 namespace Dynamics.AX.Application
 {
 	public partial class MPWorkerOffer : Common

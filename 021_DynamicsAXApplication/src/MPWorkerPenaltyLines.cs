@@ -1394,6 +1394,12 @@ namespace Dynamics.AX.Application
 
         public delegate decimal GetPenaltyPaycycleLinkedAmountDelegate(Dynamics.AX.Application.MPWorkerPenaltyLines _instance, bool _checkPostedOnly);
 
+        [DebuggerHidden]
+        public decimal getPenaltyPaycycleLinkedAmount()
+        {
+            return getPenaltyPaycycleLinkedAmount(default(bool), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden()]
@@ -1643,6 +1649,12 @@ namespace Dynamics.AX.Application
         }
 
         public delegate decimal GetPaycycleLinkedAmountDelegate(Dynamics.AX.Application.MPWorkerPenaltyLines _instance, BraraTorPenaltyDeductionType _lineType, NoYes _ignoreLineType);
+
+        [DebuggerHidden]
+        public decimal getPaycycleLinkedAmount(BraraTorPenaltyDeductionType _lineType)
+        {
+            return getPaycycleLinkedAmount(_lineType, default(NoYes), false, true);
+        }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -421,6 +421,18 @@ namespace Dynamics.AX.Application
 			return find(_reportId,_forUpdate,false);
 		}
 	
+		[DebuggerHidden]
+		public static MPWorkerReportSetup findCore(string _reportId)
+		{
+		    return findCore(_reportId, default(bool), true);
+		}
+
+		[DebuggerHidden]
+		public static MPWorkerReportSetup findCore(string _reportId, bool _forUpdate)
+		{
+		    return findCore(_reportId, _forUpdate, false);
+		}
+
 		/// <summary>
 		/// Finds a record
 		/// </summary>

@@ -462,6 +462,12 @@ namespace Dynamics.AX.Application
             return ret_local;
         }
 
+        [DebuggerHidden]
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         /// <summary>
         ///    Checks whether the record can be submitted to a workflow.
         /// </summary>

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 returnValue = HcmWorker.find(Worker).name();
                 if (dih != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     dih(prePostArgs);
                     // The post handler's return value is stored as an object, so it is converted
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 }
                 if (dij != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     dij(prePostArgs);
                     // The post handler may replace the computed result. The value it stores is
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                 returnValue = mandatory;
                 if (dil != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     dil(prePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 returnValue = mandatory;
                 if (din != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     din(prePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                 returnValue = mandatory;
                 if (dip != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     dip(prePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getReturnValue());
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                 returnValue = MPWorkerTransHeader.findRecId(MPWorkerTransRec).LeaveFromDate;
                 if (dir != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     dir(prePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(prePostArgs.getReturnValue());
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                 returnValue = MPWorkerTransHeader.findRecId(MPWorkerTransRec).LeaveToDate;
                 if (dit != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     dit(prePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDate(prePostArgs.getReturnValue());
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
                 }
                 if (div != null)
                 {
-                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(returnValue);
                     div(prePostArgs);
                     returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getReturnValue());

@@ -531,6 +531,18 @@ namespace Dynamics.AX.Application
             return MPWorkerRequest.find(_TransId, _forUpdate, false);
         }
 
+        [DebuggerHidden]
+        public static MPWorkerRequest findOriginal(string _TransId)
+        {
+            return findOriginal(_TransId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public static MPWorkerRequest findOriginal(string _TransId, bool _forUpdate)
+        {
+            return findOriginal(_TransId, _forUpdate, false);
+        }
+
         /// <summary>
         /// Finds a request by its WorkerReqID. Callers should test RecId for zero to see whether a
         /// record was found.

@@ -7,7 +7,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.Aif;
 using Microsoft.Dynamics.Ax.Xpp.Interop;
 using Microsoft.Dynamics.Ax.Xpp.Math;
-using Microsoft.Dynamics.Ax.Xpp.Timezone;
 using Microsoft.Dynamics.Ax.Xpp.Translation;
 
 namespace Dynamics.AX.Application

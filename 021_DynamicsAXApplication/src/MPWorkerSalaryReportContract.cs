@@ -419,6 +419,18 @@ namespace Dynamics.AX.Application
 		}
 		#endregion
 		#region Method:parmFromDate
+		[DebuggerHidden]
+		public Date parmFromDate()
+		{
+		    return parmFromDate(default(Date), true);
+		}
+
+		[DebuggerHidden]
+		public Date parmFromDate(Date _fromDate)
+		{
+		    return parmFromDate(_fromDate, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden()]
 		[
@@ -495,6 +507,18 @@ namespace Dynamics.AX.Application
 		}
 		#endregion
 		#region Method:parmPayCycleID
+		[DebuggerHidden]
+		public string parmPayCycleID()
+		{
+		    return parmPayCycleID(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmPayCycleID(string _payCycleID)
+		{
+		    return parmPayCycleID(_payCycleID, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden()]
 		[
@@ -572,6 +596,18 @@ namespace Dynamics.AX.Application
 		}
 		#endregion
 		#region Method:parmPayGroup
+		[DebuggerHidden]
+		public string parmPayGroup()
+		{
+		    return parmPayGroup(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmPayGroup(string _payGroup)
+		{
+		    return parmPayGroup(_payGroup, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden()]
 		[
@@ -649,6 +685,18 @@ namespace Dynamics.AX.Application
 		}
 		#endregion
 		#region Method:parmReportId
+		[DebuggerHidden]
+		public string parmReportId()
+		{
+		    return parmReportId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmReportId(string _reportId)
+		{
+		    return parmReportId(_reportId, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden()]
 		[
@@ -726,6 +774,18 @@ namespace Dynamics.AX.Application
 		}
 		#endregion
 		#region Method:parmToDate
+		[DebuggerHidden]
+		public Date parmToDate()
+		{
+		    return parmToDate(default(Date), true);
+		}
+
+		[DebuggerHidden]
+		public Date parmToDate(Date _toDate)
+		{
+		    return parmToDate(_toDate, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden()]
 		[

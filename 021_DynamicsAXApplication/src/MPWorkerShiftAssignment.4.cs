@@ -314,6 +314,18 @@ namespace Dynamics.AX.Application
         } 
 
 
+        [DebuggerHidden]
+        public static MPWorkerShiftAssignment dvl(string _shiftAssignmentId)
+        {
+            return dvl(_shiftAssignmentId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public static MPWorkerShiftAssignment dvl(string _shiftAssignmentId, bool _forUpdate)
+        {
+            return dvl(_shiftAssignmentId, _forUpdate, false);
+        }
+
         public static MPWorkerShiftAssignment dvl([In] string _shiftAssignmentId, [In] bool _forUpdate, [In, DefaultParameterValueAttribute(true)] bool _forUpdateIsDefault)
         {
             XppPrePostArgs prePostArgs = null;
@@ -525,5 +537,44 @@ namespace Dynamics.AX.Application
             }
         }
         #endregion
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dub;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dud;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate due;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dug;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dui;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duk;
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> dvw()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void dvx(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> dvy()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void dvz(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPWorkerShiftAssignment).TypeHandle.Value, 902), _value);
+        }
     }
 }

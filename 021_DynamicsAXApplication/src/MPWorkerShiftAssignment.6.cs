@@ -636,5 +636,14 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dut;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dux;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate duy;
     }
 }

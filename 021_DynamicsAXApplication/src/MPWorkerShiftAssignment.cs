@@ -474,6 +474,18 @@ namespace Dynamics.AX.Application
             return NextNumberSeqResult;
         }
 
+        [DebuggerHidden]
+        public void FindUpdateAlterShiftForWorker(Date _startDate, Date _endDate, long _hcmWorkerRecId, string _shiftAssignmentId)
+        {
+            FindUpdateAlterShiftForWorker(_startDate, _endDate, _hcmWorkerRecId, _shiftAssignmentId, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public void FindUpdateAlterShiftForWorker(Date _startDate, Date _endDate, long _hcmWorkerRecId, string _shiftAssignmentId, string _reference)
+        {
+            FindUpdateAlterShiftForWorker(_startDate, _endDate, _hcmWorkerRecId, _shiftAssignmentId, _reference, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -179,6 +179,18 @@ namespace Dynamics.AX.Application
         {
             return __k_MPWorkerStatementContractId;
         }
+        [DebuggerHidden]
+        public MPStatementAccrType parmaccrTypes()
+        {
+            return parmaccrTypes(default(MPStatementAccrType), true);
+        }
+
+        [DebuggerHidden]
+        public MPStatementAccrType parmaccrTypes(MPStatementAccrType _accrTypes)
+        {
+            return parmaccrTypes(_accrTypes, false);
+        }
+
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -256,6 +268,18 @@ namespace Dynamics.AX.Application
            }
            return ret;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmFromDate(AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -333,6 +357,18 @@ namespace Dynamics.AX.Application
            }
            return ret;
         }
+        [DebuggerHidden]
+        public AxShared.Date parmTodate()
+        {
+            return parmTodate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmTodate(AxShared.Date _todate)
+        {
+            return parmTodate(_todate, false);
+        }
+
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

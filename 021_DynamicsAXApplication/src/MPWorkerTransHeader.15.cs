@@ -492,6 +492,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public MPTransactionsSetup MPTransactionsSetup()
+        {
+            return MPTransactionsSetup(default(bool), true);
+        }
+
+        public MPTransactionsSetup MPTransactionsSetup(bool _forUpdate)
+        {
+            return MPTransactionsSetup(_forUpdate, false);
+        }
+
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -526,6 +536,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.fsw(_forUpdate, silent);
+        }
+
+        public MPTransactionsSetup fsw(bool _forUpdate)
+        {
+            return fsw(_forUpdate, false);
         }
 
         public MPTransactionsSetup fsw(

@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 
                         // Arguments are read back because a pre handler may replace any of them
                         // before the lookup is built.
-                        _lookupctrl = (global::Dynamics.AX.Application.FormControl)
+                        _lookupctrl = (global::Microsoft.Dynamics.Ax.Xpp.FormControl)
                             xppPrePostArgs.getArg(
                                 "_lookupctrl");
                         trans = (MPTransactionTypeWorker) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(

@@ -163,6 +163,12 @@ namespace Dynamics.AX.Application
             }
             return whereClauseCorrect;
         }
+        [DebuggerHidden]
+        public object[] getNoOfLeaveDaysWithAmounts(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _workerRecId, string _calcId, MPLeaveTypes _leaveType, int _leaveDays, Set _firstWeedEndDaysList, Set _lastWeekEndDaysList)
+        {
+            return getNoOfLeaveDaysWithAmounts(_fromDate, _toDate, _workerRecId, _calcId, _leaveType, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, false, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -335,6 +341,12 @@ namespace Dynamics.AX.Application
             return fnl_result;
         }
         
+        [DebuggerHidden]
+        public int getNoOfLeaveDays(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _workerRecId, MPLeaveTypes _leaveType, int _leaveDays, Set _firstWeedEndDaysList, Set _lastWeekEndDaysList)
+        {
+            return getNoOfLeaveDays(_fromDate, _toDate, _workerRecId, _leaveType, _leaveDays, _firstWeedEndDaysList, _lastWeekEndDaysList, false, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]
         [OptionalParameterGeneratedMethodAttribute()]

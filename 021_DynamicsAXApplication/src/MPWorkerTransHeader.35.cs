@@ -217,6 +217,12 @@ namespace Dynamics.AX.Application
             }
             return tmpReturnValue;
         }
+        [DebuggerHidden]
+        public void createVoucher(Date _trDate)
+        {
+            createVoucher(_trDate, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden]
         public void createVoucher([In] Date _trDate, [In] bool _isCronJob = true)
@@ -368,6 +374,18 @@ namespace Dynamics.AX.Application
                 tHeader?.dispose();
                 transLines?.dispose();
             }
+        }
+
+        [DebuggerHidden]
+        private void createMPVoucher(string _vcher)
+        {
+            createMPVoucher(_vcher, default(Date), true);
+        }
+
+        [DebuggerHidden]
+        private void createMPVoucher(string _vcher, Date _trDate)
+        {
+            createMPVoucher(_vcher, _trDate, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -13,6 +13,24 @@ namespace Dynamics.AX.Application
 {
 public partial class MPWorkerTransHeader : Microsoft.Dynamics.Ax.Xpp.Common
 {
+    [DebuggerHidden]
+    public void handleAttTeamStatusTable()
+    {
+        handleAttTeamStatusTable(default(NoYes), default(Date), default(Date), default(long), default(NoYes), default(string), true, true, true, true, true, true);
+    }
+
+    [DebuggerHidden]
+    public void handleAttTeamStatusTable(NoYes _delete, Date _frDate, Date _toDate, long _worker, NoYes _reversed)
+    {
+        handleAttTeamStatusTable(_delete, _frDate, _toDate, _worker, _reversed, default(string), false, false, false, false, false, true);
+    }
+
+    [DebuggerHidden]
+    public void handleAttTeamStatusTable(NoYes _delete, Date _frDate, Date _toDate, long _worker, NoYes _reversed, string _transId)
+    {
+        handleAttTeamStatusTable(_delete, _frDate, _toDate, _worker, _reversed, _transId, false, false, false, false, false, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]

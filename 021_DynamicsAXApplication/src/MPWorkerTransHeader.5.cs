@@ -551,6 +551,16 @@ public partial class MPWorkerTransHeader : Common
 		return returnValue;
 	}
 
+	public object[] calculatePeriodicAmounts()
+	{
+	    return calculatePeriodicAmounts(default(bool), default(bool), true, true);
+	}
+
+	public object[] calculatePeriodicAmounts(bool _useEffectiveDate)
+	{
+	    return calculatePeriodicAmounts(_useEffectiveDate, default(bool), false, true);
+	}
+
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 	[System.Diagnostics.DebuggerHidden]

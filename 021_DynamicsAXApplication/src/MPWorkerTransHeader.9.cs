@@ -319,6 +319,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public bool canSubmitToWorkflow(string _workflowType)
+        {
+            return canSubmitToWorkflow(_workflowType, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override bool canSubmitToWorkflow([In] string _workflowType, [In][DefaultParameterValue(true)]bool e)
@@ -348,6 +353,11 @@ namespace Dynamics.AX.Application
                     fws("canSubmitToWorkflow");
                 }
             }
+        }
+
+        public bool canSubmitToWorkflowCore()
+        {
+            return canSubmitToWorkflowCore(default(string), true);
         }
 
         public bool canSubmitToWorkflowCore([In] string _workflowType, [In][DefaultParameterValue(true)]bool e)
@@ -405,6 +415,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public bool checkCalender(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return checkCalender(_workerRecid, _fromDate, default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public bool checkCalender(long _workerRecid, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate)
+        {
+            return checkCalender(_workerRecid, _fromDate, _todate, false);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -537,6 +557,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public void createLeavePaymLines(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveFromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _leaveToDate, MPLeaveDaysPaymCalculate _leaveCalc)
+        {
+            createLeavePaymLines(_leaveFromDate, _leaveToDate, _leaveCalc, false, false, false);
         }
 
         [OptionalParameterGeneratedMethod]

@@ -1673,7 +1673,7 @@ namespace Dynamics.AX.Application
                 {
                     object obj1 = this.debuggedObject.GetDebuggerDisplay("MPEoSTypes");
 
-                    return obj1 != null ? (MPEoSTypes?) (Application.MPEoSTypes) (int) obj1 : null;
+                    return obj1 != null ? (MPEoSTypes?) (MPEoSTypes) (int) obj1 : null;
                 }
                 set
                 {

@@ -513,6 +513,18 @@ namespace Dynamics.AX.Application
             return header;
         }
 
+        [DebuggerHidden]
+        public void update()
+        {
+            update(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public void update(bool updateHeader)
+        {
+            update(updateHeader, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -547,6 +559,12 @@ namespace Dynamics.AX.Application
             {
                 updateImpl(updateHeader, updateHeader_cpy);
             }
+        }
+
+        [DebuggerHidden]
+        public void updateImpl()
+        {
+            updateImpl(default(bool), true);
         }
 
         public void updateImpl([In] bool updateHeader, [In][DefaultParameterValue(true)] bool updateHeader_cpy)

@@ -247,15 +247,15 @@ public class SYSAVELReportDP : Dynamics.AX.Application.SrsReportDataProviderBase
 
 
             HcmWorker hcmWorker = new Dynamics.AX.Application.HcmWorker();
-            Dynamics.AX.Application.Query query = null ;
-            Dynamics.AX.Application.QueryRun queryRun = null ;
+            Microsoft.Dynamics.Ax.Xpp.Query query = null ;
+            Microsoft.Dynamics.Ax.Xpp.QueryRun queryRun = null ;
 
 
 
             query = this.parmQuery();
             // The query comes from parmQuery, which the class attribute ties to the
             // HcmWorkerListPage query, including any ranges the user set.
-            queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args(null , query));
+            queryRun = (Microsoft.Dynamics.Ax.Xpp.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", (object)new Args(null , query));
 
 
             while (queryRun.next())

@@ -194,6 +194,18 @@ namespace Dynamics.AX.Application
     }
 
 
+    [DebuggerHidden]
+    public List parmPerformanceJournalList()
+    {
+        return parmPerformanceJournalList(default(List), true);
+    }
+
+    [DebuggerHidden]
+    public List parmPerformanceJournalList(List _performanceJournalList)
+    {
+        return parmPerformanceJournalList(_performanceJournalList, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden()]

@@ -4,7 +4,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.Xpp.Query;
 using System.Collections.Generic;
 namespace Dynamics.AX.Application
 {
@@ -205,5 +204,8 @@ namespace Dynamics.AX.Application
 		/// The <c>DRABETROOnBehalftest.mx</c> class.
 		/// </summary>
 		public delegate void mx(Args p0);
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsq;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsr;
 	}
 }

@@ -548,6 +548,12 @@ namespace Dynamics.AX.Application
             return formResult;
         }
 
+        [DebuggerHidden]
+        public ZensaTraBlobDC generateReport(string _paycyleId, string _dataAreaId, long _workerRecid, string _LanguageId)
+        {
+            return generateReport(_paycyleId, _dataAreaId, _workerRecid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

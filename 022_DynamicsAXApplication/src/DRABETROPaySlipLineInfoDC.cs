@@ -111,6 +111,18 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public decimal parmAmount()
+        {
+            return parmAmount(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmount(decimal _amount)
+        {
+            return parmAmount(_amount, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -199,6 +211,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -466,6 +490,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public DRABETROPaySlipSourceType parmSourceType()
+        {
+            return parmSourceType(default(DRABETROPaySlipSourceType), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPaySlipSourceType parmSourceType(DRABETROPaySlipSourceType _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -554,6 +590,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public string parmTranslateText()
+        {
+            return parmTranslateText(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTranslateText(string _translateText)
+        {
+            return parmTranslateText(_translateText, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -99,6 +99,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public decimal parmNetSalary()
+        {
+            return parmNetSalary(default(decimal), true);
+        }
+
+        public decimal parmNetSalary(decimal _netSalary)
+        {
+            return parmNetSalary(_netSalary, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -181,6 +191,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public decimal parmTotalEarning()
+        {
+            return parmTotalEarning(default(decimal), true);
+        }
+
+        public decimal parmTotalEarning(decimal _totalEarning)
+        {
+            return parmTotalEarning(_totalEarning, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -263,6 +283,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public decimal parmTotalDeduction()
+        {
+            return parmTotalDeduction(default(decimal), true);
+        }
+
+        public decimal parmTotalDeduction(decimal _totalDeduction)
+        {
+            return parmTotalDeduction(_totalDeduction, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -345,6 +375,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+        {
+            return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -427,6 +467,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTodate()
+        {
+            return parmTodate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTodate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate)
+        {
+            return parmTodate(_todate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -509,6 +559,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public int parmMonth()
+        {
+            return parmMonth(default(int), true);
+        }
+
+        public int parmMonth(int _month)
+        {
+            return parmMonth(_month, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

@@ -181,6 +181,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Description")]
         public virtual string parmDescription(string _description, bool _getDefault = true)
@@ -257,6 +269,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate()
+        {
+            return parmEndDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("EndDate")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate, bool _getDefault = true)
@@ -331,6 +355,12 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFinishedDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _finishedDate)
+        {
+            return parmFinishedDate(_finishedDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("FinishedDate")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFinishedDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _finishedDate, bool _getDefault = true)
@@ -403,6 +433,12 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmFinishedDate", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmGoalID(string _goalID)
+        {
+            return parmGoalID(_goalID, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -481,6 +517,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate()
+        {
+            return parmStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("startDate")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate, bool _getDefault = true)
@@ -553,6 +601,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmStartDate", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public HrmGoalStatus parmStatus()
+        {
+            return parmStatus(default(HrmGoalStatus), true);
+        }
+
+        [DebuggerHidden]
+        public HrmGoalStatus parmStatus(HrmGoalStatus _status)
+        {
+            return parmStatus(_status, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -629,6 +689,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Worker")]
         public virtual long parmWorker(long _worker, bool _getDefault = true)
@@ -701,6 +773,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmWorker", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public HcmGoalLevel parmGoalLevel()
+        {
+            return parmGoalLevel(default(HcmGoalLevel), true);
+        }
+
+        [DebuggerHidden]
+        public HcmGoalLevel parmGoalLevel(HcmGoalLevel _goalLevel)
+        {
+            return parmGoalLevel(_goalLevel, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -777,6 +861,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public string parmOverview()
+        {
+            return parmOverview(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmOverview(string _overview)
+        {
+            return parmOverview(_overview, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Overview")]
         public virtual string parmOverview(string _overview, bool _getDefault = true)
@@ -851,6 +947,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public decimal parmPercentComplete()
+        {
+            return parmPercentComplete(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmPercentComplete(decimal _percentComplete)
+        {
+            return parmPercentComplete(_percentComplete, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("PercentComplete")]
         public virtual decimal parmPercentComplete(decimal _percentComplete, bool _getDefault = true)
@@ -923,6 +1031,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmPercentComplete", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmGoalHeadingId()
+        {
+            return parmGoalHeadingId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmGoalHeadingId(string _goalHeadingId)
+        {
+            return parmGoalHeadingId(_goalHeadingId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -1001,6 +1121,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("RecId")]
         public virtual long parmRecId(long _recId, bool _getDefault = true)
@@ -1075,6 +1207,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public int parmTableid()
+        {
+            return parmTableid(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableid(int _tableid)
+        {
+            return parmTableid(_tableid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Tableid")]
         public virtual int parmTableid(int _tableid, bool _getDefault = true)
@@ -1147,6 +1291,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmTableid", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -1225,6 +1381,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("workerNameAr")]
         public virtual string parmWorkerNameAr(string _workerNameAr, bool _getDefault = true)
@@ -1299,6 +1467,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmWorkerNameAr", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -1377,6 +1557,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Attachment for Web")]
         public virtual DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb, bool _getDefault = true)
@@ -1449,6 +1641,12 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmAttachmentWeb", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public SDSMeasurementDCList parmMeasurementDCList(SDSMeasurementDCList _measurementDCList)
+        {
+            return parmMeasurementDCList(_measurementDCList, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -1525,6 +1723,12 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public SDSActivitiesDCList parmActivitiesDCList(SDSActivitiesDCList _activitiesDCList)
+        {
+            return parmActivitiesDCList(_activitiesDCList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("Activities Line")]
         public virtual SDSActivitiesDCList parmActivitiesDCList(SDSActivitiesDCList _activitiesDCList, bool _getDefault = true)
@@ -1597,6 +1801,12 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmActivitiesDCList", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmTeamWorkerImage(string _teamWorkerImage)
+        {
+            return parmTeamWorkerImage(_teamWorkerImage, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
@@ -1673,6 +1883,18 @@ namespace Dynamics.AX.Application
             return XppReturnValue;
         }
 
+        [DebuggerHidden]
+        public int parmNoOfAttchment()
+        {
+            return parmNoOfAttchment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttchment(int _noOfAttchment)
+        {
+            return parmNoOfAttchment(_noOfAttchment, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,
             Attributes.DataMemberAttribute("NoOfAttchment")]
         public virtual int parmNoOfAttchment(int _noOfAttchment, bool _getDefault = true)
@@ -1745,6 +1967,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPerformanceGoalDC.parmNoOfAttchment", 1, "Brivanor");
             }
             return XppReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmPositionName()
+        {
+            return parmPositionName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPositionName(string _positionName)
+        {
+            return parmPositionName(_positionName, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DebuggerHidden,

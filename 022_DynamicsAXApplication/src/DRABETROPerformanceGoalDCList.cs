@@ -152,6 +152,18 @@ namespace Dynamics.AX.Application
 			}
 
 		}
+		[DebuggerHidden]
+		public List parmPerformanceGoalList()
+		{
+		    return parmPerformanceGoalList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmPerformanceGoalList(List _performanceGoalList)
+		{
+		    return parmPerformanceGoalList(_performanceGoalList, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute]

@@ -23,6 +23,18 @@ namespace Dynamics.AX.Application
         public string commentText;
         public delegate string ParmCommentTextHandler(DRABETROPerformanceJournalCommentDC instance, string value);
 
+        [DebuggerHidden]
+        public string parmCommentText()
+        {
+            return parmCommentText(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCommentText(string _commentText)
+        {
+            return parmCommentText(_commentText, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Notes")]
         public virtual string parmCommentText([In] string _commentText, [In, DefaultParameterValue(true)] bool useDefault)
         {

@@ -26,6 +26,18 @@ namespace Dynamics.AX.Application
         public long recid;
         public delegate long ParmRecidHandler(DRABETROPerformanceJournalCommentDC instance, long value);
 
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Recid")]
         public virtual long parmRecid([In] long _recid, [In, DefaultParameterValue(true)] bool useDefault)
         {

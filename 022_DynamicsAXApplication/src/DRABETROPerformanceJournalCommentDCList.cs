@@ -382,6 +382,18 @@ namespace Dynamics.AX.Application
 		#endregion
 
 		#region parm methods
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.List parmPerformanceJournalCommentList()
+		{
+		    return parmPerformanceJournalCommentList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.List parmPerformanceJournalCommentList(Microsoft.Dynamics.Ax.Xpp.List _performanceJournalCommentList)
+		{
+		    return parmPerformanceJournalCommentList(_performanceJournalCommentList, false);
+		}
+
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 
 		[DebuggerHidden]

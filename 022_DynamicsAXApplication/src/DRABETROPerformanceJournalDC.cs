@@ -712,6 +712,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public long parmPersonRecid()
+        {
+            return parmPersonRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPersonRecid(long _personRecid)
+        {
+            return parmPersonRecid(_personRecid, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -786,6 +798,12 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public utcdatetime parmCreatedDate()
+        {
+            return parmCreatedDate(default(utcdatetime), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -858,6 +876,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmTitle()
+        {
+            return parmTitle(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTitle(string _title)
+        {
+            return parmTitle(_title, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -935,6 +965,12 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public string parmSubmittedBy()
+        {
+            return parmSubmittedBy(default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1008,6 +1044,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public long parmSubmittedPerson()
+        {
+            return parmSubmittedPerson(default(long), true);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1084,6 +1126,12 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public NoYes parmShare()
+        {
+            return parmShare(default(NoYes), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1156,6 +1204,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public HcmPerfManagerEmployee parmOwner()
+        {
+            return parmOwner(default(HcmPerfManagerEmployee), true);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1232,6 +1286,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1304,6 +1370,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmKeywords()
+        {
+            return parmKeywords(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmKeywords(string _keywords)
+        {
+            return parmKeywords(_keywords, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1381,6 +1459,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public utcdatetime parmStartedDate()
+        {
+            return parmStartedDate(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmStartedDate(utcdatetime _startedDate)
+        {
+            return parmStartedDate(_startedDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1453,6 +1543,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmCompletedDate()
+        {
+            return parmCompletedDate(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmCompletedDate(utcdatetime _completedDate)
+        {
+            return parmCompletedDate(_completedDate, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1529,6 +1631,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public NoYes parmIsDevelopmentTask()
+        {
+            return parmIsDevelopmentTask(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmIsDevelopmentTask(NoYes _isDevelopmentTask)
+        {
+            return parmIsDevelopmentTask(_isDevelopmentTask, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1601,6 +1715,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1678,6 +1804,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1751,6 +1889,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmTeamWorkerImage(string _teamWorkerImage)
+        {
+            return parmTeamWorkerImage(_teamWorkerImage, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1827,6 +1971,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public int parmNoOfAttchment()
+        {
+            return parmNoOfAttchment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttchment(int _noOfAttchment)
+        {
+            return parmNoOfAttchment(_noOfAttchment, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -1899,6 +2055,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmPositionName()
+        {
+            return parmPositionName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPositionName(string _positionName)
+        {
+            return parmPositionName(_positionName, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2113,6 +2281,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -2187,6 +2367,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -2259,6 +2451,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -2409,6 +2613,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public DRABETROJournalLinkDCList parmJournalList()
+        {
+            return parmJournalList(default(DRABETROJournalLinkDCList), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROJournalLinkDCList parmJournalList(DRABETROJournalLinkDCList _journalList)
+        {
+            return parmJournalList(_journalList, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -2483,6 +2699,18 @@ namespace Dynamics.AX.Application
             return functionReturnValue;
         }
 
+        [DebuggerHidden]
+        public HcmPerfJournalSourceType parmSourceType()
+        {
+            return parmSourceType(default(HcmPerfJournalSourceType), true);
+        }
+
+        [DebuggerHidden]
+        public HcmPerfJournalSourceType parmSourceType(HcmPerfJournalSourceType _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -2555,6 +2783,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return functionReturnValue;
+        }
+
+        [DebuggerHidden]
+        public long parmSourceRecid()
+        {
+            return parmSourceRecid(default(long), true);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -582,6 +582,12 @@ namespace Dynamics.AX.Application
             return this.cda(_dataAreaid, _languageId, isIntercepting);
         }
 
+        [DebuggerHidden]
+        public DRABETROLookupListDC cda(string _dataAreaid)
+        {
+            return cda(_dataAreaid, default(string), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public DRABETROLookupListDC cda(string _dataAreaid, string _languageId, [DefaultParameterValue(true)] bool isIntercepting)
         {
@@ -698,6 +704,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.cdb(_dataAreaid, _languageId, isIntercepting);
+        }
+
+        [DebuggerHidden]
+        public DRABETROLookupListDC cdb(string _dataAreaid)
+        {
+            return cdb(_dataAreaid, default(string), true);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]

@@ -114,6 +114,16 @@ namespace Dynamics.AX.Application
             set { parmBalance(value); }
         }
 
+public decimal parmBalance()
+{
+    return parmBalance(default(decimal), true);
+}
+
+public decimal parmBalance(decimal _balance)
+{
+    return parmBalance(_balance, false);
+}
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute(@"Balance")]public virtual decimal parmBalance([In, Optional] decimal _balance, [In, Optional, DefaultParameterValue(true)] bool a)
         {
@@ -196,6 +206,16 @@ namespace Dynamics.AX.Application
             set { parmPrevBalnce(value); }
         }
 
+public decimal parmPrevBalnce()
+{
+    return parmPrevBalnce(default(decimal), true);
+}
+
+public decimal parmPrevBalnce(decimal _prevBalnce)
+{
+    return parmPrevBalnce(_prevBalnce, false);
+}
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute(@"PrevBalnce")]public virtual decimal parmPrevBalnce([In, Optional] decimal _prevBalnce, [In, Optional, DefaultParameterValue(true)] bool a)
         {
@@ -258,6 +278,16 @@ namespace Dynamics.AX.Application
             get { return parmCurBalnce(); }
             set { parmCurBalnce(value); }
         }
+
+public decimal parmCurBalnce()
+{
+    return parmCurBalnce(default(decimal), true);
+}
+
+public decimal parmCurBalnce(decimal _curBalnce)
+{
+    return parmCurBalnce(_curBalnce, false);
+}
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute(@"CurBalnce")]public virtual decimal parmCurBalnce([In, Optional] decimal _curBalnce, [In, Optional, DefaultParameterValue(true)] bool a)
@@ -322,6 +352,16 @@ namespace Dynamics.AX.Application
             set { parmRemingBalance(value); }
         }
 
+public decimal parmRemingBalance()
+{
+    return parmRemingBalance(default(decimal), true);
+}
+
+public decimal parmRemingBalance(decimal _remingBalance)
+{
+    return parmRemingBalance(_remingBalance, false);
+}
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute(@"RemingBalance")]public virtual decimal parmRemingBalance([In, Optional] decimal _remingBalance, [In, Optional, DefaultParameterValue(true)] bool a)
         {
@@ -385,6 +425,16 @@ namespace Dynamics.AX.Application
             get { return parmTotalAmount(); }
             set { parmTotalAmount(value); }
         }
+
+public decimal parmTotalAmount()
+{
+    return parmTotalAmount(default(decimal), true);
+}
+
+public decimal parmTotalAmount(decimal _totalAmount)
+{
+    return parmTotalAmount(_totalAmount, false);
+}
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute(@"TotalAmount")]public virtual decimal parmTotalAmount([In, Optional] decimal _totalAmount, [In, Optional, DefaultParameterValue(true)] bool a)

@@ -68,6 +68,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmReasonCode()
+        {
+            return parmReasonCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmReasonCode(string _reasonCode)
+        {
+            return parmReasonCode(_reasonCode, false);
+        }
+
         /// <summary>
         /// When a is true, the incoming value is discarded and replaced by the stored field, so the
         /// call only reads. Because a defaults to true, a caller must pass false explicitly to
@@ -171,6 +183,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROWorkflowState parmWorkflowState()
+        {
+            return parmWorkflowState(default(DRABETROWorkflowState), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROWorkflowState parmWorkflowState(DRABETROWorkflowState _workflowState)
+        {
+            return parmWorkflowState(_workflowState, false);
+        }
+
         /// <summary>
         /// This has the same read-or-write rule as the reason code: a true a ignores the argument
         /// and returns the current workflow state, passed through any chained extensions.
@@ -250,6 +274,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public int parmTotalLines()
+        {
+            return parmTotalLines(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTotalLines(int _totalLines)
+        {
+            return parmTotalLines(_totalLines, false);
         }
 
         /// <summary>
@@ -332,6 +368,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmConverted()
+        {
+            return parmConverted(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmConverted(NoYes _converted)
+        {
+            return parmConverted(_converted, false);
+        }
+
         /// <summary>
         /// This is the converted flag accessor, using the same read-on-true rule. Without a false
         /// second argument the flag is never changed.
@@ -407,6 +455,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
         }
 
         /// <summary>
@@ -487,6 +547,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmOnBehalfOf()
+        {
+            return parmOnBehalfOf(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmOnBehalfOf(NoYes _onBehalfOf)
+        {
+            return parmOnBehalfOf(_onBehalfOf, false);
+        }
+
         /// <summary>
         /// This is the on-behalf-of flag accessor. When a is true the argument is ignored and the
         /// stored flag is returned.
@@ -563,6 +635,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmountTotal()
+        {
+            return parmAmountTotal(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmAmountTotal(decimal _amountTotal)
+        {
+            return parmAmountTotal(_amountTotal, false);
         }
 
         /// <summary>

@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPeriodicRequestDC
     {
         [DebuggerHidden]
+        public System.Decimal parmBalance()
+        {
+            return parmBalance(default(System.Decimal), true);
+        }
+
+        [DebuggerHidden]
+        public System.Decimal parmBalance(System.Decimal _balance)
+        {
+            return parmBalance(_balance, false);
+        }
+
+        [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [
@@ -113,6 +125,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public System.Decimal parmBalanceUsed()
+        {
+            return parmBalanceUsed(default(System.Decimal), true);
+        }
+
+        [DebuggerHidden]
+        public System.Decimal parmBalanceUsed(System.Decimal _balanceUsed)
+        {
+            return parmBalanceUsed(_balanceUsed, false);
+        }
+
         /// <summary>
         /// The serialized member name is BalanceUsed, and clients of the contract depend on it.
         /// Renaming the attribute value breaks them even if the method name stays the same.
@@ -191,6 +215,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public System.Decimal parmBalanceRemaining()
+        {
+            return parmBalanceRemaining(default(System.Decimal), true);
+        }
+
+        [DebuggerHidden]
+        public System.Decimal parmBalanceRemaining(System.Decimal _balanceRemaining)
+        {
+            return parmBalanceRemaining(_balanceRemaining, false);
+        }
+
         /// <summary>
         /// This is serialized as BalanceRemaining. The remaining amount is stored as given and is
         /// never computed from balance and balanceUsed here. For example, values of 100, 30 and 50
@@ -264,6 +300,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPeriodicRequestDC.parmBalanceRemaining", 1, "Brivanor");
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public System.String parmSubBenefit()
+        {
+            return parmSubBenefit(default(System.String), true);
+        }
+
+        [DebuggerHidden]
+        public System.String parmSubBenefit(System.String _subBenefit)
+        {
+            return parmSubBenefit(_subBenefit, false);
         }
 
         [DebuggerHidden]
@@ -348,6 +396,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROIncentiveRequestLineListDC parmIncentiveRequestLineListDC()
+        {
+            return parmIncentiveRequestLineListDC(default(Dynamics.AX.Application.DRABETROIncentiveRequestLineListDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROIncentiveRequestLineListDC parmIncentiveRequestLineListDC(Dynamics.AX.Application.DRABETROIncentiveRequestLineListDC _incentiveRequestLineListDC)
+        {
+            return parmIncentiveRequestLineListDC(_incentiveRequestLineListDC, false);
+        }
+
         /// <summary>
         /// The serialized name SDSincentiveRequestLineListDC differs from the method name and has
         /// to stay as it is for existing consumers of the contract.
@@ -426,6 +486,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSEducationRequestLineListDC parmEducationRequestLineListDC()
+        {
+            return parmEducationRequestLineListDC(default(Dynamics.AX.Application.SDSEducationRequestLineListDC), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSEducationRequestLineListDC parmEducationRequestLineListDC(Dynamics.AX.Application.SDSEducationRequestLineListDC _educationRequestLineListDC)
+        {
+            return parmEducationRequestLineListDC(_educationRequestLineListDC, false);
+        }
+
         /// <summary>
         /// The serialized member name is SDSEducationRequestLineListDC, which is not the
         /// method name, so renaming either one independently changes what clients see.
@@ -499,6 +571,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
         
+        [DebuggerHidden]
+        public System.Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(System.Guid), true);
+        }
+
+        [DebuggerHidden]
+        public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         /// <summary>
         /// This is serialized as WorkflowItem, and the member carries the workflow work item
         /// instance id. Clients rely on the serialized name rather than on the property name.
@@ -577,6 +661,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
         
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         /// <summary>
         /// The attachment flag is serialized as HasAttachment and holds the NoYes value as given.
         /// Nothing in this accessor checks it against any actual attachment.

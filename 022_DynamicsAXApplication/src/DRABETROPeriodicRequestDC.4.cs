@@ -10,6 +10,16 @@ namespace Dynamics.AX.Application
     
     public partial class DRABETROPeriodicRequestDC : XppObjectBase
     {
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Combined getter and setter for the AllowEdit data member. With the flag 'a' true (the
         /// default), the incoming value is discarded and the stored field is used instead, so the
@@ -128,6 +138,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
+        }
+
         /// <summary>
         /// Combined getter and setter for AllowDelete. It follows the same read-when-'a'-is-true
         /// rule and the same extension routing as parmAllowEdit.
@@ -224,6 +244,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         /// <summary>
         /// Getter and setter for AssignedTo. With 'a' true it returns the stored string.
         /// </summary>
@@ -320,6 +350,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public string parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        public string parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
+        }
+
         /// <summary>
         /// Getter and setter for the attachment file name, with the same read or write rule on 'a'.
         /// </summary>
@@ -413,6 +453,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public string parmAttachmentPhoto()
+        {
+            return parmAttachmentPhoto(default(string), true);
+        }
+
+        public string parmAttachmentPhoto(string _attachmentPhoto)
+        {
+            return parmAttachmentPhoto(_attachmentPhoto, false);
+        }
+
         /// <summary>
         /// Getter and setter for the photo data, exposed under the data member name
         /// AttachmentImage.
@@ -505,6 +555,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public DRABETROAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+        }
+
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         /// <summary>
         /// Getter and setter for the web attachment kind, an enum value.
         /// </summary>
@@ -596,6 +656,16 @@ namespace Dynamics.AX.Application
             return _result;
         }
         
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
         /// <summary>
         /// Getter and setter for the attachment count. With 'a' true it returns the stored count.
         /// </summary>

@@ -6,6 +6,11 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPeriodicRequestDC
     {
+        public string fca(string _workerNameEn)
+        {
+            return fca(_workerNameEn, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public string fca(
@@ -72,6 +77,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public int parmPeriod()
+        {
+            return parmPeriod(default(int), true);
+        }
+
+        public int parmPeriod(int _period)
+        {
+            return parmPeriod(_period, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -116,6 +131,11 @@ namespace Dynamics.AX.Application
                     fck("parmPeriod");
                 }
             }
+        }
+
+        public int fcb(int _period)
+        {
+            return fcb(_period, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -172,6 +192,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public Dynamics.AX.Application.DRABETROPeriodicRequestNature parmPeriodicRequestNature()
+        {
+            return parmPeriodicRequestNature(default(Dynamics.AX.Application.DRABETROPeriodicRequestNature), true);
+        }
+
+        public Dynamics.AX.Application.DRABETROPeriodicRequestNature parmPeriodicRequestNature(Dynamics.AX.Application.DRABETROPeriodicRequestNature _periodicRequestNature)
+        {
+            return parmPeriodicRequestNature(_periodicRequestNature, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -209,6 +239,11 @@ namespace Dynamics.AX.Application
                     fck("parmPeriodicRequestNature");
                 }
             }
+        }
+
+        public Dynamics.AX.Application.DRABETROPeriodicRequestNature fcc(Dynamics.AX.Application.DRABETROPeriodicRequestNature _periodicRequestNature)
+        {
+            return fcc(_periodicRequestNature, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -264,6 +299,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public int parmPeriodicNumberOfDays()
+        {
+            return parmPeriodicNumberOfDays(default(int), true);
+        }
+
+        public int parmPeriodicNumberOfDays(int _numberOfDays)
+        {
+            return parmPeriodicNumberOfDays(_numberOfDays, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -300,6 +345,16 @@ namespace Dynamics.AX.Application
                     fck("parmPeriodicNumberOfDays");
                 }
             }
+        }
+
+        public int fcd()
+        {
+            return fcd(default(int), true);
+        }
+
+        public int fcd(int _numberOfDays)
+        {
+            return fcd(_numberOfDays, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -352,6 +407,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public int parmPeriodicNumOfHours()
+        {
+            return parmPeriodicNumOfHours(default(int), true);
+        }
+
+        public int parmPeriodicNumOfHours(int _numOfHours)
+        {
+            return parmPeriodicNumOfHours(_numOfHours, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -391,6 +456,11 @@ namespace Dynamics.AX.Application
                     fck("parmPeriodicNumOfHours");
                 }
             }
+        }
+
+        public int fce(int _numOfHours)
+        {
+            return fce(_numOfHours, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -445,6 +515,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public string parmWorkflowComment()
+        {
+            return parmWorkflowComment(default(string), true);
+        }
+
+        public string parmWorkflowComment(string _workflowComment)
+        {
+            return parmWorkflowComment(_workflowComment, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -480,6 +560,11 @@ namespace Dynamics.AX.Application
                     fck("parmWorkflowComment");
                 }
             }
+        }
+
+        public string fcf(string _workflowComment)
+        {
+            return fcf(_workflowComment, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -538,6 +623,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrint()
+        {
+            return parmShowReportPrint(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowReportPrint(Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint)
+        {
+            return parmShowReportPrint(_showReportPrint, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -573,6 +668,11 @@ namespace Dynamics.AX.Application
                     fck("parmShowReportPrint");
                 }
             }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes fcg(Microsoft.Dynamics.Ax.Xpp.NoYes _showReportPrint)
+        {
+            return fcg(_showReportPrint, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -682,6 +782,18 @@ namespace Dynamics.AX.Application
                     fcm(null);
                 }
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fcl()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROPeriodicRequestDC).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fcm(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROPeriodicRequestDC).TypeHandle.Value, 901), _value);
         }
     }
 }

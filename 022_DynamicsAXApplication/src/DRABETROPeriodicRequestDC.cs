@@ -303,6 +303,18 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public string parmRequestId()
+        {
+            return parmRequestId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRequestId(string _requestId)
+        {
+            return parmRequestId(_requestId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
@@ -382,6 +394,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public string parmComments()
+        {
+            return parmComments(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmComments(string _comments)
+        {
+            return parmComments(_comments, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
@@ -460,6 +484,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public DRABETROSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(DRABETROSourceRequest), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
@@ -538,6 +574,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public string parmTransId()
+        {
+            return parmTransId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmTransId(string _transId)
+        {
+            return parmTransId(_transId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]
@@ -617,6 +665,18 @@ namespace Dynamics.AX.Application
             }
             return __result;
         }
+        [DebuggerHidden]
+        public Date parmRequestDate()
+        {
+            return parmRequestDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmRequestDate(Date _requestDate)
+        {
+            return parmRequestDate(_requestDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHiddenAttribute()]

@@ -156,6 +156,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public List parmPeriodicRequestList()
+        {
+            return parmPeriodicRequestList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPeriodicRequestList(List _periodicRequestList)
+        {
+            return parmPeriodicRequestList(_periodicRequestList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

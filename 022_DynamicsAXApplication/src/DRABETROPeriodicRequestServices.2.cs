@@ -301,6 +301,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public DRABETROLookupListDC getReasonCode_Lookup(string _dataAreaId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROLookupListDC getReasonCode_Lookup(string _dataAreaId, string _LanguageId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, _LanguageId, false);
+        }
+
         /// <summary>
         /// Chain-of-command entry point. When called with default arguments, the language is forced
         /// to en-us before either path runs.
@@ -478,5 +490,8 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ggo;
     }
 }

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPeriodicRequestServices : XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROServiceBooleanDC Approve(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual DRABETROServiceBooleanDC Approve([In] Guid _workItem, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a, [In, DefaultParameterValue(true)] bool i)
         {
@@ -149,6 +155,12 @@ namespace Dynamics.AX.Application
             return ac;
         }
 
+        [DebuggerHidden]
+        public DRABETROServiceMessageDC Cancel(long _recid, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return Cancel(_recid, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual DRABETROServiceMessageDC Cancel([In] long _recid, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a, [In, DefaultParameterValue(true)] bool i)
         {
@@ -284,6 +296,18 @@ namespace Dynamics.AX.Application
             return ac;
         }
 
+        [DebuggerHidden]
+        public DRABETROServiceBooleanDC Delete(long _recid, string _dataAreaid)
+        {
+            return Delete(_recid, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROServiceBooleanDC Delete(long _recid, string _dataAreaid, string _LanguageId)
+        {
+            return Delete(_recid, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual DRABETROServiceBooleanDC Delete([In] long _recid, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
@@ -382,5 +406,14 @@ namespace Dynamics.AX.Application
             }
             return ac;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ght;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghu;
     }
 }

@@ -478,5 +478,8 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gif;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gig;
     }
 }

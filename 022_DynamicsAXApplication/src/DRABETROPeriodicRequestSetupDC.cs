@@ -196,6 +196,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string parmRequestId()
+        {
+            return parmRequestId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRequestId(string _requestId)
+        {
+            return parmRequestId(_requestId, false);
+        }
+
         
         /// <summary>
         /// Request ID for the request type
@@ -275,6 +287,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         
         /// <summary>
         /// Description for the perdiodic request type
@@ -354,6 +378,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryComment()
+        {
+            return parmMandatoryComment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryComment(NoYes _mandatoryComment)
+        {
+            return parmMandatoryComment(_mandatoryComment, false);
+        }
+
         
         /// <summary>
         /// Returns the Mandatory comment setting
@@ -432,6 +468,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryAttachment()
+        {
+            return parmMandatoryAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment)
+        {
+            return parmMandatoryAttachment(_mandatoryAttachment, false);
+        }
+
         
         /// <summary>
         /// Returns the Mandatory Attachment setting
@@ -510,6 +558,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmPeriodicRequestNature()
+        {
+            return parmPeriodicRequestNature(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPeriodicRequestNature(string _periodicRequestNature)
+        {
+            return parmPeriodicRequestNature(_periodicRequestNature, false);
+        }
+
         
         /// <summary>
         /// Returns the nature of the request type
@@ -588,6 +648,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryReasonCode()
+        {
+            return parmMandatoryReasonCode(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryReasonCode(NoYes _mandatoryReasonCode)
+        {
+            return parmMandatoryReasonCode(_mandatoryReasonCode, false);
+        }
+
         
         /// <summary>
         /// Returns the Mandatory Reason Code setting
@@ -666,6 +738,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public int parmNatureId()
+        {
+            return parmNatureId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNatureId(int _natureId)
+        {
+            return parmNatureId(_natureId, false);
+        }
+
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -741,6 +825,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryConfirmation()
+        {
+            return parmMandatoryConfirmation(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryConfirmation(NoYes _mandatoryConfirmation)
+        {
+            return parmMandatoryConfirmation(_mandatoryConfirmation, false);
+        }
+
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -816,6 +912,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationEnglish()
+        {
+            return parmConfirmationEnglish(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationEnglish(string _confirmationEnglish)
+        {
+            return parmConfirmationEnglish(_confirmationEnglish, false);
+        }
+
         
         /// <summary>
         /// Returns the English confirmation text
@@ -895,6 +1003,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmConfirmationArabic()
+        {
+            return parmConfirmationArabic(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmConfirmationArabic(string _confirmationArabic)
+        {
+            return parmConfirmationArabic(_confirmationArabic, false);
+        }
+
         
         /// <summary>
         /// Returns the Arabic confirmation text
@@ -974,6 +1094,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public DRABETROAmountInputType parmAmountInputType()
+        {
+            return parmAmountInputType(default(DRABETROAmountInputType), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAmountInputType parmAmountInputType(DRABETROAmountInputType _amountInputType)
+        {
+            return parmAmountInputType(_amountInputType, false);
+        }
+
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1049,6 +1181,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatorySchoolName()
+        {
+            return parmMandatorySchoolName(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatorySchoolName(NoYes _mandatorySchoolName)
+        {
+            return parmMandatorySchoolName(_mandatorySchoolName, false);
+        }
+
         
         /// <summary>
         /// Returns the Mandatory School Name setting
@@ -1127,6 +1271,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryContractType()
+        {
+            return parmMandatoryContractType(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryContractType(NoYes _mandatoryContractType)
+        {
+            return parmMandatoryContractType(_mandatoryContractType, false);
+        }
+
         
         /// <summary>
         /// Returns the Mandatory Contract Type setting
@@ -1205,6 +1361,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmMandatoryEducationLevel()
+        {
+            return parmMandatoryEducationLevel(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryEducationLevel(NoYes _mandatoryEducationLevel)
+        {
+            return parmMandatoryEducationLevel(_mandatoryEducationLevel, false);
+        }
+
         
         /// <summary>
         /// Returns the Mandatory Education Level setting
@@ -1283,6 +1451,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint()
+        {
+            return parmShowReportPrint(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint(NoYes _showReportPrint)
+        {
+            return parmShowReportPrint(_showReportPrint, false);
+        }
+
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -1542,9 +1722,9 @@ namespace Dynamics.AX.Application
                 dC.parmConfirmationEnglish(_periodicRequest.getConfrimationTextEn());
                 dC.parmConfirmationArabic(_periodicRequest.getConfrimationTextAr());
                 dC.parmMandatoryConfirmation(_periodicRequest.MandatoryConfirmation);
-                if (_periodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Setup)
+                if ((DRABETROPeriodicRequestNature)_periodicRequest.PeriodicNature == DRABETROPeriodicRequestNature.Setup)
                 {
-                    dC.parmAmountInputType(_periodicRequest.AmountInputType);
+                    dC.parmAmountInputType((DRABETROAmountInputType)_periodicRequest.AmountInputType);
                 }
                 dC.parmMandatorySchoolName(_periodicRequest.MandatorySchoolingName);
                 dC.parmMandatoryContractType(_periodicRequest.MandatoryContractType);

@@ -156,6 +156,12 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public object[] getSubmissionDates(long _worker, int _refYear)
+        {
+            return getSubmissionDates(_worker, _refYear, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -8,6 +8,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_Leave()
+        {
+            return parmAPR_Leave(default(Dynamics.AX.Application.DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_Leave(Dynamics.AX.Application.DRABETROPermission _aPR_Leave)
+        {
+            return parmAPR_Leave(_aPR_Leave, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the leave approval setting, exposed under the member name
         /// "Approval_Leave". Pass useDefault = true to read the value, or false with a value to set
@@ -51,6 +63,12 @@ namespace Dynamics.AX.Application
                     DRABETROPermissionDC.jvv(@"parmAPR_Leave");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqd(Dynamics.AX.Application.DRABETROPermission _absenceRequest)
+        {
+            return jqd(_absenceRequest, false);
         }
 
         /// <summary>
@@ -128,6 +146,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_BusinessTrip()
+        {
+            return parmAPR_BusinessTrip(default(Dynamics.AX.Application.DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_BusinessTrip(Dynamics.AX.Application.DRABETROPermission _aPR_BusinessTrip)
+        {
+            return parmAPR_BusinessTrip(_aPR_BusinessTrip, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the business trip approval setting, exposed as
         /// "Approval_Businesstrip". useDefault = true reads the value; false sets it to the
@@ -168,6 +198,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jqe(_aPR_BusinessTrip, useDefault);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqe(Dynamics.AX.Application.DRABETROPermission _aPR_BusinessTrip)
+        {
+            return jqe(_aPR_BusinessTrip, false);
         }
 
         /// <summary>
@@ -228,6 +264,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_EndOfService()
+        {
+            return parmAPR_EndOfService(default(Dynamics.AX.Application.DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_EndOfService(Dynamics.AX.Application.DRABETROPermission _aPR_EndOfService)
+        {
+            return parmAPR_EndOfService(_aPR_EndOfService, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the end of service approval setting, exposed as
         /// "Approval_EndOfService". It has the same read and write rules as the other accessors.
@@ -267,6 +315,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jqf(_aPR_EndOfService, useDefault);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqf(Dynamics.AX.Application.DRABETROPermission _aPR_EndOfService)
+        {
+            return jqf(_aPR_EndOfService, false);
         }
 
         /// <summary>
@@ -325,6 +379,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_Excuse()
+        {
+            return parmAPR_Excuse(default(Dynamics.AX.Application.DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_Excuse(Dynamics.AX.Application.DRABETROPermission _aPR_Excuse)
+        {
+            return parmAPR_Excuse(_aPR_Excuse, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the excuse approval setting, exposed as "Approval_Excuse".
         /// </summary>
@@ -362,6 +428,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jqg(_aPR_Excuse, useDefault);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqg(Dynamics.AX.Application.DRABETROPermission _aPR_Excuse)
+        {
+            return jqg(_aPR_Excuse, false);
         }
 
         /// <summary>
@@ -421,6 +493,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_General()
+        {
+            return parmAPR_General(default(Dynamics.AX.Application.DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_General(Dynamics.AX.Application.DRABETROPermission _aPR_General)
+        {
+            return parmAPR_General(_aPR_General, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the general approval setting, exposed as "Approval_General".
         /// </summary>
@@ -458,6 +542,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jqh(_aPR_General, useDefault);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqh(Dynamics.AX.Application.DRABETROPermission _aPR_General)
+        {
+            return jqh(_aPR_General, false);
         }
 
         /// <summary>
@@ -516,6 +606,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqi(Dynamics.AX.Application.DRABETROPermission _aPR_Leave)
+        {
+            return jqi(_aPR_Leave, false);
+        }
+
         /// <summary>
         /// Base body for the leave setting. It is called from parmAPR_Leave when no extensions are
         /// registered.
@@ -572,6 +668,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_Loan()
+        {
+            return parmAPR_Loan(default(Dynamics.AX.Application.DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission parmAPR_Loan(Dynamics.AX.Application.DRABETROPermission _aPR_Loan)
+        {
+            return parmAPR_Loan(_aPR_Loan, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the loan approval setting, exposed as "Approval_Loan".
         /// </summary>
@@ -609,6 +717,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jqj(_aPR_Loan, useDefault);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.DRABETROPermission jqj(Dynamics.AX.Application.DRABETROPermission _aPR_Loan)
+        {
+            return jqj(_aPR_Loan, false);
         }
 
         /// <summary>
@@ -667,6 +781,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmAttachmentPath()
+        {
+            return parmAttachmentPath(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentPath(string _attachmentPath)
+        {
+            return parmAttachmentPath(_attachmentPath, false);
+        }
+
         /// <summary>
         /// Data-contract accessor for the attachment path, exposed as "Attachment path". useDefault
         /// = true reads the stored path; false stores the argument.
@@ -705,6 +831,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jqk(_attachmentPath, useDefault);
+        }
+
+        [DebuggerHidden]
+        public string jqk(string _attachmentPath)
+        {
+            return jqk(_attachmentPath, false);
         }
 
         /// <summary>
@@ -770,5 +902,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jea;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jeb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jec;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jed;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jee;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jef;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jeg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jeh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jei;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jej;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jek;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jel;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jem;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jen;
     }
 }

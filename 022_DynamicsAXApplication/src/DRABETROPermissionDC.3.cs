@@ -14,6 +14,18 @@ namespace Dynamics.AX.Application
     [InternalUseOnlyAttribute, DataContractAttribute(Name="Permission"), Attributes.DataContractAttribute("Permission")]
     public partial class DRABETROPermissionDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROPermission parmBank()
+        {
+            return parmBank(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmBank(DRABETROPermission _bank)
+        {
+            return parmBank(_bank, false);
+        }
+
         /// <summary>
         /// The data member name "Profile_Bank" is the serialized field name, and it differs from
         /// the method name. Renaming either the attribute or the method changes the contract that
@@ -61,6 +73,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DRABETROPermission parmBenefits()
+        {
+            return parmBenefits(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmBenefits(DRABETROPermission _benefits)
+        {
+            return parmBenefits(_benefits, false);
+        }
+
         /// <summary>
         /// The wire name is "Profile_Benefits". The useDefault and dispatch rules are the same as
         /// for parmBank.
@@ -98,6 +122,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DRABETROPermission parmBTRequest()
+        {
+            return parmBTRequest(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmBTRequest(DRABETROPermission _bTRequest)
+        {
+            return parmBTRequest(_bTRequest, false);
+        }
+
         /// <summary>
         /// The wire name is "Request_BusinessTripRequest", which does not match the method name.
         /// </summary>
@@ -128,6 +164,18 @@ namespace Dynamics.AX.Application
                     this.jvv("parmBTRequest");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmBTReturnRequest()
+        {
+            return parmBTReturnRequest(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmBTReturnRequest(DRABETROPermission _bTReturnRequest)
+        {
+            return parmBTReturnRequest(_bTReturnRequest, false);
         }
 
         /// <summary>
@@ -163,6 +211,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DRABETROConfigurationDC parmConfigurationDC()
+        {
+            return parmConfigurationDC(default(DRABETROConfigurationDC), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROConfigurationDC parmConfigurationDC(DRABETROConfigurationDC _configurationDC)
+        {
+            return parmConfigurationDC(_configurationDC, false);
+        }
+
         /// <summary>
         /// The wire name is "Configuration", while the field and method use configurationDC.
         /// </summary>
@@ -194,6 +254,18 @@ namespace Dynamics.AX.Application
                     this.jvv("parmConfigurationDC");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId()
+        {
+            return parmDataAreaId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId(string _dataAreaId)
+        {
+            return parmDataAreaId(_dataAreaId, false);
         }
 
         /// <summary>
@@ -228,6 +300,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DRABETROPermission parmDependent()
+        {
+            return parmDependent(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmDependent(DRABETROPermission _dependent)
+        {
+            return parmDependent(_dependent, false);
+        }
+
         /// <summary>
         /// The wire name is "Profile_Dependent".
         /// </summary>
@@ -258,6 +342,18 @@ namespace Dynamics.AX.Application
                     this.jvv("parmDependent");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmEOSRequest()
+        {
+            return parmEOSRequest(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmEOSRequest(DRABETROPermission _eOSRequest)
+        {
+            return parmEOSRequest(_eOSRequest, false);
         }
 
         /// <summary>
@@ -689,5 +785,29 @@ namespace Dynamics.AX.Application
             }
             return permission;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jeo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jep;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jeq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jer;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jes;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jet;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jeu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jev;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jew;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jex;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jey;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jez;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfd;
     }
 }

@@ -17,6 +17,18 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
         
+        [DebuggerHidden]
+        public DRABETROPermission parmExcuseRequest()
+        {
+            return parmExcuseRequest(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmExcuseRequest(DRABETROPermission _excuseRequest)
+        {
+            return parmExcuseRequest(_excuseRequest, false);
+        }
+
         /// <summary>
         /// The serialized member name "Request_ExcuseRequest" is the external contract, not the
         /// method name. Renaming the method is harmless, but changing this string breaks payloads
@@ -137,6 +149,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmGeneral_LetterRequest()
+        {
+            return parmGeneral_LetterRequest(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmGeneral_LetterRequest(DRABETROPermission _general_LetterRequest)
+        {
+            return parmGeneral_LetterRequest(_general_LetterRequest, false);
+        }
+
         /// <summary>
         /// The serialized name "Request_Letter" does not match the method name
         /// General_LetterRequest. Keep this string as it is when renaming either side.
@@ -230,6 +254,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmGeneralRequest()
+        {
+            return parmGeneralRequest(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmGeneralRequest(DRABETROPermission _generalRequest)
+        {
+            return parmGeneralRequest(_generalRequest, false);
+        }
+
         /// <summary>
         /// "Request_GeneralRequest" is the serialized key for this member and must not change for
         /// compatibility with existing data.
@@ -318,6 +354,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmIdentification()
+        {
+            return parmIdentification(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmIdentification(DRABETROPermission _identification)
+        {
+            return parmIdentification(_identification, false);
+        }
+
         /// <summary>
         /// The serialized key "Profile_Identification" belongs to a different prefix group than the
         /// request members. Keep it as it is.
@@ -403,6 +451,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_AttendanceLog()
+        {
+            return parmInq_AttendanceLog(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_AttendanceLog(DRABETROPermission _inq_AttendanceLog)
+        {
+            return parmInq_AttendanceLog(_inq_AttendanceLog, false);
+        }
+
         /// <summary>
         /// The serialized key is "Inquiry_AttendanceLog", while the method uses the Inq_ prefix.
         /// Only the key matters to consumers.
@@ -486,6 +546,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_EmployeeBalances()
+        {
+            return parmInq_EmployeeBalances(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_EmployeeBalances(DRABETROPermission _inq_EmployeeBalances)
+        {
+            return parmInq_EmployeeBalances(_inq_EmployeeBalances, false);
+        }
+
         /// <summary>
         /// "Inquiry_EmployeeBalances" is the serialized key for this member.
         /// </summary>
@@ -568,6 +640,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_excuseChart()
+        {
+            return parmInq_excuseChart(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_excuseChart(DRABETROPermission _inq_excuseChart)
+        {
+            return parmInq_excuseChart(_inq_excuseChart, false);
+        }
+
         /// <summary>
         /// The key "Inquiry_ExcuseChart" is capitalized differently from the method name
         /// parmInq_excuseChart. Both must stay as they are.
@@ -652,6 +736,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_LeaveChart()
+        {
+            return parmInq_LeaveChart(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmInq_LeaveChart(DRABETROPermission _inq_LeaveChart)
+        {
+            return parmInq_LeaveChart(_inq_LeaveChart, false);
+        }
+
         /// <summary>
         /// "Inquiry_LeaveChart" is the serialized key for this member.
         /// </summary>
@@ -690,5 +786,26 @@ namespace Dynamics.AX.Application
             }
             return this.jra(_inq_LeaveChart,a);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jff;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfj;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfl;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfr;
     }
 }

@@ -68,6 +68,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmInq_LoanedItems()
+        {
+            return parmInq_LoanedItems(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmInq_LoanedItems(DRABETROPermission _inq_LoanedItems)
+        {
+            return parmInq_LoanedItems(_inq_LoanedItems, false);
+        }
+
         /// <summary>
         /// Loaned items inquiry setting, serialized under the data member name
         /// "Inquiry_LoanedItems". Called with defaults it returns the current value without
@@ -162,6 +172,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmInq_MedicalInsurance()
+        {
+            return parmInq_MedicalInsurance(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmInq_MedicalInsurance(DRABETROPermission _inq_MedicalInsurance)
+        {
+            return parmInq_MedicalInsurance(_inq_MedicalInsurance, false);
+        }
+
         /// <summary>
         /// Medical insurance inquiry setting, serialized as "Inquiry_MedicalInsurance". Passing a
         /// as true turns the call into a read.
@@ -244,6 +264,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmInq_PostedTransaction()
+        {
+            return parmInq_PostedTransaction(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmInq_PostedTransaction(DRABETROPermission _inq_PostedTransaction)
+        {
+            return parmInq_PostedTransaction(_inq_PostedTransaction, false);
+        }
+
         /// <summary>
         /// Posted transaction inquiry setting, serialized as "Inquiry_PostedTransaction". With a
         /// true, the argument is ignored and the current value flows through.
@@ -324,6 +354,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmInq_TeamList()
+        {
+            return parmInq_TeamList(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmInq_TeamList(DRABETROPermission _inq_TeamList)
+        {
+            return parmInq_TeamList(_inq_TeamList, false);
+        }
+
         /// <summary>
         /// Team list inquiry setting, serialized as "Inquiry_TeamList". The flag a chooses between
         /// reading (true) and writing (false).
@@ -400,6 +440,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DRABETROPermissionDC.parmInq_TeamList", 1, @"Brivanor");
                 }
             }
+        }
+
+        public DRABETROPermission parmLeaveEncashment()
+        {
+            return parmLeaveEncashment(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmLeaveEncashment(DRABETROPermission _leaveEncashment)
+        {
+            return parmLeaveEncashment(_leaveEncashment, false);
         }
 
         /// <summary>
@@ -482,6 +532,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmLeavePlanRequest()
+        {
+            return parmLeavePlanRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmLeavePlanRequest(DRABETROPermission _leavePlanRequest)
+        {
+            return parmLeavePlanRequest(_leavePlanRequest, false);
+        }
+
         /// <summary>
         /// Leave plan request setting, serialized as "Request_LeavePlanRequest". Pass false for a
         /// to store the given value.
@@ -560,6 +620,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmLeaveRequest()
+        {
+            return parmLeaveRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmLeaveRequest(DRABETROPermission _leaveRequest)
+        {
+            return parmLeaveRequest(_leaveRequest, false);
+        }
+
         /// <summary>
         /// Leave request setting, serialized as "Request_LeaveRequest". With the default a the call
         /// only reads.
@@ -591,6 +661,11 @@ namespace Dynamics.AX.Application
                     jvv(@"parmLeaveRequest");
                 }
             }
+        }
+
+        public DRABETROPermission jrh(DRABETROPermission _leaveRequest)
+        {
+            return jrh(_leaveRequest, false);
         }
 
         /// <summary>
@@ -641,5 +716,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jft;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jfz;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jga;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgb;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgc;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jge;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgh;
     }
 }

@@ -5,6 +5,16 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public int parmSessionTimeOut()
+        {
+            return parmSessionTimeOut(default(int), true);
+        }
+
+        public int parmSessionTimeOut(int _sessionTimeOut)
+        {
+            return parmSessionTimeOut(_sessionTimeOut, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("SessionTimeOut")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -154,6 +164,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public DRABETROPermission parmTicketEncashment()
+        {
+            return parmTicketEncashment(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmTicketEncashment(DRABETROPermission _ticketEncashment)
+        {
+            return parmTicketEncashment(_ticketEncashment, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Request_TicketEncashment")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -269,6 +289,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public DRABETROPermission parmTicketRequest()
+        {
+            return parmTicketRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmTicketRequest(DRABETROPermission _ticketRequest)
+        {
+            return parmTicketRequest(_ticketRequest, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Request_TicketRequest")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -384,6 +414,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public DRABETROPermission parmTrainingPlanRequest()
+        {
+            return parmTrainingPlanRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmTrainingPlanRequest(DRABETROPermission _trainingPlanRequest)
+        {
+            return parmTrainingPlanRequest(_trainingPlanRequest, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Request_TrainingPlan")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -496,6 +536,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public DRABETROPermission parmTrainingRequest()
+        {
+            return parmTrainingRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmTrainingRequest(DRABETROPermission _trainingRequest)
+        {
+            return parmTrainingRequest(_trainingRequest, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Request_TrainingRequest")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -607,6 +657,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public DRABETROPermission parmTrainingReturnRequest()
+        {
+            return parmTrainingReturnRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmTrainingReturnRequest(DRABETROPermission _trainingReturnRequest)
+        {
+            return parmTrainingReturnRequest(_trainingReturnRequest, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Request_TrainingReturnRequest")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -716,6 +776,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public long parmWorkerRecId()
+        {
+            return parmWorkerRecId(default(long), true);
+        }
+
+        public long parmWorkerRecId(long _workerRecId)
+        {
+            return parmWorkerRecId(_workerRecId, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("WorkerRecId")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -827,6 +897,16 @@ namespace Dynamics.AX.Application
             return xppMethodRetValue;
         }
         
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmOtpAuthentication()
+        {
+            return parmOtpAuthentication(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmOtpAuthentication(Microsoft.Dynamics.Ax.Xpp.NoYes _otpAuthentication)
+        {
+            return parmOtpAuthentication(_otpAuthentication, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("OTP_Authentication")]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

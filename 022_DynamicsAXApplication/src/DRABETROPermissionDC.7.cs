@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public System.String jtj()
+        {
+            return jtj(default(System.String), true);
+        }
+
         /// <summary>
         /// Stores the company logo string and returns it, truncated to the ImageDataString EDT
         /// length. Pre handlers can rewrite the input before it is stored. Post handlers can
@@ -93,6 +99,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public NoYes parmInternalUser()
+        {
+            return parmInternalUser(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmInternalUser(NoYes _internalUser)
+        {
+            return parmInternalUser(_internalUser, false);
+        }
+
         /// <summary>
         /// Serialized under the data member name InternalUser. When a is true, the passed value is
         /// replaced with the current field before anything else runs. The call then writes the
@@ -147,6 +165,12 @@ namespace Dynamics.AX.Application
 
             // No wrappers are registered, so the base body stores and returns the value.
             return this.jtk(_internalUser, a);
+        }
+
+        [DebuggerHidden]
+        public NoYes jtk()
+        {
+            return jtk(default(NoYes), true);
         }
 
         /// <summary>
@@ -209,6 +233,18 @@ namespace Dynamics.AX.Application
                 {   ManagedSessionState.LeavePublisherScope(@"class:DRABETROPermissionDC.parmInternalUser", 1, @"Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmPeriodicPayment()
+        {
+            return parmPeriodicPayment(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmPeriodicPayment(DRABETROPermission _periodicPayment)
+        {
+            return parmPeriodicPayment(_periodicPayment, false);
         }
 
         /// <summary>
@@ -316,6 +352,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DRABETROPermission parmLoanTransaction()
+        {
+            return parmLoanTransaction(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmLoanTransaction(DRABETROPermission _loanTransaction)
+        {
+            return parmLoanTransaction(_loanTransaction, false);
+        }
+
         /// <summary>
         /// Serialized as LoanTransaction. With a true, the stored field replaces the argument, so
         /// the call returns the current value.
@@ -358,6 +406,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.jtm(_loanTransaction, a);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission jtm()
+        {
+            return jtm(default(DRABETROPermission), true);
         }
 
         /// <summary>
@@ -418,6 +472,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public NoYes parmDoRegsiter()
+        {
+            return parmDoRegsiter(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmDoRegsiter(NoYes _doRegsiter)
+        {
+            return parmDoRegsiter(_doRegsiter, false);
+        }
+
         /// <summary>
         /// The data member name doRegsiter is spelled exactly as it appears in the serialized
         /// contract. Renaming it would change the serialized field name.
@@ -460,6 +526,12 @@ namespace Dynamics.AX.Application
 
             return this.jtn(_doRegsiter, a);
         }
+        [DebuggerHidden]
+        public NoYes jtn()
+        {
+            return jtn(default(NoYes), true);
+        }
+
 
         /// <summary>
         /// Base body for doRegsiter. Pre handlers may change the stored value, while post handlers
@@ -519,6 +591,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowCheckinCheckout()
+        {
+            return parmAllowCheckinCheckout(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowCheckinCheckout(NoYes _allowCheckinCheckout)
+        {
+            return parmAllowCheckinCheckout(_allowCheckinCheckout, false);
+        }
+
         /// <summary>
         /// Serialized as allowCheckinCheckout. With a true, the current field replaces the
         /// argument.
@@ -560,6 +644,12 @@ namespace Dynamics.AX.Application
 
             return this.jto(_allowCheckinCheckout, a);
         }
+        [DebuggerHidden]
+        public NoYes jto()
+        {
+            return jto(default(NoYes), true);
+        }
+
 
         /// <summary>
         /// Base body for allowCheckinCheckout, with the same handler order and int round trip as
@@ -619,6 +709,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public NoYes parmRestrictMultiDeviceCheckin()
+        {
+            return parmRestrictMultiDeviceCheckin(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmRestrictMultiDeviceCheckin(NoYes _restrictMultiDeviceCheckin)
+        {
+            return parmRestrictMultiDeviceCheckin(_restrictMultiDeviceCheckin, false);
+        }
+
         /// <summary>
         /// Serialized as restrictMultiDeviceCheckin. With a true, the current field replaces the
         /// argument.
@@ -660,6 +762,12 @@ namespace Dynamics.AX.Application
 
             return this.jtp(_restrictMultiDeviceCheckin, a);
         }
+        [DebuggerHidden]
+        public NoYes jtp()
+        {
+            return jtp(default(NoYes), true);
+        }
+
 
         /// <summary>
         /// Base body for restrictMultiDeviceCheckin. The field is assigned between the pre and post
@@ -717,6 +825,18 @@ namespace Dynamics.AX.Application
                 {   ManagedSessionState.LeavePublisherScope(@"class:DRABETROPermissionDC.parmRestrictMultiDeviceCheckin", 1, @"Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmMyTask()
+        {
+            return parmMyTask(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmMyTask(DRABETROPermission _myTask)
+        {
+            return parmMyTask(_myTask, false);
         }
 
         /// <summary>

@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class DRABETROPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public DRABETROPermission parmVisaRequest()
+        {
+            return parmVisaRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmVisaRequest(DRABETROPermission _visaRequest)
+        {
+            return parmVisaRequest(_visaRequest, false);
+        }
+
         /// <summary>
         /// The name given to DataMemberAttribute is the key this value is serialized under, so
         /// renaming it changes the contract that callers exchange.
@@ -116,6 +126,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowOpenJobs()
+        {
+            return parmShowOpenJobs(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmShowOpenJobs(Microsoft.Dynamics.Ax.Xpp.NoYes _openJobs)
+        {
+            return parmShowOpenJobs(_openJobs, false);
+        }
+
         /// <summary>
         /// Serialized under the key ShowOpenJobs, while the field and parameter use the name
         /// openJobs.
@@ -201,6 +221,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public DRABETROPermission parmShowGrossSalary()
+        {
+            return parmShowGrossSalary(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmShowGrossSalary(DRABETROPermission _grossSalary)
+        {
+            return parmShowGrossSalary(_grossSalary, false);
+        }
+
         /// <summary>
         /// Serialized under the key ShowGrossSalary, which the field name grossSalary does not
         /// match.
@@ -284,6 +314,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public DRABETROPermission parmShowEmergencyContact()
+        {
+            return parmShowEmergencyContact(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmShowEmergencyContact(DRABETROPermission _emergencyContact)
+        {
+            return parmShowEmergencyContact(_emergencyContact, false);
+        }
+
         /// <summary>
         /// Serialized under the key ShowEmergencyContact, backed by the emergencyContact field.
         /// </summary>
@@ -365,6 +405,16 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public string parmInactiveReason()
+        {
+            return parmInactiveReason(default(string), true);
+        }
+
+        public string parmInactiveReason(string _inactiveReason)
+        {
+            return parmInactiveReason(_inactiveReason, false);
         }
 
         /// <summary>
@@ -454,6 +504,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public DRABETROPermission parmVisitorRequest()
+        {
+            return parmVisitorRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmVisitorRequest(DRABETROPermission _visitorRequest)
+        {
+            return parmVisitorRequest(_visitorRequest, false);
+        }
+
         /// <summary>
         /// Serialized under the key VisitorRequest.
         /// </summary>
@@ -533,6 +593,16 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        public DRABETROPermission parmEventRequest()
+        {
+            return parmEventRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmEventRequest(DRABETROPermission _eventRequest)
+        {
+            return parmEventRequest(_eventRequest, false);
         }
 
         /// <summary>
@@ -616,6 +686,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public DRABETROPermission parmQRcodeParking()
+        {
+            return parmQRcodeParking(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmQRcodeParking(DRABETROPermission _qrCodeParking)
+        {
+            return parmQRcodeParking(_qrCodeParking, false);
+        }
+
         /// <summary>
         /// Serialized under the key QRCodeParking, whose capitalization differs from the method
         /// name parmQRcodeParking.
@@ -697,5 +777,29 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jon;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jop;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jor;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jos;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jot;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jou;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jov;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jow;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jox;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpc;
     }
 }

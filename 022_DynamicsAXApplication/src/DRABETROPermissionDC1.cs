@@ -75,6 +75,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPermission parmThemesColor()
+        {
+            return parmThemesColor(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmThemesColor(DRABETROPermission _themesColor)
+        {
+            return parmThemesColor(_themesColor, false);
+        }
+
         /// <summary>
         /// Serialized as defaultThemesColor. The data member name differs from the method name and
         /// must stay stable for clients that read the contract.
@@ -172,6 +184,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPermission parmHideApplicationPrivacy()
+        {
+            return parmHideApplicationPrivacy(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmHideApplicationPrivacy(DRABETROPermission _hideApplicationPrivacy)
+        {
+            return parmHideApplicationPrivacy(_hideApplicationPrivacy, false);
+        }
+
         /// <summary>
         /// Serialized as hideApplicationPrivacy. The a flag works as in the other accessors: true
         /// reads, false writes.
@@ -205,6 +229,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmHideApplicationPrivacy");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission juh()
+        {
+            return juh(default(DRABETROPermission), true);
         }
 
         /// <summary>
@@ -253,6 +283,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmStories()
+        {
+            return parmStories(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmStories(DRABETROPermission _stories)
+        {
+            return parmStories(_stories, false);
         }
 
         /// <summary>
@@ -329,6 +371,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmQRInfo()
+        {
+            return parmQRInfo(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmQRInfo(DRABETROPermission _QRInfo)
+        {
+            return parmQRInfo(_QRInfo, false);
         }
 
         /// <summary>
@@ -408,6 +462,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmMandatoryTermsCondition()
+        {
+            return parmMandatoryTermsCondition(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMandatoryTermsCondition(NoYes _mandatoryTermsCondition)
+        {
+            return parmMandatoryTermsCondition(_mandatoryTermsCondition, false);
+        }
+
         /// <summary>
         /// Serialized as mandatoryTermsCondition. It holds a NoYes value, unlike the permission
         /// enums above.
@@ -437,6 +503,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmMandatoryTermsCondition");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public NoYes juk()
+        {
+            return juk(default(NoYes), true);
         }
 
         /// <summary>
@@ -487,6 +559,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmApplicationTermsConditionUser()
+        {
+            return parmApplicationTermsConditionUser(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmApplicationTermsConditionUser(NoYes _applicationTermsConditionUser)
+        {
+            return parmApplicationTermsConditionUser(_applicationTermsConditionUser, false);
+        }
+
         /// <summary>
         /// Serialized as applicationTermsConditionUser.
         /// </summary>
@@ -515,6 +599,18 @@ namespace Dynamics.AX.Application
                     this.jvv("parmApplicationTermsConditionUser");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public NoYes jul()
+        {
+            return jul(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes jul(NoYes _applicationTermsConditionUser)
+        {
+            return jul(_applicationTermsConditionUser, false);
         }
 
         /// <summary>
@@ -564,6 +660,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmMicrosoftDefenderAzureBlob()
+        {
+            return parmMicrosoftDefenderAzureBlob(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMicrosoftDefenderAzureBlob(NoYes _defenderAzureBlob)
+        {
+            return parmMicrosoftDefenderAzureBlob(_defenderAzureBlob, false);
+        }
+
         /// <summary>
         /// Serialized as MicrosoftDefenderAzureBlob, while the backing field is defenderAzureBlob.
         /// </summary>
@@ -598,5 +706,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jme;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jml;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmp;
     }
 }

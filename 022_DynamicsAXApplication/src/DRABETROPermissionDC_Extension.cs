@@ -14,6 +14,18 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPermissionDC
     {
         #region Method parmMicrosoftDefenderAzureBlob
+        [DebuggerHidden]
+        public NoYes jum()
+        {
+            return jum(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes jum(NoYes _defenderAzureBlob)
+        {
+            return jum(_defenderAzureBlob, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public NoYes jum([In] NoYes _defenderAzureBlob, [In][DefaultParameterValue(true)] bool a)
@@ -64,6 +76,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmHomeCheckInGroup
+        [DebuggerHidden]
+        public DRABETROPermission parmHomeCheckInGroup()
+        {
+            return parmHomeCheckInGroup(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmHomeCheckInGroup(DRABETROPermission _homeCheckInGroup)
+        {
+            return parmHomeCheckInGroup(_homeCheckInGroup, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -102,6 +126,12 @@ namespace Dynamics.AX.Application
                     jvv("parmHomeCheckInGroup");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission jun(DRABETROPermission _homeCheckInGroup)
+        {
+            return jun(_homeCheckInGroup, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -163,6 +193,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmHome_AttendanceSourceGroupp
+        [DebuggerHidden]
+        public DRABETROAttendanceSource parmHome_AttendanceSourceGroupp()
+        {
+            return parmHome_AttendanceSourceGroupp(default(DRABETROAttendanceSource), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttendanceSource parmHome_AttendanceSourceGroupp(DRABETROAttendanceSource _home_AttendanceSourceGroup)
+        {
+            return parmHome_AttendanceSourceGroupp(_home_AttendanceSourceGroup, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -194,6 +236,12 @@ namespace Dynamics.AX.Application
                     jvv("parmHome_AttendanceSourceGroupp");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttendanceSource juo(DRABETROAttendanceSource _home_AttendanceSourceGroup)
+        {
+            return juo(_home_AttendanceSourceGroup, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -244,6 +292,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmTravelTrip
+        [DebuggerHidden]
+        public DRABETROPermission parmTravelTrip()
+        {
+            return parmTravelTrip(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmTravelTrip(DRABETROPermission _travelTrip)
+        {
+            return parmTravelTrip(_travelTrip, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -273,6 +333,12 @@ namespace Dynamics.AX.Application
                     jvv("parmTravelTrip");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission jup()
+        {
+            return jup(default(DRABETROPermission), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -321,6 +387,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmTravelCalim
+        [DebuggerHidden]
+        public DRABETROPermission parmTravelCalim()
+        {
+            return parmTravelCalim(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmTravelCalim(DRABETROPermission _travelCalim)
+        {
+            return parmTravelCalim(_travelCalim, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -350,6 +428,12 @@ namespace Dynamics.AX.Application
                     jvv("parmTravelCalim");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission juq(DRABETROPermission _travelCalim)
+        {
+            return juq(_travelCalim, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -398,6 +482,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmTravelTraining
+        [DebuggerHidden]
+        public DRABETROPermission parmTravelTraining()
+        {
+            return parmTravelTraining(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission parmTravelTraining(DRABETROPermission _travelTraining)
+        {
+            return parmTravelTraining(_travelTraining, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -427,6 +523,18 @@ namespace Dynamics.AX.Application
                     jvv("parmTravelTraining");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission jur()
+        {
+            return jur(default(DRABETROPermission), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPermission jur(DRABETROPermission _travelTraining)
+        {
+            return jur(_travelTraining, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -475,6 +583,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmHideEosBalance
+        [DebuggerHidden]
+        public NoYes parmHideEosBalance()
+        {
+            return parmHideEosBalance(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHideEosBalance(NoYes _hideEosBalance)
+        {
+            return parmHideEosBalance(_hideEosBalance, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -504,6 +624,12 @@ namespace Dynamics.AX.Application
                     jvv("parmHideEosBalance");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public NoYes jus(NoYes _hideEosBalance)
+        {
+            return jus(_hideEosBalance, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -552,6 +678,18 @@ namespace Dynamics.AX.Application
         #endregion
 
         #region Method parmShowMRNNumber
+        [DebuggerHidden]
+        public string parmShowMRNNumber()
+        {
+            return parmShowMRNNumber(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmShowMRNNumber(string _showMRNNumber)
+        {
+            return parmShowMRNNumber(_showMRNNumber, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -629,6 +767,30 @@ namespace Dynamics.AX.Application
             return  FunctionReturnValue;
         }
         #endregion
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jms;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jna;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jne;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnf;
     }
     #endregion
 }

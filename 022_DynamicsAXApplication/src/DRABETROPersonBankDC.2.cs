@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonBankDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string parmBankRegNum()
+        {
+            return parmBankRegNum(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBankRegNum(string _regNum)
+        {
+            return parmBankRegNum(_regNum, false);
+        }
+
         [Attributes.DataMemberAttribute("BankRegNum")]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute]
@@ -143,6 +155,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmLocationCode()
+        {
+            return parmLocationCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocationCode(string _locationCode)
+        {
+            return parmLocationCode(_locationCode, false);
+        }
+
         [Attributes.DataMemberAttribute("LocationCode")]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute]
@@ -251,6 +275,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
+        }
+
         [Attributes.DataMemberAttribute("Attachment file name")]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute]
@@ -354,6 +390,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
         }
 
         [Attributes.DataMemberAttribute("Attachment for Web")]
@@ -461,6 +509,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         [Attributes.DataMemberAttribute("HasAttachment")]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute]
@@ -566,6 +626,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
         [Attributes.DataMemberAttribute("NoOfAttachment")]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHiddenAttribute]
@@ -667,6 +739,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmBankName()
+        {
+            return parmBankName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBankName(string _bankName)
+        {
+            return parmBankName(_bankName, false);
         }
 
         [Attributes.DataMemberAttribute("Bank Name")]

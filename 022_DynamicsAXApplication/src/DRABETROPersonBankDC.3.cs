@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Runtime.Serialization;
-    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
     using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 
     public partial class DRABETROPersonBankDC : XppObjectBase

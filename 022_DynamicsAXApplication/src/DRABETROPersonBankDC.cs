@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonBankDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string fpq()
+        {
+            return fpq(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string fpq(string _IBAN)
+        {
+            return fpq(_IBAN, false);
+        }
+
         /// <summary>
         /// This is the body behind the IBAN accessor: pre handler, truncation to the BankIBAN
         /// field, assignment, then post handler. It always writes the field, even on a read-style
@@ -91,6 +103,18 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        [DebuggerHidden]
+        public string parmSWIFTNo()
+        {
+            return parmSWIFTNo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmSWIFTNo(string _swiftCode)
+        {
+            return parmSWIFTNo(_swiftCode, false);
+        }
+
         [Attributes.DataMember("SWIFTNo"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual string parmSWIFTNo(string _swiftCode, bool a = true)
         {
@@ -133,6 +157,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string fpr(string _swiftCode)
+        {
+            return fpr(_swiftCode, false);
+        }
+
 
         /// <summary>
         /// This is the SWIFTNo body. It follows the same order as the IBAN body: pre handler,
@@ -200,6 +230,18 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        [DebuggerHidden]
+        public string parmBranchNumber()
+        {
+            return parmBranchNumber(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBranchNumber(string _branchNumber)
+        {
+            return parmBranchNumber(_branchNumber, false);
+        }
+
         [Attributes.DataMember("BranchNumber"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual string parmBranchNumber(string _branchNumber, bool a = true)
         {
@@ -232,6 +274,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string fps()
+        {
+            return fps(default(string), true);
+        }
+
 
         /// <summary>
         /// This is the branch number body, truncated to the HcmBankBranchNumber field both before
@@ -299,6 +347,18 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        [DebuggerHidden]
+        public string parmBranchName()
+        {
+            return parmBranchName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBranchName(string _branchName)
+        {
+            return parmBranchName(_branchName, false);
+        }
+
         [Attributes.DataMember("BranchName"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual string parmBranchName(string _branchName, bool a = true)
         {
@@ -330,6 +390,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string fpt(string _branchName)
+        {
+            return fpt(_branchName, false);
+        }
+
 
         /// <summary>
         /// This is the branch name body, truncated to the HcmBankBranchName field both before and
@@ -396,6 +462,18 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        [DebuggerHidden]
+        public HcmApprovalStatus parmApprovalStatus()
+        {
+            return parmApprovalStatus(default(HcmApprovalStatus), true);
+        }
+
+        [DebuggerHidden]
+        public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+        {
+            return parmApprovalStatus(_approvalStatus, false);
+        }
+
         [Attributes.DataMember("ApprovalStatus"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus, bool a = true)
         {
@@ -427,6 +505,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public HcmApprovalStatus fpu()
+        {
+            return fpu(default(HcmApprovalStatus), true);
+        }
+
 
         /// <summary>
         /// This is the approval status body. An enum has no field length, so nothing is truncated,
@@ -496,6 +580,18 @@ namespace Dynamics.AX.Application
             return status;
         }
 
+        [DebuggerHidden]
+        public string parmBankGroupId()
+        {
+            return parmBankGroupId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBankGroupId(string _bankGroup)
+        {
+            return parmBankGroupId(_bankGroup, false);
+        }
+
         [Attributes.DataMember("BankGroupId"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual string parmBankGroupId(string _bankGroup, bool a = true)
         {
@@ -527,6 +623,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string fpv(string _bankGroup)
+        {
+            return fpv(_bankGroup, false);
+        }
+
 
         /// <summary>
         /// This is the bank group body, truncated to the BankGroupId field both before and after
@@ -593,6 +695,18 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        [DebuggerHidden]
+        public NoYes parmisPayrollAccount()
+        {
+            return parmisPayrollAccount(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmisPayrollAccount(NoYes _isPayrollAccount)
+        {
+            return parmisPayrollAccount(_isPayrollAccount, false);
+        }
+
         [Attributes.DataMember("isPayrollAccount"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual NoYes parmisPayrollAccount(NoYes _isPayrollAccount, bool a = true)
         {
@@ -624,6 +738,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public NoYes fpw()
+        {
+            return fpw(default(NoYes), true);
+        }
+
 
         /// <summary>
         /// This is the payroll account flag body. Like the approval status body, it stores the enum
@@ -692,6 +812,18 @@ namespace Dynamics.AX.Application
             return yes;
         }
 
+        [DebuggerHidden]
+        public NoYes parmPaymentCard()
+        {
+            return parmPaymentCard(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmPaymentCard(NoYes _isPaymentCard)
+        {
+            return parmPaymentCard(_isPaymentCard, false);
+        }
+
         [Attributes.DataMember("isPaymentCard"), EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden(), OptionalParameterGeneratedMethod]
         public virtual NoYes parmPaymentCard(NoYes _isPaymentCard, bool a = true)
         {
@@ -726,5 +858,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fmw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fmx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fmy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fmz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fna;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fne;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fng;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fni;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnj;
     }
 }

@@ -36,6 +36,18 @@ namespace Dynamics.AX.Application
                 this.@new();
             }
         }
+        [DebuggerHidden]
+        public List parmPersonBankList()
+        {
+            return parmPersonBankList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPersonBankList(List _PersonBankList)
+        {
+            return parmPersonBankList(_PersonBankList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]

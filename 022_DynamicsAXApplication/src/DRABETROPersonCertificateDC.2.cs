@@ -7,6 +7,16 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonCertificateDC : XppObjectBase
     {
+        public Date parmIssueDate()
+        {
+            return parmIssueDate(default(Date), true);
+        }
+
+        public Date parmIssueDate(Date _issueDate)
+        {
+            return parmIssueDate(_issueDate, false);
+        }
+
         /// <summary>
         /// Data member for the issue date. When useCurrentValue is true, the date passed in is
         /// replaced by the stored date, so the call only reads. Pass false to write.
@@ -111,6 +121,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return __pdmretres;
+        }
+
+        public string parmNote()
+        {
+            return parmNote(default(string), true);
+        }
+
+        public string parmNote(string _note)
+        {
+            return parmNote(_note, false);
         }
 
         /// <summary>
@@ -297,6 +317,16 @@ namespace Dynamics.AX.Application
             return __pdmretres;
         }
 
+        public long parmPerson()
+        {
+            return parmPerson(default(long), true);
+        }
+
+        public long parmPerson(long _person)
+        {
+            return parmPerson(_person, false);
+        }
+
         /// <summary>
         /// Data member for the person reference. It can be set directly, but a later write to the
         /// worker replaces it.
@@ -378,6 +408,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return __pdmretres;
+        }
+
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
         }
 
         /// <summary>
@@ -469,6 +509,16 @@ namespace Dynamics.AX.Application
             return __pdmretres;
         }
 
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         /// <summary>
         /// Data member for the record id. It is stored as given. No lookup or check is made against
         /// any table.
@@ -548,6 +598,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return __pdmretres;
+        }
+
+        public int parmRecVersion()
+        {
+            return parmRecVersion(default(int), true);
+        }
+
+        public int parmRecVersion(int _recVersion)
+        {
+            return parmRecVersion(_recVersion, false);
         }
 
         /// <summary>
@@ -630,6 +690,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return __pdmretres;
+        }
+
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
         }
 
         /// <summary>

@@ -15,6 +15,12 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class DRABETROPersonCertificateDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public long parmPersonCertificateRecId(long _personCertificateRecId)
+        {
+            return parmPersonCertificateRecId(_personCertificateRecId, false);
+        }
+
         /// <summary>
         /// The exposed data contract member of the private field
         /// </summary>
@@ -121,6 +127,12 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public int parmPersonCertificateRecVersion(int _personCertificateRecVersion)
+        {
+            return parmPersonCertificateRecVersion(_personCertificateRecVersion, false);
+        }
+
         /// <summary>
         /// The exposed data contract member of the private field
         /// </summary>
@@ -206,6 +218,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         /// <summary>
         /// The exposed data contract member of the private field
         /// </summary>
@@ -291,6 +315,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
         /// <summary>
         /// The exposed data contract member of the private field
         /// </summary>
@@ -374,6 +410,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         /// <summary>
         /// The exposed data contract member of the private field
         /// </summary>
@@ -463,6 +511,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public NoYes parmCompleted()
+        {
+            return parmCompleted(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmCompleted(NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
+        }
+
         /// <summary>
         /// The exposed data contract member of the private field
         /// </summary>
@@ -663,5 +723,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bys;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byt;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate byz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bza;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bzc;
     }
 }

@@ -257,6 +257,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         /// <summary>
         /// Data-member accessor. When useDefault is true the passed value is ignored and the
         /// current field is returned; when false the value is stored. Registered extensions run
@@ -295,6 +307,18 @@ namespace Dynamics.AX.Application
                 result = this.cau(_workItemInstanceId, useDefault);
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public Guid cau()
+        {
+            return cau(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid cau(Guid _workItemInstanceId)
+        {
+            return cau(_workItemInstanceId, false);
         }
 
         /// <summary>
@@ -349,6 +373,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public HcmApprovalStatus parmApprovalStatus()
+        {
+            return parmApprovalStatus(default(HcmApprovalStatus), true);
+        }
+
+        [DebuggerHidden]
+        public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+        {
+            return parmApprovalStatus(_approvalStatus, false);
+        }
+
         /// <summary>
         /// Data-member accessor for the approval status. It takes the same get-or-set path as the
         /// other accessors, with extensions run first when any are registered.
@@ -384,6 +420,12 @@ namespace Dynamics.AX.Application
                 result = this.cav(_approvalStatus, useDefault);
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public HcmApprovalStatus cav(HcmApprovalStatus _approvalStatus)
+        {
+            return cav(_approvalStatus, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -428,6 +470,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
         }
 
         /// <summary>
@@ -513,6 +567,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Data-member accessor for the edit right. It follows the same pattern as the delete
         /// accessor, and in cas both are set from the same value.
@@ -592,6 +658,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> cbi()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROPersonCertificateDC).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void cbj(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROPersonCertificateDC).TypeHandle.Value, 901), _value);
         }
     }
 }

@@ -253,6 +253,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public string parmComments()
+    {
+        return parmComments(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmComments(string _comments)
+    {
+        return parmComments(_comments, false);
+    }
+
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -329,6 +341,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPersonCertificateDC.parmComments", 1, "Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public long parmWorker()
+    {
+        return parmWorker(default(long), true);
+    }
+
+    [DebuggerHidden]
+    public long parmWorker(long _workerRecid)
+    {
+        return parmWorker(_workerRecid, false);
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -408,6 +432,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public DRABETROSourceRequest parmSourceType()
+    {
+        return parmSourceType(default(DRABETROSourceRequest), true);
+    }
+
+    [DebuggerHidden]
+    public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+    {
+        return parmSourceType(_sourceType, false);
+    }
+
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -483,6 +519,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPersonCertificateDC.parmSourceType", 1, "Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public string parmCertificateTypeId()
+    {
+        return parmCertificateTypeId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmCertificateTypeId(string _certificateTypeId)
+    {
+        return parmCertificateTypeId(_certificateTypeId, false);
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -561,6 +609,18 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPersonCertificateDC.parmCertificateTypeId", 1, "Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmExpirateDate()
+    {
+        return parmExpirateDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+    }
+
+    [DebuggerHidden]
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmExpirateDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _expirationDate)
+    {
+        return parmExpirateDate(_expirationDate, false);
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

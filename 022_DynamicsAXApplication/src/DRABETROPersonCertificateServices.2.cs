@@ -282,5 +282,8 @@ namespace Dynamics.AX.Application
                     this.releaseChainStack("editPersonCertificate");
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jxq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jxr;
     }
 }

@@ -18,6 +18,12 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class DRABETROPersonCertificateServices : XppObjectBase
 	{
+		[DebuggerHidden]
+		public DRABETROCreateEditDC jyz(DRABETROPersonCertificateDC _contract, string _dataAreaid)
+		{
+		    return jyz(_contract, _dataAreaid, default(string), true);
+		}
+
 		/// <summary>
 		/// Generated method for X++ method editPersonCertificate
 		/// </summary>
@@ -260,6 +266,12 @@ namespace Dynamics.AX.Application
 				essPersonCertificate?.dispose();
 			}
 			return RetVal;
+		}
+
+		[DebuggerHidden]
+		public DRABETROLookupListDC getCertificateType_Lookup(string _dataAreaid, string _LanguageId)
+		{
+		    return getCertificateType_Lookup(_dataAreaid, _LanguageId, false);
 		}
 
 		/// <summary>

@@ -412,5 +412,17 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jxy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jxz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jya;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jye;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyf;
     }
 }

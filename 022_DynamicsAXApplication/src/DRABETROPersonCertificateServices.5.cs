@@ -245,6 +245,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public DRABETROServiceStatusDC isMandatoryAttachment(string _dataAreaId)
+        {
+            return isMandatoryAttachment(_dataAreaId, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         public virtual DRABETROServiceStatusDC isMandatoryAttachment(
@@ -353,6 +358,11 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public DRABETROServiceBooleanDC reject(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
         public virtual DRABETROServiceBooleanDC reject(
@@ -389,5 +399,11 @@ namespace Dynamics.AX.Application
                 if (CallerInfo_1.Count <= 0) leaveCoCMonitor("reject");
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jym;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyn;
     }
 }

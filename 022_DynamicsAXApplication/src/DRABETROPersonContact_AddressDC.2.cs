@@ -76,6 +76,18 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
+		[DebuggerHidden]
+		public string parmLastNamePrefix()
+		{
+		    return parmLastNamePrefix(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmLastNamePrefix(string _lastNamePrefix)
+		{
+		    return parmLastNamePrefix(_lastNamePrefix, false);
+		}
+
 		/// <summary>
 		/// Public entry point for the LastNamePrefix data member. It routes through
 		/// chain-of-command extensions when any are registered, otherwise straight to the Base
@@ -175,6 +187,18 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
+		[DebuggerHidden]
+		public string parmCountryRegionId()
+		{
+		    return parmCountryRegionId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmCountryRegionId(string _countryRegionId)
+		{
+		    return parmCountryRegionId(_countryRegionId, false);
+		}
+
 		/// <summary>
 		/// Entry point for the CountryRegionId data member. When __bset is true, the argument is
 		/// replaced by the stored field before anything else runs.
@@ -256,6 +280,18 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressDC.parmCountryRegionId", 1, "Brivanor");
 			}
 			return ret;
+		}
+
+		[DebuggerHidden]
+		public string parmZipCodeId()
+		{
+		    return parmZipCodeId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmZipCodeId(string _zipCodeId)
+		{
+		    return parmZipCodeId(_zipCodeId, false);
 		}
 
 		/// <summary>
@@ -340,6 +376,18 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
+		[DebuggerHidden]
+		public string parmStreetNumber()
+		{
+		    return parmStreetNumber(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmStreetNumber(string _streetNumber)
+		{
+		    return parmStreetNumber(_streetNumber, false);
+		}
+
 		/// <summary>
 		/// Entry point for the streetNumber data member, which has a lowercase contract name. When
 		/// __bset is true, the argument is replaced by the stored field.
@@ -420,6 +468,18 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressDC.parmStreetNumber", 1, "Brivanor");
 			}
 			return ret;
+		}
+
+		[DebuggerHidden]
+		public string parmBuildingCompliment()
+		{
+		    return parmBuildingCompliment(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmBuildingCompliment(string _buildingCompliment)
+		{
+		    return parmBuildingCompliment(_buildingCompliment, false);
 		}
 
 		/// <summary>
@@ -504,6 +564,18 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
+		[DebuggerHidden]
+		public string parmAddressPostBox()
+		{
+		    return parmAddressPostBox(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmAddressPostBox(string _addressPostBox)
+		{
+		    return parmAddressPostBox(_addressPostBox, false);
+		}
+
 		/// <summary>
 		/// Entry point for the AddressPostBox data member. When __bset is true, the argument is
 		/// replaced by the stored field.
@@ -584,6 +656,18 @@ namespace Dynamics.AX.Application
 					ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressDC.parmAddressPostBox", 1, "Brivanor");
 			}
 			return ret;
+		}
+
+		[DebuggerHidden]
+		public string parmDistrictName()
+		{
+		    return parmDistrictName(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmDistrictName(string _districtName)
+		{
+		    return parmDistrictName(_districtName, false);
 		}
 
 		/// <summary>

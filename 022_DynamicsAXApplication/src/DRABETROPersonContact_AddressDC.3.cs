@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROPersonContact_AddressDC : XppObjectBase
 	{
+		public string hsn(string _description)
+		{
+		    return hsn(_description, false);
+		}
+
 		/// <summary>
 		/// Body of the parmDescription accessor, run by the pre handler, the truncating store and
 		/// the post handler. The flag a is not read here, so every call stores _description.
@@ -73,6 +78,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		public LogisticsElectronicAddressMethodType parmType()
+		{
+		    return parmType(default(LogisticsElectronicAddressMethodType), true);
+		}
+
+		public LogisticsElectronicAddressMethodType parmType(LogisticsElectronicAddressMethodType _type)
+		{
+		    return parmType(_type, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -171,6 +186,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmLocator()
+		{
+		    return parmLocator(default(string), true);
+		}
+
+		public string parmLocator(string _locator)
+		{
+		    return parmLocator(_locator, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -257,6 +282,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmLocatorExtension()
+		{
+		    return parmLocatorExtension(default(string), true);
+		}
+
+		public string parmLocatorExtension(string _locatorExtension)
+		{
+		    return parmLocatorExtension(_locatorExtension, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -338,6 +373,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		public NoYes parmIsParimary()
+		{
+		    return parmIsParimary(default(NoYes), true);
+		}
+
+		public NoYes parmIsParimary(NoYes _isParimary)
+		{
+		    return parmIsParimary(_isParimary, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -423,6 +468,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public NoYes parmIsPrivate()
+		{
+		    return parmIsPrivate(default(NoYes), true);
+		}
+
+		public NoYes parmIsPrivate(NoYes _isPrivate)
+		{
+		    return parmIsPrivate(_isPrivate, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -503,6 +558,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public NoYes parmInstantMessage()
+		{
+		    return parmInstantMessage(default(NoYes), true);
+		}
+
+		public NoYes parmInstantMessage(NoYes _instantMessage)
+		{
+		    return parmInstantMessage(_instantMessage, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -581,6 +646,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		public NoYes parmIsMobilePhone()
+		{
+		    return parmIsMobilePhone(default(NoYes), true);
+		}
+
+		public NoYes parmIsMobilePhone(NoYes _isMobilePhone)
+		{
+		    return parmIsMobilePhone(_isMobilePhone, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

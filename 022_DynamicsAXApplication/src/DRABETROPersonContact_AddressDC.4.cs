@@ -78,6 +78,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmRelationshipTypeId()
+        {
+            return parmRelationshipTypeId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRelationshipTypeId(string _relationshipTypeId)
+        {
+            return parmRelationshipTypeId(_relationshipTypeId, false);
+        }
+
         /// <summary>
         /// ID de type de relation de l'adresse de l'enregistrement.
         /// </summary>
@@ -180,6 +192,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmSelfParty()
+        {
+            return parmSelfParty(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmSelfParty(long _selfParty)
+        {
+            return parmSelfParty(_selfParty, false);
+        }
+
         /// <summary>
         /// Self Party.
         /// </summary>
@@ -273,6 +297,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmElectronicAddressRecId()
+        {
+            return parmElectronicAddressRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmElectronicAddressRecId(long _electronicAddressRecId)
+        {
+            return parmElectronicAddressRecId(_electronicAddressRecId, false);
+        }
+
         /// <summary>
         /// Enregistrement de l'adresse électronique supérieure.
         /// </summary>
@@ -362,6 +398,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressDC.parmElectronicAddressRecId", 1, "Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(Guid), true);
+        }
+
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
         }
 
         /// <summary>
@@ -455,6 +503,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         /// <summary>
         /// ID de table de l'enregistrement.
         /// </summary>
@@ -544,6 +604,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPersonContact_AddressDC.parmTableId", 1, "Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
         }
 
         /// <summary>
@@ -637,6 +709,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmPurpose()
+        {
+            return parmPurpose(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPurpose(string _purpose)
+        {
+            return parmPurpose(_purpose, false);
+        }
+
         /// <summary>
         /// Obtient ou remplace une valeur indiquant l'objectif de l'adresse.
         /// </summary>
@@ -727,5 +811,29 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hql;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqo;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqs;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hqv;
     }
 }

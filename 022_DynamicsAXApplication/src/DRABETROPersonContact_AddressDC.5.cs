@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                 newFromTableEssRecord_.parmRecid(_personalInfoEss.RecId);
                 // The table id is stored alongside RecId so a consumer can tell which table the
                 // pending change row came from.
-                newFromTableEssRecord_.parmTableId(global::MPPersonalInfoEss.__k_MPPersonalInfoEssId);
+                newFromTableEssRecord_.parmTableId(global::Dynamics.AX.Application.MPPersonalInfoEss.__k_MPPersonalInfoEssId);
                 // The edit, delete and cancel flags are all derived from the same approval status,
                 // so they always agree with the ApprovalStatus copied above.
                 newFromTableEssRecord_.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_personalInfoEss.ApprovalStatus));
@@ -885,5 +885,14 @@ namespace Dynamics.AX.Application
         }
 
         #endregion
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hri;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hrn;
     }
 }

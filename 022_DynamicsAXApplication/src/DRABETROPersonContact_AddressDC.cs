@@ -78,6 +78,18 @@ namespace Dynamics.AX.Application
             return retvalue;
         }
 
+        [DebuggerHidden]
+        public long parmPartyRecid()
+        {
+            return parmPartyRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPartyRecid(long _partyRecid)
+        {
+            return parmPartyRecid(_partyRecid, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("partyRecid")]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -175,6 +187,18 @@ namespace Dynamics.AX.Application
             return retvalue;
         }
 
+        [DebuggerHidden]
+        public string parmMiddleNameAr()
+        {
+            return parmMiddleNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMiddleNameAr(string _middleNameAr)
+        {
+            return parmMiddleNameAr(_middleNameAr, false);
+        }
+
         /// <summary>
         /// The name members, in Latin and Arabic script, follow the county pattern. The incoming
         /// value is truncated to its own field type, both before the pre handler and again before
@@ -213,6 +237,12 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public string hru(string _middleNameAr)
+        {
+            return hru(_middleNameAr, false);
+        }
+
         /// <summary>
         /// Body of parmMiddleNameAr. The length limit comes from the MiddleNameAr field type, so
         /// the same string can be cut at a different length than the Latin middle name.
@@ -263,6 +293,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retvalue;
+        }
+
+        [DebuggerHidden]
+        public string parmLastNameAr()
+        {
+            return parmLastNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLastNameAr(string _lastNameAr)
+        {
+            return parmLastNameAr(_lastNameAr, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("LastNameAr")]
@@ -348,6 +390,18 @@ namespace Dynamics.AX.Application
             return retvalue;
         }
 
+        [DebuggerHidden]
+        public string parmFirstNameAr()
+        {
+            return parmFirstNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFirstNameAr(string _firstNameAr)
+        {
+            return parmFirstNameAr(_firstNameAr, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("FirstNameAr")]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -427,6 +481,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retvalue;
+        }
+
+        [DebuggerHidden]
+        public string parmLastName()
+        {
+            return parmLastName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLastName(string _lastName)
+        {
+            return parmLastName(_lastName, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("LastName")]
@@ -513,6 +579,18 @@ namespace Dynamics.AX.Application
             return retvalue;
         }
 
+        [DebuggerHidden]
+        public string parmMiddleName()
+        {
+            return parmMiddleName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMiddleName(string _middleName)
+        {
+            return parmMiddleName(_middleName, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MiddleName")]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
@@ -595,6 +673,18 @@ namespace Dynamics.AX.Application
             return retvalue;
         }
 
+        [DebuggerHidden]
+        public string parmFirstName()
+        {
+            return parmFirstName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmFirstName(string _firstName)
+        {
+            return parmFirstName(_firstName, false);
+        }
+
         /// <summary>
         /// As with the other members, passing useDefault true ignores the given first name and just
         /// returns the current value through the extension chain or the body.
@@ -631,6 +721,27 @@ namespace Dynamics.AX.Application
                 return hrz(_firstName, useDefault);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hod;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hof;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hog;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hok;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hol;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hom;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hon;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hoo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hop;
     }
 }
 

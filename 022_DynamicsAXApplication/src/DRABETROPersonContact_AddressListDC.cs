@@ -355,6 +355,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmPersonContactAddressList()
+        {
+            return parmPersonContactAddressList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPersonContactAddressList(List _personContactAddressList)
+        {
+            return parmPersonContactAddressList(_personContactAddressList, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMember, Dynamics.AX.Application.Attributes.AifCollectionType("return", Types.Class, "DRABETROPersonContact_AddressDC"), Dynamics.AX.Application.Attributes.AifCollectionType("_personContactAddressList", Types.Class, "DRABETROPersonContact_AddressDC"), OptionalParameterGeneratedMethod]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), DebuggerHidden]
         public virtual List parmPersonContactAddressList([In] List _personContactAddressList, [DefaultParameterValue(true), In] bool _set)

@@ -194,6 +194,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public DRABETROPersonContact_AddressListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        public DRABETROPersonContact_AddressListDC getPendingWorkflowList(long _workerRecid, string _languageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _languageId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -426,6 +436,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public DRABETROServiceBooleanDC approve(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -7,6 +7,11 @@ namespace Dynamics.AX.Application
     public partial class DRABETROPersonContact_AddressServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
 
+        public DRABETROServiceBooleanDC reject(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden()]
         public virtual DRABETROServiceBooleanDC reject([System.Runtime.InteropServices.In()] System.Guid _workItem, [System.Runtime.InteropServices.In()] long _workerRecid, [System.Runtime.InteropServices.In()] string _workflowComment, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool i)
@@ -226,6 +231,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROLookupListDC egp(string _dataAreaid)
+        {
+            return egp(_dataAreaid, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         
         public DRABETROLookupListDC egp([System.Runtime.InteropServices.In()] string _dataAreaid, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
@@ -328,6 +338,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROLookupListDC egq(string _dataAreaid)
+        {
+            return egq(_dataAreaid, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         
         public DRABETROLookupListDC egq([System.Runtime.InteropServices.In()] string _dataAreaid, [System.Runtime.InteropServices.In()] string _LanguageId, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool a)
@@ -396,5 +411,11 @@ namespace Dynamics.AX.Application
             return result;
         } //End Method Validation
 
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eft;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efu;
     }
 }

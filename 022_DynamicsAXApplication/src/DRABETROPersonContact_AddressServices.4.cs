@@ -687,5 +687,8 @@ hitStatus.Push(i);
 return instance.getCity_Lookup(_dataAreaid,_state,_LanguageId,__wrapInfologErrors);
 }
 }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ege;
 }
 }

@@ -193,6 +193,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public string parmCourse()
+		{
+		    return parmCourse(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmCourse(string _course)
+		{
+		    return parmCourse(_course, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -271,6 +283,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public DRABETROSourceRequest parmSourceType()
+		{
+		    return parmSourceType(default(DRABETROSourceRequest), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+		{
+		    return parmSourceType(_sourceType, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -502,6 +526,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public string parmLocation()
+		{
+		    return parmLocation(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmLocation(string _location)
+		{
+		    return parmLocation(_location, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -580,6 +616,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public decimal parmNoOfDay()
+		{
+		    return parmNoOfDay(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal parmNoOfDay(decimal _noOfDay)
+		{
+		    return parmNoOfDay(_noOfDay, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -657,6 +705,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public string parmVenue()
+		{
+		    return parmVenue(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmVenue(string _venue)
+		{
+		    return parmVenue(_venue, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -735,6 +795,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public string parmHourType()
+		{
+		    return parmHourType(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmHourType(string _hourType)
+		{
+		    return parmHourType(_hourType, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -813,6 +885,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public int parmNumberOfHours()
+		{
+		    return parmNumberOfHours(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNumberOfHours(int _numberOfHours)
+		{
+		    return parmNumberOfHours(_numberOfHours, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -890,6 +974,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public long parmPerson()
+		{
+		    return parmPerson(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmPerson(long _personRecid)
+		{
+		    return parmPerson(_personRecid, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -967,6 +1063,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public long parmRecId()
+		{
+		    return parmRecId(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmRecId(long _recid)
+		{
+		    return parmRecId(_recid, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1044,6 +1152,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public int parmTableId()
+		{
+		    return parmTableId(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmTableId(int _tableId)
+		{
+		    return parmTableId(_tableId, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1121,6 +1241,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public HcmApprovalStatus parmApprovalStatus()
+		{
+		    return parmApprovalStatus(default(HcmApprovalStatus), true);
+		}
+
+		[DebuggerHidden]
+		public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+		{
+		    return parmApprovalStatus(_approvalStatus, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1198,6 +1330,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public System.Guid parmWorkItemInstanceId()
+		{
+		    return parmWorkItemInstanceId(default(System.Guid), true);
+		}
+
+		[DebuggerHidden]
+		public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+		{
+		    return parmWorkItemInstanceId(_workItemInstanceId, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1275,6 +1419,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public string parmAttachmentfile()
+		{
+		    return parmAttachmentfile(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmAttachmentfile(string _attachmentfile)
+		{
+		    return parmAttachmentfile(_attachmentfile, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1353,6 +1509,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public long parmWorker()
+		{
+		    return parmWorker(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmWorker(long _workerRecid)
+		{
+		    return parmWorker(_workerRecid, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1430,6 +1598,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public DRABETROAttachmentWeb parmAttachmentWeb()
+		{
+		    return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+		{
+		    return parmAttachmentWeb(_attachmentWeb, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1507,6 +1687,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public NoYes parmHasAttachment()
+		{
+		    return parmHasAttachment(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmHasAttachment(NoYes _hasAttachment)
+		{
+		    return parmHasAttachment(_hasAttachment, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1584,6 +1776,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public int parmNoOfAttachment()
+		{
+		    return parmNoOfAttachment(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNoOfAttachment(int _noOfAttachment)
+		{
+		    return parmNoOfAttachment(_noOfAttachment, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1661,6 +1865,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public NoYes parmAllowCancel()
+		{
+		    return parmAllowCancel(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowCancel(NoYes _allowCancel)
+		{
+		    return parmAllowCancel(_allowCancel, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1738,6 +1954,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public NoYes parmAllowDelete()
+		{
+		    return parmAllowDelete(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowDelete(NoYes _allowDelete)
+		{
+		    return parmAllowDelete(_allowDelete, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1815,6 +2043,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public NoYes parmAllowEdit()
+		{
+		    return parmAllowEdit(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowEdit(NoYes _allowEdit)
+		{
+		    return parmAllowEdit(_allowEdit, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1892,6 +2132,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public string parmAssignedTo()
+		{
+		    return parmAssignedTo(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmAssignedTo(string _assignedTo)
+		{
+		    return parmAssignedTo(_assignedTo, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -1970,6 +2222,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public NoYes parmCompleted()
+		{
+		    return parmCompleted(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmCompleted(NoYes _completed)
+		{
+		    return parmCompleted(_completed, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -2047,6 +2311,18 @@ namespace Dynamics.AX.Application
 			}
 			return __return_value;
 		}
+		[DebuggerHidden]
+		public int parmCountESSPending()
+		{
+		    return parmCountESSPending(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmCountESSPending(int _countESSPending)
+		{
+		    return parmCountESSPending(_countESSPending, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]

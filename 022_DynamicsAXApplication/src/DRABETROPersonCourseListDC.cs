@@ -245,6 +245,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmPersonCourseList()
+        {
+            return parmPersonCourseList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1171,6 +1171,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPersonCourseListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
+        {
+            return getApprovedList(_workerRecid, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1482,6 +1488,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPersonCourseListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonCourseListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1675,6 +1693,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROServiceMessageDC cancel(long _recid, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recid, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1814,6 +1838,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -2056,6 +2092,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROServiceStatusDC isMandatoryAttachment(string _dataAreaId)
+        {
+            return isMandatoryAttachment(_dataAreaId, default(string), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -2149,6 +2191,12 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonCourseListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+        {
+            return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -11,6 +11,16 @@ namespace Dynamics.AX.Application
     
     public partial class DRABETROPersonDependentDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmBirthDate()
+        {
+            return parmBirthDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmBirthDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _birthDate)
+        {
+            return parmBirthDate(_birthDate, false);
+        }
+
         /// <summary>
         /// Data-member accessor for BirthDate, serialized under that name. When a is true, which is
         /// the default, the passed date is thrown away and the stored date is used, so the call
@@ -118,6 +128,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public string parmNameAr()
+        {
+            return parmNameAr(default(string), true);
+        }
+
+        public string parmNameAr(string _nameAr)
+        {
+            return parmNameAr(_nameAr, false);
+        }
+
         /// <summary>
         /// Data-member accessor for NameAr. It follows the same rule: with a true (the default) the
         /// call reads the stored name and ignores the argument.
@@ -209,6 +229,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public string parmNameEn()
+        {
+            return parmNameEn(default(string), true);
+        }
+
+        public string parmNameEn(string _nameEn)
+        {
+            return parmNameEn(_nameEn, false);
+        }
+
         /// <summary>
         /// Data-member accessor for NameEn. It has the same read-by-default rule and the same
         /// Name-length truncation as parmNameAr.
@@ -294,6 +324,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public MPDependentRelationShip parmRelationShip()
+        {
+            return parmRelationShip(default(MPDependentRelationShip), true);
+        }
+
+        public MPDependentRelationShip parmRelationShip(MPDependentRelationShip _relationShipType)
+        {
+            return parmRelationShip(_relationShipType, false);
+        }
+
         /// <summary>
         /// Data-member accessor for the relationship, serialized as RelationShip. The enum is
         /// stored in the field relationShipType.
@@ -379,6 +419,16 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public HcmApprovalStatus parmApprovalStatus()
+        {
+            return parmApprovalStatus(default(HcmApprovalStatus), true);
+        }
+
+        public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+        {
+            return parmApprovalStatus(_approvalStatus, false);
+        }
+
         /// <summary>
         /// Data-member accessor for ApprovalStatus. With a true (the default) it returns the stored
         /// status unchanged apart from any handler edits.
@@ -461,6 +511,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmCountryRegionId()
+        {
+            return parmCountryRegionId(default(string), true);
+        }
+
+        public string parmCountryRegionId(string _countryRegionId)
+        {
+            return parmCountryRegionId(_countryRegionId, false);
         }
 
         /// <summary>
@@ -550,6 +610,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public System.Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(System.Guid), true);
+        }
+
+        public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         /// <summary>
         /// Data-member accessor serialized as WorkflowItem for the work item instance GUID. With a
         /// true, the stored GUID is read.
@@ -634,6 +704,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         /// <summary>
         /// Data-member accessor serialized as TableID. It has the same read-by-default rule as the
         /// other accessors.

@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonDependentDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
+        }
+
         [DataMember("AllowDelete"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual NoYes parmAllowDelete([In] NoYes _allowDelete, [DefaultParameterValue(true), In] bool a)
         {
@@ -51,6 +63,18 @@ namespace Dynamics.AX.Application
             return this.cjg(_allowDelete, a);
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         [DataMember("AllowEdit"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual NoYes parmAllowEdit([In] NoYes _allowEdit, [In, DefaultParameterValue(true)] bool a)
         {
@@ -81,6 +105,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.cjh(_allowEdit, a);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
         }
 
         [DataMember("Attachment file name"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -114,6 +150,18 @@ namespace Dynamics.AX.Application
             return this.cjk(_attachmentfile, a);
         }
 
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         [DataMember("Attachment for Web"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual DRABETROAttachmentWeb parmAttachmentWeb([In] DRABETROAttachmentWeb _attachmentWeb, [DefaultParameterValue(true), In] bool a)
         {
@@ -141,6 +189,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.cjl(_attachmentWeb, a);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
         }
 
         [DataMember("RecId"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -174,6 +234,18 @@ namespace Dynamics.AX.Application
             return this.cjf(_recId, a);
         }
 
+        [DebuggerHidden]
+        public NoYes parmMedInsuranceCover()
+        {
+            return parmMedInsuranceCover(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmMedInsuranceCover(NoYes _medInsuranceCover)
+        {
+            return parmMedInsuranceCover(_medInsuranceCover, false);
+        }
+
         [DataMember("Medical insurance cover"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual NoYes parmMedInsuranceCover([In] NoYes _medInsuranceCover, [DefaultParameterValue(true), In] bool a)
         {
@@ -204,6 +276,18 @@ namespace Dynamics.AX.Application
             return this.cjj(_medInsuranceCover, a);
         }
 
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         [DataMember("Worker"), DebuggerHidden, OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual long parmWorker([In] long _worker, [DefaultParameterValue(true), In] bool a)
         {
@@ -232,6 +316,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.cji(_worker, a);
+        }
+
+        [DebuggerHidden]
+        public int cje(int _tableId)
+        {
+            return cje(_tableId, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -288,6 +378,12 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        [DebuggerHidden]
+        public long cjf(long _recId)
+        {
+            return cjf(_recId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public long cjf([In] long _recId, [DefaultParameterValue(true), In] bool a)
         {
@@ -337,6 +433,12 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        [DebuggerHidden]
+        public NoYes cjg(NoYes _allowDelete)
+        {
+            return cjg(_allowDelete, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes cjg([In] NoYes _allowDelete, [In, DefaultParameterValue(true)] bool a)
         {
@@ -384,6 +486,18 @@ namespace Dynamics.AX.Application
             return yes;
         }
 
+        [DebuggerHidden]
+        public NoYes cjh()
+        {
+            return cjh(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes cjh(NoYes _allowEdit)
+        {
+            return cjh(_allowEdit, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes cjh([In] NoYes _allowEdit, [In, DefaultParameterValue(true)] bool a)
         {
@@ -428,6 +542,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return yes;
+        }
+
+        [DebuggerHidden]
+        public long cji(long _worker)
+        {
+            return cji(_worker, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -477,6 +597,12 @@ namespace Dynamics.AX.Application
             return num;
         }
 
+        [DebuggerHidden]
+        public NoYes cjj(NoYes _medInsuranceCover)
+        {
+            return cjj(_medInsuranceCover, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public NoYes cjj([In] NoYes _medInsuranceCover, [In, DefaultParameterValue(true)] bool a)
         {
@@ -519,6 +645,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return yes;
+        }
+
+        [DebuggerHidden]
+        public string cjk(string _attachmentfile)
+        {
+            return cjk(_attachmentfile, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -573,6 +705,12 @@ namespace Dynamics.AX.Application
             return str;
         }
 
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb cjl(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return cjl(_attachmentWeb, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public DRABETROAttachmentWeb cjl([In] DRABETROAttachmentWeb _attachmentWeb, [DefaultParameterValue(true), In] bool a)
         {
@@ -618,5 +756,29 @@ namespace Dynamics.AX.Application
             }
             return web;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cho;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cht;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate chu;
     }
 }

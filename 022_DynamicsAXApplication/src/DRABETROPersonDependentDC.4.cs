@@ -8,6 +8,16 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonDependentDC : XppObjectBase
     {
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         /// <summary>
         /// Accessor pattern shared by every parm method: with _useCurrentValue true (the default)
         /// the argument is ignored and the stored value is returned unchanged; pass false to
@@ -22,6 +32,16 @@ namespace Dynamics.AX.Application
             }
             hasAttachment = _hasAttachment;
             return hasAttachment;
+        }
+
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
         }
 
         /// <summary>
@@ -39,6 +59,16 @@ namespace Dynamics.AX.Application
             return noOfAttachment;
         }
 
+        public NoYes parmTicketCover()
+        {
+            return parmTicketCover(default(NoYes), true);
+        }
+
+        public NoYes parmTicketCover(NoYes _ticketCover)
+        {
+            return parmTicketCover(_ticketCover, false);
+        }
+
         [DataMemberAttribute("TicketCover")]
         public virtual NoYes parmTicketCover(NoYes _ticketCover, bool _useCurrentValue = true)
         {
@@ -48,6 +78,16 @@ namespace Dynamics.AX.Application
             }
             ticketCover = _ticketCover;
             return ticketCover;
+        }
+
+        public string parmCountryRegionShortName()
+        {
+            return parmCountryRegionShortName(default(string), true);
+        }
+
+        public string parmCountryRegionShortName(string _countryRegionShortName)
+        {
+            return parmCountryRegionShortName(_countryRegionShortName, false);
         }
 
         [DataMemberAttribute("CountryRegionShortName")]
@@ -65,6 +105,16 @@ namespace Dynamics.AX.Application
             return countryRegionShortName;
         }
 
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         [DataMemberAttribute("AssignedTo")]
         public virtual string parmAssignedTo(string _assignedTo, bool _useCurrentValue = true)
         {
@@ -79,6 +129,16 @@ namespace Dynamics.AX.Application
             return assignedTo;
         }
 
+        public NoYes parmCompleted()
+        {
+            return parmCompleted(default(NoYes), true);
+        }
+
+        public NoYes parmCompleted(NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
+        }
+
         [DataMemberAttribute("Completed")]
         public virtual NoYes parmCompleted(NoYes _completed, bool _useCurrentValue = true)
         {
@@ -90,6 +150,16 @@ namespace Dynamics.AX.Application
             return completed;
         }
 
+        public NoYes parmSpecialNeedsd()
+        {
+            return parmSpecialNeedsd(default(NoYes), true);
+        }
+
+        public NoYes parmSpecialNeedsd(NoYes _specialNeeds)
+        {
+            return parmSpecialNeedsd(_specialNeeds, false);
+        }
+
         [DataMemberAttribute("SpecialNeeds")]
         public virtual NoYes parmSpecialNeedsd(NoYes _specialNeeds, bool _useCurrentValue = true)
         {
@@ -99,6 +169,16 @@ namespace Dynamics.AX.Application
             }
             specialNeeds = _specialNeeds;
             return specialNeeds;
+        }
+
+        public int parmCountESSPending()
+        {
+            return parmCountESSPending(default(int), true);
+        }
+
+        public int parmCountESSPending(int _countESSPending)
+        {
+            return parmCountESSPending(_countESSPending, false);
         }
 
         [DataMemberAttribute("CountESSPending")]

@@ -161,6 +161,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmDependentId()
+        {
+            return parmDependentId(default(string), true);
+        }
+
+        public string parmDependentId(string _dependentId)
+        {
+            return parmDependentId(_dependentId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -239,6 +249,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public DRABETROSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(DRABETROSourceRequest), true);
+        }
+
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -314,6 +334,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public string parmDependentNumber()
+        {
+            return parmDependentNumber(default(string), true);
+        }
+
+        public string parmDependentNumber(string _dependentNumber)
+        {
+            return parmDependentNumber(_dependentNumber, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -394,6 +424,16 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public string parmGender()
+        {
+            return parmGender(default(string), true);
+        }
+
+        public string parmGender(string _gender)
+        {
+            return parmGender(_gender, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -469,6 +509,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        public string parmHijriBirthDate()
+        {
+            return parmHijriBirthDate(default(string), true);
+        }
+
+        public string parmHijriBirthDate(string _hijriBirthDate)
+        {
+            return parmHijriBirthDate(_hijriBirthDate, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

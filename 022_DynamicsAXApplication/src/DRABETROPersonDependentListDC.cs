@@ -285,6 +285,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public Microsoft.Dynamics.Ax.Xpp.List parmPersonDependentList()
+		{
+		    return parmPersonDependentList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.List parmPersonDependentList(Microsoft.Dynamics.Ax.Xpp.List _personDependentList)
+		{
+		    return parmPersonDependentList(_personDependentList, false);
+		}
+
 		
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute]
 		[System.Diagnostics.DebuggerHidden()]

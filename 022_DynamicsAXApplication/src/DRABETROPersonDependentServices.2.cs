@@ -317,6 +317,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string getHijiriDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, string _dataAreaid)
+        {
+            return getHijiriDate(_transDate, _dataAreaid, default(string), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]
         public virtual string getHijiriDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _transDate, [In] string _dataAreaid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
@@ -411,6 +417,12 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonDependentListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
+        {
+            return getApprovedList(_workerRecid, _dataAreaid, _LanguageId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod]

@@ -218,6 +218,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Dynamics.AX.Application.DRABETROPersonDependentDC eax(long _recid, string _dataAreaid)
+        {
+            return eax(_recid, _dataAreaid, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         public Dynamics.AX.Application.DRABETROPersonDependentDC eax([System.Runtime.InteropServices.InAttribute] long _recid, [System.Runtime.InteropServices.InAttribute] string _dataAreaid, [System.Runtime.InteropServices.InAttribute] string _LanguageId, [System.Runtime.InteropServices.InAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool a)

@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 {
   public partial class DRABETROPersonEducationDC : XppObjectBase
   {
+    [DebuggerHidden]
+    public decimal dxm()
+    {
+        return dxm(default(decimal), true);
+    }
+
+    [DebuggerHidden]
+    public decimal dxm(decimal _creditsNeeded)
+    {
+        return dxm(_creditsNeeded, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     public decimal dxm([In] decimal _creditsNeeded, [In, DefaultParameterValue(true)] bool a)
@@ -67,6 +79,18 @@ namespace Dynamics.AX.Application
       return creditsNeeded;
     }
 
+    [DebuggerHidden]
+    public string parmDescription()
+    {
+        return parmDescription(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmDescription(string _description)
+    {
+        return parmDescription(_description, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -103,6 +127,18 @@ namespace Dynamics.AX.Application
       }
       else
         return this.dxn(_description, a);
+    }
+
+    [DebuggerHidden]
+    public string dxn()
+    {
+        return dxn(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string dxn(string _description)
+    {
+        return dxn(_description, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -152,6 +188,18 @@ namespace Dynamics.AX.Application
           ManagedSessionState.LeavePublisherScope("class:DRABETROPersonEducationDC.parmDescription", 1, "Brivanor");
       }
       return description;
+    }
+
+    [DebuggerHidden]
+    public decimal parmHRMDuration()
+    {
+        return parmHRMDuration(default(decimal), true);
+    }
+
+    [DebuggerHidden]
+    public decimal parmHRMDuration(decimal _duration)
+    {
+        return parmHRMDuration(_duration, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -232,6 +280,18 @@ namespace Dynamics.AX.Application
       return duration;
     }
 
+    [DebuggerHidden]
+    public long parmWorker()
+    {
+        return parmWorker(default(long), true);
+    }
+
+    [DebuggerHidden]
+    public long parmWorker(long _workerRecid)
+    {
+        return parmWorker(_workerRecid, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -308,6 +368,18 @@ namespace Dynamics.AX.Application
       return workerRecid;
     }
 
+    [DebuggerHidden]
+    public string parmEducationDiscipline()
+    {
+        return parmEducationDiscipline(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmEducationDiscipline(string _educationDiscipline)
+    {
+        return parmEducationDiscipline(_educationDiscipline, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -335,6 +407,18 @@ namespace Dynamics.AX.Application
       }
       else
         return this.dxq(_educationDiscipline, a);
+    }
+
+    [DebuggerHidden]
+    public string dxq()
+    {
+        return dxq(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string dxq(string _educationDiscipline)
+    {
+        return dxq(_educationDiscipline, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -382,6 +466,18 @@ namespace Dynamics.AX.Application
           ManagedSessionState.LeavePublisherScope("class:DRABETROPersonEducationDC.parmEducationDiscipline", 1, "Brivanor");
       }
       return educationDiscipline;
+    }
+
+    [DebuggerHidden]
+    public string parmPeriodUnit()
+    {
+        return parmPeriodUnit(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmPeriodUnit(string _durationUnit)
+    {
+        return parmPeriodUnit(_durationUnit, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -457,6 +553,18 @@ namespace Dynamics.AX.Application
       return periodUnit;
     }
 
+    [DebuggerHidden]
+    public string parmEducationInstitution()
+    {
+        return parmEducationInstitution(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmEducationInstitution(string _educationInstitution)
+    {
+        return parmEducationInstitution(_educationInstitution, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -484,6 +592,18 @@ namespace Dynamics.AX.Application
       }
       else
         return this.dxs(_educationInstitution, a);
+    }
+
+    [DebuggerHidden]
+    public string dxs()
+    {
+        return dxs(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string dxs(string _educationInstitution)
+    {
+        return dxs(_educationInstitution, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -531,6 +651,18 @@ namespace Dynamics.AX.Application
       return educationInstitution;
     }
 
+    [DebuggerHidden]
+    public string parmEducationLevel()
+    {
+        return parmEducationLevel(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmEducationLevel(string _educationLevel)
+    {
+        return parmEducationLevel(_educationLevel, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -558,6 +690,18 @@ namespace Dynamics.AX.Application
       }
       else
         return this.dxt(_educationLevel, a);
+    }
+
+    [DebuggerHidden]
+    public string dxt()
+    {
+        return dxt(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string dxt(string _educationLevel)
+    {
+        return dxt(_educationLevel, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

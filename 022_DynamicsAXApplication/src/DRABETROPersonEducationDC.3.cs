@@ -68,6 +68,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public int parmTableId()
+		{
+		    return parmTableId(default(int), true);
+		}
+
+		public int parmTableId(int _tableId)
+		{
+		    return parmTableId(_tableId, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[DataMemberAttribute("Tableid")]
@@ -155,6 +165,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public System.Guid parmWorkItemInstanceId()
+		{
+		    return parmWorkItemInstanceId(default(System.Guid), true);
+		}
+
+		public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+		{
+		    return parmWorkItemInstanceId(_workItemInstanceId, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[DataMemberAttribute("WorkflowItem")]
@@ -229,6 +249,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public HcmApprovalStatus parmApprovalStatus()
+		{
+		    return parmApprovalStatus(default(HcmApprovalStatus), true);
+		}
+
+		public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+		{
+		    return parmApprovalStatus(_approvalStatus, false);
+		}
+
 
 		[DataMemberAttribute("ApprovalStatus")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -306,6 +336,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public string parmAttachmentfile()
+		{
+		    return parmAttachmentfile(default(string), true);
+		}
+
+		public string parmAttachmentfile(string _attachmentfile)
+		{
+		    return parmAttachmentfile(_attachmentfile, false);
+		}
+
 
 		[DataMemberAttribute("Attachment file name")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -389,6 +429,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public DRABETROAttachmentWeb parmAttachmentWeb()
+		{
+		    return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+		}
+
+		public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+		{
+		    return parmAttachmentWeb(_attachmentWeb, false);
+		}
+
 
 		[DataMemberAttribute("Attachment for Web")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -464,6 +514,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment()
+		{
+		    return parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+		{
+		    return parmHasAttachment(_hasAttachment, false);
+		}
+
 
 		[DataMemberAttribute("HasAttachment")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -539,6 +599,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public int parmNoOfAttachment()
+		{
+		    return parmNoOfAttachment(default(int), true);
+		}
+
+		public int parmNoOfAttachment(int _noOfAttachment)
+		{
+		    return parmNoOfAttachment(_noOfAttachment, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[DataMemberAttribute("NoOfAttachment")]
@@ -615,5 +685,29 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwa;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwe;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwi;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwj;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwk;
 	}
 }

@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROPersonEducationDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes parmAllowCancel()
+        {
+            return parmAllowCancel(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowCancel(NoYes _allowCancel)
+        {
+            return parmAllowCancel(_allowCancel, false);
+        }
+
         /// <summary>
         /// Combined get/set accessor. When a is true, the incoming _allowCancel is replaced by the
         /// stored field, so the call reads the value; when a is false, the passed value is stored.
@@ -118,6 +130,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
+        }
+
         /// <summary>
         /// Same read/write accessor pattern as parmAllowCancel, for the delete permission,
         /// serialized as "AllowDelete".
@@ -208,6 +232,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Same accessor pattern for the edit permission, serialized as "AllowEdit".
         /// </summary>
@@ -290,6 +326,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public int parmYear()
+        {
+            return parmYear(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmYear(int _year)
+        {
+            return parmYear(_year, false);
         }
 
         /// <summary>
@@ -377,6 +425,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmLocation()
+        {
+            return parmLocation(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocation(string _location)
+        {
+            return parmLocation(_location, false);
         }
 
         /// <summary>
@@ -469,6 +529,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         /// <summary>
         /// Accessor for the assignee text, serialized as "AssignedTo". A true a reads the stored
         /// value; a false a writes _assignedTo.
@@ -554,6 +626,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public NoYes parmCompleted()
+        {
+            return parmCompleted(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmCompleted(NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
         }
 
         /// <summary>
@@ -676,5 +760,26 @@ namespace Dynamics.AX.Application
             }
             return dyq(_countESSPending, a);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dws;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dww;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dwy;
     }
 }

@@ -56,6 +56,16 @@ namespace Dynamics.AX.Application
         protected DRABETROPersonEducationDC()
         {
         }
+        public HcmEducationCreditBasis parmCreditBasis()
+        {
+            return parmCreditBasis(default(HcmEducationCreditBasis), true);
+        }
+
+        public HcmEducationCreditBasis parmCreditBasis(HcmEducationCreditBasis _creditBasis)
+        {
+            return parmCreditBasis(_creditBasis, false);
+        }
+
 
         /// <summary>
         /// The data member name is the key under which this value is serialised, and it differs in
@@ -74,6 +84,16 @@ namespace Dynamics.AX.Application
             creditBasis = _creditBasis;
             return creditBasis;
         }
+        public DRABETROSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(DRABETROSourceRequest), true);
+        }
+
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("SourceType")]
         public virtual DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType = default(DRABETROSourceRequest), bool _keepCurrent = true)
@@ -85,6 +105,16 @@ namespace Dynamics.AX.Application
             sourceType = _sourceType;
             return sourceType;
         }
+        public decimal parmCreditsCompleted()
+        {
+            return parmCreditsCompleted(default(decimal), true);
+        }
+
+        public decimal parmCreditsCompleted(decimal _creditsCompleted)
+        {
+            return parmCreditsCompleted(_creditsCompleted, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CreditsCompleted")]
         public virtual decimal parmCreditsCompleted(decimal _creditsCompleted = 0m, bool _keepCurrent = true)
@@ -96,6 +126,16 @@ namespace Dynamics.AX.Application
             creditsCompleted = _creditsCompleted;
             return creditsCompleted;
         }
+        public decimal parmCreditsEarned()
+        {
+            return parmCreditsEarned(default(decimal), true);
+        }
+
+        public decimal parmCreditsEarned(decimal _creditsEarned)
+        {
+            return parmCreditsEarned(_creditsEarned, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CreditsEarned")]
         public virtual decimal parmCreditsEarned(decimal _creditsEarned = 0m, bool _keepCurrent = true)
@@ -107,6 +147,16 @@ namespace Dynamics.AX.Application
             creditsEarned = _creditsEarned;
             return creditsEarned;
         }
+        public decimal parmCreditsNeeded()
+        {
+            return parmCreditsNeeded(default(decimal), true);
+        }
+
+        public decimal parmCreditsNeeded(decimal _creditsNeeded)
+        {
+            return parmCreditsNeeded(_creditsNeeded, false);
+        }
+
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CreditsNeeded")]
         public virtual decimal parmCreditsNeeded(decimal _creditsNeeded = 0m, bool _keepCurrent = true)

@@ -231,6 +231,12 @@ namespace Dynamics.AX.Application
                 return bnl;
             }
 
+        [DebuggerHidden]
+        public DRABETROPersonEducationListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
+        {
+            return getApprovedList(_workerRecid, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -376,5 +382,8 @@ namespace Dynamics.AX.Application
                 
                 return this.hmu(_workerRecid, _dataAreaid, _LanguageId, a);
             }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hlq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hlr;
     }
 }

@@ -226,6 +226,18 @@ public partial class DRABETROPersonEducationServices : XppObjectBase
         }
         return result;
     }
+    [DebuggerHidden]
+    public DRABETROPersonEducationListDC getPendingWorkflowList(long _workerRecid)
+    {
+        return getPendingWorkflowList(_workerRecid, default(string), true);
+    }
+
+    [DebuggerHidden]
+    public DRABETROPersonEducationListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+    {
+        return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
     [DebuggerHidden]
@@ -670,5 +682,14 @@ public partial class DRABETROPersonEducationServices : XppObjectBase
         }
         return result;
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hls;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hlt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hlu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hlv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hly;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hlz;
 }
 }

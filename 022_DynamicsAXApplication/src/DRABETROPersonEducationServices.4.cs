@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROPersonEducationServices : XppObjectBase
     {
+        public DRABETROCreateEditDC hnd(DRABETROPersonEducationDC _contract, string _dataAreaid)
+        {
+            return hnd(_contract, _dataAreaid, default(string), true);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public DRABETROCreateEditDC hnd([In] DRABETROPersonEducationDC _contract, [In] string _dataAreaid, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a)
@@ -335,6 +340,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public DRABETROPersonEducationListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+        {
+            return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -456,5 +466,8 @@ namespace Dynamics.AX.Application
 
             return depthStack;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmn;
     }
 }

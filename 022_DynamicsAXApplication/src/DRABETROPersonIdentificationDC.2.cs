@@ -12,6 +12,11 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonIdentificationDC : XppObjectBase
     {
+        public Date emy(Date _issueDate)
+        {
+            return emy(_issueDate, false);
+        }
+
         /// <summary>
         /// This is the core body of the issue date accessor. It always stores the incoming value in
         /// issueDate, so a caller that wants only to read must pass the current field value in.
@@ -69,6 +74,16 @@ namespace Dynamics.AX.Application
             return response;
         }
 
+        public Date parmExpirationDate()
+        {
+            return parmExpirationDate(default(Date), true);
+        }
+
+        public Date parmExpirationDate(Date _expirationDate)
+        {
+            return parmExpirationDate(_expirationDate, false);
+        }
+
         [DataMemberAttribute("Expiration Date")]
         public virtual Date parmExpirationDate([In] Date _expirationDate, [Optional, DefaultParameterValue(true), In] bool a)
         {
@@ -107,6 +122,11 @@ namespace Dynamics.AX.Application
                     eob("parmExpirationDate");
                 }
             }
+        }
+
+        public Date emz(Date _expirationDate)
+        {
+            return emz(_expirationDate, false);
         }
 
         /// <summary>
@@ -160,6 +180,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return response;
+        }
+
+        public long parmIdentificationNumberRecId()
+        {
+            return parmIdentificationNumberRecId(default(long), true);
+        }
+
+        public long parmIdentificationNumberRecId(long _identificationNumberRecId)
+        {
+            return parmIdentificationNumberRecId(_identificationNumberRecId, false);
         }
 
         [DataMemberAttribute("IdentificationNumberRecId")]
@@ -243,6 +273,16 @@ namespace Dynamics.AX.Application
             return response;
         }
 
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         [DataMemberAttribute("RecId")]
         public virtual long parmRecId([In] long _recId, [Optional, DefaultParameterValue(true), In] bool a)
         {
@@ -322,6 +362,16 @@ namespace Dynamics.AX.Application
             return response;
         }
 
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         [DataMemberAttribute("Tableid")]
         public virtual int parmTableId([In] int _tableId, [Optional, DefaultParameterValue(true), In] bool a)
         {
@@ -396,6 +446,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return response;
+        }
+
+        public Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(Guid), true);
+        }
+
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
         }
 
         [DataMemberAttribute("WorkflowItem")]
@@ -476,6 +536,16 @@ namespace Dynamics.AX.Application
             return response;
         }
 
+        public HcmApprovalStatus parmApprovalStatus()
+        {
+            return parmApprovalStatus(default(HcmApprovalStatus), true);
+        }
+
+        public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+        {
+            return parmApprovalStatus(_approvalStatus, false);
+        }
+
         [DataMemberAttribute("ApprovalStatus")]
         public virtual HcmApprovalStatus parmApprovalStatus([In] HcmApprovalStatus _approvalStatus, [Optional, DefaultParameterValue(true), In] bool a)
         {
@@ -505,6 +575,11 @@ namespace Dynamics.AX.Application
                     eob("parmApprovalStatus");
                 }
             }
+        }
+
+        public HcmApprovalStatus ene(HcmApprovalStatus _approvalStatus)
+        {
+            return ene(_approvalStatus, false);
         }
 
         /// <summary>
@@ -556,6 +631,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return response;
+        }
+
+        public int parmRecVersion()
+        {
+            return parmRecVersion(default(int), true);
+        }
+
+        public int parmRecVersion(int _recVersion)
+        {
+            return parmRecVersion(_recVersion, false);
         }
 
         [DataMemberAttribute("RecVersion")]
@@ -634,6 +719,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return response;
+        }
+
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
         }
 
         [DataMemberAttribute("AllowDelete")]

@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROPersonIdentificationDC : XppObjectBase
 	{
+		[DebuggerHidden]
+		public NoYes eng(NoYes _allowDelete)
+		{
+		    return eng(_allowDelete, false);
+		}
+
 		/// <summary>
 		/// Applies the allow-delete flag and returns it, wrapped in tracing and pre/post extension
 		/// handlers. It stores whatever value reaches it, so the choice between getting and setting
@@ -79,6 +85,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowEdit()
+		{
+		    return parmAllowEdit(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowEdit(NoYes _allowEdit)
+		{
+		    return parmAllowEdit(_allowEdit, false);
 		}
 
 		/// <summary>
@@ -182,6 +200,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public long parmPerson()
+		{
+		    return parmPerson(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmPerson(long _person)
+		{
+		    return parmPerson(_person, false);
+		}
+
 		/// <summary>
 		/// Getter and setter for the person value. When a is true it acts as a getter, returning
 		/// the current field after any extensions and handlers have run.
@@ -271,6 +301,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public string parmDescription()
+		{
+		    return parmDescription(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmDescription(string _description)
+		{
+		    return parmDescription(_description, false);
+		}
+
 		/// <summary>
 		/// Getter and setter for the description. Values are cut to the length of the Description
 		/// field type.
@@ -306,6 +348,12 @@ namespace Dynamics.AX.Application
 				}
 				return enj(_description, a);
 			}
+		}
+
+		[DebuggerHidden]
+		public string enj(string _description)
+		{
+		    return enj(_description, false);
 		}
 
 		/// <summary>
@@ -366,6 +414,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public string parmClassification()
+		{
+		    return parmClassification(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmClassification(string _classification)
+		{
+		    return parmClassification(_classification, false);
+		}
+
 		/// <summary>
 		/// Getter and setter for the classification, limited to the length of the
 		/// HcmClassificationNumber field type.
@@ -401,6 +461,12 @@ namespace Dynamics.AX.Application
 				}
 				return enk(_classification, a);
 			}
+		}
+
+		[DebuggerHidden]
+		public string enk(string _classification)
+		{
+		    return enk(_classification, false);
 		}
 
 		/// <summary>
@@ -454,6 +520,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public int parmIdentificationNumberRecVersion()
+		{
+		    return parmIdentificationNumberRecVersion(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmIdentificationNumberRecVersion(int _personIdentificationNumberRecVersion)
+		{
+		    return parmIdentificationNumberRecVersion(_personIdentificationNumberRecVersion, false);
 		}
 
 		/// <summary>
@@ -545,6 +623,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public string parmHijriIssueDate()
+		{
+		    return parmHijriIssueDate(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmHijriIssueDate(string _hijriIssueDate)
+		{
+		    return parmHijriIssueDate(_hijriIssueDate, false);
+		}
+
 		/// <summary>
 		/// Getter and setter for the Islamic-calendar issue date. The date is held as text limited
 		/// to the length of the MPHijriDate field type, not as a date value.
@@ -632,6 +722,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public string parmHijriEndDate()
+		{
+		    return parmHijriEndDate(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmHijriEndDate(string _hijriEndDate)
+		{
+		    return parmHijriEndDate(_hijriEndDate, false);
 		}
 
 		/// <summary>

@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonIdentificationDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string enn(string _hijriEndDate)
+        {
+            return enn(_hijriEndDate, false);
+        }
+
         /// <summary>
         /// Body of the Hijri end date accessor, run after any chain-of-command extensions: pre
         /// handlers may rewrite the input, the value is truncated and stored, then post handlers
@@ -81,6 +87,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
+        }
+
         /// <summary>
         /// Accessor for the attachment file name, routed through registered chain-of-command
         /// extensions when any exist, otherwise straight to the base body.
@@ -122,6 +140,12 @@ namespace Dynamics.AX.Application
                     eob( "parmAttachmentfile" );
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string eno(string _attachmentfile)
+        {
+            return eno(_attachmentfile, false);
         }
 
         /// <summary>
@@ -174,6 +198,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         /// <summary>
         /// Accessor for the web attachment type; with a true a the current field is read back and
         /// re-stored.
@@ -204,6 +240,12 @@ namespace Dynamics.AX.Application
                     eob( "parmAttachmentWeb" );
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROAttachmentWeb enp(DRABETROAttachmentWeb _attachmentWeb)
+        {
+            return enp(_attachmentWeb, false);
         }
 
         /// <summary>
@@ -257,6 +299,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         /// <summary>
         /// Accessor for whether attachments exist; it is stored independently of the attachment
         /// count, so nothing here keeps the two consistent.
@@ -287,6 +341,12 @@ namespace Dynamics.AX.Application
                     eob( "parmHasAttachment" );
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes enq(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+        {
+            return enq(_hasAttachment, false);
         }
 
         /// <summary>
@@ -336,6 +396,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
         /// <summary>
         /// Accessor for the number of attachments; no range is enforced, so zero or negative counts
         /// are stored as given.
@@ -366,6 +438,12 @@ namespace Dynamics.AX.Application
                     eob( "parmNoOfAttachment" );
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public int enr(int _noOfAttachment)
+        {
+            return enr(_noOfAttachment, false);
         }
 
         /// <summary>
@@ -417,6 +495,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrimary()
+        {
+            return parmIsPrimary(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrimary(Microsoft.Dynamics.Ax.Xpp.NoYes _isPrimary)
+        {
+            return parmIsPrimary(_isPrimary, false);
+        }
+
         /// <summary>
         /// Accessor for the primary flag; nothing here checks that only one record is marked
         /// primary.
@@ -447,6 +537,12 @@ namespace Dynamics.AX.Application
                     eob( "parmIsPrimary" );
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes ens(Microsoft.Dynamics.Ax.Xpp.NoYes _isPrimary)
+        {
+            return ens(_isPrimary, false);
         }
 
         /// <summary>
@@ -496,6 +592,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(DRABETROSourceRequest), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
         /// <summary>
         /// Accessor for where the request came from, routed through extensions when registered.
         /// </summary>
@@ -525,6 +633,12 @@ namespace Dynamics.AX.Application
                     eob( "parmSourceType" );
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROSourceRequest ent(DRABETROSourceRequest _sourceType)
+        {
+            return ent(_sourceType, false);
         }
 
         /// <summary>
@@ -572,6 +686,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
         }
 
         /// <summary>

@@ -19,6 +19,12 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROPersonIdentificationDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string enu(string _assignedTo)
+        {
+            return enu(_assignedTo, false);
+        }
+
         /// <summary>
         /// Setter and getter for AssignedTo. The value is truncated to the Description255 length
         /// before the pre-handler sees it, again after the handler returns, and once more when
@@ -71,6 +77,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmCompleted()
+        {
+            return parmCompleted(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmCompleted(Microsoft.Dynamics.Ax.Xpp.NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -110,6 +128,12 @@ namespace Dynamics.AX.Application
             {
                 return env(_completed, a);
             }
+        }
+
+        [DebuggerHidden]
+        public NoYes env(NoYes _completed)
+        {
+            return env(_completed, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -156,6 +180,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public int parmCountESSPending()
+        {
+            return parmCountESSPending(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmCountESSPending(int _countESSPending)
+        {
+            return parmCountESSPending(_countESSPending, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -190,6 +226,12 @@ namespace Dynamics.AX.Application
             {
                 return enw(_countESSPending, a);
             }
+        }
+
+        [DebuggerHidden]
+        public int enw(int _countESSPending)
+        {
+            return enw(_countESSPending, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -397,8 +439,8 @@ namespace Dynamics.AX.Application
                 personIdentification.parmRecId(_IdentificationNumber.RecId);
                 // Edit and delete rights come from the request's workflow approval status, so they
                 // change as the request moves through workflow.
-                personIdentification.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_IdentificationNumber.ApprovalStatus));
-                personIdentification.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_IdentificationNumber.ApprovalStatus));
+                personIdentification.parmAllowEdit(EssCommonHelper.allowWorkflowEdit(_IdentificationNumber.ApprovalStatus) ? NoYes.Yes : NoYes.No);
+                personIdentification.parmAllowDelete(EssCommonHelper.allowWorkflowDelete(_IdentificationNumber.ApprovalStatus) ? NoYes.Yes : NoYes.No);
                 // The Hijri dates, attachment and source fields are read by field name through
                 // getFieldValue. Renaming those fields on the table breaks these reads at runtime,
                 // not at compile time.

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Dynamics.AX.Application.Attributes;
-using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
 using Microsoft.Dynamics.Ax.Xpp;

@@ -184,6 +184,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _workerRecid)
+        {
+            return parmWorker(_workerRecid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Worker")]
         public virtual long parmWorker([In] long _workerRecid, [DefaultParameterValue(true), In] bool optional)
         {
@@ -252,6 +264,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmIdentificationNumber()
+        {
+            return parmIdentificationNumber(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmIdentificationNumber(string _identificationNumber)
+        {
+            return parmIdentificationNumber(_identificationNumber, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Identification Number")]
@@ -325,6 +349,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmIdentificationType()
+        {
+            return parmIdentificationType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmIdentificationType(string _identificationType)
+        {
+            return parmIdentificationType(_identificationType, false);
+        }
+
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DataMember("Identification Type")]
         public virtual string parmIdentificationType([In] string _identificationType, [DefaultParameterValue(true), In] bool optional)
         {
@@ -396,6 +432,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmIssueAgency()
+        {
+            return parmIssueAgency(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmIssueAgency(string _issueAgency)
+        {
+            return parmIssueAgency(_issueAgency, false);
+        }
+
         [DataMember("Issue Agency"), OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual string parmIssueAgency([In] string _issueAgency, [In, DefaultParameterValue(true)] bool optional)
         {
@@ -465,6 +513,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public Date parmIssueDate()
+        {
+            return parmIssueDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmIssueDate(Date _issueDate)
+        {
+            return parmIssueDate(_issueDate, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DataMember("Issue Date"), DebuggerHidden]

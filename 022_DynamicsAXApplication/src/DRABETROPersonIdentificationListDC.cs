@@ -152,6 +152,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public List parmPersonIdentificationList(List _PersonIdentificationList)
+        {
+            return parmPersonIdentificationList(_PersonIdentificationList, false);
+        }
+
         [Attributes.DataMember,
         EditorBrowsable(EditorBrowsableState.Never),
         Attributes.AifCollectionType("return", Types.Class, "DRABETROPersonIdentificationDC"),

@@ -304,6 +304,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPersonIdentificationListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+        {
+            return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -441,5 +447,8 @@ namespace Dynamics.AX.Application
         {
             get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROPersonIdentificationServices), (object) this); }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cyk;
     }
 }

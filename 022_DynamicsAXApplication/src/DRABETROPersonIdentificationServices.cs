@@ -513,5 +513,11 @@ namespace Dynamics.AX.Application
                 return cyq(_workerRecid, _dataAreaId, _LanguageId, a);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cxm;
     }
 }

@@ -156,6 +156,12 @@ namespace Dynamics.AX.Application
                 this.parmPersonPhoto(value, false);
             }
         }
+        [DebuggerHidden]
+        public string parmPersonPhoto()
+        {
+            return parmPersonPhoto(default(string), true);
+        }
+
     
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -13,6 +13,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROPersonProfessionalDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string parmNotes()
+        {
+            return parmNotes(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmNotes(string _notes)
+        {
+            return parmNotes(_notes, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DataMemberAttribute("notes")]
@@ -57,6 +69,18 @@ namespace Dynamics.AX.Application
                     this.hhy("parmNotes");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string hha()
+        {
+            return hha(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string hha(string _notes)
+        {
+            return hha(_notes, false);
         }
 
         /// <summary>
@@ -127,6 +151,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public long parmPersonRecid()
+        {
+            return parmPersonRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPersonRecid(long _personRecid)
+        {
+            return parmPersonRecid(_personRecid, false);
+        }
+
         /// <summary>
         /// Accessor for the person record id, following the same read-or-write rule as parmNotes: a
         /// true a returns the stored value, a false a stores _personRecid.
@@ -162,6 +198,12 @@ namespace Dynamics.AX.Application
                     this.hhy("parmPersonRecid");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public long hhb(long _personRecid)
+        {
+            return hhb(_personRecid, false);
         }
 
         /// <summary>
@@ -215,6 +257,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
         }
 
         /// <summary>
@@ -303,6 +357,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmPhone()
+        {
+            return parmPhone(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPhone(string _phone)
+        {
+            return parmPhone(_phone, false);
+        }
+
         /// <summary>
         /// Accessor for phone, following the same read-or-write rule on a.
         /// </summary>
@@ -337,6 +403,12 @@ namespace Dynamics.AX.Application
                     this.hhy("parmPhone");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string hhd(string _phone)
+        {
+            return hhd(_phone, false);
         }
 
         /// <summary>
@@ -391,6 +463,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate()
+        {
+            return parmStartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+        {
+            return parmStartDate(_startDate, false);
+        }
+
         /// <summary>
         /// Accessor for the start date; a true a returns the stored date unchanged.
         /// </summary>
@@ -425,6 +509,18 @@ namespace Dynamics.AX.Application
                     this.hhy("parmStartDate");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date hhe()
+        {
+            return hhe(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date hhe(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+        {
+            return hhe(_startDate, false);
         }
 
         /// <summary>
@@ -478,6 +574,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmURL()
+        {
+            return parmURL(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmURL(string _uRL)
+        {
+            return parmURL(_uRL, false);
+        }
+
         /// <summary>
         /// Accessor for the URL data member; the backing field is uRL and the parameter is _uRL.
         /// </summary>
@@ -512,6 +620,12 @@ namespace Dynamics.AX.Application
                     this.hhy("parmURL");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public string hhf(string _uRL)
+        {
+            return hhf(_uRL, false);
         }
 
         /// <summary>
@@ -566,6 +680,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         /// <summary>
         /// Accessor for the source table id, stored as an int, with the same read-or-write rule on
         /// a.
@@ -601,6 +727,18 @@ namespace Dynamics.AX.Application
                     this.hhy("parmTableId");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public int hhg()
+        {
+            return hhg(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int hhg(int _tableId)
+        {
+            return hhg(_tableId, false);
         }
 
         /// <summary>
@@ -652,6 +790,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEdit(Microsoft.Dynamics.Ax.Xpp.NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Accessor for the edit flag as a NoYes value. A true a returns the stored flag, and the
         /// call is routed through the extension chain only when parmAllowEditList has entries.
@@ -692,5 +842,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfe;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hff;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hfn;
     }
 }

@@ -91,6 +91,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -209,6 +219,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public System.Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(System.Guid), true);
+        }
+
+        public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -310,6 +330,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        public int parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -407,6 +437,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPersonProfessionalDC.parmNoOfAttachment", 1, "Brivanor");
                 }
             }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmCompleted()
+        {
+            return parmCompleted(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmCompleted(Microsoft.Dynamics.Ax.Xpp.NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -507,6 +547,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPersonProfessionalDC.parmCompleted", 1, "Brivanor");
                 }
             }
+        }
+
+        public int parmCountESSPending()
+        {
+            return parmCountESSPending(default(int), true);
+        }
+
+        public int parmCountESSPending(int _countESSPending)
+        {
+            return parmCountESSPending(_countESSPending, false);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -735,5 +785,26 @@ namespace Dynamics.AX.Application
 
             return DRABETROPersonProfessionalDC.newFromTableEssRecordImpl(_essPersonProfessionalExperience);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hge;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgi;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgk;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgm;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgp;
     }
 }

@@ -714,5 +714,11 @@ namespace Dynamics.AX.Application
 			} 
 		} 
 		#endregion
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgr;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgs;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hgt;
 	}
 }

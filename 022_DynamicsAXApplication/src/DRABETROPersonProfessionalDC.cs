@@ -142,6 +142,18 @@ namespace Dynamics.AX.Application
             return __k_DRABETROPersonProfessionalDCId;
         }
 
+        [DebuggerHidden]
+        public HrmBlankYesNo parmAllowContactEmployer()
+        {
+            return parmAllowContactEmployer(default(HrmBlankYesNo), true);
+        }
+
+        [DebuggerHidden]
+        public HrmBlankYesNo parmAllowContactEmployer(HrmBlankYesNo _allowContactEmployer)
+        {
+            return parmAllowContactEmployer(_allowContactEmployer, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -222,6 +234,18 @@ namespace Dynamics.AX.Application
             }
 
             return __result;
+        }
+
+        [DebuggerHidden]
+        public string parmEmployerLocation()
+        {
+            return parmEmployerLocation(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEmployerLocation(string _employerLocation)
+        {
+            return parmEmployerLocation(_employerLocation, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -307,6 +331,18 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        [DebuggerHidden]
+        public string parmEmployerName()
+        {
+            return parmEmployerName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmEmployerName(string _employerName)
+        {
+            return parmEmployerName(_employerName, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -390,6 +426,18 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        [DebuggerHidden]
+        public string parmQualificationPosition()
+        {
+            return parmQualificationPosition(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmQualificationPosition(string _qualificationPosition)
+        {
+            return parmQualificationPosition(_qualificationPosition, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -471,6 +519,18 @@ namespace Dynamics.AX.Application
             }
 
             return __result;
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmEndDate()
+        {
+            return parmEndDate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmEndDate(AxShared.Date _endDate)
+        {
+            return parmEndDate(_endDate, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -342,6 +342,18 @@ namespace Dynamics.AX.Application
             }
 
         }
+        [DebuggerHidden]
+        public List parmPersonProfessionalList()
+        {
+            return parmPersonProfessionalList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPersonProfessionalList(List _personProfessionalList)
+        {
+            return parmPersonProfessionalList(_personProfessionalList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, System.Diagnostics.DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute, AifCollectionType("return", Types.Class, "DRABETROPersonProfessionalDC"), AifCollectionType("_personProfessionalList", Types.Class, "DRABETROPersonProfessionalDC")]
         public virtual List parmPersonProfessionalList(List _personProfessionalList = null, bool _useDefault = true)

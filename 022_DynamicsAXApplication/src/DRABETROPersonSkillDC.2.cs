@@ -80,10 +80,22 @@ namespace Dynamics.AX.Application
             return x;
         }
 
+        [DebuggerHidden]
+        public Date parmRatingLevelDate(Date _ratingLevelDate)
+        {
+            return parmRatingLevelDate(_ratingLevelDate, false);
+        }
+
         /// <summary>
         /// Data member RatingLevelDate. With a true (the default) it only reads. Pass a as false to
         /// set a new date.
         /// </summary>
+        [DebuggerHidden]
+        public Date parmRatingLevelDate()
+        {
+            return parmRatingLevelDate(default(Date), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DataMemberAttribute("RatingLevelDate")]
         [OptionalParameterGeneratedMethodAttribute]
@@ -131,10 +143,22 @@ namespace Dynamics.AX.Application
             return this.parmRatingLevelDate_orig(_ratingLevelDate, a);
         }
 
+        [DebuggerHidden]
+        public HrmSkillLevelType parmSkillLevelType(HrmSkillLevelType _levelTyes)
+        {
+            return parmSkillLevelType(_levelTyes, false);
+        }
+
         /// <summary>
         /// Data member RatingLevelType. The same read and write rule applies: a true keeps the
         /// current levelTyes.
         /// </summary>
+        [DebuggerHidden]
+        public HrmSkillLevelType parmSkillLevelType()
+        {
+            return parmSkillLevelType(default(HrmSkillLevelType), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [DataMemberAttribute("RatingLevelType")]
@@ -171,10 +195,22 @@ namespace Dynamics.AX.Application
             return this.parmSkillLevelType_orig(_levelTyes, a);
         }
 
+        [DebuggerHidden]
+        public long parmSkillRecId(long _skill)
+        {
+            return parmSkillRecId(_skill, false);
+        }
+
         /// <summary>
         /// Data member skill, which holds the skill record id. With a as false the given id is
         /// stored.
         /// </summary>
+        [DebuggerHidden]
+        public long parmSkillRecId()
+        {
+            return parmSkillRecId(default(long), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [DataMemberAttribute("skill")]
@@ -211,9 +247,21 @@ namespace Dynamics.AX.Application
             return this.parmSkillRecId_orig(_skill, a);
         }
 
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         /// <summary>
         /// Data member TableID. Passing a as true returns the current tableId unchanged.
         /// </summary>
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [DataMemberAttribute("TableID")]
@@ -250,9 +298,21 @@ namespace Dynamics.AX.Application
             return this.parmTableId_orig(_tableId, a);
         }
 
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         /// <summary>
         /// Data member RecId, which is stored in recid. With a as false the given id is written.
         /// </summary>
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DataMemberAttribute("RecId")]
         [DebuggerHidden]
@@ -289,9 +349,21 @@ namespace Dynamics.AX.Application
             return this.parmRecId_orig(_recId, a);
         }
 
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         /// <summary>
         /// Data member WorkflowItem. With a as true the stored Guid is returned and re-stored.
         /// </summary>
+        [DebuggerHidden]
+        public Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(Guid), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [DataMemberAttribute("WorkflowItem")]
@@ -327,9 +399,21 @@ namespace Dynamics.AX.Application
             return this.parmWorkItemInstanceId_orig(_workItemInstanceId, a);
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
+        }
+
         /// <summary>
         /// Data member AllowDelete. Pass a as false to change the flag; the default only reads it.
         /// </summary>
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [DataMemberAttribute("AllowDelete")]
@@ -366,9 +450,21 @@ namespace Dynamics.AX.Application
         }
 
 
+        [DebuggerHidden]
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Data member AllowEdit. The same rule applies: a true means read only.
         /// </summary>
+        [DebuggerHidden]
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [DataMemberAttribute("AllowEdit")]

@@ -80,12 +80,24 @@ namespace Dynamics.AX.Application
 			}
 			return noYes;
 		}
+		[DebuggerHidden]
+		public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+		{
+		    return parmApprovalStatus(_approvalStatus, false);
+		}
+
 		/// <summary>
 		/// Data member "ApprovalStatus". When a is true, which is the default, the passed value is
 		/// ignored and the current field is used, so the call acts as a getter. The value still
 		/// goes through the store path, so a pre handler can change the stored field even on a
 		/// read.
 		/// </summary>
+		[DebuggerHidden]
+		public HcmApprovalStatus parmApprovalStatus()
+		{
+		    return parmApprovalStatus(default(HcmApprovalStatus), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -180,10 +192,22 @@ namespace Dynamics.AX.Application
 			}
 			return hcmApprovalStatus;
 		}
+		[DebuggerHidden]
+		public string parmAttachmentfile(string _attachmentfile)
+		{
+		    return parmAttachmentfile(_attachmentfile, false);
+		}
+
 		/// <summary>
 		/// Data member "Attachment file name". Follows the same getter-when-a-is-true and
 		/// extension-chain rules as the approval-status accessor.
 		/// </summary>
+		[DebuggerHidden]
+		public string parmAttachmentfile()
+		{
+		    return parmAttachmentfile(default(string), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -274,10 +298,22 @@ namespace Dynamics.AX.Application
 			}
 			return @string;
 		}
+		[DebuggerHidden]
+		public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+		{
+		    return parmAttachmentWeb(_attachmentWeb, false);
+		}
+
 		/// <summary>
 		/// Data member "Attachment for Web". Follows the same getter and extension-chain rules as
 		/// the other accessors.
 		/// </summary>
+		[DebuggerHidden]
+		public DRABETROAttachmentWeb parmAttachmentWeb()
+		{
+		    return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -359,10 +395,22 @@ namespace Dynamics.AX.Application
 			}
 			return drabeTroAttachmentWeb;
 		}
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment(Microsoft.Dynamics.Ax.Xpp.NoYes _hasAttachment)
+		{
+		    return parmHasAttachment(_hasAttachment, false);
+		}
+
 		/// <summary>
 		/// Data member "HasAttachment". Follows the same getter and extension-chain rules as the
 		/// other accessors.
 		/// </summary>
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmHasAttachment()
+		{
+		    return parmHasAttachment(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -442,10 +490,22 @@ namespace Dynamics.AX.Application
 			}
 			return noYes;
 		}
+		[DebuggerHidden]
+		public int parmVersion(int _personSkillRecVersion)
+		{
+		    return parmVersion(_personSkillRecVersion, false);
+		}
+
 		/// <summary>
 		/// Data member "Version", holding the record version. When a is true the stored version is
 		/// passed through unchanged unless a pre handler alters it.
 		/// </summary>
+		[DebuggerHidden]
+		public int parmVersion()
+		{
+		    return parmVersion(default(int), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -529,10 +589,22 @@ namespace Dynamics.AX.Application
 			}
 			return num;
 		}
+		[DebuggerHidden]
+		public string parmSkillID(string _skillID)
+		{
+		    return parmSkillID(_skillID, false);
+		}
+
 		/// <summary>
 		/// Data member "SkillID". Follows the same getter and extension-chain rules as the other
 		/// accessors.
 		/// </summary>
+		[DebuggerHidden]
+		public string parmSkillID()
+		{
+		    return parmSkillID(default(string), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -619,10 +691,22 @@ namespace Dynamics.AX.Application
 			}
 			return @string;
 		}
+		[DebuggerHidden]
+		public string parmRatingModelId(string _ratingModelId)
+		{
+		    return parmRatingModelId(_ratingModelId, false);
+		}
+
 		/// <summary>
 		/// Data member "RatingModelId". Follows the same getter and extension-chain rules as the
 		/// other accessors.
 		/// </summary>
+		[DebuggerHidden]
+		public string parmRatingModelId()
+		{
+		    return parmRatingModelId(default(string), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]

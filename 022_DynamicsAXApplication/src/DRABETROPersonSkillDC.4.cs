@@ -81,6 +81,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public long parmRatingLevelExaminer(long _ratingLevelExaminer)
+		{
+		    return parmRatingLevelExaminer(_ratingLevelExaminer, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public long parmRatingLevelExaminer()
+		{
+		    return parmRatingLevelExaminer(default(long), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -181,6 +192,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public int parmNoOfAttachment(int _noOfAttachment)
+		{
+		    return parmNoOfAttachment(_noOfAttachment, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public int parmNoOfAttachment()
+		{
+		    return parmNoOfAttachment(default(int), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -262,6 +284,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public string parmDescription(string _description)
+		{
+		    return parmDescription(_description, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public string parmDescription()
+		{
+		    return parmDescription(default(string), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -295,6 +328,11 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public string lyf(string _description)
+		{
+		    return lyf(_description, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		public string lyf([In] string _description, [In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool useCurrentValue)
@@ -345,6 +383,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel(Microsoft.Dynamics.Ax.Xpp.NoYes _allowCancel)
+		{
+		    return parmAllowCancel(_allowCancel, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel()
+		{
+		    return parmAllowCancel(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -428,6 +477,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public string parmRatingLevelId(string _ratingLevelId)
+		{
+		    return parmRatingLevelId(_ratingLevelId, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public string parmRatingLevelId()
+		{
+		    return parmRatingLevelId(default(string), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -508,6 +568,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+		{
+		    return parmSourceType(_sourceType, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public DRABETROSourceRequest parmSourceType()
+		{
+		    return parmSourceType(default(DRABETROSourceRequest), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]
@@ -591,6 +662,17 @@ namespace Dynamics.AX.Application
 			
 		}
 		
+		public string parmAssignedTo(string _assignedTo)
+		{
+		    return parmAssignedTo(_assignedTo, false);
+		}
+
+		[System.Diagnostics.DebuggerHidden]
+		public string parmAssignedTo()
+		{
+		    return parmAssignedTo(default(string), true);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHiddenAttribute()]

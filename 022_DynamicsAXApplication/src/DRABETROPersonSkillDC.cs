@@ -189,6 +189,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmWorker(long _workerRecid)
+        {
+            return parmWorker(_workerRecid, false);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Worker")]
         public virtual long parmWorker([In] long _workerRecid, [In] bool _initializing  = true)
         {
@@ -258,6 +270,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPersonSkillDC.parmWorker", 1, "Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public long parmCertifier(long _certifier)
+        {
+            return parmCertifier(_certifier, false);
+        }
+
+        [DebuggerHidden]
+        public long parmCertifier()
+        {
+            return parmCertifier(default(long), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Certifier")]
@@ -331,6 +355,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public decimal parmSkillExperience(decimal _experience)
+        {
+            return parmSkillExperience(_experience, false);
+        }
+
+        [DebuggerHidden]
+        public decimal parmSkillExperience()
+        {
+            return parmSkillExperience(default(decimal), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Experience")]
         public virtual decimal parmSkillExperience([In] decimal _experience, [In] bool _initializing  = true)
         {
@@ -400,6 +436,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPersonSkillDC.parmSkillExperience", 1, "Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmisCertified(Microsoft.Dynamics.Ax.Xpp.NoYes _isCertified)
+        {
+            return parmisCertified(_isCertified, false);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmisCertified()
+        {
+            return parmisCertified(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("isCertified")]
@@ -473,6 +521,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmPerson(long _person)
+        {
+            return parmPerson(_person, false);
+        }
+
+        [DebuggerHidden]
+        public long parmPerson()
+        {
+            return parmPerson(default(long), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Person")]
         public virtual long parmPerson([In] long _person, [In] bool _initializing  = true)
         {
@@ -542,6 +602,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROPersonSkillDC.parmPerson", 1, "Brivanor");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public long parmRatingLevel(long _ratingLevelRecId)
+        {
+            return parmRatingLevel(_ratingLevelRecId, false);
+        }
+
+        [DebuggerHidden]
+        public long parmRatingLevel()
+        {
+            return parmRatingLevel(default(long), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("RatingLevel")]

@@ -182,6 +182,18 @@ namespace Dynamics.AX.Application
             }
             return;
         }
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [DebuggerHidden, Attributes.DataMemberAttribute("Description"), OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmDescription([In] string _description = "", [In] bool _description_parmPassedIn__ = true)
@@ -253,6 +265,18 @@ namespace Dynamics.AX.Application
             }
             return text1;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrimary()
+        {
+            return parmIsPrimary(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrimary(Microsoft.Dynamics.Ax.Xpp.NoYes _isPrimary)
+        {
+            return parmIsPrimary(_isPrimary, false);
+        }
+
 
         [DebuggerHidden, Attributes.DataMemberAttribute("Is Primary"), OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrimary([In] Microsoft.Dynamics.Ax.Xpp.NoYes _isPrimary = default(Microsoft.Dynamics.Ax.Xpp.NoYes), [In] bool _isPrimary_parmPassedIn__ = true)
@@ -323,6 +347,18 @@ namespace Dynamics.AX.Application
             }
             return noYes1;
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrivate()
+        {
+            return parmIsPrivate(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrivate(Microsoft.Dynamics.Ax.Xpp.NoYes _isPrivate)
+        {
+            return parmIsPrivate(_isPrivate, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("Is Private")]
         public virtual Microsoft.Dynamics.Ax.Xpp.NoYes parmIsPrivate([In] Microsoft.Dynamics.Ax.Xpp.NoYes _isPrivate = default(Microsoft.Dynamics.Ax.Xpp.NoYes), [In] bool _isPrivate_parmPassedIn__ = true)
@@ -393,6 +429,18 @@ namespace Dynamics.AX.Application
             }
             return noYes1;
         }
+        [DebuggerHidden]
+        public string parmLocator()
+        {
+            return parmLocator(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocator(string _locator)
+        {
+            return parmLocator(_locator, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethodAttribute, Attributes.DataMemberAttribute("ContactNumber"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmLocator([In] string _locator = "", [In] bool _locator_parmPassedIn__ = true)
@@ -464,6 +512,18 @@ namespace Dynamics.AX.Application
             }
             return text1;
         }
+        [DebuggerHidden]
+        public string parmLocatorExtension()
+        {
+            return parmLocatorExtension(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocatorExtension(string _locatorExtension)
+        {
+            return parmLocatorExtension(_locatorExtension, false);
+        }
+
 
         [DebuggerHidden, OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("Extension")]
         public virtual string parmLocatorExtension([In] string _locatorExtension = "", [In] bool _locatorExtension_parmPassedIn__ = true)
@@ -535,6 +595,18 @@ namespace Dynamics.AX.Application
             }
             return text1;
         }
+        [DebuggerHidden]
+        public string parmType()
+        {
+            return parmType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmType(string _type)
+        {
+            return parmType(_type, false);
+        }
+
 
         [OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Attributes.DataMemberAttribute("Type"), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string parmType([In] string _type = "", [In] bool _type_parmPassedIn__ = true)

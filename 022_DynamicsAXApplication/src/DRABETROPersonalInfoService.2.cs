@@ -543,5 +543,14 @@ namespace Dynamics.AX.Application
 			}
 			return result___;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cns;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnt;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnu;
 	}
 }

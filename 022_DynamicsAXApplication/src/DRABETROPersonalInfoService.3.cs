@@ -357,5 +357,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cny;
     }
 }

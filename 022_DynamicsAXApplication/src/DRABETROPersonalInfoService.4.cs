@@ -270,5 +270,11 @@ namespace Dynamics.AX.Application
         }
 
         #endregion
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cob;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate coc;
     }
 }

@@ -696,5 +696,17 @@ namespace Dynamics.AX.Application
 
             return drabeTroCompetencies_EducationListDC;
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cni;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cnn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cno;
     }
 }

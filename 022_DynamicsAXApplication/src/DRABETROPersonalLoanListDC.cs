@@ -148,6 +148,18 @@ namespace Dynamics.AX.Application
             }
 		}
 
+		[DebuggerHidden]
+		public List parmAddressList()
+		{
+		    return parmAddressList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmAddressList(List _loanList)
+		{
+		    return parmAddressList(_loanList, false);
+		}
+
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute]
 		[AifCollectionTypeAttribute("return", Types.Class, "DRABETROPersonalLoanDC")]
 		[AifCollectionTypeAttribute("_loanList", Types.Class, "DRABETROPersonalLoanDC")]

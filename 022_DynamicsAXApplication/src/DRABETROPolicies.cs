@@ -291,6 +291,18 @@ namespace Dynamics.AX.Application
             return find(_policyCode, _forUpdate, false);
         }
 
+        [DebuggerHidden]
+        public static DRABETROPolicies findCore(string _policyCode)
+        {
+            return findCore(_policyCode, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public static DRABETROPolicies findCore(string _policyCode, bool _forUpdate)
+        {
+            return findCore(_policyCode, _forUpdate, false);
+        }
+
         public static DRABETROPolicies findCore([In] string _policyCode, [In] bool _forUpdate, [In] [DefaultParameterValue(true)] bool _forUpdateOmitted)
         {
             XppPrePostArgs args = null;

@@ -407,6 +407,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public TalteLor_Dashboard_OvertimeDCList parmInquiry_Dashboard_OvertimeDCList()
+        {
+            return parmInquiry_Dashboard_OvertimeDCList(default(TalteLor_Dashboard_OvertimeDCList), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_OvertimeDCList parmInquiry_Dashboard_OvertimeDCList(TalteLor_Dashboard_OvertimeDCList _inquiry_Dashboard_OvertimeDCList)
+        {
+            return parmInquiry_Dashboard_OvertimeDCList(_inquiry_Dashboard_OvertimeDCList, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -479,6 +491,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return __result;
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_AdditionsDCList parmInquiry_Dashboard_AdditionsDCList()
+        {
+            return parmInquiry_Dashboard_AdditionsDCList(default(TalteLor_Dashboard_AdditionsDCList), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_AdditionsDCList parmInquiry_Dashboard_AdditionsDCList(TalteLor_Dashboard_AdditionsDCList _inquiry_Dashboard_AdditionsDCList)
+        {
+            return parmInquiry_Dashboard_AdditionsDCList(_inquiry_Dashboard_AdditionsDCList, false);
         }
 
         [OptionalParameterGeneratedMethodAttribute]
@@ -555,6 +579,18 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        [DebuggerHidden]
+        public TalteLor_Dashboard_BusinessTripDCList parmInquiry_Dashboard_BusinessTripDCList()
+        {
+            return parmInquiry_Dashboard_BusinessTripDCList(default(TalteLor_Dashboard_BusinessTripDCList), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_BusinessTripDCList parmInquiry_Dashboard_BusinessTripDCList(TalteLor_Dashboard_BusinessTripDCList _inquiry_Dashboard_BusinessTripDCList)
+        {
+            return parmInquiry_Dashboard_BusinessTripDCList(_inquiry_Dashboard_BusinessTripDCList, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -627,6 +663,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return __result;
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_LeaveEncashmentDCList parmInquiry_Dashboard_LeaveEncashmentDCList()
+        {
+            return parmInquiry_Dashboard_LeaveEncashmentDCList(default(TalteLor_Dashboard_LeaveEncashmentDCList), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_LeaveEncashmentDCList parmInquiry_Dashboard_LeaveEncashmentDCList(TalteLor_Dashboard_LeaveEncashmentDCList _inquiry_Dashboard_LeaveEncashmentDCList)
+        {
+            return parmInquiry_Dashboard_LeaveEncashmentDCList(_inquiry_Dashboard_LeaveEncashmentDCList, false);
         }
 
         [OptionalParameterGeneratedMethodAttribute]
@@ -703,6 +751,18 @@ namespace Dynamics.AX.Application
             return __result;
         }
 
+        [DebuggerHidden]
+        public TalteLor_Dashboard_PeriodicPaymentDCList parmInquiry_Dashboard_PeriodicPaymentDCList()
+        {
+            return parmInquiry_Dashboard_PeriodicPaymentDCList(default(TalteLor_Dashboard_PeriodicPaymentDCList), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_PeriodicPaymentDCList parmInquiry_Dashboard_PeriodicPaymentDCList(TalteLor_Dashboard_PeriodicPaymentDCList _inquiry_Dashboard_PeriodicPaymentDCList)
+        {
+            return parmInquiry_Dashboard_PeriodicPaymentDCList(_inquiry_Dashboard_PeriodicPaymentDCList, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -775,6 +835,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return __result;
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_TicketEncashmentDCList parmInquiry_Dashboard_TicketEncashmentDCList()
+        {
+            return parmInquiry_Dashboard_TicketEncashmentDCList(default(TalteLor_Dashboard_TicketEncashmentDCList), true);
+        }
+
+        [DebuggerHidden]
+        public TalteLor_Dashboard_TicketEncashmentDCList parmInquiry_Dashboard_TicketEncashmentDCList(TalteLor_Dashboard_TicketEncashmentDCList _inquiry_Dashboard_TicketEncashmentDCList)
+        {
+            return parmInquiry_Dashboard_TicketEncashmentDCList(_inquiry_Dashboard_TicketEncashmentDCList, false);
         }
 
         [OptionalParameterGeneratedMethodAttribute]

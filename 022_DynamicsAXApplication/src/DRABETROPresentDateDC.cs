@@ -99,6 +99,16 @@ namespace Dynamics.AX.Application
 			}
 		}
 		
+		public AxShared.Date parmTrDate()
+		{
+		    return parmTrDate(default(AxShared.Date), true);
+		}
+
+		public AxShared.Date parmTrDate(AxShared.Date _trDate)
+		{
+		    return parmTrDate(_trDate, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -178,6 +188,16 @@ namespace Dynamics.AX.Application
 			return __xpp__managed__publisher__ret;
 		}
 		
+		public DRABETROWorkerStatusPresentType parmType()
+		{
+		    return parmType(default(DRABETROWorkerStatusPresentType), true);
+		}
+
+		public DRABETROWorkerStatusPresentType parmType(DRABETROWorkerStatusPresentType _presentType)
+		{
+		    return parmType(_presentType, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -257,6 +277,16 @@ namespace Dynamics.AX.Application
 			return __xpp__managed__publisher__ret;
 		}
 		
+		public int parmFromTime()
+		{
+		    return parmFromTime(default(int), true);
+		}
+
+		public int parmFromTime(int _frTime)
+		{
+		    return parmFromTime(_frTime, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -336,6 +366,16 @@ namespace Dynamics.AX.Application
 			return __xpp__managed__publisher__ret;
 		}
 		
+		public int parmToTime()
+		{
+		    return parmToTime(default(int), true);
+		}
+
+		public int parmToTime(int _toTime)
+		{
+		    return parmToTime(_toTime, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -415,6 +455,16 @@ namespace Dynamics.AX.Application
 			return __xpp__managed__publisher__ret;
 		}
 		
+		public NoYes parmExcused()
+		{
+		    return parmExcused(default(NoYes), true);
+		}
+
+		public NoYes parmExcused(NoYes _excused)
+		{
+		    return parmExcused(_excused, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]
@@ -494,6 +544,16 @@ namespace Dynamics.AX.Application
 			return __xpp__managed__publisher__ret;
 		}
 		
+		public string parmShift()
+		{
+		    return parmShift(default(string), true);
+		}
+
+		public string parmShift(string _shiftId)
+		{
+		    return parmShift(_shiftId, false);
+		}
+
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
 		[System.Diagnostics.DebuggerHidden()]

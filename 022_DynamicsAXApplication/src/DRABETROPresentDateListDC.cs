@@ -174,6 +174,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [System.Diagnostics.DebuggerHidden()]
+        public global::Microsoft.Dynamics.Ax.Xpp.List parmPresentDateList()
+        {
+            return parmPresentDateList(default(global::Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [System.Diagnostics.DebuggerHidden()]
+        public global::Microsoft.Dynamics.Ax.Xpp.List parmPresentDateList(global::Microsoft.Dynamics.Ax.Xpp.List _presentDateList)
+        {
+            return parmPresentDateList(_presentDateList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [global::Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

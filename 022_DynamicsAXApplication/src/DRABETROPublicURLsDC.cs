@@ -109,6 +109,16 @@ namespace Dynamics.AX.Application
 				if (xppPublisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DRABETROPublicURLsDC.new", 1, "Brivanor");
 			}
 		}
+		public string parmAddress()
+		{
+		    return parmAddress(default(string), true);
+		}
+
+		public string parmAddress(string _address)
+		{
+		    return parmAddress(_address, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -184,6 +194,16 @@ namespace Dynamics.AX.Application
 			}
 			return methodReturnValue;
 		}
+		public LogisticsElectronicAddressMethodType parmType()
+		{
+		    return parmType(default(LogisticsElectronicAddressMethodType), true);
+		}
+
+		public LogisticsElectronicAddressMethodType parmType(LogisticsElectronicAddressMethodType _type)
+		{
+		    return parmType(_type, false);
+		}
+
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

@@ -147,6 +147,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public List parmPublicURLsList()
+        {
+            return parmPublicURLsList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPublicURLsList(List _publicURLsList)
+        {
+            return parmPublicURLsList(_publicURLsList, false);
+        }
+
         [AifCollectionType("return", Types.Class, "DRABETROPublicURLsDC")]
         [AifCollectionType("_publicURLsList", Types.Class, "DRABETROPublicURLsDC")]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -123,6 +123,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmQuestionTypeId()
+        {
+            return parmQuestionTypeId(default(string), true);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.questionTypeId</c> string as member parameter.
         /// </summary>
@@ -219,6 +224,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmInstruction()
+        {
+            return parmInstruction(default(string), true);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.instruction</c> string as member parameter.
         /// </summary>
@@ -315,6 +325,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public KMQuestionAnswerInputType parmInputType()
+        {
+            return parmInputType(default(KMQuestionAnswerInputType), true);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.inputType</c> value as member parameter.
         /// </summary>
@@ -410,6 +425,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmAnswerCollection()
+        {
+            return parmAnswerCollection(default(string), true);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.answerCollection</c> string as member parameter.
         /// </summary>
@@ -506,6 +526,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public NoYes parmMultipleRows()
+        {
+            return parmMultipleRows(default(NoYes), true);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.multipleRows</c> value as member parameter.
         /// </summary>
@@ -601,6 +626,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmText()
+        {
+            return parmText(default(string), true);
+        }
+
+        public string parmText(string _text)
+        {
+            return parmText(_text, false);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.text</c> string as member parameter.
         /// </summary>
@@ -697,6 +732,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmQuestionId()
+        {
+            return parmQuestionId(default(string), true);
+        }
+
+        public string parmQuestionId(string _questionId)
+        {
+            return parmQuestionId(_questionId, false);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.questionId</c> string as member parameter.
         /// </summary>
@@ -793,6 +838,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public SDSAnswerCollectionDCList parmAnswerCollectionDCList()
+        {
+            return parmAnswerCollectionDCList(default(SDSAnswerCollectionDCList), true);
+        }
+
         /// <summary>
         /// Gets or sets the <c>DRABETROQuestionnaireDC.answerCollectionDCList</c> list as member parameter.
         /// </summary>

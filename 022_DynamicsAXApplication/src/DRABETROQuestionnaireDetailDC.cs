@@ -93,6 +93,11 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public int parmQuestionnaireCount()
+		{
+		    return parmQuestionnaireCount(default(int), true);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, System.Diagnostics.DebuggerHidden, DataMember("QuestionnaireCount")]
 		public virtual int parmQuestionnaireCount([In] int _questionnaireCount = 0, [In] bool __useDefault = true)
@@ -163,6 +168,11 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public DRABETROCollectionAnswerDCList parmCollectionAnswerDCList()
+		{
+		    return parmCollectionAnswerDCList(default(DRABETROCollectionAnswerDCList), true);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, System.Diagnostics.DebuggerHidden, DataMember("CollectionAnswerDCList")]
 		public virtual DRABETROCollectionAnswerDCList parmCollectionAnswerDCList([In] DRABETROCollectionAnswerDCList _collectionAnswerDCList = null, [In] bool __useDefault = true)

@@ -287,6 +287,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.List parmAnswerLineList()
+        {
+            return parmAnswerLineList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.List parmAnswerLineList(Microsoft.Dynamics.Ax.Xpp.List _answerLineList)
+        {
+            return parmAnswerLineList(_answerLineList, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AnswersList"), 
          Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, @"DRABETROQuestionnairePersonAnswerLineDC"), 

@@ -145,6 +145,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmPlanningTableId()
+        {
+            return parmPlanningTableId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPlanningTableId(string _planningTableId)
+        {
+            return parmPlanningTableId(_planningTableId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
         DebuggerHidden(), 
@@ -222,6 +234,18 @@ namespace Dynamics.AX.Application
                      ManagedSessionState.LeavePublisherScope("class:DRABETROQuestionnairePersonAnswerTableDC.parmPlanningTableId", (Int32)1, "Brivanor");
             }
             return _RETVAL;
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId()
+        {
+            return parmDataAreaId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDataAreaId(string _dataAreaId)
+        {
+            return parmDataAreaId(_dataAreaId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), 
@@ -303,6 +327,18 @@ namespace Dynamics.AX.Application
             return _RETVAL;
         }
 
+        [DebuggerHidden]
+        public string parmLanguageId()
+        {
+            return parmLanguageId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLanguageId(string _languageId)
+        {
+            return parmLanguageId(_languageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
         DebuggerHidden(), 
@@ -382,6 +418,18 @@ namespace Dynamics.AX.Application
             return _RETVAL;
         }
 
+        [DebuggerHidden]
+        public KMCollectionAnswerStatus parmStatus()
+        {
+            return parmStatus(default(KMCollectionAnswerStatus), true);
+        }
+
+        [DebuggerHidden]
+        public KMCollectionAnswerStatus parmStatus(KMCollectionAnswerStatus _status)
+        {
+            return parmStatus(_status, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
         DebuggerHidden(), 
@@ -458,6 +506,18 @@ namespace Dynamics.AX.Application
                      ManagedSessionState.LeavePublisherScope("class:DRABETROQuestionnairePersonAnswerTableDC.parmStatus", (Int32)1, "Brivanor");
             }
             return _RETVAL;
+        }
+
+        [DebuggerHidden]
+        public string parmText()
+        {
+            return parmText(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmText(string _text)
+        {
+            return parmText(_text, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), 
@@ -539,6 +599,18 @@ namespace Dynamics.AX.Application
             return _RETVAL;
         }
 
+        [DebuggerHidden]
+        public string parmKMCollectionId()
+        {
+            return parmKMCollectionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmKMCollectionId(string _collectionId)
+        {
+            return parmKMCollectionId(_collectionId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
         DebuggerHidden(), 
@@ -616,6 +688,18 @@ namespace Dynamics.AX.Application
                      ManagedSessionState.LeavePublisherScope("class:DRABETROQuestionnairePersonAnswerTableDC.parmKMCollectionId", (Int32)1, "Brivanor");
             }
             return _RETVAL;
+        }
+
+        [DebuggerHidden]
+        public DRABETROQuestionnairePersonAnswerLineDCList parmAnswerList()
+        {
+            return parmAnswerList(default(DRABETROQuestionnairePersonAnswerLineDCList), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROQuestionnairePersonAnswerLineDCList parmAnswerList(DRABETROQuestionnairePersonAnswerLineDCList _answerList)
+        {
+            return parmAnswerList(_answerList, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), 
@@ -696,6 +780,18 @@ namespace Dynamics.AX.Application
             return _RETVAL;
         }
 
+        [DebuggerHidden]
+        public long parmWorkerRecId()
+        {
+            return parmWorkerRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecId(long _worker)
+        {
+            return parmWorkerRecId(_worker, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
         DebuggerHidden(), 
@@ -774,6 +870,18 @@ namespace Dynamics.AX.Application
             return _RETVAL;
         }
 
+        [DebuggerHidden]
+        public utcdatetime parmStartDatetime()
+        {
+            return parmStartDatetime(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmStartDatetime(utcdatetime _startDatetime)
+        {
+            return parmStartDatetime(_startDatetime, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethod, 
         DebuggerHidden(), 
@@ -850,6 +958,18 @@ namespace Dynamics.AX.Application
                      ManagedSessionState.LeavePublisherScope("class:DRABETROQuestionnairePersonAnswerTableDC.parmStartDatetime", (Int32)1, "Brivanor");
             }
             return _RETVAL;
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmEndDatetime()
+        {
+            return parmEndDatetime(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmEndDatetime(utcdatetime _endDatetime)
+        {
+            return parmEndDatetime(_endDatetime, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), 

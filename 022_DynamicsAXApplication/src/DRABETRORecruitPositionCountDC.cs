@@ -35,6 +35,16 @@ namespace Dynamics.AX.Application
         {
             return classId;
         }
+        public int parmNoOfVacantPositions()
+        {
+            return parmNoOfVacantPositions(default(int), true);
+        }
+
+        public int parmNoOfVacantPositions(int _noOfVacantPositions)
+        {
+            return parmNoOfVacantPositions(_noOfVacantPositions, false);
+        }
+
 
         /// <summary>
         /// Assigns or retrieves the value of the NoOfVacantPositions parameter.
@@ -63,6 +73,11 @@ namespace Dynamics.AX.Application
             noOfVacantPositions = _noOfVacantPositions;
             return  noOfVacantPositions;
         }
+        public int parmNoOfositions()
+        {
+            return parmNoOfositions(default(int), true);
+        }
+
 
         /// <summary>
         /// Assigns or retrieves the value of the NoOfositions parameter.
@@ -88,6 +103,16 @@ namespace Dynamics.AX.Application
             noOfositions = _noOfositions;
             return  noOfositions;
         }
+        public int parmOnBoardWorkers()
+        {
+            return parmOnBoardWorkers(default(int), true);
+        }
+
+        public int parmOnBoardWorkers(int _onBoardWorkers)
+        {
+            return parmOnBoardWorkers(_onBoardWorkers, false);
+        }
+
 
         /// <summary>
         /// Assigns or retrieves the value of the OnBoardWorkers parameter.
@@ -113,6 +138,16 @@ namespace Dynamics.AX.Application
             onBoardWorkers = _onBoardWorkers;
             return  onBoardWorkers;
         }
+        public int parmRemainingVacant()
+        {
+            return parmRemainingVacant(default(int), true);
+        }
+
+        public int parmRemainingVacant(int _remainingVacant)
+        {
+            return parmRemainingVacant(_remainingVacant, false);
+        }
+
 
         /// <summary>
         /// Assigns or retrieves the value of the RemainingVacant parameter.

@@ -83,6 +83,16 @@ namespace Dynamics.AX.Application
         {
         }
 
+        public long parmAlternateWorkerContact()
+        {
+            return parmAlternateWorkerContact(default(long), true);
+        }
+
+        public long parmAlternateWorkerContact(long _alternateWorkerContact)
+        {
+            return parmAlternateWorkerContact(_alternateWorkerContact, false);
+        }
+
         /// <summary>
         /// The data member name is the serialized key; renaming it changes the contract seen by web
         /// and workflow callers even if the method name stays.
@@ -103,6 +113,11 @@ namespace Dynamics.AX.Application
             return alternateWorkerContact;
         }
 
+        public ErrorTolerance parmBudgetSTatus(ErrorTolerance _budgetSTatus)
+        {
+            return parmBudgetSTatus(_budgetSTatus, false);
+        }
+
         /// <summary>
         /// The serialized key keeps the mixed casing of the field, so callers must send
         /// BudgetSTatus exactly.
@@ -118,6 +133,16 @@ namespace Dynamics.AX.Application
             return budgetSTatus;
         }
 
+        public DRABETROSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(DRABETROSourceRequest), true);
+        }
+
+        public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
         [DataMemberAttribute(@"SourceType")]
         public virtual DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType, bool useCurrentValue = true)
         {
@@ -127,6 +152,16 @@ namespace Dynamics.AX.Application
             }
             sourceType = _sourceType;
             return sourceType;
+        }
+
+        public NoYes parmConverted()
+        {
+            return parmConverted(default(NoYes), true);
+        }
+
+        public NoYes parmConverted(NoYes _converted)
+        {
+            return parmConverted(_converted, false);
         }
 
         [DataMemberAttribute(@"Converted")]

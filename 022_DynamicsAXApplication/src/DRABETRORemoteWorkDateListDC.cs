@@ -137,6 +137,12 @@ namespace Dynamics.AX.Application
             // construction works and serialization returns an empty collection.
             remoteDateListValue = new List(Types.Class);
         }
+        [DebuggerHidden]
+        public List parmRemoteWorkDateList()
+        {
+            return parmRemoteWorkDateList(default(List), true);
+        }
+
 
         [DebuggerHidden]
         [Attributes.DataMemberAttribute]

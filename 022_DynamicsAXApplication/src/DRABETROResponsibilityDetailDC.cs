@@ -77,6 +77,11 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmResponsibilityId(string _responsibilityId)
+        {
+            return parmResponsibilityId(_responsibilityId, false);
+        }
+
         /// <summary>
         /// Get/set the responsibility ID
         /// </summary>
@@ -177,6 +182,11 @@ namespace Dynamics.AX.Application
                 }
             }
             return queryResult;
+        }
+
+        public string parmResponsibilityDescription(string _responsibilityDescription)
+        {
+            return parmResponsibilityDescription(_responsibilityDescription, false);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
-using EventHandlerResult=Microsoft.Dynamics.Ax.Xpp.EventHandlerResult;
+using EventHandlerResult=Dynamics.AX.Application.EventHandlerResult;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 
@@ -257,6 +257,18 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		[DebuggerHidden]
+		public List parmResponsibilityDetailList()
+		{
+		    return parmResponsibilityDetailList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmResponsibilityDetailList(List _responsibilityDetailList)
+		{
+		    return parmResponsibilityDetailList(_responsibilityDetailList, false);
+		}
+
 		[DebuggerHidden()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[Attributes.DataMemberAttribute]
@@ -288,6 +300,12 @@ namespace Dynamics.AX.Application
 					__removeCallContexts("parmResponsibilityDetailList");
 				}
 			}
+		}
+
+		[DebuggerHidden]
+		public List dae(List _responsibilityDetailList)
+		{
+		    return dae(_responsibilityDetailList, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -103,6 +103,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmCurrentYearReview()
+        {
+            return parmCurrentYearReview(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCurrentYearReview(string _currentYearReview)
+        {
+            return parmCurrentYearReview(_currentYearReview, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Attributes.DataMemberAttribute("CurrentYearReview")]
         public virtual string parmCurrentYearReview([In] string _currentYearReview, [In, DefaultParameterValue(true)] bool _getterCall)
         {
@@ -172,6 +184,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return _parmCurrentYearReview;
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReviewstartDate()
+        {
+            return parmReviewstartDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmReviewstartDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _reviewstartDate)
+        {
+            return parmReviewstartDate(_reviewstartDate, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Attributes.DataMemberAttribute("ReviewstartDate")]

@@ -100,6 +100,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public bool parmStatus()
+        {
+            return parmStatus(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmStatus(bool _status)
+        {
+            return parmStatus(_status, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -172,6 +184,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return returnValue;
+        }
+
+        [DebuggerHidden]
+        public string parmMessage()
+        {
+            return parmMessage(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmMessage(string _message)
+        {
+            return parmMessage(_message, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

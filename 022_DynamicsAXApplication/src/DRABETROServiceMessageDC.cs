@@ -84,6 +84,18 @@ namespace Dynamics.AX.Application
             this.id = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.GetNullString();
         }
 
+        [DebuggerHidden]
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Message")]
@@ -168,6 +180,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmId()
+        {
+            return parmId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmId(string _id)
+        {
+            return parmId(_id, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -256,6 +280,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowEditTravelType()
+        {
+            return parmAllowEditTravelType(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowEditTravelType(NoYes _allowEditTravelType)
+        {
+            return parmAllowEditTravelType(_allowEditTravelType, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AllowEditTravelType")]
@@ -339,6 +375,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public NoYes parmEnableDT()
+        {
+            return parmEnableDT(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmEnableDT(NoYes _enableDT)
+        {
+            return parmEnableDT(_enableDT, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -426,6 +474,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmEnableHrs()
+        {
+            return parmEnableHrs(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmEnableHrs(NoYes _enableHrs)
+        {
+            return parmEnableHrs(_enableHrs, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("EnableHrs")]
@@ -509,6 +569,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowLookup()
+        {
+            return parmShowLookup(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowLookup(NoYes _showLookup)
+        {
+            return parmShowLookup(_showLookup, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
@@ -663,6 +735,18 @@ namespace Dynamics.AX.Application
                                                              [In]string _id)
         {
             return newTableFromRecord(_message, _id, false);
+        }
+
+        [DebuggerHidden]
+        public static DRABETROServiceMessageDC newTableFromRecordImpl(string _message)
+        {
+            return newTableFromRecordImpl(_message, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public static DRABETROServiceMessageDC newTableFromRecordImpl(string _message, string _id)
+        {
+            return newTableFromRecordImpl(_message, _id, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]

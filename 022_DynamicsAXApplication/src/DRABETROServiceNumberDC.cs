@@ -142,6 +142,16 @@ namespace Dynamics.AX.Application
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROServiceNumberDC.new", 1, @"Brivanor");
             }
         }
+        public int parmNumber()
+        {
+            return parmNumber(default(int), true);
+        }
+
+        public int parmNumber(int _number)
+        {
+            return parmNumber(_number, false);
+        }
+
     
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]

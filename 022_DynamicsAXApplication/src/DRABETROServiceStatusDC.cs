@@ -90,6 +90,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROServiceStatusDC.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public bool parmStatus()
+        {
+            return parmStatus(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public bool parmStatus(bool _status)
+        {
+            return parmStatus(_status, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -175,6 +187,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DRABETROServiceStatusDC.parmStatus", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public string parmAttachmentSupports()
+        {
+            return parmAttachmentSupports(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAttachmentSupports(string _attachmentSupports)
+        {
+            return parmAttachmentSupports(_attachmentSupports, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

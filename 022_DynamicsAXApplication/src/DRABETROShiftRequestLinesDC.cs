@@ -116,6 +116,11 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
             }
         }
     }
+    public string parmShiftId()
+    {
+        return parmShiftId(default(string), true);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ShiftId"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual string parmShiftId(string _shiftId = null, bool _useCurrentValue = true)
@@ -195,6 +200,11 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public string parmShiftDescription()
+    {
+        return parmShiftDescription(default(string), true);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ShiftDescription"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual string parmShiftDescription(string _shiftDescription = null, bool _useCurrentValue = true)
@@ -274,6 +284,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public long parmWorker()
+    {
+        return parmWorker(default(long), true);
+    }
+
+    public long parmWorker(long _worker)
+    {
+        return parmWorker(_worker, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Worker"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual long parmWorker(long _worker = 0, bool _useCurrentValue = true)
@@ -352,6 +372,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate()
+    {
+        return parmFromDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+    }
+
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate)
+    {
+        return parmFromDate(_fromDate, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"FromDate"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFromDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate = default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), bool _useCurrentValue = true)
@@ -430,6 +460,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+    {
+        return parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+    }
+
+    public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate)
+    {
+        return parmToDate(_todate, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ToDate"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _todate = default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), bool _useCurrentValue = true)
@@ -508,6 +548,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public string parmWorkerNameAr()
+    {
+        return parmWorkerNameAr(default(string), true);
+    }
+
+    public string parmWorkerNameAr(string _workerNameAr)
+    {
+        return parmWorkerNameAr(_workerNameAr, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Name-Ar"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual string parmWorkerNameAr(string _workerNameAr = null, bool _useCurrentValue = true)
@@ -587,6 +637,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public string parmWorkerNameEn()
+    {
+        return parmWorkerNameEn(default(string), true);
+    }
+
+    public string parmWorkerNameEn(string _workerNameEn)
+    {
+        return parmWorkerNameEn(_workerNameEn, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Name-En"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual string parmWorkerNameEn(string _workerNameEn = null, bool _useCurrentValue = true)
@@ -666,6 +726,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public int parmTableId()
+    {
+        return parmTableId(default(int), true);
+    }
+
+    public int parmTableId(int _tableId)
+    {
+        return parmTableId(_tableId, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"TableId"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual int parmTableId(int _tableId = 0, bool _useCurrentValue = true)
@@ -744,6 +814,16 @@ public class DRABETROShiftRequestLinesDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBa
 
         return ret;
     }
+    public long parmRecid()
+    {
+        return parmRecid(default(long), true);
+    }
+
+    public long parmRecid(long _recid)
+    {
+        return parmRecid(_recid, false);
+    }
+
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Recid"), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.Diagnostics.DebuggerHidden]
     public virtual long parmRecid(long _recid = 0, bool _useCurrentValue = true)

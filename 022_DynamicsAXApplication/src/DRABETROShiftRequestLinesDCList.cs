@@ -177,6 +177,18 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		[DebuggerHidden]
+		public List parmShiftRequestLinesList()
+		{
+		    return parmShiftRequestLinesList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmShiftRequestLinesList(List _shiftRequestLinesList)
+		{
+		    return parmShiftRequestLinesList(_shiftRequestLinesList, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 		[DebuggerHidden()]

@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
 {
   public partial class DRABETROShiftRequestServices : XppObjectBase
   {
+    [DebuggerHidden]
+    public DRABETROCreateEditDC gmt(long _shiftRecId, string _dataAreaid, string _LanguageId)
+    {
+        return gmt(_shiftRecId, _dataAreaid, _LanguageId, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     public DRABETROCreateEditDC gmt(long _shiftRecId, string _dataAreaid, string _LanguageId, [DefaultParameterValue(true)] bool a)
@@ -142,6 +148,12 @@ namespace Dynamics.AX.Application
       return sysCreateEditDc;
     }
 
+    [DebuggerHidden]
+    public DRABETROServiceBooleanDC approve(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+    {
+        return approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
     [DebuggerHidden]
@@ -166,6 +178,12 @@ namespace Dynamics.AX.Application
         if (baseStackEntity.Count <= 0)
           this.gnt("approve");
       }
+    }
+
+    [DebuggerHidden]
+    public DRABETROServiceBooleanDC gmu(Guid _workItem, long _workerRecid, string _workflowComment)
+    {
+        return gmu(_workItem, _workerRecid, _workflowComment, default(string), false, true);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -262,6 +280,12 @@ namespace Dynamics.AX.Application
         ((Common) workflowTrackingWorkItem)?.dispose();
       }
       return serviceBooleanDc;
+    }
+
+    [DebuggerHidden]
+    public DRABETROServiceMessageDC cancel(string _shiftRequestId, long _workerRecid, string _workflowComment, string _LanguageId)
+    {
+        return cancel(_shiftRequestId, _workerRecid, _workflowComment, _LanguageId, false, false);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -15,6 +15,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROShiftRequestServices : XppObjectBase
 	{
+		[DebuggerHidden]
+		public DRABETROServiceMessageDC gmv(string _shiftRequestId, long _workerRecid, string _workflowComment)
+		{
+		    return gmv(_shiftRequestId, _workerRecid, _workflowComment, default(string), false, true);
+		}
+
 		[OptionalParameterGeneratedMethod]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public DRABETROServiceMessageDC gmv([In] string _shiftRequestId, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a, [In][DefaultParameterValue(true)] bool i)
@@ -183,6 +189,12 @@ namespace Dynamics.AX.Application
 			return gmw(_workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
 		}
 
+		[DebuggerHidden]
+		public DRABETROServiceMessageDC gmw(Guid _workItem, long _workerRecid, string _workflowComment)
+		{
+		    return gmw(_workItem, _workerRecid, _workflowComment, default(string), false, true);
+		}
+
 		[OptionalParameterGeneratedMethod]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public DRABETROServiceMessageDC gmw([In] Guid _workItem, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [In][DefaultParameterValue(true)] bool a, [In][DefaultParameterValue(true)] bool i)
@@ -262,6 +274,18 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		[DebuggerHidden]
+		public DRABETROServiceBooleanDC delete(string _shiftRequestId, string _dataAreaid)
+		{
+		    return delete(_shiftRequestId, _dataAreaid, default(string), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETROServiceBooleanDC delete(string _shiftRequestId, string _dataAreaid, string _LanguageId)
+		{
+		    return delete(_shiftRequestId, _dataAreaid, _LanguageId, false);
+		}
+
 		[OptionalParameterGeneratedMethod]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DebuggerHidden]
@@ -290,6 +314,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return gmx(_shiftRequestId, _dataAreaid, _LanguageId, a);
+		}
+
+		[DebuggerHidden]
+		public DRABETROServiceBooleanDC gmx(string _shiftRequestId, string _dataAreaid, string _LanguageId)
+		{
+		    return gmx(_shiftRequestId, _dataAreaid, _LanguageId, false);
 		}
 
 		[OptionalParameterGeneratedMethod]
@@ -376,6 +406,12 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		[DebuggerHidden]
+		public DRABETROServiceBooleanDC reject(Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+		{
+		    return reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+		}
+
 		[OptionalParameterGeneratedMethod]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DebuggerHidden]
@@ -409,5 +445,14 @@ namespace Dynamics.AX.Application
 			}
 			return gmy(_workItem, _workerRecid, _workflowComment, _LanguageId, a, i);
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gky;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gkz;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gla;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glb;
 	}
 }

@@ -299,6 +299,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public DRABETROLookupListDC getReasonCode_Lookup(string _dataAreaId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, default(string), true);
+        }
+
+        public DRABETROLookupListDC getReasonCode_Lookup(string _dataAreaId, string _LanguageId)
+        {
+            return getReasonCode_Lookup(_dataAreaId, _LanguageId, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -327,6 +337,16 @@ namespace Dynamics.AX.Application
                     this.gnt("getReasonCode_Lookup");
                 }
             }
+        }
+
+        public DRABETROLookupListDC gna(string _dataAreaId)
+        {
+            return gna(_dataAreaId, default(string), true);
+        }
+
+        public DRABETROLookupListDC gna(string _dataAreaId, string _LanguageId)
+        {
+            return gna(_dataAreaId, _LanguageId, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -390,5 +390,14 @@ namespace Dynamics.AX.Application
             }
             return hasAccessToWorkItem_Server(_correlationId);
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gli;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gll;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gln;
     }
 }

@@ -132,6 +132,18 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
+		[DebuggerHidden]
+		private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment)
+		{
+		    setLabelAndAssignedTo(_trackingComment, _workItemComment, default(string), true);
+		}
+
+		[DebuggerHidden]
+		private void setLabelAndAssignedTo(WorkflowTrackingCommentTable _trackingComment, DRABETROWorkflowApprovalWorkItemComment _workItemComment, string _LanguageId)
+		{
+		    setLabelAndAssignedTo(_trackingComment, _workItemComment, _LanguageId, false);
+		}
+
 		/// <summary>
 		/// <para>
 		/// Set the label and assigned to in the workflow history</para>
@@ -233,6 +245,12 @@ namespace Dynamics.AX.Application
             }
 		}
 
+		[DebuggerHidden]
+		public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(string _shiftRequestId)
+		{
+		    return getWorkflowHistory(_shiftRequestId, default(string), true);
+		}
+
 		/// <summary>
 		/// <para>
 		/// Get the workflow history</para>
@@ -273,5 +291,8 @@ namespace Dynamics.AX.Application
 				return getWorkflowHistory_Origwrapper(_shiftRequestId, _LanguageId, _defaultLanguage);
 			}
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glo;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate glp;
 	}
 }

@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application
 {
     public partial class DRABETROShiftRequestServices : Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROShiftRequestTableDCList gng(long _workerRecid, DRABETROShiftNature _shiftNature, string _dataAreaid)
+        {
+            return gng(_workerRecid, _shiftNature, _dataAreaid, default(string), true);
+        }
+
         [Xpp.OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public DRABETROShiftRequestTableDCList gng([In] long _workerRecid, [In] DRABETROShiftNature _shiftNature, [In] string _dataAreaid, [In] string _languageId, [In][DefaultParameterValue(true)] bool a)
@@ -153,6 +159,12 @@ namespace Dynamics.AX.Application
                     gnt("getAllShiftRequestList");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROShiftRequestTableDCList gnh(long _workerRecid, string _dataAreaid, string _languageId)
+        {
+            return gnh(_workerRecid, _dataAreaid, _languageId, false);
         }
 
         [Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -406,6 +418,12 @@ namespace Dynamics.AX.Application
                     gnt("getShiftRequesterWorkerList");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public DRABETROShiftRequestWorkerList gnj(string _dataAreaid)
+        {
+            return gnj(_dataAreaid, default(string), true);
         }
 
         [Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -335,6 +335,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public void checkOffDateValidity(Date _offDate)
+        {
+            checkOffDateValidity(_offDate, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public void checkOffDateValidity(Date _offDate, bool _old)
+        {
+            checkOffDateValidity(_offDate, _old, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
@@ -367,5 +379,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyn;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyq;
     }
 }

@@ -522,5 +522,8 @@ namespace Dynamics.AX.Application
                 instance.checkOffValidityCore();
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyy;
     }
 }

@@ -587,5 +587,20 @@ namespace Dynamics.AX.Application
 
         #endregion
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kxv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kxw;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kxx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kxy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kxz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kya;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kye;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kyg;
     }
 }

@@ -170,6 +170,16 @@ namespace Dynamics.AX.Application
 				_workerShiftAssignment);
 		}
 
+		public bool canSubmitToWorkflow()
+		{
+		    return canSubmitToWorkflow(default(string), true);
+		}
+
+		public bool canSubmitToWorkflow(string _workflowType)
+		{
+		    return canSubmitToWorkflow(_workflowType, false);
+		}
+
 		/// <summary>
 		/// Determines whether the request can be submitted to workflow.
 		/// </summary>

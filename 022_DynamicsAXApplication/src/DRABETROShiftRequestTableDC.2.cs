@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETROShiftRequestTableDC : XppObjectBase
         {
+            [DebuggerHidden]
+            public DRABETROShiftRequestLinesDCList parmShiftRequestLinesList()
+            {
+                return parmShiftRequestLinesList(default(DRABETROShiftRequestLinesDCList), true);
+            }
+
+            [DebuggerHidden]
+            public DRABETROShiftRequestLinesDCList parmShiftRequestLinesList(DRABETROShiftRequestLinesDCList _shiftRequestLinesList)
+            {
+                return parmShiftRequestLinesList(_shiftRequestLinesList, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -55,6 +67,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return hec(_shiftRequestLinesList, a);
+            }
+
+            [DebuggerHidden]
+            public DRABETROShiftRequestLinesDCList hec()
+            {
+                return hec(default(DRABETROShiftRequestLinesDCList), true);
+            }
+
+            [DebuggerHidden]
+            public DRABETROShiftRequestLinesDCList hec(DRABETROShiftRequestLinesDCList _shiftRequestLinesList)
+            {
+                return hec(_shiftRequestLinesList, false);
             }
 
             /// <summary>
@@ -118,6 +142,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public NoYes parmAllowDelete()
+            {
+                return parmAllowDelete(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes parmAllowDelete(NoYes _allowDelete)
+            {
+                return parmAllowDelete(_allowDelete, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -151,6 +187,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return hed(_allowDelete, a);
+            }
+
+            [DebuggerHidden]
+            public NoYes hed(NoYes _allowDelete)
+            {
+                return hed(_allowDelete, false);
             }
 
             /// <summary>
@@ -205,6 +247,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public NoYes parmAllowEdit()
+            {
+                return parmAllowEdit(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes parmAllowEdit(NoYes _allowEdit)
+            {
+                return parmAllowEdit(_allowEdit, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -235,6 +289,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return hee(_allowEdit, a);
+            }
+
+            [DebuggerHidden]
+            public NoYes hee()
+            {
+                return hee(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes hee(NoYes _allowEdit)
+            {
+                return hee(_allowEdit, false);
             }
 
             /// <summary>
@@ -286,6 +352,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public NoYes parmAllowCancel()
+            {
+                return parmAllowCancel(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes parmAllowCancel(NoYes _allowCancel)
+            {
+                return parmAllowCancel(_allowCancel, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -316,6 +394,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return hef(_allowCancel, a);
+            }
+
+            [DebuggerHidden]
+            public NoYes hef(NoYes _allowCancel)
+            {
+                return hef(_allowCancel, false);
             }
 
             /// <summary>
@@ -367,6 +451,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public string parmWorkerNameAr()
+            {
+                return parmWorkerNameAr(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmWorkerNameAr(string _workerNameAr)
+            {
+                return parmWorkerNameAr(_workerNameAr, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -397,6 +493,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return heg(_workerNameAr, a);
+            }
+
+            [DebuggerHidden]
+            public string heg()
+            {
+                return heg(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string heg(string _workerNameAr)
+            {
+                return heg(_workerNameAr, false);
             }
 
             /// <summary>
@@ -456,6 +564,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public string parmWorkerNameEn()
+            {
+                return parmWorkerNameEn(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmWorkerNameEn(string _workerNameEn)
+            {
+                return parmWorkerNameEn(_workerNameEn, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -486,6 +606,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return heh(_workerNameEn, a);
+            }
+
+            [DebuggerHidden]
+            public string heh(string _workerNameEn)
+            {
+                return heh(_workerNameEn, false);
             }
 
             /// <summary>
@@ -539,6 +665,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public string parmWorkflowComment()
+            {
+                return parmWorkflowComment(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmWorkflowComment(string _workflowComment)
+            {
+                return parmWorkflowComment(_workflowComment, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -569,6 +707,18 @@ namespace Dynamics.AX.Application
                     }
                 }
                 return hei(_workflowComment, a);
+            }
+
+            [DebuggerHidden]
+            public string hei()
+            {
+                return hei(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string hei(string _workflowComment)
+            {
+                return hei(_workflowComment, false);
             }
 
             /// <summary>
@@ -622,6 +772,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            [DebuggerHidden]
+            public NoYes parmShowReportPrint()
+            {
+                return parmShowReportPrint(default(NoYes), true);
+            }
+
+            [DebuggerHidden]
+            public NoYes parmShowReportPrint(NoYes _showReportPrint)
+            {
+                return parmShowReportPrint(_showReportPrint, false);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             [DebuggerHidden]
@@ -655,5 +817,26 @@ namespace Dynamics.AX.Application
                 }
                 return hej(_showReportPrint, a);
             }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hct;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hcz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hda;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hdb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hdc;
     }
 }

@@ -86,6 +86,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public NoYes parmHasAttachment()
+		{
+		    return parmHasAttachment(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmHasAttachment(NoYes _hasAttachment)
+		{
+		    return parmHasAttachment(_hasAttachment, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		[DataMemberAttribute("HasAttachment")]
 		public virtual NoYes parmHasAttachment([In] NoYes _hasAttachment, [In, DefaultParameterValue(true)] bool useCurrentValue)
@@ -184,6 +196,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public int parmNoOfAttachment()
+		{
+		    return parmNoOfAttachment(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmNoOfAttachment(int _noOfAttachment)
+		{
+		    return parmNoOfAttachment(_noOfAttachment, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		[DataMemberAttribute("NoOfAttachment")]
 		public virtual int parmNoOfAttachment([In] int _noOfAttachment, [In, DefaultParameterValue(true)] bool useCurrentValue)
@@ -270,6 +294,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public int parmTableId()
+		{
+		    return parmTableId(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmTableId(int _tableId)
+		{
+		    return parmTableId(_tableId, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		[DataMemberAttribute("TableId")]
 		public virtual int parmTableId([In] int _tableId, [In, DefaultParameterValue(true)] bool useCurrentValue)
@@ -350,6 +386,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public long parmRecid()
+		{
+		    return parmRecid(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public long parmRecid(long _recid)
+		{
+		    return parmRecid(_recid, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -437,6 +485,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public DRABETROSourceRequest parmSourceType()
+		{
+		    return parmSourceType(default(DRABETROSourceRequest), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETROSourceRequest parmSourceType(DRABETROSourceRequest _sourceType)
+		{
+		    return parmSourceType(_sourceType, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
 		[DataMemberAttribute("SourceType")]
 		public virtual DRABETROSourceRequest parmSourceType([In] DRABETROSourceRequest _sourceType, [In, DefaultParameterValue(true)] bool useCurrentValue)
@@ -516,6 +576,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public string parmAttachmentfile()
+		{
+		    return parmAttachmentfile(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmAttachmentfile(string _attachmentfile)
+		{
+		    return parmAttachmentfile(_attachmentfile, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -604,6 +676,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public DRABETROAttachmentWeb parmAttachmentWeb()
+		{
+		    return parmAttachmentWeb(default(DRABETROAttachmentWeb), true);
+		}
+
+		[DebuggerHidden]
+		public DRABETROAttachmentWeb parmAttachmentWeb(DRABETROAttachmentWeb _attachmentWeb)
+		{
+		    return parmAttachmentWeb(_attachmentWeb, false);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]

@@ -186,6 +186,18 @@ namespace Dynamics.AX.Application
                 if (methodCallStackProfiling) ManagedSessionState.LeavePublisherScope("class:DRABETROShiftRequestTableDCList.new", 1, "Brivanor");
             }
         }
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmShiftRequestTableList()
+        {
+            return parmShiftRequestTableList(default(Microsoft.Dynamics.Ax.Xpp.List), true);
+        }
+
+        [DebuggerHidden]
+        public Microsoft.Dynamics.Ax.Xpp.List parmShiftRequestTableList(Microsoft.Dynamics.Ax.Xpp.List _shiftRequestTableList)
+        {
+            return parmShiftRequestTableList(_shiftRequestTableList, false);
+        }
+
 
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -140,6 +140,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
     }
 
 
+    [DebuggerHidden]
+    public string parmShiftRequestId()
+    {
+        return parmShiftRequestId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmShiftRequestId(string _shiftRequestId)
+    {
+        return parmShiftRequestId(_shiftRequestId, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -219,6 +231,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmShiftRequestId", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public string parmDescription()
+    {
+        return parmDescription(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmDescription(string _description)
+    {
+        return parmDescription(_description, false);
     }
 
     [DebuggerHidden()]
@@ -302,6 +326,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
         }
     }
 
+    [DebuggerHidden]
+    public Date parmExpiration()
+    {
+        return parmExpiration(default(Date), true);
+    }
+
+    [DebuggerHidden]
+    public Date parmExpiration(Date _expiration)
+    {
+        return parmExpiration(_expiration, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -380,6 +416,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmExpiration", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public NoYes parmMandatoryAttachment()
+    {
+        return parmMandatoryAttachment(default(NoYes), true);
+    }
+
+    [DebuggerHidden]
+    public NoYes parmMandatoryAttachment(NoYes _mandatoryAttachment)
+    {
+        return parmMandatoryAttachment(_mandatoryAttachment, false);
     }
 
     [DebuggerHidden()]
@@ -462,6 +510,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
         }
     }
 
+    [DebuggerHidden]
+    public NoYes parmReasonCode()
+    {
+        return parmReasonCode(default(NoYes), true);
+    }
+
+    [DebuggerHidden]
+    public NoYes parmReasonCode(NoYes _reasonCode)
+    {
+        return parmReasonCode(_reasonCode, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -540,6 +600,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmReasonCode", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public NoYes parmMandatoryComment()
+    {
+        return parmMandatoryComment(default(NoYes), true);
+    }
+
+    [DebuggerHidden]
+    public NoYes parmMandatoryComment(NoYes _mandatoryComment)
+    {
+        return parmMandatoryComment(_mandatoryComment, false);
     }
 
     [DebuggerHidden()]
@@ -622,6 +694,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
         }
     }
 
+    [DebuggerHidden]
+    public NoYes parmMandatoryConfirmation()
+    {
+        return parmMandatoryConfirmation(default(NoYes), true);
+    }
+
+    [DebuggerHidden]
+    public NoYes parmMandatoryConfirmation(NoYes _confirmation)
+    {
+        return parmMandatoryConfirmation(_confirmation, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -700,6 +784,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmMandatoryConfirmation", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public string parmConfirmationEnglish()
+    {
+        return parmConfirmationEnglish(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmConfirmationEnglish(string _confirmationEnglish)
+    {
+        return parmConfirmationEnglish(_confirmationEnglish, false);
     }
 
     [DebuggerHidden()]
@@ -783,6 +879,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
         }
     }
 
+    [DebuggerHidden]
+    public string parmConfirmationArabic()
+    {
+        return parmConfirmationArabic(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmConfirmationArabic(string _confirmationArabic)
+    {
+        return parmConfirmationArabic(_confirmationArabic, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -862,6 +970,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmConfirmationArabic", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public DRABETROShiftNature parmShiftNature()
+    {
+        return parmShiftNature(default(DRABETROShiftNature), true);
+    }
+
+    [DebuggerHidden]
+    public DRABETROShiftNature parmShiftNature(DRABETROShiftNature _shiftNature)
+    {
+        return parmShiftNature(_shiftNature, false);
     }
 
     [DebuggerHidden()]
@@ -944,6 +1064,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
         }
     }
 
+    [DebuggerHidden]
+    public NoYes parmAllowBackDated()
+    {
+        return parmAllowBackDated(default(NoYes), true);
+    }
+
+    [DebuggerHidden]
+    public NoYes parmAllowBackDated(NoYes _allowBackDated)
+    {
+        return parmAllowBackDated(_allowBackDated, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -1022,6 +1154,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmAllowBackDated", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public int parmAllowBackDatedDays()
+    {
+        return parmAllowBackDatedDays(default(int), true);
+    }
+
+    [DebuggerHidden]
+    public int parmAllowBackDatedDays(int _allowBackDatedDays)
+    {
+        return parmAllowBackDatedDays(_allowBackDatedDays, false);
     }
 
     [DebuggerHidden()]
@@ -1104,6 +1248,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
         }
     }
 
+    [DebuggerHidden]
+    public NoYes parmShowReportPrint()
+    {
+        return parmShowReportPrint(default(NoYes), true);
+    }
+
+    [DebuggerHidden]
+    public NoYes parmShowReportPrint(NoYes _showReportPrint)
+    {
+        return parmShowReportPrint(_showReportPrint, false);
+    }
+
     [DebuggerHidden()]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod()]
@@ -1182,6 +1338,18 @@ public partial class DRABETROShiftRequestTypeDC : XppObjectBase
                 ManagedSessionState.LeavePublisherScope(@"class:DRABETROShiftRequestTypeDC.parmShowReportPrint", 1, @"Brivanor");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public DRABETROShiftSwapNature parmShiftSwapNature()
+    {
+        return parmShiftSwapNature(default(DRABETROShiftSwapNature), true);
+    }
+
+    [DebuggerHidden]
+    public DRABETROShiftSwapNature parmShiftSwapNature(DRABETROShiftSwapNature _shiftSwapNature)
+    {
+        return parmShiftSwapNature(_shiftSwapNature, false);
     }
 
     [DebuggerHidden()]

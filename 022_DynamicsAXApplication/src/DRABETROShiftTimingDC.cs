@@ -90,6 +90,12 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public string parmShiftId()
+		{
+		    return parmShiftId(default(string), true);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -240,6 +246,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmFromTime()
+		{
+		    return parmFromTime(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmFromTime(string _fromTime)
+		{
+		    return parmFromTime(_fromTime, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -315,6 +333,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmToTime()
+		{
+		    return parmToTime(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmToTime(string _toTime)
+		{
+		    return parmToTime(_toTime, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]

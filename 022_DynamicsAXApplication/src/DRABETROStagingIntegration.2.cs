@@ -10,6 +10,18 @@ namespace Dynamics.AX.Application
 {
 	public partial class DRABETROStagingIntegration : XppObjectBase
 	{
+		[DebuggerHidden]
+		public static void fum()
+		{
+		    fum(default(long), true);
+		}
+
+		[DebuggerHidden]
+		public static void fum(long _refRecid)
+		{
+		    fum(_refRecid, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		public static void fum([In] long _refRecid, [In][DefaultParameterValue(true)] bool a)
@@ -287,5 +299,17 @@ namespace Dynamics.AX.Application
 			// Passing false keeps the given _refRecid, so 0 still means all requests.
 			convertPeriodicRequestToTrans(_refRecid, false);
 		}
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> fvv()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROStagingIntegration).TypeHandle.Value, 906));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void fvw(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROStagingIntegration).TypeHandle.Value, 906), _value);
+	    }
 	}
 }

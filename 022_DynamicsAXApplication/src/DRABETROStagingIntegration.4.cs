@@ -13,6 +13,11 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class DRABETROStagingIntegration : XppObjectBase
     {
+        public static void fuv()
+        {
+            fuv(default(long), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         public static void fuv(long _refRecid, [DefaultParameterValue(true)] bool a)
@@ -269,6 +274,18 @@ namespace Dynamics.AX.Application
         public static void convertOverTimeReqToTrans(long _refRecid)
         {
             convertOverTimeReqToTrans(_refRecid, false);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fwn()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROStagingIntegration).TypeHandle.Value, 905));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fwo(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROStagingIntegration).TypeHandle.Value, 905), _value);
         }
     }
 }

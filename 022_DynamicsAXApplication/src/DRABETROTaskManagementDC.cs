@@ -119,6 +119,16 @@ namespace Dynamics.AX.Application
             return __k_DRABETROTaskManagementDCId;
         }
 
+        public NoYes parmIsOptional()
+        {
+            return parmIsOptional(default(NoYes), true);
+        }
+
+        public NoYes parmIsOptional(NoYes _isOptional)
+        {
+            return parmIsOptional(_isOptional, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("isOptional")]
         public virtual NoYes parmIsOptional(NoYes _isOptional, bool _useCurrentValue = true)
         {
@@ -128,6 +138,16 @@ namespace Dynamics.AX.Application
             }
             isOptional = _isOptional;
             return isOptional;
+        }
+
+        public string parmInstructions()
+        {
+            return parmInstructions(default(string), true);
+        }
+
+        public string parmInstructions(string _instructions)
+        {
+            return parmInstructions(_instructions, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("instructions")]
@@ -143,6 +163,16 @@ namespace Dynamics.AX.Application
             return instructions;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmDueDate()
+        {
+            return parmDueDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmDueDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dueDate)
+        {
+            return parmDueDate(_dueDate, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("dueDate")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmDueDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _dueDate, bool _useCurrentValue = true)
         {
@@ -154,6 +184,16 @@ namespace Dynamics.AX.Application
             return dueDate;
         }
 
+        public BusinessProcessTaskStatus parmStatus()
+        {
+            return parmStatus(default(BusinessProcessTaskStatus), true);
+        }
+
+        public BusinessProcessTaskStatus parmStatus(BusinessProcessTaskStatus _status)
+        {
+            return parmStatus(_status, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Status")]
         public virtual BusinessProcessTaskStatus parmStatus(BusinessProcessTaskStatus _status, bool _useCurrentValue = true)
         {
@@ -163,6 +203,16 @@ namespace Dynamics.AX.Application
             }
             status = _status;
             return status;
+        }
+
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("description")]
@@ -179,6 +229,16 @@ namespace Dynamics.AX.Application
             return description;
         }
 
+        public string parmPerson()
+        {
+            return parmPerson(default(string), true);
+        }
+
+        public string parmPerson(string _person)
+        {
+            return parmPerson(_person, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ContactPerson")]
         public virtual string parmPerson(string _person, bool _useCurrentValue = true)
         {
@@ -191,6 +251,16 @@ namespace Dynamics.AX.Application
             return person;
         }
 
+        public long parmResolvedBy()
+        {
+            return parmResolvedBy(default(long), true);
+        }
+
+        public long parmResolvedBy(long _resolvedBy)
+        {
+            return parmResolvedBy(_resolvedBy, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ResolvedBy")]
         public virtual long parmResolvedBy(long _resolvedBy, bool _useCurrentValue = true)
         {
@@ -200,6 +270,16 @@ namespace Dynamics.AX.Application
             }
             resolvedBy = _resolvedBy;
             return resolvedBy;
+        }
+
+        public string parmTaskLink()
+        {
+            return parmTaskLink(default(string), true);
+        }
+
+        public string parmTaskLink(string _taskLink)
+        {
+            return parmTaskLink(_taskLink, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("taskLink")]
@@ -214,6 +294,16 @@ namespace Dynamics.AX.Application
             return taskLink;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmResolvedDate()
+        {
+            return parmResolvedDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmResolvedDate(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _resolvedDate)
+        {
+            return parmResolvedDate(_resolvedDate, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("resolvedDate")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmResolvedDate(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _resolvedDate, bool _useCurrentValue = true)
         {
@@ -223,6 +313,16 @@ namespace Dynamics.AX.Application
             }
             resolvedDate = _resolvedDate;
             return resolvedDate;
+        }
+
+        public string parmTaskName()
+        {
+            return parmTaskName(default(string), true);
+        }
+
+        public string parmTaskName(string _taskName)
+        {
+            return parmTaskName(_taskName, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("taskName")]
@@ -237,6 +337,16 @@ namespace Dynamics.AX.Application
             return taskName;
         }
 
+        public string parmRegarding()
+        {
+            return parmRegarding(default(string), true);
+        }
+
+        public string parmRegarding(string _regarding)
+        {
+            return parmRegarding(_regarding, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RegardingWorker")]
         public virtual string parmRegarding(string _regarding, bool _useCurrentValue = true)
         {
@@ -249,6 +359,16 @@ namespace Dynamics.AX.Application
             return regarding;
         }
 
+        public long parmTaskRecId()
+        {
+            return parmTaskRecId(default(long), true);
+        }
+
+        public long parmTaskRecId(long _taskRecId)
+        {
+            return parmTaskRecId(_taskRecId, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TaskRecId")]
         public virtual long parmTaskRecId(long _taskRecId, bool _useCurrentValue = true)
         {
@@ -258,6 +378,16 @@ namespace Dynamics.AX.Application
             }
             taskRecId = _taskRecId;
             return taskRecId;
+        }
+
+        public string parmAssingedTo()
+        {
+            return parmAssingedTo(default(string), true);
+        }
+
+        public string parmAssingedTo(string _assingedTo)
+        {
+            return parmAssingedTo(_assingedTo, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AssingedTo")]
@@ -272,6 +402,16 @@ namespace Dynamics.AX.Application
             return assingedTo;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCompletionDateTime()
+        {
+            return parmCompletionDateTime(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCompletionDateTime(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _completionDateTime)
+        {
+            return parmCompletionDateTime(_completionDateTime, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("CompletionDateTime")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmCompletionDateTime(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _completionDateTime, bool _useCurrentValue = true)
         {
@@ -281,6 +421,16 @@ namespace Dynamics.AX.Application
             }
             completionDateTime = _completionDateTime;
             return completionDateTime;
+        }
+
+        public string parmTaskStatus()
+        {
+            return parmTaskStatus(default(string), true);
+        }
+
+        public string parmTaskStatus(string _taskStatus)
+        {
+            return parmTaskStatus(_taskStatus, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("TaskStatus")]
@@ -296,6 +446,16 @@ namespace Dynamics.AX.Application
             return taskStatus;
         }
 
+        public BusinessProcessType parmProcessType()
+        {
+            return parmProcessType(default(BusinessProcessType), true);
+        }
+
+        public BusinessProcessType parmProcessType(BusinessProcessType _processType)
+        {
+            return parmProcessType(_processType, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ProcessType")]
         public virtual BusinessProcessType parmProcessType(BusinessProcessType _processType, bool _useCurrentValue = true)
         {
@@ -307,6 +467,16 @@ namespace Dynamics.AX.Application
             return processType;
         }
 
+        public DRABETROMobileTaskLink parmMobileTaskLink()
+        {
+            return parmMobileTaskLink(default(DRABETROMobileTaskLink), true);
+        }
+
+        public DRABETROMobileTaskLink parmMobileTaskLink(DRABETROMobileTaskLink _mobileTaskLink)
+        {
+            return parmMobileTaskLink(_mobileTaskLink, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("MobileTaskLink")]
         public virtual DRABETROMobileTaskLink parmMobileTaskLink(DRABETROMobileTaskLink _mobileTaskLink, bool _useCurrentValue = true)
         {
@@ -316,6 +486,16 @@ namespace Dynamics.AX.Application
             }
             mobileTaskLink = _mobileTaskLink;
             return mobileTaskLink;
+        }
+
+        public string parmAssignedWorkerName()
+        {
+            return parmAssignedWorkerName(default(string), true);
+        }
+
+        public string parmAssignedWorkerName(string _assignedWorkerName)
+        {
+            return parmAssignedWorkerName(_assignedWorkerName, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AssignedWorkerName")]
@@ -330,6 +510,16 @@ namespace Dynamics.AX.Application
             return assignedWorkerName;
         }
 
+        public string parmAssingedPositionName()
+        {
+            return parmAssingedPositionName(default(string), true);
+        }
+
+        public string parmAssingedPositionName(string _assingedPositionName)
+        {
+            return parmAssingedPositionName(_assingedPositionName, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AssingedPositionName")]
         public virtual string parmAssingedPositionName(string _assingedPositionName, bool _useCurrentValue = true)
         {
@@ -342,6 +532,16 @@ namespace Dynamics.AX.Application
             return assingedPositionName;
         }
 
+        public string parmAssignedGroupName()
+        {
+            return parmAssignedGroupName(default(string), true);
+        }
+
+        public string parmAssignedGroupName(string _assignedGroupName)
+        {
+            return parmAssignedGroupName(_assignedGroupName, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("AssignedGroupName")]
         public virtual string parmAssignedGroupName(string _assignedGroupName, bool _useCurrentValue = true)
         {
@@ -352,6 +552,16 @@ namespace Dynamics.AX.Application
             _assignedGroupName = EdtHelper.GetEdtStringTruncated(_assignedGroupName, "BusinessProcessGroupAssignmentName");
             assignedGroupName = EdtHelper.GetEdtStringTruncated(_assignedGroupName, "BusinessProcessGroupAssignmentName");
             return assignedGroupName;
+        }
+
+        public string parmWorkerPhoto()
+        {
+            return parmWorkerPhoto(default(string), true);
+        }
+
+        public string parmWorkerPhoto(string _workerPhoto)
+        {
+            return parmWorkerPhoto(_workerPhoto, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("RegardingWorkerPhoto")]

@@ -154,6 +154,12 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public List parmTaskManagementList(List _taskManagementList)
+        {
+            return parmTaskManagementList(_taskManagementList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden()]

@@ -189,6 +189,12 @@ namespace Dynamics.AX.Application
 			return find(_forupdate, false);
 		}
 
+		[DebuggerHidden]
+		public static DRABETROTasksSharedParameter findInternal(bool _forupdate)
+		{
+		    return findInternal(_forupdate, false);
+		}
+
 		public static DRABETROTasksSharedParameter findInternal([In] bool _forupdate, [In][DefaultParameterValue(true)] bool _skipDBFetch)
 		{
 			XppPrePostArgs xppPrePostArgs = default (XppPrePostArgs);

@@ -270,6 +270,16 @@ userDeviceList.addEnd(_userDeviceDC);
             }
         }
         
+        public List parmUserDeviceList()
+        {
+            return parmUserDeviceList(default(List), true);
+        }
+
+        public List parmUserDeviceList(List _UserDeviceList)
+        {
+            return parmUserDeviceList(_UserDeviceList, false);
+        }
+
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("return", Types.Class, "DRABETROUserDeviceDC")]
         [Dynamics.AX.Application.Attributes.AifCollectionTypeAttribute("_UserDeviceList", Types.Class, "DRABETROUserDeviceDC")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

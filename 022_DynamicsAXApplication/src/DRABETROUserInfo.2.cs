@@ -474,6 +474,24 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public static DRABETROUserInfo findByWorker(long @_workerRecid)
+        {
+            return findByWorker(@_workerRecid, default(bool), default(ConcurrencyModel), true, true);
+        }
+
+        [DebuggerHidden]
+        public static DRABETROUserInfo findByWorker(long @_workerRecid, bool @_forUpdate)
+        {
+            return findByWorker(@_workerRecid, @_forUpdate, default(ConcurrencyModel), false, true);
+        }
+
+        [DebuggerHidden]
+        public static DRABETROUserInfo findByWorker(long @_workerRecid, bool @_forUpdate, ConcurrencyModel @_concurrencyModel)
+        {
+            return findByWorker(@_workerRecid, @_forUpdate, @_concurrencyModel, false, false);
+        }
+
         /// <summary>
         /// Finds users by worker with defaults for omitted arguments. Unlike the active lookup,
         /// this one routes to its own base logic when no extension is registered.
@@ -510,6 +528,60 @@ namespace Dynamics.AX.Application
                 }
             }
             return kmj(@_workerRecid, @_forUpdate, @_concurrencyModel, __defaultArg_1, __defaultArg_2);
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kko;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkp;
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> knf()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 901));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void kng(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 901), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> knh()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 902));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void kni(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 902), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> knj()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 903));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void knk(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 903), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> knl()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 904));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void knm(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DRABETROUserInfo).TypeHandle.Value, 904), _value);
         }
     }
 }

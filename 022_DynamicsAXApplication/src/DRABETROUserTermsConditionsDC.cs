@@ -77,6 +77,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmTextEnPreHandler;
 		public static XppPrePostDelegate parmTextEnPostHandler;
+		public string parmTextEn()
+		{
+		    return parmTextEn(default(string), true);
+		}
+
+		public string parmTextEn(string _textEn)
+		{
+		    return parmTextEn(_textEn, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -168,6 +178,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmTextArPreHandler;
 		public static XppPrePostDelegate parmTextArPostHandler;
+		public string parmTextAr()
+		{
+		    return parmTextAr(default(string), true);
+		}
+
+		public string parmTextAr(string _textAr)
+		{
+		    return parmTextAr(_textAr, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -259,6 +279,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmSubjectEnPreHandler;
 		public static XppPrePostDelegate parmSubjectEnPostHandler;
+		public string parmSubjectEn()
+		{
+		    return parmSubjectEn(default(string), true);
+		}
+
+		public string parmSubjectEn(string _subjectEn)
+		{
+		    return parmSubjectEn(_subjectEn, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -351,6 +381,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmSubjectArPreHandler;
 		public static XppPrePostDelegate parmSubjectArPostHandler;
+		public string parmSubjectAr()
+		{
+		    return parmSubjectAr(default(string), true);
+		}
+
+		public string parmSubjectAr(string _subjectAr)
+		{
+		    return parmSubjectAr(_subjectAr, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -443,6 +483,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmHeaderImagePreHandler;
 		public static XppPrePostDelegate parmHeaderImagePostHandler;
+		public string parmHeaderImage()
+		{
+		    return parmHeaderImage(default(string), true);
+		}
+
+		public string parmHeaderImage(string _headerImage)
+		{
+		    return parmHeaderImage(_headerImage, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -534,6 +584,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmfooterImagePreHandler;
 		public static XppPrePostDelegate parmfooterImagePostHandler;
+		public string parmfooterImage()
+		{
+		    return parmfooterImage(default(string), true);
+		}
+
+		public string parmfooterImage(string _footerImage)
+		{
+		    return parmfooterImage(_footerImage, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -625,6 +685,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmRefTableIdPreHandler;
 		public static XppPrePostDelegate parmRefTableIdPostHandler;
+		public int parmRefTableId()
+		{
+		    return parmRefTableId(default(int), true);
+		}
+
+		public int parmRefTableId(int _refTableId)
+		{
+		    return parmRefTableId(_refTableId, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -713,6 +783,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmRefRecIdPreHandler;
 		public static XppPrePostDelegate parmRefRecIdPostHandler;
+		public long parmRefRecId()
+		{
+		    return parmRefRecId(default(long), true);
+		}
+
+		public long parmRefRecId(long _refRecId)
+		{
+		    return parmRefRecId(_refRecId, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]
@@ -801,6 +881,16 @@ namespace Dynamics.AX.Application
 
 		public static XppPrePostDelegate parmAttachmentCountPreHandler;
 		public static XppPrePostDelegate parmAttachmentCountPostHandler;
+		public int parmAttachmentCount()
+		{
+		    return parmAttachmentCount(default(int), true);
+		}
+
+		public int parmAttachmentCount(int _attachmentCount)
+		{
+		    return parmAttachmentCount(_attachmentCount, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[System.Diagnostics.DebuggerHidden]

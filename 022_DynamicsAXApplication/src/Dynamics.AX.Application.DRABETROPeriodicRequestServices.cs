@@ -566,5 +566,14 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROPeriodicRequestServices), this);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gil;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gim;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gin;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gio;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gip;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate giq;
     }
 }

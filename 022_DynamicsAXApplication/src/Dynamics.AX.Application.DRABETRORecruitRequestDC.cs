@@ -15,6 +15,18 @@ namespace Dynamics.AX.Application
 
     public partial class DRABETRORecruitRequestDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public AxShared.Date parmRequestDate()
+        {
+            return parmRequestDate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmRequestDate(AxShared.Date _requestDate)
+        {
+            return parmRequestDate(_requestDate, false);
+        }
+
         /// <summary>
         /// Getter and setter in one for the requestDate data member. With useDefault true (the
         /// default) the argument is ignored and the stored value is passed on, so the call works as
@@ -132,6 +144,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmReasonCode()
+        {
+            return parmReasonCode(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmReasonCode(string _reasonCode)
+        {
+            return parmReasonCode(_reasonCode, false);
+        }
+
         /// <summary>
         /// Same pattern for the Reasoncode data member. The string is kept within the length of the
         /// HcmReasonCodeId extended data type.
@@ -175,6 +199,12 @@ namespace Dynamics.AX.Application
 
 
         }
+        [DebuggerHidden]
+        public string djy()
+        {
+            return djy(default(string), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string djy([In] string _reasonCode, [In, DefaultParameterValueAttribute(true)] bool useDefault)
         {
@@ -230,6 +260,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public AxShared.Date parmconvertedDate()
+        {
+            return parmconvertedDate(default(AxShared.Date), true);
+        }
+
+        [DebuggerHidden]
+        public AxShared.Date parmconvertedDate(AxShared.Date _convertedDate)
+        {
+            return parmconvertedDate(_convertedDate, false);
+        }
+
         /// <summary>
         /// Same pattern for the convertedDate data member. The lowercase "c" in the member name is
         /// part of its identity: the call-depth key and the trace name use that exact spelling.
@@ -272,6 +314,12 @@ namespace Dynamics.AX.Application
 
 
         }
+        [DebuggerHidden]
+        public AxShared.Date djz(AxShared.Date _convertedDate)
+        {
+            return djz(_convertedDate, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public AxShared.Date djz([In] AxShared.Date _convertedDate, [In, DefaultParameterValueAttribute(true)] bool useDefault)
         {
@@ -320,6 +368,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmOnBoardWorkers()
+        {
+            return parmOnBoardWorkers(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmOnBoardWorkers(int _onBoardWorkers)
+        {
+            return parmOnBoardWorkers(_onBoardWorkers, false);
+        }
+
         /// <summary>
         /// Same pattern for the onBoardWorkers count. No range check is made: zero and negative
         /// values are stored as given.
@@ -362,6 +422,18 @@ namespace Dynamics.AX.Application
 
 
         }
+        [DebuggerHidden]
+        public int dka()
+        {
+            return dka(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int dka(int _onBoardWorkers)
+        {
+            return dka(_onBoardWorkers, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public int dka([In] int _onBoardWorkers, [In, DefaultParameterValueAttribute(true)] bool useDefault)
         {
@@ -410,6 +482,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmNoOfPositions()
+        {
+            return parmNoOfPositions(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfPositions(int _noOfPositions)
+        {
+            return parmNoOfPositions(_noOfPositions, false);
+        }
+
         /// <summary>
         /// Same pattern for the noOfPositions count. No bound is enforced, and no relation to the
         /// vacancy count is checked here.
@@ -450,6 +534,18 @@ namespace Dynamics.AX.Application
 
 
         }
+        [DebuggerHidden]
+        public int dkb()
+        {
+            return dkb(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int dkb(int _noOfPositions)
+        {
+            return dkb(_noOfPositions, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public int dkb([In] int _noOfPositions, [In, DefaultParameterValueAttribute(true)] bool useDefault)
         {
@@ -497,6 +593,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmNoOfVacantPositions()
+        {
+            return parmNoOfVacantPositions(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNoOfVacantPositions(int _noOfVacantPositions)
+        {
+            return parmNoOfVacantPositions(_noOfVacantPositions, false);
+        }
+
         /// <summary>
         /// Same pattern for the noOfVacantPositions count. It is stored independently of
         /// noOfPositions, so a vacancy count larger than the position count is accepted.
@@ -537,6 +645,12 @@ namespace Dynamics.AX.Application
 
 
         }
+        [DebuggerHidden]
+        public int dkc()
+        {
+            return dkc(default(int), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public int dkc([In] int _noOfVacantPositions, [In, DefaultParameterValueAttribute(true)] bool useDefault)
         {
@@ -582,6 +696,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmRecruitmentType()
+        {
+            return parmRecruitmentType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmRecruitmentType(string _recruitmentType)
+        {
+            return parmRecruitmentType(_recruitmentType, false);
+        }
+
         /// <summary>
         /// Same pattern for the RecruitmentType data member. Unlike the reason code, this string is
         /// stored without any length truncation.
@@ -622,6 +748,12 @@ namespace Dynamics.AX.Application
 
 
         }
+        [DebuggerHidden]
+        public string dkd()
+        {
+            return dkd(default(string), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public string dkd([In] string _recruitmentType, [In, DefaultParameterValueAttribute(true)] bool useDefault)
         {
@@ -668,6 +800,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public long parmPreparedBy()
+        {
+            return parmPreparedBy(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmPreparedBy(long _preparedBy)
+        {
+            return parmPreparedBy(_preparedBy, false);
+        }
+
         /// <summary>
         /// Read or write of the PreparedBy data member, a 64-bit value. It follows the same
         /// useDefault rule and the same extension dispatch as the other members.
@@ -711,5 +855,26 @@ namespace Dynamics.AX.Application
 
 
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgo;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgs;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgy;
     }
 }

@@ -62,6 +62,18 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DRABETROShiftRequestWorkerList), this);
             }
         }
+        [DebuggerHidden]
+        public List parmnameList()
+        {
+            return parmnameList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmnameList(List _nameList)
+        {
+            return parmnameList(_nameList, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
@@ -136,6 +148,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public List parmpersonnelNoList()
+        {
+            return parmpersonnelNoList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmpersonnelNoList(List _personnelNoList)
+        {
+            return parmpersonnelNoList(_personnelNoList, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]
@@ -210,6 +234,18 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+        [DebuggerHidden]
+        public List parmworkerRecIdList()
+        {
+            return parmworkerRecIdList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmworkerRecIdList(List _workerRecId)
+        {
+            return parmworkerRecIdList(_workerRecId, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute]

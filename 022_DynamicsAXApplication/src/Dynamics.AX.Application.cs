@@ -90,6 +90,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public System.String parmConnectionString()
+        {
+            return parmConnectionString(default(System.String), true);
+        }
+
+        public System.String parmConnectionString(System.String _connectionString)
+        {
+            return parmConnectionString(_connectionString, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -184,6 +194,16 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:DRABETROPermissionDC.parmConnectionString", 1, @"Brivanor");
                 }
             }
+        }
+
+        public System.String parmStorageAccount()
+        {
+            return parmStorageAccount(default(System.String), true);
+        }
+
+        public System.String parmStorageAccount(System.String _storageAccount)
+        {
+            return parmStorageAccount(_storageAccount, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -282,6 +302,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public System.String parmStorageContainer()
+        {
+            return parmStorageContainer(default(System.String), true);
+        }
+
+        public System.String parmStorageContainer(System.String _storageContainer)
+        {
+            return parmStorageContainer(_storageContainer, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -376,6 +406,16 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:DRABETROPermissionDC.parmStorageContainer", 1, @"Brivanor");
                 }
             }
+        }
+
+        public System.String parmAttachmentPathforBlob()
+        {
+            return parmAttachmentPathforBlob(default(System.String), true);
+        }
+
+        public System.String parmAttachmentPathforBlob(System.String _attachmentPathforBlob)
+        {
+            return parmAttachmentPathforBlob(_attachmentPathforBlob, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -476,6 +516,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public System.String parmletterPathforBlob()
+        {
+            return parmletterPathforBlob(default(System.String), true);
+        }
+
+        public System.String parmletterPathforBlob(System.String _letterPathforBlob)
+        {
+            return parmletterPathforBlob(_letterPathforBlob, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -572,6 +622,16 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:DRABETROPermissionDC.parmletterPathforBlob", 1, @"Brivanor");
                 }
             }
+        }
+
+        public System.String parmpayslipPathforBlob()
+        {
+            return parmpayslipPathforBlob(default(System.String), true);
+        }
+
+        public System.String parmpayslipPathforBlob(System.String _payslipPathforBlob)
+        {
+            return parmpayslipPathforBlob(_payslipPathforBlob, false);
         }
 
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
@@ -672,6 +732,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public DRABETROPermission parmtrainingExcuseRequest()
+        {
+            return parmtrainingExcuseRequest(default(DRABETROPermission), true);
+        }
+
+        public DRABETROPermission parmtrainingExcuseRequest(DRABETROPermission _trainingExcuseRequest)
+        {
+            return parmtrainingExcuseRequest(_trainingExcuseRequest, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden]
@@ -712,5 +782,23 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jci;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jck;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jco;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jcs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jct;
     }
 }

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
             {
                 byte[] key = Key();
                 byte[] iv = new byte[16];
-                Array.Copy(key, 16, iv, 0, 16);
+                System.Array.Copy(key, 16, iv, 0, 16);
                 return _encrypt ? aes.CreateEncryptor(key, iv) : aes.CreateDecryptor(key, iv);
             }
         }

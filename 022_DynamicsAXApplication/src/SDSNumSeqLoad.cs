@@ -673,6 +673,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute, 
         DebuggerHidden]
@@ -707,6 +719,12 @@ namespace Dynamics.AX.Application
 
         }
         
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute]
         public bool validateCore([In] XppObjectBase _calledFrom, [In, DefaultParameterValueAttribute(true)] bool _showError)

@@ -94,6 +94,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+		[DebuggerHidden]
+		public string parmPeriodId()
+		{
+		    return parmPeriodId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmPeriodId(string _periodId)
+		{
+		    return parmPeriodId(_periodId, false);
+		}
+
 		[DebuggerHidden, DataMember("PeriodId"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 		public virtual string parmPeriodId([In] string _periodId, [DefaultParameterValue(true), In] bool arg2)
         {
@@ -158,6 +170,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+		[DebuggerHidden]
+		public string parmPeriodType()
+		{
+		    return parmPeriodType(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmPeriodType(string _periodType)
+		{
+		    return parmPeriodType(_periodType, false);
+		}
 
 		[DebuggerHidden, DataMember("PeriodType"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 		public virtual string parmPeriodType([In] string _periodType, [DefaultParameterValue(true), In] bool arg2)
@@ -224,6 +248,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFrDate()
+		{
+		    return parmFrDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFrDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _frDate)
+		{
+		    return parmFrDate(_frDate, false);
+		}
+
 		[DebuggerHidden, DataMember("FrDate"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 		public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmFrDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _frDate, [DefaultParameterValue(true), In] bool arg2)
         {
@@ -289,6 +325,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate()
+		{
+		    return parmToDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate)
+		{
+		    return parmToDate(_toDate, false);
+		}
+
 		[DebuggerHidden, DataMember("ToDate"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 		public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmToDate([In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, [DefaultParameterValue(true), In] bool arg2)
         {
@@ -353,6 +401,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+		[DebuggerHidden]
+		public decimal parmOTHrs()
+		{
+		    return parmOTHrs(default(decimal), true);
+		}
+
+		[DebuggerHidden]
+		public decimal parmOTHrs(decimal _OTHrs)
+		{
+		    return parmOTHrs(_OTHrs, false);
+		}
 
 		[DebuggerHidden, DataMember("OTHrs"), EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 		public virtual decimal parmOTHrs([In] decimal _OTHrs, [DefaultParameterValue(true), In] bool arg2)

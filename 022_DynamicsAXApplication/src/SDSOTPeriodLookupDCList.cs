@@ -185,6 +185,18 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+		[DebuggerHidden]
+		public List parmDependentsLookupList()
+		{
+		    return parmDependentsLookupList(default(List), true);
+		}
+
+		[DebuggerHidden]
+		public List parmDependentsLookupList(List _OTPeriodLookupList)
+		{
+		    return parmDependentsLookupList(_OTPeriodLookupList, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember, AifCollectionType("return", Types.Class, "SDSOTPeriodLookupDC"), AifCollectionType("_OTPeriodLookupList", Types.Class, "SDSOTPeriodLookupDC")]
 		public virtual List parmDependentsLookupList([In] List _OTPeriodLookupList, [In, DefaultParameterValue(true)] bool setting)
 		{

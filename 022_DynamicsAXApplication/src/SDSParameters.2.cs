@@ -789,6 +789,141 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lke;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lki;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lko;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lks;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lku;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lkv;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> lns()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 901));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lnt(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 901), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> lnu()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lnv(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> lnw()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 903));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lnx(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 903), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> lny()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 904));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lnz(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 904), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> loa()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 905));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lob(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 905), _value);
+    }
+     [System.Runtime.CompilerServices.SpecialName]
+     public static System.Collections.Generic.Stack<int> loc()
+     {
+         return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 906));
+     }
+
+     [System.Runtime.CompilerServices.SpecialName]
+     public static void lod(System.Collections.Generic.Stack<int> _value)
+     {
+         Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 906), _value);
+     }
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> loe()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 907));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void lof(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 907), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> log()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 908));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void loh(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 908), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> loi()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 909));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void loj(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 909), _value);
+        }
     }
     
 }

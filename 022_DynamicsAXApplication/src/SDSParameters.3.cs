@@ -357,5 +357,17 @@ namespace Dynamics.AX.Application
             // Passing false keeps the given _refWorker rather than swapping in the current worker.
             return getAlternativeWorkersList(consumer, inqueryFrom, _refWorker, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getAlternativeWorkersListRecursionCountList()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 910));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setAlternativeWorkersListRecursionCountList(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSParameters).TypeHandle.Value, 910), _value);
+        }
     }
 }

@@ -669,7 +669,7 @@ namespace Dynamics.AX.Application
         
         
         [System.Diagnostics.DebuggerHidden()]
-        public override void lookupMuqeemRequest(
+        public void lookupMuqeemRequest(
                     [System.Runtime.InteropServices.InAttribute()] 
                     FormStringControl _control, 
                     [System.Runtime.InteropServices.InAttribute()] 

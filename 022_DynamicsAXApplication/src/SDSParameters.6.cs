@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public override void azureKeyVaultValidate(KeyVaultCertificateTable _certificateTable)
+        public void azureKeyVaultValidate(KeyVaultCertificateTable _certificateTable)
         {
             if(KeyVaultCertificateHelper.validateCertificate(_certificateTable.RecId))
             {

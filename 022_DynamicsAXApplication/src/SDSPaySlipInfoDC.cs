@@ -68,6 +68,18 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> refStackFields;
 
+        [DebuggerHidden]
+        public Date parmFromDate()
+        {
+            return parmFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmFromDate(Date _fromDate)
+        {
+            return parmFromDate(_fromDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("From date")]
         public virtual Date parmFromDate([In] Date _fromDate, [In, DefaultParameterValue(true)] bool useDefault)
@@ -138,6 +150,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmMonths()
+        {
+            return parmMonths(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmMonths(int _months)
+        {
+            return parmMonths(_months, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Months")]
         public virtual int parmMonths([In] int _months, [In, DefaultParameterValue(true)] bool useDefault)
@@ -206,6 +230,18 @@ namespace Dynamics.AX.Application
                 if (inScope) ManagedSessionState.LeavePublisherScope("class:SDSPaySlipInfoDC.parmMonths", 1, "Brivanor");
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -279,6 +315,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public decimal parmNetSalary()
+        {
+            return parmNetSalary(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmNetSalary(decimal _netSalary)
+        {
+            return parmNetSalary(_netSalary, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Net salary")]
         public virtual decimal parmNetSalary([In] decimal _netSalary, [In, DefaultParameterValue(true)] bool useDefault)
@@ -347,6 +395,18 @@ namespace Dynamics.AX.Application
                 if (inScope) ManagedSessionState.LeavePublisherScope("class:SDSPaySlipInfoDC.parmNetSalary", 1, "Brivanor");
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmPayCycleId()
+        {
+            return parmPayCycleId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPayCycleId(string _payCycleId)
+        {
+            return parmPayCycleId(_payCycleId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -420,6 +480,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmPayGroup()
+        {
+            return parmPayGroup(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPayGroup(string _payGroup)
+        {
+            return parmPayGroup(_payGroup, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("PayGroup")]
         public virtual string parmPayGroup([In] string _payGroup, [In, DefaultParameterValue(true)] bool useDefault)
@@ -491,6 +563,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Date parmPeriod()
+        {
+            return parmPeriod(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmPeriod(Date _period)
+        {
+            return parmPeriod(_period, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Period")]
         public virtual Date parmPeriod([In] Date _period, [In, DefaultParameterValue(true)] bool useDefault)
@@ -559,6 +643,18 @@ namespace Dynamics.AX.Application
                 if (inScope) ManagedSessionState.LeavePublisherScope("class:SDSPaySlipInfoDC.parmPeriod", 1, "Brivanor");
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmPersonnelNumberId()
+        {
+            return parmPersonnelNumberId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPersonnelNumberId(string _personnelNumberId)
+        {
+            return parmPersonnelNumberId(_personnelNumberId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -632,6 +728,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Date parmToDate()
+        {
+            return parmToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmToDate(Date _toDate)
+        {
+            return parmToDate(_toDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("To date")]
         public virtual Date parmToDate([In] Date _toDate, [In, DefaultParameterValue(true)] bool useDefault)
@@ -700,6 +808,18 @@ namespace Dynamics.AX.Application
                 if (inScope) ManagedSessionState.LeavePublisherScope("class:SDSPaySlipInfoDC.parmToDate", 1, "Brivanor");
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalDeductions()
+        {
+            return parmTotalDeductions(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalDeductions(decimal _totalDeductions)
+        {
+            return parmTotalDeductions(_totalDeductions, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
@@ -772,6 +892,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public decimal parmTotalEarnings()
+        {
+            return parmTotalEarnings(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmTotalEarnings(decimal _totalEarnings)
+        {
+            return parmTotalEarnings(_totalEarnings, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Total Earnings")]
         public virtual decimal parmTotalEarnings([In] decimal _totalEarnings, [In, DefaultParameterValue(true)] bool useDefault)
@@ -840,6 +972,18 @@ namespace Dynamics.AX.Application
                 if (inScope) ManagedSessionState.LeavePublisherScope("class:SDSPaySlipInfoDC.parmTotalEarnings", 1, "Brivanor");
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public int parmYear1()
+        {
+            return parmYear1(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmYear1(int _year1)
+        {
+            return parmYear1(_year1, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]

@@ -11,7 +11,6 @@ namespace Dynamics.AX.Application
     using Dynamics.AX.Application.Attributes;
     using System.Diagnostics;
     using System.Runtime.Serialization;
-    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
     using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
 
     public partial class SDSPeriodicRequestDC : XppObjectBase

@@ -14,6 +14,12 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPeriodicRequestDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public int fbt(int _noOfAttachment)
+        {
+            return fbt(_noOfAttachment, false);
+        }
+
         /// <summary>
         /// This method carries the body of parmNoOfAttachment: trace entry, publisher scope, pre
         /// handler, store, post handler, trace exit. The a flag is accepted but not read here, so
@@ -86,6 +92,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowCancel()
+        {
+            return parmAllowCancel(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowCancel(NoYes _allowCancel)
+        {
+            return parmAllowCancel(_allowCancel, false);
+        }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DataMemberAttribute("AllowCancel"), DebuggerHidden()]
         public virtual NoYes parmAllowCancel([In] NoYes _allowCancel, [In, DefaultParameterValue(true)] bool a)
         {
@@ -132,6 +150,18 @@ namespace Dynamics.AX.Application
             // The direct path is taken when no extension is registered. The already-resolved value
             // and the a flag are passed on, so fbu writes whatever this method decided.
             return this.fbu(_allowCancel, a);
+        }
+
+        [DebuggerHidden]
+        public NoYes fbu()
+        {
+            return fbu(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes fbu(NoYes _allowCancel)
+        {
+            return fbu(_allowCancel, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -187,6 +217,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:SDSPeriodicRequestDC.parmAllowCancel", 1, "Brivanor");
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
         }
 
         /// <summary>
@@ -279,6 +321,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmTableid()
+        {
+            return parmTableid(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableid(int _tableid)
+        {
+            return parmTableid(_tableid, false);
+        }
+
         [OptionalParameterGeneratedMethod, DebuggerHidden(), EditorBrowsable(EditorBrowsableState.Never), DataMemberAttribute("Tableid")]
         public virtual int parmTableid([In] int _tableid, [In, DefaultParameterValue(true)] bool a)
         {
@@ -362,6 +416,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Date parmPeriodicBenefitFromDate()
+        {
+            return parmPeriodicBenefitFromDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmPeriodicBenefitFromDate(Date _periodicBenefitFromDate)
+        {
+            return parmPeriodicBenefitFromDate(_periodicBenefitFromDate, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden()]
         [DataMemberAttribute("PeriodicFromDate")]
         public virtual Date parmPeriodicBenefitFromDate([In] Date _periodicBenefitFromDate, [In, DefaultParameterValue(true)] bool a)
@@ -393,6 +459,12 @@ namespace Dynamics.AX.Application
             }
 
             return this.fbx(_periodicBenefitFromDate, a);
+        }
+
+        [DebuggerHidden]
+        public Date fbx(Date _periodicBenefitFromDate)
+        {
+            return fbx(_periodicBenefitFromDate, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -448,6 +520,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public Date parmPeriodicBenefitToDate()
+        {
+            return parmPeriodicBenefitToDate(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date parmPeriodicBenefitToDate(Date _periodicBenefitToDate)
+        {
+            return parmPeriodicBenefitToDate(_periodicBenefitToDate, false);
+        }
+
         [OptionalParameterGeneratedMethod, DebuggerHidden(), EditorBrowsable(EditorBrowsableState.Never), DataMemberAttribute("PeriodicToDate")]
         public virtual Date parmPeriodicBenefitToDate([In] Date _periodicBenefitToDate, [In, DefaultParameterValue(true)] bool a)
         {
@@ -477,6 +561,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.fby(_periodicBenefitToDate, a);
+        }
+
+        [DebuggerHidden]
+        public Date fby()
+        {
+            return fby(default(Date), true);
+        }
+
+        [DebuggerHidden]
+        public Date fby(Date _periodicBenefitToDate)
+        {
+            return fby(_periodicBenefitToDate, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -529,6 +625,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
+        }
+
         /// <summary>
         /// The Arabic name is exchanged under the member name Name-Ar, and the English name under
         /// Name-En. The hyphen is part of the serialized key, so both names must match what the
@@ -566,6 +674,12 @@ namespace Dynamics.AX.Application
                 }
             }
             return this.fbz(_workerNameAr, a);
+        }
+
+        [DebuggerHidden]
+        public string fbz(string _workerNameAr)
+        {
+            return fbz(_workerNameAr, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -629,6 +743,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden(), DataMemberAttribute("Name-En")]
         public virtual string parmWorkerNameEn([In] string _workerNameEn, [In, DefaultParameterValue(true)] bool a)
         {
@@ -663,5 +789,26 @@ namespace Dynamics.AX.Application
             }
             return this.fca(_workerNameEn, a);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezs;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ezz;
     }
 }

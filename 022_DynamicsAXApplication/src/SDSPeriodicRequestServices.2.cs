@@ -399,6 +399,11 @@ namespace Dynamics.AX.Application
             return mprr;
         }
         
+        public DRABETROPeriodicTotalAmountDC getTotalAmount(decimal _totalValue, string _periodicReqeustId, long _workerRecid, SDSAmountInputType _amountInputType, string _dataAreaId)
+        {
+            return getTotalAmount(_totalValue, _periodicReqeustId, _workerRecid, _amountInputType, _dataAreaId, default(string), true);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -550,5 +555,11 @@ namespace Dynamics.AX.Application
 
             return mprr;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghg;
     }
 }

@@ -436,6 +436,12 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSPeriodicRequestSetupListDC gji(string _dataAreaid)
+        {
+            return gji(_dataAreaid, default(string), true);
+        }
+
         /// <summary>
         /// Method body: lists the active setups of natures 3 and 1 in the given company, using the
         /// education-specific conversion for each row.
@@ -507,5 +513,17 @@ namespace Dynamics.AX.Application
             }
             return _result;
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gho;
     }
 }

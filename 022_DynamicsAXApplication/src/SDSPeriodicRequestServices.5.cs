@@ -212,6 +212,12 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSDependentsLookupDCList getDependents_lookup(long _periodicReqeustTransRecId, long _workerRecId, string _dataAreaid, string _LanguageId)
+		{
+		    return getDependents_lookup(_periodicReqeustTransRecId, _workerRecId, _dataAreaid, _LanguageId, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGenerated]
 		[DebuggerHidden]
@@ -368,5 +374,8 @@ namespace Dynamics.AX.Application
 			}
 			return result2;
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ghz;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gia;
 	}
 }

@@ -142,6 +142,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmPeriodicRequestSetupList()
+        {
+            return parmPeriodicRequestSetupList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPeriodicRequestSetupList(List _periodicRequestSetupList)
+        {
+            return parmPeriodicRequestSetupList(_periodicRequestSetupList, false);
+        }
+
 
         [DataMemberAttribute]
         [AifCollectionTypeAttribute("return", @Types.Class, "SDSPeriodicRequestSetupDC")]

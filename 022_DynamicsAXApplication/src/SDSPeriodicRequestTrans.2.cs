@@ -9,6 +9,12 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPeriodicRequestTrans : Common
     {
+        [DebuggerHidden]
+        public bool canSubmitToWorkflowCore()
+        {
+            return canSubmitToWorkflowCore(default(string), true);
+        }
+
         /// <summary>
         /// Determines whether the record can be sumbmited to workflow.
         /// </summary>
@@ -292,6 +298,18 @@ namespace Dynamics.AX.Application
             [In] bool _forUpdate)
         {
             return SDSPeriodicRequestTrans.find(_transId, _forUpdate, false);
+        }
+
+        [DebuggerHidden]
+        public static SDSPeriodicRequestTrans findCore(string _transId)
+        {
+            return findCore(_transId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public static SDSPeriodicRequestTrans findCore(string _transId, bool _forUpdate)
+        {
+            return findCore(_transId, _forUpdate, false);
         }
 
         public static SDSPeriodicRequestTrans findCore(
@@ -710,6 +728,57 @@ namespace Dynamics.AX.Application
                 if (callStateIds.Count <= 0)
                     kwk(@"modifiedField");
             }
+        }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kry;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate krz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksa;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksi;
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> kwl()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 902));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void kwm(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 902), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> kwn()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 903));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void kwo(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 903), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> kwp()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 904));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void kwq(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 904), _value);
         }
     }
 }

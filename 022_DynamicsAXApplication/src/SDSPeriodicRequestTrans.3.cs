@@ -341,5 +341,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksr;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kss;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kst;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ksw;
     }
 }

@@ -591,5 +591,29 @@ namespace Dynamics.AX.Application
             }
 
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kto;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktq;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> kwr()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void kws(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPeriodicRequestTrans).TypeHandle.Value, 901), _value);
+        }
     }
 }

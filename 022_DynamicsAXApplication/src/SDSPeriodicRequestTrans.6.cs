@@ -747,5 +747,8 @@ namespace Dynamics.AX.Application
                 return kwh(_fieldIdToCheck);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ktz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kua;
     }
 }

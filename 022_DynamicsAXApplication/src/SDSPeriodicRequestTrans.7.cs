@@ -94,6 +94,18 @@ namespace Dynamics.AX.Application
 			return ret;
 		}
 
+		[DebuggerHidden]
+		public bool validatePledge()
+		{
+		    return validatePledge(default(bool), true);
+		}
+
+		[DebuggerHidden]
+		public bool validatePledge(bool _showError)
+		{
+		    return validatePledge(_showError, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute]
 		[DebuggerHidden]
@@ -462,5 +474,8 @@ namespace Dynamics.AX.Application
 			public static List<SDSPeriodicRequestTrans.bni> validatePledgeList = new List<SDSPeriodicRequestTrans.bni>(4);
 			public static List<Type> validatePledgeTypeList = new List<Type>(4);
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kur;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kus;
 	}
 }

@@ -202,6 +202,12 @@ namespace Dynamics.AX.Application
             return RETURN;
         }
 
+        [DebuggerHidden]
+        public MPAccrualAdjustment parmMPAccrualAdjustment(MPAccrualAdjustment _adj)
+        {
+            return parmMPAccrualAdjustment(_adj, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual MPAccrualAdjustment parmMPAccrualAdjustment([In] MPAccrualAdjustment _adj, [In, DefaultParameterValue(true)] bool _noMethodCallFlag)
         {
@@ -962,6 +968,18 @@ namespace Dynamics.AX.Application
             return RETURN;
         }
 
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In] XppObjectBase _calledFrom, [In, DefaultParameterValue(true)] bool _noMethodCallFlag)
         {
@@ -992,6 +1010,12 @@ namespace Dynamics.AX.Application
             {
                 return validateBody(_calledFrom, _noMethodCallFlag);
             }
+        }
+
+        [DebuggerHidden]
+        public bool validateBody()
+        {
+            return validateBody(default(XppObjectBase), true);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]

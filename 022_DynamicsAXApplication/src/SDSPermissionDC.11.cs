@@ -8,6 +8,16 @@ namespace Dynamics.AX.Application
 {
 public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 {
+    public SDSFileUploadType jvc()
+    {
+        return jvc(default(SDSFileUploadType), true);
+    }
+
+    public SDSFileUploadType jvc(SDSFileUploadType _fileUploadType)
+    {
+        return jvc(_fileUploadType, false);
+    }
+
     /// <summary>
     /// The method writes its argument straight into fileUploadType. The flag a is never consulted
     /// here, so passing the current value and passing a new one behave the same way.
@@ -75,6 +85,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public System.String parmFileServerURL()
+    {
+        return parmFileServerURL(default(System.String), true);
+    }
+
+    public System.String parmFileServerURL(System.String _fileServerURL)
+    {
+        return parmFileServerURL(_fileServerURL, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -127,6 +147,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         // already resolved argument.
         return jvd(_fileServerURL, a);
     }
+    public System.String jvd()
+    {
+        return jvd(default(System.String), true);
+    }
+
+    public System.String jvd(System.String _fileServerURL)
+    {
+        return jvd(_fileServerURL, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -184,6 +214,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public System.String parmFileServerAuthenticationKey()
+    {
+        return parmFileServerAuthenticationKey(default(System.String), true);
+    }
+
+    public System.String parmFileServerAuthenticationKey(System.String _fileServerAuthenticationKey)
+    {
+        return parmFileServerAuthenticationKey(_fileServerAuthenticationKey, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -225,6 +265,11 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         // This is reached only when no extension is registered for this accessor.
         return jve(_fileServerAuthenticationKey, a);
     }
+    public System.String jve(System.String _fileServerAuthenticationKey)
+    {
+        return jve(_fileServerAuthenticationKey, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -273,6 +318,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public SDSPermission parmProf_WorkflowHistory()
+    {
+        return parmProf_WorkflowHistory(default(SDSPermission), true);
+    }
+
+    public SDSPermission parmProf_WorkflowHistory(SDSPermission _prof_WorkflowHistory)
+    {
+        return parmProf_WorkflowHistory(_prof_WorkflowHistory, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -311,6 +366,11 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         }
         return jvf(_prof_WorkflowHistory, a);
     }
+    public SDSPermission jvf(SDSPermission _prof_WorkflowHistory)
+    {
+        return jvf(_prof_WorkflowHistory, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -358,6 +418,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public SDSPermission parmNotification()
+    {
+        return parmNotification(default(SDSPermission), true);
+    }
+
+    public SDSPermission parmNotification(SDSPermission _notification)
+    {
+        return parmNotification(_notification, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -398,6 +468,11 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
         }
         return jvg(_notification, a);
     }
+    public SDSPermission jvg(SDSPermission _notification)
+    {
+        return jvg(_notification, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -443,6 +518,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public SDSPermission parmRemoteWork()
+    {
+        return parmRemoteWork(default(SDSPermission), true);
+    }
+
+    public SDSPermission parmRemoteWork(SDSPermission _remoteWork)
+    {
+        return parmRemoteWork(_remoteWork, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -526,6 +611,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public SDSPermission parmTeamsAttendanceStatus()
+    {
+        return parmTeamsAttendanceStatus(default(SDSPermission), true);
+    }
+
+    public SDSPermission parmTeamsAttendanceStatus(SDSPermission _teamsAttendanceStatus)
+    {
+        return parmTeamsAttendanceStatus(_teamsAttendanceStatus, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -609,6 +704,16 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+    public Microsoft.Dynamics.Ax.Xpp.NoYes parmDiffLocCheckInAndCheckOut()
+    {
+        return parmDiffLocCheckInAndCheckOut(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+    }
+
+    public Microsoft.Dynamics.Ax.Xpp.NoYes parmDiffLocCheckInAndCheckOut(Microsoft.Dynamics.Ax.Xpp.NoYes _diffLocCheckInAndCheckOut)
+    {
+        return parmDiffLocCheckInAndCheckOut(_diffLocCheckInAndCheckOut, false);
+    }
+
     [
     System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)
     ,
@@ -696,5 +801,29 @@ public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
             }
         }
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jny;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jnz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joa;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jod;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joe;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jof;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jog;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate joj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jok;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jol;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jom;
 }
 }

@@ -30,7 +30,6 @@ using global::Microsoft.Dynamics.Ax.Xpp.FieldGroupsAgent;
 using global::Microsoft.Dynamics.Ax.Xpp.FindAgent;
 using global::Microsoft.Dynamics.Ax.Xpp.FmkAlias;
 using global::Microsoft.Dynamics.Ax.Xpp.Framework.Workflow;
-using global::Microsoft.Dynamics.Ax.Xpp.Global;
 using global::Microsoft.Dynamics.Ax.Xpp.GlobalSettingsAgent;
 using global::Microsoft.Dynamics.Ax.Xpp.GlobalWorkQueueAgent;
 using global::Microsoft.Dynamics.Ax.Xpp.Hosting;
@@ -46,7 +45,6 @@ using global::Microsoft.Dynamics.Ax.Xpp.Multilingual;
 using global::Microsoft.Dynamics.Ax.Xpp.Org;
 using global::Microsoft.Dynamics.Ax.Xpp.PmiPoC;
 using global::Microsoft.Dynamics.Ax.Xpp.PublisherSdkHelpers;
-using global::Microsoft.Dynamics.Ax.Xpp.Query;
 using global::Microsoft.Dynamics.Ax.Xpp.Random;
 using global::Microsoft.Dynamics.Ax.Xpp.Rdp;
 using global::Microsoft.Dynamics.Ax.Xpp.Reflection;
@@ -79,6 +77,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPermissionDC : XppObjectBase
     {
+        public NoYes parmEnableSASTokenUrl()
+        {
+            return parmEnableSASTokenUrl(default(NoYes), true);
+        }
+
+        public NoYes parmEnableSASTokenUrl(NoYes _enableSASTokenUrl)
+        {
+            return parmEnableSASTokenUrl(_enableSASTokenUrl, false);
+        }
+
         [DebuggerHidden]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"EnableSASTokenUrl")]
         [OptionalParameterGeneratedMethodAttribute]
@@ -182,6 +190,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public SDSPermission parmHomeAttachment()
+        {
+            return parmHomeAttachment(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmHomeAttachment(SDSPermission _homeAttachment)
+        {
+            return parmHomeAttachment(_homeAttachment, false);
         }
 
         [DebuggerHidden]
@@ -989,5 +1007,11 @@ namespace Dynamics.AX.Application
                 parmInq_MedicalInsurance(value);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpe;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jpg;
     }
 }

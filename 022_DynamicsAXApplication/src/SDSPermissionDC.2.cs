@@ -8,6 +8,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSPermission parmEducationRequest()
+        {
+            return parmEducationRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmEducationRequest(SDSPermission _EducationRequest)
+        {
+            return parmEducationRequest(_EducationRequest, false);
+        }
+
         /// <summary>
         /// Getter and setter for the education request permission, exposed as the data member
         /// "Request_EducationRequest". When flag is true the call is a read: the incoming argument
@@ -57,6 +69,12 @@ namespace Dynamics.AX.Application
             {
                 return jpw(_EducationRequest, flag);
             }
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jpw(SDSPermission _EducationRequest)
+        {
+            return jpw(_EducationRequest, false);
         }
 
         /// <summary>
@@ -120,6 +138,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmMngTransferWorkerRequest()
+        {
+            return parmMngTransferWorkerRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmMngTransferWorkerRequest(SDSPermission _mng_TransferWorkerRequest)
+        {
+            return parmMngTransferWorkerRequest(_mng_TransferWorkerRequest, false);
+        }
+
         /// <summary>
         /// Getter and setter for the manager transfer-worker permission, with the data member
         /// "Mng_TransferWorkerRequest". It follows the same rule: flag true reads the field and
@@ -162,6 +192,12 @@ namespace Dynamics.AX.Application
                 return jpx(_mng_TransferWorkerRequest, flag);
             }
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jpx(SDSPermission _mng_TransferWorkerRequest)
+        {
+            return jpx(_mng_TransferWorkerRequest, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public Dynamics.AX.Application.SDSPermission jpx([In] SDSPermission _mng_TransferWorkerRequest, [In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
@@ -211,6 +247,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmMngDisciplinaryRequest()
+        {
+            return parmMngDisciplinaryRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmMngDisciplinaryRequest(SDSPermission _mng_DisciplinaryRequest)
+        {
+            return parmMngDisciplinaryRequest(_mng_DisciplinaryRequest, false);
+        }
+
         /// <summary>
         /// Getter and setter for the manager disciplinary permission, with the data member
         /// "Mng_DisciplinaryRequest". Passing flag as true makes this a read of the current field.
@@ -252,6 +300,12 @@ namespace Dynamics.AX.Application
                 return jpy(_mng_DisciplinaryRequest, flag);
             }
         }
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jpy(SDSPermission _mng_DisciplinaryRequest)
+        {
+            return jpy(_mng_DisciplinaryRequest, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public Dynamics.AX.Application.SDSPermission jpy([In] SDSPermission _mng_DisciplinaryRequest, [In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
@@ -296,6 +350,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmTransportationRequest()
+        {
+            return parmTransportationRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmTransportationRequest(SDSPermission _TransportationRequest)
+        {
+            return parmTransportationRequest(_TransportationRequest, false);
         }
 
         /// <summary>
@@ -386,6 +452,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmMedicalRequest()
+        {
+            return parmMedicalRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmMedicalRequest(SDSPermission _MedicalRequest)
+        {
+            return parmMedicalRequest(_MedicalRequest, false);
+        }
+
         /// <summary>
         /// Getter and setter for the medical request permission, with the data member
         /// "Request_MedicalRequest". Flag true means read.
@@ -468,6 +546,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmGrievanceRequest()
+        {
+            return parmGrievanceRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmGrievanceRequest(SDSPermission _GrievanceRequest)
+        {
+            return parmGrievanceRequest(_GrievanceRequest, false);
         }
 
         /// <summary>
@@ -553,6 +643,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmWorkItemAssignedToMeCount()
+        {
+            return parmWorkItemAssignedToMeCount(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmWorkItemAssignedToMeCount(int _workItemAssignedToMeCount)
+        {
+            return parmWorkItemAssignedToMeCount(_workItemAssignedToMeCount, false);
+        }
+
         /// <summary>
         /// Getter and setter for the number of work items assigned to the current user, with the
         /// data member "AssignedToMeCount". Flag true reads the current count. No range is
@@ -593,6 +695,12 @@ namespace Dynamics.AX.Application
                 return jqc(_workItemAssignedToMeCount, flag);
             }
         }
+        [DebuggerHidden]
+        public int jqc(int _workItemAssignedToMeCount)
+        {
+            return jqc(_workItemAssignedToMeCount, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public int jqc([In] int _workItemAssignedToMeCount, [In, System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
@@ -640,6 +748,18 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+        [DebuggerHidden]
+        public SDSPermission parmAbsenceRequest()
+        {
+            return parmAbsenceRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmAbsenceRequest(SDSPermission _absenceRequest)
+        {
+            return parmAbsenceRequest(_absenceRequest, false);
+        }
+
         /// <summary>
         /// Getter and setter for the absence request permission, with the data member
         /// "Request_AbsenceRequest". Flag true reads the field and discards the argument.
@@ -681,5 +801,26 @@ namespace Dynamics.AX.Application
                 return jqd(_absenceRequest, flag);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdp;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdq;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdr;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jds;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdu;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jdx;
     }
 }

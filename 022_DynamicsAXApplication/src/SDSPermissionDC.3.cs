@@ -8,6 +8,18 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSPermissionDC : XppObjectBase
 	{
+		[DebuggerHidden]
+		public SDSPermission parmLeaveReturn()
+		{
+		    return parmLeaveReturn(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmLeaveReturn(SDSPermission _leaveReturn)
+		{
+		    return parmLeaveReturn(_leaveReturn, false);
+		}
+
 		/// <summary>
 		/// Serialized as data member "Request_LeaveReturn". With _useDefault true the passed value
 		/// is discarded and the current field is used, so the call acts as a getter; pass false to
@@ -119,6 +131,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSPermission parmLoanRequest()
+		{
+		    return parmLoanRequest(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmLoanRequest(SDSPermission _loanRequest)
+		{
+		    return parmLoanRequest(_loanRequest, false);
+		}
+
 		/// <summary>
 		/// Serialized as "Request_LoanRequest". Same get/set pattern: _useDefault true ignores the
 		/// argument and returns the stored value.
@@ -206,6 +230,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSPermission parmOTRequest()
+		{
+		    return parmOTRequest(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmOTRequest(SDSPermission _oTRequest)
+		{
+		    return parmOTRequest(_oTRequest, false);
+		}
+
 		/// <summary>
 		/// Serialized as "Request_OvertimeRequest", a different name from the method, so renaming
 		/// the method does not change the wire contract.
@@ -289,6 +325,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSPermission parmPayslip()
+		{
+		    return parmPayslip(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmPayslip(SDSPermission _payslip)
+		{
+		    return parmPayslip(_payslip, false);
+		}
+
 		/// <summary>
 		/// Serialized as "Inquiry_Payslip"; _useDefault true makes this a read of the stored value.
 		/// </summary>
@@ -370,6 +418,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSPermission parmPeriodicExcuse()
+		{
+		    return parmPeriodicExcuse(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmPeriodicExcuse(SDSPermission _periodicExcuse)
+		{
+		    return parmPeriodicExcuse(_periodicExcuse, false);
+		}
+
 		/// <summary>
 		/// Serialized as "Request_PeriodicExcuse"; same get/set pattern.
 		/// </summary>
@@ -449,6 +509,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		[DebuggerHidden]
+		public SDSPermissionLevel parmPermissionLevel()
+		{
+		    return parmPermissionLevel(default(SDSPermissionLevel), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermissionLevel parmPermissionLevel(SDSPermissionLevel _permissionLevel)
+		{
+		    return parmPermissionLevel(_permissionLevel, false);
 		}
 
 		/// <summary>
@@ -534,6 +606,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSPermission parmPersonalInfo()
+		{
+		    return parmPersonalInfo(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmPersonalInfo(SDSPermission _personalInfo)
+		{
+		    return parmPersonalInfo(_personalInfo, false);
+		}
+
 		/// <summary>
 		/// Serialized as "Profile_MainInfo", not a name derived from PersonalInfo; keep it for
 		/// serialization compatibility.
@@ -616,6 +700,18 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		[DebuggerHidden]
+		public SDSPermission parmPosition()
+		{
+		    return parmPosition(default(SDSPermission), true);
+		}
+
+		[DebuggerHidden]
+		public SDSPermission parmPosition(SDSPermission _position)
+		{
+		    return parmPosition(_position, false);
+		}
+
 		/// <summary>
 		/// Serialized as "Profile_Position"; same get/set pattern.
 		/// </summary>
@@ -696,5 +792,29 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgi;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgv;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgw;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jgx;
 	}
 }

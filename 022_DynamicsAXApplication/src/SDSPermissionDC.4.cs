@@ -5,6 +5,16 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 	{
+		public Dynamics.AX.Application.SDSPermission parmProf_Addresses()
+		{
+		    return parmProf_Addresses(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_Addresses(Dynamics.AX.Application.SDSPermission _prof_Addresses)
+		{
+		    return parmProf_Addresses(_prof_Addresses, false);
+		}
+
 		/// <summary>
 		/// The serialized member name comes from this attribute string, not from the method name.
 		/// Renaming the method leaves the contract intact, but changing "Profile_Addresses" changes
@@ -112,6 +122,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_AreaOfResponsibilities()
+		{
+		    return parmProf_AreaOfResponsibilities(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_AreaOfResponsibilities(Dynamics.AX.Application.SDSPermission _prof_AreaOfResponsibilities)
+		{
+		    return parmProf_AreaOfResponsibilities(_prof_AreaOfResponsibilities, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_AreaOfResponsibilities". The attribute string, not the
 		/// method name, defines the contract.
@@ -195,6 +215,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_Certificates()
+		{
+		    return parmProf_Certificates(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_Certificates(Dynamics.AX.Application.SDSPermission _prof_Certificates)
+		{
+		    return parmProf_Certificates(_prof_Certificates, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_Certificates". Keep the attribute string stable for
 		/// existing contract consumers.
@@ -273,6 +303,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_ContactInfo()
+		{
+		    return parmProf_ContactInfo(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_ContactInfo(Dynamics.AX.Application.SDSPermission _prof_ContactInfo)
+		{
+		    return parmProf_ContactInfo(_prof_ContactInfo, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_ContactInfo".
 		/// </summary>
@@ -349,6 +389,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_Contract()
+		{
+		    return parmProf_Contract(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_Contract(Dynamics.AX.Application.SDSPermission _prof_Contract)
+		{
+		    return parmProf_Contract(_prof_Contract, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_Contract".
 		/// </summary>
@@ -425,6 +475,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_Courses()
+		{
+		    return parmProf_Courses(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_Courses(Dynamics.AX.Application.SDSPermission _prof_Courses)
+		{
+		    return parmProf_Courses(_prof_Courses, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_Courses".
 		/// </summary>
@@ -499,6 +559,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_Education()
+		{
+		    return parmProf_Education(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_Education(Dynamics.AX.Application.SDSPermission _prof_Education)
+		{
+		    return parmProf_Education(_prof_Education, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_Education".
 		/// </summary>
@@ -574,6 +644,16 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		public Dynamics.AX.Application.SDSPermission parmProf_JobDetails()
+		{
+		    return parmProf_JobDetails(default(Dynamics.AX.Application.SDSPermission), true);
+		}
+
+		public Dynamics.AX.Application.SDSPermission parmProf_JobDetails(Dynamics.AX.Application.SDSPermission _prof_JobDetails)
+		{
+		    return parmProf_JobDetails(_prof_JobDetails, false);
+		}
+
 		/// <summary>
 		/// This is serialized as "Profile_JobDetails".
 		/// </summary>

@@ -12,6 +12,12 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPermissionDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSPermission jrx(SDSPermission _prof_JobDetails)
+        {
+            return jrx(_prof_JobDetails, false);
+        }
+
         /// <summary>
         /// Applies the job details setting without going through the chain list. Order: the jhm
         /// handler runs first and may replace the incoming value, then the field is assigned, then
@@ -78,6 +84,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmProf_JobSkills()
+        {
+            return parmProf_JobSkills(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmProf_JobSkills(SDSPermission _prof_JobSkills)
+        {
+            return parmProf_JobSkills(_prof_JobSkills, false);
+        }
+
         /// <summary>
         /// The data member name "Profile_JObSkills" is the serialized key and is kept with its
         /// exact casing. Renaming it changes the contract seen by consumers.
@@ -119,6 +137,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmProf_JobSkills");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jry(SDSPermission _prof_JobSkills)
+        {
+            return jry(_prof_JobSkills, false);
         }
 
         /// <summary>
@@ -173,6 +197,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmProf_JobTaks()
+        {
+            return parmProf_JobTaks(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmProf_JobTaks(SDSPermission _prof_JobTaks)
+        {
+            return parmProf_JobTaks(_prof_JobTaks, false);
+        }
+
         /// <summary>
         /// The serialized key "Profile_JobTasks" differs in spelling from the member name
         /// parmProf_JobTaks. Consumers bind to the key, so neither should be changed to match the
@@ -211,6 +247,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmProf_JobTaks");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jrz(SDSPermission _prof_JobTaks)
+        {
+            return jrz(_prof_JobTaks, false);
         }
 
         /// <summary>
@@ -261,6 +303,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmProf_PersonalContact()
+        {
+            return parmProf_PersonalContact(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmProf_PersonalContact(SDSPermission _prof_PersonalContact)
+        {
+            return parmProf_PersonalContact(_prof_PersonalContact, false);
+        }
+
         /// <summary>
         /// "Profile_PersonalContact" is the serialized key for this setting.
         /// </summary>
@@ -296,6 +350,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmProf_PersonalContact");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jsa(SDSPermission _prof_PersonalContact)
+        {
+            return jsa(_prof_PersonalContact, false);
         }
 
         /// <summary>
@@ -346,6 +406,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmProf_ProfessionalExperiences()
+        {
+            return parmProf_ProfessionalExperiences(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmProf_ProfessionalExperiences(SDSPermission _prof_ProfessionalExperiences)
+        {
+            return parmProf_ProfessionalExperiences(_prof_ProfessionalExperiences, false);
+        }
+
         /// <summary>
         /// "Profile_ProfessionalExperiences" is the serialized key.
         /// </summary>
@@ -379,6 +451,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmProf_ProfessionalExperiences");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jsb(SDSPermission _prof_ProfessionalExperiences)
+        {
+            return jsb(_prof_ProfessionalExperiences, false);
         }
 
         /// <summary>
@@ -429,6 +507,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmProf_ProjectExperiences()
+        {
+            return parmProf_ProjectExperiences(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmProf_ProjectExperiences(SDSPermission _prof_ProjectExperiences)
+        {
+            return parmProf_ProjectExperiences(_prof_ProjectExperiences, false);
+        }
+
         /// <summary>
         /// "Profile_ProjectExperiences" is the serialized key.
         /// </summary>
@@ -462,6 +552,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmProf_ProjectExperiences");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jsc(SDSPermission _prof_ProjectExperiences)
+        {
+            return jsc(_prof_ProjectExperiences, false);
         }
 
         /// <summary>
@@ -511,6 +607,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmProf_Skill()
+        {
+            return parmProf_Skill(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmProf_Skill(SDSPermission _prof_Skill)
+        {
+            return parmProf_Skill(_prof_Skill, false);
+        }
+
         /// <summary>
         /// "Profile_Skill" is the serialized key.
         /// </summary>
@@ -543,6 +651,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmProf_Skill");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jsd(SDSPermission _prof_Skill)
+        {
+            return jsd(_prof_Skill, false);
         }
 
         /// <summary>
@@ -593,6 +707,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmMngRecruitmentRequest()
+        {
+            return parmMngRecruitmentRequest(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmMngRecruitmentRequest(SDSPermission _mng_recruitmentRequest)
+        {
+            return parmMngRecruitmentRequest(_mng_recruitmentRequest, false);
+        }
+
         /// <summary>
         /// "Mng_RecruitmentRequest" is the serialized key for the manager recruitment request
         /// setting.
@@ -626,6 +752,12 @@ namespace Dynamics.AX.Application
                     this.jvv("parmMngRecruitmentRequest");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jse(SDSPermission _mng_recruitmentRequest)
+        {
+            return jse(_mng_recruitmentRequest, false);
         }
 
         /// <summary>
@@ -675,5 +807,29 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jho;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jht;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jhz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jia;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jib;
     }
 }

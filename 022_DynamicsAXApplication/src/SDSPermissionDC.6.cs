@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPermissionDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes jsm(NoYes _otpAuthentication)
+        {
+            return jsm(_otpAuthentication, false);
+        }
+
         /// <summary>
         /// Body behind parmOtpAuthentication, as its trace and publisher-scope names show. It
         /// stores the value into otpAuthentication and returns it. The useDefault flag is not read
@@ -80,6 +86,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public NoYes parmSMSFeature()
+        {
+            return parmSMSFeature(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmSMSFeature(NoYes _smsFeature)
+        {
+            return parmSMSFeature(_smsFeature, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>SMS_Feature</c> parameter.
         /// </summary>
@@ -130,6 +148,12 @@ namespace Dynamics.AX.Application
             // Reached only when no extensions are registered. useDefault has already been applied
             // above.
             return jsn(_smsFeature, useDefault);
+        }
+
+        [DebuggerHidden]
+        public NoYes jsn(NoYes _smsFeature)
+        {
+            return jsn(_smsFeature, false);
         }
 
         /// <summary>
@@ -189,6 +213,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSLanguage parmEmailLanguage()
+        {
+            return parmEmailLanguage(default(SDSLanguage), true);
+        }
+
+        [DebuggerHidden]
+        public SDSLanguage parmEmailLanguage(SDSLanguage _emailLanguage)
+        {
+            return parmEmailLanguage(_emailLanguage, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>Language_Email</c> parameter.
         /// </summary>
@@ -228,6 +264,12 @@ namespace Dynamics.AX.Application
             }
 
             return jso(_emailLanguage, useDefault);
+        }
+
+        [DebuggerHidden]
+        public SDSLanguage jso(SDSLanguage _emailLanguage)
+        {
+            return jso(_emailLanguage, false);
         }
 
         /// <summary>
@@ -285,6 +327,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSLanguage parmSmsLanguage()
+        {
+            return parmSmsLanguage(default(SDSLanguage), true);
+        }
+
+        [DebuggerHidden]
+        public SDSLanguage parmSmsLanguage(SDSLanguage _smsLanguage)
+        {
+            return parmSmsLanguage(_smsLanguage, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>Language_SMS</c> parameter.
         /// </summary>
@@ -324,6 +378,12 @@ namespace Dynamics.AX.Application
             }
 
             return jsp(_smsLanguage, useDefault);
+        }
+
+        [DebuggerHidden]
+        public SDSLanguage jsp(SDSLanguage _smsLanguage)
+        {
+            return jsp(_smsLanguage, false);
         }
 
         /// <summary>
@@ -377,6 +437,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmWorkitemAssingedTo()
+        {
+            return parmWorkitemAssingedTo(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmWorkitemAssingedTo(SDSPermission _home_WorkitemAssingedTo)
+        {
+            return parmWorkitemAssingedTo(_home_WorkitemAssingedTo, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>Home_WorkitemAssingedTo</c> parameter.
         /// </summary>
@@ -415,6 +487,12 @@ namespace Dynamics.AX.Application
             }
 
             return jsq(_home_WorkitemAssingedTo, useDefault);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jsq(SDSPermission _home_WorkitemAssingedTo)
+        {
+            return jsq(_home_WorkitemAssingedTo, false);
         }
 
         /// <summary>
@@ -470,6 +548,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmAnnouncement()
+        {
+            return parmAnnouncement(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmAnnouncement(SDSPermission _home_Announcement)
+        {
+            return parmAnnouncement(_home_Announcement, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>Home_Announcement</c> parameter.
         /// </summary>
@@ -508,6 +598,12 @@ namespace Dynamics.AX.Application
             }
 
             return jsr(_home_Announcement, useDefault);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jsr(SDSPermission _home_Announcement)
+        {
+            return jsr(_home_Announcement, false);
         }
 
         /// <summary>
@@ -561,6 +657,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmCompanyDocument()
+        {
+            return parmCompanyDocument(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmCompanyDocument(SDSPermission _home_CompanyDocument)
+        {
+            return parmCompanyDocument(_home_CompanyDocument, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>Home_CompanyDocument</c> parameter.
         /// </summary>
@@ -599,6 +707,12 @@ namespace Dynamics.AX.Application
             }
 
             return jss(_home_CompanyDocument, useDefault);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jss(SDSPermission _home_CompanyDocument)
+        {
+            return jss(_home_CompanyDocument, false);
         }
 
         /// <summary>
@@ -651,6 +765,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSPermission parmAttendance()
+        {
+            return parmAttendance(default(SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission parmAttendance(SDSPermission _home_Attendance)
+        {
+            return parmAttendance(_home_Attendance, false);
+        }
+
         /// <summary>
         /// Obtains or sets the <c>Home_Attendance</c> parameter.
         /// </summary>
@@ -690,6 +816,12 @@ namespace Dynamics.AX.Application
             }
 
             return jst(_home_Attendance, useDefault);
+        }
+
+        [DebuggerHidden]
+        public SDSPermission jst(SDSPermission _home_Attendance)
+        {
+            return jst(_home_Attendance, false);
         }
 
         /// <summary>

@@ -5,6 +5,16 @@ namespace Dynamics.AX.Application
     /// </summary>
     public partial class SDSPermissionDC
     {
+        public SDSAttendanceSource parmAttendanceSource()
+        {
+            return parmAttendanceSource(default(SDSAttendanceSource), true);
+        }
+
+        public SDSAttendanceSource parmAttendanceSource(SDSAttendanceSource _home_AttendanceSource)
+        {
+            return parmAttendanceSource(_home_AttendanceSource, false);
+        }
+
         /// <summary>
         /// Each parm method reads and writes one field: with useCurrentValue true (the default) the
         /// argument is ignored and the stored value is returned unchanged, so a caller must pass
@@ -25,6 +35,16 @@ namespace Dynamics.AX.Application
             return home_AttendanceSource;
         }
 
+        public SDSPasswordChange parmPasswordChange()
+        {
+            return parmPasswordChange(default(SDSPasswordChange), true);
+        }
+
+        public SDSPasswordChange parmPasswordChange(SDSPasswordChange _passwordChange)
+        {
+            return parmPasswordChange(_passwordChange, false);
+        }
+
         /// <summary>
         /// The contract name contains a space, unlike the other members; clients must match this
         /// exact string to exchange the value.
@@ -38,6 +58,16 @@ namespace Dynamics.AX.Application
             }
             passwordChange = _passwordChange;
             return passwordChange;
+        }
+
+        public SDSPermission parmTeamPositionDetails()
+        {
+            return parmTeamPositionDetails(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmTeamPositionDetails(SDSPermission _teamPositionDetails)
+        {
+            return parmTeamPositionDetails(_teamPositionDetails, false);
         }
 
         /// <summary>
@@ -55,6 +85,16 @@ namespace Dynamics.AX.Application
             return teamPositionDetails;
         }
 
+        public SDSPermission parmTeam()
+        {
+            return parmTeam(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmTeam(SDSPermission _team)
+        {
+            return parmTeam(_team, false);
+        }
+
         [Attributes.DataMemberAttribute("Team")]
         public virtual SDSPermission parmTeam(SDSPermission _team, bool useCurrentValue = true)
         {
@@ -64,6 +104,16 @@ namespace Dynamics.AX.Application
             }
             team = _team;
             return team;
+        }
+
+        public SDSPermission parmTeamSkill()
+        {
+            return parmTeamSkill(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmTeamSkill(SDSPermission _teamSkill)
+        {
+            return parmTeamSkill(_teamSkill, false);
         }
 
         [Attributes.DataMemberAttribute("Team_skill")]
@@ -77,6 +127,16 @@ namespace Dynamics.AX.Application
             return teamSkill;
         }
 
+        public SDSPermission parmTeamEducation()
+        {
+            return parmTeamEducation(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmTeamEducation(SDSPermission _teamEducation)
+        {
+            return parmTeamEducation(_teamEducation, false);
+        }
+
         [Attributes.DataMemberAttribute("Team_Education")]
         public virtual SDSPermission parmTeamEducation(SDSPermission _teamEducation, bool useCurrentValue = true)
         {
@@ -88,6 +148,16 @@ namespace Dynamics.AX.Application
             return teamEducation;
         }
 
+        public SDSPermission parmTeamCourse()
+        {
+            return parmTeamCourse(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmTeamCourse(SDSPermission _teamCourse)
+        {
+            return parmTeamCourse(_teamCourse, false);
+        }
+
         [Attributes.DataMemberAttribute("Team_Course")]
         public virtual SDSPermission parmTeamCourse(SDSPermission _teamCourse, bool useCurrentValue = true)
         {
@@ -97,6 +167,16 @@ namespace Dynamics.AX.Application
             }
             teamCourse = _teamCourse;
             return teamCourse;
+        }
+
+        public SDSPermission parmTeamLoanedItems()
+        {
+            return parmTeamLoanedItems(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmTeamLoanedItems(SDSPermission _teamLoanedItems)
+        {
+            return parmTeamLoanedItems(_teamLoanedItems, false);
         }
 
         [Attributes.DataMemberAttribute("Team_LoanedItems")]

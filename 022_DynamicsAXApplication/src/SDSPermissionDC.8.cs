@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamCertificates()
+        {
+            return parmTeamCertificates(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamCertificates(Dynamics.AX.Application.SDSPermission _teamCertificates)
+        {
+            return parmTeamCertificates(_teamCertificates, false);
+        }
+
         /// <summary>
         /// Serialised under the data member name Team_Certificates. Renaming that string changes
         /// the contract seen by service clients, even though the method name stays the same.
@@ -62,6 +74,12 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jtc()
+        {
+            return jtc(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
         /// <summary>
         /// Core accessor for the team certificates permission. It is reached directly when no
         /// wrapper exists, and it traces entry and exit and raises the pre and post events around
@@ -136,6 +154,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamEosbalance()
+        {
+            return parmTeamEosbalance(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamEosbalance(Dynamics.AX.Application.SDSPermission _teamEosbalance)
+        {
+            return parmTeamEosbalance(_teamEosbalance, false);
+        }
+
         /// <summary>
         /// Serialised as Team_Eosbalance. It dispatches the same way as parmTeamCertificates, using
         /// its own wrapper list and stack key.
@@ -179,6 +209,18 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jtd()
+        {
+            return jtd(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jtd(Dynamics.AX.Application.SDSPermission _teamEosbalance)
+        {
+            return jtd(_teamEosbalance, false);
+        }
+
         /// <summary>
         /// Core accessor for the end-of-service balance permission. Its pre and post flow matches
         /// jtc, but it uses its own handler pair.
@@ -230,6 +272,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamAttendancelog()
+        {
+            return parmTeamAttendancelog(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamAttendancelog(Dynamics.AX.Application.SDSPermission _teamAttendancelog)
+        {
+            return parmTeamAttendancelog(_teamAttendancelog, false);
+        }
+
         /// <summary>
         /// Serialised as Team_Attendancelog. The stack key string must match the method name,
         /// because jvu and jvv look it up by that text.
@@ -271,6 +325,12 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jte()
+        {
+            return jte(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
         /// <summary>
         /// Core accessor for the attendance log permission, following the same pre-handler,
         /// assignment and post-handler order as jtc.
@@ -322,6 +382,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamEmployeebalance()
+        {
+            return parmTeamEmployeebalance(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamEmployeebalance(Dynamics.AX.Application.SDSPermission _teamEmployeebalance)
+        {
+            return parmTeamEmployeebalance(_teamEmployeebalance, false);
+        }
+
         /// <summary>
         /// Serialised as Team_Employeebalance. The wrapper path goes through odo with this instance
         /// and both arguments.
@@ -363,6 +435,12 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jtf()
+        {
+            return jtf(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
         /// <summary>
         /// Core accessor for the employee balance permission. It shows the same trace pairing and
         /// handler order as the other core accessors.
@@ -414,6 +492,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamPaysilp()
+        {
+            return parmTeamPaysilp(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamPaysilp(Dynamics.AX.Application.SDSPermission _teamPaysilp)
+        {
+            return parmTeamPaysilp(_teamPaysilp, false);
+        }
+
         /// <summary>
         /// Serialised under the exact text Team_Paysilp. Clients bind to that spelling, so it must
         /// stay unchanged even though it differs from the word payslip.
@@ -455,6 +545,12 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jtg()
+        {
+            return jtg(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
         /// <summary>
         /// Core accessor for the payslip permission. Its post handler may override the value
         /// returned without changing the stored field.
@@ -506,6 +602,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamIdentification()
+        {
+            return parmTeamIdentification(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamIdentification(Dynamics.AX.Application.SDSPermission _teamIdentification)
+        {
+            return parmTeamIdentification(_teamIdentification, false);
+        }
+
         /// <summary>
         /// Serialised as Team_Identification. The wrapper path goes through odq.
         /// </summary>
@@ -546,6 +654,18 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jth()
+        {
+            return jth(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jth(Dynamics.AX.Application.SDSPermission _teamIdentification)
+        {
+            return jth(_teamIdentification, false);
+        }
+
         /// <summary>
         /// Core accessor for the identification permission, following the same flow as jtc.
         /// </summary>
@@ -596,6 +716,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamBenefit()
+        {
+            return parmTeamBenefit(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission parmTeamBenefit(Dynamics.AX.Application.SDSPermission _teamBenefit)
+        {
+            return parmTeamBenefit(_teamBenefit, false);
+        }
+
         /// <summary>
         /// Serialised as Team_Benefit. The wrapper path goes through odr.
         /// </summary>
@@ -636,6 +768,18 @@ namespace Dynamics.AX.Application
         }
 
         
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jti()
+        {
+            return jti(default(Dynamics.AX.Application.SDSPermission), true);
+        }
+
+        [DebuggerHidden]
+        public Dynamics.AX.Application.SDSPermission jti(Dynamics.AX.Application.SDSPermission _teamBenefit)
+        {
+            return jti(_teamBenefit, false);
+        }
+
         /// <summary>
         /// Core accessor for the benefits permission, following the same flow as jtc.
         /// </summary>
@@ -686,6 +830,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public string parmCompanyLogo()
+        {
+            return parmCompanyLogo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCompanyLogo(string _companyLogo)
+        {
+            return parmCompanyLogo(_companyLogo, false);
+        }
+
         /// <summary>
         /// Serialised as CompanyLogo. This is the only member of string type, and it dispatches to
         /// jtj or to the wrapper path through ods.
@@ -729,5 +885,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jjz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jka;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkb;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkc;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkd;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jke;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jki;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jkj;
     }
 }

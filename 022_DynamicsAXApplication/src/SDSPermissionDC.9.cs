@@ -13,6 +13,12 @@ namespace Dynamics.AX.Application
     public partial class SDSPermissionDC : XppObjectBase
     {
     
+    [DebuggerHidden]
+    public SDSPermission jtq()
+    {
+        return jtq(default(SDSPermission), true);
+    }
+
     /// <summary>
     /// Runs the pre and post handlers around storing the task permission and returns the stored
     /// value, as the post handler may have changed it. The trace enter and exit calls and the
@@ -76,6 +82,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public SDSPermission parmDevGoal()
+    {
+        return parmDevGoal(default(SDSPermission), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPermission parmDevGoal(SDSPermission _devGoal)
+    {
+        return parmDevGoal(_devGoal, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for the Dev_Goal data member. With _isDefault true, the
     /// argument is dropped and the current field is passed on, so the call reads the value and
@@ -119,6 +137,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmDevGoal");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPermission jtr()
+    {
+        return jtr(default(SDSPermission), true);
     }
 
     /// <summary>
@@ -174,6 +198,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public SDSPermission parmDevCourse()
+    {
+        return parmDevCourse(default(SDSPermission), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPermission parmDevCourse(SDSPermission _devCourse)
+    {
+        return parmDevCourse(_devCourse, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for Dev_Course. When _isDefault is true, the passed value
     /// is ignored.
@@ -212,6 +248,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmDevCourse");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPermission jts()
+    {
+        return jts(default(SDSPermission), true);
     }
 
     /// <summary>
@@ -264,6 +306,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public SDSPermission parmDevJournal()
+    {
+        return parmDevJournal(default(SDSPermission), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPermission parmDevJournal(SDSPermission _devJournal)
+    {
+        return parmDevJournal(_devJournal, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for Dev_Journal. With _isDefault true, the current field
     /// is written back unchanged.
@@ -302,6 +356,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmDevJournal");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPermission jtt()
+    {
+        return jtt(default(SDSPermission), true);
     }
 
     /// <summary>
@@ -352,6 +412,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public SDSPrimaryCheckInDC parmprimaryCheckInDC()
+    {
+        return parmprimaryCheckInDC(default(SDSPrimaryCheckInDC), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPrimaryCheckInDC parmprimaryCheckInDC(SDSPrimaryCheckInDC _primaryCheckInDC)
+    {
+        return parmprimaryCheckInDC(_primaryCheckInDC, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for primaryCheckInDetails, which holds an object reference
     /// rather than an enum. With _isDefault true, the current reference is passed on.
@@ -391,6 +463,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmprimaryCheckInDC");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPrimaryCheckInDC jtu()
+    {
+        return jtu(default(SDSPrimaryCheckInDC), true);
     }
 
     /// <summary>
@@ -453,6 +531,18 @@ namespace Dynamics.AX.Application
     }
 
 
+    [DebuggerHidden]
+    public SDSPermission parmDevReview()
+    {
+        return parmDevReview(default(SDSPermission), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPermission parmDevReview(SDSPermission _devReview)
+    {
+        return parmDevReview(_devReview, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for Dev_Review. With _isDefault true, the current field is
     /// written back unchanged.
@@ -491,6 +581,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmDevReview");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPermission jtv()
+    {
+        return jtv(default(SDSPermission), true);
     }
 
     /// <summary>
@@ -542,6 +638,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public SDSPermission parmDevQuestionnaire()
+    {
+        return parmDevQuestionnaire(default(SDSPermission), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPermission parmDevQuestionnaire(SDSPermission _devQuestionnaire)
+    {
+        return parmDevQuestionnaire(_devQuestionnaire, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for Dev_Questionnaire. With _isDefault true, the current
     /// field is written back unchanged.
@@ -580,6 +688,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmDevQuestionnaire");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPermission jtw()
+    {
+        return jtw(default(SDSPermission), true);
     }
 
     /// <summary>
@@ -630,6 +744,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+    [DebuggerHidden]
+    public SDSPermission parmDevelopment()
+    {
+        return parmDevelopment(default(SDSPermission), true);
+    }
+
+    [DebuggerHidden]
+    public SDSPermission parmDevelopment(SDSPermission _development)
+    {
+        return parmDevelopment(_development, false);
+    }
+
     /// <summary>
     /// Acts as the getter and the setter for Development. With _isDefault true, the current field
     /// is written back unchanged.
@@ -668,6 +794,12 @@ namespace Dynamics.AX.Application
                 this.jvv("parmDevelopment");
             }
         }
+    }
+
+    [DebuggerHidden]
+    public SDSPermission jtx()
+    {
+        return jtx(default(SDSPermission), true);
     }
 
     /// <summary>
@@ -718,6 +850,18 @@ namespace Dynamics.AX.Application
         }
     }
 
+
+    [DebuggerHidden]
+    public string parmFaceRecAccessKey()
+    {
+        return parmFaceRecAccessKey(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmFaceRecAccessKey(string _faceRecAccessKey)
+    {
+        return parmFaceRecAccessKey(_faceRecAccessKey, false);
+    }
 
     /// <summary>
     /// Acts as the getter and the setter for FaceRecAccessKey, a string. With _isDefault true, the

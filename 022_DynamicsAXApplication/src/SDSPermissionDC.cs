@@ -2,6 +2,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPermissionDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public SDSPermission parmAPR_PeriodicPayment()
+        {
+            return parmAPR_PeriodicPayment(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmAPR_PeriodicPayment(SDSPermission _APR_PeriodicPayment)
+        {
+            return parmAPR_PeriodicPayment(_APR_PeriodicPayment, false);
+        }
+
         /// <summary>
         /// The data member names, not the method names, form the contract that callers serialize
         /// against, so renaming one breaks existing payloads even where the method name stays the
@@ -23,6 +33,16 @@ namespace Dynamics.AX.Application
             return APR_PeriodicPayment;
         }
 
+        public SDSPermission parmInq_EOSBalances()
+        {
+            return parmInq_EOSBalances(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmInq_EOSBalances(SDSPermission _Inq_EOSBalances)
+        {
+            return parmInq_EOSBalances(_Inq_EOSBalances, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Inquiry_EOSBalances")]
         public virtual SDSPermission parmInq_EOSBalances(SDSPermission _Inq_EOSBalances, bool _useCurrent = true)
         {
@@ -34,6 +54,16 @@ namespace Dynamics.AX.Application
             return Inq_EOSBalances;
         }
 
+        public SDSPermission parmInq_LeaveBalances()
+        {
+            return parmInq_LeaveBalances(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmInq_LeaveBalances(SDSPermission _Inq_LeaveBalances)
+        {
+            return parmInq_LeaveBalances(_Inq_LeaveBalances, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Inquiry_LeaveBalances")]
         public virtual SDSPermission parmInq_LeaveBalances(SDSPermission _Inq_LeaveBalances, bool _useCurrent = true)
         {
@@ -43,6 +73,16 @@ namespace Dynamics.AX.Application
             }
             Inq_LeaveBalances = _Inq_LeaveBalances;
             return Inq_LeaveBalances;
+        }
+
+        public SDSPermission parmAPR_Modify()
+        {
+            return parmAPR_Modify(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmAPR_Modify(SDSPermission _APR_Modify)
+        {
+            return parmAPR_Modify(_APR_Modify, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Approval_Modify")]
@@ -58,6 +98,16 @@ namespace Dynamics.AX.Application
             return APR_Modify;
         }
 
+        public SDSPermission parmModifyRequest()
+        {
+            return parmModifyRequest(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmModifyRequest(SDSPermission _ModifyRequest)
+        {
+            return parmModifyRequest(_ModifyRequest, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Request_ModifyRequest")]
         public virtual SDSPermission parmModifyRequest(SDSPermission _ModifyRequest, bool _useCurrent = true)
         {
@@ -70,6 +120,16 @@ namespace Dynamics.AX.Application
             return ModifyRequest;
         }
 
+        public SDSPermission parmMngPromotionRequest()
+        {
+            return parmMngPromotionRequest(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmMngPromotionRequest(SDSPermission _mng_PromotionRequest)
+        {
+            return parmMngPromotionRequest(_mng_PromotionRequest, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Mng_PromotionRequest")]
         public virtual SDSPermission parmMngPromotionRequest(SDSPermission _mng_PromotionRequest, bool _useCurrent = true)
         {
@@ -79,6 +139,16 @@ namespace Dynamics.AX.Application
             }
             Mng_PromotionRequest = _mng_PromotionRequest;
             return Mng_PromotionRequest;
+        }
+
+        public SDSPermission parmMngIncentiveRequest()
+        {
+            return parmMngIncentiveRequest(default(SDSPermission), true);
+        }
+
+        public SDSPermission parmMngIncentiveRequest(SDSPermission _mng_IncentiveRequest)
+        {
+            return parmMngIncentiveRequest(_mng_IncentiveRequest, false);
         }
 
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("Mng_IncentiveRequest")]

@@ -16,6 +16,12 @@ namespace Dynamics.AX.Application
 {
 	public partial class SDSPermissionDC : XppObjectBase
 	{
+		[DebuggerHidden]
+		public String jty(String _faceRecAccessKey)
+		{
+		    return jty(_faceRecAccessKey, false);
+		}
+
 		/// <summary>
 		/// Core body of parmFaceRecAccessKey. It runs the pre handler, truncates to the EDT, stores
 		/// the field, then runs the post handler. Order matters because handlers see values at each
@@ -95,6 +101,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmFaceRecSecretKey()
+		{
+		    return parmFaceRecSecretKey(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmFaceRecSecretKey(string _faceRecSecretKey)
+		{
+		    return parmFaceRecSecretKey(_faceRecSecretKey, false);
+		}
+
 		[DataMemberAttribute("FaceRecSecretKey"), EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -211,6 +229,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmWifiValidation()
+		{
+		    return parmWifiValidation(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmWifiValidation(NoYes _wifiValidation)
+		{
+		    return parmWifiValidation(_wifiValidation, false);
+		}
+
 		[DataMemberAttribute("WifiValidation"), EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -310,6 +340,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public int parmMaxCheckIn()
+		{
+		    return parmMaxCheckIn(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmMaxCheckIn(int _maxCheckIn)
+		{
+		    return parmMaxCheckIn(_maxCheckIn, false);
+		}
+
 		/// <summary>
 		/// The data member name maxCheckIn is the serialized key for this value and is separate
 		/// from maxCheckInPerDay.
@@ -413,6 +455,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmPrimaryCheckin()
+		{
+		    return parmPrimaryCheckin(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmPrimaryCheckin(NoYes _primaryCheckin)
+		{
+		    return parmPrimaryCheckin(_primaryCheckin, false);
+		}
+
 		[DataMemberAttribute("primaryCheckin"), EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -510,6 +564,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmAutoCheckIn()
+		{
+		    return parmAutoCheckIn(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAutoCheckIn(NoYes _autoCheckIn)
+		{
+		    return parmAutoCheckIn(_autoCheckIn, false);
+		}
+
 		[DataMemberAttribute("autoCheckIn"), EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -607,6 +673,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public int parmMaxCheckInPerDay()
+		{
+		    return parmMaxCheckInPerDay(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmMaxCheckInPerDay(int _maxCheckInPerDay)
+		{
+		    return parmMaxCheckInPerDay(_maxCheckInPerDay, false);
+		}
+
 		[DataMemberAttribute("maxCheckInPerDay"), EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -706,6 +784,18 @@ namespace Dynamics.AX.Application
 
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmDefaultThemesColorApp()
+		{
+		    return parmDefaultThemesColorApp(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmDefaultThemesColorApp(string _defaultTemColorApp)
+		{
+		    return parmDefaultThemesColorApp(_defaultTemColorApp, false);
+		}
+
 		[DataMemberAttribute("AppThemes"), EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
 		[DebuggerHidden]
@@ -744,5 +834,26 @@ namespace Dynamics.AX.Application
 			}
 		}
 
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jls;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jly;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jlz;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jma;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jmb;
 	}
 }

@@ -67,6 +67,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public string parmMPBankId()
+        {
+            return parmMPBankId(default(string), true);
+        }
+
+        public string parmMPBankId(string _bankID)
+        {
+            return parmMPBankId(_bankID, false);
+        }
+
         [Attributes.DataMemberAttribute("MPBankId")]
         public virtual string parmMPBankId(string _bankID, bool useFieldValue = true)
         {
@@ -157,6 +167,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        public long parmWorker(long _worker)
+        {
+            return parmWorker(_worker, false);
+        }
+
         [Attributes.DataMemberAttribute("Worker")]
         public virtual long parmWorker(long _worker, bool useFieldValue = true)
         {
@@ -233,6 +253,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         [Attributes.DataMemberAttribute("TableID")]
         public virtual int parmTableId(int _tableId, bool useFieldValue = true)
         {
@@ -305,6 +335,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
         }
 
         [Attributes.DataMemberAttribute("RecId")]
@@ -380,6 +420,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(Guid), true);
+        }
+
+        public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         [Attributes.DataMemberAttribute("WorkflowItem")]
         public virtual Guid parmWorkItemInstanceId(Guid _workItemInstanceId, bool useFieldValue = true)
         {
@@ -451,6 +501,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
         }
 
         [Attributes.DataMemberAttribute("AllowDelete")]
@@ -526,6 +586,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         [Attributes.DataMemberAttribute("AllowEdit")]
         public virtual NoYes parmAllowEdit(NoYes _allowEdit, bool useFieldValue = true)
         {
@@ -599,6 +669,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public string parmAccountHolder()
+        {
+            return parmAccountHolder(default(string), true);
+        }
+
+        public string parmAccountHolder(string _accountHolder)
+        {
+            return parmAccountHolder(_accountHolder, false);
+        }
+
         [Attributes.DataMemberAttribute("AccountHolder")]
         public virtual string parmAccountHolder(string _accountHolder, bool useFieldValue = true)
         {
@@ -629,5 +709,29 @@ namespace Dynamics.AX.Application
             // already resolved by the useFieldValue check.
             return fqf((_accountHolder), (useFieldValue));
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnl;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnn;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fno;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fns;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fny;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fnz;
     }
 }

@@ -13,6 +13,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPersonBankDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public string parmBankNameAr()
+        {
+            return parmBankNameAr(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBankNameAr(string _bankNameAr)
+        {
+            return parmBankNameAr(_bankNameAr, false);
+        }
+
                 [
                 DebuggerHidden(),
                 EditorBrowsable(EditorBrowsableState.Never),
@@ -130,6 +142,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public SDSSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(SDSSourceRequest), true);
+        }
+
+        [DebuggerHidden]
+        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
+        }
+
                 /// <summary>
                 /// Data member SourceType. It follows the same read/write pattern as
                 /// parmBankNameAr, with flag true turning the call into a read of the current
@@ -229,6 +253,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
                 /// <summary>
                 /// Data member AssignedTo. Same pattern as parmBankNameAr, but bounded by the
                 /// Description255 EDT instead of Name.
@@ -326,6 +362,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public NoYes parmCompleted()
+        {
+            return parmCompleted(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmCompleted(NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
+        }
+
                 /// <summary>
                 /// Data member Completed, a NoYes flag. It is read when flag is true and written
                 /// with the argument when flag is false.
@@ -420,6 +468,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public NoYes parmBankLoan()
+        {
+            return parmBankLoan(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmBankLoan(NoYes _bankLoan)
+        {
+            return parmBankLoan(_bankLoan, false);
+        }
+
                 /// <summary>
                 /// Data member BankLoan, a NoYes flag, with the same read/write and extension
                 /// routing as Completed.
@@ -511,6 +571,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public NoYes parmBankClearance()
+        {
+            return parmBankClearance(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmBankClearance(NoYes _bankClearance)
+        {
+            return parmBankClearance(_bankClearance, false);
+        }
+
                 /// <summary>
                 /// Data member BankClearance, a NoYes flag, with the same read/write and extension
                 /// routing as Completed.
@@ -599,6 +671,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public int parmCountESSPending()
+        {
+            return parmCountESSPending(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmCountESSPending(int _countESSPending)
+        {
+            return parmCountESSPending(_countESSPending, false);
         }
 
                 /// <summary>
@@ -822,5 +906,29 @@ namespace Dynamics.AX.Application
             }
         }
 
+
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getConstructCallDepth()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonBankDC).TypeHandle.Value, 901));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setConstructCallDepth(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonBankDC).TypeHandle.Value, 901), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getNewFromTableEssRecordCallDepth()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonBankDC).TypeHandle.Value, 902));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setNewFromTableEssRecordCallDepth(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonBankDC).TypeHandle.Value, 902), _value);
+        }
     }
 }

@@ -201,6 +201,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmAccountId()
+        {
+            return parmAccountId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAccountId(string _accountId)
+        {
+            return parmAccountId(_accountId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"AccountId")]
@@ -272,6 +284,18 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSPersonBankDC.parmAccountId", 1, @"Brivanor");
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public string parmAccountNum()
+        {
+            return parmAccountNum(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAccountNum(string _accountNum)
+        {
+            return parmAccountNum(_accountNum, false);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -347,6 +371,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public BankAccountType parmAccountType()
+        {
+            return parmAccountType(default(BankAccountType), true);
+        }
+
+        [DebuggerHidden]
+        public BankAccountType parmAccountType(BankAccountType _accountType)
+        {
+            return parmAccountType(_accountType, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"BankAccountType")]
@@ -419,6 +455,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public string parmBankCodeType()
+        {
+            return parmBankCodeType(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBankCodeType(string _bankCode)
+        {
+            return parmBankCodeType(_bankCode, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Bank Code")]
@@ -489,6 +537,18 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSPersonBankDC.parmBankCodeType", 1, @"Brivanor");
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public string parmBankIBAN()
+        {
+            return parmBankIBAN(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmBankIBAN(string _IBAN)
+        {
+            return parmBankIBAN(_IBAN, false);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPersonBankServices : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSCreateEditDC dqe(SDSPersonBankDC _contract, string _dataAreaid)
+        {
+            return dqe(_contract, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSCreateEditDC dqe(SDSPersonBankDC _contract, string _dataAreaid, string _LanguageId)
+        {
+            return dqe(_contract, _dataAreaid, _LanguageId, false);
+        }
+
         /// <summary>
         /// Applies a bank-account edit for one worker, selected by the contract's table id. A
         /// direct record is updated in place; a change-request record is inserted and then either
@@ -341,6 +353,18 @@ namespace Dynamics.AX.Application
                     this.dqq("getBank_lookup");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSLookupListDC dqf(string _dataAreaid)
+        {
+            return dqf(_dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSLookupListDC dqf(string _dataAreaid, string _LanguageId)
+        {
+            return dqf(_dataAreaid, _LanguageId, false);
         }
 
         /// <summary>

@@ -101,6 +101,12 @@ namespace Dynamics.AX.Application
             }
             return retval;
         }
+        [DebuggerHidden]
+        public DRABETROPersonBankListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
+        {
+            return getApprovedList(_workerRecid, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]
@@ -454,6 +460,18 @@ namespace Dynamics.AX.Application
             }
             return retval;
         }
+        [DebuggerHidden]
+        public DRABETROPersonBankListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonBankListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
         /// <summary>
         /// When the flag is true, the language is forced to "en-us", the same as in the other list
         /// calls. This method takes no company argument.
@@ -488,5 +506,17 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dph;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpn;
     }
 }

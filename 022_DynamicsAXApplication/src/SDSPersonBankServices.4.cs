@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPersonBankServices : XppObjectBase
     {
+        [DebuggerHidden]
+        public DRABETROPersonBankListDC dqk(long _workerRecid)
+        {
+            return dqk(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonBankListDC dqk(long _workerRecid, string _LanguageId)
+        {
+            return dqk(_workerRecid, _LanguageId, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute(), 
         EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public DRABETROPersonBankListDC dqk([In()] long _workerRecid, [In()] string _LanguageId, [In()] [DefaultParameterValue(true)] bool _LanguageIdIsDefault)
@@ -182,6 +194,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSServiceMessageDC cancel(long _recId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [DebuggerHiddenAttribute(), 
         EditorBrowsableAttribute(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute()]
@@ -210,6 +228,12 @@ namespace Dynamics.AX.Application
             {
                 return dql(_recId, _workerRecid, _workflowComment, _LanguageId, _workflowCommentIsDefault, _LanguageIdIsDefault);
             }
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC dql(long _recId, long _workerRecid)
+        {
+            return dql(_recId, _workerRecid, default(string), default(string), true, true);
         }
 
         [OptionalParameterGeneratedMethodAttribute(), 
@@ -334,6 +358,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
+        }
+
         [DebuggerHiddenAttribute(), 
         EditorBrowsableAttribute(EditorBrowsableState.Never), 
         OptionalParameterGeneratedMethodAttribute()]
@@ -360,6 +396,12 @@ namespace Dynamics.AX.Application
             {
                 return dqm(_recId, _dataAreaid, _LanguageId, _LanguageIdIsDefault);
             }
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC dqm(long _recId, string _dataAreaid)
+        {
+            return dqm(_recId, _dataAreaid, default(string), true);
         }
 
         [OptionalParameterGeneratedMethodAttribute(), 
@@ -487,5 +529,11 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dps;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpt;
     }
 }

@@ -267,6 +267,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPersonBankListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+        {
+            return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
+        }
+
         /// <summary>
         /// Lists open clearance requests for one bank account RecId; _tableId is passed to handlers
         /// but does not filter the query.
@@ -415,5 +421,8 @@ namespace Dynamics.AX.Application
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(SDSPersonBankServices), this);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpx;
     }
 }

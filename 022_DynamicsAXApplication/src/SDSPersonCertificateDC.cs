@@ -8,6 +8,16 @@ namespace Dynamics.AX.Application
 	/// </summary>
 	public partial class SDSPersonCertificateDC : XppObjectBase
 	{
+		public string parmAttachmentfile()
+		{
+		    return parmAttachmentfile(default(string), true);
+		}
+
+		public string parmAttachmentfile(string _attachmentfile)
+		{
+		    return parmAttachmentfile(_attachmentfile, false);
+		}
+
 		/// <summary>
 		/// Each parm method both reads and writes one data member.
 		/// </summary>
@@ -26,6 +36,16 @@ namespace Dynamics.AX.Application
 			return attachmentfile;
 		}
 
+		public SDSAttachmentWeb parmAttachmentWeb()
+		{
+		    return parmAttachmentWeb(default(SDSAttachmentWeb), true);
+		}
+
+		public SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb)
+		{
+		    return parmAttachmentWeb(_attachmentWeb, false);
+		}
+
 		[DataMemberAttribute("Attachment for Web")]
 		public virtual SDSAttachmentWeb parmAttachmentWeb(SDSAttachmentWeb _attachmentWeb, bool useCurrentValue = true)
 		{
@@ -37,6 +57,16 @@ namespace Dynamics.AX.Application
 			return attachmentWeb;
 		}
 
+		public NoYes parmAllowCancel()
+		{
+		    return parmAllowCancel(default(NoYes), true);
+		}
+
+		public NoYes parmAllowCancel(NoYes _allowCancel)
+		{
+		    return parmAllowCancel(_allowCancel, false);
+		}
+
 		[DataMemberAttribute("AllowCancel")]
 		public virtual NoYes parmAllowCancel(NoYes _allowCancel, bool useCurrentValue = true)
 		{
@@ -46,6 +76,16 @@ namespace Dynamics.AX.Application
 			}
 			allowCancel = _allowCancel;
 			return allowCancel;
+		}
+
+		public int parmCountESSPending()
+		{
+		    return parmCountESSPending(default(int), true);
+		}
+
+		public int parmCountESSPending(int _countESSPending)
+		{
+		    return parmCountESSPending(_countESSPending, false);
 		}
 
 		[DataMemberAttribute("CountESSPending")]

@@ -155,6 +155,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public List parmPersonCertificateList()
+        {
+            return parmPersonCertificateList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPersonCertificateList(List _certificateList)
+        {
+            return parmPersonCertificateList(_certificateList, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden()]

@@ -51,6 +51,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public SDSPersonCertificateListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSPersonCertificateListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -83,6 +95,12 @@ namespace Dynamics.AX.Application
                 if (callDepth.Count <= 0)
                     jzm("getPendingWorkflowList");
             }
+        }
+
+        [DebuggerHidden]
+        public SDSPersonCertificateListDC jzf(long _workerRecid)
+        {
+            return jzf(_workerRecid, default(string), true);
         }
 
         [OptionalParameterGeneratedMethod]
@@ -278,6 +296,12 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:SDSPersonCertificateServices.getPendingWorkflowList", 1, "Brivanor");
             }
             return personCertificateListDc1;
+        }
+
+        [DebuggerHidden]
+        public DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistory(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return getWorkflowHistory(_recId, _dataAreaid, _LanguageId, false);
         }
 
         [OptionalParameterGeneratedMethod]

@@ -134,6 +134,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public SDSPersonCertificateListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+        {
+            return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -408,5 +414,11 @@ namespace Dynamics.AX.Application
                 return instance.createPersonCertificateImplementation(arg0, arg1, arg2, useDefaultArg2);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate jyr;
     }
 }

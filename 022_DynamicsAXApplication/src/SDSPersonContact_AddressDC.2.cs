@@ -72,6 +72,18 @@ using System.Diagnostics;
                 }
 
 
+    [DebuggerHidden]
+    public string parmLocationId()
+    {
+        return parmLocationId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmLocationId(string _locationId)
+    {
+        return parmLocationId(_locationId, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]
@@ -181,6 +193,18 @@ using System.Diagnostics;
                 }
                 }
                 
+    [DebuggerHidden]
+    public string parmStreet()
+    {
+        return parmStreet(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmStreet(string _street)
+    {
+        return parmStreet(_street, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]
@@ -273,6 +297,18 @@ using System.Diagnostics;
                 }
                 }
                 
+    [DebuggerHidden]
+    public string parmStateId()
+    {
+        return parmStateId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmStateId(string _stateId)
+    {
+        return parmStateId(_stateId, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]
@@ -363,6 +399,18 @@ using System.Diagnostics;
                 }
                 }
                 
+    [DebuggerHidden]
+    public MPPersonalInfoEssRecordType parmPersonalRecordType()
+    {
+        return parmPersonalRecordType(default(MPPersonalInfoEssRecordType), true);
+    }
+
+    [DebuggerHidden]
+    public MPPersonalInfoEssRecordType parmPersonalRecordType(MPPersonalInfoEssRecordType _personalRecordType)
+    {
+        return parmPersonalRecordType(_personalRecordType, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]
@@ -456,6 +504,18 @@ using System.Diagnostics;
                 }
                 }
                 
+    [DebuggerHidden]
+    public long parmLocationRecId()
+    {
+        return parmLocationRecId(default(long), true);
+    }
+
+    [DebuggerHidden]
+    public long parmLocationRecId(long _locationRecId)
+    {
+        return parmLocationRecId(_locationRecId, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]
@@ -548,6 +608,18 @@ using System.Diagnostics;
                 }
                 }
                 
+    [DebuggerHidden]
+    public string parmCountryRegionCode()
+    {
+        return parmCountryRegionCode(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmCountryRegionCode(string _countryRegionCode)
+    {
+        return parmCountryRegionCode(_countryRegionCode, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]
@@ -640,6 +712,18 @@ using System.Diagnostics;
                 }
                 }
                 
+    [DebuggerHidden]
+    public string parmDescription()
+    {
+        return parmDescription(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmDescription(string _description)
+    {
+        return parmDescription(_description, false);
+    }
+
                 [EditorBrowsable(EditorBrowsableState.Never)]
     [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
      [DebuggerHidden()]

@@ -16,6 +16,18 @@ namespace Dynamics.AX.Application
     {
         private const string TraceSource = "xppSource://Source/OBBEVIA\\AxClass_SDSPersonContact_AddressDC.xpp";
 
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
+        }
+
         /// <summary>
         /// Gets or sets a value that indicates whether the delete operation is allowed.
         /// </summary>
@@ -73,6 +85,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowEdit(NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Gets or sets a value that indicates whether the edit operation is allowed.
         /// </summary>
@@ -118,6 +142,18 @@ namespace Dynamics.AX.Application
                     htm("parmAllowEdit");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowCancel()
+        {
+            return parmAllowCancel(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowCancel(NoYes _allowCancel)
+        {
+            return parmAllowCancel(_allowCancel, false);
         }
 
         /// <summary>
@@ -166,6 +202,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmAssingedTo()
+        {
+            return parmAssingedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssingedTo(string _assingedTo)
+        {
+            return parmAssingedTo(_assingedTo, false);
+        }
+
         /// <summary>
         /// Gets or sets the party the request is assigned to.
         /// </summary>
@@ -210,6 +258,18 @@ namespace Dynamics.AX.Application
                     htm("parmAssingedTo");
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSSourceRequest parmSourceType()
+        {
+            return parmSourceType(default(SDSSourceRequest), true);
+        }
+
+        [DebuggerHidden]
+        public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
+        {
+            return parmSourceType(_sourceType, false);
         }
 
         /// <summary>
@@ -257,6 +317,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public long parmWorker()
+        {
+            return parmWorker(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorker(long _workerRecid)
+        {
+            return parmWorker(_workerRecid, false);
+        }
+
         /// <summary>
         /// Gets or sets the worker.
         /// </summary>
@@ -298,6 +370,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public NoYes htc(NoYes _allowDelete)
+        {
+            return htc(_allowDelete, false);
+        }
+
 
         // Implementation of parmAllowDelete
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -357,6 +435,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public NoYes htd()
+        {
+            return htd(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes htd(NoYes _allowEdit)
+        {
+            return htd(_allowEdit, false);
+        }
+
 
         // Implementation of parmAllowEdit
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -408,6 +498,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public NoYes hte(NoYes _allowCancel)
+        {
+            return hte(_allowCancel, false);
+        }
+
 
         // Implementation of parmAllowCancel
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -456,6 +552,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public string htf(string _assingedTo)
+        {
+            return htf(_assingedTo, false);
+        }
+
 
         // Implementation of parmAssingedTo
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -510,6 +612,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+        [DebuggerHidden]
+        public SDSSourceRequest htg(SDSSourceRequest _sourceType)
+        {
+            return htg(_sourceType, false);
+        }
+
 
         // Implementation of parmSourceType
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -659,6 +767,18 @@ namespace Dynamics.AX.Application
                     hto(null);
                 }
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> htn()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonContact_AddressDC).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void hto(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonContact_AddressDC).TypeHandle.Value, 901), _value);
         }
     }
 }

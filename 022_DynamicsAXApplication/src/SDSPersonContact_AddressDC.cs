@@ -244,6 +244,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmAddress()
+        {
+            return parmAddress(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAddress(string _Address)
+        {
+            return parmAddress(_Address, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Address")]
         public virtual string parmAddress(string _Address, [DefaultParameterValue(true)] bool _Address_selector)
         {
@@ -313,6 +325,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public HcmApprovalStatus parmApprovalStatus()
+        {
+            return parmApprovalStatus(default(HcmApprovalStatus), true);
+        }
+
+        [DebuggerHidden]
+        public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+        {
+            return parmApprovalStatus(_approvalStatus, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden, OptionalParameterGeneratedMethod, Dynamics.AX.Application.Attributes.DataMember("ApprovalStatus")]
@@ -385,6 +409,18 @@ namespace Dynamics.AX.Application
             return status;
         }
 
+        [DebuggerHidden]
+        public string parmCity()
+        {
+            return parmCity(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCity(string _city)
+        {
+            return parmCity(_city, false);
+        }
+
         [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember("city")]
         public virtual string parmCity(string _city, [DefaultParameterValue(true)] bool _city_selector)
         {
@@ -454,6 +490,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmCounty()
+        {
+            return parmCounty(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmCounty(string _county)
+        {
+            return parmCounty(_county, false);
         }
 
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMember("county"), OptionalParameterGeneratedMethod]

@@ -126,6 +126,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public SDSServiceMessageDC cancel(MPPersonalInfoEssRecordType _recordType, long _recid, long _workerRecid, string _workflowComment)
+        {
+            return cancel(_recordType, _recid, _workerRecid, _workflowComment, default(string), false, true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC cancel(MPPersonalInfoEssRecordType _recordType, long _recid, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recordType, _recid, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -271,6 +283,18 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
         
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]
@@ -390,5 +414,14 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efo;
     }
 }

@@ -447,5 +447,17 @@ namespace Dynamics.AX.Application
             finally { methodStack.Pop(); if (methodStack.Count <= 0) { CleanupMethodInfoVariableLocal(@"getDirRelationshipType_Lookup"); } }
         }
         #endregion;
+
+
+
+
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate efz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ega;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate egc;
     }
 }

@@ -296,6 +296,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPersonDependentListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonDependentListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public virtual DRABETROPersonDependentListDC getPendingWorkflowList([In] long _workerRecid, [In] string _LanguageId, [In, DefaultParameterValue(true)] bool a)
         {
@@ -505,5 +517,14 @@ namespace Dynamics.AX.Application
 
             return result;
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ead;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eae;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eaf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eag;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eah;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eai;
     }
 }

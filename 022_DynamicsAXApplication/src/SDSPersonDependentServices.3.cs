@@ -111,6 +111,12 @@ namespace Dynamics.AX.Application
             return dc;
         }
 
+        [DebuggerHidden]
+        public SDSServiceMessageDC cancel(long _recId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual SDSServiceMessageDC cancel([In] long _recId, [In] long _workerRecid, [In] string _workflowComment, [In] string _LanguageId, [DefaultParameterValue(true), In] bool a, [DefaultParameterValue(true), In] bool i)
         {
@@ -244,6 +250,18 @@ namespace Dynamics.AX.Application
                     table2.dispose();
                 }
             }
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
         }
 
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
@@ -384,6 +402,12 @@ namespace Dynamics.AX.Application
             return dc;
         }
 
+        [DebuggerHidden]
+        public SDSServiceStatusDC isMandatoryAttachment(string _dataAreaId)
+        {
+            return isMandatoryAttachment(_dataAreaId, default(string), true);
+        }
+
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden]
         public virtual SDSServiceStatusDC isMandatoryAttachment([In] string _dataAreaId, [In] string _LanguageId, [DefaultParameterValue(true), In] bool a)
         {
@@ -412,5 +436,14 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eal;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eam;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ean;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eao;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eap;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eaq;
     }
 }

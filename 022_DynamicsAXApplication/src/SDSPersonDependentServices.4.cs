@@ -5,6 +5,11 @@ namespace Dynamics.AX.Application
 {
 public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
 {
+    public SDSServiceStatusDC ebk(string _dataAreaId)
+    {
+        return ebk(_dataAreaId, default(string), true);
+    }
+
     /// <summary>
     /// Body of isMandatoryAttachment. It reads the company's AttachmentMandatoryForDependent
     /// parameter and wraps it in a status object. Pre and post handlers may replace the inputs and
@@ -83,7 +88,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
             {
                 prePostArgs.setArg("_dataAreaId", _dataAreaId);
                 prePostArgs.setArg("_LanguageId", _LanguageId);
-                prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Ax_EventHandler_CalledWhen_Post);
+                prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue(result);
                 eas.Invoke(prePostArgs);
                 // Whatever the post handler stores as the return value is what the caller gets,
@@ -107,6 +112,11 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
 
         return result;
     }
+    public DRABETROPersonDependentListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+    {
+        return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
+    }
+
     /// <summary>
     /// Public entry point for getEssWFPendingList. If no chain-of-command handlers are registered,
     /// it calls the body ebl directly. Otherwise it goes through the handler chain.
@@ -256,7 +266,7 @@ public partial class SDSPersonDependentServices : Microsoft.Dynamics.Ax.Xpp.XppO
                 prePostArgs.setArg("_tableId", _tableId);
                 prePostArgs.setArg("_dataAreaid", _dataAreaid);
                 prePostArgs.setArg("_LanguageId", _LanguageId);
-                prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Ax_EventHandler_CalledWhen_Post);
+                prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue(result);
                 eau.Invoke(prePostArgs);
                 result = (DRABETROPersonDependentListDC)prePostArgs.getReturnValue();

@@ -477,5 +477,8 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzv;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dzw;
 	}
 }

@@ -20,6 +20,18 @@ namespace Dynamics.AX.Application
         /// </summary>
         public partial class SDSPersonEducationDC : XppObjectBase
         {
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate()
+            {
+                return parmEndDate(default(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+            }
+
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmEndDate(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate)
+            {
+                return parmEndDate(_endDate, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -71,6 +83,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date dxu()
+            {
+                return dxu(default(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+            }
+
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date dxu(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate)
+            {
+                return dxu(_endDate, false);
+            }
 
             /// <summary>
             /// Body of parmEndDate: runs pre handlers, stores the value, runs post handlers and
@@ -139,6 +163,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate()
+            {
+                return parmStartDate(default(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+            }
+
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmStartDate(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+            {
+                return parmStartDate(_startDate, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -182,6 +218,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date dxv()
+            {
+                return dxv(default(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+            }
+
+            [DebuggerHidden]
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date dxv(global::Microsoft.Dynamics.Ax.Xpp.AxShared.Date _startDate)
+            {
+                return dxv(_startDate, false);
+            }
 
             /// <summary>
             /// Body of parmStartDate, with the same pre/store/post order as dxu, using dvj as the
@@ -234,6 +282,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public decimal parmEducationAverage()
+            {
+                return parmEducationAverage(default(decimal), true);
+            }
+
+            [DebuggerHidden]
+            public decimal parmEducationAverage(decimal _gradePointAverage)
+            {
+                return parmEducationAverage(_gradePointAverage, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -275,6 +335,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public decimal dxw()
+            {
+                return dxw(default(decimal), true);
+            }
+
+            [DebuggerHidden]
+            public decimal dxw(decimal _gradePointAverage)
+            {
+                return dxw(_gradePointAverage, false);
+            }
 
             /// <summary>
             /// Body of parmEducationAverage; the value is exposed to serialization under the member
@@ -329,6 +401,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public string parmHRMEducationScale()
+            {
+                return parmHRMEducationScale(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmHRMEducationScale(string _educationScale)
+            {
+                return parmHRMEducationScale(_educationScale, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -369,6 +453,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public string dxx()
+            {
+                return dxx(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string dxx(string _educationScale)
+            {
+                return dxx(_educationScale, false);
+            }
 
             /// <summary>
             /// Body of parmHRMEducationScale; strings are cut to the length of the
@@ -429,6 +525,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public string parmEducationNotes()
+            {
+                return parmEducationNotes(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmEducationNotes(string _notes)
+            {
+                return parmEducationNotes(_notes, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -469,6 +577,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public string dxy()
+            {
+                return dxy(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string dxy(string _notes)
+            {
+                return dxy(_notes, false);
+            }
 
             /// <summary>
             /// Body of parmEducationNotes; strings are cut to the HcmEducationNotes length.
@@ -522,6 +642,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public long parmHcmPersonRecId()
+            {
+                return parmHcmPersonRecId(default(long), true);
+            }
+
+            [DebuggerHidden]
+            public long parmHcmPersonRecId(long _person)
+            {
+                return parmHcmPersonRecId(_person, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -562,6 +694,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public long dxz()
+            {
+                return dxz(default(long), true);
+            }
+
+            [DebuggerHidden]
+            public long dxz(long _person)
+            {
+                return dxz(_person, false);
+            }
 
             /// <summary>
             /// Body of parmHcmPersonRecId; the id is stored as given, with no check for zero or
@@ -615,6 +759,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public string parmEducationSecondaryEmphasis()
+            {
+                return parmEducationSecondaryEmphasis(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string parmEducationSecondaryEmphasis(string _secondaryEmphasis)
+            {
+                return parmEducationSecondaryEmphasis(_secondaryEmphasis, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -655,6 +811,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
+
+            [DebuggerHidden]
+            public string dya()
+            {
+                return dya(default(string), true);
+            }
+
+            [DebuggerHidden]
+            public string dya(string _secondaryEmphasis)
+            {
+                return dya(_secondaryEmphasis, false);
+            }
 
             /// <summary>
             /// Body of parmEducationSecondaryEmphasis; strings are cut to the
@@ -709,6 +877,18 @@ namespace Dynamics.AX.Application
             }
 
 
+            [DebuggerHidden]
+            public long parmRecId()
+            {
+                return parmRecId(default(long), true);
+            }
+
+            [DebuggerHidden]
+            public long parmRecId(long _recId)
+            {
+                return parmRecId(_recId, false);
+            }
+
             [OptionalParameterGeneratedMethod]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [DebuggerHidden]
@@ -748,6 +928,27 @@ namespace Dynamics.AX.Application
                     return dyb(_recId, a);
                 }
             }
+
+
+
+
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvi;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvm;
+         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvn;
+         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvo;
+          public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvp;
+          public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvq;
+           public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvr;
+           public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvs;
+            public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvt;
+            public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dvu;
         }
 }
 #pragma warning restore 1591

@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application
 
     public partial class SDSPersonEducationServices : XppObjectBase
     {
+        [DebuggerHidden]
+        public SDSLookupListDC getEducationLevel_Lookup(string _dataAreaid, string _LanguageId)
+        {
+            return getEducationLevel_Lookup(_dataAreaid, _LanguageId, false);
+        }
+
         [DebuggerHiddenAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -133,6 +139,12 @@ namespace Dynamics.AX.Application
 
         }
 
+        [DebuggerHidden]
+        public SDSLookupListDC getEducationInstitution_Lookup(string _dataAreaid, string _LanguageId)
+        {
+            return getEducationInstitution_Lookup(_dataAreaid, _LanguageId, false);
+        }
+
         [DebuggerHiddenAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -252,6 +264,12 @@ namespace Dynamics.AX.Application
             }
 
 
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC cancel(long _recid, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recid, _workerRecid, _workflowComment, _LanguageId, false, false);
         }
 
         [DebuggerHiddenAttribute()]
@@ -414,6 +432,18 @@ namespace Dynamics.AX.Application
 
         }
 
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
+        }
+
         [DebuggerHiddenAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -443,5 +473,14 @@ namespace Dynamics.AX.Application
                 return this.deleteInternal(_recId, _dataAreaid, _LanguageId, a);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hma;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hme;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hmf;
     }
 }

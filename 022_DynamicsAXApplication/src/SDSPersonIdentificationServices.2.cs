@@ -442,6 +442,11 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        public SDSServiceMessageDC cancel(long _recId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -134,6 +134,18 @@ namespace Dynamics.AX.Application
             return result;
         }
         
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

@@ -136,6 +136,12 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public DRABETROPersonIdentificationListDC getApprovedList(long _workerRecid, string _dataAreaid, string _LanguageId)
+        {
+            return getApprovedList(_workerRecid, _dataAreaid, _LanguageId, false);
+        }
+
         /// <summary>
         /// Retrieves the list of all approved person identification records for the given worker
         /// </summary>
@@ -600,6 +606,18 @@ namespace Dynamics.AX.Application
             }
 
             return result;
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonIdentificationListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETROPersonIdentificationListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -135,6 +135,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public List parmPersonLoanList()
+        {
+            return parmPersonLoanList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmPersonLoanList(List _personLoanList)
+        {
+            return parmPersonLoanList(_personLoanList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
         [DebuggerHidden()]

@@ -619,6 +619,16 @@ namespace Dynamics.AX.Application
             return loc_PersonLoanDC;
         }
 
+        public SDSPersonLoanListDC getPendingWorkflowList(long _workerRecid)
+        {
+            return getPendingWorkflowList(_workerRecid, default(string), true);
+        }
+
+        public SDSPersonLoanListDC getPendingWorkflowList(long _workerRecid, string _LanguageId)
+        {
+            return getPendingWorkflowList(_workerRecid, _LanguageId, false);
+        }
+
         [System.Diagnostics.DebuggerHidden]
         public virtual SDSPersonLoanListDC getPendingWorkflowList([In]long _workerRecid , [In]string _LanguageId , [In] [DefaultParameterValue(true)]bool _skipLanguageCheck)
         {
@@ -785,6 +795,11 @@ namespace Dynamics.AX.Application
             return loc_PersonLoanList;
         }
 
+        public SDSServiceMessageDC cancel(long _recId, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return cancel(_recId, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [System.Diagnostics.DebuggerHidden]
         public virtual SDSServiceMessageDC cancel([In]long _recId , [In]long _workerRecid , [In]string _workflowComment , [In]string _LanguageId , [In] [DefaultParameterValue(true)]bool _skipWorkflowComment , [In] [DefaultParameterValue(true)]bool _skipLanguageCheck)
         {
@@ -918,6 +933,16 @@ namespace Dynamics.AX.Application
             }
 
             return retDC;
+        }
+
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid)
+        {
+            return delete(_recId, _dataAreaid, default(string), true);
+        }
+
+        public SDSServiceMessageDC delete(long _recId, string _dataAreaid, string _LanguageId)
+        {
+            return delete(_recId, _dataAreaid, _LanguageId, false);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -1134,6 +1159,11 @@ namespace Dynamics.AX.Application
             return loc_LookupList;
         }
 
+        public SDSServiceBooleanDC approve(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return approve(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
+        }
+
         [System.Diagnostics.DebuggerHidden]
         public virtual SDSServiceBooleanDC approve([In]System.Guid _workItem , [In]long _workerRecid , [In]string _workflowComment , [In]string _LanguageId , [In] [DefaultParameterValue(true)]bool _skipWorkflowComment , [In] [DefaultParameterValue(true)]bool _skipLanguageCheck)
         {
@@ -1292,6 +1322,11 @@ namespace Dynamics.AX.Application
             }
 
             return retDC;
+        }
+
+        public SDSServiceBooleanDC reject(System.Guid _workItem, long _workerRecid, string _workflowComment, string _LanguageId)
+        {
+            return reject(_workItem, _workerRecid, _workflowComment, _LanguageId, false, false);
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -1921,6 +1956,11 @@ namespace Dynamics.AX.Application
             }
 
             return  ret_CreateEditDC;
+        }
+
+        public SDSPersonLoanListDC getEssWFPendingList(long _recid, int _tableId, string _dataAreaid, string _LanguageId)
+        {
+            return getEssWFPendingList(_recid, _tableId, _dataAreaid, _LanguageId, false);
         }
 
         [System.Diagnostics.DebuggerHidden]

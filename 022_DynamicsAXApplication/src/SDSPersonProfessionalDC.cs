@@ -15,6 +15,16 @@ namespace Dynamics.AX.Application
 			return allowEdit;
 		}
 
+		public NoYes parmAllowDelete()
+		{
+		    return parmAllowDelete(default(NoYes), true);
+		}
+
+		public NoYes parmAllowDelete(NoYes _allowDelete)
+		{
+		    return parmAllowDelete(_allowDelete, false);
+		}
+
 		[DataMemberAttribute("allowDelete")]
 		public virtual NoYes parmAllowDelete(NoYes _allowDelete, bool useCurrentValue = true)
 		{
@@ -34,6 +44,16 @@ namespace Dynamics.AX.Application
 		{
 			allowDelete = _allowDelete;
 			return allowDelete;
+		}
+
+		public long parmRecid()
+		{
+		    return parmRecid(default(long), true);
+		}
+
+		public long parmRecid(long _recid)
+		{
+		    return parmRecid(_recid, false);
 		}
 
 		/// <summary>
@@ -56,6 +76,16 @@ namespace Dynamics.AX.Application
 			return recid;
 		}
 
+		public HcmApprovalStatus parmApprovalStatus()
+		{
+		    return parmApprovalStatus(default(HcmApprovalStatus), true);
+		}
+
+		public HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus)
+		{
+		    return parmApprovalStatus(_approvalStatus, false);
+		}
+
 		[DataMemberAttribute("approvalStatus")]
 		public virtual HcmApprovalStatus parmApprovalStatus(HcmApprovalStatus _approvalStatus, bool useCurrentValue = true)
 		{
@@ -73,6 +103,16 @@ namespace Dynamics.AX.Application
 			return approvalStatus;
 		}
 
+		public long parmPersonProfessionalExperienceRecId()
+		{
+		    return parmPersonProfessionalExperienceRecId(default(long), true);
+		}
+
+		public long parmPersonProfessionalExperienceRecId(long _personProfessionalExperienceRecId)
+		{
+		    return parmPersonProfessionalExperienceRecId(_personProfessionalExperienceRecId, false);
+		}
+
 		[DataMemberAttribute("personProfessionalExperienceRecId")]
 		public virtual long parmPersonProfessionalExperienceRecId(long _personProfessionalExperienceRecId, bool useCurrentValue = true)
 		{
@@ -88,6 +128,16 @@ namespace Dynamics.AX.Application
 			personProfessionalExperienceRecId = _personProfessionalExperienceRecId;
 
 			return personProfessionalExperienceRecId;
+		}
+
+		public int parmPersonProfessionalExperienceRecVersion()
+		{
+		    return parmPersonProfessionalExperienceRecVersion(default(int), true);
+		}
+
+		public int parmPersonProfessionalExperienceRecVersion(int _personProfessionalExperienceRecVersion)
+		{
+		    return parmPersonProfessionalExperienceRecVersion(_personProfessionalExperienceRecVersion, false);
 		}
 
 		/// <summary>
@@ -111,6 +161,16 @@ namespace Dynamics.AX.Application
 			return personProfessionalExperienceRecVersion;
 		}
 
+		public NoYes parmAllowCancel()
+		{
+		    return parmAllowCancel(default(NoYes), true);
+		}
+
+		public NoYes parmAllowCancel(NoYes _allowCancel)
+		{
+		    return parmAllowCancel(_allowCancel, false);
+		}
+
 		/// <summary>
 		/// Member names "AllowCancel" and "SourceType" are capitalized, unlike the other keys;
 		/// payload keys must match exactly.
@@ -129,6 +189,16 @@ namespace Dynamics.AX.Application
 		{
 			allowCancel = _allowCancel;
 			return allowCancel;
+		}
+
+		public SDSSourceRequest parmSourceType()
+		{
+		    return parmSourceType(default(SDSSourceRequest), true);
+		}
+
+		public SDSSourceRequest parmSourceType(SDSSourceRequest _sourceType)
+		{
+		    return parmSourceType(_sourceType, false);
 		}
 
 		[DataMemberAttribute("SourceType")]

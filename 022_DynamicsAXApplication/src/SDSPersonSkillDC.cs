@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSPersonSkillDC : XppObjectBase
     {
+        public NoYes parmCompleted()
+        {
+            return parmCompleted(default(NoYes), true);
+        }
+
+        public NoYes parmCompleted(NoYes _completed)
+        {
+            return parmCompleted(_completed, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -99,6 +109,16 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        public int parmCountESSPending()
+        {
+            return parmCountESSPending(default(int), true);
+        }
+
+        public int parmCountESSPending(int _countESSPending)
+        {
+            return parmCountESSPending(_countESSPending, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -176,6 +196,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public int parmMaxRatingLevel()
+        {
+            return parmMaxRatingLevel(default(int), true);
+        }
+
+        public int parmMaxRatingLevel(int _maxRatingLevel)
+        {
+            return parmMaxRatingLevel(_maxRatingLevel, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -506,6 +536,42 @@ namespace Dynamics.AX.Application
                 }
             }
             return SDSPersonSkillDC.SDSPersonSkillDC_In_newFromTableRecord(_hcmPersonSkill);
+        }
+
+
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static System.Collections.Generic.Stack<int> getConstructStack()
+      {
+          return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonSkillDC).TypeHandle.Value, 901));
+      }
+
+      [System.Runtime.CompilerServices.SpecialName]
+      public static void setConstructStack(System.Collections.Generic.Stack<int> _value)
+      {
+          Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonSkillDC).TypeHandle.Value, 901), _value);
+      }
+       [System.Runtime.CompilerServices.SpecialName]
+       public static System.Collections.Generic.Stack<int> getNewFromTableEssRecordStack()
+       {
+           return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonSkillDC).TypeHandle.Value, 902));
+       }
+
+       [System.Runtime.CompilerServices.SpecialName]
+       public static void setNewFromTableEssRecordStack(System.Collections.Generic.Stack<int> _value)
+       {
+           Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonSkillDC).TypeHandle.Value, 902), _value);
+       }
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getNewFromTableRecordStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonSkillDC).TypeHandle.Value, 903));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setNewFromTableRecordStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSPersonSkillDC).TypeHandle.Value, 903), _value);
         }
     }
 }

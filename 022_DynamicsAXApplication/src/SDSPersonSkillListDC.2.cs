@@ -94,6 +94,18 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public ax.List parmPersonSkillList()
+        {
+            return parmPersonSkillList(default(ax.List), true);
+        }
+
+        [DebuggerHidden]
+        public ax.List parmPersonSkillList(ax.List _personSkillList)
+        {
+            return parmPersonSkillList(_personSkillList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]

@@ -11,7 +11,6 @@ using xSession = Microsoft.Dynamics.Ax.Xpp.XppObjectSession;
 using ax = Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.Core;
 using Microsoft.Dynamics.AX.Framework;
-using static Dynamics.AX.Application.DimensionDynamicAttributeValue;
 namespace Dynamics.AX.Application
 {
     [CompilerTypeAttribute(CompilerElementType.Class)]

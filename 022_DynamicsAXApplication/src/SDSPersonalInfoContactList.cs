@@ -167,6 +167,18 @@ namespace Dynamics.AX.Application
                 if (ret) {
                                       Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSPersonalInfoContactList.new", 1, "Brivanor");}
             }}
+        [DebuggerHidden]
+        public List parmContactList()
+        {
+            return parmContactList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmContactList(List _contactList)
+        {
+            return parmContactList(_contactList, false);
+        }
+
 
         
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,7 +8,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.TypeHints;
 using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
 using Microsoft.Dynamics.Framework.Tools.MetaModel.Core;
-using Microsoft.Dynamics.Framework.Tools.MetaModel.Types;
 using AxShared = Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application

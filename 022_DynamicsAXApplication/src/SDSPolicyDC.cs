@@ -109,6 +109,12 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public string parmCommentsAr(string _commentsAr)
+        {
+            return parmCommentsAr(_commentsAr, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod( )]
         [DebuggerHidden]
@@ -191,6 +197,12 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public string parmCommentsEn(string _commentsEn)
+        {
+            return parmCommentsEn(_commentsEn, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod( )]
         [DebuggerHidden]
@@ -273,6 +285,12 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public string parmPolicyTextEn(string _policyTextEn)
+        {
+            return parmPolicyTextEn(_policyTextEn, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod( )]
         [DebuggerHidden]
@@ -354,6 +372,12 @@ namespace Dynamics.AX.Application
 
             }
         }
+        [DebuggerHidden]
+        public string parmPolicyTextAr(string _policyTextAr)
+        {
+            return parmPolicyTextAr(_policyTextAr, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod( )]
         [DebuggerHidden]

@@ -182,6 +182,18 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceUri, "Dynamics.AX.Application.SDSPrimaryCheckInDC::construct", 34u);
             }
         }
+        [DebuggerHidden]
+        public MPLocationType parmlocationType()
+        {
+            return parmlocationType(default(MPLocationType), true);
+        }
+
+        [DebuggerHidden]
+        public MPLocationType parmlocationType(MPLocationType _locationType)
+        {
+            return parmlocationType(_locationType, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -270,6 +282,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmLocationId()
+        {
+            return parmLocationId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocationId(string _locationId)
+        {
+            return parmLocationId(_locationId, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -352,6 +376,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmAccountNum()
+        {
+            return parmAccountNum(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAccountNum(string _accountNum)
+        {
+            return parmAccountNum(_accountNum, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -428,6 +464,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmName()
+        {
+            return parmName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmName(string _name)
+        {
+            return parmName(_name, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -505,6 +553,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmLocationName()
+        {
+            return parmLocationName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLocationName(string _Locationname)
+        {
+            return parmLocationName(_Locationname, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -581,6 +641,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmLatitude()
+        {
+            return parmLatitude(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmLatitude(decimal _latitude)
+        {
+            return parmLatitude(_latitude, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -657,6 +729,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmLongitude()
+        {
+            return parmLongitude(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmLongitude(decimal _longitude)
+        {
+            return parmLongitude(_longitude, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -731,6 +815,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public string parmLogisticsAddressing()
+        {
+            return parmLogisticsAddressing(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmLogisticsAddressing(string _address)
+        {
+            return parmLogisticsAddressing(_address, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -808,6 +904,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmAutoCheckOut()
+        {
+            return parmAutoCheckOut(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAutoCheckOut(NoYes _autoCheckOut)
+        {
+            return parmAutoCheckOut(_autoCheckOut, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -884,6 +992,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmCheckOutRange()
+        {
+            return parmCheckOutRange(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmCheckOutRange(decimal _checkOutRange)
+        {
+            return parmCheckOutRange(_checkOutRange, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -958,6 +1078,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public NoYes parmAutoCheckIn()
+        {
+            return parmAutoCheckIn(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAutoCheckIn(NoYes _autoCheckIn)
+        {
+            return parmAutoCheckIn(_autoCheckIn, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -1032,6 +1164,18 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        [DebuggerHidden]
+        public decimal parmCheckInRange()
+        {
+            return parmCheckInRange(default(decimal), true);
+        }
+
+        [DebuggerHidden]
+        public decimal parmCheckInRange(decimal _checkInRange)
+        {
+            return parmCheckInRange(_checkInRange, false);
+        }
+
 
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]

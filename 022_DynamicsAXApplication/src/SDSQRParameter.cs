@@ -589,6 +589,12 @@ namespace Dynamics.AX.Application
         {
             return Dynamics.AX.Application.SDSQRParameter.find(_forupdate, false);
         }
+        [DebuggerHidden]
+        public static Dynamics.AX.Application.SDSQRParameter findImplementation(bool _forupdate)
+        {
+            return findImplementation(_forupdate, false);
+        }
+
         public static Dynamics.AX.Application.SDSQRParameter findImplementation([In] bool _forupdate, [In, DefaultParameterValue(true)] bool _forupdateSpecified)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);

@@ -143,6 +143,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public string parmQuestionnaireId()
+		{
+		    return parmQuestionnaireId(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmQuestionnaireId(string _questionnaireId)
+		{
+		    return parmQuestionnaireId(_questionnaireId, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -218,6 +230,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmActive()
+		{
+		    return parmActive(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmActive(NoYes _active)
+		{
+		    return parmActive(_active, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -292,6 +316,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmEnableBackButton()
+		{
+		    return parmEnableBackButton(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmEnableBackButton(NoYes _enableBackButton)
+		{
+		    return parmEnableBackButton(_enableBackButton, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -366,6 +402,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmEnableOverviewButton()
+		{
+		    return parmEnableOverviewButton(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmEnableOverviewButton(NoYes _enableOverviewButton)
+		{
+		    return parmEnableOverviewButton(_enableOverviewButton, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -440,6 +488,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmAllowRespondentComments()
+		{
+		    return parmAllowRespondentComments(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmAllowRespondentComments(NoYes _allowRespondentComments)
+		{
+		    return parmAllowRespondentComments(_allowRespondentComments, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -514,6 +574,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public int parmTimeLimit()
+		{
+		    return parmTimeLimit(default(int), true);
+		}
+
+		[DebuggerHidden]
+		public int parmTimeLimit(int _timeLimit)
+		{
+		    return parmTimeLimit(_timeLimit, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -588,6 +660,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public NoYes parmSaveQuestion()
+		{
+		    return parmSaveQuestion(default(NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public NoYes parmSaveQuestion(NoYes _saveQuestion)
+		{
+		    return parmSaveQuestion(_saveQuestion, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -662,6 +746,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public KMCollectionQuestionMode parmQuestionMode()
+		{
+		    return parmQuestionMode(default(KMCollectionQuestionMode), true);
+		}
+
+		[DebuggerHidden]
+		public KMCollectionQuestionMode parmQuestionMode(KMCollectionQuestionMode _questionMode)
+		{
+		    return parmQuestionMode(_questionMode, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -843,6 +939,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public SDSQuestionnaireDCList parmQuestionnaireDCList()
+		{
+		    return parmQuestionnaireDCList(default(SDSQuestionnaireDCList), true);
+		}
+
+		[DebuggerHidden]
+		public SDSQuestionnaireDCList parmQuestionnaireDCList(SDSQuestionnaireDCList _questionnaireDCList)
+		{
+		    return parmQuestionnaireDCList(_questionnaireDCList, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -917,6 +1025,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public SDSQuestionnaireCategory parmQuestionnaireCategory()
+		{
+		    return parmQuestionnaireCategory(default(SDSQuestionnaireCategory), true);
+		}
+
+		[DebuggerHidden]
+		public SDSQuestionnaireCategory parmQuestionnaireCategory(SDSQuestionnaireCategory _questionnaireCategory)
+		{
+		    return parmQuestionnaireCategory(_questionnaireCategory, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]

@@ -131,6 +131,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public List parmquestionnaireList()
+        {
+            return parmquestionnaireList(default(List), true);
+        }
+
+        public List parmquestionnaireList(List _questionnaireList)
+        {
+            return parmquestionnaireList(_questionnaireList, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         [System.Diagnostics.DebuggerHidden()]
         [Attributes.DataMember(), Attributes.AifCollectionType("return", Types.Class, "SDSQuestionnaireDC"), Attributes.AifCollectionType("_questionnaireList", Types.Class, "SDSQuestionnaireDC")]

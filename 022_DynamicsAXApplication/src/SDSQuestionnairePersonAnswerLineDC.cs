@@ -459,6 +459,18 @@ public partial class SDSQuestionnairePersonAnswerLineDC : XppObjectBase
             if (flag) ManagedSessionState.LeavePublisherScope("class:SDSQuestionnairePersonAnswerLineDC.saveIntoDB", 1, "Brivanor");
         }
     }
+    [DebuggerHidden]
+    public string parmAnswer()
+    {
+        return parmAnswer(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmAnswer(string _answer)
+    {
+        return parmAnswer(_answer, false);
+    }
+
     [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("answer")]
     public virtual string parmAnswer([In] string _answer, [In, DefaultParameterValue(true)] bool forwardToExtensionLogic)
     {
@@ -528,6 +540,18 @@ public partial class SDSQuestionnairePersonAnswerLineDC : XppObjectBase
         }
         return result;
     }
+    [DebuggerHidden]
+    public int parmAnswerSequenceNumber()
+    {
+        return parmAnswerSequenceNumber(default(int), true);
+    }
+
+    [DebuggerHidden]
+    public int parmAnswerSequenceNumber(int _answerSeqNumber)
+    {
+        return parmAnswerSequenceNumber(_answerSeqNumber, false);
+    }
+
     [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("answerSeqNumber")]
     public virtual int parmAnswerSequenceNumber([In] int _answerSeqNumber, [In, DefaultParameterValue(true)] bool forwardToExtensionLogic)
     {
@@ -596,6 +620,18 @@ public partial class SDSQuestionnairePersonAnswerLineDC : XppObjectBase
         }
         return result;
     }
+    [DebuggerHidden]
+    public string parmQuestionId()
+    {
+        return parmQuestionId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmQuestionId(string _questionId)
+    {
+        return parmQuestionId(_questionId, false);
+    }
+
     [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("questionId")]
     public virtual string parmQuestionId([In] string _questionId, [In, DefaultParameterValue(true)] bool forwardToExtensionLogic)
     {
@@ -665,6 +701,18 @@ public partial class SDSQuestionnairePersonAnswerLineDC : XppObjectBase
         }
         return result;
     }
+    [DebuggerHidden]
+    public string parmNote()
+    {
+        return parmNote(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmNote(string _note)
+    {
+        return parmNote(_note, false);
+    }
+
     [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("note")]
     public virtual string parmNote([In] string _note, [In, DefaultParameterValue(true)] bool forwardToExtensionLogic)
     {
@@ -733,6 +781,18 @@ public partial class SDSQuestionnairePersonAnswerLineDC : XppObjectBase
         }
         return result;
     }
+    [DebuggerHidden]
+    public string parmText()
+    {
+        return parmText(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmText(string _text)
+    {
+        return parmText(_text, false);
+    }
+
     [OptionalParameterGeneratedMethod, DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), Attributes.DataMemberAttribute("text")]
     public virtual string parmText([In] string _text, [In, DefaultParameterValue(true)] bool forwardToExtensionLogic)
     {

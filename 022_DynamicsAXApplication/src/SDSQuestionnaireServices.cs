@@ -811,6 +811,12 @@ namespace Dynamics.AX.Application
 
         #region getListOfAnswerCollection
 
+        [DebuggerHidden]
+        public SDSAnswerCollectionDCList getListOfAnswerCollection(string _kmQuestionId, KMQuestionAnswerInputType _questionAnswerInputType, string _dataAreaId, string _languageId)
+        {
+            return getListOfAnswerCollection(_kmQuestionId, _questionAnswerInputType, _dataAreaId, _languageId, false);
+        }
+
         [DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public virtual SDSAnswerCollectionDCList getListOfAnswerCollection([In] string _kmQuestionId, [In] KMQuestionAnswerInputType _questionAnswerInputType, [In] string _dataAreaId, [In] string _languageId, [In, DefaultParameterValue(true)] bool useDefaultLanguage)
         {

@@ -677,5 +677,29 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dga;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dge;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgi;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgj;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgk;
 	}
 }

@@ -71,6 +71,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public string parmAssignedTo()
+        {
+            return parmAssignedTo(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAssignedTo(string _assignedTo)
+        {
+            return parmAssignedTo(_assignedTo, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember(@"assignedTo")]
         public virtual string parmAssignedTo([In] string  _assignedTo, [In, DefaultParameterValue(true)] bool _assign)
         {
@@ -172,6 +184,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public long parmRecid()
+        {
+            return parmRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecid(long _recid)
+        {
+            return parmRecid(_recid, false);
+        }
+
         /// <summary>
         /// As with the other parm accessors, a default call with _assign true returns the stored
         /// recid unchanged. Pass false to set it.
@@ -262,6 +286,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public int parmTableId()
+        {
+            return parmTableId(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableId(int _tableId)
+        {
+            return parmTableId(_tableId, false);
+        }
+
         /// <summary>
         /// Default call reads the table id. Pass _assign false to set it.
         /// </summary>
@@ -347,6 +383,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public System.Guid parmWorkItemInstanceId()
+        {
+            return parmWorkItemInstanceId(default(System.Guid), true);
+        }
+
+        [DebuggerHidden]
+        public System.Guid parmWorkItemInstanceId(System.Guid _workItemInstanceId)
+        {
+            return parmWorkItemInstanceId(_workItemInstanceId, false);
+        }
+
         /// <summary>
         /// Default call reads the workflow item id. Pass _assign false to overwrite it.
         /// </summary>
@@ -429,6 +477,18 @@ namespace Dynamics.AX.Application
 
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public string parmJobId()
+        {
+            return parmJobId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobId(string _jobId)
+        {
+            return parmJobId(_jobId, false);
         }
 
         /// <summary>
@@ -519,6 +579,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public NoYes parmHasAttachment()
+        {
+            return parmHasAttachment(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmHasAttachment(NoYes _hasAttachment)
+        {
+            return parmHasAttachment(_hasAttachment, false);
+        }
+
         /// <summary>
         /// Default call reads the attachment flag. Pass _assign false to set it.
         /// </summary>
@@ -602,6 +674,18 @@ namespace Dynamics.AX.Application
 
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
         }
 
         /// <summary>
@@ -690,5 +774,29 @@ namespace Dynamics.AX.Application
             }
             return ret;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dha;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhc;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhd;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhe;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhf;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhh;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhj;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhl;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dho;
     }
 }

@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSRecruitRequestDC : XppObjectBase
     {
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEdit()
+        {
+            return parmAllowEdit(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowEdit(Microsoft.Dynamics.Ax.Xpp.NoYes _allowEdit)
+        {
+            return parmAllowEdit(_allowEdit, false);
+        }
+
         /// <summary>
         /// Getter and setter for the allow-edit flag. When no chain-of-command extension is
         /// registered in the helper list, the call goes straight to the Impl method. Otherwise it
@@ -127,6 +137,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public System.String parmAttachmentfile()
+        {
+            return parmAttachmentfile(default(string), true);
+        }
+
+        public System.String parmAttachmentfile(string _attachmentfile)
+        {
+            return parmAttachmentfile(_attachmentfile, false);
+        }
+
         /// <summary>
         /// Accessor for the attachment file name. It has the same dispatch pattern as
         /// parmAllowEdit.
@@ -231,6 +251,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public System.String parmAttachmentPhoto()
+        {
+            return parmAttachmentPhoto(default(string), true);
+        }
+
+        public System.String parmAttachmentPhoto(string _attachmentPhoto)
+        {
+            return parmAttachmentPhoto(_attachmentPhoto, false);
+        }
+
         /// <summary>
         /// Accessor for the attachment photo string. It has the same dispatch pattern as
         /// parmAllowEdit.
@@ -327,6 +357,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public Dynamics.AX.Application.MPAttachmentWeb parmAttachmentWeb()
+        {
+            return parmAttachmentWeb(default(MPAttachmentWeb), true);
+        }
+
+        public Dynamics.AX.Application.MPAttachmentWeb parmAttachmentWeb(MPAttachmentWeb _attachmentWeb)
+        {
+            return parmAttachmentWeb(_attachmentWeb, false);
+        }
+
         /// <summary>
         /// Accessor for the web attachment enum. It has the same dispatch pattern as parmAllowEdit.
         /// </summary>
@@ -417,6 +457,16 @@ namespace Dynamics.AX.Application
             }
 
             return retVal;
+        }
+
+        public System.Int32 parmNoOfAttachment()
+        {
+            return parmNoOfAttachment(default(int), true);
+        }
+
+        public System.Int32 parmNoOfAttachment(int _noOfAttachment)
+        {
+            return parmNoOfAttachment(_noOfAttachment, false);
         }
 
         /// <summary>
@@ -510,6 +560,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel()
+        {
+            return parmAllowCancel(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes parmAllowCancel(Microsoft.Dynamics.Ax.Xpp.NoYes _allowCancel)
+        {
+            return parmAllowCancel(_allowCancel, false);
+        }
+
         /// <summary>
         /// Accessor for the allow-cancel flag. It has the same dispatch pattern as parmAllowEdit.
         /// </summary>
@@ -600,6 +660,16 @@ namespace Dynamics.AX.Application
             }
 
             return retVal;
+        }
+
+        public System.String parmWorkerNameAr()
+        {
+            return parmWorkerNameAr(default(string), true);
+        }
+
+        public System.String parmWorkerNameAr(string _workerNameAr)
+        {
+            return parmWorkerNameAr(_workerNameAr, false);
         }
 
         /// <summary>
@@ -695,6 +765,16 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        public System.String parmWorkerNameEn()
+        {
+            return parmWorkerNameEn(default(string), true);
+        }
+
+        public System.String parmWorkerNameEn(string _workerNameEn)
+        {
+            return parmWorkerNameEn(_workerNameEn, false);
+        }
+
         /// <summary>
         /// Accessor for the English worker name. Without extensions it calls dkt in place of an
         /// Impl method. With extensions it follows the same stack-guarded path as the other
@@ -736,5 +816,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhp;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dht;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dhz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dia;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dib;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dic;
     }
 }

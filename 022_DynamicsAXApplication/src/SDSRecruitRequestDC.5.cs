@@ -17,7 +17,7 @@ public partial class SDSRecruitRequestDC : XppObjectBase
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmWorkerNameEn", 403u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             // Entering the publisher scope can fail or be declined. The returned flag records
             // whether it was entered, so the finally block leaves only a scope that was really
             // entered.
@@ -76,7 +76,7 @@ public partial class SDSRecruitRequestDC : XppObjectBase
             // a handler throws.
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmWorkerNameEn", 403u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             // A scope is left only if one was entered. Leaving a scope that was never entered
             // would unbalance the session's publisher state.
             if (subscriptionScopeEntered)
@@ -89,6 +89,16 @@ public partial class SDSRecruitRequestDC : XppObjectBase
         // Callers receive the value after any post handler has replaced it, so it may differ from
         // the stored workerNameEn.
         return retVal_parmWorkerNameEn;
+    }
+
+    public string parmJobName()
+    {
+        return parmJobName(default(string), true);
+    }
+
+    public string parmJobName(string _jobName)
+    {
+        return parmJobName(_jobName, false);
     }
 
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("JobName")]
@@ -136,7 +146,7 @@ public string parmJobNameCore(string _jobName, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmJobName", 411u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmJobName", 1, @"Brivanor");
             #endregion
 
@@ -182,7 +192,7 @@ public string parmJobNameCore(string _jobName, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmJobName", 411u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             // The scope is left only if it was entered, keeping the session's publisher state
             // balanced.
             if (subscriptionScopeEntered)
@@ -193,6 +203,16 @@ public string parmJobNameCore(string _jobName, bool a = true)
         }
 
         return retVal_parmJobName;
+    }
+
+    public string parmDepartmentName()
+    {
+        return parmDepartmentName(default(string), true);
+    }
+
+    public string parmDepartmentName(string _departmentName)
+    {
+        return parmDepartmentName(_departmentName, false);
     }
 
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("DepartmentName")]
@@ -238,7 +258,7 @@ public string parmDepartmentNameCore(string _departmentName, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmDepartmentName", 419u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmDepartmentName", 1, @"Brivanor");
             #endregion
 
@@ -284,7 +304,7 @@ public string parmDepartmentNameCore(string _departmentName, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmDepartmentName", 419u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             if (subscriptionScopeEntered)
             {
                 global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSRecruitRequestDC.parmDepartmentName", 1, @"Brivanor");
@@ -293,6 +313,16 @@ public string parmDepartmentNameCore(string _departmentName, bool a = true)
         }
 
         return retVal_parmDepartmentName;
+    }
+
+    public string parmHiringType()
+    {
+        return parmHiringType(default(string), true);
+    }
+
+    public string parmHiringType(string _hiringType)
+    {
+        return parmHiringType(_hiringType, false);
     }
 
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("HiringType")]
@@ -336,7 +366,7 @@ public string parmHiringTypeCore(string _hiringType, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmHiringType", 427u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmHiringType", 1, @"Brivanor");
             #endregion
 
@@ -381,7 +411,7 @@ public string parmHiringTypeCore(string _hiringType, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmHiringType", 427u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             if (subscriptionScopeEntered)
             {
                 global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSRecruitRequestDC.parmHiringType", 1, @"Brivanor");
@@ -390,6 +420,16 @@ public string parmHiringTypeCore(string _hiringType, bool a = true)
         }
 
         return retVal_parmHiringType;
+    }
+
+    public int parmRemainingVacant()
+    {
+        return parmRemainingVacant(default(int), true);
+    }
+
+    public int parmRemainingVacant(int _remainingVacant)
+    {
+        return parmRemainingVacant(_remainingVacant, false);
     }
 
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("RemainingVacant")]
@@ -435,7 +475,7 @@ public int parmRemainingVacantCore(int _remainingVacant, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmRemainingVacant", 435u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmRemainingVacant", 1, @"Brivanor");
             #endregion
 
@@ -478,7 +518,7 @@ public int parmRemainingVacantCore(int _remainingVacant, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmRemainingVacant", 435u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             if (subscriptionScopeEntered)
             {
                 global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSRecruitRequestDC.parmRemainingVacant", 1, @"Brivanor");
@@ -487,6 +527,16 @@ public int parmRemainingVacantCore(int _remainingVacant, bool a = true)
         }
 
         return retVal_parmRemainingVacant;
+    }
+
+    public string parmHiringTitleDescription()
+    {
+        return parmHiringTitleDescription(default(string), true);
+    }
+
+    public string parmHiringTitleDescription(string _hiringTitleDescription)
+    {
+        return parmHiringTitleDescription(_hiringTitleDescription, false);
     }
 
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("HiringTitleDescription")]
@@ -532,7 +582,7 @@ public string parmHiringTitleDescriptionCore(string _hiringTitleDescription, boo
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmHiringTitleDescription", 443u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmHiringTitleDescription", 1, @"Brivanor");
             #endregion
 
@@ -576,7 +626,7 @@ public string parmHiringTitleDescriptionCore(string _hiringTitleDescription, boo
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmHiringTitleDescription", 443u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             if (subscriptionScopeEntered)
             {
                 global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSRecruitRequestDC.parmHiringTitleDescription", 1, @"Brivanor");
@@ -585,6 +635,16 @@ public string parmHiringTitleDescriptionCore(string _hiringTitleDescription, boo
         }
 
         return retVal_parmHiringTitleDescription;
+    }
+
+    public string parmjobDescription()
+    {
+        return parmjobDescription(default(string), true);
+    }
+
+    public string parmjobDescription(string _jobDescription)
+    {
+        return parmjobDescription(_jobDescription, false);
     }
 
 /// <summary>
@@ -633,7 +693,7 @@ public string parmjobDescriptionCore(string _jobDescription, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmjobDescription", 451u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmjobDescription", 1, @"Brivanor");
             #endregion
 
@@ -678,7 +738,7 @@ public string parmjobDescriptionCore(string _jobDescription, bool a = true)
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmjobDescription", 451u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             if (subscriptionScopeEntered)
             {
                 global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSRecruitRequestDC.parmjobDescription", 1, @"Brivanor");
@@ -687,6 +747,16 @@ public string parmjobDescriptionCore(string _jobDescription, bool a = true)
         }
 
         return retVal_parmjobDescription;
+    }
+
+    public decimal parmYearsOfExperience()
+    {
+        return parmYearsOfExperience(default(decimal), true);
+    }
+
+    public decimal parmYearsOfExperience(decimal _yearsOfExperience)
+    {
+        return parmYearsOfExperience(_yearsOfExperience, false);
     }
 
 [Dynamics.AX.Application.Attributes.DataMemberAttribute("YearsOfExperience")]
@@ -731,7 +801,7 @@ public decimal parmYearsOfExperienceCore(decimal _yearsOfExperience, bool a = tr
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodEnter
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmYearsOfExperience", 459u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.EnterPublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope
             subscriptionScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SDSRecruitRequestDC.parmYearsOfExperience", 1, @"Brivanor");
             #endregion
 
@@ -774,7 +844,7 @@ public decimal parmYearsOfExperienceCore(decimal _yearsOfExperience, bool a = tr
             #region Microsoft.Dynamics.AX.Xpp.XppExecutionTraces.WriteEventXppMethodExit
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/OBBEVIA\AxClass_SDSRecruitRequestDC.xpp", @"Dynamics.AX.Application.SDSRecruitRequestDC::parmYearsOfExperience", 459u);
             #endregion
-            #region Microsoft.Dynamics.AX.Xpp.ManagedSessionState.LeavePublisherScope
+            #region Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope
             if (subscriptionScopeEntered)
             {
                 global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SDSRecruitRequestDC.parmYearsOfExperience", 1, @"Brivanor");
@@ -784,5 +854,29 @@ public decimal parmYearsOfExperienceCore(decimal _yearsOfExperience, bool a = tr
 
         return retVal_parmYearsOfExperience;
     }
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate did;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate die;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dif;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dig;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dih;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dii;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dij;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dik;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dil;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dim;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate din;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dio;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dip;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate diq;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dir;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dis;
 }
 }

@@ -12,6 +12,16 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSRecruitRequestDC : XppObjectBase
     {
+        public string parmPositionId()
+        {
+            return parmPositionId(default(string), true);
+        }
+
+        public string parmPositionId(string _positionId)
+        {
+            return parmPositionId(_positionId, false);
+        }
+
         /// <summary>
         /// Getter and setter in one. With _useCurrent true (the default) the argument is replaced
         /// by the stored field, so only a call that passes false writes the given value.
@@ -32,6 +42,16 @@ namespace Dynamics.AX.Application
             return positionId;
         }
 
+        public string parmPositionDescription()
+        {
+            return parmPositionDescription(default(string), true);
+        }
+
+        public string parmPositionDescription(string _positionDescription)
+        {
+            return parmPositionDescription(_positionDescription, false);
+        }
+
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("PositionDescription")]
         public virtual string parmPositionDescription(string _positionDescription, bool _useCurrent = true)
         {
@@ -43,6 +63,16 @@ namespace Dynamics.AX.Application
             _positionDescription = EdtHelper.GetEdtStringTruncated(_positionDescription, "Description");
             positionDescription = _positionDescription;
             return positionDescription;
+        }
+
+        public NoYes parmCheckBudget()
+        {
+            return parmCheckBudget(default(NoYes), true);
+        }
+
+        public NoYes parmCheckBudget(NoYes _checkBudget)
+        {
+            return parmCheckBudget(_checkBudget, false);
         }
 
         /// <summary>
@@ -57,6 +87,16 @@ namespace Dynamics.AX.Application
             }
             checkBudget = _checkBudget;
             return checkBudget;
+        }
+
+        public long parmRequester()
+        {
+            return parmRequester(default(long), true);
+        }
+
+        public long parmRequester(long _requester)
+        {
+            return parmRequester(_requester, false);
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.BusinessPlatform.SharedTypes;
     using Microsoft.Dynamics.BusinessPlatform.SharedTypes.Services;
     using Dynamics.AX.Application.Attributes;
-    using DataMember = Dynamics.AX.Application.Attributes.DataMemberAttribute;
     using DataMemberAttribute = Dynamics.AX.Application.Attributes.DataMemberAttribute;
     using Microsoft.Dynamics.Ax.Xpp.Services;
     

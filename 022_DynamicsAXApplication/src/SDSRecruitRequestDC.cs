@@ -450,5 +450,29 @@ namespace Dynamics.AX.Application
             #endregion
             return returnValue;
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dff;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfg;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfh;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfi;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfm;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfn;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfo;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfp;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dft;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dfu;
     }
 }

@@ -80,6 +80,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrDate()
+        {
+            return parmTrDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate)
+        {
+            return parmTrDate(_trDate, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, System.Diagnostics.DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("Date")]
         public virtual Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmTrDate([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.AxShared.Date _trDate, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _optional)
         {

@@ -388,6 +388,21 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        public static SDSRequestGroup findOriginal(string _requestGroupId)
+        {
+            return findOriginal(_requestGroupId, default(bool), default(ConcurrencyModel), true, true);
+        }
+
+        public static SDSRequestGroup findOriginal(string _requestGroupId, bool _forUpdate)
+        {
+            return findOriginal(_requestGroupId, _forUpdate, default(ConcurrencyModel), false, true);
+        }
+
+        public static SDSRequestGroup findOriginal(string _requestGroupId, bool _forUpdate, ConcurrencyModel _concurrencyModel)
+        {
+            return findOriginal(_requestGroupId, _forUpdate, _concurrencyModel, false, false);
+        }
+
         public static SDSRequestGroup findOriginal(
             [In] string _requestGroupId,
             [In] bool _forUpdate,

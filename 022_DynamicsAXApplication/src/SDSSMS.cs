@@ -197,6 +197,12 @@ namespace Dynamics.AX.Application
                 this.@new(_smsProvider);
             }
         }
+        [DebuggerHidden]
+        public SDSSMSProvider parmSmsProvider(SDSSMSProvider _smsProvider)
+        {
+            return parmSmsProvider(_smsProvider, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -358,6 +364,12 @@ namespace Dynamics.AX.Application
             }
 
             return i;
+        }
+
+        [DebuggerHidden]
+        public void saveLastOTP(long _workerRecid, int _otpNumber, SDSOTPType _otpType)
+        {
+            saveLastOTP(_workerRecid, _otpNumber, _otpType, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -112,6 +112,18 @@ namespace Dynamics.AX.Application
 		{
 			this.__InitFields();
 		}
+		[DebuggerHidden]
+		public Date parmTransDate()
+		{
+		    return parmTransDate(default(Date), true);
+		}
+
+		[DebuggerHidden]
+		public Date parmTransDate(Date _transDate)
+		{
+		    return parmTransDate(_transDate, false);
+		}
+
 		[EditorBrowsable(EditorBrowsableState.Never),
 		OptionalParameterGeneratedMethod,
 		DebuggerHidden,

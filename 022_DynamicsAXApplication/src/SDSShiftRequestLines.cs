@@ -1044,6 +1044,18 @@ namespace Dynamics.AX.Application
             return SDSShiftRequestLines.find(_shiftRequestId, _forUpdate, false);
         }
 
+        [DebuggerHidden]
+        public static SDSShiftRequestLines find_Original(string _shiftRequestId)
+        {
+            return find_Original(_shiftRequestId, default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public static SDSShiftRequestLines find_Original(string _shiftRequestId, bool _forUpdate)
+        {
+            return find_Original(_shiftRequestId, _forUpdate, false);
+        }
+
         public static SDSShiftRequestLines find_Original([In()] string _shiftRequestId, [In()] bool _forUpdate, [In()] [DefaultParameterValueAttribute(true)] bool _forUpdateOmitted)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);

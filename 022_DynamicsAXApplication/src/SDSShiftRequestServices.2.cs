@@ -3,6 +3,11 @@ namespace Dynamics.AX.Application
     /// <exclude/>
     public partial class SDSShiftRequestServices : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public SDSCreateEditDC editShiftRequestSwapLines_Web(long _shiftHeaderRecid, long _workerRecId, string _shiftId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, long _shiftLineRecid, SDSShiftSwapFrequency _shiftFreq, WeekDays _oldOffDay, WeekDays _newOffDay, string _dataAreaid, string _languageId)
+        {
+            return editShiftRequestSwapLines_Web(_shiftHeaderRecid, _workerRecId, _shiftId, _fromDate, _toDate, _shiftLineRecid, _shiftFreq, _oldOffDay, _newOffDay, _dataAreaid, _languageId, false);
+        }
+
         /// <exclude/>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -308,6 +313,11 @@ namespace Dynamics.AX.Application
             return returnValue;
         }
 
+        public SDSServiceMessageDC deleteShiftRequestSwapLines_Web(long _shiftLineRecid, long _requesterWorker, string _dataAreaId, string _LanguageId)
+        {
+            return deleteShiftRequestSwapLines_Web(_shiftLineRecid, _requesterWorker, _dataAreaId, _LanguageId, false);
+        }
+
         /// <exclude/>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
@@ -341,5 +351,8 @@ namespace Dynamics.AX.Application
                 return gnp(_shiftLineRecid, _requesterWorker, _dataAreaId, _LanguageId, a);
             }
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmj;
     }
 }

@@ -467,5 +467,8 @@ namespace Dynamics.AX.Application
             }
             return edc;
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gma;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate gmb;
     }
 }

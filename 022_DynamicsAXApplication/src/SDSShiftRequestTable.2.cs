@@ -610,5 +610,35 @@ namespace Dynamics.AX.Application
         {
             return createHeader(_shiftNature, _typeId, _worker, _reqDate, _reasonCode, _comments, false, false, false, false);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldo;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldp;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldq;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldr;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lds;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldt;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldu;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> lft()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void lfu(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 901), _value);
+        }
     }
 }

@@ -654,5 +654,53 @@ namespace Dynamics.AX.Application
 								(XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 6));
 					}
 					}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldv;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldw;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldx;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldy;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldz;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lea;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate leb;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lec;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> lfv()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lfw(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> lfx()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 903));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void lfy(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 903), _value);
+    }
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> lfz()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 904));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void lga(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSShiftRequestTable).TypeHandle.Value, 904), _value);
+	    }
 	}
 }

@@ -621,5 +621,23 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcr;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcs;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lct;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lcz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lda;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ldc;
     }
 }

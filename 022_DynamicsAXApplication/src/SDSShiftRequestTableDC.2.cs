@@ -16,6 +16,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSShiftRequestTableDC : XppObjectBase
     {
+[DebuggerHidden]
+public SDSShiftNature parmShiftNature()
+{
+    return parmShiftNature(default(SDSShiftNature), true);
+}
+
+[DebuggerHidden]
+public SDSShiftNature parmShiftNature(SDSShiftNature _shiftNature)
+{
+    return parmShiftNature(_shiftNature, false);
+}
+
 
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute("ShiftNature"), EditorBrowsableAttribute(EditorBrowsableState.Never), DebuggerHiddenAttribute()]
 public virtual SDSShiftNature parmShiftNature([In] SDSShiftNature _shiftNature = default(SDSShiftNature), [In] bool optionalArgumentMarker = true)
@@ -112,6 +124,18 @@ public SDSShiftNature parmShiftNature_Original([In] SDSShiftNature _shiftNature 
       }
    }
 }
+[DebuggerHidden]
+public string parmComments()
+{
+    return parmComments(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmComments(string _comments)
+{
+    return parmComments(_comments, false);
+}
+
 
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute("Comments"), EditorBrowsableAttribute(EditorBrowsableState.Never), DebuggerHiddenAttribute()]
 public virtual string parmComments([In] string _comments = null, [In] bool optionalArgumentMarker = true)
@@ -198,6 +222,18 @@ public string parmComments_Original([In] string _comments = null, [In] bool opti
       }
    }
 }
+[DebuggerHidden]
+public string parmReasonCode()
+{
+    return parmReasonCode(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmReasonCode(string _reasonCode)
+{
+    return parmReasonCode(_reasonCode, false);
+}
+
 
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute("Reasoncode"), EditorBrowsableAttribute(EditorBrowsableState.Never), DebuggerHiddenAttribute()]
 public virtual string parmReasonCode([In] string _reasonCode = null, [In] bool optionalArgumentMarker = true)
@@ -280,6 +316,18 @@ public string parmReasonCode_Original([In] string _reasonCode = null, [In] bool 
       }
    }
 }
+[DebuggerHidden]
+public NoYes parmConfirmation()
+{
+    return parmConfirmation(default(NoYes), true);
+}
+
+[DebuggerHidden]
+public NoYes parmConfirmation(NoYes _confirmation)
+{
+    return parmConfirmation(_confirmation, false);
+}
+
 
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute("Confirmation"), EditorBrowsableAttribute(EditorBrowsableState.Never), DebuggerHiddenAttribute()]
 public virtual NoYes parmConfirmation([In] NoYes _confirmation = default(NoYes), [In] bool optionalArgumentMarker = true)
@@ -359,6 +407,18 @@ public NoYes parmConfirmation_Original([In] NoYes _confirmation = default(NoYes)
       }
    }
 }
+[DebuggerHidden]
+public SDSWorkflowState parmWorkflowState()
+{
+    return parmWorkflowState(default(SDSWorkflowState), true);
+}
+
+[DebuggerHidden]
+public SDSWorkflowState parmWorkflowState(SDSWorkflowState _workflowState)
+{
+    return parmWorkflowState(_workflowState, false);
+}
+
 
 [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, DataMemberAttribute("WorkflowState"), EditorBrowsableAttribute(EditorBrowsableState.Never), DebuggerHiddenAttribute()]
 public virtual SDSWorkflowState parmWorkflowState([In] SDSWorkflowState _workflowState = default(SDSWorkflowState), [In] bool optionalArgumentMarker = true)
@@ -439,6 +499,18 @@ public SDSWorkflowState parmWorkflowState_Original([In] SDSWorkflowState _workfl
       }
    }
 }
+[DebuggerHidden]
+public Guid parmWorkItemInstanceId()
+{
+    return parmWorkItemInstanceId(default(Guid), true);
+}
+
+[DebuggerHidden]
+public Guid parmWorkItemInstanceId(Guid _workItemInstanceId)
+{
+    return parmWorkItemInstanceId(_workItemInstanceId, false);
+}
+
 
 /// <summary>
 /// The serialized member name is "WorkflowItem", while the method and field are named after the
@@ -522,6 +594,18 @@ public Guid parmWorkItemInstanceId_Original([In] Guid _workItemInstanceId = defa
       }
    }
 }
+[DebuggerHidden]
+public string parmRequestTypeId()
+{
+    return parmRequestTypeId(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmRequestTypeId(string _requestTypeId)
+{
+    return parmRequestTypeId(_requestTypeId, false);
+}
+
 
 /// <summary>
 /// The serialized member name is "ShiftRequestTypeId", which differs from the method name.
@@ -607,6 +691,18 @@ public string parmRequestTypeId_Original([In] string _requestTypeId = "", [In] b
       }
    }
 }
+[DebuggerHidden]
+public string parmAssignedTo()
+{
+    return parmAssignedTo(default(string), true);
+}
+
+[DebuggerHidden]
+public string parmAssignedTo(string _assignedTo)
+{
+    return parmAssignedTo(_assignedTo, false);
+}
+
 
 /// <summary>
 /// The serialized member name is "AssignedTo".

@@ -11,6 +11,18 @@ namespace Dynamics.AX.Application
 {
     public partial class SDSShiftRequestTableDC : XppObjectBase
     {
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint()
+        {
+            return parmShowReportPrint(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmShowReportPrint(NoYes _showReportPrint)
+        {
+            return parmShowReportPrint(_showReportPrint, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute()]
         public NoYes parmShowReportPrint([In]NoYes _showReportPrint, [In]bool _parameterSupplied = true)
         {
@@ -666,5 +678,11 @@ namespace Dynamics.AX.Application
                 parmShowReportPrint(value);
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hdd;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hde;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hdf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hdg;
     }
 }

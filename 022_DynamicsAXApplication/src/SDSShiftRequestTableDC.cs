@@ -191,6 +191,18 @@ namespace Dynamics.AX.Application
 
 		}
 
+		[DebuggerHidden]
+		public System.String parmShiftRequestId()
+		{
+		    return parmShiftRequestId(default(System.String), true);
+		}
+
+		[DebuggerHidden]
+		public System.String parmShiftRequestId(System.String _shiftRequestId)
+		{
+		    return parmShiftRequestId(_shiftRequestId, false);
+		}
+
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute(@"ShiftRequestId")]
 		[DebuggerHiddenAttribute]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -264,6 +276,18 @@ namespace Dynamics.AX.Application
 			}
 		
 			return xppRetVal;
+		}
+
+		[DebuggerHidden]
+		public System.String parmDescription()
+		{
+		    return parmDescription(default(System.String), true);
+		}
+
+		[DebuggerHidden]
+		public System.String parmDescription(System.String _description)
+		{
+		    return parmDescription(_description, false);
 		}
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute(@"Description")]
@@ -341,6 +365,18 @@ namespace Dynamics.AX.Application
 			return xppRetVal;
 		}
 
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate()
+		{
+		    return parmRequestDate(default(Microsoft.Dynamics.Ax.Xpp.AxShared.Date), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.Date parmRequestDate(Microsoft.Dynamics.Ax.Xpp.AxShared.Date _requestDate)
+		{
+		    return parmRequestDate(_requestDate, false);
+		}
+
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute(@"RequestDate")]
 		[DebuggerHiddenAttribute]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -415,6 +451,18 @@ namespace Dynamics.AX.Application
 			return xppRetVal;
 		}
 
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmOnBehalfOf()
+		{
+		    return parmOnBehalfOf(default(Microsoft.Dynamics.Ax.Xpp.NoYes), true);
+		}
+
+		[DebuggerHidden]
+		public Microsoft.Dynamics.Ax.Xpp.NoYes parmOnBehalfOf(Microsoft.Dynamics.Ax.Xpp.NoYes _onBehalfOf)
+		{
+		    return parmOnBehalfOf(_onBehalfOf, false);
+		}
+
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute(@"OnBehalfOf")]
 		[DebuggerHiddenAttribute]
 		[OptionalParameterGeneratedMethodAttribute]
@@ -487,6 +535,18 @@ namespace Dynamics.AX.Application
 			}
 		
 			return xppRetVal;
+		}
+
+		[DebuggerHidden]
+		public System.Int64 parmRequestedWorker()
+		{
+		    return parmRequestedWorker(default(System.Int64), true);
+		}
+
+		[DebuggerHidden]
+		public System.Int64 parmRequestedWorker(System.Int64 _requestedWorker)
+		{
+		    return parmRequestedWorker(_requestedWorker, false);
 		}
 
 		[Dynamics.AX.Application.Attributes.DataMemberAttribute(@"RequestedWorker")]

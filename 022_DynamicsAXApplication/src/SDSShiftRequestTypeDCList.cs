@@ -157,6 +157,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public List parmShiftRequestTableList()
+        {
+            return parmShiftRequestTableList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmShiftRequestTableList(List _shiftRequestTypeList)
+        {
+            return parmShiftRequestTableList(_shiftRequestTypeList, false);
+        }
+
         [
             EditorBrowsableAttribute(EditorBrowsableState.Never),
             OptionalParameterGeneratedMethodAttribute(),

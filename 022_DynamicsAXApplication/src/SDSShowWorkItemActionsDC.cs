@@ -74,6 +74,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmMenuitemName()
+        {
+            return parmMenuitemName(default(string), true);
+        }
+
+        public string parmMenuitemName(string _menuitemName)
+        {
+            return parmMenuitemName(_menuitemName, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -150,6 +160,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public string parmActionName()
+        {
+            return parmActionName(default(string), true);
+        }
+
+        public string parmActionName(string _actionName)
+        {
+            return parmActionName(_actionName, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
@@ -225,6 +245,16 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+        public SDSWorkItemActionTypes parmWorkitemActionType()
+        {
+            return parmWorkitemActionType(default(SDSWorkItemActionTypes), true);
+        }
+
+        public SDSWorkItemActionTypes parmWorkitemActionType(SDSWorkItemActionTypes _workitemActionType)
+        {
+            return parmWorkitemActionType(_workitemActionType, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

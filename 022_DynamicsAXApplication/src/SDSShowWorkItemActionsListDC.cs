@@ -147,6 +147,18 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public List parmShowWorkItemActionsList()
+        {
+            return parmShowWorkItemActionsList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmShowWorkItemActionsList(List _showWorkItemActionsList)
+        {
+            return parmShowWorkItemActionsList(_showWorkItemActionsList, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [global::Dynamics.AX.Application.Attributes.DataMember]
         [global::Dynamics.AX.Application.Attributes.AifCollectionType(@"return", Types.Class, "SDSShowWorkItemActionsDC")]

@@ -701,6 +701,16 @@ namespace Dynamics.AX.Application
             return @return;
         }
         
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [System.Diagnostics.DebuggerHidden]
@@ -731,6 +741,11 @@ namespace Dynamics.AX.Application
             return this.validateOriginal(_calledFrom, calledFromIsDefault);
         }
         
+        public bool validateOriginal()
+        {
+            return validateOriginal(default(XppObjectBase), true);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         public bool validateOriginal([System.Runtime.InteropServices.In] XppObjectBase _calledFrom, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool calledFromIsDefault)

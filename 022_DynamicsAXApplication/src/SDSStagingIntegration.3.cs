@@ -57,6 +57,12 @@ namespace Dynamics.AX.Application
             // provided it meets the query conditions.
             convertDisciplinaryReqToTrans(_refRecid: _refRecid, a: false);
         }
+        [DebuggerHidden]
+        public static void fuo()
+        {
+            fuo(default(long), true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public static void fuo(long _refRecid, bool a = true)
         {
@@ -579,5 +585,11 @@ namespace Dynamics.AX.Application
 
             convertGeneralReqToTrans(_refRecid: _refRecid, a: false);
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsq;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fsr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fss;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fst;
     }
 }

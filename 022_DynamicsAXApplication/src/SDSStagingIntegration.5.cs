@@ -9,6 +9,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSStagingIntegration : XppObjectBase
     {
+        [DebuggerHidden]
+        public static void fus()
+        {
+            fus(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public static void fus(long _refRecId)
+        {
+            fus(_refRecId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public static void fus([In] long _refRecId, [In, DefaultParameterValue(true)] bool a)
         {

@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
     
     public partial class SDSStagingIntegration : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public static void fut()
+        {
+            fut(default(long), true);
+        }
+
         /// <summary>
         /// A record id of zero converts every eligible leave request; any other value converts only
         /// the request with that RecId. Each request is committed or rolled back on its own, so one

@@ -12,6 +12,18 @@ namespace Dynamics.AX.Application
 
     public partial class SDSStagingIntegration : XppObjectBase
     {
+        [DebuggerHidden]
+        public static void convertOverTimeExcuseReqToCompensatory()
+        {
+            convertOverTimeExcuseReqToCompensatory(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public static void convertOverTimeExcuseReqToCompensatory(long _refRecid)
+        {
+            convertOverTimeExcuseReqToCompensatory(_refRecid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
         public static void convertOverTimeExcuseReqToCompensatory([In] long _refRecid, [In, DefaultParameterValue(true)] bool _flag)
         {
@@ -307,6 +319,18 @@ namespace Dynamics.AX.Application
             {
                 fuy();
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> fwr()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSStagingIntegration).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void fws(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSStagingIntegration).TypeHandle.Value, 901), _value);
         }
     }
 }

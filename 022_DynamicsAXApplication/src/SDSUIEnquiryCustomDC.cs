@@ -104,6 +104,18 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		[DebuggerHidden]
+		public RALRANORInquiryType parmInquiryType()
+		{
+		    return parmInquiryType(default(RALRANORInquiryType), true);
+		}
+
+		[DebuggerHidden]
+		public RALRANORInquiryType parmInquiryType(RALRANORInquiryType _inquiryType)
+		{
+		    return parmInquiryType(_inquiryType, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DataMember("InquiryType")]
@@ -178,6 +190,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmHideControl()
+		{
+		    return parmHideControl(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmHideControl(string _hideControl)
+		{
+		    return parmHideControl(_hideControl, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethod]
@@ -253,6 +277,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public string parmHideControlName()
+		{
+		    return parmHideControlName(default(string), true);
+		}
+
+		[DebuggerHidden]
+		public string parmHideControlName(string _hideControlName)
+		{
+		    return parmHideControlName(_hideControlName, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DataMember("hideControlName")]
@@ -328,6 +364,18 @@ namespace Dynamics.AX.Application
 			}
 			return result;
 		}
+		[DebuggerHidden]
+		public STSUIFieldType parmHideMandatoryTypes()
+		{
+		    return parmHideMandatoryTypes(default(STSUIFieldType), true);
+		}
+
+		[DebuggerHidden]
+		public STSUIFieldType parmHideMandatoryTypes(STSUIFieldType _uiFieldType)
+		{
+		    return parmHideMandatoryTypes(_uiFieldType, false);
+		}
+
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DebuggerHidden]

@@ -153,6 +153,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public List parmEnquiryCustomList()
+        {
+            return parmEnquiryCustomList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmEnquiryCustomList(List _enquiryCustomList)
+        {
+            return parmEnquiryCustomList(_enquiryCustomList, false);
+        }
+
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         [Attributes.DataMember]

@@ -89,6 +89,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public DRABETRORequestTableType parmRequestType()
+        {
+            return parmRequestType(default(DRABETRORequestTableType), true);
+        }
+
+        [DebuggerHidden]
+        public DRABETRORequestTableType parmRequestType(DRABETRORequestTableType _requestType)
+        {
+            return parmRequestType(_requestType, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -158,6 +170,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public int parmNature()
+        {
+            return parmNature(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmNature(int _nature)
+        {
+            return parmNature(_nature, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -225,6 +249,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(scope, 1, Publisher);
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public string parmHideControl()
+        {
+            return parmHideControl(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmHideControl(string _hideControl)
+        {
+            return parmHideControl(_hideControl, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -297,6 +333,18 @@ namespace Dynamics.AX.Application
             return result;
         }
 
+        [DebuggerHidden]
+        public string parmHideControlField()
+        {
+            return parmHideControlField(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmHideControlField(string _hideControlField)
+        {
+            return parmHideControlField(_hideControlField, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
@@ -365,6 +413,18 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(scope, 1, Publisher);
             }
             return result;
+        }
+
+        [DebuggerHidden]
+        public STSUIFieldType parmHideMandatoryTypes()
+        {
+            return parmHideMandatoryTypes(default(STSUIFieldType), true);
+        }
+
+        [DebuggerHidden]
+        public STSUIFieldType parmHideMandatoryTypes(STSUIFieldType _uiFieldType)
+        {
+            return parmHideMandatoryTypes(_uiFieldType, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -509,7 +569,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSUIPermissionDC sdsuiPermissionDc = construct();
-                sdsuiPermissionDc.parmRequestType(_permission.RequestTableType);
+                sdsuiPermissionDc.parmRequestType((DRABETRORequestTableType)_permission.RequestTableType);
                 sdsuiPermissionDc.parmNature(_permission.Nature);
                 sdsuiPermissionDc.parmHideControl(_permission.HideControl);
                 sdsuiPermissionDc.parmHideControlField(_permission.HideControlField);

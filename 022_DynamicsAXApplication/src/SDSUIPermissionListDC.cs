@@ -5,7 +5,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.Xpp.Query;
 using System.Collections.Generic;
 namespace Dynamics.AX.Application
 {
@@ -173,6 +172,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
+		public List parmPermissionList()
+		{
+		    return parmPermissionList(default(List), true);
+		}
+
+		public List parmPermissionList(List _permissionList)
+		{
+		    return parmPermissionList(_permissionList, false);
+		}
+
 		
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		[OptionalParameterGeneratedMethodAttribute()]
@@ -543,5 +552,14 @@ namespace Dynamics.AX.Application
 		/// The <c>SDSUIPermissionListDC.mz</c> class.
 		/// </summary>
 		public delegate List mz(SDSUIPermissionListDC p0, List p1);
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsy;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dta;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtb;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtc;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtd;
 	}
 }

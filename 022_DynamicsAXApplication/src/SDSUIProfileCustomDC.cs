@@ -436,6 +436,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmHideControl()
+        {
+            return parmHideControl(default(string), true);
+        }
+
+        public string parmHideControl(string _hideControl)
+        {
+            return parmHideControl(_hideControl, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden()]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("hideControl")]
@@ -523,6 +533,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmHideControlName()
+        {
+            return parmHideControlName(default(string), true);
+        }
+
+        public string parmHideControlName(string _hideControlName)
+        {
+            return parmHideControlName(_hideControlName, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden()]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("hideControlName")]
@@ -608,6 +628,16 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SDSUIProfileCustomDC.parmHideControlName", 1, "Brivanor");
                 }
             }
+        }
+
+        public STSUIFieldType parmHideMandatoryTypes()
+        {
+            return parmHideMandatoryTypes(default(STSUIFieldType), true);
+        }
+
+        public STSUIFieldType parmHideMandatoryTypes(STSUIFieldType _uiFieldType)
+        {
+            return parmHideMandatoryTypes(_uiFieldType, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Diagnostics.DebuggerHidden()]
@@ -779,7 +809,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SDSUIProfileCustomDC xppGenVar0 = SDSUIProfileCustomDC.construct();
-                xppGenVar0.parmProfileType(_profileCustomTable.ProfileType, false);
+                xppGenVar0.parmProfileType((SDSProfileType)_profileCustomTable.ProfileType, false);
                 xppGenVar0.parmHideControl(_profileCustomTable.HideControl, false);
                 xppGenVar0.parmHideControlName(_profileCustomTable.Description, false);
                 xppGenVar0.parmHideMandatoryTypes(_profileCustomTable.UIFieldType, false);

@@ -161,6 +161,18 @@ namespace Dynamics.AX.Application
             }
         }
         
+        [DebuggerHidden]
+        public List parmProfileCustomList()
+        {
+            return parmProfileCustomList(default(List), true);
+        }
+
+        [DebuggerHidden]
+        public List parmProfileCustomList(List _profileCustomList)
+        {
+            return parmProfileCustomList(_profileCustomList, false);
+        }
+
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
         [DebuggerHidden()]

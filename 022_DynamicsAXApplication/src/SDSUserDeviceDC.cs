@@ -228,6 +228,18 @@ namespace Dynamics.AX.Application
             }
         }
 
+        [DebuggerHidden]
+        public string parmAppToken()
+        {
+            return parmAppToken(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmAppToken(string _appToken)
+        {
+            return parmAppToken(_appToken, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("AppToken")]
         public virtual string parmAppToken([In] string _appToken, [In, DefaultParameterValue(true)] bool prmIsDefault)
         {
@@ -297,6 +309,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid()
+        {
+            return parmWorkerRecid(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmWorkerRecid(long _workerRecid)
+        {
+            return parmWorkerRecid(_workerRecid, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("Worker")]
@@ -369,6 +393,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public SDSDevicePlatform parmDevicePlatform()
+        {
+            return parmDevicePlatform(default(SDSDevicePlatform), true);
+        }
+
+        [DebuggerHidden]
+        public SDSDevicePlatform parmDevicePlatform(SDSDevicePlatform _devicePlatform)
+        {
+            return parmDevicePlatform(_devicePlatform, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("DevicePlatform")]
         public virtual SDSDevicePlatform parmDevicePlatform([In] SDSDevicePlatform _devicePlatform, [In, DefaultParameterValue(true)] bool prmIsDefault)
         {
@@ -437,6 +473,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public string parmDeviceId()
+        {
+            return parmDeviceId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDeviceId(string _deviceId)
+        {
+            return parmDeviceId(_deviceId, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("DeviceId")]
@@ -508,6 +556,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public string parmModelName()
+        {
+            return parmModelName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmModelName(string _modelName)
+        {
+            return parmModelName(_modelName, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("ModelName")]
@@ -642,13 +702,13 @@ namespace Dynamics.AX.Application
                 device.parmAppToken(_userDevice.AppToken);
                 device.parmDeviceId(_userDevice.DeviceId);
                 device.parmDeviceName(_userDevice.DeviceName);
-                device.parmDevicePlatform(_userDevice.DevicePlatform);
+                device.parmDevicePlatform((SDSDevicePlatform)_userDevice.DevicePlatform);
                 device.parmModelName(_userDevice.ModelName);
                 device.parmOSVersion(_userDevice.OSVersion);
                 device.parmWorkerRecid(_userDevice.Worker);
                 device.parmTableID(DRABETROUserDevice.__k_DRABETROUserDeviceId);
                 device.parmRecId(_userDevice.RecId);
-                device.parmAllowDelete(_userDevice.allowDelete());
+                device.parmAllowDelete(_userDevice.allowDelete() ? NoYes.Yes : NoYes.No);
                 ret = device;
                 if (null != postNewTableFromRecord)
                 {
@@ -668,6 +728,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public int parmTableID()
+        {
+            return parmTableID(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmTableID(int _tableID)
+        {
+            return parmTableID(_tableID, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("TableID")]
@@ -738,6 +810,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public string parmOSVersion()
+        {
+            return parmOSVersion(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmOSVersion(string _oSVersion)
+        {
+            return parmOSVersion(_oSVersion, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("OSVersion")]
@@ -811,6 +895,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public string parmApplicationVersion()
+        {
+            return parmApplicationVersion(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmApplicationVersion(string _applicationVersion)
+        {
+            return parmApplicationVersion(_applicationVersion, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("ApplicationVersion")]
         public virtual string parmApplicationVersion([In] string _applicationVersion, [In, DefaultParameterValue(true)] bool prmIsDefault)
         {
@@ -880,6 +976,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public string parmDeviceName()
+        {
+            return parmDeviceName(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmDeviceName(string _deviceName)
+        {
+            return parmDeviceName(_deviceName, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("DeviceName")]
@@ -953,6 +1061,18 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
+        [DebuggerHidden]
+        public long parmRecId()
+        {
+            return parmRecId(default(long), true);
+        }
+
+        [DebuggerHidden]
+        public long parmRecId(long _recId)
+        {
+            return parmRecId(_recId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("RecId")]
         public virtual long parmRecId([In] long _recId, [In, DefaultParameterValue(true)] bool prmIsDefault)
         {
@@ -1021,6 +1141,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return ret;
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete()
+        {
+            return parmAllowDelete(default(NoYes), true);
+        }
+
+        [DebuggerHidden]
+        public NoYes parmAllowDelete(NoYes _allowDelete)
+        {
+            return parmAllowDelete(_allowDelete, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember("AllowDelete")]

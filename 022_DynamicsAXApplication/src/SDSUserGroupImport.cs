@@ -710,6 +710,18 @@ namespace Dynamics.AX.Application
             return _tmpreturn;
         } // end public boolean unpackCore
 
+        [DebuggerHidden]
+        public bool validate()
+        {
+            return validate(default(XppObjectBase), true);
+        }
+
+        [DebuggerHidden]
+        public bool validate(XppObjectBase _calledFrom)
+        {
+            return validate(_calledFrom, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public override bool validate([In]XppObjectBase _calledFrom, [In][DefaultParameterValue(true)]bool _calledFromDefaulted)
         {
@@ -742,6 +754,12 @@ namespace Dynamics.AX.Application
                 } // end if
             } // end finally
         } // end public boolean validate
+
+        [DebuggerHidden]
+        public bool validateCore()
+        {
+            return validateCore(default(XppObjectBase), true);
+        }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public bool validateCore([In]XppObjectBase _calledFrom, [In][DefaultParameterValue(true)]bool _calledFromDefaulted)

@@ -1677,6 +1677,24 @@ namespace Dynamics.AX.Application
             return find(_groupId, _forUpdate, _concurrencyModel, false, false);
         }
 
+        [DebuggerHidden]
+        public static SDSUserGroupInfo findCore(string _groupId)
+        {
+            return findCore(_groupId, default(bool), default(ConcurrencyModel), true, true);
+        }
+
+        [DebuggerHidden]
+        public static SDSUserGroupInfo findCore(string _groupId, bool _forUpdate)
+        {
+            return findCore(_groupId, _forUpdate, default(ConcurrencyModel), false, true);
+        }
+
+        [DebuggerHidden]
+        public static SDSUserGroupInfo findCore(string _groupId, bool _forUpdate, ConcurrencyModel _concurrencyModel)
+        {
+            return findCore(_groupId, _forUpdate, _concurrencyModel, false, false);
+        }
+
         public static SDSUserGroupInfo findCore([In] string _groupId,
                                            [In] bool _forUpdate,
                                            [In] ConcurrencyModel _concurrencyModel,

@@ -483,5 +483,20 @@ namespace Dynamics.AX.Application
             }
             return kmo();
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kks;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kku;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kky;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kkz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kla;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klb;
     }
 }

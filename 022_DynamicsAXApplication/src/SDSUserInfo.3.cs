@@ -688,5 +688,62 @@ namespace Dynamics.AX.Application
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:SDSUserInfo.getEmailLanguage", 1, "Brivanor");
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kld;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kle;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klg;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kli;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kll;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klm;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kln;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klp;
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> knt()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 902));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void knu(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 902), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> knv()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 903));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void knw(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 903), _value);
+    }
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static System.Collections.Generic.Stack<int> knx()
+	    {
+	        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 904));
+	    }
+
+	    [System.Runtime.CompilerServices.SpecialName]
+	    public static void kny(System.Collections.Generic.Stack<int> _value)
+	    {
+	        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 904), _value);
+	    }
 	}
 }

@@ -446,6 +446,30 @@ namespace Dynamics.AX.Application
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 2));
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klr;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate kls;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klt;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klu;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klv;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate klx;
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> knz()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 901));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void koa(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SDSUserInfo).TypeHandle.Value, 901), _value);
+        }
     }
     #pragma warning restore 1591
 }

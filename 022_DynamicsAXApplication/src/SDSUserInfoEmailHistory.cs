@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     _xppPrePostArgs.setArg("_emailItem", _emailItem);
                     _xppPrePostArgs.setArg("_status", _status);
                     _xppPrePostArgs.setArg("_message", _message);
-                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     SDSUserInfoEmailHistory.__insertRecordPostDelegates(_xppPrePostArgs);
                 }
             }
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
 
                 if (SDSUserInfoEmailHistory.__getStatusPostDelegates != null)
                 {
-                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppPrePostArgs.setReturnValue(_string);
                     SDSUserInfoEmailHistory.__getStatusPostDelegates(_xppPrePostArgs);
                     _string = CastHelper.ObjectToString(_xppPrePostArgs.getReturnValue());
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 
                 if (SDSUserInfoEmailHistory.__getStusDateTimePostDelegates != null)
                 {
-                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppPrePostArgs.setReturnValue(_utcdatetime);
                     SDSUserInfoEmailHistory.__getStusDateTimePostDelegates(_xppPrePostArgs);
                     _utcdatetime = CastHelper.ObjectToDateTime(_xppPrePostArgs.getReturnValue());

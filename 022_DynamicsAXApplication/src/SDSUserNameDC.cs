@@ -74,6 +74,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string parmUserId()
+        {
+            return parmUserId(default(string), true);
+        }
+
+        public string parmUserId(string _userId)
+        {
+            return parmUserId(_userId, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -150,6 +160,11 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public string parmUserName(string _userName)
+        {
+            return parmUserName(_userName, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
@@ -226,6 +241,11 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
+        public string parmUserNameAr(string _userNameAr)
+        {
+            return parmUserNameAr(_userNameAr, false);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]

@@ -124,6 +124,11 @@ namespace Dynamics.AX.Application
             #endregion
         }
         
+        public SDSUserInfo parmUserInfo(SDSUserInfo _userInfo)
+        {
+            return parmUserInfo(_userInfo, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]

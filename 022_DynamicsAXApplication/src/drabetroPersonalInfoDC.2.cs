@@ -6,6 +6,16 @@ namespace Dynamics.AX.Application
 
     public partial class drabetroPersonalInfoDC : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
+        public string parmCompanyName()
+        {
+            return parmCompanyName(default(string), true);
+        }
+
+        public string parmCompanyName(string _companyName)
+        {
+            return parmCompanyName(_companyName, false);
+        }
+
         /// <summary>
         /// Public accessor for the company name data member. It decides whether the call goes
         /// through the chain-of-command wrappers registered in drabetroPersonalInfoDCCoCHelper or
@@ -127,6 +137,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmContact_email()
+        {
+            return parmContact_email(default(string), true);
+        }
+
+        public string parmContact_email(string _contact_email)
+        {
+            return parmContact_email(_contact_email, false);
+        }
+
         /// <summary>
         /// Public accessor for the contact email data member. It uses the same dispatch as
         /// parmCompanyName, going to the wrappers' nqh or straight to hzl.
@@ -232,6 +252,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmContact_mobile()
+        {
+            return parmContact_mobile(default(string), true);
+        }
+
+        public string parmContact_mobile(string _contact_mobile)
+        {
+            return parmContact_mobile(_contact_mobile, false);
+        }
+
         /// <summary>
         /// Public accessor for the contact mobile data member. It goes to the wrappers' nqi or to
         /// hzm.
@@ -331,6 +361,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public SDSPersonalInfoContactList parmContactListDC()
+        {
+            return parmContactListDC(default(SDSPersonalInfoContactList), true);
+        }
+
+        public SDSPersonalInfoContactList parmContactListDC(SDSPersonalInfoContactList _contactListDC)
+        {
+            return parmContactListDC(_contactListDC, false);
+        }
+
         /// <summary>
         /// Public accessor for the contact list data member. It goes to the wrappers' nqj or to
         /// hzn.
@@ -428,6 +468,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmEnglish_Name()
+        {
+            return parmEnglish_Name(default(string), true);
+        }
+
+        public string parmEnglish_Name(string _english_Name)
+        {
+            return parmEnglish_Name(_english_Name, false);
+        }
+
         /// <summary>
         /// Public accessor for the English name data member. It goes to the wrappers' nqk or to
         /// hzo.
@@ -471,6 +521,11 @@ namespace Dynamics.AX.Application
                 return hzo(_english_Name, _executeValueCoC);
             }
         }
+        public string hzo(string _english_Name)
+        {
+            return hzo(_english_Name, false);
+        }
+
 
         /// <summary>
         /// Core body of parmEnglish_Name. The value is cut to the Name length before the pre
@@ -525,6 +580,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public int parmGender()
+        {
+            return parmGender(default(int), true);
+        }
+
+        public int parmGender(int _gender)
+        {
+            return parmGender(_gender, false);
+        }
+
         /// <summary>
         /// Public accessor for the gender data member, held as an int. It goes to the wrappers' nql
         /// or to hzp.
@@ -565,6 +630,11 @@ namespace Dynamics.AX.Application
                 return hzp(_gender, _executeValueCoC);
             }
         }
+        public int hzp(int _gender)
+        {
+            return hzp(_gender, false);
+        }
+
 
         /// <summary>
         /// Core body of parmGender. The int is stored without any range check, so any int a caller
@@ -616,6 +686,16 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:drabetroPersonalInfoDC.parmGender", 1, "Brivanor");
                 }
             }
+        }
+
+        public string parmHcmCompLocationId()
+        {
+            return parmHcmCompLocationId(default(string), true);
+        }
+
+        public string parmHcmCompLocationId(string _hcmCompLocationId)
+        {
+            return parmHcmCompLocationId(_hcmCompLocationId, false);
         }
 
         /// <summary>
@@ -709,6 +789,16 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:drabetroPersonalInfoDC.parmHcmCompLocationId", 1, "Brivanor");
                 }
             }
+        }
+
+        public string parmImage()
+        {
+            return parmImage(default(string), true);
+        }
+
+        public string parmImage(string _image)
+        {
+            return parmImage(_image, false);
         }
 
         /// <summary>

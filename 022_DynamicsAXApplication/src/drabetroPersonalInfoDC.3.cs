@@ -85,6 +85,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public String parmLastName()
+        {
+            return parmLastName(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmLastName(String _lastName)
+        {
+            return parmLastName(_lastName, false);
+        }
+
         /// <summary>
         /// Entry point for LastName, serialized under the contract member "LastName". It routes
         /// either straight to the body or through the registered extension chain.
@@ -188,6 +200,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public String parmMiddleName()
+        {
+            return parmMiddleName(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmMiddleName(String _middleNamee)
+        {
+            return parmMiddleName(_middleNamee, false);
+        }
+
         /// <summary>
         /// Entry point for MiddleName, serialized as "MiddleName". The routing is the same as in
         /// parmLastName.
@@ -280,6 +304,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public String parmFirstNameAr()
+        {
+            return parmFirstNameAr(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmFirstNameAr(String _firstNameAr)
+        {
+            return parmFirstNameAr(_firstNameAr, false);
+        }
+
         /// <summary>
         /// Entry point for FirstNameAr, serialized as "FirstNameAr". It routes to the body or the
         /// extension chain.
@@ -365,6 +401,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public String parmMiddleNameAr()
+        {
+            return parmMiddleNameAr(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmMiddleNameAr(String _middleNameAr)
+        {
+            return parmMiddleNameAr(_middleNameAr, false);
         }
 
         /// <summary>
@@ -453,6 +501,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public String parmLastNameAr()
+        {
+            return parmLastNameAr(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmLastNameAr(String _lastNameAr)
+        {
+            return parmLastNameAr(_lastNameAr, false);
+        }
+
         /// <summary>
         /// Entry point for LastNameAr, serialized as "LastNameAr".
         /// </summary>
@@ -537,6 +597,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return retVal;
+        }
+
+        [DebuggerHidden]
+        public String parmNameAlias()
+        {
+            return parmNameAlias(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmNameAlias(String _searchName)
+        {
+            return parmNameAlias(_searchName, false);
         }
 
         /// <summary>
@@ -629,6 +701,18 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
+        [DebuggerHidden]
+        public String parmPosition_linemanagernameAr()
+        {
+            return parmPosition_linemanagernameAr(default(String), true);
+        }
+
+        [DebuggerHidden]
+        public String parmPosition_linemanagernameAr(String _position_linemanagernameAr)
+        {
+            return parmPosition_linemanagernameAr(_position_linemanagernameAr, false);
+        }
+
         /// <summary>
         /// The contract member name "Line Manager NameAr" contains spaces. Anything reading or
         /// writing the serialized contract must use that exact key, not the method name.
@@ -669,5 +753,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hws;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwv;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hww;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwx;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwy;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwz;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxa;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxb;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxd;
     }
 }

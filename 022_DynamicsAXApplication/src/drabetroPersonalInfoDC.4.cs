@@ -86,6 +86,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public string parmJobArabicText()
+ {
+     return parmJobArabicText(default(string), true);
+ }
+
+ [DebuggerHidden]
+ public string parmJobArabicText(string _jobArabicText)
+ {
+     return parmJobArabicText(_jobArabicText, false);
+ }
+
         /// <summary>
         /// With _useCurrentValue true, which is the default, the passed value is discarded and the
         /// current field is written back, so the call acts as a getter. Pass false to set a new
@@ -187,6 +199,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public string parmJoiningConfrimationEnglishText()
+ {
+     return parmJoiningConfrimationEnglishText(default(string), true);
+ }
+
+ [DebuggerHidden]
+ public string parmJoiningConfrimationEnglishText(string _joiningConfrimationEnglishText)
+ {
+     return parmJoiningConfrimationEnglishText(_joiningConfrimationEnglishText, false);
+ }
+
         /// <summary>
         /// Getter by default. A value is written only when _useCurrentValue is false; otherwise the
         /// current field is written back unchanged.
@@ -283,6 +307,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public string parmJoiningConfrimationArabicText()
+ {
+     return parmJoiningConfrimationArabicText(default(string), true);
+ }
+
+ [DebuggerHidden]
+ public string parmJoiningConfrimationArabicText(string _joiningConfrimationArabicText)
+ {
+     return parmJoiningConfrimationArabicText(_joiningConfrimationArabicText, false);
+ }
+
         /// <summary>
         /// The default true makes this a read. Callers that set the value must pass false, or their
         /// input is ignored.
@@ -379,6 +415,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public long parmDepartmentHeadRecid()
+ {
+     return parmDepartmentHeadRecid(default(long), true);
+ }
+
+ [DebuggerHidden]
+ public long parmDepartmentHeadRecid(long _departmentHeadRecid)
+ {
+     return parmDepartmentHeadRecid(_departmentHeadRecid, false);
+ }
+
         /// <summary>
         /// Record id accessor. It behaves as a getter unless _useCurrentValue is false. Any long is
         /// accepted, including zero, with no range check.
@@ -473,6 +521,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public string parmPositionTypeAr()
+ {
+     return parmPositionTypeAr(default(string), true);
+ }
+
+ [DebuggerHidden]
+ public string parmPositionTypeAr(string _positionTypeAr)
+ {
+     return parmPositionTypeAr(_positionTypeAr, false);
+ }
+
         /// <summary>
         /// Getter by default; pass false for _useCurrentValue to store a new position type text.
         /// </summary>
@@ -566,6 +626,18 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public string parmCompDescriptionAr()
+ {
+     return parmCompDescriptionAr(default(string), true);
+ }
+
+ [DebuggerHidden]
+ public string parmCompDescriptionAr(string _compDescriptionAr)
+ {
+     return parmCompDescriptionAr(_compDescriptionAr, false);
+ }
+
         /// <summary>
         /// Getter by default; pass false for _useCurrentValue to store a new company description.
         /// </summary>
@@ -658,6 +730,12 @@ namespace Dynamics.AX.Application
 
             return returnValue;
         }
+ [DebuggerHidden]
+ public string parmPositiontitleAr()
+ {
+     return parmPositiontitleAr(default(string), true);
+ }
+
         /// <summary>
         /// Getter by default; pass false for _useCurrentValue to store a new position title.
         /// </summary>
@@ -694,5 +772,26 @@ namespace Dynamics.AX.Application
                 return parmPositiontitleArImpl(_positiontitleAr, _useCurrentValue);
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxt;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxu;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxv;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxx;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxy;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hxz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hya;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hyb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hyc;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hyd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hye;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hyf;
     }
 }

@@ -80,6 +80,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         return T;
     }
 
+    [DebuggerHidden]
+    public string parmAddress_Country()
+    {
+        return parmAddress_Country(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmAddress_Country(string _address_Country)
+    {
+        return parmAddress_Country(_address_Country, false);
+    }
+
     /// <summary>
     /// Public accessor for Country. With _useCurrent true (the default) the passed value is ignored
     /// and the current field is written back unchanged, so calling it without a value acts as a
@@ -150,6 +162,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         return T;
     }
 
+    [DebuggerHidden]
+    public string parmAddress_Name()
+    {
+        return parmAddress_Name(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmAddress_Name(string _address_Name)
+    {
+        return parmAddress_Name(_address_Name, false);
+    }
+
     /// <summary>
     /// Address name accessor; _useCurrent true turns the call into a read that rewrites the field
     /// with itself.
@@ -214,6 +238,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         return T;
     }
 
+    [DebuggerHidden]
+    public string parmAddress_Purpose()
+    {
+        return parmAddress_Purpose(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmAddress_Purpose(string _address_Purpose)
+    {
+        return parmAddress_Purpose(_address_Purpose, false);
+    }
+
     /// <summary>
     /// Address purpose accessor; _useCurrent true reads and re-stores the current field.
     /// </summary>
@@ -273,6 +309,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
             }
         }
         return T;
+    }
+
+    [DebuggerHidden]
+    public SDSAddressListDC parmAddressListDC()
+    {
+        return parmAddressListDC(default(SDSAddressListDC), true);
+    }
+
+    [DebuggerHidden]
+    public SDSAddressListDC parmAddressListDC(SDSAddressListDC _addressListDC)
+    {
+        return parmAddressListDC(_addressListDC, false);
     }
 
     /// <summary>
@@ -339,6 +387,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         return T;
     }
 
+    [DebuggerHidden]
+    public string parmArabic_Name()
+    {
+        return parmArabic_Name(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmArabic_Name(string _arabic_Name)
+    {
+        return parmArabic_Name(_arabic_Name, false);
+    }
+
     /// <summary>
     /// Arabic name accessor; _useCurrent true makes it a read of the current field.
     /// </summary>
@@ -398,6 +458,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
             }
         }
         return T;
+    }
+
+    [DebuggerHidden]
+    public Date parmBirth_date()
+    {
+        return parmBirth_date(default(Date), true);
+    }
+
+    [DebuggerHidden]
+    public Date parmBirth_date(Date _birth_date)
+    {
+        return parmBirth_date(_birth_date, false);
     }
 
     /// <summary>
@@ -461,6 +533,18 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         return T;
     }
 
+    [DebuggerHidden]
+    public string parmCompanyId()
+    {
+        return parmCompanyId(default(string), true);
+    }
+
+    [DebuggerHidden]
+    public string parmCompanyId(string _companyId)
+    {
+        return parmCompanyId(_companyId, false);
+    }
+
     /// <summary>
     /// Company id accessor; _useCurrent true turns the call into a read.
     /// </summary>
@@ -522,5 +606,29 @@ public partial class drabetroPersonalInfoDC : XppObjectBase
         return T;
     }
 
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htw;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htx;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hty;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate htz;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hua;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hub;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hud;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hue;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huf;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hug;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huh;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hui;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huj;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate huk;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hul;
 }
 }

@@ -77,6 +77,18 @@ namespace Dynamics.AX.Application
             return result_9;
         }
 
+        [DebuggerHidden]
+        public string parmJobFunctionId()
+        {
+            return parmJobFunctionId(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobFunctionId(string _jobFunctionId)
+        {
+            return parmJobFunctionId(_jobFunctionId, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Job Function Id")]
         public virtual string parmJobFunctionId(
             [In] string _jobFunctionId,
@@ -175,6 +187,18 @@ namespace Dynamics.AX.Application
             return result_10;
         }
 
+        [DebuggerHidden]
+        public string parmJobid()
+        {
+            return parmJobid(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobid(string _jobid)
+        {
+            return parmJobid(_jobid, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Job Id")]
         public virtual string parmJobid(
             [In] string _jobid,
@@ -260,6 +284,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result_11;
+        }
+
+        [DebuggerHidden]
+        public string parmJobTypeid()
+        {
+            return parmJobTypeid(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmJobTypeid(string _jobTypeid)
+        {
+            return parmJobTypeid(_jobTypeid, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Job Type Id")]
@@ -350,6 +386,18 @@ namespace Dynamics.AX.Application
             return result_12;
         }
 
+        [DebuggerHidden]
+        public utcdatetime parmJoining_Date()
+        {
+            return parmJoining_Date(default(utcdatetime), true);
+        }
+
+        [DebuggerHidden]
+        public utcdatetime parmJoining_Date(utcdatetime _joining_Date)
+        {
+            return parmJoining_Date(_joining_Date, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Joining date")]
         public virtual utcdatetime parmJoining_Date(
             [In] utcdatetime _joining_Date,
@@ -438,6 +486,18 @@ namespace Dynamics.AX.Application
             return result_13;
         }
 
+        [DebuggerHidden]
+        public int parmMarital_status()
+        {
+            return parmMarital_status(default(int), true);
+        }
+
+        [DebuggerHidden]
+        public int parmMarital_status(int _marital_status)
+        {
+            return parmMarital_status(_marital_status, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Marital status")]
         public virtual int parmMarital_status(
             [In] int _marital_status,
@@ -521,6 +581,18 @@ namespace Dynamics.AX.Application
                 }
             }
             return result_14;
+        }
+
+        [DebuggerHidden]
+        public string parmOld_ID()
+        {
+            return parmOld_ID(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmOld_ID(string _old_ID)
+        {
+            return parmOld_ID(_old_ID, false);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Old Id")]
@@ -610,6 +682,18 @@ namespace Dynamics.AX.Application
             return result_15;
         }
 
+        [DebuggerHidden]
+        public string parmPerosnal_cont_relationship()
+        {
+            return parmPerosnal_cont_relationship(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string parmPerosnal_cont_relationship(string _perosnal_cont_relationship)
+        {
+            return parmPerosnal_cont_relationship(_perosnal_cont_relationship, false);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, DataMember("Perosnal contact relationship")]
         public virtual string parmPerosnal_cont_relationship(
             [In] string _perosnal_cont_relationship,
@@ -645,5 +729,26 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hva;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvb;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvc;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvd;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hve;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvf;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvg;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvh;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvi;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvj;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvk;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvn;
     }
 }

@@ -85,6 +85,16 @@ namespace Dynamics.AX.Application
             return result;
             }
 
+        public string parmPersonal_Cont_emergencyCont()
+        {
+            return parmPersonal_Cont_emergencyCont(default(string), true);
+        }
+
+        public string parmPersonal_Cont_emergencyCont(string _personal_Cont_emergencyCont)
+        {
+            return parmPersonal_Cont_emergencyCont(_personal_Cont_emergencyCont, false);
+        }
+
         [Attributes.DataMemberAttribute(@"Perosnal contact emergency")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -195,6 +205,16 @@ namespace Dynamics.AX.Application
             return result;
             }
 
+        public string parmPersonal_Cont_name()
+        {
+            return parmPersonal_Cont_name(default(string), true);
+        }
+
+        public string parmPersonal_Cont_name(string _personal_Cont_name)
+        {
+            return parmPersonal_Cont_name(_personal_Cont_name, false);
+        }
+
         [Attributes.DataMemberAttribute(@"Perosnal contact name")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -298,6 +318,16 @@ namespace Dynamics.AX.Application
             return result;
             }
 
+        public string parmPersonal_Number()
+        {
+            return parmPersonal_Number(default(string), true);
+        }
+
+        public string parmPersonal_Number(string _personal_Number)
+        {
+            return parmPersonal_Number(_personal_Number, false);
+        }
+
         [Attributes.DataMemberAttribute(@"Personnel number")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -338,6 +368,11 @@ namespace Dynamics.AX.Application
 
             return this.iab(_personal_Number, a);
             }
+
+        public string iab(string _personal_Number)
+        {
+            return iab(_personal_Number, false);
+        }
 
         /// <summary>
         /// Body of parmPersonal_Number. Unlike the contact fields, it truncates to the
@@ -400,6 +435,16 @@ namespace Dynamics.AX.Application
 
             return result;
             }
+
+        public string parmPosition_department()
+        {
+            return parmPosition_department(default(string), true);
+        }
+
+        public string parmPosition_department(string _position_department)
+        {
+            return parmPosition_department(_position_department, false);
+        }
 
         [Attributes.DataMemberAttribute(@"Department Name")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -501,6 +546,16 @@ namespace Dynamics.AX.Application
             return result;
             }
 
+        public string parmPosition_description()
+        {
+            return parmPosition_description(default(string), true);
+        }
+
+        public string parmPosition_description(string _position_description)
+        {
+            return parmPosition_description(_position_description, false);
+        }
+
         [Attributes.DataMemberAttribute(@"Position description")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -600,6 +655,16 @@ namespace Dynamics.AX.Application
             return result;
             }
 
+        public string parmPosition_descriptionAr()
+        {
+            return parmPosition_descriptionAr(default(string), true);
+        }
+
+        public string parmPosition_descriptionAr(string _position_descriptionAr)
+        {
+            return parmPosition_descriptionAr(_position_descriptionAr, false);
+        }
+
         [Attributes.DataMemberAttribute("Position descriptionAr")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -639,6 +704,11 @@ namespace Dynamics.AX.Application
 
             return this.iae(_position_descriptionAr, a);
             }
+
+        public string iae(string _position_descriptionAr)
+        {
+            return iae(_position_descriptionAr, false);
+        }
 
         /// <summary>
         /// Body of parmPosition_descriptionAr. It uses the same Description length as
@@ -700,6 +770,16 @@ namespace Dynamics.AX.Application
             return result;
             }
 
+        public string parmPosition_id()
+        {
+            return parmPosition_id(default(string), true);
+        }
+
+        public string parmPosition_id(string _position_id)
+        {
+            return parmPosition_id(_position_id, false);
+        }
+
         [Attributes.DataMemberAttribute("Position Id")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Diagnostics.DebuggerHidden()]
@@ -740,5 +820,26 @@ namespace Dynamics.AX.Application
 
             return this.iaf(_position_id, a);
         }
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvo;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvp;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvq;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvr;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvs;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvt;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvu;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvv;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvw;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvx;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvy;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hvz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwa;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate hwb;
     }
 }

@@ -15,6 +15,16 @@ namespace Dynamics.AX.Application
             return position_linemanagernameAr;
         }
 
+        public long parmWorkerManagerRecid()
+        {
+            return parmWorkerManagerRecid(default(long), true);
+        }
+
+        public long parmWorkerManagerRecid(long _workerManagerRecid)
+        {
+            return parmWorkerManagerRecid(_workerManagerRecid, false);
+        }
+
         [DataMemberAttribute("WorkerManagerRecid")]
         public virtual long parmWorkerManagerRecid([In] long _workerManagerRecid, [In] bool useCurrentValue = true)
         {
@@ -40,6 +50,16 @@ namespace Dynamics.AX.Application
             return workerManagerRecid;
         }
 
+        public string parmJobFunctionDescription()
+        {
+            return parmJobFunctionDescription(default(string), true);
+        }
+
+        public string parmJobFunctionDescription(string _jobFunctionDescription)
+        {
+            return parmJobFunctionDescription(_jobFunctionDescription, false);
+        }
+
         [DataMemberAttribute("JobFunctionDescription")]
         public virtual string parmJobFunctionDescription([In] string _jobFunctionDescription, [In] bool useCurrentValue = true)
         {
@@ -59,6 +79,16 @@ namespace Dynamics.AX.Application
             return jobFunctionDescription;
         }
 
+        public string parmJobTypeDescription()
+        {
+            return parmJobTypeDescription(default(string), true);
+        }
+
+        public string parmJobTypeDescription(string _jobTypeDescription)
+        {
+            return parmJobTypeDescription(_jobTypeDescription, false);
+        }
+
         [DataMemberAttribute("JobTypeDescription")]
         public virtual string parmJobTypeDescription([In] string _jobTypeDescription, [In] bool useCurrentValue = true)
         {
@@ -74,6 +104,16 @@ namespace Dynamics.AX.Application
             _jobTypeDescription = EdtHelper.GetEdtStringTruncated(_jobTypeDescription, "HrmDescription");
             jobTypeDescription = _jobTypeDescription;
             return jobTypeDescription;
+        }
+
+        public string parmWorkerNationality()
+        {
+            return parmWorkerNationality(default(string), true);
+        }
+
+        public string parmWorkerNationality(string _workerNationality)
+        {
+            return parmWorkerNationality(_workerNationality, false);
         }
 
         [DataMemberAttribute("WorkerNationality")]
@@ -95,6 +135,16 @@ namespace Dynamics.AX.Application
             return workerNationality;
         }
 
+        public string parmCountryName()
+        {
+            return parmCountryName(default(string), true);
+        }
+
+        public string parmCountryName(string _countryName)
+        {
+            return parmCountryName(_countryName, false);
+        }
+
         [DataMemberAttribute("CountryName")]
         public virtual string parmCountryName([In] string _countryName, [In] bool useCurrentValue = true)
         {
@@ -114,6 +164,16 @@ namespace Dynamics.AX.Application
             return countryName;
         }
 
+        public string parmCountryNameAr()
+        {
+            return parmCountryNameAr(default(string), true);
+        }
+
+        public string parmCountryNameAr(string _countryNameAr)
+        {
+            return parmCountryNameAr(_countryNameAr, false);
+        }
+
         [DataMemberAttribute("CountryNameAr")]
         public virtual string parmCountryNameAr([In] string _countryNameAr, [In] bool useCurrentValue = true)
         {
@@ -129,6 +189,16 @@ namespace Dynamics.AX.Application
             _countryNameAr = EdtHelper.GetEdtStringTruncated(_countryNameAr, "LogisticsAddressCountryRegionShortName");
             countryNameAr = _countryNameAr;
             return countryNameAr;
+        }
+
+        public string parmJobEnglishText()
+        {
+            return parmJobEnglishText(default(string), true);
+        }
+
+        public string parmJobEnglishText(string _jobEnglishText)
+        {
+            return parmJobEnglishText(_jobEnglishText, false);
         }
 
         /// <summary>

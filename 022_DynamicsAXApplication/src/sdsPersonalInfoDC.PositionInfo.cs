@@ -65,6 +65,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmPosition_linemanagername()
+		{
+		    return parmPosition_linemanagername(default(string), true);
+		}
+
+		public string parmPosition_linemanagername(string _position_linemanagername)
+		{
+		    return parmPosition_linemanagername(_position_linemanagername, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -156,6 +166,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmPosition_linemanagerposition()
+		{
+		    return parmPosition_linemanagerposition(default(string), true);
+		}
+
+		public string parmPosition_linemanagerposition(string _position_linemanagerposition)
+		{
+		    return parmPosition_linemanagerposition(_position_linemanagerposition, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -243,6 +263,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmPosition_title()
+		{
+		    return parmPosition_title(default(string), true);
+		}
+
+		public string parmPosition_title(string _position_title)
+		{
+		    return parmPosition_title(_position_title, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -328,6 +358,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmPosition_type()
+		{
+		    return parmPosition_type(default(string), true);
+		}
+
+		public string parmPosition_type(string _position_type)
+		{
+		    return parmPosition_type(_position_type, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -409,6 +449,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmProbation_End_Date()
+		{
+		    return parmProbation_End_Date(default(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime), true);
+		}
+
+		public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime parmProbation_End_Date(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _probation_End_Date)
+		{
+		    return parmProbation_End_Date(_probation_End_Date, false);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -496,6 +546,16 @@ namespace Dynamics.AX.Application
 			return result;
 		}
 
+		public string parmBloodType()
+		{
+		    return parmBloodType(default(string), true);
+		}
+
+		public string parmBloodType(string _bloodType)
+		{
+		    return parmBloodType(_bloodType, false);
+		}
+
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
 		[System.Diagnostics.DebuggerHidden]
@@ -578,6 +638,16 @@ namespace Dynamics.AX.Application
 				}
 			}
 			return result;
+		}
+
+		public string parmFirstName()
+		{
+		    return parmFirstName(default(string), true);
+		}
+
+		public string parmFirstName(string _firstname)
+		{
+		    return parmFirstName(_firstname, false);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

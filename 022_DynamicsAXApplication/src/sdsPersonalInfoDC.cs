@@ -337,6 +337,16 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public string parmAddress_Address()
+        {
+            return parmAddress_Address(default(string), true);
+        }
+
+        public string parmAddress_Address(string _address_Address)
+        {
+            return parmAddress_Address(_address_Address, false);
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
@@ -410,6 +420,16 @@ namespace Dynamics.AX.Application
                 }
             }
             return result;
+        }
+
+        public string parmAddress_City()
+        {
+            return parmAddress_City(default(string), true);
+        }
+
+        public string parmAddress_City(string _address_City)
+        {
+            return parmAddress_City(_address_City, false);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

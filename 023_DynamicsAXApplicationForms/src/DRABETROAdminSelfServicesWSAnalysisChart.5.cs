@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class DRABETROAdminSelfServicesWSAnalysisChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
         
-        public void fillCategory([In] SDSAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
+        public void fillCategory_intercept([In] SDSAdminSelfServicesCategoryTmp _adminSelfServicesCategoryTmp)
         {
             XppPrePostArgs xppEvtArgs = default(XppPrePostArgs);
             bool bfjt = false;

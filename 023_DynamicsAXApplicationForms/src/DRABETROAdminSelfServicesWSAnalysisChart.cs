@@ -337,6 +337,16 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+        private void updateChart()
+        {
+            updateChart(default(SDSAdminSelfServicesAnalysisTmp), true);
+        }
+
+        private void updateChart(SDSAdminSelfServicesAnalysisTmp _adminSelfServicesAnalysisTmp)
+        {
+            updateChart(_adminSelfServicesAnalysisTmp, false);
+        }
+
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
         private void updateChart([global::System.Runtime.InteropServices.In] SDSAdminSelfServicesAnalysisTmp _adminSelfServicesAnalysisTmp, [global::System.Runtime.InteropServices.In] bool defaultValues = true)

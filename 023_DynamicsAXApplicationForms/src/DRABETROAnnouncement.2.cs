@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application.Forms
         /// the cached cgw afterwards; a post-event handler in cgk may replace the value that is
         /// returned.
         /// </summary>
-        public NumberSeqFormHandler numberSeqFormHandler()
+        public NumberSeqFormHandler numberSeqFormHandlerOriginal()
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool xppPrePostFrameCreated = false;

@@ -290,6 +290,16 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
+			public void create()
+			{
+			    create(default(bool), true);
+			}
+
+			public void create(bool _append)
+			{
+			    create(_append, false);
+			}
+
 			[System.Diagnostics.DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _appendDefaulted)
 			{

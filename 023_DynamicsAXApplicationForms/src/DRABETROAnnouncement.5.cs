@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application.Forms
     {
         partial class AnnouncementNature : FormDataObject
         {
-            DRABETROAnnouncement form { get; set; }
             /// <summary>
             /// Runs when the announcement kind field changes. It sets which tabs and fields are
             /// visible for that kind and, for Stories, sets default dates and colours.
@@ -283,7 +282,7 @@ namespace Dynamics.AX.Application.Forms
         /// Data source for documents attached to the current announcement. Its query is limited to
         /// documents whose reference points at this announcement record.
         /// </summary>
-        class DocuRef : FormDataSource
+        class DocuRefDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] DRABETROAnnouncement _form;
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] DRABETROAnnouncement _element;
@@ -309,15 +308,15 @@ namespace Dynamics.AX.Application.Forms
                     _element = value;
                 }
             }
-            public DocuRef(System.IntPtr _handle, object by) : base(_handle)
+            public DocuRefDataSource(System.IntPtr _handle, object by) : base(_handle)
             {
                 form = (DRABETROAnnouncement)by;
                 element = form;
             }
-            public DocuRef()
+            public DocuRefDataSource()
             {
             }
-            public DocuRef(System.IntPtr _handle) : base(_handle)
+            public DocuRefDataSource(System.IntPtr _handle) : base(_handle)
             {
             }
             [System.Diagnostics.DebuggerHidden]
@@ -434,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        partial class DRABETROAnnouncementUserResponse : FormDataSource
+        partial class DRABETROAnnouncementUserResponseDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] DRABETROAnnouncement _form;
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] DRABETROAnnouncement _element;
@@ -460,15 +459,15 @@ namespace Dynamics.AX.Application.Forms
                     _element = value;
                 }
             }
-            public DRABETROAnnouncementUserResponse(System.IntPtr _handle, object by) : base(_handle)
+            public DRABETROAnnouncementUserResponseDataSource(System.IntPtr _handle, object by) : base(_handle)
             {
                 form = (DRABETROAnnouncement)by;
                 element = form;
             }
-            public DRABETROAnnouncementUserResponse()
+            public DRABETROAnnouncementUserResponseDataSource()
             {
             }
-            public DRABETROAnnouncementUserResponse(System.IntPtr _handle) : base(_handle)
+            public DRABETROAnnouncementUserResponseDataSource(System.IntPtr _handle) : base(_handle)
             {
             }
             [System.Diagnostics.DebuggerHidden]

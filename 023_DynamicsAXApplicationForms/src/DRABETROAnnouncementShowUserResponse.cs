@@ -1339,6 +1339,18 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
+            public void research()
+            {
+                research(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void research(bool _retainPosition)
+            {
+                research(_retainPosition, false);
+            }
+
+            [DebuggerHidden]
             public override void research([In] bool _retainPosition, [In, DefaultParameterValue(true)] bool defaultRec)
             {
                 if (defaultRec)
@@ -2091,6 +2103,18 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_DRABETROAnnouncementShowUserResponse.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncementShowUserResponse+SplitRemoveReceipts::detachSelectedReceipts", 378);
                 }
+            }
+
+            [DebuggerHidden]
+            public bool detachDocsFromLine(long docuRefRecId)
+            {
+                return detachDocsFromLine(docuRefRecId, default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+            {
+                return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
             }
 
             [DebuggerHidden]

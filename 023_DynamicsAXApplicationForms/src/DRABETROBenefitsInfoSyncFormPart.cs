@@ -25,11 +25,11 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> chainStacks;
 
-        public Dynamics.AX.Application.FormIntControl Active;
+        public Microsoft.Dynamics.Ax.Xpp.FormIntControl Active;
 
-        public Dynamics.AX.Application.FormIntControl Imported;
+        public Microsoft.Dynamics.Ax.Xpp.FormIntControl Imported;
 
-        public Dynamics.AX.Application.Form form;
+        public Microsoft.Dynamics.Ax.Xpp.Form form;
 
         public Dynamics.AX.Application.Forms.DRABETROBenefitsInfoSyncFormPart element;
 
@@ -291,10 +291,10 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBenefitsInfoSyncFormPart.xpp", "Dynamics.AX.Application.Forms.DRABETROBenefitsInfoSyncFormPart::__InitMember", 0u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROBenefitsInfoSyncFormPart.__InitMember", 1, "Brivanor");
                 System.Int32 activeControlId = controlId(@"Active");
-                Dynamics.AX.Application.FormIntControl activeControl = (Dynamics.AX.Application.FormIntControl)(System.Object)control(activeControlId);
+                Microsoft.Dynamics.Ax.Xpp.FormIntControl activeControl = (Microsoft.Dynamics.Ax.Xpp.FormIntControl)(System.Object)control(activeControlId);
                 Active = activeControl;
                 System.Int32 importedControlId = controlId(@"Imported");
-                Dynamics.AX.Application.FormIntControl importedControl = (Dynamics.AX.Application.FormIntControl)(System.Object)control(importedControlId);
+                Microsoft.Dynamics.Ax.Xpp.FormIntControl importedControl = (Microsoft.Dynamics.Ax.Xpp.FormIntControl)(System.Object)control(importedControlId);
                 Imported = importedControl;
             }
             finally
@@ -406,15 +406,15 @@ namespace Dynamics.AX.Application.Forms
             __SetupArgs(args);
         }
 
-        internal static Dynamics.AX.Application.Form __InitializeExtDesign([System.Runtime.InteropServices.In]FormRun formRun)
+        internal static Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([System.Runtime.InteropServices.In]FormRun formRun)
         {
             System.Boolean inPublisherScope = false;
-            Dynamics.AX.Application.Form result;
+            Microsoft.Dynamics.Ax.Xpp.Form result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROBenefitsInfoSyncFormPart.xpp", "Dynamics.AX.Application.Forms.DRABETROBenefitsInfoSyncFormPart::__InitializeExtDesign", 19u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROBenefitsInfoSyncFormPart.__InitializeExtDesign", 1, "Brivanor");
-                Dynamics.AX.Application.Form formDefinition = formRun.form();
+                Microsoft.Dynamics.Ax.Xpp.Form formDefinition = formRun.form();
                 formDefinition.design();
                 result = formDefinition;
             }

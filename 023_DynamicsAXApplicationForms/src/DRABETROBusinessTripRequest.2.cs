@@ -150,6 +150,18 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
+            [DebuggerHidden]
             public override void create([In] bool _append, [In] bool sendLinkActive = true)
             {
                 // When sendLinkActive is true, _append is forced to false, so a create that

@@ -541,7 +541,7 @@ namespace Dynamics.AX.Application.Forms
                         {
                             _lparamCategory = Dynamics.AX.Application.SDSBTCategory.Mission;
                         }
-                        categoryRange.value(Microsoft.Dynamics.Ax.Xpp.SysQuery.value(_lparamCategory));
+                        categoryRange.value(Dynamics.AX.Application.SysQuery.value(_lparamCategory));
                         _sysTableLookup.parmQuery(_q);
                         _sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSBusinessTripType.__k_BusinessTripTypeId_ID);
                         _sysTableLookup.addLookupfield(Dynamics.AX.Application.SDSBusinessTripType.__k_Description_ID);
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private class City : FormDataObject
+        private partial class City : FormDataObject
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private DRABETROBusinessTripRequest_MyRequestV1 _form;

@@ -873,25 +873,25 @@ namespace Dynamics.AX.Application.Forms
             /// method, along with their types, in matching positions. Keep an entry and its type at
             /// the same index.
             /// </summary>
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.canSubmitToWorkflowDelegate> canSubmitToWorkflowList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.canSubmitToWorkflowDelegate>(4);
+            public static System.Collections.Generic.List<CanSubmitToWorkflowDelegate> canSubmitToWorkflowList = new System.Collections.Generic.List<CanSubmitToWorkflowDelegate>(4);
             public static System.Collections.Generic.List<Type> canSubmitToWorkflowTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.closeDelegate> closeList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.closeDelegate>(4);
+            public static System.Collections.Generic.List<CloseDelegate> closeList = new System.Collections.Generic.List<CloseDelegate>(4);
             public static System.Collections.Generic.List<Type> closeTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.numberSeqFormHandlerDelegate> numberSeqFormHandlerList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.numberSeqFormHandlerDelegate>(4);
+            public static System.Collections.Generic.List<NumberSeqFormHandlerDelegate> numberSeqFormHandlerList = new System.Collections.Generic.List<NumberSeqFormHandlerDelegate>(4);
             public static System.Collections.Generic.List<Type> numberSeqFormHandlerTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.showImageDelegate> showImageList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.showImageDelegate>(4);
+            public static System.Collections.Generic.List<ShowImageDelegate> showImageList = new System.Collections.Generic.List<ShowImageDelegate>(4);
             public static System.Collections.Generic.List<Type> showImageTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.changeDesignDelegate> changeDesignList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.changeDesignDelegate>(4);
+            public static System.Collections.Generic.List<ChangeDesignDelegate> changeDesignList = new System.Collections.Generic.List<ChangeDesignDelegate>(4);
             public static System.Collections.Generic.List<Type> changeDesignTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.runDelegate> runList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.runDelegate>(4);
+            public static System.Collections.Generic.List<RunDelegate> runList = new System.Collections.Generic.List<RunDelegate>(4);
             public static System.Collections.Generic.List<Type> runTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.isWorkerTeamMemberDelegate> isWorkerTeamMemberList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.isWorkerTeamMemberDelegate>(4);
+            public static System.Collections.Generic.List<IsWorkerTeamMemberDelegate> isWorkerTeamMemberList = new System.Collections.Generic.List<IsWorkerTeamMemberDelegate>(4);
             public static System.Collections.Generic.List<Type> isWorkerTeamMemberTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.initDelegate> initList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.initDelegate>(4);
+            public static System.Collections.Generic.List<InitDelegate> initList = new System.Collections.Generic.List<InitDelegate>(4);
             public static System.Collections.Generic.List<Type> initTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.performCurrencyLookupDelegate> performCurrencyLookupList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.performCurrencyLookupDelegate>(4);
+            public static System.Collections.Generic.List<PerformCurrencyLookupDelegate> performCurrencyLookupList = new System.Collections.Generic.List<PerformCurrencyLookupDelegate>(4);
             public static System.Collections.Generic.List<Type> performCurrencyLookupTypeList = new System.Collections.Generic.List<Type>(4);
-            public static System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.expenseLineDesignDelegate> expenseLineDesignList = new System.Collections.Generic.List<DRABETROBusinessTripRequest_MyRequestV1.expenseLineDesignDelegate>(4);
+            public static System.Collections.Generic.List<ExpenseLineDesignDelegate> expenseLineDesignList = new System.Collections.Generic.List<ExpenseLineDesignDelegate>(4);
             public static System.Collections.Generic.List<Type> expenseLineDesignTypeList = new System.Collections.Generic.List<Type>(4);
         }
     }

@@ -7,31 +7,6 @@ namespace Dynamics.AX.Application.Forms
 	{
 	public partial class DRABETROBusinessTripRequest_MyRequestV1CoCHelper
 	{
-		/// <summary>
-		/// Each delegate list pairs by index with the type list that follows it, so both must be
-		/// added to together and kept the same length; the type-matching loop indexes the type list
-		/// up to its own Count.
-		/// </summary>
-		public static List<CanSubmitToWorkflowDelegate> canSubmitToWorkflowList;
-		public static List<Type> canSubmitToWorkflowTypeList;
-		public static List<CloseDelegate> closeList;
-		public static List<Type> closeTypeList;
-		public static List<NumberSeqFormHandlerDelegate> numberSeqFormHandlerList;
-		public static List<Type> numberSeqFormHandlerTypeList;
-		public static List<ShowImageDelegate> showImageList;
-		public static List<Type> showImageTypeList;
-		public static List<ChangeDesignDelegate> changeDesignList;
-		public static List<Type> changeDesignTypeList;
-		public static List<RunDelegate> runList;
-		public static List<Type> runTypeList;
-		public static List<IsWorkerTeamMemberDelegate> isWorkerTeamMemberList;
-		public static List<Type> isWorkerTeamMemberTypeList;
-		public static List<InitDelegate> initList;
-		public static List<Type> initTypeList;
-		public static List<PerformCurrencyLookupDelegate> performCurrencyLookupList;
-		public static List<Type> performCurrencyLookupTypeList;
-		public static List<ExpenseLineDesignDelegate> expenseLineDesignList;
-		public static List<Type> expenseLineDesignTypeList;
 		[System.Diagnostics.DebuggerHidden]
 		public static bool canSubmitToWorkflow(DRABETROBusinessTripRequest_MyRequestV1 _this)
 		{

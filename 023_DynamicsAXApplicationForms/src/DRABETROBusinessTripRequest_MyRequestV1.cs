@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
 	using Microsoft.Dynamics.Ax.Xpp.Utility;
 	using Microsoft.Dynamics.ApplicationPlatform.XmlUtil;
 	using Microsoft.Dynamics.ApplicationPlatform.Environment;
-	using Global = Microsoft.Dynamics.Ax.Xpp.Global;
+	using Global = Dynamics.AX.Application.Global;
 	using Dynamics.AX.Application;
 
 	public partial class DRABETROBusinessTripRequest_MyRequestV1 : FormRun
@@ -234,6 +234,18 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			#region DRABETROBusinessTripRequest_MyRequestV1 - form.DRABETROBusinessTripRequestDataSource - 'DRABETROBusinessTripRequest(DRABETROBusinessTripRequest)'
+
+			[DebuggerHidden]
+			public void create()
+			{
+			    create(default(bool), true);
+			}
+
+			[DebuggerHidden]
+			public void create(bool _append)
+			{
+			    create(_append, false);
+			}
 
 			[DebuggerHidden]
 			public override void create(

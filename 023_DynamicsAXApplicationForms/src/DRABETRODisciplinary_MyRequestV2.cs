@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application.Forms
         public FormButtonGroupControl AttachementBtnGrp;
         public FormWindowControl Image;
         public FormTabPageControl TabPageGrid;
-        public Dynamics.AX.Application.Form form;
+        public Microsoft.Dynamics.Ax.Xpp.Form form;
         public DRABETRODisciplinary_MyRequestV2 element;
         xArgs xArgs;
         static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
@@ -796,15 +796,15 @@ namespace Dynamics.AX.Application.Forms
             __SetupArgs(_args);
         }
 
-        internal static Dynamics.AX.Application.Form __InitializeExtDesign([In] FormRun formRun)
+        internal static Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([In] FormRun formRun)
         {
             bool _api = false;
-            Dynamics.AX.Application.Form _return = default;
+            Microsoft.Dynamics.Ax.Xpp.Form _return = default;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETRODisciplinary_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.DRABETRODisciplinary_MyRequestV2::__InitializeExtDesign" /* Dynamics.AX.Application.Forms.DRABETRODisciplinary_MyRequestV2.__InitializeExtDesign */, 229);
                 _api = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETRODisciplinary_MyRequestV2.__InitializeExtDesign", 1, "Brivanor");
-                Dynamics.AX.Application.Form form = ((xFormRun)formRun).form();
+                Microsoft.Dynamics.Ax.Xpp.Form form = ((xFormRun)formRun).form();
                 FormBuildDesign design = null;
                 FormBuildControl buildControlTmp = null;
                 FormBuildDataSource build_DRABETROGeneralRequestTrans = null;
@@ -1323,6 +1323,18 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DRABETRODisciplinary_MyRequestV2.write", 1, "Brivanor");
                     }
                 }
+            }
+
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
             }
 
             [DebuggerHidden]

@@ -803,6 +803,16 @@ namespace Dynamics.AX.Application.Forms
 
             public DRABETROExcuseRequestDataSource(nint _sysId) : base(_sysId) { }
 
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             [System.Diagnostics.DebuggerHidden]
             public override void create([System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _initializeFields)
             {

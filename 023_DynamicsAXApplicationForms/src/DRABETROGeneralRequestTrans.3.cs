@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class DRABETROGeneralRequestTrans : FormRun
     {
-        public void changeDesignForEventProcess()
+        public void ayl()
         {
             bool xppExecutionTracingEnabled = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;

@@ -676,6 +676,18 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
+            [DebuggerHidden]
             public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _ignoreAppend)
             {
                 if (_ignoreAppend)

@@ -17,10 +17,10 @@ namespace Dynamics.AX.Application.Forms
         private global::Dynamics.AX.Application.DRABETROLeaveSetup _DRABETROLeaveSetup;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.Query _DRABETROLeaveSetup_q;
+        private global::Microsoft.Dynamics.Ax.Xpp.Query _DRABETROLeaveSetup_q;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.QueryRun _DRABETROLeaveSetup_qr;
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun _DRABETROLeaveSetup_qr;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 
@@ -29,10 +29,10 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource DRABETROPolicies_ds;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.Query _DRABETROPolicies_q;
+        private global::Microsoft.Dynamics.Ax.Xpp.Query _DRABETROPolicies_q;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.QueryRun _DRABETROPolicies_qr;
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun _DRABETROPolicies_qr;
         
         public HtmlViewerControl HtmlViewerControl1;
 
@@ -200,14 +200,14 @@ global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMe
                 _DRABETROLeaveSetup = value;
             }
         }
-        private global::Dynamics.AX.Application.Query DRABETROLeaveSetup_q
+        private global::Microsoft.Dynamics.Ax.Xpp.Query DRABETROLeaveSetup_q
         {
             get
             {
                 if (_DRABETROLeaveSetup_q == null)
                 {
                     var v = this.dataSource(@"DRABETROLeaveSetup");
-                    _DRABETROLeaveSetup_q = ((global::Dynamics.AX.Application.FormDataSource)v).query() as global::Dynamics.AX.Application.Query;
+                    _DRABETROLeaveSetup_q = ((global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)v).query() as global::Microsoft.Dynamics.Ax.Xpp.Query;
                 }
 
                 return _DRABETROLeaveSetup_q;
@@ -217,14 +217,14 @@ global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMe
                 _DRABETROLeaveSetup_q = value;
             }
         }
-        private global::Dynamics.AX.Application.QueryRun DRABETROLeaveSetup_qr
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun DRABETROLeaveSetup_qr
         {
             get
             {
                 if (_DRABETROLeaveSetup_qr == null)
                 {
                     var v = this.dataSource(@"DRABETROLeaveSetup");
-                    _DRABETROLeaveSetup_qr = ((global::Dynamics.AX.Application.FormDataSource)v).queryRun() as global::Dynamics.AX.Application.QueryRun;
+                    _DRABETROLeaveSetup_qr = ((global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)v).queryRun() as global::Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return _DRABETROLeaveSetup_qr;
@@ -254,14 +254,14 @@ global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMe
                 _DRABETROPolicies = value;
             }
         }
-        private global::Dynamics.AX.Application.Query DRABETROPolicies_q
+        private global::Microsoft.Dynamics.Ax.Xpp.Query DRABETROPolicies_q
         {
             get
             {
                 if (_DRABETROPolicies_q == null)
                 {
                     var v = this.dataSource(@"DRABETROPolicies");
-                    _DRABETROPolicies_q = ((global::Dynamics.AX.Application.FormDataSource)v).query() as global::Dynamics.AX.Application.Query;
+                    _DRABETROPolicies_q = ((global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)v).query() as global::Microsoft.Dynamics.Ax.Xpp.Query;
                 }
 
                 return _DRABETROPolicies_q;
@@ -271,14 +271,14 @@ global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMe
                 _DRABETROPolicies_q = value;
             }
         }
-        private global::Dynamics.AX.Application.QueryRun DRABETROPolicies_qr
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun DRABETROPolicies_qr
         {
             get
             {
                 if (_DRABETROPolicies_qr == null)
                 {
                     var v = this.dataSource(@"DRABETROPolicies");
-                    _DRABETROPolicies_qr = ((global::Dynamics.AX.Application.FormDataSource)v).queryRun() as global::Dynamics.AX.Application.QueryRun;
+                    _DRABETROPolicies_qr = ((global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)v).queryRun() as global::Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return _DRABETROPolicies_qr;

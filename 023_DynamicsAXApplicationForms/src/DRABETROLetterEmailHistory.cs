@@ -17,10 +17,10 @@ namespace Dynamics.AX.Application.Forms
         private Dynamics.AX.Application.DRABETROLetterEmailHistory _DRABETROLetterEmailHistory;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.Query _DRABETROLetterEmailHistory_q;
+        private Microsoft.Dynamics.Ax.Xpp.Query _DRABETROLetterEmailHistory_q;
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.QueryRun _DRABETROLetterEmailHistory_qr;
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun _DRABETROLetterEmailHistory_qr;
         
         public Form form;
         
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application.Forms
         {
             get
             {
-                Dynamics.AX.Application.FormObjectSet fob;
+                Microsoft.Dynamics.Ax.Xpp.FormObjectSet fob;
                 
                 if ((_DRABETROLetterEmailHistory == null))
                 {
@@ -189,15 +189,15 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private Dynamics.AX.Application.Query DRABETROLetterEmailHistory_q
+        private Microsoft.Dynamics.Ax.Xpp.Query DRABETROLetterEmailHistory_q
         {
             get
             {
-                Dynamics.AX.Application.FormObjectSet fob;
+                Microsoft.Dynamics.Ax.Xpp.FormObjectSet fob;
                 if ((_DRABETROLetterEmailHistory_q == null))
                 {
                     fob = this.dataSource("DRABETROLetterEmailHistory");
-                    _DRABETROLetterEmailHistory_q = ((Dynamics.AX.Application.FormDataSource)(fob)).query() as Dynamics.AX.Application.Query;
+                    _DRABETROLetterEmailHistory_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(fob)).query() as Microsoft.Dynamics.Ax.Xpp.Query;
                 }
                 return _DRABETROLetterEmailHistory_q;
             }
@@ -207,15 +207,15 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        private Dynamics.AX.Application.QueryRun DRABETROLetterEmailHistory_qr
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun DRABETROLetterEmailHistory_qr
         {
             get
             {
-                Dynamics.AX.Application.FormObjectSet fob;
+                Microsoft.Dynamics.Ax.Xpp.FormObjectSet fob;
                 if ((_DRABETROLetterEmailHistory_qr == null))
                 {
                     fob = this.dataSource("DRABETROLetterEmailHistory");
-                    _DRABETROLetterEmailHistory_qr = ((Dynamics.AX.Application.FormDataSource)(fob)).queryRun() as Dynamics.AX.Application.QueryRun;
+                    _DRABETROLetterEmailHistory_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(fob)).queryRun() as Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
                 return _DRABETROLetterEmailHistory_qr;
             }
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private class LetterEmailHistoryDataSource : Dynamics.AX.Application.FormDataSource
+        private class LetterEmailHistoryDataSource : Microsoft.Dynamics.Ax.Xpp.FormDataSource
         {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             private DRABETROLetterEmailHistory _form;

@@ -1115,6 +1115,11 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
+            public bool detachDocsFromLine(long docuRefRecId)
+            {
+                return detachDocsFromLine(docuRefRecId, default(bool), true);
+            }
+
             [System.Diagnostics.DebuggerHidden]
             public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate, bool useDefaultSkipExpenseLineUpdate = true)
             {

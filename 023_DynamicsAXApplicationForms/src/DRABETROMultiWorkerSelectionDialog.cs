@@ -29,49 +29,49 @@ namespace Dynamics.AX.Application.Forms
 
         public bool executeOnBtnPress;
 
-        public global::Query query;
+        public global::Microsoft.Dynamics.Ax.Xpp.Query query;
 
-        public global::QueryBuildDataSource hcmWorkerDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmWorkerDS;
 
-        public global::QueryBuildDataSource dirPersonDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource dirPersonDS;
 
-        public global::QueryBuildDataSource hcmPersonSkillDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmPersonSkillDS;
 
-        public global::QueryBuildDataSource hcmPersonCertificateDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmPersonCertificateDS;
 
-        public global::QueryBuildDataSource hcmPersonEducationDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmPersonEducationDS;
 
-        public global::QueryBuildDataSource hcmEmploymentDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmEmploymentDS;
 
-        public global::QueryBuildDataSource hcmEmploymentEmployeeDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmEmploymentEmployeeDS;
 
-        public global::QueryBuildDataSource hcmPositionWorkerAssignmentDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmPositionWorkerAssignmentDS;
 
-        public global::QueryBuildDataSource hcmPositionDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource hcmPositionDS;
 
-        public global::QueryBuildDataSource courseInviteeDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource courseInviteeDS;
 
-        public global::QueryBuildDataSource courseAttendeeDS;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource courseAttendeeDS;
 
-        public global::QueryBuildRange skillRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange skillRange;
 
-        public global::QueryBuildRange educationRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange educationRange;
 
-        public global::QueryBuildRange certificateTypeRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange certificateTypeRange;
 
-        public global::QueryBuildRange legalEntityRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange legalEntityRange;
 
-        public global::QueryBuildRange employmentTypeRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange employmentTypeRange;
 
-        public global::QueryBuildRange validFromRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange validFromRange;
 
-        public global::QueryBuildRange validToRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange validToRange;
 
-        public global::QueryBuildRange probationEndRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange probationEndRange;
 
-        public global::QueryBuildRange courseInviteeRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange courseInviteeRange;
 
-        public global::QueryBuildRange courseAttendeeRange;
+        public global::Microsoft.Dynamics.Ax.Xpp.QueryBuildRange courseAttendeeRange;
 
         public string courseIdCaller;
 
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
 
         public FormDateControl HcmPersonCertificate_ExpirationDate;
 
-        public global::Form form;
+        public global::Microsoft.Dynamics.Ax.Xpp.Form form;
 
         public DRABETROMultiWorkerSelectionDialog element;
 
@@ -1310,15 +1310,15 @@ namespace Dynamics.AX.Application.Forms
             __SetupArgs(formArgs);
         }
 
-        internal static global::Form __InitializeExtDesign([System.Runtime.InteropServices.In] FormRun formRun)
+        internal static global::Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([System.Runtime.InteropServices.In] FormRun formRun)
         {
             bool inPublisherScope = false;
-            global::Form result;
+            global::Microsoft.Dynamics.Ax.Xpp.Form result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMultiWorkerSelectionDialog.xpp", "Dynamics.AX.Application.Forms.DRABETROMultiWorkerSelectionDialog::__InitializeExtDesign", 117u);
                 inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROMultiWorkerSelectionDialog.__InitializeExtDesign", 1, "Brivanor");
-                global::Form formDefinition = ((xFormRun)formRun).form();
+                global::Microsoft.Dynamics.Ax.Xpp.Form formDefinition = ((xFormRun)formRun).form();
                 FormBuildDesign design = formDefinition.design();
                 FormBuildControl filterGroup = (object)design.control("FilterGroup") as FormBuildControl;
                 QuickFilterControlBuild quickFilter = (QuickFilterControlBuild)(object)filterGroup.addControlEx("QuickFilterControl", "QuickFilterControlDRABETRO", (FormBuildControl)null, true);

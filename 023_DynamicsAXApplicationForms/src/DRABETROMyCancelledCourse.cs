@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application.Forms
         public DRABETROMyCancelledCourse()
         {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args @args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args @args = new Dynamics.AX.Application.Args();
             @args.name("DRABETROMyCancelledCourse");
             this.__SetupArgs(@args);
         }
@@ -683,13 +683,13 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROMyCancelledCourse.xpp", "Dynamics.AX.Application.Forms.DRABETROMyCancelledCourse+description::jumpRef", 90);
                     ___try = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROMyCancelledCourse.jumpRef", 1, @"Brivanor");
-                    Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
-                    Microsoft.Dynamics.Ax.Xpp.MenuFunction menuFunction = null;
+                    Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
+                    Dynamics.AX.Application.MenuFunction menuFunction = null;
                     args.@record(form.HRMCourseTable);
                     args.lookupValue(form.HRMCourseTable
                         .description);
-                    args.openMode(Microsoft.Dynamics.Ax.Xpp.OpenMode.Auto);
-                    menuFunction = new Microsoft.Dynamics.Ax.Xpp.MenuFunction(@"DRABETROOpenCourseListPage", Microsoft.Dynamics.Ax.Xpp.MenuItemType.Display);
+                    args.openMode(Dynamics.AX.Application.OpenMode.Auto);
+                    menuFunction = new Dynamics.AX.Application.MenuFunction(@"DRABETROOpenCourseListPage", Dynamics.AX.Application.MenuItemType.Display);
                     menuFunction.run(args);
                 }
                 finally

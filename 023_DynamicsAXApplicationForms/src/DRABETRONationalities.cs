@@ -19,10 +19,10 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource DRABETRONationalities_ds;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.Query _DRABETRONationalities_q;
+        private global::Microsoft.Dynamics.Ax.Xpp.Query _DRABETRONationalities_q;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.QueryRun _DRABETRONationalities_qr;
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun _DRABETRONationalities_qr;
 
         public Form form;
         
@@ -171,14 +171,14 @@ global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMe
                 _DRABETRONationalities = value;
             }
         }
-        private global::Dynamics.AX.Application.Query DRABETRONationalities_q
+        private global::Microsoft.Dynamics.Ax.Xpp.Query DRABETRONationalities_q
         {
             get
             {
                 if (_DRABETRONationalities_q == null)
                 {
                     var v = this.dataSource(@"DRABETRONationalities");
-                    _DRABETRONationalities_q = ((global::Dynamics.AX.Application.FormDataSource)v).query() as global::Dynamics.AX.Application.Query;
+                    _DRABETRONationalities_q = ((global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)v).query() as global::Microsoft.Dynamics.Ax.Xpp.Query;
                 }
 
                 return _DRABETRONationalities_q;
@@ -188,14 +188,14 @@ global::Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMe
                 _DRABETRONationalities_q = value;
             }
         }
-        private global::Dynamics.AX.Application.QueryRun DRABETRONationalities_qr
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun DRABETRONationalities_qr
         {
             get
             {
                 if (_DRABETRONationalities_qr == null)
                 {
                     var v = this.dataSource(@"DRABETRONationalities");
-                    _DRABETRONationalities_qr = ((global::Dynamics.AX.Application.FormDataSource)v).queryRun() as global::Dynamics.AX.Application.QueryRun;
+                    _DRABETRONationalities_qr = ((global::Microsoft.Dynamics.Ax.Xpp.FormDataSource)v).queryRun() as global::Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return _DRABETRONationalities_qr;

@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         internal static Form
-        __InitializeExtDesign([System.Runtime.InteropServices.In] Dynamics.AX.Application.FormRun loc_formRun)
+        __InitializeExtDesign([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormRun loc_formRun)
         {
             bool flag = false;
             Form returnValue;

@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.LabelHelper;
     using Microsoft.Dynamics.Ax.Xpp.Attributes;
     using System.Runtime.InteropServices;
 
@@ -22,9 +21,9 @@ namespace Dynamics.AX.Application.Forms
         private Dynamics.AX.Application.DRABETROPublicHolidays _DRABETROPublicHolidays;
         public FormDataSource DRABETROPublicHolidays_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::Query _DRABETROPublicHolidays_q;
+        private global::Microsoft.Dynamics.Ax.Xpp.Query _DRABETROPublicHolidays_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private global::QueryRun _DRABETROPublicHolidays_qr;
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun _DRABETROPublicHolidays_qr;
         public Form form;
         public DRABETROPublicHolidays element;
         private xArgs xArgs;
@@ -180,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private global::Query DRABETROPublicHolidays_q
+        private global::Microsoft.Dynamics.Ax.Xpp.Query DRABETROPublicHolidays_q
         {
             get
             {
@@ -189,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
                 if (this._DRABETROPublicHolidays_q == null)
                 {
                     FormObjectSet dataSource = this.dataSource("DRABETROPublicHolidays");
-                    this._DRABETROPublicHolidays_q = ((FormDataSource)dataSource).query() as global::Query;
+                    this._DRABETROPublicHolidays_q = ((FormDataSource)dataSource).query() as global::Microsoft.Dynamics.Ax.Xpp.Query;
                 }
                 return this._DRABETROPublicHolidays_q;
             }
@@ -199,7 +198,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private global::QueryRun DRABETROPublicHolidays_qr
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun DRABETROPublicHolidays_qr
         {
             get
             {
@@ -208,7 +207,7 @@ namespace Dynamics.AX.Application.Forms
                 if (this._DRABETROPublicHolidays_qr == null)
                 {
                     FormObjectSet dataSource = this.dataSource("DRABETROPublicHolidays");
-                    this._DRABETROPublicHolidays_qr = ((FormDataSource)dataSource).queryRun() as global::QueryRun;
+                    this._DRABETROPublicHolidays_qr = ((FormDataSource)dataSource).queryRun() as global::Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
                 return this._DRABETROPublicHolidays_qr;
             }

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.Forms
             /// attachment display, control visibility and the unposted counters for that record,
             /// then refreshes the dependent data sources.
             /// </summary>
-            public override int active()
+            public int activeInternal()
             {
                 bool entered = false;
                 try

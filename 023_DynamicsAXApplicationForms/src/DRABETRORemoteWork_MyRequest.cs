@@ -501,5 +501,11 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate alw;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate alx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aly;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate alz;
     }
 }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
 /// <summary>
 /// The DRABETROShiftRequestType class handles events raised by the DRABETROShiftRequestType form.
 /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.XppClass)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class DRABETROShiftRequestType : FormRun
     {
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __RunPrePostHandler;

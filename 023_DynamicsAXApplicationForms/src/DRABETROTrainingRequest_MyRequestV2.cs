@@ -7,12 +7,12 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     #endregion
     
-    public partial class DRABETROTrainingRequest_MyRequestV2 : Dynamics.AX.Application.FormRun
+    public partial class DRABETROTrainingRequest_MyRequestV2 : Microsoft.Dynamics.Ax.Xpp.FormRun
     {
         #region Data source declarations
         
         
-        private partial class DRABETROBusinessTripRequest : Dynamics.AX.Application.FormDataSource
+        private partial class DRABETROBusinessTripRequest : Microsoft.Dynamics.Ax.Xpp.FormDataSource
         {
             
             #region Method executeQuery

@@ -759,6 +759,18 @@ public partial class DRABETROTrainings_MyRequest : FormRun
         }
 
         [DebuggerHidden]
+        public void create()
+        {
+            create(default(bool), true);
+        }
+
+        [DebuggerHidden]
+        public void create(bool _append)
+        {
+            create(_append, false);
+        }
+
+        [DebuggerHidden]
         public override void create(bool _append, bool _clear = true)
         {
             if (_clear)

@@ -746,6 +746,12 @@ namespace Dynamics.AX.Application.Forms
             return getType2;
         }
 
+        [DebuggerHidden]
+        public void print(bool _autoPrint, PrintMedium _printMedium)
+        {
+            print(_autoPrint, _printMedium, default(string), false, false, true);
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden]
         [OptionalParameterGeneratedMethod]

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     /// <summary>
     /// The <c>DRABETROWorkflowReset</c> class is the base class for the <c>DRABETROWorkflowReset</c> form.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.FormRun)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class DRABETROWorkflowReset : FormRun
     {
         #region ID Constants

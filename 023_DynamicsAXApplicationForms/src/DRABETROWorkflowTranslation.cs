@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 	using global::Dynamics.AX.Application.Properties;
 	
 	[global::Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(1))]
-	public  class DRABETROWorkflowTranslation : global::Dynamics.AX.Application.FormRun
+	public  class DRABETROWorkflowTranslation : global::Microsoft.Dynamics.Ax.Xpp.FormRun
 	{
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int aug;
@@ -562,7 +562,7 @@ namespace Dynamics.AX.Application.Forms
 		/// FormGroup in the design; if it is missing, the cast returns null and the next call
 		/// throws.
 		/// </summary>
-		internal static Form __InitializeExtDesign([global::System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.FormRun formRun)
+		internal static Form __InitializeExtDesign([global::System.Runtime.InteropServices.InAttribute()] global::Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
 		{
 			bool scopeEntered = false;
 			

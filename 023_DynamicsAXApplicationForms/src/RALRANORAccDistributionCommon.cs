@@ -962,6 +962,18 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
+            [DebuggerHidden]
             public override void create(bool _append, bool forceAddRecordToCache = true)
             {
                 if (forceAddRecordToCache)

@@ -236,5 +236,11 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate blr;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bls;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate blt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate blu;
     }
 }

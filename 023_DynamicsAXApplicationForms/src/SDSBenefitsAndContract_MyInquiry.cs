@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
 	/// <summary>
 	///   <para>Self-service inquiry form that lists the benefits and contract information of the current worker.</para>
 	/// </summary>
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormRun)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public class SDSBenefitsAndContract_MyInquiry : FormRun
 	{
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerType(CompilerElementType.InteropClass3)]
+    [CompilerType(CompilerElementType.Form)]
     public class SDSBusinessTripModifyReqFactBox : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -448,5 +448,17 @@ namespace Dynamics.AX.Application.Forms
 				range2.status(RangeStatus.Hidden);
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpk;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpl;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpm;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpn;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpo;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpp;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dpq;
 	}
 }

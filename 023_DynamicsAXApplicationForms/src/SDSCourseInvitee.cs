@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application.Forms
         partReferenceControl.name("__Generated_FormPart_WorkerDimensionMP");
         partReferenceControl.name("__Generated_FormPart_WorkerDimensionMP");
         partReferenceControl.targetName("MPWorkerDimensionFormPart");
-        partReferenceControl.parmRunMode((FormPartControlRunMode) global::Global.symbol2Enum(global::Global.enumName2Id("FormPartControlRunMode"), "Local"));
+        partReferenceControl.parmRunMode((FormPartControlRunMode) global::Dynamics.AX.Application.Global.symbol2Enum(global::Dynamics.AX.Application.Global.enumName2Id("FormPartControlRunMode"), "Local"));
         partReferenceControl.datasource("SDSCourseInvitee");
         partReferenceControl.datasourceRelation("SDSCourseInvitee.HCMWorker");
         _formLocal = _form;

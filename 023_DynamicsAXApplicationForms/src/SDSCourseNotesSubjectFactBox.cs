@@ -33,8 +33,8 @@ namespace Dynamics.AX.Application.Forms
         public SDSCourseNotesSubjectFactBox()
         {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args;
-            args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args;
+            args = new Dynamics.AX.Application.Args();
             ((Microsoft.Dynamics.Ax.Xpp.xArgs) args).name("SDSCourseNotesSubjectFactBox");
             this.__SetupArgs(args);
         }
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSCourseNotesSubjectFactBox.xpp", "Dynamics.AX.Application.Forms.SDSCourseNotesSubjectFactBox+HcmCourseNotes::init", 14);
                     recursive = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSCourseNotesSubjectFactBox.init", 1, "Brivanor");
                     base.init();
-                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.HcmCourseNotes.__k_NotesType_ID).value(Microsoft.Dynamics.Ax.Xpp.Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.HrmCourseNotesType_Values.Topics));
+                    this.queryBuildDataSource().addRange(Dynamics.AX.Application.HcmCourseNotes.__k_NotesType_ID).value(Dynamics.AX.Application.Global.queryValue(Dynamics.AX.Application.ExtensibleEnumValues.HrmCourseNotesType_Values.Topics));
                 }
                 finally
                 {

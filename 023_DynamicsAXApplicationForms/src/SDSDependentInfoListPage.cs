@@ -9,10 +9,9 @@ namespace Dynamics.AX.Application.Forms
 	using Microsoft.Dynamics.Ax.Xpp.Designer.AxForm;
 	using Microsoft.Dynamics.Ax.Xpp.Delegates;
 	using Microsoft.Dynamics.Ax.Xpp.FormsEngine;
-	using Microsoft.Dynamics.Ax.Xpp.FormsEngine.Types;
 	using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 	
-	[CompilerTypeAttribute(CompilerElementType.XppForm)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class SDSDependentInfoListPage : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]public static readonly int classId;

@@ -694,6 +694,12 @@ namespace Dynamics.AX.Application.Forms
         }
         }
 
+        [DebuggerHidden]
+        public void updateDimensionControls(long _d)
+        {
+            updateDimensionControls(_d, false);
+        }
+
         /// <summary>
         /// With _update true, the passed _d is ignored and replaced by the current default
         /// dimension. This happens before dispatch, so chained extensions also see the replaced
@@ -736,5 +742,20 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+
+
+
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awj;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awk;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awl;
+     public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awm;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awn;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awo;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awp;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate awr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aws;
     }
 }

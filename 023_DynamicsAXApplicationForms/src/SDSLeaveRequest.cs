@@ -7,7 +7,7 @@ using Microsoft.Dynamics.AX.Data.Core;
 
 namespace Dynamics.AX.Application.Forms
 {
-	public partial class SDSLeaveRequest : Microsoft.Dynamics.AX.FormsEngine.FormRun
+	public partial class SDSLeaveRequest : Microsoft.Dynamics.Ax.Xpp.FormRun
 	{
 		[GeneratedCodeAttribute("xppc", "7.0.0.0")]
 		public override void __InitMember()

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.AX.Xpp.AxShared;
 
-    [CompilerTypeAttribute(CompilerElementType.FormCore)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class SDSLeaveReturnRequestDrop : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

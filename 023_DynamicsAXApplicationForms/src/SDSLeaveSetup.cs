@@ -66,6 +66,18 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSLeaveSetup.xpp", "Dynamics.AX.Application.Forms.SDSLeaveSetup::enableThirdPartyReport", 215U);
             }
         }
+        [DebuggerHidden]
+        public SysLookupMultiSelectCtrl parmAllLeaveNaturesMultiSelectCtrl()
+        {
+            return parmAllLeaveNaturesMultiSelectCtrl(default(SysLookupMultiSelectCtrl), true);
+        }
+
+        [DebuggerHidden]
+        public SysLookupMultiSelectCtrl parmAllLeaveNaturesMultiSelectCtrl(SysLookupMultiSelectCtrl _allLeaveNatureMultiSelectCtrl)
+        {
+            return parmAllLeaveNaturesMultiSelectCtrl(_allLeaveNatureMultiSelectCtrl, false);
+        }
+
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DebuggerHidden()]

@@ -214,6 +214,18 @@ namespace Dynamics.AX.Application.Forms
                 element = form;
             }
 
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public override void create([In] bool _append, [In, DefaultParameterValue(true)] bool _useDefaultAppend)
             {

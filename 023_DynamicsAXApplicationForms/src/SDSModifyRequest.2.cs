@@ -60,6 +60,18 @@ public partial class SDSModifyRequest
 		{
 		}
 
+		[DebuggerHidden]
+		public void create()
+		{
+		    create(default(bool), true);
+		}
+
+		[DebuggerHidden]
+		public void create(bool _append)
+		{
+		    create(_append, false);
+		}
+
 		/// <summary>
 		/// When an extension subscribes to create, the call goes through the chain-of-command
 		/// manager. Otherwise the local body runs directly.

@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application.Forms
 {
-	[CompilerTypeAttribute(CompilerElementType.FormProxy)]
+	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class SDSOpenCourseListPage : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (isCourseOpenForRegistrationPostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen._Post);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(ReturnValue);
 					isCourseOpenForRegistrationPostHandler(xppPrePostArgs);
 					ReturnValue = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application.Forms
 					}
 					if (initPostHandler != null)
 					{
-						xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen._Post);
+						xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 						initPostHandler(xppPrePostArgs);
 					}
 				}
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 				if (closePostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen._Post);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					closePostHandler(xppPrePostArgs);
 				}
 			}
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application.Forms
 				if (taskPostHandler != null)
 				{
 					xppPrePostArgs.setArg(@"_taskId", _taskId);
-					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen._Post);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(ReturnValue);
 					taskPostHandler(xppPrePostArgs);
 					ReturnValue = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());

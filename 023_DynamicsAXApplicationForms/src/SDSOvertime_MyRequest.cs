@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType(CompilerElementType.ClassForm)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerType(CompilerElementType.Form)]
     public partial class SDSOvertime_MyRequest : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

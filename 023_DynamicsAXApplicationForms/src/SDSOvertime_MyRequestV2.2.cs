@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         
-        public bool isWorkerTeamMember(
+        public bool doIsWorkerTeamMember(
                                        [System.Runtime.InteropServices.In] 
                                        long _selectedWorker)
         {

@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application.Forms
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Metadata.Service;
     using System;
-    using Microsoft.Dynamics.Ax.Xpp.Query;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 
@@ -165,6 +164,16 @@ namespace Dynamics.AX.Application.Forms
             public SDSExcuseRequestDataSource(System.IntPtr _iClassPtr)
                 : base(_iClassPtr)
             {
+            }
+
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
             }
 
             /// <summary>

@@ -579,5 +579,14 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ede;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edf;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edg;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edi;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate edj;
     }
 }

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class SDSParameters : FormRun
     {
-    private partial class SDSGanttColorTable : FormDataSource
+    private partial class SDSGanttColorTableDataSource : FormDataSource
     {
         /// <summary>
         /// Paints each Gantt colour row in the colour it stores. The options are set before the

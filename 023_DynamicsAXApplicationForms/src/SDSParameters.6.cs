@@ -11,12 +11,6 @@ namespace Dynamics.AX.Application.Forms
         private partial class SDSUIPermission_Nature : FormIntControl
         {
             /// <summary>
-            /// Set only by the form when it builds this control; every lookup here reads the
-            /// current SDSUIPermission record through it.
-            /// </summary>
-            private SDSParameters form { get; set; }
-            
-            /// <summary>
             /// Lists the natures valid for the selected request type. The enum picked depends on
             /// RequestTableType, so the request type must be chosen before this lookup is opened.
             /// </summary>

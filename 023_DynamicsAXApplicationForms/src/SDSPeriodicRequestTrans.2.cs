@@ -372,6 +372,16 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             public override void create(
                 [In]
                 bool _append,

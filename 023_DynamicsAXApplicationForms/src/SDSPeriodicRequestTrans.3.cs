@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application.Forms {
                 }
                 this.__n94c64f38c8cd41aaf067bcc7();
             }
-            public override void __n94c64f38c8cd41aaf067bcc7() {
+            public void __n94c64f38c8cd41aaf067bcc7() {
                 bool publisher = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSPeriodicRequestTrans.xpp", "Dynamics.AX.Application.Forms.SDSPeriodicRequestTrans+SDSPeriodicRequestTransWorkers::initValue", 1046u);

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
     {
         private partial class DependentsDataSource : FormDataSource
         {
-            public override void initValue()
+            public void __n94c64f38c8cd41aaf067bcc7()
             {
                 base.initValue();
                 // Default the period to the current year

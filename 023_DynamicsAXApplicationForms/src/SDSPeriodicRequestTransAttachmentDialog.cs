@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormDesign)]
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public class SDSPeriodicRequestTransAttachmentDialog : FormRun
     {
         [DebuggerBrowsable(state:DebuggerBrowsableState.Never)]

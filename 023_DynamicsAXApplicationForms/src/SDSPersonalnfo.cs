@@ -18,18 +18,18 @@ namespace Dynamics.AX.Application.Forms
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private global::Dynamics.AX.Application.DRABETROPersonalInfo _SDSPersonalInfo;
-        public global::Dynamics.AX.Application.FormDataSource SDSPersonalInfo_ds;
+        public global::Microsoft.Dynamics.Ax.Xpp.FormDataSource SDSPersonalInfo_ds;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.Query _SDSPersonalInfo_q;
+        private global::Microsoft.Dynamics.Ax.Xpp.Query _SDSPersonalInfo_q;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private global::Dynamics.AX.Application.QueryRun _SDSPersonalInfo_qr;
-        public global::Dynamics.AX.Application.FormCommandButtonControl EditRecordButton;
-        public global::Dynamics.AX.Application.FormFunctionButtonControl EditDetailsButton;
-        public global::Dynamics.AX.Application.FormButtonGroupControl ListGroup;
-        public global::Dynamics.AX.Application.FormTabPageControl TabPageDetails;
-        public global::Dynamics.AX.Application.FormTabPageControl TabPageGrid;
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun _SDSPersonalInfo_qr;
+        public global::Microsoft.Dynamics.Ax.Xpp.FormCommandButtonControl EditRecordButton;
+        public global::Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl EditDetailsButton;
+        public global::Microsoft.Dynamics.Ax.Xpp.FormButtonGroupControl ListGroup;
+        public global::Microsoft.Dynamics.Ax.Xpp.FormTabPageControl TabPageDetails;
+        public global::Microsoft.Dynamics.Ax.Xpp.FormTabPageControl TabPageGrid;
         public Form form;
         public SDSPersonalnfo element;
         private xArgs xArgs;
@@ -194,14 +194,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private global::Dynamics.AX.Application.Query SDSPersonalInfo_q
+        private global::Microsoft.Dynamics.Ax.Xpp.Query SDSPersonalInfo_q
         {
             get
             {
                 if (this._SDSPersonalInfo_q == null)
                 {
                     FormObjectSet dataSourceObject = this.dataSource("SDSPersonalInfo");
-                    this._SDSPersonalInfo_q = ((FormDataSource) dataSourceObject).query() as global::Dynamics.AX.Application.Query;
+                    this._SDSPersonalInfo_q = ((FormDataSource) dataSourceObject).query() as global::Microsoft.Dynamics.Ax.Xpp.Query;
                 }
                 return this._SDSPersonalInfo_q;
             }
@@ -211,14 +211,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private global::Dynamics.AX.Application.QueryRun SDSPersonalInfo_qr
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun SDSPersonalInfo_qr
         {
             get
             {
                 if (this._SDSPersonalInfo_qr == null)
                 {
                     FormObjectSet dataSourceObject = this.dataSource("SDSPersonalInfo");
-                    this._SDSPersonalInfo_qr = ((FormDataSource) dataSourceObject).queryRun() as global::Dynamics.AX.Application.QueryRun;
+                    this._SDSPersonalInfo_qr = ((FormDataSource) dataSourceObject).queryRun() as global::Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
                 return this._SDSPersonalInfo_qr;
             }

@@ -741,5 +741,8 @@ namespace Dynamics.AX.Application.Forms
             __InitFields();
             __SetupArgs(_xArgs);
         }
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ama;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate amb;
     }
 }

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class SDSRemoteWork_MyRequest : FormRun
     {
-        private partial class SDSDependentReqDetails : FormDataSource
+        private partial class SDSDependentReqDetailsDataSource : FormDataSource
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private SDSRemoteWork_MyRequest _form;
@@ -41,17 +41,17 @@ namespace Dynamics.AX.Application.Forms
             /// Constructor used by the form runtime; form and element both refer to the owning
             /// form.
             /// </summary>
-            public SDSDependentReqDetails(IntPtr _handle, object _formRun) : base(_handle)
+            public SDSDependentReqDetailsDataSource(IntPtr _handle, object _formRun) : base(_handle)
             {
                 form = (SDSRemoteWork_MyRequest)_formRun;
                 element = form;
             }
 
-            public SDSDependentReqDetails()
+            public SDSDependentReqDetailsDataSource()
             {
             }
 
-            public SDSDependentReqDetails(IntPtr _handle) : base(_handle)
+            public SDSDependentReqDetailsDataSource(IntPtr _handle) : base(_handle)
             {
             }
 

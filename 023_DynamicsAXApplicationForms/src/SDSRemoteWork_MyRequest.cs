@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 namespace Dynamics.AX.Application.Forms
 {
     [
-    Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FRM)]
+    Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class SDSRemoteWork_MyRequest : FormRun
     {
         public NumberSeqFormHandler formNumberSeqHandler;
@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application.Forms
 
         public void showImage()
         {
-            Dynamics.AX.Application.Image image = null;
+            Microsoft.Dynamics.Ax.Xpp.Image image = null;
             decimal imageHeight = 0;
             decimal imageWidth = 0;
             decimal aspectRatio = 0;

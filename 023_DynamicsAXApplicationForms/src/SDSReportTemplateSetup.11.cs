@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public SignatureFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl _build, Microsoft.Dynamics.AX.FormsEngine.FormRun _formRun) : base(_build, _formRun)
+            public SignatureFileUpload(Microsoft.Dynamics.Ax.Xpp.FormBuildControl _build, Microsoft.Dynamics.Ax.Xpp.FormRun _formRun) : base(_build, _formRun)
             {
                 this.form = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup)_formRun;
                 this.element = this.form;

@@ -293,10 +293,10 @@ namespace Dynamics.AX.Application.Forms
                     // Delegate.Combine appends rather than replaces, so handlers already attached
                     // to the control keep firing. Running init twice on the same instance would
                     // attach this handler twice.
-                    this.dci.notifyUploadCompleted = (Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dci.notifyUploadCompleted, new Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType(this.HeaderUploadCompleted));
-                    this.dck.notifyUploadCompleted = (Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dck.notifyUploadCompleted, new Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType(this.FooterUploadCompleted));
-                    this.dcm.notifyUploadCompleted = (Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dcm.notifyUploadCompleted, new Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType(this.SignatureUploadCompleted));
-                    this.dco.notifyUploadCompleted = (Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dco.notifyUploadCompleted, new Microsoft.Dynamics.AX.FormsEngine.FileUpload.notifyUploadCompletedType(this.StampUploadCompleted));
+                    this.dci.notifyUploadCompleted = (Dynamics.AX.Application.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dci.notifyUploadCompleted, new Dynamics.AX.Application.FileUpload.notifyUploadCompletedType(this.HeaderUploadCompleted));
+                    this.dck.notifyUploadCompleted = (Dynamics.AX.Application.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dck.notifyUploadCompleted, new Dynamics.AX.Application.FileUpload.notifyUploadCompletedType(this.FooterUploadCompleted));
+                    this.dcm.notifyUploadCompleted = (Dynamics.AX.Application.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dcm.notifyUploadCompleted, new Dynamics.AX.Application.FileUpload.notifyUploadCompletedType(this.SignatureUploadCompleted));
+                    this.dco.notifyUploadCompleted = (Dynamics.AX.Application.FileUpload.notifyUploadCompletedType)System.Delegate.Combine(this.dco.notifyUploadCompleted, new Dynamics.AX.Application.FileUpload.notifyUploadCompletedType(this.StampUploadCompleted));
                     if (initPostEventHandler != null)
                     {
                         // The same args object is reused for the post event, re-marked as Post so
@@ -335,28 +335,28 @@ namespace Dynamics.AX.Application.Forms
                 global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SDSReportTemplateSetupDataSource ldsm = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SDSReportTemplateSetupDataSource)this.dataSource("SDSReportTemplateSetup");
                 this.SDSReportTemplateSetup_ds = ldsm;
                 int controlId = this.controlId("GridContainer");
-                Microsoft.Dynamics.AX.FormsEngine.FormGroupControl fd1 = (Microsoft.Dynamics.AX.FormsEngine.FormGroupControl)this.control(controlId);
+                Microsoft.Dynamics.Ax.Xpp.FormGroupControl fd1 = (Microsoft.Dynamics.Ax.Xpp.FormGroupControl)this.control(controlId);
                 this.GridContainer = fd1;
                 int controlId1 = this.controlId("VSplitter");
-                Microsoft.Dynamics.AX.FormsEngine.FormGroupControl fd2 = (Microsoft.Dynamics.AX.FormsEngine.FormGroupControl)this.control(controlId1);
+                Microsoft.Dynamics.Ax.Xpp.FormGroupControl fd2 = (Microsoft.Dynamics.Ax.Xpp.FormGroupControl)this.control(controlId1);
                 this.VSplitter = fd2;
                 int controlId2 = this.controlId("Setup");
-                Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl fd3 = (Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl)this.control(controlId2);
+                Microsoft.Dynamics.Ax.Xpp.FormTabPageControl fd3 = (Microsoft.Dynamics.Ax.Xpp.FormTabPageControl)this.control(controlId2);
                 this.Setup = fd3;
                 int controlId3 = this.controlId("SDSReportTemplateSetup_NotesHeader_Ar");
-                Microsoft.Dynamics.AX.FormsEngine.FormStringControl fd4 = (Microsoft.Dynamics.AX.FormsEngine.FormStringControl)this.control(controlId3);
+                Microsoft.Dynamics.Ax.Xpp.FormStringControl fd4 = (Microsoft.Dynamics.Ax.Xpp.FormStringControl)this.control(controlId3);
                 this.SDSReportTemplateSetup_NotesHeader_Ar = fd4;
                 int controlId4 = this.controlId("Allowances");
-                Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl fd5 = (Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl)this.control(controlId4);
+                Microsoft.Dynamics.Ax.Xpp.FormTabPageControl fd5 = (Microsoft.Dynamics.Ax.Xpp.FormTabPageControl)this.control(controlId4);
                 this.Allowances = fd5;
                 int controlId5 = this.controlId("SigningAuthority");
-                Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl fd6 = (Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl)this.control(controlId5);
+                Microsoft.Dynamics.Ax.Xpp.FormTabPageControl fd6 = (Microsoft.Dynamics.Ax.Xpp.FormTabPageControl)this.control(controlId5);
                 this.SigningAuthority = fd6;
                 int controlId6 = this.controlId("Image");
-                Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl fd7 = (Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl)this.control(controlId6);
+                Microsoft.Dynamics.Ax.Xpp.FormTabPageControl fd7 = (Microsoft.Dynamics.Ax.Xpp.FormTabPageControl)this.control(controlId6);
                 this.Image = fd7;
                 int controlId7 = this.controlId("ReportHeader");
-                Microsoft.Dynamics.AX.FormsEngine.FormWindowControl fd8 = (Microsoft.Dynamics.AX.FormsEngine.FormWindowControl)this.control(controlId7);
+                Microsoft.Dynamics.Ax.Xpp.FormWindowControl fd8 = (Microsoft.Dynamics.Ax.Xpp.FormWindowControl)this.control(controlId7);
                 this.ReportHeader = fd8;
                 int controlId8 = this.controlId("HeaderFileUpload");
                 global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.HeaderFileUpload ldsm1 = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.HeaderFileUpload)this.control(controlId8);
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application.Forms
                 // dcj is the header remove button.
                 this.dcj = ldsm2;
                 int controlId10 = this.controlId("ReportFooter");
-                Microsoft.Dynamics.AX.FormsEngine.FormWindowControl fd9 = (Microsoft.Dynamics.AX.FormsEngine.FormWindowControl)this.control(controlId10);
+                Microsoft.Dynamics.Ax.Xpp.FormWindowControl fd9 = (Microsoft.Dynamics.Ax.Xpp.FormWindowControl)this.control(controlId10);
                 this.ReportFooter = fd9;
                 int controlId11 = this.controlId("FooterFileUpload");
                 global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.FooterFileUpload ldsm3 = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.FooterFileUpload)this.control(controlId11);
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application.Forms
                 // dcl is the footer remove button.
                 this.dcl = ldsm4;
                 int controlId13 = this.controlId("ReportSignature");
-                Microsoft.Dynamics.AX.FormsEngine.FormWindowControl fd10 = (Microsoft.Dynamics.AX.FormsEngine.FormWindowControl)this.control(controlId13);
+                Microsoft.Dynamics.Ax.Xpp.FormWindowControl fd10 = (Microsoft.Dynamics.Ax.Xpp.FormWindowControl)this.control(controlId13);
                 this.ReportSignature = fd10;
                 int controlId14 = this.controlId("SignatureFileUpload");
                 global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SignatureFileUpload ldsm5 = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SignatureFileUpload)this.control(controlId14);
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application.Forms
                 // dcn is the signature remove button.
                 this.dcn = ldsm6;
                 int controlId16 = this.controlId("ReportStamp");
-                Microsoft.Dynamics.AX.FormsEngine.FormWindowControl fd11 = (Microsoft.Dynamics.AX.FormsEngine.FormWindowControl)this.control(controlId16);
+                Microsoft.Dynamics.Ax.Xpp.FormWindowControl fd11 = (Microsoft.Dynamics.Ax.Xpp.FormWindowControl)this.control(controlId16);
                 this.ReportStamp = fd11;
                 int controlId17 = this.controlId("StampFileUpload");
                 global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.StampFileUpload ldsm7 = (global::Dynamics.AX.Application.Forms.SDSReportTemplateSetup.StampFileUpload)this.control(controlId17);
@@ -400,10 +400,10 @@ namespace Dynamics.AX.Application.Forms
                 // dcp is the stamp remove button.
                 this.dcp = ldsm8;
                 int controlId19 = this.controlId("label");
-                Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl fd12 = (Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl)this.control(controlId19);
+                Microsoft.Dynamics.Ax.Xpp.FormTabPageControl fd12 = (Microsoft.Dynamics.Ax.Xpp.FormTabPageControl)this.control(controlId19);
                 this.label = fd12;
                 int controlId20 = this.controlId("QRCodeSetup");
-                Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl fd13 = (Microsoft.Dynamics.AX.FormsEngine.FormTabPageControl)this.control(controlId20);
+                Microsoft.Dynamics.Ax.Xpp.FormTabPageControl fd13 = (Microsoft.Dynamics.Ax.Xpp.FormTabPageControl)this.control(controlId20);
                 this.QRCodeSetup = fd13;
             }
             finally
@@ -479,25 +479,25 @@ namespace Dynamics.AX.Application.Forms
         /// Factory methods for the typed upload controls. Each one passes the owning FormRun, so
         /// the control can reach the form's record.
         /// </summary>
-        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.HeaderFileUpload __createHeaderFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl build, Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.HeaderFileUpload __createHeaderFileUpload(Microsoft.Dynamics.Ax.Xpp.FormBuildControl build, Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
             Dynamics.AX.Application.Forms.SDSReportTemplateSetup.HeaderFileUpload control = new Dynamics.AX.Application.Forms.SDSReportTemplateSetup.HeaderFileUpload(build, formRun);
             return control;
         }
 
-        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.FooterFileUpload __createFooterFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl build, Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.FooterFileUpload __createFooterFileUpload(Microsoft.Dynamics.Ax.Xpp.FormBuildControl build, Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
             Dynamics.AX.Application.Forms.SDSReportTemplateSetup.FooterFileUpload control = new Dynamics.AX.Application.Forms.SDSReportTemplateSetup.FooterFileUpload(build, formRun);
             return control;
         }
 
-        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SignatureFileUpload __createSignatureFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl build, Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SignatureFileUpload __createSignatureFileUpload(Microsoft.Dynamics.Ax.Xpp.FormBuildControl build, Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
             Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SignatureFileUpload control = new Dynamics.AX.Application.Forms.SDSReportTemplateSetup.SignatureFileUpload(build, formRun);
             return control;
         }
 
-        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.StampFileUpload __createStampFileUpload(Microsoft.Dynamics.AX.FormsEngine.FormBuildControl build, Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        private Dynamics.AX.Application.Forms.SDSReportTemplateSetup.StampFileUpload __createStampFileUpload(Microsoft.Dynamics.Ax.Xpp.FormBuildControl build, Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
             Dynamics.AX.Application.Forms.SDSReportTemplateSetup.StampFileUpload control = new Dynamics.AX.Application.Forms.SDSReportTemplateSetup.StampFileUpload(build, formRun);
             return control;
@@ -522,7 +522,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._SDSReportTemplateSetup == null)
                 {
-                    Microsoft.Dynamics.AX.FormsEngine.FormObjectSet fobjset = this.dataSource("SDSReportTemplateSetup");
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet fobjset = this.dataSource("SDSReportTemplateSetup");
                     // Without the data source this returns a new, unsaved buffer and does not
                     // cache it. Every access then gets a different empty record, and writes to it
                     // are lost.
@@ -555,8 +555,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._SDSReportTemplateSetup_q == null)
                 {
-                    Microsoft.Dynamics.AX.FormsEngine.FormObjectSet fobjset = this.dataSource("SDSReportTemplateSetup");
-                    this._SDSReportTemplateSetup_q = ((Microsoft.Dynamics.AX.FormsEngine.FormDataSource)fobjset).query() as Query;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet fobjset = this.dataSource("SDSReportTemplateSetup");
+                    this._SDSReportTemplateSetup_q = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)fobjset).query() as Query;
                 }
 
                 return this._SDSReportTemplateSetup_q;
@@ -578,8 +578,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._SDSReportTemplateSetup_qr == null)
                 {
-                    Microsoft.Dynamics.AX.FormsEngine.FormObjectSet fobjset = this.dataSource("SDSReportTemplateSetup");
-                    this._SDSReportTemplateSetup_qr = ((Microsoft.Dynamics.AX.FormsEngine.FormDataSource)fobjset).queryRun() as Microsoft.Dynamics.Ax.Xpp.QueryRun;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet fobjset = this.dataSource("SDSReportTemplateSetup");
+                    this._SDSReportTemplateSetup_qr = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource)fobjset).queryRun() as Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return this._SDSReportTemplateSetup_qr;
@@ -626,15 +626,15 @@ namespace Dynamics.AX.Application.Forms
         /// hidden upload control inside each of the four image buttons. It is called from
         /// initImplementation before base.init.
         /// </summary>
-        internal static Microsoft.Dynamics.AX.FormsEngine.Form __InitializeExtDesign([System.Runtime.InteropServices.In()] Microsoft.Dynamics.AX.FormsEngine.FormRun formRun)
+        internal static Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
             bool disposeCoCPublishing = false;
-            Microsoft.Dynamics.AX.FormsEngine.Form ret;
+            Microsoft.Dynamics.Ax.Xpp.Form ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_SDSReportTemplateSetup.xpp", "Dynamics.AX.Application.Forms.SDSReportTemplateSetup::__InitializeExtDesign", 339);
                 disposeCoCPublishing = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:SDSReportTemplateSetup.__InitializeExtDesign", 1, "Brivanor");
-                Microsoft.Dynamics.AX.FormsEngine.Form form = formRun.form();
+                Microsoft.Dynamics.Ax.Xpp.Form form = formRun.form();
                 FormBuildDesign designBuild = null;
                 FormBuildControl controlBuild = null;
                 FormBuildDataSource dataSourceBuild = null;
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application.Forms
                 // slot: header 662x92, footer 662x64, signature and stamp 152x78.
                 fileUploadBuild.fileTypesAccepted("image/*");
                 fileUploadBuild.browseText(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS117211"));
-                fileUploadBuild.style((Microsoft.Dynamics.AX.FormsEngine.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
+                fileUploadBuild.style((Dynamics.AX.Application.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
                 // Header slot: at most 662 wide and 92 high.
                 fileUploadBuild.imageMaxWidth(662);
                 fileUploadBuild.imageMaxHeight(92);
@@ -682,7 +682,7 @@ namespace Dynamics.AX.Application.Forms
                 fileUploadBuild.RegisterXppILImplementation("Forms.SDSReportTemplateSetup+FormControl.FooterFileUpload");
                 fileUploadBuild.fileTypesAccepted("image/*");
                 fileUploadBuild.browseText(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS117211"));
-                fileUploadBuild.style((Microsoft.Dynamics.AX.FormsEngine.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
+                fileUploadBuild.style((Dynamics.AX.Application.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
                 // The footer shares the header width of 662 but is limited to 64 high.
                 fileUploadBuild.imageMaxWidth(662);
                 fileUploadBuild.imageMaxHeight(64);
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application.Forms
                 fileUploadBuild.RegisterXppILImplementation("Forms.SDSReportTemplateSetup+FormControl.SignatureFileUpload");
                 fileUploadBuild.fileTypesAccepted("image/*");
                 fileUploadBuild.browseText(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS117211"));
-                fileUploadBuild.style((Microsoft.Dynamics.AX.FormsEngine.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
+                fileUploadBuild.style((Dynamics.AX.Application.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
                 // Signature and stamp share the same 152x78 limit.
                 fileUploadBuild.imageMaxWidth(152);
                 fileUploadBuild.imageMaxHeight(78);
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application.Forms
                 fileUploadBuild.RegisterXppILImplementation("Forms.SDSReportTemplateSetup+FormControl.StampFileUpload");
                 fileUploadBuild.fileTypesAccepted("image/*");
                 fileUploadBuild.browseText(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS117211"));
-                fileUploadBuild.style((Microsoft.Dynamics.AX.FormsEngine.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
+                fileUploadBuild.style((Dynamics.AX.Application.FileUploadStyle)Global.symbol2Enum(Global.enumName2Id("FileUploadStyle"), "Minimal"));
                 fileUploadBuild.imageMaxWidth(152);
                 fileUploadBuild.imageMaxHeight(78);
                 fileUploadBuild.RegisterXppILImplementation("Forms.SDSReportTemplateSetup+FormControl.StampFileUpload");

@@ -1648,6 +1648,18 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             [DebuggerHidden()]
             public override void create([In]bool _append, [In, DefaultParameterValue(true)]bool _appendIsDefault)
             {
@@ -2522,6 +2534,18 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             [DebuggerHidden()]
             public override void create([In]bool _append, [In, DefaultParameterValue(true)]bool _appendIsDefault)
             {
@@ -2887,6 +2911,18 @@ namespace Dynamics.AX.Application.Forms
 
             public ShiftRequestSwapLinesDataSource(IntPtr _handle) : base(_handle)
             {
+            }
+
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
             }
 
             [DebuggerHidden()]

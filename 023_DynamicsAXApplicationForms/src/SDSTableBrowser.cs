@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application.Forms
 {
-    [CompilerTypeAttribute(CompilerElementType.FormRun)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class SDSTableBrowser : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         /// true if the worker is in the team workers list; otherwise, false.
         /// </returns>
-        public bool isWorkerTeamMember(long _selectedWorker)
+        public bool cns(long _selectedWorker)
         {
             XppPrePostArgs XppPrePostArgs = null;
             bool ret_ret;

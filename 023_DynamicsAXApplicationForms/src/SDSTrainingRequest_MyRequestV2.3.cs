@@ -173,6 +173,18 @@ namespace Dynamics.AX.Application.Forms
 			}
 
 			[DebuggerHidden]
+			public void create()
+			{
+			    create(default(bool), true);
+			}
+
+			[DebuggerHidden]
+			public void create(bool _append)
+			{
+			    create(_append, false);
+			}
+
+			[DebuggerHidden]
 			public override void create(bool _append, [Optional, DefaultParameterValue(true)] bool _createLocked)
 			{
 				// A locked create never appends, so _append is cleared first. Both the extension

@@ -489,5 +489,14 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSTravelExpenseClaimRequest_MyRequest.xpp", "Dynamics.AX.Application.Forms.SDSTravelExpenseClaimRequest_MyRequest::initializeQuery", 392u);
             }
         }
+
+
+
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eiz;
+      public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eja;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ejb;
+       public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ejc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ejd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate eje;
     }
 }

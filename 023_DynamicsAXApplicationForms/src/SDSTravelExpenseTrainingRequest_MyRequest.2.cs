@@ -13,11 +13,10 @@ using Microsoft.Dynamics.Axapta.Foundation.Data.BuildDesign.FormControls.DesignC
 using Microsoft.Dynamics.Axapta.Foundation.Data.Attributes;
 using Microsoft.Dynamics.Axapta.Foundation.Data.BuildDesign.Properties;
 using Microsoft.Dynamics.AX.Foundation;
-using Microsoft.Dynamics.AX.Foundation.Types;
 
 namespace Dynamics.AX.Application.Forms
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormRun)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class SDSTravelExpenseTrainingRequest_MyRequest : FormRun
     {
         private partial class ss 
@@ -47,6 +46,18 @@ namespace Dynamics.AX.Application.Forms
             {
             }
             
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             [DebuggerHidden]
             public override void create(bool _append, bool _appendIsDefault = true)
             {

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application.Forms
 		/// init runs, or with an empty list, the result is false. Handlers running after the method
 		/// can override the result.
 		/// </summary>
-		public bool isWorkerTeamMember(long _selectedWorker)
+		public bool doIsWorkerTeamMember(long _selectedWorker)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
 			HcmPositionHierarchy hcmPositionHierarchy = null;
@@ -424,5 +424,17 @@ namespace Dynamics.AX.Application.Forms
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxForm_SDSTravelExpenseTripRequest_MyRequest.xpp", "Dynamics.AX.Application.Forms.SDSTravelExpenseTripRequest_MyRequest::initializeQuery", 382u);
 			}
 		}
+
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate der;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate des;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate det;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate deu;
+
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dev;
+    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dew;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dex;
+	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dey;
 	}
 }

@@ -182,6 +182,18 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
+            [DebuggerHidden]
+            public void create()
+            {
+                create(default(bool), true);
+            }
+
+            [DebuggerHidden]
+            public void create(bool _append)
+            {
+                create(_append, false);
+            }
+
             /// <summary>
             ///     Creates a new line in this data set.
             /// </summary>

@@ -25,8 +25,8 @@ namespace Dynamics.AX.Application.Forms
                         ("form:SDSTravelExpenseTripRequest_MyRequest.lookup", 1, "Brivanor");
                     // The lookup returns the request id into the calling control.
                     SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.SDSBusinessTripRequest.__k_SDSBusinessTripRequestId, _formControl);
-                    Dynamics.AX.Application.Query query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query().VerifyKernelClass();
-                    Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource1 = null;
+                    Microsoft.Dynamics.Ax.Xpp.Query query = (Microsoft.Dynamics.Ax.Xpp.Query)new Microsoft.Dynamics.Ax.Xpp.Query().VerifyKernelClass();
+                    Microsoft.Dynamics.Ax.Xpp.QueryBuildDataSource queryBuildDataSource1 = null;
                     queryBuildDataSource1 = query.addDataSource(Dynamics.AX.Application.SDSBusinessTripRequest.__k_SDSBusinessTripRequestId);
                     // The worker range uses the current header's worker, so the lookup follows
                     // whoever is selected on the form.

@@ -22,11 +22,11 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private QueryRun _SDSUserDevice_qr;
 
-        public global::Dynamics.AX.Application.Form form;
+        public global::Microsoft.Dynamics.Ax.Xpp.Form form;
 
         public SDSUserDevice element;
 
-        private global::Dynamics.AX.Application.xArgs xArgs;
+        private global::Microsoft.Dynamics.Ax.Xpp.xArgs xArgs;
         private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -53,14 +53,14 @@ namespace Dynamics.AX.Application.Forms
             set { _SDSUserDevice = value; }
         }
 
-        private global::Dynamics.AX.Application.Query SDSUserDevice_q
+        private global::Microsoft.Dynamics.Ax.Xpp.Query SDSUserDevice_q
         {
             get
             {
                 if (_SDSUserDevice_q is null)
                 {
                     var @as = this.dataSource("SDSUserDevice");
-                    _SDSUserDevice_q = ((FormDataSource)(object)@as).query() as global::Dynamics.AX.Application.Query;
+                    _SDSUserDevice_q = ((FormDataSource)(object)@as).query() as global::Microsoft.Dynamics.Ax.Xpp.Query;
                 }
 
                 return _SDSUserDevice_q;
@@ -69,14 +69,14 @@ namespace Dynamics.AX.Application.Forms
             set { _SDSUserDevice_q = value; }
         }
 
-        private global::Dynamics.AX.Application.QueryRun SDSUserDevice_qr
+        private global::Microsoft.Dynamics.Ax.Xpp.QueryRun SDSUserDevice_qr
         {
             get
             {
                 if (_SDSUserDevice_qr is null)
                 {
                     var @as = this.dataSource("SDSUserDevice");
-                    _SDSUserDevice_qr = ((FormDataSource)(object)@as).queryRun() as global::Dynamics.AX.Application.QueryRun;
+                    _SDSUserDevice_qr = ((FormDataSource)(object)@as).queryRun() as global::Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return _SDSUserDevice_qr;
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
             set { _SDSUserDevice_qr = value; }
         }
 
-        private void __SetupArgs(global::Dynamics.AX.Application.xArgs @as)
+        private void __SetupArgs(global::Microsoft.Dynamics.Ax.Xpp.xArgs @as)
         {
             this.xArgs = @as;
             if (this.xArgs.@object() == null)
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_SDSUserDevice.xpp", "Dynamics.AX.Application.Forms.SDSUserDevice::__InitializeExtDesign", 47u);
                 flag = ManagedSessionState.EnterPublisherScope("form:SDSUserDevice.__InitializeExtDesign", 1, "Brivanor");
-                global::Dynamics.AX.Application.Form form = ((xFormRun)formRun).form();
+                global::Microsoft.Dynamics.Ax.Xpp.Form form = ((xFormRun)formRun).form();
                 FormBuildDesign formBuildDesign = null;
                 FormBuildControl formBuildControl = null;
                 FormBuildDataSource formBuildDataSource = null;
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
             return result;
         }
 
-        public SDSUserDevice(global::Dynamics.AX.Application.xArgs @as)
+        public SDSUserDevice(global::Microsoft.Dynamics.Ax.Xpp.xArgs @as)
         {
             __InitFields();
             __SetupArgs(@as);

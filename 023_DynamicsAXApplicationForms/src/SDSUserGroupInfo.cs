@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
 
             #endregion
 
-            Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
             args.name("SDSUserGroupInfo");
             this.__SetupArgs(args);
         }
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (postInit_post_7 != null)
                     {
-                        args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.XppCalledWhen_Post);
+                        args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                         
                         #region Call Post Handler
 

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 namespace Dynamics.AX.Application.Forms
 {
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormRun)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class SDSUserGroupInfoSelectv1 : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

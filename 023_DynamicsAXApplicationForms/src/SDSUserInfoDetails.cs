@@ -88,13 +88,13 @@ namespace Dynamics.AX.Application.Forms
             base.init();
 
             Query query = new Query();
-            QueryBuildDataSource qbdsSDSUserGroupInfo = query.addDataSource(SDSUserGroupInfo.__k_SDSUserGroupInfoId);
-            qbdsSDSUserGroupInfo.addSelectionField(SDSUserGroupInfo.__k_UserGroupId_ID);
+            QueryBuildDataSource qbdsSDSUserGroupInfo = query.addDataSource(Dynamics.AX.Application.SDSUserGroupInfo.__k_SDSUserGroupInfoId);
+            qbdsSDSUserGroupInfo.addSelectionField(Dynamics.AX.Application.SDSUserGroupInfo.__k_UserGroupId_ID);
             this.groupFilterControl = SysLookupMultiSelectCtrl.constructWithQuery(
                 element,
                 this.groupFilterStringControl,
                 query, false,
-                new object[] { SDSUserGroupInfo.__k_SDSUserGroupInfoId, SDSUserGroupInfo.__k_UserGroupId_ID });
+                new object[] { Dynamics.AX.Application.SDSUserGroupInfo.__k_SDSUserGroupInfoId, Dynamics.AX.Application.SDSUserGroupInfo.__k_UserGroupId_ID });
         }
 
         /// <summary>

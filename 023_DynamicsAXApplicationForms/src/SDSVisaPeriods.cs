@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     
-    [CompilerTypeAttribute(CompilerElementType.Object)]
+    [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class SDSVisaPeriods : FormRun
     {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

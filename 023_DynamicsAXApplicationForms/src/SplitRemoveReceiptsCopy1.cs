@@ -86,6 +86,16 @@ namespace Dynamics.AX.Application.Forms
                 return docuRef;
             }
 
+            public bool detachDocsFromLine(long docuRefRecId)
+            {
+                return detachDocsFromLine(docuRefRecId, default(bool), true);
+            }
+
+            public bool detachDocsFromLine(long docuRefRecId, bool skipExpenseLineUpdate)
+            {
+                return detachDocsFromLine(docuRefRecId, skipExpenseLineUpdate, false);
+            }
+
             /// <summary>
             /// Detaches the line.
             /// </summary>

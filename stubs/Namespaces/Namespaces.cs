@@ -72,6 +72,7 @@ namespace Dynamics.AX.BankTypes { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Base { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.BusinessProcess { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.CaseManagement { internal static class NamespaceAnchor { } }
+namespace Dynamics.AX.Currency { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.DCF.Application { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Data { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.DevUtils.Application { internal static class NamespaceAnchor { } }
@@ -91,7 +92,9 @@ namespace Dynamics.AX.Framework.XSP.Tables { internal static class NamespaceAnch
 namespace Dynamics.AX.GeneralLedger { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Kernel { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Labor { internal static class NamespaceAnchor { } }
+namespace Dynamics.AX.Ledger { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.Metadata.Attributes { internal static class NamespaceAnchor { } }
+namespace Dynamics.AX.MPayroll { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.OnPremise { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.OnPremise.Forms { internal static class NamespaceAnchor { } }
 namespace Dynamics.AX.OnPremise.MapTables { internal static class NamespaceAnchor { } }
@@ -198,6 +201,7 @@ namespace Microsoft.Dynamics.AX.Framework.ClientServices { internal static class
 namespace Microsoft.Dynamics.AX.Framework.Collaboration { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Commerce { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.CompilerDispatch.CSharp { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.CompilerDispatch.Common { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.ComponentModel { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.ComponentModel.Data { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.ComponentModel.Interactions { internal static class NamespaceAnchor { } }
@@ -372,6 +376,7 @@ namespace Microsoft.Dynamics.AX.Framework.Tracing.UnitTesting { internal static 
 namespace Microsoft.Dynamics.AX.Framework.Tracing.Wrappers { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Tracing.Xpp { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Tracing.XppAllocationTracing { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.UI { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.UI.Adapter { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.UI.Attributes { internal static class NamespaceAnchor { } }
@@ -785,6 +790,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Diag { internal static class NamespaceAnchor
 namespace Microsoft.Dynamics.Ax.Xpp.Diagnostics { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DictClasses { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DictEDT { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Dictionary { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DictionaryExtensions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DimensionRuntime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Dimensions { internal static class NamespaceAnchor { } }
@@ -967,6 +973,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.MessagePack { internal static class Namespac
 namespace Microsoft.Dynamics.Ax.Xpp.Meta { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MetaData { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MetaModel.BindData { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.MetaModel.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Metadata { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Metadata.Api { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MetadataProviders { internal static class NamespaceAnchor { } }
@@ -1153,6 +1160,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.UI.Attributes { internal static class Namesp
 namespace Microsoft.Dynamics.Ax.Xpp.UI.Attributes.MobileControlProperties { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UI.Attributes.Validators { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UI.Mobile { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.UI.MetaModel.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UnifiedService { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Unions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UnitTesting { internal static class NamespaceAnchor { } }
@@ -1415,5 +1423,6 @@ namespace Microsoft.Xpp.Main { internal static class NamespaceAnchor { } }
 namespace SYS.Business.Framework.Services.Client { internal static class NamespaceAnchor { } }
 namespace SysOperation { internal static class NamespaceAnchor { } }
 namespace System.Linq.AxLinqExtensions { internal static class NamespaceAnchor { } }
+namespace _Dynamics.AX.Application_Extension { internal static class NamespaceAnchor { } }
 namespace _IN_APP_ { internal static class NamespaceAnchor { } }
 namespace xppdbmgr { internal static class NamespaceAnchor { } }

@@ -10,7 +10,7 @@ namespace Dynamics
             {
                 #region Overlayering
 
-                [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute( Microsoft.Dynamics.Ax.Xpp.CompilerElementType.FormOrReport )]
+                [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute( Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form )]
                 public partial class MPWorkerShiftAssignment : FormRun
                 {
                     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]      // avoid recursion on this field in the debugger
@@ -433,6 +433,8 @@ namespace Dynamics
                             }
 
                         }
+                        public void create() { return this.create(default(bool), true); }
+
                         [System.Diagnostics.DebuggerHidden]
                         public override void create( [System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] bool _forceNoAppend = true)
                         { 

@@ -14,6 +14,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private static bool currentUserLooked;
 
+        // Set by generated orig() overrides of views: 1 while the previous record read was empty.
+        protected int __prevrecordisnull;
+
         private int tableId;
         private Dictionary<int, object> fieldValues = new Dictionary<int, object>();
         private Dictionary<int, object> origFieldValues;
@@ -76,6 +79,28 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return record.GetType() == this.GetType() ? record : new Common(this.tableId);
         }
 
+        // The DimensionDefaultMap methods a table with a default dimension has: merge two sets, copy a set.
+        public virtual long mergeDimension(long _primaryDefaultDimension, long _secondaryDefaultDimension, global::Dynamics.AX.Application.DimensionMerge _dimensionMerge, bool _useDefaultSecondary, bool _useDefaultMerge)
+        {
+            if (_useDefaultSecondary)
+                _secondaryDefaultDimension = 0;
+            if (_useDefaultMerge)
+                _dimensionMerge = global::Dynamics.AX.Application.DimensionMerge.newFromTable(this, 0);
+            return _dimensionMerge.merge(_primaryDefaultDimension, _secondaryDefaultDimension);
+        }
+
+        public long mergeDimension(long _primaryDefaultDimension, long _secondaryDefaultDimension)
+        {
+            return this.mergeDimension(_primaryDefaultDimension, _secondaryDefaultDimension, null, false, true);
+        }
+
+        public virtual long copyDimension(long _defaultDimension, global::Dynamics.AX.Application.DimensionCopy _dimensionCopy, bool _useDefaultDimensionCopy)
+        {
+            if (_useDefaultDimensionCopy)
+                _dimensionCopy = global::Dynamics.AX.Application.DimensionCopy.newFromTable(this, 0);
+            return _dimensionCopy.copy(_defaultDimension);
+        }
+
         // ---- Fields ----
 
         public object Field(int fieldId)
@@ -96,6 +121,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object Field(int fieldId, int arrayIndex)
         {
             return this.Field(fieldId);
+        }
+
+        public T Field<T>(int fieldId)
+        {
+            return (T)DbValues.ConvertTo(this.Field(fieldId), typeof(T));
         }
 
         public void FieldSet(object value, int fieldId)
@@ -241,6 +271,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.Clear();
         }
 
+        // A buffer made as a null cursor (a map cast of nothing) holds no record.
+        public bool IsNullCursor
+        {
+            get { return this.RecId == 0; }
+            set
+            {
+                if (value)
+                {
+                    this.SetNullCursor();
+                }
+            }
+        }
+
         public void dispose()
         {
         }
@@ -285,6 +328,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this;
         }
 
+        // orig() and data() under the names that generated table classes call from their own orig()/data().
+        protected Common origInternal()
+        {
+            return this.orig();
+        }
+
+        protected Common dataInternal()
+        {
+            return this.data();
+        }
+
+        protected Common dataInternal(Common other)
+        {
+            return this.data(other);
+        }
+
         public Common GetMapTable()
         {
             return this;
@@ -318,11 +377,30 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return DbTables.Table(this.tableId) == null ? "" : DbTables.Table(this.tableId).Name;
         }
 
+        // How the next update of a date-effective record treats its periods (kept; the in-memory update writes the record as given).
+        private int validTimeStateUpdate;
+
+        public int validTimeStateUpdateMode()
+        {
+            return this.validTimeStateUpdate;
+        }
+
+        public int validTimeStateUpdateMode(int _mode)
+        {
+            this.validTimeStateUpdate = _mode;
+            return this.validTimeStateUpdate;
+        }
+
         public void concurrencyModel(ConcurrencyModel model)
         {
         }
 
         public void concurrencyModel(int model)
+        {
+        }
+
+        // A pessimistic lock on the next select: not enforced by the in-memory database.
+        public void PessimisticLock()
         {
         }
 
@@ -477,6 +555,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void selectForUpdate()
         {
             this.selectForUpdate(true);
+        }
+
+        // Locks are not taken in memory: a locked select reads as a plain one and no row is skipped as locked.
+        public void selectLocked(bool value = true)
+        {
+        }
+
+        public void readPast(bool value = true)
+        {
         }
 
         // The buffer joined to this one in its select.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class DictTable
+    public partial class DictTable : XppObjectBase
     {
         private readonly int tableId;
 
@@ -67,7 +67,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return 0;
         }
 
-        public object VerifyKernelClass()
+        public new object VerifyKernelClass()
         {
             return this;
         }

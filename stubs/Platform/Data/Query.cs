@@ -18,9 +18,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int lastId;
         private int rows;
         private bool named;
+        private int literalsMode;
 
         public Query()
         {
+        }
+
+        // How values go into the SQL the kernel would build; the in-memory evaluation is the same either way.
+        public int literals(int _literals)
+        {
+            this.literalsMode = _literals;
+            return this.literalsMode;
+        }
+
+        public int literals()
+        {
+            return this.literalsMode;
         }
 
         public Query(string name)

@@ -7,6 +7,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        // The kinds of comparison node, numbered as the operator codes of newBinNode.
+        public enum NodeEnum
+        {
+            kindEqualTo = 18,
+        }
+
         // The node's value, read from the buffers as they stand when it is evaluated.
         internal virtual object Evaluate()
         {

@@ -7,6 +7,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Vertical,
         Horizontal,
         GridVertical,
-        GridHorizontal
+        GridHorizontal,
+        HorizontalThreeColumns,
+        FourColumns
     }
 }

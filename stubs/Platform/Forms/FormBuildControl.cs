@@ -154,6 +154,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return null;
         }
 
+        /// <summary>The control by id or by name, as the caller gives it.</summary>
+        public virtual FormBuildControl control(object _nameOrId)
+        {
+            if (_nameOrId is int)
+            {
+                return this.control((int)_nameOrId);
+            }
+            return this.control(Convert.ToString(_nameOrId));
+        }
+
         public virtual int controlCount()
         {
             return children.Count;

@@ -92,7 +92,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal Common NewBuffer()
         {
-            return tableType == null ? null : (Common)Activator.CreateInstance(tableType);
+            return tableType == null ? null : global::Dynamics.AX.Application.FormDataUtil.Register((Common)Activator.CreateInstance(tableType), this);
         }
 
         public override Query query()
@@ -113,6 +113,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public override QueryRun queryRun()
         {
+            return dsQueryRun;
+        }
+
+        /// <summary>Sets the query run the data source reads its records from.</summary>
+        public virtual QueryRun queryRun(QueryRun _queryRun)
+        {
+            dsQueryRun = _queryRun;
             return dsQueryRun;
         }
 

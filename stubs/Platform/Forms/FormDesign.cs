@@ -16,6 +16,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual int viewEditMode() { return Get("viewEditMode", 0); }
         public virtual int viewEditMode(int _value) { return Set("viewEditMode", _value); }
 
+        public virtual int dialogSize() { return Get("dialogSize", 0); }
+        public virtual int dialogSize(int _value) { return Set("dialogSize", _value); }
+        public virtual int dialogSize(global::Dynamics.AX.Application.DialogSize _value) { return Set("dialogSize", (int)_value); }
         public virtual int style() { return Get("style", 0); }
         public virtual int style(int _value) { return Set("style", _value); }
         public virtual int useCaptionFromMenuItem() { return Get("useCaptionFromMenuItem", 1); }

@@ -60,6 +60,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return _index + 1 < listItems.Count ? _index + 1 : -1;
         }
 
+        public virtual int getNextItem(FormListNext _flags, int _index = -1)
+        {
+            return this.getNextItem((int)_flags, _index);
+        }
+
         public virtual void setText(int _index, int _subItem, string _text)
         {
             if (_index >= 0 && _index < listItems.Count)

@@ -18,6 +18,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Set("filterValue", _value);
         }
 
+        /// <summary>The filter a user typed for a field of the lookup; headless none.</summary>
+        public virtual FormControlFilterValue filterValue(FieldBinding _fieldBinding)
+        {
+            return new FormControlFilterValue();
+        }
+
         public virtual void performFormLookup(FormRun _formRun)
         {
         }

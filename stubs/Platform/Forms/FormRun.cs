@@ -58,7 +58,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
             }
 
-            private static void Next(string method, FormRun instance, Action<FormRun> core, IList<Delegate> list, IList<System.Type> types)
+            internal static void Next(string method, FormRun instance, Action<FormRun> core, IList<Delegate> list, IList<System.Type> types)
             {
                 int[] index = null;
                 for (int f = Frames.Count - 1; f >= 0; f--)

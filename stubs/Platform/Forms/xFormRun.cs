@@ -427,6 +427,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return true;
         }
 
+        /// <summary>The control of a lookup form whose value is the one selected; headless it is only kept.</summary>
+        public virtual void selectMode(FormControl _control)
+        {
+            selectModeControl = _control;
+        }
+
+        private FormControl selectModeControl;
+
         public virtual void updateWorkflowControls()
         {
         }

@@ -171,6 +171,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Ccast<T>(value);
         }
 
+        public static T CastCommon<T>(Common value) where T : class
+        {
+            return Ccast<T>(value);
+        }
+
         // An X++ cast to a class: the object when it is of that type, otherwise an invalid cast.
         public static object Cast(object value, System.Type type)
         {

@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class ClassFactory : XppObjectBase
     {
         // A new object of the class with the id (as className2Id gave it), made with its parameterless constructor.
-        public object createClass(int classId)
+        public XppObjectBase createClass(int classId)
         {
             string name = PredefinedFunctions.Classid2nameForData(classId);
             System.Type type = ReflectionCallHelper.FindType(name);
@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             {
                 throw new TypeLoadException("No class has the id " + classId.ToString(System.Globalization.CultureInfo.InvariantCulture) + ".");
             }
-            return Activator.CreateInstance(type, true);
+            return (XppObjectBase)Activator.CreateInstance(type, true);
         }
 
         // The form args.name() names, made with the arguments.

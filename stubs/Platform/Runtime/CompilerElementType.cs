@@ -8,5 +8,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Table = 2,
         Query = 3,
         View = 4,
+        Object = 5,
+        FormClassDefinition = 6,
     }
 }

@@ -132,6 +132,11 @@ namespace Dynamics.AX.Application
             return occurrence == 0 ? 1 : occurrence;
         }
 
+        public static int tableOccurrence(Query _query, int _tableId, int _dataSourceNo)
+        {
+            return tableOccurrence(_query, _tableId, _query.dataSourceNo(_dataSourceNo));
+        }
+
         // The text that tells a second or later occurrence of a table apart: " (2)", " (3)" ...
         public static string tableOccurrenceText(int _occurrence)
         {

@@ -8,5 +8,9 @@ namespace Dynamics.AX.Application.Attributes
         public AifCollectionTypeAttribute(string name, Types itemType, params string[] itemTypeNames)
         {
         }
+
+        public AifCollectionTypeAttribute(string name, Types itemType, object[] itemTypeNames)
+        {
+        }
     }
 }

@@ -15,5 +15,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public CompilerTypeAttribute(int elementType)
         {
         }
+
+        public CompilerElementType ElementType { get; set; }
     }
 }

@@ -5,6 +5,10 @@ namespace Dynamics.AX.Application.Attributes
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed partial class DataCollectionAttribute : System.Attribute
     {
+        public DataCollectionAttribute(Types itemType)
+        {
+        }
+
         public DataCollectionAttribute(Types itemType, string itemTypeName)
         {
         }

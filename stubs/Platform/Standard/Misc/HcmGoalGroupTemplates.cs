@@ -22,9 +22,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_GoalGroupId_ID); }
         }
 
-        public string GoalTemplateId
+        public long GoalTemplateId
         {
-            get { return (string)this.Field(__k_GoalTemplateId_ID); }
+            get { return (long)this.Field(__k_GoalTemplateId_ID); }
             set { this.FieldSet(value, __k_GoalTemplateId_ID); }
         }
     }

@@ -3,9 +3,18 @@ namespace Dynamics.AX.Application
 {
     public partial class StateMachineEventArgs : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
-        private readonly string stateMachineName;
+        private string stateMachineName;
+
+        public StateMachineEventArgs()
+        {
+        }
 
         public StateMachineEventArgs(string _stateMachineName)
+        {
+            this.stateMachineName = _stateMachineName;
+        }
+
+        public void @new(string _stateMachineName)
         {
             this.stateMachineName = _stateMachineName;
         }

@@ -3,5 +3,13 @@ namespace Dynamics.AX.Application
 {
     public partial class SrsReportDataContractUIBuilder : SysOperationAutomaticUIBuilder
     {
+        public SrsReportDataContractUIBuilder()
+        {
+        }
+
+        public SrsReportDataContractUIBuilder(Microsoft.Dynamics.Ax.Xpp.XppObjectBase _caller, SysOperationController _controller, string _name)
+            : base(_caller, _controller, _name)
+        {
+        }
     }
 }

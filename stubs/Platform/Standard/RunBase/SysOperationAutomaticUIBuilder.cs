@@ -12,6 +12,22 @@ namespace Dynamics.AX.Application
         private SysOperationController uiController;
         private Dialog uiDialog;
 
+        public SysOperationAutomaticUIBuilder()
+        {
+        }
+
+        // The constructor that generated subclasses chain to (caller, controller, name): the controller is kept.
+        public SysOperationAutomaticUIBuilder(XppObjectBase _caller, SysOperationController _controller, string _name)
+        {
+            this.uiController = _controller;
+        }
+
+        // X++ new(caller, controller, name), as a subclass's new calls it: the controller is kept.
+        public void @new(XppObjectBase _caller, SysOperationController _controller, string _name)
+        {
+            this.uiController = _controller;
+        }
+
         public SysOperationUIBindInfo bindInfo()
         {
             return this.uiBindInfo;

@@ -153,5 +153,27 @@ namespace Dynamics.AX.Application
             get { return (utcdatetime)this.Field(__k_ValidTo_ID); }
             set { this.FieldSet(value, __k_ValidTo_ID); }
         }
+
+        // The names of the roles of the party location, separated by commas.
+        public string locationRoles()
+        {
+            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            DirPartyLocationRole partyLocationRole = new DirPartyLocationRole();
+            partyLocationRole.Search(partyLocationRole.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(partyLocationRole, DirPartyLocationRole.__k_PartyLocation_ID), new valueNode(this.PartyLocation), 18), partyLocationRole);
+            while (partyLocationRole.NextRec())
+            {
+                LogisticsLocationRole role = new LogisticsLocationRole();
+                role.Find(role.__tablehandle());
+                role.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(role, PredefinedFunctions.Fieldname2id(LogisticsLocationRole.__k_LogisticsLocationRoleId, "RecId")), new valueNode(partyLocationRole.LocationRole), 18), role);
+                role.EndFind();
+                if (role.RecId != 0)
+                {
+                    names.Add(role.Name);
+                }
+            }
+            return string.Join(", ", names);
+        }
     }
 }

@@ -81,9 +81,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_URL_ID); }
         }
 
-        public NoYes AllowContactEmployer
+        public HrmBlankYesNo AllowContactEmployer
         {
-            get { return (NoYes)this.Field(__k_AllowContactEmployer_ID); }
+            get { return (HrmBlankYesNo)this.Field(__k_AllowContactEmployer_ID); }
             set { this.FieldSet(value, __k_AllowContactEmployer_ID); }
         }
 

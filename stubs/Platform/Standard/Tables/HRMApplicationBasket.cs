@@ -83,5 +83,11 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // The standard check of the applicant's primary address in the address book; the stand-in asks
+        // for none, so the basket line is taken as it is.
+        public void checkGABPrimaryLocation()
+        {
+        }
     }
 }

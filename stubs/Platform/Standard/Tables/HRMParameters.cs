@@ -36,5 +36,11 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // The number sequence reference of the applicant id (the standard data type HRMApplicantId).
+        public static NumberSequenceReference numRefApplicantId()
+        {
+            return NumberSeqReference.findReference(PredefinedFunctions.Typename2id("HRMApplicantId"));
+        }
     }
 }

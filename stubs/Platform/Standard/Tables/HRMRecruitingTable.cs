@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application
     public partial class HRMRecruitingTable : Common
     {
         public static readonly int __k_HRMRecruitingTableId = PredefinedFunctions.Tablename2id("HRMRecruitingTable");
+        public static readonly int __k_IdIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_HRMRecruitingTableId, "IdIdx");
         public static readonly int __k_hrmRecruitingId_ID = PredefinedFunctions.Fieldname2id(__k_HRMRecruitingTableId, "hrmRecruitingId");
         public static readonly int __k_description_ID = PredefinedFunctions.Fieldname2id(__k_HRMRecruitingTableId, "description");
         public static readonly int __k_status_ID = PredefinedFunctions.Fieldname2id(__k_HRMRecruitingTableId, "status");

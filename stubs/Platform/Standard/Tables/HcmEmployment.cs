@@ -94,6 +94,24 @@ namespace Dynamics.AX.Application
             return employment;
         }
 
+        // The ISO country codes of the legal entities (parties) the worker has an employment in.
+        public static Set getISOCountryCodesForWorker(long _worker)
+        {
+            Set countryCodes = new Set(Types.String);
+            HcmEmployment employment = new HcmEmployment();
+            employment.Search(employment.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, __k_Worker_ID), new valueNode(_worker), 18), employment);
+            while (employment.NextRec())
+            {
+                string countryCode = LogisticsPostalAddress.findByLocation(DirPartyTable.findRec(employment.LegalEntity).PrimaryAddressLocation).CountryRegionId;
+                if (countryCode != "")
+                {
+                    countryCodes.add(countryCode);
+                }
+            }
+            return countryCodes;
+        }
+
         // The worker's first employment that starts after the given moment.
         public static HcmEmployment getFutureEmploymentsByWorker(long _worker, utcdatetime _fromDateTime)
         {

@@ -36,9 +36,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_RatingLevel_ID); }
         }
 
-        public int Importance
+        public HrmSkillImportance Importance
         {
-            get { return (int)this.Field(__k_Importance_ID); }
+            get { return (HrmSkillImportance)this.Field(__k_Importance_ID); }
             set { this.FieldSet(value, __k_Importance_ID); }
         }
     }

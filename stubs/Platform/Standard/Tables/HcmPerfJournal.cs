@@ -125,5 +125,20 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        public delegate void __n43208a75275c789715c17c12(HcmPerfJournal _this);
+
+        // The chain-of-command extensions the model registers on the table's insert; the table's own insert runs at the end of the chain.
+        public partial class HcmPerfJournalCoCHelper
+        {
+            public static Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n43208a75275c789715c17c12> insertList = new Microsoft.Dynamics.Ax.Xpp.CoCHelpers.TableCoCList<__n43208a75275c789715c17c12>(typeof(HcmPerfJournal), "insert");
+            public static System.Collections.Generic.List<System.Type> insertTypeList = new System.Collections.Generic.List<System.Type>();
+
+            // next insert(): the following extension, else the table's own insert.
+            public static void insert(HcmPerfJournal instance)
+            {
+                CommonChainOfCommandManager.MakeCoCNextCall("insert", instance);
+            }
+        }
     }
 }

@@ -84,6 +84,12 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The person's age in whole years today.
+        public int ageAsOf()
+        {
+            return this.ageAsOf(PredefinedFunctions.Today());
+        }
+
         // The person's age in whole years on the date.
         public int ageAsOf(Date _asOf)
         {

@@ -88,5 +88,22 @@ namespace Dynamics.AX.Application
             record.EndFind();
             return record;
         }
+
+        // The details of the position valid in the period from _validFrom to _validTo (to _validFrom when not given).
+        public static HcmPositionDetail findByPosition(long _position, utcdatetime _validFrom, utcdatetime? _validTo = null, bool _forUpdate = false)
+        {
+            utcdatetime validTo = _validTo ?? _validFrom;
+            HcmPositionDetail record = new HcmPositionDetail();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Position_ID), new valueNode(_position), 18),
+                PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ValidFrom_ID), new valueNode(validTo), 17),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ValidTo_ID), new valueNode(_validFrom), 21), 13), 13), record);
+            record.EndFind();
+            return record;
+        }
     }
 }

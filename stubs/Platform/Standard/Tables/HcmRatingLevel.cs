@@ -38,9 +38,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Description_ID); }
         }
 
-        public decimal Factor
+        public int Factor
         {
-            get { return (decimal)this.Field(__k_Factor_ID); }
+            get { return (int)this.Field(__k_Factor_ID); }
             set { this.FieldSet(value, __k_Factor_ID); }
         }
 

@@ -53,6 +53,12 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The translation in the session's language.
+        public static LogisticsAddressCountryRegionTranslation find(string _countryRegionId)
+        {
+            return find(_countryRegionId, Global.infolog().language());
+        }
+
         public static LogisticsAddressCountryRegionTranslation findByShortName(string _shortName, bool _forUpdate = false)
         {
             LogisticsAddressCountryRegionTranslation record = new LogisticsAddressCountryRegionTranslation();

@@ -10,6 +10,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application {
     namespace Forms {
         [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]public partial class MPCaseMoreInformation_RecPrj : FormRun {
+            public FormDataSource HRMRecruitingTable_ds;
             private class aei : FormDataSource {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 private MPCaseMoreInformation_RecPrj _form;

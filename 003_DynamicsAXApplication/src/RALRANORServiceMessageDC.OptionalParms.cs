@@ -1,0 +1,50 @@
+// The optional-parameter overloads of RALRANORServiceMessageDC's parm methods that its callers use: no argument reads the kept value, one argument sets it.
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.AxShared;
+    using System;
+
+    public partial class RALRANORServiceMessageDC
+    {
+        public string parmApplicantId()
+        {
+            return this.parmApplicantId(this.applicantId, true);
+        }
+
+        public string parmApplicantId(string _applicantId)
+        {
+            return this.parmApplicantId(_applicantId, false);
+        }
+
+        public string parmMessage()
+        {
+            return this.parmMessage(this.message, true);
+        }
+
+        public string parmMessage(string _message)
+        {
+            return this.parmMessage(_message, false);
+        }
+
+        public long parmRecid()
+        {
+            return this.parmRecid(this.recid, true);
+        }
+
+        public long parmRecid(long _recid)
+        {
+            return this.parmRecid(_recid, false);
+        }
+
+        public bool parmStatus()
+        {
+            return this.parmStatus(this.status, true);
+        }
+
+        public bool parmStatus(bool _status)
+        {
+            return this.parmStatus(_status, false);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+// Stand-in for the host platform: the kernel enum ImageReferenceSymbol (the platform's built-in images), with the values the model uses.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public enum ImageReferenceSymbol
+    {
+        Absence,
+        Add,
+        AddPerson,
+        AirFare,
+        Airplane,
+        Back,
+        BenefitManagement,
+        Calculate,
+        Cancel,
+        Cash,
+        CellPhone,
+        Circle,
+        CodeAnalysis,
+        CostAnalysis,
+        CostControl,
+        CreditCard,
+        DecreaseIndent,
+        Down,
+        Expenses,
+        GeneralJournalProcessing,
+        GreenCheck,
+        Leave,
+        Like_,
+        ManagerSelfService,
+        Onboarding,
+        People,
+        PeopleBlock,
+        Person,
+        RadioEmpty,
+        RedX,
+        Timer,
+        Transport,
+        Undo,
+        Up,
+        Users,
+    }
+}

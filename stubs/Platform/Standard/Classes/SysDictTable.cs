@@ -1,0 +1,77 @@
+// Stand-in for the host platform: the standard SysDictTable class (the data dictionary's view of a table), over the stand-in's DictTable.
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class SysDictTable : DictTable
+    {
+        public SysDictTable(int _tableId) : base(_tableId)
+        {
+        }
+
+        public static SysDictTable newName(string _tableName)
+        {
+            return new SysDictTable(PredefinedFunctions.Tablename2id(_tableName));
+        }
+
+        public new SysDictTable VerifyKernelClass()
+        {
+            return this;
+        }
+
+        public SysDictField fieldObject(int _fieldId)
+        {
+            return _fieldId == 0 ? null : new SysDictField(this.Id(), _fieldId);
+        }
+
+        public string Fieldname(int _fieldId)
+        {
+            return PredefinedFunctions.Fieldid2name(this.Id(), _fieldId);
+        }
+
+        // The stand-in holds no labels: a table's label is its name.
+        public string Label()
+        {
+            return this.Name();
+        }
+
+        public string labelLabelId()
+        {
+            return this.Name();
+        }
+
+        public bool Istmp()
+        {
+            Common buffer = this.Makerecord();
+            return buffer != null && buffer.isTmp();
+        }
+
+        public bool Issystemtable()
+        {
+            return false;
+        }
+
+        public bool Visible()
+        {
+            return true;
+        }
+
+        // Runs a static method of the table class by name.
+        public object Callstatic(string _methodName, params object[] _args)
+        {
+            Common buffer = this.Makerecord();
+            if (buffer == null)
+            {
+                return null;
+            }
+            foreach (System.Reflection.MethodInfo method in buffer.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy))
+            {
+                if (string.Equals(method.Name, _methodName, System.StringComparison.OrdinalIgnoreCase) && method.GetParameters().Length == (_args == null ? 0 : _args.Length))
+                {
+                    return method.Invoke(null, _args);
+                }
+            }
+            return null;
+        }
+    }
+}
