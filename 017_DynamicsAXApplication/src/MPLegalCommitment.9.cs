@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
         public delegate string aju(MPLegalCommitment _instance);
         public delegate HcmWorker ajv(MPLegalCommitment _instance);
         public delegate Microsoft.Dynamics.Ax.Xpp.List ajw(long _pHCOriginalId);
-        public delegate MPLegalCommitment ajx(long _worker, Date _validFrom, Date _validTo, bool _endofService);
+        public delegate MPLegalCommitment ajx(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _validFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _validTo, bool _endofService);
         public delegate bool ajy(MPLegalCommitment _instance);
         public delegate void ajz(MPLegalCommitment _instance);
         public delegate bool aka(MPLegalCommitment _instance);
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
         public delegate decimal akf(MPLegalCommitment _instance);
         public delegate void akg(MPLegalCommitment _instance);
         public delegate void akh(MPLegalCommitment _instance);
-        public delegate Date aki(MPLegalCommitment _instance);
+        public delegate Microsoft.Dynamics.Ax.Xpp.AxShared.Date aki(MPLegalCommitment _instance);
         public delegate void akj(MPLegalCommitment _instance);
         public delegate void akk(MPLegalCommitment _instance);
 
