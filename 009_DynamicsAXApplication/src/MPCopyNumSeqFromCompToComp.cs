@@ -235,6 +235,11 @@ namespace Dynamics.AX.Application
             return @pack;
         }
 
+        public override void run()
+        {
+            this.copySequences();
+        }
+
         /// <summary>
         /// The class reports that it runs impersonated when executed.
         /// </summary>
