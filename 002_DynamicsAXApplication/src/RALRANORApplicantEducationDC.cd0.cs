@@ -67,51 +67,51 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<parmStartDate_Delegate> parmStartDateList = new System.Collections.Generic.List<parmStartDate_Delegate>(4);
             public static System.Collections.Generic.List<System.Type> parmStartDateTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationAverage_Delegate> parmEducationAverageList = new System.Collections.Generic.List<parmEducationAverage_Delegate>(4);
+            public static System.Collections.Generic.List<ParmEducationAverageDelegate> parmEducationAverageList = new System.Collections.Generic.List<ParmEducationAverageDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEducationAverageTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmHRMEducationScale_Delegate> parmHRMEducationScaleList = new System.Collections.Generic.List<parmHRMEducationScale_Delegate>(4);
+            public static System.Collections.Generic.List<ParmHRMEducationScaleDelegate> parmHRMEducationScaleList = new System.Collections.Generic.List<ParmHRMEducationScaleDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmHRMEducationScaleTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationNotes_Delegate> parmEducationNotesList = new System.Collections.Generic.List<parmEducationNotes_Delegate>(4);
+            public static System.Collections.Generic.List<ParmEducationNotesDelegate> parmEducationNotesList = new System.Collections.Generic.List<ParmEducationNotesDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEducationNotesTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmHcmPersonRecId_Delegate> parmHcmPersonRecIdList = new System.Collections.Generic.List<parmHcmPersonRecId_Delegate>(4);
+            public static System.Collections.Generic.List<ParmHcmPersonRecIdDelegate> parmHcmPersonRecIdList = new System.Collections.Generic.List<ParmHcmPersonRecIdDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmHcmPersonRecIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationSecondaryEmphasis_Delegate> parmEducationSecondaryEmphasisList = new System.Collections.Generic.List<parmEducationSecondaryEmphasis_Delegate>(4);
+            public static System.Collections.Generic.List<ParmEducationSecondaryEmphasisDelegate> parmEducationSecondaryEmphasisList = new System.Collections.Generic.List<ParmEducationSecondaryEmphasisDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEducationSecondaryEmphasisTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmRecId_Delegate> parmRecIdList = new System.Collections.Generic.List<parmRecId_Delegate>(4);
+            public static System.Collections.Generic.List<ParmRecIdDelegate> parmRecIdList = new System.Collections.Generic.List<ParmRecIdDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmRecIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmTableId_Delegate> parmTableIdList = new System.Collections.Generic.List<parmTableId_Delegate>(4);
+            public static System.Collections.Generic.List<ParmTableIdDelegate> parmTableIdList = new System.Collections.Generic.List<ParmTableIdDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmTableIdTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmYear_Delegate> parmYearList = new System.Collections.Generic.List<parmYear_Delegate>(4);
+            public static System.Collections.Generic.List<ParmYearDelegate> parmYearList = new System.Collections.Generic.List<ParmYearDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmYearTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmLocation_Delegate> parmLocationList = new System.Collections.Generic.List<parmLocation_Delegate>(4);
+            public static System.Collections.Generic.List<ParmLocationDelegate> parmLocationList = new System.Collections.Generic.List<ParmLocationDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmLocationTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationDescriptionAr_Delegate> parmEducationDescriptionArList = new System.Collections.Generic.List<parmEducationDescriptionAr_Delegate>(4);
+            public static System.Collections.Generic.List<ParmEducationDescriptionArDelegate> parmEducationDescriptionArList = new System.Collections.Generic.List<ParmEducationDescriptionArDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEducationDescriptionArTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmDisciplineArabic_Delegate> parmDisciplineArabicList = new System.Collections.Generic.List<parmDisciplineArabic_Delegate>(4);
+            public static System.Collections.Generic.List<ParmDisciplineArabicDelegate> parmDisciplineArabicList = new System.Collections.Generic.List<ParmDisciplineArabicDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmDisciplineArabicTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmInstitutionArabic_Delegate> parmInstitutionArabicList = new System.Collections.Generic.List<parmInstitutionArabic_Delegate>(4);
+            public static System.Collections.Generic.List<ParmInstitutionArabicDelegate> parmInstitutionArabicList = new System.Collections.Generic.List<ParmInstitutionArabicDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmInstitutionArabicTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<parmEducationLevelArabic_Delegate> parmEducationLevelArabicList = new System.Collections.Generic.List<parmEducationLevelArabic_Delegate>(4);
+            public static System.Collections.Generic.List<ParmEducationLevelArabicDelegate> parmEducationLevelArabicList = new System.Collections.Generic.List<ParmEducationLevelArabicDelegate>(4);
             public static System.Collections.Generic.List<System.Type> parmEducationLevelArabicTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             /// <summary>
             /// These two delegate lists have no type list beside them, so nothing below filters
             /// them by runtime type.
             /// </summary>
-            public static System.Collections.Generic.List<construct_Delegate> constructList = new System.Collections.Generic.List<construct_Delegate>(4);
-            public static System.Collections.Generic.List<newFromTableRecord_Delegate> newFromTableRecordList = new System.Collections.Generic.List<newFromTableRecord_Delegate>(4);
+            public static System.Collections.Generic.List<ConstructDelegate> constructList = new System.Collections.Generic.List<ConstructDelegate>(4);
+            public static System.Collections.Generic.List<NewFromTableRecordDelegate> newFromTableRecordList = new System.Collections.Generic.List<NewFromTableRecordDelegate>(4);
             // Wrapper for delegating to the next handler.
             [System.Diagnostics.DebuggerHidden]
             public static string parmFileName_Wrapper(global::Dynamics.AX.Application.RALRANORApplicantEducationDC _this, string _parmValue, bool chain)

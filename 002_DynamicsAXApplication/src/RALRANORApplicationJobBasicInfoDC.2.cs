@@ -446,6 +446,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string dka()
+        {
+            return dka(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string dka(string _offerId)
+        {
+            return dka(_offerId, false);
+        }
+
 
         /// <summary>
         /// Implementation body for parmOfferId. The value is kept within the RALRANORWorkerOfferId
@@ -537,6 +549,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string dkb()
+        {
+            return dkb(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string dkb(string _applicationId)
+        {
+            return dkb(_applicationId, false);
+        }
+
 
         /// <summary>
         /// Implementation body for parmApplicationId. The value is truncated to the
@@ -628,6 +652,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public long dkc()
+        {
+            return dkc(default(long), true);
+        }
+
 
         /// <summary>
         /// Implementation body for parmApplicant. The number is stored as given, with no range

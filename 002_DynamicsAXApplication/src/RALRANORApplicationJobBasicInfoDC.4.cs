@@ -228,6 +228,11 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public Date dkm(Date _validTo)
+        {
+            return dkm(_validTo, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
@@ -602,6 +607,16 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        public string dkq()
+        {
+            return dkq(default(string), true);
+        }
+
+        public string dkq(string _location)
+        {
+            return dkq(_location, false);
+        }
+
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]

@@ -839,9 +839,9 @@ XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORBonusParameters).Type
 			{
 				get
 				{
-					object field;
-					field = debuggedObject.GetDebuggerDisplay("LinkWithMELRATORModule");
-					return (NoYes?)((field == null) ? field : new NoYes?((NoYes)(int)field));
+					object @field;
+					@field = debuggedObject.GetDebuggerDisplay("LinkWithMELRATORModule");
+					return (NoYes?)((@field == null) ? @field : new NoYes?((NoYes)(int)@field));
 				}	
 				set
 				{
@@ -856,9 +856,9 @@ XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORBonusParameters).Type
 			{
 				get
 				{
-					object field;
-					field = debuggedObject.GetDebuggerDisplay("DebugMode");
-					return (NoYes?)((field == null) ? field : new NoYes?((NoYes)(int)field));
+					object @field;
+					@field = debuggedObject.GetDebuggerDisplay("DebugMode");
+					return (NoYes?)((@field == null) ? @field : new NoYes?((NoYes)(int)@field));
 				}	
 				set
 				{
@@ -888,9 +888,9 @@ XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORBonusParameters).Type
 			{
 				get
 				{
-					object field;
-					field = debuggedObject.GetDebuggerDisplay("WgtRatingRounding");
-					return (MPBonusDecRound?)((field == null) ? field : new MPBonusDecRound?((MPBonusDecRound)(int)field));
+					object @field;
+					@field = debuggedObject.GetDebuggerDisplay("WgtRatingRounding");
+					return (MPBonusDecRound?)((@field == null) ? @field : new MPBonusDecRound?((MPBonusDecRound)(int)@field));
 				}	
 				set
 				{
@@ -905,9 +905,9 @@ XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORBonusParameters).Type
 			{
 				get
 				{
-					object field;
-					field = debuggedObject.GetDebuggerDisplay("WgtperformancePercRounding");
-					return (MPBonusDecRound?)((field == null) ? field : new MPBonusDecRound?((MPBonusDecRound)(int)field));
+					object @field;
+					@field = debuggedObject.GetDebuggerDisplay("WgtperformancePercRounding");
+					return (MPBonusDecRound?)((@field == null) ? @field : new MPBonusDecRound?((MPBonusDecRound)(int)@field));
 				}	
 				set
 				{
@@ -923,8 +923,8 @@ XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORBonusParameters).Type
 				get
 				{
  
-				    TableSystemFields field = new TableSystemFields(debuggedObject);
-					return field;
+				    TableSystemFields @field = new TableSystemFields(debuggedObject);
+					return @field;
 				}		
 			}
 
@@ -935,8 +935,8 @@ XppSessionStaticVariableHelper.GetKey((long)typeof(RALRANORBonusParameters).Type
 			{
 				get
 				{ 
-                    TableExtensionFields field = new TableExtensionFields(debuggedObject);
-                    return field;
+                    TableExtensionFields @field = new TableExtensionFields(debuggedObject);
+                    return @field;
 				}		
 			}
 		}

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp.DataOperations;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using Microsoft.Dynamics.Ax.Xpp.FormRun;
+using static Microsoft.Dynamics.Ax.Xpp.FormRun;
 using System.Diagnostics;
 
 

@@ -225,6 +225,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string cjq(string _ratingDistributionId)
+        {
+            return cjq(_ratingDistributionId, false);
+        }
+
 
         /// <summary>
         /// Core of parmRatingDistributionId. Unlike the period, template and description accessors,
@@ -514,6 +520,12 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string cjt(string _discussionTemplateTitle)
+        {
+            return cjt(_discussionTemplateTitle, false);
+        }
+
 
         /// <summary>
         /// Core of parmDiscussionTemplateTitle. Text is cut to the HrmDescription length before the
@@ -607,6 +619,18 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+        [DebuggerHidden]
+        public string cju()
+        {
+            return cju(default(string), true);
+        }
+
+        [DebuggerHidden]
+        public string cju(string _description)
+        {
+            return cju(_description, false);
+        }
+
 
         /// <summary>
         /// Core of parmDescription. Text is cut to the Description field length on the way into the

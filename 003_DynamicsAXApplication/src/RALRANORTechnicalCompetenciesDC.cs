@@ -89,9 +89,19 @@ namespace Dynamics.AX.Application
             // addToList without a null check.
             this.ratingLookupList = RALRANORRatingLevelListDC.construct();
         }
+        public decimal parmTarget()
+        {
+            return parmTarget(default(decimal), true);
+        }
+
+        public decimal parmTarget(decimal _target)
+        {
+            return parmTarget(_target, false);
+        }
+
 
         [DataMemberAttribute("Target")]
-        public virtual decimal parmTarget(decimal _target, bool _set)
+        public virtual decimal parmTarget(decimal _target, bool _set = true)
         {
             if(_set)
             {
@@ -101,9 +111,19 @@ namespace Dynamics.AX.Application
 
             return this.target;
         }
+        public string parmTargetDesc()
+        {
+            return parmTargetDesc(default(string), true);
+        }
+
+        public string parmTargetDesc(string _targetDesc)
+        {
+            return parmTargetDesc(_targetDesc, false);
+        }
+
 
         [DataMemberAttribute("TargetDesc")]
-        public virtual string parmTargetDesc(string _targetDesc, bool _set)
+        public virtual string parmTargetDesc(string _targetDesc, bool _set = true)
         {
             if(_set)
             {
@@ -113,9 +133,19 @@ namespace Dynamics.AX.Application
 
             return this.targetDesc;
         }
+        public int parmCommentsCount()
+        {
+            return parmCommentsCount(default(int), true);
+        }
+
+        public int parmCommentsCount(int _commentsCount)
+        {
+            return parmCommentsCount(_commentsCount, false);
+        }
+
 
         [DataMemberAttribute("CommentCount")]
-        public virtual int parmCommentsCount(int _commentsCount, bool _set)
+        public virtual int parmCommentsCount(int _commentsCount, bool _set = true)
         {
             if(_set)
             {
@@ -125,9 +155,19 @@ namespace Dynamics.AX.Application
 
             return this.commentsCount;
         }
+        public string parmManagerComments()
+        {
+            return parmManagerComments(default(string), true);
+        }
+
+        public string parmManagerComments(string _managerComments)
+        {
+            return parmManagerComments(_managerComments, false);
+        }
+
 
         [DataMemberAttribute("ManagerComments")]
-        public virtual string parmManagerComments(string _managerComments, bool _set)
+        public virtual string parmManagerComments(string _managerComments, bool _set = true)
         {
             if(_set)
             {
@@ -137,9 +177,19 @@ namespace Dynamics.AX.Application
 
             return this.managerComments;
         }
+        public string parmEmployeeComments()
+        {
+            return parmEmployeeComments(default(string), true);
+        }
+
+        public string parmEmployeeComments(string _employeeComments)
+        {
+            return parmEmployeeComments(_employeeComments, false);
+        }
+
 
         [DataMemberAttribute("EmployeeComments")]
-        public virtual string parmEmployeeComments(string _employeeComments, bool _set)
+        public virtual string parmEmployeeComments(string _employeeComments, bool _set = true)
         {
             if(_set)
             {
@@ -149,9 +199,19 @@ namespace Dynamics.AX.Application
 
             return this.employeeComments;
         }
+        public decimal parmManagerScore()
+        {
+            return parmManagerScore(default(decimal), true);
+        }
+
+        public decimal parmManagerScore(decimal _managerScore)
+        {
+            return parmManagerScore(_managerScore, false);
+        }
+
 
         [DataMemberAttribute("ManagerScore")]
-        public virtual decimal parmManagerScore(decimal _managerScore, bool _set)
+        public virtual decimal parmManagerScore(decimal _managerScore, bool _set = true)
         {
             if(_set)
             {
@@ -161,9 +221,19 @@ namespace Dynamics.AX.Application
 
             return this.managerScore;
         }
+        public decimal parmEmployeeScore()
+        {
+            return parmEmployeeScore(default(decimal), true);
+        }
+
+        public decimal parmEmployeeScore(decimal _employeeScore)
+        {
+            return parmEmployeeScore(_employeeScore, false);
+        }
+
 
         [DataMemberAttribute("EmployeeScore")]
-        public virtual decimal parmEmployeeScore(decimal _employeeScore, bool _set)
+        public virtual decimal parmEmployeeScore(decimal _employeeScore, bool _set = true)
         {
             if(_set)
             {
@@ -173,9 +243,19 @@ namespace Dynamics.AX.Application
 
             return this.employeeScore;
         }
+        public RALRANORRatingLevelListDC parmRatingLookupList()
+        {
+            return parmRatingLookupList(default(RALRANORRatingLevelListDC), true);
+        }
+
+        public RALRANORRatingLevelListDC parmRatingLookupList(RALRANORRatingLevelListDC _ratingLookupList)
+        {
+            return parmRatingLookupList(_ratingLookupList, false);
+        }
+
 
         [DataMemberAttribute("RatingLookupList")]
-        public virtual RALRANORRatingLevelListDC parmRatingLookupList(RALRANORRatingLevelListDC _ratingLookupList, bool _set)
+        public virtual RALRANORRatingLevelListDC parmRatingLookupList(RALRANORRatingLevelListDC _ratingLookupList, bool _set = true)
         {
             if(_set)
             {
@@ -193,9 +273,19 @@ namespace Dynamics.AX.Application
         {
             return new RALRANORTechnicalCompetenciesDC();
         }
+        public string parmTitle()
+        {
+            return parmTitle(default(string), true);
+        }
+
+        public string parmTitle(string _title)
+        {
+            return parmTitle(_title, false);
+        }
+
 
         [DataMemberAttribute("title")]
-        public virtual string parmTitle(string _title, bool _set)
+        public virtual string parmTitle(string _title, bool _set = true)
         {
             if(_set)
             {
@@ -207,9 +297,19 @@ namespace Dynamics.AX.Application
 
             return this.title;
         }
+        public string parmDescription()
+        {
+            return parmDescription(default(string), true);
+        }
+
+        public string parmDescription(string _description)
+        {
+            return parmDescription(_description, false);
+        }
+
 
         [DataMemberAttribute("description")]
-        public virtual string parmDescription(string _description, bool _set)
+        public virtual string parmDescription(string _description, bool _set = true)
         {
             if(_set)
             {
@@ -221,9 +321,19 @@ namespace Dynamics.AX.Application
 
             return this.description;
         }
+        public string parmRatingModelId()
+        {
+            return parmRatingModelId(default(string), true);
+        }
+
+        public string parmRatingModelId(string _ratingModelId)
+        {
+            return parmRatingModelId(_ratingModelId, false);
+        }
+
 
         [DataMemberAttribute("RatingModelId")]
-        public virtual string parmRatingModelId(string _ratingModelId, bool _set)
+        public virtual string parmRatingModelId(string _ratingModelId, bool _set = true)
         {
             if(_set)
             {
@@ -235,9 +345,19 @@ namespace Dynamics.AX.Application
 
             return this.ratingModelId;
         }
+        public decimal parmWeight()
+        {
+            return parmWeight(default(decimal), true);
+        }
+
+        public decimal parmWeight(decimal _weight)
+        {
+            return parmWeight(_weight, false);
+        }
+
 
         [DataMemberAttribute("Weight")]
-        public virtual decimal parmWeight(decimal _weight, bool _set)
+        public virtual decimal parmWeight(decimal _weight, bool _set = true)
         {
             if(_set)
             {
@@ -247,9 +367,19 @@ namespace Dynamics.AX.Application
 
             return this.weight;
         }
+        public decimal parmManagerRange()
+        {
+            return parmManagerRange(default(decimal), true);
+        }
+
+        public decimal parmManagerRange(decimal _managerRange)
+        {
+            return parmManagerRange(_managerRange, false);
+        }
+
 
         [DataMemberAttribute("ManagerRange")]
-        public virtual decimal parmManagerRange(decimal _managerRange, bool _set)
+        public virtual decimal parmManagerRange(decimal _managerRange, bool _set = true)
         {
             if(_set)
             {
@@ -259,9 +389,19 @@ namespace Dynamics.AX.Application
 
             return this.managerRange;
         }
+        public string parmManagerRating()
+        {
+            return parmManagerRating(default(string), true);
+        }
+
+        public string parmManagerRating(string _managerRating)
+        {
+            return parmManagerRating(_managerRating, false);
+        }
+
 
         [DataMemberAttribute("ManagerRating")]
-        public virtual string parmManagerRating(string _managerRating, bool _set)
+        public virtual string parmManagerRating(string _managerRating, bool _set = true)
         {
             if(_set)
             {
@@ -273,9 +413,19 @@ namespace Dynamics.AX.Application
 
             return this.managerRating;
         }
+        public decimal parmEmployeeRange()
+        {
+            return parmEmployeeRange(default(decimal), true);
+        }
+
+        public decimal parmEmployeeRange(decimal _employeeRange)
+        {
+            return parmEmployeeRange(_employeeRange, false);
+        }
+
 
         [DataMemberAttribute("EmployeeRange")]
-        public virtual decimal parmEmployeeRange(decimal _employeeRange, bool _set)
+        public virtual decimal parmEmployeeRange(decimal _employeeRange, bool _set = true)
         {
             if(_set)
             {
@@ -285,9 +435,19 @@ namespace Dynamics.AX.Application
 
             return this.employeeRange;
         }
+        public string parmEmployeeRating()
+        {
+            return parmEmployeeRating(default(string), true);
+        }
+
+        public string parmEmployeeRating(string _employeeRating)
+        {
+            return parmEmployeeRating(_employeeRating, false);
+        }
+
 
         [DataMemberAttribute("EmployeeRating")]
-        public virtual string parmEmployeeRating(string _employeeRating, bool _set)
+        public virtual string parmEmployeeRating(string _employeeRating, bool _set = true)
         {
             if(_set)
             {
@@ -299,9 +459,19 @@ namespace Dynamics.AX.Application
 
             return this.employeeRating;
         }
+        public long parmEmployeeRatingRecId()
+        {
+            return parmEmployeeRatingRecId(default(long), true);
+        }
+
+        public long parmEmployeeRatingRecId(long _employeeRatingRecId)
+        {
+            return parmEmployeeRatingRecId(_employeeRatingRecId, false);
+        }
+
 
         [DataMemberAttribute("EmployeeRatingRecId")]
-        public virtual long parmEmployeeRatingRecId(long _employeeRatingRecId, bool _set)
+        public virtual long parmEmployeeRatingRecId(long _employeeRatingRecId, bool _set = true)
         {
             if(_set)
             {
@@ -311,9 +481,19 @@ namespace Dynamics.AX.Application
 
             return this.employeeRatingRecId;
         }
+        public long parmManagerRatingRecId()
+        {
+            return parmManagerRatingRecId(default(long), true);
+        }
+
+        public long parmManagerRatingRecId(long _mangerRatingRecId)
+        {
+            return parmManagerRatingRecId(_mangerRatingRecId, false);
+        }
+
 
         [DataMemberAttribute("ManagerRatingRecId")]
-        public virtual long parmManagerRatingRecId(long _mangerRatingRecId, bool _set)
+        public virtual long parmManagerRatingRecId(long _mangerRatingRecId, bool _set = true)
         {
             if(_set)
             {
@@ -323,9 +503,19 @@ namespace Dynamics.AX.Application
 
             return this.managerRatingRecId;
         }
+        public long parmTopicRatingRecId()
+        {
+            return parmTopicRatingRecId(default(long), true);
+        }
+
+        public long parmTopicRatingRecId(long _topicRatingRecId)
+        {
+            return parmTopicRatingRecId(_topicRatingRecId, false);
+        }
+
 
         [DataMemberAttribute("TopicRatingRecId")]
-        public virtual long parmTopicRatingRecId(long _topicRatingRecId, bool _set)
+        public virtual long parmTopicRatingRecId(long _topicRatingRecId, bool _set = true)
         {
             if(_set)
             {

@@ -2,6 +2,18 @@
 using Microsoft.Dynamics.Ax.Xpp;
 using _Classes = Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
+using uw = Dynamics.AX.Application.RALRANORWorkerOffer.dispPositionDescAr_Delegate;
+using ux = Dynamics.AX.Application.RALRANORWorkerOffer.dispPositionDepartment_Delegate;
+using uy = Dynamics.AX.Application.RALRANORWorkerOffer.getTranslatedText_Delegate;
+using uz = Dynamics.AX.Application.RALRANORWorkerOffer.getFirstOfferDate_Delegate;
+using va = Dynamics.AX.Application.RALRANORWorkerOffer.getLastOfferDate_Delegate;
+using vb = Dynamics.AX.Application.RALRANORWorkerOffer.validateWrite_Delegate;
+using vc = Dynamics.AX.Application.RALRANORWorkerOffer.canedit_Delegate;
+using vd = Dynamics.AX.Application.RALRANORWorkerOffer.getCurrentWorkflowStepName_Delegate;
+using ve = Dynamics.AX.Application.RALRANORWorkerOffer.getCurrentWorkflowManualDescisionName_Delegate;
+using vf = Dynamics.AX.Application.RALRANORWorkerOffer.isWorkflowItemAssignedToCurrentUser_Delegate;
+using vg = Dynamics.AX.Application.RALRANORWorkerOffer.getApplicationRelatedToWorker_Delegate;
+using vh = Dynamics.AX.Application.RALRANORWorkerOffer.offerStatusFromJobPortal_Delegate;
 namespace Dynamics.AX.Application
 {
 	public partial class RALRANORWorkerOffer : Microsoft.Dynamics.Ax.Xpp.Common

@@ -31,6 +31,7 @@ namespace Dynamics.AX.Application
         public        System.String payrollMessageRef;
         public        System.String payrollMessageType;
         public        System.String rollOverValueDate;
+        public        System.String statusMsg;
         public        decimal       payrollFees;
         public        System.Int32  payrollTransactionCount;
         public        decimal       payrollTransactionAmount;
@@ -391,8 +392,8 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_JALROVIK_ARB_PayrollWPSService.xpp", "Dynamics.AX.Application.JALROVIK_ARB_PayrollWPSService::parseXMLResponse", 99u);
         
-                XmlDocument _dom = new XmlDocument();
-                XmlNode     _rootNode = null;
+                System.Xml.XmlDocument _dom = new System.Xml.XmlDocument();
+                System.Xml.XmlNode     _rootNode = null;
 
                 new InteropPermission(InteropKind.ClrInterop).assert();
                 _dom.XmlResolver = null;
@@ -401,7 +402,7 @@ namespace Dynamics.AX.Application
                 _rootNode = _dom.DocumentElement;
     
                 // Parse header information
-                XmlNode headerNode = _rootNode.SelectSingleNode("Header");
+                System.Xml.XmlNode headerNode = _rootNode.SelectSingleNode("Header");
                 if (headerNode != null)
                 {
                     responseSender = getXmlNodeValue(headerNode, "Sender");
@@ -412,7 +413,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Parse message acknowledgment
-                XmlNode ackNode = _rootNode.SelectSingleNode("Body/PayrollMessageAck");
+                System.Xml.XmlNode ackNode = _rootNode.SelectSingleNode("Body/PayrollMessageAck");
                 if (ackNode != null)
                 {
                     responsePayrollMessageRef = getXmlNodeValue(ackNode, "PayrollMessageRef");
@@ -420,7 +421,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // Parse response status
-                XmlNode statusNode = _rootNode.SelectSingleNode("ResponseStatus");
+                System.Xml.XmlNode statusNode = _rootNode.SelectSingleNode("ResponseStatus");
                 if (statusNode != null)
                 {
                     responseStatusCode = getXmlNodeValue(statusNode, "StatusCode");

@@ -27,6 +27,7 @@ namespace Dynamics.AX.Application
         public string payrollMessageType;
         public string responseStatusCode;
         public string responseStatusDetail;
+        public string edk;
         public string responsePayrollMessageRef;
         public string responsePayrollMessageType;
         public string responseSender;
@@ -315,15 +316,15 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_JALROVIK_ARB_PayrollWPS_EnquiryService.xpp", "Dynamics.AX.Application.JALROVIK_ARB_PayrollWPS_EnquiryService::parseXMLResponse", 126U);
-                XmlDocument doc = new XmlDocument();
-                XmlNode rootNode = null;
+                System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                System.Xml.XmlNode rootNode = null;
 
                 ((InteropPermission) new InteropPermission(InteropKind.ClrInterop).VerifyKernelClass()).assert();
                 doc.XmlResolver = null;
                 doc.LoadXml(jsonString);
                 rootNode = doc.DocumentElement;
 
-                XmlNode headerNode = rootNode.SelectSingleNode("Header");
+                System.Xml.XmlNode headerNode = rootNode.SelectSingleNode("Header");
                 if(TrueFalseHelper.TrueFalse(headerNode))
                 {
                     responseSender = getXmlNodeValue(headerNode, "Sender");
@@ -333,7 +334,7 @@ namespace Dynamics.AX.Application
                     responseTimeStamp = getXmlNodeValue(headerNode, "TimeStamp");
                 }
 
-                XmlNode bodyNode = rootNode.SelectSingleNode("Body/PayrollResponse");
+                System.Xml.XmlNode bodyNode = rootNode.SelectSingleNode("Body/PayrollResponse");
                 if(TrueFalseHelper.TrueFalse(bodyNode))
                 {
                     responsePayrollMessageRef = getXmlNodeValue(bodyNode, "PayrollMessageRef");
@@ -348,11 +349,11 @@ namespace Dynamics.AX.Application
                     {
                         responsePayrollTransactionAmount = PredefinedFunctions.Str2Num(transactionAmount);
                     }
-                    XmlNodeList transactionNodes = bodyNode.SelectNodes("PayrollTransactionResponse");
+                    System.Xml.XmlNodeList transactionNodes = bodyNode.SelectNodes("PayrollTransactionResponse");
                     int _i = 0;
                     while(_i < transactionNodes.Count)
                     {
-                        XmlNode transactionNode = transactionNodes.Item(_i);
+                        System.Xml.XmlNode transactionNode = transactionNodes.Item(_i);
                         JalroVik_ARB_PayrollTransactionDC transactionResponse = new JalroVik_ARB_PayrollTransactionDC();
                         transactionResponse.parmSequenceNum(getXmlNodeValue(transactionNode, "SequenceNum"));
                         transactionResponse.parmTransactionReference(getXmlNodeValue(transactionNode, "TransactionReference"));
@@ -363,7 +364,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                XmlNode statusNode = rootNode.SelectSingleNode("ResponseStatus");
+                System.Xml.XmlNode statusNode = rootNode.SelectSingleNode("ResponseStatus");
                 if(TrueFalseHelper.TrueFalse(statusNode))
                 {
                     responseStatusCode = getXmlNodeValue(statusNode, "StatusCode");

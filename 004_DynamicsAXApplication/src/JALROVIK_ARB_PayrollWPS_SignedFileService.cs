@@ -25,6 +25,7 @@ namespace Dynamics.AX.Application
         public string responseStatusDetail;
         public string responseSignedContent;
         public string downloadFileName;
+        public string edk;
 
         public static XppPrePostDelegate apiurlPreHandler;
         public static XppPrePostDelegate apiurlPostHandler;

@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application
     public sealed class JalroVik_ARB_TestConnectionService : JALROVIK_Service
     {
         public string conStatus = string.Empty;
+        public string message;
 
         public override string apiurl()
         {

@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                         QueryBuildDataSource dirPersonDataSource = sender.query().dataSourceTable(DirPerson.__k_DirPersonId);
                         QueryBuildDataSource groupRelationDataSource = kmListDataSource.addDataSource(STSLMHRMVirtualNetworkGroupRelation.__k_STSLMHRMVirtualNetworkGroupRelationId);
                         groupRelationDataSource.relations(false);
-                        groupRelationDataSource.joinMode(Dynamics.AX.Application.JoinMode.InnerJoin);
+                        groupRelationDataSource.joinMode(Microsoft.Dynamics.Ax.Xpp.JoinMode.InnerJoin);
                         groupRelationDataSource.addLink(KMList.__k_KMCollectionId_ID, STSLMHRMVirtualNetworkGroupRelation.__k_QuestionnaireId_ID);
                         groupRelationDataSource.addRange(STSLMHRMVirtualNetworkGroupRelation.__k_ValidFrom_ID).value(SysQueryRangeUtil.lessThanUtcNow());
                         groupRelationDataSource.addRange(STSLMHRMVirtualNetworkGroupRelation.__k_ValidTo_ID).value(SysQueryRangeUtil.greaterThanUtcNow());

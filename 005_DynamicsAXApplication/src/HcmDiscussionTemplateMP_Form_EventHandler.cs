@@ -528,7 +528,7 @@ namespace Dynamics.AX.Application
                 // Field order sets the lookup columns: QuestionID first, then the description.
                 sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_QuestionID_ID);
                 sysTableLookup.addLookupfield(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_QuestionDescription_ID);
-                global::Dynamics.AX.Application.Query query = (global::Dynamics.AX.Application.Query)new global::Dynamics.AX.Application.Query().VerifyKernelClass();
+                global::Microsoft.Dynamics.Ax.Xpp.Query query = (global::Microsoft.Dynamics.Ax.Xpp.Query)new global::Microsoft.Dynamics.Ax.Xpp.Query().VerifyKernelClass();
                 global::Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource = query.addDataSource(global::Dynamics.AX.Application.RALRANORInterviewAssessmentQuestions.__k_RALRANORInterviewAssessmentQuestionsId);
                 // Master questions are the rows whose RefRecId is 0, meaning rows not attached to
                 // any template. Lines that belong to templates are kept out of the lookup this

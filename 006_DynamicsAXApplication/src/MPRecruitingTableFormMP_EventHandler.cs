@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        [FormControlEventHandlerAttribute(@"HRMRecruitingTable_MPPositionRecId", FormControlEventType.Lookup)]
+        [FormControlEventHandlerAttribute(@"HRMRecruitingTable_MPPositionRecId", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Lookup)]
         public static void HRMRecruitingTable_MPPositionRecId_OnLookup(FormControl sender, FormControlEventArgs e)
         {
             if (MPRecruitingTableFormMP_EventHandlerCoCHelper.HRMRecruitingTable_MPPositionRecId_OnLookupList.Count > 0)
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerHidden()]
-        [FormControlEventHandlerAttribute(@"MsCtrlMultiLookupPositionIds", FormControlEventType.Modified)]
+        [FormControlEventHandlerAttribute(@"MsCtrlMultiLookupPositionIds", Microsoft.Dynamics.Ax.Xpp.FormControlEventType.Modified)]
         public static void MsCtrlMultiLookupPositionIds_OnModified(FormControl sender, FormControlEventArgs e)
         {
             if (MPRecruitingTableFormMP_EventHandlerCoCHelper.MsCtrlMultiLookupPositionIds_OnModifiedList.Count > 0)

@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application.Forms
 		
 	}
 
-	protected override string lastValueUserId()
+	public override string lastValueUserId()
 	{
 		try
 		{
@@ -652,7 +652,7 @@ namespace Dynamics.AX.Application.Forms
 		
 	}
 
-	protected override UtilElementType lastValueType()
+	public override UtilElementType lastValueType()
 	{
 		try
 		{
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application.Forms
 		
 	}
 
-	protected override string lastValueElementName()
+	public override string lastValueElementName()
 	{
 		try
 		{
@@ -684,7 +684,7 @@ namespace Dynamics.AX.Application.Forms
 		
 	}
 
-	protected override string lastValueDesignName()
+	public override string lastValueDesignName()
 	{
 		try
 		{

@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application.Forms
         /// <returns>
         /// The <c>str</c> value of the userid
         /// </returns>
-        protected override string lastValueUserId()
+        public override string lastValueUserId()
         {
             // Last values are also kept per current user.
             return PredefinedFunctions.curusrid();
@@ -160,14 +160,14 @@ namespace Dynamics.AX.Application.Forms
 
         #endregion
         #region Method MPAttendanceMonthSummaryListPage.lastValueType
-        protected override UtilElementType lastValueType()
+        public override UtilElementType lastValueType()
         {
             return UtilElementType.Form;
         }
 
         #endregion
         #region Method MPAttendanceMonthSummaryListPage.lastValueElementName
-        protected override string lastValueElementName()
+        public override string lastValueElementName()
         {
             return this.name();
         }
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application.Forms
         /// The design name comes from the menu item that opened the form, so each menu item keeps
         /// its own saved choices.
         /// </summary>
-        protected override string lastValueDesignName()
+        public override string lastValueDesignName()
         {
             return args().menuItemName();
         }

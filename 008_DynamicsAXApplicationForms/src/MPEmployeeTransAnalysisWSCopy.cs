@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private protected override string lastValueUserId()
+        public override string lastValueUserId()
         {
             try
             {
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private protected override UtilElementType lastValueType()
+        public override UtilElementType lastValueType()
         {
             try
             {
@@ -422,7 +422,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private protected override string lastValueElementName()
+        public override string lastValueElementName()
         {
             try
             {
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private protected override string lastValueDesignName()
+        public override string lastValueDesignName()
         {
             try
             {

@@ -1144,8 +1144,5 @@ namespace Dynamics.AX.Application.Forms
                 instance.bvw();
             }
         }
-
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvn;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate bvo;
     }
 }

@@ -601,7 +601,7 @@ namespace Dynamics.AX.Application.Forms
             return result;
         }
 
-        protected override string lastValueUserId()
+        public override string lastValueUserId()
         {
             string result;
             try
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application.Forms
             return result;
         }
 
-        protected override UtilElementType lastValueType()
+        public override UtilElementType lastValueType()
         {
             UtilElementType result;
             try

@@ -11,6 +11,9 @@ namespace Dynamics.AX.Application
 {
     public partial class MPBiotimeEmployeeDataDC : XppObjectBase
     {
+        public static XppPrePostDelegate parmNickNamePreHandler;
+        public static XppPrePostDelegate parmNickNamePostHandler;
+
         /// <summary>
         /// Core body of the nickname member. It stores the value, then runs the optional pre and
         /// post event handlers around that store, inside a publisher scope.
@@ -19,7 +22,7 @@ namespace Dynamics.AX.Application
         EditorBrowsableAttribute(EditorBrowsableState.Never),
         OptionalParameterGeneratedMethodAttribute
         ]
-        public string parmNickNameCore(
+        public string drc(
             [In]string _nickName,
             [In][DefaultParameterValue(true)]bool useCurrentValue
         )

@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
         /// <param name="e">Arguments for the FormEvent</param>
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("EssPersonSkillEntry", Microsoft.Dynamics.Ax.Xpp.FormEventType.Initialized)]
-        public static void EssPersonSkillEntry_OnInitialized(Dynamics.AX.Application.xFormRun sender, Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
+        public static void EssPersonSkillEntry_OnInitialized(Microsoft.Dynamics.Ax.Xpp.xFormRun sender, Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
         {
             if (MPEssPersonSkillEntryForm_EventHandler.MPEssPersonSkillEntryForm_EventHandlerCoCHelper.EssPersonSkillEntry_OnInitializedList.Count > 0)
             {
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void EssPersonSkillEntry_OnInitializedImpl(Dynamics.AX.Application.xFormRun sender, Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
+        public static void EssPersonSkillEntry_OnInitializedImpl(Microsoft.Dynamics.Ax.Xpp.xFormRun sender, Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
         {
             bool entered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prepost_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -479,7 +479,7 @@ namespace Dynamics.AX.Application
                         prepost_args.addArg("sender", sender);
                         prepost_args.addArg("e", e);
                         MPEssPersonSkillEntryForm_EventHandler.EssPersonSkillEntry_OnInitializedPreHandler(prepost_args);
-                        sender = (Dynamics.AX.Application.xFormRun)prepost_args.getArg("sender");
+                        sender = (Microsoft.Dynamics.Ax.Xpp.xFormRun)prepost_args.getArg("sender");
                         e = (Microsoft.Dynamics.Ax.Xpp.FormEventArgs)prepost_args.getArg("e");
                     }
                 }
@@ -589,7 +589,7 @@ namespace Dynamics.AX.Application
             this.eventHandlerStacks.Remove(_methodName);
         }
 
-        public delegate void EssPersonSkillEntry_OnInitialized_Delegate(Dynamics.AX.Application.xFormRun p0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs p1);
+        public delegate void EssPersonSkillEntry_OnInitialized_Delegate(Microsoft.Dynamics.Ax.Xpp.xFormRun p0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs p1);
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate EssPersonSkillEntry_OnInitializedPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate EssPersonSkillEntry_OnInitializedPostHandler;
         public delegate bool detachDocsFromLine_Delegate(MPEssPersonSkillEntryForm_EventHandler this2, long p1, bool p2);
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<DocuRef_OnQueryExecuting_Delegate> DocuRef_OnQueryExecutingList = new System.Collections.Generic.List<DocuRef_OnQueryExecuting_Delegate>(4);
             
             [System.Diagnostics.DebuggerHidden()]
-            public static void callNextEssPersonSkillEntry_OnInitialized(MPEssPersonSkillEntryForm_EventHandler instance, Dynamics.AX.Application.xFormRun arg0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs arg1)
+            public static void callNextEssPersonSkillEntry_OnInitialized(MPEssPersonSkillEntryForm_EventHandler instance, Microsoft.Dynamics.Ax.Xpp.xFormRun arg0, Microsoft.Dynamics.Ax.Xpp.FormEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> eventHandlerStack = MPEssPersonSkillEntryForm_EventHandler.getOnInitializedStack();
                 System.Collections.Generic.Stack<int> stack = eventHandlerStack;

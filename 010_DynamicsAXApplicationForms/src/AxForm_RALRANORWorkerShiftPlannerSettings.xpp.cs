@@ -9,6 +9,16 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(1))]
     public partial class RALRANORWorkerShiftPlannerSettings : FormRun
     {
+        private Dynamics.AX.Application.Forms.RALRANORWorkerShiftPlannerSettings.ShowAllCtrl showAllCtrl;
+
+        private Dynamics.AX.Application.Forms.RALRANORWorkerShiftPlannerSettings.ShowDeptCtrl showDeptCtrl;
+
+        private Dynamics.AX.Application.Forms.RALRANORWorkerShiftPlannerSettings.ShowLocCtrl showLocCtrl;
+
+        private Dynamics.AX.Application.Forms.RALRANORWorkerShiftPlannerSettings.ShowPayGrpCtrl showPayGrpCtrl;
+
+        private Dynamics.AX.Application.Forms.RALRANORWorkerShiftPlannerSettings.ShowWorkerCtrl showWorkerCtrl;
+
         private class ShowAllCtrl : FormCheckBoxControl
         {
             
@@ -533,7 +543,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORWorkerShiftPlannerSettings.xpp", @"Dynamics.AX.Application.Forms.RALRANORWorkerShiftPlannerSettings+SaveButton::clicked", 162u);
                     traceActivityScoped = ManagedSessionState.EnterPublisherScope("form:RALRANORWorkerShiftPlannerSettings.clicked", 1, "Brivanor");
-                    XppObjectBase caller = element.args().caller();
+                    XppObjectBase caller = (XppObjectBase)element.args().caller();
                     int showAll = form.showAllCtrl.value();
                     int showDept = form.showDeptCtrl.value();
                     int showLoc = form.showLocCtrl.value();
@@ -665,7 +675,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
 
-                    XppObjectBase caller = this.args().caller();
+                    XppObjectBase caller = (XppObjectBase)this.args().caller();
                     object[] currentList = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToContainer(XppObjectBase.MakeReflectionCallOnObjectType(caller, @"getCurrentList", new object[0]));
                     NoYes _RALRANORWorkerShiftPlannerSettings_RALRANORWorkerShiftPlannerSettingsGroup_ShowAll_value = (NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(currentList, 1));
                     NoYes _RALRANORWorkerShiftPlannerSettings_RALRANORWorkerShiftPlannerSettingsGroup_ShowDept_value = (NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(currentList, 2));

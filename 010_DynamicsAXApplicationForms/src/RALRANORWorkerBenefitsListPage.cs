@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORWorkerBenefitsListPage : FormRun
     {
+        private HcmWorker_1DataSource HcmWorker_1_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classDeclarationId;
         public static XppPrePostDelegate xppBeforeVariable;

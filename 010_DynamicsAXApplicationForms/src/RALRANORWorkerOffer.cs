@@ -11,6 +11,28 @@ using XppExecutionTraces = global::Microsoft.Dynamics.AX.XppExecutionTraces;
 [CompilerTypeAttribute((CompilerElementType)1)]
 public partial class RALRANORWorkerOffer : FormRun
 {
+    private RALRANORWorkerOffer.RALRANORWorkerOfferDataSource RALRANORWorkerOffer_ds;
+
+    private RALRANORWorkerOffer.RALRANOROfferDetailsDataSource RALRANOROfferDetails_ds;
+
+    private RALRANORWorkerOffer.MPWFPendingNameTmpDataSource MPWFPendingNameTmp_ds;
+
+    private RALRANORWorkerOffer.DocuRefDataSource DocuRef_ds;
+
+    private RALRANORWorkerOffer.btnConvertX et;
+
+    private RALRANORWorkerOffer.btnConvert eu;
+
+    private RALRANORWorkerOffer.GenerateEmail ev;
+
+    private RALRANORWorkerOffer.GenerateWelcomeEmail ew;
+
+    private RALRANORWorkerOffer.DocumentsReceived ex;
+
+    private RALRANORWorkerOffer.UploadDocument ey;
+
+    private RALRANORWorkerOffer.RemoveDocument ez;
+
     [DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     public static readonly int classId;
     public static XppPrePostDelegate initPreHandler;

@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType) 1)]
     public partial class RALRANORWorkerOfferSummaryHireInquiry : FormRun
     {
+        private RALRANORWorkerOfferSummaryHireViewDataSource RALRANORWorkerOfferSummaryHireView_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int fx;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,6 +9,30 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORWorkerShiftPlannerV2 : FormRun
     {
+        private RALRANORWorkerShiftPlannerV2.LinesDataSource RALRANORWorkerShiftPlannerLinesV2_ds;
+
+        private RALRANORWorkerShiftPlannerV2.Month dd;
+
+        private RALRANORWorkerShiftPlannerV2.Year de;
+
+        private RALRANORWorkerShiftPlannerV2.CutOffCheckBox df;
+
+        private RALRANORWorkerShiftPlannerV2.AttendanceGroup dg;
+
+        private RALRANORWorkerShiftPlannerV2.ReferenceDateFilter dh;
+
+        private RALRANORWorkerShiftPlannerV2.FromDateCutOff di;
+
+        private RALRANORWorkerShiftPlannerV2.ToDateCutOff dj;
+
+        private RALRANORWorkerShiftPlannerV2.Apply dk;
+
+        private RALRANORWorkerShiftPlannerV2.Options dl;
+
+        private RALRANORWorkerShiftPlannerV2.Publish dm;
+
+        private RALRANORWorkerShiftPlannerV2.Worker dn;
+
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int cf;
         

@@ -8,6 +8,46 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class WorkerBasicDetailsListPage : FormRun, SysIFilterConsumerForm
     {
+        private ap HcmWorker_ds;
+
+        private aq MPWorkerBasicDetails_ds;
+
+        private ar HcmEmployment_ds;
+
+        private at DirPerson_ds;
+
+        private au HcmPersonPrivateDetails_ds;
+
+        private av MPFinDimensionDisplayTmp_ds;
+
+        private aw MPFinDimensionDisplayTmp2_ds;
+
+        private ax HcmWorkerPrimaryPositionAssignmentView_ds;
+
+        private ay HcmPersonPrivateDetailsBasic_ds;
+
+        private az HcmWorkerBankAccount_ds;
+
+        private ba HcmPositionDetail_ds;
+
+        private bb RALRANORWorkerLegalStatus_ds;
+
+        private bc HcmWorkerPrimaryPositionAssignmentView1_ds;
+
+        private bd HcmPositionDetailCopy1_ds;
+
+        private be HcmPersonIdentificationNumber_ds;
+
+        private bf MPManagerLineReportingPositionsView_ds;
+
+        private bg DirPersonBasicDetails_ds;
+
+        private bh DirWorkerBasicPersonDetails_ds;
+
+        private ShowDimension ja;
+
+        private ShowDimensionName jb;
+
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitMember()
         {

@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class OBTAVIAMobileAppConfiguration : FormRun
     {
+        private OBTAVIAMobileAppConfigDataSource OBTAVIAMobileAppConfig_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         static public readonly int formRunClassId;
         public delegate void RunDelegate(OBTAVIAMobileAppConfiguration _this);

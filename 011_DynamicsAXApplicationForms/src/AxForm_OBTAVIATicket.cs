@@ -8,6 +8,20 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class OBTAVIATicket : FormRun
     {
+        private OBTAVIATicket.TicketDataSource OBTAVIATicket_ds;
+
+        private OBTAVIATicket.Status beb;
+
+        private OBTAVIATicket.Button1 bec;
+
+        private OBTAVIATicket.Button2 bed;
+
+        private OBTAVIATicket.Button3 bee;
+
+        private OBTAVIATicket.Button4 bef;
+
+        private OBTAVIATicket.Button5 beg;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
 

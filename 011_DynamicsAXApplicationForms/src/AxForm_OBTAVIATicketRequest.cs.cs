@@ -9,6 +9,14 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class OBTAVIATicketRequest : FormRun
     {
+        private UploadDocument bzd;
+
+        private OBTAVIATicketDataSource OBTAVIATicket_ds;
+
+        private DocuRefDataSource DocuRef_ds;
+
+        private RemoveDocument bze;
+
         /// <summary>
         /// Runtime class id returned by handle and kernelhandle. It is resolved once in the static
         /// constructor and is the id of FormRun itself, not one specific to this form.

@@ -11,6 +11,14 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORForecastExpenseSetup : FormRun
     {
+        private SetupDataSource RALRANORForecastExpenseSetup_ds;
+
+        private SetupLineDataSource RALRANORForecastExpenseSetupLine_ds;
+
+        private MPForecastExpenseSetupLine_ExpenseSource djx;
+
+        private MPForecastExpenseSetupLine_SubPayCode djy;
+
         #region Public Fields
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int classId;

@@ -4,6 +4,16 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 namespace Dynamics.AX.Application.Forms {
     [CompilerTypeAttribute((CompilerElementType) 1)]
     public partial class RALRANORPositionForecast : FormRun {
+        private RALRANORPositionForecastHeadDataSource RALRANORPositionForecastHead_ds;
+
+        private RALRANORPositionForecastLinesDataSource RALRANORPositionForecastLines_ds;
+
+        private RALRANORPosForecastLineDetDataSource RALRANORPosForecastLineDet_ds;
+
+        private RALRANORPosForecastLineDetGroupDataSource RALRANORPosForecastLineDetGroup_ds;
+
+        private SplitBtn aiv;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly System.Int32 formRunClassId;
         public static XppPrePostDelegate canSubmitToWorkflowPre;

@@ -12,6 +12,20 @@ namespace Dynamics.AX.Application.Forms;
 [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 public partial class BraraTorEarningSummaryListPage : FormRun
 {
+    private BraraTorSummaryTmpDataSource BraraTorSummaryTmp_ds;
+
+    private DisplayDimensionValues displayDimensionValuesControl;
+
+    private ReportingCurrencyFilter reportingCurrencyFilterControl;
+
+    private GroupBy groupByControl;
+
+    private DimensionAttributeRecId dimensionAttributeRecIdControl;
+
+    private GroupByPaygroup groupByPaygroupControl;
+
+    private IncludeUnpostedPaycycles includeUnpostedPaycyclesControl;
+
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public static readonly int formRunClassId;
 	public static XppPrePostDelegate displayDimensionValueColumnsPreHandler;

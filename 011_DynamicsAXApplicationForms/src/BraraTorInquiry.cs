@@ -11,6 +11,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class BraraTorInquiry : FormRun
     {
+        private dm BraraTorInquiry_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int apb;
         public static XppPrePostDelegate apc;

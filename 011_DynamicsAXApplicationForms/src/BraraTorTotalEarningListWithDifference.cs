@@ -16,6 +16,24 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class BraraTorTotalEarningListWithDifference : FormRun
     {
+        private BraraTorTotalTmpDataSource BraraTorTotalTmp_ds;
+
+        private MPFinDimensionDisplayTmpDataSource MPFinDimensionDisplayTmp_ds;
+
+        private BasicInfo ctrlBasicInfo;
+
+        private ShowDimension ctrlShowDimension;
+
+        private ShowDimensionName ctrlShowDimensionName;
+
+        private ReportingCurrencyFilter ctrlReportingCurrencyFilter;
+
+        private GroupBy ctrlGroupBy;
+
+        private DimensionAttributeRecId ctrlDimensionAttributeRecId;
+
+        private BraraTorTotalTmp_WorkerNameAr ctrlWorkerNameAr;
+
         private const string FormName = "BraraTorTotalEarningListWithDifference";
         private const string XppSourcePath = "xppSource://Source/OBBEVIA\\AxForm_BraraTorTotalEarningListWithDifference.xpp";
         private const string TracePrefix = "Dynamics.AX.Application.Forms.BraraTorTotalEarningListWithDifference";

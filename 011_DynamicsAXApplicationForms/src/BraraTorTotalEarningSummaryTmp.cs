@@ -13,6 +13,20 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class BraraTorTotalEarningSummaryTmp : FormRun
     {
+        private BraraTorTotalEarningSummaryTmp.sl BraraTorTotalEarningSummaryTmp_ds;
+
+        private BraraTorTotalEarningSummaryTmp.DisplayDimensionValues ckd;
+
+        private BraraTorTotalEarningSummaryTmp.ReportingCurrencyFilter cke;
+
+        private BraraTorTotalEarningSummaryTmp.GroupBy ckf;
+
+        private BraraTorTotalEarningSummaryTmp.DimensionAttributeRecId ckg;
+
+        private BraraTorTotalEarningSummaryTmp.GroupByPaygroup ckh;
+
+        private BraraTorTotalEarningSummaryTmp.IncludeUnpostedPaycycles cki;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classid;
         public static XppPrePostDelegate BraraTorTotalEarningSummaryTmp_Pre_displayDimensionValueColumns;

@@ -26,6 +26,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((CompilerElementType)1)]
 	public partial class RALRANORDiscussionTypePermissionControl : FormRun
     {
+        private PermissionControlDataSource RALRANORDiscussionTypePermissionControl_ds;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int classId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

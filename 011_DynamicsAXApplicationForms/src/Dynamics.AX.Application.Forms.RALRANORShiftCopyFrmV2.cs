@@ -11,6 +11,20 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class RALRANORShiftCopyFrmV2 : FormRun
 	{
+		private ShiftCopyTmpDataSource RALRANORShiftCopyTmpV2_ds;
+
+		private HcmWorkerDataSource HcmWorker_ds;
+
+		private AttendanceGroup ady;
+
+		private Show adz;
+
+		private StartDate aea;
+
+		private EndDate aeb;
+
+		private OkButton aec;
+
 		private const int RecIdFieldId = 65534;
 		private const int EqualOperator = 18;
 		private const int AndOperator = 13;

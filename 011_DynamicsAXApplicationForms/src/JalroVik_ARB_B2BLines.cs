@@ -3,6 +3,12 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class JalroVik_ARB_B2BLines : FormRun
     {
+        private JalroVik_ARB_B2BLines.aam JalroVik_ARB_B2BLines_ds;
+
+        private Dynamics.AX.Application.Forms.JalroVik_ARB_B2BLines.ReloadData dgq;
+
+        private Dynamics.AX.Application.Forms.JalroVik_ARB_B2BLines.RegenerateLine dgr;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int dgk;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dgl;

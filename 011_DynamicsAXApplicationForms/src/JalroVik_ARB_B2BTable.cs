@@ -10,6 +10,14 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class JalroVik_ARB_B2BTable : FormRun
     {
+        private JalroVik_ARB_B2BTable.B2BTableDataSource JalroVik_ARB_B2BTable_ds;
+
+        private JalroVik_ARB_B2BTable.B2B_ReProcess B2B_ReProcessControl;
+
+        private JalroVik_ARB_B2BTable.ReProcessFailedHeader ReProcessFailedHeaderControl;
+
+        private JalroVik_ARB_B2BTable.JALROVIK_ARB_PayrollWPSService JALROVIK_ARB_PayrollWPSServiceControl;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
         public static XppPrePostDelegate preHandler;

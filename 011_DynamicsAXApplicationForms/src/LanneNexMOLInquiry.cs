@@ -13,6 +13,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class LanneNexMOLInquiry : FormRun
     {
+        private Worker workerControl;
+
+        private IqamaNumber iqamaNumberControl;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __XppId;
         public static XppPrePostDelegate getMOLImageTruePreHandler;

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int SingletonClassId;
 
-        private LanneNexsServiceLog LanneNexsServiceLog
+        private global::Dynamics.AX.Application.LanneNexsServiceLog LanneNexsServiceLog
         {
             get
             {
@@ -25,10 +25,10 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet queryFormDataObject = this.dataSource("LanneNexsServiceLog");
                     if (queryFormDataObject == null)
                     {
-                        return new LanneNexsServiceLog();
+                        return new global::Dynamics.AX.Application.LanneNexsServiceLog();
                     }
 
-                    this._LanneNexsServiceLog = queryFormDataObject.cursor() as LanneNexsServiceLog;
+                    this._LanneNexsServiceLog = queryFormDataObject.cursor() as global::Dynamics.AX.Application.LanneNexsServiceLog;
                 }
 
                 return this._LanneNexsServiceLog;
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application.Forms
         public Form form;
         public LanneNexServiceLogInquiry element;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private LanneNexsServiceLog _LanneNexsServiceLog;
+        private global::Dynamics.AX.Application.LanneNexsServiceLog _LanneNexsServiceLog;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _LanneNexsServiceLog_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

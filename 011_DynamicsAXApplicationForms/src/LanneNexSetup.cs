@@ -7,6 +7,10 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class LanneNexSetup : FormRun
     {
+        private Dynamics.AX.Application.Forms.LanneNexSetup.jd LanneNexSetup_ds;
+
+        private Dynamics.AX.Application.Forms.LanneNexSetup.LanneNexSetup_ServiceNature serviceNatureControl;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int bia;
 

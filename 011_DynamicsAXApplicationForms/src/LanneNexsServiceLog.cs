@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class LanneNexsServiceLog : FormRun
     {
+        private LanneNexsServiceLog.ug LanneNexsServiceLog_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int cog;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

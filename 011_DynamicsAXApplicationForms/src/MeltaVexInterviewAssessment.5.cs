@@ -7,6 +7,30 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MeltaVexInterviewAssessment : FormRun
     {
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessment_DS MeltaVexInterviewAssessment_ds;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.HRMApplicantInterview_DS HRMApplicantInterview_ds;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.HRMApplication_DS HRMApplication_ds;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentTopicRating_DS MeltaVexInterviewAssessmentTopicRating_ds;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.MeltaVexInterviewAssessmentTopicRatingDefQs_DS MeltaVexInterviewAssessmentTopicRatingDefQs_ds;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.ExpandAllCompetencyRatingTabBtn ExpandAllCompetencyRatingTabBtnControl;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.CollapseAllCompetencyRatingTabBtn CollapseAllCompetencyRatingTabBtnControl;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.SubmitReviewButton SubmitReviewButtonControl;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.SubmitReviewDropButton SubmitReviewDropButtonControl;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.ButtonPrev ButtonPrevControl;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.ButtonNext ButtonNextControl;
+
+        private Dynamics.AX.Application.Forms.MeltaVexInterviewAssessment.ButtonClose ButtonCloseControl;
+
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitMember()
         {

@@ -6,6 +6,14 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class MeltaVexInterviewAssessmentDetails : FormRun
 	{
+		private RALRANORInterviewAssessmentDetailsTmpDataSource RALRANORInterviewAssessmentDetailsTmp_ds;
+
+		private MeltaVexInterviewAssessmentTopicRatingDataSource MeltaVexInterviewAssessmentTopicRating_ds;
+
+		private MeltaVexInterviewAssessmentTopicRatingDefDataSource MeltaVexInterviewAssessmentTopicRatingDef_ds;
+
+		private MeltaVexInterviewAssessmentDataSource MeltaVexInterviewAssessment_ds;
+
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int FormRunClassId;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

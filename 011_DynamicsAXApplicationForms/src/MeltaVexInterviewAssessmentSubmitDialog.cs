@@ -8,6 +8,8 @@ namespace Dynamics.AX.Application.Forms
     /// </summary>
     public partial class MeltaVexInterviewAssessmentSubmitDialog : FormRun
     {
+        private OkButton okButton;
+
         // Operator codes used when building query expression nodes.
         private const int ExprOpAnd = 13;
         private const int ExprOpEqual = 18;

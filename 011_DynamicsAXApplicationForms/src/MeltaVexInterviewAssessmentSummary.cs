@@ -13,6 +13,26 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class MeltaVexInterviewAssessmentSummary : FormRun
     {
+        private HRMRecruitingTableDataSource HRMRecruitingTable_ds;
+
+        private HRMApplicationDataSource HRMApplication_ds;
+
+        private MeltaVexInterviewRankingTmpDataSource MeltaVexInterviewRankingTmp_ds;
+
+        private HRMApplicantInterviewDataSource HRMApplicantInterview_ds;
+
+        private MeltaVexInterviewAssessmentDataSource MeltaVexInterviewAssessment_ds;
+
+        private RALRANORTopicRatingTmpDataSource RALRANORTopicRatingTmp_ds;
+
+        private MeltaVexTableInterviewRankingTmpDataSource MeltaVexTableInterviewRankingTmp_ds;
+
+        private RALRANORInterviewAssessmentDetailsTmpDataSource RALRANORInterviewAssessmentDetailsTmp_ds;
+
+        private ShowDetailVieiw ShowDetailVieiwControl;
+
+        private TabPageGrid TabPageGridControl;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int s_kernelClassIdInit;
         public static XppPrePostDelegate refreshData_Pre_Wrapper;

@@ -7,6 +7,12 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class MeltaVexLoadInquiry : FormRun
     {
+        private MeltaVexLoadInquiry.RecruitingProjectViewDataSource RALRANORRecruitingProjectView_ds;
+
+        private MPStartDate cdm;
+
+        private MPEndDate cdn;
+
         private const string SourcePath = "xppSource://Source/OBBEVIA\\AxForm_MeltaVexLoadInquiry.xpp";
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -7,6 +7,72 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class MeltaVexNotification : FormRun
     {
+        private MeltaVexNotificationDataSource MeltaVexNotification_ds;
+
+        private MeltaVexNotificationLinesCommonDataSource MeltaVexNotificationLinesCommon_ds;
+
+        private MeltaVexNotificationLinesApplicationDataSource MeltaVexNotificationLinesApplication_ds;
+
+        private MeltaVexNotificationLinesTaskDataSource MeltaVexNotificationLinesTask_ds;
+
+        private MeltaVexNotificationLinesQuestionnaireDataSource MeltaVexNotificationLinesQuestionnaire_ds;
+
+        private MeltaVexNotificationLinesPersonnelDataSource MeltaVexNotificationLinesPersonnel_ds;
+
+        private MeltaVexNotificationLinesAdministrationDataSource MeltaVexNotificationLinesAdministration_ds;
+
+        private MeltaVexNotificationLinesPayrollTransactionsDataSource MeltaVexNotificationLinesPayrollTransactions_ds;
+
+        private MeltaVexNotificationLinesCourseDataSource MeltaVexNotificationLinesCourse_ds;
+
+        private MeltaVexNotificationLinesSelfServiceDataSource MeltaVexNotificationLinesSelfService_ds;
+
+        private MeltaVexNotificationLinesAttachmentsDataSource MeltaVexNotificationLinesAttachments_ds;
+
+        private MeltaVexNotificationExcludedWorkersDataSource MeltaVexNotificationExcludedWorkers_ds;
+
+        private HcmPositionExcludedWorkerAssignmentDataSource HcmPositionExcludedWorkerAssignment_ds;
+
+        private HcmExcludedPositionDetailsDataSource HcmExcludedPositionDetails_ds;
+
+        private NotificationCommon NotificationCommonControl;
+
+        private MELRATORDiscussionNotificationLines_RatingStage MELRATORDiscussionNotificationLines_RatingStageControl;
+
+        private NotificationApplication NotificationApplicationControl;
+
+        private MPRecruitmentNotificationLinesApplication_RecruitmentStep MPRecruitmentNotificationLinesApplication_RecruitmentStepControl;
+
+        private NotificationTask NotificationTaskControl;
+
+        private MPRecruitmentNotificationLinesTask_RecruitmentStep MPRecruitmentNotificationLinesTask_RecruitmentStepControl;
+
+        private NotificationQuestionnaire NotificationQuestionnaireControl;
+
+        private MPRecruitmentNotificationLinesQuestionnaire_RecruitmentStep MPRecruitmentNotificationLinesQuestionnaire_RecruitmentStepControl;
+
+        private NotificationPersonnel NotificationPersonnelControl;
+
+        private MPRecruitmentNotificationLinesPersonnel_RecruitmentStep MPRecruitmentNotificationLinesPersonnel_RecruitmentStepControl;
+
+        private NotificationAdministration NotificationAdministrationControl;
+
+        private MPRecruitmentNotificationLinesAdministration_RecruitmentStep MPRecruitmentNotificationLinesAdministration_RecruitmentStepControl;
+
+        private NotificationPayrollTransactions NotificationPayrollTransactionsControl;
+
+        private MPRecruitmentNotificationLinesPayrollTransactions_RecruitmentStep MPRecruitmentNotificationLinesPayrollTransactions_RecruitmentStepControl;
+
+        private NotificationCourse NotificationCourseControl;
+
+        private MeltaVexNotificationLinesCourse_RecruitmentStep MeltaVexNotificationLinesCourse_RecruitmentStepControl;
+
+        private NotificationSelfService NotificationSelfServiceControl;
+
+        private MeltaVexNotificationLinesSelfService_RecruitmentStep MeltaVexNotificationLinesSelfService_RecruitmentStepControl;
+
+        private EmailTemplateFitlerCtrl EmailTemplateFitlerCtrlControl;
+
         private const string SourcePath = "xppSource://Source/OBBEVIA\\AxForm_MeltaVexNotification.xpp";
 
         [GeneratedCode("xppc", "7.0.0.0")]

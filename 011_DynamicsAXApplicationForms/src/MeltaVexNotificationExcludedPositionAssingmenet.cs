@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application.Forms {
     [CompilerTypeAttribute((CompilerElementType)1)]
     public partial class MeltaVexNotificationExcludedPositionAssingmenet : FormRun
     {
+        private MeltaVexNotificationExcludedPositionAssingmenet.qs HcmPositionDetailIncluded_ds;
+
+        private MeltaVexNotificationExcludedPositionAssingmenet.qt HcmPositionWorkerAssignmentIncluded_ds;
+
+        private MeltaVexNotificationExcludedPositionAssingmenet.qu HcmJobDetail_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int cfa;
         public static XppPrePostDelegate cfb;
@@ -188,7 +194,7 @@ namespace Dynamics.AX.Application.Forms {
                     }
                 }
                 base.closeOk();
-                XppObjectBase xppObjectBase = args().caller();
+                XppObjectBase xppObjectBase = (XppObjectBase)args().caller();
                 XppObjectBase xppObjectBase01aa = xppObjectBase;
                 object[] callCallParameters00 = new object[0];
                 XppObjectBase.MakeReflectionCallOnObjectType(xppObjectBase01aa, "refreshLinesData", callCallParameters00);

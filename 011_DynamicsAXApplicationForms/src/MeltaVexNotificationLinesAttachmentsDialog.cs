@@ -961,6 +961,12 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden()]
+            public bool detachDocsFromLine([System.Runtime.InteropServices.In()] long docuRefRecId)
+            {
+                return this.detachDocsFromLine(docuRefRecId, false, true);
+            }
+
+            [System.Diagnostics.DebuggerHidden()]
             public bool detachDocsFromLine([System.Runtime.InteropServices.In()] long docuRefRecId, [System.Runtime.InteropServices.In()] bool skipExpenseLineUpdate, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool useDefaultSkipExpenseLineUpdate)
             {
                 if (useDefaultSkipExpenseLineUpdate)

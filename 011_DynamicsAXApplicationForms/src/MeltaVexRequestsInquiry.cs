@@ -5,6 +5,8 @@ namespace Dynamics.AX.Application.Forms {
     
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form))]
     public partial class MeltaVexRequestsInquiry : FormRun {
+        private MeltaVexRequestsInquiry.RecruitingRequestsViewDataSource RALRANORRecruitingRequestsView_ds;
+
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int brl;

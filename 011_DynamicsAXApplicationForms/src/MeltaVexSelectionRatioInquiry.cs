@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application.Forms
     public class MeltaVexSelectionRatioInquiry : FormRun
     {
         public static readonly int formRunClassId;
-        private HRMRecruitingTable _HRMRecruitingTable;
+        private global::Dynamics.AX.Application.HRMRecruitingTable _HRMRecruitingTable;
         public FormDataSource HRMRecruitingTable_ds;
         private Query _HRMRecruitingTable_q;
         private QueryRun _HRMRecruitingTable_qr;
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application.Forms
         /// record is returned each time and nothing is cached, so the lookup is retried on the next
         /// access.
         /// </summary>
-        private HRMRecruitingTable HRMRecruitingTable
+        private global::Dynamics.AX.Application.HRMRecruitingTable HRMRecruitingTable
         {
             get
             {
@@ -178,9 +178,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("HRMRecruitingTable");
                     if (formObjectSet == null)
                     {
-                        return new HRMRecruitingTable();
+                        return new global::Dynamics.AX.Application.HRMRecruitingTable();
                     }
-                    _HRMRecruitingTable = formObjectSet.cursor() as HRMRecruitingTable;
+                    _HRMRecruitingTable = formObjectSet.cursor() as global::Dynamics.AX.Application.HRMRecruitingTable;
                 }
                 return _HRMRecruitingTable;
             }

@@ -8,7 +8,9 @@ namespace Dynamics.AX.Application.Forms
     
     public partial class OBTAVIAAllOpenTicketFormPart : FormRun
     {
-        private OBTAVIATicket OBTAVIATicket
+        private OBTAVIATicketDataSource OBTAVIATicket_ds;
+
+        private global::Dynamics.AX.Application.OBTAVIATicket OBTAVIATicket
         {
             get
             {
@@ -17,9 +19,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet fos = this.dataSource("OBTAVIATicket");
                     if (fos == null)
                     {
-                        return new OBTAVIATicket();
+                        return new global::Dynamics.AX.Application.OBTAVIATicket();
                     }
-                    this._OBTAVIATicket = fos.cursor() as OBTAVIATicket;
+                    this._OBTAVIATicket = fos.cursor() as global::Dynamics.AX.Application.OBTAVIATicket;
                 }
                 return this._OBTAVIATicket;
             }
@@ -83,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
 
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OBTAVIATicket _OBTAVIATicket;
+        private global::Dynamics.AX.Application.OBTAVIATicket _OBTAVIATicket;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _OBTAVIATicket_q;

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int cnu;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OBTAVIATicket _OBTAVIATicket;
+        private global::Dynamics.AX.Application.OBTAVIATicket _OBTAVIATicket;
         public FormDataSource OBTAVIATicket_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _OBTAVIATicket_q;
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private OBTAVIATicket OBTAVIATicket
+        private global::Dynamics.AX.Application.OBTAVIATicket OBTAVIATicket
         {
             get
             {
@@ -155,9 +155,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet dataSource = this.dataSource((object)"OBTAVIATicket");
                     if (dataSource == null)
                     {
-                        return new OBTAVIATicket();
+                        return new global::Dynamics.AX.Application.OBTAVIATicket();
                     }
-                    _OBTAVIATicket = dataSource.cursor() as OBTAVIATicket;
+                    _OBTAVIATicket = dataSource.cursor() as global::Dynamics.AX.Application.OBTAVIATicket;
                 }
                 return _OBTAVIATicket;
             }
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application.Forms
                     base.jumpRef();
                     MenuFunction menuFunction = null;
                     Args args = (Args)new Args().VerifyKernelClass();
-                    OBTAVIATicket obtaviaTicket = OBTAVIATicket.find(form.OBTAVIATicket.RecId);
+                    global::Dynamics.AX.Application.OBTAVIATicket obtaviaTicket = Dynamics.AX.Application.OBTAVIATicket.find(form.OBTAVIATicket.RecId);
                     if (TrueFalseHelper.TrueFalse((Common)obtaviaTicket))
                     {
                         args.@record((Common)obtaviaTicket);

@@ -11,6 +11,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class OBTAVIALicense : FormRun
     {
+        private LicenseDataSource OBTAVIALicense_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

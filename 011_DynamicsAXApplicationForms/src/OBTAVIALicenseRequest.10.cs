@@ -19,7 +19,13 @@ namespace Dynamics.AX.Application.Forms
 
         public NumberSeqFormHandler formHandler;
 
+        private OBTAVIALicenseRequest.vb OBTAVIALicense_ds;
+
         public FormGroupControl EssModelGrp;
+
+        private OBTAVIALicenseRequest.Payroll crc;
+
+        private OBTAVIALicenseRequest.Ess crd;
 
         public FormCheckBoxControl SDS;
 

@@ -24,6 +24,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class OBTAVIAMobileAppConfigDialog : FormRun
     {
+        private OBTAVIAMobileAppConfigDialog.dataSources OBTAVIAMobileAppConfig_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int OBTAVIAMobileAppConfigDialogTypeId;
         public static XppPrePostDelegate numberSeqFormHandlerPreDelegate;

@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class OBTAVIAMobileAppConfigListPage : FormRun
     {
+        private OBTAVIAMobileAppConfigDataSource OBTAVIAMobileAppConfig_ds;
+
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int formRunClassId;
         

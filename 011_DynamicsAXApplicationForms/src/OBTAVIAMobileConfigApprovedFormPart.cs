@@ -11,6 +11,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((CompilerElementType.Form))]
     public partial class OBTAVIAMobileConfigApprovedFormPart : FormRun
     {
+        private OBTAVIAMobileAppConfigDataSource OBTAVIAMobileAppConfig_ds;
+
         public delegate void RunDelegate(OBTAVIAMobileConfigApprovedFormPart formRun);
 
         private class OBTAVIAMobileAppConfigDataSource : FormDataSource

@@ -8,6 +8,8 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class OBTAVIAMobileConfigPendingFormPart : FormRun
     {
+        private dr OBTAVIAMobileAppConfig_ds;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private OBTAVIAMobileAppConfig _OBTAVIAMobileAppConfig;
 

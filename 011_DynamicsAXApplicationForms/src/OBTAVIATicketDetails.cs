@@ -13,6 +13,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class OBTAVIATicketDetails : FormRun
     {
+        private OBTAVIATicketDetails.TicketCommentsDataSource OBTAVIATicketComments_ds;
+
+        private OBTAVIATicketDetails.Save SaveButton;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formKernelHandle;
         public static XppPrePostDelegate deleg_init;
@@ -21,10 +25,10 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate deleg_after_run;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __CoC_StateStack;
-        public OBTAVIATicket ticket;
+        public global::Dynamics.AX.Application.OBTAVIATicket ticket;
         public OBTAVIATicketComments Ticketcomments;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OBTAVIATicket _OBTAVIATicket;
+        private global::Dynamics.AX.Application.OBTAVIATicket _OBTAVIATicket;
         public FormDataSource OBTAVIATicket_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _OBTAVIATicket_q;
@@ -361,17 +365,17 @@ namespace Dynamics.AX.Application.Forms
                             common = new Common();
                             common.SetNullCursor();
                         }
-                        OBTAVIATicket _OBTAVIATicket;
+                        global::Dynamics.AX.Application.OBTAVIATicket _OBTAVIATicket;
                         if (common.GetType() != typeof(Common))
                         {
-                            _OBTAVIATicket = (OBTAVIATicket)common.GetMapTable();
+                            _OBTAVIATicket = (global::Dynamics.AX.Application.OBTAVIATicket)common.GetMapTable();
                         }
                         else
                         {
-                            _OBTAVIATicket = new OBTAVIATicket();
+                            _OBTAVIATicket = new global::Dynamics.AX.Application.OBTAVIATicket();
                             _OBTAVIATicket.SetNullCursor();
                         }
-                        OBTAVIATicket mapTable = _OBTAVIATicket;
+                        global::Dynamics.AX.Application.OBTAVIATicket mapTable = _OBTAVIATicket;
                         this.OBTAVIATicket_ds.query().dataSourceTable(Dynamics.AX.Application.OBTAVIATicket.__k_OBTAVIATicketId).clearRanges();
                         this.OBTAVIATicket_ds.query().dataSourceTable(Dynamics.AX.Application.OBTAVIATicket.__k_OBTAVIATicketId).addRange(65534).value(Global.queryValue(mapTable.RecId));
                         this.OBTAVIATicket_ds.executeQuery();
@@ -482,7 +486,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private OBTAVIATicket OBTAVIATicket
+        private global::Dynamics.AX.Application.OBTAVIATicket OBTAVIATicket
         {
             get
             {
@@ -491,9 +495,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet formObjectSet = this.dataSource("OBTAVIATicket");
                     if (formObjectSet == null)
                     {
-                        return new OBTAVIATicket();
+                        return new global::Dynamics.AX.Application.OBTAVIATicket();
                     }
-                    this._OBTAVIATicket = (formObjectSet.cursor() as OBTAVIATicket);
+                    this._OBTAVIATicket = (formObjectSet.cursor() as global::Dynamics.AX.Application.OBTAVIATicket);
                 }
                 return this._OBTAVIATicket;
             }
@@ -637,7 +641,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            this.ticket = new OBTAVIATicket();
+            this.ticket = new global::Dynamics.AX.Application.OBTAVIATicket();
             this.Ticketcomments = new OBTAVIATicketComments();
         }
 

@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
 
 	public partial class OBTAVIAUserCreate : FormRun
 	{
+		private OBTAVIAUserInfoDataSource OBTAVIAUserInfo_ds;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int stid;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class OBTAVIAUserInfoDetails : FormRun
     {
+        private OBTAVIAUserInfoDetails.OBTAVIAUserInfo_ds_Type OBTAVIAUserInfo_ds;
+
         #region Автоматично генериран код
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

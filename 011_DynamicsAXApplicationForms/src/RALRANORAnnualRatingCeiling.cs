@@ -15,6 +15,14 @@ namespace Dynamics.AX.Application.Forms
 
 	public partial class RALRANORAnnualRatingCeiling : FormRun
 	{
+		private RALRANORAnnualRatingCeilingDataSource RALRANORAnnualRatingCeiling_ds;
+
+		private RALRANORAnnualRatingCeilingSlabsDataSource RALRANORAnnualRatingCeilingSlabs_ds;
+
+		private RALRANORAnnualRatingCeilingLineDataSource RALRANORAnnualRatingCeilingLine_ds;
+
+		private HRCTmpGridRatesDataSource HRCTmpGridRates_ds;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int classId;
 		static public XppPrePostDelegate preEventHandlerRALRANORAnnualRatingCeilingupdateDesign, postEventHandlerRALRANORAnnualRatingCeilingupdateDesign;

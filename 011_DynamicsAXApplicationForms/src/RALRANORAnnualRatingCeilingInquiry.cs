@@ -13,6 +13,20 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORAnnualRatingCeilingInquiry : FormRun
     {
+        private RALRANORAnnualRatingCeilingInquiry.CeilingFilterRecId ceilingFilterRecId;
+
+        private RALRANORAnnualRatingCeilingInquiry.FromDateFilter fromDateFilter;
+
+        private RALRANORAnnualRatingCeilingInquiry.ToDateFilter toDateFilter;
+
+        private RALRANORAnnualRatingCeilingInquiry.RatingTypeFilter ratingTypeFilter;
+
+        private RALRANORAnnualRatingCeilingInquiry.GroupBy groupBy;
+
+        private RALRANORAnnualRatingCeilingInquiry.DimensionAttributeRecId dimensionAttributeRecId;
+
+        private RALRANORAnnualRatingCeilingInquiryTmpDataSource RALRANORAnnualRatingCeilingInquiryTmp_ds;
+
         #region fields
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerType(CompilerElementType.Form)]
 	public partial class RALRANORAppExtensionFields : FormRun
 	{
+		private RALRANORAppExtensionFields.RALRANORAppExtensionFieldsDataSource RALRANORAppExtensionFields_ds;
+
 		internal static Form __InitializeExtDesign([In] FormRun formRun)
 		{
 			bool flag = false;

@@ -10,6 +10,10 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORApplicantOnboardProcessListPage : FormRun, BusinessProcessITypeProvider, BusinessProcessITaskEditorCaller, BusinessProcessIHeaderListPage, BusinessProcessITaskEditorProcessReference, BusinessProcessIRefreshable, BusinessProcessIProcessTask, HcmOnboardIProcessListPage, BusinessProcessIHeaderStatusFilterable, BusinessProcessIAddChecklistCaller, OfficeIMenuCustomizer
     {
+        private BusinessProcessHeaderDataSource BusinessProcessHeader_ds;
+
+        private BusinessProcessTaskViewDataSource BusinessProcessTaskView_ds;
+
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -6,6 +6,12 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORApplicantOnboardTasksFormPart : FormRun, BusinessProcessIRefreshable, BusinessProcessIProcessTask, BusinessProcessITaskDueDateFilterable, BusinessProcessITaskStatusFilterable, BusinessProcessIRefreshableWorkspaceFormPart, BusinessProcessTasksIFormPart
     {
+        private BusinessProcessTaskViewDataSource BusinessProcessTaskView_ds;
+
+        private BusinessProcessTaskDataSource BusinessProcessTask_ds;
+
+        private RALRANORApplicantOnboardProcessHeaderDataSource RALRANORApplicantOnboardProcessHeader_ds;
+
         private const int RecIdFieldId = 65534;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

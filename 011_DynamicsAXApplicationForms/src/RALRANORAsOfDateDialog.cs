@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_RALRANORAsOfDateDialog.xpp", "Dynamics.AX.Application.Forms.RALRANORAsOfDateDialog+SaveButton::clicked", 23);
                     flag = ManagedSessionState.EnterPublisherScope("form:RALRANORAsOfDateDialog.clicked", 1, "Brivanor");
-                    XppObjectBase callerObj = this.element.args().caller();
+                    XppObjectBase callerObj = (XppObjectBase)this.element.args().caller();
                     XppObjectBase callTarget = callerObj;
                     object[] callArgs = new object[1];
                     object[] callArgsRef = callArgs;

@@ -13,6 +13,16 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORAttendanceDaySummary_MyInquiry : FormRun
     {
+        private MPAttendanceSummaryDataSource MPAttendanceSummary_ds;
+
+        private ReferenceDateFilter referenceDateFilter;
+
+        private CutOffFromDate1 cutOffFromDate;
+
+        private CutOffToDate1 cutOffToDate;
+
+        private InquiryForWhom inquiryForWhom;
+
 
         public MPPayCycleWorkers workerCaller;
         public MPPayCycles dateCaller;

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
     /// </summary>
     public partial class RALRANORBonusParameters
     {
+        private RALRANORBonusParametersDataSource RALRANORBonusParameters_ds;
+
         /// <summary>
         /// <exclude/>
         /// </summary>

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute((CompilerElementType) 1)]
 	public partial class RALRANORContractListPage : FormRun
 	{
+		private MPLegalCommitmentDataSource MPLegalCommitment_ds;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int classId;
 

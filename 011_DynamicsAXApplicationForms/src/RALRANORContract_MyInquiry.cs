@@ -9,6 +9,10 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class RALRANORContract_MyInquiry : FormRun, IDateEffectivenessPaneCaller
 	{
+		private legalCommitmentDataSource MPLegalCommitment_ds;
+
+		private inquiryForWhomControl cox;
+
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int classId;
 		public static XppPrePostDelegate preGetDateEffectivenessControllerHandler;

@@ -15,6 +15,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType((CompilerElementType)1)]
     public partial class RALRANORDepartmentHeadRating : FormRun
     {
+        private RALRANORDepartmentHeadRatingDataSource RALRANORDepartmentHeadRating_ds;
+
+        private RALRANORDepartmentHeadRatingLineDataSource RALRANORDepartmentHeadRatingLine_ds;
+
         private const int ExprAnd = 13;
 
         private const int ExprOr = 14;

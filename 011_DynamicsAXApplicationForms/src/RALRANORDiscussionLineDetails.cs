@@ -11,6 +11,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORDiscussionLineDetails : FormRun
     {
+        private RALRANORDiscussionLineDetails.RALRANORDiscussionLineDetailsDS RALRANORDiscussionLineDetails_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         

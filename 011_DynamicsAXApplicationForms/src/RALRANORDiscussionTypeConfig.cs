@@ -19,6 +19,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORDiscussionTypeConfig : FormRun
     {
+        private RALRANORDiscussionTypeConfig.RALRANORDiscussionTypeConfigDataSource RALRANORDiscussionTypeConfig_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int kernelclassid;
 

@@ -8,6 +8,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORDiscussionTypeWFStatusMapping : FormRun
     {
+        private RALRANORDiscussionTypeWFStatusMapping.MappingDataSource RALRANORDiscussionTypeWFStatusMapping_ds;
+
+        private RALRANORDiscussionTypeWFStatusMapping.VersionNumber cpo;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         

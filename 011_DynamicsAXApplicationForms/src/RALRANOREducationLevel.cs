@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANOREducationLevel : FormRun
     {
+        private RALRANOREducationLevel.RALRANOREducationLevelDataSource RALRANOREducationLevel_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int cem;
 

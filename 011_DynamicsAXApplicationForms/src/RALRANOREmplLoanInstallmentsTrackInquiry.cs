@@ -16,6 +16,14 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((CompilerElementType)1)]
     public partial class RALRANOREmplLoanInstallmentsTrackInquiry : FormRun
     {
+        private InqTmpDataSource RALRANOREmplLoanInstallmentsTrackInqTmp_ds;
+
+        private FromDate aqm;
+
+        private ToDate aqn;
+
+        private All aqo;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int classId;
 

@@ -10,6 +10,22 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANOREmployeeWeightedRatingAndBonus : FormRun
     {
+        private RALRANOREmployeeWeightedRatingAndBonusDataSource RALRANOREmployeeWeightedRatingAndBonus_ds;
+
+        private RALRANOREmployeeWeightedRatingAndBonusLineDataSource RALRANOREmployeeWeightedRatingAndBonusLine_ds;
+
+        private HcmWorkerDataSource HcmWorker_ds;
+
+        private Recalcll RecalcllButton;
+
+        private Convert ConvertButton;
+
+        private RecalcllCopy1 RecalcllCopy1Button;
+
+        private ResetRatings ResetRatingsButton;
+
+        private RALRANORBonusImportPrevYearSalary RALRANORBonusImportPrevYearSalaryButton;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
 

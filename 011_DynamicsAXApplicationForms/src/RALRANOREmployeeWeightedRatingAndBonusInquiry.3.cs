@@ -5,6 +5,16 @@ namespace Dynamics.AX.Application.Forms
     
     public partial class RALRANOREmployeeWeightedRatingAndBonusInquiry
     {
+        private RALRANOREmployeeWeightedRatingAndBonusInquiry.RALRANOREmployeeWeightedRatingAndBonusLineTmpDataSource RALRANOREmployeeWeightedRatingAndBonusLineTmp_ds;
+
+        private RALRANOREmployeeWeightedRatingAndBonusInquiry.FromDateFilter _FromDateFilter;
+
+        private RALRANOREmployeeWeightedRatingAndBonusInquiry.ToDateFilter _ToDateFilter;
+
+        private RALRANOREmployeeWeightedRatingAndBonusInquiry.GroupBy _GroupBy;
+
+        private RALRANOREmployeeWeightedRatingAndBonusInquiry.DimensionAttributeRecId _DimensionAttributeRecId;
+
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         public override void __InitMember()
         {

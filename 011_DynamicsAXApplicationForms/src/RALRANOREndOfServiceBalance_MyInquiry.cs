@@ -13,6 +13,14 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((CompilerElementType)1)]
     public partial class RALRANOREndOfServiceBalance_MyInquiry : FormRun
     {
+        private RALRANOREndOfServiceBalance_MyInquiry.MPWorkerEoSStatusDataSource MPWorkerEoSStatus_ds;
+
+        private RALRANOREndOfServiceBalance_MyInquiry.TransDate dlb;
+
+        private RALRANOREndOfServiceBalance_MyInquiry.EOSType dlc;
+
+        private RALRANOREndOfServiceBalance_MyInquiry.InquiryForWhom dld;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
 

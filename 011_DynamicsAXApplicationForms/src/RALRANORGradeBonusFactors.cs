@@ -30,6 +30,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORGradeBonusFactors : FormRun
     {
+        private RALRANORGradeBonusFactors.RALRANORGradeBonusFactorsDataSource RALRANORGradeBonusFactors_ds;
+
+        private RALRANORGradeBonusFactors.RALRANORGradeBonusFactorsLineDataSource RALRANORGradeBonusFactorsLine_ds;
+
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         public static XppPrePostDelegate updateDesignPreHandler;

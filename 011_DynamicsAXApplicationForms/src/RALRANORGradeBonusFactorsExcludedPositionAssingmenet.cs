@@ -6,6 +6,12 @@ namespace Dynamics.AX.Application.Forms
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public partial class RALRANORGradeBonusFactorsExcludedPositionAssingmenet : FormRun
 	{
+		private HcmPositionDetailIncludedDataSource HcmPositionDetailIncluded_ds;
+
+		private HcmPositionWorkerAssignmentIncludedDataSource HcmPositionWorkerAssignmentIncluded_ds;
+
+		private HcmJobDetailDataSource HcmJobDetail_ds;
+
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int formRunClassId;
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPreEventHandler;
@@ -1058,7 +1064,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 
 				base.closeOk();
-				Microsoft.Dynamics.Ax.Xpp.XppObjectBase caller = args().caller();
+				Microsoft.Dynamics.Ax.Xpp.XppObjectBase caller = (XppObjectBase)args().caller();
 				object[] callArgs = new object[0];
 				Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(caller, "refreshLinesData", callArgs);
 				if (closeOkPostEventHandler != null)

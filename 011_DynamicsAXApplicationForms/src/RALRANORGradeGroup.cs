@@ -7,6 +7,8 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class RALRANORGradeGroup : FormRun
     {
+        private RALRANORGradeGroup.GradeGroupLinesDataSource RALRANORGradeGroupLines_ds;
+
         public FormDataSource RALRANORGradeGroup_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.RALRANORGradeGroup _RALRANORGradeGroup;

@@ -11,6 +11,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORGradeMaxYearsOfExperience : FormRun
     {
+        private RALRANORGradeMaxYearsOfExperience.HeaderDataSource RALRANORGradeMaxYearsOfExperience_ds;
+
+        private RALRANORGradeMaxYearsOfExperience.LinesDataSource RALRANORGradeMaxYearsOfExperienceLines_ds;
+
 		
         [
             DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)

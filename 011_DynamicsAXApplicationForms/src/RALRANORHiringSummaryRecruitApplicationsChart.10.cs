@@ -7,6 +7,12 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class RALRANORHiringSummaryRecruitApplicationsChart : FormRun, SysIFilterEventHandler, SysIFilterConsumerForm
     {
+        private Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitApplicationsChart.ChartValues ChartValuesControl;
+
+        private Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitApplicationsChart.CategoryComboBox CategoryComboBoxControl;
+
+        private Dynamics.AX.Application.Forms.RALRANORHiringSummaryRecruitApplicationsChart.FilterDate FilterDateControl;
+
         [System.Diagnostics.DebuggerHidden]
         public override string lastValueDataAreaId()
         {

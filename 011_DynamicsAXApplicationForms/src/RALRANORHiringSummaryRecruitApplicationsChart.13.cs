@@ -9,7 +9,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows;
-using System.Windows.Controls;
 using Dimensions = Microsoft.Dynamics.Dimensions;
 using _Shared = Dynamics.AX.Application.Shared;
 using _Tables = Dynamics.AX.Application;

@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORInterviewAssessmentQuestions : FormRun
     {
+        private RALRANORInterviewAssessmentQuestionsDataSource RALRANORInterviewAssessmentQuestions_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int bmd;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

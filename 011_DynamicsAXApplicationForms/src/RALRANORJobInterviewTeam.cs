@@ -9,6 +9,10 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORJobInterviewTeam : FormRun
     {
+        private RALRANORJobInterviewTeam.JobInterviewTeamDataSource RALRANORJobInterviewTeam_ds;
+
+        private RALRANORJobInterviewTeam.InterviewTeamMembersDataSource RALRANORInterviewTeamMembers_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formClassId;
 

@@ -20,6 +20,10 @@ namespace Dynamics.AX.Application.Forms {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class RALRANORJoiningEmployeeOnBoarding : FormRun
     {
+        private RALRANORJoiningEmployeeOnBoarding.HcmWorkerDataSource HcmWorker_ds;
+
+        private RALRANORJoiningEmployeeOnBoarding.RALRANORWorkerOfferDataSource RALRANORWorkerOffer_ds;
+
         public FormDataSource HcmApplicant_ds;
         public FormDataSource HRMApplication_ds;
         

@@ -11,6 +11,22 @@ namespace Dynamics.AX.Application.Forms
 
 	public partial class RALRANORManagerCalendarSettings : FormRun
 	{
+		private RALRANORManagerCalendarSettings.ShowAllCtrl showAllCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowAlCtrl showAlCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowSLCtrl showSLCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowULCtrl showULCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowOLCtrl showOLCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowBTCtrl showBTCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowTRCtrl showTRCtrl;
+
+		private RALRANORManagerCalendarSettings.ShowETCtrl showETCtrl;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly System.Int32 kernelHandle;
 		public static XppPrePostDelegate initPreHandler;
@@ -114,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 
-					Microsoft.Dynamics.Ax.Xpp.XppObjectBase caller = this.args().caller();
+					Microsoft.Dynamics.Ax.Xpp.XppObjectBase caller = (XppObjectBase)this.args().caller();
 					NoYes ShowAllCurrent = NoYes.No;
 					NoYes ShowAlCurrent = NoYes.No;
 					NoYes ShowSLCurrent = NoYes.No;
@@ -949,7 +965,7 @@ namespace Dynamics.AX.Application.Forms
 						"Dynamics.AX.Application.Forms.RALRANORManagerCalendarSettings+SaveButton::clicked", 220u);
 
 					mgdSSprepost = ManagedSessionState.EnterPublisherScope("form:RALRANORManagerCalendarSettings.clicked", 1, "Brivanor");
-					Microsoft.Dynamics.Ax.Xpp.XppObjectBase caller = element.args().caller();
+					Microsoft.Dynamics.Ax.Xpp.XppObjectBase caller = (XppObjectBase)element.args().caller();
 					Microsoft.Dynamics.Ax.Xpp.XppObjectBase callerObject = caller;
 					object[] parameters = new object[1];
 					object[] parameterSlots = parameters;

@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerType(CompilerElementType.Form)]
 	public partial class RALRANORManagerCalendarShortCodes : FormRun
 	{
+		private CalendarShortCodesDataSource RALRANORManagerCalendarShortCodes_ds;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int FormRunClassId;
 

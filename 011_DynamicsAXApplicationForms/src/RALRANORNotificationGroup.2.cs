@@ -11,6 +11,32 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORNotificationGroup : FormRun
     {
+        private RALRANORNotificationGroup.NotificationGroupDataSource RALRANORNotificationGroup_ds;
+
+        private RALRANORNotificationGroup.qi RALRANORNotificationGroupLines_ds;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepCommon cdw;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepApp cdx;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepTasks cdy;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepQs cdz;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepPersonnel cea;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepAdministration ceb;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepPayrollTransations cec;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.RALRANORNotificationGroup_RecruitmentStepCourse ced;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.SDSNotificationGroupLines_LineTarget cee;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.SDSNotificationGroupLines_LineTargetAssignee cef;
+
+        private Dynamics.AX.Application.Forms.RALRANORNotificationGroup.InsertButton ceg;
+
         [GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitMember()
         {

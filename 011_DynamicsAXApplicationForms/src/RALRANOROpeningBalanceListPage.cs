@@ -12,6 +12,10 @@ namespace Dynamics.AX.Application.Forms;
 [CompilerTypeAttribute(CompilerElementType.Form)]
 public partial class RALRANOROpeningBalanceListPage : FormRun
 {
+    private MPOpeningBalanceHeaderDataSource MPOpeningBalanceHeader_ds;
+
+    private PayCycleViewDist ceo;
+
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public static readonly int cen;
 

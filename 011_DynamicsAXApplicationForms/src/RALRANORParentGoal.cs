@@ -6,6 +6,10 @@ namespace Dynamics.AX.Application.Forms
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
 	public partial class RALRANORParentGoal : FormRun
 	{
+		private ParentGoalDataSource RALRANORParentGoal_ds;
+
+		private HcmGoalDataSource HcmGoal_ds;
+
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int classId;
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate toggleTopicControlsPreHandler;

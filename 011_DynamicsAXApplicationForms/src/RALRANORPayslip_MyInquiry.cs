@@ -10,6 +10,16 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORPayslip_MyInquiry : FormRun
     {
+        private SDSPayCycleInfoView_DataSource SDSPayCycleInfoView_ds;
+
+        private HcmWorker_DataSource HcmWorker_ds;
+
+        private Years yearsControl;
+
+        private Months monthsControl;
+
+        private InquiryForWhom inquiryForWhomControl;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int CurrentSystemFFAssignedId;
 

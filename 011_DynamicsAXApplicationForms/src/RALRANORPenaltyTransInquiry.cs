@@ -9,6 +9,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORPenaltyTransInquiry : FormRun
     {
+        private MPWorkerMonthPenaltyDataSource MPWorkerMonthPenalty_ds;
+
+        private MPWorkerPenaltyLinesDataSource MPWorkerPenaltyLines_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int FormRunClassKernelId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

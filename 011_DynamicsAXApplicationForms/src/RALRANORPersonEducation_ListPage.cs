@@ -11,6 +11,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORPersonEducation_ListPage : FormRun
     {
+        private dy HcmWorker_ds;
+
     public FormDataSource HcmPersonEducation_ds;
     #pragma warning disable 169
         private class dx : FormDataSource

@@ -12,10 +12,12 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORPersonLeagalStatusListPage : FormRun
     {
+        private RALRANORPersonLeagalStatusListPage.RALRANORWorkerLegalStatusDataSource RALRANORWorkerLegalStatus_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RALRANORWorkerLegalStatus _RALRANORWorkerLegalStatus;
+        private global::Dynamics.AX.Application.RALRANORWorkerLegalStatus _RALRANORWorkerLegalStatus;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _RALRANORWorkerLegalStatus_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -24,7 +26,7 @@ namespace Dynamics.AX.Application.Forms
         public RALRANORPersonLeagalStatusListPage element;
         private xArgs xArgs;
 
-        private RALRANORWorkerLegalStatus RALRANORWorkerLegalStatus
+        private global::Dynamics.AX.Application.RALRANORWorkerLegalStatus RALRANORWorkerLegalStatus
         {
             get
             {
@@ -33,9 +35,9 @@ namespace Dynamics.AX.Application.Forms
                     FormObjectSet os = this.dataSource("RALRANORWorkerLegalStatus");
                     if (os == null)
                     {
-                        return new RALRANORWorkerLegalStatus();
+                        return new global::Dynamics.AX.Application.RALRANORWorkerLegalStatus();
                     }
-                    this._RALRANORWorkerLegalStatus = os.cursor() as RALRANORWorkerLegalStatus;
+                    this._RALRANORWorkerLegalStatus = os.cursor() as global::Dynamics.AX.Application.RALRANORWorkerLegalStatus;
                 }
                 return this._RALRANORWorkerLegalStatus;
             }

@@ -21,6 +21,22 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class RALRANORPositionForecastInquiry : FormRun
 	{
+		private fh BraraTorAccrualSummaryTmp_ds;
+
+		private fi RALRANORPositionForecastLines_ds;
+
+		private ForeCastIdCtrl avz;
+
+		private ForecastAmtCtrl awa;
+
+		private DisplayDimensionValues awb;
+
+		private ReportingCurrencyFilter awc;
+
+		private GroupBy awd;
+
+		private DimensionAttributeRecId awe;
+
 		partial class fh : FormDataSource
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)] RALRANORPositionForecastInquiry _form;

@@ -12,6 +12,28 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class RALRANORPromotionCriteria : FormRun
     {
+        private PromotionCriteriaDataSource RALRANORPromotionCriteria_ds;
+
+        private PromotionCriteriaDetailDataSource RALRANORPromotionCriteriaDetail_ds;
+
+        private RatingScoreMappingDataSource RALRANORPromotionCriteriaRatingScoreMapping_ds;
+
+        private ExperienceWeightageDataSource RALRANORPromotionCriteriaExperienceWeightage_ds;
+
+        private GradeMinWeightDataSource RALRANORPromotionCriteriaGradeMinWeight_ds;
+
+        private PeriodsDataSource RALRANORPromotionCriteriaPeriods_ds;
+
+        private PhDEducationLevelMultiCtrl PhDEducationLevelCtrl;
+
+        private MPPromotionCriteria_PhDMPEducationId PhDMPEducationIdCtrl;
+
+        private MPPromotionCriteriaDetail_GradesValue GradeIds;
+
+        private DefaultLines DefaultLinesButton;
+
+        private DefaultLinesCopy1 DefaultLinesCopy1Button;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         

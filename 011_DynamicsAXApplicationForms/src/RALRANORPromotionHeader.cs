@@ -11,6 +11,46 @@ namespace Dynamics.AX.Application.Forms {
 	using global::Dynamics.AX.Application;
 
 	public partial class RALRANORPromotionHeader : FormRun {
+		private RALRANORPromotionHeader.xb RALRANORPromotionHeader_ds;
+
+		private RALRANORPromotionHeader.xc RALRANORPromotionFinancialImpact_ds;
+
+		private RALRANORPromotionHeader.xd RALRANORPromotionLine_ds;
+
+		private RALRANORPromotionHeader.xe RALRANORPromotionLineDefaultQsLink_ds;
+
+		private RALRANORPromotionHeader.xf HcmTopicRating_ds;
+
+		private RALRANORPromotionHeader.xg RALRANORPromotionGradeQuartiles_ds;
+
+		private RALRANORPromotionHeader.xh RALRANORPromotionHeaderGradeChangeWF_ds;
+
+		private RALRANORPromotionHeader.xi HcmWorker_ds;
+
+		private RALRANORPromotionHeader.Recalcll cxl;
+
+		private RALRANORPromotionHeader.GenerateEmails cxm;
+
+		private RALRANORPromotionHeader.Convert cxn;
+
+		private RALRANORPromotionHeader.InsertDefLines cxo;
+
+		private RALRANORPromotionHeader.RecalcllCopy1 cxp;
+
+		private RALRANORPromotionHeader.ShowScoresBtn cxq;
+
+		private RALRANORPromotionHeader.RALRANORImportPromotionOverriddenPercentsCopy1 cxr;
+
+		private RALRANORPromotionHeader.RALRANORImportPromotionNewPositionTitle cxs;
+
+		private RALRANORPromotionHeader.InsertDefLinesCopy1 cxt;
+
+		private RALRANORPromotionHeader.InsertDefaultLinesCopy1 cxu;
+
+		private RALRANORPromotionHeader.InsertDefLinesCopy1Copy1 cxv;
+
+		private RALRANORPromotionHeader.InsertDefLinesCopy1Copy1Copy1Copy1 cxw;
+
         
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int cxh;

@@ -15,6 +15,10 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORPromotionLineEmailMessageDisplay : FormRun
     {
+        private RALRANORPromotionLineEmailMessageDataSource RALRANORPromotionLineEmailMessage_ds;
+
+        private OutgoingEmailDataSource OutgoingEmail_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         public static XppPrePostDelegate updateHtmlTemplatePreHandler;

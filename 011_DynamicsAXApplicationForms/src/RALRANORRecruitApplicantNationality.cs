@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORRecruitApplicantNationality : FormRun
     {
+        private RALRANORRecruitApplicantNationalityViewDataSource RALRANORRecruitApplicantNationalityView_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public  static readonly System.Int32 classId;
         public  static XppPrePostDelegate initPreHandler;

@@ -26,6 +26,26 @@ using Microsoft.Dynamics.AX.MPayroll;
 
 public partial class RALRANORRecruitingRequest : FormRun
 {
+    private FormDataSource_RALRANORRecruitingRequest RALRANORRecruitingRequest_ds;
+
+    private FormDataSource_RALRANORRecruitingRequestPositions RALRANORRecruitingRequestPositions_ds;
+
+    private FormDataSource_MPWFPendingNameTmp MPWFPendingNameTmp_ds;
+
+    private CovertToProject CovertToProjectControl;
+
+    private MsCtrlMultiLookupPositionIds MsCtrlMultiLookupPositionIdsControl;
+
+    private MPRecruitingRequest_ProposedTitle MPRecruitingRequest_ProposedTitleControl;
+
+    private HiringTeam_HiringManager HiringTeam_HiringManagerControl;
+
+    private HiringTeam_Recruiter HiringTeam_RecruiterControl;
+
+    private HiringTeam_AlternativeContact HiringTeam_AlternativeContactControl;
+
+    private RALRANORRecruitingRequest_RALRANORNationalityType RALRANORRecruitingRequest_RALRANORNationalityTypeControl;
+
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
 	public override void __InitMember()
 	{

@@ -25,6 +25,8 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public partial class RALRANORReviewResultAction : FormRun
 	{
+		private dp RALRANORReviewResultActionLines_ds;
+
 		[DebuggerBrowsable( DebuggerBrowsableState.Never)]
 		public static readonly int apj;
 		public static XppPrePostDelegate apk;

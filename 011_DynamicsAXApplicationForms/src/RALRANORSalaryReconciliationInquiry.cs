@@ -11,6 +11,12 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORSalaryReconciliationInquiry : FormRun
     {
+        private DimTempDataSource RALRANORSalaryReconciliationDimTemp_ds;
+
+        private GroupBy groupByCtrl;
+
+        private DimensionAttributeRecId dimensionAttributeCtrl;
+
         private const string SourceFile = "xppSource://Source/OBBEVIA\\AxForm_RALRANORSalaryReconciliationInquiry.xpp";
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         private static bool openedFromTeamShiftPlanner(RALRANORShiftAssignmentCreate formRun)
         {
-            XppObjectBase caller = formRun.args().caller();
+            XppObjectBase caller = (XppObjectBase)formRun.args().caller();
             object callerArgs = XppObjectBase.MakeReflectionCallOnObjectType(caller, "args", new object[0]);
             object menuItemName = XppObjectBase.MakeReflectionCallOnObjectType(callerArgs, "menuItemName", new object[0]);
             return EqualHelper.Equal(menuItemName, (object)TeamShiftPlannerMenuItem);

@@ -6,6 +6,8 @@ namespace Dynamics.AX.Application.Forms {
     /// </summary>
     [CompilerType(CompilerElementType.Form)]
     public partial class RALRANORShiftIdLookup : FormRun {
+        private RALRANORShiftIdLookup.ve MPAttendanceShiftHeader_ds;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int cri;
         public static XppPrePostDelegate crj;

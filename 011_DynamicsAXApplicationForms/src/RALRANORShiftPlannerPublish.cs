@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class RALRANORShiftPlannerPublish : FormRun
     {
+        private RALRANORWorkerShiftPlannerDataSource RALRANORWorkerShiftPlanner_ds;
+
         public delegate void init_eventHandler(RALRANORShiftPlannerPublish _sender);
         public delegate void populateTmp_eventHandler(RALRANORShiftPlannerPublish _sender, RALRANORWorkerShiftPlannerLinesV2 _lines, FormRun _fr);
 

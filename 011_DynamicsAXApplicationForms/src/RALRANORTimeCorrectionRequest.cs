@@ -8,6 +8,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute((CompilerElementType)1)]
     public partial class RALRANORTimeCorrectionRequest : FormRun
     {
+        private RALRANORTimeCorrectionRequest.ExcuseCategory cob;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPreHandler;

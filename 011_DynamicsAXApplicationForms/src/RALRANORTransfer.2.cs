@@ -4,6 +4,50 @@ namespace Dynamics.AX.Application.Forms {
     
     
     public partial class RALRANORTransfer : FormRun {
+        private RALRANORTransferHeaderDataSource RALRANORTransferHeader_ds;
+
+        private RALRANORTransferWorkersDataSource RALRANORTransferWorkers_ds;
+
+        private MPTransferLinesEmploymentDataSource MPTransferLinesEmployment_ds;
+
+        private MPTransferTransContractDataSource MPTransferTransContract_ds;
+
+        private MPTransferTransBenefitDataSource MPTransferTransBenefit_ds;
+
+        private MPTransferLinesContractDataSource MPTransferLinesContract_ds;
+
+        private MPTransferLinesBenefitsDataSource MPTransferLinesBenefits_ds;
+
+        private MPTransferLinesAccrualsDataSource MPTransferLinesAccruals_ds;
+
+        private MPTransferLinesLoanDataSource MPTransferLinesLoan_ds;
+
+        private MPTransferLinesDimensionDataSource MPTransferLinesDimension_ds;
+
+        private MPTransferLinesAllDataSource MPTransferLinesAll_ds;
+
+        private Post PostControl;
+
+        private RevPost RevPostControl;
+
+        private ResetWorkflow ResetWorkflowControl;
+
+        private MPLeavesAccrualBalancesH MPLeavesAccrualBalancesHControl;
+
+        private MPEoSAccrualBalancesH MPEoSAccrualBalancesHControl;
+
+        private MPTicketsAccrualBalancesH MPTicketsAccrualBalancesHControl;
+
+        private RecalcWorkerBtn RecalcWorkerBtnControl;
+
+        private LnDtlMPLeavesAccrualBalancesH LnDtlMPLeavesAccrualBalancesHControl;
+
+        private LnDtlMPEoSAccrualBalancesH LnDtlMPEoSAccrualBalancesHControl;
+
+        private LnDtlMPTicketsAccrualBalancesH LnDtlMPTicketsAccrualBalancesHControl;
+
+        private LineDtlDimension LineDtlDimensionControl;
+
         
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
     public override void __InitMember()

@@ -24,6 +24,8 @@ namespace Dynamics.AX.Application.Forms {
 
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class STSHUBQRCodeConfigApprovedFormPart : FormRun {
+        private STSHUBQRConfigDataSource STSHUBQRConfig_ds;
+
                 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly Int32 formRunClassId;

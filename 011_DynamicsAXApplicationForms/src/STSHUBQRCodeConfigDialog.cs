@@ -10,6 +10,8 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class STSHUBQRCodeConfigDialog : FormRun
     {
+        private STSHUBQRCodeConfigDialog.STSHUBQRConfigDataSource STSHUBQRConfig_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         public static XppPrePostDelegate numberSeqFormHandlerPreHandler;

@@ -13,6 +13,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class STSHUBQRCodeConfigListPage : FormRun
     {
+        private STSHUBQRCodeConfigListPage.STSHUBQRConfigDataSource STSHUBQRConfig_ds;
+
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int cfl;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -11,6 +11,8 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerType(CompilerElementType.Form)]
 	public partial class STSHUBQRCodeConfigPendingFormPart : FormRun
 	{
+		private STSHUBQRCodeConfigPendingFormPart.STSHUBQRCodeConfigPendingFormPart_STSHUBQRConfig STSHUBQRConfig_ds;
+
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int typeId;
 

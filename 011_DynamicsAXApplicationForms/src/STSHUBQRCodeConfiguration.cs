@@ -8,6 +8,8 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class STSHUBQRCodeConfiguration : FormRun
 	{
+		private STSHUBQRCodeConfiguration.STSHUBQRConfigDataSource STSHUBQRConfig_ds;
+
 		public static readonly int formRunClassId;
 		private STSHUBQRConfig _STSHUBQRConfig;
 		public FormTabPageControl TabPageDetails;

@@ -9,6 +9,8 @@ namespace Dynamics.AX.Application.Forms
 {
 	public partial class STSHUBSTSHUBLicenseCompletedFormPart : FormRun
 	{
+		private OBTAVIALicenseDataSource OBTAVIALicense_ds;
+
 		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		public static readonly int classId;
 		public static XppPrePostDelegate preRunHandler;

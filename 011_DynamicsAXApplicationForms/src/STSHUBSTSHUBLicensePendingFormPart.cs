@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class STSHUBSTSHUBLicensePendingFormPart : FormRun
     {
+        private OBTAVIALicenseDataSource OBTAVIALicense_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         public static XppPrePostDelegate preRunEventHandler;

@@ -12,6 +12,8 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 [CompilerType(CompilerElementType.Form)]
 public partial class STSHUBSTSHUBLicenseRejectedFormPart : FormRun
 {
+    private OBTAVIALicenseDataSource OBTAVIALicense_ds;
+
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public static readonly int ClassId;
 
@@ -23,7 +25,7 @@ public partial class STSHUBSTSHUBLicenseRejectedFormPart : FormRun
 	private Dictionary<string, Stack<int>> eventStateStacks;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private OBTAVIALicense _OBTAVIALicense;
+	private global::Dynamics.AX.Application.OBTAVIALicense _OBTAVIALicense;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private Query _OBTAVIALicense_q;
@@ -248,7 +250,7 @@ public partial class STSHUBSTSHUBLicenseRejectedFormPart : FormRun
 	[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 	internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(STSHUBSTSHUBLicenseRejectedFormPart), this);
 
-	private OBTAVIALicense OBTAVIALicense
+	private global::Dynamics.AX.Application.OBTAVIALicense OBTAVIALicense
 	{
 		get
 		{
@@ -257,9 +259,9 @@ public partial class STSHUBSTSHUBLicenseRejectedFormPart : FormRun
 				FormObjectSet formObjectSet = dataSource("OBTAVIALicense");
 				if (formObjectSet == null)
 				{
-					return new OBTAVIALicense();
+					return new global::Dynamics.AX.Application.OBTAVIALicense();
 				}
-				_OBTAVIALicense = formObjectSet.cursor() as OBTAVIALicense;
+				_OBTAVIALicense = formObjectSet.cursor() as global::Dynamics.AX.Application.OBTAVIALicense;
 			}
 			return _OBTAVIALicense;
 		}

@@ -93,17 +93,17 @@ namespace Dynamics.AX.Application.Forms
 
                 try
                 {
-                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
+                    SysTableLookup sysTableLookup = SysTableLookup.newParameters(Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId, _formControl);
 
                     var value = ((XppObjectBase)(new Query())).VerifyKernelClass<Query>();
 
                     QueryBuildDataSource queryBuildDataSource = default;
                     QueryBuildRange queryBuildRange_108 = default;
-                    queryBuildDataSource = value.addDataSource(MPTransactionsSetup.__k_MPTransactionsSetupId);
-                    queryBuildRange_108 = queryBuildDataSource.addRange(MPTransactionsSetup.__k_TransTypeWorker_ID);
+                    queryBuildDataSource = value.addDataSource(Dynamics.AX.Application.MPTransactionsSetup.__k_MPTransactionsSetupId);
+                    queryBuildRange_108 = queryBuildDataSource.addRange(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeWorker_ID);
                     queryBuildRange_108.value(Global.queryValue(form.efr.TransTypeWorker));
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_TransTypeId_ID, true);
-                    sysTableLookup.addLookupfield(MPTransactionsSetup.__k_Description_ID);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_TransTypeId_ID, true);
+                    sysTableLookup.addLookupfield(Dynamics.AX.Application.MPTransactionsSetup.__k_Description_ID);
                     sysTableLookup.parmQuery(value);
                     sysTableLookup.performFormLookup();
 

@@ -13,6 +13,8 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class TALVOVANEligibilityRule : FormRun, MPIFilterMatrix, STSLMIFormRefreshable
     {
+        private TALVOVANEligibilityRuleHeaderDataSource TALVOVANEligibilityRuleHeader_ds;
+
         public class TALVOVANEligibilityRuleCoCHelper
         {
             public static System.Collections.Generic.List<TALVOVANEligibilityRule.GetMatrixFilterHandler> getMatrixFilterList = new System.Collections.Generic.List<TALVOVANEligibilityRule.GetMatrixFilterHandler>(4);

@@ -3,6 +3,22 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class TALVOVANEligibilityRuleParticipantDialog : FormRun
     {
+        private HcmJobDataSource HcmJob_ds;
+
+        private HcmJobTypeDataSource HcmJobType_ds;
+
+        private HcmJobFamilyDataSource HcmJobFamily_ds;
+
+        private HcmPositionTypeDataSource HcmPositionType_ds;
+
+        private MPGradesDataSource MPGrades_ds;
+
+        private MPEmployeeGroupDataSource MPEmployeeGroup_ds;
+
+        private MPPayGroupsDataSource MPPayGroups_ds;
+
+        private DefaultDimensionViewDataSource DefaultDimensionView_ds;
+
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         public static readonly int formRunClassId;

@@ -20,6 +20,12 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class TALVOVANMyQuestionnaires : FormRun
     {
+        private TALVOVANMyQuestionnaires.STSLMHRMVirtualNetworkGroupRelationDataSource STSLMHRMVirtualNetworkGroupRelation_ds;
+
+        private TALVOVANMyQuestionnaires.StartQuestionnaire StartQuestionnaireButton;
+
+        private TALVOVANMyQuestionnaires.ViewAnswers ViewAnswersButton;
+
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         public static XppPrePostDelegate initPreEventHandler;

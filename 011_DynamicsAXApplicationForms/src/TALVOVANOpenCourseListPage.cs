@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class TALVOVANOpenCourseListPage : FormRun
     {
+        private TALVOVANCourseEligibleWorkersTmpDataSource TALVOVANCourseEligibleWorkersTmp_ds;
+
+        private OpenCourseRegister acp;
+
+        private Type acq;
+
         /// <summary>
         /// Defines the ID representing type.
         /// </summary>

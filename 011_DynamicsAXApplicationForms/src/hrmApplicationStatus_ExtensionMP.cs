@@ -17,10 +17,10 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     public static class hrmApplicationStatus_ExtensionMP_Values
     {
-        public const hrmApplicationStatus_ExtensionMP MPResheduled = hrmApplicationStatus_ExtensionMP.MPResheduled;
-        public const hrmApplicationStatus_ExtensionMP Offering = hrmApplicationStatus_ExtensionMP.Offering;
-        public const hrmApplicationStatus_ExtensionMP OnBoarding = hrmApplicationStatus_ExtensionMP.OnBoarding;
-        public const hrmApplicationStatus_ExtensionMP MPWithdrawnByApplicant = hrmApplicationStatus_ExtensionMP.MPWithdrawnByApplicant;
-        public const hrmApplicationStatus_ExtensionMP MPInterviewCompleted = hrmApplicationStatus_ExtensionMP.MPInterviewCompleted;
+        public const HrmApplicationStatus MPResheduled = HrmApplicationStatus.MPResheduled;
+        public const HrmApplicationStatus Offering = HrmApplicationStatus.Offering;
+        public const HrmApplicationStatus OnBoarding = HrmApplicationStatus.OnBoarding;
+        public const HrmApplicationStatus MPWithdrawnByApplicant = HrmApplicationStatus.MPWithdrawnByApplicant;
+        public const HrmApplicationStatus MPInterviewCompleted = HrmApplicationStatus.MPInterviewCompleted;
     }
 }

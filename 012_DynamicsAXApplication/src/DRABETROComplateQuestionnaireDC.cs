@@ -807,7 +807,7 @@ namespace Dynamics.AX.Application
                 dc.parmIsAnonymous(_list.IsAnonymous);
                 dc.parmNotes(_list.Note);
                 dc.parmVirtualNetworkAnswerTableId(_list.KMVirtualNetworkAnswerTableId);
-                dc.parmNoOfQuestionCount(KMListDRABETRO_Extension.getNoOfQuestionCount(_list));
+                dc.parmNoOfQuestionCount(KMListSDS_Extension.getNoOfQuestionCount(_list));
                 ret = dc;
 
                 if (postNewTableFromRecord != null)

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         }
 
 
-        [AifCollectionTypeAttribute("_businessTripTypeList", Types.Class, "SDSBusinessTripTypeDC"), AifCollectionTypeAttribute("return", Types.Class, "SDSBusinessTripTypeDC"), Attributes.DataMemberAttribute, OptionalParameterGeneratedMethodAttribute]
+        [Attributes.AifCollectionTypeAttribute("_businessTripTypeList", Types.Class, "SDSBusinessTripTypeDC"), Attributes.AifCollectionTypeAttribute("return", Types.Class, "SDSBusinessTripTypeDC"), Attributes.DataMemberAttribute, OptionalParameterGeneratedMethodAttribute]
         public virtual List parmBusinessTripTypeList(List _businessTripTypeList = null, bool _useDefault = true)
         {
             // With the default flag set, the passed list is ignored and the current one is kept,

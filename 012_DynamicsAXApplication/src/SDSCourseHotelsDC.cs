@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
+    using CompilerGeneratedAttribute = System.Runtime.CompilerServices.CompilerGeneratedAttribute;
     using System.Runtime.InteropServices;
     
     

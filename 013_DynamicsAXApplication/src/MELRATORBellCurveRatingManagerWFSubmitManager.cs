@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using CompilerGeneratedAttribute = System.Runtime.CompilerServices.CompilerGeneratedAttribute;
 using System.Runtime.InteropServices;
 
 using Microsoft.Dynamics.Ax.Xpp;

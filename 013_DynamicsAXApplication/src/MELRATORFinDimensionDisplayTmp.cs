@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
-        public override void populateTableDimensionAttribute([System.Runtime.InteropServices.InAttribute()] DimensionAttribute dimAttribute, [System.Runtime.InteropServices.InAttribute()] string filterTableName, [System.Runtime.InteropServices.InAttribute()] string filterColumnName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoEmpty, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoTrans)
+        public virtual void populateTableDimensionAttribute([System.Runtime.InteropServices.InAttribute()] DimensionAttribute dimAttribute, [System.Runtime.InteropServices.InAttribute()] string filterTableName, [System.Runtime.InteropServices.InAttribute()] string filterColumnName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoEmpty, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool NoTrans)
         {
             if (NoEmpty)
             {

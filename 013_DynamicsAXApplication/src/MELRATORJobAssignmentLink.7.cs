@@ -797,6 +797,7 @@ namespace Dynamics.AX.Application
         public delegate string DispJobTypeDelegate(MELRATORJobAssignmentLink _instance);
         public delegate bool ExistsDelegate(string _LineId, int _LineType, long _DimensionAttribute, MELRATORDiscusionTemplateAssignmentType _AssignmentType, long _RefRecId);
         public delegate MELRATORJobAssignmentLink FindByRecIdDelegate(long _RecId);
+        public delegate void RemoveLinkDelegate(string _LineId, int _LineType, long _DimensionAttribute, MELRATORDiscusionTemplateAssignmentType _AssignmentType, long _RefRecId);
 
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aqz;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ara;

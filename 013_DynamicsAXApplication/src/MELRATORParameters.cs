@@ -8,6 +8,7 @@ namespace Dynamics.AX.Application
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
 	using System.Runtime.CompilerServices;
+	using CompilerGeneratedAttribute = System.Runtime.CompilerServices.CompilerGeneratedAttribute;
 	using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 	
 	[System.Serializable]

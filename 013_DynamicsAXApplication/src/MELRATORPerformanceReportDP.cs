@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 {
                     xppPrePostArgs = new XppPrePostArgs((object) this);
                     if (MELRATORPerformanceReportDP.getMELRATORPerformanceTmpPreHandler != null)
-                        MELRATORPerformanceReportDP.getMELRATORPerformanceTmpPreHandler((object) xppPrePostArgs);
+                        MELRATORPerformanceReportDP.getMELRATORPerformanceTmpPreHandler(xppPrePostArgs);
                 }
                 this.melraTorPerformanceTmp.Find(this.melraTorPerformanceTmp.__tablehandle());
                 this.melraTorPerformanceTmp.EndFind();
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((object) _result);
-                    MELRATORPerformanceReportDP.getMELRATORPerformanceTmpPostHandler((object) xppPrePostArgs);
+                    MELRATORPerformanceReportDP.getMELRATORPerformanceTmpPostHandler(xppPrePostArgs);
                     object common2 = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
                     if (common2 is Microsoft.Dynamics.Ax.Xpp.Common && common2.GetType() != typeof (Microsoft.Dynamics.Ax.Xpp.Common))
                     {
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                 {
                     xppPrePostArgs = new XppPrePostArgs((object) this);
                     if (MELRATORPerformanceReportDP.processReportPreHandler != null)
-                        MELRATORPerformanceReportDP.processReportPreHandler((object) xppPrePostArgs);
+                        MELRATORPerformanceReportDP.processReportPreHandler(xppPrePostArgs);
                 }
 
                 MELRATORPerformanceContract _melratorPerformanceContract = (MELRATORPerformanceContract)null;
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                 if (MELRATORPerformanceReportDP.processReportPostHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    MELRATORPerformanceReportDP.processReportPostHandler((object) xppPrePostArgs);
+                    MELRATORPerformanceReportDP.processReportPostHandler(xppPrePostArgs);
                 }
             }
             finally

@@ -1147,8 +1147,8 @@ namespace Dynamics.AX.Application
 					{
 						get
 							{
-							object field = debuggedObject.GetDebuggerDisplay(@"MELRATORReviewMotif");
-							return field!= null ? new System.Nullable<MELRATORReviewMotif>((MELRATORReviewMotif)((int)field)) : new System.Nullable<MELRATORReviewMotif>();
+							object @field = debuggedObject.GetDebuggerDisplay(@"MELRATORReviewMotif");
+							return @field!= null ? new System.Nullable<MELRATORReviewMotif>((MELRATORReviewMotif)((int)@field)) : new System.Nullable<MELRATORReviewMotif>();
 							}
 
 						set
@@ -1187,8 +1187,8 @@ namespace Dynamics.AX.Application
 					{
 						get
 							{
-							object field = debuggedObject.GetDebuggerDisplay(@"IsMandatory");
-							return field!= null ? new System.Nullable<NoYes>((NoYes)((int)field)) : new System.Nullable<NoYes>();
+							object @field = debuggedObject.GetDebuggerDisplay(@"IsMandatory");
+							return @field!= null ? new System.Nullable<NoYes>((NoYes)((int)@field)) : new System.Nullable<NoYes>();
 							}
 
 						set

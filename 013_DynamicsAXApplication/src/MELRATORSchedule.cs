@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     {
                         preEvent.addArg(@"_schedule", _schedule);
                         findPreEventHandler(preEvent);
-                        ((_schedule) = (CastHelper.ObjectToInt64(preEvent.getArg(@"_schedule"))));
+                        _schedule = (CastHelper.ObjectToInt64(preEvent.getArg(@"_schedule")));
                     }
                 }
                 MELRATORSchedule melraTorSchedule = new MELRATORSchedule();
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                     {
                         preEvent.addArg(@"_scheduleId", _scheduleId);
                         findByIdPreEventHandler(preEvent);
-                        ((_scheduleId) = (CastHelper.ObjectToString(preEvent.getArg(@"_scheduleId"))));
+                        _scheduleId = (CastHelper.ObjectToString(preEvent.getArg(@"_scheduleId")));
                     }
                 }
                 MELRATORSchedule melraTorSchedule = new MELRATORSchedule();
@@ -554,9 +554,9 @@ namespace Dynamics.AX.Application
                         preEvent.addArg(@"_discussionTemplate", _discussionTemplate);
                         preEvent.addArg(@"_year", _year);
                         getAvgReviewScorePreEventHandler(preEvent);
-                        ((_worker) = (CastHelper.ObjectToInt64(preEvent.getArg(@"_worker"))));
-                        ((_discussionTemplate) = (CastHelper.ObjectToInt64(preEvent.getArg(@"_discussionTemplate"))));
-                        ((_year) = (CastHelper.ObjectToInt(preEvent.getArg(@"_year"))));
+                        _worker = (CastHelper.ObjectToInt64(preEvent.getArg(@"_worker")));
+                        _discussionTemplate = (CastHelper.ObjectToInt64(preEvent.getArg(@"_discussionTemplate")));
+                        _year = (CastHelper.ObjectToInt(preEvent.getArg(@"_year")));
                     }
                 }
                 melraTorDiscussion = new HcmDiscussion();

@@ -1,6 +1,7 @@
 using System;
 using Dynamics.AX.Application.Attributes;
 using System.Runtime.CompilerServices;
+using CompilerGeneratedAttribute = System.Runtime.CompilerServices.CompilerGeneratedAttribute;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System.ComponentModel;

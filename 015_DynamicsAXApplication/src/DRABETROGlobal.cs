@@ -475,17 +475,6 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
-        [DebuggerHidden]
-        public static Dynamics.AX.Application.SDSAlternateWorkerList getAlternateWorkerLookupForService(long _workerRecid, string _dataAreaid)
-        {
-            return getAlternateWorkerLookupForService(_workerRecid, _dataAreaid, default(string), true);
-        }
-
-        [DebuggerHidden]
-        public static Dynamics.AX.Application.SDSAlternateWorkerList getAlternateWorkerLookupForService(long _workerRecid, string _dataAreaid, string _LanguageId)
-        {
-            return getAlternateWorkerLookupForService(_workerRecid, _dataAreaid, _LanguageId, false);
-        }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
             // The attachment count and flag are computed by methods on the record at build time,
             // not read from stored fields.
             sdsIdentificationInfoDC.parmNoOfAttachment(_identificationInfo.noOfAttachments());
-            sdsIdentificationInfoDC.parmHasAttachment(_identificationInfo.hasAttachment());
+            sdsIdentificationInfoDC.parmHasAttachment(_identificationInfo.hasAttachment() ? NoYes.Yes : NoYes.No);
             // The table ID is fixed to DRABETROIdentificationInfo so that a consumer can resolve recId
             // against the right table.
             sdsIdentificationInfoDC.parmTableId(DRABETROIdentificationInfo.__k_DRABETROIdentificationInfoId);
@@ -752,8 +752,8 @@ namespace Dynamics.AX.Application
             SDSIdentificationInfoDC.parmIssueAgency(HcmIssuingAgency.find(_identificationNumber.IssuingAgency).IssuingAgencyId);
             // Attachment information comes from extension methods on
             // HcmPersonIdentificationNumber, not from fields on the record.
-            SDSIdentificationInfoDC.parmHasAttachment(HcmPersonIdentificationNumberSDS_Extension.hasAttachment(_identificationNumber));
-            SDSIdentificationInfoDC.parmNoOfAttachment(HcmPersonIdentificationNumberSDS_Extension.noOfAttachments(_identificationNumber));
+            SDSIdentificationInfoDC.parmHasAttachment(HcmPersonIdentificationNumberDRABETRO_Extension.hasAttachment(_identificationNumber) ? NoYes.Yes : NoYes.No);
+            SDSIdentificationInfoDC.parmNoOfAttachment(HcmPersonIdentificationNumberDRABETRO_Extension.noOfAttachments(_identificationNumber));
             // The Hijri dates, attachment name and web attachment are read by field name through
             // getFieldValue and then cast. The compiler does not check these name strings, so they
             // must match the field names on the table exactly.

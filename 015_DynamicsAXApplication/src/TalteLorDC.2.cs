@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     public partial class TalteLorDC : XppObjectBase
     {
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string fdd([In] string _name, [DefaultParameterValue(true), In] bool e)
+        public string parmNameInner([In] string _name, [DefaultParameterValue(true), In] bool e)
         {
             XppPrePostArgs args = null;
             bool leaveScopeRun = false;

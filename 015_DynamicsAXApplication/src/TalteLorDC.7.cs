@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 			/// same rules apply to each one.
 			/// </summary>
 			[DebuggerHidden]
-			public static decimal parmAmount(TalteLorDC instance, decimal _Amount, bool _appl)
+			public static decimal callParmAmount(TalteLorDC instance, decimal _Amount, bool _appl)
 			{
 				// The recursion set is keyed by the accessor name. Each accessor therefore keeps
 				// its own chain position, and a call into a different accessor does not advance
@@ -162,14 +162,14 @@ namespace Dynamics.AX.Application
 				// The record's own accessor is the end of the chain. It runs when there is no
 				// recursion stack, when the stack is empty, or when every remaining extension has
 				// been used or skipped.
-				return instance.parmAmount(_Amount, _appl);
+				return instance.parmAmountInner(_Amount, _appl);
 			}
 
 			/// <summary>
 			/// Same chain walk as parmAmount, applied to the resignation amount.
 			/// </summary>
 			[DebuggerHidden]
-			public static decimal parmAmountResignation(TalteLorDC instance, decimal _Amount, bool _appl)
+			public static decimal callParmAmountResignation(TalteLorDC instance, decimal _Amount, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmAmountResignation");
 				if (stack != null && parmAmountResignationList != null && stack.Count != 0)
@@ -192,14 +192,14 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmAmountResignation(_Amount, _appl);
+				return instance.parmAmountResignationInner(_Amount, _appl);
 			}
 
 			/// <summary>
 			/// Same chain walk as parmAmount, applied to the termination amount.
 			/// </summary>
 			[DebuggerHidden]
-			public static decimal parmAmountTermination(TalteLorDC instance, decimal _Amount, bool _appl)
+			public static decimal callParmAmountTermination(TalteLorDC instance, decimal _Amount, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmAmountTermination");
 				if (stack != null && parmAmountTerminationList != null && stack.Count != 0)
@@ -222,14 +222,14 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmAmountTermination(_Amount, _appl);
+				return instance.parmAmountTerminationInner(_Amount, _appl);
 			}
 
 			/// <summary>
 			/// Same chain walk as parmAmount, applied to the start of the inquiry period.
 			/// </summary>
 			[DebuggerHidden]
-			public static Date parmFromDate(TalteLorDC instance, Date _FromDate, bool _appl)
+			public static Date callParmFromDate(TalteLorDC instance, Date _FromDate, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmFromDate");
 				if (stack != null && parmFromDateList != null && stack.Count != 0)
@@ -252,14 +252,14 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmFromDate(_FromDate, _appl);
+				return instance.parmFromDateInner(_FromDate, _appl);
 			}
 
 			/// <summary>
 			/// Same chain walk as parmAmount, applied to the last deduction date.
 			/// </summary>
 			[DebuggerHidden]
-			public static Date parmLastDeductionDate(TalteLorDC instance, Date _LastDeductionDate, bool _appl)
+			public static Date callParmLastDeductionDate(TalteLorDC instance, Date _LastDeductionDate, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmLastDeductionDate");
 				if (stack != null && parmLastDeductionDateList != null && stack.Count != 0)
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmLastDeductionDate(_LastDeductionDate, _appl);
+				return instance.parmLastDeductionDateInner(_LastDeductionDate, _appl);
 			}
 
 			/// <summary>
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
 			/// handler runs.
 			/// </summary>
 			[DebuggerHidden]
-			public static string parmName(TalteLorDC instance, string _Name, bool _appl)
+			public static string callParmName(TalteLorDC instance, string _Name, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmName");
 				if (stack != null && parmNameList != null && stack.Count != 0)
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmName(_Name, _appl);
+				return instance.parmNameInner(_Name, _appl);
 			}
 
 			/// <summary>
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
 			/// three separate integer accessors, each with its own chain.
 			/// </summary>
 			[DebuggerHidden]
-			public static int parmNetDays(TalteLorDC instance, int _NetDays, bool _appl)
+			public static int lti(TalteLorDC instance, int _NetDays, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNetDays");
 				if (stack != null && parmNetDaysList != null && stack.Count != 0)
@@ -344,11 +344,11 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNetDays(_NetDays, _appl);
+				return instance.fde(_NetDays, _appl);
 			}
 
 			[DebuggerHidden]
-			public static int parmNetMonths(TalteLorDC instance, int _NetMonths, bool _appl)
+			public static int ltj(TalteLorDC instance, int _NetMonths, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNetMonths");
 				if (stack != null && parmNetMonthsList != null && stack.Count != 0)
@@ -371,11 +371,11 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNetMonths(_NetMonths, _appl);
+				return instance.fdf(_NetMonths, _appl);
 			}
 
 			[DebuggerHidden]
-			public static int parmNetYears(TalteLorDC instance, int _NetYears, bool _appl)
+			public static int ltk(TalteLorDC instance, int _NetYears, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNetYears");
 				if (stack != null && parmNetYearsList != null && stack.Count != 0)
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNetYears(_NetYears, _appl);
+				return instance.fdg(_NetYears, _appl);
 			}
 
 			/// <summary>
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
 			/// extension on one of them does not affect what the others return.
 			/// </summary>
 			[DebuggerHidden]
-			public static int parmNoOfInstallment(TalteLorDC instance, int _NoOfInstallment, bool _appl)
+			public static int ltl(TalteLorDC instance, int _NoOfInstallment, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNoOfInstallment");
 				if (stack != null && parmNoOfInstallmentList != null && stack.Count != 0)
@@ -429,11 +429,11 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNoOfInstallment(_NoOfInstallment, _appl);
+				return instance.fdh(_NoOfInstallment, _appl);
 			}
 
 			[DebuggerHidden]
-			public static int parmNoOfPaidInstallment(TalteLorDC instance, int _NoOfPaidInstallment, bool _appl)
+			public static int ltm(TalteLorDC instance, int _NoOfPaidInstallment, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNoOfPaidInstallment");
 				if (stack != null && parmNoOfPaidInstallmentList != null && stack.Count != 0)
@@ -456,11 +456,11 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNoOfPaidInstallment(_NoOfPaidInstallment, _appl);
+				return instance.fdi(_NoOfPaidInstallment, _appl);
 			}
 
 			[DebuggerHidden]
-			public static int parmNoOfRemainingInstallment(TalteLorDC instance, int _NoOfRemainingInstallment, bool _appl)
+			public static int ltn(TalteLorDC instance, int _NoOfRemainingInstallment, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNoOfRemainingInstallment");
 				if (stack != null && parmNoOfRemainingInstallmentList != null && stack.Count != 0)
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNoOfRemainingInstallment(_NoOfRemainingInstallment, _appl);
+				return instance.fdj(_NoOfRemainingInstallment, _appl);
 			}
 
 			/// <summary>
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
 			/// pass through unchanged.
 			/// </summary>
 			[DebuggerHidden]
-			public static decimal parmNoOfUnits(TalteLorDC instance, decimal _NoOfUnits, bool _appl)
+			public static decimal lto(TalteLorDC instance, decimal _NoOfUnits, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmNoOfUnits");
 				if (stack != null && parmNoOfUnitsList != null && stack.Count != 0)
@@ -514,14 +514,14 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmNoOfUnits(_NoOfUnits, _appl);
+				return instance.fdk(_NoOfUnits, _appl);
 			}
 
 			/// <summary>
 			/// Same chain walk as parmAmount, applied to the paid loan value.
 			/// </summary>
 			[DebuggerHidden]
-			public static decimal parmPaidLoan(TalteLorDC instance, decimal _PaidLoan, bool _appl)
+			public static decimal ltp(TalteLorDC instance, decimal _PaidLoan, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmPaidLoan");
 				if (stack != null && parmPaidLoanList != null && stack.Count != 0)
@@ -544,14 +544,14 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmPaidLoan(_PaidLoan, _appl);
+				return instance.fdl(_PaidLoan, _appl);
 			}
 
 			/// <summary>
 			/// Same chain walk as parmAmount, applied to the personnel number.
 			/// </summary>
 			[DebuggerHidden]
-			public static string parmPersonnelNumberId(TalteLorDC instance, string _PersonnelNumberId, bool _appl)
+			public static string ltq(TalteLorDC instance, string _PersonnelNumberId, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmPersonnelNumberId");
 				if (stack != null && parmPersonnelNumberIdList != null && stack.Count != 0)
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmPersonnelNumberId(_PersonnelNumberId, _appl);
+				return instance.fdm(_PersonnelNumberId, _appl);
 			}
 
 			/// <summary>
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
 			/// found.
 			/// </summary>
 			[DebuggerHidden]
-			public static decimal parmRemianingValue(TalteLorDC instance, decimal _RemianingValue, bool _appl)
+			public static decimal ltr(TalteLorDC instance, decimal _RemianingValue, bool _appl)
 			{
 				Stack<int> stack = instance.getRecursionSet("parmRemianingValue");
 				if (stack != null && parmRemianingValueList != null && stack.Count != 0)
@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
 						stack.Push(num);
 					}
 				}
-				return instance.parmRemianingValue(_RemianingValue, _appl);
+				return instance.fdn(_RemianingValue, _appl);
 			}
 		}
 	}

@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fdt(arg0, e);
+                return instance.parmLeaveAmountOrigGeneratedForCoC(arg0, e);
             }
 
             /// <summary>
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fdu(arg0, e);
+                return instance.parmLoanAmountOrigGeneratedForCoC(arg0, e);
             }
 
             /// <summary>
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fdv(arg0, e);
+                return instance.parmTicketAmountOrigGeneratedForCoC(arg0, e);
             }
 
             /// <summary>
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fdw(arg0, e);
+                return instance.parmEndValueOrigGeneratedForCoC(arg0, e);
             }
 
             /// <summary>
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fdx(arg0, e);
+                return instance.parmWorkerTransIdOrigGeneratedForCoC(arg0, e);
             }
 
             /// <summary>
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                         stack.Push(index);
                     }
                 }
-                return instance.fdy(arg0, e);
+                return instance.parmNoOfUnpostedTicketsOrigGeneratedForCoC(arg0, e);
             }
 
             /// <summary>

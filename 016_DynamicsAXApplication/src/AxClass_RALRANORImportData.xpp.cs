@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                                     // A nonzero saved try level means this runs inside an outer
                                     // try or transaction; in that case a row error is rethrown
                                     // instead of being skipped.
-                                    savedTryLevel = PredefinedFunctions.TryStart(ref prefixMark);
+                                    savedTryLevel = PredefinedFunctions.TryStart(out prefixMark);
                                     try
                                     {
                                         originalTryBlockLevelCount = PredefinedFunctions.TryBlockLevelCount();
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                                 {
                                     setPrefixGuard.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"MPL", @"@MPL425"), new object[] { exlRange[row, 1].Value }));
                                     savedRetryCount = PredefinedFunctions.SwapOutRetryCount();
-                                    savedTryLevel = PredefinedFunctions.TryStart(ref prefixMark);
+                                    savedTryLevel = PredefinedFunctions.TryStart(out prefixMark);
                                     try
                                     {
                                         originalTryBlockLevelCount = PredefinedFunctions.TryBlockLevelCount();

@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
                 objCities       = new MIROLINOprCities();
 
                 k_cntRetry              = PredefinedFunctions.SwapOutRetryCount();
-                k_tryLevel              = PredefinedFunctions.TryStart(ref tryId);
+                k_tryLevel              = PredefinedFunctions.TryStart(out tryId);
                 try
                 {
                     k_callDepth = PredefinedFunctions.TryBlockLevelCount();

@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                 int tryNesting = 0;
                 int __TryBlockLevel = 0;
                 SafeTryRetryCount = PredefinedFunctions.SwapOutRetryCount();
-                tryNesting = PredefinedFunctions.TryStart(ref TryNumber);
+                tryNesting = PredefinedFunctions.TryStart(out TryNumber);
                 try
                 {
                     __TryBlockLevel = PredefinedFunctions.TryBlockLevelCount();

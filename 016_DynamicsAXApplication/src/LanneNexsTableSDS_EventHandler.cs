@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                 if (TrueFalseHelper.TrueFalse(leaveRequest) && (leaveRequest.SyncToMuqeem != Microsoft.Dynamics.Ax.Xpp.NoYes.Yes))
                 {
                     int retryCount = PredefinedFunctions.SwapOutRetryCount();
-                    int tryStart = PredefinedFunctions.TryStart(ref tryPrefix);
+                    int tryStart = PredefinedFunctions.TryStart(out tryPrefix);
                     try
                     {
                         tryLevel = PredefinedFunctions.TryBlockLevelCount();

@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                         recId           = args.record().RecId;
                         workflowComment2 = EdtHelper.GetEdtStringTruncated(service.parmWorkflowComment(), "WorkflowComment");
                         int retryCount = PredefinedFunctions.SwapOutRetryCount();
-                        int tryLevel = PredefinedFunctions.TryStart(ref num);
+                        int tryLevel = PredefinedFunctions.TryStart(out num);
                         try
                         {
                             num2 = PredefinedFunctions.TryBlockLevelCount();

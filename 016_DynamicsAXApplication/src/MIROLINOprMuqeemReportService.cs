@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
                 // block below. This keeps the session's exception bookkeeping consistent when this
                 // block is left by error or rethrow.
                 retryCount = PredefinedFunctions.SwapOutRetryCount();
-                tryStart = PredefinedFunctions.TryStart(ref @ptrTryCatchfinally);
+                tryStart = PredefinedFunctions.TryStart(out @ptrTryCatchfinally);
                 try
                 {
                     tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                 // The path starts empty, so it has a defined value if GetTempFileName fails.
                 tempPath = "";
                 retryCount = PredefinedFunctions.SwapOutRetryCount();
-                tryStart = PredefinedFunctions.TryStart(ref @ptrTryCatchfinally);
+                tryStart = PredefinedFunctions.TryStart(out @ptrTryCatchfinally);
                 try
                 {
                     tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();

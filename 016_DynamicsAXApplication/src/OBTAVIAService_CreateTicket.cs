@@ -846,7 +846,7 @@ public sealed class OBTAVIAService_CreateTicket : OBTAVIAServices
                 if (msg_PRE_eventHandler != null)
                     msg_PRE_eventHandler(_event_handler_args);
             }
-            result = LabelHelper.GetLabel("MPL", "@MPL5247");
+            message = LabelHelper.GetLabel("MPL", "@MPL5247");
             if (msg_POST_eventHandler != null)
             {
                 _event_handler_args.setCalledWhen(XppEventHandlerCalledWhen.Post);

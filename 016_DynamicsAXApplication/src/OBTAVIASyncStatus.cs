@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
 			obtaViaSyncStatus = new OBTAVIASyncStatus();
 
 			retryCount = PredefinedFunctions.SwapOutRetryCount();
-			tryStart = PredefinedFunctions.TryStart(ref infologPrefix);
+			tryStart = PredefinedFunctions.TryStart(out infologPrefix);
 
 			try
 			{

@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     if (recordIsValid)
                     {
                         int current = PredefinedFunctions.SwapOutRetryCount();
-                        int num2 = PredefinedFunctions.TryStart(ref loc_retryValue);
+                        int num2 = PredefinedFunctions.TryStart(out loc_retryValue);
                         try
                         {
                             num = PredefinedFunctions.TryBlockLevelCount();

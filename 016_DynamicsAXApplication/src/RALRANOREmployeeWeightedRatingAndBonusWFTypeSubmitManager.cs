@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                             data.SetNullCursor();
                         }
                         retryCount = PredefinedFunctions.SwapOutRetryCount();
-                        int tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref tryHandle);
+                        int tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out tryHandle);
                         try
                         {
                             blockLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryBlockLevelCount();

@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
                     while (TrueFalseHelper.TrueFalse(positionsToCreate))
                     {
                         int retryCount=PredefinedFunctions.SwapOutRetryCount();
-                        int tryCount=PredefinedFunctions.TryStart(ref tryHandle);
+                        int tryCount=PredefinedFunctions.TryStart(out tryHandle);
                         try
                         {
                             tryBlockLevel=PredefinedFunctions.TryBlockLevelCount();
@@ -958,7 +958,7 @@ namespace Dynamics.AX.Application
                     while (TrueFalseHelper.TrueFalse(positionsToCreate))
                     {
                         int retryCount=PredefinedFunctions.SwapOutRetryCount();
-                        int tryCount=PredefinedFunctions.TryStart(ref tryHandle);
+                        int tryCount=PredefinedFunctions.TryStart(out tryHandle);
                         try
                         {
                             tryBlockLevel=PredefinedFunctions.TryBlockLevelCount();

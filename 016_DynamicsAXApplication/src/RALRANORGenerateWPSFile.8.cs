@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     ExcelRange cells = worksheet.Cells;
                     bool headerFailed = false;
                     int retryCount = PredefinedFunctions.SwapOutRetryCount();
-                    int outerTransaction = PredefinedFunctions.TryStart(ref tryHandle);
+                    int outerTransaction = PredefinedFunctions.TryStart(out tryHandle);
 
                     #region Header row
                     try

@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                                     // next row.
                                     traceSetPrefixGuard.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL425"), Cells[idx, 1].Value));
                                     int savedRetryCount = PredefinedFunctions.SwapOutRetryCount();
-                                    int tryStartLevel = PredefinedFunctions.TryStart(ref tryStartCookie);
+                                    int tryStartLevel = PredefinedFunctions.TryStart(out tryStartCookie);
                                     try
                                     {
                                         tryBlockLevelCount = PredefinedFunctions.TryBlockLevelCount();

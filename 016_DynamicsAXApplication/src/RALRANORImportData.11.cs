@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
                                     // caught below and the loop moves on, unless this code is
                                     // nested inside an outer try (nestedTry is not zero). In that
                                     // case the error is rethrown to the caller.
-                                    int nestedTry = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref prefixHandle);
+                                    int nestedTry = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out prefixHandle);
                                     try
                                     {
                                         tryBlockLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryBlockLevelCount();
@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
                                 {
                                     guard.PushPrefix(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL425"), new object[] { cellRange[row, 1].Value }));
                                     int retryCount = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
-                                    int nestedTry = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref prefixHandle);
+                                    int nestedTry = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out prefixHandle);
                                     try
                                     {
                                         tryBlockLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryBlockLevelCount();

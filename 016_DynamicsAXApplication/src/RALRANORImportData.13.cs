@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                                         tmpSetPrefixGuard.PushPrefix(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL425"), container_4));
                                         int tmpReplaceRetryCountopSwitchInFunction = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
                                         nint tmpPfxHndl_2 = default;
-                                        int tmpReturnOrBreakOrContinue_2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref tmpPfxHndl_2);
+                                        int tmpReturnOrBreakOrContinue_2 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out tmpPfxHndl_2);
                                         int numTryBlockLevels = default;
                                         try
                                         {

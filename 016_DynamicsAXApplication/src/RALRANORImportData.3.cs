@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
                                             // leak state into the next.
                                             var retry = PredefinedFunctions.SwapOutRetryCount();
 
-                                            var origin = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref prefixHandle);
+                                            var origin = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out prefixHandle);
 
                                             var topLevel = PredefinedFunctions.TryBlockLevelCount();
 

@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
 									// entry. The finally block below restores them, so a failed
 									// row cannot leave its prefix or nesting level behind for the
 									// next row.
-									int tryDontShow_ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref tryPrefix_);
+									int tryDontShow_ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out tryPrefix_);
 
 									int tryPanics_ = default;
 

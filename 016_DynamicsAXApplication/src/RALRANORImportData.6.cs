@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                                     // block needs that to leave the transaction level and
                                     // exception state the same for the next row.
                                     retry = PredefinedFunctions.SwapOutRetryCount();
-                                    tryStartFrame = PredefinedFunctions.TryStart(ref prefix);
+                                    tryStartFrame = PredefinedFunctions.TryStart(out prefix);
                                     retryBlockLevel = PredefinedFunctions.TryBlockLevelCount();
                                     // try block start
                                     try

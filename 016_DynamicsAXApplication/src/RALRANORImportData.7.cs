@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                                 // A nonzero outer transaction level means this method was called
                                 // inside an open transaction; in that case a row error cannot be
                                 // swallowed and is rethrown, aborting the whole import.
-                                int outerTtsLevel = PredefinedFunctions.TryStart(ref prefixHandle);
+                                int outerTtsLevel = PredefinedFunctions.TryStart(out prefixHandle);
                                 int tryBlockLevel = 0;
                                 try
                                 {

@@ -1099,7 +1099,7 @@ namespace Dynamics.AX.Application
                                     {
                                         guard.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL425"), new object[] { ((ExcelRangeBase) cells[num3, 1]).Value }));
                                         num5 = PredefinedFunctions.SwapOutRetryCount();
-                                        num6 = PredefinedFunctions.TryStart(ref prefixPtr);
+                                        num6 = PredefinedFunctions.TryStart(out prefixPtr);
                                         try
                                         {
                                             num7 = PredefinedFunctions.TryBlockLevelCount();

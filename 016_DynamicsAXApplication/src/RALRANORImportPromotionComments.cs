@@ -1876,7 +1876,7 @@ namespace Dynamics.AX.Application
                                 for (row = 2; row <= rowCount; row++)
                                 {
                                     int retryCount = PredefinedFunctions.SwapOutRetryCount();
-                                    int tryStartLevel = PredefinedFunctions.TryStart(ref tryPrefix);
+                                    int tryStartLevel = PredefinedFunctions.TryStart(out tryPrefix);
 
                                     try
                                     {

@@ -1002,7 +1002,7 @@ namespace Dynamics.AX.Application
 							for (rowI = 2; rowI <= row; rowI++)
 							{
 								int retryCount = PredefinedFunctions.SwapOutRetryCount();
-								int ttsLevel = PredefinedFunctions.TryStart(ref tryPrefix);
+								int ttsLevel = PredefinedFunctions.TryStart(out tryPrefix);
 								try
 								{
 									tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();

@@ -1123,7 +1123,7 @@ namespace Dynamics.AX.Application
                             while (row <= lastRow)
                             {
                                 int retryCount = PredefinedFunctions.SwapOutRetryCount();
-                                int tryStart = PredefinedFunctions.TryStart(ref tryPrefix);
+                                int tryStart = PredefinedFunctions.TryStart(out tryPrefix);
                                 try
                                 {
                                     tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();

@@ -1125,7 +1125,7 @@ namespace Dynamics.AX.Application
                             for (int row = 2; row <= rowCount; row++)
                             {
                                 int tryDepth = PredefinedFunctions.SwapOutRetryCount();
-                                int tryStart = PredefinedFunctions.TryStart(ref tryHandle);
+                                int tryStart = PredefinedFunctions.TryStart(out tryHandle);
                                 try
                                 {
                                     tryLevel = PredefinedFunctions.TryBlockLevelCount();

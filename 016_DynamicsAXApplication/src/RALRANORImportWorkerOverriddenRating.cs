@@ -1060,7 +1060,7 @@ namespace Dynamics.AX.Application
                             while (row <= rowCount)
                             {
                                 var retryCount = PredefinedFunctions.SwapOutRetryCount();
-                                var tryStart = PredefinedFunctions.TryStart(ref tryHandle);
+                                var tryStart = PredefinedFunctions.TryStart(out tryHandle);
                                 try
                                 {
                                     tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();

@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
                                     // Records the transaction level at the start of the row. The
                                     // catch block uses it to decide whether the error can be
                                     // absorbed here.
-                                    int ttsLevelAtStart = PredefinedFunctions.TryStart(ref prefixMarker);
+                                    int ttsLevelAtStart = PredefinedFunctions.TryStart(out prefixMarker);
                                     int tryBlockLevel = 0;
 
                                     try

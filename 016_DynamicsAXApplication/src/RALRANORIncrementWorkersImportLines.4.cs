@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                                     // finally so that every row starts from the same transaction
                                     // and retry state.
                                     retryCount = PredefinedFunctions.SwapOutRetryCount();
-                                    tryResult = PredefinedFunctions.TryStart(ref tryHandle);
+                                    tryResult = PredefinedFunctions.TryStart(out tryHandle);
                                     try
                                     {
                                         tryBlockLevel = PredefinedFunctions.TryBlockLevelCount();

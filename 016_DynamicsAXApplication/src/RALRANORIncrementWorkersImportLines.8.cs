@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                                 setPrefixGuard.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL425"), new object[] { cells[i, 1].Value }));
                                 // Records the transaction level at the start of the row. The catch
                                 // below uses it to decide whether the row can be skipped.
-                                transactionLevel = PredefinedFunctions.TryStart(ref prefixLevel);
+                                transactionLevel = PredefinedFunctions.TryStart(out prefixLevel);
                                 try
                                 {
                                     try
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application
                             try
                             {
                                 setPrefixGuard.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL425"), new object[] { cells[i, 1].Value }));
-                                transactionLevel = PredefinedFunctions.TryStart(ref prefixLevel);
+                                transactionLevel = PredefinedFunctions.TryStart(out prefixLevel);
                                 try
                                 {
                                     try
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                             try
                             {
                                 setPrefixGuard.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel("MPL", "@MPL425"), new object[] { cells[i, 1].Value }));
-                                transactionLevel = PredefinedFunctions.TryStart(ref prefixLevel);
+                                transactionLevel = PredefinedFunctions.TryStart(out prefixLevel);
                                 try
                                 {
                                     try

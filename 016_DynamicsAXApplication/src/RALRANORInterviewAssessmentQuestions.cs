@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
                 {
                     xppSourceLocationAttribueargs.setArg("_questionID",_questionID);
                     xppSourceLocationAttribueargs.setArg("_forUpdate",_forUpdate);
-                    xppSourceLocationAttribueargs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+                    xppSourceLocationAttribueargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppSourceLocationAttribueargs.setReturnValue(returnValue);
                     findPostEventHandler.Invoke(xppSourceLocationAttribueargs);
                     object postReturnValue = CastHelper.ObjectToCommon(xppSourceLocationAttribueargs.getReturnValue());

@@ -1108,7 +1108,7 @@ namespace Dynamics.AX.Application
                 collectionRights = new KMCollectionRights();
                 insertList = ((RecordInsertList)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new RecordInsertList(KMCollectionRights.__k_KMCollectionRightsId))).VerifyKernelClass()));
                 retryCount = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
-                tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref tryPrefix);
+                tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out tryPrefix);
                 try
                 {
                     tryBlockLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryBlockLevelCount();
@@ -1223,7 +1223,7 @@ namespace Dynamics.AX.Application
                 collectionRights = new KMCollectionRights();
                 insertList = ((RecordInsertList)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new RecordInsertList(HRMVirtualNetworkGroupRelation.__k_HRMVirtualNetworkGroupRelationId))).VerifyKernelClass()));
                 retryCount = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
-                tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref tryPrefix);
+                tryStartResult = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(out tryPrefix);
                 try
                 {
                     tryBlockLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryBlockLevelCount();

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// Save-time validation. It starts from the base result and adds the bridge-account check
         /// and the two e-mail template checks. A post handler may still replace the final value.
         /// </summary>
-        public bool validateWriteImpl()
+        public bool fgg()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             Dynamics.AX.Application.SysEmailMessageTable payCycleTemplate = default(Dynamics.AX.Application.SysEmailMessageTable);

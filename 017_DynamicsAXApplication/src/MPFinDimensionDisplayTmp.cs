@@ -762,7 +762,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override void populateTableDimensionAttributeFromPaycycle([global::System.Runtime.InteropServices.InAttribute()] string _paycycle, [global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DimensionAttribute dimAttribute, [global::System.Runtime.InteropServices.InAttribute()] string filterTableName, [global::System.Runtime.InteropServices.InAttribute()] string filterColumnName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterTableNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterColumnNameNull)
+        public void populateTableDimensionAttributeFromPaycycle([global::System.Runtime.InteropServices.InAttribute()] string _paycycle, [global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DimensionAttribute dimAttribute, [global::System.Runtime.InteropServices.InAttribute()] string filterTableName, [global::System.Runtime.InteropServices.InAttribute()] string filterColumnName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterTableNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterColumnNameNull)
         {
             if (isOverriddenFilterTableNameNull)
             {
@@ -898,7 +898,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden]
-        public override void populateTableDimensionAttribute([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DimensionAttribute dimAttribute, [global::System.Runtime.InteropServices.InAttribute()] string filterTableName, [global::System.Runtime.InteropServices.InAttribute()] string filterColumnName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterTableNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterColumnNameNull)
+        public void populateTableDimensionAttribute([global::System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.DimensionAttribute dimAttribute, [global::System.Runtime.InteropServices.InAttribute()] string filterTableName, [global::System.Runtime.InteropServices.InAttribute()] string filterColumnName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterTableNameNull, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool isOverriddenFilterColumnNameNull)
         {
             if (isOverriddenFilterTableNameNull)
             {

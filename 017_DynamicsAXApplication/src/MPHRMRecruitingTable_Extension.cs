@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                 }
                 if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) Dynamics.AX.Application.MPHRMRecruitingTable_Extension.__GetExtensionFromHost__(@this).numberSeqFormHandlerNew))
                 {
-                    Dynamics.AX.Application.MPHRMRecruitingTable_Extension.__GetExtensionFromHost__(@this).numberSeqFormHandlerNew = Dynamics.AX.Application.NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPHRMRecruitingId().NumberSequenceId, @this, (Dynamics.AX.Application.FormDataSource) @this.dataSource("HRMRecruitingTable"), Dynamics.AX.Application.HRMRecruitingTable.__k_hrmRecruitingId_ID);
+                    Dynamics.AX.Application.MPHRMRecruitingTable_Extension.__GetExtensionFromHost__(@this).numberSeqFormHandlerNew = Dynamics.AX.Application.NumberSeqFormHandler.newForm(Dynamics.AX.Application.MPParameters.numRefMPHRMRecruitingId().NumberSequenceId, @this, (Microsoft.Dynamics.Ax.Xpp.FormDataSource) @this.dataSource("HRMRecruitingTable"), Dynamics.AX.Application.HRMRecruitingTable.__k_hrmRecruitingId_ID);
                 }
                 Dynamics.AX.Application.NumberSeqFormHandler numberSeqFormHandlerRet = Dynamics.AX.Application.MPHRMRecruitingTable_Extension.__GetExtensionFromHost__(@this).numberSeqFormHandlerNew;
                 if (Dynamics.AX.Application.MPHRMRecruitingTable_Extension.numberSeqFormHandlerPost != null)
@@ -148,8 +148,8 @@ namespace Dynamics.AX.Application
             }
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormDataSourceEventType.PostLinkActive)]
-        public static void HRMRecruitingTable_OnPostLinkActive([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSource sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.PostLinkActive)]
+        public static void HRMRecruitingTable_OnPostLinkActive([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
             bool shouldLeaveScope = false;
@@ -166,8 +166,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onPostLinkActivePre(args);
-                        sender = ((Dynamics.AX.Application.FormDataSource) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormDataSourceEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs) args.getArg("e"));
                     }
                 }
                 Dynamics.AX.Application.MPHRMRecruitingTable_Extension.numberSeqFormHandler(@this).formMethodDataSourceLinkActive();
@@ -189,13 +189,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnPostLinkActive(Dynamics.AX.Application.FormDataSource e, Dynamics.AX.Application.FormDataSourceEventArgs @as)
+        public static void HRMRecruitingTable_OnPostLinkActive(Microsoft.Dynamics.Ax.Xpp.FormDataSource e, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnPostLinkActive(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e.formRun()), e, @as);
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormDataSourceEventType.Creating)]
-        public static void HRMRecruitingTable_OnCreating([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSource sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Creating)]
+        public static void HRMRecruitingTable_OnCreating([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
             bool shouldLeaveScope = false;
@@ -212,8 +212,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onCreatingPre(args);
-                        sender = ((Dynamics.AX.Application.FormDataSource) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormDataSourceEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs) args.getArg("e"));
                     }
                 }
                 Dynamics.AX.Application.MPHRMRecruitingTable_Extension.numberSeqFormHandler(@this).formMethodDataSourceCreatePre();
@@ -235,13 +235,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnCreating(Dynamics.AX.Application.FormDataSource e, Dynamics.AX.Application.FormDataSourceEventArgs @as)
+        public static void HRMRecruitingTable_OnCreating(Microsoft.Dynamics.Ax.Xpp.FormDataSource e, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnCreating(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e.formRun()), e, @as);
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormDataSourceEventType.Created)]
-        public static void HRMRecruitingTable_OnCreated([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSource sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Created)]
+        public static void HRMRecruitingTable_OnCreated([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
             bool shouldLeaveScope = false;
@@ -258,8 +258,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onCreatedPre(args);
-                        sender = ((Dynamics.AX.Application.FormDataSource) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormDataSourceEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs) args.getArg("e"));
                     }
                 }
                 Dynamics.AX.Application.MPHRMRecruitingTable_Extension.numberSeqFormHandler(@this).formMethodDataSourceCreate();
@@ -281,13 +281,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnCreated(Dynamics.AX.Application.FormDataSource e, Dynamics.AX.Application.FormDataSourceEventArgs @as)
+        public static void HRMRecruitingTable_OnCreated(Microsoft.Dynamics.Ax.Xpp.FormDataSource e, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnCreated(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e.formRun()), e, @as);
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormDataSourceEventType.Deleting)]
-        public static void HRMRecruitingTable_OnDeleting([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSource sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Deleting)]
+        public static void HRMRecruitingTable_OnDeleting([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
             bool shouldLeaveScope = false;
@@ -304,8 +304,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onDeletingPre(args);
-                        sender = ((Dynamics.AX.Application.FormDataSource) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormDataSourceEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs) args.getArg("e"));
                     }
                 }
                 Dynamics.AX.Application.MPHRMRecruitingTable_Extension.numberSeqFormHandler(@this).formMethodDataSourceDelete();
@@ -327,13 +327,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnDeleting(Dynamics.AX.Application.FormDataSource e, Dynamics.AX.Application.FormDataSourceEventArgs @as)
+        public static void HRMRecruitingTable_OnDeleting(Microsoft.Dynamics.Ax.Xpp.FormDataSource e, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnDeleting(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e.formRun()), e, @as);
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormDataSourceEventType.Written)]
-        public static void HRMRecruitingTable_OnWritten([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSource sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.Written)]
+        public static void HRMRecruitingTable_OnWritten([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
             bool shouldLeaveScope = false;
@@ -350,8 +350,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onWrittenPre(args);
-                        sender = ((Dynamics.AX.Application.FormDataSource) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormDataSourceEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs) args.getArg("e"));
                     }
                 }
                 Dynamics.AX.Application.MPHRMRecruitingTable_Extension.numberSeqFormHandler(@this).formMethodDataSourceWrite();
@@ -373,13 +373,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnWritten(Dynamics.AX.Application.FormDataSource e, Dynamics.AX.Application.FormDataSourceEventArgs @as)
+        public static void HRMRecruitingTable_OnWritten(Microsoft.Dynamics.Ax.Xpp.FormDataSource e, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnWritten(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e.formRun()), e, @as);
         }
 
-        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormDataSourceEventType.ValidatedWrite)]
-        public static void HRMRecruitingTable_OnValidatedWrite([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSource sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormDataSourceEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormDataSourceEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventType.ValidatedWrite)]
+        public static void HRMRecruitingTable_OnValidatedWrite([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSource sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs e)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default (Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
@@ -396,8 +396,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onValidatedWritePre(args);
-                        sender = ((Dynamics.AX.Application.FormDataSource) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormDataSourceEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.FormDataSource) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs) args.getArg("e"));
                     }
                 }
                 var ret = true;
@@ -420,13 +420,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnValidatedWrite(Dynamics.AX.Application.FormDataSource e, Dynamics.AX.Application.FormDataSourceEventArgs @as)
+        public static void HRMRecruitingTable_OnValidatedWrite(Microsoft.Dynamics.Ax.Xpp.FormDataSource e, Microsoft.Dynamics.Ax.Xpp.FormDataSourceEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnValidatedWrite(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e.formRun()), e, @as);
         }
 
-        [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("HRMRecruitingTable", Dynamics.AX.Application.FormEventType.Closing)]
-        public static void HRMRecruitingTable_OnClosing([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.xFormRun sender, [System.Runtime.InteropServices.In()] Dynamics.AX.Application.FormEventArgs e)
+        [Dynamics.AX.Application.Attributes.FormEventHandlerAttribute("HRMRecruitingTable", Microsoft.Dynamics.Ax.Xpp.FormEventType.Closing)]
+        public static void HRMRecruitingTable_OnClosing([System.Runtime.InteropServices.In()] Dynamics.AX.Application.Forms.HRMRecruitingTable @this, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.xFormRun sender, [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.FormEventArgs e)
         {
             // xppSource://Source/OBBEVIA\AxClass_MPHRMRecruitingTable_Extension.xpp
             bool shouldLeaveScope = false;
@@ -443,8 +443,8 @@ namespace Dynamics.AX.Application
                         args.addArg("sender", sender);
                         args.addArg("e", e);
                         Dynamics.AX.Application.MPHRMRecruitingTable_Extension.onClosingPre(args);
-                        sender = ((Dynamics.AX.Application.xFormRun) args.getArg("sender"));
-                        e = ((Dynamics.AX.Application.FormEventArgs) args.getArg("e"));
+                        sender = ((Microsoft.Dynamics.Ax.Xpp.xFormRun) args.getArg("sender"));
+                        e = ((Microsoft.Dynamics.Ax.Xpp.FormEventArgs) args.getArg("e"));
                     }
                 }
                 if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase) Dynamics.AX.Application.MPHRMRecruitingTable_Extension.__GetExtensionFromHost__(@this).numberSeqFormHandlerNew))
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static void HRMRecruitingTable_OnClosing(Dynamics.AX.Application.xFormRun e, Dynamics.AX.Application.FormEventArgs @as)
+        public static void HRMRecruitingTable_OnClosing(Microsoft.Dynamics.Ax.Xpp.xFormRun e, Microsoft.Dynamics.Ax.Xpp.FormEventArgs @as)
         {
             Dynamics.AX.Application.MPHRMRecruitingTable_Extension.HRMRecruitingTable_OnClosing(((Dynamics.AX.Application.Forms.HRMRecruitingTable) e), e, @as);
         }

@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
         }
 
         #region delegateActionBody
-        public void generateEOSTransaction() { return this.generateEOSTransaction(default(long), true); }
+        public void generateEOSTransaction() { this.generateEOSTransaction(default(long), true); }
         [DebuggerHidden]
         public void generateEOSTransaction(long _defaultDimension)
         {

@@ -97,6 +97,27 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate duq;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string,System.Collections.Generic.Stack<int>> dur;
+
+        private System.Collections.Generic.Stack<int> dxa(string e)
+        {
+            if (dur == default(Dictionary<string, System.Collections.Generic.Stack<int>>))
+            {
+                dur = new Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> s;
+            if (dur.TryGetValue(e, out s))
+            {
+                return s;
+            }
+            s = new System.Collections.Generic.Stack<int>();
+            dur.Add(e, s);
+            return s;
+        }
+
+        private void dxb(string e)
+        {
+            dur.Remove(e);
+        }
         
         [System.Diagnostics.DebuggerHidden]
         public MPHcmWorkerTransition_Ext()

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
         [System.Diagnostics.DebuggerHidden()]
-        public override MPPaycyleManagementWorkspaceChartDataTmp populateData(HcmCompControlPointChartCategory _category, BraraTorTotalEarningSummaryTmp tmp, bool __populateDataFlag = true, bool __tmpFlag = true)
+        public MPPaycyleManagementWorkspaceChartDataTmp populateData(HcmCompControlPointChartCategory _category, BraraTorTotalEarningSummaryTmp tmp, bool __populateDataFlag = true, bool __tmpFlag = true)
         {
             if (__populateDataFlag)
             {

@@ -10,7 +10,7 @@ using Microsoft.Dynamics.AX.Framework.Services.Client;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 using Microsoft.Dynamics.Ax.Xpp.AxSessionPortProxysessionportmapping108014951269;
-using SysDictEnum = Microsoft.Dynamics.Ax.Xpp.SysDictEnum;
+using SysDictEnum = Dynamics.AX.Application.SysDictEnum;
 
 namespace Dynamics.AX.Application
 {

@@ -702,14 +702,14 @@ namespace Dynamics.AX.Application
 				// rather than from the record. It also applies no type filter, so every registered
 				// extension is eligible in list order.
 				Stack<int> stack = MPLegalCommitment.gif();
-				if (stack != null && MPLegalCommitment.insertOrUpdateBenefitWorkerAssignmentList != null && stack.Count != 0)
+				if (stack != null && insertOrUpdateBenefitWorkerAssignmentList != null && stack.Count != 0)
 				{
 					int index = stack.Peek();
 					// When the stored position is at or past the end of the list, the stack is
 					// left untouched and the base body runs.
-					if (index < MPLegalCommitment.insertOrUpdateBenefitWorkerAssignmentList.Count)
+					if (index < insertOrUpdateBenefitWorkerAssignmentList.Count)
 					{
-						MPLegalCommitment.ajp next = MPLegalCommitment.insertOrUpdateBenefitWorkerAssignmentList[index];
+						MPLegalCommitment.ajp next = insertOrUpdateBenefitWorkerAssignmentList[index];
 						MPBenefitWorkerAssignment value0 = arg0;
 						bool value1 = arg1;
 						int value2 = arg2;

@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void insert() { return this.insert(default(bool), true); }
+        public void insert() { this.insert(default(bool), true); }
         [DebuggerHidden]
         public void insert(bool _fromContract)
         {

@@ -641,26 +641,26 @@ using Microsoft.Dynamics.Ax.Xpp.Reflection;
             {
                 // A static method has no instance, so a shared context stack is created on first
                 // use. It is set back to null when the outermost nested call returns.
-                if (i_dis_iccInstanceContext() == null)
+                if (gif() == null)
                 {
-                    i_dis_iccInstanceContext(new Stack<int>());
+                    gig(new Stack<int>());
                 }
 
-                i_dis_iccInstanceContext().Push(0);
+                gif().Push(0);
                 // The instance argument is null because this is a static method.
-                return MPLegalCommitment.MPLegalCommitmentCoCHelper.invokeInsertOrUpdateBenefitWorkerAssignment(null, bwa, _addArrearTrans, _refTableId, _refTransNum, useDefaultAddArrearTrans, useDefaultRefTableId, useDefaultRefTransNum);
+                return MPLegalCommitment.MPLegalCommitmentCoCHelper.ito(null, bwa, _addArrearTrans, _refTableId, _refTransNum, useDefaultAddArrearTrans, useDefaultRefTableId, useDefaultRefTransNum);
             }
             finally
             {
-                i_dis_iccInstanceContext().Pop();
-                if (i_dis_iccInstanceContext().Count <= 0)
+                gif().Pop();
+                if (gif().Count <= 0)
                 {
-                    i_dis_iccInstanceContext(null);
+                    gig(null);
                 }
             }
         }
 
-        return MPLegalCommitment.insertOrUpdateBenefitWorkerAssignmentImpl(bwa, _addArrearTrans, _refTableId, _refTransNum, useDefaultAddArrearTrans, useDefaultRefTableId, useDefaultRefTransNum);
+        return MPLegalCommitment.ghh(bwa, _addArrearTrans, _refTableId, _refTransNum, useDefaultAddArrearTrans, useDefaultRefTableId, useDefaultRefTransNum);
     }
 
     /// <summary>

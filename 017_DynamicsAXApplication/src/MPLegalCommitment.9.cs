@@ -249,6 +249,7 @@ namespace Dynamics.AX.Application
         public delegate void ajm(MPLegalCommitment target);
         public delegate void ajn(MPLegalCommitment target, NoYes value0, NoYes value1, NoYes value2, Microsoft.Dynamics.Ax.Xpp.AxShared.Date value3);
         public delegate void ajo(MPLegalCommitment target);
+        public delegate bool ajp(MPBenefitWorkerAssignment value0, bool value1, int value2, string value3);
         public delegate bool ajq(MPLegalCommitment target, int value0);
         public delegate bool ajr(MPLegalCommitment target);
         public delegate bool ajs(MPLegalCommitment target);
@@ -453,6 +454,8 @@ namespace Dynamics.AX.Application
             public static List<akk> deleteList = new List<akk>(4);
 
             public static List<Type> deleteTypeList = new List<Type>(4);
+
+            public static List<ajp> insertOrUpdateBenefitWorkerAssignmentList;
 
             /// <summary>
             /// This list is assigned here rather than through a field initializer, but it starts

@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                 {
                     mpmapServiceLog.Response = responseString;
                     mpmapServiceLog.BingMapAPIKey = (string)EdtHelper.GetEdtStringTruncated(mpattendanceLocationParameters.BingMapAPIKey, "NotesLine");
-                    mpmapServiceLog.Status200 = status200;
+                    mpmapServiceLog.Status200 = status200 ? NoYes.Yes : NoYes.No;
                 }
 
                 mpmapServiceLog.doInsert();

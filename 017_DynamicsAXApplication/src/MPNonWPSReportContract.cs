@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                     {
                         pre.addArg("_accrPayment", EdtHelper.GetEdtStringTruncated(_accrPayment, "MPAccrPayment"));
 
-                        (preParmaccrPaymentHandler)(pre);
+                        preParmaccrPaymentHandler(pre);
 
                         _accrPayment = CastHelper.ObjectToString(pre.getArg("_accrPayment"));
                     }
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
 
-                    (postParmaccrPaymentHandler)(pre);
+                    postParmaccrPaymentHandler(pre);
 
                     ret = CastHelper.ObjectToString(pre.getReturnValue());
                 }
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                     pre = new XppPrePostArgs(this);
                     if (preValidateHandler != null)
                     {
-                        (preValidateHandler)(pre);
+                        preValidateHandler(pre);
                     }
                 }
                 
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
                     pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     pre.setReturnValue(ret);
 
-                    (postValidateHandler)(pre);
+                    postValidateHandler(pre);
 
                     ret = CastHelper.ToBoolean(pre.getReturnValue());
                 }

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
                 // The base number sequence reference is used when no handler is pending. The
                 // static chains have no type filter, because there is no instance type to match
                 // against.
-                return MPParameters.ffy();
+                return MPParameters.__Original_numRefMPRecruitmentRequest();
             }
 
             [DebuggerHidden]
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default transaction group reference.
-                return MPParameters.ffz();
+                return MPParameters.__Original_numRefMPTransGroup();
             }
 
             [DebuggerHidden]
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default transaction type reference.
-                return MPParameters.fga();
+                return MPParameters.__Original_numRefMPTransType();
             }
 
             [DebuggerHidden]
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default penalty transaction number reference.
-                return MPParameters.fgb();
+                return MPParameters.__Original_numRefMPPentalyTransactionNumber();
             }
 
             [DebuggerHidden]
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default disciplinary transaction number reference.
-                return MPParameters.fgc();
+                return MPParameters.__Original_numRefMPWorkerDisciplinaryTransactionNumber();
             }
 
             [DebuggerHidden]
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default overtime day count for the month of the given date.
-                return MPParameters.fgd(date);
+                return MPParameters.__Original_OTNumOfDaysOfMonth(date);
             }
 
             [DebuggerHidden]
@@ -165,7 +165,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default day count for the given date and basis.
-                return MPParameters.fge(date, actualThirtyWD);
+                return MPParameters.__Original_daysOfMonthForActualThirtyWD(date, actualThirtyWD);
             }
 
             [DebuggerHidden]
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default insert, reached only when the chain is empty, missing or fully skipped.
-                instance.fgh();
+                instance.insertImpl();
             }
 
             [DebuggerHidden]
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
                 }
                 // Default edit method. When set is false the value is expected to be read rather
                 // than written, in the usual X++ edit-method pattern.
-                return instance.fgi(set, value, firstFlag, secondFlag);
+                return instance.editCalcBackMonthSickUnpaidLeaveImpl(set, value, firstFlag, secondFlag);
             }
 
             [DebuggerHidden]
@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default shift assignment id reference.
-                return MPParameters.fgj();
+                return MPParameters.numRefMPShiftAssignmentIdNumImpl();
             }
 
             [DebuggerHidden]
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Default edit behaviour when no handler applies.
-                return instance.fgk(set, value);
+                return instance.editDeductPayforAdvLeaveDaysMoreThanImpl(set, value);
             }
         }
 

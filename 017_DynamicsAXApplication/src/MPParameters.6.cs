@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    mStack = _getCallStackForCoC("delete");
+                    mStack = fgl("delete");
                     mStack.Push(0);
                     MPParameters.MPParametersCoCHelper.delete(this);
                 }
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 
                     if ((mStack.Count == 0))
                     {
-                        _clearCallStackForCoC("delete");
+                        fgm("delete");
                     }
                 }
             }
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    mStack = _getCallStackForCoC("initValue");
+                    mStack = fgl("initValue");
                     mStack.Push(0);
                     MPParameters.MPParametersCoCHelper.initValue(this);
                 }
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
 
                     if ((mStack.Count == 0))
                     {
-                        _clearCallStackForCoC("initValue");
+                        fgm("initValue");
                     }
                 }
             }
@@ -494,9 +494,9 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    mStack = _getCallStackForCoC("update");
+                    mStack = fgl("update");
                     mStack.Push(0);
-                    MPParameters.MPParametersCoCHelper.Update(this);
+                    MPParameters.MPParametersCoCHelper.update(this);
                 }
                 finally
                 {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
 
                     if ((mStack.Count == 0))
                     {
-                        _clearCallStackForCoC("update");
+                        fgm("update");
                     }
                 }
             }
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
 
                 try
                 {
-                    mStack = _getCallStackForCoC("applyRounding");
+                    mStack = fgl("applyRounding");
                     mStack.Push(0);
                     return MPParameters.MPParametersCoCHelper.applyRounding(this, _value);
                 }
@@ -580,7 +580,7 @@ namespace Dynamics.AX.Application
 
                     if ((mStack.Count == 0))
                     {
-                        _clearCallStackForCoC("applyRounding");
+                        fgm("applyRounding");
                     }
                 }
             }
@@ -689,12 +689,12 @@ namespace Dynamics.AX.Application
                 {
                     // Static methods have no instance, so their call stack is created lazily on
                     // first entry. It is set back to null once the depth returns to zero.
-                    if ((_getFindCallStackForCoC() == null))
+                    if ((fgn() == null))
                     {
-                        _setFindCallStackForCoC(new Stack<int>());
+                        fgo(new Stack<int>());
                     }
 
-                    _getFindCallStackForCoC().Push(0);
+                    fgn().Push(0);
                     // The CoC helper receives null as its instance because find is static. The
                     // flag e is passed through so extensions can tell whether the optional
                     // argument was supplied.
@@ -702,11 +702,11 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    _getFindCallStackForCoC().Pop();
+                    fgn().Pop();
 
-                    if ((_getFindCallStackForCoC().Count == 0))
+                    if ((fgn().Count == 0))
                     {
-                        _setFindCallStackForCoC(null);
+                        fgo(null);
                     }
                 }
             }
@@ -833,21 +833,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((_getNumberSeqModuleCallStackForCoC() == null))
+                    if ((fgp() == null))
                     {
-                        _setNumberSeqModuleCallStackForCoC(new Stack<int>());
+                        fgq(new Stack<int>());
                     }
 
-                    _getNumberSeqModuleCallStackForCoC().Push(0);
+                    fgp().Push(0);
                     return MPParameters.MPParametersCoCHelper.numberSeqModule(null);
                 }
                 finally
                 {
-                    _getNumberSeqModuleCallStackForCoC().Pop();
+                    fgp().Pop();
 
-                    if ((_getNumberSeqModuleCallStackForCoC().Count == 0))
+                    if ((fgp().Count == 0))
                     {
-                        _setNumberSeqModuleCallStackForCoC(null);
+                        fgq(null);
                     }
                 }
             }
@@ -924,27 +924,27 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if ((_getNumOfDaysOfMonthCallStackForCoC() == null))
+                    if ((fgr() == null))
                     {
-                        _setNumOfDaysOfMonthCallStackForCoC(new Stack<int>());
+                        fgs(new Stack<int>());
                     }
 
-                    _getNumOfDaysOfMonthCallStackForCoC().Push(0);
+                    fgr().Push(0);
                     return MPParameters.MPParametersCoCHelper.NumOfDaysOfMonth(null, trDate, _actualDays, e);
                 }
                 finally
                 {
-                    _getNumOfDaysOfMonthCallStackForCoC().Pop();
+                    fgr().Pop();
 
-                    if ((_getNumOfDaysOfMonthCallStackForCoC().Count == 0))
+                    if ((fgr().Count == 0))
                     {
-                        _setNumOfDaysOfMonthCallStackForCoC(null);
+                        fgs(null);
                     }
                 }
             }
             else
             {
-                return NumOfDaysOfMonth_Original(trDate, _actualDays, e);
+                return NumOfDaysOfMonthImpl(trDate, _actualDays, e);
             }
         }
 

@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                     fgu(new System.Collections.Generic.Stack<int>());
                 }
                 fgt().Push(0);
-                return MPParameters.MPParametersCoCHelper.imu(null, trDate);
+                return MPParameters.MPParametersCoCHelper.NumOfDaysOfPensionMonthxx(null, trDate);
             }
             finally
             {
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                     fgw(new System.Collections.Generic.Stack<int>());
                 }
                 fgv().Push(0);
-                return MPParameters.MPParametersCoCHelper.imv(null, trDate);
+                return MPParameters.MPParametersCoCHelper.NumOfDaysOfMonthBudget(null, trDate);
             }
             finally
             {
@@ -333,7 +333,7 @@ namespace Dynamics.AX.Application
                     fgy(new System.Collections.Generic.Stack<int>());
                 }
                 fgx().Push(0);
-                return MPParameters.MPParametersCoCHelper.imw(null, trDate);
+                return MPParameters.MPParametersCoCHelper.NumOfDaysOfMonthEoSAcr(null, trDate);
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                     fha(new System.Collections.Generic.Stack<int>());
                 }
                 fgz().Push(0);
-                return MPParameters.MPParametersCoCHelper.imx(null, trDate, wrkCalendar, calednar, _workerRecid, _default);
+                return MPParameters.MPParametersCoCHelper.NumOfDaysOfMonthLeaveAcr(null, trDate, wrkCalendar, calednar, _workerRecid, _default);
             }
             finally
             {
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
                     fhc(new System.Collections.Generic.Stack<int>());
                 }
                 fhb().Push(0);
-                return MPParameters.MPParametersCoCHelper.imy(null, trDate, wrkCalendar, calednar, _workerRecid, _default);
+                return MPParameters.MPParametersCoCHelper.NumOfDaysOfMonthLeaveAcrForEos(null, trDate, wrkCalendar, calednar, _workerRecid, _default);
             }
             finally
             {
@@ -695,5 +695,243 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 905), _value);
         }
+        [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fgn()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 913));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fgo(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 913), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fgp()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 914));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fgq(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 914), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fgr()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 915));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fgs(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 915), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhd()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 916));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhe(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 916), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhf()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 917));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhg(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 917), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhh()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 918));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhi(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 918), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhj()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 919));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhk(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 919), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhl()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 920));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhm(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 920), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhn()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 921));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fho(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 921), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhp()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 922));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhq(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 922), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhr()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 923));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhs(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 923), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fht()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 924));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhu(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 924), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhv()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 925));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhw(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 925), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhx()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 926));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fhy(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 926), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fhz()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 927));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fia(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 927), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fib()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 928));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fic(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 928), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fid()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 929));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fie(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 929), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fif()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 930));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fig(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 930), _value);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fih()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 931));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fii(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 931), _value);
+    }
+        [System.Runtime.CompilerServices.SpecialName]
+    public static System.Collections.Generic.Stack<int> fix()
+    {
+        return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 932));
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public static void fiy(System.Collections.Generic.Stack<int> _value)
+    {
+        Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPParameters).TypeHandle.Value, 932), _value);
+    }
     }
 }

@@ -29,21 +29,21 @@ namespace Dynamics.AX.Application
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPAllocKey", 1, "Brivanor");
                 // The args object is built when either handler exists, because the post handler
                 // needs it later even if there is no before handler.
-                if ((numRefMPAllocKeyBefore != null) || (numRefMPAllocKeyPost != null))
+                if ((fdb != null) || (fdc != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPAllocKeyBefore != null)
+                    if (fdb != null)
                     {
                         // The before handler gets args with no return value set. It runs before
                         // the lookup, so it cannot replace the reference through the return value.
-                        numRefMPAllocKeyBefore(args);
+                        fdb(args);
                     }
                 }
                 // The type name must match an extended data type that has a number-sequence
                 // reference. A misspelt name gives a different or empty lookup, not a compile
                 // error.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPAllocationKey"));
-                if (numRefMPAllocKeyPost != null)
+                if (fdc != null)
                 {
                     // A non-null post handler guarantees that args was created above, so no null
                     // check is needed here.
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                     // The lookup result is handed to the post handler as the default return value.
                     // A handler that does not touch it gets the original reference back.
                     args.setReturnValue(reference);
-                    numRefMPAllocKeyPost(args);
+                    fdc(args);
                     // The handler's return value is read back because subscribers may swap it for
                     // another record.
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
@@ -101,13 +101,13 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is created lazily, so it exists only while at least one extended
                     // call is in progress.
-                    if (numRefMPApprCycleActionNoBreak == null)
+                    if (fhr() == null)
                     {
-                        numRefMPApprCycleActionNoBreak = new Stack<int>();
+                        fhs(new Stack<int>());
                     }
                     // One entry is pushed per nested call, so the count shows how deeply this
                     // method is currently wrapped.
-                    numRefMPApprCycleActionNoBreak.Push(0);
+                    fhr().Push(0);
                     // The helper walks the registered extensions. The null argument is passed
                     // as-is to the helper.
                     return MPParameters.MPParametersCoCHelper.numRefMPApprCycleAction(null);
@@ -116,12 +116,12 @@ namespace Dynamics.AX.Application
                 {
                     // The pop runs even if an extension throws, so the depth count cannot drift
                     // upward after a failure.
-                    numRefMPApprCycleActionNoBreak.Pop();
+                    fhr().Pop();
                     // When the outermost call unwinds, the count reaches zero and the stack is
                     // dropped. The next call then starts from a fresh state.
-                    if (numRefMPApprCycleActionNoBreak.Count <= 0)
+                    if (fhr().Count <= 0)
                     {
-                        numRefMPApprCycleActionNoBreak = null;
+                        fhs(null);
                     }
                 }
             }
@@ -142,21 +142,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPApprCycleAction", 0x174);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPApprCycleAction", 1, "Brivanor");
-                if ((numRefMPApprCycleActionBefore != null) || (numRefMPApprCycleActionPost != null))
+                if ((fdd != null) || (fde != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPApprCycleActionBefore != null)
+                    if (fdd != null)
                     {
-                        numRefMPApprCycleActionBefore(args);
+                        fdd(args);
                     }
                 }
                 // Uses the MPApprCycleAction type name, which matches the method name.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPApprCycleAction"));
-                if (numRefMPApprCycleActionPost != null)
+                if (fde != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPApprCycleActionPost(args);
+                    fde(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -193,21 +193,21 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPApprCycleIdNoBreak == null)
+                    if (fht() == null)
                     {
-                        numRefMPApprCycleIdNoBreak = new Stack<int>();
+                        fhu(new Stack<int>());
                     }
                     // The depth counter is per method, so nesting this lookup does not affect the
                     // counters of the other lookups.
-                    numRefMPApprCycleIdNoBreak.Push(0);
+                    fht().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPApprCycleId(null);
                 }
                 finally
                 {
-                    numRefMPApprCycleIdNoBreak.Pop();
-                    if (numRefMPApprCycleIdNoBreak.Count <= 0)
+                    fht().Pop();
+                    if (fht().Count <= 0)
                     {
-                        numRefMPApprCycleIdNoBreak = null;
+                        fhu(null);
                     }
                 }
             }
@@ -226,21 +226,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPApprCycleId", 0x179);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPApprCycleId", 1, "Brivanor");
-                if ((numRefMPApprCycleIdBefore != null) || (numRefMPApprCycleIdPost != null))
+                if ((fdf != null) || (fdg != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPApprCycleIdBefore != null)
+                    if (fdf != null)
                     {
-                        numRefMPApprCycleIdBefore(args);
+                        fdf(args);
                     }
                 }
                 // The type name matches the method name here.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPApprCycleId"));
-                if (numRefMPApprCycleIdPost != null)
+                if (fdg != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPApprCycleIdPost(args);
+                    fdg(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -275,20 +275,20 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPBenefitIdNoBreak == null)
+                    if (fhv() == null)
                     {
-                        numRefMPBenefitIdNoBreak = new Stack<int>();
+                        fhw(new Stack<int>());
                     }
-                    numRefMPBenefitIdNoBreak.Push(0);
+                    fhv().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPBenefitId(null);
                 }
                 finally
                 {
                     // The pop runs on both normal return and exception.
-                    numRefMPBenefitIdNoBreak.Pop();
-                    if (numRefMPBenefitIdNoBreak.Count <= 0)
+                    fhv().Pop();
+                    if (fhv().Count <= 0)
                     {
-                        numRefMPBenefitIdNoBreak = null;
+                        fhw(null);
                     }
                 }
             }
@@ -307,22 +307,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPBenefitId", 0x17e);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPBenefitId", 1, "Brivanor");
-                if ((numRefMPBenefitIdBefore != null) || (numRefMPBenefitIdPost != null))
+                if ((fdh != null) || (fdi != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPBenefitIdBefore != null)
+                    if (fdh != null)
                     {
-                        numRefMPBenefitIdBefore(args);
+                        fdh(args);
                     }
                 }
                 // Benefit ids and benefit policy ids are looked up by separate type names, so they
                 // can have separate sequences.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPBenefitId"));
-                if (numRefMPBenefitIdPost != null)
+                if (fdi != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPBenefitIdPost(args);
+                    fdi(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -356,19 +356,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPCalcIdNoBreak == null)
+                    if (fhx() == null)
                     {
-                        numRefMPCalcIdNoBreak = new Stack<int>();
+                        fhy(new Stack<int>());
                     }
-                    numRefMPCalcIdNoBreak.Push(0);
+                    fhx().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPCalcId(null);
                 }
                 finally
                 {
-                    numRefMPCalcIdNoBreak.Pop();
-                    if (numRefMPCalcIdNoBreak.Count <= 0)
+                    fhx().Pop();
+                    if (fhx().Count <= 0)
                     {
-                        numRefMPCalcIdNoBreak = null;
+                        fhy(null);
                     }
                 }
             }
@@ -388,22 +388,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPCalcId", 0x183);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPCalcId", 1, "Brivanor");
-                if ((numRefMPCalcIdBefore != null) || (numRefMPCalcIdPost != null))
+                if ((fdj != null) || (fdk != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPCalcIdBefore != null)
+                    if (fdj != null)
                     {
-                        numRefMPCalcIdBefore(args);
+                        fdj(args);
                     }
                 }
                 // The type name is spelt out in full and does not match the method name. Renaming
                 // one should not be done by matching names alone.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPCalculationId"));
-                if (numRefMPCalcIdPost != null)
+                if (fdk != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPCalcIdPost(args);
+                    fdk(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -437,19 +437,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPIncrementIdNoBreak == null)
+                    if (fhz() == null)
                     {
-                        numRefMPIncrementIdNoBreak = new Stack<int>();
+                        fia(new Stack<int>());
                     }
-                    numRefMPIncrementIdNoBreak.Push(0);
+                    fhz().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPIncrementId(null);
                 }
                 finally
                 {
-                    numRefMPIncrementIdNoBreak.Pop();
-                    if (numRefMPIncrementIdNoBreak.Count <= 0)
+                    fhz().Pop();
+                    if (fhz().Count <= 0)
                     {
-                        numRefMPIncrementIdNoBreak = null;
+                        fia(null);
                     }
                 }
             }
@@ -468,20 +468,20 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPIncrementId", 0x188);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPIncrementId", 1, "Brivanor");
-                if ((numRefMPIncrementIdBefore != null) || (numRefMPIncrementIdPost != null))
+                if ((fdl != null) || (fdm != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPIncrementIdBefore != null)
+                    if (fdl != null)
                     {
-                        numRefMPIncrementIdBefore(args);
+                        fdl(args);
                     }
                 }
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPIncrementId"));
-                if (numRefMPIncrementIdPost != null)
+                if (fdm != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPIncrementIdPost(args);
+                    fdm(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -516,19 +516,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPOBTransNoBreak == null)
+                    if (fib() == null)
                     {
-                        numRefMPOBTransNoBreak = new Stack<int>();
+                        fic(new Stack<int>());
                     }
-                    numRefMPOBTransNoBreak.Push(0);
+                    fib().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPOBTrans(null);
                 }
                 finally
                 {
-                    numRefMPOBTransNoBreak.Pop();
-                    if (numRefMPOBTransNoBreak.Count <= 0)
+                    fib().Pop();
+                    if (fib().Count <= 0)
                     {
-                        numRefMPOBTransNoBreak = null;
+                        fic(null);
                     }
                 }
             }
@@ -548,22 +548,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPOBTrans", 0x18d);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPOBTrans", 1, "Brivanor");
-                if ((numRefMPOBTransBefore != null) || (numRefMPOBTransPost != null))
+                if ((fdn != null) || (fdo != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPOBTransBefore != null)
+                    if (fdn != null)
                     {
-                        numRefMPOBTransBefore(args);
+                        fdn(args);
                     }
                 }
                 // The abbreviation in the method name expands to the full type name only here, so
                 // search for this string when tracing the type.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPOpeningBalanceTrans"));
-                if (numRefMPOBTransPost != null)
+                if (fdo != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPOBTransPost(args);
+                    fdo(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -597,19 +597,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPPayCycleNoBreak == null)
+                    if (fid() == null)
                     {
-                        numRefMPPayCycleNoBreak = new Stack<int>();
+                        fie(new Stack<int>());
                     }
-                    numRefMPPayCycleNoBreak.Push(0);
+                    fid().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPPayCycle(null);
                 }
                 finally
                 {
-                    numRefMPPayCycleNoBreak.Pop();
-                    if (numRefMPPayCycleNoBreak.Count <= 0)
+                    fid().Pop();
+                    if (fid().Count <= 0)
                     {
-                        numRefMPPayCycleNoBreak = null;
+                        fie(null);
                     }
                 }
             }
@@ -628,22 +628,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPayCycle", 0x192);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPayCycle", 1, "Brivanor");
-                if ((numRefMPPayCycleBefore != null) || (numRefMPPayCyclePost != null))
+                if ((fdp != null) || (fdq != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPPayCycleBefore != null)
+                    if (fdp != null)
                     {
-                        numRefMPPayCycleBefore(args);
+                        fdp(args);
                     }
                 }
                 // The type name ends in an upper-case ID, unlike the other lookups. The string
                 // must keep this exact spelling.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPPayCycleID"));
-                if (numRefMPPayCyclePost != null)
+                if (fdq != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPPayCyclePost(args);
+                    fdq(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -677,19 +677,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPPolicyIdNoBreak == null)
+                    if (fif() == null)
                     {
-                        numRefMPPolicyIdNoBreak = new Stack<int>();
+                        fig(new Stack<int>());
                     }
-                    numRefMPPolicyIdNoBreak.Push(0);
+                    fif().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPPolicyId(null);
                 }
                 finally
                 {
-                    numRefMPPolicyIdNoBreak.Pop();
-                    if (numRefMPPolicyIdNoBreak.Count <= 0)
+                    fif().Pop();
+                    if (fif().Count <= 0)
                     {
-                        numRefMPPolicyIdNoBreak = null;
+                        fig(null);
                     }
                 }
             }
@@ -709,21 +709,21 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPolicyId", 0x197);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPolicyId", 1, "Brivanor");
-                if ((numRefMPPolicyIdBefore != null) || (numRefMPPolicyIdPost != null))
+                if ((fdr != null) || (fds != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPPolicyIdBefore != null)
+                    if (fdr != null)
                     {
-                        numRefMPPolicyIdBefore(args);
+                        fdr(args);
                     }
                 }
                 // The lookup resolves to the benefit policy type, not a general policy type.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("MPBenefitPolicyId"));
-                if (numRefMPPolicyIdPost != null)
+                if (fds != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPPolicyIdPost(args);
+                    fds(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -757,19 +757,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (numRefMPPosForecastIdNoBreak == null)
+                    if (fih() == null)
                     {
-                        numRefMPPosForecastIdNoBreak = new Stack<int>();
+                        fii(new Stack<int>());
                     }
-                    numRefMPPosForecastIdNoBreak.Push(0);
+                    fih().Push(0);
                     return MPParameters.MPParametersCoCHelper.numRefMPPosForecastId(null);
                 }
                 finally
                 {
-                    numRefMPPosForecastIdNoBreak.Pop();
-                    if (numRefMPPosForecastIdNoBreak.Count <= 0)
+                    fih().Pop();
+                    if (fih().Count <= 0)
                     {
-                        numRefMPPosForecastIdNoBreak = null;
+                        fii(null);
                     }
                 }
             }
@@ -789,22 +789,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_MPParameters.xpp", "Dynamics.AX.Application.MPParameters::numRefMPPosForecastId", 412);
                 flag = ManagedSessionState.EnterPublisherScope("table:MPParameters.numRefMPPosForecastId", 1, "Brivanor");
-                if ((numRefMPPosForecastIdBefore != null) || (numRefMPPosForecastIdPost != null))
+                if ((fdt != null) || (fdu != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (numRefMPPosForecastIdBefore != null)
+                    if (fdt != null)
                     {
-                        numRefMPPosForecastIdBefore(args);
+                        fdt(args);
                     }
                 }
                 // This is the only lookup here whose type name does not start with MP. A
                 // prefix-based rename or search would miss it.
                 reference = NumberSeqReference.findReference(PredefinedFunctions.Typename2id("RALRANORPosForecastId"));
-                if (numRefMPPosForecastIdPost != null)
+                if (fdu != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(reference);
-                    numRefMPPosForecastIdPost(args);
+                    fdu(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {

@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                 }
                 // This is the standard behaviour, reached when there is no chain or when the chain
                 // is exhausted.
-                instance.few();
+                instance.delete_Original();
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                         imm.Push(i);
                     }
                 }
-                instance.fex();
+                instance.initValue_Original();
             }
             /// <summary>
             /// Same chain walk keyed by "update". Each matching handler runs once per chain step,
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                         imm.Push(i);
                     }
                 }
-                instance.fey();
+                instance.Update_Original();
             }
             /// <summary>
             /// Same chain walk keyed by "applyRounding". The amount is passed unchanged to the
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.fez(_amt);
+                return instance.applyRounding_Original(_amt);
             }
             /// <summary>
             /// This is a static-style chain. The position stack comes from a shared source rather
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                 }
                 // The standard find runs with both flags once the stack is missing or empty, or
                 // the position has passed the last handler.
-                return ffa(_forUpdate, _userLock);
+                return find_Original(_forUpdate, _userLock);
             }
             /// <summary>
             /// Returns the number sequence module through the handler chain. Handlers take no
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffb();
+                return numberSeqModule_Original();
             }
             /// <summary>
             /// Day count per month for pay. The chain is walked by position only. Each handler
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke(arg, arg2);
                     }
                 }
-                return ffc(_transDate, _numOfWorkDays, _isOT);
+                return NumOfDaysOfMonthImpl(_transDate, _numOfWorkDays, _isOT);
             }
 
             /// <summary>
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke(arg);
                     }
                 }
-                return ffd(_transDate);
+                return NumOfDaysOfPensionMonthxxImpl(_transDate);
             }
             /// <summary>
             /// Budget-month day count, using the same positional chain as above.
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke(arg);
                     }
                 }
-                return ffe(_transDate);
+                return NumOfDaysOfMonthBudgetImpl(_transDate);
             }
 
             /// <summary>
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke(arg);
                     }
                 }
-                return fff(_transDate);
+                return NumOfDaysOfMonthEoSAcrImpl(_transDate);
             }
             /// <summary>
             /// Leave-accrual day count for a month. Handlers receive the date, calendar, leave
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke(arg, arg2, arg3, arg4);
                     }
                 }
-                return ffg(_transDate, _workCalendarAllDateType, _leavePeriodKey, _partyNum, _userLock);
+                return NumOfDaysOfMonthLeaveAcrImpl(_transDate, _workCalendarAllDateType, _leavePeriodKey, _partyNum, _userLock);
             }
             /// <summary>
             /// Variant of the leave-accrual day count used for end of service. Its chain and its
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke(arg, arg2, arg3, arg4);
                     }
                 }
-                return ffi(_fromDate, _toDate, _workCalendarAllDateType, _leavePeriodKey);
+                return MPParameters.NumOfDaysOfPeriodLeaveAcr(_fromDate, _toDate, _workCalendarAllDateType, _leavePeriodKey);
             }
             /// <summary>
             /// Number sequence reference for dependents. The positional chain is followed by the
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffj();
+                return MPParameters.numRefMPDependentNum();
             }
             /// <summary>
             /// Number sequence reference for recruitment request IDs.
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffk();
+                return MPParameters.numRefMPRecruitmentRequestID();
             }
 
             /// <summary>
@@ -556,7 +556,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffl();
+                return MPParameters.numRefMPHRMRecruitingId();
             }
             /// <summary>
             /// Number sequence reference for accrual adjustment IDs.
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffm();
+                return MPParameters.numRefMPAccrAdjId();
             }
             /// <summary>
             /// Number sequence reference for accrual payments.
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffn();
+                return MPParameters.numRefMPAccrPayment();
             }
 
             /// <summary>
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffo();
+                return numRefMPAllocKeyImpl();
             }
             /// <summary>
             /// Number sequence reference for approval cycle actions.
@@ -641,7 +641,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffp();
+                return numRefMPApprCycleActionImpl();
             }
             /// <summary>
             /// Number sequence reference for approval cycle IDs.
@@ -662,7 +662,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffq();
+                return numRefMPApprCycleIdImpl();
             }
             /// <summary>
             /// Number sequence reference for benefit IDs.
@@ -683,7 +683,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffr();
+                return numRefMPBenefitIdImpl();
             }
             /// <summary>
             /// Number sequence reference for calculation IDs.
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffs();
+                return numRefMPCalcIdImpl();
             }
 
             /// <summary>
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return fft();
+                return numRefMPIncrementIdImpl();
             }
             /// <summary>
             /// Number sequence reference for OB transactions.
@@ -747,7 +747,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffu();
+                return numRefMPOBTransImpl();
             }
 
             /// <summary>
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffv();
+                return numRefMPPayCycleImpl();
             }
             /// <summary>
             /// Number sequence reference for policy IDs.
@@ -790,7 +790,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffw();
+                return numRefMPPolicyIdImpl();
             }
             /// <summary>
             /// Number sequence reference for position forecast IDs.
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
                         return obj.Invoke();
                     }
                 }
-                return ffx();
+                return numRefMPPosForecastIdImpl();
             }
         }
     }

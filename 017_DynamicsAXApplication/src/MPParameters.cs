@@ -758,5 +758,26 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> fev = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+
+        private System.Collections.Generic.Stack<int> fgl(string e)
+        {
+            if (fev == default(System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>))
+            {
+                fev = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> s;
+            if (fev.TryGetValue(e, out s))
+            {
+                return s;
+            }
+            s = new System.Collections.Generic.Stack<int>();
+            fev.Add(e, s);
+            return s;
+        }
+
+        private void fgm(string e)
+        {
+            fev.Remove(e);
+        }
     }
 }

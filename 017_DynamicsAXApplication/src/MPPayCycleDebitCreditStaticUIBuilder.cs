@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             }
             // This lays out the current group in two columns once the contract defaults are in
             // place.
-            formBuildListMainGroup = ((Dialog)dialog).curFormGroup();
+            formBuildListMainGroup = ((Dialog)this.dialog()).curFormGroup();
             formBuildListMainGroup.columns(2);
         }
 

@@ -1141,6 +1141,10 @@ namespace Dynamics.AX.Application
                 return instance.isPostedImpl();
             }
         }
-        public delegate FindByLoanRecIdResult_Placeholder_Unused FindByLoanRecIdResultUnused();
+        public delegate void InsertRecordHandler(string _payCycleId, long _payCycleRecId, long _loanRecId, MPInstallmentAction _installmentAction, decimal _amountCur, decimal _originalAmount, decimal _newValue, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _resheduledDate);
+        public delegate decimal GetLinkedAmountxHandler(long _loanRecId, Microsoft.Dynamics.Ax.Xpp.NoYes _onlyPosted);
+        public delegate MPPayCycleLinesLoanPayments FindByLoanRecIdHandler(long _loanRecId, string _payCycleId, MPInstallmentAction _action);
+        public delegate string GetLinkedPaycycleHandler(long _loanRecId, Microsoft.Dynamics.Ax.Xpp.NoYes _onlyPosted, MPInstallmentAction _action);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes IsPostedHandler(MPPayCycleLinesLoanPayments _instance);
     }
 }

@@ -15,7 +15,7 @@ using Dynamics.AX.Application;
 using Dynamics.AX.Application.Attributes;
 using Dynamics.AX.Application.ExtensibleEnumValues;
 using Microsoft.Dynamics.Ax.Xpp.AxSessionPortProxysessionportmapping108014951269;
-using SysDictEnum = Microsoft.Dynamics.Ax.Xpp.SysDictEnum;
+using SysDictEnum = Dynamics.AX.Application.SysDictEnum;
 
 namespace Dynamics.AX.Application
 {

@@ -150,8 +150,8 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public void research() { return this.research(default(bool), true); }
-            public void research(bool _retainPosition) { return this.research(_retainPosition, false); }
+            public void research() { this.research(default(bool), true); }
+            public void research(bool _retainPosition) { this.research(_retainPosition, false); }
 
             [System.Diagnostics.DebuggerHidden]
             public override void research([In]bool _retainPosition, [In][DefaultParameterValueAttribute(true)]bool _retainPositionIsDefault)

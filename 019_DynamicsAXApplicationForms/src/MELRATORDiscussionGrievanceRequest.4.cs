@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application.Forms
 				}
 			}
 
-			public void create() { return this.create(default(bool), true); }
+			public void create() { this.create(default(bool), true); }
 			[DebuggerHidden]
 			public void create(bool _append)
 			{

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
         public MELRATORReviewRatingAction()
         {
             __InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args xppCalledArgs=new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args xppCalledArgs=new Dynamics.AX.Application.Args();
             xppCalledArgs.name(@"MELRATORReviewRatingAction");
             __SetupArgs(xppCalledArgs);
         }

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application.Forms
         public MELRATORSatisfactionSendEmailHistory()
         {
             __InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args c = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args c = new Dynamics.AX.Application.Args();
             c.name("MELRATORSatisfactionSendEmailHistory");
             __SetupArgs(c);
         }

@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
         public MELRATORSimulateAllowedReviewRating()
         {
             __InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
             args.name("MELRATORSimulateAllowedReviewRating");
             __SetupArgs(args);
         }

@@ -62,7 +62,7 @@ public partial class MPPeriodicPaymentHeader : FormRun
     public MPPeriodicPaymentHeader()
     {
         this.__InitFields();
-        Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+        Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
         args.name("MPPeriodicPaymentHeader"); 
         this.__SetupArgs(args);
     }
@@ -898,9 +898,9 @@ public partial class MPPeriodicPaymentHeader : FormRun
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPeriodicPaymentHeader.xpp", "Dynamics.AX.Application.Forms.MPPeriodicPaymentHeader+MPPeriodicPaymentTransactionsHeader_PaycycleId::jumpRef", 144);
                 Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_Release = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPPeriodicPaymentHeader.jumpRef", 1, @"Brivanor");
-                Microsoft.Dynamics.Ax.Xpp.Args loc_args;
+                Dynamics.AX.Application.Args loc_args;
 
-                loc_args = (Microsoft.Dynamics.Ax.Xpp.Args)new Microsoft.Dynamics.Ax.Xpp.Args().VerifyKernelClass();
+                loc_args = (Dynamics.AX.Application.Args)new Dynamics.AX.Application.Args().VerifyKernelClass();
 
                 // The control text is truncated to the pay cycle id type's length before lookup.
                 System.String loc_MPPayCycleId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.text(), @"MPPayCycleID");
@@ -988,9 +988,9 @@ public partial class MPPeriodicPaymentHeader : FormRun
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPeriodicPaymentHeader.xpp", "Dynamics.AX.Application.Forms.MPPeriodicPaymentHeader+MPPeriodicPaymentTransactionsAdjustments_PaycycleId::jumpRef", 174);
                 Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_Release = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPPeriodicPaymentHeader.jumpRef", 1, @"Brivanor");
-                Microsoft.Dynamics.Ax.Xpp.Args loc_args;
+                Dynamics.AX.Application.Args loc_args;
 
-                loc_args = (Microsoft.Dynamics.Ax.Xpp.Args)new Microsoft.Dynamics.Ax.Xpp.Args().VerifyKernelClass();
+                loc_args = (Dynamics.AX.Application.Args)new Dynamics.AX.Application.Args().VerifyKernelClass();
 
                 // Same jump as the header pay cycle control: text truncated to the id type, and an
                 // empty id passes an empty buffer.
@@ -1077,8 +1077,8 @@ public partial class MPPeriodicPaymentHeader : FormRun
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_MPPeriodicPaymentHeader.xpp", "Dynamics.AX.Application.Forms.MPPeriodicPaymentHeader+MPPeriodicPaymentTransactionsHeader_PaycycleIdCopy1::jumpRef", 204);
                 Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_Release = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:MPPeriodicPaymentHeader.jumpRef", 1, @"Brivanor");
-                Microsoft.Dynamics.Ax.Xpp.Args loc_args;
-                loc_args = (Microsoft.Dynamics.Ax.Xpp.Args)new Microsoft.Dynamics.Ax.Xpp.Args().VerifyKernelClass();
+                Dynamics.AX.Application.Args loc_args;
+                loc_args = (Dynamics.AX.Application.Args)new Dynamics.AX.Application.Args().VerifyKernelClass();
                 // Same jump as the other pay cycle controls, kept identical in behaviour.
                 System.String loc_MPPayCycleId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(this.text(), @"MPPayCycleID");
                 Dynamics.AX.Application.MPPayCycles loc_mpPayCycles = new Dynamics.AX.Application.MPPayCycles();

@@ -232,8 +232,8 @@ namespace Dynamics.AX.Application.Forms
             /// <param name="skipDefaultInitValue">
             /// 	When true, <paramref name="_append"/> is ignored and the record is inserted before the current record.
             /// </param>
-            public void create() { return this.create(default(bool), true); }
-            public void create(bool _append) { return this.create(_append, false); }
+            public void create() { this.create(default(bool), true); }
+            public void create(bool _append) { this.create(_append, false); }
 
             public override void create([System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In]  [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool skipDefaultInitValue)
             {

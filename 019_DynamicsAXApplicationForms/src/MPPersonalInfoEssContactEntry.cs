@@ -1398,8 +1398,8 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public void create() { return this.create(default(bool), true); }
-            public void create(bool _append) { return this.create(_append, false); }
+            public void create() { this.create(default(bool), true); }
+            public void create(bool _append) { this.create(_append, false); }
 
             [DebuggerHidden]
             public override void create([In()] bool _append, [In(), DefaultParameterValue(true)] bool _forceCreate)

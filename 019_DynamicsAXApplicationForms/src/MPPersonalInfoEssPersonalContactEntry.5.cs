@@ -21,8 +21,8 @@ namespace Dynamics.AX.Application.Forms
 				form.MPPersonalInfoEss.Party = HcmWorkerLookup.currentPerson();
 			}
 
-			public void create() { return this.create(default(bool), true); }
-			public void create(bool _append) { return this.create(_append, false); }
+			public void create() { this.create(default(bool), true); }
+			public void create(bool _append) { this.create(_append, false); }
 
 			[DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _useDefaultAppend)
@@ -387,8 +387,8 @@ namespace Dynamics.AX.Application.Forms
 				form.MPPersonalInfoEss.Party = HcmWorkerLookup.currentPerson();
 			}
 
-			public void create() { return this.create(default(bool), true); }
-			public void create(bool _append) { return this.create(_append, false); }
+			public void create() { this.create(default(bool), true); }
+			public void create(bool _append) { this.create(_append, false); }
 
 			[DebuggerHidden]
 			public override void create([In] bool _append, [In][DefaultParameterValue(true)] bool _useDefaultAppend)

@@ -41,8 +41,8 @@ namespace Dynamics.AX.Application.Forms
         public MPPostingTransactions()
         {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args;
-            args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args;
+            args = new Dynamics.AX.Application.Args();
             ((Microsoft.Dynamics.Ax.Xpp.xArgs)args).name(@"MPPostingTransactions");
             this.__SetupArgs(args);
         }

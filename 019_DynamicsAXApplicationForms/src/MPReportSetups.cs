@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application.Forms
         public MPReportSetups()
         {
             __InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
 
             args.name("MPReportSetups");
             __SetupArgs(args);

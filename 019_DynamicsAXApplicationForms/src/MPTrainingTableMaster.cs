@@ -440,8 +440,8 @@ namespace Dynamics.AX.Application.Forms
             {
             }
     
-            public void create() { return this.create(default(bool), true); }
-            public void create(bool _append) { return this.create(_append, false); }
+            public void create() { this.create(default(bool), true); }
+            public void create(bool _append) { this.create(_append, false); }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public override void create([System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _dummy)
@@ -529,8 +529,8 @@ namespace Dynamics.AX.Application.Forms
             {
             }
     
-            public void create() { return this.create(default(bool), true); }
-            public void create(bool _append) { return this.create(_append, false); }
+            public void create() { this.create(default(bool), true); }
+            public void create(bool _append) { this.create(_append, false); }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public override void create([System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _dummy)

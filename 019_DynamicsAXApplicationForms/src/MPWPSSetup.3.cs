@@ -314,8 +314,8 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public void create() { return this.create(default(bool), true); }
-            public void create(bool _append) { return this.create(_append, false); }
+            public void create() { this.create(default(bool), true); }
+            public void create(bool _append) { this.create(_append, false); }
 
             [System.Diagnostics.DebuggerHidden]
             public override void create([System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _packIfNeeded)
@@ -561,8 +561,8 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public void create() { return this.create(default(bool), true); }
-            public void create(bool _append) { return this.create(_append, false); }
+            public void create() { this.create(default(bool), true); }
+            public void create(bool _append) { this.create(_append, false); }
 
             [System.Diagnostics.DebuggerHidden]
             public override void create([System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool _packIfNeeded)

@@ -68,8 +68,8 @@ namespace Dynamics.AX.Application.Forms
             return blValue;
         }
 
-        public void updateQuery() { return this.updateQuery(default(bool), true); }
-        public void updateQuery(bool _noPrompt) { return this.updateQuery(_noPrompt, false); }
+        public void updateQuery() { this.updateQuery(default(bool), true); }
+        public void updateQuery(bool _noPrompt) { this.updateQuery(_noPrompt, false); }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
         public void updateQuery([In] bool _noPrompt, [In, DefaultParameterValue(true)] bool _saveArgs__OptionalParameterGeneratedMethod)

@@ -10,31 +10,31 @@ namespace Dynamics.AX.Application.Forms
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.HcmWorker _HcmWorker_1;
-        public Dynamics.AX.Application.FormDataSource HcmWorker_1_ds;
+        public Microsoft.Dynamics.Ax.Xpp.FormDataSource HcmWorker_1_ds;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.Query _HcmWorker_1_q;
+        private Microsoft.Dynamics.Ax.Xpp.Query _HcmWorker_1_q;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.QueryRun _HcmWorker_1_qr;
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun _HcmWorker_1_qr;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.HcmPersonIdentificationNumber _HcmPersonIdentificationNumber_1;
-        public Dynamics.AX.Application.FormDataSource HcmPersonIdentificationNumber_1_ds;
+        public Microsoft.Dynamics.Ax.Xpp.FormDataSource HcmPersonIdentificationNumber_1_ds;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.Query _HcmPersonIdentificationNumber_1_q;
+        private Microsoft.Dynamics.Ax.Xpp.Query _HcmPersonIdentificationNumber_1_q;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dynamics.AX.Application.QueryRun _HcmPersonIdentificationNumber_1_qr;
-        public Dynamics.AX.Application.FormFunctionButtonControl CreateCase;
-        public Dynamics.AX.Application.FormFunctionButtonControl CaseButton;
-        public Dynamics.AX.Application.Form form;
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun _HcmPersonIdentificationNumber_1_qr;
+        public Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl CreateCase;
+        public Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl CaseButton;
+        public Microsoft.Dynamics.Ax.Xpp.Form form;
         public Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry element;
         
-        private Dynamics.AX.Application.xArgs xArgs;
+        private Microsoft.Dynamics.Ax.Xpp.xArgs xArgs;
 
-        private static System.Action<Dynamics.AX.Application.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
+        private static System.Action<Microsoft.Dynamics.Ax.Xpp.xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
         
         public MPWorkerIdentificationsInquiry()
         {
@@ -80,15 +80,15 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPWorkerIdentificationsInquiry.xpp", "Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry::__InitMember", 0);
                 leavePublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPWorkerIdentificationsInquiry.__InitMember", 1, "Brivanor");
-                Dynamics.AX.Application.FormDataSource __TempCallResult_1 = (Dynamics.AX.Application.FormDataSource)(object)this.dataSource((object)"HcmWorker_1");
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource __TempCallResult_1 = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)(object)this.dataSource((object)"HcmWorker_1");
                 this.HcmWorker_1_ds = __TempCallResult_1;
-                Dynamics.AX.Application.FormDataSource __TempCallResult_2 = (Dynamics.AX.Application.FormDataSource)(object)this.dataSource((object)"HcmPersonIdentificationNumber_1");
+                Microsoft.Dynamics.Ax.Xpp.FormDataSource __TempCallResult_2 = (Microsoft.Dynamics.Ax.Xpp.FormDataSource)(object)this.dataSource((object)"HcmPersonIdentificationNumber_1");
                 this.HcmPersonIdentificationNumber_1_ds = __TempCallResult_2;
                 int __TempCallResult_3 = this.controlId("CreateCase");
-                Dynamics.AX.Application.FormFunctionButtonControl __TempCallResult_4 = (Dynamics.AX.Application.FormFunctionButtonControl)(object)this.control(__TempCallResult_3);
+                Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl __TempCallResult_4 = (Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl)(object)this.control(__TempCallResult_3);
                 this.CreateCase = __TempCallResult_4;
                 int __TempCallResult_5 = this.controlId("CaseButton");
-                Dynamics.AX.Application.FormFunctionButtonControl __TempCallResult_6 = (Dynamics.AX.Application.FormFunctionButtonControl)(object)this.control(__TempCallResult_5);
+                Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl __TempCallResult_6 = (Microsoft.Dynamics.Ax.Xpp.FormFunctionButtonControl)(object)this.control(__TempCallResult_5);
                 this.CaseButton = __TempCallResult_6;
             }
             finally
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application.Forms
                     Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = Microsoft.Dynamics.Ax.Xpp.FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("MPWorkerIdentificationsInquiry");
                 }
 
-                Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions((Dynamics.AX.Application.xFormRun)this);
+                Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions((Microsoft.Dynamics.Ax.Xpp.xFormRun)this);
             }
             finally
             {
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     using (Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.DisposableInitExtDesignETWEvent())
                     {
-                        Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry.__InitializeExtDesign((Dynamics.AX.Application.FormRun)this);
+                        Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry.__InitializeExtDesign((Microsoft.Dynamics.Ax.Xpp.FormRun)this);
                     }
 
                     base.init();
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._HcmWorker_1 == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet DataSource = this.dataSource((object)"HcmWorker_1");
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet DataSource = this.dataSource((object)"HcmWorker_1");
 
                     if (DataSource == null)
                     {
@@ -256,14 +256,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.Query HcmWorker_1_q
+        private Microsoft.Dynamics.Ax.Xpp.Query HcmWorker_1_q
         {
             get
             {
                 if (this._HcmWorker_1_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet DataSource = this.dataSource((object)"HcmWorker_1");
-                    this._HcmWorker_1_q = (object)((Dynamics.AX.Application.FormDataSource)(object)DataSource).query() as Dynamics.AX.Application.Query;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet DataSource = this.dataSource((object)"HcmWorker_1");
+                    this._HcmWorker_1_q = (object)((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(object)DataSource).query() as Microsoft.Dynamics.Ax.Xpp.Query;
                 }
 
                 return this._HcmWorker_1_q;
@@ -274,14 +274,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.QueryRun HcmWorker_1_qr
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun HcmWorker_1_qr
         {
             get
             {
                 if (this._HcmWorker_1_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet DataSource = this.dataSource((object)"HcmWorker_1");
-                    this._HcmWorker_1_qr = (object)((Dynamics.AX.Application.FormDataSource)(object)DataSource).queryRun() as Dynamics.AX.Application.QueryRun;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet DataSource = this.dataSource((object)"HcmWorker_1");
+                    this._HcmWorker_1_qr = (object)((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(object)DataSource).queryRun() as Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return this._HcmWorker_1_qr;
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._HcmPersonIdentificationNumber_1 == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet DataSource = this.dataSource((object)"HcmPersonIdentificationNumber_1");
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet DataSource = this.dataSource((object)"HcmPersonIdentificationNumber_1");
 
                     if (DataSource == null)
                     {
@@ -316,14 +316,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.Query HcmPersonIdentificationNumber_1_q
+        private Microsoft.Dynamics.Ax.Xpp.Query HcmPersonIdentificationNumber_1_q
         {
             get
             {
                 if (this._HcmPersonIdentificationNumber_1_q == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet DataSource = this.dataSource((object)"HcmPersonIdentificationNumber_1");
-                    this._HcmPersonIdentificationNumber_1_q = (object)((Dynamics.AX.Application.FormDataSource)(object)DataSource).query() as Dynamics.AX.Application.Query;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet DataSource = this.dataSource((object)"HcmPersonIdentificationNumber_1");
+                    this._HcmPersonIdentificationNumber_1_q = (object)((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(object)DataSource).query() as Microsoft.Dynamics.Ax.Xpp.Query;
                 }
 
                 return this._HcmPersonIdentificationNumber_1_q;
@@ -334,14 +334,14 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        private Dynamics.AX.Application.QueryRun HcmPersonIdentificationNumber_1_qr
+        private Microsoft.Dynamics.Ax.Xpp.QueryRun HcmPersonIdentificationNumber_1_qr
         {
             get
             {
                 if (this._HcmPersonIdentificationNumber_1_qr == null)
                 {
-                    Dynamics.AX.Application.FormObjectSet DataSource = this.dataSource((object)"HcmPersonIdentificationNumber_1");
-                    this._HcmPersonIdentificationNumber_1_qr = (object)((Dynamics.AX.Application.FormDataSource)(object)DataSource).queryRun() as Dynamics.AX.Application.QueryRun;
+                    Microsoft.Dynamics.Ax.Xpp.FormObjectSet DataSource = this.dataSource((object)"HcmPersonIdentificationNumber_1");
+                    this._HcmPersonIdentificationNumber_1_qr = (object)((Microsoft.Dynamics.Ax.Xpp.FormDataSource)(object)DataSource).queryRun() as Microsoft.Dynamics.Ax.Xpp.QueryRun;
                 }
 
                 return this._HcmPersonIdentificationNumber_1_qr;
@@ -382,26 +382,26 @@ namespace Dynamics.AX.Application.Forms
             this.__SetupArgs(_args);
         }
 
-        internal static Dynamics.AX.Application.Form __InitializeExtDesign([System.Runtime.InteropServices.In] Dynamics.AX.Application.FormRun formRun)
+        internal static Microsoft.Dynamics.Ax.Xpp.Form __InitializeExtDesign([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.FormRun formRun)
         {
             bool leavePublisherScope = false;
-            Dynamics.AX.Application.Form __ret_0;
+            Microsoft.Dynamics.Ax.Xpp.Form __ret_0;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPWorkerIdentificationsInquiry.xpp", "Dynamics.AX.Application.Forms.MPWorkerIdentificationsInquiry::__InitializeExtDesign", 75);
                 leavePublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:MPWorkerIdentificationsInquiry.__InitializeExtDesign", 1, "Brivanor");
-                Dynamics.AX.Application.Form form = formRun.form();
-                Dynamics.AX.Application.FormBuildDesign formBuildDesign_1 = null;
-                Dynamics.AX.Application.FormBuildControl formBuildControl_1 = null;
-                Dynamics.AX.Application.FormBuildDataSource formBuildDataSource_2 = null;
-                Dynamics.AX.Application.FormBuildDataSource formBuildDataSource_3 = null;
-                Dynamics.AX.Application.QuickFilterControlBuild quickFilterControlBuild_1 = null;
+                Microsoft.Dynamics.Ax.Xpp.Form form = formRun.form();
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDesign formBuildDesign_1 = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildControl formBuildControl_1 = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource formBuildDataSource_2 = null;
+                Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource formBuildDataSource_3 = null;
+                Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild quickFilterControlBuild_1 = null;
                 formBuildDesign_1 = form.design();
                 formBuildDataSource_2 = form.dataSource((object)"HcmWorker_1");
                 formBuildDataSource_3 = form.dataSource((object)"HcmPersonIdentificationNumber_1");
-                formBuildControl_1 = (object)formBuildDesign_1.control((object)"Filter") as Dynamics.AX.Application.FormBuildControl;
-                quickFilterControlBuild_1 = (Dynamics.AX.Application.QuickFilterControlBuild)(object)formBuildControl_1.addControlEx("QuickFilterControl", "QuickFilterControl", (Dynamics.AX.Application.FormBuildControl)null, true);
+                formBuildControl_1 = (object)formBuildDesign_1.control((object)"Filter") as Microsoft.Dynamics.Ax.Xpp.FormBuildControl;
+                quickFilterControlBuild_1 = (Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild)(object)formBuildControl_1.addControlEx("QuickFilterControl", "QuickFilterControl", (Microsoft.Dynamics.Ax.Xpp.FormBuildControl)null, true);
                 quickFilterControlBuild_1.name("QuickFilterControl");
                 quickFilterControlBuild_1.width(0, 3);
                 quickFilterControlBuild_1.targetControlName("ListPageGrid");

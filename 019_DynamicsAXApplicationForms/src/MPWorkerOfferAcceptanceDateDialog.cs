@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application.Forms
         public MPWorkerOfferAcceptanceDateDialog()
         {
             this.__InitFields();
-            Microsoft.Dynamics.Ax.Xpp.Args _args = new Microsoft.Dynamics.Ax.Xpp.Args();
+            Dynamics.AX.Application.Args _args = new Dynamics.AX.Application.Args();
             ((Microsoft.Dynamics.Ax.Xpp.xArgs)_args).name("MPWorkerOfferAcceptanceDateDialog");
             this.__SetupArgs(_args);
 

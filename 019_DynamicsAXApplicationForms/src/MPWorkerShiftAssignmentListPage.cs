@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
             }
-            public void create() { return this.create(default(bool), true); }
+            public void create() { this.create(default(bool), true); }
 
             [DebuggerHidden]
             public override void create([In] bool _append, [In] bool _appendIsDefault = true)

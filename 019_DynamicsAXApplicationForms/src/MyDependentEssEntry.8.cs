@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application.Forms
       /// When _clear is true, _append is forced to false before dispatch, and the chain receives
       /// only _append.
       /// </summary>
-      public void create() { return this.create(default(bool), true); }
+      public void create() { this.create(default(bool), true); }
       public void create(bool _append)
       {
           create(_append, false);

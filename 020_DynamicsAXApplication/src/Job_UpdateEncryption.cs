@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
         {
             bool bDelegateExecutedInSourceCode = false;
             XppPrePostArgs ppParams = null;
-            SDSUserInfo SDSUserInfo = null;
+            Dynamics.AX.Application.SDSUserInfo SDSUserInfo = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter((@"xppSource://Source/OBBEVIA\AxClass_Job_UpdateEncryption.xpp"), (@"Dynamics.AX.Application.Job_UpdateEncryption::main"), (uint)21);
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                 SDSBaseCryptography_Userprofile _sdscrypto = new SDSBaseCryptography_Userprofile();
                 string str = PredefinedFunctions.GetNullString();
 
-                SDSUserInfo = new SDSUserInfo();
+                SDSUserInfo = new Dynamics.AX.Application.SDSUserInfo();
                 Global.info(_sdscrypto.decrypt(""));
 
                 Global.info("Done");

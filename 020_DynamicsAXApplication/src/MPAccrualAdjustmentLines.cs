@@ -1123,7 +1123,7 @@ namespace Dynamics.AX.Application
         /// Overload used when the caller omits the flag. _isDefaulted true forces
         /// _updateCalculatedValue to true, so by default NewAmt is recalculated.
         /// </summary>
-        public void updateEoSAccrAdjustment(bool _updateCalculatedValue) { return this.updateEoSAccrAdjustment(_updateCalculatedValue, false); }
+        public void updateEoSAccrAdjustment(bool _updateCalculatedValue) { this.updateEoSAccrAdjustment(_updateCalculatedValue, false); }
         [DebuggerHidden]
         public void updateEoSAccrAdjustment()
         {
@@ -1263,7 +1263,7 @@ namespace Dynamics.AX.Application
         /// Overload used when the caller omits the flag. _isDefaulted true forces
         /// _updateCalculatedValue to true, so by default NewAmt is recalculated.
         /// </summary>
-        public void updateTicketAccrAdjustment(bool _updateCalculatedValue) { return this.updateTicketAccrAdjustment(_updateCalculatedValue, false); }
+        public void updateTicketAccrAdjustment(bool _updateCalculatedValue) { this.updateTicketAccrAdjustment(_updateCalculatedValue, false); }
         [DebuggerHidden]
         public void updateTicketAccrAdjustment()
         {
@@ -1395,7 +1395,7 @@ namespace Dynamics.AX.Application
         /// Overload used when the caller omits the flag. _isDefaulted true forces
         /// _updateCalculatedValue to true, so by default NewAmt is recalculated.
         /// </summary>
-        public void updateLeaveAccrAdjustment(bool _updateCalculatedValue) { return this.updateLeaveAccrAdjustment(_updateCalculatedValue, false); }
+        public void updateLeaveAccrAdjustment(bool _updateCalculatedValue) { this.updateLeaveAccrAdjustment(_updateCalculatedValue, false); }
         [DebuggerHidden]
         public void updateLeaveAccrAdjustment()
         {

@@ -42,6 +42,8 @@ namespace Dynamics.AX.Application
         /// Getter and setter in one: with _fromDateIsOmitted true the stored value is only read
         /// back, otherwise _fromDate overwrites it.
         /// </summary>
+        public AxShared.Date parmfromDate() { return this.parmfromDate(default(AxShared.Date), true); }
+
         [SysOperationLabel("@SYS5209"), SysOperationHelpText("@SYS5209"), SysOperationDisplayOrder("1"), DataMemberAttribute("FromDate")]
         public virtual AxShared.Date parmfromDate(AxShared.Date _fromDate, bool _fromDateIsOmitted)
         {

@@ -830,7 +830,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public void updateFinDim() { return this.updateFinDim(default(long), true); }
+        public void updateFinDim() { this.updateFinDim(default(long), true); }
         [DebuggerHidden]
         public void updateFinDim(long emplDimension)
         {

@@ -1226,6 +1226,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPAttendanceLogEntity _mPAttendanceLogEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPAttendanceLogEntity, default(string), true);
+            }
+
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
@@ -1265,6 +1270,11 @@ namespace Dynamics.AX.Application
                     if (flag1)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "Brivanor");
                 }
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPAttendanceLogEntity _mPAttendanceLogEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPAttendanceLogEntity, default(string), true);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -815,6 +815,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            protected bool isAnyMappedDataSourceFieldSet_DS1(MPWorkerLegalStatusEntity _mPWorkerLegalStatusEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS1(_mPWorkerLegalStatusEntity, default(string), true);
+            }
+
             [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] MPWorkerLegalStatusEntity _mPWorkerLegalStatusEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool validateMappedField)
             {
@@ -903,6 +908,11 @@ namespace Dynamics.AX.Application
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "Brivanor");
                     }
                 }
+            }
+
+            protected bool isAnyMappedDataSourceFieldSet_DS2(MPWorkerLegalStatusEntity _mPWorkerLegalStatusEntity)
+            {
+                return isAnyMappedDataSourceFieldSet_DS2(_mPWorkerLegalStatusEntity, default(string), true);
             }
 
             [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 			
 			public MonthsOfYear? BirthMonth
 			{
-			    get { object field = debuggedObject.GetDebuggerDisplay("BirthMonth"); return field == null ? new MonthsOfYear?() : (MonthsOfYear)(int)field; }
+			    get { object @field = debuggedObject.GetDebuggerDisplay("BirthMonth"); return @field == null ? new MonthsOfYear?() : (MonthsOfYear)(int)@field; }
 			    set { debuggedObject.SetNullableFieldValue("BirthMonth", value); }
 			}
 			
@@ -47,13 +47,13 @@ namespace Dynamics.AX.Application
 			
 			public HcmEmploymentType? EmploymentType
 			{
-			    get { object field = debuggedObject.GetDebuggerDisplay("EmploymentType"); return field == null ? new HcmEmploymentType?() : (HcmEmploymentType)(int)field; }
+			    get { object @field = debuggedObject.GetDebuggerDisplay("EmploymentType"); return @field == null ? new HcmEmploymentType?() : (HcmEmploymentType)(int)@field; }
 			    set { debuggedObject.SetNullableFieldValue("EmploymentType", value); }
 			}
 			
 			public Gender? Gender
 			{
-			    get { object field = debuggedObject.GetDebuggerDisplay("Gender"); return field == null ? new Gender?() : (Gender)(int)field; }
+			    get { object @field = debuggedObject.GetDebuggerDisplay("Gender"); return @field == null ? new Gender?() : (Gender)(int)@field; }
 			    set { debuggedObject.SetNullableFieldValue("Gender", value); }
 			}
 			

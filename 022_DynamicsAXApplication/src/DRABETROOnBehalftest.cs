@@ -204,8 +204,5 @@ namespace Dynamics.AX.Application
 		/// The <c>DRABETROOnBehalftest.mx</c> class.
 		/// </summary>
 		public delegate void mx(Args p0);
-
-	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsq;
-	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsr;
 	}
 }

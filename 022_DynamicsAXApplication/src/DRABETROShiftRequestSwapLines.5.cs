@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application

@@ -109,12 +109,12 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void sendSMS(System.Int64 _workerRecid, System.String _sender, System.String _title, System.String _mobileNo, System.String _message, Microsoft.Dynamics.Ax.Xpp.NoYes _isOTP, Microsoft.Dynamics.Ax.Xpp.NoYes _isTest, System.String _userId, System.String _password, System.String _apiKey)
+        public override void sendSMS(System.Int64 _workerRecid, System.String _sender, System.String _title, System.String _mobileNo, System.String _message, Microsoft.Dynamics.Ax.Xpp.NoYes _isOTP, Microsoft.Dynamics.Ax.Xpp.NoYes _isTest, System.String _userId, System.String _password, System.String _apiKey)
         {
             sendSMS(_workerRecid, _sender, _title, _mobileNo, _message, _isOTP, _isTest, _userId, _password, _apiKey, default(SDSOTPType), true);
         }
 
-        public void sendSMS(System.Int64 _workerRecid, System.String _sender, System.String _title, System.String _mobileNo, System.String _message, Microsoft.Dynamics.Ax.Xpp.NoYes _isOTP, Microsoft.Dynamics.Ax.Xpp.NoYes _isTest, System.String _userId, System.String _password, System.String _apiKey, SDSOTPType _otpType)
+        public override void sendSMS(System.Int64 _workerRecid, System.String _sender, System.String _title, System.String _mobileNo, System.String _message, Microsoft.Dynamics.Ax.Xpp.NoYes _isOTP, Microsoft.Dynamics.Ax.Xpp.NoYes _isTest, System.String _userId, System.String _password, System.String _apiKey, SDSOTPType _otpType)
         {
             sendSMS(_workerRecid, _sender, _title, _mobileNo, _message, _isOTP, _isTest, _userId, _password, _apiKey, _otpType, false);
         }

@@ -552,14 +552,5 @@ namespace Dynamics.AX.Application
 		/// The <c>SDSUIPermissionListDC.mz</c> class.
 		/// </summary>
 		public delegate List mz(SDSUIPermissionListDC p0, List p1);
-
-
-    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsy;
-    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dsz;
-
-    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dta;
-    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtb;
-	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtc;
-	    public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate dtd;
 	}
 }

@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class DRABETROAlternativeWorkers : FormRun
     {
+        public FormDataSource DRABETROAlternateWorkers_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int id;
 

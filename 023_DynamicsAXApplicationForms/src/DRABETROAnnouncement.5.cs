@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application.Forms
 
     public partial class DRABETROAnnouncement : FormRun, MPIFilterMatrix
     {
+        public FormDataSource DocuRef_ds;
         partial class AnnouncementNature : FormDataObject
         {
             /// <summary>

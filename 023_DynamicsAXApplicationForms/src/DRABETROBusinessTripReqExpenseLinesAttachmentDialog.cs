@@ -5,6 +5,7 @@ using global::Dynamics.AX.Application;
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class DRABETROBusinessTripReqExpenseLinesAttachmentDialog : FormRun
     {
+        public FormDataSource DocuRef_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
 

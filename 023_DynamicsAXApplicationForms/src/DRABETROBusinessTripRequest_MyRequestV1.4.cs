@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     /// </summary>
     public partial class DRABETROBusinessTripRequest_MyRequestV1 : FormRun
     {
+        public FormDataSource DRABETROBusinessTripReqExpenseLines_ds;
         private partial class PlanningRefRequest : FormDataObject
         {
             /// <summary>

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application.Forms
 
 	public partial class DRABETROBusinessTripRequest_MyRequestV1 : FormRun
 	{
+        public FormDataSource DRABETROBusinessTripRequest_ds;
         /// <summary>
         /// Adds the extension controls to the form design: quick filters, the financial dimension
         /// entry control and four side parts. It also registers the field implementations for the

@@ -5,6 +5,7 @@ namespace Dynamics.AX.Application.Forms
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
 	public partial class DRABETROBusinessTripTypes : FormRun
 	{
+		public FormDataSource DRABETROBusinessTripType_ds;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		public static readonly int formRunClassId;
 		public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate preInitHandler;

@@ -16,6 +16,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerType(CompilerElementType.Form)]
     public partial class DRABETROLetter_MyRequest : FormRun
     {
+        public FormDataSource DRABETROGeneralRequestTrans_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
 

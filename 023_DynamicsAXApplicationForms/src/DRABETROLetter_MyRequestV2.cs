@@ -6,6 +6,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class DRABETROLetter_MyRequestV2 : FormRun
     {
+        public FormDataSource DRABETROGeneralRequestTrans_ds;
         private const System.Int32 hiddenRangeStatus = 2;
         private const System.Int32 innerJoinMode = 2;
         private const System.Int32 equalOperator = 18;

@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application.Forms
 [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 public partial class DRABETROMyPendingApprovalCourses : Microsoft.Dynamics.Ax.Xpp.FormRun
 {
+	public FormDataSource HRMCourseTable_ds;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] public static readonly int classId;
 
 	public class DRABETROMyPendingApprovalCoursesCoCHelper

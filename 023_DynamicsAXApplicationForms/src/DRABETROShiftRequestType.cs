@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class DRABETROShiftRequestType : FormRun
     {
+        public FormDataSource DRABETROShiftRequestType_ds;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __RunPrePostHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __RunPostHandler;
 

@@ -12,6 +12,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class DRABETROVisa_MyRequest : FormRun
     {
+        public FormDataSource DRABETROGeneralRequestTrans_ds;
         public delegate bool DRABETROVisa_MyRequestCanSubmitToWorkflowDelegate(DRABETROVisa_MyRequest  _caller);
         public delegate void DRABETROVisa_MyRequestCloseDelegate(DRABETROVisa_MyRequest  _caller);
         public delegate void DRABETROVisa_MyRequestInitDelegate(DRABETROVisa_MyRequest  _caller);

@@ -3,6 +3,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class DRABETROVisitor_MyRequest
     {
+        public FormDataSource DRABETROGeneralRequestTrans_ds;
         /// <summary>
         /// Data source for request lines; filters by the selected request type, keeps the number
         /// sequence handler in step with each record event and sets per-record edit rights.

@@ -22,6 +22,8 @@ namespace Dynamics.AX.Application.Forms
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private QueryRun _HcmCourseNotes_qr;
         
+        public FormDataSource HcmCourseNotes_ds;
+        
         public Form form;
         
         public SDSCourseNotesSubjectFactBox element;

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application.Forms
 	[CompilerTypeAttribute(CompilerElementType.Form)]
 	public partial class SDSEOSubmissionPolicyInstructionsPart : FormRun
 	{
+		public FormDataSource SDSEosSetup_ds;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int caw;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -21,6 +21,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class SDSEmployeeInfoFormPart : FormRun
     {
+        public FormDataSource HcmWorker_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int bip;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

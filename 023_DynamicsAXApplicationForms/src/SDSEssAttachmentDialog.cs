@@ -5,6 +5,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
     public partial class SDSEssAttachmentDialog : FormRun
     {
+        public FormDataSource DocuRef_ds;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int dsk;
         public Microsoft.Dynamics.Ax.Xpp.Common argRecord;

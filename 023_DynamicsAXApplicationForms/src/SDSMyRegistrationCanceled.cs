@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application.Forms
     [CompilerTypeAttribute(CompilerElementType.Form)]
     public partial class SDSMyRegistrationCanceled : FormRun
     {
+        public FormDataSource HRMCourseAttendee_ds;
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
         

@@ -2,6 +2,7 @@ namespace Dynamics.AX.Application.Forms
 {
     public partial class SDSReportTemplateSetup : FormRun
     {
+        public FormDataSource SDSReportTemplateSetup_ds;
         /// <summary>
         /// Data source of the form. Its active override shows or hides fields and tab pages for the
         /// selected report type each time the current record changes.

@@ -10,6 +10,7 @@ namespace Dynamics.AX.Application.Forms
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form)]
     public partial class SDSUserDevice : FormRun
     {
+        public FormDataSource SDSUserDevice_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int classId;
 

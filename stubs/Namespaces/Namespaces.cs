@@ -125,9 +125,11 @@ namespace Microsoft.Dynamics.AX.Application.Controls { internal static class Nam
 namespace Microsoft.Dynamics.AX.Application.DevUtilities.Utilities { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Forms { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Forms.Data { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Application.Forms.Patterns.Dialog { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Forms.Tree { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Internal { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Internal.Properties { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Application.MPayroll { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Model.Editor { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Models.StateMachines { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Application.Properties { internal static class NamespaceAnchor { } }
@@ -160,6 +162,7 @@ namespace Microsoft.Dynamics.AX.Data.Core.Interface { internal static class Name
 namespace Microsoft.Dynamics.AX.Data.Core.Internals { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Data.Core.Linq.PropertyRewrite { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Data.Core.Serialization { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Data.Core.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.DataAccess { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.DataAccess.Constructs { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.DataAccess.Core.CompilerSupport.MetaModel { internal static class NamespaceAnchor { } }
@@ -230,6 +233,7 @@ namespace Microsoft.Dynamics.AX.Framework.Diagnostics.Contracts { internal stati
 namespace Microsoft.Dynamics.AX.Framework.Diagnostics.Debugger { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Diagnostics.Performance { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Diagnostics.Tracing { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.Dictionary { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Environment { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Environment.PropertyHandling { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Etw { internal static class NamespaceAnchor { } }
@@ -244,6 +248,7 @@ namespace Microsoft.Dynamics.AX.Framework.FileManagement { internal static class
 namespace Microsoft.Dynamics.AX.Framework.FormAdapter { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormAdaptor.Infrastructure.FormFramework.DataSourceGenerated { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormAdaptor.Infrastructure.FormFramework.FormGenerated { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.FormAdaptor.Infrastructure.FormFramework.Global { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormAdaptor.Infrastructure.ViewMaintenence { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormAdaptor.Metadata { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormBuilder { internal static class NamespaceAnchor { } }
@@ -255,6 +260,7 @@ namespace Microsoft.Dynamics.AX.Framework.FormsEngine { internal static class Na
 namespace Microsoft.Dynamics.AX.Framework.FormsEngine.Execution.Context { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormsEngine.UserControl { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.FormsEngine.WinForm { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.Global { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Globalization { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.GlobalizationEx { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Gsp { internal static class NamespaceAnchor { } }
@@ -402,6 +408,7 @@ namespace Microsoft.Dynamics.AX.Framework.XPlusPlusReflection { internal static 
 namespace Microsoft.Dynamics.AX.Framework.Xlnt.TypeUniverse { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Xlnt.Xpp.Base { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Xpp { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Framework.Xpp.CLRInterop { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Xpp.EventHandling { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Xpp.ExceptionHandling { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Framework.Xpp.Extension { internal static class NamespaceAnchor { } }
@@ -433,6 +440,7 @@ namespace Microsoft.Dynamics.AX.Metadata.Core.ExposedTypes { internal static cla
 namespace Microsoft.Dynamics.AX.Metadata.Core.MetaModel { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Metadata.Core.MultiTenancy { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Metadata.Core.RT { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Metadata.Core.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Metadata.Core.Runtime { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Metadata.Core.RuntimeSchema { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.Metadata.Core.SourceCode { internal static class NamespaceAnchor { } }
@@ -496,6 +504,7 @@ namespace Microsoft.Dynamics.AX.Server.Core.UI { internal static class Namespace
 namespace Microsoft.Dynamics.AX.Tenant.DataScope { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.TestEngine.Xpp { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.TypeSystem { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.AX.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.UI.Connect { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.UI.Support { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.AX.ViewComponents.ViewComponentFramework { internal static class NamespaceAnchor { } }
@@ -611,6 +620,7 @@ namespace Microsoft.Dynamics.Apps.Runtime.Data { internal static class Namespace
 namespace Microsoft.Dynamics.Ax { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Application { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Application.BusinessConnectorNet { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Application.Proxy.Form { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Application.Proxy.Report { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Application.TableExtension { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Data.Core { internal static class NamespaceAnchor { } }
@@ -753,6 +763,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Data.Exceptions { internal static class Name
 namespace Microsoft.Dynamics.Ax.Xpp.Data.KeyNames { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Data.MetaModel.Core.Attributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Data.MetaModel.Core.DataEntities.Attributes { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Data.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DataAccess { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DataDictionary { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DataDictionary.Database { internal static class NamespaceAnchor { } }
@@ -804,6 +815,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Dmf.Client { internal static class Namespace
 namespace Microsoft.Dynamics.Ax.Xpp.Dmf.Sdk { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Dmf.Sdk.Contracts { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Dmf.Sdk.Entity { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Dmf.Sdk.Extensibility { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DmfCore { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DmfDefinition { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.DmfRunTime { internal static class NamespaceAnchor { } }
@@ -830,7 +842,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Events { internal static class NamespaceAnch
 namespace Microsoft.Dynamics.Ax.Xpp.Events.Attributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Excel { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.ExceptionHandling { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.ExceptionOrErrorHelper { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Exceptions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.ExecutionMetrics { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Expressions { internal static class NamespaceAnchor { } }
@@ -841,7 +852,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.ExternalMetadata { internal static class Nam
 namespace Microsoft.Dynamics.Ax.Xpp.FID { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FastTrack { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FieldGroupsAgent { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.FieldIdHelperFunctions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FindAgent { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FmkAlias { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormActionRuns { internal static class NamespaceAnchor { } }
@@ -898,6 +908,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.FormatControl { internal static class Namesp
 namespace Microsoft.Dynamics.Ax.Xpp.Forms { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Constraints { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Core { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Extensions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Pattern { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormsEngine.Reference { internal static class NamespaceAnchor { } }
@@ -928,8 +939,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.IEnumImplement { internal static class Names
 namespace Microsoft.Dynamics.Ax.Xpp.IL { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.IO { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Injection { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.IntVectorHelper { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.IntegerIdHelperFunctions { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.InterOp { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.InteractionServices { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Interfaces { internal static class NamespaceAnchor { } }
@@ -954,6 +963,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Language { internal static class NamespaceAn
 namespace Microsoft.Dynamics.Ax.Xpp.Language.Attributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.LanguageIntegration.DataLocation { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Lead { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Ledger { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.LegacyAdapters { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.LegacyHelpers { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Lib { internal static class NamespaceAnchor { } }
@@ -965,6 +975,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.ListFieldInfo { internal static class Namesp
 namespace Microsoft.Dynamics.Ax.Xpp.Lock { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Lx { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.METADATA { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.MPayroll { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Math { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MeasurementSupport { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MemoryManagement { internal static class NamespaceAnchor { } }
@@ -977,6 +988,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.MetaModel.Types { internal static class Name
 namespace Microsoft.Dynamics.Ax.Xpp.Metadata { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Metadata.Api { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MetadataProviders { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.MetadataSupport { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MethodAttributes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MethodBase { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.MethodInvocation { internal static class NamespaceAnchor { } }
@@ -997,8 +1009,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.ObjectModel { internal static class Namespac
 namespace Microsoft.Dynamics.Ax.Xpp.ObjectQueryProvider { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.OperatorAliases { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.OperatorCauses { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.OperatorType { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.OperatorTypeHelper { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Opportunity { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Org { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.OverLayering { internal static class NamespaceAnchor { } }
@@ -1027,9 +1037,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.QueryCore { internal static class NamespaceA
 namespace Microsoft.Dynamics.Ax.Xpp.QuickOpQueryBuilder { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.RCO { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.RT { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.RX { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Random { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Rdp { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.RealHelpers { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.RecordCache { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.RecordMap { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.RecordSet { internal static class NamespaceAnchor { } }
@@ -1099,7 +1109,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Services { internal static class NamespaceAn
 namespace Microsoft.Dynamics.Ax.Xpp.SessionFactorySupport { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Shared { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Shopfloor { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.SideEffectAttribute { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Soap { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.SourceDocumentation { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Sql { internal static class NamespaceAnchor { } }
@@ -1112,8 +1121,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Statements { internal static class Namespace
 namespace Microsoft.Dynamics.Ax.Xpp.StaticMembers { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Storage { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.StorageTransactions { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.StringIdHelperFunctions { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.StringIdHelperGenerator { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Support { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Support.TreeToParser { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Symbol { internal static class NamespaceAnchor { } }
@@ -1168,7 +1175,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.UnsafeAccess { internal static class Namespa
 namespace Microsoft.Dynamics.Ax.Xpp.Upgrade { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UserDataAgent { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UserSession { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.UtcDateTimeHelper { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UtcTimestamp { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Util { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UtilElements { internal static class NamespaceAnchor { } }
@@ -1182,6 +1188,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Utility.Math { internal static class Namespa
 namespace Microsoft.Dynamics.Ax.Xpp.Utility.NumericTypes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Utility.Serialization { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Utility.Strings { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.Utility.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.UtilitySignatureAgent { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.ValueTypes { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.ValueWrappers { internal static class NamespaceAnchor { } }
@@ -1190,6 +1197,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.Var { internal static class NamespaceAnchor 
 namespace Microsoft.Dynamics.Ax.Xpp.VarExprVisitors { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.VariantClasses { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Vendor { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Ax.Xpp.VersionControl.Workflow { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.View { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.VirtualTablePersistLayer { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Visualization { internal static class NamespaceAnchor { } }
@@ -1205,7 +1213,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.Wrappers { internal static class NamespaceAn
 namespace Microsoft.Dynamics.Ax.Xpp.XRefInterface { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Xml { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XmlDataTypes { internal static class NamespaceAnchor { } }
-namespace Microsoft.Dynamics.Ax.Xpp.XppClassDeclareLocals { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XppCompilerDirectives { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XppDB { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ax.Xpp.XppDocAttributes { internal static class NamespaceAnchor { } }
@@ -1237,6 +1244,7 @@ namespace Microsoft.Dynamics.Axapta.Foundation.Data.BuildDesign { internal stati
 namespace Microsoft.Dynamics.Axapta.Foundation.Data.BuildDesign.FormControls { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axapta.Foundation.Data.BuildDesign.FormControls.DesignControls { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axapta.Foundation.Data.BuildDesign.Properties { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Axapta.Kernel.Data.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axapta.Metadata.Core { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axapta.Metadata.Core.MetaModel { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axapta.Metadata.Core.MetaModel.UI { internal static class NamespaceAnchor { } }
@@ -1262,6 +1270,8 @@ namespace Microsoft.Dynamics.Axcdl { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axcdl.TableProperties { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axdd { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axfd { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Axfd.Common { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Axiom.CompilerFramework.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axiom.Data { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axqd { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Axsys { internal static class NamespaceAnchor { } }
@@ -1388,6 +1398,7 @@ namespace Microsoft.Dynamics.Framework.Workflow.Runtime { internal static class 
 namespace Microsoft.Dynamics.Instrumentation.MarketPlace { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Ledger.BusinessLogic { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Legacy.ExceptionHandler { internal static class NamespaceAnchor { } }
+namespace Microsoft.Dynamics.Metadata.Types { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Platform.Context { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Platform.Integration.Metadata.Tooling { internal static class NamespaceAnchor { } }
 namespace Microsoft.Dynamics.Platform.Integration.Metadata.UI.Mapping { internal static class NamespaceAnchor { } }

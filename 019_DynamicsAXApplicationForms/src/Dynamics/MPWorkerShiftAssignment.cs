@@ -433,7 +433,7 @@ namespace Dynamics
                             }
 
                         }
-                        public void create() { return this.create(default(bool), true); }
+                        public void create() { this.create(default(bool), true); }
 
                         [System.Diagnostics.DebuggerHidden]
                         public override void create( [System.Runtime.InteropServices.In] bool _append, [System.Runtime.InteropServices.In] bool _forceNoAppend = true)

@@ -307,6 +307,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return copy;
         }
 
+        // The empty cursor a view's generated orig() checks while the previous read found no record: a fresh buffer of
+        // the same table.
+        protected Common getNullCursor()
+        {
+            return this.makeRecord();
+        }
+
+        // Whether the buffer stands before its first record, i.e. holds no record read from the database.
+        public bool BOF()
+        {
+            return this.SourceRecord == null;
+        }
+
         public Common data()
         {
             Common copy = this.makeRecord();
@@ -326,6 +339,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 this.SourceRecord = other.SourceRecord;
             }
             return this;
+        }
+
+        // The buffer's kernel storage and its handle, as some generated tables' own orig()/data() reach them.
+        protected CommonStorage Storage
+        {
+            get { return new CommonStorage(this); }
+        }
+
+        protected IntPtr ReferenceInteropHandle
+        {
+            get { return IntPtr.Zero; }
         }
 
         // orig() and data() under the names that generated table classes call from their own orig()/data().
@@ -555,6 +579,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void selectForUpdate()
         {
             this.selectForUpdate(true);
+        }
+
+        // Record-level security: the stand-in has no security policies, so no row is filtered; the setting is kept.
+        private bool recordLevelSecurityOn;
+
+        public bool recordLevelSecurity(bool value)
+        {
+            this.recordLevelSecurityOn = value;
+            return value;
+        }
+
+        public bool recordLevelSecurity()
+        {
+            return this.recordLevelSecurityOn;
         }
 
         // Locks are not taken in memory: a locked select reads as a plain one and no row is skipped as locked.
@@ -828,6 +866,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 DbStore.Replace(record, updated);
             }
             this.Clear();
+            this.rowsAffected = done.Count;
         }
 
         // delete_from: removes every record the select finds.
@@ -859,6 +898,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 }
             }
             this.Clear();
+            this.rowsAffected = done.Count;
+        }
+
+        // The number of records the last update_recordset or delete_from on this buffer changed.
+        [NonSerialized]
+        private int rowsAffected;
+
+        public int RowCount()
+        {
+            return this.rowsAffected;
         }
 
         // ---- Record operations ----
@@ -1329,6 +1378,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.Initvalue();
         }
 
+        // The kernel's defaulting of a view or entity row: the base has no defaults to fill in.
+        public void Defaultrow()
+        {
+        }
+
         [NonSerialized]
         private bool inSubmitDispatch;
 
@@ -1439,6 +1493,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static void ValidTimeState(object from, object to, Enum mode)
+        {
+            DbStore.SetValidTime(DbValidTime.Range(from, to));
+        }
+
+        // The same, called on the buffer of the select.
+        public void ValidTimeState(utcdatetime asOf, int mode)
+        {
+            DbStore.SetValidTime(DbValidTime.AsOf(asOf));
+        }
+
+        public void ValidTimeState(utcdatetime from, utcdatetime to, int mode)
+        {
+            DbStore.SetValidTime(DbValidTime.Range(from, to));
+        }
+
+        public void ValidTimeState(Date asOf, int mode)
+        {
+            DbStore.SetValidTime(DbValidTime.AsOf(asOf));
+        }
+
+        public void ValidTimeState(Date from, Date to, int mode)
         {
             DbStore.SetValidTime(DbValidTime.Range(from, to));
         }

@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class DictClass
+    public partial class DictClass : XppObjectBase
     {
         private readonly int classId;
         private readonly System.Type classType;
@@ -63,6 +63,23 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.classType == null ? new MethodInfo[0] : this.classType.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
         }
 
+        // Calls the class's static method of that name with the given arguments.
+        public object Callstatic(string methodName, params object[] arguments)
+        {
+            object[] args = arguments ?? new object[0];
+            if (this.classType != null)
+            {
+                foreach (MethodInfo method in this.classType.GetMethods(BindingFlags.Public | BindingFlags.Static))
+                {
+                    if (string.Equals(method.Name, methodName, StringComparison.OrdinalIgnoreCase) && method.GetParameters().Length == args.Length)
+                    {
+                        return method.Invoke(null, args);
+                    }
+                }
+            }
+            throw new InvalidOperationException("Class " + this.name() + " has no static method " + methodName + ".");
+        }
+
         public int Objectmethodcnt()
         {
             return this.Methods().Length;
@@ -74,7 +91,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return number >= 1 && number <= methods.Length ? methods[number - 1].Name : "";
         }
 
-        public object VerifyKernelClass()
+        public new object VerifyKernelClass()
         {
             return this;
         }

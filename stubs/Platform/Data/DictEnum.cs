@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class DictEnum
+    public partial class DictEnum : XppObjectBase
     {
         private readonly int enumId;
         private readonly System.Type enumType;
@@ -103,9 +103,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return this.index2Name(index);
         }
 
-        public string index2CountryRegionCodes(int index)
+        public object[] index2CountryRegionCodes(int index)
         {
-            return "";
+            return new object[0];
         }
 
         public string value2Name(int value)

@@ -58,6 +58,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return new notNode(operand);
         }
 
+        // The operator code of "and", for newBinNode.
+        public static int OpAnd()
+        {
+            return DbOperators.And;
+        }
+
         public static binNode OpAnd(exprNode left, exprNode right)
         {
             return new binNode(left, right, DbOperators.And);

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class Query
+    public partial class Query : XppObjectBase
     {
         private const string PackTag = "Query";
 

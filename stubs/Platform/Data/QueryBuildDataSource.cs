@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class QueryBuildDataSource
+    public partial class QueryBuildDataSource : XppObjectBase
     {
         private readonly Query owner;
         private readonly QueryBuildDataSource parent;
@@ -350,7 +350,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.SortFields.Clear();
         }
 
-        public object VerifyKernelClass()
+        public new object VerifyKernelClass()
         {
             return this;
         }

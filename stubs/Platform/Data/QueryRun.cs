@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class QueryRun
+    public partial class QueryRun : XppObjectBase
     {
         private Query runQuery;
         private readonly Dictionary<int, Common> cursors = new Dictionary<int, Common>();
@@ -157,7 +157,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return new object[] { "QueryRun", this.runQuery.pack() };
         }
 
-        public object VerifyKernelClass()
+        public new object VerifyKernelClass()
         {
             return this;
         }

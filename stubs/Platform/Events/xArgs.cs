@@ -47,9 +47,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         // The object that made the call: a form, a class ...
-        public object caller()
+        public XppObjectBase caller()
         {
-            return this.argsCaller;
+            return this.argsCaller as XppObjectBase;
         }
 
         public object caller(object value)

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public partial class FormBuildControl : XppObjectBase
+    public partial class FormBuildControl : XppObjectBase, FormContainer
     {
         internal Form buildForm;
         internal string controlName;
@@ -17,6 +17,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormBuildControl()
         {
+        }
+
+        // A control class's build control, made in the container that will hold it.
+        public FormBuildControl(FormContainer _container)
+        {
+            parent = _container as FormBuildControl;
         }
 
         internal void Attach(Form form, string name)

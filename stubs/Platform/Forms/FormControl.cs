@@ -123,6 +123,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual string extendedStyle(string _style) { return Set("extendedStyle", _style); }
         public virtual string normalImage() { return Get("normalImage", string.Empty); }
         public virtual string normalImage(string _image) { return Set("normalImage", _image); }
+        public virtual string normalImage(ImageReferenceSymbol _image) { return this.normalImage(_image.ToString()); }
         public virtual int width() { return Get("width", 0); }
         public virtual int width(int _width) { return Set("width", _width); }
         public virtual int width(int _width, object _mode) { Set("widthMode", _mode); return Set("width", _width); }

@@ -174,6 +174,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormDataSourceEventManager.Raise(this, FormName, dsName, type, args ?? new FormDataSourceEventArgs());
         }
 
+        /// <summary>Marks a display method for caching; headless, display methods are read when asked, so nothing is kept.</summary>
+        public virtual void cacheAddMethod(string _methodName, bool _updateOnWrite = true)
+        {
+        }
+
         // ---- init ----------------------------------------------------------------------
 
         public virtual void init()

@@ -132,6 +132,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormRunCoCHelper.Start("run", this, f => f.RunCore(), FormRunCoCHelper.runList.ConvertAll(d => (Delegate)d), FormRunCoCHelper.runTypeList);
         }
 
+        // Asks the renderer to draw the form's grids in the legacy style; headless there are no grids to draw.
+        public void forceLegacyGrid()
+        {
+        }
+
         // The run class that opened the form (the caller in its args), as the dialog form of a run class has it.
         public virtual global::Dynamics.AX.Application.Runbase runBase()
         {

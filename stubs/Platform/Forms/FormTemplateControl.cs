@@ -13,6 +13,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
         }
 
+        // X++ new of a template control: made from its design control on the running form.
+        public void @new(FormBuildControl _build, FormRun _formRun)
+        {
+            if (this.owner == null)
+            {
+                this.owner = _formRun as xFormRun;
+            }
+        }
+
         public virtual void setTemplateId(string _templateId)
         {
             Set("templateId", _templateId);

@@ -9,5 +9,7 @@ namespace Dynamics.AX.Application
         public virtual string parmDataSourceName(string _value) { return Set("dataSourceName", _value); }
         public virtual string parmDataMethodName() { return Get("dataMethodName", string.Empty); }
         public virtual string parmDataMethodName(string _value) { return Set("dataMethodName", _value); }
+        public virtual string parmDataFieldName() { return Get("dataFieldName", string.Empty); }
+        public virtual string parmDataFieldName(string _value) { return Set("dataFieldName", _value); }
     }
 }

@@ -13,6 +13,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public new delegate void __n557b9f15a7b406dbc372484f(T _this);
 
+        // The delegate type of the form's closeOk extensions.
+        public delegate void __n3eaaf1658214f292c28b7366(T _this);
+
         public StandardFormRun()
         {
         }
@@ -49,6 +52,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return;
             }
             FormRunCoCHelper.Start("close", this, f => ((StandardFormRun<T>)f).FormRunClose(), StandardFormCoCHelper<T>.closeList.ConvertAll(d => (Delegate)d), StandardFormCoCHelper<T>.closeTypeList);
+        }
+
+        public override void closeOk()
+        {
+            if (StandardFormCoCHelper<T>.closeOkList.Count == 0)
+            {
+                base.closeOk();
+                return;
+            }
+            FormRunCoCHelper.Start("closeOk", this, f => ((StandardFormRun<T>)f).FormRunCloseOk(), StandardFormCoCHelper<T>.closeOkList.ConvertAll(d => (Delegate)d), StandardFormCoCHelper<T>.closeOkTypeList);
+        }
+
+        internal void FormRunCloseOk()
+        {
+            base.closeOk();
         }
 
         // The end of the form's own chains: FormRun's init, run and close (with FormRun's extensions).

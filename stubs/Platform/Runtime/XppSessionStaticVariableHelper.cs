@@ -29,6 +29,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return GetKey(typeHandle.ToInt64(), variableNumber);
         }
 
+        // The variable number as some generated code has it: an enum value standing for the number.
+        public static int GetKey(long typeHandle, System.Enum variableNumber)
+        {
+            return GetKey(typeHandle, System.Convert.ToInt64(variableNumber));
+        }
+
         // The key may come boxed (some callers keep it as object); any integer form names the same variable.
         public static object GetObjectInSession(object key)
         {

@@ -38,9 +38,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return System.Environment.MachineName;
         }
 
-        public int clientKind()
+        public ClientType clientKind()
         {
-            return 0;
+            return ClientType.Client;
         }
 
         public int sessionId()

@@ -3,9 +3,9 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public partial class Browser : XppObjectBase
+    public partial class Browser : xBrowser
     {
-        public virtual void navigate(string _url, bool _openInNewTab = false, bool _showExitWarning = true)
+        public override void navigate(string _url, bool _openInNewTab = false, bool _showExitWarning = true)
         {
         }
     }

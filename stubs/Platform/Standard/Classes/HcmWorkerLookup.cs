@@ -31,5 +31,44 @@ namespace Dynamics.AX.Application
             worker.EndFind();
             return worker.RecId;
         }
+
+        private bool includeOnlyCurrentLegalEntity;
+        private bool lockLegalEntityFilters;
+
+        // A lookup of the active workers.
+        public static HcmWorkerLookup newActiveWorkers()
+        {
+            return new HcmWorkerLookup();
+        }
+
+        public virtual bool parmIncludeOnlyCurrentLegalEntity()
+        {
+            return includeOnlyCurrentLegalEntity;
+        }
+
+        public virtual bool parmIncludeOnlyCurrentLegalEntity(bool _includeOnlyCurrentLegalEntity)
+        {
+            includeOnlyCurrentLegalEntity = _includeOnlyCurrentLegalEntity;
+            return includeOnlyCurrentLegalEntity;
+        }
+
+        public virtual bool parmlockLegalEntityFilters()
+        {
+            return lockLegalEntityFilters;
+        }
+
+        public virtual bool parmlockLegalEntityFilters(bool _lockLegalEntityFilters)
+        {
+            lockLegalEntityFilters = _lockLegalEntityFilters;
+            return lockLegalEntityFilters;
+        }
+
+        // The query of the lookup: the workers (HcmWorker).
+        public virtual Query updateQuery()
+        {
+            Query query = new Query();
+            query.addDataSource(HcmWorker.__k_HcmWorkerId);
+            return query;
+        }
     }
 }

@@ -19,6 +19,17 @@ namespace Dynamics.AX.Application
             return this;
         }
 
+        // The table's fields, as SysDictField objects.
+        public Set fields()
+        {
+            Set result = new Set(Types.Class);
+            foreach (int fieldId in DbTables.TableFieldIds(this.Id()))
+            {
+                result.add(new SysDictField(this.Id(), fieldId));
+            }
+            return result;
+        }
+
         public SysDictField fieldObject(int _fieldId)
         {
             return _fieldId == 0 ? null : new SysDictField(this.Id(), _fieldId);

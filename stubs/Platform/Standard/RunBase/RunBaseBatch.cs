@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         }
 
         // The operation runs here and now.
-        public virtual void runOperation()
+        public override void runOperation()
         {
             this.run();
         }

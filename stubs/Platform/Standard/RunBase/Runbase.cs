@@ -79,6 +79,12 @@ namespace Dynamics.AX.Application
         {
         }
 
+        // The operation runs here and now.
+        public virtual void runOperation()
+        {
+            this.run();
+        }
+
         public virtual bool init()
         {
             return true;

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public partial class CompanyInfo : Common
+    public partial class CompanyInfo : DirPartyTable
     {
         public static readonly int __k_CompanyInfoId = PredefinedFunctions.Tablename2id("CompanyInfo");
         public static readonly int __k_DataArea_ID = PredefinedFunctions.Fieldname2id(__k_CompanyInfoId, "DataArea");

@@ -10,6 +10,9 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DisplayAs_ID = PredefinedFunctions.Fieldname2id(__k_DirNameSequenceId, "DisplayAs");
         public static readonly int __k_Separator1_ID = PredefinedFunctions.Fieldname2id(__k_DirNameSequenceId, "Separator1");
         public static readonly int __k_Separator2_ID = PredefinedFunctions.Fieldname2id(__k_DirNameSequenceId, "Separator2");
+        public static readonly int __k_NameType1_ID = PredefinedFunctions.Fieldname2id(__k_DirNameSequenceId, "NameType1");
+        public static readonly int __k_NameType2_ID = PredefinedFunctions.Fieldname2id(__k_DirNameSequenceId, "NameType2");
+        public static readonly int __k_NameType3_ID = PredefinedFunctions.Fieldname2id(__k_DirNameSequenceId, "NameType3");
 
         public DirNameSequence() : base(__k_DirNameSequenceId) { }
 
@@ -33,6 +36,24 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_Separator2_ID); }
             set { this.FieldSet(value, __k_Separator2_ID); }
+        }
+
+        public DirSubNameSequenceType NameType1
+        {
+            get { return (DirSubNameSequenceType)this.Field(__k_NameType1_ID); }
+            set { this.FieldSet(value, __k_NameType1_ID); }
+        }
+
+        public DirSubNameSequenceType NameType2
+        {
+            get { return (DirSubNameSequenceType)this.Field(__k_NameType2_ID); }
+            set { this.FieldSet(value, __k_NameType2_ID); }
+        }
+
+        public DirSubNameSequenceType NameType3
+        {
+            get { return (DirSubNameSequenceType)this.Field(__k_NameType3_ID); }
+            set { this.FieldSet(value, __k_NameType3_ID); }
         }
 
         public static DirNameSequence find(string _displayAs, bool _forUpdate = false)

@@ -35,27 +35,20 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Worker_ID); }
         }
 
-        // The user and person of the worker.
-        public static DirPersonUserEx findWorker(long _worker)
+        // The user of the worker (the DirPersonUser record of the worker's person).
+        public static DirPersonUser findWorker(long _worker)
         {
-            DirPersonUserEx result = new DirPersonUserEx();
+            DirPersonUser personUser = new DirPersonUser();
             HcmWorker worker = HcmWorker.find(_worker);
             if (worker.RecId == 0)
             {
-                return result;
+                return personUser;
             }
-            DirPersonUser personUser = new DirPersonUser();
             personUser.Find(personUser.__tablehandle());
             personUser.FirstOnly();
             PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(personUser, DirPersonUser.__k_PersonParty_ID), new valueNode(worker.Person), 18), personUser);
             personUser.EndFind();
-            if (personUser.RecId != 0)
-            {
-                result.User = personUser.User;
-                result.PersonParty = worker.Person;
-                result.Worker = worker.RecId;
-            }
-            return result;
+            return personUser;
         }
 
         // The user id of the worker, empty when none.

@@ -107,9 +107,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_HiringManager_ID); }
         }
 
-        public int CreatedSource
+        public HrmApplicationBasketCreatedSource CreatedSource
         {
-            get { return (int)this.Field(__k_CreatedSource_ID); }
+            get { return (HrmApplicationBasketCreatedSource)this.Field(__k_CreatedSource_ID); }
             set { this.FieldSet(value, __k_CreatedSource_ID); }
         }
 

@@ -89,5 +89,11 @@ namespace Dynamics.AX.Application
         public void checkGABPrimaryLocation()
         {
         }
+
+        // The type of the basket line's applicant; the stand-in's HcmApplicantType names no types, so every applicant reads as the first.
+        public HcmApplicantType applicantType()
+        {
+            return default(HcmApplicantType);
+        }
     }
 }

@@ -95,6 +95,24 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_hrmCourseRoomId_ID); }
         }
 
+        /// <summary>Whether a registration workflow is configured for the course; the stand-in configures none, as for HcmDiscussion.</summary>
+        public static bool isWorkflowConfigured(string _courseId)
+        {
+            return false;
+        }
+
+        /// <summary>The course's location.</summary>
+        public virtual string location()
+        {
+            return this.hrmCourseLocationId;
+        }
+
+        /// <summary>The course's room.</summary>
+        public virtual string room()
+        {
+            return this.hrmCourseRoomId;
+        }
+
         public long CourseInstructor
         {
             get { return (long)this.Field(__k_CourseInstructor_ID); }

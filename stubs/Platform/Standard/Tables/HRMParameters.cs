@@ -42,5 +42,11 @@ namespace Dynamics.AX.Application
         {
             return NumberSeqReference.findReference(PredefinedFunctions.Typename2id("HRMApplicantId"));
         }
+
+        // The number sequence reference of the application id (the standard data type HRMApplicationId).
+        public static NumberSequenceReference numRefApplicationId()
+        {
+            return NumberSeqReference.findReference(PredefinedFunctions.Typename2id("HRMApplicationId"));
+        }
     }
 }

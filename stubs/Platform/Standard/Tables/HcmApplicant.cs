@@ -99,6 +99,12 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The applicant type of the person; the stand-in's HcmApplicantType names no types, so every person reads as the first.
+        public static HcmApplicantType getApplicantType(long _person)
+        {
+            return default(HcmApplicantType);
+        }
+
         public static bool existApplicant(string _applicantId)
         {
             return HcmApplicant.findByApplicant(_applicantId).RecId != 0;

@@ -83,6 +83,30 @@ namespace Dynamics.AX.Application
             return record;
         }
 
+        // The employment of the worker in the legal entity valid at the given moment.
+        public static HcmEmployment findByWorkerLegalEntity(long _worker, long _legalEntity, utcdatetime _asOfDateTime)
+        {
+            return HcmEmployment.findByWorkerLegalEntity(_worker, _legalEntity, _asOfDateTime, _asOfDateTime);
+        }
+
+        // The employment of the worker in the legal entity valid at some moment of the given period (an empty end is open).
+        public static HcmEmployment findByWorkerLegalEntity(long _worker, long _legalEntity, utcdatetime _fromDateTime, utcdatetime _toDateTime, bool _forUpdate = false)
+        {
+            HcmEmployment employment = new HcmEmployment();
+            employment.selectForUpdate(_forUpdate);
+            Common.ValidTimeState(_fromDateTime, _toDateTime, 0);
+            employment.Search(employment.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, __k_Worker_ID), new valueNode(_worker), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(employment, __k_LegalEntity_ID), new valueNode(_legalEntity), 18), 13), employment);
+            while (employment.NextRec())
+            {
+                if (employment.ValidFrom.ValueUtc <= _toDateTime.ValueUtc && (employment.ValidTo.IsNull || employment.ValidTo.ValueUtc >= _fromDateTime.ValueUtc))
+                {
+                    return employment;
+                }
+            }
+            return new HcmEmployment();
+        }
+
         // The worker's employment valid now, in any legal entity.
         public static HcmEmployment getActiveEmploymentsByWorker(long _worker)
         {

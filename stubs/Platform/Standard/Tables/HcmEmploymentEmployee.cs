@@ -24,9 +24,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Employment_ID); }
         }
 
-        public Date ProbationEndDate
+        public utcdatetime ProbationEndDate
         {
-            get { return (Date)this.Field(__k_ProbationEndDate_ID); }
+            get { return (utcdatetime)this.Field(__k_ProbationEndDate_ID); }
             set { this.FieldSet(value, __k_ProbationEndDate_ID); }
         }
 

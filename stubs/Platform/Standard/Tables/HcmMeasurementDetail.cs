@@ -62,9 +62,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_TargetRatingLevel_ID); }
         }
 
-        public decimal TargetValue
+        public int TargetValue
         {
-            get { return (decimal)this.Field(__k_TargetValue_ID); }
+            get { return (int)this.Field(__k_TargetValue_ID); }
             set { this.FieldSet(value, __k_TargetValue_ID); }
         }
 
@@ -92,9 +92,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_ActualRatingLevel_ID); }
         }
 
-        public decimal ActualValue
+        public int ActualValue
         {
-            get { return (decimal)this.Field(__k_ActualValue_ID); }
+            get { return (int)this.Field(__k_ActualValue_ID); }
             set { this.FieldSet(value, __k_ActualValue_ID); }
         }
 

@@ -46,9 +46,9 @@ namespace Dynamics.AX.Application
             set { this.FieldSet(value, __k_Description_ID); }
         }
 
-        public Date CompletedDate
+        public utcdatetime CompletedDate
         {
-            get { return (Date)this.Field(__k_CompletedDate_ID); }
+            get { return (utcdatetime)this.Field(__k_CompletedDate_ID); }
             set { this.FieldSet(value, __k_CompletedDate_ID); }
         }
 

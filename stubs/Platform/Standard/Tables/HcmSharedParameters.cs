@@ -64,5 +64,11 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        // The number sequence reference of the goal id (the standard data type HcmGoalId).
+        public static NumberSequenceReference numRefGoalId()
+        {
+            return NumberSeqReference.findReference(PredefinedFunctions.Typename2id("HcmGoalId"));
+        }
     }
 }

@@ -9,6 +9,11 @@ namespace Dynamics.AX.Application
         Rejection,
         Withdraw,
         Employed,
+        MPResheduled,
+        Offering,
+        OnBoarding,
+        MPWithdrawnByApplicant,
+        MPInterviewCompleted,
     }
 }
 

@@ -62,5 +62,17 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        /// <summary>The city of the given name in the given country/region.</summary>
+        public static LogisticsAddressCity findCityCountryRegion(string _name, string _countryRegionId, bool _forUpdate = false)
+        {
+            LogisticsAddressCity record = new LogisticsAddressCity();
+            record.selectForUpdate(_forUpdate);
+            record.Find(record.__tablehandle());
+            record.FirstOnly();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Name_ID), new valueNode(_name), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_CountryRegionId_ID), new valueNode(_countryRegionId), 18), 13), record);
+            record.EndFind();
+            return record;
+        }
     }
 }

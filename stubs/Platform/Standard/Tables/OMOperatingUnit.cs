@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    public partial class OMOperatingUnit : Common
+    public partial class OMOperatingUnit : DirPartyTable
     {
         public static readonly int __k_OMOperatingUnitId = PredefinedFunctions.Tablename2id("OMOperatingUnit");
         public static readonly int __k_OMOperatingUnitNumber_ID = PredefinedFunctions.Fieldname2id(__k_OMOperatingUnitId, "OMOperatingUnitNumber");

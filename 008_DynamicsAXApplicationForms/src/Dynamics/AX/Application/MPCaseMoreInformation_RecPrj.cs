@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application {
                     try {
                         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_MPCaseMoreInformation_RecPrj.xpp", @"Dynamics.AX.Application.Forms.MPCaseMoreInformation_RecPrj+HRMRecruitingTable::init", 14u);
                         __xpp_sessionStarted = ManagedSessionState.EnterPublisherScope(@"form:MPCaseMoreInformation_RecPrj.init", 1, @"Brivanor");
-                        if (!Dynamics.AX.Application.Global.isConfigurationkeyEnabled(((Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(HRMRecruitingTable.__k_HRMRecruitingTableId).VerifyKernelClass()).Configurationkeyid())) {
+                        if (!Dynamics.AX.Application.Global.isConfigurationkeyEnabled(((Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(global::Dynamics.AX.Application.HRMRecruitingTable.__k_HRMRecruitingTableId).VerifyKernelClass()).Configurationkeyid())) {
                             form.HRMRecruitingTable_ds.linkType(0);
                         }
                         ;
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int ebd;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private HRMRecruitingTable _HRMRecruitingTable;
+            private global::Dynamics.AX.Application.HRMRecruitingTable _HRMRecruitingTable;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private Query _HRMRecruitingTable_q;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -179,14 +179,14 @@ namespace Dynamics.AX.Application {
                     return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(MPCaseMoreInformation_RecPrj), this);
                 }
             }
-            private HRMRecruitingTable HRMRecruitingTable {
+            private global::Dynamics.AX.Application.HRMRecruitingTable HRMRecruitingTable {
                 get {
                     if (_HRMRecruitingTable == null) {
                         FormObjectSet objectSet = this.dataSource(@"HRMRecruitingTable");
                         if (objectSet == null) {
-                            return new HRMRecruitingTable();
+                            return new global::Dynamics.AX.Application.HRMRecruitingTable();
                         }
-                        _HRMRecruitingTable = objectSet.cursor() as HRMRecruitingTable;
+                        _HRMRecruitingTable = objectSet.cursor() as global::Dynamics.AX.Application.HRMRecruitingTable;
                     }
                     ;
                     return _HRMRecruitingTable;

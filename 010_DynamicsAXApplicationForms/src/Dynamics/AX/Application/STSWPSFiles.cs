@@ -12,6 +12,8 @@ namespace Dynamics.AX.Application
         [CompilerTypeAttribute(CompilerElementType.Form)]
         public partial class STSWPSFiles : FormRun
         {
+            private cb MPWPSFiles_ds;
+
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int kk;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -15,6 +15,14 @@ namespace Dynamics.AX.Application
         [CompilerType(CompilerElementType.Form)]
         public partial class RALRANORProspectRecruitmenNotifications : FormRun
         {
+            private RALRANORProspectRecruitmenNotificationsTmpDataSource RALRANORProspectRecruitmenNotificationsTmp_ds;
+
+            private RALRANORProspectRecruitmenNotifications.NotificationTypeFilterx notificationTypeFilterx;
+
+            private RALRANORProspectRecruitmenNotifications.ReferenceDateFilter referenceDateFilter;
+
+            private RALRANORProspectRecruitmenNotifications.ReferenceDateEndFilter referenceDateEndFilter;
+
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int formClassId = 0;
             public static XppPrePostDelegate getCallerNotificationLinesPreHandler;

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
             public MELRATORReviewCompetencyTeam()
             {
                 __InitFields();
-                Microsoft.Dynamics.Ax.Xpp.Args args = new Microsoft.Dynamics.Ax.Xpp.Args();
+                Dynamics.AX.Application.Args args = new Dynamics.AX.Application.Args();
                 args.name((String)"MELRATORReviewCompetencyTeam");
                 __SetupArgs((xArgs)args);
             }

@@ -1,0 +1,34 @@
+// Stand-in for the host platform: the standard form LedgerTransVoucher, run headless; its init, run and close go through the extensions the model registers on it, and its init through the post-init handlers.
+namespace Dynamics.AX.Application.Forms
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    public partial class LedgerTransVoucher : StandardFormRun<LedgerTransVoucher>
+    {
+        // Post-event handlers of init, registered at start-up.
+        public static XppPrePostDelegate onPostInit;
+
+        public LedgerTransVoucher()
+        {
+        }
+
+        public LedgerTransVoucher(xArgs _args) : base(_args)
+        {
+        }
+
+        public override void init()
+        {
+            base.init();
+            if (onPostInit != null)
+            {
+                XppPrePostArgs args = new XppPrePostArgs(this);
+                args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                onPostInit(args);
+            }
+        }
+
+        public partial class LedgerTransVoucherCoCHelper : StandardFormCoCHelper<LedgerTransVoucher>
+        {
+        }
+    }
+}

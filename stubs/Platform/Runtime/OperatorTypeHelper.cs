@@ -1,0 +1,7 @@
+// Stand-in for the host platform: the kernel's static helper class OperatorTypeHelper, named by the model's 'using static' directives; the model calls none of its members.
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static partial class OperatorTypeHelper
+    {
+    }
+}

@@ -1,0 +1,49 @@
+// Stand-in for the host platform: the standard balance parameters of a list page (a date code or a period from a date to a date).
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Dynamics.AX.Application
+{
+    public partial class LedgerTrialBalanceListPageBalanceParms : XppObjectBase
+    {
+        protected string dateCode = "";
+        protected Date startDate;
+        protected Date endDate;
+        protected string fiscalCalendarYearName = "";
+        protected long fiscalCalendarRecId;
+
+        // Sets the values a new list page starts with; subclasses fill them.
+        public virtual void loadDefault()
+        {
+        }
+
+        // The values last used under the name; the stand-in keeps none between sessions, so the defaults.
+        public virtual void loadLastValue(string _name)
+        {
+            this.loadDefault();
+        }
+
+        public virtual string parmDateCode(string _dateCode, bool _optionalAssignmentInProgress)
+        {
+            if (!_optionalAssignmentInProgress)
+            {
+                dateCode = _dateCode;
+            }
+            return dateCode;
+        }
+
+        // The period start: from the date code when one is set and found, else the start date.
+        public virtual Date getStartDate()
+        {
+            LedgerPeriodCode periodCode = dateCode != "" ? LedgerPeriodCode.find(dateCode) : null;
+            return periodCode != null && periodCode.RecId != 0 ? periodCode.fromDate() : startDate;
+        }
+
+        // The period end: from the date code when one is set and found, else the end date.
+        public virtual Date getEndDate()
+        {
+            LedgerPeriodCode periodCode = dateCode != "" ? LedgerPeriodCode.find(dateCode) : null;
+            return periodCode != null && periodCode.RecId != 0 ? periodCode.toDate() : endDate;
+        }
+    }
+}
