@@ -1,5 +1,6 @@
 // Stand-in for the host platform: the controller of an operation, run in-process: startOperation (or a batch header) runs the service class's operation method now, with the data contracts it takes (made on first ask, initialize()d, validate()d); the dialog is answered at once with the contracts' values.
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Reflection;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -254,15 +255,13 @@ namespace Dynamics.AX.Application
             {
                 return null;
             }
-            MethodInfo found = null;
-            foreach (MethodInfo method in serviceType.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy))
-            {
-                if (string.Equals(method.Name, this.methodName, StringComparison.OrdinalIgnoreCase) && (found == null || method.Name == this.methodName && found.Name != this.methodName))
-                {
-                    found = method;
-                }
-            }
-            return found;
+            // The X++ method itself, not the forms the compiler makes of its optional parameters (whose flags say "not given").
+            return serviceType.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy)
+                .Where(m => string.Equals(m.Name, this.methodName, StringComparison.OrdinalIgnoreCase))
+                .OrderBy(m => m.Name == this.methodName ? 0 : 1)
+                .ThenBy(m => m.IsDefined(typeof(OptionalParameterGeneratedMethodAttribute), true) ? 1 : 0)
+                .ThenByDescending(m => m.GetParameters().Length)
+                .FirstOrDefault();
         }
 
         private object Contract(ParameterInfo _parameter)
