@@ -1349,7 +1349,7 @@ namespace Dynamics.AX.Application
                 color2 = new GanttColorTable();
                 announcement.Find(announcement.__tablehandle());
                 announcement.FirstOnly();
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(announcement, PredefinedFunctions.Fieldname2id(announcement.__tablehandle(), "RecId")), new valueNode(_announcement.DRABETROAnnouncement), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(announcement, DRABETROAnnouncement.__k_AnnouncementNature_ID), new valueNode((int) ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories), 18), 13), announcement);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(announcement, PredefinedFunctions.Fieldname2id(announcement.__tablehandle(), "RecId")), new valueNode(_announcement.DRABETROAnnouncement), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(announcement, DRABETROAnnouncement.__k_AnnouncementNature_ID), new valueNode((int) ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories), 18), 13), announcement);
                 announcement.EndFind();
                 color2.Find(color2.__tablehandle());
                 color2.FirstOnly();

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         public readonly static int __k_RALRANORTimeCorrectionRequestDCId;
         
         public long worker;
-        public DRABETROExcuseNature excuseNature;
+        public SDSExcuseNature excuseNature;
         public string excusetype;
         
         public int newTime;

@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 				// re-entrant calls share one stack.
 				stack1 = dle("isWorkflowUserPermittedToEdit");
 				stack1.Push(0);
-				return RALRANORWorkerOfferCoCHelper.fsb(this) ;
+				return RALRANORWorkerOfferCoCHelper.CoC_isWorkflowUserPermittedToEdit(this) ;
 			}
 			finally
 			{
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
 			{
 				stack1 = dle("getHiringManager");
 				stack1.Push(0);
-				return RALRANORWorkerOfferCoCHelper.fsc(this) ;
+				return RALRANORWorkerOfferCoCHelper.CoC_getHiringManager(this) ;
 			}
 			finally
 			{
@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
 			{
 				stack1 = dle("initFromParam");
 				stack1.Push(0);
-				RALRANORWorkerOfferCoCHelper.fsd(this);
+				RALRANORWorkerOfferCoCHelper.CoC_initFromParam(this);
 				return ;
 			}
 			finally
@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
 			{
 				stack1 = dle("getRecruiter");
 				stack1.Push(0);
-				return RALRANORWorkerOfferCoCHelper.fse(this) ;
+				return RALRANORWorkerOfferCoCHelper.CoC_getRecruiter(this) ;
 			}
 			finally
 			{
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
 			{
 				stack1 = dle("getAlternateContract");
 				stack1.Push(0);
-				return RALRANORWorkerOfferCoCHelper.fsf(this) ;
+				return RALRANORWorkerOfferCoCHelper.CoC_getAlternateContract(this) ;
 			}
 			finally
 			{
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 			{
 				stack1 = dle("getDepartment");
 				stack1.Push(0);
-				return RALRANORWorkerOfferCoCHelper.fsg(this) ;
+				return RALRANORWorkerOfferCoCHelper.CoC_getDepartment(this) ;
 			}
 			finally
 			{
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
 			{
 				stack1 = dle("sendEmail");
 				stack1.Push(0);
-				RALRANORWorkerOfferCoCHelper.fsh(this);
+				RALRANORWorkerOfferCoCHelper.CoC_sendEmail(this);
 				return ;
 			}
 			finally

@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 					if (RALRANORWorkerOffer.sendEmailForRecruitingStepList() == null)
 						RALRANORWorkerOffer.sendEmailForRecruitingStepList(new System.Collections.Generic.Stack<int>());
 					RALRANORWorkerOffer.sendEmailForRecruitingStepList().Push(0);
-					Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.sendEmailForRecruitingStep(null as Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper, _application, _step, _sourceTableId, _source, _assignWorker, _sendEmail);
+					Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.CoC_sendEmailForRecruitingStep(null as Dynamics.AX.Application.RALRANORWorkerOffer, _application, _step, _sourceTableId, _source, _assignWorker, _sendEmail);
 				}
 				finally
 				{

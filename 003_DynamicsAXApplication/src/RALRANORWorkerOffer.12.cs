@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                     // first entry and cleared once the outermost call returns.
                     if (chain_insertEmailQuee == null) chain_insertEmailQuee = new System.Collections.Generic.Stack<int>();
                     chain_insertEmailQuee.Push(0);
-                    return Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.insertEmailQuee(null, _emailId, _language, _emailAddr, _mappings, _emailStatus, _applicationId, useDefaults);
+                    return Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.CoC_insertEmailQueeTable(null, _emailId, _language, _emailAddr, _mappings, _emailStatus, _applicationId, useDefaults);
                 }
                 finally
                 {

@@ -188,9 +188,9 @@ namespace Dynamics.AX.Application
                 Stack<int> cocFlowControl = null;
                 try
                 {
-                    cocFlowControl = getCoCFlowControl("updateEmailWithBenefits");
+                    cocFlowControl = dle("updateEmailWithBenefits");
                     cocFlowControl.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.updateEmailWithBenefitsList0(this, _emailContent);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.CoC_updateEmailWithBenefits(this, _emailContent);
                 }
                 finally
                 {
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                     cocFlowControl.Pop();
                     if (cocFlowControl.Count <= 0)
                     {
-                        freeCoCFlowControl("updateEmailWithBenefits");
+                        dlf("updateEmailWithBenefits");
                     }
                 }
             }
@@ -357,16 +357,16 @@ namespace Dynamics.AX.Application
                 Stack<int> cocFlowControl = null;
                 try
                 {
-                    cocFlowControl = getCoCFlowControl("getElectronicAddress");
+                    cocFlowControl = dle("getElectronicAddress");
                     cocFlowControl.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.getElectronicAddressList0(this, _person, _type);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.CoC_getElectronicAddress(this, _person, _type);
                 }
                 finally
                 {
                     cocFlowControl.Pop();
                     if (cocFlowControl.Count <= 0)
                     {
-                        freeCoCFlowControl("getElectronicAddress");
+                        dlf("getElectronicAddress");
                     }
                 }
             }
@@ -489,16 +489,16 @@ namespace Dynamics.AX.Application
                 Stack<int> cocFlowControl = null;
                 try
                 {
-                    cocFlowControl = getCoCFlowControl("getEmailPlaceHolderValues");
+                    cocFlowControl = dle("getEmailPlaceHolderValues");
                     cocFlowControl.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.getEmailPlaceHolderValuesList0(this, _placeHolder);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.CoC_getEmailPlaceHolderValues(this, _placeHolder);
                 }
                 finally
                 {
                     cocFlowControl.Pop();
                     if (cocFlowControl.Count <= 0)
                     {
-                        freeCoCFlowControl("getEmailPlaceHolderValues");
+                        dlf("getEmailPlaceHolderValues");
                     }
                 }
             }

@@ -276,17 +276,17 @@ namespace Dynamics.AX.Application
             Stack<int> dispatchState = default(Stack<int>);
             try
             {
-                dispatchState = this.___xpp_create_dispatchState("getNoOfBalanceDays");
+                dispatchState = this.dle("getNoOfBalanceDays");
                 // The dispatch state is a per-method stack, so nested or recursive calls are
                 // allowed. The entry is removed only when the outermost call unwinds.
                 dispatchState.Push(0);
-                return RALRANORWorkerOfferCoCHelper.@__xpp_invoke_getNoOfBalanceDays_(this);
+                return RALRANORWorkerOfferCoCHelper.@CoC_getNoOfBalanceDays(this);
             }
             finally
             {
                 dispatchState.Pop();
                 if (dispatchState.Count <= 0)
-                    this.___xpp_remove_dispatchState("getNoOfBalanceDays");
+                    this.dlf("getNoOfBalanceDays");
             }
         }
         public decimal @__xpp_invoke_getNoOfBalanceDays()

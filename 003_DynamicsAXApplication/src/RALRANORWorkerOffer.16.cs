@@ -24,16 +24,16 @@ namespace Dynamics.AX.Application
                 {
                     // The push happens inside try so the finally always pops. If the push itself
                     // throws, stackIter stays null and the Pop fails.
-                    stackIter = this.pushOverlayStack(@"getTranslatedText");
+                    stackIter = this.dle(@"getTranslatedText");
                     stackIter.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.RALRANORWorkerOffer_extension_getTranslatedText(this);
+                    return RALRANORWorkerOfferCoCHelper.fsu(this);
                 }
                 finally
                 {
                     stackIter.Pop();
                     if ((stackIter.Count <= 0))
                     {
-                        this.popOverlayStack("getTranslatedText");
+                        this.dlf("getTranslatedText");
                     }
                 }
             }
@@ -135,16 +135,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stackIter = default(Stack<int>);
                 try
                 {
-                    stackIter = this.pushOverlayStack(@"getFirstOfferDate");
+                    stackIter = this.dle(@"getFirstOfferDate");
                     stackIter.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.RALRANORWorkerOffer_extension_getFirstOfferDate(this);
+                    return RALRANORWorkerOfferCoCHelper.fsv(this);
                 }
                 finally
                 {
                     stackIter.Pop();
                     if ((stackIter.Count <= 0))
                     {
-                        this.popOverlayStack("getFirstOfferDate");
+                        this.dlf("getFirstOfferDate");
                     }
                 }
             }
@@ -246,16 +246,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stackIter = default(Stack<int>);
                 try
                 {
-                    stackIter = this.pushOverlayStack(@"getLastOfferDate");
+                    stackIter = this.dle(@"getLastOfferDate");
                     stackIter.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.RALRANORWorkerOffer_extension_getLastOfferDate(this);
+                    return RALRANORWorkerOfferCoCHelper.fsw(this);
                 }
                 finally
                 {
                     stackIter.Pop();
                     if ((stackIter.Count <= 0))
                     {
-                        this.popOverlayStack("getLastOfferDate");
+                        this.dlf("getLastOfferDate");
                     }
                 }
             }
@@ -326,16 +326,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stackIter = default(Stack<int>);
                 try
                 {
-                    stackIter = this.pushOverlayStack(@"validateWrite");
+                    stackIter = this.dle(@"validateWrite");
                     stackIter.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.RALRANORWorkerOffer_extension_validateWrite(this);
+                    return RALRANORWorkerOfferCoCHelper.fsx(this);
                 }
                 finally
                 {
                     stackIter.Pop();
                     if ((stackIter.Count <= 0))
                     {
-                        this.popOverlayStack("validateWrite");
+                        this.dlf("validateWrite");
                     }
                 }
             }
@@ -457,16 +457,16 @@ namespace Dynamics.AX.Application
                 Stack<int> stackIter = default(Stack<int>);
                 try
                 {
-                    stackIter = this.pushOverlayStack(@"canedit");
+                    stackIter = this.dle(@"canedit");
                     stackIter.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.RALRANORWorkerOffer_extension_canedit(this);
+                    return RALRANORWorkerOfferCoCHelper.fsy(this);
                 }
                 finally
                 {
                     stackIter.Pop();
                     if ((stackIter.Count <= 0))
                     {
-                        this.popOverlayStack("canedit");
+                        this.dlf("canedit");
                     }
                 }
             }
@@ -533,20 +533,20 @@ namespace Dynamics.AX.Application
                 Stack<int> stackIter = default(Stack<int>);
                 try
                 {
-                    stackIter = this.pushOverlayStack(@"getCurrentWorkflowStepName");
+                    stackIter = this.dle(@"getCurrentWorkflowStepName");
                     stackIter.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.RALRANORWorkerOffer_extension_getCurrentWorkflowStepName(this);
+                    return RALRANORWorkerOfferCoCHelper.fsz(this);
                 }
                 finally
                 {
                     stackIter.Pop();
                     if ((stackIter.Count <= 0))
                     {
-                        this.popOverlayStack("getCurrentWorkflowStepName");
+                        this.dlf("getCurrentWorkflowStepName");
                     }
                 }
             }
-            return this.before_getCurrentWorkflowStepName();
+            return this.getCurrentWorkflowStepNameImpl();
         }
     }
 }

@@ -135,9 +135,9 @@ namespace Dynamics.AX.Application
                 {
                     // The per-method stack counts nested calls; pushing before the extension chain
                     // runs marks this call as active.
-                    invocCount = nonVirtLst(@"getCurrentWorkflowManualDescisionName");
+                    invocCount = dle(@"getCurrentWorkflowManualDescisionName");
                     invocCount.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeGetCurrentWorkflowManualDescisionName(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fta(this);
                 }
                 finally
                 {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                     invocCount.Pop();
                     if (invocCount.Count <= 0)
                     {
-                        nonVirtLst_clear(@"getCurrentWorkflowManualDescisionName");
+                        dlf(@"getCurrentWorkflowManualDescisionName");
                     }
                 }
             }
@@ -275,16 +275,16 @@ namespace Dynamics.AX.Application
                 Stack<Int32> invocCount = default;
                 try
                 {
-                    invocCount = nonVirtLst(@"isWorkflowItemAssignedToCurrentUser");
+                    invocCount = dle(@"isWorkflowItemAssignedToCurrentUser");
                     invocCount.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeIsWorkflowItemAssignedToCurrentUser(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.ftb(this);
                 }
                 finally
                 {
                     invocCount.Pop();
                     if (invocCount.Count <= 0)
                     {
-                        nonVirtLst_clear(@"isWorkflowItemAssignedToCurrentUser");
+                        dlf(@"isWorkflowItemAssignedToCurrentUser");
                     }
                 }
             }
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
                     nonVirtLst_getApplicationRelatedToWorker().Push(0);
                     // Null is passed as the instance because the method is static; the worker id
                     // is forwarded unchanged.
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeGetApplicationRelatedToWorker(null, _worker);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.ftc(null, _worker);
                 }
                 finally
                 {

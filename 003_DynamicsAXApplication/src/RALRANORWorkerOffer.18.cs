@@ -173,11 +173,11 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> callDepth = null;
                 try
                 {
-                    callDepth = plcCallDepth_Get("offerStatusFromJobPortal");
+                    callDepth = dle("offerStatusFromJobPortal");
                     // The depth is pushed before entering the chain and popped in finally. This
                     // keeps the count balanced even when a wrapper throws.
                     callDepth.Push(0);
-                    return RALRANORWorkerOfferCoCHelper.co0offerStatusFromJobPortal(this);
+                    return RALRANORWorkerOfferCoCHelper.ftd(this);
                 }
                 finally
                 {
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                     // the dictionary from keeping empty stacks between calls.
                     if (callDepth.Count <= 0)
                     {
-                        plcCallDepth_Delete("offerStatusFromJobPortal");
+                        dlf("offerStatusFromJobPortal");
                     }
                 }
             }
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> plcCallDepth_Get(string methodName)
+        private System.Collections.Generic.Stack<int> dle(string methodName)
         {
             // The call-depth dictionary is created lazily on first use. Records that never go
             // through a wrapper chain don't allocate it.
@@ -279,9 +279,9 @@ namespace Dynamics.AX.Application
             return value;
         }
 
-        private void plcCallDepth_Delete(string methodName)
+        private void dlf(string methodName)
         {
-            // This is only called after plcCallDepth_Get has run for the same name, so dik is not
+            // This is only called after dle has run for the same name, so dik is not
             // null here.
             dik.Remove(methodName);
         }

@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application
 
                 // The stack is left as it is here. Any pop or push made above has already been
                 // done.
-                return instance.dil();
+                return instance.AllowEdit_Origin();
             }
 
             /// <summary>
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.din();
+                return instance.AnnualLeave_Origin();
             }
 
             /// <summary>
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dio();
+                return instance.basicPerc_Origin();
             }
 
             /// <summary>
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dip();
+                return instance.canConvertOffer_Origin();
             }
 
             /// <summary>
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.diq();
+                return instance.canPrintOffer_Origin();
             }
 
             /// <summary>
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.dir();
+                return instance.canSubmit_Origin();
             }
 
             /// <summary>
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                 }
 
                 // When no hook applies, the fallback receives both arguments unchanged.
-                return instance.dis(arg0, _is);
+                return instance.canSubmitToWorkflow_Origin(arg0, _is);
             }
 
             /// <summary>
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
 
                 // This is reached only when there is no stack, the stack is empty, or no remaining
                 // hook matches the record's type.
-                instance.dit();
+                instance.updateOfferAmounts_Origin();
             }
 
             /// <summary>
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.diu(arg0);
+                instance.updateWorkflowState_Original(arg0);
             }
         }
     }

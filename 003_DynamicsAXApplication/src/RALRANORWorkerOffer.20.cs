@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
                 }
                 // Standard validateDelete. It is reached when no handler is registered or when the
                 // chain is used up.
-                return instance.div();
+                return instance.validateDelete_Original();
             }
 
             /// <summary>
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard WFModified when no matching handler is left.
-                instance.diw();
+                instance.WFModified_Original();
             }
 
             /// <summary>
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard workingCalendarDesc.
-                return instance.dix();
+                return instance.workingCalendarDesc_Original();
             }
 
             /// <summary>
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard write.
-                instance.diy();
+                instance.write_Original();
             }
 
             /// <summary>
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void fqy(RALRANORWorkerOffer instance, string text)
             {
-                Stack<int> stack = RALRANORWorkerOffer.dlg();
+                Stack<int> stack = RALRANORWorkerOffer._getConvertHireToCommitmentCallStack();
                 if (stack != null && ConvertHireToCommitmentList != null && stack.Count != 0)
                 {
                     // Here the stored index is used directly, with no type scan, because the list
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard static ConvertHireToCommitment.
-                RALRANORWorkerOffer.diz(text);
+                RALRANORWorkerOffer.ConvertHireToCommitment_Original(text);
             }
 
             /// <summary>
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void fqz(RALRANORWorkerOffer instance, long recId, string text, bool flag)
             {
-                Stack<int> stack = RALRANORWorkerOffer.dli();
+                Stack<int> stack = RALRANORWorkerOffer._getConvertOfferToCommitmentCallStack();
                 if (stack != null && ConvertOfferToCommitmentList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard ConvertOfferToCommitment, given all three values.
-                RALRANORWorkerOffer.dja(recId, text, flag);
+                RALRANORWorkerOffer.ConvertOfferToCommitment_Original(recId, text, flag);
             }
 
             /// <summary>
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static RALRANORWorkerOffer fra(RALRANORWorkerOffer instance, long personRecId)
             {
-                Stack<int> stack = RALRANORWorkerOffer.dlk();
+                Stack<int> stack = RALRANORWorkerOffer.findWorkerOfferForPersonChainCounter;
                 if (stack != null && findWorkerOfferForPersonList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard lookup by person.
-                return RALRANORWorkerOffer.djb(personRecId);
+                return RALRANORWorkerOffer.findWorkerOfferForPersonOrig(personRecId);
             }
 
             /// <summary>
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static RALRANORWorkerOffer frb(RALRANORWorkerOffer instance, string applyingWorkerOffer)
             {
-                Stack<int> stack = RALRANORWorkerOffer.dlm();
+                Stack<int> stack = RALRANORWorkerOffer.findWorkerOfferForApplicationChainCounter;
                 if (stack != null && findWorkerOfferForApplicationList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard lookup by application.
-                return RALRANORWorkerOffer.djc(applyingWorkerOffer);
+                return RALRANORWorkerOffer.findWorkerOfferForApplicationOrig(applyingWorkerOffer);
             }
 
             /// <summary>
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static RALRANORWorkerOffer frc(RALRANORWorkerOffer instance, long recId, bool forUpdate, bool flag)
             {
-                Stack<int> stack = RALRANORWorkerOffer.dlo();
+                Stack<int> stack = RALRANORWorkerOffer.findRecChainCounter;
                 if (stack != null && findRecList != null && stack.Count != 0)
                 {
                     int num = stack.Peek();
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard findRec with all three arguments.
-                return RALRANORWorkerOffer.djd(recId, forUpdate, flag);
+                return RALRANORWorkerOffer.findRecInternal(recId, forUpdate, flag);
             }
 
             /// <summary>
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard GetApplicationOffer.
-                return RALRANORWorkerOffer.dje(text);
+                return RALRANORWorkerOffer.getApplicationOfferInternal(text);
             }
 
             /// <summary>
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard GetWorkerOfferAsOfDates.
-                return RALRANORWorkerOffer.djf(personRecId, applyingDate, applyingEndDate, getDepManagerFromWP, flag);
+                return RALRANORWorkerOffer.getWorkerOfferAsOfDatesInternal(personRecId, applyingDate, applyingEndDate, getDepManagerFromWP, flag);
             }
 
             /// <summary>
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard allowDelete.
-                return instance.djg();
+                return instance.allowDeleteInternal();
             }
 
             /// <summary>
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard getDepartmentManager.
-                return instance.djh();
+                return instance.getDepartmentManagerInternal();
             }
 
             /// <summary>
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard getDepartmentVP.
-                return instance.dji();
+                return instance.getDepartmentVPInternal();
             }
 
             /// <summary>
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard modifiedField for the given field.
-                instance.djj(fieldId);
+                instance.modifiedFieldImpl(fieldId);
             }
 
             /// <summary>
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard splitGrossSalary.
-                instance.djk();
+                instance.splitGrossSalary_ClassMethodImpl();
             }
 
             /// <summary>
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard updateOfferFromApplication.
-                instance.djl();
+                instance.updateOfferFromApplication_Extension();
             }
 
             /// <summary>
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard name.
-                return instance.djm();
+                return instance.name_Extension();
             }
 
             /// <summary>
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard nameAr.
-                return instance.djn();
+                return instance.nameAr_Extension();
             }
 
             /// <summary>
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard offerDescription.
-                return instance.djo();
+                return instance.offerDescription_Extension();
             }
 
             /// <summary>
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard parmbasicPerc.
-                return instance.djp(amountTypePercRecId, personArabicBuildingRecId);
+                return instance.parmbasicPerc_Extension(amountTypePercRecId, personArabicBuildingRecId);
             }
 
             /// <summary>
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard passport.
-                return instance.djq();
+                return instance.passport_Extension();
             }
 
             /// <summary>
@@ -760,7 +760,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard showDocHandIcon.
-                return instance.djr();
+                return instance.showDocHandIcon_Extension();
             }
 
             /// <summary>
@@ -793,7 +793,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard getOfferAmounts.
-                return instance.djs();
+                return instance.getOfferAmounts_Extension();
             }
 
             /// <summary>
@@ -827,7 +827,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard checkBudget.
-                return instance.djt();
+                return instance.DynamicsAXApplicationRALRANORWorkerOffercheckBudget();
             }
 
             /// <summary>
@@ -860,7 +860,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard citizenship.
-                return instance.dju();
+                return instance.DynamicsAXApplicationRALRANORWorkerOffercitizenship();
             }
         }
     }

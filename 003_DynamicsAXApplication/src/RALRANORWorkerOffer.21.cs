@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is looked up by method name. Each method therefore keeps its own
                 // position, and a handler for one method does not move the chain of another.
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("GetCreatedWorker");
+                Stack<int> contextStack = instance.dle("GetCreatedWorker");
                 // A null stack, a null handler list or an empty stack all lead straight to the
                 // standard method. The Count check must come before Peek, which throws on an empty
                 // stack.
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                 }
                 // Standard behaviour: reached when there are no handlers, no context, or no
                 // matching handler is left.
-                return instance.GetCreatedWorker();
+                return instance.DynamicsAXApplicationRALRANORWorkerOfferGetCreatedWorker();
             }
 
             /// <summary>
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static HcmWorker CoC_getWorker(RALRANORWorkerOffer instance, long _personnelNumber)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getWorker");
+                Stack<int> contextStack = instance.dle("getWorker");
                 if (contextStack != null && getWorkerList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getWorker(_personnelNumber);
+                return instance.DynamicsAXApplicationRALRANORWorkerOffergetWorker(_personnelNumber);
             }
 
             /// <summary>
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static WorkflowWorkItemTable CoC_getWorkflowWorkItemForCurrentUser(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getWorkflowWorkItemForCurrentUser");
+                Stack<int> contextStack = instance.dle("getWorkflowWorkItemForCurrentUser");
                 if (contextStack != null && getWorkflowWorkItemForCurrentUserList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getWorkflowWorkItemForCurrentUser();
+                return instance.DynamicsAXApplicationRALRANORWorkerOffergetWorkflowWorkItemForCurrentUser();
             }
 
             /// <summary>
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal CoC_grossSal(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("grossSal");
+                Stack<int> contextStack = instance.dle("grossSal");
                 if (contextStack != null && grossSalList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.grossSal();
+                return instance.DynamicsAXApplicationRALRANORWorkerOffergrossSal();
             }
 
             /// <summary>
@@ -152,7 +152,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void CoC_initValue(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("initValue");
+                Stack<int> contextStack = instance.dle("initValue");
                 if (contextStack != null && initValueList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                instance.initValue();
+                instance.DynamicsAXApplicationRALRANORWorkerOfferInitvalue();
             }
 
             /// <summary>
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void CoC_insert(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("insert");
+                Stack<int> contextStack = instance.dle("insert");
                 if (contextStack != null && insertList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                instance.insert();
+                instance.dka();
             }
 
             /// <summary>
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool CoC_isWorkflowUserPermittedToEdit(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("isWorkflowUserPermittedToEdit");
+                Stack<int> contextStack = instance.dle("isWorkflowUserPermittedToEdit");
                 if (contextStack != null && isWorkflowUserPermittedToEditList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.isWorkflowUserPermittedToEdit();
+                return instance.dkb();
             }
 
             /// <summary>
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long CoC_getHiringManager(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getHiringManager");
+                Stack<int> contextStack = instance.dle("getHiringManager");
                 if (contextStack != null && getHiringManagerList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getHiringManager();
+                return instance.dkc();
             }
 
             /// <summary>
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void CoC_initFromParam(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("initFromParam");
+                Stack<int> contextStack = instance.dle("initFromParam");
                 if (contextStack != null && initFromParamList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                instance.initFromParam();
+                instance.dkd();
             }
 
             /// <summary>
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long CoC_getRecruiter(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getRecruiter");
+                Stack<int> contextStack = instance.dle("getRecruiter");
                 if (contextStack != null && getRecruiterList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getRecruiter();
+                return instance.dke();
             }
 
             /// <summary>
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long CoC_getAlternateContract(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getAlternateContract");
+                Stack<int> contextStack = instance.dle("getAlternateContract");
                 if (contextStack != null && getAlternateContractList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getAlternateContract();
+                return instance.dkf();
             }
 
             /// <summary>
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static OMOperatingUnit CoC_getDepartment(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getDepartment");
+                Stack<int> contextStack = instance.dle("getDepartment");
                 if (contextStack != null && getDepartmentList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getDepartment();
+                return instance.dkg();
             }
 
             /// <summary>
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void CoC_sendEmail(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("sendEmail");
+                Stack<int> contextStack = instance.dle("sendEmail");
                 if (contextStack != null && sendEmailList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                instance.sendEmail();
+                instance.dkh();
             }
 
             /// <summary>
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
             public static void CoC_sendEmailForRecruitingStep(RALRANORWorkerOffer instance, HRMApplication _application, MeltaVexStep _recruitingStep, int _mailType, Common _common, long _emailTemplateLanguageId, bool _supressUI)
             {
                 // A single class-level stack holds the position for all calls of this method.
-                Stack<int> contextStack = RALRANORWorkerOffer.getSendEmailForRecruitingStepContextStack();
+                Stack<int> contextStack = RALRANORWorkerOffer.sendEmailForRecruitingStepList();
                 if (contextStack != null && sendEmailForRecruitingStepList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                 }
                 // Fallback to the standard static method once all handlers have been used or none
                 // are registered.
-                RALRANORWorkerOffer.sendEmailForRecruitingStep(_application, _recruitingStep, _mailType, _common, _emailTemplateLanguageId, _supressUI);
+                RALRANORWorkerOffer.sendEmailForRecruitingStepCore(_application, _recruitingStep, _mailType, _common, _emailTemplateLanguageId, _supressUI);
             }
 
             /// <summary>
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static long CoC_insertEmailQueeTable(RALRANORWorkerOffer instance, string _toEmail, string _subject, string _body, Map _attachmentMap, SysEmailStatus _sysEmailStatus, string _senderEmail, bool _flag)
             {
-                Stack<int> contextStack = RALRANORWorkerOffer.getInsertEmailQueeTableContextStack();
+                Stack<int> contextStack = RALRANORWorkerOffer.chain_insertEmailQuee;
                 if (contextStack != null && insertEmailQueeList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 // Standard static method, called with all seven arguments.
-                return RALRANORWorkerOffer.insertEmailQueeTable(_toEmail, _subject, _body, _attachmentMap, _sysEmailStatus, _senderEmail, _flag);
+                return RALRANORWorkerOffer.MPInsertEmailQueue(_toEmail, _subject, _body, _attachmentMap, _sysEmailStatus, _senderEmail, _flag);
             }
 
             /// <summary>
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string CoC_updateEmailWithBenefits(RALRANORWorkerOffer instance, string _mailBody)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("updateEmailWithBenefits");
+                Stack<int> contextStack = instance.dle("updateEmailWithBenefits");
                 if (contextStack != null && updateEmailWithBenefitsList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.updateEmailWithBenefits(_mailBody);
+                return instance.MPUpdateEmailWithBenefits(_mailBody);
             }
 
             /// <summary>
@@ -470,7 +470,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string CoC_getElectronicAddress(RALRANORWorkerOffer instance, long _recId, LogisticsElectronicAddressMethodType _addressMethodType)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getElectronicAddress");
+                Stack<int> contextStack = instance.dle("getElectronicAddress");
                 if (contextStack != null && getElectronicAddressList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -485,7 +485,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getElectronicAddress(_recId, _addressMethodType);
+                return instance.MPGetElectronicAddress(_recId, _addressMethodType);
             }
 
             /// <summary>
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string CoC_getEmailPlaceHolderValues(RALRANORWorkerOffer instance, string _mailBody)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getEmailPlaceHolderValues");
+                Stack<int> contextStack = instance.dle("getEmailPlaceHolderValues");
                 if (contextStack != null && getEmailPlaceHolderValuesList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getEmailPlaceHolderValues(_mailBody);
+                return instance.MPGetEmailPlaceHolderValues(_mailBody);
             }
 
             /// <summary>
@@ -518,7 +518,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static decimal CoC_getNoOfBalanceDays(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getNoOfBalanceDays");
+                Stack<int> contextStack = instance.dle("getNoOfBalanceDays");
                 if (contextStack != null && getNoOfBalanceDaysList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
                         contextStack.Pop(); contextStack.Push(index);
                     }
                 }
-                return instance.getNoOfBalanceDays();
+                return instance.__xpp_invoke_getNoOfBalanceDays();
             }
 
             /// <summary>
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool CoC_isApplicantLocal(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("isApplicantLocal");
+                Stack<int> contextStack = instance.dle("isApplicantLocal");
                 if (contextStack != null && isApplicantLocalList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool CoC_validateField(RALRANORWorkerOffer instance, int _fieldId)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("validateField");
+                Stack<int> contextStack = instance.dle("validateField");
                 if (contextStack != null && validateFieldList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static int CoC_getPendingOnBoardingTask(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("getPendingOnBoardingTask");
+                Stack<int> contextStack = instance.dle("getPendingOnBoardingTask");
                 if (contextStack != null && getPendingOnBoardingTaskList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();
@@ -617,7 +617,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string CoC_dispPositionDesc(RALRANORWorkerOffer instance)
             {
-                Stack<int> contextStack = instance.getChainOfCommandContextStack("dispPositionDesc");
+                Stack<int> contextStack = instance.dle("dispPositionDesc");
                 if (contextStack != null && dispPositionDescList != null && contextStack.Count != 0)
                 {
                     int index = contextStack.Peek();

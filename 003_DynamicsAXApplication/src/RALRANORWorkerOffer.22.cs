@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 				}
 				// This is the base implementation. It is reached when no stack exists, when the
 				// list is empty or absent, or when every remaining extension targets another type.
-				return instance.dks();
+				return instance.dispPositionDescAr();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dkt();
+				return instance.dispPositionDepartment();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dku();
+				return instance.before_getTranslatedText();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dkv();
+				return instance.before_getFirstOfferDate();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dkw();
+				return instance.before_getLastOfferDate();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dkx();
+				return instance.before_validateWrite();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dky();
+				return instance.before_canedit();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dkz();
+				return instance.getCurrentWorkflowStepNameImpl();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dla();
+				return instance.getCurrentWorkflowManualDescisionNameImpl();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dlb();
+				return instance.isWorkflowItemAssignedToCurrentUserImpl();
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
 				// This is static dispatch. The context comes from dly() and not from the instance,
 				// and there is no type filtering, because the target takes only the worker id and
 				// not the record.
-				System.Collections.Generic.Stack<int> context = dly();
+				System.Collections.Generic.Stack<int> context = RALRANORWorkerOffer.nonVirtLst_getApplicationRelatedToWorker();
 				if (context != null && getApplicationRelatedToWorkerList != null && context.Count != 0)
 				{
 					int cachedPos;
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
 						return chain(_worker);
 					}
 				}
-				return dlc(_worker);
+				return getApplicationRelatedToWorkerImpl(_worker);
 			}
 			
 			[System.Diagnostics.DebuggerHidden]
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
 						context.Push(cachedPos);
 					}
 				}
-				return instance.dld();
+				return instance.offerStatusFromJobPortalImpl();
 			}
 			
 		}

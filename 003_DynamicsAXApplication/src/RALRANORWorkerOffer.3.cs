@@ -122,9 +122,9 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("AllowEdit");
+                    inCounter = dle("AllowEdit");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.AllowEdit(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fql(this);
                 } finally
                 {
                     // The finally block always pops, even when an extension throws, so the counter
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("AllowEdit");
+                        dlf("AllowEdit");
                     }
                 }
             } else
@@ -152,12 +152,12 @@ namespace Dynamics.AX.Application
                 // The publisher scope is left in finally only if it was entered, which keeps enter
                 // and leave calls paired.
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.AllowEdit", 1, @"Brivanor");
-                if (__AllowEditDelegate != null || __AllowEditEventHandler != null)
+                if (dda != null || ddb != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__AllowEditDelegate != null)
+                    if (dda != null)
                     {
-                        __AllowEditDelegate.Invoke(xppPrePostArgs);
+                        dda.Invoke(xppPrePostArgs);
                     }
                 }
                 bool condition;
@@ -178,11 +178,11 @@ namespace Dynamics.AX.Application
                 }
                 varResult = (condition);
 
-                if (__AllowEditEventHandler != null)
+                if (ddb != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __AllowEditEventHandler.Invoke(xppPrePostArgs);
+                    ddb.Invoke(xppPrePostArgs);
                     // The post event handler may overwrite the result, so subscribers can widen or
                     // narrow the edit rule.
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
@@ -206,15 +206,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("AnnualLeave");
+                    inCounter = dle("AnnualLeave");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.AnnualLeave(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqm(this);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("AnnualLeave");
+                        dlf("AnnualLeave");
                     }
                 }
             } else
@@ -232,23 +232,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.RALRANORWorkerOffer::AnnualLeave", 30);
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.AnnualLeave", 1, @"Brivanor");
-                if (__AnnualLeaveDelegate != null || __AnnualLeaveEventHandler != null)
+                if (ddc != null || ddd != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__AnnualLeaveDelegate != null)
+                    if (ddc != null)
                     {
-                        __AnnualLeaveDelegate.Invoke(xppPrePostArgs);
+                        ddc.Invoke(xppPrePostArgs);
                     }
                 }
                 // The description is looked up through the worker's leave group and that group's
                 // annual leave type. An empty group or type leads to a lookup with no match.
                 varResult = MPLeaveTypes.find(MPEmployeeLeaveGroup.find(this.MPEmplLeaveGrp).GetAnnualLeaveType()).Description;
 
-                if (__AnnualLeaveEventHandler != null)
+                if (ddd != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __AnnualLeaveEventHandler.Invoke(xppPrePostArgs);
+                    ddd.Invoke(xppPrePostArgs);
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             } finally
@@ -270,15 +270,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("basicPerc");
+                    inCounter = dle("basicPerc");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.basicPerc(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqn(this);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("basicPerc");
+                        dlf("basicPerc");
                     }
                 }
             } else
@@ -296,12 +296,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.RALRANORWorkerOffer::basicPerc", 74);
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.basicPerc", 1, @"Brivanor");
-                if (__basicPercDelegate != null || __basicPercEventHandler != null)
+                if (dde != null || ddf != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__basicPercDelegate != null)
+                    if (dde != null)
                     {
-                        __basicPercDelegate.Invoke(xppPrePostArgs);
+                        dde.Invoke(xppPrePostArgs);
                     }
                 }
                 decimal offerTotal = new decimal(0);
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
                             object[] errorArgs = new object[2];
                             errorArgs[0] = details.MPCalculationId;
                             errorArgs[1] = details.MPBenefitId;
-                            global::Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL987"), errorArgs));
+                            global::Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL987"), errorArgs));
                         }
                     } else
                     {
@@ -364,11 +364,11 @@ namespace Dynamics.AX.Application
                 }
                 varResult = (basicPerc);
 
-                if (__basicPercEventHandler != null)
+                if (ddf != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __basicPercEventHandler.Invoke(xppPrePostArgs);
+                    ddf.Invoke(xppPrePostArgs);
                     // A post handler's return value replaces the computed percentage, so
                     // subscribers can override it.
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToReal(xppPrePostArgs.getReturnValue());
@@ -392,15 +392,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("canConvertOffer");
+                    inCounter = dle("canConvertOffer");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canConvertOffer(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqo(this);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("canConvertOffer");
+                        dlf("canConvertOffer");
                     }
                 }
             } else
@@ -418,23 +418,23 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.RALRANORWorkerOffer::canConvertOffer", 79);
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.canConvertOffer", 1, @"Brivanor");
-                if (__canConvertOfferDelegate != null || __canConvertOfferEventHandler != null)
+                if (ddg != null || ddh != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__canConvertOfferDelegate != null)
+                    if (ddg != null)
                     {
-                        __canConvertOfferDelegate.Invoke(xppPrePostArgs);
+                        ddg.Invoke(xppPrePostArgs);
                     }
                 }
                 // Conversion needs both an Approved state and Converted = No, so an offer converts
                 // at most once.
                 varResult = ((WorkflowState == MPWorkflowState.Approved) && (Converted == NoYes.No));
 
-                if (__canConvertOfferEventHandler != null)
+                if (ddh != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __canConvertOfferEventHandler.Invoke(xppPrePostArgs);
+                    ddh.Invoke(xppPrePostArgs);
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             } finally
@@ -456,15 +456,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("canPrintOffer");
+                    inCounter = dle("canPrintOffer");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canPrintOffer(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqp(this);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("canPrintOffer");
+                        dlf("canPrintOffer");
                     }
                 }
             } else
@@ -482,12 +482,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.RALRANORWorkerOffer::canPrintOffer", 91);
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.canPrintOffer", 1, @"Brivanor");
-                if (__canPrintOfferDelegate != null || __canPrintOfferEventHandler != null)
+                if (ddi != null || ddj != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__canPrintOfferDelegate != null)
+                    if (ddi != null)
                     {
-                        __canPrintOfferDelegate.Invoke(xppPrePostArgs);
+                        ddi.Invoke(xppPrePostArgs);
                     }
                 }
                 if ((WorkflowState == MPWorkflowState.Approved))
@@ -497,14 +497,14 @@ namespace Dynamics.AX.Application
                 {
                     // checkFailed shows the label's message and returns false, so a caller gets
                     // the refusal and the reason together.
-                    varResult = global::Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL1215"));
+                    varResult = global::Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("MPL", "@MPL1215"));
                 }
 
-                if (__canPrintOfferEventHandler != null)
+                if (ddj != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __canPrintOfferEventHandler.Invoke(xppPrePostArgs);
+                    ddj.Invoke(xppPrePostArgs);
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             } finally
@@ -526,15 +526,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("canSubmit");
+                    inCounter = dle("canSubmit");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canSubmit(this);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqq(this);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("canSubmit");
+                        dlf("canSubmit");
                     }
                 }
             } else
@@ -552,12 +552,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.RALRANORWorkerOffer::canSubmit", 110);
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.canSubmit", 1, @"Brivanor");
-                if (__canSubmitDelegate != null || __canSubmitEventHandler != null)
+                if (ddk != null || ddl != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__canSubmitDelegate != null)
+                    if (ddk != null)
                     {
-                        __canSubmitDelegate.Invoke(xppPrePostArgs);
+                        ddk.Invoke(xppPrePostArgs);
                     }
                 }
                 // Only Draft and Returned offers may be submitted. Rejected and ChangeRequested
@@ -570,11 +570,11 @@ namespace Dynamics.AX.Application
                     varResult = true;
                 }
 
-                if (__canSubmitEventHandler != null)
+                if (ddl != null)
                 {
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __canSubmitEventHandler.Invoke(xppPrePostArgs);
+                    ddl.Invoke(xppPrePostArgs);
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             } finally
@@ -610,15 +610,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("canSubmitToWorkflow");
+                    inCounter = dle("canSubmitToWorkflow");
                     inCounter.Push(0);
-                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.canSubmitToWorkflow(this, _workflowType, __requestInfo);
+                    return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqr(this, _workflowType, __requestInfo);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("canSubmitToWorkflow");
+                        dlf("canSubmitToWorkflow");
                     }
                 }
             } else
@@ -636,13 +636,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxTable_RALRANORWorkerOffer.xpp", "Dynamics.AX.Application.RALRANORWorkerOffer::canSubmitToWorkflow", 126);
                 sessionStatePublisher = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.canSubmitToWorkflow", 1, @"Brivanor");
-                if (__canSubmitToWorkflowDelegate != null || __canSubmitToWorkflowEventHandler != null)
+                if (ddm != null || ddn != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (__canSubmitToWorkflowDelegate != null)
+                    if (ddm != null)
                     {
                         xppPrePostArgs.addArg("_workflowType", (System.Object)_workflowType);
-                        __canSubmitToWorkflowDelegate.Invoke(xppPrePostArgs);
+                        ddm.Invoke(xppPrePostArgs);
                         // A pre delegate may change the workflow type, and the changed value is
                         // read back before the check runs.
                         _workflowType = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_workflowType"));
@@ -653,12 +653,12 @@ namespace Dynamics.AX.Application
                 __canswResult = this.canSubmit();
                 varResult = (__canswResult);
 
-                if (__canSubmitToWorkflowEventHandler != null)
+                if (ddn != null)
                 {
                     xppPrePostArgs.setArg("_workflowType", (System.Object)_workflowType);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue((System.Object)varResult);
-                    __canSubmitToWorkflowEventHandler.Invoke(xppPrePostArgs);
+                    ddn.Invoke(xppPrePostArgs);
                     varResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             } finally
@@ -789,15 +789,15 @@ namespace Dynamics.AX.Application
                 Stack<int> inCounter = null;
                 try
                 {
-                    inCounter = __GetCoCInvokationCounter("updateOfferAmounts");
+                    inCounter = dle("updateOfferAmounts");
                     inCounter.Push(0);
-                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.updateOfferAmounts(this);
+                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqs(this);
                 } finally
                 {
                     inCounter.Pop();
                     if (inCounter.Count <= 0)
                     {
-                        __PopCoCInvokationCounter("updateOfferAmounts");
+                        dlf("updateOfferAmounts");
                     }
                 }
             } else

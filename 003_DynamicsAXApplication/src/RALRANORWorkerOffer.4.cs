@@ -122,9 +122,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this._getCallStack("updateWorkflowState");
+                    callStack = this.dle("updateWorkflowState");
                     callStack.Push(0);
-                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.updateWorkflowState(this, _workflowState);
+                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqt(this, _workflowState);
                     
                 }
                 finally
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this._removeCallStack("updateWorkflowState");
+                        this.dlf("updateWorkflowState");
                     }
                 }
             }
@@ -210,9 +210,9 @@ namespace Dynamics.AX.Application
                 bool result;
                 try
                 {
-                    callStack = this._getCallStack("validateDelete");
+                    callStack = this.dle("validateDelete");
                     callStack.Push(0);
-                    result = RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.validateDelete(this);
+                    result = RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqu(this);
                     return result;
                 }
                 finally
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this._removeCallStack("validateDelete");
+                        this.dlf("validateDelete");
                     }
                 }
             }
@@ -292,9 +292,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this._getCallStack("WFModified");
+                    callStack = this.dle("WFModified");
                     callStack.Push(0);
-                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.WFModified(this);
+                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqv(this);
                     
                 }
                 finally
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this._removeCallStack("WFModified");
+                        this.dlf("WFModified");
                     }
                 }
             }
@@ -360,9 +360,9 @@ namespace Dynamics.AX.Application
                 System.String result;
                 try
                 {
-                    callStack = this._getCallStack("workingCalendarDesc");
+                    callStack = this.dle("workingCalendarDesc");
                     callStack.Push(0);
-                    result = RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.workingCalendarDesc(this);
+                    result = RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqw(this);
                     return result;
                 }
                 finally
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this._removeCallStack("workingCalendarDesc");
+                        this.dlf("workingCalendarDesc");
                     }
                 }
             }
@@ -436,9 +436,9 @@ namespace Dynamics.AX.Application
                 Stack<int> callStack = null;
                 try
                 {
-                    callStack = this._getCallStack("write");
+                    callStack = this.dle("write");
                     callStack.Push(0);
-                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.write(this);
+                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqx(this);
                     
                 }
                 finally
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                     callStack.Pop();
                     if (callStack.Count <= 0)
                     {
-                        this._removeCallStack("write");
+                        this.dlf("write");
                     }
                 }
             }
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                     }
                     _getConvertHireToCommitmentCallStack().Push(0);
                     // The helper gets null as the instance because this is a static method.
-                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.ConvertHireToCommitment(null, applicationId);
+                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqy(null, applicationId);
                     
                 }
                 finally
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
                         _setConvertOfferToCommitmentCallStack(new Stack<int>());
                     }
                     _getConvertOfferToCommitmentCallStack().Push(0);
-                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.ConvertOfferToCommitment(null, ReqRecId, _pNo, _pNoDefaulted);
+                    RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fqz(null, ReqRecId, _pNo, _pNoDefaulted);
                     
                 }
                 finally

@@ -85,12 +85,12 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(@"Unable to generate worker personnel number", Array.Empty<object>()));
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(@"Unable to generate worker personnel number", System.Array.Empty<object>()));
                     }
                 }
                 else if (!(TrueFalseHelper.TrueFalse(applicant)))
                 {
-                    throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(@"Applicant not found.", Array.Empty<object>()));
+                    throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(@"Applicant not found.", System.Array.Empty<object>()));
                 }
 
                 // The related records are fetched for update before the transaction starts. An
@@ -327,7 +327,7 @@ namespace Dynamics.AX.Application
                     }
 
                     findWorkerOfferForPersonChainCounter.Push(0);
-                    Dynamics.AX.Application.RALRANORWorkerOffer result = global::Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.proxyFindWorkerOfferForPerson(null, _dirPerson);
+                    Dynamics.AX.Application.RALRANORWorkerOffer result = global::Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fra(null, _dirPerson);
                     return result;
                 }
                 finally
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                     }
 
                     findWorkerOfferForApplicationChainCounter.Push(0);
-                    Dynamics.AX.Application.RALRANORWorkerOffer result = global::Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.proxyFindWorkerOfferForApplication(null, _applicationId);
+                    Dynamics.AX.Application.RALRANORWorkerOffer result = global::Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frb(null, _applicationId);
                     return result;
                 }
                 finally
@@ -561,7 +561,7 @@ namespace Dynamics.AX.Application
                     }
 
                     findRecChainCounter.Push(0);
-                    Dynamics.AX.Application.RALRANORWorkerOffer result = global::Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.proxyFindRec(null, recId, _forupdate, e);
+                    Dynamics.AX.Application.RALRANORWorkerOffer result = global::Dynamics.AX.Application.RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frc(null, recId, _forupdate, e);
                     return result;
                 }
                 finally
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return findRecOrig(recId, _forupdate, e);
+                return findRecInternal(recId, _forupdate, e);
             }
         }
 

@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application
             // the chain is invoked under the method scope.
             if (RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.modifiedFieldList.Count <= 0)
             {
-                djj(_fieldId);
+                modifiedFieldImpl(_fieldId);
                 return;
             }
             Stack<int> methodScope = null;

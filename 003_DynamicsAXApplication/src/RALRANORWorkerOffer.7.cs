@@ -185,22 +185,22 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> callStack = default;
 				try
 				{
-					callStack = this.getCoCCallStack("updateOfferFromApplication");
+					callStack = this.dle("updateOfferFromApplication");
 					callStack.Push(0);
-					RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.updateOfferFromApplication(this);
+					RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frl(this);
 				}
 				finally
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseCoCCallStack("updateOfferFromApplication");
+						this.dlf("updateOfferFromApplication");
 					}
 				}
 			}
 			else
 			{
-				this.updateOfferFromApplication_ClassMethodImpl();
+				this.updateOfferFromApplication_Extension();
 			}
 		}
 
@@ -212,16 +212,16 @@ namespace Dynamics.AX.Application
 				System.Collections.Generic.Stack<int> callStack = default;
 				try
 				{
-					callStack = this.getCoCCallStack("splitGrossSalary");
+					callStack = this.dle("splitGrossSalary");
 					callStack.Push(0);
-					RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.splitGrossSalary(this);
+					RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frk(this);
 				}
 				finally
 				{
 					callStack.Pop();
 					if (callStack.Count <= 0)
 					{
-						this.releaseCoCCallStack("splitGrossSalary");
+						this.dlf("splitGrossSalary");
 					}
 				}
 			}

@@ -27,12 +27,12 @@ namespace Dynamics.AX.Application
 				// The publisher scope is left in the finally block only if it was entered, so an
 				// exception thrown by a handler or a lookup cannot leave it open.
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.updateOfferFromApplication", 1, "Brivanor");
-				if (updateOfferFromApplicationPrefixList != null || updateOfferFromApplicationSuffixList != null)
+				if (dey != null || dez != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (updateOfferFromApplicationPrefixList != null)
+					if (dey != null)
 					{
-						updateOfferFromApplicationPrefixList(xppPrePostArgs);
+						dey(xppPrePostArgs);
 					}
 				}
 
@@ -122,12 +122,12 @@ namespace Dynamics.AX.Application
 					Docu.clone(HRMApplication.find(this.HRMApplicationId), this);
 				}
 
-				if (updateOfferFromApplicationSuffixList != null)
+				if (dez != null)
 				{
 					// Suffix handlers reuse the args object that was created before the prefix
 					// handlers ran; it exists whenever a suffix list is present.
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					updateOfferFromApplicationSuffixList(xppPrePostArgs);
+					dez(xppPrePostArgs);
 				}
 			}
 			finally
@@ -153,18 +153,18 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("name");
+				stackObject = dle("name");
 				// Each nested call pushes a frame and pops it in finally; the chain stack is
 				// released only when the last frame is gone, so recursive calls share one entry.
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeName(this);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frm(this);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("name");
+					dlf("name");
 				}
 			}
 		}
@@ -177,22 +177,22 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.name", 1, "Brivanor");
-				if (namePrefixList != null || nameSuffixList != null)
+				if (dfa != null || dfb != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (namePrefixList != null)
+					if (dfa != null)
 					{
-						namePrefixList(xppPrePostArgs);
+						dfa(xppPrePostArgs);
 					}
 				}
 
 				// Uses the applicant linked through Worker, not the worker table.
 				result = HcmApplicant.find(this.Worker).name();
-				if (nameSuffixList != null)
+				if (dfb != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					nameSuffixList(xppPrePostArgs);
+					dfb(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -218,16 +218,16 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("nameAr");
+				stackObject = dle("nameAr");
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeNameAr(this);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frn(this);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("nameAr");
+					dlf("nameAr");
 				}
 			}
 		}
@@ -240,12 +240,12 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.nameAr", 1, "Brivanor");
-				if (nameArPrefixList != null || nameArSuffixList != null)
+				if (dfc != null || dfd != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (nameArPrefixList != null)
+					if (dfc != null)
 					{
-						nameArPrefixList(xppPrePostArgs);
+						dfc(xppPrePostArgs);
 					}
 				}
 
@@ -258,11 +258,11 @@ namespace Dynamics.AX.Application
 				}
 
 				result = MPApplicant_Extension.nameAr(applicantName);
-				if (nameArSuffixList != null)
+				if (dfd != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					nameArSuffixList(xppPrePostArgs);
+					dfd(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -288,16 +288,16 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("offerDescription");
+				stackObject = dle("offerDescription");
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeOfferDescription(this);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.fro(this);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("offerDescription");
+					dlf("offerDescription");
 				}
 			}
 		}
@@ -310,23 +310,23 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.offerDescription", 1, "Brivanor");
-				if (offerDescriptionPrefixList != null || offerDescriptionSuffixList != null)
+				if (dfe != null || dff != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (offerDescriptionPrefixList != null)
+					if (dfe != null)
 					{
-						offerDescriptionPrefixList(xppPrePostArgs);
+						dfe(xppPrePostArgs);
 					}
 				}
 
 				// Shown as "Description:Name"; an empty Description still leaves the leading
 				// colon.
 				result = PredefinedFunctions.strfmt("%1:%2", new object[] { this.Description, this.name() });
-				if (offerDescriptionSuffixList != null)
+				if (dff != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					offerDescriptionSuffixList(xppPrePostArgs);
+					dff(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -352,16 +352,16 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("parmbasicPerc");
+				stackObject = dle("parmbasicPerc");
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeParmbasicPerc(this, _tableId, _recId);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frp(this, _tableId, _recId);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("parmbasicPerc");
+					dlf("parmbasicPerc");
 				}
 			}
 		}
@@ -374,14 +374,14 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.parmbasicPerc", 1, "Brivanor");
-				if (parmbasicPercPrefixList != null || parmbasicPercSuffixList != null)
+				if (dfg != null || dfh != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (parmbasicPercPrefixList != null)
+					if (dfg != null)
 					{
 						xppPrePostArgs.addArg("_tableId", _tableId);
 						xppPrePostArgs.addArg("_recId", _recId);
-						parmbasicPercPrefixList(xppPrePostArgs);
+						dfg(xppPrePostArgs);
 						// Prefix handlers may change the arguments, so the values are read back
 						// before they are used.
 						_tableId	= CastHelper.ObjectToInt(xppPrePostArgs.getArg("_tableId"));
@@ -391,14 +391,14 @@ namespace Dynamics.AX.Application
 
 				// Only _recId picks the record; _tableId is handed to the handlers and not
 				// otherwise used.
-				result = this.findRec(_recId).basicPerc();
-				if (parmbasicPercSuffixList != null)
+				result = RALRANORWorkerOffer.findRec(_recId).basicPerc();
+				if (dfh != null)
 				{
 					xppPrePostArgs.setArg("_tableId", _tableId);
 					xppPrePostArgs.setArg("_recId", _recId);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					parmbasicPercSuffixList(xppPrePostArgs);
+					dfh(xppPrePostArgs);
 					// A suffix handler may replace the result, so the returned value comes from
 					// the args object.
 					result = CastHelper.ObjectToReal(xppPrePostArgs.getReturnValue());
@@ -426,16 +426,16 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("passport");
+				stackObject = dle("passport");
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokePassport(this);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frq(this);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("passport");
+					dlf("passport");
 				}
 			}
 		}
@@ -448,23 +448,23 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.passport", 1, "Brivanor");
-				if (passportPrefixList != null || passportSuffixList != null)
+				if (dfi != null || dfj != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (passportPrefixList != null)
+					if (dfi != null)
 					{
-						passportPrefixList(xppPrePostArgs);
+						dfi(xppPrePostArgs);
 					}
 				}
 
 				// Gives an empty string when the applicant or passport number is missing, as far
 				// as ObjectToString converts a blank value that way.
 				result = CastHelper.ObjectToString(HcmApplicant.find(this.Worker).getFieldValue("PassportNum"));
-				if (passportSuffixList != null)
+				if (dfj != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					passportSuffixList(xppPrePostArgs);
+					dfj(xppPrePostArgs);
 					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -490,16 +490,16 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("showDocHandIcon");
+				stackObject = dle("showDocHandIcon");
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeShowDocHandIcon(this);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frr(this);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("showDocHandIcon");
+					dlf("showDocHandIcon");
 				}
 			}
 		}
@@ -512,12 +512,12 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.showDocHandIcon", 1, "Brivanor");
-				if (showDocHandIconPrefixList != null || showDocHandIconSuffixList != null)
+				if (dfk != null || dfl != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (showDocHandIconPrefixList != null)
+					if (dfk != null)
 					{
-						showDocHandIconPrefixList(xppPrePostArgs);
+						dfk(xppPrePostArgs);
 					}
 				}
 
@@ -543,11 +543,11 @@ namespace Dynamics.AX.Application
 					result = imageReference.pack();
 				}
 
-				if (showDocHandIconSuffixList != null)
+				if (dfl != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					showDocHandIconSuffixList(xppPrePostArgs);
+					dfl(xppPrePostArgs);
 					result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -573,16 +573,16 @@ namespace Dynamics.AX.Application
 			Stack<int> stackObject = null;
 			try
 			{
-				stackObject = chainStackEnter("getOfferAmounts");
+				stackObject = dle("getOfferAmounts");
 				stackObject.Push(0);
-				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.invokeGetOfferAmounts(this);
+				return RALRANORWorkerOffer.RALRANORWorkerOfferCoCHelper.frs(this);
 			}
 			finally
 			{
 				stackObject.Pop();
 				if (stackObject.Count <= 0)
 				{
-					chainStackRelease("getOfferAmounts");
+					dlf("getOfferAmounts");
 				}
 			}
 		}
@@ -599,12 +599,12 @@ namespace Dynamics.AX.Application
 			try
 			{
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:RALRANORWorkerOffer.getOfferAmounts", 1, "Brivanor");
-				if (getOfferAmountsPrefixList != null || getOfferAmountsSuffixList != null)
+				if (dfm != null || dfn != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (getOfferAmountsPrefixList != null)
+					if (dfm != null)
 					{
-						getOfferAmountsPrefixList(xppPrePostArgs);
+						dfm(xppPrePostArgs);
 					}
 				}
 
@@ -640,11 +640,11 @@ namespace Dynamics.AX.Application
 				}
 
 				result = new object[] { earningAmount, deductionAmount };
-				if (getOfferAmountsSuffixList != null)
+				if (dfn != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					getOfferAmountsSuffixList(xppPrePostArgs);
+					dfn(xppPrePostArgs);
 					result = CastHelper.ObjectToContainer(xppPrePostArgs.getReturnValue());
 				}
 			}

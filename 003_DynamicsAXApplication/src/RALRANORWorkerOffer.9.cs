@@ -101,12 +101,12 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.checkBudget", 1, "Brivanor");
 
-                if (checkBudget_Event_1 != null || checkBudget_Event_2 != null)
+                if (dfo != null || dfp != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (checkBudget_Event_1 != null)
+                    if (dfo != null)
                     {
-                        checkBudget_Event_1(args);
+                        dfo(args);
                     }
                 }
                 #endregion Pre Event
@@ -132,11 +132,11 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (checkBudget_Event_2 != null)
+                if (dfp != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(publishResult);
-                    checkBudget_Event_2(args);
+                    dfp(args);
                     publishResult = CastHelper.ToBoolean(args.getReturnValue());
                 }
                 #endregion Post Event
@@ -168,18 +168,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("checkBudget");
+                iterators = this.dle("checkBudget");
                 iterators.Push(0);
                 try
                 {
-                    return RALRANORWorkerOfferCoCHelper.checkBudgetBase(this);
+                    return RALRANORWorkerOfferCoCHelper.frt(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("checkBudget");
+                        this.dlf("checkBudget");
                     }
                 }
             }
@@ -202,12 +202,12 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.citizenship", 1, "Brivanor");
 
-                if (citizenship_Event_1 != null || citizenship_Event_2 != null)
+                if (dfq != null || dfr != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (citizenship_Event_1 != null)
+                    if (dfq != null)
                     {
-                        citizenship_Event_1(args);
+                        dfq(args);
                     }
                 }
                 #endregion Pre Event
@@ -221,11 +221,11 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (citizenship_Event_2 != null)
+                if (dfr != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(publishResult);
-                    citizenship_Event_2(args);
+                    dfr(args);
                     publishResult = CastHelper.ObjectToString(args.getReturnValue());
                 }
                 #endregion Post Event
@@ -254,18 +254,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("citizenship");
+                iterators = this.dle("citizenship");
                 iterators.Push(0);
                 try
                 {
-                    return RALRANORWorkerOfferCoCHelper.citizenshipBase(this);
+                    return RALRANORWorkerOfferCoCHelper.fru(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("citizenship");
+                        this.dlf("citizenship");
                     }
                 }
             }
@@ -288,12 +288,12 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.GetCreatedWorker", 1, "Brivanor");
 
-                if (GetCreatedWorker_Event_1 != null || GetCreatedWorker_Event_2 != null)
+                if (dfs != null || dft != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (GetCreatedWorker_Event_1 != null)
+                    if (dfs != null)
                     {
-                        GetCreatedWorker_Event_1(args);
+                        dfs(args);
                     }
                 }
                 #endregion Pre Event
@@ -309,11 +309,11 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (GetCreatedWorker_Event_2 != null)
+                if (dft != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(publishResult);
-                    GetCreatedWorker_Event_2(args);
+                    dft(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     // When a post handler returns nothing, or a plain Common, the result becomes
                     // an empty worker buffer with a null cursor, not the worker found above.
@@ -353,18 +353,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("GetCreatedWorker");
+                iterators = this.dle("GetCreatedWorker");
                 iterators.Push(0);
                 try
                 {
-                    return RALRANORWorkerOfferCoCHelper.GetCreatedWorkerBase(this);
+                    return RALRANORWorkerOfferCoCHelper.CoC_GetCreatedWorker(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("GetCreatedWorker");
+                        this.dlf("GetCreatedWorker");
                     }
                 }
             }
@@ -387,13 +387,13 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.getWorker", 1, "Brivanor");
 
-                if (getWorker_Event_1 != null || getWorker_Event_2 != null)
+                if (dfu != null || dfv != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (getWorker_Event_1 != null)
+                    if (dfu != null)
                     {
                         args.addArg(@"_recId", _recId);
-                        getWorker_Event_1(args);
+                        dfu(args);
                         // A pre-event handler may replace the RecId before the lookup runs.
                         _recId = CastHelper.ObjectToInt64(args.getArg("_recId"));
                     }
@@ -408,12 +408,12 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (getWorker_Event_2 != null)
+                if (dfv != null)
                 {
                     args.setArg(@"_recId", _recId);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(publishResult);
-                    getWorker_Event_2(args);
+                    dfv(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -451,18 +451,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("getWorker");
+                iterators = this.dle("getWorker");
                 iterators.Push(0);
                 try
                 {
-                    return RALRANORWorkerOfferCoCHelper.getWorkerBase(this, _recId);
+                    return RALRANORWorkerOfferCoCHelper.CoC_getWorker(this, _recId);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("getWorker");
+                        this.dlf("getWorker");
                     }
                 }
             }
@@ -485,12 +485,12 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.getWorkflowWorkItemForCurrentUser", 1, "Brivanor");
 
-                if (getWorkflowWorkItemForCurrentUser_Event_1 != null || getWorkflowWorkItemForCurrentUser_Event_2 != null)
+                if (dfw != null || dfx != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (getWorkflowWorkItemForCurrentUser_Event_1 != null)
+                    if (dfw != null)
                     {
-                        getWorkflowWorkItemForCurrentUser_Event_1(args);
+                        dfw(args);
                     }
                 }
                 #endregion Pre Event
@@ -514,11 +514,11 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (getWorkflowWorkItemForCurrentUser_Event_2 != null)
+                if (dfx != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(publishResult);
-                    getWorkflowWorkItemForCurrentUser_Event_2(args);
+                    dfx(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
@@ -556,18 +556,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("getWorkflowWorkItemForCurrentUser");
+                iterators = this.dle("getWorkflowWorkItemForCurrentUser");
                 iterators.Push(0);
                 try
                 {
-                    return RALRANORWorkerOfferCoCHelper.getWorkflowWorkItemForCurrentUserBase(this);
+                    return RALRANORWorkerOfferCoCHelper.CoC_getWorkflowWorkItemForCurrentUser(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("getWorkflowWorkItemForCurrentUser");
+                        this.dlf("getWorkflowWorkItemForCurrentUser");
                     }
                 }
             }
@@ -590,12 +590,12 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.grossSal", 1, "Brivanor");
 
-                if (grossSal_Event_1 != null || grossSal_Event_2 != null)
+                if (dfy != null || dfz != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (grossSal_Event_1 != null)
+                    if (dfy != null)
                     {
-                        grossSal_Event_1(args);
+                        dfy(args);
                     }
                 }
                 #endregion Pre Event
@@ -626,11 +626,11 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (grossSal_Event_2 != null)
+                if (dfz != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(publishResult);
-                    grossSal_Event_2(args);
+                    dfz(args);
                     publishResult = CastHelper.ObjectToReal(args.getReturnValue());
                 }
                 #endregion Post Event
@@ -659,18 +659,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("grossSal");
+                iterators = this.dle("grossSal");
                 iterators.Push(0);
                 try
                 {
-                    return RALRANORWorkerOfferCoCHelper.grossSalBase(this);
+                    return RALRANORWorkerOfferCoCHelper.CoC_grossSal(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("grossSal");
+                        this.dlf("grossSal");
                     }
                 }
             }
@@ -693,12 +693,12 @@ namespace Dynamics.AX.Application
                 #region Pre Event
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:RALRANORWorkerOffer.initValue", 1, "Brivanor");
 
-                if (initValue_Event_1 != null || initValue_Event_2 != null)
+                if (dga != null || dgb != null)
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (initValue_Event_1 != null)
+                    if (dga != null)
                     {
-                        initValue_Event_1(args);
+                        dga(args);
                     }
                 }
                 #endregion Pre Event
@@ -719,10 +719,10 @@ namespace Dynamics.AX.Application
                 #endregion Body
 
                 #region Post Event
-                if (initValue_Event_2 != null)
+                if (dgb != null)
                 {
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    initValue_Event_2(args);
+                    dgb(args);
                 }
                 #endregion Post Event
             }
@@ -749,18 +749,18 @@ namespace Dynamics.AX.Application
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("initValue");
+                iterators = this.dle("initValue");
                 iterators.Push(0);
                 try
                 {
-                    RALRANORWorkerOfferCoCHelper.initValueBase(this);
+                    RALRANORWorkerOfferCoCHelper.CoC_initValue(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("initValue");
+                        this.dlf("initValue");
                     }
                 }
             }
@@ -774,23 +774,23 @@ namespace Dynamics.AX.Application
             var activeHandlers = RALRANORWorkerOfferCoCHelper.insertList;
             if (activeHandlers.Count <= 0)
             {
-                DynamicsAXApplicationRALRANORWorkerOfferinsert();
+                dka();
             }
             else
             {
                 Stack<int> iterators;
-                iterators = this.GetIteratorState("insert");
+                iterators = this.dle("insert");
                 iterators.Push(0);
                 try
                 {
-                    RALRANORWorkerOfferCoCHelper.insertBase(this);
+                    RALRANORWorkerOfferCoCHelper.CoC_insert(this);
                 }
                 finally
                 {
                     iterators.Pop();
                     if (iterators.Count <= 0)
                     {
-                        this.RemoveIteratorState("insert");
+                        this.dlf("insert");
                     }
                 }
             }

@@ -164,5 +164,67 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 909), _value);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCallMode()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 910));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCallMode(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 910), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> GetFindBenefitPayLineAmountCurrPendingRetryCount()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 911));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void SetFindBenefitPayLineAmountCurrPendingRetryCount(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 911), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> GetGetLineAmountCurrPendingRetryCount()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 912));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void SetGetLineAmountCurrPendingRetryCount(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycleWorkers).TypeHandle.Value, 912), _value);
+        }
+
+        public static System.Collections.Generic.Stack<int> ExistForSamePeriodGetCurrentExecutionInfo() => fpw();
+
+        public static System.Collections.Generic.Stack<int> findGetCurrentExecutionInfo() => fpy();
+
+        public static System.Collections.Generic.Stack<int> findRecIdGetCurrentExecutionInfo() => getFindRecIdRecursionStack();
+
+        public static System.Collections.Generic.Stack<int> totalDeductionGetCurrentExecutionInfo() => fqe();
+
+        public static System.Collections.Generic.Stack<int> totalDeductionCurGetCurrentExecutionInfo() => getCallMode();
+
+        public static System.Collections.Generic.Stack<int> totalEarningGetCurrentExecutionInfo() => getTotalEarningRecursionStack();
+
+        public static System.Collections.Generic.Stack<int> totalEarningCurGetCurrentExecutionInfo() => fqg();
+
+        public static System.Collections.Generic.Stack<int> static_GetLast_ExistForPCLDate() => fpu();
+
+        public static System.Collections.Generic.Stack<int> static_GetLast_ExistForPayCycle() => fps();
+
+        public static System.Collections.Generic.Stack<int> static_GetLast_findBenefitPayLineAmountCurr() => GetFindBenefitPayLineAmountCurrPendingRetryCount();
+
+        public static System.Collections.Generic.Stack<int> static_GetLast_getLineAmountCurr() => GetGetLineAmountCurrPendingRetryCount();
+
+        private System.Collections.Generic.Stack<int> getRecursionCheckStack(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private void releaseRecursionCheckStack(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
     }
 }

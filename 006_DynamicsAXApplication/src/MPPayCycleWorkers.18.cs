@@ -584,6 +584,64 @@ namespace Dynamics.AX.Application
             return;
         }
 
+        private Stack<int> fpk(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> GetLast(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> GetCurrentExecutionInfo(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> CoCPrologue(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> pushCoCFrame(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> getCallStack(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> GetCoCMethodStack(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private Stack<int> GetMethodPendingRetryCount(string fromEvent) => this.getChainOfCommandStack(fromEvent);
+
+        private void fpl(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private void CoCEpilogue(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private void popCoCFrame(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private void removeCallStack(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private void releaseChainOfCommandStack(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private void ReleaseCoCMethodStack(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private void RemoveMethodPendingRetryCount(string fromEvent) => this.removeChainOfCommandStack(fromEvent);
+
+        private bool IsSalaryCalculationMandatoryForOnBoardChecklist_BaseBody() => this.IsSalaryCalculationMandatoryForOnBoardChecklist_OriginalImplementation();
+
+        private bool checkAdvanceSalaryLeaveReturn_BaseBody() => this.checkAdvanceSalaryLeaveReturnImpl();
+
+        private decimal dispCTC_Net_BaseBody() => this.dispCTC_Net_Extension();
+
+        private decimal getPrevMonthNetSalary_BaseBody() => this.getPrevMonthNetSalaryOrig();
+
+        private MPPayCycleWorkers getRefDatePaycycleWorkerRecord_BaseBody(Date _refDate) => this.getRefDatePaycycleWorkerRecord_orig(_refDate);
+
+        private void initValueStatic() => this.initValueCore();
+
+        private void recalculateDetails_BaseBody() => this.recalculateDetailsImpl();
+
+        private void setRoundingOffStatic() => this.setRoundingOffCore();
+
+        private object[] showDocHandIcon_BaseBody() => this.showDocHandIcon_orig();
+
+        private static bool static_ExistForPCLDate_BaseBody(Microsoft.Dynamics.Ax.Xpp.AxShared.Date asOfDate, long worker) => MPPayCycleWorkers.ExistForPCLDate_Extension(asOfDate, worker);
+
+        private int updateTotalDays_BaseBody() => this.updateTotalDaysImpl();
+
+        private bool validateFieldValue_BaseBody(string _fieldName, int _arrayIndex, bool _useDefaultArrayIndex) => this.validateFieldValueOrig(_fieldName, _arrayIndex, _useDefaultArrayIndex);
+
+        private bool validateField_BaseBody(int _fieldIdToCheck) => this.validateFieldOrig(_fieldIdToCheck);
+
+        private decimal voucherBal_BaseBody() => this.voucherBal_Extension();
+
         [SpecialName]
         public static Stack<int> getSessionStack1()
         {

@@ -877,5 +877,97 @@ namespace Dynamics.AX.Application
 		public delegate void agy(MPPayCycleWorkers _instance);
 		public delegate bool agm(Date _date, long _recId);
 		public delegate bool agl(string _id, long _recId, bool _flag);
+
+        // Runners under the names the wrappers call: each passes on to the runner of the wrapped method.
+        public partial class MPPayCycleWorkersCoCHelper
+        {
+            public static object[] BudgetStateIcon_CoC(MPPayCycleWorkers instance) => BudgetStateIcon(instance);
+
+            public static System.Boolean COC_1_invoke_IsSalaryCalculationMandatoryForOnBoardChecklist(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => IsSalaryCalculationMandatoryForOnBoardChecklist(instance);
+
+            public static System.Boolean COC_1_invoke_checkMandatoryLeaveReturn(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => checkMandatoryLeaveReturn(instance);
+
+            public static void CalculateDetails_CoC(MPPayCycleWorkers instance, decimal arg0, bool exception) => CalculateDetails(instance, arg0, exception);
+
+            public static object[] GetPenaltyCutOffDates_CoC(MPPayCycleWorkers instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0, bool arg1, string arg2, long arg3, long arg4, bool exception, bool secondFlag, bool thirdFlag) => GetPenaltyCutOffDates(instance, arg0, arg1, arg2, arg3, arg4, exception, secondFlag, thirdFlag);
+
+            public static System.Boolean ValidateWorkerNext(global::Dynamics.AX.Application.MPPayCycleWorkers instance, System.Boolean _bypassDateCheck, System.Boolean chain_bypass) => ValidateWorker(instance, _bypassDateCheck, chain_bypass);
+
+            public static System.Boolean callCheckAdvanceSalaryLeaveReturn(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => checkAdvanceSalaryLeaveReturn(instance);
+
+            public static System.Boolean callValidateWrite(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => validateWrite(instance);
+
+            public static MPPayCycleWorkers findRecIdChain(MPPayCycleWorkers instance, long arg0, bool arg1, bool _forupdate) => findRecId(instance, arg0, arg1, _forupdate);
+
+            public static System.Decimal getPrevMonthNetSalaryNext(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => getPrevMonthNetSalary(instance);
+
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date invokeNextForQueuedExtension(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => getAdvLeaveReturnWithPendingPaycycles(instance);
+
+            public static void jjx(MPPayCycleWorkers instance) => delete(instance);
+
+            public static void jjy(MPPayCycleWorkers instance) => DeleteDetails(instance);
+
+            public static void jjz(MPPayCycleWorkers instance) => resetTotals(instance);
+
+            public static NoYes jka(MPPayCycleWorkers instance) => fullyPaid(instance);
+
+            public static void jkb(MPPayCycleWorkers instance) => insert(instance);
+
+            public static void jkc(MPPayCycleWorkers instance, int newField) => modifiedField(instance, newField);
+
+            public static MPPayCycles jkd(MPPayCycleWorkers instance, bool _update, bool exception) => MPPaycycles(instance, _update, exception);
+
+            public static System.String jke(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => name(instance);
+
+            public static void jkf(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => recalculateDetails(instance);
+
+            public static System.Int32 jkg(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => updateTotalDays(instance);
+
+            public static Microsoft.Dynamics.Ax.Xpp.AxShared.Date jkt(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => getAdvanceSalaryNonLeaveReturnDate(instance);
+
+            public static System.Decimal jkw(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => voucherBal(instance);
+
+            public static System.Decimal jkx(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => dispCTC_Net(instance);
+
+            public static void jky(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => write(instance);
+
+            public static System.Boolean jkz(global::Dynamics.AX.Application.MPPayCycleWorkers instance, System.String _personnelNumber, System.Int64 _paycycle, System.Boolean _employmentHistSub, System.Boolean chain_bypass) => ExistForPayCycle(instance, _personnelNumber, _paycycle, _employmentHistSub, chain_bypass);
+
+            public static System.Boolean jla(global::Dynamics.AX.Application.MPPayCycleWorkers instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _refDate, System.Int64 _PCL) => ExistForPCLDate(instance, _refDate, _PCL);
+
+            public static string jlb(MPPayCycleWorkers instance, MPPayCycles arg0, long arg1) => ExistForSamePeriod(instance, arg0, arg1);
+
+            public static MPPayCycleWorkers jlc(MPPayCycleWorkers instance, string arg0, long arg1, bool arg2, bool _forupdate) => find(instance, arg0, arg1, arg2, _forupdate);
+
+            public static decimal jlg(MPPayCycleWorkers instance, long arg0, string arg1) => totalDeduction(instance, arg0, arg1);
+
+            public static decimal jlh(MPPayCycleWorkers instance, long arg0, string arg1, Date arg2, bool generateExchangeEntries) => totalEarningCur(instance, arg0, arg1, arg2, generateExchangeEntries);
+
+            public static bool jlj(MPPayCycleWorkers instance, bool hasNonRecurrentAccruals, bool generateExchangeEntries) => checkEoSAccraulCalculation(instance, hasNonRecurrentAccruals, generateExchangeEntries);
+
+            public static bool jlk(MPPayCycleWorkers instance, MPPayCycles _paycycle, bool _chainFlag) => validateDelete(instance, _paycycle, _chainFlag);
+
+            public static void jll(MPPayCycleWorkers instance) => initValue(instance);
+
+            public static void jlm(MPPayCycleWorkers instance) => setRoundingOff(instance);
+
+            public static decimal totalEarningChain(MPPayCycleWorkers instance, long arg0, string arg1) => totalEarning(instance, arg0, arg1);
+
+            public static void updateChain(MPPayCycleWorkers instance) => update(instance);
+
+            public static System.Decimal useFindBenefitPayLineAmountCurrList(global::Dynamics.AX.Application.MPPayCycleWorkers instance, System.Int64 arg0, System.String arg1) => findBenefitPayLineAmountCurr(instance, arg0, arg1);
+
+            public static System.Decimal useGetLineAmountCurrList(global::Dynamics.AX.Application.MPPayCycleWorkers instance, System.Int64 arg0, MPTransactionTypeAll arg1, System.String arg2) => getLineAmountCurr(instance, arg0, arg1, arg2);
+
+            public static global::Dynamics.AX.Application.MPPayCycleWorkers useGetRefDatePaycycleWorkerRecordList(global::Dynamics.AX.Application.MPPayCycleWorkers instance, Microsoft.Dynamics.Ax.Xpp.AxShared.Date arg0) => getRefDatePaycycleWorkerRecord(instance, arg0);
+
+            public static System.Object[] useShowDocHandIconList(global::Dynamics.AX.Application.MPPayCycleWorkers instance) => showDocHandIcon(instance);
+
+            public static void useUpdateTotalsList(global::Dynamics.AX.Application.MPPayCycleWorkers instance, bool arg0, System.Int64 arg1, System.Boolean chain_bypass0, System.Boolean chain_bypass1) => updateTotals(instance, arg0, arg1, chain_bypass0, chain_bypass1);
+
+            public static System.Boolean validateFieldNext(global::Dynamics.AX.Application.MPPayCycleWorkers instance, System.Int32 arg0) => validateField(instance, arg0);
+
+            public static System.Boolean validateFieldValueNext(global::Dynamics.AX.Application.MPPayCycleWorkers instance, System.String arg0, System.Int32 arg1, System.Boolean chain_bypass) => validateFieldValue(instance, arg0, arg1, chain_bypass);
+        }
 	}
 }

@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.nameDelegate nameLocalDelegate = nameList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afq nameLocalDelegate = nameList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.recalculateDetailsDelegate recalculateDetailsLocalDelegate = recalculateDetailsList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afr recalculateDetailsLocalDelegate = recalculateDetailsList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.updateTotalDaysDelegate updateTotalDaysLocalDelegate = updateTotalDaysList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afs updateTotalDaysLocalDelegate = updateTotalDaysList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.showDocHandIconDelegate showDocHandIconLocalDelegate = showDocHandIconList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.aft showDocHandIconLocalDelegate = showDocHandIconList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.updateTotalsDelegate updateTotalsLocalDelegate = updateTotalsList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afu updateTotalsLocalDelegate = updateTotalsList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             bool nth_arg0 = arg0;
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
                     // to match; the item at the current index always runs.
                     if (((integer = tmp.Peek()) < findBenefitPayLineAmountCurrList.Count))
                     {
-                        Dynamics.AX.Application.MPPayCycleWorkers.findBenefitPayLineAmountCurrDelegate findBenefitPayLineAmountCurrLocalDelegate = findBenefitPayLineAmountCurrList[integer];
+                        Dynamics.AX.Application.MPPayCycleWorkers.afv findBenefitPayLineAmountCurrLocalDelegate = findBenefitPayLineAmountCurrList[integer];
                         
                         System.Int64 nth_arg0 = arg0;
                         System.String nth_arg1 = arg1;
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
                     // No type filter: the extension at the top index is taken as it stands.
                     if (((integer = tmp.Peek()) < getLineAmountCurrList.Count))
                     {
-                        Dynamics.AX.Application.MPPayCycleWorkers.getLineAmountCurrDelegate getLineAmountCurrLocalDelegate = getLineAmountCurrList[integer];
+                        Dynamics.AX.Application.MPPayCycleWorkers.afw getLineAmountCurrLocalDelegate = getLineAmountCurrList[integer];
                         
                         System.Int64 nth_arg0 = arg0;
                         MPTransactionTypeAll nth_arg1 = arg1;
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.getRefDatePaycycleWorkerRecordDelegate getRefDatePaycycleWorkerRecordLocalDelegate = getRefDatePaycycleWorkerRecordList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afx getRefDatePaycycleWorkerRecordLocalDelegate = getRefDatePaycycleWorkerRecordList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             Microsoft.Dynamics.Ax.Xpp.AxShared.Date nth_arg0 = arg0;
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.getPrevMonthNetSalaryDelegate getPrevMonthNetSalaryLocalDelegate = getPrevMonthNetSalaryList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afy getPrevMonthNetSalaryLocalDelegate = getPrevMonthNetSalaryList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.validateFieldDelegate validateFieldLocalDelegate = validateFieldList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.afz validateFieldLocalDelegate = validateFieldList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Int32 nth_arg0 = arg0;
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.validateFieldValueDelegate validateFieldValueLocalDelegate = validateFieldValueList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.aga validateFieldValueLocalDelegate = validateFieldValueList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.String nth_arg0 = arg0;
@@ -564,7 +564,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.ValidateWorkerDelegate ValidateWorkerLocalDelegate = ValidateWorkerList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agb ValidateWorkerLocalDelegate = ValidateWorkerList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Boolean nth__bypassDateCheck = _bypassDateCheck;
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.IsSalaryCalculationMandatoryForOnBoardChecklistDelegate IsSalaryCalculationMandatoryForOnBoardChecklistLocalDelegate = IsSalaryCalculationMandatoryForOnBoardChecklistList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agc IsSalaryCalculationMandatoryForOnBoardChecklistLocalDelegate = IsSalaryCalculationMandatoryForOnBoardChecklistList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -655,7 +655,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.checkMandatoryLeaveReturnDelegate checkMandatoryLeaveReturnLocalDelegate = checkMandatoryLeaveReturnList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agd checkMandatoryLeaveReturnLocalDelegate = checkMandatoryLeaveReturnList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.getAdvLeaveReturnWithPendingPaycyclesDelegate getAdvLeaveReturnWithPendingPaycyclesLocalDelegate = getAdvLeaveReturnWithPendingPaycyclesList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.age getAdvLeaveReturnWithPendingPaycyclesLocalDelegate = getAdvLeaveReturnWithPendingPaycyclesList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.getAdvanceSalaryNonLeaveReturnDateDelegate getAdvanceSalaryNonLeaveReturnDateLocalDelegate = getAdvanceSalaryNonLeaveReturnDateList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agf getAdvanceSalaryNonLeaveReturnDateLocalDelegate = getAdvanceSalaryNonLeaveReturnDateList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -787,7 +787,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.checkAdvanceSalaryLeaveReturnDelegate checkAdvanceSalaryLeaveReturnLocalDelegate = checkAdvanceSalaryLeaveReturnList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agg checkAdvanceSalaryLeaveReturnLocalDelegate = checkAdvanceSalaryLeaveReturnList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.validateWriteDelegate validateWriteLocalDelegate = validateWriteList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agh validateWriteLocalDelegate = validateWriteList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -877,7 +877,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.voucherBalDelegate voucherBalLocalDelegate = voucherBalList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agi voucherBalLocalDelegate = voucherBalList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -921,7 +921,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.dispCTC_NetDelegate dispCTC_NetLocalDelegate = dispCTC_NetList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agj dispCTC_NetLocalDelegate = dispCTC_NetList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -970,7 +970,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            Dynamics.AX.Application.MPPayCycleWorkers.writeDelegate writeLocalDelegate = writeList[integer];
+                            Dynamics.AX.Application.MPPayCycleWorkers.agk writeLocalDelegate = writeList[integer];
                             
                             global::Dynamics.AX.Application.MPPayCycleWorkers nth_instance = instance;
                             System.Collections.Generic.Stack<int> thischainItemvar = tmp;
@@ -1008,7 +1008,7 @@ namespace Dynamics.AX.Application
                     // No type filter for a static method; the item at the top index runs.
                     if (((integer = tmp.Peek()) < ExistForPayCycleList.Count))
                     {
-                        Dynamics.AX.Application.MPPayCycleWorkers.ExistForPayCycleDelegate ExistForPayCycleLocalDelegate = ExistForPayCycleList[integer];
+                        Dynamics.AX.Application.MPPayCycleWorkers.agl ExistForPayCycleLocalDelegate = ExistForPayCycleList[integer];
                         
                         System.String nth__personnelNumber = _personnelNumber;
                         System.Int64 nth__paycycle = _paycycle;
@@ -1044,7 +1044,7 @@ namespace Dynamics.AX.Application
                     // The extension at the current index runs without any type check.
                     if (((integer = tmp.Peek()) < ExistForPCLDateList.Count))
                     {
-                        Dynamics.AX.Application.MPPayCycleWorkers.ExistForPCLDateDelegate ExistForPCLDateLocalDelegate = ExistForPCLDateList[integer];
+                        Dynamics.AX.Application.MPPayCycleWorkers.agm ExistForPCLDateLocalDelegate = ExistForPCLDateList[integer];
                         
                         Microsoft.Dynamics.Ax.Xpp.AxShared.Date nth__refDate = _refDate;
                         System.Int64 nth__PCL = _PCL;

@@ -997,5 +997,57 @@ namespace Dynamics.AX.Application
             }
 
         }
+
+        // Runners under the names the wrappers call: each passes on to the runner of the wrapped method.
+        public partial class MPPayCyclesCoCHelper
+        {
+            public static bool callCheckUnpaidNonAccrualPayCycleLineChain(Dynamics.AX.Application.MPPayCycles instance, long _currentPayCycleId, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _endDate, bool _alwaysProcessAccrual, bool _calledFromOld) => checkUnpaidNonAccrualPayCycleLine(instance, _currentPayCycleId, _endDate, _alwaysProcessAccrual, _calledFromOld);
+
+            public static object[] callGetUnpostedPayCycleAmountChain(Dynamics.AX.Application.MPPayCycles instance, long _payCycleId, Dynamics.AX.Application.MPTransactionTypeAll _transTypeToPost, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _date, bool _updateRecords, bool _otherCompany) => getUnpostedPayCycleAmount(instance, _payCycleId, _transTypeToPost, _date, _updateRecords, _otherCompany);
+
+            public static string jrh(Dynamics.AX.Application.MPPayCycles instance) => PaygroupDescription(instance);
+
+            public static Dynamics.AX.Application.PayrollPayPeriod jri(Dynamics.AX.Application.MPPayCycles instance, bool _calledFromMainPayPeriod, bool _fixed) => PayrollPayPeriod(instance, _calledFromMainPayPeriod, _fixed);
+
+            public static void jrj(Dynamics.AX.Application.MPPayCycles instance) => setDates(instance);
+
+            public static bool jrk(Dynamics.AX.Application.MPPayCycles instance) => validateWrite(instance);
+
+            public static NoYes jrl(Dynamics.AX.Application.MPPayCycles instance, bool batchMode, NoYes batchUpdate) => processInBatchEdit(instance, batchMode, batchUpdate);
+
+            public static Dynamics.AX.Application.MPPayCycles jrm(Dynamics.AX.Application.MPPayCycles instance, string _PaygroupId, bool _forupdate, bool _recVersion) => find(instance, _PaygroupId, _forupdate, _recVersion);
+
+            public static Dynamics.AX.Application.MPPayCycles jrn(Dynamics.AX.Application.MPPayCycles instance, long _findRecId, bool _forupdate, bool _recVersion) => findSourceDocumentHeader(instance, _findRecId, _forupdate, _recVersion);
+
+            public static int jrv(Dynamics.AX.Application.MPPayCycles instance) => getPaygroupWorkerCount(instance);
+
+            public static int jrw(Dynamics.AX.Application.MPPayCycles instance) => getWorkersinMessageLogCount(instance);
+
+            public static bool jrx(Dynamics.AX.Application.MPPayCycles instance) => showSubPayGroup(instance);
+
+            public static decimal jry(Dynamics.AX.Application.MPPayCycles instance, string _fieldToSum, long _currentPayCycleId, Dynamics.AX.Application.MPTransactionTypeAll _transTypeToPost, bool _creditsOnly, bool _debitsOnly) => getUnpostedPayCycleAmountExceptCurrentPay(instance, _fieldToSum, _currentPayCycleId, _transTypeToPost, _creditsOnly, _debitsOnly);
+
+            public static bool jsb(Dynamics.AX.Application.MPPayCycles instance) => hasSubPayGroup(instance);
+
+            public static decimal netTotalCurrDynamicsCop(Dynamics.AX.Application.MPPayCycles instance) => netTotalCurr(instance);
+
+            public static decimal netTotalDynamicsCop(Dynamics.AX.Application.MPPayCycles instance) => netTotal(instance);
+
+            public static int numOfWorkersDynamicsCop(Dynamics.AX.Application.MPPayCycles instance) => numOfWorkers(instance);
+
+            public static decimal grossAccrualDynamicsCop(MPPayCycles instance) => grossAccrual(instance);
+
+            public static decimal grossCTCDynamicsCop(MPPayCycles instance) => grossCTC(instance);
+
+            public static decimal grossTotalCurrDynamicsCop(MPPayCycles instance) => grossTotalCurr(instance);
+
+            public static decimal grossTotalDynamicsCop(MPPayCycles instance) => grossTotal(instance);
+
+            public static void insertDynamicsCop(MPPayCycles instance) => insert(instance);
+
+            public static object[] jqq(MPPayCycles instance) => BudgetStateIcon(instance);
+
+            public static void modifiedFieldDynamicsCop(MPPayCycles instance, int _fieldId) => modifiedField(instance, _fieldId);
+        }
 	}
 }

@@ -409,5 +409,45 @@ namespace Dynamics.AX.Application
             // Keeps the caller's verbose flag because defaults are not applied.
             return getUnpostedPayCycleAmount(_worker, _transType, _refDate, _verbose, false);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> gss()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 904));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void gst(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 904), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getCheckUnpaidNonAccrualPayCycleLineCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 905));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setCheckUnpaidNonAccrualPayCycleLineCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 905), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getGetUnpostedPayCycleAmountCallStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 906));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setGetUnpostedPayCycleAmountCallStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPPayCycles).TypeHandle.Value, 906), _value);
+        }
+
+        public static System.Collections.Generic.Stack<int> gsw() => getCheckUnpaidNonAccrualPayCycleLineCallStack();
+
+        public static System.Collections.Generic.Stack<int> gsy() => getGetUnpostedPayCycleAmountCallStack();
     }
 }

@@ -420,6 +420,52 @@ namespace Dynamics.AX.Application
             this.gqy.Remove(methodName);
         }
 
+        private System.Collections.Generic.Stack<System.Int32> gsm(System.String methodName) => this.localMethodDelegateStack(methodName);
+
+        private void gsn(System.String methodName) => this.popLocalMethodDelegateIdStack(methodName);
+
+        private System.Collections.Generic.Stack<System.Int32> MyCoCHandlers(System.String methodName) => this.localMethodDelegateStack(methodName);
+
+        private System.Collections.Generic.Stack<System.Int32> enterChainOfCommand(System.String methodName) => this.localMethodDelegateStack(methodName);
+
+        private void leaveChainOfCommand(System.String methodName) => this.popLocalMethodDelegateIdStack(methodName);
+
+        private System.Collections.Generic.Stack<System.Int32> XppKernelCoCStackCollection(System.String methodName) => this.localMethodDelegateStack(methodName);
+
+        private void XppKernelCallCoCAndCo4DataMethodEvents(System.String methodName) => this.popLocalMethodDelegateIdStack(methodName);
+
+        private System.Collections.Generic.Stack<System.Int32> getCallStack(System.String methodName) => this.localMethodDelegateStack(methodName);
+
+        private void removeCallStack(System.String methodName) => this.popLocalMethodDelegateIdStack(methodName);
+
+        private object[] BaseBudgetStateIcon() => this.gqz();
+
+        private ErrorTolerance BasebudgetStatus() => this.budgetStatus_orig();
+
+        private bool BasecanPost() => this.canPost_orig();
+
+        private bool BasecanRev() => this.canRev_orig();
+
+        private void BasecheckBudget() => this.checkBudget_orig();
+
+        private void Basedelete() => this.delete_orig();
+
+        private Microsoft.Dynamics.Ax.Xpp.NoYes BasefullyPaid() => this.fullyPaid_Original();
+
+        private MPPayCycleLines BasegetAnyPaidLine() => this.getAnyPaidLine_Original();
+
+        private decimal BasegrossAccrual() => this.grossAccrualDynamicsCop();
+
+        private decimal BasegrossCTC() => this.grossCTCDynamicsCop();
+
+        private decimal BasegrossTotal() => this.grossTotalDynamicsCop();
+
+        private decimal BasegrossTotalCurr() => this.grossTotalCurrDynamicsCop();
+
+        private void Baseinsert() => this.insertDynamicsCop();
+
+        private void BasemodifiedField(int _fieldId) => this.modifiedFieldDynamicsCop(_fieldId);
+
         [System.Runtime.CompilerServices.SpecialName]
         public static System.Collections.Generic.Stack<System.Int32> getDelegateMethodIdStack1()
         {

@@ -169,6 +169,60 @@ namespace Dynamics.AX.Application {
             this.gls.Remove(methodName);
         }
 
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> gls;
+
+        private System.Collections.Generic.Stack<int> gns(string methodName) => this.getMethodCallStack(methodName);
+
+        private void gnt(string methodName) => this.removeMethodCallStack(methodName);
+
+        private System.Collections.Generic.Stack<int> getCoCStack(string methodName) => this.getMethodCallStack(methodName);
+
+        private void removeCoCStack(string methodName) => this.removeMethodCallStack(methodName);
+
+        private System.Collections.Generic.Stack<int> getNextStack(string methodName) => this.getMethodCallStack(methodName);
+
+        private string PeriodicPeriodSTrOriginal() => this.gnk();
+
+        private decimal PeriodicValueOriginal() => this.gnj();
+
+        private void calculateOtherBenefitCalculatedValuesOriginal() => this.gni();
+
+        private bool checkUserRole_RestrictedOriginal() => this.gmz();
+
+        private void deleteOriginal() => this.gnr();
+
+        private string dispNationalInsureanceCategoryOriginal() => this.dispNationalInsureanceCategoryImpl();
+
+        private string isRelatedToInsuranceOriginal() => this.isRelatedToInsuranceImpl();
+
+        private int noOfAttachmentsOriginal() => this.noOfAttachmentsImpl();
+
+        private string resolveInsuranceCategoryOriginal() => this.resolveInsuranceCategoryImpl();
+
+        private void restoreCalculatedValuesOriginal() => this.gnh();
+
+        private bool validateDeleteOriginal() => this.validateDeleteImpl();
+
+        private bool validateWriteOriginal() => this.gmy();
+
+        private System.Collections.Generic.Stack<int> getCoCOrigStack(string methodName) => this.getMethodCallStack(methodName);
+
+        private System.Collections.Generic.Stack<int> __ChainOfCommandEnter(string methodName) => this.getMethodCallStack(methodName);
+
+        private System.Collections.Generic.Stack<int> getPrincipalInvocationCount(string methodName) => this.getMethodCallStack(methodName);
+
+        private System.Collections.Generic.Stack<int> cocHelperStack(string methodName) => this.getMethodCallStack(methodName);
+
+        private System.Collections.Generic.Stack<int> GetCoCInvokedStack(string methodName) => this.getMethodCallStack(methodName);
+
+        private void releaseCoCOrigStack(string methodName) => this.removeMethodCallStack(methodName);
+
+        private void __ChainOfCommandExit(string methodName) => this.removeMethodCallStack(methodName);
+
+        private void removePrincipalInvocationCount(string methodName) => this.removeMethodCallStack(methodName);
+
+        private void removeCocHelperStack(string methodName) => this.removeMethodCallStack(methodName);
+
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
         {

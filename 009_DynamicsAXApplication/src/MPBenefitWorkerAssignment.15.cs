@@ -842,5 +842,75 @@ namespace Dynamics.AX.Application
                 return instance.validateField(_fieldId);
             }
         }
+
+        // Runners under the names the wrappers call: each passes on to the runner of the wrapped method.
+        public partial class MPBenefitWorkerAssignmentCoCHelper
+        {
+            public static MPBenefitWorkerAssignment CoC_GetWorkerBenefitsAsOfDatesList(MPBenefitWorkerAssignment instance, long _worker, string _paymentItemCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate, bool _validateRetroApprovalStatus, bool _calcCalculatedValue) => GetWorkerBenefitsAsOfDates(instance, _worker, _paymentItemCode, _fromDate, _toDate, _validateRetroApprovalStatus, _calcCalculatedValue);
+
+            public static bool CoC_ValidateGradeBenefitList(MPBenefitWorkerAssignment instance, MPGradeBenefits _benefit, long _amount, decimal _amountCur, long _beneficiaryWorkerAssignment, bool _skipCheckingAllocation, bool isEdt, bool calculateCalatedValues, bool checkOverlappingPolicy) => ValidateGradeBenefit(instance, _benefit, _amount, _amountCur, _beneficiaryWorkerAssignment, _skipCheckingAllocation, isEdt, calculateCalatedValues, checkOverlappingPolicy);
+
+            public static bool ikn(MPBenefitWorkerAssignment instance) => validateWrite(instance);
+
+            public static bool iko(MPBenefitWorkerAssignment instance) => checkUserRole_Restricted(instance);
+
+            public static bool ikp(MPBenefitWorkerAssignment instance) => validArrearTrans(instance);
+
+            public static MPBenefitWorkerAssignment ikq(MPBenefitWorkerAssignment instance, long _recId, bool _forUpdate, bool _calcCalculatedValues) => findRecId(instance, _recId, _forUpdate, _calcCalculatedValues);
+
+            public static MPBenefitWorkerAssignment ikr(MPBenefitWorkerAssignment instance, long _workerAssignment, string _paymentItemCode, bool _forUpdate, bool _calcCalculatedValues) => findWorkerBenefit(instance, _workerAssignment, _paymentItemCode, _forUpdate, _calcCalculatedValues);
+
+            public static MPBenefitWorkerAssignment iks(MPBenefitWorkerAssignment instance, long _workerAssignment, string _paymentItemCode, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _asofDate, bool _forUpdate, bool _calcCalculatedValues, bool _includeRetroApprovalCheck) => findWorkerBenefitAsofDate(instance, _workerAssignment, _paymentItemCode, _asofDate, _forUpdate, _calcCalculatedValues, _includeRetroApprovalCheck);
+
+            public static void ikw(MPBenefitWorkerAssignment instance) => restoreCalculatedValues(instance);
+
+            public static void ikx(MPBenefitWorkerAssignment instance) => calculateOtherBenefitCalculatedValues(instance);
+
+            public static decimal iky(MPBenefitWorkerAssignment instance) => PeriodicValue(instance);
+
+            public static string ikz(MPBenefitWorkerAssignment instance) => PeriodicPeriodSTr(instance);
+
+            public static bool ila(MPBenefitWorkerAssignment instance) => hasAttachment(instance);
+
+            public static int ilb(MPBenefitWorkerAssignment instance) => noOfAttachments(instance);
+
+            public static string ilc(MPBenefitWorkerAssignment instance) => dispNationalInsureanceCategory(instance);
+
+            public static string ild(MPBenefitWorkerAssignment instance) => resolveInsuranceCategory(instance);
+
+            public static string ile(MPBenefitWorkerAssignment instance) => isRelatedToInsurance(instance);
+
+            public static bool ilf(MPBenefitWorkerAssignment instance, long _workerAssignment, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate) => isBenefitRevisedForWorkerInDateRange(instance, _workerAssignment, _fromDate, _toDate);
+
+            public static void ilg(MPBenefitWorkerAssignment instance) => delete(instance);
+
+            public static bool nextCheckOverlappingPolicy(MPBenefitWorkerAssignment instance) => checkOverlappingPolicy(instance);
+
+            public static MPBenefitWorkerAssignment nextFindWorkerBenefitByNature(MPBenefitWorkerAssignment instance, long _worker, MPBenefitNature _benefitNature, bool _forUpdate, bool _calcCalculatedValues) => findWorkerBenefitByNature(instance, _worker, _benefitNature, _forUpdate, _calcCalculatedValues);
+
+            public static bool nextValidateDelete(MPBenefitWorkerAssignment instance) => validateDelete(instance);
+
+            public static decimal AnnualValue(MPBenefitWorkerAssignment instance) => iji(instance);
+
+            public static PaymSched CoC_paymSchedList(MPBenefitWorkerAssignment instance) => ikh(instance);
+
+            public static void CoC_updateContractTotalsList(MPBenefitWorkerAssignment instance) => ikj(instance);
+
+            public static void CoC_updateList(MPBenefitWorkerAssignment instance) => iki(instance);
+
+            public static bool CoC_validateFieldList(MPBenefitWorkerAssignment instance, int _fieldId) => ikk(instance, _fieldId);
+
+            public static decimal UNSAFE_SerialInvoker_GetCompanyPension(MPBenefitWorkerAssignment instance, Date _startDate, Date _endDate, decimal _surplus, Map _positionAmountMap, bool _isReducedFromGovrnt, bool _isTotWageSelection) => ijs(instance, _startDate, _endDate, _surplus, _positionAmountMap, _isReducedFromGovrnt, _isTotWageSelection);
+
+            public static decimal UNSAFE_SerialInvoker_GetWorkerPension(MPBenefitWorkerAssignment instance, Date _startDate, Date _endDate, long _wrkId, decimal _surplus, Map _positionAmountMap, long _positionId, bool _isFull, bool _isReducedFromGovrnt, bool _isTotWageSelection, bool _isPensionExclude) => ijt(instance, _startDate, _endDate, _wrkId, _surplus, _positionAmountMap, _positionId, _isFull, _isReducedFromGovrnt, _isTotWageSelection, _isPensionExclude);
+
+            public static MPGosiRanges UNSAFE_SerialInvoker_getGosiRangeSlab(MPBenefitWorkerAssignment instance, long _wrkId, Date _startDate, Date _endDate, MPBenefits _mpBenefits) => ijr(instance, _wrkId, _startDate, _endDate, _mpBenefits);
+
+            public static void initFromWorkerFunc(MPBenefitWorkerAssignment instance) => ijz(instance);
+
+            public static void insertFunc(MPBenefitWorkerAssignment instance) => ika(instance);
+
+            public static bool isEligibleForPaymentFunc(MPBenefitWorkerAssignment instance, Date _date) => ikb(instance, _date);
+        }
     }
 }

@@ -799,5 +799,49 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 904), _value);
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> getWorkerBenefitsAsOfDatesOrigStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 905));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void setWorkerBenefitsAsOfDatesOrigStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 905), _value);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static System.Collections.Generic.Stack<int> findWorkerBenefitByNatureStack()
+        {
+            return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 906));
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public static void findWorkerBenefitByNatureStack(System.Collections.Generic.Stack<int> _value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(MPBenefitWorkerAssignment).TypeHandle.Value, 906), _value);
+        }
+
+        public static System.Collections.Generic.Stack<int> GetWorkerBenefitsAsOfDatesInvokedStack() => getWorkerBenefitsAsOfDatesOrigStack();
+
+        public static System.Collections.Generic.Stack<int> findRecIdInvokedStack() => gnw();
+
+        public static System.Collections.Generic.Stack<int> findWorkerBenefitInvokedStack() => gny();
+
+        public static System.Collections.Generic.Stack<int> findWorkerBenefitAsofDateInvokedStack() => goa();
+
+        public static System.Collections.Generic.Stack<int> findWorkerBenefitByNatureInvokedStack() => findWorkerBenefitByNatureStack();
+
+        public static System.Collections.Generic.Stack<int> isBenefitRevisedForWorkerInDateRangeInvokedStack() => goe();
+
+        private static MPBenefitWorkerAssignment findRecIdOriginal(long _recId, bool _forUpdate, bool _forUpdateIsDefault) => MPBenefitWorkerAssignment.gnb(_recId, _forUpdate, _forUpdateIsDefault);
+
+        private static MPBenefitWorkerAssignment findWorkerBenefitOriginal(long worker, string benefit, bool _forUpdate, bool _forUpdateIsDefault) => MPBenefitWorkerAssignment.gnc(worker, benefit, _forUpdate, _forUpdateIsDefault);
+
+        private static MPBenefitWorkerAssignment findWorkerBenefitByNatureOriginal(long worker, MPBenefitNature benefitNature, bool _forUpdate, bool e) => MPBenefitWorkerAssignment.findWorkerBenefitByNatureImpl(worker, benefitNature, _forUpdate, e);
+
+        private static bool isBenefitRevisedForWorkerInDateRangeOriginal(long _worker, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _fromDate, Microsoft.Dynamics.Ax.Xpp.AxShared.Date _toDate) => MPBenefitWorkerAssignment.isBenefitRevisedForWorkerInDateRangeImpl(_worker, _fromDate, _toDate);
     }
 }

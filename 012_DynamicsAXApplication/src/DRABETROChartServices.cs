@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                         _fields_3.Add(_fieldId_2, 121);
                         excuseReq.AggregationList(_fields_3);
                         DRABETROExcuseRequest _excuseReq = excuseReq;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReq, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)DRABETROExcuseNature.Excuse), 18), excuseReq);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReq, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Excuse), 18), excuseReq);
                         FieldList _fields_4 = new FieldList();
                         _fields_4.Add(DRABETROExcuseRequest.__k_DepartmentName_ID, 1);
                         excuseReq.Group(_fields_4);
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                     {
                         excuseReq.Search(excuseReq.__tablehandle());
                         DRABETROExcuseRequest _excuseReqDS = excuseReq;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReqDS, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)DRABETROExcuseNature.Excuse), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_fromDate), 21), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_toDate), 17), 13), excuseReq);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReqDS, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Excuse), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_fromDate), 21), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_toDate), 17), 13), excuseReq);
                         FieldList _fields = new FieldList();
                         _fields.Add(DRABETROExcuseRequest.__k_ExcuseId_ID, 1);
                         excuseReq.Group(_fields);
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                         _fields_1.Add(_fieldId_1, 0);
                         excuseReq.AggregationList(_fields_1);
                         DRABETROExcuseRequest _excuseReqDS_1 = excuseReq;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReqDS_1, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)DRABETROExcuseNature.Excuse), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_fromDate), 21), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_toDate), 17), 13), excuseReq);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReqDS_1, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Excuse), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_fromDate), 21), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(excuseReq, DRABETROExcuseRequest.__k_TransDate_ID), new valueNode(_toDate), 17), 13), excuseReq);
                         while (excuseReq.NextRec())
                         {
                             _beginPeriod = Global.dateEndMth(excuseReq.TransDate);
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
                         _fields_3.Add(_fieldId_2, 121);
                         excuseReq.AggregationList(_fields_3);
                         DRABETROExcuseRequest _excuseReq = excuseReq;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReq, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)DRABETROExcuseNature.Excuse), 18), excuseReq);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReq, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Excuse), 18), excuseReq);
                         FieldList _fields_4 = new FieldList();
                         _fields_4.Add(DRABETROExcuseRequest.__k_ExcuseId_ID, 1);
                         excuseReq.Group(_fields_4);
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                         _fields_3.Add(_fieldId_2, 121);
                         excuseReq.AggregationList(_fields_3);
                         DRABETROExcuseRequest _excuseReq = excuseReq;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReq, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)DRABETROExcuseNature.Excuse), 18), excuseReq);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_excuseReq, DRABETROExcuseRequest.__k_ExcuseNature_ID), new valueNode((int)SDSExcuseNature.Excuse), 18), excuseReq);
                         FieldList _fields_4 = new FieldList();
                         _fields_4.Add(DRABETROExcuseRequest.__k_WorkflowState_ID, 1);
                         excuseReq.Group(_fields_4);

@@ -1534,7 +1534,7 @@ namespace Dynamics.AX.Application
                 decimal rate = 0m;
                 MPOvertimeGroup overtimeGroup = MPOvertimeGroup.find(attendanceSetup.OvertimeGroup);
                 MPOvertimeProfiles overtimeProfile = MPOvertimeProfiles.find(overtimeGroup.MPOTProfile);
-                if (excuseSetup.ExcuseNature == DRABETROExcuseNature.Overtime)
+                if (excuseSetup.ExcuseNature == SDSExcuseNature.Overtime)
                 {
                     if (excuseSetup.OverTimeDailyBasis != NoYes.No)
                     {
@@ -1545,18 +1545,18 @@ namespace Dynamics.AX.Application
                         rate = overtimeProfile.NormalRate;
                     }
                 }
-                else if (excuseSetup.ExcuseNature == DRABETROExcuseNature.Deduction)
+                else if (excuseSetup.ExcuseNature == SDSExcuseNature.Deduction)
                 {
                     rate = deductionRate;
                 }
                 getLeaveId();
                 calcHrs = rate * actualHrs;
                 calNoOfUnits = calcHrs / attendanceSetup.mpWorkingHours();
-                if (excuseSetup.ExcuseNature == DRABETROExcuseNature.Overtime)
+                if (excuseSetup.ExcuseNature == SDSExcuseNature.Overtime)
                 {
                     calNoOfUnits = PredefinedFunctions.Abs(calNoOfUnits);
                 }
-                else if (excuseSetup.ExcuseNature == DRABETROExcuseNature.Deduction)
+                else if (excuseSetup.ExcuseNature == SDSExcuseNature.Deduction)
                 {
                     calNoOfUnits = -PredefinedFunctions.Abs(calNoOfUnits);
                 }
@@ -1886,7 +1886,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    if (excuseSetup.ExcuseNature == DRABETROExcuseNature.Overtime)
+                    if (excuseSetup.ExcuseNature == SDSExcuseNature.Overtime)
                     {
                         overtimeGroup = MPOvertimeGroup.find(attendanceSetup.OvertimeGroup);
                         if (!TrueFalseHelper.TrueFalse(overtimeGroup.MPOTProfile))

@@ -221,7 +221,7 @@ public partial class DRABETRODashboardServices : Microsoft.Dynamics.Ax.Xpp.XppOb
     /// </summary>
     private int employeeAnnouncement_CompanyDocument(
         [System.Runtime.InteropServices.In] long _workerRecid, 
-        [System.Runtime.InteropServices.In] Dynamics.AX.Application.DRABETROAnnouncementNature _announcementNature)
+        [System.Runtime.InteropServices.In] Dynamics.AX.Application.SDSAnnouncementNature _announcementNature)
     {
         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxClass_DRABETRODashboardServices.xpp", "Dynamics.AX.Application.DRABETRODashboardServices::employeeAnnouncement_CompanyDocument", 657u);
         // Two buffers take part in the joined query. Both are declared before the try so the
@@ -310,7 +310,7 @@ public partial class DRABETRODashboardServices : Microsoft.Dynamics.Ax.Xpp.XppOb
             DRABETROAnnouncement drabeTroAnnouncement_1 = drabeTroAnnouncement;
             // The Stories value of the extensible enum is cast to int for the query. If the enum
             // value changes, the filter follows it.
-            var natureWherenode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabeTroAnnouncement_1, DRABETROAnnouncement.__k_AnnouncementNature_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories), 18);
+            var natureWherenode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabeTroAnnouncement_1, DRABETROAnnouncement.__k_AnnouncementNature_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories), 18);
             // The nature, FromDate and ToDate conditions are all combined, so a story must meet
             // each date bound to be counted.
             Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(natureWherenode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabeTroAnnouncement_1, DRABETROAnnouncement.__k_FromDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(oneWeekDay), 17), 13), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(drabeTroAnnouncement_1, DRABETROAnnouncement.__k_ToDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(today), 21), 13), drabeTroAnnouncement_1);

@@ -237,9 +237,9 @@ public partial class DRABETROExcuseRequest : Common
         set { base.FieldSet(value, __k_HasAttachment_ID); }
     }
 
-    public DRABETROExcuseNature ExcuseNature
+    public SDSExcuseNature ExcuseNature
     {
-        get { return (DRABETROExcuseNature)base.Field(__k_ExcuseNature_ID); }
+        get { return (SDSExcuseNature)base.Field(__k_ExcuseNature_ID); }
         set { base.FieldSet(value, __k_ExcuseNature_ID); }
     }
 

@@ -62,7 +62,7 @@ public partial class DRABETROExcuseRequest : Common
 					// When a summary exists for this shift line, eligibility comes from its
 					// recorded early-leave, delay and overtime figures rather than from raw login
 					// and logout times.
-					if (TrueFalseHelper.TrueFalse(mPAttendanceSummary) && (ExcuseNature == DRABETROExcuseNature.Hourly || ExcuseNature == DRABETROExcuseNature.Overtime))
+					if (TrueFalseHelper.TrueFalse(mPAttendanceSummary) && (ExcuseNature == SDSExcuseNature.Hourly || ExcuseNature == SDSExcuseNature.Overtime))
 					{
 						if (drabeTroExcuseSetup.ExcuseCategory == DRABETROExcuseCategory.EarlyLeave && mPAttendanceSummary.MPEarlyLeaveHours > 0)
 						{
@@ -72,7 +72,7 @@ public partial class DRABETROExcuseRequest : Common
 						{
 							array = PredefinedFunctions.qins(array, num3, new object[] { mPAttendanceShiftLines.RecId });
 						}
-						else if (ExcuseNature == DRABETROExcuseNature.Overtime && OverTimeDailyBasis == NoYes.Yes && mPAttendanceSummary.MPOvertimeHours > 0)
+						else if (ExcuseNature == SDSExcuseNature.Overtime && OverTimeDailyBasis == NoYes.Yes && mPAttendanceSummary.MPOvertimeHours > 0)
 						{
 							array = PredefinedFunctions.qins(array, num3, new object[] { mPAttendanceShiftLines.RecId });
 						}
@@ -95,7 +95,7 @@ public partial class DRABETROExcuseRequest : Common
 						// Without attendance log times, or for natures other than hourly and
 						// overtime, every shift line is eligible; with logs, a line is added only
 						// if one of the category checks below matches.
-						if ((TrueFalseHelper.TrueFalse(num) || TrueFalseHelper.TrueFalse(num2)) && (ExcuseNature == DRABETROExcuseNature.Hourly || ExcuseNature == DRABETROExcuseNature.Overtime))
+						if ((TrueFalseHelper.TrueFalse(num) || TrueFalseHelper.TrueFalse(num2)) && (ExcuseNature == SDSExcuseNature.Hourly || ExcuseNature == SDSExcuseNature.Overtime))
 						{
 							// Early leave applies when the last logout falls before the shift end;
 							// a missing logout (zero) also satisfies this.
@@ -107,7 +107,7 @@ public partial class DRABETROExcuseRequest : Common
 							{
 								array = PredefinedFunctions.qins(array, num3, new object[] { mPAttendanceShiftLines.RecId });
 							}
-							else if (ExcuseNature == DRABETROExcuseNature.Overtime && OverTimeDailyBasis == NoYes.Yes && num2 > mPAttendanceShiftLines.EndTime)
+							else if (ExcuseNature == SDSExcuseNature.Overtime && OverTimeDailyBasis == NoYes.Yes && num2 > mPAttendanceShiftLines.EndTime)
 							{
 								array = PredefinedFunctions.qins(array, num3, new object[] { mPAttendanceShiftLines.RecId });
 							}
@@ -368,7 +368,7 @@ public partial class DRABETROExcuseRequest : Common
 			queryBuildDataSource = query.addDataSource(DRABETROExcuseSetup.__k_DRABETROExcuseSetupId);
 			queryBuildRange = queryBuildDataSource.addRange(DRABETROExcuseSetup.__k_ExcuseNature_ID);
 			queryBuildDataSource.addRange(DRABETROExcuseSetup.__k_InActive_ID).value(Global.queryValue(Microsoft.Dynamics.Ax.Xpp.NoYes.No));
-			queryBuildRange.value(Global.queryValue(DRABETROExcuseNature.Periodic));
+			queryBuildRange.value(Global.queryValue(SDSExcuseNature.Periodic));
 			// Status 1 keeps the periodic nature range visible but not editable.
 			queryBuildRange.status(1);
 			if ((Worker == 0L))

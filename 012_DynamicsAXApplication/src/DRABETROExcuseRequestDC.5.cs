@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DRABETROExcuseNature mkb(DRABETROExcuseRequestDC instance, DRABETROExcuseNature _parmExcusenature, bool _cachedParmExcusenature)
+            public static SDSExcuseNature mkb(DRABETROExcuseRequestDC instance, SDSExcuseNature _parmExcusenature, bool _cachedParmExcusenature)
             {
                 Stack<int> stack = instance.gpr("parmExcusenature");
                 if (stack != null && null != parmExcusenatureList && 0 < stack.Count)

@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         public delegate string ahi (DRABETROExcuseRequestDC p0, string p1);
         public delegate NoYes aiz (DRABETROExcuseRequestDC p0, NoYes p1);
         public delegate NoYes ahj (DRABETROExcuseRequestDC p0, NoYes p1);
-        public delegate DRABETROExcuseNature ahk (DRABETROExcuseRequestDC p0, DRABETROExcuseNature p1);
+        public delegate SDSExcuseNature ahk (DRABETROExcuseRequestDC p0, SDSExcuseNature p1);
         public delegate string ahl (DRABETROExcuseRequestDC p0, string p1);
         public delegate int ahm (DRABETROExcuseRequestDC p0, int p1);
         public delegate NoYes aip (DRABETROExcuseRequestDC p0, NoYes p1);

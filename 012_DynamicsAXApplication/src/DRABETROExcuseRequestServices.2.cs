@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getExcuseTypeId(arg0, arg1, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static SDSExcuseTypeIdIList getExcuseTypeIdByNature(DRABETROExcuseRequestServices instance, DRABETROExcuseNature arg0, string arg1, string arg2, bool flag)
+            public static SDSExcuseTypeIdIList getExcuseTypeIdByNature(DRABETROExcuseRequestServices instance, SDSExcuseNature arg0, string arg1, string arg2, bool flag)
         {
             // This method has its own stack, keyed by "getExcuseTypeIdByNature", and the same
             // parallel list rule: entry i of the list and of the type list belong together.
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getPendingWorkflowList(arg0, arg1, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static SDSExcuseRequestListDC getPendingWorkflowListByNature(DRABETROExcuseRequestServices instance, long arg0, DRABETROExcuseNature arg1, string arg2, bool flag)
+            public static SDSExcuseRequestListDC getPendingWorkflowListByNature(DRABETROExcuseRequestServices instance, long arg0, SDSExcuseNature arg1, string arg2, bool flag)
         {
             // Stack keyed by "getPendingWorkflowListByNature". The rules for empty or null stacks
             // and lists are the same as above.
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getPolicyDetails(arg0, arg1, arg2, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static SDSExcuseRequestReasonCodeList getReasonCodes(DRABETROExcuseRequestServices instance, string arg0, DRABETROExcuseNature arg1, string arg2, bool flag)
+            public static SDSExcuseRequestReasonCodeList getReasonCodes(DRABETROExcuseRequestServices instance, string arg0, SDSExcuseNature arg1, string arg2, bool flag)
         {
             // Stack keyed by "getReasonCodes"; the same dispatch rules apply.
             System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getReasonCodes");
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
             return instance.coc_showToLookup(arg0, arg1);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseSetupDCList getExcuseSetupList(DRABETROExcuseRequestServices instance, DRABETROExcuseNature arg0, string arg1, string arg2, bool flag)
+            public static DRABETROExcuseSetupDCList getExcuseSetupList(DRABETROExcuseRequestServices instance, SDSExcuseNature arg0, string arg1, string arg2, bool flag)
         {
             // Stack keyed by "getExcuseSetupList"; the same dispatch rules apply.
             System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseSetupList");
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
             return instance.coc_getExcuseSetupList(arg0, arg1, arg2, flag);
         }
             [System.Diagnostics.DebuggerHidden]
-            public static DRABETROExcuseSetupDCList getExcuseSetupListForWorker(DRABETROExcuseRequestServices instance, long arg0, DRABETROExcuseNature arg1, string arg2, string arg3, bool flag)
+            public static DRABETROExcuseSetupDCList getExcuseSetupListForWorker(DRABETROExcuseRequestServices instance, long arg0, SDSExcuseNature arg1, string arg2, string arg3, bool flag)
         {
             // Stack keyed by "getExcuseSetupListForWorker"; the same dispatch rules apply.
             System.Collections.Generic.Stack<int> skipList = instance.coc_getSkipListEntries("getExcuseSetupListForWorker");

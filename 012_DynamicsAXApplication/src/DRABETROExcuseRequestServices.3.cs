@@ -16,7 +16,7 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
     public partial class DRABETROExcuseRequestServicesCoCHelper
     {
         [DebuggerHidden]
-        public static DRABETROLookupListDC invokeGetShifts_lookup(DRABETROExcuseRequestServices instance, long _employeeRecId, Date _date, string _lang, DRABETROExcuseNature _excuseNat, string _companyId, string _filterText, bool _preveNext)
+        public static DRABETROLookupListDC invokeGetShifts_lookup(DRABETROExcuseRequestServices instance, long _employeeRecId, Date _date, string _lang, SDSExcuseNature _excuseNat, string _companyId, string _filterText, bool _preveNext)
         {
             Stack<int> lookupStack = instance.getChainOfCommandStack("getShifts_lookup");
             Stack<int> stack = lookupStack;
@@ -43,7 +43,7 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
                         long p2 = _employeeRecId;
                         Date p3 = _date;
                         string p4 = _lang;
-                        DRABETROExcuseNature p5 = _excuseNat;
+                        SDSExcuseNature p5 = _excuseNat;
                         string p6 = _companyId;
                         string p7 = _filterText;
                         Stack<int> stack2 = stack;
@@ -168,15 +168,15 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
 
     public delegate DRABETROCreateEditDC createExcuseRequestDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _userRequestType, string _itemId);
 
-    public delegate DRABETROCreateEditDC createExcuseRequestByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, DRABETROExcuseNature _excuseNature, string _userRequestType, string _itemId);
+    public delegate DRABETROCreateEditDC createExcuseRequestByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, SDSExcuseNature _excuseNature, string _userRequestType, string _itemId);
 
-    public delegate DRABETROCreateEditDC editExcuseRequestDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, DRABETROExcuseNature _excuseNature, string _companyId, string _refCode);
+    public delegate DRABETROCreateEditDC editExcuseRequestDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _request, SDSExcuseNature _excuseNature, string _companyId, string _refCode);
 
     public delegate DRABETROCreateEditDC editExcuseRequest_webDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseRequestDC _excuseRequest, string _companyId, string _itemId);
 
     public delegate SDSExcuseRequestListDC getAllExcuseReqeustDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _statusId, string _companyId);
 
-    public delegate SDSExcuseRequestListDC getAllExcuseReqeustByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _lang, string _companyId);
+    public delegate SDSExcuseRequestListDC getAllExcuseReqeustByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, SDSExcuseNature _excuseNature, string _lang, string _companyId);
 
     public delegate DRABETROAttendanceLogLookUpList getAttendanceLogListDelegate(DRABETROExcuseRequestServices _instance, string _companyId, long _employeeRecId, Date _excuseDate, string _shiftId, string _lang);
 
@@ -188,13 +188,13 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
 
     public delegate DRABETROExcuseRequestDC getExcuseReqeustDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId, string _lang);
 
-    public delegate DRABETROExcuseSetupDCList getExcuseSetupListDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _comapnyId, string _lang);
+    public delegate DRABETROExcuseSetupDCList getExcuseSetupListDelegate(DRABETROExcuseRequestServices _instance, SDSExcuseNature _excuseNature, string _comapnyId, string _lang);
 
-    public delegate DRABETROExcuseSetupDCList getExcuseSetupListForWorkerDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId, string _lang);
+    public delegate DRABETROExcuseSetupDCList getExcuseSetupListForWorkerDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, SDSExcuseNature _excuseNature, string _companyId, string _lang);
 
     public delegate SDSExcuseTypeIdIList getExcuseTypeIdDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _type);
 
-    public delegate SDSExcuseTypeIdIList getExcuseTypeIdByNatureDelegate(DRABETROExcuseRequestServices _instance, DRABETROExcuseNature _excuseNature, string _companyId, string _excusetypeid);
+    public delegate SDSExcuseTypeIdIList getExcuseTypeIdByNatureDelegate(DRABETROExcuseRequestServices _instance, SDSExcuseNature _excuseNature, string _companyId, string _excusetypeid);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetOTNumberOfHrs; the trailing bool is not forwarded to
@@ -210,17 +210,17 @@ public partial class DRABETROExcuseRequestServices : XppObjectBase
 
     public delegate SDSExcuseRequestListDC getPendingWorkflowListDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, string _lang);
 
-    public delegate SDSExcuseRequestListDC getPendingWorkflowListByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, DRABETROExcuseNature _excuseNature, string _companyId);
+    public delegate SDSExcuseRequestListDC getPendingWorkflowListByNatureDelegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, SDSExcuseNature _excuseNature, string _companyId);
 
     public delegate SDSPolicyDC getPolicyDetailsDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _excuseId, string _lang);
 
-    public delegate SDSExcuseRequestReasonCodeList getReasonCodesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, DRABETROExcuseNature _excuseNature, string _lang);
+    public delegate SDSExcuseRequestReasonCodeList getReasonCodesDelegate(DRABETROExcuseRequestServices _instance, string _companyId, SDSExcuseNature _excuseNature, string _lang);
 
     /// <summary>
     /// Has one parameter fewer than invokeGetShifts_lookup; the trailing bool is not forwarded to
     /// handlers.
     /// </summary>
-    public delegate DRABETROLookupListDC getShifts_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _date, string _lang, DRABETROExcuseNature _excuseNat, string _companyId, string _filterText);
+    public delegate DRABETROLookupListDC getShifts_Delegate(DRABETROExcuseRequestServices _instance, long _employeeRecId, Date _date, string _lang, SDSExcuseNature _excuseNat, string _companyId, string _filterText);
 
     public delegate DRABETROWorkflowApprovalWorkItemHistory getWorkflowHistoryDelegate(DRABETROExcuseRequestServices _instance, string _companyId, string _itemId);
 

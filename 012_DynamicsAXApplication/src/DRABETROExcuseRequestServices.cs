@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
             /// Same dispatch as create, with the nature passed through to each handler. It uses its
             /// own "createExcuseRequestByNature" stack.
             /// </summary>
-            public static DRABETROCreateEditDC createExcuseRequestByNature_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,DRABETROExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
+            public static DRABETROCreateEditDC createExcuseRequestByNature_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,SDSExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
                 var stack = instance.GetCoCStack("createExcuseRequestByNature");
     
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             /// Dispatch for editing with a nature argument. It has its own "editExcuseRequest"
             /// stack, kept apart from editExcuseRequest_web.
             /// </summary>
-            public static DRABETROCreateEditDC editExcuseRequest_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,DRABETROExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
+            public static DRABETROCreateEditDC editExcuseRequest_Interceptor(DRABETROExcuseRequestServices instance,DRABETROExcuseRequestDC _dc,SDSExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
                 var stack = instance.GetCoCStack("editExcuseRequest");
     
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Lists a worker's requests filtered by nature, through its own chain.
             /// </summary>
-            public static SDSExcuseRequestListDC getAllExcuseReqeustByNature_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,DRABETROExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
+            public static SDSExcuseRequestListDC getAllExcuseReqeustByNature_Interceptor(DRABETROExcuseRequestServices instance,System.Int64 _workerId,SDSExcuseNature _DRABETROExcuseNature,System.String _CompanyId,System.String _userId,bool _isJobProcessing)
             {
                 var stack = instance.GetCoCStack("getAllExcuseReqeustByNature");
     

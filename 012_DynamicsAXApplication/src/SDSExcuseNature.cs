@@ -47,5 +47,15 @@ namespace Dynamics.AX.Application
         HalfDayExcuse,
         Periodic,
         BusinessTraining,
+        External,
+        Undertime,
+        Shift,
+        TimeOff,
+        Decrease,
+        Hourly,
+        TraningCourse,
+        ExcuseLateIn,
+        Daily,
+        Permission,
     }
 }

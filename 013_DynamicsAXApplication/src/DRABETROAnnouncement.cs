@@ -287,11 +287,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public DRABETROAnnouncementNature AnnouncementNature
+        public SDSAnnouncementNature AnnouncementNature
         {
             get
             {
-                return (DRABETROAnnouncementNature)this .Field(DRABETROAnnouncement.__k_AnnouncementNature_ID);
+                return (SDSAnnouncementNature)this .Field(DRABETROAnnouncement.__k_AnnouncementNature_ID);
             }
 
             set
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
         /// matches. Every candidate row is fetched and checked one at a time, so the cost grows
         /// with the number of current announcements.
         /// </summary>
-        public static int getUnReadAnnouncementCountForWorker(long _recId, DRABETROAnnouncementNature _nature)
+        public static int getUnReadAnnouncementCountForWorker(long _recId, SDSAnnouncementNature _nature)
         {
             DRABETROAnnouncement drabetroAnnouncement;
             DRABETROAnnouncementUserResponse drabetroAnnouncementUserResponse;

@@ -286,11 +286,11 @@ namespace Dynamics.AX.Application
             
         }
 
-        public DRABETROExcuseNature ExcuseNature
+        public SDSExcuseNature ExcuseNature
         {
             get
             {
-                return (DRABETROExcuseNature)(this.Field(__k_ExcuseNature_ID));
+                return (SDSExcuseNature)(this.Field(__k_ExcuseNature_ID));
             }
 
             set
@@ -1061,7 +1061,7 @@ namespace Dynamics.AX.Application
                 }
 
                 bool hasLookUp = false;
-                if (this.ExcuseNature == DRABETROExcuseNature.Decrease && (this.ExcuseCategory == DRABETROExcuseCategory.Permissions || this.ExcuseCategory == DRABETROExcuseCategory.Transit))
+                if (this.ExcuseNature == SDSExcuseNature.Decrease && (this.ExcuseCategory == DRABETROExcuseCategory.Permissions || this.ExcuseCategory == DRABETROExcuseCategory.Transit))
                 {
                     hasLookUp = true;
                 }
@@ -1135,7 +1135,7 @@ namespace Dynamics.AX.Application
                 base.Modifiedfield(_fieldId);
                 if (_fieldId == DRABETROExcuseSetup.__k_ExcuseNature_ID)
                 {
-                    if (!(this.ExcuseNature == DRABETROExcuseNature.Decrease))
+                    if (!(this.ExcuseNature == SDSExcuseNature.Decrease))
                     {
                         this.ExcuseCategory = DRABETROExcuseCategory.Regular;
                         this.AllowedDependentAge = 0;
@@ -1204,7 +1204,7 @@ namespace Dynamics.AX.Application
                 }
 
                 bool showLookUp = false;
-                if (this.ExcuseNature == DRABETROExcuseNature.Decrease && this.ExcuseCategory == DRABETROExcuseCategory.Permissions)
+                if (this.ExcuseNature == SDSExcuseNature.Decrease && this.ExcuseCategory == DRABETROExcuseCategory.Permissions)
                 {
                     showLookUp = true;
                 }
@@ -1274,7 +1274,7 @@ namespace Dynamics.AX.Application
                 }
 
                 bool showLookUp = false;
-                if (this.ExcuseNature == DRABETROExcuseNature.Decrease && this.ExcuseCategory == DRABETROExcuseCategory.Transit)
+                if (this.ExcuseNature == SDSExcuseNature.Decrease && this.ExcuseCategory == DRABETROExcuseCategory.Transit)
                 {
                     showLookUp = true;
                 }
@@ -1345,7 +1345,7 @@ namespace Dynamics.AX.Application
 
                 bool isValid = false;
                 isValid = base.Validatewrite();
-                if (this.ExcuseNature == DRABETROExcuseNature.Decrease && this.ExcuseCategory == DRABETROExcuseCategory.Regular)
+                if (this.ExcuseNature == SDSExcuseNature.Decrease && this.ExcuseCategory == DRABETROExcuseCategory.Regular)
                 {
                     isValid = isValid ? Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("DRABETRO", @"@DRABETRO343")) : false;
                 }
@@ -2052,12 +2052,12 @@ namespace Dynamics.AX.Application
                 }
             }
                 
-            public DRABETROExcuseNature? ExcuseNature
+            public SDSExcuseNature? ExcuseNature
             {
                 get
                 {
                     object value = debuggedObject.GetDebuggerDisplay(@"ExcuseNature");
-                    return (value != null) ? new Nullable<DRABETROExcuseNature>((DRABETROExcuseNature)((int)value)) : ((Nullable<DRABETROExcuseNature>)null);
+                    return (value != null) ? new Nullable<SDSExcuseNature>((SDSExcuseNature)((int)value)) : ((Nullable<SDSExcuseNature>)null);
                 }
                 set
                 {

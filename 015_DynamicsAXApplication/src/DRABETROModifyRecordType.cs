@@ -6,5 +6,7 @@ namespace Dynamics.AX.Application
         ChildRecord,
         TransactionRecord,
         MasterRecord,
+        Payjournal,
+        Paycycle,
     }
 }

@@ -102,11 +102,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public  SDSModifyRecordType RecordType
+        public  DRABETROModifyRecordType RecordType
         {
             get
             {
-                return (SDSModifyRecordType)(int)base.Field( SDSModifyRequestLine.__k_RecordType_ID);
+                return (DRABETROModifyRecordType)(int)base.Field( SDSModifyRequestLine.__k_RecordType_ID);
             }
 
             set
@@ -154,11 +154,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public  SDSModifyReqActionStatus Status
+        public  DRABETROModifyReqActionStatus Status
         {
             get
             {
-                return (SDSModifyReqActionStatus)(int)base.Field( SDSModifyRequestLine.__k_Status_ID);
+                return (DRABETROModifyReqActionStatus)(int)base.Field( SDSModifyRequestLine.__k_Status_ID);
             }
 
             set
@@ -167,11 +167,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public  SDSModifyReqAction Action
+        public  DRABETROModifyReqAction Action
         {
             get
             {
-                return (SDSModifyReqAction)(int)base.Field( SDSModifyRequestLine.__k_Action_ID);
+                return (DRABETROModifyReqAction)(int)base.Field( SDSModifyRequestLine.__k_Action_ID);
             }
 
             set
@@ -338,18 +338,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            public SDSModifyRecordType? RecordType
+            public DRABETROModifyRecordType? RecordType
             {
                 get
                 {
            
                     object tempinstance = debuggedObject.GetDebuggerDisplay("RecordType");
-                    SDSModifyRecordType? result; 
+                    DRABETROModifyRecordType? result; 
                     if ( tempinstance != null )
-                        result = (SDSModifyRecordType)(int)tempinstance;
+                        result = (DRABETROModifyRecordType)(int)tempinstance;
                     else
                     {
-                        result = default(Nullable<SDSModifyRecordType>);
+                        result = default(Nullable<DRABETROModifyRecordType>);
                     }
                     return result;
                 }
@@ -405,18 +405,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            public SDSModifyReqActionStatus? Status
+            public DRABETROModifyReqActionStatus? Status
             {
                 get
                 {
            
                     object tempinstance = debuggedObject.GetDebuggerDisplay("Status");
-                    SDSModifyReqActionStatus? result; 
+                    DRABETROModifyReqActionStatus? result; 
                     if ( tempinstance != null )
-                        result = (SDSModifyReqActionStatus)(int)tempinstance;
+                        result = (DRABETROModifyReqActionStatus)(int)tempinstance;
                     else
                     {
-                        result = default(Nullable<SDSModifyReqActionStatus>);
+                        result = default(Nullable<DRABETROModifyReqActionStatus>);
                     }
                     return result;
                 }
@@ -427,18 +427,18 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            public SDSModifyReqAction? Action
+            public DRABETROModifyReqAction? Action
             {
                 get
                 {
            
                     object tempinstance = debuggedObject.GetDebuggerDisplay("Action");
-                    SDSModifyReqAction? result; 
+                    DRABETROModifyReqAction? result; 
                     if ( tempinstance != null )
-                        result = (SDSModifyReqAction)(int)tempinstance;
+                        result = (DRABETROModifyReqAction)(int)tempinstance;
                     else
                     {
-                        result = default(Nullable<SDSModifyReqAction>);
+                        result = default(Nullable<DRABETROModifyReqAction>);
                     }
                     return result;
                 }

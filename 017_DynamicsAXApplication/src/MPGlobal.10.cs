@@ -8,12 +8,12 @@ namespace Dynamics.AX.Application
         public partial class MPGlobalCoCHelper
         {
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string getCurrentWorkflowCommentCoC(MPGlobal instance, long _parmCustTableRecId, int _parmWorkflowTrackingStatusListviewIndex)
+            public static string InterceptorgetCurrentWorkflowComment(MPGlobal instance, long _parmCustTableRecId, int _parmWorkflowTrackingStatusListviewIndex)
             {
                 // The top of this stack is the index of the next registered hook to run for this
                 // call chain. A null stack or a null hook list skips all hooks and runs the base
                 // logic.
-                Stack<int> stack = MPGlobal.getCurrentWorkflowCommentCoCStack();
+                Stack<int> stack = MPGlobal.getCurrentWorkflowCommentCallers();
                 // The Count check below guards Peek, which throws on an empty stack. An empty
                 // stack therefore falls through to the base logic.
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.getCurrentWorkflowCommentList != null))
@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
                     // its turn and the base logic runs instead.
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.getCurrentWorkflowCommentList.Count)
                     {
-                        MPGlobal.GetCurrentWorkflowCommentHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getCurrentWorkflowCommentList[workflowCoCHookIdx];
+                        MPGlobal.le workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getCurrentWorkflowCommentList[workflowCoCHookIdx];
                         long _parmCustTableRecId2 = _parmCustTableRecId;
                         int _parmWorkflowTrackingStatusListviewIndex2 = _parmWorkflowTrackingStatusListviewIndex;
                         Stack<int> workflowCoCHookStack = stack;
@@ -42,15 +42,15 @@ namespace Dynamics.AX.Application
                 }
                 // This is reached when the stack is null or empty, the list is null, or all hooks
                 // have already run.
-                return MPGlobal.getCurrentWorkflowCommentBase(_parmCustTableRecId, _parmWorkflowTrackingStatusListviewIndex);
+                return MPGlobal.doGetCurrentWorkflowComment(_parmCustTableRecId, _parmWorkflowTrackingStatusListviewIndex);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static bool attachRecruitmentFileCoC(MPGlobal instance, int _previewType, long recruitmentRecId, string path, string fileName)
+            public static bool InterceptorattachRecruitmentFile(MPGlobal instance, int _previewType, long recruitmentRecId, string path, string fileName)
             {
                 // This follows the same dispatch rule as the workflow comment hook: the stack top
                 // is the next hook index, and a null or empty state falls back to the base logic.
-                Stack<int> stack = MPGlobal.attachRecruitmentFileCoCStack();
+                Stack<int> stack = MPGlobal.getAttachRecruitmentFileCallers();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.attachRecruitmentFileList != null))
                 if(stack.Count > 0)
                 {
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.attachRecruitmentFileList.Count)
                     {
-                        MPGlobal.AttachRecruitmentFileHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.attachRecruitmentFileList[workflowCoCHookIdx];
+                        MPGlobal.lf workflowCoCHook = MPGlobal.MPGlobalCoCHelper.attachRecruitmentFileList[workflowCoCHookIdx];
                         int _previewType2 = _previewType;
                         long recruitmentRecId2 = recruitmentRecId;
                         string path2 = path;
@@ -72,15 +72,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.attachRecruitmentFileBase(_previewType, recruitmentRecId, path, fileName);
+                return MPGlobal.doAttachRecruitmentFile(_previewType, recruitmentRecId, path, fileName);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string getAmountInWordsCoC(MPGlobal instance, decimal _num, int numofdigits, string cur, bool testing)
+            public static string hvh(MPGlobal instance, decimal _num, int numofdigits, string cur, bool testing)
             {
                 // This follows the same dispatch rule: the stack top selects the next hook, and an
                 // exhausted or absent chain runs the base logic.
-                Stack<int> stack = MPGlobal.getAmountInWordsCoCStack();
+                Stack<int> stack = MPGlobal.cnv();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.getAmountInWordsList != null))
                 if(stack.Count > 0)
                 {
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.getAmountInWordsList.Count)
                     {
-                        MPGlobal.GetAmountInWordsHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getAmountInWordsList[workflowCoCHookIdx];
+                        MPGlobal.lg workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getAmountInWordsList[workflowCoCHookIdx];
                         decimal _num2 = _num;
                         int numofdigits2 = numofdigits;
                         string cur2 = cur;
@@ -102,15 +102,15 @@ namespace Dynamics.AX.Application
                 }
                 }
                 // Only this path receives the testing flag.
-                return MPGlobal.getAmountInWordsBase(_num, numofdigits, cur, testing);
+                return MPGlobal.cmd(_num, numofdigits, cur, testing);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string numeralsToTxt_ARCoC(MPGlobal instance, decimal _num, string _currencyCode, bool testing)
+            public static string hvi(MPGlobal instance, decimal _num, string _currencyCode, bool testing)
             {
                 // This follows the same dispatch rule as the other hooks: the stack top is the
                 // next hook index.
-                Stack<int> stack = MPGlobal.numeralsToTxt_ARCoCStack();
+                Stack<int> stack = MPGlobal.cnx();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.numeralsToTxt_ARList != null))
                 if(stack.Count > 0)
                 {
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.numeralsToTxt_ARList.Count)
                     {
-                        MPGlobal.NumeralsToTxt_ARHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.numeralsToTxt_ARList[workflowCoCHookIdx];
+                        MPGlobal.lh workflowCoCHook = MPGlobal.MPGlobalCoCHelper.numeralsToTxt_ARList[workflowCoCHookIdx];
                         decimal _num2 = _num;
                         string _currencyCode2 = _currencyCode;
                         Stack<int> workflowCoCHookStack = stack;
@@ -130,15 +130,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.numeralsToTxt_ARBase(_num, _currencyCode, testing);
+                return MPGlobal.cme(_num, _currencyCode, testing);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static bool checkOnlyMenuCoC(MPGlobal instance, string info)
+            public static bool hvj(MPGlobal instance, string info)
             {
                 // This follows the same dispatch rule: the hook at the stack-top index runs,
                 // otherwise the base logic runs.
-                Stack<int> stack = MPGlobal.checkOnlyMenuCoCStack();
+                Stack<int> stack = MPGlobal.cnz();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.checkOnlyMenuList != null))
                 if(stack.Count > 0)
                 {
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.checkOnlyMenuList.Count)
                     {
-                        MPGlobal.CheckOnlyMenuHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.checkOnlyMenuList[workflowCoCHookIdx];
+                        MPGlobal.li workflowCoCHook = MPGlobal.MPGlobalCoCHelper.checkOnlyMenuList[workflowCoCHookIdx];
                         string info2 = info;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -155,15 +155,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.checkOnlyMenuBase(info);
+                return MPGlobal.cmf(info);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static bool checkMigrationCoC(MPGlobal instance)
+            public static bool hvk(MPGlobal instance)
             {
                 // There are no arguments to forward, but the chain still advances through the
                 // stack top in the same way.
-                Stack<int> stack = MPGlobal.checkMigrationCoCStack();
+                Stack<int> stack = MPGlobal.cob();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.checkMigrationList != null))
                 if(stack.Count > 0)
                 {
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.checkMigrationList.Count)
                     {
-                        MPGlobal.CheckMigrationHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.checkMigrationList[workflowCoCHookIdx];
+                        MPGlobal.lj workflowCoCHook = MPGlobal.MPGlobalCoCHelper.checkMigrationList[workflowCoCHookIdx];
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
                         workflowCoCHookStack.Push(workflowCoCHookIdx + 1);
@@ -179,15 +179,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.checkMigrationBase();
+                return MPGlobal.cmg();
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static bool validateMigrateWFConfigurationCoC(MPGlobal instance, string sRunBaseName, string _controllerClassName)
+            public static bool hvl(MPGlobal instance, string sRunBaseName, string _controllerClassName)
             {
                 // This follows the same dispatch rule: the stack top is the next hook index, and
                 // an exhausted chain runs the base logic.
-                Stack<int> stack = MPGlobal.validateMigrateWFConfigurationCoCStack();
+                Stack<int> stack = MPGlobal.cod();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.validateMigrateWFConfigurationList != null))
                 if(stack.Count > 0)
                 {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.validateMigrateWFConfigurationList.Count)
                     {
-                        MPGlobal.ValidateMigrateWFConfigurationHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.validateMigrateWFConfigurationList[workflowCoCHookIdx];
+                        MPGlobal.lk workflowCoCHook = MPGlobal.MPGlobalCoCHelper.validateMigrateWFConfigurationList[workflowCoCHookIdx];
                         string sRunBaseName2 = sRunBaseName;
                         string _controllerClassName2 = _controllerClassName;
                         Stack<int> workflowCoCHookStack = stack;
@@ -205,14 +205,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.validateMigrateWFConfigurationBase(sRunBaseName, _controllerClassName);
+                return MPGlobal.cmh(sRunBaseName, _controllerClassName);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int getActiveWorkflowCountCoC(MPGlobal instance, string _sRunBaseName)
+            public static int getActiveWorkflowCount_Chain(MPGlobal instance, string _sRunBaseName)
             {
                 // This follows the same dispatch rule as the other hooks.
-                Stack<int> stack = MPGlobal.getActiveWorkflowCountCoCStack();
+                Stack<int> stack = MPGlobal.activeWorkflowCountNesting();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.getActiveWorkflowCountList != null))
                 if(stack.Count > 0)
                 {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.getActiveWorkflowCountList.Count)
                     {
-                        MPGlobal.GetActiveWorkflowCountHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getActiveWorkflowCountList[workflowCoCHookIdx];
+                        MPGlobal.ll workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getActiveWorkflowCountList[workflowCoCHookIdx];
                         string _sRunBaseName2 = _sRunBaseName;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -229,15 +229,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.getActiveWorkflowCountBase(_sRunBaseName);
+                return MPGlobal.getActiveWorkflowCountImpl(_sRunBaseName);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static object[] generateTransactionReportCoC(MPGlobal instance, MPWorkerTransHeader _hdr)
+            public static object[] generateTransactionReport_Chain(MPGlobal instance, MPWorkerTransHeader _hdr)
             {
                 // This follows the same dispatch rule. The header is forwarded to the hook as the
                 // same reference.
-                Stack<int> stack = MPGlobal.generateTransactionReportCoCStack();
+                Stack<int> stack = MPGlobal.transactionReportNesting();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.generateTransactionReportList != null))
                 if(stack.Count > 0)
                 {
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.generateTransactionReportList.Count)
                     {
-                        MPGlobal.GenerateTransactionReportHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.generateTransactionReportList[workflowCoCHookIdx];
+                        MPGlobal.lm workflowCoCHook = MPGlobal.MPGlobalCoCHelper.generateTransactionReportList[workflowCoCHookIdx];
                         MPWorkerTransHeader _hdr2 = _hdr;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -254,15 +254,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.generateTransactionReportBase(_hdr);
+                return MPGlobal.generateTransactionReportImpl(_hdr);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static byte[] getReportPdfBytesFromControllerCoC(MPGlobal instance, SrsReportRunController _controller, SrsPrintDestinationSettings _printSettings)
+            public static byte[] getReportPdfBytesFromController_Chain(MPGlobal instance, SrsReportRunController _controller, SrsPrintDestinationSettings _printSettings)
             {
                 // This follows the same dispatch rule. The controller and print settings are
                 // forwarded as the same references.
-                Stack<int> stack = MPGlobal.getReportPdfBytesFromControllerCoCStack();
+                Stack<int> stack = MPGlobal.reportPdfBytesNesting();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.getReportPdfBytesFromControllerList != null))
                 if(stack.Count > 0)
                 {
@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.getReportPdfBytesFromControllerList.Count)
                     {
-                        MPGlobal.GetReportPdfBytesFromControllerHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getReportPdfBytesFromControllerList[workflowCoCHookIdx];
+                        MPGlobal.ln workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getReportPdfBytesFromControllerList[workflowCoCHookIdx];
                         SrsReportRunController _controller2 = _controller;
                         SrsPrintDestinationSettings _printSettings2 = _printSettings;
                         Stack<int> workflowCoCHookStack = stack;
@@ -280,15 +280,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.getReportPdfBytesFromControllerBase(_controller, _printSettings);
+                return MPGlobal.getReportPdfBytesFromControllerImpl(_controller, _printSettings);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string convertAmountInWordsCoC(MPGlobal instance, decimal _num, string _currencyCode)
+            public static string convertAmountInWords_Chain(MPGlobal instance, decimal _num, string _currencyCode)
             {
                 // This follows the same dispatch rule: the stack top selects the next hook,
                 // otherwise the base logic runs.
-                Stack<int> stack = MPGlobal.convertAmountInWordsCoCStack();
+                Stack<int> stack = MPGlobal.amountInWordsNesting();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.convertAmountInWordsList != null))
                 if(stack.Count > 0)
                 {
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.convertAmountInWordsList.Count)
                     {
-                        MPGlobal.ConvertAmountInWordsHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.convertAmountInWordsList[workflowCoCHookIdx];
+                        MPGlobal.lo workflowCoCHook = MPGlobal.MPGlobalCoCHelper.convertAmountInWordsList[workflowCoCHookIdx];
                         decimal _num2 = _num;
                         string _currencyCode2 = _currencyCode;
                         Stack<int> workflowCoCHookStack = stack;
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.convertAmountInWordsBase(_num, _currencyCode);
+                return MPGlobal.convertAmountInWordsImpl(_num, _currencyCode);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.allowBankCleareanceList.Count)
                     {
-                        MPGlobal.AllowBankCleareanceHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.allowBankCleareanceList[workflowCoCHookIdx];
+                        MPGlobal.lp workflowCoCHook = MPGlobal.MPGlobalCoCHelper.allowBankCleareanceList[workflowCoCHookIdx];
                         HcmWorkerBankAccount _hcmWorkerBankAccount2 = _hcmWorkerBankAccount;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.allowBankCleareanceBase(_hcmWorkerBankAccount);
+                return MPGlobal.allowBankCleareance(_hcmWorkerBankAccount);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.initExtensionFieldsList.Count)
                     {
-                        MPGlobal.InitExtensionFieldsHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.initExtensionFieldsList[workflowCoCHookIdx];
+                        MPGlobal.lq workflowCoCHook = MPGlobal.MPGlobalCoCHelper.initExtensionFieldsList[workflowCoCHookIdx];
                         Microsoft.Dynamics.Ax.Xpp.Common _objDataContract2 = _objDataContract;
                         RALRANORRequestType _sourceType2 = _sourceType;
                         RALRANORAppExtensionFIeldsListDC _extensionFieldsDC2 = _extensionFieldsDC;
@@ -357,14 +357,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.initExtensionFieldsBase(_objDataContract, _sourceType, _extensionFieldsDC);
+                return MPGlobal.initExtensionFields(_objDataContract, _sourceType, _extensionFieldsDC);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static bool isWorkflowConfiguredCoC(MPGlobal instance, string _controllerClassName)
             {
                 // This follows the same dispatch rule as the other hooks.
-                Stack<int> stack = MPGlobal.isWorkflowConfiguredCoCStack();
+                Stack<int> stack = MPGlobal.isWorkflowConfigured_Stack();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.isWorkflowConfiguredList != null))
                 if(stack.Count > 0)
                 {
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.isWorkflowConfiguredList.Count)
                     {
-                        MPGlobal.IsWorkflowConfiguredHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.isWorkflowConfiguredList[workflowCoCHookIdx];
+                        MPGlobal.lr workflowCoCHook = MPGlobal.MPGlobalCoCHelper.isWorkflowConfiguredList[workflowCoCHookIdx];
                         string _controllerClassName2 = _controllerClassName;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -381,14 +381,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.isWorkflowConfiguredBase(_controllerClassName);
+                return MPGlobal.isWorkflowConfigured(_controllerClassName);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string getLeaveTransTypeIdCoC(MPGlobal instance, MPLeaveTransactionType _mpLeaveTransType)
+            public static string hvt(MPGlobal instance, MPLeaveTransactionType _mpLeaveTransType)
             {
                 // This follows the same dispatch rule as the other hooks.
-                Stack<int> stack = MPGlobal.getLeaveTransTypeIdCoCStack();
+                Stack<int> stack = MPGlobal.cot();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.getLeaveTransTypeIdList != null))
                 if(stack.Count > 0)
                 {
@@ -396,7 +396,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.getLeaveTransTypeIdList.Count)
                     {
-                        MPGlobal.GetLeaveTransTypeIdHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getLeaveTransTypeIdList[workflowCoCHookIdx];
+                        MPGlobal.ls workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getLeaveTransTypeIdList[workflowCoCHookIdx];
                         MPLeaveTransactionType _mpLeaveTransType2 = _mpLeaveTransType;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -405,14 +405,14 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.getLeaveTransTypeIdBase(_mpLeaveTransType);
+                return MPGlobal.getLeaveTransTypeId_Extension(_mpLeaveTransType);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string getReportDesignNameCoC(MPGlobal instance, string _reportName)
+            public static string hvu(MPGlobal instance, string _reportName)
             {
                 // This follows the same dispatch rule as the other hooks.
-                Stack<int> stack = MPGlobal.getReportDesignNameCoCStack();
+                Stack<int> stack = MPGlobal.cov();
                 if((stack != null) && (MPGlobal.MPGlobalCoCHelper.getReportDesignNameList != null))
                 if(stack.Count > 0)
                 {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                     int workflowCoCHookIdx;
                     if((workflowCoCHookIdx = stack.Peek()) < MPGlobal.MPGlobalCoCHelper.getReportDesignNameList.Count)
                     {
-                        MPGlobal.GetReportDesignNameHook workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getReportDesignNameList[workflowCoCHookIdx];
+                        MPGlobal.lt workflowCoCHook = MPGlobal.MPGlobalCoCHelper.getReportDesignNameList[workflowCoCHookIdx];
                         string _reportName2 = _reportName;
                         Stack<int> workflowCoCHookStack = stack;
                         workflowCoCHookStack.Pop();
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 }
-                return MPGlobal.getReportDesignNameBase(_reportName);
+                return MPGlobal.getReportDesignName_Extension(_reportName);
             }
         }
 
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
         /// text built so far live here so that the helper methods can share them across
         /// power-of-ten steps.
         /// </summary>
-        private sealed class AmountInWordsState
+        private sealed class ArabicWordsLocals
         {
             public decimal _num;
             public int numofdigits;
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
             public long temp;
             public string returntxt;
             public long testLoc;
-            public AmountInWordsState()
+            public ArabicWordsLocals()
             {
             }
             /// <summary>
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
             /// returns the value left below _power, ready for the next smaller power. If _test is
             /// below _power, nothing is appended and _test is returned unchanged.
             /// </summary>
-            public decimal appendPowerWords([System.Runtime.InteropServices.In] decimal _test, [System.Runtime.InteropServices.In] long _power)
+            public decimal jar([System.Runtime.InteropServices.In] decimal _test, [System.Runtime.InteropServices.In] long _power)
             {
                 int oneBillion = 1000000000;
                 int oneMillion = 1000000;
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application
             /// This works the same way as the English remainder: it takes the fraction of a1 / a2
             /// times a2. The whole part is held in an int.
             /// </summary>
-            public decimal remainder([System.Runtime.InteropServices.In] decimal a1, [System.Runtime.InteropServices.In] decimal a2)
+            public decimal remainderOfPower([System.Runtime.InteropServices.In] decimal a1, [System.Runtime.InteropServices.In] decimal a2)
             {
                 decimal result;
                 int wholePart = 0;

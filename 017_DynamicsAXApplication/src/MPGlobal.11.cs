@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.NoYes p4);
         public delegate bool lk(string p0, string p1);
 
-        private sealed partial class ArabicAmountInWords
+        private sealed partial class NumeralsToTxtARState
         {
             /// <summary>
             /// Writes the words for one power group of _test (hundreds, thousands, millions,

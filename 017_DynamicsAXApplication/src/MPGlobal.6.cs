@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// from blob storage by name. Otherwise it is read from the given path. Returns whether the
         /// attachment was created, unless a post handler replaces that result.
         /// </summary>
-        public static bool cmc(int _tableId, long _refRecId, string _filename, string _filePath)
+        public static bool doAttachRecruitmentFile(int _tableId, long _refRecId, string _filename, string _filePath)
         {
             XppPrePostArgs args = default;
             bool activated = false;

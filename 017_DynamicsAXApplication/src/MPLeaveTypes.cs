@@ -1391,6 +1391,52 @@ namespace Dynamics.AX.Application
 			}
 			return this.XppPrePost_getTranslatedText();
 		}
+		public string XppPrePost_getTranslatedText()
+		{
+			XppPrePostArgs xppPrePostArgs = null;
+			MPTranslator translator = null;
+			bool flag = false;
+			string result;
+			try
+			{
+				XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxTable_MPLeaveTypes.xpp", "Dynamics.AX.Application.MPLeaveTypes::getTranslatedText", 0u);
+				flag = ManagedSessionState.EnterPublisherScope("table:MPLeaveTypes.getTranslatedText", 1, "Brivanor");
+				if (MPLeaveTypes.XppPreCallbackInterceptor_getTranslatedText != null || MPLeaveTypes.XppPostCallbackCommonInterceptors_getTranslatedText != null)
+				{
+					xppPrePostArgs = new XppPrePostArgs(this);
+					if (MPLeaveTypes.XppPreCallbackInterceptor_getTranslatedText != null)
+					{
+						MPLeaveTypes.XppPreCallbackInterceptor_getTranslatedText(xppPrePostArgs);
+					}
+				}
+				translator = new MPTranslator();
+				translator.Find(translator.__tablehandle());
+				translator.FirstOnly();
+				binNode node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator, MPTranslator.__k_RefRecId_ID), new valueNode(this.RecId), 18);
+				node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator, MPTranslator.__k_RefTableId_ID), new valueNode(MPLeaveTypes.__k_MPLeaveTypesId), 18), 13);
+				node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator, MPTranslator.__k_LanguageId_ID), new valueNode(((Info)XppObjectBase.GetInfologVar()).language()), 18), 13);
+				node = PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator, MPTranslator.__k_FieldName_ID), new valueNode("MPLeaveTypeId"), 18), 13);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(node, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(translator, MPTranslator.__k_OriginalText_ID), new valueNode(this.MPLeaveTypeId), 18), 13), translator);
+				translator.EndFind();
+				result = (translator.RecId != 0) ? translator.TranslatedText : this.MPLeaveTypeId;
+				if (MPLeaveTypes.XppPostCallbackCommonInterceptors_getTranslatedText != null)
+				{
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+					xppPrePostArgs.setReturnValue(result);
+					MPLeaveTypes.XppPostCallbackCommonInterceptors_getTranslatedText(xppPrePostArgs);
+					result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+				}
+			}
+			finally
+			{
+				XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/OBBEVIA\\AxTable_MPLeaveTypes.xpp", "Dynamics.AX.Application.MPLeaveTypes::getTranslatedText", 0u);
+				if (flag)
+				{
+					ManagedSessionState.LeavePublisherScope("table:MPLeaveTypes.getTranslatedText", 1, "Brivanor");
+				}
+			}
+			return result;
+		}
 		[DebuggerHiddenAttribute]
 		public override void modifiedField([In] int _fieldId)
 		{

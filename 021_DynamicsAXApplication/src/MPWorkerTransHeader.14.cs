@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.fwr("calculateLeaveEncashmentFields");
                     callStack.Push(0);
-                    MPWorkerTransHeaderCoCHelper.hgx(this);
+                    MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFields(this);
                     return;
                 }
                 finally
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.fwr("updateAccrualAdjustmentInfo");
                     callStack.Push(0);
-                    MPWorkerTransHeaderCoCHelper.hgy(this);
+                    MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfo(this);
                     return;
                 }
                 finally
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                 {
                     callStack = this.fwr("modifiedField");
                     callStack.Push(0);
-                    MPWorkerTransHeaderCoCHelper.hgz(this, _fieldId);
+                    MPWorkerTransHeaderCoCHelper.modifiedField(this, _fieldId);
                     return;
                 }
                 finally

@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
                     // The stack depth tracks nested calls through the extension chain. fws is
                     // called only when the outermost call unwinds.
                     interceptionStack.Push(0);
-                    MPWorkerTransHeaderCoCHelper.hha(this);
+                    MPWorkerTransHeaderCoCHelper.updateEOS(this);
                 }
                 finally
                 {
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                 {
                     interceptionStack = this.fwr("UpdateGratuityAccrual");
                     interceptionStack.Push(0);
-                    MPWorkerTransHeaderCoCHelper.hhb(this);
+                    MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrual(this);
                 }
                 finally
                 {
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     interceptionStack.Push(0);
                     // The extension chain's result is returned directly, and the stack still
                     // unwinds in finally.
-                    return MPWorkerTransHeaderCoCHelper.hhc(this, _forUpdate, silent);
+                    return MPWorkerTransHeaderCoCHelper.MPTransactionsSetup(this, _forUpdate, silent);
                 }
                 finally
                 {
@@ -616,7 +616,7 @@ namespace Dynamics.AX.Application
                 {
                     interceptionStack = this.fwr("Name");
                     interceptionStack.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhd(this);
+                    return MPWorkerTransHeaderCoCHelper.Name(this);
                 }
                 finally
                 {

@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("NeedsPassportAndVisaCheck");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhe(this);
+                    return MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheck(this);
                 }
                 finally
                 {
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("NumOfDaysMandatory");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhf(this);
+                    return MPWorkerTransHeaderCoCHelper.NumOfDaysMandatory(this);
                 }
                 finally
                 {
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("NumOfHoursMandatory");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhg(this);
+                    return MPWorkerTransHeaderCoCHelper.NumOfHoursMandatory(this);
                 }
                 finally
                 {
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("NumOfTicketsMandatory");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhh(this);
+                    return MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatory(this);
                 }
                 finally
                 {
@@ -358,7 +358,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("OriginalLeaveFromDate");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhi(this);
+                    return MPWorkerTransHeaderCoCHelper.OriginalLeaveFromDate(this);
                 }
                 finally
                 {
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("OriginalLeaveToDate");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhj(this);
+                    return MPWorkerTransHeaderCoCHelper.OriginalLeaveToDate(this);
                 }
                 finally
                 {
@@ -481,7 +481,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("passportValid");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhk(this);
+                    return MPWorkerTransHeaderCoCHelper.passportValid(this);
                 }
                 finally
                 {
@@ -635,7 +635,7 @@ namespace Dynamics.AX.Application
                 {
                     nestLevel = this.fwr("showDocHandIcon");
                     nestLevel.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.hhl(this);
+                    return MPWorkerTransHeaderCoCHelper.showDocHandIcon(this);
                 }
                 finally
                 {

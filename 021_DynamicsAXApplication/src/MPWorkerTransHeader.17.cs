@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.fwr("showGurantorInfo");
                 stack.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hhm(this);
+                return MPWorkerTransHeaderCoCHelper.showGurantorInfo(this);
             }
             finally
             {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.fwr("signedAmtMST");
                 stack.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hhn(this);
+                return MPWorkerTransHeaderCoCHelper.signedAmtMST(this);
             }
             finally
             {
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.fwr("totalLoanInstallments");
                 stack.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hho(this);
+                return MPWorkerTransHeaderCoCHelper.totalLoanInstallments(this);
             }
             finally
             {
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.fwr("totalLoanVal");
                 stack.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hhp(this);
+                return MPWorkerTransHeaderCoCHelper.totalLoanVal(this);
             }
             finally
             {
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.fwr("totalOpenInstallments");
                 stack.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hhq(this);
+                return MPWorkerTransHeaderCoCHelper.totalOpenInstallments(this);
             }
             finally
             {
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.fwr("totalPaidInstallments");
                 stack.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hhr(this);
+                return MPWorkerTransHeaderCoCHelper.totalPaidInstallments(this);
             }
             finally
             {
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.fwr("update");
                     stack.Push(0);
-                    MPWorkerTransHeaderCoCHelper.hhs(this);
+                    MPWorkerTransHeaderCoCHelper.update(this);
                 }
                 finally
                 {

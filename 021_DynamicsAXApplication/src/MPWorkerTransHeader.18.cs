@@ -112,7 +112,7 @@ namespace Dynamics.AX.Application
                 {
                     _popCount = fwr("validateFieldValue");
                     _popCount.Push(0);
-                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hia((MPWorkerTransHeader)this, _fieldName, _arrayIndex, _useDefaultArrayIndex);
+                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.validateFieldValue((MPWorkerTransHeader)this, _fieldName, _arrayIndex, _useDefaultArrayIndex);
                 }
                 finally
                 {
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                 {
                     _popCount = fwr("ValidateLeave");
                     _popCount.Push(0);
-                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hib((MPWorkerTransHeader)this);
+                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateLeave((MPWorkerTransHeader)this);
                 }
                 finally
                 {
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
                         fwy(new System.Collections.Generic.Stack<int>()); 
                     }
                     fwx().Push(0);
-                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hic((MPWorkerTransHeader)null, _mpLeaveTypeId, _workerRecid, _fromdate, _todate, _useDefaultLeaveTypeId, _useDefaultWorkerRecid, _useDefaultFromDate, _useDefaultToDate);
+                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateWorkerPeriod((MPWorkerTransHeader)null, _mpLeaveTypeId, _workerRecid, _fromdate, _todate, _useDefaultLeaveTypeId, _useDefaultWorkerRecid, _useDefaultFromDate, _useDefaultToDate);
                 }
                 finally
                 {
@@ -515,7 +515,7 @@ namespace Dynamics.AX.Application
                 {
                     _popCount = fwr("ValidateLeaveReturn");
                     _popCount.Push(0);
-                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hid((MPWorkerTransHeader)this);
+                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateLeaveReturn((MPWorkerTransHeader)this);
                 }
                 finally
                 {
@@ -646,7 +646,7 @@ namespace Dynamics.AX.Application
                 {
                     _popCount = fwr("ValidateLeaveEncDays");
                     _popCount.Push(0);
-                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hie((MPWorkerTransHeader)this);
+                    return MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.ValidateLeaveEncDays((MPWorkerTransHeader)this);
                 }
                 finally
                 {

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                         checkleaveNoOverLap_oldxExecutionGuardStack = new System.Collections.Generic.Stack<int>();
                     }
                     checkleaveNoOverLap_oldxExecutionGuardStack.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.checkleaveNoOverLap_oldx_NextHelperPoint(null, worker, frdate, tdate);
+                    return MPWorkerTransHeaderCoCHelper.hir(null, worker, frdate, tdate);
                 }
                 finally
                 {
@@ -153,7 +153,7 @@ namespace Dynamics.AX.Application
                         checkBusinessTripNoOverLapExecutionGuardStack = new System.Collections.Generic.Stack<int>();
                     }
                     checkBusinessTripNoOverLapExecutionGuardStack.Push(0);
-                    return MPWorkerTransHeaderCoCHelper.checkBusinessTripNoOverLap_NextHelperPoint(null, worker, frdate, tdate, checkFromDate, checkToDate);
+                    return MPWorkerTransHeaderCoCHelper.his(null, worker, frdate, tdate, checkFromDate, checkToDate);
                 }
                 finally
                 {
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                     checkAllBusinessTripNoOverLapExecutionGuardStack.Push(0);
                     // The null first argument marks a static call, since there is no instance to
                     // pass along the chain.
-                    return MPWorkerTransHeaderCoCHelper.checkAllBusinessTripNoOverLap_NextHelperPoint(null, _transRecId, _worker, _frdate, _todate);
+                    return MPWorkerTransHeaderCoCHelper.hit(null, _transRecId, _worker, _frdate, _todate);
                 }
                 finally
                 {

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
                 __logCocMethod.Push(0);
                 try
                 {
-                    return MPWorkerTransHeaderCoCHelper.findRecId(null, _recId, _forUpdate, e);
+                    return MPWorkerTransHeaderCoCHelper.hiw(null, _recId, _forUpdate, e);
                 }
                 finally
                 {
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
                 __logCocMethod.Push(0);
                 try
                 {
-                    return MPWorkerTransHeaderCoCHelper.getAheadPostedLeaveDate(null, _worker, _frdate, _leaveTypeId);
+                    return MPWorkerTransHeaderCoCHelper.hix(null, _worker, _frdate, _leaveTypeId);
                 }
                 finally
                 {
@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                 __logCocMethod.Push(0);
                 try
                 {
-                    return MPWorkerTransHeaderCoCHelper.LeavesAheadClear(null, _leaveRecId, worker, frdate, leaveTypeId);
+                    return MPWorkerTransHeaderCoCHelper.hiy(null, _leaveRecId, worker, frdate, leaveTypeId);
                 }
                 finally
                 {

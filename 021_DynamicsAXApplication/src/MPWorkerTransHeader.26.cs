@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
 
                     lookupTransactionByTransTypeByFormControlCallStack().Push(
                         0);
-                    MPWorkerTransHeaderCoCHelper.lookupTransactionByTransTypeByFormControl(
+                    MPWorkerTransHeaderCoCHelper.hjb(
                         null,
                         _lookupctrl,
                         trans,
@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
                     onBusTripOnDateCallStack().Push(
                         0);
 
-                    return MPWorkerTransHeaderCoCHelper.onBusTripOnDate(
+                    return MPWorkerTransHeaderCoCHelper.hjc(
                         null,
                         worker,
                         trdate);
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
                     onLeaveOnDateCallStack().Push(
                         0);
 
-                    return MPWorkerTransHeaderCoCHelper.onLeaveOnDate(
+                    return MPWorkerTransHeaderCoCHelper.hjd(
                         null,
                         worker,
                         trdate);

@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application
                     // and popped in finally, and it is cleared when empty, so re-entrant calls
                     // share one stack and a later call starts fresh.
                     peformJumpRefCoCPipelineSkipStorage.Push(0);
-                    MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.peformJumpRef_Wrapper(null, leaveTypeId);
+                    MPWorkerTransHeader.MPWorkerTransHeaderCoCHelper.hje(null, leaveTypeId);
                 }
                 finally
                 {

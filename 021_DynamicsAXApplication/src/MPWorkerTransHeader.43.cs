@@ -27,19 +27,19 @@ namespace Dynamics.AX.Application
                 // method name, the handler list exists, and the stack is not empty. If any one
                 // fails, the standard logic below runs directly and the stack is left untouched.
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isLeaveEnc")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isLeaveEncList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isLeaveEnc")) != null && MPWorkerTransHeaderCoCHelper.isLeaveEncList != null && chainIndex.Count != 0)
                 {
                     int num;
                     // A top entry at or past the end of the list means every handler has already
                     // run in this chain. In that case the stack is not changed and the call drops
                     // through to the standard logic.
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isLeaveEncList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isLeaveEncList.Count)
                     {
                         // Handlers registered for a type other than the record's own type or one
                         // of its base types are skipped. For example, with registered types [A, B,
                         // A], a record of type A and a top entry of 1, the scan passes index 1 and
                         // stops at 2.
-                        while (num < MPWorkerTransHeader.isLeaveEncTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isLeaveEncTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isLeaveEncTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isLeaveEncTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isLeaveEncTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isLeaveEncTypeList[num])))
                         {
                             ++num;
                         }
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                         // The entry is replaced rather than edited in place, so the stack depth
                         // stays the same across the call.
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isLeaveEncList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isLeaveEncList.Count)
                         {
                             // The position after the chosen handler is pushed before the handler
                             // is invoked. A handler that calls on to the next one re-enters this
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
                             chainIndex.Push(num + 1);
                             // The handler's result is returned as is. The standard logic is
                             // reached only if the handler itself calls on down the chain.
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isLeaveEncList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isLeaveEncList[num](instance);
                         }
 
                         // No matching handler remains. The scan end is stored so that a repeated
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 
                 // This is the fallback when no handler applies, and also the end point when the
                 // last handler calls on.
-                return instance.fsg();
+                return instance.isLeaveEnc();
             }
             
             /// <summary>
@@ -79,30 +79,30 @@ namespace Dynamics.AX.Application
             public static bool isPeriodic(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isPeriodic")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isPeriodicList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isPeriodic")) != null && MPWorkerTransHeaderCoCHelper.isPeriodicList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isPeriodicList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isPeriodicList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isPeriodicTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isPeriodicTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isPeriodicTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isPeriodicTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isPeriodicTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isPeriodicTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isPeriodicList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isPeriodicList.Count)
                         {
                             // The push must happen before the call, so that nested calls from the
                             // handler continue from the next index.
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isPeriodicList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isPeriodicList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsh();
+                return instance.isPeriodic();
             }
             
             /// <summary>
@@ -113,28 +113,28 @@ namespace Dynamics.AX.Application
             public static bool isLeaveReturn(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isLeaveReturn")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isLeaveReturnList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isLeaveReturn")) != null && MPWorkerTransHeaderCoCHelper.isLeaveReturnList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isLeaveReturnList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isLeaveReturnList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isLeaveReturnTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isLeaveReturnTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isLeaveReturnTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isLeaveReturnTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isLeaveReturnTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isLeaveReturnTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isLeaveReturnList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isLeaveReturnList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isLeaveReturnList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isLeaveReturnList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsi();
+                return instance.isLeaveReturn();
             }
             
             /// <summary>
@@ -145,28 +145,28 @@ namespace Dynamics.AX.Application
             public static bool isLoan(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isLoan")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isLoanList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isLoan")) != null && MPWorkerTransHeaderCoCHelper.isLoanList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isLoanList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isLoanList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isLoanTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isLoanTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isLoanTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isLoanTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isLoanTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isLoanTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isLoanList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isLoanList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isLoanList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isLoanList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsj();
+                return instance.isLoan();
             }
             
             /// <summary>
@@ -177,28 +177,28 @@ namespace Dynamics.AX.Application
             public static bool isTicket(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isTicket")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isTicketList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isTicket")) != null && MPWorkerTransHeaderCoCHelper.isTicketList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isTicketList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isTicketList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isTicketTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isTicketTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isTicketTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isTicketTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isTicketTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isTicketTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isTicketList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isTicketList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isTicketList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isTicketList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsk();
+                return instance.isTicket();
             }
             
             /// <summary>
@@ -208,28 +208,28 @@ namespace Dynamics.AX.Application
             public static bool isAddition(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isAddition")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isAdditionList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isAddition")) != null && MPWorkerTransHeaderCoCHelper.isAdditionList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isAdditionList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isAdditionList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isAdditionTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isAdditionTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isAdditionTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isAdditionTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isAdditionTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isAdditionTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isAdditionList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isAdditionList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isAdditionList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isAdditionList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsl();
+                return instance.isAddition();
             }
             
             /// <summary>
@@ -240,28 +240,28 @@ namespace Dynamics.AX.Application
             public static bool isAbsence(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isAbsence")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isAbsenceList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isAbsence")) != null && MPWorkerTransHeaderCoCHelper.isAbsenceList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isAbsenceList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isAbsenceList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isAbsenceTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isAbsenceTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isAbsenceTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isAbsenceTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isAbsenceTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isAbsenceTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isAbsenceList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isAbsenceList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isAbsenceList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isAbsenceList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsm();
+                return instance.isAbsence();
             }
             
             /// <summary>
@@ -272,28 +272,28 @@ namespace Dynamics.AX.Application
             public static bool isDeduction(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isDeduction")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isDeductionList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isDeduction")) != null && MPWorkerTransHeaderCoCHelper.isDeductionList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isDeductionList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isDeductionList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isDeductionTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isDeductionTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isDeductionTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isDeductionTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isDeductionTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isDeductionTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isDeductionList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isDeductionList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isDeductionList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isDeductionList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsn();
+                return instance.isDeduction();
             }
             
             /// <summary>
@@ -303,28 +303,28 @@ namespace Dynamics.AX.Application
             public static bool isOvertime(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isOvertime")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isOvertimeList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isOvertime")) != null && MPWorkerTransHeaderCoCHelper.isOvertimeList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isOvertimeList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isOvertimeList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isOvertimeTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isOvertimeTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isOvertimeTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isOvertimeTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isOvertimeTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isOvertimeTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isOvertimeList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isOvertimeList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isOvertimeList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isOvertimeList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fso();
+                return instance.isOvertime();
             }
             
             /// <summary>
@@ -335,28 +335,28 @@ namespace Dynamics.AX.Application
             public static bool isWorkflowUserPermittedToEdit(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("isWorkflowUserPermittedToEdit")) != null && Dynamics.AX.Application.MPWorkerTransHeader.isWorkflowUserPermittedToEditList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("isWorkflowUserPermittedToEdit")) != null && MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.isWorkflowUserPermittedToEditList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditList.Count)
                     {
-                        while (num < MPWorkerTransHeader.isWorkflowUserPermittedToEditTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.isWorkflowUserPermittedToEditTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.isWorkflowUserPermittedToEditTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.isWorkflowUserPermittedToEditList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.isWorkflowUserPermittedToEditList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.isWorkflowUserPermittedToEditList[num](instance);
                         }
 
                         chainIndex.Push(num);
                     }
                 }
 
-                return instance.fsp();
+                return instance.isWorkflowUserPermittedToEdit();
             }
             
             /// <summary>
@@ -366,21 +366,21 @@ namespace Dynamics.AX.Application
             public static bool notOverlapPaycycle(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("notOverlapPaycycle")) != null && Dynamics.AX.Application.MPWorkerTransHeader.notOverlapPaycycleList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("notOverlapPaycycle")) != null && MPWorkerTransHeaderCoCHelper.notOverlapPaycycleList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.notOverlapPaycycleList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.notOverlapPaycycleList.Count)
                     {
-                        while (num < MPWorkerTransHeader.notOverlapPaycycleTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.notOverlapPaycycleTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.notOverlapPaycycleTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.notOverlapPaycycleTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.notOverlapPaycycleTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.notOverlapPaycycleTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.notOverlapPaycycleList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.notOverlapPaycycleList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.notOverlapPaycycleList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.notOverlapPaycycleList[num](instance);
                         }
 
                         chainIndex.Push(num);
@@ -398,23 +398,23 @@ namespace Dynamics.AX.Application
             public static void calculateLeaveEncashmentFields(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("calculateLeaveEncashmentFields")) != null && Dynamics.AX.Application.MPWorkerTransHeader.calculateLeaveEncashmentFieldsList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("calculateLeaveEncashmentFields")) != null && MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.calculateLeaveEncashmentFieldsList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsList.Count)
                     {
-                        while (num < MPWorkerTransHeader.calculateLeaveEncashmentFieldsTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.calculateLeaveEncashmentFieldsTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.calculateLeaveEncashmentFieldsTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.calculateLeaveEncashmentFieldsList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsList.Count)
                         {
                             chainIndex.Push(num + 1);
                             // The position was already pushed, so any nested call from this
                             // handler moves on to the next index.
-                            Dynamics.AX.Application.MPWorkerTransHeader.calculateLeaveEncashmentFieldsList[num](instance);
+                            MPWorkerTransHeaderCoCHelper.calculateLeaveEncashmentFieldsList[num](instance);
                             // The early return keeps the standard logic from also running after a
                             // handler has handled the call.
                             return;
@@ -435,21 +435,21 @@ namespace Dynamics.AX.Application
             public static void updateAccrualAdjustmentInfo(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("updateAccrualAdjustmentInfo")) != null && Dynamics.AX.Application.MPWorkerTransHeader.updateAccrualAdjustmentInfoList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("updateAccrualAdjustmentInfo")) != null && MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.updateAccrualAdjustmentInfoList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoList.Count)
                     {
-                        while (num < MPWorkerTransHeader.updateAccrualAdjustmentInfoTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.updateAccrualAdjustmentInfoTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.updateAccrualAdjustmentInfoTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.updateAccrualAdjustmentInfoList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            Dynamics.AX.Application.MPWorkerTransHeader.updateAccrualAdjustmentInfoList[num](instance);
+                            MPWorkerTransHeaderCoCHelper.updateAccrualAdjustmentInfoList[num](instance);
                             return;
                         }
 
@@ -468,21 +468,21 @@ namespace Dynamics.AX.Application
             public static void modifiedField(MPWorkerTransHeader instance, int field)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("modifiedField")) != null && Dynamics.AX.Application.MPWorkerTransHeader.modifiedFieldList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("modifiedField")) != null && MPWorkerTransHeaderCoCHelper.modifiedFieldList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.modifiedFieldList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.modifiedFieldList.Count)
                     {
-                        while (num < MPWorkerTransHeader.modifiedFieldTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.modifiedFieldTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.modifiedFieldTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.modifiedFieldTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.modifiedFieldTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.modifiedFieldTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.modifiedFieldList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.modifiedFieldList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            Dynamics.AX.Application.MPWorkerTransHeader.modifiedFieldList[num](instance, field);
+                            MPWorkerTransHeaderCoCHelper.modifiedFieldList[num](instance, field);
                             return;
                         }
 
@@ -501,21 +501,21 @@ namespace Dynamics.AX.Application
             public static void updateEOS(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("updateEOS")) != null && Dynamics.AX.Application.MPWorkerTransHeader.updateEOSList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("updateEOS")) != null && MPWorkerTransHeaderCoCHelper.updateEOSList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.updateEOSList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.updateEOSList.Count)
                     {
-                        while (num < MPWorkerTransHeader.updateEOSTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.updateEOSTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.updateEOSTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.updateEOSTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.updateEOSTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.updateEOSTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.updateEOSList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.updateEOSList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            Dynamics.AX.Application.MPWorkerTransHeader.updateEOSList[num](instance);
+                            MPWorkerTransHeaderCoCHelper.updateEOSList[num](instance);
                             return;
                         }
 
@@ -534,21 +534,21 @@ namespace Dynamics.AX.Application
             public static void UpdateGratuityAccrual(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("UpdateGratuityAccrual")) != null && Dynamics.AX.Application.MPWorkerTransHeader.UpdateGratuityAccrualList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("UpdateGratuityAccrual")) != null && MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.UpdateGratuityAccrualList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualList.Count)
                     {
-                        while (num < MPWorkerTransHeader.UpdateGratuityAccrualTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.UpdateGratuityAccrualTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.UpdateGratuityAccrualTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.UpdateGratuityAccrualList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            Dynamics.AX.Application.MPWorkerTransHeader.UpdateGratuityAccrualList[num](instance);
+                            MPWorkerTransHeaderCoCHelper.UpdateGratuityAccrualList[num](instance);
                             return;
                         }
 
@@ -567,22 +567,22 @@ namespace Dynamics.AX.Application
             public static MPTransactionsSetup MPTransactionsSetup(MPWorkerTransHeader instance, bool _useCache, bool useWorkflow)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("MPTransactionsSetup")) != null && Dynamics.AX.Application.MPWorkerTransHeader.MPTransactionsSetupList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("MPTransactionsSetup")) != null && MPWorkerTransHeaderCoCHelper.MPTransactionsSetupList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.MPTransactionsSetupList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.MPTransactionsSetupList.Count)
                     {
-                        while (num < MPWorkerTransHeader.MPTransactionsSetupTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.MPTransactionsSetupTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.MPTransactionsSetupTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.MPTransactionsSetupTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.MPTransactionsSetupTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.MPTransactionsSetupTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.MPTransactionsSetupList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.MPTransactionsSetupList.Count)
                         {
                             chainIndex.Push(num + 1);
                             // Only the record and _useCache are passed to the handler here.
-                            return Dynamics.AX.Application.MPWorkerTransHeader.MPTransactionsSetupList[num](instance, _useCache);
+                            return MPWorkerTransHeaderCoCHelper.MPTransactionsSetupList[num](instance, _useCache);
                         }
 
                         chainIndex.Push(num);
@@ -601,21 +601,21 @@ namespace Dynamics.AX.Application
             public static string Name(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("Name")) != null && Dynamics.AX.Application.MPWorkerTransHeader.NameList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("Name")) != null && MPWorkerTransHeaderCoCHelper.NameList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.NameList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.NameList.Count)
                     {
-                        while (num < MPWorkerTransHeader.NameTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.NameTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.NameTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.NameTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.NameTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.NameTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.NameList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.NameList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.NameList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.NameList[num](instance);
                         }
 
                         chainIndex.Push(num);
@@ -632,21 +632,21 @@ namespace Dynamics.AX.Application
             public static bool NeedsPassportAndVisaCheck(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("NeedsPassportAndVisaCheck")) != null && Dynamics.AX.Application.MPWorkerTransHeader.NeedsPassportAndVisaCheckList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("NeedsPassportAndVisaCheck")) != null && MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.NeedsPassportAndVisaCheckList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckList.Count)
                     {
-                        while (num < MPWorkerTransHeader.NeedsPassportAndVisaCheckTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.NeedsPassportAndVisaCheckTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.NeedsPassportAndVisaCheckTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.NeedsPassportAndVisaCheckList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.NeedsPassportAndVisaCheckList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.NeedsPassportAndVisaCheckList[num](instance);
                         }
 
                         chainIndex.Push(num);
@@ -663,21 +663,21 @@ namespace Dynamics.AX.Application
             public static bool NumOfDaysMandatory(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("NumOfDaysMandatory")) != null && Dynamics.AX.Application.MPWorkerTransHeader.NumOfDaysMandatoryList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("NumOfDaysMandatory")) != null && MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.NumOfDaysMandatoryList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryList.Count)
                     {
-                        while (num < MPWorkerTransHeader.NumOfDaysMandatoryTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.NumOfDaysMandatoryTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.NumOfDaysMandatoryTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.NumOfDaysMandatoryList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.NumOfDaysMandatoryList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.NumOfDaysMandatoryList[num](instance);
                         }
 
                         chainIndex.Push(num);
@@ -694,21 +694,21 @@ namespace Dynamics.AX.Application
             public static bool NumOfHoursMandatory(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("NumOfHoursMandatory")) != null && Dynamics.AX.Application.MPWorkerTransHeader.NumOfHoursMandatoryList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("NumOfHoursMandatory")) != null && MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.NumOfHoursMandatoryList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryList.Count)
                     {
-                        while (num < MPWorkerTransHeader.NumOfHoursMandatoryTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.NumOfHoursMandatoryTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.NumOfHoursMandatoryTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.NumOfHoursMandatoryList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.NumOfHoursMandatoryList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.NumOfHoursMandatoryList[num](instance);
                         }
 
                         chainIndex.Push(num);
@@ -725,21 +725,21 @@ namespace Dynamics.AX.Application
             public static bool NumOfTicketsMandatory(MPWorkerTransHeader instance)
             {
                 Stack<int> chainIndex;
-                if ((chainIndex = instance.fwr("NumOfTicketsMandatory")) != null && Dynamics.AX.Application.MPWorkerTransHeader.NumOfTicketsMandatoryList != null && chainIndex.Count != 0)
+                if ((chainIndex = instance.fwr("NumOfTicketsMandatory")) != null && MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryList != null && chainIndex.Count != 0)
                 {
                     int num;
-                    if ((num = chainIndex.Peek()) < Dynamics.AX.Application.MPWorkerTransHeader.NumOfTicketsMandatoryList.Count)
+                    if ((num = chainIndex.Peek()) < MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryList.Count)
                     {
-                        while (num < MPWorkerTransHeader.NumOfTicketsMandatoryTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeader.NumOfTicketsMandatoryTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeader.NumOfTicketsMandatoryTypeList[num])))
+                        while (num < MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryTypeList.Count && !(instance.GetType().Equals(MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryTypeList[num]) || instance.GetType().IsSubclassOf(MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryTypeList[num])))
                         {
                             ++num;
                         }
 
                         chainIndex.Pop();
-                        if (num < MPWorkerTransHeader.NumOfTicketsMandatoryList.Count)
+                        if (num < MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryList.Count)
                         {
                             chainIndex.Push(num + 1);
-                            return Dynamics.AX.Application.MPWorkerTransHeader.NumOfTicketsMandatoryList[num](instance);
+                            return MPWorkerTransHeaderCoCHelper.NumOfTicketsMandatoryList[num](instance);
                         }
 
                         chainIndex.Push(num);

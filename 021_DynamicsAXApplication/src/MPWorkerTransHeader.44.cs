@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
                         ValidateLoanInstallementsIdx.Push(index);
                     }
                     else {
-                        Del_ValidateLoanInstallements method = ValidateLoanInstallementsList[index];
+                        ValidateLoanInstallementsDelegate method = ValidateLoanInstallementsList[index];
                         var currentIdx = ValidateLoanInstallementsIdx;
                         // The position must move past this extension before it is invoked. The
                         // extension's call to the next link re-enters this helper, and without the
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                         ValidatePeriodIdx.Push(index);
                     }
                     else {
-                        Del_ValidatePeriod method = ValidatePeriodList[index];
+                        ValidatePeriodDelegate method = ValidatePeriodList[index];
                         var currentIdx = ValidatePeriodIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                         ValidateTicketsIdx.Push(index);
                     }
                     else {
-                        Del_ValidateTickets method = ValidateTicketsList[index];
+                        ValidateTicketsDelegate method = ValidateTicketsList[index];
                         var currentIdx = ValidateTicketsIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
                         getAheadTicketTransDateIdx.Push(index);
                     }
                     else {
-                        Del_getAheadTicketTransDate method = getAheadTicketTransDateList[index];
+                        getAheadTicketTransDateDelegate method = getAheadTicketTransDateList[index];
                         Date called_ticketDate = _ticketDate;
                         var currentIdx = getAheadTicketTransDateIdx;
                         // The position is advanced before the call, so that the extension's call
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                         UpdateTicketBalanceIdx.Push(index);
                     }
                     else {
-                        Del_UpdateTicketBalance method = UpdateTicketBalanceList[index];
+                        UpdateTicketBalanceDelegate method = UpdateTicketBalanceList[index];
                         var currentIdx = UpdateTicketBalanceIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                         validateWriteIdx.Push(index);
                     }
                     else {
-                        DelvalidateWrite method = validateWriteList[index];
+                        validateWriteDelegate method = validateWriteList[index];
                         var currentIdx = validateWriteIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -250,7 +250,7 @@ namespace Dynamics.AX.Application
                         checkAllowedMaxDaysIdx.Push(index);
                     }
                     else {
-                        DelcheckAllowedMaxDays method = checkAllowedMaxDaysList[index];
+                        checkAllowedMaxDaysDelegate method = checkAllowedMaxDaysList[index];
                         var currentIdx = checkAllowedMaxDaysIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                         visaValidIdx.Push(index);
                     }
                     else {
-                        DelvisaValid method = visaValidList[index];
+                        visaValidDelegate method = visaValidList[index];
                         var currentIdx = visaValidIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                         workStartDateIdx.Push(index);
                     }
                     else {
-                        DelworkStartDate method = workStartDateList[index];
+                        workStartDateDelegate method = workStartDateList[index];
                         var currentIdx = workStartDateIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                         writeIdx.Push(index);
                     }
                     else {
-                        Delwrite method = writeList[index];
+                        writeDelegate method = writeList[index];
                         var currentIdx = writeIdx;
                         currentIdx.Pop();
                         currentIdx.Push(index + 1);
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application
                 {
                     // Without a type filter, the entry at the current position is always the one
                     // taken.
-                    DelAbsenceTransDays method = AbsenceTransDaysList[index];
+                    AbsenceTransDaysDelegate method = AbsenceTransDaysList[index];
                     // The arguments are copied into locals and passed to the extension unchanged.
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     Date called_periodStart = _periodStart;
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = checkleaveNoOverLapIdx.Peek()) < checkleaveNoOverLapList.Count)
                 {
-                    DelcheckleaveNoOverLap method = checkleaveNoOverLapList[index];
+                    checkleaveNoOverLapDelegate method = checkleaveNoOverLapList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     long called__MPWorkerLeaveTransIdx = _MPWorkerLeaveTransIdx;
                     Date called_fromDate = _fromDate;
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = checkleaveNoOverLap_oldxIdx.Peek()) < checkleaveNoOverLap_oldxList.Count)
                 {
-                    DelcheckleaveNoOverLap_oldx method = checkleaveNoOverLap_oldxList[index];
+                    checkleaveNoOverLap_oldxDelegate method = checkleaveNoOverLap_oldxList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     Date called_fromDate = _fromDate;
                     Date called_toDate = _toDate;
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = checkBusinessTripNoOverLapIdx.Peek()) < checkBusinessTripNoOverLapList.Count)
                 {
-                    DelcheckBusinessTripNoOverLap method = checkBusinessTripNoOverLapList[index];
+                    checkBusinessTripNoOverLapDelegate method = checkBusinessTripNoOverLapList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     Date called_fromDate = _fromDate;
                     Date called_toDate = _toDate;
@@ -483,7 +483,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = checkAllBusinessTripNoOverLapIdx.Peek()) < checkAllBusinessTripNoOverLapList.Count)
                 {
-                    DelcheckAllBusinessTripNoOverLap method = checkAllBusinessTripNoOverLapList[index];
+                    checkAllBusinessTripNoOverLapDelegate method = checkAllBusinessTripNoOverLapList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     long called__MPWorkerBusinesstripIdx = _MPWorkerBusinesstripIdx;
                     Date called_fromDate = _fromDate;
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = checkAllBusinessTripNoOverLapForLeaveIdx.Peek()) < checkAllBusinessTripNoOverLapForLeaveList.Count)
                 {
-                    DelcheckAllBusinessTripNoOverLapForLeave method = checkAllBusinessTripNoOverLapForLeaveList[index];
+                    checkAllBusinessTripNoOverLapForLeaveDelegate method = checkAllBusinessTripNoOverLapForLeaveList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     long called__MPWorkerBusinesstripIdx = _MPWorkerBusinesstripIdx;
                     Date called_fromDate = _fromDate;
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = findIdx.Peek()) < findList.Count)
                 {
-                    Delfind method = findList[index];
+                    findDelegate method = findList[index];
                     String called__transId = _transId;
                     bool called__forUpdate = _forUpdate;
                     var currentIdx = findIdx;
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = findRecIdIdx.Peek()) < findRecIdList.Count)
                 {
-                    DelfindRecId method = findRecIdList[index];
+                    findRecIdDelegate method = findRecIdList[index];
                     long called__recId = _recId;
                     bool called__forUpdate = _forUpdate;
                     var currentIdx = findRecIdIdx;
@@ -587,7 +587,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = getAheadPostedLeaveDateIdx.Peek()) < getAheadPostedLeaveDateList.Count)
                 {
-                    DelgetAheadPostedLeaveDate method = getAheadPostedLeaveDateList[index];
+                    getAheadPostedLeaveDateDelegate method = getAheadPostedLeaveDateList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     Date called__EndWorkDate = _EndWorkDate;
                     String called__LeaveTransId = _LeaveTransId;
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = LeavesAheadClearIdx.Peek()) < LeavesAheadClearList.Count)
                 {
-                    DelLeavesAheadClear method = LeavesAheadClearList[index];
+                    LeavesAheadClearDelegate method = LeavesAheadClearList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     long called_StartWorkDate = StartWorkDate;
                     Date called__EndWorkDate = _EndWorkDate;
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = lookupTransactionByTransTypeIdx.Peek()) < lookupTransactionByTransTypeList.Count)
                 {
-                    DellookupTransactionByTransType method = lookupTransactionByTransTypeList[index];
+                    lookupTransactionByTransTypeDelegate method = lookupTransactionByTransTypeList[index];
                     FormReferenceControl called__controlReference = _controlReference;
                     MPTransactionTypeWorker called__transType = _transType;
                     long called__WorkerRecId = _WorkerRecId;
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = lookupReferenceTransactionByTransTypeIdx.Peek()) < lookupReferenceTransactionByTransTypeList.Count)
                 {
-                    DellookupReferenceTransactionByTransType method = lookupReferenceTransactionByTransTypeList[index];
+                    lookupReferenceTransactionByTransTypeDelegate method = lookupReferenceTransactionByTransTypeList[index];
                     FormReferenceControl called__controlReference = _controlReference;
                     MPTransactionTypeWorker called__transType = _transType;
                     MPWorkerTransHeader called__WorkerTrans = _WorkerTrans;
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = lookupTransactionByTransTypeByFormControlIdx.Peek()) < lookupTransactionByTransTypeByFormControlList.Count)
                 {
-                    DellookupTransactionByTransTypeByFormControl method = lookupTransactionByTransTypeByFormControlList[index];
+                    lookupTransactionByTransTypeByFormControlDelegate method = lookupTransactionByTransTypeByFormControlList[index];
                     FormControl called__formControl = _formControl;
                     MPTransactionTypeWorker called__transType = _transType;
                     long called__WorkerRecId = _WorkerRecId;
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = onBusTripOnDateIdx.Peek()) < onBusTripOnDateList.Count)
                 {
-                    DelisWorkerOnBusinessTripOnDate method = onBusTripOnDateList[index];
+                    onBusTripOnDateDelegate method = onBusTripOnDateList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     Date called__date = _date;
                     var currentIdx = onBusTripOnDateIdx;
@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = onLeaveOnDateIdx.Peek()) < onLeaveOnDateList.Count)
                 {
-                    DelisWorkerOnLeaveOnDate method = onLeaveOnDateList[index];
+                    onLeaveOnDateDelegate method = onLeaveOnDateList[index];
                     long called__MPWorkerRecId = _MPWorkerRecId;
                     Date called__date = _date;
                     var currentIdx = onLeaveOnDateIdx;
@@ -771,7 +771,7 @@ namespace Dynamics.AX.Application
                 int index;
                 if ((index = peformJumpRefIdx.Peek()) < peformJumpRefList.Count)
                 {
-                    DelpeformJumpRef method = peformJumpRefList[index];
+                    peformJumpRefDelegate method = peformJumpRefList[index];
                     String called__jumpRef = _jumpRef;
                     var currentIdx = peformJumpRefIdx;
                     currentIdx.Pop();

@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
             {
                 handlerContext = fwr("canSubmitToWorkflow");
                 handlerContext.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hfq(this, _workflowType, e);
+                return MPWorkerTransHeaderCoCHelper.canSubmitToWorkflow(this, _workflowType, e);
             }
             finally
             {
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             {
                 handlerContext = fwr("checkCalender");
                 handlerContext.Push(0);
-                return MPWorkerTransHeaderCoCHelper.hfr(this, _workerRecid, _fromDate, _todate, e);
+                return MPWorkerTransHeaderCoCHelper.checkCalender(this, _workerRecid, _fromDate, _todate, e);
             }
             finally
             {
@@ -596,7 +596,7 @@ namespace Dynamics.AX.Application
                 handlerContext.Push(0);
                 // Registered extensions receive the already defaulted dates and calculator,
                 // together with the flags that show which ones were omitted.
-                MPWorkerTransHeaderCoCHelper.hfs(this, _leaveFromDate, _leaveToDate, _leaveCalc, e, @as, by);
+                MPWorkerTransHeaderCoCHelper.createLeavePaymLines(this, _leaveFromDate, _leaveToDate, _leaveCalc, e, @as, by);
             }
             finally
             {

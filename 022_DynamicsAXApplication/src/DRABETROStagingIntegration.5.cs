@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
 								// Only Deduction requests are posted and e-mailed. Posting also
 								// needs PostOvertime in the parameters, while the e-mail is sent
 								// either way.
-								if (drabeTroExcuseRequest.ExcuseNature == DRABETROExcuseNature.Deduction)
+								if (drabeTroExcuseRequest.ExcuseNature == SDSExcuseNature.Deduction)
 								{
 									if (DRABETROParameters.find().PostOvertime != NoYes.No)
 									{

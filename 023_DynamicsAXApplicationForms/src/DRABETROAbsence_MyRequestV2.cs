@@ -1157,7 +1157,7 @@ namespace Dynamics.AX.Application.Forms
 					flag2 = form.DRABETROExcuseRequest.allowDelete();
 					form.DRABETROExcuseRequest_ds.allowEdit(flag);
 					form.DRABETROExcuseRequest_ds.allowDelete(flag2);
-					form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.TraningCourse);
+					form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.TraningCourse);
 					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
 					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_Worker_ID).allowEdit(CastHelper.ToBoolean((int)form.DRABETROExcuseRequest.OnBehalfOf));
 					form.AttachementBtnGrp.enabled(flag);
@@ -1208,7 +1208,7 @@ namespace Dynamics.AX.Application.Forms
 					base.initValue();
 					form.DRABETROExcuseRequest.Worker = HcmWorkerLookup.currentWorker();
 					form.DRABETROExcuseRequest.modifiedField(DRABETROExcuseRequest.__k_Worker_ID);
-					form.DRABETROExcuseRequest.ExcuseNature = DRABETROExcuseNature.Excuse;
+					form.DRABETROExcuseRequest.ExcuseNature = SDSExcuseNature.Excuse;
 				}
 				finally
 				{
@@ -1269,7 +1269,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_ExcuseNature_ID)
-						.value(SysQuery.value(DRABETROExcuseNature.Excuse));
+						.value(SysQuery.value(SDSExcuseNature.Excuse));
 					form.DRABETROExcuseRequest_ds.query().dataSourceTable(DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(DRABETROExcuseRequest.__k_ExcuseNature_ID)
 						.status((int)RangeStatus.Locked);
 					base.executeQuery();
@@ -1476,8 +1476,8 @@ namespace Dynamics.AX.Application.Forms
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROAbsence_MyRequestV2.xpp", "Dynamics.AX.Application.Forms.DRABETROAbsence_MyRequestV2+ExcuseNature::modified", 379u);
 					managed = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DRABETROAbsence_MyRequestV2.modified", 1, "Brivanor");
 					base.modified();
-					form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.TraningCourse);
-					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_NoOfHours_ID).visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.ExcuseLateIn);
+					form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.TraningCourse);
+					form.DRABETROExcuseRequest_ds.@object(DRABETROExcuseRequest.__k_NoOfHours_ID).visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.ExcuseLateIn);
 				}
 				finally
 				{

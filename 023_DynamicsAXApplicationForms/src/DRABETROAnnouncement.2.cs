@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application.Forms
                     // Stories hide the SMS, comment, emotion, feedback and Arabic title fields and
                     // the emoji controls, and show the background colour and the stories tab;
                     // every other nature gets the opposite.
-                    if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories)
+                    if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                     {
 
                         this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROAnnouncement.xpp", "Dynamics.AX.Application.Forms.DRABETROAnnouncement::changeDesignStories", 170);
-                if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories)
+                if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                 {
                     this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
 
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application.Forms
                 // Re-applies the story and announcement visibility each time the form is
                 // activated, so the layout follows the current record's nature; the emoji tab is
                 // left as it is for non-stories.
-                if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories)
+                if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                 {
                     this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
 
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application.Forms
                     base.run();
 
 
-                    if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories)
+                    if (announcement.AnnouncementNature == Dynamics.AX.Application.ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                     {
                         this.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(false);
 

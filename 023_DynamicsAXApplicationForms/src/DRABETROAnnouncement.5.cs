@@ -29,23 +29,23 @@ namespace Dynamics.AX.Application.Forms
                     // Stories get their own tab, and the emoji tab is shown only for every other
                     // kind. The two visible() calls use opposite tests on the same value, so
                     // exactly one of the two tabs is shown at a time.
-                    form.FormTabPageStrories.visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
+                    form.FormTabPageStrories.visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                     // The emoji tab and the feedback, comment, emotion, Arabic details and emoji
                     // controls below all use "!= Stories". Any new announcement kind will
                     // therefore show them, and only Stories hides them.
-                    form.FormTabPageEmoji.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_ShowUserFeedback.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_AllowedCommentCopy1.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
-                    form.AllowedEmotionsCopy1.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_AnnouncementDetailsAr.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
+                    form.FormTabPageEmoji.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ShowUserFeedback.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_AllowedCommentCopy1.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.AllowedEmotionsCopy1.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_AnnouncementDetailsAr.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                     // Written as a negated "==", but this means the same as the "!=" tests around
                     // it. The SMS notification field is hidden for Stories only.
-                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(!(form.announcement.AnnouncementNature == ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories));
-                    form.AnnouncementEmojis.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_NotificationBySMS_ID).visible(!(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories));
+                    form.AnnouncementEmojis.visible(form.announcement.AnnouncementNature != ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                     // This block runs on every change to Stories, not only the first. Switching a
                     // record back to Stories resets its dates and swatch colours and overwrites
                     // any dates the user had entered.
-                    if (form.announcement.AnnouncementNature == ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories)
+                    if (form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories)
                     {
                         // Sets up the background colour swatch with a fixed light default, because
                         // a new story may not have a stored BackgroundColor yet.
@@ -67,8 +67,8 @@ namespace Dynamics.AX.Application.Forms
                     // The two colour fields are shown only for Stories. These calls sit after the
                     // if block, so they run for every kind and hide the fields again when the kind
                     // moves away from Stories.
-                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_BackgroundColor_ID).visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
-                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_TextColor_ID).visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.DRABETROAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_BackgroundColor_ID).visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
+                    form.DRABETROAnnouncement_ds.@object(Dynamics.AX.Application.DRABETROAnnouncement.__k_TextColor_ID).visible(form.announcement.AnnouncementNature == ExtensibleEnumValues.SDSAnnouncementNature_Values.Stories);
                 }
                 finally
                 {

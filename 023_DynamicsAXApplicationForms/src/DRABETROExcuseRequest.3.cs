@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup(FormControl _formControl, string _filterStr)
             {
-                if (form.ExcuseRequestBuffer.ExcuseNature == DRABETROExcuseNature.Periodic)
+                if (form.ExcuseRequestBuffer.ExcuseNature == SDSExcuseNature.Periodic)
                 {
                     form.ExcuseRequestBuffer.lookupPeriodicExcuse(_formControl);
                 }
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
 
                 // Only daily and hourly excuses reopen the data source for editing; other natures
                 // keep whatever edit state was set before.
-                if (excuseSetup.ExcuseNature == DRABETROExcuseNature.Daily || excuseSetup.ExcuseNature == DRABETROExcuseNature.Hourly)
+                if (excuseSetup.ExcuseNature == SDSExcuseNature.Daily || excuseSetup.ExcuseNature == SDSExcuseNature.Hourly)
                 {
                     Global.allowEditFieldsOnFormDS_W(form.DRABETROExcuseRequest_ds, true);
                 }
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application.Forms
                 // follow the new excuse.
                 form.DRABETROExcuseRequest_ds.active();
                 // The hours field is shown only for hourly and periodic excuses.
-                form.DRABETROExcuseRequest_NoOfHours.visible(form.ExcuseRequestBuffer.ExcuseNature == DRABETROExcuseNature.Hourly || form.ExcuseRequestBuffer.ExcuseNature == DRABETROExcuseNature.Periodic);
+                form.DRABETROExcuseRequest_NoOfHours.visible(form.ExcuseRequestBuffer.ExcuseNature == SDSExcuseNature.Hourly || form.ExcuseRequestBuffer.ExcuseNature == SDSExcuseNature.Periodic);
                 // Confirmation shows only once the request has an id.
                 form.ConfirmationGroup.visible(!string.IsNullOrEmpty(form.ExcuseRequestBuffer.ExcuseReqId));
             }

@@ -1031,9 +1031,9 @@ namespace Dynamics.AX.Application.Forms
                     allowDelete = form.DRABETROExcuseRequest.allowDelete();
                     form.DRABETROExcuseRequest_ds.allowEdit(allowEdit);
                     form.DRABETROExcuseRequest_ds.allowDelete(allowDelete);
-                    form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Training);
-                    form.OverTime.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Overtime);
-                    form.DRABETROExcuseRequest_NoOfHours.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.External);
+                    form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Training);
+                    form.OverTime.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Overtime);
+                    form.DRABETROExcuseRequest_NoOfHours.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.External);
                     form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
                     form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID).allowEdit(false);
                     form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID).allowEdit(false);
@@ -1049,12 +1049,12 @@ namespace Dynamics.AX.Application.Forms
                     }
 
                     element.showImage();
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID).mandatory(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.External);
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromTime_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != DRABETROExcuseNature.External)) ? ((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Mission)) : (true));
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToTime_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != DRABETROExcuseNature.External)) ? ((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Mission)) : (true));
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != DRABETROExcuseNature.Overtime)) ? ((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Mission)) : (true));
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromDate_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != DRABETROExcuseNature.Overtime)) ? ((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Mission)) : (true));
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToDate_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != DRABETROExcuseNature.Overtime)) ? ((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Mission)) : (true));
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID).mandatory(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.External);
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromTime_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != SDSExcuseNature.External)) ? ((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Mission)) : (true));
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToTime_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != SDSExcuseNature.External)) ? ((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Mission)) : (true));
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != SDSExcuseNature.Overtime)) ? ((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Mission)) : (true));
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromDate_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != SDSExcuseNature.Overtime)) ? ((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Mission)) : (true));
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToDate_ID).mandatory(((form.DRABETROExcuseRequest.ExcuseNature != SDSExcuseNature.Overtime)) ? ((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Mission)) : (true));
                     ret = _formMethodRetValue;
                 }
                 finally
@@ -1094,7 +1094,7 @@ namespace Dynamics.AX.Application.Forms
                     base.initValue();
                     form.DRABETROExcuseRequest.Worker = HcmWorkerLookup.currentWorker();
                     form.DRABETROExcuseRequest.modifiedField(Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID);
-                    form.DRABETROExcuseRequest.ExcuseNature = DRABETROExcuseNature.External;
+                    form.DRABETROExcuseRequest.ExcuseNature = SDSExcuseNature.External;
                 }
                 finally
                 {
@@ -1134,7 +1134,7 @@ namespace Dynamics.AX.Application.Forms
                     _qbrTmpEntity.value(SysQuery.value(HcmWorkerLookup.currentWorker()));
                     _qbrTmpEntity.status((int)RangeStatus.Hidden);
                     _qbrTmpEntity = form.DRABETROExcuseRequest_ds.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID);
-                    _qbrTmpEntity.value(SysQuery.value(DRABETROExcuseNature.External));
+                    _qbrTmpEntity.value(SysQuery.value(SDSExcuseNature.External));
                     _qbrTmpEntity.status((int)RangeStatus.Hidden);
                     base.executeQuery();
                 }
@@ -1273,9 +1273,9 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/OBBEVIA\\AxForm_DRABETROExcuse_MyRequestV3.xpp", "Dynamics.AX.Application.Forms.DRABETROExcuse_MyRequestV3+ExcuseNature::modified", 263);
                     _xppPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROExcuse_MyRequestV3.modified", (int)1, @"Brivanor");
                     base.modified();
-                    form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Training);
-                    form.OverTime.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Overtime);
-                    form.DRABETROExcuseRequest_NoOfHours.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.External);
+                    form.TrainingTab.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Training);
+                    form.OverTime.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Overtime);
+                    form.DRABETROExcuseRequest_NoOfHours.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.External);
                 }
                 finally
                 {

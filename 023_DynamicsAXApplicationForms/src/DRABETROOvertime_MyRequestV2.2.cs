@@ -375,13 +375,13 @@ namespace Dynamics.AX.Application.Forms
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:DRABETROOvertime_MyRequestV2.modified", 1, "Brivanor");
                     base.modified();
                     // The training tab shows only for the training nature.
-                    form.TrainingTab.visible((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Training));
+                    form.TrainingTab.visible((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Training));
                     // Overtime details show only for the overtime nature when the request is not
                     // on a daily basis. A daily-basis overtime request keeps them hidden.
-                    form.OverTime.visible(form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Overtime && form.DRABETROExcuseRequest.OverTimeDailyBasis == NoYes.No);
+                    form.OverTime.visible(form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Overtime && form.DRABETROExcuseRequest.OverTimeDailyBasis == NoYes.No);
                     // The number of hours is shown only for the permission nature and is hidden
                     // for all others.
-                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).visible((form.DRABETROExcuseRequest.ExcuseNature == DRABETROExcuseNature.Permission));
+                    form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).visible((form.DRABETROExcuseRequest.ExcuseNature == SDSExcuseNature.Permission));
                 }
                 finally
                 {

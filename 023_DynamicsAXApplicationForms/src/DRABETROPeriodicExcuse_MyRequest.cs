@@ -933,9 +933,9 @@ namespace Dynamics.AX.Application.Forms
                     allowDelete = this.form.DRABETROExcuseRequest.allowDelete();
                     this.form.DRABETROExcuseRequest_ds.allowEdit(allowEdit);
                     this.form.DRABETROExcuseRequest_ds.allowDelete(allowDelete);
-                    this.form.TrainingTab.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Training);
-                    this.form.OverTime.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Shift);
-                    this.form.DRABETROExcuseRequest_NoOfHours.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.TimeOff);
+                    this.form.TrainingTab.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Training);
+                    this.form.OverTime.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Shift);
+                    this.form.DRABETROExcuseRequest_NoOfHours.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.TimeOff);
                     this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID).allowEdit(false);
                     this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID).allowEdit(false);
                     this.form.AttachementBtnGrp.enabled(allowEdit);
@@ -948,12 +948,12 @@ namespace Dynamics.AX.Application.Forms
                         this.form.imageContainer = SysResource.getResourceNodeData(SysResource.getResourceNode(@"DRABETRONoAttachementImage"));
                     }
                     this.element.showImage();
-                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.TimeOff);
-                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromTime_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.TimeOff || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Undertime);
-                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToTime_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.TimeOff || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Undertime);
-                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Shift || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Undertime);
-                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromDate_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Shift || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Undertime);
-                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToDate_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Shift || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Undertime);
+                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_TransDate_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.TimeOff);
+                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromTime_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.TimeOff || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Undertime);
+                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToTime_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.TimeOff || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Undertime);
+                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_NoOfHours_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Shift || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Undertime);
+                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_FromDate_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Shift || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Undertime);
+                    this.form.DRABETROExcuseRequest_ds.@object(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ToDate_ID).mandatory(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Shift || this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Undertime);
                     returnValue = status;
                 }
                 finally
@@ -989,7 +989,7 @@ namespace Dynamics.AX.Application.Forms
                     base.initValue();
                     this.form.DRABETROExcuseRequest.Worker = HcmWorkerLookup.currentWorker();
                     this.form.DRABETROExcuseRequest.modifiedField(Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID);
-                    this.form.DRABETROExcuseRequest.ExcuseNature = Dynamics.AX.Application.DRABETROExcuseNature.Undertime;
+                    this.form.DRABETROExcuseRequest.ExcuseNature = Dynamics.AX.Application.SDSExcuseNature.Undertime;
                 }
                 finally
                 {
@@ -1022,7 +1022,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROPeriodicExcuse_MyRequest.xpp", @"Dynamics.AX.Application.Forms.DRABETROPeriodicExcuse_MyRequest+DRABETROExcuseRequest::executeQuery", 206);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROPeriodicExcuse_MyRequest.executeQuery", 1, @"Brivanor");
                     this.form.DRABETROExcuseRequest_ds.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_Worker_ID).value(SysQuery.value(HcmWorkerLookup.currentWorker()));
-                    this.form.DRABETROExcuseRequest_ds.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID).value(SysQuery.value(Dynamics.AX.Application.DRABETROExcuseNature.Undertime));
+                    this.form.DRABETROExcuseRequest_ds.query().dataSourceTable(Dynamics.AX.Application.DRABETROExcuseRequest.__k_DRABETROExcuseRequestId).addRange(Dynamics.AX.Application.DRABETROExcuseRequest.__k_ExcuseNature_ID).value(SysQuery.value(Dynamics.AX.Application.SDSExcuseNature.Undertime));
                     base.executeQuery();
                 }
                 finally
@@ -1169,9 +1169,9 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/OBBEVIA\AxForm_DRABETROPeriodicExcuse_MyRequest.xpp", @"Dynamics.AX.Application.Forms.DRABETROPeriodicExcuse_MyRequest+ExcuseNature::modified", 255);
                     flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"form:DRABETROPeriodicExcuse_MyRequest.modified", 1, @"Brivanor");
                     base.modified();
-                    this.form.TrainingTab.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Training);
-                    this.form.OverTime.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.Shift);
-                    this.form.DRABETROExcuseRequest_NoOfHours.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.DRABETROExcuseNature.TimeOff);
+                    this.form.TrainingTab.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Training);
+                    this.form.OverTime.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.Shift);
+                    this.form.DRABETROExcuseRequest_NoOfHours.visible(this.form.DRABETROExcuseRequest.ExcuseNature == Dynamics.AX.Application.SDSExcuseNature.TimeOff);
                 }
                 finally
                 {

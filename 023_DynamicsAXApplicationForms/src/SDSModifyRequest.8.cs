@@ -69,7 +69,7 @@ public partial class SDSModifyRequest
 				// one that matches the type is used.
 				MPWorkerTransHeader mPWorkerTransHeader = MPWorkerTransHeader.findRecId(form.SDSModifyRequestLineCursor().RefRecId);
 				MPPayCycles mPPayCycles = MPPayCycles.find(form.SDSModifyRequestLineCursor().RefId);
-				if (form.SDSModifyRequestLineCursor().RecordType == SDSModifyRecordType.Payjournal)
+				if (form.SDSModifyRequestLineCursor().RecordType == DRABETROModifyRecordType.Payjournal)
 				{
 					// A pay journal line opens the worker transaction header form. When the header
 					// is not found, nothing opens and the base jump is not tried either.
@@ -84,7 +84,7 @@ public partial class SDSModifyRequest
 						menuFunction.run(args);
 					}
 				}
-				else if (form.SDSModifyRequestLineCursor().RecordType == SDSModifyRecordType.Paycycle)
+				else if (form.SDSModifyRequestLineCursor().RecordType == DRABETROModifyRecordType.Paycycle)
 				{
 					if (TrueFalseHelper.TrueFalse(mPPayCycles))
 					{

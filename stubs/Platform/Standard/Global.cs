@@ -35,6 +35,12 @@ namespace Dynamics.AX.Application
             return XppExceptionType.Error;
         }
 
+        // The same with format arguments given as an array: the text is formatted with them first.
+        public static XppExceptionType error(string _txt, object[] _args)
+        {
+            return error(_args == null || _args.Length == 0 ? _txt : PredefinedFunctions.strfmt(_txt, _args));
+        }
+
         // A failed check: the text goes to the infolog as a warning and the answer is false.
         public static bool checkFailed(string _txt, string _helpUrl = "", object _sysInfoAction = null)
         {

@@ -55,5 +55,19 @@ namespace Dynamics.AX.Application
             }
             return record;
         }
+
+        public static HcmEmploymentEmployee findByEmployment(long _employment, utcdatetime _validFrom, utcdatetime _validTo, bool _forUpdate = false)
+        {
+            HcmEmploymentEmployee record = new HcmEmploymentEmployee();
+            if (_employment != 0)
+            {
+                record.selectForUpdate(_forUpdate);
+                record.Find(record.__tablehandle());
+                record.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_Employment_ID), new valueNode(_employment), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ValidFrom_ID), new valueNode(_validTo), 17), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, __k_ValidTo_ID), new valueNode(_validFrom), 21), 13), 13), record);
+                record.EndFind();
+            }
+            return record;
+        }
     }
 }
