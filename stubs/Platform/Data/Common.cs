@@ -581,18 +581,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.selectForUpdate(true);
         }
 
-        // Record-level security: the stand-in has no security policies, so no row is filtered; the setting is kept.
-        private bool recordLevelSecurityOn;
-
+        // Record-level security: the stand-in has no security policies, so no row is filtered.
         public bool recordLevelSecurity(bool value)
         {
-            this.recordLevelSecurityOn = value;
             return value;
-        }
-
-        public bool recordLevelSecurity()
-        {
-            return this.recordLevelSecurityOn;
         }
 
         // Locks are not taken in memory: a locked select reads as a plain one and no row is skipped as locked.
