@@ -5,12 +5,11 @@ using Microsoft.Dynamics.Ax.Xpp;
 using MPayrollHost;
 using Xunit;
 
-// Two hosts that start at once load the model side by side, which the Mono runtime can crash on.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Host.Tests
 {
     // The host runs a class's main(Args) as a menu item or batch job would.
+    // One collection: two hosts that start at once load the model side by side, which the Mono runtime can crash on.
+    [Collection("host")]
     public class RunClassTests
     {
         [Fact]

@@ -8,6 +8,7 @@ using Xunit;
 namespace Host.Tests
 {
     // The host serves the model's service operations over HTTP, as the app calls them.
+    [Collection("host")]
     public class ServiceTests
     {
         [Fact]
